@@ -7,6 +7,13 @@ namespace AppControls
 {
     public static partial class MyExtendedMethods
     {
+        // Keys that the UCC section of the client modification names here; their values are not in
+        // the source, so each stands under its own name.
+        public const string NOEXCHANGE = nameof(NOEXCHANGE);
+        public const string UCCDataview = nameof(UCCDataview);
+        public const string UCCRevertDataview = nameof(UCCRevertDataview);
+        public const string CCDSLSTATUS = nameof(CCDSLSTATUS);
+
         /// <summary>
         /// Binds the property TwoWay to vProperty on vSource. Because Source is set, the element's
         /// DataContext is ignored. TwoWay needs a writable source property; a read-only one makes

@@ -14,6 +14,18 @@ namespace BelmeRa
 {
     public static class Extensions
     {
+        /// <summary>AppHelpers.ConvertToBOID in the form the screens call it (value.ConvertToBOID(company)).</summary>
+        public static string ConvertToBOID(this object vValue, CompanySC vCompanySC = null)
+        {
+            return DefaultValue.ConvertToBOID(vValue, vCompanySC);
+        }
+
+        /// <summary>AppHelpers.ConvertToBOID2 in the form the screens call it.</summary>
+        public static string ConvertToBOID2(this object vValue, CompanySC vCompanySC = null)
+        {
+            return DefaultValue.ConvertToBOID2(vValue, vCompanySC);
+        }
+
         /// <summary>Runs vAction on vObject when it is there (a released client is null).</summary>
         public static void Do<T>(this T vObject, Action<T> vAction) where T : class
         {
@@ -31,6 +43,11 @@ namespace BelmeRa
         public static string GetString(this DateTime vDateTime)
         {
             return vDateTime.ToString(AppControls.MyStaticVariables.StringDateFormat);
+        }
+        /// <summary>The text followed by n spaces ("".Padding(5) gives five spaces).</summary>
+        public static string Padding(this string vText, int n)
+        {
+            return vText + new string(' ', n);
         }
 
         // Another form of the string table's accessor (the table is not in the source; see Resources/A.cs).

@@ -14,5 +14,7 @@ namespace BelmeRa
         public const string Edit = MyStaticVariables.cUpdate;
         public const string Delete = MyStaticVariables.cDelete;
         public const string DELETE = MyStaticVariables.cDelete;
+        // No code of the CRUD bar stands for it (GetCurrentFormState returns A, U, D or empty), so it is its own name.
+        public const string Authorise = nameof(Authorise);
     }
 }

@@ -176,7 +176,7 @@ namespace BelmeRa.AddOnUtility
             {
                 // The result is a serialized ListContainer, and only its first source holds the
                 // bank entries.
-                ListContainer myDataSet = BelmeRa.Utils.Decompressor.DeSerialize<ListContainer>(e.Result);
+                ListContainer myDataSet = BelmeRa.Decompressor.DeSerialize<ListContainer>(e.Result);
                 edtBankName.ItemsSource = myDataSet.GetSourceOfType<ComboBoxSource>(0);
             }           
             return;
@@ -193,7 +193,7 @@ namespace BelmeRa.AddOnUtility
             }
             else
             {
-                var TrialBal = BelmeRa.Utils.Decompressor.DeSerialize<ListContainer>(e.Result);
+                var TrialBal = BelmeRa.Decompressor.DeSerialize<ListContainer>(e.Result);
                 // The first source of the container holds the preview rows.
                 dgdBankStatement.ItemsSource = TrialBal.GetSourceOfType<System.Collections.Generic.List<BankDeleteDetailsSC>>(0);
                 opsBankCohsIssue.SetEnable(ButtonType.Delete, true);

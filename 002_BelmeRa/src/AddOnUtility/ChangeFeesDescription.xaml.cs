@@ -255,7 +255,7 @@ namespace BelmeRa.AddOnUtility
 
             // FileMode.Append creates the file if it does not exist. FileShare.ReadWrite lets
             // other handles keep the file open while this entry is written.
-            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(File.Open(userDefinedPaths, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (System.IO.StreamWriter sw = new System.IO.StreamWriter(System.IO.File.Open(userDefinedPaths, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sw.WriteLine(datafetch);
                 sw.Close();

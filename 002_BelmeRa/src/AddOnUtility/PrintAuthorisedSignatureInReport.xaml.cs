@@ -226,7 +226,7 @@ namespace BelmeRa.AddOnUtility
 
             // FileMode.Append creates the file when it is missing. FileShare.ReadWrite lets other
             // writers use the same day's file.
-            using (StreamWriter log = new StreamWriter(File.Open(_strPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter log = new StreamWriter(System.IO.File.Open(_strPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 log.WriteLine(_streach);
                 log.Close();
@@ -439,7 +439,7 @@ namespace BelmeRa.AddOnUtility
             {
                 // The directory was created above, so File.Delete does not throw when the file
                 // itself is absent.
-                File.Delete(strPath);
+                System.IO.File.Delete(strPath);
                 mScanAuthorisedSignatureSC = new ScanAuthorisedSignatureSC();
                 signatures.CurrentImgSource.ImageSource = null;
                 mScanAuthorisedSignatureSC.NFIRMNUMBER = Company.CurrentFirmNumber;
@@ -460,7 +460,7 @@ namespace BelmeRa.AddOnUtility
             {              
                 // The old copy is removed first, so a record with no image bytes leaves no stale
                 // file behind.
-                File.Delete(strPath);
+                System.IO.File.Delete(strPath);
 
                 if (mScanAuthorisedSignatureSC != null && mScanAuthorisedSignatureSC.ScanImageByte != null)
                 {

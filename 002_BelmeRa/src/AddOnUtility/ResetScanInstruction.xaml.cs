@@ -240,7 +240,7 @@ namespace BelmeRa.AddOnUtility
             // others open the file while it is being written.
             string sErrLocation = pname + DateTime.Today.ToString("dd_MMM_yyyy") + ".log";
 
-            using (StreamWriter sw = new StreamWriter(File.Open(sPathName + sErrLocation, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter sw = new StreamWriter(System.IO.File.Open(sPathName + sErrLocation, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sw.WriteLine(sLogFormat + strLog);
                 sw.Close();

@@ -68,7 +68,7 @@ namespace BelmeRa.Admin
 
             #region Month Exlude
 
-            List<MonthSC> monthList = (List<MonthSC>)parameterIII.MonthGrid.ItemsSource;
+            List<MonthSC> monthList = (List<MonthSC>)parameterIII.dgvMonthList.ItemsSource;
 
             // Only rows with status true contribute. For example, checked MonIDs 1 and 4 give "1",
             // the record separator, then "4". With nothing checked this is an empty string.
@@ -171,18 +171,18 @@ namespace BelmeRa.Admin
 
 
             parameterII.CenterClientCodeTableView.BeginEdit();
-            parameterII.DefaultTableView.BeginEdit();
-            parameterIII.CisaGrid.BeginEdit();
-            parameterIII.CmidGrid.BeginEdit();
-            parameterIII.SettPocketGrid.BeginEdit();
+            parameterII.tvSetDefault.BeginEdit();
+            parameterIII.dgvCisaView.BeginEdit();
+            parameterIII.dgvExchCMIDListView.BeginEdit();
+            parameterIII.dgvSettPocketView.BeginEdit();
             parameterIII.TestLastSettlementGrid.BeginEdit();
-            parameterIV.TableView.BeginEdit();
+            parameterIV.tblViewMTFBOID.BeginEdit();
             // Edit always starts with this flag disabled, whatever the load handler set.
             parameterII.cbIsIVMSDLGrp.IsEnabled = false;
             // With no bank account rows, an empty CM ID row is added so there is a row to fill in.
-            if (parameterIII.BankAccount.VisibleRowCount == 0)
+            if (parameterIII.dgvExchCMIDList.VisibleRowCount == 0)
             {
-                parameterIII.CmidGrid.AddNewEmptyRow();
+                parameterIII.dgvExchCMIDListView.AddNewEmptyRow();
             }
 
             return true;
@@ -193,12 +193,12 @@ namespace BelmeRa.Admin
             _Model.CancelEdit();
 
             parameterII.CenterClientCodeTableView.CancelEdit();
-            parameterII.DefaultTableView.CancelEdit();
-            parameterIII.CisaGrid.CancelEdit();
-            parameterIII.CmidGrid.CancelEdit();
-            parameterIII.SettPocketGrid.CancelEdit();
+            parameterII.tvSetDefault.CancelEdit();
+            parameterIII.dgvCisaView.CancelEdit();
+            parameterIII.dgvExchCMIDListView.CancelEdit();
+            parameterIII.dgvSettPocketView.CancelEdit();
             parameterIII.TestLastSettlementGrid.CancelEdit();
-            parameterIV.TableView.CancelEdit();
+            parameterIV.tblViewMTFBOID.CancelEdit();
 
             ToggleControls(false);
             Opacity(0.5);
@@ -219,15 +219,15 @@ namespace BelmeRa.Admin
             {
                 return false;
             }
-            if (!parameterIII.SettPocketGrid.IsValid(this))
+            if (!parameterIII.dgvSettPocketView.IsValid(this))
             {
                 return false;
             }
-            if (!parameterIII.CisaGrid.IsValid(this))
+            if (!parameterIII.dgvCisaView.IsValid(this))
             {
                 return false;
             }
-            if (!parameterIII.CmidGrid.IsValid(this))
+            if (!parameterIII.dgvExchCMIDListView.IsValid(this))
             {
                 return false;
             }
@@ -249,7 +249,7 @@ namespace BelmeRa.Admin
                         MyMessageHelper.ShowError("You have checked MSDL in Hold Operation flag. \nIt would be applicable for Settlement and Intra Depository Transfers.");
                     }
 
-                    if (!this.parameterIV.TableView.IsValid(this))
+                    if (!this.parameterIV.tblViewMTFBOID.IsValid(this))
                     {
                         return false;
                     }
@@ -314,24 +314,24 @@ namespace BelmeRa.Admin
 
         List<string> GetUploadControlsItemSourceList()
         {
-            ObservableCollection<cisaSC> cisaSC = this.parameterIII.CisaGridControl.ItemsSource as ObservableCollection<cisaSC>;
-            ObservableCollection<CmidSC> cmidSC = this.parameterIII.BankAccount.ItemsSource as ObservableCollection<CmidSC>;
-            ObservableCollection<SettPocketSC> settPocketSC = this.parameterIII.SettPocketGridControl.ItemsSource as ObservableCollection<SettPocketSC>;
-            ObservableCollection<LastSettlementSC> lastSettlementSC = this.parameterII.TestLastSettlementGrid.ItemsSource as ObservableCollection<LastSettlementSC>;
-            ObservableCollection<MTFBoidSC> mtfboidSC = this.parameterIV.MtfBoidGrid.ItemsSource as ObservableCollection<MTFBoidSC>;
+            ObservableCollection<cisaSC> cisaSC = this.parameterIII.dgvCisa.ItemsSource as ObservableCollection<cisaSC>;
+            ObservableCollection<CmidSC> cmidSC = this.parameterIII.dgvExchCMIDList.ItemsSource as ObservableCollection<CmidSC>;
+            ObservableCollection<SettPocketSC> settPocketSC = this.parameterIII.dgvSettPocket.ItemsSource as ObservableCollection<SettPocketSC>;
+            ObservableCollection<LastSettlementSC> lastSettlementSC = this.parameterII.dgvlstSett.ItemsSource as ObservableCollection<LastSettlementSC>;
+            ObservableCollection<MTFBoidSC> mtfboidSC = this.parameterIV.dgvMTFBOID.ItemsSource as ObservableCollection<MTFBoidSC>;
 
             Dictionary<CmidSC, RowState> cmidRowState = null;
             Dictionary<cisaSC, RowState> cisaRowState = null;
             Dictionary<SettPocketSC, RowState> settPocketRowState = null;
             Dictionary<MTFBoidSC, RowState> mtfBoidSC = null;
 
-            cmidRowState = this.parameterIII.CmidGrid.GetRowStates<CmidSC>();
-            cisaRowState = this.parameterIII.CisaGrid.GetRowStates<cisaSC>();
-            settPocketRowState = this.parameterIII.SettPocketGrid.GetRowStates<SettPocketSC>();
-            mtfBoidSC = this.parameterIV.TableView.GetRowStates<MTFBoidSC>();
+            cmidRowState = this.parameterIII.dgvExchCMIDListView.GetRowStates<CmidSC>();
+            cisaRowState = this.parameterIII.dgvCisaView.GetRowStates<cisaSC>();
+            settPocketRowState = this.parameterIII.dgvSettPocketView.GetRowStates<SettPocketSC>();
+            mtfBoidSC = this.parameterIV.tblViewMTFBOID.GetRowStates<MTFBoidSC>();
 
             List<ExchSC> settPocketExchLst = this.parameterIII.SettPocketExchange.ItemsSource as List<ExchSC>;
-            List<ExchSC> lastSettlementExch = this.parameterII.TestCompanyExchange.ItemsSource as List<ExchSC>;
+            List<ExchSC> lastSettlementExch = this.parameterII.cbxExch.ItemsSource as List<ExchSC>;
 
             //***** Read Grid Data Row By Row and Generate a CSV and will store the data in Corresponding List<String> in part of each Table Object
             List<string> list = new List<string>();

@@ -85,4 +85,13 @@ namespace BelmeRa.Admin
         public const string SMTP_SETTINGS_KEY = nameof(SMTP_SETTINGS_KEY);
         public const string UPDATEVERSION_SETTINGS_KEY = nameof(UPDATEVERSION_SETTINGS_KEY);
     }
+
+    /// <summary>Another form of the string table's accessor (see A.cs), as UserMenuRightsDetails calls it.</summary>
+    public static class LStringExtensions
+    {
+        public static string GetLString(this int n)
+        {
+            return A.cfe94212e3(n);
+        }
+    }
 }

@@ -159,9 +159,9 @@ namespace BelmeRa.Admin
                 {
                     string ReportPath = (6250).GetLString();
                     string writefilename = (589834).GetLString();
-                    if (File.Exists(Path.Combine(ReportPath, "Userrecords.csv")))
+                    if (System.IO.File.Exists(Path.Combine(ReportPath, "Userrecords.csv")))
                     {
-                        File.Delete(Path.Combine(ReportPath, "Userrecords.csv"));
+                        System.IO.File.Delete(Path.Combine(ReportPath, "Userrecords.csv"));
                     }
 
                     foreach (KeyValuePair<string, List<MenuSC>> data in Parent)
@@ -180,7 +180,7 @@ namespace BelmeRa.Admin
 
                             // The file is reopened in Append mode for each record, so each record
                             // is added as its own line after whatever the file already holds.
-                            using (StreamWriter writer = new StreamWriter(File.Open(writefilename, System.IO.FileMode.Append, System.IO.FileAccess.Write, FileShare.Write)))
+                            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(writefilename, System.IO.FileMode.Append, System.IO.FileAccess.Write, FileShare.Write)))
                             {
                                 writer.WriteLine(MenuName);
 
@@ -191,7 +191,7 @@ namespace BelmeRa.Admin
 
                     // The file is read only after every record has been written and the writers
                     // are closed.
-                    string RecordhistoryData = BLL.UploadFileBLL.GenerateCSVFile(File.ReadAllText(writefilename), "activityhistory");
+                    string RecordhistoryData = BLL.UploadFileBLL.GenerateCSVFile(System.IO.File.ReadAllText(writefilename), "activityhistory");
                 }
             }
             catch (Exception ex)
@@ -212,7 +212,7 @@ namespace BelmeRa.Admin
 
             // The log folder must already exist, or File.Open throws. FileShare.ReadWrite lets
             // other handles read or write the same file meanwhile.
-            using (StreamWriter writer = new StreamWriter(File.Open(System.AppDomain.CurrentDomain.BaseDirectory + @"\log\" + AppName + DateTime.Today.Date.ToString("yyyy-MM-dd") + ".csv", FileMode.Append, System.IO.FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(System.AppDomain.CurrentDomain.BaseDirectory + @"\log\" + AppName + DateTime.Today.Date.ToString("yyyy-MM-dd") + ".csv", FileMode.Append, System.IO.FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(text);
                 writer.Close();

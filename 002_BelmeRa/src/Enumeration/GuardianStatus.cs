@@ -17,12 +17,20 @@ namespace BelmeRa
     public static class EnumerationExtensions
     {
         /// <summary>
-        /// The stored code of each status is not in the source, so the value stands under its own
-        /// name.
+        /// The stored code of each status, read from the string table under the numbers that the
+        /// first nominee's handler writes for the same three cases (NomineeDetails.4).
         /// </summary>
         public static string GetStringValue(this BelmeRa.Enumeration.GuardianStatus vValue)
         {
-            return vValue.ToString();
+            switch (vValue)
+            {
+                case BelmeRa.Enumeration.GuardianStatus.New:
+                    return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
+                case BelmeRa.Enumeration.GuardianStatus.Verified:
+                    return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23414);
+                default:
+                    return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8476);
+            }
         }
     }
 }

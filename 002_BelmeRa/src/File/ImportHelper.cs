@@ -636,7 +636,7 @@ namespace BelmeRa.File
                 // The stream is not closed here, because the queued item holds it for the upload.
                 f = mfileinfo.OpenRead();
 
-                mImportStatus.mFileUploadControl.Items.Add(new ItemInfo(mfileinfo.Name, f, null));
+                mImportStatus.uploadControl.Items.Add(new ItemInfo(mfileinfo.Name, f, null));
                 StartFileUpload(false);
             }
             catch (Exception ex)
@@ -657,7 +657,7 @@ namespace BelmeRa.File
             {
                 FileInfo mfileinfo = new FileInfo(Filepath);
                 f = mfileinfo.OpenRead();
-                mImportStatus.mFileUploadControl.Items.Add(new ItemInfo(mfileinfo.Name, f, null));
+                mImportStatus.uploadControl.Items.Add(new ItemInfo(mfileinfo.Name, f, null));
                 // This string overload passes the sign type straight to StartUpload and waits for
                 // FileUploadCompleted.
                 StartFileUpload(SignType);
@@ -676,14 +676,14 @@ namespace BelmeRa.File
         {
             // The handler address is set before each start, so every upload goes to the service
             // URL resolved at that moment.
-            mImportStatus.mFileUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(cdsHelperClass.GetResourceString("UploadDownloadFileWeb"));
-            mImportStatus.mFileUploadControl.UploadError += OnFileUploadUploadError;
-            mImportStatus.mFileUploadControl.FileUploadCompleted += OnFileUploadCompleted;
-            mImportStatus.mFileUploadControl.Visibility = Visibility.Visible;
+            mImportStatus.uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(cdsHelperClass.GetResourceString("UploadDownloadFileWeb"));
+            mImportStatus.uploadControl.UploadError += OnFileUploadUploadError;
+            mImportStatus.uploadControl.FileUploadCompleted += OnFileUploadCompleted;
+            mImportStatus.uploadControl.Visibility = Visibility.Visible;
 
             // The handlers are attached before the upload starts, so an upload that ends quickly
             // still reaches them.
-            mImportStatus.mFileUploadControl.StartUpload(IsMultiple);
+            mImportStatus.uploadControl.StartUpload(IsMultiple);
         }
         /// <summary>
         /// Queues every item and then starts a single upload, completed through
@@ -693,7 +693,7 @@ namespace BelmeRa.File
         {
             foreach (var item in mlistiteminfo)
             {
-                mImportStatus.mFileUploadControl.Items.Add(item);
+                mImportStatus.uploadControl.Items.Add(item);
             }
             // A multi-file upload waits for the total-completed event rather than one event per
             // file.
@@ -705,18 +705,18 @@ namespace BelmeRa.File
         /// </summary>
         private void StartFileUpload(bool StartMultipleUpload = false)
         {
-            mImportStatus.mFileUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(cdsHelperClass.GetResourceString("UploadDownloadFileWeb"));
-            mImportStatus.mFileUploadControl.UploadError += OnFileUploadUploadError;
+            mImportStatus.uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(cdsHelperClass.GetResourceString("UploadDownloadFileWeb"));
+            mImportStatus.uploadControl.UploadError += OnFileUploadUploadError;
             // A multi-file upload listens for the total event, and a single-file upload listens
             // for the per-file event. Only the matching handler is detached on completion.
             if (StartMultipleUpload)
-                mImportStatus.mFileUploadControl.TotalUploadCompleted += OnMultipleFileUploadCompleted;
+                mImportStatus.uploadControl.TotalUploadCompleted += OnMultipleFileUploadCompleted;
             else
-                mImportStatus.mFileUploadControl.FileUploadCompleted += OnFileUploadCompleted;
-            mImportStatus.mFileUploadControl.Visibility = Visibility.Visible;
+                mImportStatus.uploadControl.FileUploadCompleted += OnFileUploadCompleted;
+            mImportStatus.uploadControl.Visibility = Visibility.Visible;
 
             // The import upload always names the handler from the HandlerFomImport resource.
-            mImportStatus.mFileUploadControl.StartUpload(cdsHelperClass.GetResourceString("HandlerFomImport"));
+            mImportStatus.uploadControl.StartUpload(cdsHelperClass.GetResourceString("HandlerFomImport"));
         }
 
         /// <summary>
@@ -725,11 +725,11 @@ namespace BelmeRa.File
         /// </summary>
         void OnFileUploadUploadError(object sender, Exception e)
         {
-            mImportStatus.mFileUploadControl.Visibility = Visibility.Collapsed;
+            mImportStatus.uploadControl.Visibility = Visibility.Collapsed;
             // Detaching here matches the += in StartFileUpload. Without it, each retry would add
             // one more call of this handler.
-            mImportStatus.mFileUploadControl.UploadError -= OnFileUploadUploadError;
-            mImportStatus.mFileUploadControl.FileUploadCompleted -= OnFileUploadCompleted;
+            mImportStatus.uploadControl.UploadError -= OnFileUploadUploadError;
+            mImportStatus.uploadControl.FileUploadCompleted -= OnFileUploadCompleted;
             MyMessageHelper.ShowError(cdsHelperClass.GetResourceString("FilUploadFailed"), e.Message, null);
             if (UploadCompleted != null)
                 UploadCompleted(false, new UploadEventArgs(false, string.Empty));
@@ -740,11 +740,11 @@ namespace BelmeRa.File
         /// </summary>
         void OnFileUploadCompleted(object sender, UploadItemEventArgs e)
         {
-            mImportStatus.mFileUploadControl.Visibility = Visibility.Collapsed;
-            mImportStatus.mFileUploadControl.UploadError -= OnFileUploadUploadError;
+            mImportStatus.uploadControl.Visibility = Visibility.Collapsed;
+            mImportStatus.uploadControl.UploadError -= OnFileUploadUploadError;
             // If this subscription were left attached, the next upload would raise UploadCompleted
             // once for each earlier start.
-            mImportStatus.mFileUploadControl.FileUploadCompleted -= OnFileUploadCompleted;
+            mImportStatus.uploadControl.FileUploadCompleted -= OnFileUploadCompleted;
             if (UploadCompleted != null)
                 UploadCompleted(true, new UploadEventArgs(true, string.Empty));
         }
@@ -754,9 +754,9 @@ namespace BelmeRa.File
         /// </summary>
         void OnMultipleFileUploadCompleted(object sender, EventArgs e)
         {
-            mImportStatus.mFileUploadControl.Visibility = Visibility.Collapsed;
-            mImportStatus.mFileUploadControl.UploadError -= OnFileUploadUploadError;
-            mImportStatus.mFileUploadControl.TotalUploadCompleted -= OnMultipleFileUploadCompleted;
+            mImportStatus.uploadControl.Visibility = Visibility.Collapsed;
+            mImportStatus.uploadControl.UploadError -= OnFileUploadUploadError;
+            mImportStatus.uploadControl.TotalUploadCompleted -= OnMultipleFileUploadCompleted;
             if (UploadCompleted != null)
                 UploadCompleted(true, new UploadEventArgs(true, string.Empty));
         }

@@ -79,4 +79,56 @@ namespace BelmeRa.File.Import
         public const string CURRENTLYEAROVERINHOUSETRANSFER = nameof(CURRENTLYEAROVERINHOUSETRANSFER);
         public const string ENACTCURRENTYEAROVERFDRINHOUSETRANSFER = nameof(ENACTCURRENTYEAROVERFDRINHOUSETRANSFER);
     }
+
+    /// <summary>Texts of ImportCashBankExcel; their values are not in the source.</summary>
+    public static class UiMessageResources
+    {
+        public const string StrCSF = nameof(StrCSF);
+        public const string StrCol1 = nameof(StrCol1);
+        public const string StrCol10 = nameof(StrCol10);
+        public const string StrCol11 = nameof(StrCol11);
+        public const string StrCol12 = nameof(StrCol12);
+        public const string StrCol13 = nameof(StrCol13);
+        public const string StrCol14 = nameof(StrCol14);
+        public const string StrCol15 = nameof(StrCol15);
+        public const string StrCol16 = nameof(StrCol16);
+        public const string StrCol17 = nameof(StrCol17);
+        public const string StrCol18 = nameof(StrCol18);
+        public const string StrCol19 = nameof(StrCol19);
+        public const string StrCol2 = nameof(StrCol2);
+        public const string StrCol20 = nameof(StrCol20);
+        public const string StrCol21 = nameof(StrCol21);
+        public const string StrCol22 = nameof(StrCol22);
+        public const string StrCol23 = nameof(StrCol23);
+        public const string StrCol3 = nameof(StrCol3);
+        public const string StrCol4 = nameof(StrCol4);
+        public const string StrCol5 = nameof(StrCol5);
+        public const string StrCol6 = nameof(StrCol6);
+        public const string StrCol7 = nameof(StrCol7);
+        public const string StrCol8 = nameof(StrCol8);
+        public const string StrCol9 = nameof(StrCol9);
+        public const string StrColumm = nameof(StrColumm);
+        public const string StrExcelImport = nameof(StrExcelImport);
+        public const string StrExcelfile = nameof(StrExcelfile);
+        public const string StrFirstChar = nameof(StrFirstChar);
+        public const string StrFolderS = nameof(StrFolderS);
+        public const string StrINSERT_INTO_IMPORT_CLIENT_RECEIPT_DETAILS = nameof(StrINSERT_INTO_IMPORT_CLIENT_RECEIPT_DETAILS);
+        public const string StrImportFile = nameof(StrImportFile);
+        public const string StrImportScheme = nameof(StrImportScheme);
+        public const string StrMsgsomething = nameof(StrMsgsomething);
+        public const string StrNoFileSelect = nameof(StrNoFileSelect);
+        public const string StrPASS = nameof(StrPASS);
+        public const string StrQueryResult = nameof(StrQueryResult);
+        public const string StrReportError = nameof(StrReportError);
+        public const string StrSSF = nameof(StrSSF);
+        public const string StrSelectseries = nameof(StrSelectseries);
+        public const string StrSoucePath1 = nameof(StrSoucePath1);
+        public const string StrSoucePath2 = nameof(StrSoucePath2);
+        public const string StrSoucePath3 = nameof(StrSoucePath3);
+        public const string StrSoucePath4 = nameof(StrSoucePath4);
+        public const string StrSourceFilter = nameof(StrSourceFilter);
+        public const string StrSystem = nameof(StrSystem);
+        public const string StrTableName = nameof(StrTableName);
+        public const string StrTempFolFormat = nameof(StrTempFolFormat);
+    }
 }

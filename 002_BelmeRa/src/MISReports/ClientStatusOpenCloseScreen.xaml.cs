@@ -96,7 +96,7 @@ namespace BelmeRa.MISReports
                     {
                         opsRefreshClose.SetEnable(ButtonType.Refresh, true);
                         opsRefreshClose.SetEnable(ButtonType.Excel, true);
-                        ToolTipService.SetToolTip(dgvClientStatusOpenCloseScreen, Resources.Message.HOVER_OVER_GRID_FOR_OPEN_CLOSE);
+                        ToolTipService.SetToolTip(dgvClientStatusOpenCloseScreen, BelmeRa.Resources.Messages.HOVER_OVER_GRID_FOR_OPEN_CLOSE);
                         BestFitColumns();
                     }
                     else
@@ -136,7 +136,7 @@ namespace BelmeRa.MISReports
             // Rejects only a To date earlier than the From date; equal dates are accepted.
             if (DateTime.Compare(_ClientStatusOpenCloseParam.DTODATE, _ClientStatusOpenCloseParam.DFROMDATE) < 0)
             {
-                this.ShowInformation(Resources.Message.WRONG_DATE_RANGE);
+                this.ShowInformation(BelmeRa.Resources.Messages.WRONG_DATE_RANGE);
                 return false;
             }
 
@@ -173,24 +173,24 @@ namespace BelmeRa.MISReports
             {
                 case WindowType.CLIENT_OPEN_CLOSE_DAILY:
                     {
-                        Header = Resources.Message.CLIENT_OPEN_CLOSE_DAILY;
+                        Header = BelmeRa.Resources.Messages.CLIENT_OPEN_CLOSE_DAILY;
                         break;
                     }
                 case WindowType.CLIENT_MODIFICATION_OPEN_CLOSE:
                     {
-                        Header = Resources.Message.CLIENT_MODIFICATION_OPEN_CLOSE;
+                        Header = BelmeRa.Resources.Messages.CLIENT_MODIFICATION_OPEN_CLOSE;
                         break;
                     }
                 default:
                     {
-                        Header = Resources.Message.BRANCHT_MODIFICATION;
+                        Header = BelmeRa.Resources.Messages.BRANCHT_MODIFICATION;
                         break;
                     }
             }
 
             StringBuilder sbHeader = new StringBuilder();
-            sbHeader.Append(string.Format("{0} From-{1} To-{2}{3}", Header, _ClientStatusOpenCloseParam.DFROMDATE.ToString(Resources.Message.Display_DateMask), _ClientStatusOpenCloseParam.DTODATE.ToString(Resources.Message.Display_DateMask), Environment.NewLine));
-            sbHeader.Append(string.Format(Resources.Message.APP_VERSION_WITH_DCode, Data.Companies.Where(c => c.NFIRMNUMBER == _ClientStatusOpenCloseParam.NFIRMNUMBER).FirstOrDefault().NDPID));
+            sbHeader.Append(string.Format("{0} From-{1} To-{2}{3}", Header, _ClientStatusOpenCloseParam.DFROMDATE.ToString(BelmeRa.Resources.Messages.Display_DateMask), _ClientStatusOpenCloseParam.DTODATE.ToString(BelmeRa.Resources.Messages.Display_DateMask), Environment.NewLine));
+            sbHeader.Append(string.Format(BelmeRa.Resources.Messages.APP_VERSION_WITH_DCode, Data.Companies.Where(c => c.NFIRMNUMBER == _ClientStatusOpenCloseParam.NFIRMNUMBER).FirstOrDefault().NDPID));
 
             myTableView.CustomReportHeader = sbHeader.ToString();
 
@@ -427,7 +427,7 @@ namespace BelmeRa.MISReports
             // the message is dismissed. That clearing also disables Refresh and Excel.
             if (_rtnBMTurnoverContainer.GetSourceOfType<List<ClientStatusOpenCloseSC>>(0) == null || _rtnBMTurnoverContainer.GetSourceOfType<List<ClientStatusOpenCloseSC>>(0).Count == 0)
             {
-                this.ShowInformation(Resources.Message.NO_RECORD_FOUND, () =>
+                this.ShowInformation(BelmeRa.Resources.Messages.NO_RECORD_FOUND, () =>
                 {
                     _ClientStatusOpenCloseDatalist = null;
                 });
@@ -541,22 +541,22 @@ namespace BelmeRa.MISReports
         {
             if (CurrWindowType == WindowType.CLIENT_OPEN_CLOSE_DAILY)
             {
-                TabHeader = Resources.Message.CLIENT_OPEN_CLOSE_DAILY;
-                return Resources.Message.CLIENT_OPEN_CLOSE_DAILY;
+                TabHeader = BelmeRa.Resources.Messages.CLIENT_OPEN_CLOSE_DAILY;
+                return BelmeRa.Resources.Messages.CLIENT_OPEN_CLOSE_DAILY;
             }
             else if (CurrWindowType == WindowType.CLIENT_MODIFICATION_OPEN_CLOSE)
             {
-                TabHeader = Resources.Message.CLIENT_MODIFICATION_OPEN_CLOSE;
+                TabHeader = BelmeRa.Resources.Messages.CLIENT_MODIFICATION_OPEN_CLOSE;
                 lgFilters.Visibility = Visibility.Collapsed;
 
-                return Resources.Message.CLIENT_MODIFICATION_OPEN_CLOSE;
+                return BelmeRa.Resources.Messages.CLIENT_MODIFICATION_OPEN_CLOSE;
             }
             else
             {
-                TabHeader = Resources.Message.BRANCHT_MODIFICATION;
+                TabHeader = BelmeRa.Resources.Messages.BRANCHT_MODIFICATION;
                 lgFilters.Visibility = Visibility.Collapsed;
 
-                return Resources.Message.BRANCHT_MODIFICATION;
+                return BelmeRa.Resources.Messages.BRANCHT_MODIFICATION;
             }
         }
         public Operations GetCRUDControl()

@@ -85,7 +85,7 @@ namespace BelmeRa.MISReports
                 {
                     if (value.Count > 0)
                     {
-                        ToolTipService.SetToolTip(dgvDpPerformanceReport, Resources.CSRToolTip);
+                        ToolTipService.SetToolTip(dgvDpPerformanceReport, Properties.Resources.CSRToolTip);
                         CRUDControl.SetEnable(ButtonType.Add, true);
                         CRUDControl.SetEnable(ButtonType.Excel, true);
                     }
@@ -115,7 +115,7 @@ namespace BelmeRa.MISReports
             // request is sent.
             if (DateTime.Compare(_ReportData.DTODATE, _ReportData.DFROMDATE) < 0)
             {
-                ShowInformation(Resources.InvalidDateRange);
+                ShowInformation(Properties.Resources.InvalidDateRange);
                 return false;
             }
             // Cleared in the completed handler on both success and error.
@@ -236,7 +236,7 @@ namespace BelmeRa.MISReports
 
         public string GetTitle()
         {
-            return Resources.CSRPerformance;
+            return Properties.Resources.CSRPerformance;
         }
 
         public AppControls.Operations GetCRUDControl()

@@ -161,3 +161,13 @@ namespace BelmeRa
         }
     }
 }
+
+namespace BelmeRa.Dispatch.Utils
+{
+    /// <summary>Formats of CourierReportDOSFile; their values are not in the source.</summary>
+    public static class MISStringFormat
+    {
+        public const string DATE = nameof(DATE);
+        public const string PadDataLeft = nameof(PadDataLeft);
+    }
+}

@@ -44,7 +44,7 @@ namespace BelmeRa.MISReports
 
             // Excel and print preview stay off until a refresh has been requested.
             operations1.SetEnable(ButtonType.Excel, false);
-            operations1.SetEnable(ButtonType.PrintPreview, false);
+            operations1.SetEnable(ButtonType.Preview, false);
 
             // rbConfirmationDate has no binding of its own. Checking it unchecks rbSetUpDate in
             // the same GroupName, and that button's binding then clears IsSetupDate.
@@ -142,7 +142,7 @@ namespace BelmeRa.MISReports
             serviceClient.GetDataForDematRegAsync(ReportData, null);
 
             operations1.SetEnable(ButtonType.Excel, true);
-            operations1.SetEnable(ButtonType.PrintPreview, true);
+            operations1.SetEnable(ButtonType.Preview, true);
             // Filters stay locked until Clear or a service error unlocks them.
             this.branchFamily1.IsEnabled = false;
             this.DtpFromDate.IsEnabled = false;

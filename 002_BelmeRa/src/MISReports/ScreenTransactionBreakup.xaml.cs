@@ -29,7 +29,7 @@ namespace BelmeRa.MISReports
             _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             _MISReportSrvClient.GettransactionBreakupListCompleted += new EventHandler<GettransactionBreakupListCompletedEventArgs>(_MISReportSrvClient_GettransactionBreakupListCompleted);
             _Operations.SetEnable(ButtonType.Excel, false);
-            _Operations.SetEnable(ButtonType.PrintPreview, false);
+            _Operations.SetEnable(ButtonType.Preview, false);
 
             // The tax regime decides at construction which header fields show; the refresh
             // callback later sets the grid columns to match.
@@ -62,20 +62,20 @@ namespace BelmeRa.MISReports
                     {
                         ToolTipService.SetToolTip(dgvScreenTransactionBreakupView, Consts.Messages.MSG_INFO_CONTROL_SHORTUCUT);
                         _Operations.SetEnable(ButtonType.Excel, true);
-                        _Operations.SetEnable(ButtonType.PrintPreview, true);
+                        _Operations.SetEnable(ButtonType.Preview, true);
                     }
                     else
                     {
                         ToolTipService.SetToolTip(dgvScreenTransactionBreakupView, string.Empty);
                         _Operations.SetEnable(ButtonType.Excel, false);
-                        _Operations.SetEnable(ButtonType.PrintPreview, false);
+                        _Operations.SetEnable(ButtonType.Preview, false);
 
                     }
                 else
                 {
                     ToolTipService.SetToolTip(dgvScreenTransactionBreakupView, string.Empty);
                     _Operations.SetEnable(ButtonType.Excel, false);
-                    _Operations.SetEnable(ButtonType.PrintPreview, false);
+                    _Operations.SetEnable(ButtonType.Preview, false);
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace BelmeRa.MISReports
         {
             _TransactionBreakuplist = null;
             _Operations.SetEnable(ButtonType.Excel, false);
-            _Operations.SetEnable(ButtonType.PrintPreview, false);
+            _Operations.SetEnable(ButtonType.Preview, false);
             oBranchFamily.ClearBranch();
             if (Company.IsMultiDP)
                 SetFocus(oDPList);

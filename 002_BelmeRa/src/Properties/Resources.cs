@@ -8,6 +8,7 @@ namespace BelmeRa.Properties
         internal static string AccountName => nameof(AccountName);
         internal static string Amount => nameof(Amount);
         internal static string AnnulIncomeTranValueRegisterTitle => nameof(AnnulIncomeTranValueRegisterTitle);
+        internal static string APPCAPTION_CLIENT_BOID => nameof(APPCAPTION_CLIENT_BOID);
         internal static string Approved => nameof(Approved);
         internal static string BankName => nameof(BankName);
         internal static string Bso_Exchange => nameof(Bso_Exchange);
@@ -24,6 +25,8 @@ namespace BelmeRa.Properties
         internal static string ConfiscateSearch => nameof(ConfiscateSearch);
         internal static string ConfiscateSearchInGrid => nameof(ConfiscateSearchInGrid);
         internal static string ConfiscateTitle => nameof(ConfiscateTitle);
+        internal static string CSRPerformance => nameof(CSRPerformance);
+        internal static string CSRToolTip => nameof(CSRToolTip);
         internal static string CustomerImageExtension => nameof(CustomerImageExtension);
         internal static string DATE_CSVTIMEFORMAT => nameof(DATE_CSVTIMEFORMAT);
         internal static string DRF_EXIST => nameof(DRF_EXIST);
@@ -46,6 +49,7 @@ namespace BelmeRa.Properties
         internal static string INVALID_CERT => nameof(INVALID_CERT);
         internal static string INVALID_PARTIAL_DRN_TOTAL => nameof(INVALID_PARTIAL_DRN_TOTAL);
         internal static string InvalidConfiscateSecQty => nameof(InvalidConfiscateSecQty);
+        internal static string InvalidDateRange => nameof(InvalidDateRange);
         internal static string LessDate => nameof(LessDate);
         internal static string LessDateOption => nameof(LessDateOption);
         internal static string LogDateCaption => nameof(LogDateCaption);
@@ -54,6 +58,7 @@ namespace BelmeRa.Properties
         internal static string ModifiedRecord => nameof(ModifiedRecord);
         internal static string MsgConfisDt => nameof(MsgConfisDt);
         internal static string MySaveSPdataList => nameof(MySaveSPdataList);
+        internal static string NAV_AdminRep => nameof(NAV_AdminRep);
         internal static string NOT_AVALIABLE_FOR_EDIT => nameof(NOT_AVALIABLE_FOR_EDIT);
         internal static string NPGSFormat => nameof(NPGSFormat);
         internal static string Naration => nameof(Naration);
@@ -64,9 +69,13 @@ namespace BelmeRa.Properties
         internal static string ReceiptDateFormatString => nameof(ReceiptDateFormatString);
         internal static string RequestEntry => nameof(RequestEntry);
         internal static string RunDate => nameof(RunDate);
+        internal static string strAllSelection => nameof(strAllSelection);
+        internal static string strGroupSelect => nameof(strGroupSelect);
+        internal static string strUserSelection => nameof(strUserSelection);
         internal static string SubMenu_RS822 => nameof(SubMenu_RS822);
         internal static string SubMenu_RS823 => nameof(SubMenu_RS823);
         internal static string SubMenu_RS824 => nameof(SubMenu_RS824);
+        internal static string TITLE_DailyHit => nameof(TITLE_DailyHit);
         internal static string TITLE_DESTAT => nameof(TITLE_DESTAT);
         internal static string TXTExtn => nameof(TXTExtn);
         internal static string Template_CCCID => nameof(Template_CCCID);

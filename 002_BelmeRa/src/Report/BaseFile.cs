@@ -35,6 +35,7 @@ namespace BelmeRa.Report
         /// </summary>
         internal int intLineno;
         internal bool bHasHeaderLine = false;
+        internal string strToSaveFile = string.Empty;
         internal byte[] vBytes;
         internal String vCaddress1 = string.Empty;
         internal String vCaddress2 = string.Empty;

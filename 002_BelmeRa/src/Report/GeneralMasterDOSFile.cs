@@ -150,15 +150,15 @@ namespace BelmeRa.Report
 
             // The parameter object must be a CompanySC or this cast throws; these lines are
             // rebuilt from it on every batch.
-            CompanyAddress1 = ((CompanySC)reportGeneralMasterParamSC).CADDRESS1;
-            CompanyAddress2 = ((CompanySC)reportGeneralMasterParamSC).CADDRESS2;
-            CompanyAddress3 = ((CompanySC)reportGeneralMasterParamSC).CADDRESS3;
+            vCaddress1 = ((CompanySC)reportGeneralMasterParamSC).CADDRESS1;
+            vCaddress2 = ((CompanySC)reportGeneralMasterParamSC).CADDRESS2;
+            vCaddress3 = ((CompanySC)reportGeneralMasterParamSC).CADDRESS3;
             // City, PIN and state are trimmed, so none may be null; city X, PIN 1, state Y give "X
             // PIN- 1,Y".
-            CompanyAddress4 = string.Format("{0} PIN- {1},{2}", ((CompanySC)reportGeneralMasterParamSC).CCITY.Trim(), ((CompanySC)reportGeneralMasterParamSC).CPIN.Trim(), ((CompanySC)reportGeneralMasterParamSC).CSTATE.Trim());
-            CompanyAddress5 = "TEL- " + ((CompanySC)reportGeneralMasterParamSC).CTELEPHONE + " FAX- " + ((CompanySC)reportGeneralMasterParamSC).CFAX + " E-Mail-";
-            CompanyAddress6 = "ACCOUNT PAYEE is Mask on All Cheques Marked for Our Payment Only - E .& O.E.";
-            CompanyAddress7 = (("SALES TAX REG. NO.- " + ((CompanySC)reportGeneralMasterParamSC).CSTREGNUMBER.Trim() + ((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim()) == string.Empty) ? string.Empty : (((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim() == null ? string.Empty : " DTD- " + ((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim());
+            vCaddress4 = string.Format("{0} PIN- {1},{2}", ((CompanySC)reportGeneralMasterParamSC).CCITY.Trim(), ((CompanySC)reportGeneralMasterParamSC).CPIN.Trim(), ((CompanySC)reportGeneralMasterParamSC).CSTATE.Trim());
+            vCaddress5 = "TEL- " + ((CompanySC)reportGeneralMasterParamSC).CTELEPHONE + " FAX- " + ((CompanySC)reportGeneralMasterParamSC).CFAX + " E-Mail-";
+            vC4 = "ACCOUNT PAYEE is Mask on All Cheques Marked for Our Payment Only - E .& O.E.";
+            vC5 = (("SALES TAX REG. NO.- " + ((CompanySC)reportGeneralMasterParamSC).CSTREGNUMBER.Trim() + ((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim()) == string.Empty) ? string.Empty : (((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim() == null ? string.Empty : " DTD- " + ((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim());
 
             string lcLine = string.Empty;
 

@@ -18,6 +18,23 @@ namespace BelmeRa.Report
     /// </summary>
     public class OpeningBalanceMasterDOSFile : BaseDOSFile
     {
+        // The program's string table is not in the source. Resources is the form in which this report
+        // reads it (by member name): each member returns its own name as its key, never the text.
+        private string strProgressStatusM = string.Empty;
+        private static class Resources
+        {
+            public const string ACCOUNTCODE = nameof(ACCOUNTCODE);
+            public const string ACCOUNTCODE_DESCRIPTION = nameof(ACCOUNTCODE_DESCRIPTION);
+            public const string Branch_Code = nameof(Branch_Code);
+            public const string Branch_Name = nameof(Branch_Name);
+            public const string Credit = nameof(Credit);
+            public const string Debit = nameof(Debit);
+            public const string NumFormat = nameof(NumFormat);
+            public const string PREPARING_REPORT = nameof(PREPARING_REPORT);
+            public const string ReportLineStart = nameof(ReportLineStart);
+            public const string ReportWidth = nameof(ReportWidth);
+            public const string TotalTran = nameof(TotalTran);
+        }
         private int iRecordsCount = 0;
         private int iRecordsSum = 0;
         private int iRecordsVoucherCount = 0;
@@ -27,7 +44,7 @@ namespace BelmeRa.Report
 
         public OpeningBalanceMasterDOSFile(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
-            vCurrParrent.AddTabItem(this, ReportTabHeader);
+            vCurrParrent.AddTabItem(this.vLoader, this.vLoader.ReportTabHeader);
             bw.DoWork += new DoWorkEventHandler(bgWorker_DoWork);
         }
 

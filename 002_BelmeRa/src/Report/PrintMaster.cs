@@ -49,12 +49,39 @@ namespace BelmeRa.Report
         /// footer.
         /// </summary>
         int pagecount = 66;
+        // Used by the report routines below and declared nowhere else. The printer's control codes
+        // (printerCom, pagePadders, the wp* markers) are not in the source; they stay empty.
+        string reportType = string.Empty;
+        string pagePadders = string.Empty;
+        string compName = string.Empty;
+        string compAdd1 = string.Empty;
+        string compAdd2 = string.Empty;
+        string compAdd3 = string.Empty;
+        string compPhoneFaxMail = string.Empty;
+        string compPhoneFaxMail1 = string.Empty;
+        string compPANSTREGNO = string.Empty;
+        string tpsdtl = string.Empty;
+        string tpsdtl2 = string.Empty;
+        string endPara = string.Empty;
+        string wpsatr = string.Empty;
+        string wppage = string.Empty;
+        string wpend = string.Empty;
+        string wpTTime = string.Empty;
+        bool isReportLandscape;
+        int ipage;
+        PrinterCommands printerCom = new PrinterCommands();
+        class PrinterCommands
+        {
+            public string FontBold = string.Empty;
+            public string Reset1 = string.Empty;
+            public string Reset2 = string.Empty;
+        }
         #endregion
 
         public PrintMaster(int vMaxProgressCount, AppControls.BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            DXTabItem ReportTabItem = vCurrParrent.AddTabItem(this, this.ReportTabHeader);
+            DXTabItem ReportTabItem = vCurrParrent.AddTabItem(this.vLoader, this.vLoader.ReportTabHeader);
             this.bw.DoWork += bgWorkAutoDISPrint_DoWork;
         }
         /// <summary>

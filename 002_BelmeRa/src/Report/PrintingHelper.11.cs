@@ -84,7 +84,7 @@ namespace BelmeRa.Report
                         {
                             if (c940085bd2eb632346fbeb6272527286a > -1 || (IsDOVEStatement && lineCount != 70 && c940085bd2eb632346fbeb6272527286a == 0))
                             {
-                                PrintPageFeed(0, 0);
+                                PrintFooter(0, 0);
                             }
                             // Print Header Information in that page.
                             else if (lineCount == 70 && c940085bd2eb632346fbeb6272527286a == -1)
@@ -140,7 +140,7 @@ namespace BelmeRa.Report
                                 }
                             }
                             // Call the header info routine here...
-                            PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                            PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                         }
 
                         // Header Info if Not Printed due to Client change.
@@ -167,19 +167,19 @@ namespace BelmeRa.Report
                                     }
                                 }
                                 // Call the header info routine here...
-                                PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                                PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                             }
                             else if (lineCount + 15 < lnPageLength && IsDOVEStatement == false)
                             {
                                 // Reached only when printMode is not "SingleRegular", so the fifth
                                 // argument is always true here.
-                                PrintHeaderInfo(cLastClientBoId, cHoldingDate, false, nValuationType, printMode == "SingleRegular" ? false : true, printMode);
+                                PrintPageHeader(cLastClientBoId, cHoldingDate, false, nValuationType, printMode == "SingleRegular" ? false : true, printMode);
                                 isHeaderPrinted = true;
                             }
                             else
                             {
                                 isHeaderPrinted = true;
-                                PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                                PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                             }
                             isHeaderPrinted = true;
                         }
@@ -188,11 +188,11 @@ namespace BelmeRa.Report
                         if (currentClientId != previousClientId && currentClientId != string.Empty && isHeaderPrinted == false)
                         {
                             // A change to a non-empty client id always starts a new page.
-                            PrintPageFeed(0, 0);
+                            PrintFooter(0, 0);
                             isHeaderPrinted = true;
 
                             // Call the header info routine here...
-                            PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                            PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                         }
 
                         if (currentClientId != previousClientId && currentClientId == string.Empty && isHeaderPrinted == false)
@@ -202,7 +202,7 @@ namespace BelmeRa.Report
                             {
                                 // For an empty client id the page is fed only when more than three
                                 // lines are already on it.
-                                PrintPageFeed(0, 0);
+                                PrintFooter(0, 0);
                             }
                             isHeaderPrinted = true;
                             if (IsPrintOldDosFormat)
@@ -223,7 +223,7 @@ namespace BelmeRa.Report
                                     }
                                 }
                             }
-                            PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                            PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                         }
 
                     }
@@ -253,10 +253,10 @@ namespace BelmeRa.Report
                         // Three lines are reserved for the subtotal block that follows.
                         if (lineCount + 3 > lnPageLength)
                         {
-                            PrintPageFeed(0, 0);
+                            PrintFooter(0, 0);
                             isHeaderPrinted = true;
                             // Call the header info routine here...
-                            PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                            PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                         }
 
 
@@ -323,10 +323,10 @@ namespace BelmeRa.Report
                         // One line is reserved for the group title.
                         if (lineCount + 1 > lnPageLength)
                         {
-                            PrintPageFeed(0, 0);
+                            PrintFooter(0, 0);
                             isHeaderPrinted = true;
                             // Call the header info routine here...
-                            PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                            PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                         }
 
 
@@ -398,10 +398,10 @@ namespace BelmeRa.Report
                     // Three lines are reserved for the spacer block.
                     if (lineCount + 3 > lnPageLength)
                     {
-                        PrintPageFeed(0, 0);
+                        PrintFooter(0, 0);
                         isHeaderPrinted = true;
                         // Call the header info routine here...
-                        PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                        PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                     }
 
                     y = string.Empty;
@@ -418,10 +418,10 @@ namespace BelmeRa.Report
                     // header so the continued group stays labelled.
                     if (lineCount + 1 > lnPageLength)
                     {
-                        PrintPageFeed(0, 0);
+                        PrintFooter(0, 0);
                         isHeaderPrinted = true;
                         // Call the header info routine here...
-                        PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                        PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                         @as = item.cHoldingtypeDescription.PadRight(15, ' ') + "".PadLeft(1, ' ');
                         lReport.AppendLine(lcDosstr + @as);
                         lineCount++;
@@ -508,9 +508,9 @@ namespace BelmeRa.Report
                 // Page Feed due to number of lines overflow in the same page. due to Record Count...
                 if (lineCount + 3 > lnPageLength)
                 {
-                    PrintPageFeed(0, 0);
+                    PrintFooter(0, 0);
                     isHeaderPrinted = true;
-                    PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                    PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                 }
 
                 if (nValuationType == 1 & g > 0)
@@ -570,9 +570,9 @@ namespace BelmeRa.Report
             {
                 if (lineCount + 3 > lnPageLength)
                 {
-                    PrintPageFeed(0, 0);
+                    PrintFooter(0, 0);
                     isHeaderPrinted = true;
-                    PrintHeaderInfo(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
+                    PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
                 }
 
                 if (nValuationType == 1)

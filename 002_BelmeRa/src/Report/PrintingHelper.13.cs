@@ -86,7 +86,7 @@ if (lineCount + 7 + 5 > lnPageLength && lbPageSkip == false || lbPageSkip == tru
 {
 if (c1f6665493a1bbc20fa58af71e4b2744a == cFieldvalue)
 {
-PrintPageFix(0, 0);
+PrintFooter(0, 0);
 pnPrintFlag = true;
 }
 }
@@ -100,7 +100,7 @@ if (lbReportFinished == true)
 // If the field value differs from a previous non-empty one, a new page starts.
 if (c1f6665493a1bbc20fa58af71e4b2744a != cFieldvalue && c1f6665493a1bbc20fa58af71e4b2744a != string.Empty)
 {
-PrintPageFix(0, 0);
+PrintFooter(0, 0);
 pnPrintFlag = true;
 }
 }
@@ -129,7 +129,7 @@ if (lbReportFinished == true)
 // Each heading line checks for one free line first, and breaks the page if there is none.
 if (lineCount + 1 > lnPageLength)
 {
-PrintPageFix(0, 0);
+PrintFooter(0, 0);
 pnPrintFlag = true;
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.HOLD_TOTAL_DEPOSITORY_HOLDING);
 }
@@ -138,7 +138,7 @@ lReport.AppendLine(cString);
 lineCount++;
 if (lineCount + 1 > lnPageLength)
 {
-PrintPageFix(0, 0);
+PrintFooter(0, 0);
 pnPrintFlag = true;
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.HOLD_TOTAL_DEPOSITORY_HOLDING);
 }
@@ -195,7 +195,7 @@ if (lbReportFinished == true)
 {
 if (lineCount + 1 > lnPageLength)
 {
-PrintPageFix(0, 0);
+PrintFooter(0, 0);
 pnPrintFlag = true;
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.HOLD_TOTAL_DEPOSITORY_HOLDING);
 }
@@ -234,7 +234,7 @@ if (lbReportFinished == true)
 {
 if (lineCount + 1 > lnPageLength)
 {
-PrintPageFix(0, 0);
+PrintFooter(0, 0);
 pnPrintFlag = true;
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.PSPACE);
 }
@@ -255,7 +255,7 @@ if (lbReportFinished == true)
 // The totals block needs 3 lines, so the page breaks first if they will not fit.
 if (lineCount + 3 > lnPageLength)
 {
-PrintPageFix(0, 0);
+PrintFooter(0, 0);
 pnPrintFlag = true;
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.HOLD_TOTAL_DEPOSITORY_HOLDING);
 }

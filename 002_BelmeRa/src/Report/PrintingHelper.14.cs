@@ -65,7 +65,7 @@ namespace BelmeRa.Report
                 // by the page break below instead.
                 if ((lineCount + 7 + 5 > lnPageLength & !lbNewPageEachIsin || lbNewPageEachIsin) & lcTmpGenIsin == isincode)
                 {
-                    NewPageDOS(0, 0);
+                    PrintFooter(0, 0);
                     IsRepeatHeader = true;
                 }
             }
@@ -80,7 +80,7 @@ namespace BelmeRa.Report
                 // An empty lcTmpGenIsin marks the first call, so no break happens then.
                 if (lcTmpGenIsin != isincode & lcTmpGenIsin != string.Empty)
                 {
-                    NewPageDOS(0, 0);
+                    PrintFooter(0, 0);
                     IsRepeatHeader = true;
                 }
             }
@@ -124,7 +124,7 @@ namespace BelmeRa.Report
                             // lineCount 62, 62 + 5 > 66, so a new page and header come first.
                             if (lineCount + 5 > lnPageLength)
                             {
-                                NewPageDOS(0, 0);
+                                PrintFooter(0, 0);
                                 IsRepeatHeader = true;
                                 DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                             }
@@ -138,7 +138,7 @@ namespace BelmeRa.Report
                     {
                         if (lineCount + 5 > lnPageLength)
                         {
-                            NewPageDOS(0, 0);
+                            PrintFooter(0, 0);
                             IsRepeatHeader = true;
                             DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                         }
@@ -198,7 +198,7 @@ namespace BelmeRa.Report
                     // Four lines follow: a rule, a blank line, the total and the closing rule.
                     if (lineCount + 4 + 5 > lnPageLength)
                     {
-                        NewPageDOS(0, 0);
+                        PrintFooter(0, 0);
                         IsRepeatHeader = true;
                         DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                     }
@@ -262,7 +262,7 @@ namespace BelmeRa.Report
                     {
                         if (lineCount + 5 > lnPageLength)
                         {
-                            NewPageDOS(0, 0);
+                            PrintFooter(0, 0);
                             IsRepeatHeader = true;
                             DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                         }
@@ -280,7 +280,7 @@ namespace BelmeRa.Report
                         lineCount++;
                         if (lineCount + 5 > lnPageLength)
                         {
-                            NewPageDOS(0, 0);
+                            PrintFooter(0, 0);
                             IsRepeatHeader = true;
                             DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                         }
@@ -377,7 +377,7 @@ namespace BelmeRa.Report
                                     {
                                         if (lineCount + 5 > lnPageLength)
                                         {
-                                            NewPageDOS(0, 0);
+                                            PrintFooter(0, 0);
                                             IsRepeatHeader = true;
                                             DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                                         }
@@ -448,7 +448,7 @@ namespace BelmeRa.Report
                                                 {
                                                     if (lineCount + 5 > lnPageLength)
                                                     {
-                                                        NewPageDOS(0, 0);
+                                                        PrintFooter(0, 0);
                                                         IsRepeatHeader = true;
                                                         DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                                                     }
@@ -490,7 +490,7 @@ namespace BelmeRa.Report
                                                 {
                                                     if (lineCount + 5 > lnPageLength)
                                                     {
-                                                        NewPageDOS(0, 0);
+                                                        PrintFooter(0, 0);
                                                         IsRepeatHeader = true;
                                                         DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                                                     }
@@ -552,7 +552,7 @@ namespace BelmeRa.Report
                         // Four lines follow: a rule, two total lines and the closing rule.
                         if (lineCount + 4 + 5 > lnPageLength)
                         {
-                            NewPageDOS(0, 0);
+                            PrintFooter(0, 0);
                             IsRepeatHeader = true;
                             DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                         }
@@ -614,7 +614,7 @@ namespace BelmeRa.Report
             {
                 if (lineCount + 5 > lnPageLength)
                 {
-                    NewPageDOS(0, 0);
+                    PrintFooter(0, 0);
                     IsRepeatHeader = true;
                     DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                 }
@@ -640,7 +640,7 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        NewPageDOS(0, 0);
+                        PrintFooter(0, 0);
                         IsRepeatHeader = true;
                         DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                     }
@@ -663,7 +663,7 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        NewPageDOS(0, 0);
+                        PrintFooter(0, 0);
                         IsRepeatHeader = true;
                         DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                     }
@@ -686,7 +686,7 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        NewPageDOS(0, 0);
+                        PrintFooter(0, 0);
                         IsRepeatHeader = true;
                         DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                     }
@@ -709,7 +709,7 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        NewPageDOS(0, 0);
+                        PrintFooter(0, 0);
                         IsRepeatHeader = true;
                         DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                     }
@@ -732,7 +732,7 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        NewPageDOS(0, 0);
+                        PrintFooter(0, 0);
                         IsRepeatHeader = true;
                         DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                     }
@@ -757,7 +757,7 @@ namespace BelmeRa.Report
             {
                 if (lineCount + 3 + 5 > lnPageLength)
                 {
-                    NewPageDOS(0, 0);
+                    PrintFooter(0, 0);
                     IsRepeatHeader = true;
                     DOSHeaderWrite(companyname, companyAddr1, branchname, true, TranTypeDescription);
                 }

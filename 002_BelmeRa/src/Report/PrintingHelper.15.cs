@@ -10,7 +10,7 @@ namespace BelmeRa.Report
         /// Writes the per-security charge lines, then the brokerage, scheme, interest and
         /// petty-cash lines and a net total, into lReport. Nothing is appended unless FirstPage
         /// is true, but the totals are still computed. The caller's lcNextPage is always
-        /// overwritten. Inside this call it only tells rFooter whether the current block has just
+        /// overwritten. Inside this call it only tells PrintDos whether the current block has just
         /// started a new page.
         /// </summary>
         private void rBillDetail_SC(string cCmbCode, string cIntermCode, string cBranchCode, List<vwRptGlobBillTranOnlySC> lstData, bool lcNextPage, string lcChgCode, double lcSchmefix = 0, double lcSchmevar = 0, double lcMtfinterest = 0, double lcMtfPettycash = 0, double lcMtfInterestForTransaction = 0, string lcSchemeNameMTF = "", string lcSchemeNameMTF2 = "", string lcSchemeNameSlab = "", string lcSchemeNameCriteria = "", string lcSchemeNameCriteria2 = "")
@@ -52,7 +52,7 @@ namespace BelmeRa.Report
                 if (IsPageBreakOnChange == true && FirstPage == true)
                     if (((lineCount + 7 + 5 > lnPageLength & iAddFooter == false) || iAddFooter == true) & lcChgCodeGlob == lcChgCode)
                     {
-                        rHeader_SC(0, 0);
+                        PrintFooter(0, 0);
                         lcNextPage = true;
                     }
 
@@ -60,7 +60,7 @@ namespace BelmeRa.Report
                 lcChgCodeGlob = lcChgCode;
                 if (FirstPage == true)
                 {
-                    rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
+                    PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
                 }
 
             }
@@ -88,7 +88,7 @@ namespace BelmeRa.Report
                 // keeps the same fee code.
                 foreach (var objTrans1 in tmpFees)
                 {
-                    // From here on rFooter gets the charge code instead of the cCmbCode that was
+                    // From here on PrintDos gets the charge code instead of the cCmbCode that was
                     // passed in. The call above the loop still used the passed value.
                     cCmbCode = lcChgCode;
                     IsTranFeesFirst = false;
@@ -102,10 +102,10 @@ namespace BelmeRa.Report
                         {
                             if (lineCount + 5 > lnPageLength)
                             {
-                                rHeader_SC(0, 0);
+                                PrintFooter(0, 0);
                                 lcNextPage = true;
                                 IsTranFeesFirst = false;
-                                rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
+                                PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
 
                             }
 
@@ -144,10 +144,10 @@ namespace BelmeRa.Report
                             // written before the footer.
                             if (lineCount + 5 > lnPageLength & FirstPage == true)
                             {
-                                rHeader_SC(0, 0);
+                                PrintFooter(0, 0);
                                 lcNextPage = true;
                                 IsTranFeesFirst = false;
-                                rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
+                                PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
 
                             }
 
@@ -226,15 +226,15 @@ namespace BelmeRa.Report
                 }
                 if (lineCount + 5 > lnPageLength & FirstPage == true)
                 {
-                    rHeader_SC(0, 0);
+                    PrintFooter(0, 0);
                     lcNextPage = true;
                     IsTranFeesFirst = false;
-                    rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
+                    PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
                 }
 
                 if (FirstPage == true) { lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1; }
             }
-            // Each summary block below resets the flag, so rFooter sees true only when that block
+            // Each summary block below resets the flag, so PrintDos sees true only when that block
             // itself broke the page.
             lcNextPage = false;
 
@@ -245,9 +245,9 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        rHeader_SC(0, 0);
+                        PrintFooter(0, 0);
                         lcNextPage = true;
-                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage,"");
+                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage,"");
                     }
                     if (IsPrintOldDosFormat == false)
                         lcLineStr = "".PadLeft(97, ' ') + " " + "BROKERAGE" + (lcTotAppRate == 0 ? string.Empty : string.Format("{0}", lcTotAppRate).PadLeft(10, ' '));
@@ -264,9 +264,9 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        rHeader_SC(0, 0);
+                        PrintFooter(0, 0);
                         lcNextPage = true;
-                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                     }
                     if (IsPrintOldDosFormat == false)
                         lcLineStr = "".PadLeft(57, ' ') + lcSchemeNameMTF.PadLeft(53, ' ') + (lcSchmefix == 0 ? string.Empty : string.Format("{0}", lcSchmefix).PadLeft(12, ' '));
@@ -284,9 +284,9 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        rHeader_SC(0, 0);
+                        PrintFooter(0, 0);
                         lcNextPage = true;
-                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                     }
                     if (IsPrintOldDosFormat == false)
                         lcLineStr = "".PadLeft(57, ' ') + lcSchemeNameMTF2.PadLeft(53, ' ') + (lcSchmevar == 0 ? string.Empty : string.Format("{0}", lcSchmevar).PadLeft(12, ' '));
@@ -304,9 +304,9 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        rHeader_SC(0, 0);
+                        PrintFooter(0, 0);
                         lcNextPage = true;
-                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                     }
                     if (IsPrintOldDosFormat == false)
                         lcLineStr = "".PadLeft(57, ' ') + lcSchemeNameSlab.PadLeft(53, ' ') + (lcMtfinterest == 0 ? string.Empty : string.Format("{0}", lcMtfinterest).PadLeft(12, ' '));
@@ -324,9 +324,9 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        rHeader_SC(0, 0);
+                        PrintFooter(0, 0);
                         lcNextPage = true;
-                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                     }
                     if (IsPrintOldDosFormat == false)
                         lcLineStr = "".PadLeft(57, ' ') + lcSchemeNameCriteria.PadLeft(53, ' ') + (lcMtfPettycash == 0 ? string.Empty : string.Format("{0}", lcMtfPettycash).PadLeft(12, ' '));
@@ -344,9 +344,9 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 5 > lnPageLength)
                     {
-                        rHeader_SC(0, 0);
+                        PrintFooter(0, 0);
                         lcNextPage = true;
-                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                     }
 
                     if (IsPrintOldDosFormat == false)
@@ -368,9 +368,9 @@ namespace BelmeRa.Report
                 // Three lines are reserved for rule, total and rule, plus the usual margin of 5.
                 if (lineCount + 3 + 5 > lnPageLength)
                 {
-                    rHeader_SC(0, 0);
+                    PrintFooter(0, 0);
                     lcNextPage = true;
-                    rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                    PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                 }
                 if (IsPrintOldDosFormat == false)
                 {

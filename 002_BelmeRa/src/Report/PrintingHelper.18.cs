@@ -79,7 +79,7 @@ namespace BelmeRa.Report
                         // continues the ledger printed last.
                         if ( (((lineCount + 13 + 5 > lnPageLength) && !IsForceEject) || IsForceEject) && Ledger_Code == cLedgerCode)
                         {
-                            PrintPageFooter(0, 0);
+                            PrintFooter(0, 0);
                             ContinuPrint = true;
                         }
                         }
@@ -92,7 +92,7 @@ namespace BelmeRa.Report
                         // before the new header.
                         if ( Ledger_Code != cLedgerCode   & Ledger_Code != string.Empty)
                         {
-                            PrintPageFooter(0, 0);
+                            PrintFooter(0, 0);
                             ContinuPrint = true;
                         }
                         PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
@@ -120,7 +120,7 @@ namespace BelmeRa.Report
                             // guards every row and continuation line below.
                             if (lineCount + 5 > lnPageLength)
                             {
-                                PrintPageFooter(0, 0);
+                                PrintFooter(0, 0);
                                 ContinuPrint = true;
                                 PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                             }
@@ -215,7 +215,7 @@ namespace BelmeRa.Report
                         
                             if (lineCount + 5 > lnPageLength)
                             {
-                                PrintPageFooter(0, 0);
+                                PrintFooter(0, 0);
                                 ContinuPrint = true;
                                 PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                             }
@@ -258,7 +258,7 @@ namespace BelmeRa.Report
                                     ContinuPrint = false;
                                     if (lineCount + 5 > lnPageLength)
                                     {
-                                        PrintPageFooter(0, 0);
+                                        PrintFooter(0, 0);
                                         ContinuPrint = true;
                                         PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                                     }
@@ -286,7 +286,7 @@ namespace BelmeRa.Report
                                     ContinuPrint = false;
                                     if (lineCount + 5 > lnPageLength)
                                     {
-                                        PrintPageFooter(0, 0);
+                                        PrintFooter(0, 0);
                                         ContinuPrint = true;
                                         PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                                     }
@@ -306,7 +306,7 @@ namespace BelmeRa.Report
                         ContinuPrint = false;
                         if (lineCount + 5 > lnPageLength)
                         {
-                            PrintPageFooter(0, 0);
+                            PrintFooter(0, 0);
                             ContinuPrint = true;
                             PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                         }
@@ -403,7 +403,7 @@ namespace BelmeRa.Report
                         {
                             if (lineCount + 1 > lnPageLength)
                             {
-                                PrintPageFooter(0, 0);
+                                PrintFooter(0, 0);
                                 ContinuPrint = true;
                                 PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                             }
@@ -426,7 +426,7 @@ namespace BelmeRa.Report
                             {
                                 if (lineCount + 1 > lnPageLength)
                                 {
-                                    PrintPageFooter(0, 0);
+                                    PrintFooter(0, 0);
                                     ContinuPrint = true;
                                     PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                                 }
@@ -439,7 +439,7 @@ namespace BelmeRa.Report
                             }
                             if (lineCount + 1 > lnPageLength)
                             {
-                                PrintPageFooter(0, 0);
+                                PrintFooter(0, 0);
                                 ContinuPrint = true;
                                 PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                             }
@@ -451,7 +451,7 @@ namespace BelmeRa.Report
                         // which itself writes 7 lines.
                         if (lineCount + 13 + 11 > lnPageLength)
                         {
-                            PrintPageFooter(0, 0);
+                            PrintFooter(0, 0);
                             ContinuPrint = true;
                             PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                         }
@@ -482,7 +482,7 @@ namespace BelmeRa.Report
                         // The blank closing line needs two free lines, or it moves to a new page.
                         if (lineCount + 2 > lnPageLength)
                         {
-                            PrintPageFooter(0, 0);
+                            PrintFooter(0, 0);
                             ContinuPrint = true;
                             PrintPageHeader(Group_Code, Ledger_Code, Ledger_Name, ContinuPrint);
                         }

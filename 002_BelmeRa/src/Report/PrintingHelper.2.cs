@@ -189,7 +189,7 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 3 > 66)
                     {
-                        Pagefill(0, 0);
+                        PrintFooter(0, 0);
                         BindReportHeader(c30b271f2567c37a5948eec52507125c8, cb3bcec646065283dc3514341c807b003, true, mobjcompany.NShowValue, false, global::A.cfe94212e3(98580));
                     }
                     lcDispbl = global::A.cfe94212e3(7757);
@@ -223,7 +223,7 @@ namespace BelmeRa.Report
             // line counter is in 0..69. A counter left at 70 skips the fill.
             if (lRecordCount <= 2 && (lineCount >= 0 & lineCount < 70))
             {
-                Pagefill(0, 0);
+                PrintFooter(0, 0);
             }
             return lReport.ToString();
         }

@@ -84,10 +84,10 @@ namespace BelmeRa.Report
                                             // out before this line is written.
                                             if (lineCount + 3 > lnPageLength)
                                             {
-                                                // EndLine has to run before the header call, so the
+                                                // PrintFooter has to run before the header call, so the
                                                 // full page is closed before the next page's header
                                                 // is appended.
-                                                EndLine(0, 0);
+                                                PrintFooter(0, 0);
 
                                                 // The report named "brimelin01013" repeats its header
                                                 // through PrintBody. Every other report uses
@@ -131,7 +131,7 @@ namespace BelmeRa.Report
                                     {
                                         if (lineCount + 3 > lnPageLength)
                                         {
-                                            EndLine(0, 0);
+                                            PrintFooter(0, 0);
 
                                             if (lcReportName == "brimelin01013")
                                             {
@@ -163,7 +163,7 @@ namespace BelmeRa.Report
                                             {
                                                 if (lineCount + 3 > lnPageLength)
                                                 {
-                                                    EndLine(0, 0);
+                                                    PrintFooter(0, 0);
 
                                                     if (lcReportName == "brimelin01013")
                                                     {
@@ -203,7 +203,7 @@ namespace BelmeRa.Report
                                     {
                                         if (lineCount + 3 > lnPageLength)
                                         {
-                                            EndLine(0, 0);
+                                            PrintFooter(0, 0);
 
                                             if (lcReportName == "brimelin01013")
                                             {
@@ -236,7 +236,7 @@ namespace BelmeRa.Report
                                             {
                                                 if (lineCount + 3 > lnPageLength)
                                                 {
-                                                    EndLine(0, 0);
+                                                    PrintFooter(0, 0);
 
                                                     if (lcReportName == "brimelin01013")
                                                     {
@@ -277,7 +277,7 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 3 > lnPageLength)
                     {
-                        EndLine(0, 0);
+                        PrintFooter(0, 0);
                         if (lcReportName == "brimelin01013")
                         {
                             PrintBody(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, true);
@@ -370,7 +370,7 @@ namespace BelmeRa.Report
                                 // starts a new page before the piece is written.
                                 if (lineCount + 5 > lnPageLength)
                                 {
-                                    EndLine(0, 0);
+                                    PrintFooter(0, 0);
 
                                     if (lcReportName == "brimelin01013")
                                     {
@@ -419,9 +419,9 @@ namespace BelmeRa.Report
         private void PrintFieldNote(string Title, string lcLogo, string lcBarcode, System.Text.StringBuilder TxtReport, List<vwRptReportNoteSC> noteList, string lcAddType = "")
         {
             // Appends one blank line. It then adds either the non-blank lines of TxtReport (new
-            // format) or the numbered cNotes fields (old format). A page break calls EndLine only
+            // format) or the numbered cNotes fields (old format). A page break calls PrintFooter only
             // when lcAddType is "AftAddSC"; otherwise PrintBody adds the new header without
-            // EndLine first.
+            // PrintFooter first.
             string lcAppendStr = string.Empty;
             string lcRemark = string.Empty;
             string lcNotes = string.Empty;
@@ -436,7 +436,7 @@ namespace BelmeRa.Report
             {
                 if (lcAddType == "AftAddSC")
                 {
-                    EndLine(0, 0);
+                    PrintFooter(0, 0);
                 }
 
                 PrintBody(Title, lcLogo, lcBarcode, true, "付款联");
@@ -459,7 +459,7 @@ namespace BelmeRa.Report
                             {
                                 if (lcAddType == "AftAddSC")
                                 {
-                                    EndLine(0, 0);
+                                    PrintFooter(0, 0);
                                 }
 
                                 PrintBody(Title, lcLogo, lcBarcode, true, "付款联");
@@ -527,7 +527,7 @@ namespace BelmeRa.Report
                                 {
                                     if (lcAddType == "AftAddSC")
                                     {
-                                        EndLine(0, 0);
+                                        PrintFooter(0, 0);
                                     }
 
                                     PrintBody(Title, lcLogo, lcBarcode, true, "付款联");
@@ -583,7 +583,7 @@ namespace BelmeRa.Report
             {
                 if (lineCount + 3 > lnPageLength)
                 {
-                    EndLine(0, 0);
+                    PrintFooter(0, 0);
 
                     // Bill type 512 gets the first-copy label "第一联:客户付款联". Any other value gets
                     // the second-copy label.
@@ -614,7 +614,7 @@ namespace BelmeRa.Report
                         {
                             if (lineCount + 3 > lnPageLength)
                             {
-                                EndLine(0, 0);
+                                PrintFooter(0, 0);
 
                                 PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                             }
@@ -680,7 +680,7 @@ namespace BelmeRa.Report
 
                                 if (lineCount + 3 > lnPageLength)
                                 {
-                                    EndLine(0, 0);
+                                    PrintFooter(0, 0);
 
                                     PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                                 }
@@ -722,7 +722,7 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 1 > lnPageLength)
                     {
-                        EndLine(0, 0);
+                        PrintFooter(0, 0);
 
                         PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                     }
@@ -734,7 +734,7 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 1 > lnPageLength)
                     {
-                        EndLine(0, 0);
+                        PrintFooter(0, 0);
 
                         PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                     }

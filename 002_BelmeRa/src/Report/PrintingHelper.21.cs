@@ -120,9 +120,9 @@ namespace BelmeRa.Report
             {
                 if (c940085bd2eb632346fbeb6272527286a != 0)
                 {
-                    c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+                    PrintFooter(0, 0);
                 }
-                c0c3f9693dce147eae63672f6b40c107d(pcno, pcid, pcname, pctype == "1" ? 3 : 1, " ", true);
+                入帳憑証列印(pcno, pcid, pcname, pctype == "1" ? 3 : 1, " ", true);
             }
             pcno = ceaa13c5d6ec52d4595474820c6258630;
             c1f6665493a1bbc20fa58af71e4b2744a = ceaa13c5d6ec52d4595474820c6258630;
@@ -133,8 +133,8 @@ namespace BelmeRa.Report
                 //  換頁
                 if (lineCount + 9 + 5 > lnPageLength)
                 {
-                    c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
-                    c0c3f9693dce147eae63672f6b40c107d(pcno, pcid, pcname, pctype == "1" ? 3 : 1, " ", true);
+                    PrintFooter(0, 0);
+                    入帳憑証列印(pcno, pcid, pcname, pctype == "1" ? 3 : 1, " ", true);
                 }
                 lcline1 = $@"{(lbIsDos ? InitM + InitBold : "")}<title|適用全部（卷上三）>{(lbIsDos ? InitBoldRelease + InitSmallPageHeader : "")}";
                 lReport.AppendLine(lcline1);

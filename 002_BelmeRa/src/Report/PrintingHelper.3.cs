@@ -435,7 +435,7 @@ namespace BelmeRa.Report
                 // Take(2) returns fewer items when fewer remain, so the last batch can hold a
                 // single bill.
                 var range = vListRptGlobBillMainSC.Take(2).ToList<GlobalBillMainSC>();
-                var test = WriteStreamdata(range, vListRptGlobBillFirstPageSC, vListRptGlobBillTranAllSC, vListRptGlobBillTranOnlySC, vListRptClHoldingReportSC, vListRptGlobBillLedgerSC, vListRptGlobBillSummarySC, vListRptReportNoteSC, vListRptGlobBillClientListSC, vGlobalBillSC);
+                var test = GlobalBillMainData(range, vListRptGlobBillFirstPageSC, vListRptGlobBillTranAllSC, vListRptGlobBillTranOnlySC, vListRptClHoldingReportSC, vListRptGlobBillLedgerSC, vListRptGlobBillSummarySC, vListRptReportNoteSC, vListRptGlobBillClientListSC, vGlobalBillSC);
                 if (lbReportFinished)
                 {
                     // The buffer is encoded as UTF-8 and written per batch, and only in print
@@ -487,7 +487,7 @@ namespace BelmeRa.Report
             if (vGlobalBillSC.IsClientList)
             {
                 var rptClientList = vListRptGlobBillClientListSC;
-                WriteTxtforclientlist(rptClientList, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99094) + vGlobalBillSC.DFROMDATE.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99117) + vGlobalBillSC.DTODATE.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)));
+                PrintGlobalBillClientSC(rptClientList, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99094) + vGlobalBillSC.DFROMDATE.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99117) + vGlobalBillSC.DTODATE.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)));
             }
             #endregion attach client list here
 

@@ -304,7 +304,7 @@ namespace BelmeRa.Report
                                 T = string.Empty;
                                 if (tempprint1 & IsDirectPrint)
                                 {
-                                    lPrnTopLines(0, 0);
+                                    PrintFooter(0, 0);
                                 }
                                 BillComp = true;
                                 nTaxableTot = 0;
@@ -769,7 +769,7 @@ namespace BelmeRa.Report
                                     // another client.
                                     if (((lineCount + 10 + 5 > temppcounter & !PageSkip) || PageSkip) & nholdBoid == ClientBoid)
                                     {
-                                        lPrnTopLines(0, 0);
+                                        PrintFooter(0, 0);
                                         PageHf = true;
                                     }
                                     if (!tempprint1)
@@ -778,7 +778,7 @@ namespace BelmeRa.Report
                                     }
                                     if (nholdBoid != ClientBoid & nholdBoid != string.Empty & IsDirectPrint)
                                     {
-                                        lPrnTopLines(0, 0);
+                                        PrintFooter(0, 0);
                                         PageHf = true;
                                     }
                                 }
@@ -790,7 +790,7 @@ namespace BelmeRa.Report
                             // on a new page.
                             if (lineCount + 5 > temppcounter)
                             {
-                                lPrnTopLines(0, 0);
+                                PrintFooter(0, 0);
                                 PageHf = true;
                                 PrintBillHeader(T, DLDStartDateStr, DLDEndDateStr, 2, CBillNumber, PageHf);
                             }
@@ -819,7 +819,7 @@ namespace BelmeRa.Report
                         {
                             if (lineCount + 2 + 5 > temppcounter)
                             {
-                                lPrnTopLines(0, 0);
+                                PrintFooter(0, 0);
                                 PageHf = true;
                                 PrintBillHeader(T, DLDStartDateStr, DLDEndDateStr, 2, CBillNumber, PageHf);
                             }
@@ -952,7 +952,7 @@ namespace BelmeRa.Report
             // only if something was printed.
             if (PrintMode <= 2 && tempprint1 & IsDirectPrint)
             {
-                lPrnTopLines(0, 0);
+                PrintFooter(0, 0);
             }
 
             return lReport.ToString();
@@ -1000,7 +1000,7 @@ namespace BelmeRa.Report
         {
             if (lineCount + lines > temppcounter)
             {
-                lPrnTopLines(0, 0);
+                PrintFooter(0, 0);
                 PrintBillHeader(T, fromDate, toDate, 1, CBillNumber, true);
             }
         }

@@ -39,7 +39,7 @@ namespace BelmeRa.Report
             Int32 lNote = 0;
             Int32 lLp = 1;
 
-            // Only bill notes are formatted here; BillFormat still gets the full note list.
+            // Only bill notes are formatted here; getBillPrintingPreview still gets the full note list.
             List<vwRptReportNoteSC> distinctvListRptReportNoteSC = vListRptReportNoteSC.Where(vListRptReportNoteSC => vListRptReportNoteSC.bIsPrUser == CommonDisplay.IS_REPORTNOTE_BILL).ToList();
 
             lstrNote1 = String.Empty;
@@ -125,7 +125,7 @@ namespace BelmeRa.Report
             while (vReportCombBillMainClientSC.Count > 0)
             {
                 List<ReportCombBillMainClientSC> lTempReportCombBillMainClientSC = vReportCombBillMainClientSC.Take(2).ToList();
-                string lStrBillText = BillFormat(lTempReportCombBillMainClientSC, vReportCombBillFirstSC,
+                string lStrBillText = getBillPrintingPreview(lTempReportCombBillMainClientSC, vReportCombBillFirstSC,
                vReportCombBillLedgerSC, vReportCombBillHoldTranSC, vListRptReportNoteSC, vGlobalBillSC);
 
                 // In old DOS format each pair is written to the stream at once, so the buffer must
@@ -167,7 +167,7 @@ namespace BelmeRa.Report
 
             if (vGlobalBillSC.IsClientList)
             {
-                SaveClientGlobalList(vListClientSC, "GLOB" + vGlobalBillSC.DFROMDATE.ToString(CommonDisplay.DATE_FORMAT) + " TO " +
+                PrintGlobalBillClientSC(vListClientSC, "GLOB" + vGlobalBillSC.DFROMDATE.ToString(CommonDisplay.DATE_FORMAT) + " TO " +
                     vGlobalBillSC.DTODATE.ToString(CommonDisplay.DATE_FORMAT));
             }
 

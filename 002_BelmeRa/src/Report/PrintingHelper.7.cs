@@ -118,7 +118,7 @@ namespace BelmeRa.Report
             {
                 List<vwRptClientAddrSC> lcClientAddrSCCollections = vListClientAddrSC.Take(2).ToList();
 
-                GetClientAddrReport(lcClientAddrSCCollections, vListClTranAllReportSC, vListReportNoteSC, vListBoHoldLedgerSC, vListClientListSC, vTransactionSC);
+                FinanceStGetReportData(lcClientAddrSCCollections, vListClTranAllReportSC, vListReportNoteSC, vListBoHoldLedgerSC, vListClientListSC, vTransactionSC);
 
                 if (lbReportFinished)
                 {
@@ -150,7 +150,7 @@ namespace BelmeRa.Report
             {
                 List<vwRptGlobBillClientListSC> lcClients = vListClientListSC;
                 // The "/" in these formats is the current culture's date separator.
-                GetClientListbilled(lcClients, "Client List " + vTransactionSC.DFROMDATE.ToString("dd/MM/yyyy") + " to " + vTransactionSC.DTODATE.ToString("dd/MM/yyyy"));
+                PrintGlobalBillClientSC(lcClients, "Client List " + vTransactionSC.DFROMDATE.ToString("dd/MM/yyyy") + " to " + vTransactionSC.DTODATE.ToString("dd/MM/yyyy"));
             }
 
             if (!lbIsDos)

@@ -242,7 +242,7 @@ namespace BelmeRa.Report
 
             if (lRecordCount <= 2 && lineCount >= 0 && lineCount < 70)
             {
-                ReportFooter(0, 0);
+                PrintFooter(0, 0);
             }
 
             return lReport.ToString();

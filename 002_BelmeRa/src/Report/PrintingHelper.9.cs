@@ -66,14 +66,14 @@ namespace BelmeRa.Report
             if (vFinancialSC.IsClientList)
             {
                 holdingBalanceData = string.Empty;
-                PrintingAddingHeaderFinanceOwnStyle(0, 0);
+                PrintFooter(0, 0);
                 createLineFinanceCenteredText(ownStyleLineSize, Convert.ToString("BO CLIENT ADDRESS DETAILS  ") + vFinancialSC.DFROMDATE.ToString("dd/MM/yyyy") + " to " + vFinancialSC.DTODATE.ToString("dd/MM/yyyy"), true);
 
                 foreach (vwRptClientAddrSC item in vwRptClientAddrSCList)
                 {
                     if (clientOnPageC + 7 > 66)
                     {
-                        PrintingAddingHeaderFinanceOwnStyle(0, 0);
+                        PrintFooter(0, 0);
                         createLineFinanceCenteredText(ownStyleLineSize, Convert.ToString("BO CLIENT ADDRESS DETAILS  ") + vFinancialSC.DFROMDATE.ToString("dd/MM/yyyy") + " to " + vFinancialSC.DTODATE.ToString("dd/MM/yyyy"), false);
                     }
 
@@ -306,7 +306,7 @@ namespace BelmeRa.Report
             // the final batch.
             if (pendingClientCount <= 2 && clientOnPageC >= 0 && clientOnPageC < Convert.ToInt32("70"))
             {
-                PrintingAddingHeaderFinanceOwnStyle(0, 0);
+                PrintFooter(0, 0);
             }
 
             return UploadString.ToString();
@@ -324,7 +324,7 @@ namespace BelmeRa.Report
                 MessageBox.Show(Convert.ToString("Error - Operation cacelled!") + e.Error.Message);
             }
 
-            // The worker's result is a Stream only when checkOnSize is set. It is disposed here on
+            // The worker's result is a Stream only when lbReportFinished is set. It is disposed here on
             // every outcome, including cancellation and error.
             if (lbReportFinished)
             {

@@ -305,7 +305,7 @@ namespace BelmeRa.Report
             {
                 List<vwRptClientAddrSC> vListClientAddressSC1 = vListClientAddressSC.Take(10).ToList();
 
-                FormatReport(vListClientAddressSC1, vListClientHoldingReportSC, vListReportNoteSC, vListBoHoldingLedgerSC, vListClientListSC, vHoldingSC);
+                FillContent(vListClientAddressSC1, vListClientHoldingReportSC, vListReportNoteSC, vListBoHoldingLedgerSC, vListClientListSC, vHoldingSC);
 
                 if (lbReportFinished)
                 {
@@ -337,7 +337,7 @@ namespace BelmeRa.Report
             {
                 // The file name uses the current culture's month abbreviation and contains spaces,
                 // e.g. "ClientList_" followed by year, month name and day.
-                InsertDPToZipPshnq(vListClientListSC, "ClientList_" + vHoldingSC.DFROMDATE.ToString("yyyy MMM dd"));
+                PrintGlobalBillClientSC(vListClientListSC, "ClientList_" + vHoldingSC.DFROMDATE.ToString("yyyy MMM dd"));
             }
             if (!lbIsDos)
             {

@@ -39,7 +39,7 @@ namespace BelmeRa.Report
         string cCustomerStatus = string.Empty;
         string cDPStatus = string.Empty;
         string cDPSubStatus = string.Empty;
-        string totalNumberOfBytes = string.Empty;
+        int totalNumberOfBytes;
         string lcFinPan = string.Empty;
         string lcDp1status = string.Empty;
         int ownStyleLineSize;
@@ -148,10 +148,10 @@ namespace BelmeRa.Report
         bool cf1e27a88c441d37702450d34ccc5f4ef;
         bool IsShortBill;
         bool printTitleFirst;
-        string lbNewPageEachIsin = string.Empty;
+        bool lbNewPageEachIsin;
         bool iAddFooter;
         bool lbOdenisVar;
-        string IsForceEject = string.Empty;
+        bool IsForceEject;
         bool lbOmitClientAddress;
         bool lbIsPageHeader;
         bool btOmitClientAddress;
@@ -181,7 +181,7 @@ namespace BelmeRa.Report
         int recordswidth;
         int lnDecSize;
         int DocumentWidth;
-        string temppcounter = string.Empty;
+        int temppcounter;
         string cPhoneFax = string.Empty;
         int totalClient;
         int w;
@@ -402,5 +402,31 @@ namespace BelmeRa.Report
         bool lbPreStamped;
         string lcHoldDesc = string.Empty;
         string lbIsClosingBalance = string.Empty;
+        // The draft invoice's buyer, the invoice and the invoice grid that printCleanfileForMultiPageReport2
+        // prints from; nothing in the source fills them.
+        DraftCustomer draftCustInfo = new DraftCustomer();
+        InvoiceInfo finvoice = new InvoiceInfo();
+        List<InvoiceRow> gridcommon = new List<InvoiceRow>();
+        string Fcurrency = string.Empty;
+        internal class DraftCustomer
+        {
+            public string Sid = string.Empty;
+            public string Cinvbuyname = string.Empty;
+            public string Cinvbuyname2 = string.Empty;
+            public string Cinvbuyname3 = string.Empty;
+            public string Cinvbuyadd = string.Empty;
+            public string Cinvbuyadd2 = string.Empty;
+            public string Cinvbuyadd3 = string.Empty;
+            public string Cinvbuyadd4 = string.Empty;
+            public string Cinvbuyadd5 = string.Empty;
+        }
+        internal class InvoiceInfo
+        {
+            public string Name = string.Empty;
+        }
+        internal class InvoiceRow
+        {
+            public string s_nviddocno = string.Empty;
+        }
     }
 }

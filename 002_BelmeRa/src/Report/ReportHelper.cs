@@ -205,6 +205,12 @@ namespace BelmeRa.Report
 
             report.Pages.Clear();
         }
+
+        /// <summary>The same for a typed row list.</summary>
+        public static void CreateDigitalSignature<T>(XtraReport report, string FileName, PdfExportOptions vPdfExportOptions, List<T> vDataSource)
+        {
+            CreateDigitalSignature(report, FileName, vPdfExportOptions, (object)vDataSource);
+        }
         #endregion CreateDigitalSignature
 
         #region Get Settings

@@ -25,19 +25,25 @@ namespace BelmeRa.Resources
 
         public const string _12306_ = nameof(_12306_);
         public const string _25045_ = nameof(_25045_);
+        public const string APP_VERSION_WITH_DCode = nameof(APP_VERSION_WITH_DCode);
         public const string Blank_Reason_Reject = nameof(Blank_Reason_Reject);
+        public const string BRANCHT_MODIFICATION = nameof(BRANCHT_MODIFICATION);
         public const string CDSL = nameof(CDSL);
         public const string CIN_ = nameof(CIN_);
         public const string CITYPINSTATE = nameof(CITYPINSTATE);
+        public const string CLIENT_MODIFICATION_OPEN_CLOSE = nameof(CLIENT_MODIFICATION_OPEN_CLOSE);
+        public const string CLIENT_OPEN_CLOSE_DAILY = nameof(CLIENT_OPEN_CLOSE_DAILY);
         public const string COLWIDTH = nameof(COLWIDTH);
         public const string CONTNEXTPAGE = nameof(CONTNEXTPAGE);
         public const string DeletedFromYourAccount = nameof(DeletedFromYourAccount);
         public const string DeletedRematRejectionLetter = nameof(DeletedRematRejectionLetter);
         public const string DescriptionSpace = nameof(DescriptionSpace);
+        public const string Display_DateMask = nameof(Display_DateMask);
         public const string EMAILLBL = nameof(EMAILLBL);
         public const string EmptyString = nameof(EmptyString);
         public const string FAX = nameof(FAX);
         public const string FormatSingleSpace = nameof(FormatSingleSpace);
+        public const string HOVER_OVER_GRID_FOR_OPEN_CLOSE = nameof(HOVER_OVER_GRID_FOR_OPEN_CLOSE);
         public const string INITDATE = nameof(INITDATE);
         public const string INTFormat = nameof(INTFormat);
         public const string Invalid_Reason_Reject = nameof(Invalid_Reason_Reject);
@@ -48,6 +54,7 @@ namespace BelmeRa.Resources
         public const string MSG_ISN_STATUS = nameof(MSG_ISN_STATUS);
         public const string MSG_IS_NOT_MATCHED_WITH_CDSL = nameof(MSG_IS_NOT_MATCHED_WITH_CDSL);
         public const string NO = nameof(NO);
+        public const string NO_RECORD_FOUND = nameof(NO_RECORD_FOUND);
         public const string PANNo = nameof(PANNo);
         public const string RZCASH = nameof(RZCASH);
         public const string RZSEMI = nameof(RZSEMI);
@@ -93,6 +100,7 @@ namespace BelmeRa.Resources
         public const string UDSCLIENTLIST_MESSAGE = nameof(UDSCLIENTLIST_MESSAGE);
         public const string UDS_CLIENT_EMPTY = nameof(UDS_CLIENT_EMPTY);
         public const string UdsSearchSet = nameof(UdsSearchSet);
+        public const string WRONG_DATE_RANGE = nameof(WRONG_DATE_RANGE);
         public const string WrongSeqNo = nameof(WrongSeqNo);
         public const string cCommonDateFormat = nameof(cCommonDateFormat);
         public const string cCommonMessage0001 = nameof(cCommonMessage0001);

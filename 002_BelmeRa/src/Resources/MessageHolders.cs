@@ -73,7 +73,14 @@ namespace BelmeRa
         }
         public static class Transactions
         {
-            public const string Pledge = nameof(Pledge);
+            public static class Pledge
+            {
+                public const string INCREASE_OR_DECREASE = nameof(INCREASE_OR_DECREASE);
+                public const string INVALID_PLEDGE_QTY = nameof(INVALID_PLEDGE_QTY);
+                public const string INVALID_TRANSACTION_DATE = nameof(INVALID_TRANSACTION_DATE);
+                public const string NO_RECORDS_AVAILABLE = nameof(NO_RECORDS_AVAILABLE);
+                public const string UNPLEDGE_NOT_ALLOWED = nameof(UNPLEDGE_NOT_ALLOWED);
+            }
         }
     }
 }

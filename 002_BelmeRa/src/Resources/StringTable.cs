@@ -15,4 +15,51 @@ public sealed class StringTableIndex
     {
         get { return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n); }
     }
+
+    // The same table keyed by its number written out ("0961"), as ScreenDematRegister reads it.
+    public string this[string n]
+    {
+        get { return "#" + n; }
+    }
+}
+
+// More forms of the same accessor, as the client modification screens name them.
+public static class EncryptedStrings
+{
+    public static string Get(int n)
+    {
+        return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
+    }
+}
+
+public static class ResourceStrings
+{
+    public static string Get(int n)
+    {
+        return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
+    }
+}
+
+public static class VarIconRange
+{
+    public static readonly VarIconRangeValues StaticValues = new VarIconRangeValues();
+}
+
+public sealed class VarIconRangeValues
+{
+    public string GetDropDownValue(int n)
+    {
+        return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
+    }
+}
+
+namespace Framework
+{
+    public static class DataDictionaryManager
+    {
+        public static string GetMessageCode(int n)
+        {
+            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
+        }
+    }
 }

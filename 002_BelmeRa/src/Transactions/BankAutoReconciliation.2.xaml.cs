@@ -34,7 +34,7 @@ namespace BelmeRa.Transactions
 		private bool LoadReconciliationData()
 		{
 			base.IsLoading = true;
-			((ColumnCollectionBase<GridColumn>)(object)caf76ea56d34d29fa19e2993129c257ad.Columns)[cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
+			((ColumnCollectionBase<GridColumn>)(object)caf76ea56d34d29fa19e2993129c257ad.Columns)[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
 			// The request is always scoped to the current company's firm, period and financial
 			// year, whatever was loaded before.
 			mBankRecoParamSC.NFIRMNUMBER = Company.Current.NFIRMNUMBER;
@@ -56,7 +56,7 @@ namespace BelmeRa.Transactions
 			}
 			else
 			{
-				ShowInformation(cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33486));
+				ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33486));
 			}
 			// Returns true in both branches, so the caller cannot tell whether a request was made.
 			return true;
@@ -66,15 +66,15 @@ namespace BelmeRa.Transactions
 		{
 			base.IsLoading = true;
 			List<BankStatementDetailsParamSC> list = (from g in c9c87b9187a83cbf3b5feb341557afe60
-				where g.CSELECT == cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(cfe94212e3317aeb84adbe9426c0e78b8.c7e3ceb52a75fe01006adc15ae0e99d5d ? 1326270579 : 857884727)
+				where g.CSELECT == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(A.cfe94212e3317aeb84adbe9426c0e78b8.c7e3ceb52a75fe01006adc15ae0e99d5d ? 1326270579 : 857884727)
 				select g).ToList();
 			// One text line is built per selected statement row, joined with new lines.
-			c417d73ab663b8acc9c03d310fac7b794 = string.Format(cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565), string.Join(Environment.NewLine, (from i in list
-				select cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565) + i.NSRNO + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(i.DDATE).ToString(cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + i.NCHEQUENO + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + i.NRECOSTATUS + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546)).ToArray()), Environment.NewLine);
+			c417d73ab663b8acc9c03d310fac7b794 = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565), string.Join(Environment.NewLine, (from i in list
+				select A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565) + i.NSRNO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(i.DDATE).ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + i.NCHEQUENO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + i.NRECOSTATUS + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546)).ToArray()), Environment.NewLine);
 			List<CashBankDetailsParamSC> list2 = (from g in c3c714ccf2af28728846b99d4a94d0a86
-				where g.CSELECT == cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(cfe94212e3317aeb84adbe9426c0e78b8.c7e3ceb52a75fe01006adc15ae0e99d5d ? 1326270579 : 857884727)
+				where g.CSELECT == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(A.cfe94212e3317aeb84adbe9426c0e78b8.c7e3ceb52a75fe01006adc15ae0e99d5d ? 1326270579 : 857884727)
 				select g).ToList();
-			cbee273067d3a9ceb902ccceb582c839c = list2.CSV((CashBankDetailsParamSC a) => a.NENTRYNUMBER + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33595) + a.NSRNO + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(a.DDATE).ToString(cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + a.NCHEQUENO + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + a.NRECOSTATUS + cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546));
+			cbee273067d3a9ceb902ccceb582c839c = list2.CSV((CashBankDetailsParamSC a) => a.NENTRYNUMBER + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33595) + a.NSRNO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(a.DDATE).ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + a.NCHEQUENO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + a.NRECOSTATUS + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546));
 			// These counters restart at zero on each save; in the upload branch the second one
 			// ends at 2, one per queued file.
 			cd66ed469ceb40099b9ffb92fc0a3f833 = 0;
@@ -107,9 +107,9 @@ namespace BelmeRa.Transactions
 		{
 			// The check applies only in one mode. A zero amount always passes. For example, 500
 			// against a credit of 800 fails, and so does 500 against a debit of 800.
-			if (((TextEditBase)(object)cf305e6ebdacb7352643c4870a70928fd).Text == cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33371) && (c3fba61498a77ee82bbb3b372a75193f0 < cb85718bf4653d8862a11da0b6bffc881.NBANKCREDITAMT || c3fba61498a77ee82bbb3b372a75193f0 < mBankStatementSC.NBANKDEBITAMT) && c3fba61498a77ee82bbb3b372a75193f0 != 0.0)
+			if (((TextEditBase)(object)cf305e6ebdacb7352643c4870a70928fd).Text == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33371) && (c3fba61498a77ee82bbb3b372a75193f0 < cb85718bf4653d8862a11da0b6bffc881.NBANKCREDITAMT || c3fba61498a77ee82bbb3b372a75193f0 < mBankStatementSC.NBANKDEBITAMT) && c3fba61498a77ee82bbb3b372a75193f0 != 0.0)
 			{
-				ShowInformation(cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33582));
+				ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33582));
 				return false;
 			}
 			return true;
@@ -117,8 +117,8 @@ namespace BelmeRa.Transactions
 
 		private bool ResetForm()
 		{
-			((ColumnCollectionBase<GridColumn>)(object)caf76ea56d34d29fa19e2993129c257ad.Columns)[cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
-			((ColumnCollectionBase<GridColumn>)(object)ce1d93a5a3aad16b46b85d74f5a97bf36.Columns)[cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
+			((ColumnCollectionBase<GridColumn>)(object)caf76ea56d34d29fa19e2993129c257ad.Columns)[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
+			((ColumnCollectionBase<GridColumn>)(object)ce1d93a5a3aad16b46b85d74f5a97bf36.Columns)[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
 			// Re-enables Show, which LoadReconciliationData disabled.
 			c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Show, true);
 			c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;

@@ -23,7 +23,7 @@ namespace BelmeRa.Transactions
         private void ResetAndEditFocusedCell()
         {
             this.dgvCashBankView.ShowEditor("");
-            this.gridControl.SetCellValue(this.dgvCashBankView.FocusedRowHandle, "", null);
+            this.dgvCashBank.SetCellValue(this.dgvCashBankView.FocusedRowHandle, "", null);
         }
 
         private void ShowFocusedCellEditor()

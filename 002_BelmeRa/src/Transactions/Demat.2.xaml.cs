@@ -171,12 +171,12 @@ namespace BelmeRa.Transactions
 			// matching none of the three shows no message but still fails.
 			if (rowCount == 0)
 			{
-				string formState = Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e);
+				string formState = Extensions.GetCurrentFormState(operations);
 				if (formState == Strings.c837270baa5ad10f2cf2d629f68f1d7ea(8473))
 					ShowInformation(Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41708));
-				else if (Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e) == Strings.c837270baa5ad10f2cf2d629f68f1d7ea(9899))
+				else if (Extensions.GetCurrentFormState(operations) == Strings.c837270baa5ad10f2cf2d629f68f1d7ea(9899))
 					ShowInformation(Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41753));
-				else if (Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e) == Strings.c837270baa5ad10f2cf2d629f68f1d7ea(8476))
+				else if (Extensions.GetCurrentFormState(operations) == Strings.c837270baa5ad10f2cf2d629f68f1d7ea(8476))
 					ShowInformation(Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41804));
 				isValid = false;
 			}
@@ -197,7 +197,7 @@ namespace BelmeRa.Transactions
 		private void LoadDemat()
 		{
 			SetLoading(true);
-			client.GetDematAsync(cboDP.SelectedFirmNumber, c1833bf90904c81f9a8ef80acff3cad7a.Text.Trim(), Strings.c837270baa5ad10f2cf2d629f68f1d7ea(10297), null);
+			client.GetDematAsync(DematType.SelectedFirmNumber, c1833bf90904c81f9a8ef80acff3cad7a.Text.Trim(), Strings.c837270baa5ad10f2cf2d629f68f1d7ea(10297), null);
 		}
 
 		private void LoadLockInDetails()
@@ -208,7 +208,7 @@ namespace BelmeRa.Transactions
 			if (_LockIn is null)
 			{
 				clientHelper.GetLockInDetailsCompleted += Helpers_GetLockInDetailsCompleted;
-				clientHelper.GetLockInDetailsAsync(cboDP.SelectedFirmNumber, false);
+				clientHelper.GetLockInDetailsAsync(DematType.SelectedFirmNumber, false);
 				return;
 			}
 			ShowLookup(_LockIn, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41979));
@@ -221,7 +221,7 @@ namespace BelmeRa.Transactions
 			if (_Clients == null)
 			{
 				clientHelper.GetClientListCompleted += Helpers_GetClientListCompleted;
-				clientHelper.GetClientListAsync(cboDP.SelectedFirmNumber, null, true, false);
+				clientHelper.GetClientListAsync(DematType.SelectedFirmNumber, null, true, false);
 				return;
 			}
 			ShowLookup(_Clients, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(40086));
@@ -234,7 +234,7 @@ namespace BelmeRa.Transactions
 			if (_ISIN == null)
 			{
 				clientHelper.GetAllISINDetailsCompleted += Helpers_GetAllISINDetailsCompleted;
-				clientHelper.GetAllISINDetailsAsync(cboDP.SelectedFirmNumber, null, SearchType.All, false);
+				clientHelper.GetAllISINDetailsAsync(DematType.SelectedFirmNumber, null, SearchType.All, false);
 				return;
 			}
 			ShowLookup(_ISIN, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41992));
@@ -247,7 +247,7 @@ namespace BelmeRa.Transactions
 			if (_Courier is null)
 			{
 				clientHelper.GetCourierDetailsCompleted += Helpers_GetCourierDetailsCompleted;
-				clientHelper.GetCourierDetailsAsync(cboDP.SelectedFirmNumber, null, false);
+				clientHelper.GetCourierDetailsAsync(DematType.SelectedFirmNumber, null, false);
 				return;
 			}
 			ShowLookup(_Courier, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(42001));
@@ -268,7 +268,7 @@ namespace BelmeRa.Transactions
 			}
 
 			// With no form state, both tabs are disabled and the selection is left unchanged.
-			if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.IsIdeal)
+			if (operations.CurrFormState == FormStates.IsIdeal)
 			{
 				c183c87a0254564c4c293cd9334351d25.IsEnabled = false;
 				cf44aac63daf544677f70b6c7269363f9.IsEnabled = false;

@@ -89,7 +89,7 @@ namespace BelmeRa.Transactions
                 }
             }
             SetIsLoading(false);
-            OpDemat.IsEnabled = true;
+            operations.IsEnabled = true;
         }
 
         private void lueISIN_EditValueChanged(ISINDetailsSC SelectedItem)
@@ -229,7 +229,7 @@ namespace BelmeRa.Transactions
         private void CheckPanFromBillingSystem(string pan)
         {
             // DematData must be set before this is called, because its BOID is read directly.
-            transactionSrvClient.CheckPanStatusAsync(lueFirmName.SelectedFirmNumber, DematData.CCLIENTBOID, pan);
+            client.CheckPanStatusAsync(lueFirmName.SelectedFirmNumber, DematData.CCLIENTBOID, pan);
         }
 
         private bool ValidateBeforeSave()
@@ -294,14 +294,14 @@ namespace BelmeRa.Transactions
             // Edit mode copies files under DematXML and new requests under DematNewXML. Both then
             // save with the imported file name, and only the edit path clears the loading flag
             // here.
-            if (OpDemat.CurrFormState==FormStates.UpdatingPrevious)
+            if (operations.CurrFormState==FormStates.UpdatingPrevious)
             {
                 CopyUploadedFiles("Demat", "DematId", "DematXML");
                 SetIsLoading(false);
                 DematParamSC oParams = new DematParamSC();
                 oParams = DematParams();
                 oParams.ImportFileName = importFileName;
-                transactionSrvClient.SaveDematAsync(OpDemat.GetCurrentFormState(), oParams, DematData);
+                client.SaveDematAsync(operations.GetCurrentFormState(), oParams, DematData);
             }
             else
             {
@@ -309,7 +309,7 @@ namespace BelmeRa.Transactions
                 DematParamSC oParams = new DematParamSC();
                 oParams = DematParams();
                 oParams.ImportFileName = importFileName;
-                transactionSrvClient.SaveDematAsync(OpDemat.GetCurrentFormState(), oParams, DematData);
+                client.SaveDematAsync(operations.GetCurrentFormState(), oParams, DematData);
             }
             UploadControl.Visibility = Visibility.Collapsed;
         }
@@ -321,7 +321,7 @@ namespace BelmeRa.Transactions
                 // Checked: every column is editable except quantity and total. Unchecked: only the
                 // locker release date and quantity are editable. A null value leaves the columns
                 // as they are.
-                foreach (var item in DgvCertDetails.Columns)
+                foreach (var item in gridEdit.Columns)
                 {
                     if ((bool)e.NewValue)
                     {

@@ -31,7 +31,7 @@ namespace BelmeRa.Transactions
             // Every SetCellValue below raises CellValueChanged again, so the handler is detached
             // first to stop it re-entering itself. Every exit path must re-attach it, including
             // the early returns and the catch.
-            tvwCertDetailsView.CellValueChanged -= DgvCertDetailsView_CellValueChanged;
+            dgvCertDetailsView.CellValueChanged -= DgvCertDetailsView_CellValueChanged;
             try
             {
                 long lCertFrom = 0;
@@ -42,7 +42,7 @@ namespace BelmeRa.Transactions
 
                 // This is the row above the focused one. At handle 0 it is row -1, so it is only
                 // read inside the FocusedRowHandle > 0 checks.
-                CertificateSC certificateDetailsSCRow = DgvCertDetails.GetRow(tvwCertDetailsView.FocusedRowHandle - 1) as CertificateSC;
+                CertificateSC certificateDetailsSCRow = gridEdit.GetRow(dgvCertDetailsView.FocusedRowHandle - 1) as CertificateSC;
                 if (chkIsRowVerified.IsChecked == true)
                 {
                     #region CFROMNO
@@ -53,8 +53,8 @@ namespace BelmeRa.Transactions
                             e.Handled = true;
                             // A new From number also resets To to the same value, so the row
                             // starts as a single certificate.
-                            DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_CTONO], e.Value);
-                            if (tvwCertDetailsView.FocusedRowHandle > 0)
+                            gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_CTONO], e.Value);
+                            if (dgvCertDetailsView.FocusedRowHandle > 0)
                             {
                                 // If this row repeats the single certificate number of the row
                                 // above, this row's count becomes 0. The count of the row above is
@@ -63,7 +63,7 @@ namespace BelmeRa.Transactions
                                 {
                                     if (certificateDetailsSCRow.NNOOFCERTIFICATES > 0)
                                         _nRemainingCertNoninDGV = (int)certificateDetailsSCRow.NNOOFCERTIFICATES;
-                                    DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_NNOOFCERTIFICATES], 0);
+                                    gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_NNOOFCERTIFICATES], 0);
                                     goto CertNoChanged;
                                 }
                             }
@@ -72,7 +72,7 @@ namespace BelmeRa.Transactions
                             // certificate numbers throw here; the catch re-attaches the handler
                             // and rethrows.
                             long lDifference = Math.Abs(Convert.ToInt64(certificateDetailsSC.CCERTIFICATENUMBERTO) - Convert.ToInt64(certificateDetailsSC.CCERTIFICATENUMBER));
-                            DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_NNOOFCERTIFICATES], lDifference + 1);
+                            gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_NNOOFCERTIFICATES], lDifference + 1);
                         }
                     }
                 CertNoChanged:
@@ -81,22 +81,22 @@ namespace BelmeRa.Transactions
                     if (e.Column.FieldName == ModelCommanConstants.ModelTransaction_CTONO)
                     {
                         // This only checks that the To cell holds a whole number.
-                        if (long.TryParse(DgvCertDetails.GetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_CTONO]).ToString(), out dgvCertFrom))
+                        if (long.TryParse(gridEdit.GetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_CTONO]).ToString(), out dgvCertFrom))
                         {
                             e.Handled = true;
-                            if (tvwCertDetailsView.FocusedRowHandle > 0)
+                            if (dgvCertDetailsView.FocusedRowHandle > 0)
                             {
                                 if (certificateDetailsSC.CCERTIFICATENUMBER == certificateDetailsSC.CCERTIFICATENUMBERTO && certificateDetailsSC.CCERTIFICATENUMBER == certificateDetailsSCRow.CCERTIFICATENUMBER)
                                 {
                                     if (certificateDetailsSCRow.NNOOFCERTIFICATES > 0)
                                         _nRemainingCertNoninDGV = (int)certificateDetailsSCRow.NNOOFCERTIFICATES;
-                                    DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_NNOOFCERTIFICATES], 0);
+                                    gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_NNOOFCERTIFICATES], 0);
                                     goto CertToNoChanged;
                                 }
                             }
                             long lDifference = Math.Abs(Convert.ToInt64(certificateDetailsSC.CCERTIFICATENUMBERTO) - Convert.ToInt64(certificateDetailsSC.CCERTIFICATENUMBER));
 
-                            DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_NNOOFCERTIFICATES], lDifference + 1);
+                            gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_NNOOFCERTIFICATES], lDifference + 1);
                         }
                     }
                 CertToNoChanged:
@@ -107,11 +107,11 @@ namespace BelmeRa.Transactions
                         // takes its quantity as the total and skips the count × quantity step.
                         if (certificateDetailsSC.NQUANTITY != null && certificateDetailsSC.NNOOFCERTIFICATES != null)
                         {
-                            if (tvwCertDetailsView.FocusedRowHandle > 0)
+                            if (dgvCertDetailsView.FocusedRowHandle > 0)
                             {
                                 if (certificateDetailsSC.CCERTIFICATENUMBER == certificateDetailsSC.CCERTIFICATENUMBERTO && certificateDetailsSC.CCERTIFICATENUMBER == certificateDetailsSCRow.CCERTIFICATENUMBER)
                                 {
-                                    DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_NTOTAL], certificateDetailsSC.NQUANTITY);
+                                    gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_NTOTAL], certificateDetailsSC.NQUANTITY);
                                     goto NoOfCertChanged;
                                 }
                             }
@@ -121,9 +121,9 @@ namespace BelmeRa.Transactions
                             // A count of 0 means the quantity is the total. Otherwise the total is
                             // count × quantity; for example, 5 certificates of 100 units give 500.
                             if (certificateDetailsSC.NNOOFCERTIFICATES == 0)
-                                DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_NTOTAL], certificateDetailsSC.NQUANTITY);
+                                gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_NTOTAL], certificateDetailsSC.NQUANTITY);
                             else
-                                DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_NTOTAL],
+                                gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_NTOTAL],
                                    (double?)certificateDetailsSC.NNOOFCERTIFICATES * certificateDetailsSC.NQUANTITY);
 
                         }
@@ -167,14 +167,14 @@ namespace BelmeRa.Transactions
                             }
                             // Compares this row against every other visible row, skipping the
                             // edited row and rows in state "D".
-                            for (int i = 0; i < DgvCertDetails.VisibleRowCount; i++)
+                            for (int i = 0; i < gridEdit.VisibleRowCount; i++)
                             {
-                                dgvCertFrom = Convert.ToInt64(DgvCertDetails.GetCellValue(i, ModelCommanConstants.ModelTransaction_CSTARTDISTINCTIVENO));
-                                if (!string.IsNullOrWhiteSpace(DgvCertDetails.GetCellValue(i, ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO).ToString()))
+                                dgvCertFrom = Convert.ToInt64(gridEdit.GetCellValue(i, ModelCommanConstants.ModelTransaction_CSTARTDISTINCTIVENO));
+                                if (!string.IsNullOrWhiteSpace(gridEdit.GetCellValue(i, ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO).ToString()))
                                 {
-                                    dgvCertTo = Convert.ToInt64(DgvCertDetails.GetCellValue(i, ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO));
+                                    dgvCertTo = Convert.ToInt64(gridEdit.GetCellValue(i, ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO));
                                 }
-                                string crowstate = Convert.ToString(DgvCertDetails.GetCellValue(i, ModelCommanConstants.ModelTransaction_CROWSTATE));
+                                string crowstate = Convert.ToString(gridEdit.GetCellValue(i, ModelCommanConstants.ModelTransaction_CROWSTATE));
                                 if (i != e.RowHandle && crowstate != "D")
                                 {
                                     // Another row already starts at the same number, so only the
@@ -183,10 +183,10 @@ namespace BelmeRa.Transactions
                                     {
                                         if (crowstate != "D")
                                         {
-                                            DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_CSTARTDISTINCTIVENO], null);
+                                            gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_CSTARTDISTINCTIVENO], null);
                                             // Re-attached before the message, because this return
                                             // skips the re-attach at the end of the method.
-                                            tvwCertDetailsView.CellValueChanged += DgvCertDetailsView_CellValueChanged;
+                                            dgvCertDetailsView.CellValueChanged += DgvCertDetailsView_CellValueChanged;
                                             ShowInformation("Starting Distinctive No Already Exists Within Range in the Grid", OnStartDistinctiveNoExistsAcknowledged);
                                             return;
                                         }
@@ -195,11 +195,11 @@ namespace BelmeRa.Transactions
                                     {
                                         if (crowstate != "D")
                                         {
-                                            DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_CSTARTDISTINCTIVENO], null);
+                                            gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_CSTARTDISTINCTIVENO], null);
                                             // Both ends are cleared so no half-valid range is left
                                             // in the row.
-                                            DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO], null);
-                                            tvwCertDetailsView.CellValueChanged += DgvCertDetailsView_CellValueChanged;
+                                            gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO], null);
+                                            dgvCertDetailsView.CellValueChanged += DgvCertDetailsView_CellValueChanged;
                                             ShowInformation("Certificate Number Already Exists Within Range in the Grid", OnDistinctiveNoRangeExistsAcknowledged);
                                             return;
                                         }
@@ -223,24 +223,24 @@ namespace BelmeRa.Transactions
                     {
                         if (Convert.ToInt64(certificateDetailsSC.CSTARTDISTINCTIVENO) > 0)
                         {
-                            DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO], strprefix +
+                            gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO], strprefix +
                                     (Convert.ToInt64(certificateDetailsSC.CSTARTDISTINCTIVENO) + certificateDetailsSC.NTOTAL - 1));
                         }
                     }
                     else
                     {
                         // Clearing the start number also clears the end number.
-                        DgvCertDetails.SetCellValue(e.RowHandle, DgvCertDetails.Columns[ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO], "");
+                        gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO], "");
                     }
 
                 }
-                tvwCertDetailsView.CellValueChanged += DgvCertDetailsView_CellValueChanged;
+                dgvCertDetailsView.CellValueChanged += DgvCertDetailsView_CellValueChanged;
             }
             catch (Exception e1)
             {
                 // Keeps the handler attached even when a conversion above throws, so the grid
                 // keeps recalculating afterwards.
-                tvwCertDetailsView.CellValueChanged += DgvCertDetailsView_CellValueChanged;
+                dgvCertDetailsView.CellValueChanged += DgvCertDetailsView_CellValueChanged;
                 throw e1;
             }
         }

@@ -29,7 +29,7 @@ namespace BelmeRa.Transactions
             {
                 if (e.RowState == RowState.None && ((e.HasErrors == false) && operations.CurrFormState == FormStates.UpdatingPrevious) || operations.CurrFormState == FormStates.AddingNew)
                 {
-                    dgCertDetails.SetCellValue(dgvCertDetailsView.FocusedRowHandle, dgCertDetails.Columns["Status"], "A");
+                    gridEdit.SetCellValue(dgvCertDetailsView.FocusedRowHandle, gridEdit.Columns["Status"], "A");
                 }
             }
             if (e.RowState == RowState.D)
@@ -40,7 +40,7 @@ namespace BelmeRa.Transactions
                     // itself, so the refocus runs once per deleted row and handlers do not pile
                     // up.
                     dgvCertDetailsView.GridRowDeleted += new EventHandler<GridRowDeletedArgs>(DgvCertDetailsView_GridRowDeleted);
-                    dgCertDetails.SetCellValue(dgvCertDetailsView.FocusedRowHandle, dgCertDetails.Columns["Status"], "D");
+                    gridEdit.SetCellValue(dgvCertDetailsView.FocusedRowHandle, gridEdit.Columns["Status"], "D");
                 }
             }
         }
@@ -101,7 +101,7 @@ namespace BelmeRa.Transactions
                         CommonPopUp(true);
                         // The lookup is asynchronous, so nothing is filled in when this method
                         // returns.
-                        _TransactionsSrvClient.GetDematAsync(cboDP.SelectedFirmNumber, txtDRFNo.Text.Trim(), "0", null);
+                        _TransactionsSrvClient.GetDematAsync(DematType.SelectedFirmNumber, txtDRFNo.Text.Trim(), "0", null);
                     }
                 }
             }
@@ -153,17 +153,17 @@ namespace BelmeRa.Transactions
                                 {
                                     if (MyMessageHelper.Confirmation == DialogResult.OK)
                                     {
-                                        SetFocus(dgCertDetails);
+                                        SetFocus(gridEdit);
                                         dgvCertDetailsView.ShowEditor("CERTNUMBER");
                                     }
                                     else
                                     {
                                         if (MyMessageHelper.Confirmation == DialogResult.No)
                                         {
-                                            SetFocus(dgCertDetails);
+                                            SetFocus(gridEdit);
                                             dgvCertDetailsView.AddNewRow();
-                                            dgCertDetails.SetCellValue(dgvCertDetailsView.FocusedRowHandle, dgCertDetails.Columns["DISTINCTIVENOFROM"], "0");
-                                            dgCertDetails.SetCellValue(dgvCertDetailsView.FocusedRowHandle, dgCertDetails.Columns["DISTINCTIVENOTO"], "0");
+                                            gridEdit.SetCellValue(dgvCertDetailsView.FocusedRowHandle, gridEdit.Columns["DISTINCTIVENOFROM"], "0");
+                                            gridEdit.SetCellValue(dgvCertDetailsView.FocusedRowHandle, gridEdit.Columns["DISTINCTIVENOTO"], "0");
                                             dgvCertDetailsView.ShowEditor("CERTNUMBER");
                                         }
                                     }
@@ -178,8 +178,8 @@ namespace BelmeRa.Transactions
                     {
                         // The ISIN list is not loaded yet, so it is requested with this value and
                         // the entry is accepted for now.
-                        _HelpersSrvClient.GetAllISINDetailsCompleted += Helpers_GetAllISINDetailsCompleted;
-                        _HelpersSrvClient.GetAllISINDetailsAsync(cboDP.SelectedFirmNumber, Convert.ToString(e.Value), SearchType.ISIN, true);
+                        clientHelper.GetAllISINDetailsCompleted += Helpers_GetAllISINDetailsCompleted;
+                        clientHelper.GetAllISINDetailsAsync(DematType.SelectedFirmNumber, Convert.ToString(e.Value), SearchType.ISIN, true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -258,8 +258,8 @@ namespace BelmeRa.Transactions
                     {
                         // Lock-in codes are not cached yet, so they are requested for the current
                         // company and the entry is accepted meanwhile.
-                        _HelpersSrvClient.GetLockInDetailsCompleted += Helpers_GetLockInDetailsCompleted;
-                        _HelpersSrvClient.GetLockInDetailsAsync(Company.Current.NFIRMNUMBER, true);
+                        clientHelper.GetLockInDetailsCompleted += Helpers_GetLockInDetailsCompleted;
+                        clientHelper.GetLockInDetailsAsync(Company.Current.NFIRMNUMBER, true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -374,7 +374,7 @@ namespace BelmeRa.Transactions
                         DematSCList t = (DematSCList)e.GridSelectedItem;
                         DematData.CDRFNUMBER = t.CDRFNUMBER;
                         DematData.NFIRMNUMBER = t.NFIRMNUMBER;
-                        cboDP.IsEnabled = txtDRFNo.IsEnabled = false;
+                        DematType.IsEnabled = txtDRFNo.IsEnabled = false;
                         ValidateDRFNoPopup();
                         break;
                 }
@@ -405,7 +405,7 @@ namespace BelmeRa.Transactions
             {
                 // Focus is queued on the dispatcher so it is applied after the current event
                 // finishes.
-                MyExtendedMethods.BeginInvoke(Dispatcher, () => cboDP.Focus());
+                MyExtendedMethods.BeginInvoke(Dispatcher, () => DematType.Focus());
                 txtCDSLConcent.IsEnabled = true;
                 txtCDSLConcent.IsEnabled = true;
                 dtpLockInExpiryDate.IsEnabled = true;
@@ -464,8 +464,8 @@ namespace BelmeRa.Transactions
                 {
                     // The date check is asynchronous; the result comes back through the completion
                     // handler.
-                    _HelpersSrvClient.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
-                    _HelpersSrvClient.GetValidDateAsync(cboDP.SelectedFirmNumber, DematData.DENTRYDATE, 7, "DEMAT", User.Current, null);
+                    clientHelper.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
+                    clientHelper.GetValidDateAsync(DematType.SelectedFirmNumber, DematData.DENTRYDATE, 7, "DEMAT", User.Current, null);
                 }
             }
         }

@@ -20,7 +20,7 @@ namespace BelmeRa.Transactions
 		{
 			// The handler unsubscribes itself, so it runs once per subscription; each new date
 			// check has to subscribe again.
-			_HelpersSrvClient.GetValidDateCompleted -= _HelpersSrvClient_GetValidDateCompleted;
+			clientHelper.GetValidDateCompleted -= _HelpersSrvClient_GetValidDateCompleted;
 			if (e.Error != null)
 			{
 				AppControls.MyMessageHelper.ShowError(e.Error);
@@ -54,7 +54,7 @@ namespace BelmeRa.Transactions
 				var objContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
 				// In New mode the first container item is checked for marker strings first. Either
 				// marker ends the handler before the search, detail and grid setup below.
-				if (ctlOperations.CurrFormState == FormStates.AddingNew)
+				if (operations.CurrFormState == FormStates.AddingNew)
 				{
 					SetTextVisibility(false);
 					if (objContainer[0].ToString() == "CCV2")
@@ -94,9 +94,9 @@ namespace BelmeRa.Transactions
 								cmbLockInPeriod.SelectedItem = ((ComboBoxSource)cmbLockInPeriod.ItemsSource).Where(i => i.DisplayMember == "0").FirstOrDefault();
 							}
 						}
-						if (ctlOperations.CurrFormState != FormStates.View)
+						if (operations.CurrFormState != FormStates.View)
 						{
-							if (ctlOperations.GetCurrentFormState() != "View")
+							if (operations.GetCurrentFormState() != "View")
 							{
 								ShowInformation("Please Enter Another Number To View...", txtDRFNo);
 								txtDRFNo.Text = "";
@@ -113,7 +113,7 @@ namespace BelmeRa.Transactions
 					{
 						// In New mode, finding existing details means this DRF number is already
 						// taken.
-						if (ctlOperations.CurrFormState == FormStates.AddingNew)
+						if (operations.CurrFormState == FormStates.AddingNew)
 						{
 							ShowInformation("Demat Entry for this DRF is Already Exists...", txtDRFNo);
 							txtDRFNo.Text = "";
@@ -133,14 +133,14 @@ namespace BelmeRa.Transactions
 				}
 			}
 			SetTextVisibility(false);
-			ctlOperations.AllowDeleting = true;
-			if (ctlOperations.GetCurrentFormState() == "View" || ctlOperations.GetCurrentFormState() == "Delete")
+			operations.AllowDeleting = true;
+			if (operations.GetCurrentFormState() == "View" || operations.GetCurrentFormState() == "Delete")
 			{
 				SetButtonStates(true);
 				txtDRFNo.IsEnabled = false;
 			}
 			bool Check = dtExpiryDate.DoValidate();
-			gd.BeginEdit();
+			dgvCertDetailsView.BeginEdit();
 			// When checked, every column is editable except NSTOCK and CMARKETTYPE. When
 			// unchecked, only NSTOCKINTRANSIT and NSTOCK are editable. An indeterminate (null)
 			// check leaves the columns as they are.
@@ -179,39 +179,39 @@ namespace BelmeRa.Transactions
 			}
 			else
 			{
-				if (ctlOperations.CurrFormState == FormStates.AddingNew)
+				if (operations.CurrFormState == FormStates.AddingNew)
 				{
 					// ToList takes a snapshot before _CertificateData is changed. New rows with
 					// NSTOCK of zero or less are not added to the local list.
-					foreach (var i in gd.GetRowStates<CertificateSC>(RowState.I).Where(l => l.NSTOCK > 0).ToList())
+					foreach (var i in dgvCertDetailsView.GetRowStates<CertificateSC>(RowState.I).Where(l => l.NSTOCK > 0).ToList())
 					{
 						i.CDRFNUMBER = DematData.CDRFNUMBER;
 						_CertificateData.Add(i);
 					}
 					DematData.cstatusflag = "U";
 				}
-				if (ctlOperations.CurrFormState == FormStates.UpdatingPrevious)
+				if (operations.CurrFormState == FormStates.UpdatingPrevious)
 				{
-					foreach (var x in gd.GetRowStates<CertificateSC>(RowState.U))
+					foreach (var x in dgvCertDetailsView.GetRowStates<CertificateSC>(RowState.U))
 					{
 						bool b = _CertificateData.Remove(x);
 						bool y = DgvCertDetailsData.Remove(x);
 					}
-					foreach (var i in gd.GetRowStates<CertificateSC>(RowState.I).Where(l => l.NSTOCK > 0).ToList())
+					foreach (var i in dgvCertDetailsView.GetRowStates<CertificateSC>(RowState.I).Where(l => l.NSTOCK > 0).ToList())
 					{
 						i.CDRFNUMBER = DematData.CDRFNUMBER;
 						_CertificateData.Add(i);
 					}
 				}
-				else if (ctlOperations.CurrFormState == FormStates.Deleting)
+				else if (operations.CurrFormState == FormStates.Deleting)
 				{
 					// Only rows in the Deleted state are removed from the local certificate list.
-					foreach (var d in gd.GetRowStates<CertificateSC>(true).Where(k => k.Value == RowState.D).ToDictionary(k => k.Key, k => k.Value))
+					foreach (var d in dgvCertDetailsView.GetRowStates<CertificateSC>(true).Where(k => k.Value == RowState.D).ToDictionary(k => k.Key, k => k.Value))
 					{
 						bool b = _CertificateData.Remove(d.Key);
 					}
 				}
-				if (ctlOperations.CurrFormState != FormStates.View)
+				if (operations.CurrFormState != FormStates.View)
 				{
 					SetButtonStates(true);
 					SetButtonStates(false);
@@ -257,7 +257,7 @@ namespace BelmeRa.Transactions
 		#region Helpers Events
 		private void Helpers_GetClientListCompleted(object sender, GetClientListCompletedEventArgs e)
 		{
-			_HelpersSrvClient.GetClientListCompleted -= Helpers_GetClientListCompleted;
+			clientHelper.GetClientListCompleted -= Helpers_GetClientListCompleted;
 			if (e.Error != null)
 			{
 				MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -301,7 +301,7 @@ namespace BelmeRa.Transactions
 		}
 		private void Helpers_GetAllISINDetailsCompleted(object sender, GetISINDetailsCompletedEventArgs e)
 		{
-			_HelpersSrvClient.GetAllISINDetailsCompleted -= Helpers_GetAllISINDetailsCompleted;
+			clientHelper.GetAllISINDetailsCompleted -= Helpers_GetAllISINDetailsCompleted;
 			if (e.Error != null)
 			{
 				MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -356,7 +356,7 @@ namespace BelmeRa.Transactions
 		}
 		private void Helpers_GetLockInDetailsCompleted(object sender, GetLockInDetailsCompletedEventArgs e)
 		{
-			_HelpersSrvClient.GetLockInDetailsCompleted -= Helpers_GetLockInDetailsCompleted;
+			clientHelper.GetLockInDetailsCompleted -= Helpers_GetLockInDetailsCompleted;
 			if (e.Error != null)
 			{
 				MyMessageHelperEx.ShowServiceError(this, e.Error);

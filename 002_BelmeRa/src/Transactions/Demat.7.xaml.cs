@@ -148,7 +148,7 @@ namespace BelmeRa.Transactions
             this.txtLockinCode.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtLockinCode_SearchClicked);
             this.cf44aac63daf544677f70b6c7269363f9.CheckChanged -= new System.Action<MyLine, bool>(this.HasClosingDetails_LayoutItemsCheckValueChanged);
             this.c183c87a0254564c4c293cd9334351d25.CheckChanged -= new System.Action<MyLine, bool>(this.HasRejectionDetails_LayoutItemsCheckValueChanged);
-            this.cboDP.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
+            this.DematType.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
 
             // GetExcelParameters reads DematData, so it cannot be used after this point.
             DgvCertDetailsData = null;
@@ -158,8 +158,8 @@ namespace BelmeRa.Transactions
             // its bound collection.
             this.c4790a873740a639b34366c5c08b3ac33.ItemsSource = null;
             this.c4790a873740a639b34366c5c08b3ac33 = null;
-            this.cboDP.ItemsSource = null;
-            this.cboDP = null;           
+            this.DematType.ItemsSource = null;
+            this.DematType = null;           
 
             this.ca377e18dddb8416695f349567cb9c6ab.ItemsSource = null;
             this.ca377e18dddb8416695f349567cb9c6ab = null;
@@ -171,7 +171,7 @@ namespace BelmeRa.Transactions
             _ISIN = null;
             _Courier = null;
             _LockIn = null;
-            c0b3790dbc70f59f5abe6f7bbc194f46e = null;
+            operations = null;
             ca601d96561b82cfc8b38fb6300be2666 = null;
             chkRescFields = null;
             c032d5106e5623f5972bea76da3697af9 = null;
@@ -240,7 +240,7 @@ namespace BelmeRa.Transactions
         public Operations GetCRUDControl()
         {
             // Returns the same Operations instance whose delegates IntializeCRUD sets.
-            return this.c0b3790dbc70f59f5abe6f7bbc194f46e;
+            return this.operations;
         }
 
         /// <summary>
@@ -250,13 +250,13 @@ namespace BelmeRa.Transactions
         {
             // Each toolbar action of the shared Operations control is routed to this screen's
             // method. Until this runs, those actions have no delegate to call.
-            this.c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = new Func<bool>(Save_Method);
-            this.c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = new Func<bool>(Add);
-            this.c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = new Func<bool>(Edit);
-            this.c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = new Func<bool>(Delete);
-            this.c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = new Func<bool>(Cancel);
-            this.c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = new Func<bool>(ValidateFields);
-            this.c0b3790dbc70f59f5abe6f7bbc194f46e.SearchFunc = new Func<bool>(Search);
+            this.operations.SaveFunc = new Func<bool>(Save_Method);
+            this.operations.AddFunc = new Func<bool>(Add);
+            this.operations.EditFunc = new Func<bool>(Edit);
+            this.operations.DeleteFunc = new Func<bool>(Delete);
+            this.operations.CancelFunc = new Func<bool>(Cancel);
+            this.operations.ValidateFunc = new Func<bool>(ValidateFields);
+            this.operations.SearchFunc = new Func<bool>(Search);
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace BelmeRa.Transactions
                 // focus; otherwise the other control does.
                 if (Company.IsMultiDP)
                 {
-                    return this.cboDP;
+                    return this.DematType;
                 }
                 else
                 {

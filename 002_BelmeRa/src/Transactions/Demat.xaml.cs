@@ -94,9 +94,9 @@ namespace BelmeRa.Transactions
 
 
             IsEnabled = false;
-            head.IsEnabled = true;
+            operations.IsEnabled = true;
             IsEnabled = true;
-            head.AllowDeleting = false;
+            operations.AllowDeleting = false;
             EnableControls(false);
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
             _contPan.BaseParent = this;
@@ -122,8 +122,8 @@ namespace BelmeRa.Transactions
 
         public ObservableCollection<CertificateSC> DgvCertDetailsData
         {
-            get { return gridControl.ItemsSource as ObservableCollection<CertificateSC>; }
-            set { gridControl.ItemsSource = value; }
+            get { return gridEdit.ItemsSource as ObservableCollection<CertificateSC>; }
+            set { gridEdit.ItemsSource = value; }
         }
 
         bool deleteConfirmed;
@@ -140,18 +140,18 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID==56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 SetCsvMappings("mapping1", "mapping2", "mapping3");
-                uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri(@"~/Server/CdslDematHandler.ashx");
-                uploader.Visibility = System.Windows.Visibility.Visible;
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(@"~/Server/CdslDematHandler.ashx");
+                uploadControl.Visibility = System.Windows.Visibility.Visible;
                 DBOperation = GetDBOperation();
                 // No SaveDematAsync call is made on this path; the request goes out as the import
                 // file together with the current operation.
-                uploader.AddItem(GetBOSearchKeyValue().ImportFileName, DBOperation, true);
+                uploadControl.AddItem(GetBOSearchKeyValue().ImportFileName, DBOperation, true);
             }
             else
             {
                 // The call is asynchronous, and the outcome arrives in
                 // Transaction_SaveDematCompleted, which the constructor wires up.
-                client.SaveDematAsync(head.GetCurrentFormState(), GetBOSearchKeyValue(), DematData);
+                client.SaveDematAsync(operations.GetCurrentFormState(), GetBOSearchKeyValue(), DematData);
             }
 
             // True is returned as soon as the request is sent, before the save has finished.
@@ -175,13 +175,13 @@ namespace BelmeRa.Transactions
 
             // The grid is put into edit mode with one empty row, so the first certificate range
             // can be typed straight away.
-            this.tvView.BeginEditExtended();
-            tvView.AddNewEmptyRow(null);
+            this.dgvCertDetailsView.BeginEditExtended();
+            dgvCertDetailsView.AddNewEmptyRow(null);
             cmbTempFolio.SelectedIndex = 0;
             // With summary on, only DistNumFrom and DistNumTo are editable. With summary off,
             // every column except DistNos and DistNumFrom is editable. An indeterminate checkbox
             // leaves the columns as they were.
-            foreach (GridColumn g in this.gridControl.Columns)
+            foreach (GridColumn g in this.gridEdit.Columns)
             {
                 if (ChkEnableSummary.IsChecked == true)
                 {
@@ -243,8 +243,8 @@ namespace BelmeRa.Transactions
 		public bool Delete()
 		{
             // Only requests with status flag "E" can be deleted. Every early exit calls
-            // head.CommitTransaction() so the header does not stay in delete mode.
-            if(DematData.cstatusflag!="E"){ShowInformation(AppControls.Translater.GetMessage(40678));head.CommitTransaction();return false;}
+            // operations.CommitTransaction() so the header does not stay in delete mode.
+            if(DematData.cstatusflag!="E"){ShowInformation(AppControls.Translater.GetMessage(40678));operations.CommitTransaction();return false;}
             bool isDelete = false;
 			// A confirmation and a remark are asked for only when creject is "NA"; in every other
 			// case deletion goes ahead without a remark.
@@ -262,7 +262,7 @@ namespace BelmeRa.Transactions
 						{
 							ShowInformation(AppControls.Translater.GetMessage(40786));
 							isDelete = false;
-							head.CommitTransaction();
+							operations.CommitTransaction();
 							return;
 						}
 						DematData.cRemarks = tr.Remarks.ToString();
@@ -284,25 +284,25 @@ namespace BelmeRa.Transactions
 			if (DematData.NDRNNUMBER != 0)
 			{
 				ShowInformation(Translater.GetMessage(40890));
-				head.CommitTransaction();
+				operations.CommitTransaction();
 				return false;
 			}
-            if (!isDelete) { head.CommitTransaction(); return false; }
+            if (!isDelete) { operations.CommitTransaction(); return false; }
             // This uses the same participant split as Save, so a delete reaches the server the
             // same way as the original save.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 IsLoading = true;
                 SetCsvMappings("mapping1", "mapping2", "mapping3");
-                uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri(@"~/Server/CdslDematHandler.ashx");
-                uploader.Visibility = System.Windows.Visibility.Visible;
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(@"~/Server/CdslDematHandler.ashx");
+                uploadControl.Visibility = System.Windows.Visibility.Visible;
                 DBOperation = GetDBOperation();
-                uploader.AddItem(GetBOSearchKeyValue().ImportFileName, DBOperation, true);
+                uploadControl.AddItem(GetBOSearchKeyValue().ImportFileName, DBOperation, true);
             }
             else
             {
                 IsLoading = true;
-                client.SaveDematAsync(head.GetCurrentFormState(), GetBOSearchKeyValue(), DematData);
+                client.SaveDematAsync(operations.GetCurrentFormState(), GetBOSearchKeyValue(), DematData);
 
             }
             return true;
@@ -314,8 +314,8 @@ namespace BelmeRa.Transactions
 		{
             // The pending edit is rolled back before the object is dropped. After Cancel, the form
             // holds an empty DematSC and the grid has no items.
-            DematData.CancelEdit(); tvView.CancelEditExtended(); DematData = null; DematData = new DematSC();
-            gfReqForm.Header = Translater.GetMessage(40965); gridControl.ItemsSource = null;
+            DematData.CancelEdit(); dgvCertDetailsView.CancelEditExtended(); DematData = null; DematData = new DematSC();
+            gfReqForm.Header = Translater.GetMessage(40965); gridEdit.ItemsSource = null;
             cmbTransType.SelectedIndex = 0; EnableControls(false); PanTextBox.IsEnabled = false; NRINot.IsEnabled = false; GroupNumber.IsEnabled = false; GroupForm.IsEnabled = false; gfDetails.IsEnabled = false;
             SelectScript.IsEnabled = false;
             trdate.IsEnabled = false;

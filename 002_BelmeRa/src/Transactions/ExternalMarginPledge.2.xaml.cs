@@ -142,8 +142,8 @@ namespace BelmeRa.Transactions
             IsLoading = true;
             if (_Clients == null)
             {
-                _HelpersSrvClient.GetClientListForExternalMPCompleted += new EventHandler<BelmeRa.HelpersRef.GetClientListForExternalMPCompletedEventArgs>(_HelpersSrvClient_GetClientListForExternalMPCompleted);
-                _HelpersSrvClient.GetClientListForExternalMPAsync(SearchType.Partial, cmbFirmNo.SelectedFirmNumber);
+                mHelpersSrvClient.GetClientListForExternalMPCompleted += new EventHandler<BelmeRa.HelpersRef.GetClientListForExternalMPCompletedEventArgs>(_HelpersSrvClient_GetClientListForExternalMPCompleted);
+                mHelpersSrvClient.GetClientListForExternalMPAsync(SearchType.Partial, cmbFirmNo.SelectedFirmNumber);
             }
             else
             {
@@ -156,8 +156,8 @@ namespace BelmeRa.Transactions
             IsLoading = true;
             if (_ClientsForPledgee == null)
             {
-                _HelpersSrvClient.GetClientListCompleted += new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
-                _HelpersSrvClient.GetClientListAsync(cmbFirmNo.SelectedFirmNumber);
+                mHelpersSrvClient.GetClientListCompleted += new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
+                mHelpersSrvClient.GetClientListAsync(cmbFirmNo.SelectedFirmNumber);
             }
             else
             {
@@ -231,7 +231,7 @@ namespace BelmeRa.Transactions
                 };
             // A non-empty CONFORMLOAD is sent as "1" in Param but passed raw as the second
             // argument. Otherwise the pager option string is passed.
-            _TransactionsSrvClient.GetExternalMarginPledgeDetailsAsync(Param, string.IsNullOrEmpty(CONFORMLOAD) ? PagerOptionString : CONFORMLOAD);
+            mTransactionsSrvClient.GetExternalMarginPledgeDetailsAsync(Param, string.IsNullOrEmpty(CONFORMLOAD) ? PagerOptionString : CONFORMLOAD);
         }
         private void Transaction_GetExternalMarginPledgeDataCompleted(ListContainer container)
         {
@@ -293,9 +293,9 @@ namespace BelmeRa.Transactions
         private void GetHoldingDetails()
         {
             IsLoading = true;
-            _TransactionsSrvClient.GetHoldingDetailsCompleted += new EventHandler<GetHoldingDetailsCompletedEventArgs>(Transaction_GetHoldingDetailsCompleted);
+            mTransactionsSrvClient.GetHoldingDetailsCompleted += new EventHandler<GetHoldingDetailsCompletedEventArgs>(Transaction_GetHoldingDetailsCompleted);
             // Holdings are taken as of the day before the transaction date.
-            _TransactionsSrvClient.GetHoldingDetailsAsync(
+            mTransactionsSrvClient.GetHoldingDetailsAsync(
                 cmbFirmNo.SelectedFirmNumber,
                 AppHelpers.ConvertToBOID(PledgeData.CPLEDGORBOID,cmbFirmNo.SelectedCompany),
                 Company.Current.CFINANCIALYEAR,
@@ -347,8 +347,8 @@ namespace BelmeRa.Transactions
         {
             Param = GetSaveParams();
             Param.IFileName = UploadedAgreementFileName;
-            _TransactionsSrvClient.SaveExternalMarginPledgeDetailsCompleted += new EventHandler<SaveExternalMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveExternalMarginPledgeDetailsCompleted);
-            _TransactionsSrvClient.SaveExternalMarginPledgeDetailsAsync(GetSaveParams(), null);
+            mTransactionsSrvClient.SaveExternalMarginPledgeDetailsCompleted += new EventHandler<SaveExternalMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveExternalMarginPledgeDetailsCompleted);
+            mTransactionsSrvClient.SaveExternalMarginPledgeDetailsAsync(GetSaveParams(), null);
             uploadAgreement.Visibility = Visibility.Collapsed;
         }
         private void DtpEffective_Validate(object sender, ValidationEventArgs e)
@@ -360,12 +360,12 @@ namespace BelmeRa.Transactions
             var selecteddate = e.Value as Nullable<DateTime>;
             // An empty date is accepted here.
             if (!selecteddate.HasValue) { return; }
-            if (errorTooltip != null)
+            if (Operation != null)
             {
                 // Only checked while the value is changing in Edit or Add state.
                 if (e.UpdateSource == UpdateEditorSource.ValueChanging)
                 {
-                    if (errorTooltip.CurrFormState == FormStates.UpdatingPrevious || errorTooltip.CurrFormState == FormStates.AddingNew)
+                    if (Operation.CurrFormState == FormStates.UpdatingPrevious || Operation.CurrFormState == FormStates.AddingNew)
                     {
                         // Compares dates only, so the same day as the pledge-on date passes
                         // whatever the time.
@@ -402,7 +402,7 @@ namespace BelmeRa.Transactions
         private void OptLockIn_Checked(object sender, RoutedEventArgs e)
         {
             // In View state the subtype stays disabled and the other option unchanged.
-            if (errorTooltip.CurrFormState == FormStates.View) return;
+            if (Operation.CurrFormState == FormStates.View) return;
             ddlPledgeSubType.IsEnabled = true;
             MyControlManager.SetIsRequired(ddlPledgeSubType, true);
             optFree.IsChecked = false;

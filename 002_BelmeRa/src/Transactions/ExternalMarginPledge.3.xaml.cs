@@ -148,9 +148,9 @@ namespace BelmeRa.Transactions
 
             // The date rule is enforced only while the form is in New or Edit state. In any other
             // state the value passes unchecked.
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e != null)
+            if (Operation != null)
             {
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew || c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+                if (Operation.CurrFormState == FormStates.AddingNew || Operation.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // Validity must be strictly after the pledge date, so a validity date on the
                     // same day as the pledge is rejected.
@@ -268,8 +268,8 @@ namespace BelmeRa.Transactions
                         CEXCHANGEDID = oCCID
 
                     };
-                    _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
 
                 }
             }
@@ -288,8 +288,8 @@ namespace BelmeRa.Transactions
                         CNEWVALUE = ((object)e.Value).ToString(),
 
                     };
-                    _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
                 }
             }
             if (e.Column.FieldName == "CUCC")
@@ -303,8 +303,8 @@ namespace BelmeRa.Transactions
                         CCALLFROM = "CUCC",
 
                     };
-                    _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
                 }
             }
 
@@ -320,8 +320,8 @@ namespace BelmeRa.Transactions
                         CCALLFROM = "CSEGMENTCODE",
 
                     };
-                    _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
                 }
             }
         }

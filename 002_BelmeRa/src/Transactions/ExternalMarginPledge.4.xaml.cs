@@ -32,15 +32,15 @@ namespace BelmeRa.Transactions
 
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (DgvISINDetailsView.CurrentColumn.FieldName == "NQUANTITY")
+                if (dgvIsinDetails.CurrentColumn.FieldName == "NQUANTITY")
                 {
                     // Holdings are loaded only after the ISIN details list has arrived. Until then
                     // F2 on the quantity column requests that list first.
                     if (_Exchanges == null)
                     {
                         IsLoading = true;
-                        _HelpersSrvClient.GetISINDetailsCompleted += new EventHandler<GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
-                        _HelpersSrvClient.GetISINDetailsAsync(cboFirm.SelectedFirmNumber, String.Empty);
+                        mHelpersSrvClient.GetISINDetailsCompleted += new EventHandler<GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
+                        mHelpersSrvClient.GetISINDetailsAsync(cboFirm.SelectedFirmNumber, String.Empty);
                     }
                     else
                     {
@@ -51,35 +51,35 @@ namespace BelmeRa.Transactions
                     // key still reaches the grid.
                     e.KeyEventArgs.Handled = true;
                 }
-                if (DgvISINDetailsView.CurrentColumn.FieldName == "CCMID")
+                if (dgvIsinDetails.CurrentColumn.FieldName == "CCMID")
                 {
                     if (_UCCSC == null)
                     {
                         // The clearing-member list is always requested for NSE, whatever exchange
                         // the row has.
                         _UCCPARAMS = new UCCPARAMSC() { COPTION = "CMUCC", CEXCHANGEDID = "NSE" };
-                        _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                        _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS);
+                        mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS);
                     }
                     else
                     {
                         DsiaplayUCCLookupEdit();
                     }
                 }
-                if (DgvISINDetailsView.CurrentColumn.FieldName == "CTMID")
+                if (dgvIsinDetails.CurrentColumn.FieldName == "CTMID")
                 {
                     if (_UCCSC == null)
                     {
-                        _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
 
-                        var row = DgvISINDetailsView.CurrentItem as ExternalMarginPledgeISINSC;
+                        var row = dgvIsinDetails.CurrentItem as ExternalMarginPledgeISINSC;
                         // Trading-member, segment and segment-code lists depend on the row's
                         // exchange. With no exchange chosen, a message is shown and no request is
                         // sent.
                         if (row.CEXCHANGEDID != null)
                         {
                             _UCCPARAMS = new UCCPARAMSC() { COPTION = "TMUCC", CEXCHANGEDID = row.CEXCHANGEDID };
-                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS);
+                            mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS);
                         }
                         else
                         {
@@ -91,17 +91,17 @@ namespace BelmeRa.Transactions
                         DsiaplayUCCLookupEdit();
                     }
                 }
-                if (DgvISINDetailsView.CurrentColumn.FieldName == "CSEGMENTDEC")
+                if (dgvIsinDetails.CurrentColumn.FieldName == "CSEGMENTDEC")
                 {
                     if (_UCCSC == null)
                     {
-                        _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
 
-                        var row = DgvISINDetailsView.CurrentItem as ExternalMarginPledgeISINSC;
+                        var row = dgvIsinDetails.CurrentItem as ExternalMarginPledgeISINSC;
                         if (row.CEXCHANGEDID != null)
                         {
                             _UCCPARAMS = new UCCPARAMSC() { COPTION = "SEGUCC", CEXCHANGEDID = row.CEXCHANGEDID };
-                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS);
+                            mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS);
                         }
                         else
                         {
@@ -113,17 +113,17 @@ namespace BelmeRa.Transactions
                         DsiaplayUCCLookupEdit();
                     }
                 }
-                if (DgvISINDetailsView.CurrentColumn.FieldName == "CSEGMENTCODE")
+                if (dgvIsinDetails.CurrentColumn.FieldName == "CSEGMENTCODE")
                 {
                     if (_UCCSC == null)
                     {
-                        _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
 
-                        var row = DgvISINDetailsView.CurrentItem as ExternalMarginPledgeISINSC;
+                        var row = dgvIsinDetails.CurrentItem as ExternalMarginPledgeISINSC;
                         if (row.CEXCHANGEDID != null)
                         {
                             _UCCPARAMS = new UCCPARAMSC() { COPTION = "SEGCUC", CEXCHANGEDID = row.CEXCHANGEDID };
-                            _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS);
+                            mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS);
                         }
                         else
                         {
@@ -136,15 +136,15 @@ namespace BelmeRa.Transactions
                     }
 
                 }
-                if (DgvISINDetailsView.CurrentColumn.FieldName == "CCLTYPE")
+                if (dgvIsinDetails.CurrentColumn.FieldName == "CCLTYPE")
                 {
                     if (_UCCSC == null)
                     {
-                        _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                        mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
 
                         // The client-type list takes no exchange, so it is requested without one.
                         _UCCPARAMS = new UCCPARAMSC() { COPTION = "CLTUCC" };
-                        _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS);
+                        mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS);
                     }
                     else
                     {
@@ -162,7 +162,7 @@ namespace BelmeRa.Transactions
         /// <param name="Selecteditem">The Selecteditem.</param>
         void FillCloseHandle(UCCCMID Selecteditem)
         {
-            UCCSC ucc = DgvISINDetailsView.CurrentItem as UCCSC;
+            UCCSC ucc = dgvIsinDetails.CurrentItem as UCCSC;
             if (ucc != null)
             {
                 if (Selecteditem != null)
@@ -185,7 +185,7 @@ namespace BelmeRa.Transactions
         /// <param name="Selecteditem">The Selecteditem.</param>
         void FillTMId(UCCTMID Selecteditem)
         {
-            UCCSC ucc = DgvISINDetailsView.CurrentItem as UCCSC;
+            UCCSC ucc = dgvIsinDetails.CurrentItem as UCCSC;
             if (ucc != null)
             {
                 if (Selecteditem != null)
@@ -206,7 +206,7 @@ namespace BelmeRa.Transactions
         /// <param name="Selecteditem">The Selecteditem.</param>
         void FillSegment(UCCSEGMENT Selecteditem)
         {
-            UCCSC ucc = DgvISINDetailsView.CurrentItem as UCCSC;
+            UCCSC ucc = dgvIsinDetails.CurrentItem as UCCSC;
             if (ucc != null)
             {
                 if (Selecteditem != null)
@@ -229,7 +229,7 @@ namespace BelmeRa.Transactions
         /// <param name="Selecteditem">The Selecteditem.</param>
         void FillExchanges(UCCCEXCH Selecteditem, UCCPARAMSC uccpareams)
         {
-            var ucc = DgvISINDetailsView.CurrentItem as ExternalMarginPledgeISINSC;
+            var ucc = dgvIsinDetails.CurrentItem as ExternalMarginPledgeISINSC;
             if (ucc != null)
             {
                 if (Selecteditem != null)
@@ -268,7 +268,7 @@ namespace BelmeRa.Transactions
         /// <param name="Selecteditem">The Selecteditem.</param>
         void FillClearing(UCCCCCID Selecteditem, UCCPARAMSC uccpareams)
         {
-            UCCSC ucc = DgvISINDetailsView.CurrentItem as UCCSC;
+            UCCSC ucc = dgvIsinDetails.CurrentItem as UCCSC;
             if (ucc != null)
             {
                 if (Selecteditem != null)
@@ -293,8 +293,8 @@ namespace BelmeRa.Transactions
             ExternalMarginPledgeISINSC item = (ExternalMarginPledgeISINSC)e.NewItem;
             if (item != null)
             {
-                if ((e.RowState == RowState.I && e.HasErrors == false && ctlOperations.CurrFormState == FormStates.UpdatingPrevious) ||
-                    ctlOperations.CurrFormState == FormStates.AddingNew)
+                if ((e.RowState == RowState.I && e.HasErrors == false && Operation.CurrFormState == FormStates.UpdatingPrevious) ||
+                    Operation.CurrFormState == FormStates.AddingNew)
                 {
                     _SubTransactionNumber++;
                 }
@@ -376,9 +376,9 @@ namespace BelmeRa.Transactions
             // Reset so a marker from an earlier double-click cannot trigger the duplicate check on
             // a reused row.
             _Top1ISIN = null;
-            if (ctlOperations.CurrFormState == FormStates.AddingNew || ctlOperations.CurrFormState == FormStates.UpdatingPrevious)
+            if (Operation.CurrFormState == FormStates.AddingNew || Operation.CurrFormState == FormStates.UpdatingPrevious)
             {
-                PledgeHoldingSC item = DgvHoldingsView.CurrentItem as PledgeHoldingSC;
+                PledgeHoldingSC item = dgvHoldingDetails1.CurrentItem as PledgeHoldingSC;
                 if (item != null)
                 {
                     int RowHandle = DgvISINView.FocusedRowHandle;
@@ -436,8 +436,8 @@ namespace BelmeRa.Transactions
                     e.IsValid = true;
                     e.ErrorContent = null;
                     _CheckivalidPRFno = Convert.ToInt32(e.Value);
-                    _TransactionsSrvClient.CheckPRFNoForExternalMarginCompleted += new EventHandler<CheckPRFNoForExternalMarginCompletedEventArgs>(Transaction_CheckPRFNoForExternalMarginCompleted);
-                    _TransactionsSrvClient.CheckPRFNoForExternalMarginAsync(Convert.ToInt32(e.Value), cboFirm.SelectedFirmNumber);
+                    mTransactionsSrvClient.CheckPRFNoForExternalMarginCompleted += new EventHandler<CheckPRFNoForExternalMarginCompletedEventArgs>(Transaction_CheckPRFNoForExternalMarginCompleted);
+                    mTransactionsSrvClient.CheckPRFNoForExternalMarginAsync(Convert.ToInt32(e.Value), cboFirm.SelectedFirmNumber);
                 }
             }
         }
@@ -461,8 +461,8 @@ namespace BelmeRa.Transactions
                     else
                     {
                         IsLoading = true;
-                        _TransactionsSrvClient.ExternalMPGetPledgeeNameCompleted += new EventHandler<ExternalMPGetPledgeeNameCompletedEventArgs>(_TransactionsSrvClient_ExternalMPGetPledgeeNameCompleted);
-                        _TransactionsSrvClient.ExternalMPGetPledgeeNameAsync(cboFirm.SelectedFirmNumber, Convert.ToString(e.Value));
+                        mTransactionsSrvClient.ExternalMPGetPledgeeNameCompleted += new EventHandler<ExternalMPGetPledgeeNameCompletedEventArgs>(_TransactionsSrvClient_ExternalMPGetPledgeeNameCompleted);
+                        mTransactionsSrvClient.ExternalMPGetPledgeeNameAsync(cboFirm.SelectedFirmNumber, Convert.ToString(e.Value));
                     }
                 }
             }
@@ -515,16 +515,16 @@ namespace BelmeRa.Transactions
                             e.IsValid = true;
                             e.ErrorContent = null;
                             IsLoading = true;
-                            _TransactionsSrvClient.ExternalMPGetBONameCompleted += new EventHandler<ExternalMPGetBONameCompletedEventArgs>(Transaction_ExternalMPGetBONameCompleted);
-                            _TransactionsSrvClient.ExternalMPGetBONameAsync(cboFirm.SelectedFirmNumber, boid);
+                            mTransactionsSrvClient.ExternalMPGetBONameCompleted += new EventHandler<ExternalMPGetBONameCompletedEventArgs>(Transaction_ExternalMPGetBONameCompleted);
+                            mTransactionsSrvClient.ExternalMPGetBONameAsync(cboFirm.SelectedFirmNumber, boid);
                         }
                     }
                     else
                     {
                         // On first use the client list is fetched for this BOID, and the entry is
                         // accepted as valid meanwhile.
-                        _HelpersSrvClient.GetClientListCompleted += new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
-                        _HelpersSrvClient.GetClientListAsync(cboFirm.SelectedFirmNumber, boid, true, true);
+                        mHelpersSrvClient.GetClientListCompleted += new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
+                        mHelpersSrvClient.GetClientListAsync(cboFirm.SelectedFirmNumber, boid, true, true);
 
                         e.IsValid = true;
                         e.ErrorContent = null;
@@ -548,9 +548,9 @@ namespace BelmeRa.Transactions
             {
                 return;
             }
-            if (ctlOperations != null)
+            if (Operation != null)
             {
-                if (ctlOperations.CurrFormState == FormStates.UpdatingPrevious || ctlOperations.CurrFormState == FormStates.AddingNew)
+                if (Operation.CurrFormState == FormStates.UpdatingPrevious || Operation.CurrFormState == FormStates.AddingNew)
                 {
                     var expDate = PledgeData.DPLEDGEEXPDATE;
                     if (Convert.ToDateTime(e.Value).Date > PledgeData.DPLEDGEEXPDATE.Date)

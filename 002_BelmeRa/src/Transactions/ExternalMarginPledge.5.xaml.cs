@@ -107,7 +107,7 @@ namespace BelmeRa.Transactions
             {
                 // IsUserAction travels as the async user state, so the completion handler can tell
                 // a user click from a programmatic search.
-                _TransactionsSrvClient.GetPledgeDetailsAsync(mPledgeParam, e.IsUserAction);
+                mTransactionsSrvClient.GetPledgeDetailsAsync(mPledgeParam, e.IsUserAction);
             }
             else
             {
@@ -118,10 +118,10 @@ namespace BelmeRa.Transactions
 
         private void CRUD_FormStateChanged(object sender, FormStateChangedArgs e)
         {
-            // Modify is only ever disabled here. Re-enabling it for other states is left to CRUD.
+            // Modify is only ever disabled here. Re-enabling it for other states is left to Operation.
             if (e.CurrentFormState == FormStates.IsIdeal)
             {
-                CRUD.SetEnable(ButtonType.Edit, false);
+                Operation.SetEnable(ButtonType.Edit, false);
             }
         }
 
@@ -138,8 +138,8 @@ namespace BelmeRa.Transactions
                     IsLoading = true;
                     // The handler is attached on every value change, just before the request it
                     // serves.
-                    _HelpersSrvClient.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
-                    _HelpersSrvClient.GetValidDateAsync(cmbDPNo.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "pledge-receipt-date", User.Current);
+                    mHelpersSrvClient.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
+                    mHelpersSrvClient.GetValidDateAsync(cmbDPNo.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "pledge-receipt-date", User.Current);
                 }
             }
         }
@@ -246,7 +246,7 @@ namespace BelmeRa.Transactions
             IsLoading = false;
             // The handler detaches itself first, so each request is answered once. Callers must
             // attach it again before the next request.
-            _HelpersSrvClient.GetClientListForExternalMPCompleted -= _HelpersSrvClient_GetClientListForExternalMPCompleted;
+            mHelpersSrvClient.GetClientListForExternalMPCompleted -= _HelpersSrvClient_GetClientListForExternalMPCompleted;
             if (e.Error != null)
             {
                 var blah = MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -287,8 +287,8 @@ namespace BelmeRa.Transactions
                         if (!string.IsNullOrWhiteSpace(PledgeData.CPLEDGORBOID))
                         {
                             IsLoading = true;
-                            _TransactionsSrvClient.ExternalMPGetBONameCompleted += new EventHandler<ExternalMPGetBONameCompletedEventArgs>(Transaction_ExternalMPGetBONameCompleted);
-                            _TransactionsSrvClient.ExternalMPGetBONameAsync(cmbDPNo.SelectedFirmNumber, PledgeData.CPLEDGORBOID);
+                            mTransactionsSrvClient.ExternalMPGetBONameCompleted += new EventHandler<ExternalMPGetBONameCompletedEventArgs>(Transaction_ExternalMPGetBONameCompleted);
+                            mTransactionsSrvClient.ExternalMPGetBONameAsync(cmbDPNo.SelectedFirmNumber, PledgeData.CPLEDGORBOID);
                         }
                     }
                 }
@@ -302,7 +302,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         void _HelpersSrvClient_GetUCCListCompleted(object sender, GetUCCListCompletedEventArgs e)
         {
-            _HelpersSrvClient.GetUCCListCompleted -= _HelpersSrvClient_GetUCCListCompleted;
+            mHelpersSrvClient.GetUCCListCompleted -= _HelpersSrvClient_GetUCCListCompleted;
             IsLoading = false;
 
             if (e.Error != null)
@@ -499,7 +499,7 @@ namespace BelmeRa.Transactions
         void _TransactionsSrvClient_ExternalMPGetPledgeeNameCompleted(object sender, ExternalMPGetPledgeeNameCompletedEventArgs e)
         {
             IsLoading = false;
-            _TransactionsSrvClient.ExternalMPGetPledgeeNameCompleted -= _TransactionsSrvClient_ExternalMPGetPledgeeNameCompleted;
+            mTransactionsSrvClient.ExternalMPGetPledgeeNameCompleted -= _TransactionsSrvClient_ExternalMPGetPledgeeNameCompleted;
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);

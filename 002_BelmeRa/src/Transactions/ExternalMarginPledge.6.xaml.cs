@@ -20,7 +20,7 @@ namespace BelmeRa.Transactions
         private void Transaction_ExternalMPGetBONameCompleted(object sender, ExternalMPGetBONameCompletedEventArgs e)
         {
             IsLoading = false;
-            this._TransactionsSrvClient.ExternalMPGetBONameCompleted -= new EventHandler<ExternalMPGetBONameCompletedEventArgs>(this.Transaction_ExternalMPGetBONameCompleted);
+            this.mTransactionsSrvClient.ExternalMPGetBONameCompleted -= new EventHandler<ExternalMPGetBONameCompletedEventArgs>(this.Transaction_ExternalMPGetBONameCompleted);
             if (e.Error != null)
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
             else
@@ -61,13 +61,13 @@ namespace BelmeRa.Transactions
                     cboDisplayType.ItemsSource = this._ExternalMarginPledgeType;
                     if (MarginPledgeList == null || MarginPledgeList.Count == 0)
                     {
-                        DpMenu.AllowEditing = false;
-                        DpMenu.AllowDeleting = false;
+                        Operation.AllowEditing = false;
+                        Operation.AllowDeleting = false;
                     }
                     else
                     {
-                        DpMenu.AllowEditing = true;
-                        DpMenu.AllowDeleting = true;
+                        Operation.AllowEditing = true;
+                        Operation.AllowDeleting = true;
                         LoadMarginPledgeDetails(MarginPledgeList, "New");
                     }
 
@@ -125,18 +125,18 @@ namespace BelmeRa.Transactions
                         // When the form is not in New state, the PRF number is always locked. An
                         // editable pledge opens the quantity editor, and a non-editable one
                         // commits the form and disables Save.
-                        if (DpMenu.CurrFormState != AppControls.FormStates.New)
+                        if (Operation.CurrFormState != AppControls.FormStates.New)
                         {
                             if (IsEditable())
                             {
                                 EnableDisableControls(true, false);
-                                DpMenu.SetEnable(AppControls.ButtonType.Save, true);
+                                Operation.SetEnable(AppControls.ButtonType.Save, true);
                                 gridViewAllotment.ShowEditor("OTOTALISINQTY");
                             }
                             else
                             {
-                                DpMenu.CommitTransaction();
-                                DpMenu.SetEnable(AppControls.ButtonType.Save, false);
+                                Operation.CommitTransaction();
+                                Operation.SetEnable(AppControls.ButtonType.Save, false);
                             }
                             TxtPRFNo.IsEnabled = false;
                         }
@@ -144,13 +144,13 @@ namespace BelmeRa.Transactions
                         {
                             if (IsEditable())
                             {
-                                DpMenu.SetEnable(AppControls.ButtonType.Edit, true);
-                                DpMenu.SetEnable(AppControls.ButtonType.Save, _WindowType == WindowType.Default);
+                                Operation.SetEnable(AppControls.ButtonType.Edit, true);
+                                Operation.SetEnable(AppControls.ButtonType.Save, _WindowType == WindowType.Default);
                             }
                             else
                             {
-                                DpMenu.SetEnable(AppControls.ButtonType.Edit, false);
-                                DpMenu.SetEnable(AppControls.ButtonType.Save, false);
+                                Operation.SetEnable(AppControls.ButtonType.Edit, false);
+                                Operation.SetEnable(AppControls.ButtonType.Save, false);
                             }
                         }
                     }
@@ -165,7 +165,7 @@ namespace BelmeRa.Transactions
             IsLoading = false;
             // The pledge search is enabled again whether the save succeeded or failed.
             TxtPledgeSearch.IsEnabled = true;
-            this._TransactionsSrvClient.SaveExternalMarginPledgeDetailsCompleted -= new EventHandler<SaveExternalMarginPledgeDetailsCompletedEventArgs>(this.Transaction_SaveExternalMarginPledgeDetailsCompleted);
+            this.mTransactionsSrvClient.SaveExternalMarginPledgeDetailsCompleted -= new EventHandler<SaveExternalMarginPledgeDetailsCompletedEventArgs>(this.Transaction_SaveExternalMarginPledgeDetailsCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -174,7 +174,7 @@ namespace BelmeRa.Transactions
             EnableDisableControls(false, false);
             // After an edit is saved, the saved pledge is dropped from the cached list by firm and
             // serial number, and the list is then fetched again.
-            if (DpMenu.CurrFormState == FormStates.UpdatingPrevious)
+            if (Operation.CurrFormState == FormStates.UpdatingPrevious)
             {
                 if (MarginPledgeList != null)
                 {
@@ -188,7 +188,7 @@ namespace BelmeRa.Transactions
                 }
                 FetchPledgeDetails();
             }
-            if (DpMenu.CurrFormState == FormStates.Verify)
+            if (Operation.CurrFormState == FormStates.Verify)
             {
                 // After a verify save, rows left in Deleted state are removed from the allotment
                 // grid.
@@ -208,7 +208,7 @@ namespace BelmeRa.Transactions
             // any open cell edit is committed.
             txtBackDatedNarration.IsEnabled = false;
             cboActionType.IsEnabled = false;
-            DpMenu.SetEnable(AppControls.ButtonType.Save, false);
+            Operation.SetEnable(AppControls.ButtonType.Save, false);
             gridViewAllotment.CommitEditing();
             FetchPledgeDetails();
             // "1" is the same UserState value the details handler sends to the summary report.
@@ -217,7 +217,7 @@ namespace BelmeRa.Transactions
 
         private void Transaction_CheckISINDetailsCompleted(object sender, CheckISINDetailsCompletedEventArgs e)
         {
-            this._TransactionsSrvClient.CheckISINDetailsCompleted -= new EventHandler<CheckISINDetailsCompletedEventArgs>(this.Transaction_CheckISINDetailsCompleted);
+            this.mTransactionsSrvClient.CheckISINDetailsCompleted -= new EventHandler<CheckISINDetailsCompletedEventArgs>(this.Transaction_CheckISINDetailsCompleted);
             // UserState carries the grid row index sent with the check request. It must be a boxed
             // int, or the cast throws.
             int rowIndex = (int)e.UserState;
@@ -262,7 +262,7 @@ namespace BelmeRa.Transactions
         private void Helpers_GetClientListCompleted(object sender, GetClientListCompletedEventArgs e)
         {
             IsLoading = false;
-            this._HelpersSrvClient.GetClientListCompleted -= new EventHandler<GetClientListCompletedEventArgs>(this.Helpers_GetClientListCompleted);
+            this.mHelpersSrvClient.GetClientListCompleted -= new EventHandler<GetClientListCompletedEventArgs>(this.Helpers_GetClientListCompleted);
             if (e.Error != null)
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
             else if ((bool)e.UserState == false)
@@ -294,8 +294,8 @@ namespace BelmeRa.Transactions
                     if (!string.IsNullOrWhiteSpace(PledgeData.CPLEDGEEBOID))
                     {
                         IsLoading = true;
-                        this._TransactionsSrvClient.ExternalMPGetPledgeeNameCompleted += new EventHandler<ExternalMPGetPledgeeNameCompletedEventArgs>(this._TransactionsSrvClient_ExternalMPGetPledgeeNameCompleted);
-                        this._TransactionsSrvClient.ExternalMPGetPledgeeNameAsync(cboFirms.SelectedFirmNumber, PledgeData.CPLEDGEEBOID);
+                        this.mTransactionsSrvClient.ExternalMPGetPledgeeNameCompleted += new EventHandler<ExternalMPGetPledgeeNameCompletedEventArgs>(this._TransactionsSrvClient_ExternalMPGetPledgeeNameCompleted);
+                        this.mTransactionsSrvClient.ExternalMPGetPledgeeNameAsync(cboFirms.SelectedFirmNumber, PledgeData.CPLEDGEEBOID);
                     }
                 }
             }
@@ -303,7 +303,7 @@ namespace BelmeRa.Transactions
 
         private void Helpers_GetISINDetailsCompleted(object sender, GetISINDetailsCompletedEventArgs e)
         {
-            this._HelpersSrvClient.GetISINDetailsCompleted -= new EventHandler<GetISINDetailsCompletedEventArgs>(this.Helpers_GetISINDetailsCompleted);
+            this.mHelpersSrvClient.GetISINDetailsCompleted -= new EventHandler<GetISINDetailsCompletedEventArgs>(this.Helpers_GetISINDetailsCompleted);
             this.IsLoading = false;
             if (e.Error != null)
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -318,7 +318,7 @@ namespace BelmeRa.Transactions
         private void Transaction_GetHoldingDetailsCompleted(object sender, GetHoldingDetailsCompletedEventArgs e)
         {
             this.IsLoading = false;
-            this._TransactionsSrvClient.GetHoldingDetailsCompleted -= new EventHandler<GetHoldingDetailsCompletedEventArgs>(this.Transaction_GetHoldingDetailsCompleted);
+            this.mTransactionsSrvClient.GetHoldingDetailsCompleted -= new EventHandler<GetHoldingDetailsCompletedEventArgs>(this.Transaction_GetHoldingDetailsCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -338,12 +338,12 @@ namespace BelmeRa.Transactions
 
         private void Transaction_CheckPRFNoForExternalMarginCompleted(object sender, CheckPRFNoForExternalMarginCompletedEventArgs e)
         {
-            this._TransactionsSrvClient.CheckPRFNoForExternalMarginCompleted -= new EventHandler<CheckPRFNoForExternalMarginCompletedEventArgs>(this.Transaction_CheckPRFNoForExternalMarginCompleted);
+            this.mTransactionsSrvClient.CheckPRFNoForExternalMarginCompleted -= new EventHandler<CheckPRFNoForExternalMarginCompletedEventArgs>(this.Transaction_CheckPRFNoForExternalMarginCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
             }
-            else if (DpMenu.CurrFormState == FormStates.Verify)
+            else if (Operation.CurrFormState == FormStates.Verify)
             {
                 FetchDetails(new ExternalMarginPledgeSC
                 {
@@ -361,7 +361,7 @@ namespace BelmeRa.Transactions
         private void _HelpersSrvClient_GetValidDateCompleted(object sender, GetValidDateCompletedEventArgs e)
         {
             IsLoading = false;
-            this._HelpersSrvClient.GetValidDateCompleted -= new EventHandler<GetValidDateCompletedEventArgs>(this._HelpersSrvClient_GetValidDateCompleted);
+            this.mHelpersSrvClient.GetValidDateCompleted -= new EventHandler<GetValidDateCompletedEventArgs>(this._HelpersSrvClient_GetValidDateCompleted);
             if (e.Error != null)
             {
                 MyMessageBox mymsgBox = MyMessageHelper.ShowError(e.Error);

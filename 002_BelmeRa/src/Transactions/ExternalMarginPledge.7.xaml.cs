@@ -109,7 +109,7 @@ namespace BelmeRa.Transactions
 
         public Operations GetCRUDControl()
         {
-            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+            return Operation;
         }
 
         public MyBackStage GetBackStageControl()
@@ -120,16 +120,16 @@ namespace BelmeRa.Transactions
 
         public void IntializeCRUD()
         {
-            // The toolbar calls back into these methods, so each CRUD action on the screen runs
+            // The toolbar calls back into these methods, so each Operation action on the screen runs
             // through the delegates set here.
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = this.SaveData;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = this.AddData;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = this.EditData;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = this.DeleteData;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = this.CancelData;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = this.ValidateData;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SearchFunc = this.SearchData;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ClearFunc = this.ClearData;
+            Operation.SaveFunc = this.SaveData;
+            Operation.AddFunc = this.AddData;
+            Operation.EditFunc = this.EditData;
+            Operation.DeleteFunc = this.DeleteData;
+            Operation.CancelFunc = this.CancelData;
+            Operation.ValidateFunc = this.ValidateData;
+            Operation.SearchFunc = this.SearchData;
+            Operation.ClearFunc = this.ClearData;
         }
 
         public System.Windows.Controls.Control DefaultFocusableControl
@@ -138,20 +138,20 @@ namespace BelmeRa.Transactions
             {
                 // In the Idle state, focus goes to the operations toolbar itself rather than to a
                 // field.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.IsIdeal)
-                    return this.c0b3790dbc70f59f5abe6f7bbc194f46e;
+                if (Operation.CurrFormState == FormStates.IsIdeal)
+                    return this.Operation;
                 else if (Company.IsMultiDP)
                 {
                     // Multi-DP companies start a search on c8c763a7e9d629bf5d43d4f88dcf44b90 and
                     // skip the check below.
-                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Searching)
+                    if (Operation.CurrFormState == FormStates.Searching)
                         return c8c763a7e9d629bf5d43d4f88dcf44b90;
                 }
                 // Search and New both focus the box whose Validate runs TxtPRFNo_Validate; any
                 // other state, such as Edit, returns null.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Searching)
+                if (Operation.CurrFormState == FormStates.Searching)
                     return c8520f3c8ea2430d79d99cffc1402296f;
-                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                else if (Operation.CurrFormState == FormStates.AddingNew)
                     return c8520f3c8ea2430d79d99cffc1402296f;
                 else
                     return null;

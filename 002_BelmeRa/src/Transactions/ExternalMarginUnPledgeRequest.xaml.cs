@@ -892,5 +892,12 @@ namespace BelmeRa.Transactions
             internal const string I = nameof(I);
             internal const string P = nameof(P);
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class UnPledge
+        {
+            internal const string D = nameof(D);
+            internal const string I = nameof(I);
+        }
     }
 }

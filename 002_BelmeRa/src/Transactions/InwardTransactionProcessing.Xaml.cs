@@ -58,7 +58,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
 
         // The BO account section is only displayed and never edited on this form.
         BOAccDetailsControl.BaseParent = this;
-        BOAccDetailsControl.grpParent.IsEnabled = false;
+        BOAccDetailsControl.IsEnabled = false;
         this.CRUD.IsEnabled = false;
         SetFormState(false);
         this.CRUD.SetEnable(ButtonType.Edit, false);

@@ -10,6 +10,7 @@ using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Editors.Settings;
 using DevExpress.Xpf.Editors.Validation.Native;
+using DevExpress.Xpf.Editors.Validation;
 using DevExpress.Xpf.Grid;
 using System;
 using System.Collections.Generic;
@@ -20,6 +21,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
+using Microsoft.VisualBasic.CompilerServices;
 
 namespace BelmeRa.Transactions
 {
@@ -1746,6 +1748,12 @@ namespace BelmeRa.Transactions
             internal const string RV_JOURNALVOUCHERTYPE = nameof(RV_JOURNALVOUCHERTYPE);
             internal const string SERIES_FOUND_CONSTANT = nameof(SERIES_FOUND_CONSTANT);
             internal const string SERIES_VOUCHERNO_CONSTANT = nameof(SERIES_VOUCHERNO_CONSTANT);
+        }
+
+        // The action keys of the voucher screen (Add, Edit, Delete, Cancel).
+        internal static class AppEnums
+        {
+            internal enum JOURNALVOUCHERLOADTYPE { Add, Edit, Del, Can }
         }
     }
 }

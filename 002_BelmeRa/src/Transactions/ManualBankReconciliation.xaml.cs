@@ -156,7 +156,7 @@ namespace BelmeRa.Transactions
         private Boolean RefreshFunction()
         {
             mBankRecoManualParamSC.NFIRMNUMBER = Company.Current.NFIRMNUMBER;
-            mBankRecoManualParamSC.CMONTH = Convert.ToString(cboMonth.SelectedItemValue);
+            mBankRecoManualParamSC.CMONTH = Convert.ToString(cboMonth.EditValue);
             mBankRecoManualParamSC.DClearanceDate = mBankRecoManualParamSC.DClearanceDate;
             // The Account Name text is read last, so a value typed there replaces the one set from
             // the bank code.

@@ -308,8 +308,8 @@ namespace BelmeRa.Transactions
             // list is searched without another request.
             if (_Clients == null)
             {
-                Helpers.GetClientListCompleted += new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
-                Helpers.GetClientListAsync(objMarginPledgeClientSelection.SelectedFirmNumber, null, true, false);
+                HelpersSrv.GetClientListCompleted += new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
+                HelpersSrv.GetClientListAsync(objMarginPledgeClientSelection.SelectedFirmNumber, null, true, false);
             }
             else
             {

@@ -100,10 +100,10 @@ namespace BelmeRa.Transactions
 
             // The effective date is checked only on LostFocus and only in New or Edit state. Only
             // the date part is compared, so a date equal to the pledge date passes.
-            if (Flip != null)
+            if (ctlFormOperation != null)
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
                 {
-                    if (Flip.CurrFormState == FormStates.AddingNew || Flip.CurrFormState == FormStates.UpdatingPrevious)
+                    if (ctlFormOperation.CurrFormState == FormStates.AddingNew || ctlFormOperation.CurrFormState == FormStates.UpdatingPrevious)
                         if (((DateTime)e.Value).Date < PledgeData.DDATEOFPLEDGE.Date)
                         {
                             e.IsValid = false;
@@ -127,7 +127,7 @@ namespace BelmeRa.Transactions
         private void OptLockIn_Checked(object sender, RoutedEventArgs e)
         {
             // In View state lock-in leaves expiry as it is, so it does not become required.
-            if (Flip.CurrFormState == FormStates.View) return;
+            if (ctlFormOperation.CurrFormState == FormStates.View) return;
             dtpExpiry.IsEnabled = true;
             MyControlManager.SetIsRequired(dtpExpiry, true);
             OptFree.IsChecked = false;
@@ -141,9 +141,9 @@ namespace BelmeRa.Transactions
 
             if (!(e.Value is DateTime)) return;
             if(string.IsNullOrWhiteSpace(Convert.ToString(e.Value))) return;
-            if (Flip != null)
+            if (ctlFormOperation != null)
             {
-                if (Flip.CurrFormState == FormStates.AddingNew || Flip.CurrFormState == FormStates.UpdatingPrevious)
+                if (ctlFormOperation.CurrFormState == FormStates.AddingNew || ctlFormOperation.CurrFormState == FormStates.UpdatingPrevious)
                     if ((DateTime?)e.Value <= PledgeData.DDATEOFPLEDGE)
                     {
                         e.IsValid = false;
@@ -201,7 +201,7 @@ namespace BelmeRa.Transactions
                     GetAccordionData(currentRowClient);
                     break;
                 case "SearchScrList":
-                    MarginPledgeISINSC pledge = (MarginPledgeISINSC)grdMarginPledgeISIN.CurrentItem;
+                    MarginPledgeISINSC pledge = (MarginPledgeISINSC)dgvISIN.CurrentItem;
                     var selectedIsin = (ISINDetailsSC)e.GridSelectedItem;
                     pledge.CISINCODE = selectedIsin.CISIN;
                     pledge.CISINSHORTNAME = selectedIsin.CISINNAME;
@@ -218,25 +218,25 @@ namespace BelmeRa.Transactions
                     TransactionsSrvClient.CheckISINDetailsAsync(pledge.CISINCODE, dgvISINView.FocusedRowHandle);
                     break;
                 case "CEXCHANGEDID":
-                    MarginPledgeISINSC pledge1 = (MarginPledgeISINSC)grdMarginPledgeISIN.CurrentItem;
+                    MarginPledgeISINSC pledge1 = (MarginPledgeISINSC)dgvISIN.CurrentItem;
                     UCCCEXCH gridCurrentItem3 = (UCCCEXCH)e.GridSelectedItem;
                     pledge1.CEXCHANGEDID = gridCurrentItem3.CEXCHANGEID;
                     dgvISINView.ShowEditor("NCCID");
                     break;
                 case "NCCID":
-                    MarginPledgeISINSC pledge2 = (MarginPledgeISINSC)grdMarginPledgeISIN.CurrentItem;
+                    MarginPledgeISINSC pledge2 = (MarginPledgeISINSC)dgvISIN.CurrentItem;
                     UCCCCCID gridCurrentItem5 = (UCCCCCID)e.GridSelectedItem;
                     pledge2.NCCID = gridCurrentItem5.nclearinghouseid;
                     dgvISINView.ShowEditor("NCCID");
                     break;
                 case "CSEGMENTCODE":
-                    MarginPledgeISINSC pledge3 = (MarginPledgeISINSC)grdMarginPledgeISIN.CurrentItem;
+                    MarginPledgeISINSC pledge3 = (MarginPledgeISINSC)dgvISIN.CurrentItem;
                     UCCSEGMENT gridCurrentItem4 = (UCCSEGMENT)e.GridSelectedItem;
                     pledge3.CSEGMENTCODE = gridCurrentItem4.CSEGMENTCODE;
                     dgvISINView.ShowEditor("CCMID");
                     break;
                 case "CCMID":
-                    MarginPledgeISINSC pledge4 = (MarginPledgeISINSC)grdMarginPledgeISIN.CurrentItem;
+                    MarginPledgeISINSC pledge4 = (MarginPledgeISINSC)dgvISIN.CurrentItem;
                     UCCCMID gridCurrentItem1 = (UCCCMID)e.GridSelectedItem;
                     pledge4.CCMID = gridCurrentItem1.CCMID;
                     dgvISINView.ShowEditor("CTMID");
@@ -244,7 +244,7 @@ namespace BelmeRa.Transactions
                     break;
 
                 case "CTMID":
-                    MarginPledgeISINSC pledge5 = (MarginPledgeISINSC)grdMarginPledgeISIN.CurrentItem;
+                    MarginPledgeISINSC pledge5 = (MarginPledgeISINSC)dgvISIN.CurrentItem;
                     UCCTMID gridCurrentItem2 = (UCCTMID)e.GridSelectedItem;
                     pledge5.CTMID = gridCurrentItem2.CTMID;
                     break;
@@ -269,7 +269,7 @@ namespace BelmeRa.Transactions
         #region Method
         private void CheckCurrentCMID()
         {
-            object nn = grdMarginPledgeISIN.CurrentItem;
+            object nn = dgvISIN.CurrentItem;
             if (!string.IsNullOrWhiteSpace(mUccCheckData))
             {
                 List<UCCCMID> gridCurrentItem = mCurrentCCMIDSC;

@@ -29,7 +29,7 @@ namespace BelmeRa.Transactions
 
         private void SetSelectedCMID(UCCCMID selectedItem)
         {
-            UCCSC currentItem = DgvISIN.CurrentItem as UCCSC;
+            UCCSC currentItem = dgvISIN.CurrentItem as UCCSC;
             if (currentItem != null)
             {
                 if (selectedItem != null)
@@ -46,7 +46,7 @@ namespace BelmeRa.Transactions
 
         private void SetSelectedTMID(UCCTMID selectedItem)
         {
-            UCCSC currentItem = DgvISIN.CurrentItem as UCCSC;
+            UCCSC currentItem = dgvISIN.CurrentItem as UCCSC;
             if (currentItem != null)
             {
                 if (selectedItem != null)
@@ -62,7 +62,7 @@ namespace BelmeRa.Transactions
 
         private void SetSelectedSegment(UCCSEGMENT selectedItem)
         {
-            UCCSC currentItem = DgvISIN.CurrentItem as UCCSC;
+            UCCSC currentItem = dgvISIN.CurrentItem as UCCSC;
             if (currentItem != null)
             {
                 if (selectedItem != null)
@@ -80,7 +80,7 @@ namespace BelmeRa.Transactions
 
         private void SetSelectedExchange(UCCCEXCH selectedItem, UCCPARAMSC setupParams)
         {
-            MarginPledgeISINSC currentItem = DgvISIN.CurrentItem as MarginPledgeISINSC;
+            MarginPledgeISINSC currentItem = dgvISIN.CurrentItem as MarginPledgeISINSC;
             if (currentItem != null)
             {
                 if (selectedItem != null)
@@ -114,7 +114,7 @@ namespace BelmeRa.Transactions
 
         private void SetSelectedClearingId(UCCCCCID selectedItem, UCCPARAMSC setupParams)
         {
-            UCCSC currentItem = DgvISIN.CurrentItem as UCCSC;
+            UCCSC currentItem = dgvISIN.CurrentItem as UCCSC;
             if (currentItem != null)
             {
                 if (selectedItem != null)
@@ -135,7 +135,7 @@ namespace BelmeRa.Transactions
                 // only when the row state is None and has no errors. The row always takes the
                 // counter's current value, so in Edit a row can share the previous number. For
                 // example, a counter at 4 in New state gives this row 5.
-                if ((e.RowState == RowState.None && (!e.HasErrors && _CurrForm.CurrFormState == FormStates.UpdatingPrevious)) || _CurrForm.CurrFormState == FormStates.AddingNew)
+                if ((e.RowState == RowState.None && (!e.HasErrors && ctlFormOperation.CurrFormState == FormStates.UpdatingPrevious)) || ctlFormOperation.CurrFormState == FormStates.AddingNew)
                 {
                     sequenceNo++;
                 }
@@ -182,7 +182,7 @@ namespace BelmeRa.Transactions
             // Cleared first so an ISIN from an earlier double-click cannot trigger the duplicate
             // check.
             _IsinSelectedRow = null;
-            if (_CurrForm.CurrFormState == FormStates.UpdatingPrevious || _CurrForm.CurrFormState == FormStates.AddingNew)
+            if (ctlFormOperation.CurrFormState == FormStates.UpdatingPrevious || ctlFormOperation.CurrFormState == FormStates.AddingNew)
             {
                 PledgeHoldingSC holdingDetails = DgvHolding.CurrentItem as PledgeHoldingSC;
                 if (holdingDetails != null)
@@ -239,8 +239,8 @@ namespace BelmeRa.Transactions
                     e.IsValid = true;
                     e.ErrorContent = null;
                     processID = Convert.ToInt32(e.Value);
-                    _TransactionsSrvClient.CheckPRFNoForMarginCompleted += Transaction_CheckPRFNoForMarginCompleted;
-                    _TransactionsSrvClient.CheckPRFNoForMarginAsync(Convert.ToInt32(e.Value), Company.SelectedFirmNumber);
+                    TransactionsSrv.CheckPRFNoForMarginCompleted += Transaction_CheckPRFNoForMarginCompleted;
+                    TransactionsSrv.CheckPRFNoForMarginAsync(Convert.ToInt32(e.Value), Company.SelectedFirmNumber);
                 }
             }
         }
@@ -262,8 +262,8 @@ namespace BelmeRa.Transactions
                         return;
                     }
                     IsLoading = true;
-                    _TransactionsSrvClient.MPGetPledgeeNameCompleted += _TransactionsSrvClient_MPGetPledgeeNameCompleted;
-                    _TransactionsSrvClient.MPGetPledgeeNameAsync(Company.SelectedFirmNumber, Convert.ToString(e.Value));
+                    TransactionsSrv.MPGetPledgeeNameCompleted += _TransactionsSrvClient_MPGetPledgeeNameCompleted;
+                    TransactionsSrv.MPGetPledgeeNameAsync(Company.SelectedFirmNumber, Convert.ToString(e.Value));
                 }
             }
         }
@@ -300,12 +300,12 @@ namespace BelmeRa.Transactions
                         e.IsValid = true;
                         e.ErrorContent = null;
                         IsLoading = true;
-                        _TransactionsSrvClient.MPGetBONameCompleted += Transaction_MPGetBONameCompleted;
-                        _TransactionsSrvClient.MPGetBONameAsync(Company.SelectedFirmNumber, bofilter);
+                        TransactionsSrv.MPGetBONameCompleted += Transaction_MPGetBONameCompleted;
+                        TransactionsSrv.MPGetBONameAsync(Company.SelectedFirmNumber, bofilter);
                         return;
                     }
-                    _HelpersSrvClient.GetClientListCompleted += Helpers_GetClientListCompleted;
-                    _HelpersSrvClient.GetClientListAsync(Company.SelectedFirmNumber, bofilter, true, true);
+                    HelpersSrv.GetClientListCompleted += Helpers_GetClientListCompleted;
+                    HelpersSrv.GetClientListAsync(Company.SelectedFirmNumber, bofilter, true, true);
                     e.IsValid = true;
                     e.ErrorContent = null;
                 }
@@ -319,9 +319,9 @@ namespace BelmeRa.Transactions
                 return;
             if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 return;
-            if (_CurrForm != null)
+            if (ctlFormOperation != null)
             {
-                if (_CurrForm.CurrFormState == FormStates.AddingNew || _CurrForm.CurrFormState == FormStates.UpdatingPrevious)
+                if (ctlFormOperation.CurrFormState == FormStates.AddingNew || ctlFormOperation.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     DateTime dt = PledgeData.DPLEDGEEXPDATE;
                     // Only the date parts are compared, so a date on the same day as expiry is
@@ -380,7 +380,7 @@ namespace BelmeRa.Transactions
             PledgeParam pledgeParam = new PledgeParam { FirmNumber = Company.IsMultiDP ? 0 : Company.CurrentFirmNumber, SerialNo = 0, PagerOption = AppConstants.FLD_NOP, SequenceNo = 0 };
             if (MarginPledgeList == null || MarginPledgeList.Count == 0)
             {
-                _TransactionsSrvClient.GetPledgeDetailsAsync(pledgeParam, AppConstants.FLD_NOR);
+                TransactionsSrv.GetPledgeDetailsAsync(pledgeParam, AppConstants.FLD_NOR);
                 return;
             }
             ViewPledgeWindow(MarginPledgeList, AppConstants.FLD_NOD);

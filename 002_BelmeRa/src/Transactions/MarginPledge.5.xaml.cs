@@ -30,7 +30,7 @@ namespace BelmeRa.Transactions
         {
             // The handler removes itself first, so it runs once for each subscription and is not
             // stacked if the check is called again.
-            _TransactionsSrvClient.CheckPRFNoForMarginCompleted -= new EventHandler<CheckPRFNoForMarginCompletedEventArgs>(Transaction_CheckPRFNoForMarginCompleted);
+            TransactionsSrv.CheckPRFNoForMarginCompleted -= new EventHandler<CheckPRFNoForMarginCompletedEventArgs>(Transaction_CheckPRFNoForMarginCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -40,7 +40,7 @@ namespace BelmeRa.Transactions
             // In LookupEdit the existence result is ignored and a lookup opens for the selected
             // firm and the current PRF number. In other states a true result means the number is
             // already taken.
-            if (CRUD.CurrFormState == FormStates.LookupEdit)
+            if (ctlFormOperation.CurrFormState == FormStates.LookupEdit)
             {
                 CreateLookupWithConfiguration(new MarginPledgeSC
                 {
@@ -61,7 +61,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         void _HelpersSrvClient_GetUCCListCompleted(object sender, GetUCCListCompletedEventArgs e)
         {
-            _HelpersSrvClient.GetUCCListCompleted -= new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+            HelpersSrv.GetUCCListCompleted -= new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
             // The busy state is cleared before the error check so it also ends when the call
             // fails.
             IsLoading = false;
@@ -246,7 +246,7 @@ namespace BelmeRa.Transactions
         {
             // Cleared ahead of the error check so a failed call does not leave the screen busy.
             IsLoading = false;
-            _HelpersSrvClient.GetPOAReasonCodeListCompleted -= new EventHandler<GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
+            HelpersSrv.GetPOAReasonCodeListCompleted -= new EventHandler<GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
             if (e.Error != null)
             {
                 ExceptionType? exceptionType = MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -299,32 +299,32 @@ namespace BelmeRa.Transactions
         {
             // Dispose must run only once. The service blocks are null-guarded, but the control
             // cleanup below dereferences fields that this method sets to null.
-            if (_TransactionsSrvClient != null)
+            if (TransactionsSrv != null)
             {
                 // Abort ends the WCF channel at once. A graceful Close can throw when the channel
                 // is already faulted.
-                _TransactionsSrvClient.Abort();
+                TransactionsSrv.Abort();
                 // Removing the handlers ensures the client's events no longer reference this
                 // control and its completions stop calling into it.
-                _TransactionsSrvClient.MPGetPledgeeNameCompleted -= new EventHandler<MPGetPledgeeNameCompletedEventArgs>(_TransactionsSrvClient_MPGetPledgeeNameCompleted);
-                _TransactionsSrvClient.CheckPRFNoForMarginCompleted -= new EventHandler<CheckPRFNoForMarginCompletedEventArgs>(Transaction_CheckPRFNoForMarginCompleted);
-                _TransactionsSrvClient.GetHoldingDetailsCompleted -= new EventHandler<GetHoldingDetailsCompletedEventArgs>(Transaction_GetHoldingDetailsCompleted);
-                _TransactionsSrvClient.CheckISINDetailsCompleted -= new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
-                _TransactionsSrvClient.SaveMarginPledgeDetailsCompleted -= new EventHandler<SaveMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveMarginPledgeDetailsCompleted);
-                _TransactionsSrvClient.GetMarginPledgeDetailsCompleted -= new EventHandler<GetMarginPledgeDetailsCompletedEventArgs>(Transaction_GetMarginPledgeDetailsCompleted);
-                _TransactionsSrvClient.MPGetBONameCompleted -= new EventHandler<MPGetBONameCompletedEventArgs>(Transaction_MPGetBONameCompleted);
+                TransactionsSrv.MPGetPledgeeNameCompleted -= new EventHandler<MPGetPledgeeNameCompletedEventArgs>(_TransactionsSrvClient_MPGetPledgeeNameCompleted);
+                TransactionsSrv.CheckPRFNoForMarginCompleted -= new EventHandler<CheckPRFNoForMarginCompletedEventArgs>(Transaction_CheckPRFNoForMarginCompleted);
+                TransactionsSrv.GetHoldingDetailsCompleted -= new EventHandler<GetHoldingDetailsCompletedEventArgs>(Transaction_GetHoldingDetailsCompleted);
+                TransactionsSrv.CheckISINDetailsCompleted -= new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+                TransactionsSrv.SaveMarginPledgeDetailsCompleted -= new EventHandler<SaveMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveMarginPledgeDetailsCompleted);
+                TransactionsSrv.GetMarginPledgeDetailsCompleted -= new EventHandler<GetMarginPledgeDetailsCompletedEventArgs>(Transaction_GetMarginPledgeDetailsCompleted);
+                TransactionsSrv.MPGetBONameCompleted -= new EventHandler<MPGetBONameCompletedEventArgs>(Transaction_MPGetBONameCompleted);
                 // Nulling the client after detaching makes the guard above skip this block if it
                 // is reached again.
-                _TransactionsSrvClient = null;
+                TransactionsSrv = null;
             }
-            if (_HelpersSrvClient != null)
+            if (HelpersSrv != null)
             {
-                _HelpersSrvClient.Abort();
-                _HelpersSrvClient.GetISINDetailsCompleted -= new EventHandler<GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
-                _HelpersSrvClient.GetClientListCompleted -= new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
-                _HelpersSrvClient.GetUCCListCompleted -= new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                _HelpersSrvClient.GetPOAReasonCodeListCompleted -= new EventHandler<GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
-                _HelpersSrvClient = null;
+                HelpersSrv.Abort();
+                HelpersSrv.GetISINDetailsCompleted -= new EventHandler<GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
+                HelpersSrv.GetClientListCompleted -= new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
+                HelpersSrv.GetUCCListCompleted -= new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                HelpersSrv.GetPOAReasonCodeListCompleted -= new EventHandler<GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
+                HelpersSrv = null;
             }
             // Control events must be detached here, before the fields are nulled below, because a
             // -= on a null field throws.
@@ -344,9 +344,9 @@ namespace BelmeRa.Transactions
             txtPledgerBOID.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(TxtPledgerBOID_Validate);
             txtPledgerBOID.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(TxtPledgerBOID_SearchClicked);
             txtPRFNo.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(TxtPRFNo_Validate);
-            // CRUD is detached before it is set to null further down, because the completion
-            // handlers read CRUD.CurrFormState.
-            CRUD.FormStateChanged -= new EventHandler<FormStateChangedArgs>(CRUD_FormStateChanged);
+            // ctlFormOperation is detached before it is set to null further down, because the completion
+            // handlers read ctlFormOperation.CurrFormState.
+            ctlFormOperation.FormStateChanged -= new EventHandler<FormStateChangedArgs>(CRUD_FormStateChanged);
             txtRecNo.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(txtSequenceNo_SearchClicked);
             txtRecNo.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(txtSequenceNo_Validate);
 
@@ -407,7 +407,7 @@ namespace BelmeRa.Transactions
             lblReasonName = null;
             txtReasonName = null;
             grpEntry = null;
-            CRUD = null;
+            ctlFormOperation = null;
             lblEffective = null;
             lblExpiry = null;
             dtpEffective = null;

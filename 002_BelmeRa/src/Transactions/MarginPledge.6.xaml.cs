@@ -30,7 +30,7 @@ namespace BelmeRa.Transactions
 
         public Operations GetCRUDControl()
         {
-            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+            return ctlFormOperation;
         }
         public MyBackStage GetBackStageControl()
         {
@@ -38,37 +38,37 @@ namespace BelmeRa.Transactions
         }
         public void IntializeCRUD()
         {
-            // The CRUD control calls back into these methods, so this wiring must run before its
+            // The ctlFormOperation control calls back into these methods, so this wiring must run before its
             // buttons are used.
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = Save;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = Add;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = Edit;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = Delete;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = Cancel;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = Validate;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SearchFunc = Search;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ClearFunc = Clear;
+            ctlFormOperation.SaveFunc = Save;
+            ctlFormOperation.AddFunc = Add;
+            ctlFormOperation.EditFunc = Edit;
+            ctlFormOperation.DeleteFunc = Delete;
+            ctlFormOperation.CancelFunc = Cancel;
+            ctlFormOperation.ValidateFunc = Validate;
+            ctlFormOperation.SearchFunc = Search;
+            ctlFormOperation.ClearFunc = Clear;
         }
         public Control DefaultFocusableControl
         {
             get
             {
-                // Focus order: with all forms closed, focus goes to the CRUD control. In add mode
+                // Focus order: with all forms closed, focus goes to the ctlFormOperation control. In add mode
                 // on a multi-DP company it goes to a separate control. Other add and edit states
                 // share one control, and any remaining state returns null.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.All_Forms_Close)
+                if (ctlFormOperation.CurrFormState == FormStates.All_Forms_Close)
                 {
-                    return c0b3790dbc70f59f5abe6f7bbc194f46e;
+                    return ctlFormOperation;
                 }
-                else if (Company.IsMultiDP == true && c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                else if (Company.IsMultiDP == true && ctlFormOperation.CurrFormState == FormStates.AddingNew)
                 {
                     return c8c763a7e9d629bf5d43d4f88dcf44b90;
                 }
-                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                else if (ctlFormOperation.CurrFormState == FormStates.AddingNew)
                 {
                     return c8520f3c8ea2430d79d99cffc1402296f;
                 }
-                else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+                else if (ctlFormOperation.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     return c8520f3c8ea2430d79d99cffc1402296f;
                 }
@@ -101,8 +101,8 @@ namespace BelmeRa.Transactions
                     // A handler is attached on each lost-focus check and removed in the completion
                     // handler, so one reply runs it once. Removing with a new delegate works
                     // because delegates compare equal by target and method.
-                    _HelpersSrvClient.GetValidDateCompleted += new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
-                    _HelpersSrvClient.GetValidDateAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "Date of Receipt", User.Current, null);
+                    HelpersSrv.GetValidDateCompleted += new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
+                    HelpersSrv.GetValidDateAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "Date of Receipt", User.Current, null);
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace BelmeRa.Transactions
         {
             // Cleared before the error check, so the loading state also ends when the call fails.
             IsLoading = false;
-            _HelpersSrvClient.GetValidDateCompleted -= new EventHandler<BelmeRa.HelpersRef.GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
+            HelpersSrv.GetValidDateCompleted -= new EventHandler<BelmeRa.HelpersRef.GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
 
             if (e.Error != null)
             {

@@ -28,7 +28,7 @@ namespace BelmeRa.Transactions
             // Refresh is turned off whenever the form returns to Undefined.
             if (e.CurrentFormState == FormStates.Undefined)
             {
-                CRUD.SetEnable(ButtonType.Refresh, false);
+                ctlFormOperation.SetEnable(ButtonType.Refresh, false);
             }
         }
 
@@ -41,8 +41,8 @@ namespace BelmeRa.Transactions
             // loaded, it is cleared here.
             if (_ReasonCode == null)
             {
-                _HelpersSrvClient.GetPOAReasonCodeListCompleted += new EventHandler<GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
-                _HelpersSrvClient.GetPOAReasonCodeListAsync(ShellVM.SelectedFirmNumber, null, DEFAULT_REASON_CODE, false);
+                HelpersSrv.GetPOAReasonCodeListCompleted += new EventHandler<GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
+                HelpersSrv.GetPOAReasonCodeListAsync(ShellVM.SelectedFirmNumber, null, DEFAULT_REASON_CODE, false);
             }
             else
             {
@@ -105,8 +105,8 @@ namespace BelmeRa.Transactions
                         // The list is not loaded yet, so the value is accepted for now and a load
                         // is started. Each request adds another subscription, so the completion
                         // handler has to detach it or it runs once per stacked subscription.
-                        _HelpersSrvClient.GetPOAReasonCodeListCompleted += new EventHandler<GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
-                        _HelpersSrvClient.GetPOAReasonCodeListAsync(ShellVM.SelectedFirmNumber, null, DEFAULT_REASON_CODE, false);
+                        HelpersSrv.GetPOAReasonCodeListCompleted += new EventHandler<GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
+                        HelpersSrv.GetPOAReasonCodeListAsync(ShellVM.SelectedFirmNumber, null, DEFAULT_REASON_CODE, false);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -119,7 +119,7 @@ namespace BelmeRa.Transactions
 
             // The handler is added before each request, so detaching it here keeps a later request
             // from running it twice.
-            _TransactionsSrvClient.MPGetPledgeeNameCompleted -= _TransactionsSrvClient_MPGetPledgeeNameCompleted;
+            TransactionsSrv.MPGetPledgeeNameCompleted -= _TransactionsSrvClient_MPGetPledgeeNameCompleted;
 
             if (e.Error != null)
             {
@@ -145,7 +145,7 @@ namespace BelmeRa.Transactions
         {
             IsLoading = false;
 
-            _TransactionsSrvClient.MPGetBONameCompleted -= Transaction_MPGetBONameCompleted;
+            TransactionsSrv.MPGetBONameCompleted -= Transaction_MPGetBONameCompleted;
 
             if (e.Error != null)
             {
@@ -191,13 +191,13 @@ namespace BelmeRa.Transactions
 
                 if (MarginPledgeList == null || MarginPledgeList.Count == 0)
                 {
-                    CRUD.AllowEditing = false;
-                    CRUD.AllowDeleting = false;
+                    ctlFormOperation.AllowEditing = false;
+                    ctlFormOperation.AllowDeleting = false;
                 }
                 else
                 {
-                    CRUD.AllowEditing = true;
-                    CRUD.AllowDeleting = true;
+                    ctlFormOperation.AllowEditing = true;
+                    ctlFormOperation.AllowDeleting = true;
                     ProcessBoRefNo(MarginPledgeList, "SEARCH");
                 }
 
@@ -261,19 +261,19 @@ namespace BelmeRa.Transactions
                 // Outside Undefined, a firm segment opens the log fields, enables Refresh and puts
                 // the ISIN code cell into edit. Without a segment, the pending transaction is
                 // committed and Refresh stays off.
-                if (CRUD.CurrFormState != FormStates.Undefined)
+                if (ctlFormOperation.CurrFormState != FormStates.Undefined)
                 {
                     if (isFirmSegmentPresent())
                     {
                         SetLogFieldsStatus(true, false);
-                        CRUD.SetEnable(ButtonType.Refresh, true);
+                        ctlFormOperation.SetEnable(ButtonType.Refresh, true);
 
                         dgvISINView.ShowEditor(colISINCode.FieldName);
                     }
                     else
                     {
-                        CRUD.CommitTransaction();
-                        CRUD.SetEnable(ButtonType.Refresh, false);
+                        ctlFormOperation.CommitTransaction();
+                        ctlFormOperation.SetEnable(ButtonType.Refresh, false);
                     }
                     mpCB.IsEnabled = false;
                 }
@@ -281,14 +281,14 @@ namespace BelmeRa.Transactions
                 {
                     if (isFirmSegmentPresent())
                     {
-                        CRUD.SetEnable(ButtonType.Save, true);
+                        ctlFormOperation.SetEnable(ButtonType.Save, true);
                         // Refresh is enabled only for the CDSL-only segment.
-                        CRUD.SetEnable(ButtonType.Refresh, selectedFirmSegment == ExchCDSL.CDSLOnly);
+                        ctlFormOperation.SetEnable(ButtonType.Refresh, selectedFirmSegment == ExchCDSL.CDSLOnly);
                     }
                     else
                     {
-                        CRUD.SetEnable(ButtonType.Save, false);
-                        CRUD.SetEnable(ButtonType.Refresh, false);
+                        ctlFormOperation.SetEnable(ButtonType.Save, false);
+                        ctlFormOperation.SetEnable(ButtonType.Refresh, false);
                     }
                 }
             }
@@ -306,7 +306,7 @@ namespace BelmeRa.Transactions
             // not the save succeeded.
             dgvHoldingsView.IsEnabled = true;
             //START SPECIAL CASES ONLY
-            _TransactionsSrvClient.SaveMarginPledgeDetailsCompleted -= Transaction_SaveMarginPledgeDetailsCompleted;
+            TransactionsSrv.SaveMarginPledgeDetailsCompleted -= Transaction_SaveMarginPledgeDetailsCompleted;
             //END SPECIAL CASES ONLY
 
             if (e.Error != null)
@@ -317,7 +317,7 @@ namespace BelmeRa.Transactions
 
             SetLogFieldsStatus(false, false);
 
-            if (CRUD.CurrFormState == FormStates.AddingNew)
+            if (ctlFormOperation.CurrFormState == FormStates.AddingNew)
             {
                 if (MarginPledgeList != null)
                 {
@@ -331,7 +331,7 @@ namespace BelmeRa.Transactions
                 var r = RefreshPledgeDetails();
             }
 
-            if (CRUD.CurrFormState == FormStates.UpdatingPrevious)
+            if (ctlFormOperation.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // In edit mode, rows whose delete was committed are taken out of the grid only
                 // once the save has succeeded.
@@ -348,7 +348,7 @@ namespace BelmeRa.Transactions
 
             this.txtPledgerBOID.IsEnabled = false;
             this.txtPledgeeBOID.IsEnabled = false;
-            CRUD.SetEnable(ButtonType.Refresh, false);
+            ctlFormOperation.SetEnable(ButtonType.Refresh, false);
 
             var r2 = dgvISINView.CommitEditing();
 
@@ -361,7 +361,7 @@ namespace BelmeRa.Transactions
 
         private void Transaction_CheckISINDetailsCompleted(object sender, CheckISINDetailsCompletedEventArgs e)
         {
-            _TransactionsSrvClient.CheckISINDetailsCompleted -= Transaction_CheckISINDetailsCompleted;
+            TransactionsSrv.CheckISINDetailsCompleted -= Transaction_CheckISINDetailsCompleted;
 
             // UserState carries the ISIN grid row handle of the row that started the check. It
             // must be an int or this cast throws.
@@ -417,7 +417,7 @@ namespace BelmeRa.Transactions
         {
             IsLoading = false;
 
-            _HelpersSrvClient.GetClientListCompleted -= Helpers_GetClientListCompleted;
+            HelpersSrv.GetClientListCompleted -= Helpers_GetClientListCompleted;
 
             if (e.Error != null)
             {
@@ -461,8 +461,8 @@ namespace BelmeRa.Transactions
                 {
                     IsLoading = true;
 
-                    _TransactionsSrvClient.MPGetBONameCompleted += new EventHandler<MPGetBONameCompletedEventArgs>(Transaction_MPGetBONameCompleted);
-                    _TransactionsSrvClient.MPGetBONameAsync(ShellVM.SelectedFirmNumber, PledgeData.CPLEDGORBOID, null);
+                    TransactionsSrv.MPGetBONameCompleted += new EventHandler<MPGetBONameCompletedEventArgs>(Transaction_MPGetBONameCompleted);
+                    TransactionsSrv.MPGetBONameAsync(ShellVM.SelectedFirmNumber, PledgeData.CPLEDGORBOID, null);
                 }
 
             }
@@ -470,7 +470,7 @@ namespace BelmeRa.Transactions
 
         private void Helpers_GetISINDetailsCompleted(object sender, GetISINDetailsCompletedEventArgs e)
         {
-            _HelpersSrvClient.GetISINDetailsCompleted -= Helpers_GetISINDetailsCompleted;
+            HelpersSrv.GetISINDetailsCompleted -= Helpers_GetISINDetailsCompleted;
             IsLoading = false;
 
             if (e.Error != null)
@@ -487,7 +487,7 @@ namespace BelmeRa.Transactions
         {
             IsLoading = false;
             //START SPECIAL CASES ONLY
-            _TransactionsSrvClient.GetHoldingDetailsCompleted -= Transaction_GetHoldingDetailsCompleted;
+            TransactionsSrv.GetHoldingDetailsCompleted -= Transaction_GetHoldingDetailsCompleted;
             //END SPECIAL CASES ONLY
             if (e.Error != null)
             {

@@ -100,8 +100,8 @@ namespace BelmeRa.Transactions
             this.dgvMargineUNPledge.CurrentItemChanged += new CurrentItemChangedEventHandler(DgvMargineUNPledge_CurrentItemChanged);
             CurrWindowType = vWindowType;
             EnableFormForEditing(false);
-            myBtnSave.SetEnable(MyControlID.BTN_SAVE, false);
-            myBtnSave.SetEnable(MyControlID.BTN_DELETE, false);
+            myBtnSave.SetEnable(ButtonType.Save, false);
+            myBtnSave.SetEnable(ButtonType.Delete, false);
             txtseqno.IsEnabled = true;
         }
 
@@ -329,8 +329,8 @@ namespace BelmeRa.Transactions
         private bool CancelExec()
         {
             EnableFormForEditing(false);
-            myBtnSave.SetEnable(MyControlID.BTN_SAVE, false);
-            myBtnSave.SetEnable(MyControlID.BTN_DELETE, false);
+            myBtnSave.SetEnable(ButtonType.Save, false);
+            myBtnSave.SetEnable(ButtonType.Delete, false);
             // Only a cancel from Find clears the record and the grid. In other states the current
             // data stays on screen.
             if (myBtnSave.CurrFormState == FormStates.Searching)
@@ -887,9 +887,9 @@ namespace BelmeRa.Transactions
             lstMarginePledgeDetailsSC = new List<MarginePledgeDetailsSC>();
             objbuynopledgable = new MarginePledgeDetailsSC();
             lstMargineUnPledgeHelpSC = new List<MargineUnPledgeHelpSC>();
-            myBtnSave.SetEnable(MyControlID.BTN_SAVE, false);
-            myBtnSave.SetEnable(MyControlID.BTN_DELETE, false);
-            myBtnSave.SetEnable(MyControlID.BTN_VALIDATE, false);
+            myBtnSave.SetEnable(ButtonType.Save, false);
+            myBtnSave.SetEnable(ButtonType.Delete, false);
+            myBtnSave.SetEnable(ButtonType.Validate, false);
         }
 
         void _TransactionsSrvClient_GetMargineUnPledgeDetailsCompleted(object sender, GetMargineUnPledgeDetailsCompletedEventArgs e)
@@ -977,8 +977,8 @@ namespace BelmeRa.Transactions
                 }
                 if (IsFND)
                 {
-                    myBtnSave.SetEnable(MyControlID.BTN_SAVE, false);
-                    myBtnSave.SetEnable(MyControlID.BTN_DELETE, false);
+                    myBtnSave.SetEnable(ButtonType.Save, false);
+                    myBtnSave.SetEnable(ButtonType.Delete, false);
                     cboType.ItemsSource = lstMargineUnPledgeTypeSC;
                     cboSubType.ItemsSource = lstMargineUnPledgeSubTypeSC;
                     mMargineUnPledgeParam.NSerialNo = objbuynopledgable.NSERIALNO;
@@ -987,16 +987,16 @@ namespace BelmeRa.Transactions
                     // is offered only when the sequence already has unpledge rows in the grid.
                     if (objbuynopledgable.NAVAILABLEQTY > 0)
                     {
-                        myBtnSave.SetEnable(MyControlID.BTN_SAVE, true);
+                        myBtnSave.SetEnable(ButtonType.Save, true);
                     }
-                    myBtnSave.SetEnable(MyControlID.BTN_DELETE, false);
+                    myBtnSave.SetEnable(ButtonType.Delete, false);
 
                     // With existing rows, the current Data only takes the serial number. With no
                     // rows, a fresh record is started that carries the pledge's sequence and
                     // serial, ready for Add.
                     if (MargineUnPledgeData.Count > 0)
                     {
-                        myBtnSave.SetEnable(MyControlID.BTN_DELETE, true);
+                        myBtnSave.SetEnable(ButtonType.Delete, true);
                         this.Data.NSERIALNO = objbuynopledgable.NSERIALNO;
                     }
                     else
@@ -1310,9 +1310,9 @@ namespace BelmeRa.Transactions
             lstMarginePledgeDetailsSC = new List<MarginePledgeDetailsSC>();
             objbuynopledgable = new MarginePledgeDetailsSC();
             MargineUnPledgeData = new ObservableCollection<MargineUnPledgeSC>();
-            myBtnSave.SetEnable(MyControlID.BTN_SAVE, false);
-            myBtnSave.SetEnable(MyControlID.BTN_DELETE, false);
-            myBtnSave.SetEnable(MyControlID.BTN_VALIDATE, false);
+            myBtnSave.SetEnable(ButtonType.Save, false);
+            myBtnSave.SetEnable(ButtonType.Delete, false);
+            myBtnSave.SetEnable(ButtonType.Validate, false);
             SearchPanel.Initialize(lstMargineUnPledgeHelpSC);
             this.SearchPanel.grid.Width = 550;
             SearchPanel.FocussedFieldName = "SEQ";
@@ -1597,14 +1597,6 @@ namespace BelmeRa.Transactions
             }
             this.mCurrentCMBPID = Decompressor.DeSerialize<List<NSDLDetailsSC>>(e.Result);
             SearchPanel_Initialize(mCurrentCMBPID, "MARGINSEARCH");
-        }
-
-        // The table behind these names is not in the source: each constant is its own name as a key.
-        internal static class MyControlID
-        {
-            internal const string BTN_DELETE = nameof(BTN_DELETE);
-            internal const string BTN_SAVE = nameof(BTN_SAVE);
-            internal const string BTN_VALIDATE = nameof(BTN_VALIDATE);
         }
     }
 }

@@ -1479,5 +1479,26 @@ namespace BelmeRa.Transactions
             this.dgvMargineRePledge = null;
         }
 
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class Converters
+        {
+            internal const string FormLoad = nameof(FormLoad);
+            internal const string HelpLoad = nameof(HelpLoad);
+            internal const string Initial = nameof(Initial);
+            internal const string NosToCase2 = nameof(NosToCase2);
+            internal const string PoaTrasctionPledge = nameof(PoaTrasctionPledge);
+            internal const string SeqReq = nameof(SeqReq);
+            internal const string SerialReq = nameof(SerialReq);
+            internal const string SrNoReq = nameof(SrNoReq);
+            internal const string YesToCASE1 = nameof(YesToCASE1);
+            internal const string poaReversal = nameof(poaReversal);
+            internal const string txtCUserCode = nameof(txtCUserCode);
+        }
+        internal static class Status
+        {
+            internal const string Pledged = nameof(Pledged);
+            internal const string ReversePledge = nameof(ReversePledge);
+        }
     }
 }

@@ -36,7 +36,7 @@ namespace BelmeRa.Transactions
             // current culture. The receipt date has a four-digit year and the others two. Null
             // text fields go out as empty columns.
             var rec = new object[] { txnSubtype,
-                            this.cmbFirmNumber.SelectedFirmNumber,
+                            this.dpFirmNo.SelectedFirmNumber,
                             PledgeData.PRFNO,
                             PledgeData.CPLEDGORBOID,
                             PledgeData.CPLEDGEEBOID,

@@ -24,7 +24,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void SetCMID(UCCCMID objCMID)
         {
-            var vm = dgvPledgeDetails.CurrentItem as UCCSC;
+            var vm = dgcPledgedSecurities.CurrentItem as UCCSC;
             if (vm != null)
             {
                 if (objCMID != null)
@@ -39,7 +39,7 @@ namespace BelmeRa.Transactions
 
         private void SetTMID(UCCTMID objTMID)
         {
-            var vm = dgvPledgeDetails.CurrentItem as UCCSC;
+            var vm = dgcPledgedSecurities.CurrentItem as UCCSC;
             if (vm != null)
             {
                 if (objTMID != null)
@@ -53,7 +53,7 @@ namespace BelmeRa.Transactions
 
         private void SetSegment(UCCSEGMENT objSegment)
         {
-            var vm = dgvPledgeDetails.CurrentItem as UCCSC;
+            var vm = dgcPledgedSecurities.CurrentItem as UCCSC;
             if (vm != null)
             {
                 if (objSegment != null)
@@ -69,7 +69,7 @@ namespace BelmeRa.Transactions
 
         private void SetExchange(UCCCEXCH objExchange, UCCPARAMSC objucparams)
         {
-            var vm = dgvPledgeDetails.CurrentItem as PledgeISINSC;
+            var vm = dgcPledgedSecurities.CurrentItem as PledgeISINSC;
             if (vm != null)
             {
                 if (objExchange != null)
@@ -108,7 +108,7 @@ namespace BelmeRa.Transactions
 
         private void SetClearingHouse(UCCCCCID objClearingHouse, UCCPARAMSC objucparams)
         {
-            var vm = dgvPledgeDetails.CurrentItem as UCCSC;
+            var vm = dgcPledgedSecurities.CurrentItem as UCCSC;
             if (vm != null)
             {
                 if (objClearingHouse != null)
@@ -125,7 +125,7 @@ namespace BelmeRa.Transactions
         private void DtpEffective_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
             // If the editor is not validated during validation, invoke its edit value validation manually to force all types of validation.
-            if (DtpEffectiveDate != null) { bool valid = DtpEffectiveDate.DoValidate(); };
+            if (dtpEffective != null) { bool valid = dtpEffective.DoValidate(); };
             // Get the validated editor's value.
             DateTime? date = e.Value as DateTime?;
             // Check if this editor's value is valid.
@@ -212,46 +212,46 @@ namespace BelmeRa.Transactions
                     FillDefaultData();
                     break;
                 case "CISIN":
-                    var vm = (PledgeISINSC)dgvPledgeDetails.CurrentItem;
+                    var vm = (PledgeISINSC)dgcPledgedSecurities.CurrentItem;
                     var ItemISIN = (ISINDetailsSC)e.GridSelectedItem;
                     vm.CISINCODE = ItemISIN.CISIN;
                     vm.CISINSHORTNAME = ItemISIN.CISINNAME;
                     vm.CLRATE = ItemISIN.NISINPAIDUPVAL;
                     // Reopens the cell editor so the picked ISIN shows in the grid.
-                    viewPledgeDetails.ShowEditor("CISINCODE");
+                    dgvPledgedView.ShowEditor("CISINCODE");
                     GetPledgeRate(vm.CISINCODE);
                     // The loading flag is set before the async ISIN check. The focused row handle
                     // is passed along with the ISIN code.
                     base.IsLoading = true;
-                    clnService.CheckISINDetailsCompleted += Transaction_CheckISINDetailsCompleted;
-                    clnService.CheckISINDetailsAsync(vm.CISINCODE, viewPledgeDetails.FocusedRowHandle);
+                    transactionsClient.CheckISINDetailsCompleted += Transaction_CheckISINDetailsCompleted;
+                    transactionsClient.CheckISINDetailsAsync(vm.CISINCODE, dgvPledgedView.FocusedRowHandle);
                     break;
                 case "CEXCHANGED":
-                    var vmex = (PledgeISINSC)dgvPledgeDetails.CurrentItem;
+                    var vmex = (PledgeISINSC)dgcPledgedSecurities.CurrentItem;
                     var ItemExch = (UCCCEXCH)e.GridSelectedItem;
                     vmex.CEXCHANGEDID = ItemExch.CEXCHANGEID;
-                    viewPledgeDetails.ShowEditor("CEXCHANGEDID");
+                    dgvPledgedView.ShowEditor("CEXCHANGEDID");
                     break;
                 case "CCLEARINGHOUSE":
-                    var vmcm = (PledgeISINSC)dgvPledgeDetails.CurrentItem;
+                    var vmcm = (PledgeISINSC)dgcPledgedSecurities.CurrentItem;
                     var itemclhse = (UCCCCCID)e.GridSelectedItem;
                     vmcm.NCCID = itemclhse.nclearinghouseid;
-                    viewPledgeDetails.ShowEditor("NCCID");
+                    dgvPledgedView.ShowEditor("NCCID");
                     break;
                 case "CSEGMENT":
-                    var vs = (PledgeISINSC)dgvPledgeDetails.CurrentItem;
+                    var vs = (PledgeISINSC)dgcPledgedSecurities.CurrentItem;
                     var itemseg = (UCCSEGMENT)e.GridSelectedItem;
                     vs.CSEGMENTCODE = itemseg.CSEGMENTCODE;
-                    viewPledgeDetails.ShowEditor("CSEGMENTCODE");
+                    dgvPledgedView.ShowEditor("CSEGMENTCODE");
                     break;
                 case "CCMID":
-                    var v = (PledgeISINSC)dgvPledgeDetails.CurrentItem;
+                    var v = (PledgeISINSC)dgcPledgedSecurities.CurrentItem;
                     var itemCCMID = (UCCCMID)e.GridSelectedItem;
                     v.CCMID = itemCCMID.CCMID;
-                    viewPledgeDetails.ShowEditor("CCMID");
+                    dgvPledgedView.ShowEditor("CCMID");
                     break;	
                 case "CTMID":
-                    var vt = (PledgeISINSC)dgvPledgeDetails.CurrentItem;
+                    var vt = (PledgeISINSC)dgcPledgedSecurities.CurrentItem;
                      var itemCTMID = (UCCTMID)e.GridSelectedItem;
                     vt.CTMID = itemCTMID.CTMID;
                     break;
@@ -311,9 +311,9 @@ namespace BelmeRa.Transactions
                     return;
                 if (e.Value.ToString() != "")
                 {
-                    viewPledgeDetails.FocusedRowHandle = 0;
-                    viewPledgeDetails.FocusedColumn = viewPledgeDetails.VisibleColumns[1];
-                    viewPledgeDetails.ShowEditor();
+                    dgvPledgedView.FocusedRowHandle = 0;
+                    dgvPledgedView.FocusedColumn = dgvPledgedView.VisibleColumns[1];
+                    dgvPledgedView.ShowEditor();
                 }
             }
         }

@@ -281,7 +281,7 @@ namespace BelmeRa.Transactions
             {
                 // The counter goes up only for an error-free added row in Create mode, or for any
                 // row state change in Edit mode. With the counter at 3, a qualifying row gets 4.
-                if ((e.RowState == RowState.I && !e.HasErrors && CRUD.CurrFormState == FormStates.AddingNew) || CRUD.CurrFormState == FormStates.UpdatingPrevious)
+                if ((e.RowState == RowState.I && !e.HasErrors && formOperations.CurrFormState == FormStates.AddingNew) || formOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     cb3e802c429ba21790b0272d62aa8ee62 = cb3e802c429ba21790b0272d62aa8ee62 + 1;
                 }
@@ -353,7 +353,7 @@ namespace BelmeRa.Transactions
             // below. That way the duplicate check in row validation applies only to picks that
             // create a row.
             c63046b834d3a301f4ba41c2f756a15ad = null;
-            if (CRUD.CurrFormState == FormStates.UpdatingPrevious || CRUD.CurrFormState == FormStates.AddingNew)
+            if (formOperations.CurrFormState == FormStates.UpdatingPrevious || formOperations.CurrFormState == FormStates.AddingNew)
             {
                 PledgeHoldingSC objHoldingISC = cb5ec02d86eaf44ea3df867f5ea9a3205.CurrentItem as PledgeHoldingSC;
                 if (objHoldingISC != null)

@@ -30,7 +30,7 @@ namespace BelmeRa.Transactions
                 {
                     // Validation runs only on lost focus, so typing does not trigger lookups or
                     // service calls.
-                    var iBOID = AppHelpers.ConvertToBOID(e.Value, cboFirmNo.SelectedCompany);
+                    var iBOID = AppHelpers.ConvertToBOID(e.Value, dpFirmNo.SelectedCompany);
                     if (_Clients != null)
                     {
                         if (!_Clients.Any(c => c.CBOID == iBOID))
@@ -57,8 +57,8 @@ namespace BelmeRa.Transactions
                     // The client list has not been loaded yet, so it is fetched for this BOID. The
                     // field is marked valid now, and the reply is handled in
                     // Helpers_GetClientListCompleted.
-                    _HelpersSrvClient.GetClientListCompleted += Helpers_GetClientListCompleted;
-                    _HelpersSrvClient.GetClientListAsync(cboFirmNo.SelectedFirmNumber, iBOID, true, true);
+                    LoginClient.GetClientListCompleted += Helpers_GetClientListCompleted;
+                    LoginClient.GetClientListAsync(dpFirmNo.SelectedFirmNumber, iBOID, true, true);
                     e.IsValid = true;
                     e.ErrorContent = null;
                 }
@@ -96,8 +96,8 @@ namespace BelmeRa.Transactions
                     }
                     // The reason code list is not loaded yet, so it is requested and the code is
                     // accepted for now.
-                    _HelpersSrvClient.GetPOAReasonCodeListCompleted += _HelpersSrvClient_GetPOAReasonCodeListCompleted;
-                    _HelpersSrvClient.GetPOAReasonCodeListAsync(cboFirmNo.SelectedFirmNumber, null, "CDSL_POA", false);
+                    LoginClient.GetPOAReasonCodeListCompleted += _HelpersSrvClient_GetPOAReasonCodeListCompleted;
+                    LoginClient.GetPOAReasonCodeListAsync(dpFirmNo.SelectedFirmNumber, null, "CDSL_POA", false);
                     e.IsValid = true;
                     e.ErrorContent = null;
                 }
@@ -112,9 +112,9 @@ namespace BelmeRa.Transactions
             if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 return;
             // Checked only while creating or editing. In other states e.IsValid is left as it is.
-            if (crud != null)
+            if (formOperations != null)
             {
-                if (crud.CurrFormState == FormStates.UpdatingPrevious || crud.CurrFormState == FormStates.AddingNew)
+                if (formOperations.CurrFormState == FormStates.UpdatingPrevious || formOperations.CurrFormState == FormStates.AddingNew)
                 {
                     if (PledgeData.DPLEDGEEXPDATE.HasValue)
                     {
@@ -214,7 +214,7 @@ namespace BelmeRa.Transactions
             // searched locally.
             if (PledgeList == null || PledgeList.Count == 0)
             {
-                _TransactionsSrvClient.GetPledgeDetailsAsync(param, "Search");
+                transactionsClient.GetPledgeDetailsAsync(param, "Search");
             }
             else
             {
@@ -224,14 +224,14 @@ namespace BelmeRa.Transactions
 
         #endregion SearchClick
 
-        #region CRUD Events
+        #region formOperations Events
 
         private void CRUD_FormStateChanged(object sender, FormStateChangedArgs e)
         {
             // Authorise stays disabled until a form state is set.
             if (e.CurrentFormState == FormStates.Undefined)
             {
-                crud.SetEnable(ButtonType.Authorise, false);
+                formOperations.SetEnable(ButtonType.Authorise, false);
             }
         }
 
@@ -322,7 +322,7 @@ namespace BelmeRa.Transactions
                 }
             }
         }
-        #endregion CRUD Events
+        #endregion formOperations Events
 
         #region DateChange
 
@@ -335,10 +335,10 @@ namespace BelmeRa.Transactions
                     // Opens the receipt date editor in the grid before the date check starts.
                     dgvISINView.ShowEditor("DdateofReceipt");
                     IsLoading = true;
-                    _HelpersSrvClient.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
+                    LoginClient.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
                     // 7 is the day offset sent with the transaction date. The reply is checked in
                     // _HelpersSrvClient_GetValidDateCompleted.
-                    _HelpersSrvClient.GetValidDateAsync(cboFirmNo.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "CDSLNODEFAULT", User.Current, null);
+                    LoginClient.GetValidDateAsync(dpFirmNo.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "CDSLNODEFAULT", User.Current, null);
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace BelmeRa.Transactions
             IsLoading = false;
             // Detached here because DtpReceipt_Validate attaches the handler again on every lost
             // focus.
-            _HelpersSrvClient.GetValidDateCompleted -= new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
+            LoginClient.GetValidDateCompleted -= new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
             if (e.Error != null)
             {
                 AppControls.MyMessageHelper.ShowError(e.Error);

@@ -25,7 +25,7 @@ namespace BelmeRa.Transactions
         {
             // Detach before handling, so this handler runs once per request. Whoever starts the
             // next lookup must attach it again.
-            _HelpersSrvClient.GetUCCListCompleted -= new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+            LoginClient.GetUCCListCompleted -= new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
             IsLoading = false;
             if (e.Error != null)
             {
@@ -48,7 +48,7 @@ namespace BelmeRa.Transactions
                     {
                         ShowInformation("No Records(s) found.");
                         CmbPledgeMid_EditValueChanged(null);
-                        GvwPledgedDetails.ShowEditor("TxtPledgeMidCode");
+                        dgvPledgedView.ShowEditor("TxtPledgeMidCode");
                     }
                     else if (CallHelperObject.CCALLFROM == "TxtPledgeMidCode")
                     {
@@ -61,7 +61,7 @@ namespace BelmeRa.Transactions
                         {
                             ShowInformation("No Records(s) found.");
                             CmbPledgeMid_EditValueChanged(null);
-                            GvwPledgedDetails.ShowEditor("TxtPledgeMidCode");
+                            dgvPledgedView.ShowEditor("TxtPledgeMidCode");
                         }
                     }
                     else
@@ -80,7 +80,7 @@ namespace BelmeRa.Transactions
                     {
                         ShowInformation("No Records(s) found.");
                         CmbExchnage_EditValueChanged(null, CallHelperObject);
-                        GvwPledgedDetails.ShowEditor("TxtExDMCode");
+                        dgvPledgedView.ShowEditor("TxtExDMCode");
                     }
                     else if (CallHelperObject.CCALLFROM == "TxtExDMCode")
                     {
@@ -93,7 +93,7 @@ namespace BelmeRa.Transactions
                         {
                             ShowInformation("No Records(s) found.");
                             CmbExchnage_EditValueChanged(null, CallHelperObject);
-                            GvwPledgedDetails.ShowEditor("TxtExDMCode");
+                            dgvPledgedView.ShowEditor("TxtExDMCode");
                         }
                     }
                     else
@@ -111,7 +111,7 @@ namespace BelmeRa.Transactions
                     {
                         ShowInformation("No Records(s) found.");
                         CmbPledgeCc_EditValueChanged(null, CallHelperObject);
-                        GvwPledgedDetails.ShowEditor("TxtPledgeCCCode");
+                        dgvPledgedView.ShowEditor("TxtPledgeCCCode");
                     }
                     else if (CallHelperObject.CCALLFROM == "TxtPledgeCCCode")
                     {
@@ -125,7 +125,7 @@ namespace BelmeRa.Transactions
                         {
                             ShowInformation("No Records(s) found.");
                             CmbPledgeCc_EditValueChanged(null, CallHelperObject);
-                            GvwPledgedDetails.ShowEditor("TxtPledgeCCCode");
+                            dgvPledgedView.ShowEditor("TxtPledgeCCCode");
                         }
 
                     }
@@ -144,7 +144,7 @@ namespace BelmeRa.Transactions
                     {
                         ShowInformation("No Records(s) found.");
                         CmbPledgeSegment_EditValueChanged(null);
-                        GvwPledgedDetails.ShowEditor("TxtPledgeSegCode");
+                        dgvPledgedView.ShowEditor("TxtPledgeSegCode");
 
                     }
                     else if (CallHelperObject.CCALLFROM == "TxtPledgeSegCode")
@@ -158,7 +158,7 @@ namespace BelmeRa.Transactions
                         {
                             ShowInformation("No Records(s) found.");
                             CmbPledgeSegment_EditValueChanged(null);
-                            GvwPledgedDetails.ShowEditor("TxtPledgeSegCode");
+                            dgvPledgedView.ShowEditor("TxtPledgeSegCode");
                         }
                     }
                     else
@@ -176,7 +176,7 @@ namespace BelmeRa.Transactions
                     {
                         ShowInformation("No Records(s) found.");
                         CmbPledgeType_EditValueChanged(null);
-                        GvwPledgedDetails.ShowEditor("TxtPledgeTypeCode");
+                        dgvPledgedView.ShowEditor("TxtPledgeTypeCode");
                     }
                     else if (CallHelperObject.CCALLFROM == "TxtPledgeTypeCode")
                     {
@@ -189,7 +189,7 @@ namespace BelmeRa.Transactions
                         {
                             ShowInformation("No Records(s) found.");
                             CmbPledgeType_EditValueChanged(null);
-                            GvwPledgedDetails.ShowEditor("TxtPledgeTypeCode");
+                            dgvPledgedView.ShowEditor("TxtPledgeTypeCode");
                         }
                     }
                     else
@@ -205,7 +205,7 @@ namespace BelmeRa.Transactions
         void Transaction_GetBONameCompleted(object sender, GetBONameCompletedEventArgs e)
         {
             IsLoading = false;
-            _TransactionSrvClient.GetBONameCompleted -= new EventHandler<GetBONameCompletedEventArgs>(Transaction_GetBONameCompleted);
+            transactionsClient.GetBONameCompleted -= new EventHandler<GetBONameCompletedEventArgs>(Transaction_GetBONameCompleted);
             if (e.Error != null)
             {
                 ExceptionType? _msgResult = MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -219,7 +219,7 @@ namespace BelmeRa.Transactions
             else
             {/* No BOID */
                 MyMessageBox _gMsg = MyMessageHelper.ShowAlertMessage("Pledgee BOID is Invalid", null);
-                SetFocus(TxtPledgeeBOID);
+                SetFocus(cboPledgeeBOID);
             }
         }
 
@@ -246,14 +246,14 @@ namespace BelmeRa.Transactions
                         // in New mode even when rows exist.
                         if (PledgeList == null || PledgeList.Count == 0)
                         {
-                            GridAppControl.AllowEditing = false;
-                            GridAppControl.AllowDeleting = false;
+                            formOperations.AllowEditing = false;
+                            formOperations.AllowDeleting = false;
                         }
                         else
                         {
-                            GridAppControl.AllowEditing = true;
+                            formOperations.AllowEditing = true;
                             if (New_Edit_Delete != NewEditDeleteMode.New)
-                                GridAppControl.AllowDeleting = true;
+                                formOperations.AllowDeleting = true;
                             SearchProcess(PledgeList, "Search_MainListMaster"); // Default Search Clause Search.
                         }
                         if ((CallFrom == "PledgeSocialShareApprovalBLL") || (CallFrom == "ApprovalMakerCheckerBLL"))
@@ -304,8 +304,8 @@ namespace BelmeRa.Transactions
                 // setting the pledger and pledgee BOIDs from the server does not fire validation
                 // or service lookups. They are attached again at the end, whether or not a record
                 // was found.
-                TxtPledgerBOID.Validate -= new ValidateEventHandler(TxtPledgerBOID_Validate);
-                TxtPledgeeBOID.Validate -= new ValidateEventHandler(TxtPledgeeBOID_Validate);
+                txtPledgerBOID.Validate -= new ValidateEventHandler(TxtPledgerBOID_Validate);
+                cboPledgeeBOID.Validate -= new ValidateEventHandler(TxtPledgeeBOID_Validate);
                 PledgeList = _gLC.GetSourceOfType<List<PledgeSC>>(0);
                 PledgeData = _gLC.GetSourceOfType<PledgeDetailsSC>(0);
                 // A null detail means the pledge number no longer resolves. An empty
@@ -324,18 +324,18 @@ namespace BelmeRa.Transactions
                     // Outside view state the fields open for editing only when IsEditAllowed
                     // agrees. Otherwise pending changes are committed and Save is turned off. The
                     // pledge number is never editable here.
-                    if (GridAppControl.CurrFormState != FormStates.View)
+                    if (formOperations.CurrFormState != FormStates.View)
                     {
                         if (IsEditAllowed())
                         {
                             setRelatesFieldEditable(true, false);
-                            GridAppControl.SetEnable(ButtonType.Save, true);
+                            formOperations.SetEnable(ButtonType.Save, true);
                         }
                         else
                         {
 
-                            GridAppControl.CommitTransaction();
-                            GridAppControl.SetEnable(ButtonType.Save, false);
+                            formOperations.CommitTransaction();
+                            formOperations.SetEnable(ButtonType.Save, false);
                         }
                         TxtPledgeNo.IsEnabled = false;
                     }
@@ -343,20 +343,20 @@ namespace BelmeRa.Transactions
                     {
                         if (IsEditAllowed())
                         {
-                            GridAppControl.SetEnable(ButtonType.Edit, true);
-                            GridAppControl.SetEnable(ButtonType.Save, (New_Edit_Delete == NewEditDeleteMode.Edit));
+                            formOperations.SetEnable(ButtonType.Edit, true);
+                            formOperations.SetEnable(ButtonType.Save, (New_Edit_Delete == NewEditDeleteMode.Edit));
                         }
                         else
                         {
-                            GridAppControl.SetEnable(ButtonType.Edit, false);
-                            GridAppControl.SetEnable(ButtonType.Save, false);
+                            formOperations.SetEnable(ButtonType.Edit, false);
+                            formOperations.SetEnable(ButtonType.Save, false);
                         }
                     }
                 }
                 // Attach the validators again only after PledgeData and the button states are
                 // final. This keeps each handler attached once.
-                TxtPledgerBOID.Validate += new ValidateEventHandler(TxtPledgerBOID_Validate);
-                TxtPledgeeBOID.Validate += new ValidateEventHandler(TxtPledgeeBOID_Validate);
+                txtPledgerBOID.Validate += new ValidateEventHandler(TxtPledgerBOID_Validate);
+                cboPledgeeBOID.Validate += new ValidateEventHandler(TxtPledgeeBOID_Validate);
             }
         }
 
@@ -365,8 +365,8 @@ namespace BelmeRa.Transactions
             IsLoading = false;
             // Re-enable the grid control before checking for errors, so a failed save does not
             // leave the screen locked.
-            GridAppControl.IsEnabled = true;
-            _TransactionSrvClient.SavePledgeDetailsCompleted -= new EventHandler<SavePledgeDetailsCompletedEventArgs>(Transaction_SavePledgeDetailsCompleted);
+            formOperations.IsEnabled = true;
+            transactionsClient.SavePledgeDetailsCompleted -= new EventHandler<SavePledgeDetailsCompletedEventArgs>(Transaction_SavePledgeDetailsCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -377,7 +377,7 @@ namespace BelmeRa.Transactions
                 // in delete mode.
                 setRelatesFieldEditable(false, !(New_Edit_Delete == NewEditDeleteMode.Delete));
 
-                if (GridAppControl.CurrFormState == FormStates.AddingNew)
+                if (formOperations.CurrFormState == FormStates.AddingNew)
                 {
                     // Rows with CPRFNO "#" are unsaved placeholders. They are dropped before the
                     // form is reset for the next entry.
@@ -390,35 +390,35 @@ namespace BelmeRa.Transactions
                 }
 
 
-                if (GridAppControl.CurrFormState == FormStates.UpdatingPrevious)
+                if (formOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // After an edit is saved, rows still marked Deleted are taken out of the grid.
                     for (int i = 0; i < DgvISINData.Count(); i++)
                     {
-                        if (GvwPledgedDetails.GetRowState(i) == RowState.D)
-                            GvwPledgedDetails.DeleteRow(i);
+                        if (dgvPledgedView.GetRowState(i) == RowState.D)
+                            dgvPledgedView.DeleteRow(i);
                     }
                 }
                 base.ShowSavedSuccessfully(e.Result);
                 TxtPledgeNo.IsEnabled = false;
                 DtPledgeDate.IsEnabled = false;
-                GridAppControl.SetEnable(ButtonType.Save, false);
-                bool _retVal = GvwPledgedDetails.CommitEditing();
+                formOperations.SetEnable(ButtonType.Save, false);
+                bool _retVal = dgvPledgedView.CommitEditing();
 
                 _retVal = AddNewClick();
                 // In Edit mode Edit and Save are switched back on after the reset, overriding the
                 // Save disable above.
                 if (New_Edit_Delete == NewEditDeleteMode.Edit)
                 {
-                    GridAppControl.SetEnable(ButtonType.Edit, true);
-                    GridAppControl.SetEnable(ButtonType.Save, true);
+                    formOperations.SetEnable(ButtonType.Edit, true);
+                    formOperations.SetEnable(ButtonType.Save, true);
                 }
             }
         }
 
         void Transaction_CheckISINDetailsCompleted(object sender, CheckISINDetailsCompletedEventArgs e)
         {
-            _TransactionSrvClient.CheckISINDetailsCompleted -= new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+            transactionsClient.CheckISINDetailsCompleted -= new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
             // UserState carries the grid row index of the ISIN being checked. The cast expects an
             // int, and every cell write below targets that row.
             Int32 i = (int)e.UserState;
@@ -434,16 +434,16 @@ namespace BelmeRa.Transactions
                 if (e.Result == null)
                 {
                     ShowInformation("Invalid ISIN Code...Please Enter The Valid ISIN", () => BtnISINDetailsOK_Click(null, null));
-                    DgvPledgedDetails.SetCellValue(i, DgvPledgedDetails.Columns["CISINNAME"], null);
-                    DgvPledgedDetails.SetCellValue(i, DgvPledgedDetails.Columns["DISINDATE"], null);
+                    dgcPledgedSecurities.SetCellValue(i, dgcPledgedSecurities.Columns["CISINNAME"], null);
+                    dgcPledgedSecurities.SetCellValue(i, dgcPledgedSecurities.Columns["DISINDATE"], null);
                     return;
                 }
 
                 List<ToCheckISINDetails> _gTempObj = e.Result;
 
                 // Only the first returned entry fills the name and closing rate.
-                DgvPledgedDetails.SetCellValue(i, DgvPledgedDetails.Columns["CISINNAME"], _gTempObj[0].CISINNAME);
-                DgvPledgedDetails.SetCellValue(i, DgvPledgedDetails.Columns["nNetRate"], _gTempObj[0].NCLOSINGRATE);
+                dgcPledgedSecurities.SetCellValue(i, dgcPledgedSecurities.Columns["CISINNAME"], _gTempObj[0].CISINNAME);
+                dgcPledgedSecurities.SetCellValue(i, dgcPledgedSecurities.Columns["nNetRate"], _gTempObj[0].NCLOSINGRATE);
 
                 if (DgvHoldingData != null)
                     if (DgvHoldingData.Count > 0)
@@ -456,7 +456,7 @@ namespace BelmeRa.Transactions
                         if (ObjSCHoldingSC != null)
                         {
                             ObjSCHoldingSC.Metadata = true;
-                            DgvISIN.CurrentItem = ObjSCHoldingSC;
+                            dgcOpeningBalance.CurrentItem = ObjSCHoldingSC;
                         }
                     }
             }

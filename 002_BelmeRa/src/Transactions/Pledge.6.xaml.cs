@@ -28,7 +28,7 @@ namespace BelmeRa.Transactions
             IsLoading = false;
             // Each completion handler detaches itself first. The caller attaches it again for each
             // request, so handlers do not pile up and run more than once per reply.
-            _HelpersSrvClient.GetClientListCompleted -= new EventHandler<HelpersSvc.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
+            LoginClient.GetClientListCompleted -= new EventHandler<HelpersSvc.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
 
             if (e.Error != null)
             {
@@ -65,7 +65,7 @@ namespace BelmeRa.Transactions
                     {
                         MyMessageHelper.ShowAlertMessage(Lang.Msg_NoSearchData_Client);
                         CurrCompany = null;
-                        BaseControl.SetFocus(txtPledgeeBOID);
+                        BaseControl.SetFocus(cboPledgeeBOID);
                     }
                     else
                     {
@@ -79,7 +79,7 @@ namespace BelmeRa.Transactions
         private void _HelpersSrvClient_GetPOAReasonCodeListCompleted(object sender,HelpersSvc.GetPOAReasonCodeListCompletedEventArgs e)
         {
             IsLoading = false;
-            _HelpersSrvClient.GetPOAReasonCodeListCompleted -= new EventHandler<HelpersSvc.GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
+            LoginClient.GetPOAReasonCodeListCompleted -= new EventHandler<HelpersSvc.GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
 
             if (e.Error != null)
             {
@@ -126,7 +126,7 @@ namespace BelmeRa.Transactions
         }
         private void Helpers_GetISINDetailsCompleted(object sender, HelpersSvc.GetISINDetailsCompletedEventArgs e)
         {
-            _HelpersSrvClient.GetISINDetailsCompleted -= new EventHandler<HelpersSvc.GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
+            LoginClient.GetISINDetailsCompleted -= new EventHandler<HelpersSvc.GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
             IsLoading = false;
 
             if (e.Error != null)
@@ -144,7 +144,7 @@ namespace BelmeRa.Transactions
         private void Transaction_GetHoldingDetailsCompleted(object sender, TransactionsSvc.GetHoldingDetailsCompletedEventArgs e)
         {
             IsLoading = false;
-            _TransactionsSrvClient.GetHoldingDetailsCompleted -= new EventHandler<TransactionsSvc.GetHoldingDetailsCompletedEventArgs>(Transaction_GetHoldingDetailsCompleted);
+            transactionsClient.GetHoldingDetailsCompleted -= new EventHandler<TransactionsSvc.GetHoldingDetailsCompletedEventArgs>(Transaction_GetHoldingDetailsCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -168,14 +168,14 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void Transaction_CheckPRFNoCompleted(object sender, TransactionsSvc.CheckPRFNoCompletedEventArgs e)
         {
-            _TransactionsSrvClient.CheckPRFNoCompleted -= new EventHandler<TransactionsSvc.CheckPRFNoCompletedEventArgs>(Transaction_CheckPRFNoCompleted);
+            transactionsClient.CheckPRFNoCompleted -= new EventHandler<TransactionsSvc.CheckPRFNoCompletedEventArgs>(Transaction_CheckPRFNoCompleted);
 
             if (e.Error != null)  // Error Occur
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
-            if (CRUDControl.CurrFormState == FormStates.UpdatingPrevious)
+            if (formOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // Multi-DP companies send firm number 0 and the others send the current firm
                 // number. Example: with IsMultiDP true, NFIRMNUMBER is 0 whatever
@@ -208,8 +208,8 @@ namespace BelmeRa.Transactions
 
             // The handler is attached before the async call so the completion cannot fire with
             // nobody listening.
-            _TransactionsSrvClient.SavePledgeDetailsCompleted += new EventHandler<TransactionsSvc.SavePledgeDetailsCompletedEventArgs>(Transaction_SavePledgeDetailsCompleted);
-            _TransactionsSrvClient.SavePledgeDetailsAsync(_PledgeData, Extensions.GetCurrentFormState(CRUDControl), null);
+            transactionsClient.SavePledgeDetailsCompleted += new EventHandler<TransactionsSvc.SavePledgeDetailsCompletedEventArgs>(Transaction_SavePledgeDetailsCompleted);
+            transactionsClient.SavePledgeDetailsAsync(_PledgeData, Extensions.GetCurrentFormState(formOperations), null);
         }
         #region Dispose
         /// <summary>
@@ -218,27 +218,27 @@ namespace BelmeRa.Transactions
         /// </summary>
         public void Dispose()
         {
-            if (_TransactionsSrvClient != null)
+            if (transactionsClient != null)
             {
-                _TransactionsSrvClient.Abort();
-                _TransactionsSrvClient.GetPledgeDetailsCompleted -= new EventHandler<TransactionsSvc.GetPledgeDetailsCompletedEventArgs>(Transaction_GetPledgeDetailsCompleted);
-                _TransactionsSrvClient.GetBONameCompleted -= new EventHandler<TransactionsSvc.GetBONameCompletedEventArgs>(Transaction_GetBONameCompleted);
-                _TransactionsSrvClient.SavePledgeDetailsCompleted -= new EventHandler<TransactionsSvc.SavePledgeDetailsCompletedEventArgs>(Transaction_SavePledgeDetailsCompleted);
-                _TransactionsSrvClient.CheckISINDetailsCompleted -= new EventHandler<TransactionsSvc.CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
-                _TransactionsSrvClient.GetHoldingDetailsCompleted -= new EventHandler<TransactionsSvc.GetHoldingDetailsCompletedEventArgs>(Transaction_GetHoldingDetailsCompleted);
-                _TransactionsSrvClient.CheckPRFNoCompleted -= new EventHandler<TransactionsSvc.CheckPRFNoCompletedEventArgs>(Transaction_CheckPRFNoCompleted);
-                _TransactionsSrvClient = null;
+                transactionsClient.Abort();
+                transactionsClient.GetPledgeDetailsCompleted -= new EventHandler<TransactionsSvc.GetPledgeDetailsCompletedEventArgs>(Transaction_GetPledgeDetailsCompleted);
+                transactionsClient.GetBONameCompleted -= new EventHandler<TransactionsSvc.GetBONameCompletedEventArgs>(Transaction_GetBONameCompleted);
+                transactionsClient.SavePledgeDetailsCompleted -= new EventHandler<TransactionsSvc.SavePledgeDetailsCompletedEventArgs>(Transaction_SavePledgeDetailsCompleted);
+                transactionsClient.CheckISINDetailsCompleted -= new EventHandler<TransactionsSvc.CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
+                transactionsClient.GetHoldingDetailsCompleted -= new EventHandler<TransactionsSvc.GetHoldingDetailsCompletedEventArgs>(Transaction_GetHoldingDetailsCompleted);
+                transactionsClient.CheckPRFNoCompleted -= new EventHandler<TransactionsSvc.CheckPRFNoCompletedEventArgs>(Transaction_CheckPRFNoCompleted);
+                transactionsClient = null;
             }
 
-            if (_HelpersSrvClient != null)
+            if (LoginClient != null)
             {
-                _HelpersSrvClient.Abort();
-                _HelpersSrvClient.GetUCCListCompleted -= new EventHandler<HelpersSvc.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                _HelpersSrvClient.GetClientListCompleted -= new EventHandler<HelpersSvc.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
-                _HelpersSrvClient.GetPOAReasonCodeListCompleted -= new EventHandler<HelpersSvc.GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
-                _HelpersSrvClient.GetISINDetailsCompleted -= new EventHandler<HelpersSvc.GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
-                _HelpersSrvClient.GetValidDateCompleted -= new EventHandler<HelpersSvc.GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
-                _HelpersSrvClient = null;
+                LoginClient.Abort();
+                LoginClient.GetUCCListCompleted -= new EventHandler<HelpersSvc.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+                LoginClient.GetClientListCompleted -= new EventHandler<HelpersSvc.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
+                LoginClient.GetPOAReasonCodeListCompleted -= new EventHandler<HelpersSvc.GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
+                LoginClient.GetISINDetailsCompleted -= new EventHandler<HelpersSvc.GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
+                LoginClient.GetValidDateCompleted -= new EventHandler<HelpersSvc.GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
+                LoginClient = null;
             }
             // Control events must be detached here, before the control fields are set to null
             // below. Detaching after that point would throw.
@@ -251,10 +251,10 @@ namespace BelmeRa.Transactions
             dtpEffective.Validate -= new ValidateEventHandler(DtpEffective_Validate);
             dtpExpiry.Validate -= new ValidateEventHandler(DtpExpiry_Validate);
             dtpSetup.Validate -= new ValidateEventHandler(DtpSetup_Validate);
-            optlockin.Checked -= new System.Windows.RoutedEventHandler(OptLockIn_Checked);
-            optfree.Checked -= new System.Windows.RoutedEventHandler(OptFree_Checked);
+            optLockIn.Checked -= new System.Windows.RoutedEventHandler(OptLockIn_Checked);
+            optFree.Checked -= new System.Windows.RoutedEventHandler(OptFree_Checked);
             SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
-            txtPledgeeBOID.Validate -= new ValidateEventHandler(TxtPledgeeBOID_Validate);
+            cboPledgeeBOID.Validate -= new ValidateEventHandler(TxtPledgeeBOID_Validate);
             txtPledgerBOID.Validate -= new ValidateEventHandler(TxtPledgerBOID_Validate);
             txtPledgerBOID.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(TxtPledgerBOID_SearchClicked);
             txtPRFNo.Validate -= new ValidateEventHandler(TxtPRFNo_Validate);
@@ -270,12 +270,12 @@ namespace BelmeRa.Transactions
             cboStatus.ItemsSource = null;
             cboStatus = null;
 
-            dgvISIN.ItemsSource = null;
+            dgcOpeningBalance.ItemsSource = null;
             dgvISINView = null;
-            dgvISIN = null;
-            dgvHolding.ItemsSource = null;
+            dgcOpeningBalance = null;
+            dtvHolding.ItemsSource = null;
             dgvHoldingView = null;
-            dgvHolding = null;
+            dtvHolding = null;
 
             txtRemarks = null;
             cboISIN = null;
@@ -283,7 +283,7 @@ namespace BelmeRa.Transactions
             txtWarehouseID = null;
             txtWarehouseName = null;
             txtPledgeeAccountNo = null;
-            txtPledgeeBOID = null;
+            cboPledgeeBOID = null;
             txtPledgeeName = null;
             txtPledgerBOID = null;
             txtPRFNo = null;
@@ -321,7 +321,7 @@ namespace BelmeRa.Transactions
             lblCategory = null;
             lblUcc = null;
             lblPRFBotype = null;
-            CRUDControl = null;
+            formOperations = null;
             lblEffectiveDate = null;
             lblExpiryDate = null;
             dtpEffective = null;
@@ -347,8 +347,8 @@ namespace BelmeRa.Transactions
             PledgerGrdLocker = null;
             _Filter = null;
 
-            optfree = null;
-            optlockin = null;
+            optFree = null;
+            optLockIn = null;
             PledgeData = null;
             loadingControl = null;
             lblDPID = null;
@@ -359,14 +359,14 @@ namespace BelmeRa.Transactions
         }
         #endregion
         /// <summary>
-        /// This does more than build the title: it also sets section visibility and CRUD
+        /// This does more than build the title: it also sets section visibility and formOperations
         /// permissions for the window type. Any type not listed returns an empty string and leaves
         /// the layout unchanged.
         /// </summary>
         public string GetTitle()
         {
             string mdiTitle = string.Empty;
-            switch (CurrWindowType)
+            switch (curWindowType)
             {
                 case WindowType.Pledge:
                     TitleHint = Lang.Title_Pledge;
@@ -401,26 +401,26 @@ namespace BelmeRa.Transactions
         }
         public Operations GetCRUDControl()
         {
-            return CRUDControl;
+            return formOperations;
         }
         public MyBackStage GetBackStageControl()
         {
             return null;
         }
         /// <summary>
-        /// Wires the toolbar actions to this screen. It must run before any CRUD action is used, or
+        /// Wires the toolbar actions to this screen. It must run before any formOperations action is used, or
         /// the toolbar has nothing to call.
         /// </summary>
         public void IntializeCRUD()
         {
-            CRUDControl.SaveFunc = OnSave;
-            CRUDControl.AddFunc = OnAdd;
-            CRUDControl.EditFunc = OnEdit;
-            CRUDControl.DeleteFunc = OnDelete;
-            CRUDControl.CancelFunc = OnCancel;
-            CRUDControl.ValidateFunc = OnValidate;
-            CRUDControl.SearchFunc = OnSearch;
-            CRUDControl.ClearFunc = OnClear;
+            formOperations.SaveFunc = OnSave;
+            formOperations.AddFunc = OnAdd;
+            formOperations.EditFunc = OnEdit;
+            formOperations.DeleteFunc = OnDelete;
+            formOperations.CancelFunc = OnCancel;
+            formOperations.ValidateFunc = OnValidate;
+            formOperations.SearchFunc = OnSearch;
+            formOperations.ClearFunc = OnClear;
         }
         /// <summary>
         /// View state focuses the toolbar. Add focuses the branch first for multi-DP companies,
@@ -431,25 +431,25 @@ namespace BelmeRa.Transactions
         {
             get
             {
-                if (CRUDControl.CurrFormState == FormStates.View)
+                if (formOperations.CurrFormState == FormStates.View)
                 {
-                    return CRUDControl;
+                    return formOperations;
                 }
                 else if (Company.IsMultiDP)
                 {
-                    if (CRUDControl.CurrFormState == FormStates.AddingNew)
+                    if (formOperations.CurrFormState == FormStates.AddingNew)
                     {
                         return cboBranch;
                     }
                 }
-                if (CRUDControl.CurrFormState == FormStates.AddingNew)
+                if (formOperations.CurrFormState == FormStates.AddingNew)
                 {
                     return txtPRFNo;
                 }
-                else if (CRUDControl.CurrFormState == FormStates.UpdatingPrevious)
+                else if (formOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     // When the PRF number is locked in Edit, focus falls to remarks instead.
-                    if(CurrWindowType == WindowType.Pledge) return txtPRFNo.IsEnabled ? txtPRFNo : txtRemarks;
+                    if(curWindowType == WindowType.Pledge) return txtPRFNo.IsEnabled ? txtPRFNo : txtRemarks;
                     return cboStatus;
                 }
                 return null;
@@ -460,7 +460,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         public object GetExcelParameters()
         {
-            var data = new ExcelOptionSC(CurrWindowType, PledgeData.NFIRMNUMBER);
+            var data = new ExcelOptionSC(curWindowType, PledgeData.NFIRMNUMBER);
             return data;
         }
 

@@ -25,16 +25,16 @@ namespace BelmeRa.Transactions
             string txnSubtype = "";
             // During authorization every line is tagged Authorization whatever its row state.
             // Otherwise the row state name is the subtype.
-            if (this.Operation.GetCurrentFormState() != Common.Common.FormState.Authorization.ToString())
+            if (this.formOperations.GetCurrentFormState() != FormStates.Authorization.ToString())
                 txnSubtype = a.Value.ToString();
             else
-                txnSubtype = Common.Common.FormState.Authorization.ToString();
+                txnSubtype = FormStates.Authorization.ToString();
 
             // The expiry date must be set, since Value throws on null. Month names follow the
             // current culture. The receipt date has a four-digit year and the others two. Null
             // text fields go out as empty columns.
             var rec = new object[] { txnSubtype,
-                            this.cmbFirmNumber.SelectedFirmNumber,
+                            this.dpFirmNo.SelectedFirmNumber,
                             PledgeData.PRFNO,
                             PledgeData.CPLEDGORBOID,
                             PledgeData.CPLEDGEEBOID,

@@ -177,8 +177,8 @@ namespace BelmeRa.Transactions
             // panel, so the loading flag is cleared here because no request is made.
             if (_Clients == null)
             {
-                _HelpersSrvClient.GetClientListCompleted += Helpers_GetClientListCompleted;
-                _HelpersSrvClient.GetClientListAsync(Info.SelectedFirmNumber, null, true, false);
+                LoginClient.GetClientListCompleted += Helpers_GetClientListCompleted;
+                LoginClient.GetClientListAsync(Info.SelectedFirmNumber, null, true, false);
             }
             else { ApplySearch(_Clients, ModelConstants.PLEDGOR); IsLoading = false; }
         }
@@ -189,8 +189,8 @@ namespace BelmeRa.Transactions
 
             if (_ReasonCode == null)
             {
-                _HelpersSrvClient.GetPOAReasonCodeListCompleted += _HelpersSrvClient_GetPOAReasonCodeListCompleted;
-                _HelpersSrvClient.GetPOAReasonCodeListAsync(Info.SelectedFirmNumber, null, CommandType.CreatePledge, false);
+                LoginClient.GetPOAReasonCodeListCompleted += _HelpersSrvClient_GetPOAReasonCodeListCompleted;
+                LoginClient.GetPOAReasonCodeListAsync(Info.SelectedFirmNumber, null, CommandType.CreatePledge, false);
             }
             else { ApplySearch(_ReasonCode, CommandType.CreatePledge); IsLoading = false; }
         }
@@ -205,15 +205,15 @@ namespace BelmeRa.Transactions
 
                 if (option)
                 {
-                    (dgvISINData.Columns[ModelConstants.CPLEDGEDQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-                    (dgvISINData.Columns[ModelConstants.CMARGINQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-                    (dgvISINData.Columns[ColConstants.CEQUITED_DQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    (dgcOpeningBalance.Columns[ModelConstants.CPLEDGEDQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    (dgcOpeningBalance.Columns[ModelConstants.CMARGINQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    (dgcOpeningBalance.Columns[ColConstants.CEQUITED_DQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                 }
                 else
                 {
-                    (dgvISINData.Columns[ModelConstants.CPLEDGEDQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                    (dgvISINData.Columns[ModelConstants.CMARGINQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                    (dgvISINData.Columns[ColConstants.CEQUITED_DQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    (dgcOpeningBalance.Columns[ModelConstants.CPLEDGEDQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    (dgcOpeningBalance.Columns[ModelConstants.CMARGINQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    (dgcOpeningBalance.Columns[ColConstants.CEQUITED_DQTY]).AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                 }
             }
             else
@@ -268,7 +268,7 @@ namespace BelmeRa.Transactions
                 default:
                     break;
             }
-            _TransactionSrvClient.GetPledgeDetailsAsync(param, string.IsNullOrEmpty(IsApprove) ? PagerOption : IsApprove);
+            transactionsClient.GetPledgeDetailsAsync(param, string.IsNullOrEmpty(IsApprove) ? PagerOption : IsApprove);
         }
 
         void GetCollection(BelmeRa.Model.ListContainer lstCont)
@@ -333,12 +333,12 @@ namespace BelmeRa.Transactions
         void PopulateHoldingGrid()
         {
             IsLoading = true;
-            _TransactionSrvClient.GetHoldingDetailsCompleted += Transaction_GetHoldingDetailsCompleted;
+            transactionsClient.GetHoldingDetailsCompleted += Transaction_GetHoldingDetailsCompleted;
 
             // Holdings are requested for the day before the pledge's transaction date, with the
             // pledgor BOID converted for the selected company. The quantity checks below compare
             // against this result.
-            _TransactionSrvClient.GetHoldingDetailsAsync(Info.SelectedFirmNumber, AppHelpers.ConvertToBOID(PledgeData.CPLEDGORBOID, Info.SelectedCompany), Company.Current.CFINANCIALYEAR, PledgeData.DTRANSACTIONDATE.AddDays(-1), null);
+            transactionsClient.GetHoldingDetailsAsync(Info.SelectedFirmNumber, AppHelpers.ConvertToBOID(PledgeData.CPLEDGORBOID, Info.SelectedCompany), Company.Current.CFINANCIALYEAR, PledgeData.DTRANSACTIONDATE.AddDays(-1), null);
         }
 
         bool IsApprovedCheck()
@@ -374,7 +374,7 @@ namespace BelmeRa.Transactions
 
         private void ValidatePOA()
         {
-            object currentRow = this.dgvISINData.CurrentItem;
+            object currentRow = this.dgcOpeningBalance.CurrentItem;
 
             if (!string.IsNullOrWhiteSpace(POAText))
             {

@@ -56,7 +56,7 @@ namespace BelmeRa.Transactions
 
 
             SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
-            CRUD.FormStateChanged += CRUD_FormStateChanged;
+            formOperations.FormStateChanged += CRUD_FormStateChanged;
 
             transactionsClient.GetPledgeDetailsCompleted += Transaction_GetPledgeDetailsCompleted;
 
@@ -174,11 +174,11 @@ namespace BelmeRa.Transactions
         {
             get
             {
-                return this.PledgeHoldingGrid.ItemsSource as ObservableCollection<PledgeHoldingSC>;
+                return this.dtvHolding.ItemsSource as ObservableCollection<PledgeHoldingSC>;
             }
             set
             {
-                this.PledgeHoldingGrid.ItemsSource = value;
+                this.dtvHolding.ItemsSource = value;
             }
         }
 
@@ -201,19 +201,19 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 CreateLogFile("Log", "NSEINST", "NSE DOC UPLOAD");
-                DocUploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
-                DocUploader.Visibility = Visibility.Visible;
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
+                uploadControl.Visibility = Visibility.Visible;
 
                 _FilePath = string.Empty;
                 // The token from GetToken is passed with the file name to the uploader and also
                 // kept in _FilePath.
                 _FilePath = GetToken();
-                DocUploader.AddItem(GetParam().IFileName, _FilePath, true);
+                uploadControl.AddItem(GetParam().IFileName, _FilePath, true);
             }
             else
             {
                 transactionsClient.SavePledgeDetailsCompleted += Transaction_SavePledgeDetailsCompleted;
-                transactionsClient.SavePledgeDetailsAsync(GetParam(), CRUD.GetCurrentFormState(), null);
+                transactionsClient.SavePledgeDetailsAsync(GetParam(), formOperations.GetCurrentFormState(), null);
             }
             // This returns true once the upload or save has only been started. The real outcome
             // arrives later, asynchronously.
@@ -260,7 +260,7 @@ namespace BelmeRa.Transactions
                     return false;
 
 
-                CRUD.SetEnable(ButtonType.PrintPreview, curWindowType != WindowType.Cancel);
+                formOperations.SetEnable(ButtonType.PrintPreview, curWindowType != WindowType.Cancel);
                 SetControlAccess(true, curWindowType != WindowType.AddModify);
                 BOTable.BeginEditExtended();
                 this.txtClientCode.IsEnabled = false;
@@ -297,18 +297,18 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 CreateLogFile("Log", "NSEINST", "NSE DOC UPDATE");
-                DocUploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
-                DocUploader.Visibility = Visibility.Visible;
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
+                uploadControl.Visibility = Visibility.Visible;
 
                 _FilePath = string.Empty;
                 _FilePath = GetToken();
                 PledgeParam param = GetParam();
-                DocUploader.AddItem(param.IFileName, _FilePath, true);
+                uploadControl.AddItem(param.IFileName, _FilePath, true);
             }
             else
             {
                 transactionsClient.SavePledgeDetailsCompleted += Transaction_SavePledgeDetailsCompleted;
-                transactionsClient.SavePledgeDetailsAsync(GetParam(), CRUD.GetCurrentFormState(), null);
+                transactionsClient.SavePledgeDetailsAsync(GetParam(), formOperations.GetCurrentFormState(), null);
             }
             return true;
         }

@@ -1062,7 +1062,7 @@ namespace BelmeRa.Transactions
                 {
                     this._CommonResultWindow = new CommonResultWindow(CommonResultWindowType.Remat);
                     this._CommonResultWindow.DataContext = e.UserState as RematSC;
-                    this._CommonResultWindow.grdCommunicationMessage.ItemsSource = commonresult;
+                    this._CommonResultWindow.DgvDetails.ItemsSource = commonresult;
                     this._CommonResultWindow.Focus();
 
                     this._CommonResultWindow.ShowDialog();

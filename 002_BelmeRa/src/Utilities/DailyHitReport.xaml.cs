@@ -35,7 +35,7 @@ namespace BelmeRa.Utilities
 
             _UtilitiesSrvClient = ServiceFactory.GetUtilitiesSrvClient();
             //Datasource
-            this.mDailyHitReportParamSC = new DailyHitReportParamSC { AllSOFTWARE = Resources.strAllSelection, CMENUSELECTION = null };
+            this.mDailyHitReportParamSC = new DailyHitReportParamSC { AllSOFTWARE = Properties.Resources.strAllSelection, CMENUSELECTION = null };
             // Raises EditValueChanged, which clears CMENUSELECTION on the initial parameter
             // object.
             chkEntireMenuSelection.IsChecked = true;
@@ -52,7 +52,7 @@ namespace BelmeRa.Utilities
 
         private void SetControlEnabled(bool enabled)
         {
-            MyControlManager.IsEnabled(this, Resources.NAV_AdminRep, enabled);
+            MyControlManager.IsEnabled(this, Properties.Resources.NAV_AdminRep, enabled);
             cmbMenuSelection.IsEnabled = enabled;
             cmbOperatorSelection.IsEnabled = enabled;
         }
@@ -70,9 +70,9 @@ namespace BelmeRa.Utilities
         private void FillSelectionType()
         {
             ComboBoxSource _ComboBoxSource = new ComboBoxSource();
-            _ComboBoxSource.Add(new ComboBoxData { DisplayMember = Resources.strAllSelection, CValueMember = Resources.strAllSelection });
-            _ComboBoxSource.Add(new ComboBoxData { DisplayMember = Resources.strGroupSelect, CValueMember = Resources.strGroupSelect });
-            _ComboBoxSource.Add(new ComboBoxData { DisplayMember = Resources.strUserSelection, CValueMember = Resources.strUserSelection });
+            _ComboBoxSource.Add(new ComboBoxData { DisplayMember = Properties.Resources.strAllSelection, CValueMember = Properties.Resources.strAllSelection });
+            _ComboBoxSource.Add(new ComboBoxData { DisplayMember = Properties.Resources.strGroupSelect, CValueMember = Properties.Resources.strGroupSelect });
+            _ComboBoxSource.Add(new ComboBoxData { DisplayMember = Properties.Resources.strUserSelection, CValueMember = Properties.Resources.strUserSelection });
             cmbSelectionType.ItemsSource = _ComboBoxSource;
             cmbSelectionType.SelectedIndex = 0;
         }
@@ -186,7 +186,7 @@ namespace BelmeRa.Utilities
         #region IBaseControl Implementation
         public string GetTitle()
         {
-            return Resources.TITLE_DailyHit;
+            return Properties.Resources.TITLE_DailyHit;
         }
 
         public Operations GetCRUDControl()

@@ -94,7 +94,7 @@ namespace BelmeRa.Utilities
             // constructor finishes.
             GetDetails();
 
-            BasicContainer.cmbBranch.EditValueChanged += new EditValueChangedEventHandler(CmbBranch_EditValueChanged);
+            BasicContainer.luPeBranchCode.EditValueChanged += new EditValueChangedEventHandler(CmbBranch_EditValueChanged);
 
             _Client.GetSendEmailDetailsCompleted += new EventHandler<GetSendEmailDetailsCompletedEventArgs>(Utilities_GetSendEmailDetailsCompleted);
             _Client.SendMailCompleted += new EventHandler<SendMailCompletedEventArgs>(Utilities_SendMailCompleted);
@@ -222,7 +222,7 @@ namespace BelmeRa.Utilities
         /// <returns></returns>
         string CollectBranchBRFMWise(out Dictionary<string, string> vBranchEmailData, out Dictionary<string, string> vBRFMEmailData)
             {
-            IList<SendEmailClientSC> _Data = BasicContainer.dgvBranchesView.GetSelectedRows<SendEmailClientSC>();
+            IList<SendEmailClientSC> _Data = BasicContainer.tvClientListView.GetSelectedRows<SendEmailClientSC>();
             // Sorting by BRFM code keeps each manager's clients together in the CSV.
             _Data = _Data.OrderBy(x => x.CBRFMCODE).ToList();
 
@@ -260,7 +260,7 @@ namespace BelmeRa.Utilities
             {
             vSelBRFMData = new Dictionary<string, string>();
             string _BRFMData = string.Empty;
-            IList<SendEmailClientSC> _Data = BasicContainer.dgvBranchesView.GetSelectedRows<SendEmailClientSC>();
+            IList<SendEmailClientSC> _Data = BasicContainer.tvClientListView.GetSelectedRows<SendEmailClientSC>();
             _BRFMData = MyExtendedMethods.CSV<SendEmailClientSC>
             (_Data,
             x => MyMethods.GetCSV(x.CCLIENTBOID, x.CCLIENTNAME, string.Empty, x.CBRANCHCODE, x.CFAMILYCODE));
@@ -289,7 +289,7 @@ namespace BelmeRa.Utilities
         {
             IsLoading = true;
             // Today's date is sent as a string in the current culture's short date format.
-            _Client.GetSendEmailDetailsAsync(BasicContainer.FirmSelection.SelectedFirmNumber, DateTime.Now.ToShortDateString(), CurrWindowType.ToString());
+            _Client.GetSendEmailDetailsAsync(BasicContainer.cmbEmailGroup.SelectedFirmNumber, DateTime.Now.ToShortDateString(), CurrWindowType.ToString());
             List<string> _Formats = new List<string>();
             _Formats.Add("Format1");
             _Formats.Add("Format2");
@@ -364,7 +364,7 @@ namespace BelmeRa.Utilities
                     MyMessageBox _MsgForm = MyMessageHelper.ShowMessage(ExceptionHelper.NoBranchClientMapping, LdMessageType.IsInformation);
                     return;
                     }
-                BasicContainer.dgvBranches.ItemsSource = _ClientsList;
+                BasicContainer.dgvClientListView.ItemsSource = _ClientsList;
                 // The hard cast needs Metadata to hold a bool on every row of the branch; a null
                 // throws here. Other counts use Convert.ToBoolean instead.
                 int _TotalClient = _ClientsList.Where(x => (bool)x.Metadata == true).ToList().Count();
@@ -372,7 +372,7 @@ namespace BelmeRa.Utilities
                 // Uses vReport from the last report count, e.g. 4 marked clients × 3 marked
                 // reports = 12.
                 int _TotalReport = _TotalClient * vReport;
-                BasicContainer._BasicFormSmall.DrawTotalBars(new EmailStatSC() { NTOTALCLIENTS = _TotalClient, NTOTALREPORTS = _TotalReport });
+                BasicContainer.cntChart.DrawTotalBars(new EmailStatSC() { NTOTALCLIENTS = _TotalClient, NTOTALREPORTS = _TotalReport });
 
                 
                 }
@@ -391,7 +391,7 @@ namespace BelmeRa.Utilities
             // value from loading, a branch change or Mark All.
             vReport = _AvailReportTypeList.Where(x => Convert.ToBoolean(x.Metadata)).Count();
             int _TotalReport = vClient * vReport;
-            BasicContainer._BasicFormSmall.DrawTotalBars(new EmailStatSC() { NTOTALCLIENTS = vClient, NTOTALREPORTS = _TotalReport });            
+            BasicContainer.cntChart.DrawTotalBars(new EmailStatSC() { NTOTALCLIENTS = vClient, NTOTALREPORTS = _TotalReport });            
         }
        
         #endregion
@@ -418,19 +418,19 @@ namespace BelmeRa.Utilities
                 _AvailReportTypeList = _ResultData.GetSourceOfType<List<SendMailRptTypeSC>>(0);
                 _BranchList = _ResultData.GetSourceOfType<List<BranchSelectionSC>>(0);
 
-                BasicContainer.dgvBranches.ItemsSource = _AvailClientList;
+                BasicContainer.dgvClientListView.ItemsSource = _AvailClientList;
                 dgvAvailReport.ItemsSource = _AvailReportTypeList;
-                BasicContainer.cmbBranch.ItemsSource = _BranchList;
+                BasicContainer.luPeBranchCode.ItemsSource = _BranchList;
 
                 BasicContainer.FillData(_AvailClientList);
-                BasicContainer._BasicFormSmall.DrawTotalBars(_EmailStatSC);
+                BasicContainer.cntChart.DrawTotalBars(_EmailStatSC);
 
                 IsLoading = false;
 
                 }
             // IsLoading is cleared on both the error and success paths.
             IsLoading = false;
-            BasicContainer.dgvBranches.ShowLoadingPanel = false;
+            BasicContainer.dgvClientListView.ShowLoadingPanel = false;
             // Runs after the grids are bound. Every report type is marked on each load, so vReport
             // computed below equals the number of report types.
             ChkReportSelection();
@@ -457,7 +457,7 @@ namespace BelmeRa.Utilities
                 // shown as a message.
                 if (SendMailData.SendBRFMEmailSC != null)
                     {
-                    BasicContainer.DgvRowResult.ItemsSource = SendMailData.SendBRFMEmailSC;
+                    BasicContainer.dgvReportList.ItemsSource = SendMailData.SendBRFMEmailSC;
                     }
                 }
             IsLoading = false;
@@ -498,7 +498,7 @@ namespace BelmeRa.Utilities
 
 
             // Must run before BasicContainer is set to null below.
-            BasicContainer.cmbBranch.EditValueChanged -= new EditValueChangedEventHandler(CmbBranch_EditValueChanged);
+            BasicContainer.luPeBranchCode.EditValueChanged -= new EditValueChangedEventHandler(CmbBranch_EditValueChanged);
             // These handlers were attached in XAML and are removed here by method equality.
             chkMarkAllRpt.EditValueChanged -= new EditValueChangedEventHandler(ChkMarkAllRpt_EditValueChanged);
             cmbIncBRFM.SelectedIndexChanged -= new RoutedEventHandler(CmbRptFormat_SelectedIndexChanged);
@@ -607,7 +607,7 @@ namespace BelmeRa.Utilities
             {
             get
                 {
-                return BasicContainer.FirmSelection;
+                return BasicContainer.cmbEmailGroup;
                 }
             }
         #endregion

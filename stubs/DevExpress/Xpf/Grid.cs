@@ -283,6 +283,8 @@ namespace DevExpress.Xpf.Grid
         public DevExpress.Xpf.Editors.BaseEdit ActiveEditor { get; set; }
         public static readonly RoutedEvent UnboundExpressionEditorCreatedEvent = EventManager.RegisterRoutedEvent("UnboundExpressionEditorCreated", RoutingStrategy.Direct, typeof(RoutedEventHandler), typeof(DataViewBase));
         public DataControlBase DataControl { get; set; }
+        /// <summary>The handle of the row whose element holds vElement: the row object is the element's data context.</summary>
+        public int GetRowHandleByTreeElement(DependencyObject vElement) { FrameworkElement element = vElement as FrameworkElement; int index = DataControl == null || element == null ? -1 : DataControl.Rows.IndexOf(element.DataContext); return index < 0 ? DataControlBase.InvalidRowHandle : index; }
         public void ShowColumnChooser() { IsColumnChooserVisible = true; }
         public void HideColumnChooser() { IsColumnChooserVisible = false; }
         public void ShowEditor() { }
@@ -328,6 +330,10 @@ namespace DevExpress.Xpf.Grid
     }
     public class TableView : GridViewBase
     {
+        /// <summary>Cancels the row being edited; the stand-in keeps no edit state, so nothing is undone.</summary>
+        public void CancelEdit() { }
+        /// <summary>Opens the focused row for editing; the stand-in keeps no edit state.</summary>
+        public void BeginEdit() { }
         public static readonly DependencyProperty AutoWidthProperty = DependencyProperty.Register("AutoWidth", typeof(bool), typeof(TableView));
         public bool AutoWidth { get { return (bool)GetValue(AutoWidthProperty); } set { SetValue(AutoWidthProperty, value); } }
         public static readonly DependencyProperty AllowBestFitProperty = DependencyProperty.Register("AllowBestFit", typeof(bool), typeof(TableView));

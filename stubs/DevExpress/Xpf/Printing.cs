@@ -10,6 +10,7 @@ namespace DevExpress.Xpf.Printing
     public class FaultEventArgs : EventArgs
     {
         public Exception Fault { get; set; }
+        public bool Handled { get; set; }
     }
     public class TemplatedLink
     {

@@ -60,7 +60,7 @@ namespace BelmeRa.File.Comparison
 
             if (!RecoData.COMPAREDATE.HasValue)
             {
-                ShowInformation(Resources.Messages.Select_Date, () => dt_Date.Focus());
+                ShowInformation(BelmeRa.Resources.Messages.Select_Date, () => dt_Date.Focus());
                 return false;
             }
 
@@ -108,7 +108,7 @@ namespace BelmeRa.File.Comparison
 
         public string GetTitle()
         {
-            return Resources.Messages.cdslReconcilationReport;
+            return BelmeRa.Resources.Messages.cdslReconcilationReport;
         }
 
         public Operations GetCRUDControl()

@@ -263,7 +263,7 @@ namespace BelmeRa.File.Export
 
                 // Only a row whose caption contains the client BOID caption builds signature data;
                 // any other row clears it.
-                if (vOtherDetails.CCAPTION.Contains(Resources.APPCAPTION_CLIENT_BOID))
+                if (vOtherDetails.CCAPTION.Contains(Properties.Resources.APPCAPTION_CLIENT_BOID))
                 {
                     var vOtherDtlsNew = e.NewItem as TempBODetailsValuesSC;
 
@@ -281,7 +281,7 @@ namespace BelmeRa.File.Export
                         Data = vNewData;
                     }
                 }
-                else if (!vOtherDetails.CCAPTION.Contains(Resources.APPCAPTION_CLIENT_BOID))
+                else if (!vOtherDetails.CCAPTION.Contains(Properties.Resources.APPCAPTION_CLIENT_BOID))
                 {
                     Data = null;
                 }

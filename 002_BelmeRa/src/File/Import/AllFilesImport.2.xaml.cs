@@ -144,70 +144,70 @@ namespace BelmeRa.File.Import
                 {
                     // FirstOrDefault yields null when no row has this code, and the cast then
                     // yields null as well.
-                    ccdedb488980a13161331d528592eeea7.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)ccdedb488980a13161331d528592eeea7.CurrentItem;
+                    gridBulk.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
+                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)gridBulk.CurrentItem;
 
                     c637424fc4191998ba1684cc9a5784986 = MyChoice;
 
                     // Exactly one of the four panels is left visible for each grid choice.
-                    c8ba1703dc3cadcdcab54eb6604a60b3b.Visibility = Visibility.Visible;
-                    this.c7a76b6ab9b751cb5b186d993459ff77f.Visibility = Visibility.Collapsed;
-                    this.c39de2d2b1d0e74fd0aee0ed6c662e0b4.Visibility = Visibility.Collapsed;
-                    this.c02ce17d1ab6fc1804bbaa025d0d0c4f5.Visibility = Visibility.Collapsed;
+                    gridImport.Visibility = Visibility.Visible;
+                    this.gridImportDPB9.Visibility = Visibility.Collapsed;
+                    this.gridImportDPK3.Visibility = Visibility.Collapsed;
+                    this.gridImportPOAL.Visibility = Visibility.Collapsed;
                     CurrMultiImportType = WindowType.NONE;
                 }
                 else if (MyChoice == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548143)
                     && DPS8 == 0
                     && (DPS9 == 0 || DPS9 == 1))
                 {
-                    ccdedb488980a13161331d528592eeea7.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)ccdedb488980a13161331d528592eeea7.CurrentItem;
+                    gridBulk.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
+                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)gridBulk.CurrentItem;
 
                     c637424fc4191998ba1684cc9a5784986 = MyChoice;
 
-                    c8ba1703dc3cadcdcab54eb6604a60b3b.Visibility = Visibility.Visible;
-                    this.c7a76b6ab9b751cb5b186d993459ff77f.Visibility = Visibility.Collapsed;
-                    this.c39de2d2b1d0e74fd0aee0ed6c662e0b4.Visibility = Visibility.Collapsed;
-                    this.c02ce17d1ab6fc1804bbaa025d0d0c4f5.Visibility = Visibility.Collapsed;
+                    gridImport.Visibility = Visibility.Visible;
+                    this.gridImportDPB9.Visibility = Visibility.Collapsed;
+                    this.gridImportDPK3.Visibility = Visibility.Collapsed;
+                    this.gridImportPOAL.Visibility = Visibility.Collapsed;
                     CurrMultiImportType = WindowType.UPDATE_PAY;
                 }
                 else if (MyChoice == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548197))
                 {
-                    ccdedb488980a13161331d528592eeea7.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)ccdedb488980a13161331d528592eeea7.CurrentItem;
+                    gridBulk.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
+                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)gridBulk.CurrentItem;
 
                     c637424fc4191998ba1684cc9a5784986 = MyChoice;
 
-                    c8ba1703dc3cadcdcab54eb6604a60b3b.Visibility = Visibility.Collapsed;
-                    this.c7a76b6ab9b751cb5b186d993459ff77f.Visibility = Visibility.Visible;
-                    this.c39de2d2b1d0e74fd0aee0ed6c662e0b4.Visibility = Visibility.Collapsed;
-                    this.c02ce17d1ab6fc1804bbaa025d0d0c4f5.Visibility = Visibility.Collapsed;
+                    gridImport.Visibility = Visibility.Collapsed;
+                    this.gridImportDPB9.Visibility = Visibility.Visible;
+                    this.gridImportDPK3.Visibility = Visibility.Collapsed;
+                    this.gridImportPOAL.Visibility = Visibility.Collapsed;
                     CurrMultiImportType = WindowType.BULK_IMPORT;
                 }
                 else if (MyChoice == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548271))
                 {
-                    ccdedb488980a13161331d528592eeea7.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)ccdedb488980a13161331d528592eeea7.CurrentItem;
+                    gridBulk.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
+                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)gridBulk.CurrentItem;
 
                     c637424fc4191998ba1684cc9a5784986 = MyChoice;
 
-                    c8ba1703dc3cadcdcab54eb6604a60b3b.Visibility = Visibility.Collapsed;
-                    this.c7a76b6ab9b751cb5b186d993459ff77f.Visibility = Visibility.Collapsed;
-                    this.c39de2d2b1d0e74fd0aee0ed6c662e0b4.Visibility = Visibility.Visible;
-                    this.c02ce17d1ab6fc1804bbaa025d0d0c4f5.Visibility = Visibility.Collapsed;
+                    gridImport.Visibility = Visibility.Collapsed;
+                    this.gridImportDPB9.Visibility = Visibility.Collapsed;
+                    this.gridImportDPK3.Visibility = Visibility.Visible;
+                    this.gridImportPOAL.Visibility = Visibility.Collapsed;
                     CurrMultiImportType = WindowType.DPERSON_EXT;
                 }
                 else if (MyChoice == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548305))
                 {
-                    ccdedb488980a13161331d528592eeea7.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)ccdedb488980a13161331d528592eeea7.CurrentItem;
+                    gridBulk.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
+                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)gridBulk.CurrentItem;
 
                     c637424fc4191998ba1684cc9a5784986 = MyChoice;
 
-                    c8ba1703dc3cadcdcab54eb6604a60b3b.Visibility = Visibility.Collapsed;
-                    this.c7a76b6ab9b751cb5b186d993459ff77f.Visibility = Visibility.Collapsed;
-                    this.c39de2d2b1d0e74fd0aee0ed6c662e0b4.Visibility = Visibility.Collapsed;
-                    this.c02ce17d1ab6fc1804bbaa025d0d0c4f5.Visibility = Visibility.Visible;
+                    gridImport.Visibility = Visibility.Collapsed;
+                    this.gridImportDPB9.Visibility = Visibility.Collapsed;
+                    this.gridImportDPK3.Visibility = Visibility.Collapsed;
+                    this.gridImportPOAL.Visibility = Visibility.Visible;
                     CurrMultiImportType = WindowType.DPERSON_EXT;
                 }
                 else
@@ -220,12 +220,12 @@ namespace BelmeRa.File.Import
                 // Any other tag is taken as the file code of one slot in CurrBulkImportSC. A row
                 // with that code must exist, because currentImport is dereferenced without a null
                 // check.
-                c8ba1703dc3cadcdcab54eb6604a60b3b.Visibility = Visibility.Collapsed;
+                gridImport.Visibility = Visibility.Collapsed;
                 c8840ecf13ff48b3f7f24e801e043c94a = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                ccdedb488980a13161331d528592eeea7.CurrentItem = c8840ecf13ff48b3f7f24e801e043c94a;
-                AllFilesImportSC2 currentImport = (AllFilesImportSC2)ccdedb488980a13161331d528592eeea7.CurrentItem;
+                gridBulk.CurrentItem = c8840ecf13ff48b3f7f24e801e043c94a;
+                AllFilesImportSC2 currentImport = (AllFilesImportSC2)gridBulk.CurrentItem;
                 // A null result is handled below as clearing the slot.
-                FileInfo selectedFile = c585b591e312a15d989fab4c21f107af3(currentImport.FileCode, null);
+                FileInfo selectedFile = SelectFile(currentImport.FileCode, null);
 
                 if (selectedFile != null)
                 {
@@ -237,21 +237,21 @@ namespace BelmeRa.File.Import
                         Stream oldStream = currentImport.FileStreamInfo.OpenRead();
                         new ItemInfo(currentImport.FileName, oldStream, null);
                         ItemInfo oldItem = null;
-                        foreach (ItemInfo item in c9caee45256cffd4d7359a0ab903ed3a4.Items)
+                        foreach (ItemInfo item in uploadControl.Items)
                         {
                             if (item.Name == currentImport.FileName)
                             {
                                 oldItem = item;
                             }
                         }
-                        c9caee45256cffd4d7359a0ab903ed3a4.Items.Remove(oldItem);
+                        uploadControl.Items.Remove(oldItem);
                     }
 
                     // The name is written through the focused row handle, so the focused grid row
                     // must be the one just made current.
-                    ccdedb488980a13161331d528592eeea7.SetCellValue(cca4163f239aab45aab122758376c7df8.FocusedRowHandle, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548514), selectedFile.Name);
+                    gridBulk.SetCellValue(viewBulk.FocusedRowHandle, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548514), selectedFile.Name);
                     ItemInfo newItem = new ItemInfo(selectedFile.Name, selectedFile.OpenRead(), null);
-                    c9caee45256cffd4d7359a0ab903ed3a4.Items.Add(newItem);
+                    uploadControl.Items.Add(newItem);
                     currentImport.MyUploadItem = newItem;
                     currentImport.FileStreamInfo = selectedFile;
                 }
@@ -260,7 +260,7 @@ namespace BelmeRa.File.Import
                     // number only receives the TryParse output and is not read afterwards.
                     int number;
                     ItemInfo itemToRemove = null;
-                    foreach (ItemInfo item in c9caee45256cffd4d7359a0ab903ed3a4.Items)
+                    foreach (ItemInfo item in uploadControl.Items)
                     {
                         // For this one file code, an upload item matches when the part of its name
                         // before the first dot parses as an integer, so "2021.csv" matches but
@@ -279,8 +279,8 @@ namespace BelmeRa.File.Import
                             itemToRemove = item;
                         }
                     }
-                    c9caee45256cffd4d7359a0ab903ed3a4.Items.Remove(itemToRemove);
-                    ccdedb488980a13161331d528592eeea7.SetCellValue(cca4163f239aab45aab122758376c7df8.FocusedRowHandle, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548514), null);
+                    uploadControl.Items.Remove(itemToRemove);
+                    gridBulk.SetCellValue(viewBulk.FocusedRowHandle, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548514), null);
                     currentImport.MyUploadItem = null;
                     // selectedFile is null here, so this clears the stored file for the slot.
                     currentImport.FileStreamInfo = selectedFile;

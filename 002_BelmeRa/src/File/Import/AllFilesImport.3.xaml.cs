@@ -30,17 +30,17 @@ namespace BelmeRa.File.Import
                 // The row is looked up again by CurvesListID in the source collection, so later
                 // writes go to the bound item rather than the view's row object. If nothing
                 // matches, ItemSrc is null.
-                ItemSrc = CurrMultiDPGridSC.Where(i => i.CurvesListID == ((AllFilesImportSC2)viewMultiDPGrid.FocusedRow).CurvesListID).FirstOrDefault();
+                ItemSrc = CurrMultiDPGridSC.Where(i => i.CurvesListID == ((AllFilesImportSC2)viewImport.FocusedRow).CurvesListID).FirstOrDefault();
 
                 // Setting CurrentItem and reading it back makes Item the same row the grid treats
                 // as current.
-                multiDPGrid.CurrentItem = ItemSrc;
+                gridImport.CurrentItem = ItemSrc;
 
-                AllFilesImportSC2 Item = (AllFilesImportSC2)multiDPGrid.CurrentItem;
+                AllFilesImportSC2 Item = (AllFilesImportSC2)gridImport.CurrentItem;
 
                 // A null result is handled as clearing the row's pick in the branch below. A
                 // non-null result replaces the pick.
-                FileInfo LoadsFile = GetLoadsFileInfo(type, button.Tag.ToString());
+                FileInfo LoadsFile = SelectFile(type, button.Tag.ToString());
                 if (LoadsFile != null)
                 {
                     Stream DPStr = null;
@@ -58,7 +58,7 @@ namespace BelmeRa.File.Import
 
                         ItemInfo DPForRemove = null;
 
-                        foreach (ItemInfo itemInfo in multiDPUploadControl.Items)
+                        foreach (ItemInfo itemInfo in uploadControl.Items)
                         {
                             if (itemInfo.Name == Item.DPFileName)
                             {
@@ -66,17 +66,17 @@ namespace BelmeRa.File.Import
                             }
                         }
 
-                        bool DPExistremove = multiDPUploadControl.Items.Remove(DPForRemove);
+                        bool DPExistremove = uploadControl.Items.Remove(DPForRemove);
                     }
 
                     // The row cell shows only the latest file name, while the combined list below
                     // keeps every name that was added.
-                    multiDPGrid.SetCellValue(viewMultiDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), LoadsFile.Name);
+                    gridImport.SetCellValue(viewImport.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), LoadsFile.Name);
 
                     // The read stream opened here is handed to the ItemInfo and is not closed in
                     // this method.
                     ItemInfo itemInfoDP = new ItemInfo(LoadsFile.Name, LoadsFile.OpenRead());
-                    multiDPUploadControl.Items.Add(itemInfoDP);
+                    uploadControl.Items.Add(itemInfoDP);
 
                     // The row keeps both the upload entry and the file info. The clearing branch
                     // relies on MyDPUploadItem.Name to find the entry.
@@ -102,7 +102,7 @@ namespace BelmeRa.File.Import
                     // Every category writes to the same MultiDPFileName cell on the focused bulk
                     // row. After a pick, that cell shows only the list of the category just
                     // picked.
-                    multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPFilesNameValue);
+                    gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPFilesNameValue);
                     MultiBulkImpormSC.MyUploadItem = itemInfoDP;
                     MultiBulkImpormSC.FileStreamInfo = LoadsFile;
 
@@ -115,7 +115,7 @@ namespace BelmeRa.File.Import
                     // name string and the bulk cell.
                     ItemInfo DPForRemove = null;
 
-                    foreach (ItemInfo itemInfo in multiDPUploadControl.Items)
+                    foreach (ItemInfo itemInfo in uploadControl.Items)
                     {
                         // Here the match is by substring, not by equality. Any upload entry whose
                         // name contains the stored name qualifies, and the last such entry in the
@@ -126,9 +126,9 @@ namespace BelmeRa.File.Import
                         }
                     }
 
-                    bool DPExistremove = multiDPUploadControl.Items.Remove(DPForRemove);
+                    bool DPExistremove = uploadControl.Items.Remove(DPForRemove);
 
-                        multiDPGrid.SetCellValue(viewMultiDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), null);
+                        gridImport.SetCellValue(viewImport.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), null);
 
                         string valueToSearch = null;
 
@@ -164,11 +164,11 @@ namespace BelmeRa.File.Import
                         // empty string.
                         if (string.IsNullOrWhiteSpace(DPFilesNameValue))
                         {
-                        multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), null);
+                        gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), null);
                         }
                         else
                         {
-                        multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPFilesNameValue);
+                        gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPFilesNameValue);
                         }
 
 
@@ -202,17 +202,17 @@ namespace BelmeRa.File.Import
             else if (type == "DPDPB3")
             {
                 // Same lookup as for S2LF, since DPDPB3 rows live in the same grid and collection.
-                ItemSrc = CurrMultiDPGridSC.Where(i => i.CurvesListID == ((AllFilesImportSC2)viewMultiDPGrid.FocusedRow).CurvesListID).FirstOrDefault();
+                ItemSrc = CurrMultiDPGridSC.Where(i => i.CurvesListID == ((AllFilesImportSC2)viewImport.FocusedRow).CurvesListID).FirstOrDefault();
 
                 // Only DPDPB3 stamps a FileCode on the row. S2LF rows in the same grid keep
                 // whatever FileCode they already had.
                 ItemSrc.FileCode = "DPDPB3";
 
-                multiDPGrid.CurrentItem = ItemSrc;
+                gridImport.CurrentItem = ItemSrc;
 
-                AllFilesImportSC2 Item = (AllFilesImportSC2)multiDPGrid.CurrentItem;
+                AllFilesImportSC2 Item = (AllFilesImportSC2)gridImport.CurrentItem;
 
-                FileInfo LoadsFile = GetLoadsFileInfo(type, button.Tag.ToString());
+                FileInfo LoadsFile = SelectFile(type, button.Tag.ToString());
                 if (LoadsFile != null)
                 {
                     Stream DPStr = null;
@@ -227,7 +227,7 @@ namespace BelmeRa.File.Import
 
                         ItemInfo DPForRemove = null;
 
-                        foreach (ItemInfo itemInfo in multiDPUploadControl.Items)
+                        foreach (ItemInfo itemInfo in uploadControl.Items)
                         {
                             if (itemInfo.Name == Item.DPFileName)
                             {
@@ -235,13 +235,13 @@ namespace BelmeRa.File.Import
                             }
                         }
 
-                        bool DPExistremove = multiDPUploadControl.Items.Remove(DPForRemove);
+                        bool DPExistremove = uploadControl.Items.Remove(DPForRemove);
                     }
 
-                    multiDPGrid.SetCellValue(viewMultiDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), LoadsFile.Name);
+                    gridImport.SetCellValue(viewImport.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), LoadsFile.Name);
 
                     ItemInfo itemInfoDP = new ItemInfo(LoadsFile.Name, LoadsFile.OpenRead());
-                    multiDPUploadControl.Items.Add(itemInfoDP);
+                    uploadControl.Items.Add(itemInfoDP);
 
                     Item.MyDPUploadItem = itemInfoDP;
                     Item.DPFileStreamInfo = LoadsFile;
@@ -257,7 +257,7 @@ namespace BelmeRa.File.Import
                         DPFilesNameValue = DPFilesNameValue + ", " + LoadsFile.Name;
                     }
 
-                    multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPFilesNameValue);
+                    gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPFilesNameValue);
                     MultiBulkImpormSC.MyUploadItem = itemInfoDP;
                     MultiBulkImpormSC.FileStreamInfo = LoadsFile;
 
@@ -267,7 +267,7 @@ namespace BelmeRa.File.Import
                 {
                     ItemInfo DPForRemove = null;
 
-                    foreach (ItemInfo itemInfo in multiDPUploadControl.Items)
+                    foreach (ItemInfo itemInfo in uploadControl.Items)
                     {
                         if (itemInfo.Name.Contains(Item.MyDPUploadItem.Name))
                         {
@@ -275,9 +275,9 @@ namespace BelmeRa.File.Import
                         }
                     }
 
-                    bool DPExistremove = multiDPUploadControl.Items.Remove(DPForRemove);
+                    bool DPExistremove = uploadControl.Items.Remove(DPForRemove);
 
-                        multiDPGrid.SetCellValue(viewMultiDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), null);
+                        gridImport.SetCellValue(viewImport.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), null);
 
                         string valueToSearch = null;
 
@@ -303,11 +303,11 @@ namespace BelmeRa.File.Import
 
                         if (string.IsNullOrWhiteSpace(DPFilesNameValue))
                         {
-                        multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), null);
+                        gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), null);
                         }
                         else
                         {
-                        multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPFilesNameValue);
+                        gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPFilesNameValue);
                         }
 
 
@@ -334,13 +334,13 @@ namespace BelmeRa.File.Import
             {
                 // DPDPB9 uses its own grid, collection and name string, but the upload list and
                 // the bulk cell are shared with the other tags.
-                ItemSrc = CurrMultiDPDPB9GridSC.Where(i => i.CurvesListID == ((AllFilesImportSC2)viewMultiDPDPB9Grid.FocusedRow).CurvesListID).FirstOrDefault();
+                ItemSrc = CurrMultiDPDPB9GridSC.Where(i => i.CurvesListID == ((AllFilesImportSC2)viewImportDPB9.FocusedRow).CurvesListID).FirstOrDefault();
 
-                multiDPDPB9Grid.CurrentItem = ItemSrc;
+                gridImportDPB9.CurrentItem = ItemSrc;
 
-                AllFilesImportSC2 Item = (AllFilesImportSC2)multiDPDPB9Grid.CurrentItem;
+                AllFilesImportSC2 Item = (AllFilesImportSC2)gridImportDPB9.CurrentItem;
 
-                FileInfo LoadsFile = GetLoadsFileInfo(type, button.Tag.ToString());
+                FileInfo LoadsFile = SelectFile(type, button.Tag.ToString());
                 if (LoadsFile != null)
                 {
                     Stream DPStr = null;
@@ -355,7 +355,7 @@ namespace BelmeRa.File.Import
 
                         ItemInfo DPForRemove = null;
 
-                        foreach (ItemInfo itemInfo in multiDPUploadControl.Items)
+                        foreach (ItemInfo itemInfo in uploadControl.Items)
                         {
                             if (itemInfo.Name == Item.DPFileName)
                             {
@@ -363,13 +363,13 @@ namespace BelmeRa.File.Import
                             }
                         }
 
-                        bool DPExistremove = multiDPUploadControl.Items.Remove(DPForRemove);
+                        bool DPExistremove = uploadControl.Items.Remove(DPForRemove);
                     }
 
-                    multiDPDPB9Grid.SetCellValue(viewMultiDPDPB9Grid.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), LoadsFile.Name);
+                    gridImportDPB9.SetCellValue(viewImportDPB9.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), LoadsFile.Name);
 
                     ItemInfo itemInfoDP = new ItemInfo(LoadsFile.Name, LoadsFile.OpenRead());
-                    multiDPUploadControl.Items.Add(itemInfoDP);
+                    uploadControl.Items.Add(itemInfoDP);
 
                     Item.MyDPUploadItem = itemInfoDP;
                     Item.DPFileStreamInfo = LoadsFile;
@@ -385,7 +385,7 @@ namespace BelmeRa.File.Import
                         DPDPB9FilesNameValue = DPDPB9FilesNameValue + ", " + LoadsFile.Name;
                     }
 
-                    multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPDPB9FilesNameValue);
+                    gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPDPB9FilesNameValue);
                     MultiBulkImpormSC.MyUploadItem = itemInfoDP;
                     MultiBulkImpormSC.FileStreamInfo = LoadsFile;
 
@@ -395,7 +395,7 @@ namespace BelmeRa.File.Import
                 {
                     ItemInfo DPForRemove = null;
 
-                    foreach (ItemInfo itemInfo in multiDPUploadControl.Items)
+                    foreach (ItemInfo itemInfo in uploadControl.Items)
                     {
                         if (itemInfo.Name.Contains(Item.MyDPUploadItem.Name))
                         {
@@ -403,9 +403,9 @@ namespace BelmeRa.File.Import
                         }
                     }
 
-                    bool DPExistremove = multiDPUploadControl.Items.Remove(DPForRemove);
+                    bool DPExistremove = uploadControl.Items.Remove(DPForRemove);
 
-                        multiDPDPB9Grid.SetCellValue(viewMultiDPDPB9Grid.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), null);
+                        gridImportDPB9.SetCellValue(viewImportDPB9.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), null);
 
                         string valueToSearch = null;
 
@@ -431,11 +431,11 @@ namespace BelmeRa.File.Import
 
                         if (string.IsNullOrWhiteSpace(DPDPB9FilesNameValue))
                         {
-                        multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), null);
+                        gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), null);
                         }
                         else
                         {
-                        multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPDPB9FilesNameValue);
+                        gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPDPB9FilesNameValue);
                         }
 
 
@@ -463,13 +463,13 @@ namespace BelmeRa.File.Import
 
                 // DPDPK3 follows the same pick and clear steps as the other tags, on its own grid
                 // and its own name string.
-                ItemSrc = CurrMultiDPDPK3GridSC.Where(i => i.CurvesListID == ((AllFilesImportSC2)viewMultiDPDPK3Grid.FocusedRow).CurvesListID).FirstOrDefault();
+                ItemSrc = CurrMultiDPDPK3GridSC.Where(i => i.CurvesListID == ((AllFilesImportSC2)viewImportDPK3.FocusedRow).CurvesListID).FirstOrDefault();
 
-                multiDPDPK3Grid.CurrentItem = ItemSrc;
+                gridImportDPK3.CurrentItem = ItemSrc;
 
-                AllFilesImportSC2 Item = (AllFilesImportSC2)multiDPDPK3Grid.CurrentItem;
+                AllFilesImportSC2 Item = (AllFilesImportSC2)gridImportDPK3.CurrentItem;
 
-                FileInfo LoadsFile = GetLoadsFileInfo(type, button.Tag.ToString());
+                FileInfo LoadsFile = SelectFile(type, button.Tag.ToString());
                 if (LoadsFile != null)
                 {
                     Stream DPStr = null;
@@ -484,7 +484,7 @@ namespace BelmeRa.File.Import
 
                         ItemInfo DPForRemove = null;
 
-                        foreach (ItemInfo itemInfo in multiDPUploadControl.Items)
+                        foreach (ItemInfo itemInfo in uploadControl.Items)
                         {
                             if (itemInfo.Name == Item.DPFileName)
                             {
@@ -492,13 +492,13 @@ namespace BelmeRa.File.Import
                             }
                         }
 
-                        bool DPExistremove = multiDPUploadControl.Items.Remove(DPForRemove);
+                        bool DPExistremove = uploadControl.Items.Remove(DPForRemove);
                     }
 
-                    multiDPDPK3Grid.SetCellValue(viewMultiDPDPK3Grid.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), LoadsFile.Name);
+                    gridImportDPK3.SetCellValue(viewImportDPK3.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), LoadsFile.Name);
 
                     ItemInfo itemInfoDP = new ItemInfo(LoadsFile.Name, LoadsFile.OpenRead());
-                    multiDPUploadControl.Items.Add(itemInfoDP);
+                    uploadControl.Items.Add(itemInfoDP);
 
                     Item.MyDPUploadItem = itemInfoDP;
                     Item.DPFileStreamInfo = LoadsFile;
@@ -514,7 +514,7 @@ namespace BelmeRa.File.Import
                         DPDPK3FilesNameValue = DPDPK3FilesNameValue + ", " + LoadsFile.Name;
                     }
 
-                    multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPDPK3FilesNameValue);
+                    gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPDPK3FilesNameValue);
                     MultiBulkImpormSC.MyUploadItem = itemInfoDP;
                     MultiBulkImpormSC.FileStreamInfo = LoadsFile;
 
@@ -524,7 +524,7 @@ namespace BelmeRa.File.Import
                 {
                     ItemInfo DPForRemove = null;
 
-                    foreach (ItemInfo itemInfo in multiDPUploadControl.Items)
+                    foreach (ItemInfo itemInfo in uploadControl.Items)
                     {
                         if (itemInfo.Name.Contains(Item.MyDPUploadItem.Name))
                         {
@@ -532,9 +532,9 @@ namespace BelmeRa.File.Import
                         }
                     }
 
-                    bool DPExistremove = multiDPUploadControl.Items.Remove(DPForRemove);
+                    bool DPExistremove = uploadControl.Items.Remove(DPForRemove);
 
-                        multiDPDPK3Grid.SetCellValue(viewMultiDPDPK3Grid.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), null);
+                        gridImportDPK3.SetCellValue(viewImportDPK3.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), null);
 
                         string valueToSearch = null;
 
@@ -559,11 +559,11 @@ namespace BelmeRa.File.Import
 
                         if (string.IsNullOrWhiteSpace(DPDPK3FilesNameValue))
                         {
-                        multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), null);
+                        gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), null);
                         }
                         else
                         {
-                        multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPDPK3FilesNameValue);
+                        gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), DPDPK3FilesNameValue);
                         }
 
 
@@ -590,13 +590,13 @@ namespace BelmeRa.File.Import
             {
                 // S2POAL reads and writes its own grid and POALFilesNameValue. Only the bulk cell
                 // and the upload list are shared.
-                ItemSrc = CurrMultiDPPOALGridSC.Where(i => i.CurvesListID == ((AllFilesImportSC2)viewMultiDPPOALGrid.FocusedRow).CurvesListID).FirstOrDefault();
+                ItemSrc = CurrMultiDPPOALGridSC.Where(i => i.CurvesListID == ((AllFilesImportSC2)viewImportPOAL.FocusedRow).CurvesListID).FirstOrDefault();
 
-                multiDPPOALGrid.CurrentItem = ItemSrc;
+                gridImportPOAL.CurrentItem = ItemSrc;
 
-                AllFilesImportSC2 Item = (AllFilesImportSC2)multiDPPOALGrid.CurrentItem;
+                AllFilesImportSC2 Item = (AllFilesImportSC2)gridImportPOAL.CurrentItem;
 
-                FileInfo LoadsFile = GetLoadsFileInfo(type, button.Tag.ToString());
+                FileInfo LoadsFile = SelectFile(type, button.Tag.ToString());
                 if (LoadsFile != null)
                 {
                     Stream DPStr = null;
@@ -611,7 +611,7 @@ namespace BelmeRa.File.Import
 
                         ItemInfo DPForRemove = null;
 
-                        foreach (ItemInfo itemInfo in multiDPUploadControl.Items)
+                        foreach (ItemInfo itemInfo in uploadControl.Items)
                         {
                             if (itemInfo.Name == Item.DPFileName)
                             {
@@ -619,13 +619,13 @@ namespace BelmeRa.File.Import
                             }
                         }
 
-                        bool DPExistremove = multiDPUploadControl.Items.Remove(DPForRemove);
+                        bool DPExistremove = uploadControl.Items.Remove(DPForRemove);
                     }
 
-                    multiDPPOALGrid.SetCellValue(viewMultiDPPOALGrid.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), LoadsFile.Name);
+                    gridImportPOAL.SetCellValue(viewImportPOAL.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), LoadsFile.Name);
 
                     ItemInfo itemInfoDP = new ItemInfo(LoadsFile.Name, LoadsFile.OpenRead());
-                    multiDPUploadControl.Items.Add(itemInfoDP);
+                    uploadControl.Items.Add(itemInfoDP);
 
                     Item.MyDPUploadItem = itemInfoDP;
                     Item.DPFileStreamInfo = LoadsFile;
@@ -641,7 +641,7 @@ namespace BelmeRa.File.Import
                         POALFilesNameValue = POALFilesNameValue + ", " + LoadsFile.Name;
                     }
 
-                    multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), POALFilesNameValue);
+                    gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), POALFilesNameValue);
                     MultiBulkImpormSC.MyUploadItem = itemInfoDP;
                     MultiBulkImpormSC.FileStreamInfo = LoadsFile;
 
@@ -651,7 +651,7 @@ namespace BelmeRa.File.Import
                 {
                     ItemInfo DPForRemove = null;
 
-                    foreach (ItemInfo itemInfo in multiDPUploadControl.Items)
+                    foreach (ItemInfo itemInfo in uploadControl.Items)
                     {
                         if (itemInfo.Name.Contains(Item.MyDPUploadItem.Name))
                         {
@@ -659,9 +659,9 @@ namespace BelmeRa.File.Import
                         }
                     }
 
-                    bool DPExistremove = multiDPUploadControl.Items.Remove(DPForRemove);
+                    bool DPExistremove = uploadControl.Items.Remove(DPForRemove);
 
-                        multiDPPOALGrid.SetCellValue(viewMultiDPPOALGrid.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), null);
+                        gridImportPOAL.SetCellValue(viewImportPOAL.FocusedRowHandle, nameof(AllFilesImportSC2.DPFileName), null);
 
                         string valueToSearch = null;
 
@@ -686,11 +686,11 @@ namespace BelmeRa.File.Import
 
                         if (string.IsNullOrWhiteSpace(POALFilesNameValue))
                         {
-                        multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), null);
+                        gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), null);
                         }
                         else
                         {
-                        multiFileDPBulkGrid.SetCellValue(viewBulkDPGrid.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), POALFilesNameValue);
+                        gridBulk.SetCellValue(viewBulk.FocusedRowHandle, nameof(AllFilesImportSC2.MultiDPFileName), POALFilesNameValue);
                         }
 
 

@@ -28,70 +28,70 @@ namespace BelmeRa.File.Import
                 // No results exist while copying, so the status and count columns are hidden and
                 // every multi-DP grid is collapsed.
                 case GridStates.Copying:
-                    BasicInformationGroup.IsEnabled = false;
+                    layoutGroupMain.IsEnabled = false;
 
-                    gridControlSpecification.ShowLoadingPanel = true;
-                    gridControlSpecification.IsEnabled = false;
-                    columnStatusSpecification.Visible = false;
-                    columnEventCountSpecification.Visible = false;
-                    columnErrorCountSpecification.Visible = false;
-                    columnWarningCountSpecification.Visible = false;
+                    gridBulk.ShowLoadingPanel = true;
+                    gridBulk.IsEnabled = false;
+                    gridBulkColumn6.Visible = false;
+                    gridBulkColumn7.Visible = false;
+                    gridBulkColumn8.Visible = false;
+                    gridBulkColumn9.Visible = false;
 
-                    gridControlMultiDP.Visibility = Visibility.Collapsed;
-                    gridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
-                    gridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
-                    gridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
+                    gridImport.Visibility = Visibility.Collapsed;
+                    gridImportDPB9.Visibility = Visibility.Collapsed;
+                    gridImportDPK3.Visibility = Visibility.Collapsed;
+                    gridImportPOAL.Visibility = Visibility.Collapsed;
 
-                    gridControlMultiDP.ShowLoadingPanel = true;
-                    gridControlMultiDP.IsEnabled = false;
-                    columnStatusMultiDP.Visible = false;
-                    columnEventCountMultiDP.Visible = false;
-                    columnErrorCountMultiDP.Visible = false;
-                    columnWarningCountMultiDP.Visible = false;
+                    gridImport.ShowLoadingPanel = true;
+                    gridImport.IsEnabled = false;
+                    gridImportColumn4.Visible = false;
+                    gridImportColumn5.Visible = false;
+                    gridImportColumn6.Visible = false;
+                    gridImportColumn7.Visible = false;
 
-                    gridControlMultiDPDPB9.ShowLoadingPanel = true;
-                    gridControlMultiDPDPB9.IsEnabled = false;
-                    columnStatusMultiDPDPB9.Visible = false;
-                    columnEventCountMultiDPDPB9.Visible = false;
-                    columnErrorCountMultiDPDPB9.Visible = false;
-                    columnWarningCountMultiDPDPB9.Visible = false;
+                    gridImportDPB9.ShowLoadingPanel = true;
+                    gridImportDPB9.IsEnabled = false;
+                    gridImportDPB9Column4.Visible = false;
+                    gridImportDPB9Column5.Visible = false;
+                    gridImportDPB9Column6.Visible = false;
+                    gridImportDPB9Column7.Visible = false;
 
-                    gridControlMultiDPDPK3.ShowLoadingPanel = true;
-                    gridControlMultiDPDPK3.IsEnabled = false;
-                    columnStatusMultiDPDPK3.Visible = false;
-                    columnEventCountMultiDPDPK3.Visible = false;
-                    columnErrorCountMultiDPDPK3.Visible = false;
-                    columnWarningCountMultiDPDPK3.Visible = false;
+                    gridImportDPK3.ShowLoadingPanel = true;
+                    gridImportDPK3.IsEnabled = false;
+                    gridImportDPK3Column4.Visible = false;
+                    gridImportDPK3Column5.Visible = false;
+                    gridImportDPK3Column6.Visible = false;
+                    gridImportDPK3Column7.Visible = false;
 
-                    gridControlMultiDPPOAL.ShowLoadingPanel = true;
-                    gridControlMultiDPPOAL.IsEnabled = false;
-                    columnStatusMultiDPPOAL.Visible = false;
-                    columnEventCountMultiDPPOAL.Visible = false;
-                    columnErrorCountMultiDPPOAL.Visible = false;
-                    columnWarningCountMultiDPPOAL.Visible = false;
+                    gridImportPOAL.ShowLoadingPanel = true;
+                    gridImportPOAL.IsEnabled = false;
+                    gridImportPOALColumn4.Visible = false;
+                    gridImportPOALColumn5.Visible = false;
+                    gridImportPOALColumn6.Visible = false;
+                    gridImportPOALColumn7.Visible = false;
 
                     // A height of 80 shows the uploader while files are copied. FillResult and
                     // Ideal set it back to 0, and Importing leaves it at 80.
-                    baseFileUploader.Height = 80;
+                    uploadControl.Height = 80;
                     break;
                 case GridStates.FillResult:
-                    BasicInformationGroup.IsEnabled = true;
+                    layoutGroupMain.IsEnabled = true;
 
-                    gridControlSpecification.ShowLoadingPanel = false;
-                    gridControlSpecification.IsEnabled = true;
+                    gridBulk.ShowLoadingPanel = false;
+                    gridBulk.IsEnabled = true;
                     // VisibleIndex fixes where each result column appears. Here they take
                     // positions 5 to 8 after the specification grid's own columns.
-                    columnStatusSpecification.VisibleIndex = 5;
-                    columnStatusSpecification.Visible = true;
-                    columnEventCountSpecification.VisibleIndex = 6;
-                    columnEventCountSpecification.Visible = true;
-                    columnErrorCountSpecification.VisibleIndex = 7;
-                    columnErrorCountSpecification.Visible = true;
-                    columnWarningCountSpecification.VisibleIndex = 8;
-                    columnWarningCountSpecification.Visible = true;
+                    gridBulkColumn6.VisibleIndex = 5;
+                    gridBulkColumn6.Visible = true;
+                    gridBulkColumn7.VisibleIndex = 6;
+                    gridBulkColumn7.Visible = true;
+                    gridBulkColumn8.VisibleIndex = 7;
+                    gridBulkColumn8.Visible = true;
+                    gridBulkColumn9.VisibleIndex = 8;
+                    gridBulkColumn9.Visible = true;
 
-                    gridControlMultiDP.ShowLoadingPanel = false;
-                    gridControlMultiDP.IsEnabled = true;
+                    gridImport.ShowLoadingPanel = false;
+                    gridImport.IsEnabled = true;
 
                     // Only one multi-DP grid is shown. The first collection holding a row with
                     // IsMultiMicroservice true wins, checked in the order MultiDP, DPB9, DPK3,
@@ -100,148 +100,148 @@ namespace BelmeRa.File.Import
                     // collections must be non-null here.
                     if (CurrMultiDPGridSC.Any(p => p.IsMultiMicroservice == true))
                     {
-                        gridControlMultiDP.Visibility = Visibility.Visible;
-                        gridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
-                        gridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
-                        gridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
+                        gridImport.Visibility = Visibility.Visible;
+                        gridImportDPB9.Visibility = Visibility.Collapsed;
+                        gridImportDPK3.Visibility = Visibility.Collapsed;
+                        gridImportPOAL.Visibility = Visibility.Collapsed;
                     }
                     else if (CurrMultiDPDPB9GridSC.Any(p => p.IsMultiMicroservice == true))
                     {
-                        gridControlMultiDP.Visibility = Visibility.Collapsed;
-                        gridControlMultiDPDPB9.Visibility = Visibility.Visible;
-                        gridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
-                        gridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
+                        gridImport.Visibility = Visibility.Collapsed;
+                        gridImportDPB9.Visibility = Visibility.Visible;
+                        gridImportDPK3.Visibility = Visibility.Collapsed;
+                        gridImportPOAL.Visibility = Visibility.Collapsed;
                     }
                     else if (CurrMultiDPDPK3GridSC.Any(p => p.IsMultiMicroservice == true))
                     {
-                        gridControlMultiDP.Visibility = Visibility.Collapsed;
-                        gridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
-                        gridControlMultiDPDPK3.Visibility = Visibility.Visible;
-                        gridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
+                        gridImport.Visibility = Visibility.Collapsed;
+                        gridImportDPB9.Visibility = Visibility.Collapsed;
+                        gridImportDPK3.Visibility = Visibility.Visible;
+                        gridImportPOAL.Visibility = Visibility.Collapsed;
                     }
                     else if (CurrMultiDPPOALGridSC.Any(p => p.IsMultiMicroservice == true))
                     {
-                        gridControlMultiDP.Visibility = Visibility.Collapsed;
-                        gridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
-                        gridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
-                        gridControlMultiDPPOAL.Visibility = Visibility.Visible;
+                        gridImport.Visibility = Visibility.Collapsed;
+                        gridImportDPB9.Visibility = Visibility.Collapsed;
+                        gridImportDPK3.Visibility = Visibility.Collapsed;
+                        gridImportPOAL.Visibility = Visibility.Visible;
                     }
 
                     // The result columns are placed at 3 to 6 and shown on every multi-DP grid,
                     // collapsed ones included, so whichever grid is visible has them.
-                    columnStatusMultiDP.VisibleIndex = 3;
-                    columnStatusMultiDP.Visible = true;
-                    columnEventCountMultiDP.VisibleIndex = 4;
-                    columnEventCountMultiDP.Visible = true;
-                    columnErrorCountMultiDP.VisibleIndex = 5;
-                    columnErrorCountMultiDP.Visible = true;
-                    columnWarningCountMultiDP.VisibleIndex = 6;
-                    columnWarningCountMultiDP.Visible = true;
+                    gridImportColumn4.VisibleIndex = 3;
+                    gridImportColumn4.Visible = true;
+                    gridImportColumn5.VisibleIndex = 4;
+                    gridImportColumn5.Visible = true;
+                    gridImportColumn6.VisibleIndex = 5;
+                    gridImportColumn6.Visible = true;
+                    gridImportColumn7.VisibleIndex = 6;
+                    gridImportColumn7.Visible = true;
 
-                    gridControlMultiDPDPB9.ShowLoadingPanel = false;
-                    gridControlMultiDPDPB9.IsEnabled = true;
-                    columnStatusMultiDPDPB9.VisibleIndex = 3;
-                    columnStatusMultiDPDPB9.Visible = true;
-                    columnEventCountMultiDPDPB9.VisibleIndex = 4;
-                    columnEventCountMultiDPDPB9.Visible = true;
-                    columnErrorCountMultiDPDPB9.VisibleIndex = 5;
-                    columnErrorCountMultiDPDPB9.Visible = true;
-                    columnWarningCountMultiDPDPB9.VisibleIndex = 6;
-                    columnWarningCountMultiDPDPB9.Visible = true;
+                    gridImportDPB9.ShowLoadingPanel = false;
+                    gridImportDPB9.IsEnabled = true;
+                    gridImportDPB9Column4.VisibleIndex = 3;
+                    gridImportDPB9Column4.Visible = true;
+                    gridImportDPB9Column5.VisibleIndex = 4;
+                    gridImportDPB9Column5.Visible = true;
+                    gridImportDPB9Column6.VisibleIndex = 5;
+                    gridImportDPB9Column6.Visible = true;
+                    gridImportDPB9Column7.VisibleIndex = 6;
+                    gridImportDPB9Column7.Visible = true;
 
-                    gridControlMultiDPDPK3.ShowLoadingPanel = false;
-                    gridControlMultiDPDPK3.IsEnabled = true;
-                    columnStatusMultiDPDPK3.VisibleIndex = 3;
-                    columnStatusMultiDPDPK3.Visible = true;
-                    columnEventCountMultiDPDPK3.VisibleIndex = 4;
-                    columnEventCountMultiDPDPK3.Visible = true;
-                    columnErrorCountMultiDPDPK3.VisibleIndex = 5;
-                    columnErrorCountMultiDPDPK3.Visible = true;
-                    columnWarningCountMultiDPDPK3.VisibleIndex = 6;
-                    columnWarningCountMultiDPDPK3.Visible = true;
+                    gridImportDPK3.ShowLoadingPanel = false;
+                    gridImportDPK3.IsEnabled = true;
+                    gridImportDPK3Column4.VisibleIndex = 3;
+                    gridImportDPK3Column4.Visible = true;
+                    gridImportDPK3Column5.VisibleIndex = 4;
+                    gridImportDPK3Column5.Visible = true;
+                    gridImportDPK3Column6.VisibleIndex = 5;
+                    gridImportDPK3Column6.Visible = true;
+                    gridImportDPK3Column7.VisibleIndex = 6;
+                    gridImportDPK3Column7.Visible = true;
 
-                    gridControlMultiDPPOAL.ShowLoadingPanel = false;
-                    gridControlMultiDPPOAL.IsEnabled = true;
-                    columnStatusMultiDPPOAL.VisibleIndex = 3;
-                    columnStatusMultiDPPOAL.Visible = true;
-                    columnEventCountMultiDPPOAL.VisibleIndex = 4;
-                    columnEventCountMultiDPPOAL.Visible = true;
-                    columnErrorCountMultiDPPOAL.VisibleIndex = 5;
-                    columnErrorCountMultiDPPOAL.Visible = true;
-                    columnWarningCountMultiDPPOAL.VisibleIndex = 6;
-                    columnWarningCountMultiDPPOAL.Visible = true;
+                    gridImportPOAL.ShowLoadingPanel = false;
+                    gridImportPOAL.IsEnabled = true;
+                    gridImportPOALColumn4.VisibleIndex = 3;
+                    gridImportPOALColumn4.Visible = true;
+                    gridImportPOALColumn5.VisibleIndex = 4;
+                    gridImportPOALColumn5.Visible = true;
+                    gridImportPOALColumn6.VisibleIndex = 5;
+                    gridImportPOALColumn6.Visible = true;
+                    gridImportPOALColumn7.VisibleIndex = 6;
+                    gridImportPOALColumn7.Visible = true;
 
-                    baseFileUploader.Height = 0;
+                    uploadControl.Height = 0;
                     break;
                 // Importing only disables the grids and shows their loading panels. Column
                 // visibility, grid visibility and uploader height stay as the previous state left
                 // them.
                 case GridStates.Importing:
-                    BasicInformationGroup.IsEnabled = false;
+                    layoutGroupMain.IsEnabled = false;
 
-                    gridControlSpecification.ShowLoadingPanel = true;
-                    gridControlSpecification.IsEnabled = false;
+                    gridBulk.ShowLoadingPanel = true;
+                    gridBulk.IsEnabled = false;
 
-                    gridControlMultiDP.ShowLoadingPanel = true;
-                    gridControlMultiDP.IsEnabled = false;
+                    gridImport.ShowLoadingPanel = true;
+                    gridImport.IsEnabled = false;
 
-                    gridControlMultiDPDPB9.ShowLoadingPanel = true;
-                    gridControlMultiDPDPB9.IsEnabled = false;
+                    gridImportDPB9.ShowLoadingPanel = true;
+                    gridImportDPB9.IsEnabled = false;
 
-                    gridControlMultiDPDPK3.ShowLoadingPanel = true;
-                    gridControlMultiDPDPK3.IsEnabled = false;
+                    gridImportDPK3.ShowLoadingPanel = true;
+                    gridImportDPK3.IsEnabled = false;
 
-                    gridControlMultiDPPOAL.ShowLoadingPanel = true;
-                    gridControlMultiDPPOAL.IsEnabled = false;
+                    gridImportPOAL.ShowLoadingPanel = true;
+                    gridImportPOAL.IsEnabled = false;
                     break;
 
                 // Ideal is the resting state. It enables everything, hides all result columns,
                 // collapses the multi-DP grids and hides the uploader, undoing both Copying and
                 // FillResult.
                 case GridStates.Ideal:
-                    BasicInformationGroup.IsEnabled = true;
+                    layoutGroupMain.IsEnabled = true;
 
-                    gridControlSpecification.ShowLoadingPanel = false;
-                    gridControlSpecification.IsEnabled = true;
-                    columnStatusSpecification.Visible = false;
-                    columnEventCountSpecification.Visible = false;
-                    columnErrorCountSpecification.Visible = false;
-                    columnWarningCountSpecification.Visible = false;
+                    gridBulk.ShowLoadingPanel = false;
+                    gridBulk.IsEnabled = true;
+                    gridBulkColumn6.Visible = false;
+                    gridBulkColumn7.Visible = false;
+                    gridBulkColumn8.Visible = false;
+                    gridBulkColumn9.Visible = false;
 
-                    gridControlMultiDP.Visibility = Visibility.Collapsed;
-                    gridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
-                    gridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
-                    gridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
+                    gridImport.Visibility = Visibility.Collapsed;
+                    gridImportDPB9.Visibility = Visibility.Collapsed;
+                    gridImportDPK3.Visibility = Visibility.Collapsed;
+                    gridImportPOAL.Visibility = Visibility.Collapsed;
 
-                    gridControlMultiDP.ShowLoadingPanel = false;
-                    gridControlMultiDP.IsEnabled = true;
-                    columnStatusMultiDP.Visible = false;
-                    columnEventCountMultiDP.Visible = false;
-                    columnErrorCountMultiDP.Visible = false;
-                    columnWarningCountMultiDP.Visible = false;
+                    gridImport.ShowLoadingPanel = false;
+                    gridImport.IsEnabled = true;
+                    gridImportColumn4.Visible = false;
+                    gridImportColumn5.Visible = false;
+                    gridImportColumn6.Visible = false;
+                    gridImportColumn7.Visible = false;
 
-                    gridControlMultiDPDPB9.ShowLoadingPanel = false;
-                    gridControlMultiDPDPB9.IsEnabled = true;
-                    columnStatusMultiDPDPB9.Visible = false;
-                    columnEventCountMultiDPDPB9.Visible = false;
-                    columnErrorCountMultiDPDPB9.Visible = false;
-                    columnWarningCountMultiDPDPB9.Visible = false;
+                    gridImportDPB9.ShowLoadingPanel = false;
+                    gridImportDPB9.IsEnabled = true;
+                    gridImportDPB9Column4.Visible = false;
+                    gridImportDPB9Column5.Visible = false;
+                    gridImportDPB9Column6.Visible = false;
+                    gridImportDPB9Column7.Visible = false;
 
-                    gridControlMultiDPDPK3.ShowLoadingPanel = false;
-                    gridControlMultiDPDPK3.IsEnabled = true;
-                    columnStatusMultiDPDPK3.Visible = false;
-                    columnEventCountMultiDPDPK3.Visible = false;
-                    columnErrorCountMultiDPDPK3.Visible = false;
-                    columnWarningCountMultiDPDPK3.Visible = false;
+                    gridImportDPK3.ShowLoadingPanel = false;
+                    gridImportDPK3.IsEnabled = true;
+                    gridImportDPK3Column4.Visible = false;
+                    gridImportDPK3Column5.Visible = false;
+                    gridImportDPK3Column6.Visible = false;
+                    gridImportDPK3Column7.Visible = false;
 
-                    gridControlMultiDPPOAL.ShowLoadingPanel = false;
-                    gridControlMultiDPPOAL.IsEnabled = true;
-                    columnStatusMultiDPPOAL.Visible = false;
-                    columnEventCountMultiDPPOAL.Visible = false;
-                    columnErrorCountMultiDPPOAL.Visible = false;
-                    columnWarningCountMultiDPPOAL.Visible = false;
+                    gridImportPOAL.ShowLoadingPanel = false;
+                    gridImportPOAL.IsEnabled = true;
+                    gridImportPOALColumn4.Visible = false;
+                    gridImportPOALColumn5.Visible = false;
+                    gridImportPOALColumn6.Visible = false;
+                    gridImportPOALColumn7.Visible = false;
 
-                    baseFileUploader.Height = 0;
+                    uploadControl.Height = 0;
                     break;
             }
         }

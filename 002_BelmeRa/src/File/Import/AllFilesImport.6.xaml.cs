@@ -43,21 +43,21 @@ namespace BelmeRa.File.Import
                     // All five collections go into one archive, so each import sends a single
                     // upload.
                     dpZipStream = MyMethods.ConvertToStream(GetZipFileStream(CurrBulkImportSC, CurrMultiDPGridSC, CurrMultiDPDPB9GridSC, CurrMultiDPDPK3GridSC, CurrMultiDPPOALGridSC));
-                    imgUploadBar.AddFile(CsvFileName, dpZipStream);
+                    uploadControl.AddFile(CsvFileName, dpZipStream);
                 }
                 else return;
 
               
                 // The handler URI is set after the file is queued and before StartUpload sends it.
-                imgUploadBar.WebHandlerUri = ServiceFactory.GetWebHandlerUri("cdsldpmgmt/cdsldpmgmt.ashx?handler=UploadHandler&fileType=ImportData");
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("cdsldpmgmt/cdsldpmgmt.ashx?handler=UploadHandler&fileType=ImportData");
                 if (Convert.ToBoolean(ApplicationSettings.AppSettings["IsFTPEnabled"]))
                 {
-                    imgUploadBar.StartUpload("FTP");
+                    uploadControl.StartUpload("FTP");
 
                 }
                 else
                 {
-                    imgUploadBar.StartUpload("FTP");
+                    uploadControl.StartUpload("FTP");
                 }
             }
             catch (Exception ex)
@@ -120,7 +120,7 @@ namespace BelmeRa.File.Import
             // lets any picked date through, and the first mismatch stops the import.
             if (mClosingDate.HasValue)
             {
-                if (cdayEditDate.DateTime != mClosingDate.Value)
+                if (dateClosing.DateTime != mClosingDate.Value)
                 {
                     ShowInformation("Selected date is not appropriate. Hint : You need to select Services date");
                     return;
@@ -128,7 +128,7 @@ namespace BelmeRa.File.Import
             }
             if (mAllTransactionDate.HasValue)
             {
-                if (tdayEditDate.DateTime != mAllTransactionDate.Value)
+                if (dateAllTransaction.DateTime != mAllTransactionDate.Value)
                 {
                     ShowInformation("Selected date is not appropriate. Hint : You need to select Trade date");
                     return;
@@ -136,7 +136,7 @@ namespace BelmeRa.File.Import
             }
             if (mHoldingDate.HasValue)
             {
-                if (hdayEditDate.DateTime != mHoldingDate.Value)
+                if (dateHolding.DateTime != mHoldingDate.Value)
                 {
                     ShowInformation("Selected date is not appropriate. Hint : You need to select holding date");
                     return;
@@ -211,7 +211,7 @@ namespace BelmeRa.File.Import
                 item.Failed = 0;
 
             }
-            imgUploadBar.Items.Clear();
+            uploadControl.Items.Clear();
 
             
             CurrBulkImportSC = null;
@@ -239,7 +239,7 @@ namespace BelmeRa.File.Import
             MyDP = null;
             // Only the service date goes back to today. The trade and holding editors keep their
             // values.
-            cdayEditDate.DateTime = DateTime.Today;
+            dateClosing.DateTime = DateTime.Today;
             // Zeroing the flags marks every file type as not picked.
             DPS8 = 0;
             DPS9 = 0;
@@ -282,7 +282,7 @@ namespace BelmeRa.File.Import
         /// </summary>
         private void UploadBar_UploadCancelled(object sender, EventArgs e)
         {
-            imgUploadBar.Items.Clear();
+            uploadControl.Items.Clear();
             SetGridState(GridStates.Ideal);
         }
 

@@ -76,38 +76,38 @@ namespace BelmeRa.File.Import
                         // For the multi-part account-opening types, a click in the main grid only
                         // switches which of the four part grids is visible. Rows in that grid then
                         // carry their own tags, which reach the branch below.
-                        GridControlMultiDP.Visibility = Visibility.Visible;
-                        GridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
+                        gridImport.Visibility = Visibility.Visible;
+                        gridImportPOAL.Visibility = Visibility.Collapsed;
+                        gridImportDPB9.Visibility = Visibility.Collapsed;
+                        gridImportDPK3.Visibility = Visibility.Collapsed;
                         ShowInformation("Data Exported at current location with name 'Data'.");
                         break;
                     case SysFileExtn.EMS1:
-                        GridControlMultiDP.Visibility = Visibility.Visible;
-                        GridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
+                        gridImport.Visibility = Visibility.Visible;
+                        gridImportPOAL.Visibility = Visibility.Collapsed;
+                        gridImportDPB9.Visibility = Visibility.Collapsed;
+                        gridImportDPK3.Visibility = Visibility.Collapsed;
                         ShowInformation("Data Exported at current location with name 'Data'.");
                         break;
                     case SysFileExtn.EMS2:
-                        GridControlMultiDP.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPDPB9.Visibility = Visibility.Visible;
-                        GridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
+                        gridImport.Visibility = Visibility.Collapsed;
+                        gridImportPOAL.Visibility = Visibility.Collapsed;
+                        gridImportDPB9.Visibility = Visibility.Visible;
+                        gridImportDPK3.Visibility = Visibility.Collapsed;
                         ShowInformation("Data Exported at current location with name 'Data'.");
                         break;
                     case SysFileExtn.EMS4:
-                        GridControlMultiDP.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPPOAL.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPDPK3.Visibility = Visibility.Visible;
+                        gridImport.Visibility = Visibility.Collapsed;
+                        gridImportPOAL.Visibility = Visibility.Collapsed;
+                        gridImportDPB9.Visibility = Visibility.Collapsed;
+                        gridImportDPK3.Visibility = Visibility.Visible;
                         ShowInformation("Data Exported at current location with name 'Data'.");
                         break;
                     case SysFileExtn.EMS3:
-                        GridControlMultiDP.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPPOAL.Visibility = Visibility.Visible;
-                        GridControlMultiDPDPB9.Visibility = Visibility.Collapsed;
-                        GridControlMultiDPDPK3.Visibility = Visibility.Collapsed;
+                        gridImport.Visibility = Visibility.Collapsed;
+                        gridImportPOAL.Visibility = Visibility.Visible;
+                        gridImportDPB9.Visibility = Visibility.Collapsed;
+                        gridImportDPK3.Visibility = Visibility.Collapsed;
                         ShowInformation("Data Exported at current location with name 'Data'.");
                         break;
                     case SysFileExtn.EMS5:
@@ -156,7 +156,7 @@ namespace BelmeRa.File.Import
         {
             // A negative handle means a group row or no focused data row, which has no ErrorTag
             // cell to read.
-            if (DgvVwMain.FocusedRowHandle < 0)
+            if (viewBulk.FocusedRowHandle < 0)
             {
                 return;
             }
@@ -166,68 +166,68 @@ namespace BelmeRa.File.Import
             // does from a click.
             if (e.KeyEventArgs.Key == Key.F)
             {
-                var btn = DgvVwMain.FindControlByType<System.Windows.Controls.Button>("btnErrMain");
-                btn.Tag = DgvVwSingleDP.GetCellValue(DgvVwMain.FocusedRowHandle, "ErrorTag").ToString();
+                var btn = viewBulk.FindControlByType<System.Windows.Controls.Button>("btnErrMain");
+                btn.Tag = gridBulk.GetCellValue(viewBulk.FocusedRowHandle, "ErrorTag").ToString();
                 btnShowError_Click(btn);
             }
         }
 
         private void DgvVwMultiDP_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (DgvVwMultiDP.FocusedRowHandle < 0)
+            if (viewImport.FocusedRowHandle < 0)
             {
                 return;
             }
 
             if (e.KeyEventArgs.Key == Key.F)
             {
-                var btn = DgvVwMultiDP.FindControlByType<System.Windows.Controls.Button>("btnShowError");
-                btn.Tag = GridControlMultiDP.GetCellValue(DgvVwMultiDP.FocusedRowHandle, "ErrorTag").ToString();
+                var btn = viewImport.FindControlByType<System.Windows.Controls.Button>("btnShowError");
+                btn.Tag = gridImport.GetCellValue(viewImport.FocusedRowHandle, "ErrorTag").ToString();
                 btnShowError_Click(btn, ref ColName);
             }
         }
 
         private void DgvVwMultiDPDPB9_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (DgvVwMultiDPDPB9.FocusedRowHandle < 0)
+            if (viewImportDPB9.FocusedRowHandle < 0)
             {
                 return;
             }
 
             if (e.KeyEventArgs.Key == Key.F)
             {
-                var btn = DgvVwMultiDPDPB9.FindControlByType<System.Windows.Controls.Button>("btnShowError");
-                btn.Tag = GridControlMultiDPDPB9.GetCellValue(DgvVwMultiDPDPB9.FocusedRowHandle, "ErrorTag").ToString();
+                var btn = viewImportDPB9.FindControlByType<System.Windows.Controls.Button>("btnShowError");
+                btn.Tag = gridImportDPB9.GetCellValue(viewImportDPB9.FocusedRowHandle, "ErrorTag").ToString();
                 btnShowError_Click(btn, ref ColName);
             }
         }
 
         private void DgvVwMultiDPDPK3_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (DgvVwMultiDPDPK3.FocusedRowHandle < 0)
+            if (viewImportDPK3.FocusedRowHandle < 0)
             {
                 return;
             }
 
             if (e.KeyEventArgs.Key == Key.F)
             {
-                var btn = DgvVwMultiDPDPK3.FindControlByType<System.Windows.Controls.Button>("btnShowError");
-                btn.Tag = GridControlMultiDPDPK3.GetCellValue(DgvVwMultiDPDPK3.FocusedRowHandle, "ErrorTag").ToString();
+                var btn = viewImportDPK3.FindControlByType<System.Windows.Controls.Button>("btnShowError");
+                btn.Tag = gridImportDPK3.GetCellValue(viewImportDPK3.FocusedRowHandle, "ErrorTag").ToString();
                 btnShowError_Click(btn, ref ColName);
             }
         }
 
         private void DgvVwMultiDPPOAL_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (DgvVwMultiDPPOAL.FocusedRowHandle < 0)
+            if (viewImportPOAL.FocusedRowHandle < 0)
             {
                 return;
             }
 
             if (e.KeyEventArgs.Key == Key.F)
             {
-                var btn = DgvVwMultiDPPOAL.FindControlByType<System.Windows.Controls.Button>("btnShowError");
-                btn.Tag = GridControlMultiDPPOAL.GetCellValue(DgvVwMultiDPPOAL.FocusedRowHandle, "ErrorTag").ToString();
+                var btn = viewImportPOAL.FindControlByType<System.Windows.Controls.Button>("btnShowError");
+                btn.Tag = gridImportPOAL.GetCellValue(viewImportPOAL.FocusedRowHandle, "ErrorTag").ToString();
                 btnShowError_Click(btn, ref ColName);
             }
         }
@@ -260,7 +260,7 @@ namespace BelmeRa.File.Import
                     SetGridState(GridStates.FillResult);
                     // After a successful import, the uploaded files are cleared and import is
                     // disabled, so the same batch is not submitted again from this state.
-                    TheFileUploadControl.Items.Clear();
+                    uploadControl.Items.Clear();
                     FillImportDetails(false);
                     ShowInformation("Import completed successfully.");
                     IsImportEnabled = false;

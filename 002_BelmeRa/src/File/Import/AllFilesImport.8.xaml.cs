@@ -21,9 +21,9 @@ namespace BelmeRa.File.Import {
             btnReset.Click -= new System.Windows.Input.MouseButtonEventHandler(btnReset_Click);
             btnImport.Click -= new System.Windows.Input.MouseButtonEventHandler(btnImport_Click);
             btnReset.Click -= new System.Windows.Input.MouseButtonEventHandler(btnReset_Click);
-            ((UploadControl)UploadBar).UploadCancelled -= new System.EventHandler(UploadBar_UploadCancelled);
-            ((UploadControl)UploadBar).UploadError -= new UploadControl.UploadErrorEventHandler(this.UploadBar_UploadError);
-            ((UploadControl)UploadBar).TotalUploadCompleted -= new System.EventHandler(UploadBar_TotalUploadCompleted);
+            ((UploadControl)uploadControl).UploadCancelled -= new System.EventHandler(UploadBar_UploadCancelled);
+            ((UploadControl)uploadControl).UploadError -= new UploadControl.UploadErrorEventHandler(this.UploadBar_UploadError);
+            ((UploadControl)uploadControl).TotalUploadCompleted -= new System.EventHandler(UploadBar_TotalUploadCompleted);
             currentContent = null;
             mClosingDate = null;
             mAllTransactionDate = null; mHoldingDate = null;
@@ -38,75 +38,75 @@ namespace BelmeRa.File.Import {
             tbMonthlyReturns = null;
             tbImportInfo = null;
             CurrBulkImportSC = null;
-            grImport = null;
-            grAllTransactionDate = null;
-            gridColumn31 = null;
+            layoutGroupActions = null;
+            layoutGroupAllTransactionDate = null;
+            gridBulkColumn5 = null;
             btnImport = null; btnReset = null;
-            grGridTables = null;
-            gridColumn35 = null;
+            layoutGroupClosingDate = null;
+            gridBulkColumn6 = null;
             CurrMultiDPDPB9GridSC = null;
             CurrMultiDPDPK3GridSC = null;
             CurrMultiDPGridSC = null;
             CurrMultiDPPOALGridSC = null;
-            dgvMultiDPPOAL = null;
-            dgvControlPanel = null;
-            dgvMultiDP = null;
-            dgvMultiDPDPB9 = null;
-            dgvMultiDPDPK3 = null;
-            dgvVwMain = null;
-            dgvVwMultiDP = null;
-            dgvVwMultiDPDPB9 = null;
-            dgvVwMultiDPDPK3 = null;
-            dgvVwMultiDPPOAL = null;
-            tbJobNo = null;
-            tbFdFdCode_ = null;
-            tbDividendPerUnit = null;
-            gridColumn14 = null;
-            tbPrice = null;
-            gridColumn12 = null;
-            tbAccountName = null;
-            gridColumn18 = null;
-            tbFee = null;
-            gridColumn11 = null;
-            tbAccountCode = null;
-            tbFromToDate = null;
-            tbTransRefNum = null;
-            tbNetAmount = null;
-            gridColumn2 = null;
-            tbCapitalGain = null;
-            tbTransTypeCode = null;
-            tbPayDate = null;
-            gridColumn4 = null;
-            tbFee_ = null;
-            gridColumn1 = null;
-            tbUnits = null;
-            tbRemark = null;
-            gridColumn17 = null;
-            tbFdFdCode = null;
-            tbWhtTax2 = null;
-            tbTransDate = null;
-            tbAccountCode_ = null;
-            gridColumn16 = null;
-            tbTransDate_ = null;
-            tbBrokerage = null;
-            tbPrice_ = null;
-            layoutInfo = null;
-            grHoldingDate = null;
-            ImportDetail = null;
-            grExcelFile = null;
-            lcControlPanel = null;
-            stackpanelShowDetails = null;
-            tbUnits_ = null;
+            gridBulk = null;
+            gridImport = null;
+            gridImportDPB9 = null;
+            gridImportDPK3 = null;
+            gridImportPOAL = null;
+            viewBulk = null;
+            viewImport = null;
+            viewImportDPB9 = null;
+            viewImportDPK3 = null;
+            viewImportPOAL = null;
+            gridImportColumn3 = null;
+            gridImportDPB9Column3 = null;
+            gridImportDPK3Column3 = null;
+            gridImportPOALColumn3 = null;
+            gridImportColumn7 = null;
+            gridImportDPB9Column7 = null;
+            gridImportDPK3Column7 = null;
+            gridImportPOALColumn7 = null;
+            gridImportColumn2 = null;
+            gridImportDPB9Column2 = null;
+            gridImportDPK3Column2 = null;
+            gridImportPOALColumn2 = null;
+            gridImportColumn1 = null;
+            gridImportDPB9Column1 = null;
+            gridImportDPK3Column1 = null;
+            gridImportPOALColumn1 = null;
+            gridImportColumn4 = null;
+            gridImportDPB9Column4 = null;
+            gridImportDPK3Column4 = null;
+            gridImportPOALColumn4 = null;
+            gridImportColumn6 = null;
+            gridImportDPB9Column6 = null;
+            gridImportDPK3Column6 = null;
+            gridImportPOALColumn6 = null;
+            gridImportColumn5 = null;
+            gridImportDPB9Column5 = null;
+            gridImportDPK3Column5 = null;
+            gridImportPOALColumn5 = null;
+            gridBulkColumn10 = null;
+            gridBulkColumn1 = null;
+            gridBulkColumn3 = null;
+            gridBulkColumn4 = null;
+            dockLayoutManager = null;
+            layoutGroupHoldingDate = null;
+            importDetails = null;
+            layoutGroupDetails = null;
+            layoutControl = null;
+            layoutGroupButtons = null;
+            gridBulkColumn2 = null;
             grSettings = null;
-            grInput = null;
-            gridColumn36 = null;
-            gridColumn38 = null;
-            dateEditAllTransactionDate = null;
-            dateEditClosingDateMain = null;
-            dateEditHoldingDate = null;
-            gridColumn37 = null;
-            UploadBar = null;
-            grControlPanel2 = null;
+            layoutGroupMain = null;
+            gridBulkColumn7 = null;
+            gridBulkColumn9 = null;
+            dateAllTransaction = null;
+            dateClosing = null;
+            dateHolding = null;
+            gridBulkColumn8 = null;
+            uploadControl = null;
+            layoutGroupUpload = null;
         }
         #region IBaseControl 成员
 
@@ -172,25 +172,25 @@ namespace BelmeRa.File.Import {
             switch (connectionId)
             {
             case 2:
-            this.lcControlPanel = ((DevExpress.Xpf.LayoutControl.LayoutControl)(target));
+            this.layoutControl = ((DevExpress.Xpf.LayoutControl.LayoutControl)(target));
             return;
             case 3:
-            this.layoutInfo = ((DevExpress.Xpf.Docking.DockLayoutManager)(target));
+            this.dockLayoutManager = ((DevExpress.Xpf.Docking.DockLayoutManager)(target));
             return;
             case 4:
-            this.grInput = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
+            this.layoutGroupMain = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
             return;
             case 5:
-            this.grExcelFile = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
+            this.layoutGroupDetails = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
             return;
             case 6:
-            this.ImportDetail = ((BelmeRa.File.Controls.ImportDetails)(target));
+            this.importDetails = ((BelmeRa.File.Controls.ImportDetails)(target));
             return;
             case 7:
-            this.stackpanelShowDetails = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
+            this.layoutGroupButtons = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
             return;
             case 8:
-            this.grImport = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
+            this.layoutGroupActions = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
             return;
             case 9:
             this.btnImport = ((AppControls.MyImportControl)(target));
@@ -201,180 +201,180 @@ namespace BelmeRa.File.Import {
             this.btnReset.Click += new System.Windows.Input.MouseButtonEventHandler(this.btnReset_Click);
             return;
             case 11:
-            this.grGridTables = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
+            this.layoutGroupClosingDate = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
             return;
             case 12:
-            this.dateEditClosingDateMain = ((DevExpress.Xpf.Editors.DateEdit)(target));
+            this.dateClosing = ((DevExpress.Xpf.Editors.DateEdit)(target));
             return;
             case 13:
-            this.grAllTransactionDate = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
+            this.layoutGroupAllTransactionDate = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
             return;
             case 14:
-            this.dateEditAllTransactionDate = ((DevExpress.Xpf.Editors.DateEdit)(target));
+            this.dateAllTransaction = ((DevExpress.Xpf.Editors.DateEdit)(target));
             return;
             case 15:
-            this.grHoldingDate = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
+            this.layoutGroupHoldingDate = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
             return;
             case 16:
-            this.dateEditHoldingDate = ((DevExpress.Xpf.Editors.DateEdit)(target));
+            this.dateHolding = ((DevExpress.Xpf.Editors.DateEdit)(target));
             return;
             case 17:
-            this.grControlPanel2 = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
+            this.layoutGroupUpload = ((DevExpress.Xpf.LayoutControl.LayoutGroup)(target));
             return;
             case 18:
-            this.UploadBar = ((AppControls.MyUploadControl)(target));
-            ((AppControls.UploadControl)this.UploadBar).UploadCancelled += new System.EventHandler(this.UploadBar_UploadCancelled);
-            ((AppControls.UploadControl)this.UploadBar).TotalUploadCompleted += new System.EventHandler(this.UploadBar_TotalUploadCompleted);
-            ((AppControls.UploadControl)this.UploadBar).UploadError += new AppControls.UploadControl.UploadErrorEventHandler(this.UploadBar_UploadError);
+            this.uploadControl = ((AppControls.MyUploadControl)(target));
+            ((AppControls.UploadControl)this.uploadControl).UploadCancelled += new System.EventHandler(this.UploadBar_UploadCancelled);
+            ((AppControls.UploadControl)this.uploadControl).TotalUploadCompleted += new System.EventHandler(this.UploadBar_TotalUploadCompleted);
+            ((AppControls.UploadControl)this.uploadControl).UploadError += new AppControls.UploadControl.UploadErrorEventHandler(this.UploadBar_UploadError);
             return;
             case 19:
-            this.dgvControlPanel = ((DevExpress.Xpf.Grid.GridControl)(target));
+            this.gridImport = ((DevExpress.Xpf.Grid.GridControl)(target));
             return;
             case 20:
-            this.tbTransRefNum = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportColumn1 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 21:
-            this.tbFee = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportColumn2 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 22:
-            this.tbJobNo = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportColumn3 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 24:
-            this.tbTransTypeCode = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportColumn4 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 25:
-            this.tbFdFdCode = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportColumn5 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 26:
-            this.gridColumn1 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportColumn6 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 27:
-            this.tbPrice = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportColumn7 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 28:
-            this.dgvVwMultiDP = ((AppControls.MyTableView)(target));
-            this.dgvVwMultiDP.PreviewKeyPressed += new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvVwMultiDP_PreviewKeyPressed);
+            this.viewImport = ((AppControls.MyTableView)(target));
+            this.viewImport.PreviewKeyPressed += new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvVwMultiDP_PreviewKeyPressed);
             return;
             case 29:
-            this.dgvMultiDP = ((DevExpress.Xpf.Grid.GridControl)(target));
+            this.gridImportDPB9 = ((DevExpress.Xpf.Grid.GridControl)(target));
             return;
             case 30:
-            this.tbNetAmount = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPB9Column1 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 31:
-            this.gridColumn11 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPB9Column2 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 32:
-            this.tbFdFdCode_ = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPB9Column3 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 34:
-            this.tbPayDate = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPB9Column4 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 35:
-            this.tbWhtTax2 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPB9Column5 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 36:
-            this.tbUnits = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPB9Column6 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 37:
-            this.gridColumn12 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPB9Column7 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 38:
-            this.dgvVwMultiDPDPB9 = ((AppControls.MyTableView)(target));
-            this.dgvVwMultiDPDPB9.PreviewKeyPressed += new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvVwMultiDPDPB9_PreviewKeyPressed);
+            this.viewImportDPB9 = ((AppControls.MyTableView)(target));
+            this.viewImportDPB9.PreviewKeyPressed += new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvVwMultiDPDPB9_PreviewKeyPressed);
             return;
             case 39:
-            this.dgvMultiDPDPB9 = ((DevExpress.Xpf.Grid.GridControl)(target));
+            this.gridImportDPK3 = ((DevExpress.Xpf.Grid.GridControl)(target));
             return;
             case 40:
-            this.gridColumn2 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPK3Column1 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 41:
-            this.tbAccountCode = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPK3Column2 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 42:
-            this.tbDividendPerUnit = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPK3Column3 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 44:
-            this.gridColumn4 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPK3Column4 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 45:
-            this.tbTransDate = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPK3Column5 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 46:
-            this.tbRemark = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPK3Column6 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 47:
-            this.tbAccountName = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportDPK3Column7 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 48:
-            this.dgvVwMultiDPDPK3 = ((AppControls.MyTableView)(target));
-            this.dgvVwMultiDPDPK3.PreviewKeyPressed += new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvVwMultiDPDPK3_PreviewKeyPressed);
+            this.viewImportDPK3 = ((AppControls.MyTableView)(target));
+            this.viewImportDPK3.PreviewKeyPressed += new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvVwMultiDPDPK3_PreviewKeyPressed);
             return;
             case 49:
-            this.dgvMultiDPDPK3 = ((DevExpress.Xpf.Grid.GridControl)(target));
+            this.gridImportPOAL = ((DevExpress.Xpf.Grid.GridControl)(target));
             return;
             case 50:
-            this.tbCapitalGain = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportPOALColumn1 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 51:
-            this.tbFromToDate = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportPOALColumn2 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 52:
-            this.gridColumn14 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportPOALColumn3 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 54:
-            this.tbFee_ = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportPOALColumn4 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 55:
-            this.tbAccountCode_ = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportPOALColumn5 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 56:
-            this.gridColumn17 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportPOALColumn6 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 57:
-            this.gridColumn18 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridImportPOALColumn7 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 58:
-            this.dgvVwMultiDPPOAL = ((AppControls.MyTableView)(target));
-            this.dgvVwMultiDPPOAL.PreviewKeyPressed += new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvVwMultiDPPOAL_PreviewKeyPressed);
+            this.viewImportPOAL = ((AppControls.MyTableView)(target));
+            this.viewImportPOAL.PreviewKeyPressed += new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvVwMultiDPPOAL_PreviewKeyPressed);
             return;
             case 59:
-            this.dgvMultiDPPOAL = ((DevExpress.Xpf.Grid.GridControl)(target));
+            this.gridBulk = ((DevExpress.Xpf.Grid.GridControl)(target));
             return;
             case 60:
-            this.tbTransDate_ = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridBulkColumn1 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 61:
-            this.tbUnits_ = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridBulkColumn2 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 62:
-            this.tbBrokerage = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridBulkColumn3 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 63:
-            this.tbPrice_ = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridBulkColumn4 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 64:
-            this.gridColumn31 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridBulkColumn5 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 66:
-            this.gridColumn35 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridBulkColumn6 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 67:
-            this.gridColumn36 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridBulkColumn7 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 68:
-            this.gridColumn37 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridBulkColumn8 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 69:
-            this.gridColumn38 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridBulkColumn9 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 70:
-            this.gridColumn16 = ((DevExpress.Xpf.Grid.GridColumn)(target));
+            this.gridBulkColumn10 = ((DevExpress.Xpf.Grid.GridColumn)(target));
             return;
             case 71:
-            this.dgvVwMain = ((AppControls.MyTableView)(target));
-            this.dgvVwMain.PreviewKeyPressed += new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvVwMain_PreviewKeyPressed);
+            this.viewBulk = ((AppControls.MyTableView)(target));
+            this.viewBulk.PreviewKeyPressed += new System.EventHandler<AppControls.PreviewKeyPressedArgs>(this.DgvVwMain_PreviewKeyPressed);
             return;
             }
             this._contentLoaded = true;

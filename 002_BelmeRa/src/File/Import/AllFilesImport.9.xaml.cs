@@ -16,10 +16,10 @@ namespace BelmeRa.File.Import
         {
             public DateTime? FileDate
             {
-                get { return c75cc215b2601afcb5d13acd0a4d34590; }
+                get { return _closingDate; }
                 set
                 {
-                    c75cc215b2601afcb5d13acd0a4d34590 = value;
+                    _closingDate = value;
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(FileDate)));
                 }
             }
@@ -122,27 +122,27 @@ namespace BelmeRa.File.Import
 
             public ItemInfo MyUploadItem
             {
-                get { return cbfba36540c6c2d3c1913cd537e45efbb; }
+                get { return _thisSetting; }
                 set
                 {
-                    cbfba36540c6c2d3c1913cd537e45efbb = value;
+                    _thisSetting = value;
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(MyUploadItem)));
                 }
             }
             public string MyFileName
             {
-                get { return c5364ca394420587ae72a8fee6763beeb; }
+                get { return _fileLoc; }
                 set
                 {
-                    c5364ca394420587ae72a8fee6763beeb = value;
+                    _fileLoc = value;
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(MyFileName)));
                 }
             }
 
             public long DPID
             {
-                get { return ce5cff502e4a5d6979e226f176eb6486c; }
-                set { ce5cff502e4a5d6979e226f176eb6486c = value; }
+                get { return _Index; }
+                set { _Index = value; }
             }
             public string DPFileName { get { if (DPFileStreamInfo == null) { return string.Empty; } else { return DPFileStreamInfo.Name; } } }
             public string DPFullFileName { get { if (DPFileStreamInfo == null) { return string.Empty; } else { return DPFileStreamInfo.FullName; } } }
@@ -151,12 +151,12 @@ namespace BelmeRa.File.Import
             /// </summary>
             public FileInfo DPFileStreamInfo
             {
-                get { return c4bac4ab62a944aa47a75b5dfbfea7212; }
+                get { return _fileStreamErr; }
                 // DPFileName and DPFullFileName are read from this file, so their bindings are
                 // told to refresh here. A null file turns both into empty strings.
                 set
                 {
-                    c4bac4ab62a944aa47a75b5dfbfea7212 = value;
+                    _fileStreamErr = value;
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(DPFileName)));
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(DPFullFileName)));
                 }
@@ -169,19 +169,19 @@ namespace BelmeRa.File.Import
 
             public ItemInfo MyDPUploadItem
             {
-                get { return c650d0b0a268712992844222c90391e64; }
+                get { return _dPSetting; }
                 set
                 {
-                    c650d0b0a268712992844222c90391e64 = value;
+                    _dPSetting = value;
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(MyDPUploadItem)));
                 }
             }
             public string MyDPFileName
             {
-                get { return c3b2d1751da00626b9c1603f4c0af2c1e; }
+                get { return _processingFile; }
                 set
                 {
-                    c3b2d1751da00626b9c1603f4c0af2c1e = value;
+                    _processingFile = value;
                     PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(MyDPFileName)));
                 }
             }

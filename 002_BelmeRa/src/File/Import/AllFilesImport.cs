@@ -126,7 +126,7 @@ namespace BelmeRa.File.Import
           {
             // A rejected name puts the transaction date picker back to today before the message is
             // shown, so no earlier file's date stays on screen.
-            this.c335aef48b17e0bd07113291846879e06.DateTime = DateTime.Today;
+            this.dateAllTransaction.DateTime = DateTime.Today;
             this.ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548583));
             return null;
           }
@@ -151,7 +151,7 @@ namespace BelmeRa.File.Import
           // Convert.ToDateTime parses with the current culture, so the day and month order follows
           // the machine's settings. An unparseable string throws FormatException.
           this.mAllTransactionDate = Convert.ToDateTime(transactionDate);
-          this.c335aef48b17e0bd07113291846879e06.DateTime = (DateTime)this.mAllTransactionDate;
+          this.dateAllTransaction.DateTime = (DateTime)this.mAllTransactionDate;
           return new FileInfo(transactionDialog.FileName);
         }
 
@@ -172,7 +172,7 @@ namespace BelmeRa.File.Import
         {
           if (!this.IsHoldingFile(holdingDialog.SafeFileName))
           {
-            this.cd589a686b65d18a2e0a702a8413e3e0e.DateTime = DateTime.Today;
+            this.dateClosing.DateTime = DateTime.Today;
             this.ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548583));
             return null;
           }
@@ -184,7 +184,7 @@ namespace BelmeRa.File.Import
           holdingDate = holdingDate.Insert(2, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(20227));
           holdingDate = holdingDate.Insert(5, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(20227));
           this.mHoldingDate = Convert.ToDateTime(holdingDate);
-          this.c7786a718b0499fccc918acf1aea89083.DateTime = (DateTime)this.mHoldingDate;
+          this.dateHolding.DateTime = (DateTime)this.mHoldingDate;
           return new FileInfo(holdingDialog.FileName);
         }
 
@@ -413,16 +413,16 @@ namespace BelmeRa.File.Import
       // "007.txt" parse and count as numbers.
       if (int.TryParse(fileName.Substring(0, fileName.IndexOf('.')), out int number))
       {
-        this.c5bb040e8c19c905cd5624931b83cd9cf.Visibility = System.Windows.Visibility.Visible;
-        this.c1b41ac952fa7079ecbebfc8f2a1ad5ee.Visibility = System.Windows.Visibility.Collapsed;
-        this.c1ac27055e233ae22f89273f07e810e1d.Visibility = System.Windows.Visibility.Collapsed;
-        this.cd589a686b65d18a2e0a702a8413e3e0e.IsEnabled = true;
+        this.layoutGroupClosingDate.Visibility = System.Windows.Visibility.Visible;
+        this.layoutGroupAllTransactionDate.Visibility = System.Windows.Visibility.Collapsed;
+        this.layoutGroupHoldingDate.Visibility = System.Windows.Visibility.Collapsed;
+        this.dateClosing.IsEnabled = true;
         return true;
       }
 
       // On failure only the picker is disabled. Panel visibility keeps whatever state it had
       // before.
-      this.cd589a686b65d18a2e0a702a8413e3e0e.IsEnabled = false;
+      this.dateClosing.IsEnabled = false;
       return false;
     }
 
@@ -436,19 +436,19 @@ namespace BelmeRa.File.Import
       // returning false.
       if (int.TryParse(fileName.Substring(fileName.IndexOf('.') + 1, 8), out int number))
       {
-        this.c5bb040e8c19c905cd5624931b83cd9cf.Visibility = System.Windows.Visibility.Collapsed;
-        this.c1b41ac952fa7079ecbebfc8f2a1ad5ee.Visibility = System.Windows.Visibility.Visible;
-        this.c1ac27055e233ae22f89273f07e810e1d.Visibility = System.Windows.Visibility.Collapsed;
-        this.c335aef48b17e0bd07113291846879e06.IsEnabled = true;
+        this.layoutGroupClosingDate.Visibility = System.Windows.Visibility.Collapsed;
+        this.layoutGroupAllTransactionDate.Visibility = System.Windows.Visibility.Visible;
+        this.layoutGroupHoldingDate.Visibility = System.Windows.Visibility.Collapsed;
+        this.dateAllTransaction.IsEnabled = true;
         return true;
       }
 
       // On failure the first panel is shown again and the other two are collapsed, so a rejected
       // file never leaves this panel visible.
-      this.c5bb040e8c19c905cd5624931b83cd9cf.Visibility = System.Windows.Visibility.Visible;
-      this.c335aef48b17e0bd07113291846879e06.IsEnabled = false;
-      this.c1b41ac952fa7079ecbebfc8f2a1ad5ee.Visibility = System.Windows.Visibility.Collapsed;
-      this.c1ac27055e233ae22f89273f07e810e1d.Visibility = System.Windows.Visibility.Collapsed;
+      this.layoutGroupClosingDate.Visibility = System.Windows.Visibility.Visible;
+      this.dateAllTransaction.IsEnabled = false;
+      this.layoutGroupAllTransactionDate.Visibility = System.Windows.Visibility.Collapsed;
+      this.layoutGroupHoldingDate.Visibility = System.Windows.Visibility.Collapsed;
       return false;
     }
 
@@ -459,17 +459,17 @@ namespace BelmeRa.File.Import
     {
       if (int.TryParse(fileName.Substring(fileName.IndexOf('.') + 1, 8), out int number))
       {
-        this.c5bb040e8c19c905cd5624931b83cd9cf.Visibility = System.Windows.Visibility.Collapsed;
-        this.c1b41ac952fa7079ecbebfc8f2a1ad5ee.Visibility = System.Windows.Visibility.Collapsed;
-        this.c1ac27055e233ae22f89273f07e810e1d.Visibility = System.Windows.Visibility.Visible;
-        this.c7786a718b0499fccc918acf1aea89083.IsEnabled = true;
+        this.layoutGroupClosingDate.Visibility = System.Windows.Visibility.Collapsed;
+        this.layoutGroupAllTransactionDate.Visibility = System.Windows.Visibility.Collapsed;
+        this.layoutGroupHoldingDate.Visibility = System.Windows.Visibility.Visible;
+        this.dateHolding.IsEnabled = true;
         return true;
       }
 
-      this.c5bb040e8c19c905cd5624931b83cd9cf.Visibility = System.Windows.Visibility.Visible;
-      this.c7786a718b0499fccc918acf1aea89083.IsEnabled = false;
-      this.c1ac27055e233ae22f89273f07e810e1d.Visibility = System.Windows.Visibility.Collapsed;
-      this.c1b41ac952fa7079ecbebfc8f2a1ad5ee.Visibility = System.Windows.Visibility.Collapsed;
+      this.layoutGroupClosingDate.Visibility = System.Windows.Visibility.Visible;
+      this.dateHolding.IsEnabled = false;
+      this.layoutGroupHoldingDate.Visibility = System.Windows.Visibility.Collapsed;
+      this.layoutGroupAllTransactionDate.Visibility = System.Windows.Visibility.Collapsed;
       return false;
     }
 

@@ -414,7 +414,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else
             {
-                ObjectSerializer objResult = Decompressor.DeSerialize(e.Result);
+                ListContainer objResult = Decompressor.DeSerialize(e.Result);
 
                 // Takes the first ClientBaseSC from the result. If there is none, the bank fields
                 // are left untouched.

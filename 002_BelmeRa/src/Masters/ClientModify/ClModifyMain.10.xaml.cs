@@ -18,6 +18,8 @@ namespace BelmeRa.Masters.ClientModify
 {
     public partial class ClModifyMain : IBaseControl
     {
+        private string gsMasterName;
+
         #region textedit click close
 
         private void cTxtBoSearch_Validate(object sender, ValidationEventArgs e)
@@ -30,7 +32,7 @@ namespace BelmeRa.Masters.ClientModify
 
                 if (rdoBtnClient.IsChecked == true)
                 {
-                    if (mClientDetailsList != null)
+                    if (_mMainList != null)
                     {
                         // Codes shorter than 8 characters are zero-padded and matched as a prefix,
                         // so "123" becomes "00000123".
@@ -38,7 +40,7 @@ namespace BelmeRa.Masters.ClientModify
                         {
                             gsMasterName = boid.PadLeft(8, '0');
 
-                            List<ClientDetailsSC> clients = mClientDetailsList.Where(x => x.CCLIENTBOID.StartsWith(gsMasterName)).ToList();
+                            List<ClientDetailsSC> clients = _mMainList.Where(x => x.CCLIENTBOID.StartsWith(gsMasterName)).ToList();
 
                             // Several prefix matches go to the filter list for the user to choose
                             // from. Exactly one match loads directly.
@@ -53,7 +55,7 @@ namespace BelmeRa.Masters.ClientModify
                                 if (openPartiallyCloseClientTab(clients[0].CDPSTATUSDESCRIPTION)) { return; }
 
                                 // The firm number is recorded before the client load starts.
-                                gnFirmNo = clients[0].NFIRMNUMBER;
+                                _nFirmNumber = clients[0].NFIRMNUMBER;
 
                                 GetClientData(clients[0].CCLIENTBOID, validation: "Correct");
 
@@ -68,13 +70,13 @@ namespace BelmeRa.Masters.ClientModify
                         else if (boid.Length == 16)
                         {
                             // Full 16-character codes need an exact match in the cached list.
-                            ClientDetailsSC client = mClientDetailsList.Where(c => c.CCLIENTBOID == boid).FirstOrDefault() as ClientDetailsSC;
+                            ClientDetailsSC client = _mMainList.Where(c => c.CCLIENTBOID == boid).FirstOrDefault() as ClientDetailsSC;
 
                             if (client != null)
                             {
                                 if (openPartiallyCloseClientTab(client.CDPSTATUSDESCRIPTION)) { return; }
 
-                                gnFirmNo = client.NFIRMNUMBER;
+                                _nFirmNumber = client.NFIRMNUMBER;
 
                                 GetClientData(client.CCLIENTBOID, validation: "Correct");
 
@@ -131,8 +133,8 @@ namespace BelmeRa.Masters.ClientModify
             }
             // This local shadows the field. Only the "FocusLeave" path stores the result into the
             // field, so other lookups leave the cached list unchanged.
-            List<ClientDetailsSC> mClientDetailsList = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
-            if (mClientDetailsList == null)
+            List<ClientDetailsSC> _mMainList = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
+            if (_mMainList == null)
             {
 
 
@@ -150,24 +152,24 @@ namespace BelmeRa.Masters.ClientModify
             // match, so no client is auto-loaded.
             if (Convert.ToString(e.UserState) == "FocusLeave")
             {
-                this.mClientDetailsList = mClientDetailsList;
-                Filterlist(this.mClientDetailsList);
+                this._mMainList = _mMainList;
+                Filterlist(this._mMainList);
                 return;
             }
-            if (mClientDetailsList.Count > 1)
+            if (_mMainList.Count > 1)
             {
-                Filterlist(mClientDetailsList);
+                Filterlist(_mMainList);
             }
-            else if (mClientDetailsList.Count == 1)
+            else if (_mMainList.Count == 1)
             {
-                if (openPartiallyCloseClientTab(mClientDetailsList[0].CDPSTATUSDESCRIPTION))
+                if (openPartiallyCloseClientTab(_mMainList[0].CDPSTATUSDESCRIPTION))
                 {
                     return;
                 }
 
-                gnFirmNo = mClientDetailsList[0].NFIRMNUMBER;
+                _nFirmNumber = _mMainList[0].NFIRMNUMBER;
 
-                GetClientData(mClientDetailsList[0].CCLIENTBOID, validation: "Correct");
+                GetClientData(_mMainList[0].CCLIENTBOID, validation: "Correct");
                 return;
             }
             else
@@ -195,14 +197,14 @@ namespace BelmeRa.Masters.ClientModify
             if (mClientHolder != null)
             {
                 // Editing is enabled only when the basic client record came back.
-                BOCRUDOperations.AllowEditing = true;
+                ucOperations.AllowEditing = true;
 
                 this.Data = mClientHolder;
                 cTxtBoSearch.Text = this.Data.CCLIENTBOID;
             }
             else if (mClientHolder == null)
             {
-                BOCRUDOperations.AllowEditing = false;
+                ucOperations.AllowEditing = false;
             }
 
             // A focus-leave load only copies holder data. Other loads also mark validation errors
@@ -241,7 +243,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             IsLoading = true;
             // The result arrives in the nominee completion handler, which continues the load.
-            _MastersSrvClient.GetMainNomineeDetailsAsync(this.Data.NFIRMNUMBER, this.Data.CCLIENTBOID);
+            _MService.GetMainNomineeDetailsAsync(this.Data.NFIRMNUMBER, this.Data.CCLIENTBOID);
             return;
         }
 
@@ -254,11 +256,11 @@ namespace BelmeRa.Masters.ClientModify
                 mMainNomineeDetails = contData.GetSourceOfType<ClientModifyMainNomineeDetailsSC>(0);
                 // The nominee record and the POA holder list are each taken from index 0 of their
                 // type in the container.
-                mPOAHolderDetailsData = contData.GetSourceOfType<List<BOPOAHolderSC>>(0);
+                _mHoldersDetails = contData.GetSourceOfType<List<BOPOAHolderSC>>(0);
 
-                if (mPOAHolderDetailsData != null)
+                if (_mHoldersDetails != null)
                 {
-                    if (mPOAHolderDetailsData.Count > 0)
+                    if (_mHoldersDetails.Count > 0)
                     {
 
                         // Each new POA holder is flagged "Y" when its PAN already exists in the
@@ -266,7 +268,7 @@ namespace BelmeRa.Masters.ClientModify
                         // on each pass, so the last holder decides it.
                         foreach (var item in POAHolderDetails.BOPOAHoldersNew)
                         {
-                            if (mPOAHolderDetailsData.Any(c => c.CPAN == item.CPAN))
+                            if (_mHoldersDetails.Any(c => c.CPAN == item.CPAN))
                             {
                                 item.CCOMPARER = "Y";
 
@@ -303,7 +305,7 @@ namespace BelmeRa.Masters.ClientModify
             // The handler is attached just before each save and removed here. Without this, every
             // save would add another subscription, and one completion would run this method
             // several times.
-            _MastersSrvClient.SaveClientModifyCompleted -= new EventHandler<BelmeRa.MastersRef.SaveClientModifyCompletedEventArgs>(Master_SaveClientModifyCompleted);
+            _MService.SaveClientModifyCompleted -= new EventHandler<BelmeRa.MastersRef.SaveClientModifyCompletedEventArgs>(Master_SaveClientModifyCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -337,18 +339,18 @@ namespace BelmeRa.Masters.ClientModify
         {
             // Each service client is aborted before its handlers are removed. References are then
             // dropped so the screen holds nothing after disposal.
-            if (_MastersSrvClient != null)
+            if (_MService != null)
             {
-                _MastersSrvClient.Abort();
-                _MastersSrvClient.GetClientDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetClientDetailsCompletedEventArgs>(_MastersSrvClient_GetClientDetailsCompleted);
-                _MastersSrvClient.GetMainNomineeDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetMainNomineeDetailsCompletedEventArgs>(_MastersSrvClient_GetMainNomineeDetailsCompleted);
-                _MastersSrvClient = null;
+                _MService.Abort();
+                _MService.GetClientDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetClientDetailsCompletedEventArgs>(_MastersSrvClient_GetClientDetailsCompleted);
+                _MService.GetMainNomineeDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetMainNomineeDetailsCompletedEventArgs>(_MastersSrvClient_GetMainNomineeDetailsCompleted);
+                _MService = null;
             }
-            if (_helpersServiceClient != null)
+            if (_HService != null)
             {
-                _helpersServiceClient.Abort();
-                _helpersServiceClient.GetClientListCompleted -= new EventHandler<HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
-                _helpersServiceClient = null;
+                _HService.Abort();
+                _HService.GetClientListCompleted -= new EventHandler<HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
+                _HService = null;
             }
             btnCDAS.Click -= new RoutedEventHandler(BtnCDAS_Click);
             this.Loaded -= new RoutedEventHandler(ClModifyMain_Loaded);
@@ -365,7 +367,7 @@ namespace BelmeRa.Masters.ClientModify
             chkConfirm = null;
             layoutControlMain = null;
             uploadedGrp = null;
-            BOCRUDOperations = null;
+            ucOperations = null;
             dtpFromDate = null;
             txtBankAccount = null;
             cTxtBoSearch = null;
@@ -376,14 +378,14 @@ namespace BelmeRa.Masters.ClientModify
             Data = null;
             BeniDateRange = null;
             cccBeni = null;
-            FirstHolderDetails = null;
+            ucHolderOne = null;
             grpDpAccount = null;
             gsClientName = null;
             gnHolderName = null;
             mChkNomineeDetails = null;
             gsMasterName = null;
             MinorDetails = null;
-            mPOAHolderDetailsData = null;
+            _mHoldersDetails = null;
             mMainNomineeDetails = null;
             MUCCDetails = null;
             NomineeDetails = null;
@@ -430,17 +432,17 @@ namespace BelmeRa.Masters.ClientModify
 
         public Operations GetCRUDControl()
         {
-            return BOCRUDOperations;
+            return ucOperations;
         }
 
         public void IntializeCRUD()
         {
 
             // The shared toolbar calls back into this screen through these delegates.
-            BOCRUDOperations.SaveFunc = Save;
-            BOCRUDOperations.CancelFunc = Undo;
-            BOCRUDOperations.EditFunc = Edit;
-            BOCRUDOperations.ValidateFunc = Validate;
+            ucOperations.SaveFunc = Save;
+            ucOperations.CancelFunc = Undo;
+            ucOperations.EditFunc = Edit;
+            ucOperations.ValidateFunc = Validate;
         }
         public Control DefaultFocusableControl
         {
@@ -465,8 +467,8 @@ namespace BelmeRa.Masters.ClientModify
             if (cnMCashInitialCalling == gnMCashCalling)
             {
                 this.myuploadcollabMngmntImport.Visibility = System.Windows.Visibility.Collapsed;
-                _MastersSrvClient.SaveClientModifyCompleted += new EventHandler<BelmeRa.MastersRef.SaveClientModifyCompletedEventArgs>(Master_SaveClientModifyCompleted);
-                _MastersSrvClient.SaveClientModifyAsync(mClientParamSC, this.Data.NFIRMNUMBER, BOCRUDOperations.GetCurrentFormState(), "");
+                _MService.SaveClientModifyCompleted += new EventHandler<BelmeRa.MastersRef.SaveClientModifyCompletedEventArgs>(Master_SaveClientModifyCompleted);
+                _MService.SaveClientModifyAsync(mClientParamSC, this.Data.NFIRMNUMBER, ucOperations.GetCurrentFormState(), "");
             }
             cnMCashInitialCalling++;
         }

@@ -13,6 +13,11 @@ namespace BelmeRa.Masters.ClientModify
 {
     public partial class ClModifyMain : BaseControl
     {
+        private ClientParamSC SaveParamSC;
+        // Set by the section checks to the failure text and the name of the field it concerns.
+        private string strErrorMessage;
+        private string strErrorFrom;
+
         #region"Modify Client SC & Call Method"
         /// <summary>
         /// Builds one change request from every section's Data. It also edits the sections' new-row

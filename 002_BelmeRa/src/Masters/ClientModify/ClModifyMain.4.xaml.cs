@@ -246,7 +246,7 @@ namespace BelmeRa.Masters.ClientModify
 
         private void WriteLog(string C_Data, string C_CheckResult, string C_SurrogateSlno)
         {
-            using (StreamWriter logWriter = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\" + C_CheckResult + DateTime.Today.ToString("ddMMyyy") + @"_Error.txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter logWriter = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\" + C_CheckResult + DateTime.Today.ToString("ddMMyyy") + @"_Error.txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 string logText = C_Data + " : " + "" + DateTime.Today.ToString("dd-MM-yyyy") + " : " + "" + DateTime.Now.ToString("hh:mm:ss") + " : " + "Upload : " + C_SurrogateSlno;
                 logWriter.WriteLine(logText);

@@ -109,11 +109,11 @@ namespace BelmeRa.Masters.ClientModify
             }
             // Only entries with status flag "C" or "N" are offered. When none of them match, the
             // full list is shown so that the dropdown is never empty just because of the filter.
-            System.Collections.Generic.List<BelmeRa.Model.Masters.Client.AICODESC> list = ca632a8ef50cce1816dacf84db9a7be64.Where(a => a.CSTATUSFLAG == "C" || a.CSTATUSFLAG == "N").ToList();
-            OtherDetails.c1a95075979de6ac967ee66c3df0af220.ItemsSource = ca632a8ef50cce1816dacf84db9a7be64.Where(a => a.CSTATUSFLAG == "C" || a.CSTATUSFLAG == "N").ToList();
+            System.Collections.Generic.List<BelmeRa.Model.Masters.Client.AICODESC> list = _mAICODEDetails.Where(a => a.CSTATUSFLAG == "C" || a.CSTATUSFLAG == "N").ToList();
+            OtherDetails.c1a95075979de6ac967ee66c3df0af220.ItemsSource = _mAICODEDetails.Where(a => a.CSTATUSFLAG == "C" || a.CSTATUSFLAG == "N").ToList();
             if (list.Count == 0)
             {
-                OtherDetails.c1a95075979de6ac967ee66c3df0af220.ItemsSource = ca632a8ef50cce1816dacf84db9a7be64.ToList();
+                OtherDetails.c1a95075979de6ac967ee66c3df0af220.ItemsSource = _mAICODEDetails.ToList();
             }
             MUCCDetails.UCCSCNew = searchData.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.UCCSC>>("WESTB_UCCSCDetails").ToObservableCollection();
             MUCCDetails.UCCSCOld = searchData.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.UCCSC>>("WESTB_UCCSCDetails").ToObservableCollection();

@@ -168,7 +168,7 @@ namespace BelmeRa.Masters.ClientModify
             // A blank sub-search ID opens no window.
             if (!string.IsNullOrWhiteSpace(cTxtBoSearchSub.Text))
             {
-                ClientBase control = new ClientBase(cTxtBoSearchSub.Text, _mFirmNumber, WindowType.Master);
+                ClientBase control = new ClientBase(cTxtBoSearchSub.Text, _nFirmNumber, WindowType.Master);
                 ((MainMDI)base.MDI).MenuViewModel.GenerateForm(control, "");
             }
         }
@@ -225,7 +225,7 @@ namespace BelmeRa.Masters.ClientModify
             if (e.Identity == VarIconRange.StaticValues.GetDropDownValue(40086))
             {
                 var gridSelectedItem = (ClientDetailsSC)e.GridSelectedItem;
-                _mFirmNumber = gridSelectedItem.NFIRMNUMBER;
+                _nFirmNumber = gridSelectedItem.NFIRMNUMBER;
                 cTxtBoSearch.Text = gridSelectedItem.CCLIENTBOID;
                 // This is taken after Text is set, so it holds the ID now shown in the box.
                 cTxtBoShowNSENameOldValue = cTxtBoSearch.Text;

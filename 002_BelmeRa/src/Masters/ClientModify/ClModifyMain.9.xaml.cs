@@ -14,6 +14,21 @@ namespace BelmeRa.Masters.ClientModify
     /// </summary>
     public partial class ClModifyMain : BaseControl
     {
+        private System.Collections.Generic.List<UCCSC> radioButtonList;
+
+        // Approval mode is the pair modifyMode == "C" and approvalMode == "C". Nothing in the source
+        // sets either, so until something does the sections follow the edit rules.
+        private string modifyMode;
+        private string approvalMode;
+
+        /// <summary>
+        /// Every control on the card takes the new tick state; callers then set the update buttons.
+        /// </summary>
+        private void SetCardRelatedControlsStatus(FrameworkElement vCard, bool vValue)
+        {
+            foreach (System.Windows.Controls.Control item in vCard.FindAllChildren<System.Windows.Controls.Control>())
+                item.IsEnabled = vValue;
+        }
 
         /// <summary>
         /// One handler serves every section check box and dispatches on the control's Name. Each
@@ -43,39 +58,39 @@ namespace BelmeRa.Masters.ClientModify
                     if (modifyMode == "C" && approvalMode == "C")
                     {
                         if (((bool)e.NewValue))
-                            ucClMdFinal.btnAcctFnlUpdIns.IsEnabled = true;
+                            ucHolderOne.btnAcctFnlUpdIns.IsEnabled = true;
                     }
                     else
                     {
                         // The card's editable controls follow the new tick state. The button rules
                         // after this call override whatever it sets.
-                        SetCardRelatedControlsStatus(ucClMdFinal, (bool)e.NewValue);
+                        SetCardRelatedControlsStatus(ucHolderOne, (bool)e.NewValue);
 
                         // These three buttons belong to the other final sections. They are locked
                         // on both tick and untick, so only btnAcctFnlUpdIns can save from this
                         // card.
-                        ucClMdFinal.btnAcctFnlUpdSBI.IsEnabled = false;
-                        ucClMdFinal.btnAcctFinalUpdBank.IsEnabled = false;
-                        ucClMdFinal.btnAcctFnlUpdRBI.IsEnabled = false;
+                        ucHolderOne.btnAcctFnlUpdSBI.IsEnabled = false;
+                        ucHolderOne.btnAcctFinalUpdBank.IsEnabled = false;
+                        ucHolderOne.btnAcctFnlUpdRBI.IsEnabled = false;
 
                         if ((bool)e.NewValue)
-                            ucClMdFinal.btnAcctFnlUpdIns.IsEnabled = true;
+                            ucHolderOne.btnAcctFnlUpdIns.IsEnabled = true;
                         else
                         {
                             // The update button is unpressed before it is locked, so it is not
                             // left showing a pressed state while disabled. Every section below
                             // repeats this order.
-                            ucClMdFinal.btnAcctFnlUpdIns.IsChecked = false;
-                            ucClMdFinal.btnAcctFnlUpdIns.IsEnabled = false;
+                            ucHolderOne.btnAcctFnlUpdIns.IsChecked = false;
+                            ucHolderOne.btnAcctFnlUpdIns.IsEnabled = false;
                         }
 
                         // Client type "CA" keeps these two buttons locked even when the section is
                         // ticked. It runs after the card call so that call cannot re-enable them.
                         // ToUpper makes the match case-insensitive.
-                        if (ucClMdFinal.txtCCLIENTTYPE.Text.ToUpper() == "CA")
+                        if (ucHolderOne.txtCCLIENTTYPE.Text.ToUpper() == "CA")
                         {
-                            ucClMdFinal.btnAcctFinalUpd.IsEnabled = false;
-                            ucClMdFinal.btnAcctFinalUpdStable.IsEnabled = false;
+                            ucHolderOne.btnAcctFinalUpd.IsEnabled = false;
+                            ucHolderOne.btnAcctFinalUpdStable.IsEnabled = false;
                         }
                     }
                     // Tab indices are fixed positions in tabMainControl. Reordering or inserting

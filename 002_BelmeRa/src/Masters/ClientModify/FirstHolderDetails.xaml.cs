@@ -12,6 +12,7 @@ using BelmeRa.Model.HelpList;
 using BelmeRa.Model.Masters;
 using BelmeRa.Model.Masters.Client;
 using BelmeRa.MastersRef;
+using BelmeRa.Resources;
 
 
 namespace BelmeRa.Masters.ClientModify

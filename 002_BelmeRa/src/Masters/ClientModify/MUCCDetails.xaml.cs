@@ -578,7 +578,7 @@ namespace BelmeRa.Masters.ClientModify
                 
                 return;
             }
-            UCCData? objUCCData = Decompressor.DeSerialize(e.Result);
+            ListContainer? objUCCData = Decompressor.DeSerialize(e.Result);
             List<UCCSC>? objUCCSC = objUCCData.GetSourceOfType<List<UCCSC>>(DataSource.UCC);
             if (objUCCSC != null)
             {

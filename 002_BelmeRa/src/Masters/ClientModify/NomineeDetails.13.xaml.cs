@@ -119,12 +119,12 @@ namespace BelmeRa.Masters.ClientModify
                         // When the list is already cached the check is local and finishes inside
                         // this call. Every branch in this block returns, so the service request
                         // below runs only when the list is null.
-                        if (mPinCodeSatesList != null)
+                        if (PinCodeData != null)
                         {
                             // The match is an exact, case-sensitive string comparison with the
                             // typed value, which is not trimmed. A pin with surrounding spaces
                             // finds no row.
-                            var stateResult = mPinCodeSatesList.Where(val => val.CPINCODE == ReasonCodeStr).ToList();
+                            var stateResult = PinCodeData.Where(val => val.CPINCODE == ReasonCodeStr).ToList();
                             if (stateResult == null)
                             {
                                 e.IsValid = false;

@@ -31,10 +31,10 @@ namespace BelmeRa.Masters.ClientModify
 		{ 
 			// Detach first so the handler runs once per request. Without this, each new lookup
 			// that attaches it again would run this callback once more per earlier lookup.
-			HelpersSrvClient.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+			svcHelpers.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
             // Reset before any outcome so a failed or validation-only call never leaves an earlier
             // pick list behind.
-            PinCodeList = null;
+            PinCodeData = null;
             // Cleared before the error check so the busy state also ends when the service call
             // fails.
             CurrParent.IsLoading = false;
@@ -413,9 +413,9 @@ namespace BelmeRa.Masters.ClientModify
             }
 			// Kept in a field because the search panel works from this list after this handler
 			// returns.
-			PinCodeList = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
+			PinCodeData = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
             // A null result means nothing matched, so no panel is opened.
-            if (PinCodeList == null)
+            if (PinCodeData == null)
             {
                 CurrParent.ShowInformation("Pincode does not exist in CRM");
                 return;
@@ -423,7 +423,7 @@ namespace BelmeRa.Masters.ClientModify
 
             // The panel is filled before it is shown so it never appears empty or holding an
             // earlier list.
-            CurrParent.SearchPanel.Initialize(PinCodeList, "Search Pincode");
+            CurrParent.SearchPanel.Initialize(PinCodeData, "Search Pincode");
             CurrParent.SearchPanel.ShowSearchPanel();
         }
 

@@ -39,7 +39,7 @@ namespace BelmeRa.Masters.ClientModify
                      // This is cleared before the error check. As a result, a failed call or any
                      // lookup that returns early leaves no list from an earlier search behind.
                      // Only the search path at the end assigns it again.
-                     CurrountryList = null;
+                     CountryData = null;
                      // The loading flag is turned off before every return, including the error and
                      // lookup returns, so no path leaves the indicator running.
                      CurrParent.IsLoading = false;
@@ -785,15 +785,15 @@ namespace BelmeRa.Masters.ClientModify
                      // Search path: the whole result is kept in CurrountryList for the panel. A
                      // null here means nothing usable came back, and the message points the user
                      // at the network or at support.
-                     CurrountryList = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
-                     if (CurrountryList == null)
+                     CountryData = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
+                     if (CountryData == null)
                      {
                             CurrParent.ShowInformation("Could not get Countrys!!!Check your network connection or Contact Support Administrator");
                             return;
                      }
                      // The panel is set up with this result before it is shown, so it lists the
                      // current countries rather than those of an earlier search.
-                     CurrParent.SearchPanel.Initialize(CurrountryList, "CountryCode");
+                     CurrParent.SearchPanel.Initialize(CountryData, "CountryCode");
                      CurrParent.SearchPanel.ShowSearchPanel();
               }
        }

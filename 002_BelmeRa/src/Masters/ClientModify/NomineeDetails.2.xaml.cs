@@ -17,6 +17,8 @@ namespace BelmeRa.Masters.ClientModify
     /// </summary>
     public partial class NomineeDetails : BaseControl
     {
+        private ClModifyMain parent;
+
         private String mLastClickPageOneFourteenCheckBox = string.Empty;
         private String mLastClickPageTwoFourteenCheckBox = string.Empty;
         private String mLastClickPageThreeFourteenCheckBox = string.Empty;

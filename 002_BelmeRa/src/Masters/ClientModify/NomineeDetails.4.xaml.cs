@@ -10,6 +10,31 @@ namespace BelmeRa.Masters.ClientModify
 {
 	public partial class NomineeDetails
 	{
+		/// <summary>Shows or hides each nominee's details group and each guardian group.</summary>
+		private void NomineeIDetailsVisible(bool vValue) { NewNomineeIDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeIIDetailsVisible(bool vValue) { NewNomineeIIDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeIIIDetailsVisible(bool vValue) { NewNomineeIIIDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeIVDetailsVisible(bool vValue) { NewNomineeIVDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeVDetailsVisible(bool vValue) { NewNomineeVDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeVIDetailsVisible(bool vValue) { NewNomineeVIDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeVIIDetailsVisible(bool vValue) { NewNomineeVIIDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeVIIIDetailsVisible(bool vValue) { NewNomineeVIIIDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeIXDetailsVisible(bool vValue) { NewNomineeIXDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeXDetailsVisible(bool vValue) { NewNomineeXDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeGuardianIGroupVisible(bool vValue) { NewNMIGuardianDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeGuardianIIGroupVisible(bool vValue) { NewNMIIGuardianDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeGuardianIIIGroupVisible(bool vValue) { NewNMIIIGuardianDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeGuardianIVGroupVisible(bool vValue) { NewNMIVGuardianDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeGuardianVGroupVisible(bool vValue) { NewNMVGuardianDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeGuardianVIGroupVisible(bool vValue) { NewNMVIGuardianDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeGuardianVIIGroupVisible(bool vValue) { NewNMVIIGuardianDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeGuardianVIIIGroupVisible(bool vValue) { NewNMVIIIGuardianDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeGuardianIXGroupVisible(bool vValue) { NewNMIXGuardianDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+		private void NomineeGuardianXGroupVisible(bool vValue) { NewNMXGuardianDetails.Visibility = vValue ? Visibility.Visible : Visibility.Collapsed; }
+
+		private string mRevertFieldName;
+		private string mRevertFlag;
+
 		/// <summary>
 		/// Handles the revert check boxes for the nominee sections. The sender's control name picks
 		/// the field group to request. A name matching none of the six leaves mRevertFieldName at

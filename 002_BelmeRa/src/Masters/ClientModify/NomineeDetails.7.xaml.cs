@@ -18,6 +18,14 @@ namespace BelmeRa.Masters.ClientModify
     /// </summary>
     public partial class NomineeDetails : BaseControl, IBaseControl
     {
+        /// <summary>Identities of the search panel lists; their values are not in the source.</summary>
+        private static class FormIdentity
+        {
+            public const string ReasonCode = nameof(ReasonCode);
+            public const string CountryCode = nameof(CountryCode);
+            public const string PinCode = nameof(PinCode);
+        }
+
         /// <summary>
         /// Copies the row picked in a lookup list into one of the ten nominee slots or guardian
         /// slots. The lookup kind comes from e.Identity and the target slot from

@@ -19,6 +19,18 @@ namespace BelmeRa.Masters.ClientModify
     /// </summary>
     public partial class NomineeDetails : BaseControl, IBaseControl
     {
+        /// <summary>Opens or locks each nominee's details group for editing.</summary>
+        private void EnableNomineeDetails(bool vValue) { NewNomineeIDetails.IsEnabled = vValue; }
+        private void EnableNomineeDetails2(bool vValue) { NewNomineeIIDetails.IsEnabled = vValue; }
+        private void EnableNomineeDetails3(bool vValue) { NewNomineeIIIDetails.IsEnabled = vValue; }
+        private void EnableNomineeDetails4(bool vValue) { NewNomineeIVDetails.IsEnabled = vValue; }
+        private void EnableNomineeDetails5(bool vValue) { NewNomineeVDetails.IsEnabled = vValue; }
+        private void EnableNomineeDetails6(bool vValue) { NewNomineeVIDetails.IsEnabled = vValue; }
+        private void EnableNomineeDetails7(bool vValue) { NewNomineeVIIDetails.IsEnabled = vValue; }
+        private void EnableNomineeDetails8(bool vValue) { NewNomineeVIIIDetails.IsEnabled = vValue; }
+        private void EnableNomineeDetails9(bool vValue) { NewNomineeIXDetails.IsEnabled = vValue; }
+        private void EnableNomineeDetails10(bool vValue) { NewNomineeXDetails.IsEnabled = vValue; }
+
 
         #region Events
 

@@ -10,6 +10,8 @@ namespace BelmeRa.Masters.ClientModify
     /// </summary>
     public partial class NomineeDetails : BaseControl, IBaseControl
     {
+        private bool isLoadDataBank, isLoadDataPincode;
+
         /// <summary>
         /// Copies the reason code picked in the search panel into the holder or nominee slot whose
         /// field opened the panel, then enables that slot's inputs. A null pick changes nothing. A
@@ -434,7 +436,7 @@ namespace BelmeRa.Masters.ClientModify
         /// </summary>
         private void ShowPincodeData()
         {
-            if (PincodeData == null)
+            if (PinCodeData == null)
             {
                 isLoadDataPincode = true;
                 // The handler is subscribed before the request starts, for the same reason as the
@@ -444,7 +446,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else
             {
-                CurrParent.SearchPanel.Initialize(PincodeData, "Pin Code");
+                CurrParent.SearchPanel.Initialize(PinCodeData, "Pin Code");
                 CurrParent.SearchPanel.ShowSearchPanel();
             }
         }

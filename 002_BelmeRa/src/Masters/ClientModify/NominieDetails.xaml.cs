@@ -27,11 +27,11 @@ namespace BelmeRa.Masters.ClientModify
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EditValueChanged)
                 {
                     mReasonCodeOption = sender as Control;
-                    if (mCountrySC != null)
+                    if (CountryData != null)
                     {
                         // Country names are compared after trimming and upper-casing, so "india "
                         // and "India" both match "INDIA".
-                        if (!mCountrySC.Any(x => x.CCOUNTRYNAME.Trim().ToUpper() == e.Value.ToString().Trim().ToUpper()))
+                        if (!CountryData.Any(x => x.CCOUNTRYNAME.Trim().ToUpper() == e.Value.ToString().Trim().ToUpper()))
                         {
                             e.IsValid = false;
                             e.ErrorContent = "Please Enter Valid Country";
@@ -176,7 +176,7 @@ namespace BelmeRa.Masters.ClientModify
             // The caller has already matched enteredCountry against mCountrySC using the same
             // trimmed, upper-cased comparison, so FirstOrDefault finds an entry here. A new caller
             // that skips that check would dereference null.
-            string isdCode = mCountrySC.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == enteredCountry.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+            string isdCode = CountryData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == enteredCountry.Trim().ToUpper()).FirstOrDefault().CISDCODE;
             // This test reads the bound country property, while the ISD lookup above uses the text
             // just entered. The test ignores case and surrounding spaces, so " india " counts as
             // INDIA. country must not be null, because Trim is called on it.

@@ -113,39 +113,39 @@ namespace BelmeRa.Masters.ClientModify
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "0", DisplayMember = "0" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.Holder4.Data.CSHFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder2.Data.CSHFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "1", DisplayMember = "1" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.Holder5.Data.CTHFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder3.Data.CTHFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "2", DisplayMember = "2" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.Holder6.Data.CFOURTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder4.Data.CFOURTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "3", DisplayMember = "3" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.Holder7.Data.CFIFTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder5.Data.CFIFTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "4", DisplayMember = "4" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.Holder8.Data.CSIXTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder6.Data.CSIXTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "5", DisplayMember = "5" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.Holder9.Data.CSEVENTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder7.Data.CSEVENTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "6", DisplayMember = "6" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.Holder10.Data.CEIGHTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder8.Data.CEIGHTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "7", DisplayMember = "7" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.EleventhHolder.Data.CNINETHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder9.Data.CNINETHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "8", DisplayMember = "8" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.TwelfthHolder.Data.CTENTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.Holder10.Data.CTENTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData { CValueMember = "9", DisplayMember = "9" });
             }

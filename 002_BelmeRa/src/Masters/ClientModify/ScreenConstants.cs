@@ -82,4 +82,14 @@ namespace BelmeRa.Masters.ClientModify
     {
         public const int UCC = 0;
     }
+
+    /// <summary>Constants of ClModifyMain; their values are not in the source.</summary>
+    public static class Translation
+    {
+        public const string PleaseSelectClient = nameof(PleaseSelectClient);
+        public const string IndustrialUnit = nameof(IndustrialUnit);
+        public const string FiniteUnit = nameof(FiniteUnit);
+        public const string OtherUnit = nameof(OtherUnit);
+        public const string FfiUnit = nameof(FfiUnit);
+    }
 }

@@ -718,7 +718,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 // Only the first source in the deserialized result is read, as a
                 // SecondThirdHolderSC.
-                SecondThirdHolderSC _holder = BelmeRa.BLL.Decompressor.DeSerialize(e.Result).GetSourceOfType<SecondThirdHolderSC>(0);
+                SecondThirdHolderSC _holder = BelmeRa.Decompressor.DeSerialize(e.Result).GetSourceOfType<SecondThirdHolderSC>(0);
                 if (_holder != null)
                 {
                     // The branch is chosen by mStrReqStatus as it stands when the reply arrives.
@@ -815,7 +815,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else
             {
-                ReasonCodeData = BelmeRa.BLL.Decompressor.DeSerialize<List<HolderDetailSC>>(e.Result);
+                ReasonCodeData = BelmeRa.Decompressor.DeSerialize<List<HolderDetailSC>>(e.Result);
                 cbCallBack();
             }
             CurrParent.IsLoading = false;
@@ -836,7 +836,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else
             {
-                selectedList = BelmeRa.BLL.Decompressor.DeSerialize<List<HolderDetailSC>>(e.Result);
+                selectedList = BelmeRa.Decompressor.DeSerialize<List<HolderDetailSC>>(e.Result);
 
                 if (selectedList == null || selectedList.Count == 0)
                 {
@@ -904,7 +904,7 @@ namespace BelmeRa.Masters.ClientModify
             if (!string.IsNullOrWhiteSpace(Data.CTHIRDHOLDERPIN) && mIsPinCodeByDefault == false)
             {
                 List<PinCodeSC> lstPinCode = null;
-                lstPinCode = BelmeRa.BLL.Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
+                lstPinCode = BelmeRa.Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
 
                 if (lstPinCode == null)
                 {
@@ -935,7 +935,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else
             {
-                mLstPinCode = BelmeRa.BLL.Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
+                mLstPinCode = BelmeRa.Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
 
                 if (mLstPinCode == null)
                 {
@@ -971,7 +971,7 @@ namespace BelmeRa.Masters.ClientModify
             if (!string.IsNullOrWhiteSpace(Data.CTHIRDHOLDERCOUNTRY) && mIsCountryByDefault == false)
             {
                 List<CountrySC> lstCountry = null;
-                lstCountry = BelmeRa.BLL.Decompressor.DeSerialize<List<CountrySC>>(e.Result);
+                lstCountry = BelmeRa.Decompressor.DeSerialize<List<CountrySC>>(e.Result);
 
                 if (lstCountry == null)
                 {
@@ -1006,7 +1006,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else
             {
-                mLstCountry = BelmeRa.BLL.Decompressor.DeSerialize<List<CountrySC>>(e.Result);
+                mLstCountry = BelmeRa.Decompressor.DeSerialize<List<CountrySC>>(e.Result);
 
                 if (mLstCountry == null)
                 {

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _CAPIUPLOADTYPE, value, "CAPIUPLOADTYPE"); }
         }
 
-        private int? _NDPID;
+        private long? _NDPID;
         [DataMember]
-        public int? NDPID
+        public long? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

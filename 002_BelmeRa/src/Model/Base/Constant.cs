@@ -8,6 +8,7 @@ namespace BelmeRa.Model
     public static class Constant
     {
         public const string CharYes = "Y";
+        public const string vi3592f081dfc43ab999f09f97ad9574e7659 = nameof(vi3592f081dfc43ab999f09f97ad9574e7659);
         public const string ReportAccountOpeningLetter = nameof(ReportAccountOpeningLetter);
         public const string ReportClientBillTransactionLetter = nameof(ReportClientBillTransactionLetter);
         public const string AccountOpenLetterDigitalFileName = nameof(AccountOpenLetterDigitalFileName);

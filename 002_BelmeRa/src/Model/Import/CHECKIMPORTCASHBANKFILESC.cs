@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Import
             set { SetValue(ref _ICUACT, value, "ICUACT"); }
         }
 
-        private int? _NDPID;
+        private long? _NDPID;
         [DataMember]
-        public int? NDPID
+        public long? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -192,9 +192,9 @@ namespace BelmeRa.Model.Import
             set { SetValue(ref _icoption, value, "icoption"); }
         }
 
-        private string _ictrandate;
+        private DateTime _ictrandate;
         [DataMember]
-        public string ictrandate
+        public DateTime ictrandate
         {
             get { return _ictrandate; }
             set { SetValue(ref _ictrandate, value, "ictrandate"); }

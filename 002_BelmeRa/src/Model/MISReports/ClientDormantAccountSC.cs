@@ -40,9 +40,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CFAMILYNAME, value, "CFAMILYNAME"); }
         }
 
-        private DateTime? _DACCOUNTOPENINGDATE;
+        private DateTime _DACCOUNTOPENINGDATE;
         [DataMember]
-        public DateTime? DACCOUNTOPENINGDATE
+        public DateTime DACCOUNTOPENINGDATE
         {
             get { return _DACCOUNTOPENINGDATE; }
             set { SetValue(ref _DACCOUNTOPENINGDATE, value, "DACCOUNTOPENINGDATE"); }

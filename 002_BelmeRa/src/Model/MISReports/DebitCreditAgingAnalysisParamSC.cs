@@ -32,105 +32,105 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
         }
 
-        private int _COL1;
+        private decimal _COL1;
         [DataMember]
-        public int COL1
+        public decimal COL1
         {
             get { return _COL1; }
             set { SetValue(ref _COL1, value, "COL1"); }
         }
 
-        private string _COL10;
+        private decimal _COL10;
         [DataMember]
-        public string COL10
+        public decimal COL10
         {
             get { return _COL10; }
             set { SetValue(ref _COL10, value, "COL10"); }
         }
 
-        private string _COL11;
+        private decimal _COL11;
         [DataMember]
-        public string COL11
+        public decimal COL11
         {
             get { return _COL11; }
             set { SetValue(ref _COL11, value, "COL11"); }
         }
 
-        private string _COL12;
+        private decimal _COL12;
         [DataMember]
-        public string COL12
+        public decimal COL12
         {
             get { return _COL12; }
             set { SetValue(ref _COL12, value, "COL12"); }
         }
 
-        private int _COL2;
+        private decimal _COL2;
         [DataMember]
-        public int COL2
+        public decimal COL2
         {
             get { return _COL2; }
             set { SetValue(ref _COL2, value, "COL2"); }
         }
 
-        private int _COL3;
+        private decimal _COL3;
         [DataMember]
-        public int COL3
+        public decimal COL3
         {
             get { return _COL3; }
             set { SetValue(ref _COL3, value, "COL3"); }
         }
 
-        private string _COL4;
+        private decimal _COL4;
         [DataMember]
-        public string COL4
+        public decimal COL4
         {
             get { return _COL4; }
             set { SetValue(ref _COL4, value, "COL4"); }
         }
 
-        private string _COL5;
+        private decimal _COL5;
         [DataMember]
-        public string COL5
+        public decimal COL5
         {
             get { return _COL5; }
             set { SetValue(ref _COL5, value, "COL5"); }
         }
 
-        private string _COL6;
+        private decimal _COL6;
         [DataMember]
-        public string COL6
+        public decimal COL6
         {
             get { return _COL6; }
             set { SetValue(ref _COL6, value, "COL6"); }
         }
 
-        private string _COL7;
+        private decimal _COL7;
         [DataMember]
-        public string COL7
+        public decimal COL7
         {
             get { return _COL7; }
             set { SetValue(ref _COL7, value, "COL7"); }
         }
 
-        private string _COL8;
+        private decimal _COL8;
         [DataMember]
-        public string COL8
+        public decimal COL8
         {
             get { return _COL8; }
             set { SetValue(ref _COL8, value, "COL8"); }
         }
 
-        private string _COL9;
+        private decimal _COL9;
         [DataMember]
-        public string COL9
+        public decimal COL9
         {
             get { return _COL9; }
             set { SetValue(ref _COL9, value, "COL9"); }
         }
 
-        private int _CurrTotal;
+        private decimal _CurrTotal;
         [DataMember]
-        public int CurrTotal
+        public decimal CurrTotal
         {
             get { return _CurrTotal; }
             set { SetValue(ref _CurrTotal, value, "CurrTotal"); }
@@ -184,9 +184,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private DateTime? _UpToDate;
+        private DateTime _UpToDate;
         [DataMember]
-        public DateTime? UpToDate
+        public DateTime UpToDate
         {
             get { return _UpToDate; }
             set { SetValue(ref _UpToDate, value, "UpToDate"); }

@@ -48,105 +48,105 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CFREEZACCOUNT, value, "CFREEZACCOUNT"); }
         }
 
-        private long _COL1;
+        private decimal _COL1;
         [DataMember]
-        public long COL1
+        public decimal COL1
         {
             get { return _COL1; }
             set { SetValue(ref _COL1, value, "COL1"); }
         }
 
-        private long _COL10;
+        private decimal _COL10;
         [DataMember]
-        public long COL10
+        public decimal COL10
         {
             get { return _COL10; }
             set { SetValue(ref _COL10, value, "COL10"); }
         }
 
-        private long _COL11;
+        private decimal _COL11;
         [DataMember]
-        public long COL11
+        public decimal COL11
         {
             get { return _COL11; }
             set { SetValue(ref _COL11, value, "COL11"); }
         }
 
-        private long _COL12;
+        private decimal _COL12;
         [DataMember]
-        public long COL12
+        public decimal COL12
         {
             get { return _COL12; }
             set { SetValue(ref _COL12, value, "COL12"); }
         }
 
-        private long _COL2;
+        private decimal _COL2;
         [DataMember]
-        public long COL2
+        public decimal COL2
         {
             get { return _COL2; }
             set { SetValue(ref _COL2, value, "COL2"); }
         }
 
-        private long _COL3;
+        private decimal _COL3;
         [DataMember]
-        public long COL3
+        public decimal COL3
         {
             get { return _COL3; }
             set { SetValue(ref _COL3, value, "COL3"); }
         }
 
-        private long _COL4;
+        private decimal _COL4;
         [DataMember]
-        public long COL4
+        public decimal COL4
         {
             get { return _COL4; }
             set { SetValue(ref _COL4, value, "COL4"); }
         }
 
-        private long _COL5;
+        private decimal _COL5;
         [DataMember]
-        public long COL5
+        public decimal COL5
         {
             get { return _COL5; }
             set { SetValue(ref _COL5, value, "COL5"); }
         }
 
-        private long _COL6;
+        private decimal _COL6;
         [DataMember]
-        public long COL6
+        public decimal COL6
         {
             get { return _COL6; }
             set { SetValue(ref _COL6, value, "COL6"); }
         }
 
-        private long _COL7;
+        private decimal _COL7;
         [DataMember]
-        public long COL7
+        public decimal COL7
         {
             get { return _COL7; }
             set { SetValue(ref _COL7, value, "COL7"); }
         }
 
-        private long _COL8;
+        private decimal _COL8;
         [DataMember]
-        public long COL8
+        public decimal COL8
         {
             get { return _COL8; }
             set { SetValue(ref _COL8, value, "COL8"); }
         }
 
-        private long _COL9;
+        private decimal _COL9;
         [DataMember]
-        public long COL9
+        public decimal COL9
         {
             get { return _COL9; }
             set { SetValue(ref _COL9, value, "COL9"); }
         }
 
-        private long _CURRDRCR;
+        private decimal _CURRDRCR;
         [DataMember]
-        public long CURRDRCR
+        public decimal CURRDRCR
         {
             get { return _CURRDRCR; }
             set { SetValue(ref _CURRDRCR, value, "CURRDRCR"); }

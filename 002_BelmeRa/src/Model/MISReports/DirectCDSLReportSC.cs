@@ -96,9 +96,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CTRANSFERTO, value, "CTRANSFERTO"); }
         }
 
-        private DateTime? _DTRANSACTIONDATE;
+        private DateTime _DTRANSACTIONDATE;
         [DataMember]
-        public DateTime? DTRANSACTIONDATE
+        public DateTime DTRANSACTIONDATE
         {
             get { return _DTRANSACTIONDATE; }
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }

@@ -8,12 +8,13 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ReportAgeingAnalysisParamSC : ModelBase<ReportAgeingAnalysisParamSC>
     {
-        private string _AGEING_ANALYSIS_STATUS;
-        [DataMember]
-        public string AGEING_ANALYSIS_STATUS
+        /// <summary>The request states that the ageing analysis offers, in this order.</summary>
+        public enum AGEING_ANALYSIS_STATUS
         {
-            get { return _AGEING_ANALYSIS_STATUS; }
-            set { SetValue(ref _AGEING_ANALYSIS_STATUS, value, "AGEING_ANALYSIS_STATUS"); }
+            Pending,
+            Processed,
+            Cancelled,
+            All
         }
 
         private DateTime _DFROMDATE;

@@ -32,17 +32,17 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CSTATUS, value, "CSTATUS"); }
         }
 
-        private DateTime? _DACCOUNTCLOSINGDATE;
+        private DateTime _DACCOUNTCLOSINGDATE;
         [DataMember]
-        public DateTime? DACCOUNTCLOSINGDATE
+        public DateTime DACCOUNTCLOSINGDATE
         {
             get { return _DACCOUNTCLOSINGDATE; }
             set { SetValue(ref _DACCOUNTCLOSINGDATE, value, "DACCOUNTCLOSINGDATE"); }
         }
 
-        private DateTime? _DTRANSACTIONDATE;
+        private DateTime _DTRANSACTIONDATE;
         [DataMember]
-        public DateTime? DTRANSACTIONDATE
+        public DateTime DTRANSACTIONDATE
         {
             get { return _DTRANSACTIONDATE; }
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }

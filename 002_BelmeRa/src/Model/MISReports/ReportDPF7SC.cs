@@ -48,9 +48,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
-        private DateTime? _DTRANSACTIONDATE;
+        private DateTime _DTRANSACTIONDATE;
         [DataMember]
-        public DateTime? DTRANSACTIONDATE
+        public DateTime DTRANSACTIONDATE
         {
             get { return _DTRANSACTIONDATE; }
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }

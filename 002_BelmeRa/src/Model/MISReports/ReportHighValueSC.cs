@@ -80,9 +80,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CSERIALNO, value, "CSERIALNO"); }
         }
 
-        private DateTime? _DEXECUTIONDATE;
+        private DateTime _DEXECUTIONDATE;
         [DataMember]
-        public DateTime? DEXECUTIONDATE
+        public DateTime DEXECUTIONDATE
         {
             get { return _DEXECUTIONDATE; }
             set { SetValue(ref _DEXECUTIONDATE, value, "DEXECUTIONDATE"); }

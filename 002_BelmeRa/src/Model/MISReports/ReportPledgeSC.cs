@@ -24,9 +24,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
         }
 
-        private DateTime? _DFROMDATE;
+        private DateTime _DFROMDATE;
         [DataMember]
-        public DateTime? DFROMDATE
+        public DateTime DFROMDATE
         {
             get { return _DFROMDATE; }
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }

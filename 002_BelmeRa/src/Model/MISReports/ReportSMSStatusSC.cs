@@ -72,9 +72,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CSMSSENDTONUMBER, value, "CSMSSENDTONUMBER"); }
         }
 
-        private DateTime? _DSENDONDATE;
+        private DateTime _DSENDONDATE;
         [DataMember]
-        public DateTime? DSENDONDATE
+        public DateTime DSENDONDATE
         {
             get { return _DSENDONDATE; }
             set { SetValue(ref _DSENDONDATE, value, "DSENDONDATE"); }

@@ -96,6 +96,22 @@ namespace BelmeRa.Model.Masters
         PledgeCancel,
         PledgeForBorrow,
         PledgeForMargin,
-        REDemat
+        REDemat,
+        BankIPOApplication,
+        DP2OpenMarketPayIn,
+        DP2OpenMarketPayout,
+        Dematerialization,
+        IPOApplication,
+        InvokePledge,
+        IssuerPaymentInstruction,
+        IssuerPayoutInstruction,
+        OffMarketTransfer,
+        OpenMarketTransferBOtoBO,
+        OpenMarketTransferBOtoCM,
+        Rematerialization,
+        Retirement,
+        ReverseCorporateAction,
+        RevokePledge,
+        eKOTAKVERIFY
     }
 }

@@ -304,6 +304,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NLEDGERDEBITAMT, value, "NLEDGERDEBITAMT"); }
         }
 
+        private long _ROWID;
+        [DataMember]
+        public long ROWID
+        {
+            get { return _ROWID; }
+            set { SetValue(ref _ROWID, value, "ROWID"); }
+        }
+
         private string _SRNO;
         [DataMember]
         public string SRNO

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _SelectionTo, value, "SelectionTo"); }
         }
 
-        private int? _nInstId;
+        private int _nInstId;
         [DataMember]
-        public int? nInstId
+        public int nInstId
         {
             get { return _nInstId; }
             set { SetValue(ref _nInstId, value, "nInstId"); }

@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CUNMARKALL, value, "CUNMARKALL"); }
         }
 
-        private DateTime? _DClearanceDate;
+        private DateTime _DClearanceDate;
         [DataMember]
-        public DateTime? DClearanceDate
+        public DateTime DClearanceDate
         {
             get { return _DClearanceDate; }
             set { SetValue(ref _DClearanceDate, value, "DClearanceDate"); }

@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CVOUCHER, value, "CVOUCHER"); }
         }
 
-        private DateTime? _DDATE;
+        private DateTime _DDATE;
         [DataMember]
-        public DateTime? DDATE
+        public DateTime DDATE
         {
             get { return _DDATE; }
             set { SetValue(ref _DDATE, value, "DDATE"); }

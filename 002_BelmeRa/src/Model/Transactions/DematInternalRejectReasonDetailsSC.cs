@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
         }
 
-        private int _CREASONDESC;
+        private string _CREASONDESC;
         [DataMember]
-        public int CREASONDESC
+        public string CREASONDESC
         {
             get { return _CREASONDESC; }
             set { SetValue(ref _CREASONDESC, value, "CREASONDESC"); }

@@ -248,9 +248,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DDISPATCHDATE, value, "DDISPATCHDATE"); }
         }
 
-        private DateTime? _DENTRYDATE;
+        private DateTime _DENTRYDATE;
         [DataMember]
-        public DateTime? DENTRYDATE
+        public DateTime DENTRYDATE
         {
             get { return _DENTRYDATE; }
             set { SetValue(ref _DENTRYDATE, value, "DENTRYDATE"); }

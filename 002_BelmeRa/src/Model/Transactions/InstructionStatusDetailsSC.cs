@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class InstructionStatusDetailsSC : ModelBase<InstructionStatusDetailsSC>
     {
-        private int _ICCLIENTBOID;
+        private string _ICCLIENTBOID;
         [DataMember]
-        public int ICCLIENTBOID
+        public string ICCLIENTBOID
         {
             get { return _ICCLIENTBOID; }
             set { SetValue(ref _ICCLIENTBOID, value, "ICCLIENTBOID"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class InstructionStatusSC : ModelBase<InstructionStatusSC>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _cinsttype, value, "cinsttype"); }
         }
 
-        private string _ddateofissue;
+        private DateTime _ddateofissue;
         [DataMember]
-        public string ddateofissue
+        public DateTime ddateofissue
         {
             get { return _ddateofissue; }
             set { SetValue(ref _ddateofissue, value, "ddateofissue"); }

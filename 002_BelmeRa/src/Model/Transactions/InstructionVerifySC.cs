@@ -936,9 +936,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CVERIFYSTATUS, value, "CVERIFYSTATUS"); }
         }
 
-        private DateTime? _DEXECUTIONDATE;
+        private DateTime _DEXECUTIONDATE;
         [DataMember]
-        public DateTime? DEXECUTIONDATE
+        public DateTime DEXECUTIONDATE
         {
             get { return _DEXECUTIONDATE; }
             set { SetValue(ref _DEXECUTIONDATE, value, "DEXECUTIONDATE"); }

@@ -5,8 +5,9 @@ using System.Runtime.Serialization;
 
 namespace BelmeRa.Model.Transactions
 {
+    /// <summary>A journal-voucher series as the inward screen lists it; the screen reads it as a JournalVoucherSC.</summary>
     [DataContract]
-    public class InwardJVSeriesSC : ModelBase<InwardJVSeriesSC>
+    public class InwardJVSeriesSC : JournalVoucherSC
     {
         private string _CSERIESCODE;
         [DataMember]
@@ -14,30 +15,6 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CSERIESCODE; }
             set { SetValue(ref _CSERIESCODE, value, "CSERIESCODE"); }
-        }
-
-        private string _CSERIESMONTH;
-        [DataMember]
-        public string CSERIESMONTH
-        {
-            get { return _CSERIESMONTH; }
-            set { SetValue(ref _CSERIESMONTH, value, "CSERIESMONTH"); }
-        }
-
-        private string _CSERIESTYPE;
-        [DataMember]
-        public string CSERIESTYPE
-        {
-            get { return _CSERIESTYPE; }
-            set { SetValue(ref _CSERIESTYPE, value, "CSERIESTYPE"); }
-        }
-
-        private DateTime _DSERIESDATE;
-        [DataMember]
-        public DateTime DSERIESDATE
-        {
-            get { return _DSERIESDATE; }
-            set { SetValue(ref _DSERIESDATE, value, "DSERIESDATE"); }
         }
     }
 }

@@ -104,9 +104,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DRECEIPTDATE, value, "DRECEIPTDATE"); }
         }
 
-        private DateTime? _DRECEIVEDDATE;
+        private DateTime _DRECEIVEDDATE;
         [DataMember]
-        public DateTime? DRECEIVEDDATE
+        public DateTime DRECEIVEDDATE
         {
             get { return _DRECEIVEDDATE; }
             set { SetValue(ref _DRECEIVEDDATE, value, "DRECEIVEDDATE"); }

@@ -120,17 +120,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSERVICESTII, value, "CSERVICESTII"); }
         }
 
-        private DateTime? _DSERIESDATE;
+        private DateTime _DSERIESDATE;
         [DataMember]
-        public DateTime? DSERIESDATE
+        public DateTime DSERIESDATE
         {
             get { return _DSERIESDATE; }
             set { SetValue(ref _DSERIESDATE, value, "DSERIESDATE"); }
         }
 
-        private DateTime? _DVOUCHERDATE;
+        private DateTime _DVOUCHERDATE;
         [DataMember]
-        public DateTime? DVOUCHERDATE
+        public DateTime DVOUCHERDATE
         {
             get { return _DVOUCHERDATE; }
             set { SetValue(ref _DVOUCHERDATE, value, "DVOUCHERDATE"); }

@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _cclientboid, value, "cclientboid"); }
         }
 
-        private int? _cclientname;
+        private string _cclientname;
         [DataMember]
-        public int? cclientname
+        public string cclientname
         {
             get { return _cclientname; }
             set { SetValue(ref _cclientname, value, "cclientname"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSCAN, value, "CSCAN"); }
         }
 
-        private DateTime? _DDATEOFISSUE;
+        private DateTime _DDATEOFISSUE;
         [DataMember]
-        public DateTime? DDATEOFISSUE
+        public DateTime DDATEOFISSUE
         {
             get { return _DDATEOFISSUE; }
             set { SetValue(ref _DDATEOFISSUE, value, "DDATEOFISSUE"); }

@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFILETYPE, value, "NFILETYPE"); }
         }
 
-        private string _nmaxbatch;
+        private long _nmaxbatch;
         [DataMember]
-        public string nmaxbatch
+        public long nmaxbatch
         {
             get { return _nmaxbatch; }
             set { SetValue(ref _nmaxbatch, value, "nmaxbatch"); }

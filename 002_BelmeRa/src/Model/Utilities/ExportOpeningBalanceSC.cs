@@ -24,17 +24,17 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
         }
 
-        private int _NCREDITAMOUNT;
+        private decimal _NCREDITAMOUNT;
         [DataMember]
-        public int NCREDITAMOUNT
+        public decimal NCREDITAMOUNT
         {
             get { return _NCREDITAMOUNT; }
             set { SetValue(ref _NCREDITAMOUNT, value, "NCREDITAMOUNT"); }
         }
 
-        private int _NDEBITAMOUNT;
+        private decimal _NDEBITAMOUNT;
         [DataMember]
-        public int NDEBITAMOUNT
+        public decimal NDEBITAMOUNT
         {
             get { return _NDEBITAMOUNT; }
             set { SetValue(ref _NDEBITAMOUNT, value, "NDEBITAMOUNT"); }

@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _DTODATE, value, "DTODATE"); }
         }
 
-        private int? _NDPID;
+        private long? _NDPID;
         [DataMember]
-        public int? NDPID
+        public long? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -59,11 +59,11 @@ namespace BelmeRa.Report.Controls
         public MailMergeViewer(string vCurrentReportType)
         {
             this.InitializeComponent();
-            _HelpersSrvClient = BelmeRa.ServiceFactory.HelpersSrv();
+            _HelpersSrvClient = BelmeRa.ServiceFactory.GetHelpersSrvClient();
             this.CurrentReportType = vCurrentReportType;
             this._RichEditDocumentServer = new RichEditDocumentServer();
             this.Loaded += MailMergeViewer_Loaded;
-            ExportToPDF = new MyCommand(ExportToPDFExcuteMethod, ExportToPDFCanExcuteMethod);
+            ExportToPDF = new MyDelegateCommand(ExportToPDFExcuteMethod, ExportToPDFCanExcuteMethod);
         }
         #endregion
 

@@ -73,8 +73,8 @@ namespace BelmeRa.Report.Controls
         {
             InitializeComponent();
 
-            _HelpersSrvClient = ServiceFactory.GetHelpersManager();
-            _MainReportSrvClient = ServiceFactory.GetReportServiceManager();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
+            _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
 
             // Wire-up events
             this.Loaded += NewClientDetails_Loaded;

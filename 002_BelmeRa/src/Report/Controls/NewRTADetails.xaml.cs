@@ -159,7 +159,7 @@ namespace BelmeRa.Report.Controls
 		public NewRTADetails()
 		{
 			InitializeComponent();
-			ServiceClient = ServiceFactory.GetWSHttpCons();
+			ServiceClient = ServiceFactory.GetMainReportSrvClient();
 			Loaded += NewRTADetails_Loaded;
 		}
 

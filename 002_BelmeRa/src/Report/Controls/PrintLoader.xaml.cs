@@ -1,4 +1,5 @@
 using AppControls;
+using BelmeRa.Model;
 using DevExpress.Xpf.Printing;
 using System;
 using System.Windows;

@@ -505,7 +505,7 @@ namespace BelmeRa.Report.Controls
             InitializeComponent();
 
 
-            Proxy = ServiceFactory.CreateMainReportService();
+            Proxy = ServiceFactory.GetMainReportSrvClient();
 
             AppHelpers.FillComboBoxEnumItemSource<ReportOutputType, ReportOutputType>(this.cmbDestination, true);
             // Fills every ReportOutputType and then takes Email out. ShowEmail defaults to false,

@@ -32,7 +32,7 @@ namespace BelmeRa.Report.Controls
         public TransationZooming(int nFirmnumber, string cIsincode, string cIsinshortname, string ScreenClientID, string ScreenClientName, DateTime DFROMDATE)
         {
             InitializeComponent();
-            MainReport = ServiceFactory.GetMainReport();
+            MainReport = ServiceFactory.GetMainReportSrvClient();
 
             // Owner must be set for CenterOwner below to place the dialog over the main window.
             this.Owner = System.Windows.Application.Current.MainWindow;

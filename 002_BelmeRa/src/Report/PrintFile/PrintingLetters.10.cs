@@ -81,7 +81,7 @@ namespace BelmeRa.Report.PrintFile
             }
             if (vRptClientDestatLettersParamSC.IsClientList)
             {
-                Printclientlist(listOfClientList, "CLIENT LIST", "");
+                WriteClientList(listOfClientList, "CLIENT LIST", "");
             }
 
             if (lbReportFinished)
@@ -176,13 +176,13 @@ namespace BelmeRa.Report.PrintFile
 					if (lcReportName == "Folio_numeric")
 					{
 
-						PrintForm5LetterHead(listdrf);
+						StartDESTATSetupRejLetWritingTxt(listdrf);
 					}
 
 					if (lcReportName == "Folio_Date")
 					{
 
-						PrintForm5LetterHeader(listdrf);
+						StartDESTATSetupRejLetWritingTxt1(listdrf);
 					}
 
 				}
@@ -199,7 +199,7 @@ namespace BelmeRa.Report.PrintFile
 			{
 				// The bill counter is reduced only after this call returns, so a value of 2 or
 				// less here marks the final pair.
-				PrintForm5LetterFooter(0, 0);
+				WriteClientLetter(0, 0);
 			}
             #endregion
 			return m_objStringBuilder.ToString();

@@ -92,7 +92,7 @@ namespace BelmeRa.Report.PrintFile
 					}
 					if (lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371378))
 					{
-						cd147e4a016aeb514a13fbb0591e3b182(list);
+						ReportDividerOnTopofPage(list);
 					}
 				}
 				// Removing the rows already used keeps later registrars from filtering them again.
@@ -100,7 +100,7 @@ namespace BelmeRa.Report.PrintFile
 			}
 			if (lRecordCount <= 2 && m_intLinesOnPage >= 0L & m_intLinesOnPage < 70)
 			{
-				c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+				WriteClientLetter(0, 0);
 			}
 			// The buffer is not cleared here, so any text appended before this call is returned
 			// too.
@@ -126,13 +126,13 @@ namespace BelmeRa.Report.PrintFile
 					// preceded by an empty one.
 					if (_pageState >= 0L)
 					{
-						c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+						WriteClientLetter(0, 0);
 					}
 					if (m_intLinesOnPage == 70 & _pageState == -1)
 					{
 						m_intLinesOnPage = 0;
 					}
-					c0892fbd63615cecac4d214be4b3ad9c3(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371415), previousRtaId, "", "");
+					PrintLetterHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371415), previousRtaId, "", "");
 				}
 				previousRtaId = row.NRTAID.ToString();
 				// A missing expiry date is padded to 11 characters to fill the expiry column.
@@ -152,9 +152,9 @@ namespace BelmeRa.Report.PrintFile
 			{
 				if (_pageState > 0)
 				{
-					c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+					WriteClientLetter(0, 0);
 				}
-				c0892fbd63615cecac4d214be4b3ad9c3(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371415), previousRtaId, "", "");
+				PrintLetterHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371415), previousRtaId, "", "");
 			}
 			// The rule width follows the stored column width plus 28.
 			text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft(intPageNoPosition + 13 + 15, '_');

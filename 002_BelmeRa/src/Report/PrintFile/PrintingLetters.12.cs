@@ -33,12 +33,12 @@ namespace BelmeRa.Report.PrintFile
                     // The footer is skipped while _pageState is still -1,
                     // the value StartRTARematSetupRejLetWriting sets before the first page.
                     if (_pageState >= 0)
-                        AddPageFooterSection(0, 0);
+                        WriteClientLetter(0, 0);
                     if (m_intLinesOnPage == 70 & _pageState == -1)
                         m_intLinesOnPage = 0;
                     // RTAID is assigned only after this call, so the header gets the previous
                     // record's registrar, which is empty on the first pass.
-                    WritePageHeader("", RTAID, "", "");
+                    PrintLetterHeader("", RTAID, "", "");
                 }
                 RTAID = rptDESTATLettersSC.NRTAID.ToString();
                 var RtaId = rptDESTATLettersSC.NRTAID.ToString();
@@ -88,8 +88,8 @@ namespace BelmeRa.Report.PrintFile
             if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
                 if (_pageState > 0)
-                    AddPageFooterSection(0, 0);
-                WritePageHeader("", RTAID, "", "");
+                    WriteClientLetter(0, 0);
+                PrintLetterHeader("", RTAID, "", "");
             }
             line = string.Empty.PadLeft(intPageNoPosition + 13 + 15, '_');
             m_objStringBuilder.AppendLine(line);
@@ -235,7 +235,7 @@ namespace BelmeRa.Report.PrintFile
                 // When only one registrar is left, Take(2) returns just that one.
                 List<RptRTARematSetupAndRejectionLetterSC> vListReportDestatLettersSC = RptRTARematSetupAndRejectionLetterSCList.Take(2).ToList();
 
-                string val = writeRematSetupRejectntionLetterRow(vListReportDestatLettersSC,vListReportRTARematLettersSC,vRptRTARematSetupAndRejectionLetterParamSC);
+                string val = PrintBankBranch(vListReportDestatLettersSC,vListReportRTARematLettersSC,vRptRTARematSetupAndRejectionLetterParamSC);
 
                 if (lbReportFinished == true)
                 {
@@ -257,7 +257,7 @@ namespace BelmeRa.Report.PrintFile
 
             if (vRptRTARematSetupAndRejectionLetterParamSC.IsRTAtList)
             {
-                CreateClientList(vListReportClientListSC, "PAYOUT", "");
+                WriteClientList(vListReportClientListSC, "PAYOUT", "");
             }
 
             // After the loop, this writes whatever the buffer holds once the client list step has

@@ -98,7 +98,7 @@ namespace BelmeRa.Report.PrintFile
                     }
                     if (lcReportName == "Mail")
                     {
-                        CreateRTARematSetupAndRejectionMail(objBankBranchRTACollection);
+                        ReportHeader(objBankBranchRTACollection);
                     }
                 }
                 int iRow = objBankBranchSingleCollection.RemoveAll(x => x.NRTAID == RTAAddressCollection.NRTAID);
@@ -106,7 +106,7 @@ namespace BelmeRa.Report.PrintFile
             // A counter still at 70 means no page was started, so no final page skip is made.
             if (lRecordCount <= 2 && m_intLinesOnPage >= 0 && (m_intLinesOnPage < 70))
             {
-                PageSkip(0, 0);
+                WriteClientLetter(0, 0);
             }
             return m_objStringBuilder.ToString();
         }
@@ -128,12 +128,12 @@ namespace BelmeRa.Report.PrintFile
                 if ((m_intLinesOnPage + 1 > intLengthPerPage) || LetterId == string.Empty)
                 {
                     if (_pageState >= 0)
-                        PageSkip(0, 0);
+                        WriteClientLetter(0, 0);
                     if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
                         m_intLinesOnPage = 0;
                     }
-                    PageHeader("Remat Setup And Rejection Letter", LetterId, "", "");
+                    PrintLetterHeader("Remat Setup And Rejection Letter", LetterId, "", "");
                 }
 
                 LetterId = string.Format("{0}", objBankBranch.NRTAID);
@@ -159,8 +159,8 @@ namespace BelmeRa.Report.PrintFile
             if (m_intLinesOnPage + 15 > intLengthPerPage)
             {
                 if (_pageState > 0)
-                    PageSkip(0, 0);
-                PageHeader("Remat Setup And Rejection Letter", LetterId, "", "");
+                    WriteClientLetter(0, 0);
+                PrintLetterHeader("Remat Setup And Rejection Letter", LetterId, "", "");
             }
             // The line is padded to intPageNoPosition + 28 characters, with
             // underscores ahead of the final "--". For example, 60 gives 84 underscores and then

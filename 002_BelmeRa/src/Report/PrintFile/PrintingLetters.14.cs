@@ -32,7 +32,7 @@ namespace BelmeRa.Report.PrintFile
                     // before the first page.
                     if (_pageState >= 0)
                     {
-                        AddCopyPageTrailer(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     // The counter is reset only when it is exactly 70 and no trailer has been
                     // written.
@@ -40,7 +40,7 @@ namespace BelmeRa.Report.PrintFile
                     {
                         m_intLinesOnPage = 0;
                     }
-                    WriteToFile("\f", LastAPPLICATIONID, "", "");
+                    PrintLetterHeader("\f", LastAPPLICATIONID, "", "");
                 }
 
                 LastAPPLICATIONID = Convert.ToString(item.NRTAID);
@@ -78,9 +78,9 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (_pageState > 0)
                 {
-                    AddCopyPageTrailer(0, 0);
+                    WriteClientLetter(0, 0);
                 }
-                WriteToFile("\f", LastAPPLICATIONID, "", "");
+                PrintLetterHeader("\f", LastAPPLICATIONID, "", "");
             }
             // The text is left-padded with underscores to a width of
             // intPageNoPosition + 28. The label is 17 characters, so if that field
@@ -120,7 +120,7 @@ namespace BelmeRa.Report.PrintFile
             RptClientRematSetupAndRejectionParamSC vRptClientRematSetupAndRejectionParamSC, String vReportoption)
         {
             ParametersClientRematSetupRejectLet objParametersRptRTARematSetupandRejectionLettersSC = new ParametersClientRematSetupRejectLet();
-            // If the option matches neither window type, c3e154a5a9d5f6d8b3a9023a4cc2e445a keeps
+            // If the option matches neither window type, lcReportName keeps
             // its earlier value.
             if (vReportoption == WindowType.ReportClientRematList.ToString())
             {
@@ -198,7 +198,7 @@ namespace BelmeRa.Report.PrintFile
                 List<RptClientRematSetupAndRejectionSC> objRptRTADematLetterDataSC = (objRTADematMasterDataSC.Take(2)).ToList();
 
                 String  ClientNo =
-                    getClientDetailsHTMLOutputandSaveAndPrintFile(objRptRTADematLetterDataSC, vListReportClientRematLettersSC,
+                    PrintClientRematSetupAndRejectionSC(objRptRTADematLetterDataSC, vListReportClientRematLettersSC,
                         vRptClientRematSetupAndRejectionParamSC);
 
                 // Only HTML output is written to the stream here, once per pair.
@@ -223,7 +223,7 @@ namespace BelmeRa.Report.PrintFile
 
                 if (vRptClientRematSetupAndRejectionParamSC.IsClientList)
                 {
-                    createClientListReport(objReportClientList,"CLIENT LIST", "");
+                    WriteClientList(objReportClientList,"CLIENT LIST", "");
 
                 }
                 // The client list is built into the same buffer after the loop, so in HTML mode it

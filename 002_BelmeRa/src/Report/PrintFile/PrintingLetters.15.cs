@@ -106,7 +106,7 @@ namespace BelmeRa.Report.PrintFile
                     }
                     if (strRematSetupOrSlipReject == enResources.Messages.RZSEMI)
                     {
-                        PrintClientRematSetupAndRejectionSCPrintBodySegregatedPhydoc(obCollSortedRematSetupAndRejection);
+                        CreateDematPageData(obCollSortedRematSetupAndRejection);
 
                     }
 
@@ -119,7 +119,7 @@ namespace BelmeRa.Report.PrintFile
             // marker was never cleared.
             if (intSafetyLockerWidth <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
             {
-                PrintNextPage(0, 0);
+                WriteClientLetter(0, 0);
             }
 
             //--------Returning the final Compiled string-----
@@ -145,7 +145,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0)
                     {
-                        PrintNextPage(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     // Clears the 70 marker so counting starts at zero on the first page instead of
                     // carrying the marker forward.
@@ -153,7 +153,7 @@ namespace BelmeRa.Report.PrintFile
                     {
                         m_intLinesOnPage = 0;
                     }
-                    PrintBodyPageBreak(enResources.Messages.CONTNEXTPAGE, strTempString, string.Empty, string.Empty);
+                    PrintLetterHeader(enResources.Messages.CONTNEXTPAGE, strTempString, string.Empty, string.Empty);
                 }
                 strTempString = obRptDPSlipSettlementMappingFromSC.CCLIENTBOID;
                 //--Start Of Body
@@ -187,9 +187,9 @@ namespace BelmeRa.Report.PrintFile
                 // offset.
                 if (_pageState > 0)
                 {
-                    PrintNextPage(0, 0);
+                    WriteClientLetter(0, 0);
                 }
-                PrintBodyPageBreak(enResources.Messages.CONTNEXTPAGE, strTempString, string.Empty, string.Empty);
+                PrintLetterHeader(enResources.Messages.CONTNEXTPAGE, strTempString, string.Empty, string.Empty);
             }
             // PadLeft fills the rule out to ConfigurationValueChgHere + 28 characters with
             // underscores.

@@ -31,7 +31,7 @@ namespace BelmeRa.Report.PrintFile
                     // to -1, so in that state the first header gets no page break.
                     if (_pageState >= 0)
                     {
-                        RwAddPage(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     // The counter is reset only when it is exactly 70 and no page has been added.
                     if (m_intLinesOnPage == 70)
@@ -41,7 +41,7 @@ namespace BelmeRa.Report.PrintFile
                             m_intLinesOnPage = 0;
                         }
                     }
-                    CreateDematHeader("DP APPROVAL ", strOixreVanID, "", "");
+                    PrintLetterHeader("DP APPROVAL ", strOixreVanID, "", "");
                 }
 
                 strOixreVanID = row.CCLIENTBOID;
@@ -90,9 +90,9 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (_pageState > 0)
                 {
-                    RwAddPage(0, 0);
+                    WriteClientLetter(0, 0);
                 }
-                CreateDematHeader("DP APPROVAL ", strOixreVanID, "", "");
+                PrintLetterHeader("DP APPROVAL ", strOixreVanID, "", "");
             }
             // The rule is 28 characters wider than intPageNoPosition.
             strData = "".PadLeft(intPageNoPosition + 13 + 15, '_');
@@ -133,7 +133,7 @@ namespace BelmeRa.Report.PrintFile
 
         /// <summary>
         /// This only starts the background work and always returns null. An unmatched vReportoption
-        /// leaves c3e154a5a9d5f6d8b3a9023a4cc2e445a as it was.
+        /// leaves lcReportName as it was.
         /// </summary>
         public string ShowRestatClientLettersSaveBox(object vResult, Stream vStream, string vFileName, RptClientRestatLettersParamSC vRptClientRestatLettersParamSC, string vReportoption)
         {
@@ -215,7 +215,7 @@ namespace BelmeRa.Report.PrintFile
             {
                 // Each pass builds pages for at most two clients.
                 List<RptClientRestatLettersSC> Credentialsexdata = groupReportData.Take(2).ToList();
-                string strPageDataBackUp = CreateClientRestatSetupRejLetPageData(Credentialsexdata, vListReportClientRestatLettersSC, vRptClientRestatLettersParamSC);
+                string strPageDataBackUp = PrintTheLetters(Credentialsexdata, vListReportClientRestatLettersSC, vRptClientRestatLettersParamSC);
 
                 // UTF8Encoding(true) adds no byte order mark through GetBytes. Without File output
                 // the buffer is cleared unwritten.
@@ -241,7 +241,7 @@ namespace BelmeRa.Report.PrintFile
             // below.
             if (vRptClientRestatLettersParamSC.IsClientList)
             {
-                PrintClientList(ClientListSC, "END OF CLIENT REPORT", "");
+                WriteClientList(ClientListSC, "END OF CLIENT REPORT", "");
 
             }
             if (lbReportFinished)

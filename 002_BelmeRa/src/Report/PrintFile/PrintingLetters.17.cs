@@ -96,7 +96,7 @@ namespace BelmeRa.Report.PrintFile
                     }
                     if (this.lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373389))
                     {
-                        this.getDetails1(list);
+                        this.LetterMainLoop(list);
                     }
                 }
                 // Rows already printed are dropped, so later clients search a shorter list.
@@ -106,7 +106,7 @@ namespace BelmeRa.Report.PrintFile
             // and (counter >= 0 and counter < 70).
             if (this.lRecordCount <= 2 && this.m_intLinesOnPage >= 0 & this.m_intLinesOnPage < 70)
             {
-                this.PrintLine(0, 0);
+                this.WriteClientLetter(0, 0);
             }
             return this.m_objStringBuilder.ToString();
         }
@@ -129,7 +129,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (this._pageState >= 0)
                     {
-                        this.PrintLine(0, 0);
+                        this.WriteClientLetter(0, 0);
                     }
                     // Both operands of & are evaluated. The counter is reset only in the -1 mode
                     // while it still holds its starting 70.
@@ -137,7 +137,7 @@ namespace BelmeRa.Report.PrintFile
                     {
                         this.m_intLinesOnPage = 0;
                     }
-                    this.DetailHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), value, "", "");
+                    this.PrintLetterHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), value, "", "");
                 }
                 value = item.CCLIENTBOID;
                 // A missing lock-in date is replaced by a value padded to 11 so the column stays
@@ -159,9 +159,9 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (this._pageState > 0)
                 {
-                    this.PrintLine(0, 0);
+                    this.WriteClientLetter(0, 0);
                 }
-                this.DetailHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), value, "", "");
+                this.PrintLetterHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), value, "", "");
             }
             // The rule width is intPageNoPosition + 28.
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft(this.intPageNoPosition + 13 + 15, '_');

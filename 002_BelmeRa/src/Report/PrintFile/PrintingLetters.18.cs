@@ -30,14 +30,14 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0)
                     {
-                        PrintPageFooter(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     // The count is reset only when no page has been printed yet (_pageState is -1).
                     if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
                         m_intLinesOnPage = 0;
                     }
-                    Content(BelmeRa.Model.Resource.DP_INFO_PAGE_HEADER, CLIENTBOID, "", "");
+                    PrintLetterHeader(AppControls.Resource.DP_INFO_PAGE_HEADER, CLIENTBOID, "", "");
                 }
                 CLIENTBOID = rptClientRestatLettersSC.CCLIENTBOID;
                 string test = rptClientRestatLettersSC.CCLIENTBOID;
@@ -50,9 +50,9 @@ namespace BelmeRa.Report.PrintFile
                 // dd/MM/yyyy. A zero quantity prints as 12 blanks. For example, 1234567 becomes "
                 // 1,234,567" using the current culture's group separator. A value longer than 12
                 // characters is not cut and widens the row.
-                str = ((string.Format("{0}", rptClientRestatLettersSC.NSERIALNO)).PadRight(12, ' ') + (!BelmeRa.Model.Resource.BLOCKSEPARATOR.Equals("") ? BelmeRa.Model.Resource.BLOCKSEPARATOR : BelmeRa.Model.Resource.BLOCKSEPARATOR.Substring(0, BelmeRa.Model.Resource.BLOCKSEPARATOR.Length))) +
-                    rptClientRestatLettersSC.CISINCODE + (!BelmeRa.Model.Resource.BLOCKSEPARATOR.Equals("") ? BelmeRa.Model.Resource.BLOCKSEPARATOR : BelmeRa.Model.Resource.BLOCKSEPARATOR.Substring(0, BelmeRa.Model.Resource.BLOCKSEPARATOR.Length)) +
-                    rptClientRestatLettersSC.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) + (!BelmeRa.Model.Resource.BLOCKSEPARATOR.Equals("") ? BelmeRa.Model.Resource.BLOCKSEPARATOR : BelmeRa.Model.Resource.BLOCKSEPARATOR.Substring(0, BelmeRa.Model.Resource.BLOCKSEPARATOR.Length)) + (string.Format("{0}", rptClientRestatLettersSC.NDRNNUMBER)).PadRight(8, ' ') + (!BelmeRa.Model.Resource.BLOCKSEPARATOR.Equals("") ? BelmeRa.Model.Resource.BLOCKSEPARATOR : BelmeRa.Model.Resource.BLOCKSEPARATOR.Substring(0, BelmeRa.Model.Resource.BLOCKSEPARATOR.Length)) + (rptClientRestatLettersSC.NDEMATREJECTEDQTY == 0 ? "".PadLeft(12) : (string.Format("{0:##,###,###,###}", rptClientRestatLettersSC.NDEMATREJECTEDQTY))).PadLeft(12, ' ') + (!BelmeRa.Model.Resource.BLOCKSEPARATOR.Equals("") ? BelmeRa.Model.Resource.BLOCKSEPARATOR : BelmeRa.Model.Resource.BLOCKSEPARATOR.Substring(0, BelmeRa.Model.Resource.BLOCKSEPARATOR.Length)) + CISINNAME;
+                str = ((string.Format("{0}", rptClientRestatLettersSC.NSERIALNO)).PadRight(12, ' ') + (!AppControls.Resource.BLOCKSEPARATOR.Equals("") ? AppControls.Resource.BLOCKSEPARATOR : AppControls.Resource.BLOCKSEPARATOR.Substring(0, AppControls.Resource.BLOCKSEPARATOR.Length))) +
+                    rptClientRestatLettersSC.CISINCODE + (!AppControls.Resource.BLOCKSEPARATOR.Equals("") ? AppControls.Resource.BLOCKSEPARATOR : AppControls.Resource.BLOCKSEPARATOR.Substring(0, AppControls.Resource.BLOCKSEPARATOR.Length)) +
+                    rptClientRestatLettersSC.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) + (!AppControls.Resource.BLOCKSEPARATOR.Equals("") ? AppControls.Resource.BLOCKSEPARATOR : AppControls.Resource.BLOCKSEPARATOR.Substring(0, AppControls.Resource.BLOCKSEPARATOR.Length)) + (string.Format("{0}", rptClientRestatLettersSC.NDRNNUMBER)).PadRight(8, ' ') + (!AppControls.Resource.BLOCKSEPARATOR.Equals("") ? AppControls.Resource.BLOCKSEPARATOR : AppControls.Resource.BLOCKSEPARATOR.Substring(0, AppControls.Resource.BLOCKSEPARATOR.Length)) + (rptClientRestatLettersSC.NDEMATREJECTEDQTY == 0 ? "".PadLeft(12) : (string.Format("{0:##,###,###,###}", rptClientRestatLettersSC.NDEMATREJECTEDQTY))).PadLeft(12, ' ') + (!AppControls.Resource.BLOCKSEPARATOR.Equals("") ? AppControls.Resource.BLOCKSEPARATOR : AppControls.Resource.BLOCKSEPARATOR.Substring(0, AppControls.Resource.BLOCKSEPARATOR.Length)) + CISINNAME;
                 this.m_objStringBuilder.AppendLine(str);
                 str = rptClientRestatLettersSC.CREJECTIONREASON;
                 this.m_objStringBuilder.AppendLine(str);
@@ -73,9 +73,9 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (_pageState > 0)
                 {
-                    PrintPageFooter(0, 0);
+                    WriteClientLetter(0, 0);
                 }
-                Content(BelmeRa.Model.Resource.DP_INFO_PAGE_HEADER, CLIENTBOID, "", "");
+                PrintLetterHeader(AppControls.Resource.DP_INFO_PAGE_HEADER, CLIENTBOID, "", "");
             }
             // The pad width is _ContentStartLine + 28 and the text is 28 characters, so the
             // underscores number exactly _ContentStartLine. For example, 10 gives ten leading
@@ -118,7 +118,7 @@ namespace BelmeRa.Report.PrintFile
             this.m_objStringBuilder.AppendLine(str);
             m_intLinesOnPage++;
 
-             str = BelmeRa.Model.Resource.RTALABELPATTERN;
+             str = AppControls.Resource.RTALABELPATTERN;
             this.m_objStringBuilder.AppendLine(str);
             m_intLinesOnPage++;
 
@@ -133,12 +133,12 @@ namespace BelmeRa.Report.PrintFile
             // If neither option matches, _CFilesSave keeps whatever value it already had.
             if (vReportoption == WindowType.RTALETTERS.ToString())
             {
-                _CFilesSave = BelmeRa.Model.Resource.FormatHeader_RTASETUPLETTERS;
+                _CFilesSave = AppControls.Resource.FormatHeader_RTASETUPLETTERS;
             }
 
             if (vReportoption == WindowType.RTALISTING.ToString())
             {
-                _CFilesSave = BelmeRa.Model.Resource.FormatHeader_RTALISTING;
+                _CFilesSave = AppControls.Resource.FormatHeader_RTALISTING;
             }
 
             pr.ListReportRTARestatLettersSC = (List<RptRTARestatLettersSC>)vResult;
@@ -212,7 +212,7 @@ namespace BelmeRa.Report.PrintFile
 
                 var Group_BOID_First_Two = vListReportRTARestatLettersSCFinal.Take(2).ToList();
                 string _final_str = "";
-                _final_str = StartRTALettersWritingForListOfRecords(Group_BOID_First_Two, vListReportRTARestatLettersSC, vRptRTARestatLettersParamSC);
+                _final_str = PrintingText(Group_BOID_First_Two, vListReportRTARestatLettersSC, vRptRTARestatLettersParamSC);
 
                 if (_bPrintOptions == true)
                 {
@@ -231,7 +231,7 @@ namespace BelmeRa.Report.PrintFile
             // The listing is built after all the letters and written as one final chunk.
             if (vRptRTARestatLettersParamSC.IsRTALIST)
             {
-                PrintRtaSettleListing(Client_List_Print, vRptRTARestatLettersParamSC.CALTERNATEINTEREST, "");
+                WriteClientList(Client_List_Print, vRptRTARestatLettersParamSC.CALTERNATEINTEREST, "");
             }
             if (_bPrintOptions == true)
             {

@@ -81,7 +81,7 @@ namespace BelmeRa.Report.PrintFile
 					}
 					if (lcReportName == "DATE")
 					{
-						PrintUnitsbyDate(lstGroup);
+						PrintUnits(lstGroup);
 					}
 				}
 				// Rows are removed by NRTAID, so a later sorted row with the same NRTAID finds
@@ -92,7 +92,7 @@ namespace BelmeRa.Report.PrintFile
 			// closing header is added.
 			if (lRecordCount <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
 			{
-				PrintHeaderP(0, 0);
+				WriteClientLetter(0, 0);
 			}
 			return m_objStringBuilder.ToString();
 		}
@@ -111,7 +111,7 @@ namespace BelmeRa.Report.PrintFile
 				{
 					if (_pageState >= 0)
 					{
-						PrintHeaderP(0, 0);
+						WriteClientLetter(0, 0);
 					}
 					// 70 is the value set at the start of PrintingText when
 					// _pageState is -1, so the count restarts at 0 for the
@@ -120,7 +120,7 @@ namespace BelmeRa.Report.PrintFile
 					{
 						m_intLinesOnPage = 0;
 					}
-					PrintBarCode("99", PREVORDNO, "", "");
+					PrintLetterHeader("99", PREVORDNO, "", "");
 				}
 				PREVORDNO = onelstRptRTARestatLettersSC.NRTAID.ToString();
 				SRNO++;
@@ -142,9 +142,9 @@ namespace BelmeRa.Report.PrintFile
 			{
 				if (_pageState > 0)
 				{
-					PrintHeaderP(0, 0);
+					WriteClientLetter(0, 0);
 				}
-				PrintBarCode("99", PREVORDNO, "", "");
+				PrintLetterHeader("99", PREVORDNO, "", "");
 			}
 			record2 = string.Empty.PadLeft(intPageNoPosition + 13 + 15, '_');
 			m_objStringBuilder.AppendLine(record2);

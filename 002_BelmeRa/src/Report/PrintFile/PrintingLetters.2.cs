@@ -98,11 +98,11 @@ namespace BelmeRa.Report.PrintFile
 && x.CBRANCH == SelectedRTA.CBRANCH);
             }
 
-            // The trailing PrintHeader1 runs only if the counter left the 70 start value and
+            // The trailing WriteClientLetter runs only if the counter left the 70 start value and
             // stayed in 0..69, that is, if at least one line was counted.
             if (lRecordCount <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
             {
-                PrintHeader1(0, 0);
+                WriteClientLetter(0, 0);
             }
 
             return m_objStringBuilder.ToString();
@@ -137,13 +137,13 @@ namespace BelmeRa.Report.PrintFile
                 {//next page or first record, so header followed by client header
                     if (_pageState >= 0)
                     {
-                        PrintHeader1(0,0);
+                        WriteClientLetter(0,0);
                     }
                     if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
                         m_intLinesOnPage = 0;
                     }
-                    PrintClientHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");
+                    PrintLetterHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");
                 }
                 
                 // A run ends when client, request number or RTA id+address1 changes. Its line is
@@ -205,8 +205,8 @@ namespace BelmeRa.Report.PrintFile
             if ((m_intLinesOnPage + 1) > intLengthPerPage  )
             {
                 //next page
-                PrintHeader1(0, 0);
-                PrintClientHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");
+                WriteClientLetter(0, 0);
+                PrintLetterHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");
             }
             
 
@@ -230,10 +230,10 @@ namespace BelmeRa.Report.PrintFile
                 if (_pageState > 0)
                 {
                     //new page(form feed) after footer then print header2 and client header
-                    PrintHeader1(0, 0);
+                    WriteClientLetter(0, 0);
                     
                 }
-                PrintClientHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");//WHEN NEW PAGE PRINT CLIENT
+                PrintLetterHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");//WHEN NEW PAGE PRINT CLIENT
             }
             
             DPrintString = "".PadLeft(intPageNoPosition+13 + 15, '_');
@@ -261,10 +261,10 @@ namespace BelmeRa.Report.PrintFile
                 if (_pageState > 0)
                 {
                     //new page(form feed) after footer then print header2 and client header
-                    PrintHeader1(0, 0);
+                    WriteClientLetter(0, 0);
                    
                 }
-                PrintClientHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");//WHEN NEW PAGE PRINT CLIENT
+                PrintLetterHeader(PrintingLetters.Tabs, PrevIRTAIDAdd, "", "");//WHEN NEW PAGE PRINT CLIENT
             }
                                         
             DPrintString = "";

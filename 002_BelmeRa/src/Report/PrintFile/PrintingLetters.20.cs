@@ -26,14 +26,14 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0L)
                     {
-                        CallRelease(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     // Only the exact count 70, together with -1, resets the line counter.
                     if (m_intLinesOnPage == 70 && _pageState == -1L)
                     {
                         m_intLinesOnPage = 0;
                     }
-                    WriteTopPartOfLetter("268", rep, "", "");
+                    PrintLetterHeader("268", rep, "", "");
                 }
                 rep = current.NRTAID.ToString();
                 if (current.DCLOSEDATE.HasValue)
@@ -66,9 +66,9 @@ namespace BelmeRa.Report.PrintFile
                 // Unlike the check inside the loop, zero here does not trigger a release.
                 if (_pageState > 0L)
                 {
-                    CallRelease(0, 0);
+                    WriteClientLetter(0, 0);
                 }
-                WriteTopPartOfLetter("268", rep, "", "");
+                PrintLetterHeader("268", rep, "", "");
             }
             // Gives a rule of underscores one shorter than the padded width, ending in a form
             // feed. A field value of 50 gives 77 underscores and then \f.
@@ -205,7 +205,7 @@ namespace BelmeRa.Report.PrintFile
             {
                 List<RptInternalRejectionAndClientModifyLetterSC> ListReportInternalRejectionAndClientModifyLetterSC = (from r in list.Take(2)
                                                                                                                         select r).ToList();
-                WriteInternalRejectionLetter(ListReportInternalRejectionAndClientModifyLetterSC, vListReportInternalRejectionAndClientModifyLetterSC, vRptInternalRejectionAndClientModifyLetterParamSC);
+                PrintInternalRejectionAndClientModifyLetterSC(ListReportInternalRejectionAndClientModifyLetterSC, vListReportInternalRejectionAndClientModifyLetterSC, vRptInternalRejectionAndClientModifyLetterParamSC);
                 if (lbReportFinished)
                 {
                     // UTF8Encoding(true) only affects GetPreamble, so GetBytes writes no byte
@@ -224,7 +224,7 @@ namespace BelmeRa.Report.PrintFile
             }
             if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
             {
-                ClientListReporting(list2, "", "");
+                WriteClientList(list2, "", "");
             }
             // The buffer was cleared after the last pass, so this writes only text appended after
             // the loop.

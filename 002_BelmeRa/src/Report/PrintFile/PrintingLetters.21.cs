@@ -93,7 +93,7 @@ namespace BelmeRa.Report.PrintFile
 
             if ((lRecordCount <= 2) && (m_intLinesOnPage >= 0 & m_intLinesOnPage < 70))
             {
-                PrintBlankLines(0, 0);
+                WriteClientLetter(0, 0);
             }
 
             return m_objStringBuilder.ToString();
@@ -123,11 +123,11 @@ namespace BelmeRa.Report.PrintFile
                 if (m_intLinesOnPage + (lcReportName == "SEGMENT2" ? 2 : 1) > intLengthPerPage || OpenDate == string.Empty)
                 {
                     if (_pageState >= 0)
-                        PrintBlankLines(0, 0);
+                        WriteClientLetter(0, 0);
                     if (m_intLinesOnPage == 70 && _pageState == -1)
                         m_intLinesOnPage = 0;
 
-                    addHeadRow("Transaction Number", OpenDate, CData.DREJECTDATE.ToString("dd/MM/yyyy"), "");
+                    PrintLetterHeader("Transaction Number", OpenDate, CData.DREJECTDATE.ToString("dd/MM/yyyy"), "");
                 }
 
                 // OpenDate is set to the BOID of each printed row. Within a call it only marks
@@ -197,9 +197,9 @@ namespace BelmeRa.Report.PrintFile
             if (m_intLinesOnPage + 13 > intLengthPerPage)
             {
                 if (_pageState > 0)
-                    PrintBlankLines(0, 0);
+                    WriteClientLetter(0, 0);
 
-                addHeadRow("Transaction Number", OpenDate, "", "");
+                PrintLetterHeader("Transaction Number", OpenDate, "", "");
             }
             // Print dash lines at the end
 

@@ -107,7 +107,7 @@ namespace BelmeRa.Report.PrintFile
             }
             if (vRptAccountOpeningAndWelComeLetterParamSC.IsClientList)
             {
-                PrintClientList(lclientlist, "Demo Registry Desk/Telvidex", "Client List (" + vRptAccountOpeningAndWelComeLetterParamSC.DFROMDATE.ToString("dd-MM-yyyy") + " to " + vRptAccountOpeningAndWelComeLetterParamSC.DTODATE.ToString("dd-MM-yyyy") + ")");
+                WriteClientList(lclientlist, "Demo Registry Desk/Telvidex", "Client List (" + vRptAccountOpeningAndWelComeLetterParamSC.DFROMDATE.ToString("dd-MM-yyyy") + " to " + vRptAccountOpeningAndWelComeLetterParamSC.DTODATE.ToString("dd-MM-yyyy") + ")");
             }
             // The loop clears m_objStringBuilder after every pair, so this writes only text appended after the
             // last pair.
@@ -188,11 +188,11 @@ namespace BelmeRa.Report.PrintFile
                     // systematic transfer one.
                     if (vRptAccountOpeningAndWelComeLetterParamSC.NAnnuturestatus == 0 || vRptAccountOpeningAndWelComeLetterParamSC.NAnnuturestatus == 1)
                     {
-                        StRegNParameterPrint(rsaoreport, vRptAccountOpeningAndWelComeLetterParamSC);
+                        AccountOpeningAndWelcomeLetter(rsaoreport, vRptAccountOpeningAndWelComeLetterParamSC);
                     }
                     if (vRptAccountOpeningAndWelComeLetterParamSC.NAnnuturestatus == 0 || vRptAccountOpeningAndWelComeLetterParamSC.NAnnuturestatus == 2)
                     {
-                        SystmaticTransferParameterPrint(rsaoreport, vRptAccountOpeningAndWelComeLetterParamSC);
+                        PrintAccountOpeningLetter(rsaoreport, vRptAccountOpeningAndWelComeLetterParamSC);
                     }
                 }
                 // This removes the client's rows from the caller's list, so the input list is
@@ -201,7 +201,7 @@ namespace BelmeRa.Report.PrintFile
             }
 
             // Runs only when two or fewer clients remain and the header start lies in 0 to 69.
-            if ((lRecordCount <= 2) && ((m_intLinesOnPage >= 0) & (m_intLinesOnPage < 70))) Retdescription(0, 0);
+            if ((lRecordCount <= 2) && ((m_intLinesOnPage >= 0) & (m_intLinesOnPage < 70))) WriteClientLetter(0, 0);
 
             return m_objStringBuilder.ToString();
         }

@@ -40,13 +40,13 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0)
                     {
-                        pointer(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     if (m_intLinesOnPage == 70 & this._pageState == -1)
                     {
                         this.m_intLinesOnPage = 0;
                     }
-                    printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
+                    PrintLetterHeader("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                 }
                 StringBuilder stbBeforeRows = new StringBuilder();
 
@@ -155,9 +155,9 @@ namespace BelmeRa.Report.PrintFile
                                 {
                                     if (_pageState > 0)
                                     {
-                                        pointer(0, 0);
+                                        WriteClientLetter(0, 0);
                                     }
-                                    printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
+                                    PrintLetterHeader("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                                 }
                                 PrintLine = entRptParam.CCoverMsg.Trim().PadRight(200, ' ');
                                 PrintLinHeader = PrintLine.Substring(0, 130);
@@ -277,9 +277,9 @@ namespace BelmeRa.Report.PrintFile
                         {
                             if (_pageState > 0)
                             {
-                                pointer(0, 0);
+                                WriteClientLetter(0, 0);
                             }
-                            printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
+                            PrintLetterHeader("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
                         PrintLine = entRptParam.cConSecialMsg.Trim().PadRight(200, ' ');
                         PrintLineFooter3 = PrintLine.Substring(0, 130);
@@ -302,9 +302,9 @@ namespace BelmeRa.Report.PrintFile
                     {
                         if (_pageState > 0)
                         {
-                            pointer(0, 0);
+                            WriteClientLetter(0, 0);
                         }
-                        printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
+                        PrintLetterHeader("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                     }
 
                     PrintLinHeader = "";
@@ -342,9 +342,9 @@ namespace BelmeRa.Report.PrintFile
                         {
                             if (_pageState > 0)
                             {
-                                pointer(0, 0);
+                                WriteClientLetter(0, 0);
                             }
-                            printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
+                            PrintLetterHeader("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
                         m_objStringBuilder.AppendLine(DISCLOSUERCLOB);
                         m_intLinesOnPage++;
@@ -358,9 +358,9 @@ namespace BelmeRa.Report.PrintFile
                         {
                             if (_pageState > 0)
                             {
-                                pointer(0, 0);
+                                WriteClientLetter(0, 0);
                             }
-                            printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
+                            PrintLetterHeader("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
 
                         m_objStringBuilder.AppendLine(DISCLOSUERCLOB);
@@ -375,9 +375,9 @@ namespace BelmeRa.Report.PrintFile
                         {
                             if (_pageState > 0)
                             {
-                                pointer(0, 0);
+                                WriteClientLetter(0, 0);
                             }
-                            printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
+                            PrintLetterHeader("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
 
                         m_objStringBuilder.AppendLine(DISCLOSUERCLOB);
@@ -392,9 +392,9 @@ namespace BelmeRa.Report.PrintFile
                         {
                             if (_pageState > 0)
                             {
-                                pointer(0, 0);
+                                WriteClientLetter(0, 0);
                             }
-                            printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
+                            PrintLetterHeader("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
 
                         m_objStringBuilder.AppendLine(DISCLOSUERCLOB);
@@ -410,9 +410,9 @@ namespace BelmeRa.Report.PrintFile
                         {
                             if (_pageState > 0)
                             {
-                                pointer(0, 0);
+                                WriteClientLetter(0, 0);
                             }
-                            printSpLetter("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
+                            PrintLetterHeader("AccountOpenWelcomeLetter", strreqtype, string.Empty, string.Empty);
                         }
 
                         m_objStringBuilder.AppendLine(DISCLOSUERCLOB);
@@ -422,7 +422,7 @@ namespace BelmeRa.Report.PrintFile
                     if (_pageState >= 0)
                         if (entRptParam.NAnnuturestatus != 1)
                         {
-                            pointer(0, 0);
+                            WriteClientLetter(0, 0);
                         }
 
                 tempClientID = drAccountInfo.CCLIENTBOID;

@@ -46,14 +46,14 @@ namespace BelmeRa.Report.PrintFile
                 // therefore starts a new page every time.
                 if (m_intLinesOnPage + 1 > intLengthPerPage || CCLIENTBOID == string.Empty)
                 {
-                    // This is the only break that sends the buffer at mHandle 0; the other breaks
-                    // require mHandle > 0.
-                    if (this.mHandle >= 0)
+                    // This is the only break that sends the buffer at _pageState 0; the other breaks
+                    // require _pageState > 0.
+                    if (this._pageState >= 0)
                     {
-                        mpn_Send(Term_Buffer, -1);
+                        WriteClientLetter(0, -1);
                     }
                     m_intLinesOnPage = 0;
-                    this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                    this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                 }
                 // Set after the page check, so a page opened above for status 2 carries the
                 // previous id, not this record's.
@@ -483,12 +483,12 @@ namespace BelmeRa.Report.PrintFile
                         {
                             if (m_intLinesOnPage + 1 > intLengthPerPage)
                             {
-                                if (this.mHandle > 0)
+                                if (this._pageState > 0)
                                 {
-                                    mpn_Send(Term_Buffer, -1);
+                                    WriteClientLetter(0, -1);
                                 }
                                 m_intLinesOnPage = 0;
-                                this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                                this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                             }
 
                             sValue = string.IsNullOrWhiteSpace(ReportAthorise.CBOASNAME) ? A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(50 + 10 + 8, ' ') :
@@ -505,12 +505,12 @@ namespace BelmeRa.Report.PrintFile
                         // The nominee branch makes no such check.
                         if (m_intLinesOnPage + 4 > intLengthPerPage)
                         {
-                            if (this.mHandle > 0)
+                            if (this._pageState > 0)
                             {
-                                mpn_Send(Term_Buffer, -1);
+                                WriteClientLetter(0, -1);
                             }
                             m_intLinesOnPage = 0;
-                            this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                            this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                         }
                     }
 
@@ -533,12 +533,12 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
-                        if (this.mHandle > 0)
+                        if (this._pageState > 0)
                         {
-                            mpn_Send(Term_Buffer, -1);
+                            WriteClientLetter(0, -1);
                         }
                         m_intLinesOnPage = 0;
-                        this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                        this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
                 }
                 // One row per record: master POA id (16 cols), account name (40), POA id (20) and
@@ -566,12 +566,12 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (m_intLinesOnPage + 2 > intLengthPerPage)
                 {
-                    if (this.mHandle > 0)
+                    if (this._pageState > 0)
                     {
-                        mpn_Send(Term_Buffer, -1);
+                        WriteClientLetter(0, -1);
                     }
                     m_intLinesOnPage = 0;
-                    this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                    this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                 }
                 sValue = rptAccOpenLetterParam.cSecialMsg.Trim().PadRight(200, ' ');
                 str = sValue.Substring(0, 130);
@@ -587,12 +587,12 @@ namespace BelmeRa.Report.PrintFile
             // The closing block is exactly 7 lines, so reserving 7 keeps it together on one page.
             if (m_intLinesOnPage + 7 > intLengthPerPage)
             {
-                if (this.mHandle > 0)
+                if (this._pageState > 0)
                 {
-                    mpn_Send(Term_Buffer, -1);
+                    WriteClientLetter(0, -1);
                 }
                 m_intLinesOnPage = 0;
-                this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
             }
             // Each of the next seven appends adds one line, matching the 7 reserved above.
             str = A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(41249);
@@ -633,12 +633,12 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
-                        if (this.mHandle > 0)
+                        if (this._pageState > 0)
                         {
-                            mpn_Send(Term_Buffer, -1);
+                            WriteClientLetter(0, -1);
                         }
                         m_intLinesOnPage = 0;
-                        this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                        this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
                     m_objStringBuilder.AppendLine(str);
                     m_intLinesOnPage++;
@@ -648,12 +648,12 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
-                        if (this.mHandle > 0)
+                        if (this._pageState > 0)
                         {
-                            mpn_Send(Term_Buffer, -1);
+                            WriteClientLetter(0, -1);
                         }
                         m_intLinesOnPage = 0;
-                        this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                        this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
                     m_objStringBuilder.AppendLine(str);
                     m_intLinesOnPage++;
@@ -663,12 +663,12 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
-                        if (this.mHandle > 0)
+                        if (this._pageState > 0)
                         {
-                            mpn_Send(Term_Buffer, -1);
+                            WriteClientLetter(0, -1);
                         }
                         m_intLinesOnPage = 0;
-                        this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                        this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
                     m_objStringBuilder.AppendLine(str);
                     m_intLinesOnPage++;
@@ -678,12 +678,12 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
-                        if (this.mHandle > 0)
+                        if (this._pageState > 0)
                         {
-                            mpn_Send(Term_Buffer, -1);
+                            WriteClientLetter(0, -1);
                         }
                         m_intLinesOnPage = 0;
-                        this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                        this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
                     m_objStringBuilder.AppendLine(str);
                     m_intLinesOnPage++;
@@ -693,12 +693,12 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (m_intLinesOnPage + 1 > intLengthPerPage)
                     {
-                        if (this.mHandle > 0)
+                        if (this._pageState > 0)
                         {
-                            mpn_Send(Term_Buffer, -1);
+                            WriteClientLetter(0, -1);
                         }
                         m_intLinesOnPage = 0;
-                        this.EnterPrintLoop(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
+                        this.PrintLetterHeader(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(374776), CCLIENTBOID, "", "");
                     }
                     m_objStringBuilder.AppendLine(str);
                     m_intLinesOnPage++;

@@ -138,7 +138,7 @@ namespace BelmeRa.Report.PrintFile
             }
             if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
             {
-                ShowReportClientList(ListReportClientListSC, "Client Name List", "");
+                WriteClientList(ListReportClientListSC, "Client Name List", "");
             }
             if (lbReportFinished)
             {
@@ -231,7 +231,7 @@ namespace BelmeRa.Report.PrintFile
                     c9c4af798435ea7afdc33e29e976105e7 = false;
                     // Adds this client's rows to the count the caller subtracts for progress.
                     lNCounter = lNCounter + objFilterReportInternalRejectionAndClientModifyLetterSC.Count;
-                    PrintLetter(objFilterReportInternalRejectionAndClientModifyLetterSC);
+                    WriteInternalRejectionAndClientModifyLetter(objFilterReportInternalRejectionAndClientModifyLetterSC);
                 }
                 // This removes rows from the caller's list, not a copy. A later letter with the
                 // same BO id therefore finds no rows for that client.
@@ -241,7 +241,7 @@ namespace BelmeRa.Report.PrintFile
             // Runs only while this pair is among the last two letters.
             if (this.lRecordCount <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
             {
-                LinesFeedRequired(0, 0);
+                WriteClientLetter(0, 0);
             }
             return m_objStringBuilder.ToString();
         }

@@ -21,7 +21,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0)
                     {
-                        PrintPageEnd(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
@@ -52,7 +52,7 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (_pageState > 0)
                 {
-                    PrintPageEnd(0, 0);
+                    WriteClientLetter(0, 0);
                 }
                 PrintLetterHeader(StringTable.Get(378051), a, "", "");
             }
@@ -184,7 +184,7 @@ namespace BelmeRa.Report.PrintFile
                 // Letters are built two clients at a time, so the buffer holds at most one pair
                 // before it is flushed.
                 List<RptDormantCommonDebitDISCloseNoteLetterSC> list4 = list.Take(2).ToList();
-                WriteDebitInfClientLetters(list4, vListReportDormantAndCommonAndDebitLetterSC, vRptDormantCommonDebitDISCloseNoteLetterParamSC);
+                PrintingDormantCloseNote(list4, vListReportDormantAndCommonAndDebitLetterSC, vRptDormantCommonDebitDISCloseNoteLetterParamSC);
                 if (lbReportFinished)
                 {
                     // GetBytes never adds the UTF-8 byte-order mark, so each chunk written here
@@ -206,7 +206,7 @@ namespace BelmeRa.Report.PrintFile
             }
             if (vRptDormantCommonDebitDISCloseNoteLetterParamSC.IsClientList)
             {
-                PrintClientList(lstClientListSC, StringTable.Get(40086), "");
+                WriteClientList(lstClientListSC, StringTable.Get(40086), "");
             }
             if (lbReportFinished)
             {

@@ -91,15 +91,15 @@ namespace BelmeRa.Report.PrintFile
                     }
                     if (lcReportName == "M")
                     {
-                        cbacef4f8f4711599152012cc40a9c6ba(lstReference, Param);
+                        WriteRptDormantCommonDebitDISCloseNote(lstReference, Param);
                     }
                     if (lcReportName == "V")
                     {
-                        c0cd1f7a757cb1dce633acbd389182061(lstReference, Param);
+                        WriteRptDormantCommonDebitDISCloseNoteOld(lstReference, Param);
                     }
                     if (lcReportName == "C")
                     {
-                        cb5572f2e840c49675325248d98f0b1b7(lstReference, Param);
+                        LETTERS_CLOSEDIS(lstReference, Param);
                     }
                 }
 
@@ -113,7 +113,7 @@ namespace BelmeRa.Report.PrintFile
             // 70 means no record ever reset it.
             if (lRecordCount <= 2 && m_intLinesOnPage >= 0 & m_intLinesOnPage < 70)
             {
-                c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+                WriteClientLetter(0, 0);
             }
             return m_objStringBuilder.ToString();
         }
@@ -137,7 +137,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0)
                     {
-                        c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+                        WriteClientLetter(0, 0);
                     }
 
                     if (m_intLinesOnPage == 70 && _pageState == -1)
@@ -146,18 +146,18 @@ namespace BelmeRa.Report.PrintFile
                     }
                     if (Param.IncludeFinance)
                     {
-                        c0892fbd63615cecac4d214be4b3ad9c3("BILL", strFirstRecord, "", "");
+                        PrintLetterHeader("BILL", strFirstRecord, "", "");
                     }
                     else
                     {
-                        c0892fbd63615cecac4d214be4b3ad9c3("BILL", strFirstRecord, "", "");
+                        PrintLetterHeader("BILL", strFirstRecord, "", "");
                     }
                 }
                 strFirstRecord = rptData.CCLIENTBOID;
                 if (Param.IncludeFinance)
                 {
                     bBillPrinted = true;
-                    c78b6c294f99b407e1085b8718f83e077(rptData, lstReport, Param, strLineText2, strFirstRecord);
+                    PrintDormantCloseNoteLetter(rptData, lstReport, Param, strLineText2, strFirstRecord);
                 }
 
                 // The balance is taken from the last row marked TOTAL. With no such row,
@@ -180,7 +180,7 @@ namespace BelmeRa.Report.PrintFile
                 if (Param.IncludeFinance)
                 {
                     strFirstRecord = string.Empty;
-                    c0892fbd63615cecac4d214be4b3ad9c3("BILL", strFirstRecord, "", "");
+                    PrintLetterHeader("BILL", strFirstRecord, "", "");
                 }
                 // Every emphasised value is closed with InitBoldRelease and InitSmallPageHeader.
                 // Keep that pair together when editing a line.
@@ -277,8 +277,8 @@ namespace BelmeRa.Report.PrintFile
             if (m_intLinesOnPage + 8 > intLengthPerPage)
             {
                 if (_pageState > 0)
-                    c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
-                c0892fbd63615cecac4d214be4b3ad9c3("BILL", strFirstRecord, "", "");
+                    WriteClientLetter(0, 0);
+                PrintLetterHeader("BILL", strFirstRecord, "", "");
             }
         }
     }

@@ -10,7 +10,7 @@ namespace BelmeRa.Report.PrintFile
         /// <summary>
         /// Writes the ledger into m_objStringBuilder. Every appended line adds one
         /// to m_intLinesOnPage. When that counter plus a margin exceeds
-        /// intLengthPerPage, c2606fcc4d502b48d5864b6cb52b2b00d(0, 0) is called and
+        /// intLengthPerPage, WriteClientLetter(0, 0) is called and
         /// a header is written again.
         /// </summary>
         private void PrintDormantCloseNoteLetter(RptDormantCommonDebitDISCloseNoteLetterSC letterRow, List<RptDormantCommonDebitDISCloseNoteLetterSC> ledgerRows, RptDormantCommonDebitDISCloseNoteLetterParamSC letterParam, string line, string subTitle)
@@ -54,7 +54,7 @@ namespace BelmeRa.Report.PrintFile
                         debitBalance = debitAmount;
                     if ((m_intLinesOnPage + 3) > intLengthPerPage)
                     {
-                        c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+                        WriteClientLetter(0, 0);
                         PrintDormantCloseNoteLetterHeader(line, letterParam);
                     }
                     // Credit is positive. Zero or negative prints as DR, so a zero opening shows
@@ -142,8 +142,8 @@ namespace BelmeRa.Report.PrintFile
 
                     if ((m_intLinesOnPage + 3) > intLengthPerPage)
                     {
-                        c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
-                        c0892fbd63615cecac4d214be4b3ad9c3("Closed A/c Indivitual", subTitle, fromDate, toDate);
+                        WriteClientLetter(0, 0);
+                        PrintLetterHeader("Closed A/c Indivitual", subTitle, fromDate, toDate);
                     }
                     balanceText = string.Empty;
                     runningBalance = creditBalance - debitBalance;
@@ -179,8 +179,8 @@ namespace BelmeRa.Report.PrintFile
                         {
                             if ((m_intLinesOnPage + 2) > intLengthPerPage)
                             {
-                                c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
-                                c0892fbd63615cecac4d214be4b3ad9c3("Closed A/c Indivitual", subTitle, fromDate, toDate);
+                                WriteClientLetter(0, 0);
+                                PrintLetterHeader("Closed A/c Indivitual", subTitle, fromDate, toDate);
                             }
                             // Continuation text is indented 42 spaces and is not padded.
                             line =
@@ -198,8 +198,8 @@ namespace BelmeRa.Report.PrintFile
             if (lbReportFinished)
                 if ((m_intLinesOnPage + 3) > intLengthPerPage)
                 {
-                    c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
-                    c0892fbd63615cecac4d214be4b3ad9c3("Closed A/c Indivitual", subTitle, fromDate, toDate);
+                    WriteClientLetter(0, 0);
+                    PrintLetterHeader("Closed A/c Indivitual", subTitle, fromDate, toDate);
                 }
             // Total Balance Amount
             if ((totalDebit - totalCredit) > 0)
@@ -255,8 +255,8 @@ namespace BelmeRa.Report.PrintFile
             {
                 if ((m_intLinesOnPage + 3) > intLengthPerPage)
                 {
-                    c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
-                    c0892fbd63615cecac4d214be4b3ad9c3("Closed A/c Indivitual", subTitle, fromDate, toDate);
+                    WriteClientLetter(0, 0);
+                    PrintLetterHeader("Closed A/c Indivitual", subTitle, fromDate, toDate);
                 }
             }
             
@@ -268,7 +268,7 @@ namespace BelmeRa.Report.PrintFile
             m_objStringBuilder.AppendLine(line);
 
             m_intLinesOnPage = m_intLinesOnPage + 1;
-            c2606fcc4d502b48d5864b6cb52b2b00d(0, 0);
+            WriteClientLetter(0, 0);
         }
 
         /// <summary>

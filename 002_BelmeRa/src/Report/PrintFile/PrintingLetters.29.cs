@@ -48,7 +48,7 @@ namespace BelmeRa.Report.PrintFile
                     // checks use > 0.
                     if (this._pageState >= 0L)
                     {
-                        this.PagePrint(0, 0);
+                        this.WriteClientLetter(0, 0);
                     }
                     // The counter resets only in this exact state: m_intLinesOnPage is 70 and
                     // _pageState is -1.
@@ -56,7 +56,7 @@ namespace BelmeRa.Report.PrintFile
                     {
                         this.m_intLinesOnPage = 0;
                     }
-                    this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                    this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
                 }
                 if (str2 == string.Empty)
                 {
@@ -108,9 +108,9 @@ namespace BelmeRa.Report.PrintFile
                     {
                         if (this._pageState > 0L)
                         {
-                            this.PagePrint(0, 0);
+                            this.WriteClientLetter(0, 0);
                         }
-                        this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                        this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
                     }
                     text = AlertMessage.MessageAlert(0xa121L);
                     this.m_objStringBuilder.AppendLine(text);
@@ -147,9 +147,9 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (this._pageState > 0L)
                     {
-                        this.PagePrint(0, 0);
+                        this.WriteClientLetter(0, 0);
                     }
-                    this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                    this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
                 }
                 // Book number, start cheque and total are each padded to 20 columns so the labels
                 // line up from book to book.
@@ -202,7 +202,7 @@ namespace BelmeRa.Report.PrintFile
                     // own heading. No common page header is printed here.
                     if ((this.m_intLinesOnPage + 3) > this.intLengthPerPage)
                     {
-                        this.PagePrint(0, 0);
+                        this.WriteClientLetter(0, 0);
                         text = AlertMessage.MessageAlert(0x1e4dL);
                         this.m_objStringBuilder.AppendLine(text);
                         this.m_intLinesOnPage++;
@@ -258,9 +258,9 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (this._pageState > 0L)
                     {
-                        this.PagePrint(0, 0);
+                        this.WriteClientLetter(0, 0);
                     }
-                    this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                    this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
                 }
                 text = str14;
                 this.m_objStringBuilder.AppendLine(text);
@@ -299,13 +299,13 @@ namespace BelmeRa.Report.PrintFile
                     {
                         if (this._pageState >= 0L)
                         {
-                            this.PagePrint(0, 0);
+                            this.WriteClientLetter(0, 0);
                         }
                         if ((this.m_intLinesOnPage == 70) && (this._pageState == -1L))
                         {
                             this.m_intLinesOnPage = 0;
                         }
-                        this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d60bL), str2, "", "");
+                        this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d60bL), str2, "", "");
                     }
                     str2 = rsc.CCLIENTBOID;
                     string str13 = rsc.CCLIENTBOID;
@@ -344,9 +344,9 @@ namespace BelmeRa.Report.PrintFile
                     {
                         if (this._pageState > 0L)
                         {
-                            this.PagePrint(0, 0);
+                            this.WriteClientLetter(0, 0);
                         }
-                        this.CommonHeaderPrinting(AlertMessage.MessageAlert(0x5d60bL), str2, "", "");
+                        this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d60bL), str2, "", "");
                     }
                     text = AlertMessage.MessageAlert(0xa121L);
                     this.m_objStringBuilder.AppendLine(text);

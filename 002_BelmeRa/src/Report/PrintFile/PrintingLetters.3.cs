@@ -115,7 +115,7 @@ namespace BelmeRa.Report.PrintFile
                 //.Skip Lines
                 if (m_intLinesOnPage >= 0 & m_intLinesOnPage < 70)
                 {
-                    JumpPage(0, 0);
+                    WriteClientLetter(0, 0);
                 }
             }
             return m_objStringBuilder.ToString();
@@ -137,7 +137,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (m_nCopyNoIndex >= 0)
                     {
-                        JumpPage(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     if (m_intLinesOnPage == 70 & m_nCopyNoIndex == -1)
                     {
@@ -145,11 +145,11 @@ namespace BelmeRa.Report.PrintFile
                     }
                     if (strDRFNo == string.Empty)
                     {
-                        GenOutputHead(DPUruNet.LocaleHelper.GetString("_RequestforDematHead"), strDRFNo, "", ""); //.ER Slip Header
+                        PrintLetterHeader(DPUruNet.LocaleHelper.GetString("_RequestforDematHead"), strDRFNo, "", ""); //.ER Slip Header
                     }
                     else
                     {
-                        GenOutputHead(DPUruNet.LocaleHelper.GetString("_RequestforDematHead"), strDRFNo, "", "");
+                        PrintLetterHeader(DPUruNet.LocaleHelper.GetString("_RequestforDematHead"), strDRFNo, "", "");
                     }
                 }
 
@@ -187,9 +187,9 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (m_nCopyNoIndex > 0)
                 {
-                    JumpPage(0, 0);
+                    WriteClientLetter(0, 0);
                 }
-                GenOutputHead(DPUruNet.LocaleHelper.GetString("_RequestforDematHead"), strDRFNo, "", "");
+                PrintLetterHeader(DPUruNet.LocaleHelper.GetString("_RequestforDematHead"), strDRFNo, "", "");
             }
 
             //.Print the footer - 1

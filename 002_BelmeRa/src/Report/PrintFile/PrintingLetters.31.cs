@@ -258,7 +258,7 @@ namespace BelmeRa.Report.PrintFile
            m_objStringBuilder.AppendLine(str);
             m_objStringBuilder.AppendLine("");
             m_intLinesOnPage = 0;
-            Reportheading(ReportName, type);
+            PrintTable(ReportName, type);
            
             foreach (var ReportclientlistInstance in ListReportClientListSC)
             {
@@ -272,7 +272,7 @@ namespace BelmeRa.Report.PrintFile
                     m_objStringBuilder.AppendLine(str);
                     m_objStringBuilder.AppendLine("");
                     m_intLinesOnPage = 0;
-                    Reportheading(ReportName, "");
+                    PrintTable(ReportName, "");
 
                 }
 
@@ -345,7 +345,7 @@ namespace BelmeRa.Report.PrintFile
                m_objStringBuilder.AppendLine(str);
                 m_objStringBuilder.AppendLine("");
                 m_intLinesOnPage = 0;
-                Reportheading(ReportName, "");
+                PrintTable(ReportName, "");
 
             }
 

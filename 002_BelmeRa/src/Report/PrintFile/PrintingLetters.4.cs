@@ -84,11 +84,11 @@ namespace BelmeRa.Report.PrintFile
                         nCount = nCount + lstbcode.Count;
                         if (!_objPrint.IsRTAWISE && !_objPrint.IsISINWISE)
                         {
-                            PrintRegistrarDemat(lstbcode, _objPrint.cPrintPhyshareTranno);
+                            WriteSpecial(lstbcode, _objPrint.cPrintPhyshareTranno);
                         }
                         else
                         {
-                            PrintRTADemat(lstbcode, _objPrint.IsRTAWISE);
+                            WriteRTALetter(lstbcode, _objPrint.IsRTAWISE);
                         }
                     }
                     // Removing the printed records means a later pass over the same agent and fax
@@ -101,9 +101,9 @@ namespace BelmeRa.Report.PrintFile
             // to 69.
             if (nskip <= 2 && narea >= 0 && narea < 70)
             {
-                prMoveToNextPage(0, 0);
+                WriteClientLetter(0, 0);
             }
-            return sb.ToString();
+            return m_objStringBuilder.ToString();
         }
     }
 }

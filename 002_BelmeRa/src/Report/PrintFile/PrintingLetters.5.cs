@@ -54,11 +54,11 @@ namespace BelmeRa.Report.PrintFile
                     // intLengthPerPage, and always on a letter's first row.
                     if (m_intLinesOnPage + 1 > intLengthPerPage || sCurRTAAdd == string.Empty)
                     {
-                        // WriteLnPrint_new runs here when _pageState is
+                        // WriteClientLetter runs here when _pageState is
                         // zero or more. The sign-off check further down needs it to be above zero.
                         if (_pageState >= 0)
                         {
-                            WriteLnPrint_new(0, 0);
+                            WriteClientLetter(0, 0);
                         }
                         // The count is reset only when both conditions hold. The header that
                         // follows then counts its lines from zero.
@@ -66,9 +66,9 @@ namespace BelmeRa.Report.PrintFile
                             m_intLinesOnPage = 0;
 
                         if (sCurRTAAdd == string.Empty)
-                            WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
+                            PrintLetterHeader("10000", sCurRTAAdd, "", "");
                         else
-                            WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
+                            PrintLetterHeader("10000", sCurRTAAdd, "", "");
 
                     }
 
@@ -103,8 +103,8 @@ namespace BelmeRa.Report.PrintFile
                 // those three would not fit.
                 if (m_intLinesOnPage + 3 > intLengthPerPage)
                 {
-                    WriteLnPrint_new(0, 0);
-                    WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
+                    WriteClientLetter(0, 0);
+                    PrintLetterHeader("10000", sCurRTAAdd, "", "");
                 }
 
                 // Total width is intPageNoPosition + 28 characters, with
@@ -129,9 +129,9 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState > 0)
                     {
-                        WriteLnPrint_new(0, 0);
+                        WriteClientLetter(0, 0);
                     }
-                    WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
+                    PrintLetterHeader("10000", sCurRTAAdd, "", "");
                 }
 
                 line = Fendavex_Space6;
@@ -187,13 +187,13 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0)
                     {
-                        WriteLnPrint_new(0, 0);
+                        WriteClientLetter(0, 0);
                     }
 
                     if ((m_intLinesOnPage == 70) & (_pageState == -1))
                         m_intLinesOnPage = 0;
 
-                    WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
+                    PrintLetterHeader("10000", sCurRTAAdd, "", "");
                 }
 
                 line = Fendavex_Space6;
@@ -293,8 +293,8 @@ namespace BelmeRa.Report.PrintFile
                 m_intLinesOnPage = m_intLinesOnPage + 1;
                 if (m_intLinesOnPage + 3 > intLengthPerPage)
                 {
-                    WriteLnPrint_new(0, 0);
-                    WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
+                    WriteClientLetter(0, 0);
+                    PrintLetterHeader("10000", sCurRTAAdd, "", "");
                 }
 
                 line = Fendavex_Space6.PadLeft(intPageNoPosition + 13 + 15, '_');
@@ -302,15 +302,15 @@ namespace BelmeRa.Report.PrintFile
                 m_intLinesOnPage = m_intLinesOnPage + 1;
 
                 // This check decides whether the closing text and sign-off start on a new page.
-                // WriteLnPrint_new is only called when _pageState is above
+                // WriteClientLetter is only called when _pageState is above
                 // zero.
                 if (m_intLinesOnPage + 10 > intLengthPerPage)
                 {
                     if (_pageState > 0)
                     {
-                        WriteLnPrint_new(0, 0);
+                        WriteClientLetter(0, 0);
                     }
-                    WriteLetterHeaderRTA("10000", sCurRTAAdd, "", "");
+                    PrintLetterHeader("10000", sCurRTAAdd, "", "");
                 }
 
                 line = Fendavex_Space6;

@@ -130,7 +130,7 @@ namespace BelmeRa.Report.PrintFile
             {
                 // The client list is appended after all letters. It reaches the stream only in PDF
                 // mode.
-                Clientslist(rcllist, trn.Trnrca, "");
+                WriteClientList(rcllist, trn.Trnrca, "");
             }
 
             if (lbReportFinished)
@@ -244,12 +244,12 @@ namespace BelmeRa.Report.PrintFile
                     lNCounter = lNCounter + SingleclientletterDatas.Count;
                     if (lcReportName == trn.Trnrcm)
                     {
-                        ExecuteRemaDmatFromPOSTranDemat(SingleclientletterDatas);
+                        WriteBulkNdMatDuplicateLetters(SingleclientletterDatas);
                     }
 
                     if (lcReportName == trn.Trnrcr)
                     {
-                        ExecuteRejectionFromPOSTranDemat(SingleclientletterDatas);
+                        WriteNdMatDataCorrectionLetters(SingleclientletterDatas);
                     }
                 }
 
@@ -263,7 +263,7 @@ namespace BelmeRa.Report.PrintFile
             // line position to have moved into 0–69 from the 70 set at the start.
             if (lRecordCount <= 2 && m_intLinesOnPage >= 0 & m_intLinesOnPage < 70)
             {
-                EndOfPageFooter(0, 0);
+                WriteClientLetter(0, 0);
             }
 
             return m_objStringBuilder.ToString();

@@ -26,7 +26,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0)
                     {
-                        CreatePage(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
@@ -34,7 +34,7 @@ namespace BelmeRa.Report.PrintFile
                     }
                     // text is assigned only after this call, so the header gets the previous
                     // record's CCLIENTBOID, or an empty string on the first pass.
-                    WriteNdMatSetupHeader("Duplicate Statement of Holding Details", text, "", "");
+                    PrintLetterHeader("Duplicate Statement of Holding Details", text, "", "");
                 }
                 text = item2.CCLIENTBOID;
                 num++;
@@ -66,9 +66,9 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (_pageState > 0)
                 {
-                    CreatePage(0, 0);
+                    WriteClientLetter(0, 0);
                 }
-                WriteNdMatSetupHeader("Duplicate Client Account Opening Letters", text, "", "");
+                PrintLetterHeader("Duplicate Client Account Opening Letters", text, "", "");
             }
             value = "";
             m_objStringBuilder.AppendLine(value);
@@ -116,13 +116,13 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0)
                     {
-                        CreatePage(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     if (m_intLinesOnPage == 70 && _pageState == -1)
                     {
                         m_intLinesOnPage = 0;
                     }
-                    WriteNdMatSetupHeader("Ndmat Request Data Correction letter", text, "", "");
+                    PrintLetterHeader("Ndmat Request Data Correction letter", text, "", "");
                 }
                 text = item2.CCLIENTBOID;
                 value = "";
@@ -185,9 +185,9 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState > 0)
                     {
-                        CreatePage(0, 0);
+                        WriteClientLetter(0, 0);
                     }
-                    WriteNdMatSetupHeader("Ndmat Request Data Correction letter", text, "", "");
+                    PrintLetterHeader("Ndmat Request Data Correction letter", text, "", "");
                 }
                 value = "";
                 m_objStringBuilder.AppendLine(value);
@@ -224,7 +224,7 @@ namespace BelmeRa.Report.PrintFile
 
         /// <summary>
         /// vResult must be a List&lt;RptPledgeSetupLetterSC&gt;, or the cast throws. If
-        /// vReportoption matches neither window type, c3e154a5a9d5f6d8b3a9023a4cc2e445a keeps its
+        /// vReportoption matches neither window type, lcReportName keeps its
         /// earlier value. The method always returns null, because the letters are produced on the
         /// background worker.
         /// </summary>

@@ -80,7 +80,7 @@ namespace BelmeRa.Report.PrintFile
 
             if (vRptPledgeLettersParamSC.IsClientList)
             {
-                PrintJobClientList(vReportClientListSC, CConstant.PlegdeList, "");
+                WriteClientList(vReportClientListSC, CConstant.PlegdeList, "");
             };
 
             // This writes any text added to the buffer after the loop's last clear.
@@ -175,10 +175,10 @@ namespace BelmeRa.Report.PrintFile
                     switch (this.lcReportName)
                     {
                         case CConstant.Plegder:
-                            this.PrintingPledgeLetter(_ListPledgeSetupLetterSC);
+                            this.WriteReportList(_ListPledgeSetupLetterSC);
                             break;
                         case CConstant.Unplegder:
-                            this.PrintingUnPledgeLetter(_ListPledgeSetupLetterSC);
+                            this.WriteReportList2(_ListPledgeSetupLetterSC);
                             break;
                     }
 
@@ -193,7 +193,7 @@ namespace BelmeRa.Report.PrintFile
             // count only after this call returns.
             if (this.lRecordCount <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
             {
-                this.PrintingFooter(0, 0);
+                this.WriteClientLetter(0, 0);
             }
             return this.m_objStringBuilder.ToString();
         }

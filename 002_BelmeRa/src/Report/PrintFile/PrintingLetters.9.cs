@@ -30,7 +30,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0)
                     {
-                        writepageheader(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     // This only resets the line count when nothing has been printed yet (page
                     // counter -1) and the count is exactly 70. Both sides are evaluated, and
@@ -41,7 +41,7 @@ namespace BelmeRa.Report.PrintFile
                     // strspl still holds the previous pledge's sort index here, or is empty on the
                     // first page. Moving the assignment above this block would change both the
                     // break trigger and the value passed to the footer.
-                    writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
+                    PrintLetterHeader(A.cfe94212e3(369750), strspl, "", "");
 
                 }
                 strs = LineDrawString();
@@ -146,9 +146,9 @@ namespace BelmeRa.Report.PrintFile
                 // This needs _pageState above zero, while the in-loop break accepts zero too. On
                 // the first page the closing block gets a footer without a header.
                 if (_pageState > 0)
-                    writepageheader(0, 0);
+                    WriteClientLetter(0, 0);
 
-                writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
+                PrintLetterHeader(A.cfe94212e3(369750), strspl, "", "");
             }
             // This left-pads with underscores to nc5PageParticulars + 28 characters. With
             // nc5PageParticulars at 40, a 10-character message gets 58 leading underscores. A
@@ -200,12 +200,12 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState >= 0)
                     {
-                        writepageheader(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     if ((m_intLinesOnPage == 70) & (_pageState == -1))
                         m_intLinesOnPage = 0;
 
-                    writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
+                    PrintLetterHeader(A.cfe94212e3(369750), strspl, "", "");
 
                 }
 
@@ -295,9 +295,9 @@ namespace BelmeRa.Report.PrintFile
             if (m_intLinesOnPage + 10 > intLengthPerPage)
             {
                 if (_pageState > 0)
-                    writepageheader(0, 0);
+                    WriteClientLetter(0, 0);
 
-                writeMemberFooter(A.cfe94212e3(369750), strspl, "", "");
+                PrintLetterHeader(A.cfe94212e3(369750), strspl, "", "");
             }
             strs = A.cfe94212e3(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
             m_objStringBuilder.AppendLine(strs);

@@ -1,4 +1,4 @@
-// Fields that the PrintingLetters pieces read and write and that no piece declares (the hashed ones under
+// Members that the PrintingLetters pieces read, write or call and that no piece declares (the hashed ones under
 // their hashed names, as no readable declaration of them exists). Types follow their uses.
 using System.Collections.Generic;
 using System.Text;
@@ -111,7 +111,7 @@ namespace BelmeRa.Report.PrintFile
         string strState = string.Empty;
         string Fendavex_CtrNo = string.Empty;
         string Fendavex_CtrDRFNo = string.Empty;
-        int Fendavex_CtrDPId;
+        string Fendavex_CtrDPId = string.Empty;
         string Fendavex_CtrClient_ID = string.Empty;
         string Fendavex_CtrDate = string.Empty;
         string Fendavex_DateformLL = string.Empty;
@@ -237,5 +237,11 @@ namespace BelmeRa.Report.PrintFile
         string cAdd1 = string.Empty;
         string cAdd2 = string.Empty;
         string cAdd3 = string.Empty;
+        // The rule line between the blocks of the pledge listing, as wide as the other rules of
+        // these letters (intPageNoPosition + 13 + 15 characters).
+        private string LineDrawString()
+        {
+            return string.Empty.PadLeft(intPageNoPosition + 13 + 15, '-');
+        }
     }
 }

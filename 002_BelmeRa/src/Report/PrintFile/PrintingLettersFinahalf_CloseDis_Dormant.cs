@@ -24,10 +24,10 @@ namespace BelmeRa.Report.PrintFile
                 {
                     // A footer is closed off only once pagination has started (_pageState
                     // not -1) before the next header opens.
-                    if (_pageState >= 0) CreatefooterandHeader(0, 0);
+                    if (_pageState >= 0) WriteClientLetter(0, 0);
                     // On the first page, a count of 70 restarts at zero.
                     if (m_intLinesOnPage == 70 & _pageState == -1) m_intLinesOnPage = 0;
-                    Createheader(@"AL-5179/Dormant HOlding CDBL/Close_Only/512/1/", stringHolderName, "", "");
+                    PrintLetterHeader(@"AL-5179/Dormant HOlding CDBL/Close_Only/512/1/", stringHolderName, "", "");
                 }
 
                 // Set after the first header, so only a header written at the signature break
@@ -107,8 +107,8 @@ namespace BelmeRa.Report.PrintFile
                 // splitting across pages.
                 if (m_intLinesOnPage + 8 > intLengthPerPage)
                 {
-                    if (_pageState > 0)CreatefooterandHeader(0, 0);
-                    Createheader(@"AL-5179/Dormant HOlding CDBL/Close_Only/512/1/", stringHolderName, "", "");
+                    if (_pageState > 0)WriteClientLetter(0, 0);
+                    PrintLetterHeader(@"AL-5179/Dormant HOlding CDBL/Close_Only/512/1/", stringHolderName, "", "");
                 }
 
                 lettertext = @"";

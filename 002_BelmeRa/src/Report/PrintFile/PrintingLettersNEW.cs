@@ -51,7 +51,7 @@ namespace BelmeRa.Report.PrintFile
                 while (resolution.Count > 0)
                 {
                     var unprocessedRows = resolution.Take(2).ToList();
-                    string xmlString = ConvertToXmlInRTAPendingRejection(unprocessedRows, vListReportRTAPendingSC, vRRptRTADematLetterSC);
+                    string xmlString = printingletters(unprocessedRows, vListReportRTAPendingSC, vRRptRTADematLetterSC);
                     if (lbReportFinished)
                     {
                         // GetBytes never emits a byte-order mark, even with the true flag, so no
@@ -110,7 +110,7 @@ namespace BelmeRa.Report.PrintFile
                 while (lQuery.Count > 0)
                 {
                     var unprocessedRows = lQuery.Take(2).ToList();
-                    string xmlString = ConvertToXmlInRTAPendingRejection(unprocessedRows, vListReportRTADematRejLetSC, vRRptRTADematLetterSC);
+                    string xmlString = printingletters(unprocessedRows, vListReportRTADematRejLetSC, vRRptRTADematLetterSC);
                     if (lbReportFinished)
                     {
                         mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
@@ -149,7 +149,7 @@ namespace BelmeRa.Report.PrintFile
                 while (resolution.Count > 0)
                 {
                     var unprocessedRows = resolution.Take(2).ToList();
-                    string xmlString = ConvertToXmlInRTAPendingRejection(unprocessedRows, vListReportRTADematSetupLetSC, vRRptRTADematLetterSC);
+                    string xmlString = printingletters(unprocessedRows, vListReportRTADematSetupLetSC, vRRptRTADematLetterSC);
                     if (lbReportFinished)
                     {
                         mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
@@ -174,7 +174,7 @@ namespace BelmeRa.Report.PrintFile
             // letter kinds use the RTAPendingList layout for the list.
             if (vRRptRTADematLetterSC.IsRTALIST)
             {
-                CreateFldFromDataSource(rptclist, WindowType.RTAPendingList.ToString(), "");
+                WriteClientList(rptclist, WindowType.RTAPendingList.ToString(), "");
             }
 
             // Writes whatever the buffer holds after the loops, including anything added since the

@@ -69,6 +69,13 @@ namespace BelmeRa.Report.PrintFile
             }
         }
 
+        internal static class trn
+        {
+            public const string Trnrca = nameof(Trnrca);
+            public const string Trnrcm = nameof(Trnrcm);
+            public const string Trnrcr = nameof(Trnrcr);
+        }
+
         internal static class AppConstant
         {
             public const string CDateFormat1 = nameof(CDateFormat1);

@@ -33,14 +33,14 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState - 2 >= 0)
                     {
-                        PrintBottom(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     // When the line count is exactly 70 and _pageState is still -1, the count
                     // restarts at zero before the header.
                     if (m_intLinesOnPage == 70 && _pageState == -1)
                         m_intLinesOnPage = 0;
 
-                    CommonPrintHeaderLinesFlat("Client Master List", datausername, "", "");
+                    PrintLetterHeader("Client Master List", datausername, "", "");
                 }
                 datausername = pResult.CCLIENTBOID;
                 // In a custom format, "/" is replaced by the current culture's date separator. A
@@ -71,9 +71,9 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (_pageState > 0)
                 {
-                    PrintBottom(0, 0);
+                    WriteClientLetter(0, 0);
                 }
-                CommonPrintHeaderLinesFlat("Client Master List", datausername, "", "");
+                PrintLetterHeader("Client Master List", datausername, "", "");
             }
             // Underline width is NHEADERCOUNT plus 28.
             data = "".PadLeft(NHEADERCOUNT + 13 + 15, '_');
@@ -123,12 +123,12 @@ namespace BelmeRa.Report.PrintFile
                 {
                     if (_pageState - 2 >= 0)
                     {
-                        PrintBottom(0, 0);
+                        WriteClientLetter(0, 0);
                     }
                     if (m_intLinesOnPage == 70 && _pageState == -1)
                         m_intLinesOnPage = 0;
 
-                    CommonPrintHeaderLinesFlat("Client Master List", datausername, "", "");
+                    PrintLetterHeader("Client Master List", datausername, "", "");
                 }
                 datausername = pResult.CCLIENTBOID;
                 DateTime tradedate = pResult.DCLOSEDATE;
@@ -160,9 +160,9 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (_pageState > 0)
                 {
-                    PrintBottom(0, 0);
+                    WriteClientLetter(0, 0);
                 }
-                CommonPrintHeaderLinesFlat("Client Master List", datausername, "", "");
+                PrintLetterHeader("Client Master List", datausername, "", "");
             }
             data = "".PadLeft(NHEADERCOUNT + 13 + 15, '_');
             m_objStringBuilder.AppendLine(data);
@@ -289,7 +289,7 @@ namespace BelmeRa.Report.PrintFile
             {
                 List<RptRTADestatLettersSC> llist = totalrptdata.Take(2).ToList();
 
-                StartClientsDestatRejLetWritingTxt(llist, vListReportRTADestatLettersSC, vRptRTADestatLettersParamSC);
+                GetRtaDestatLetters(llist, vListReportRTADestatLettersSC, vRptRTADestatLettersParamSC);
 
                 if (blnTXT)
                 {
@@ -316,7 +316,7 @@ namespace BelmeRa.Report.PrintFile
             if (vRptRTADestatLettersParamSC.IsRTALIST)
             {
                 
-                SaveCilentListReport(ListClients, "LIST", "");
+                WriteClientList(ListClients, "LIST", "");
             }
 
             // Each batch clears m_objStringBuilder, so only text appended after the last batch reaches the

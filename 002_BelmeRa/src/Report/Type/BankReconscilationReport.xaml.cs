@@ -12,6 +12,7 @@ using BelmeRa.Report.Rpt.MainReports;
 using System.IO;
 using System.Collections.Generic;
 using Microsoft.Win32;
+using DMsg = A.cfe94212e3317aeb84adbe9426c0e78b8;
 
 namespace BelmeRa.Report.Type
 {

@@ -11,6 +11,7 @@ using DevExpress.Xpf.Grid;
 using System.Windows.Controls;
 using BelmeRa.Report.Controls;
 using BelmeRa.Model.Reports;
+using BelmeRa.Model.Masters;
 using DevExpress.XtraReports.Parameters;
 using System.Windows.Media.Animation;
 using DevExpress.Xpf.Core.ConditionalFormatting;

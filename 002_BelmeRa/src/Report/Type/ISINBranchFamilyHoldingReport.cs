@@ -5,6 +5,7 @@ using System.Linq;
 using AppControls;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
+using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.ReportConfiguration;

@@ -143,4 +143,183 @@ namespace BelmeRa.Report.Type
             return "#" + n;
         }
     }
+
+    /// <summary>
+    /// More forms of the string table's accessor that the screens under Report/Type call (by number,
+    /// or by a number in text): the table is not in the source, each call returns a key of its own
+    /// form ("#" + n). DPManager.GetTitle returns the title it is given.
+    /// </summary>
+    internal static class BusinessLogic
+    {
+        public static string GetMessage(int n)
+        {
+            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
+        }
+
+        public static string GetMessageSCD(int n)
+        {
+            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
+        }
+
+        public static string GetMessageValue(string n)
+        {
+            return "#" + n;
+        }
+    }
+
+    internal static class DPManager
+    {
+        public static string GetTitle(string title)
+        {
+            return title;
+        }
+
+        public static string GetMessage(int n)
+        {
+            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
+        }
+    }
+
+    /// <summary>
+    /// Texts read as LocalReportSC.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class LocalReportSC
+    {
+        public const string C_CISINCODE = nameof(C_CISINCODE);
+        public const string C_CISINSHORTNAME = nameof(C_CISINSHORTNAME);
+        public const string C_NBALANCE = nameof(C_NBALANCE);
+        public const string C_NPROSPCTSLEASE = nameof(C_NPROSPCTSLEASE);
+        public const string C_NUNITSCREDIT = nameof(C_NUNITSCREDIT);
+        public const string C_NUNITSDEBIT = nameof(C_NUNITSDEBIT);
+    }
+
+    /// <summary>
+    /// Texts read as ValueKeys.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class ValueKeys
+    {
+        public const string FileTypeOption1Value = nameof(FileTypeOption1Value);
+        public const string FileTypeOption2Value = nameof(FileTypeOption2Value);
+        public const string FileTypeOption3Value = nameof(FileTypeOption3Value);
+        public const string FileTypeOption4Value = nameof(FileTypeOption4Value);
+        public const string FileTypeOption5Value = nameof(FileTypeOption5Value);
+    }
+
+    /// <summary>
+    /// Texts read as MyFieldConstant.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class MyFieldConstant
+    {
+        public const string BALANCE = nameof(BALANCE);
+        public const string BOID = nameof(BOID);
+        public const string NAME = nameof(NAME);
+    }
+
+    /// <summary>
+    /// Texts read as UIControls.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class UIControls
+    {
+        public const string NOCLIENTFOUND = nameof(NOCLIENTFOUND);
+    }
+
+    /// <summary>
+    /// Texts read as AA.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class AA
+    {
+        public const string LD = nameof(LD);
+    }
+
+    /// <summary>
+    /// Texts read as InformationMessages.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class InformationMessages
+    {
+        public const string ar_FromBranchIsGreater = nameof(ar_FromBranchIsGreater);
+        public const string ar_SelectRow = nameof(ar_SelectRow);
+        public const string ar_UDSIsNotSelected = nameof(ar_UDSIsNotSelected);
+    }
+
+    /// <summary>
+    /// Texts read as LedgerConstant.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class LedgerConstant
+    {
+        public const string Ccode = nameof(Ccode);
+        public const string Cdesc = nameof(Cdesc);
+        public const string OpeningBalanceMasterTitle = nameof(OpeningBalanceMasterTitle);
+    }
+
+    /// <summary>
+    /// Texts read as LanguageConstantCode.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class LanguageConstantCode
+    {
+        public const string BtnSeparateFileWrite = nameof(BtnSeparateFileWrite);
+        public const string C30480_Code = nameof(C30480_Code);
+        public const string C30481_Description = nameof(C30481_Description);
+        public const string DoYouWantCreateOpeningBalanceMaster = nameof(DoYouWantCreateOpeningBalanceMaster);
+        public const string UDSMorethanselectedUDSSelectionwillresetasperthe = nameof(UDSMorethanselectedUDSSelectionwillresetasperthe);
+        public const string UDSSelectionsetonOthersCheckboxcheckedUncheckwill = nameof(UDSSelectionsetonOthersCheckboxcheckedUncheckwill);
+    }
+
+    /// <summary>
+    /// Texts read as Validations.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class Validations
+    {
+        public const string ISIN_FROM_CODE_SMALLER = nameof(ISIN_FROM_CODE_SMALLER);
+        public const string NO_DATA_FOUND_ON_ISIN_CODE = nameof(NO_DATA_FOUND_ON_ISIN_CODE);
+    }
+
+    /// <summary>
+    /// Texts read as Confirmations.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class Confirmations
+    {
+        public const string RESET_UDS_FROM_IMPORT = nameof(RESET_UDS_FROM_IMPORT);
+        public const string RESET_UDS_FROM_SELECTED_CLIENT = nameof(RESET_UDS_FROM_SELECTED_CLIENT);
+    }
+
+    /// <summary>
+    /// Texts read as Headers.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class Headers
+    {
+        public const string CLIENT_CODE = nameof(CLIENT_CODE);
+        public const string TRANSACTION = nameof(TRANSACTION);
+    }
+}
+
+namespace BelmeRa.Report
+{
+    /// <summary>
+    /// Texts named BelmeRa.Report.Language.Member (Report/Type/ISINBranchFamilyHoldingReportScreen.cs).
+    /// The string table is not in the source: each member returns its own name as its key.
+    /// </summary>
+    internal static class Language
+    {
+        public const string AllTransTypes = nameof(AllTransTypes);
+        public const string BranchCodeFromTo = nameof(BranchCodeFromTo);
+        public const string ClickToViewDetail = nameof(ClickToViewDetail);
+        public const string ClientCodeFromTo = nameof(ClientCodeFromTo);
+        public const string CreditQty = nameof(CreditQty);
+        public const string DebitQty = nameof(DebitQty);
+        public const string FamilyCodeFromTo = nameof(FamilyCodeFromTo);
+        public const string ISINCodeCannotBeNull = nameof(ISINCodeCannotBeNull);
+        public const string IsinCode = nameof(IsinCode);
+        public const string UptoToday = nameof(UptoToday);
+    }
 }

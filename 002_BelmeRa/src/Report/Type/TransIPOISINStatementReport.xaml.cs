@@ -11,6 +11,7 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.LayoutControl;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
+using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports.Main_Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Rpt.MainReports;

@@ -654,18 +654,18 @@ namespace BelmeRa.Report.Type
             xtraReport.Parameters[AppConstants.ReportParam_LdcReportParam].Value = _ReportData;
             xtraReport.Parameters[AppConstants.ReportParam_NDPID].Value = Company.Current.NDPID;
             xtraReport.Parameters[AppConstants.ReportParam_NDUALPRINTING].Value = _ReportData.NDualPrinting;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_CFROMCLIENTNAME].Value = FileNameOfTheReport;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_CTOCLIENTNAME].Value = savePath;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS1].Value = SelectedCompany.CADDRESS1;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS2].Value = SelectedCompany.CADDRESS2;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS3].Value = SelectedCompany.CADDRESS3;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS4].Value = SelectedCompany.CCOMPANYCITYSTATEPIN;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYNAME].Value = SelectedCompany.CCOMPANYNAME.ToUpper();
+            xtraReport.Parameters[AppConstants.PARAM_CFROMCLIENTNAME].Value = FileNameOfTheReport;
+            xtraReport.Parameters[AppConstants.PARAM_CTOCLIENTNAME].Value = savePath;
+            xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS1].Value = SelectedCompany.CADDRESS1;
+            xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS2].Value = SelectedCompany.CADDRESS2;
+            xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS3].Value = SelectedCompany.CADDRESS3;
+            xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS4].Value = SelectedCompany.CCOMPANYCITYSTATEPIN;
+            xtraReport.Parameters[AppConstants.PARAM_COMPANYNAME].Value = SelectedCompany.CCOMPANYNAME.ToUpper();
 
             // Each contact part is added only when it is not blank. For example, a company with a
             // telephone and an email but no fax or website gets the STR_TEL text followed directly
             // by the STR_EMAIL text.
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS5].Value =
+            xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS5].Value =
                 (SelectedCompany.CTELEPHONE.Trim() != "" ? string.Format(AppConstants.STR_TEL, SelectedCompany.CTELEPHONE.Trim()) : "")
                 + (string.IsNullOrWhiteSpace(SelectedCompany.CFAX.Trim()) != true ? string.Format(AppConstants.STR_FAX, SelectedCompany.CFAX.Trim()) : "")
                 + (string.IsNullOrWhiteSpace(SelectedCompany.CEMAIL.Trim()) != true ? string.Format(AppConstants.STR_EMAIL, SelectedCompany.CEMAIL.Trim()) : "")
@@ -681,26 +681,26 @@ namespace BelmeRa.Report.Type
                 formula = string.Format(AppConstants.STR_TRANSACTION_HOLD, _ReportData.DTRANSFROMDATE, _ReportData.DTRANSTODATE);
             }
 
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_CLEDGERPERIODFROM].Value = formula;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYPREPRINT].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? AppConstants.STRING_EMPTY : Company.Parameters.CPrePrinted;
+            xtraReport.Parameters[AppConstants.PARAM_CLEDGERPERIODFROM].Value = formula;
+            xtraReport.Parameters[AppConstants.PARAM_COMPANYPREPRINT].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? AppConstants.STRING_EMPTY : Company.Parameters.CPrePrinted;
             // The registered-office line stays empty when the formatted date is blank or equals
             // the STR_EMPTY_DATETIME marker.
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_REGISTERED_OFFICE].Value = (string.IsNullOrEmpty(SelectedCompany.DSTREGDDATE.Date.GetString().Trim()) || SelectedCompany.DSTREGDDATE.Date.GetString().Trim() == AppConstants.STR_EMPTY_DATETIME) ? string.Empty : AppConstants.STR_DST_REGOFFICE + SelectedCompany.DSTREGDDATE.Date.GetString().Trim();
+            xtraReport.Parameters[AppConstants.PARAM_REGISTERED_OFFICE].Value = (string.IsNullOrEmpty(SelectedCompany.DSTREGDDATE.Date.GetString().Trim()) || SelectedCompany.DSTREGDDATE.Date.GetString().Trim() == AppConstants.STR_EMPTY_DATETIME) ? string.Empty : AppConstants.STR_DST_REGOFFICE + SelectedCompany.DSTREGDDATE.Date.GetString().Trim();
 
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_REGISTERED_OFFICE2].Value = (string.Format(((SelectedCompany.CITPANNUMBER.Trim() != "") ? string.Format(AppConstants.STR_ITPAN, SelectedCompany.CITPANNUMBER.Trim()) : "")
+            xtraReport.Parameters[AppConstants.PARAM_REGISTERED_OFFICE2].Value = (string.Format(((SelectedCompany.CITPANNUMBER.Trim() != "") ? string.Format(AppConstants.STR_ITPAN, SelectedCompany.CITPANNUMBER.Trim()) : "")
 
                                                         + ((SelectedCompany.CCIN.Trim() != "") ? string.Format(AppConstants.STR_CIN, SelectedCompany.CCIN.Trim()) : "")));
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_HOLDINGDATE].Value = _ReportData.dHoldDate.GetString();
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_ASONDATE].Value = _ReportData.DMARKETDATE.GetString();
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_NWITHLEDGER].Value = _ReportData.IsLedger ? 1 : 0;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_NPAGE_TOP].Value = Company.Parameters.NReportTop;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_SHOWVALUATION].Value = _ReportData.SHOWVALUATION ? 1 : 0;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_SORTORDER].Value = _ReportData.NSORTORDER;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_BRANCH_NAME].Value = Company.Parameters.CPrintBranchName == null ? AppConstants.STRING_EMPTY : Company.Parameters.CPrintBranchName;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_FAMILY_NAME].Value = Company.Parameters.CPrintFamilyName == null ? AppConstants.STRING_EMPTY : Company.Parameters.CPrintFamilyName;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_NHTMLPASSWORD].Value = Company.Parameters.NHTMLPASSWORD;
+            xtraReport.Parameters[AppConstants.PARAM_HOLDINGDATE].Value = _ReportData.dHoldDate.GetString();
+            xtraReport.Parameters[AppConstants.PARAM_ASONDATE].Value = _ReportData.DMARKETDATE.GetString();
+            xtraReport.Parameters[AppConstants.PARAM_NWITHLEDGER].Value = _ReportData.IsLedger ? 1 : 0;
+            xtraReport.Parameters[AppConstants.PARAM_NPAGE_TOP].Value = Company.Parameters.NReportTop;
+            xtraReport.Parameters[AppConstants.PARAM_SHOWVALUATION].Value = _ReportData.SHOWVALUATION ? 1 : 0;
+            xtraReport.Parameters[AppConstants.PARAM_SORTORDER].Value = _ReportData.NSORTORDER;
+            xtraReport.Parameters[AppConstants.PARAM_BRANCH_NAME].Value = Company.Parameters.CPrintBranchName == null ? AppConstants.STRING_EMPTY : Company.Parameters.CPrintBranchName;
+            xtraReport.Parameters[AppConstants.PARAM_FAMILY_NAME].Value = Company.Parameters.CPrintFamilyName == null ? AppConstants.STRING_EMPTY : Company.Parameters.CPrintFamilyName;
+            xtraReport.Parameters[AppConstants.PARAM_NHTMLPASSWORD].Value = Company.Parameters.NHTMLPASSWORD;
             xtraReport.Parameters[AppConstants.PARAM_CDIGITASIGNMSG].Value = Company.Parameters.CDIGITALSIGNMSG;
-            xtraReport.Parameters[AppControls.AppConstants.PARAM_EXC_HMISIGNATURE].Value = HMIFormat;
+            xtraReport.Parameters[AppConstants.PARAM_EXC_HMISIGNATURE].Value = HMIFormat;
 
             ReportModel rpt = null;
             // Only digital output passes the multiple-digital flag, which lets ReportModel split
@@ -739,47 +739,47 @@ namespace BelmeRa.Report.Type
                 RptTransactionHoldAccountClosed xtraReport = new RptTransactionHoldAccountClosed();
                 xtraReport.Parameters[AppConstants.ReportParam_LdcReportParam].Value = _ReportData;
                 xtraReport.Parameters[AppConstants.ReportParam_NDPID].Value = Company.Current.NDPID;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_CFROMCLIENTNAME].Value = FileNameOfTheReport;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_CTOCLIENTNAME].Value = savePath;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_IS_WITH_NO_HOLDING].Value = _ReportData.IsNoHolding;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_IS_WITH_NO_TRANS].Value = _ReportData.IsNoHoldTran;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYPREPRINT].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? AppConstants.STRING_EMPTY : Company.Parameters.CPrePrinted;
+                xtraReport.Parameters[AppConstants.PARAM_CFROMCLIENTNAME].Value = FileNameOfTheReport;
+                xtraReport.Parameters[AppConstants.PARAM_CTOCLIENTNAME].Value = savePath;
+                xtraReport.Parameters[AppConstants.PARAM_IS_WITH_NO_HOLDING].Value = _ReportData.IsNoHolding;
+                xtraReport.Parameters[AppConstants.PARAM_IS_WITH_NO_TRANS].Value = _ReportData.IsNoHoldTran;
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYPREPRINT].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? AppConstants.STRING_EMPTY : Company.Parameters.CPrePrinted;
                 xtraReport.Parameters[AppConstants.PARAM_PRINTBRANCH_NAME].Value = Company.Parameters.CPrintBranchName == null ? AppConstants.STRING_EMPTY : Company.Parameters.CPrintBranchName;
                 xtraReport.Parameters[AppConstants.PARAM_PRINTFAMILY_NAME].Value = Company.Parameters.CPrintFamilyName == null ? AppConstants.STRING_EMPTY : Company.Parameters.CPrintFamilyName;
                 xtraReport.Parameters[AppConstants.PARAM_FDATE].Value = _ReportData.DTRANSTODATE.ToString(AppConstants.DATEFORMAT_yyyyMMdd);
                 xtraReport.Parameters[AppConstants.PARAM_TDATE].Value = _ReportData.DTRANSFROMDATE.ToString(AppConstants.DATEFORMAT_yyyyMMdd);
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS1].Value = SelectedCompany.CADDRESS1;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS2].Value = SelectedCompany.CADDRESS2;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS3].Value = SelectedCompany.CADDRESS3;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS4].Value = SelectedCompany.CCOMPANYCITYSTATEPIN;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYNAME].Value = SelectedCompany.CCOMPANYNAME.ToUpper();
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS1].Value = SelectedCompany.CADDRESS1;
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS2].Value = SelectedCompany.CADDRESS2;
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS3].Value = SelectedCompany.CADDRESS3;
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS4].Value = SelectedCompany.CCOMPANYCITYSTATEPIN;
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYNAME].Value = SelectedCompany.CCOMPANYNAME.ToUpper();
 
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS5].Value =
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS5].Value =
                   (SelectedCompany.CTELEPHONE.Trim() != "" ? string.Format(AppConstants.STR_TEL, SelectedCompany.CTELEPHONE.Trim()) : "")
                                     + (string.IsNullOrWhiteSpace(SelectedCompany.CFAX.Trim()) != true ? string.Format(AppConstants.STR_FAX, SelectedCompany.CFAX.Trim()) : "")
                                     + (string.IsNullOrWhiteSpace(SelectedCompany.CEMAIL.Trim()) != true ? string.Format(AppConstants.STR_EMAIL, SelectedCompany.CEMAIL.Trim()) : "")
                                     + (string.IsNullOrWhiteSpace(SelectedCompany.CWEBSITE.Trim()) != true ? AppConstants.STR_WEB + SelectedCompany.CWEBSITE.Trim() : "");
 
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_REGISTERED_OFFICE].Value = (string.IsNullOrEmpty(SelectedCompany.DSTREGDDATE.Date.GetString().Trim()) || SelectedCompany.DSTREGDDATE.Date.GetString().Trim() == AppConstants.STR_EMPTY_DATETIME) ? string.Empty : AppConstants.STR_DST_REGOFFICE + SelectedCompany.DSTREGDDATE.Date.GetString().Trim();
+                xtraReport.Parameters[AppConstants.PARAM_REGISTERED_OFFICE].Value = (string.IsNullOrEmpty(SelectedCompany.DSTREGDDATE.Date.GetString().Trim()) || SelectedCompany.DSTREGDDATE.Date.GetString().Trim() == AppConstants.STR_EMPTY_DATETIME) ? string.Empty : AppConstants.STR_DST_REGOFFICE + SelectedCompany.DSTREGDDATE.Date.GetString().Trim();
 
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_REGISTERED_OFFICE2].Value = (string.Format(((SelectedCompany.CITPANNUMBER.Trim() != "") ? string.Format(AppConstants.STR_ITPAN, SelectedCompany.CITPANNUMBER.Trim()) : "")
+                xtraReport.Parameters[AppConstants.PARAM_REGISTERED_OFFICE2].Value = (string.Format(((SelectedCompany.CITPANNUMBER.Trim() != "") ? string.Format(AppConstants.STR_ITPAN, SelectedCompany.CITPANNUMBER.Trim()) : "")
 
                                                                                     + ((SelectedCompany.CCIN.Trim() != "") ? string.Format(AppConstants.STR_CIN, SelectedCompany.CCIN.Trim()) : "")));
 
                 // At most one of the two ledger flags is ever 1. Inside this branch the window
                 // type is never ALL_EXCEPTIONAL_TRANSACTION_HOLDING, so PARAM_WITHLEDGERS is
                 // always 0 here.
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_NWITHLEDGERS].Value = (CurrWindowType != WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_WITHLEDGERS].Value = (CurrWindowType == WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_NPAGE_TOP].Value = Company.Parameters.NReportTop;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_NHTMLPASSWORD].Value = Company.Parameters.NHTMLPASSWORD;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_HMISIGNATURE].Value = HMIFormat;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_HMISIGNATURE1].Value = HMIFormat1;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_SECIALMSG].Value = _ReportData.cSecialMsg;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COVERMSG].Value = _ReportData.CCoverMsg;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_CONSECIALMSG].Value = _ReportData.cConSecialMsg;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_ANNEXURESUBJECT].Value = _ReportData.CAnnexSubject;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_ANNEXUREMSG].Value = _ReportData.CAnnextureMsg;
+                xtraReport.Parameters[AppConstants.PARAM_NWITHLEDGERS].Value = (CurrWindowType != WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
+                xtraReport.Parameters[AppConstants.PARAM_WITHLEDGERS].Value = (CurrWindowType == WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
+                xtraReport.Parameters[AppConstants.PARAM_NPAGE_TOP].Value = Company.Parameters.NReportTop;
+                xtraReport.Parameters[AppConstants.PARAM_NHTMLPASSWORD].Value = Company.Parameters.NHTMLPASSWORD;
+                xtraReport.Parameters[AppConstants.PARAM_HMISIGNATURE].Value = HMIFormat;
+                xtraReport.Parameters[AppConstants.PARAM_HMISIGNATURE1].Value = HMIFormat1;
+                xtraReport.Parameters[AppConstants.PARAM_SECIALMSG].Value = _ReportData.cSecialMsg;
+                xtraReport.Parameters[AppConstants.PARAM_COVERMSG].Value = _ReportData.CCoverMsg;
+                xtraReport.Parameters[AppConstants.PARAM_CONSECIALMSG].Value = _ReportData.cConSecialMsg;
+                xtraReport.Parameters[AppConstants.PARAM_ANNEXURESUBJECT].Value = _ReportData.CAnnexSubject;
+                xtraReport.Parameters[AppConstants.PARAM_ANNEXUREMSG].Value = _ReportData.CAnnextureMsg;
                 xtraReport.Parameters[AppConstants.PARAM_CDIGITASIGNMSG].Value = Company.Parameters.CDIGITALSIGNMSG;
                 xtraReport.Parameters[AppConstants.PARAM_AUTORITYSIGN].Value = SelectedCompany.CCOMPANYNAME.ToUpper();
                 // The constructor supplies a default object. A closing-letter response replaces it
@@ -818,42 +818,42 @@ namespace BelmeRa.Report.Type
                 RptAllTransHoldingReport xtraReport = new RptAllTransHoldingReport();
                 xtraReport.Parameters[AppConstants.ReportParam_LdcReportParam].Value = _ReportData;
                 xtraReport.Parameters[AppConstants.ReportParam_NDPID].Value = Company.Current.NDPID;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_CFROMCLIENTNAME].Value = FileNameOfTheReport;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_CTOCLIENTNAME].Value = savePath;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_IS_WITH_NO_HOLDING].Value = _ReportData.IsNoHolding;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_IS_WITH_NO_TRANS].Value = _ReportData.IsNoHoldTran;
+                xtraReport.Parameters[AppConstants.PARAM_CFROMCLIENTNAME].Value = FileNameOfTheReport;
+                xtraReport.Parameters[AppConstants.PARAM_CTOCLIENTNAME].Value = savePath;
+                xtraReport.Parameters[AppConstants.PARAM_IS_WITH_NO_HOLDING].Value = _ReportData.IsNoHolding;
+                xtraReport.Parameters[AppConstants.PARAM_IS_WITH_NO_TRANS].Value = _ReportData.IsNoHoldTran;
                 xtraReport.Parameters[AppConstants.PARAM_PRINTBRANCH_NAME].Value = Company.Parameters.CPrintBranchName == null ? AppConstants.STRING_EMPTY : Company.Parameters.CPrintBranchName;
                 xtraReport.Parameters[AppConstants.PARAM_PRINTFAMILY_NAME].Value = Company.Parameters.CPrintFamilyName == null ? AppConstants.STRING_EMPTY : Company.Parameters.CPrintFamilyName;
                 xtraReport.Parameters[AppConstants.PARAM_FDATE].Value = _ReportData.DTRANSTODATE.ToString(AppConstants.DATEFORMAT_yyyyMMdd);
                 xtraReport.Parameters[AppConstants.PARAM_TDATE].Value = _ReportData.DTRANSFROMDATE.ToString(AppConstants.DATEFORMAT_yyyyMMdd);
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS1].Value = SelectedCompany.CADDRESS1;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS2].Value = SelectedCompany.CADDRESS2;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS3].Value = SelectedCompany.CADDRESS3;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS4].Value = SelectedCompany.CCOMPANYCITYSTATEPIN;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYNAME].Value = SelectedCompany.CCOMPANYNAME.ToUpper();
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS1].Value = SelectedCompany.CADDRESS1;
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS2].Value = SelectedCompany.CADDRESS2;
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS3].Value = SelectedCompany.CADDRESS3;
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS4].Value = SelectedCompany.CCOMPANYCITYSTATEPIN;
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYNAME].Value = SelectedCompany.CCOMPANYNAME.ToUpper();
 
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYADDRESS5].Value =
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYADDRESS5].Value =
                   (SelectedCompany.CTELEPHONE.Trim() != "" ? string.Format(AppConstants.STR_TEL, SelectedCompany.CTELEPHONE.Trim()) : "")
                                     + (string.IsNullOrWhiteSpace(SelectedCompany.CFAX.Trim()) != true ? string.Format(AppConstants.STR_FAX, SelectedCompany.CFAX.Trim()) : "")
                                     + (string.IsNullOrWhiteSpace(SelectedCompany.CEMAIL.Trim()) != true ? string.Format(AppConstants.STR_EMAIL, SelectedCompany.CEMAIL.Trim()) : "")
                                     + (string.IsNullOrWhiteSpace(SelectedCompany.CWEBSITE.Trim()) != true ? AppConstants.STR_WEB + SelectedCompany.CWEBSITE.Trim() : "");
 
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_COMPANYPREPRINT].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? AppConstants.STRING_EMPTY : Company.Parameters.CPrePrinted;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_REGISTERED_OFFICE].Value = (string.IsNullOrEmpty(SelectedCompany.DSTREGDDATE.Date.GetString().Trim()) || SelectedCompany.DSTREGDDATE.Date.GetString().Trim() == AppConstants.STR_EMPTY_DATETIME) ? string.Empty : AppConstants.STR_DST_REGOFFICE + SelectedCompany.DSTREGDDATE.Date.GetString().Trim();
+                xtraReport.Parameters[AppConstants.PARAM_COMPANYPREPRINT].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? AppConstants.STRING_EMPTY : Company.Parameters.CPrePrinted;
+                xtraReport.Parameters[AppConstants.PARAM_REGISTERED_OFFICE].Value = (string.IsNullOrEmpty(SelectedCompany.DSTREGDDATE.Date.GetString().Trim()) || SelectedCompany.DSTREGDDATE.Date.GetString().Trim() == AppConstants.STR_EMPTY_DATETIME) ? string.Empty : AppConstants.STR_DST_REGOFFICE + SelectedCompany.DSTREGDDATE.Date.GetString().Trim();
 
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_REGISTERED_OFFICE2].Value = (string.Format(((SelectedCompany.CITPANNUMBER.Trim() != "") ? string.Format(AppConstants.STR_ITPAN, SelectedCompany.CITPANNUMBER.Trim()) : "")
+                xtraReport.Parameters[AppConstants.PARAM_REGISTERED_OFFICE2].Value = (string.Format(((SelectedCompany.CITPANNUMBER.Trim() != "") ? string.Format(AppConstants.STR_ITPAN, SelectedCompany.CITPANNUMBER.Trim()) : "")
 
                                                         + ((SelectedCompany.CCIN.Trim() != "") ? string.Format(AppConstants.STR_CIN, SelectedCompany.CCIN.Trim()) : "")));
 
                 // This is the same rule as the closing letter: only the all-exceptional window
                 // sets PARAM_WITHLEDGERS, and every other window sets PARAM_NWITHLEDGERS.
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_WITHLEDGERS].Value = (CurrWindowType == WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_NWITHLEDGERS].Value = (CurrWindowType != WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_NPAGE_TOP].Value = Company.Parameters.NReportTop;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_NHTMLPASSWORD].Value = Company.Parameters.NHTMLPASSWORD;
+                xtraReport.Parameters[AppConstants.PARAM_WITHLEDGERS].Value = (CurrWindowType == WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
+                xtraReport.Parameters[AppConstants.PARAM_NWITHLEDGERS].Value = (CurrWindowType != WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
+                xtraReport.Parameters[AppConstants.PARAM_NPAGE_TOP].Value = Company.Parameters.NReportTop;
+                xtraReport.Parameters[AppConstants.PARAM_NHTMLPASSWORD].Value = Company.Parameters.NHTMLPASSWORD;
                 xtraReport.Parameters[AppConstants.PARAM_CDIGITASIGNMSG].Value = Company.Parameters.CDIGITALSIGNMSG;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_HMISIGNATURE].Value = HMIFormat;
-                xtraReport.Parameters[AppControls.AppConstants.PARAM_HMISIGNATURE1].Value = HMIFormat1;
+                xtraReport.Parameters[AppConstants.PARAM_HMISIGNATURE].Value = HMIFormat;
+                xtraReport.Parameters[AppConstants.PARAM_HMISIGNATURE1].Value = HMIFormat1;
                 ReportModel rpt = null;
                 if (_ReportData.REPORTOUTPUTTYPE == ReportOutputType.DIGITAL)
                     rpt = new ReportModel(xtraReport, _ReportData.REPORTOUTPUTTYPE, RptLists, this, responce, null, _ReportData.IsMultipleDigital ? AppConstants.Default_Value_True : AppConstants.Default_Value_False);
@@ -1730,6 +1730,110 @@ namespace BelmeRa.Report.Type
             txtAnnexureMsg = null;
             UDSClientSelection = null;
             msgCollection = null;
+        }
+    
+
+        // Tab titles; the texts are not in the source, each constant is its own name as a key.
+        internal static class AppTitle
+        {
+            internal const string ALL_EXCEPTIONAL_TRANSACTION_HOLDING = nameof(ALL_EXCEPTIONAL_TRANSACTION_HOLDING);
+            internal const string ALL_TRANSACTION_HOLDING_REPORT = nameof(ALL_TRANSACTION_HOLDING_REPORT);
+            internal const string CLOSING_LETTER = nameof(CLOSING_LETTER);
+            internal const string EXCEPTIONAL_TRANSACTION_HOLDING_REPORT = nameof(EXCEPTIONAL_TRANSACTION_HOLDING_REPORT);
+            internal const string TRANSACTION_HOLDING_REPORT = nameof(TRANSACTION_HOLDING_REPORT);
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key,
+        // except where the name states the value (STRING_EMPTY, BACK_SLASH, DATEFORMAT_yyyyMMdd, Default_Value_NSE).
+        internal static class AppConstants
+        {
+            internal const string BACK_SLASH = "\\";
+            internal const string DATEFORMAT_yyyyMMdd = "yyyyMMdd";
+            internal const string DOT_TXT = nameof(DOT_TXT);
+            internal const string Default_Value_C = nameof(Default_Value_C);
+            internal const string Default_Value_False = nameof(Default_Value_False);
+            internal const string Default_Value_H = nameof(Default_Value_H);
+            internal const string Default_Value_NSDL = nameof(Default_Value_NSDL);
+            internal const string Default_Value_NSE = "NSE";
+            internal const string Default_Value_True = nameof(Default_Value_True);
+            internal const string Default_Value_V = nameof(Default_Value_V);
+            internal const string FILENAME_WITH_DATETIME = nameof(FILENAME_WITH_DATETIME);
+            internal const string FILTER_DIALOG = nameof(FILTER_DIALOG);
+            internal const string KEY_EXCEPTION_HMI_FORMAT = nameof(KEY_EXCEPTION_HMI_FORMAT);
+            internal const string KEY_EXCEPTION_HOLD_LIST = nameof(KEY_EXCEPTION_HOLD_LIST);
+            internal const string KEY_HMI_FORMAT = nameof(KEY_HMI_FORMAT);
+            internal const string KEY_HMI_FORMAT1 = nameof(KEY_HMI_FORMAT1);
+            internal const string KEY_TRAN_MAIN_LIST = nameof(KEY_TRAN_MAIN_LIST);
+            internal const string OPENDATE_DROPDOWN = nameof(OPENDATE_DROPDOWN);
+            internal const string PARAM_ANNEXUREMSG = nameof(PARAM_ANNEXUREMSG);
+            internal const string PARAM_ANNEXURESUBJECT = nameof(PARAM_ANNEXURESUBJECT);
+            internal const string PARAM_ASONDATE = nameof(PARAM_ASONDATE);
+            internal const string PARAM_AUTHORISEDSIGNATORY = nameof(PARAM_AUTHORISEDSIGNATORY);
+            internal const string PARAM_AUTORITYSIGN = nameof(PARAM_AUTORITYSIGN);
+            internal const string PARAM_BRANCH_NAME = nameof(PARAM_BRANCH_NAME);
+            internal const string PARAM_CDIGITASIGNMSG = nameof(PARAM_CDIGITASIGNMSG);
+            internal const string PARAM_CFROMCLIENTNAME = nameof(PARAM_CFROMCLIENTNAME);
+            internal const string PARAM_CLEDGERPERIODFROM = nameof(PARAM_CLEDGERPERIODFROM);
+            internal const string PARAM_COMPANYADDRESS1 = nameof(PARAM_COMPANYADDRESS1);
+            internal const string PARAM_COMPANYADDRESS2 = nameof(PARAM_COMPANYADDRESS2);
+            internal const string PARAM_COMPANYADDRESS3 = nameof(PARAM_COMPANYADDRESS3);
+            internal const string PARAM_COMPANYADDRESS4 = nameof(PARAM_COMPANYADDRESS4);
+            internal const string PARAM_COMPANYADDRESS5 = nameof(PARAM_COMPANYADDRESS5);
+            internal const string PARAM_COMPANYNAME = nameof(PARAM_COMPANYNAME);
+            internal const string PARAM_COMPANYPREPRINT = nameof(PARAM_COMPANYPREPRINT);
+            internal const string PARAM_CONSECIALMSG = nameof(PARAM_CONSECIALMSG);
+            internal const string PARAM_COVERMSG = nameof(PARAM_COVERMSG);
+            internal const string PARAM_CTOCLIENTNAME = nameof(PARAM_CTOCLIENTNAME);
+            internal const string PARAM_EXC_HMISIGNATURE = nameof(PARAM_EXC_HMISIGNATURE);
+            internal const string PARAM_FAMILY_NAME = nameof(PARAM_FAMILY_NAME);
+            internal const string PARAM_FDATE = nameof(PARAM_FDATE);
+            internal const string PARAM_HMISIGNATURE = nameof(PARAM_HMISIGNATURE);
+            internal const string PARAM_HMISIGNATURE1 = nameof(PARAM_HMISIGNATURE1);
+            internal const string PARAM_HOLDINGDATE = nameof(PARAM_HOLDINGDATE);
+            internal const string PARAM_IS_WITH_NO_HOLDING = nameof(PARAM_IS_WITH_NO_HOLDING);
+            internal const string PARAM_IS_WITH_NO_TRANS = nameof(PARAM_IS_WITH_NO_TRANS);
+            internal const string PARAM_NHTMLPASSWORD = nameof(PARAM_NHTMLPASSWORD);
+            internal const string PARAM_NPAGE_TOP = nameof(PARAM_NPAGE_TOP);
+            internal const string PARAM_NWITHLEDGER = nameof(PARAM_NWITHLEDGER);
+            internal const string PARAM_NWITHLEDGERS = nameof(PARAM_NWITHLEDGERS);
+            internal const string PARAM_PRINTBRANCH_NAME = nameof(PARAM_PRINTBRANCH_NAME);
+            internal const string PARAM_PRINTFAMILY_NAME = nameof(PARAM_PRINTFAMILY_NAME);
+            internal const string PARAM_PRINTSIGNATURE = nameof(PARAM_PRINTSIGNATURE);
+            internal const string PARAM_REGISTERED_OFFICE = nameof(PARAM_REGISTERED_OFFICE);
+            internal const string PARAM_REGISTERED_OFFICE2 = nameof(PARAM_REGISTERED_OFFICE2);
+            internal const string PARAM_SECIALMSG = nameof(PARAM_SECIALMSG);
+            internal const string PARAM_SHOWVALUATION = nameof(PARAM_SHOWVALUATION);
+            internal const string PARAM_SORTORDER = nameof(PARAM_SORTORDER);
+            internal const string PARAM_TDATE = nameof(PARAM_TDATE);
+            internal const string PARAM_WITHLEDGERS = nameof(PARAM_WITHLEDGERS);
+            internal const string PIPE = nameof(PIPE);
+            internal const string ReportParam_LdcReportParam = nameof(ReportParam_LdcReportParam);
+            internal const string ReportParam_NDPID = nameof(ReportParam_NDPID);
+            internal const string ReportParam_NDUALPRINTING = nameof(ReportParam_NDUALPRINTING);
+            internal const string STRING_EMPTY = "";
+            internal const string STR_CIN = nameof(STR_CIN);
+            internal const string STR_CLIENTLIST_FROM = nameof(STR_CLIENTLIST_FROM);
+            internal const string STR_CLIENTLIST_TITLE = nameof(STR_CLIENTLIST_TITLE);
+            internal const string STR_CLIENTLIST_TO = nameof(STR_CLIENTLIST_TO);
+            internal const string STR_DST_REGOFFICE = nameof(STR_DST_REGOFFICE);
+            internal const string STR_EMAIL = nameof(STR_EMAIL);
+            internal const string STR_EMPTY_DATETIME = nameof(STR_EMPTY_DATETIME);
+            internal const string STR_FAX = nameof(STR_FAX);
+            internal const string STR_ITPAN = nameof(STR_ITPAN);
+            internal const string STR_TEL = nameof(STR_TEL);
+            internal const string STR_TRANSACTION_HOLD = nameof(STR_TRANSACTION_HOLD);
+            internal const string STR_WEB = nameof(STR_WEB);
+            internal const string TRADEDATE_DROPDOWN = nameof(TRADEDATE_DROPDOWN);
+            internal const string TRANSACTIONTYPE_ISIN_WISE = nameof(TRANSACTIONTYPE_ISIN_WISE);
+            internal const string TRANSACTIONTYPE_PANCARD = nameof(TRANSACTIONTYPE_PANCARD);
+            internal const string TRANSACTION_HOLDING_REPORT_C_OPTION_ALL_EXCEPTIONAL = nameof(TRANSACTION_HOLDING_REPORT_C_OPTION_ALL_EXCEPTIONAL);
+            internal const string TRANSACTION_HOLDING_REPORT_C_OPTION_ALL_TRANSACTION = nameof(TRANSACTION_HOLDING_REPORT_C_OPTION_ALL_TRANSACTION);
+            internal const string TRANSACTION_HOLDING_REPORT_C_OPTION_NO_HOLD = nameof(TRANSACTION_HOLDING_REPORT_C_OPTION_NO_HOLD);
+            internal const string TRANSACTION_HOLDING_REPORT_C_OPTION_ONE = nameof(TRANSACTION_HOLDING_REPORT_C_OPTION_ONE);
+            internal const string TRANSACTION_HOLDING_REPORT_C_OPTION_PAN = nameof(TRANSACTION_HOLDING_REPORT_C_OPTION_PAN);
+            internal const string TRANSACTION_HOLDING_REPORT_C_OPTION_THREE = nameof(TRANSACTION_HOLDING_REPORT_C_OPTION_THREE);
+            internal const string TRANSACTION_HOLDING_REPORT_C_OPTION_TWO = nameof(TRANSACTION_HOLDING_REPORT_C_OPTION_TWO);
+            internal const string UDS_CLIENTS = nameof(UDS_CLIENTS);
         }
     }
 }

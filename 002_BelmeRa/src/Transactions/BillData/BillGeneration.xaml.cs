@@ -443,13 +443,13 @@ namespace BelmeRa.Transactions.BillData
                 // One line per row, joined by Environment.NewLine. Fields are the date as
                 // dd/MM/yyyy, ISIN, short name, then rate. A zero closing rate takes the single
                 // rate typed in txtCloseRate (NCLOSERATE).
-                HeaderColumn = string.Format(@"{0}", string.Join(Environment.NewLine, lstrowState_MissingFees.Select(row => new object[]
+                HeaderColumn = string.Format(@"{0}", string.Join(Environment.NewLine, lstrowState_MissingFees.Select(row => MyMethods.GetCSV(new object[]
 					{
 						row.Key.DTRANSACTIONDATE.ToString("dd/MM/yyyy"),
 						row.Key.CISINCODE,
 						row.Key.CISINSHORTNAME,
                         row.Key.NCLOSINGRATE != 0 ? row.Key.NCLOSINGRATE : _BillGenerationParamData.NCLOSERATE
-					}.GetCSV()).ToArray()), Environment.NewLine);
+					})).ToArray()), Environment.NewLine);
             }
             return HeaderColumn;
         }
@@ -471,7 +471,7 @@ namespace BelmeRa.Transactions.BillData
             if (lstrowState_MissingFees.Count >= 0)
             {
                 // Nine fields per row in this order; reordering them changes every record sent.
-                HeaderColumn = string.Format(@"{0}", string.Join(Environment.NewLine, lstrowState_MissingFees.Select(row => new object[]
+                HeaderColumn = string.Format(@"{0}", string.Join(Environment.NewLine, lstrowState_MissingFees.Select(row => MyMethods.GetCSV(new object[]
 					{
 						row.Key.CROWID,
 						row.Key.DTRANSACTIONDATE.ToString("dd/MM/yyyy"),
@@ -482,7 +482,7 @@ namespace BelmeRa.Transactions.BillData
                         row.Key.NQUANTITY,
 						row.Key.NFEESCODE,
 						row.Key.NBILLNUMBER
-					}.GetCSV()).ToArray()), Environment.NewLine);
+					})).ToArray()), Environment.NewLine);
             }
             return HeaderColumn;
         }

@@ -87,13 +87,13 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // The button's Tag must hold the name of an Instructions member, since it is
                 // turned straight into the enum.
-                CurrInstructionType = ((MyLine)sender).Tag.ToEnum<Instructions>();
+                CurrInstructionType = MyMethods.ToEnum<Model.Masters.Instructions>(((MyLine)sender).Tag);
                 // Starts from an empty list so rows loaded for the previous instruction type never
                 // show under the new type's columns while Get_Data runs.
                 CurrInstructionVerify = new ObservableCollection<InstructionVerifySC>();
                 switch (CurrInstructionType)
                 {
-                    case Instructions.BLOCK_MARK:
+                    case Model.Masters.Instructions.BLOCK_MARK:
                         #region BLOCK MARK
                         EPIVRLayout.Visibility = Visibility.Collapsed;
                         dgvVerifyInstruction.Columns["TRANSACTIONTYPE"].Visible = true;
@@ -114,7 +114,7 @@ namespace BelmeRa.Transactions.Instructions
                         PledgeCrationlayout.Visibility = Visibility.Collapsed;
                         break;
                     #endregion
-                    case Instructions.EPIVR:
+                    case Model.Masters.Instructions.EPIVR:
                         #region EPIVR
                         EPIVRLayout.Visibility = Visibility.Collapsed;
                         TransferPledgeInstructionlayout.Visibility = Visibility.Collapsed;
@@ -135,7 +135,7 @@ namespace BelmeRa.Transactions.Instructions
                         stlDPID1.Visibility = Visibility.Collapsed;
                         #endregion
                         break;
-                    case Instructions.TRANSFER:
+                    case Model.Masters.Instructions.TRANSFER:
                         #region TRANSFER
                         EPIVRLayout.Visibility = Visibility.Visible;
                         SEBIInstruction.Visibility = Visibility.Collapsed;
@@ -166,7 +166,7 @@ namespace BelmeRa.Transactions.Instructions
                         InvokeModuleLayout("TRANSFER");
                         break;
                     #endregion
-                    case Instructions.PLEDGE:
+                    case Model.Masters.Instructions.PLEDGE:
                         #region PLEDGE
                         EPIVRLayout.Visibility = Visibility.Visible;
                         SEBIInstruction.Visibility = Visibility.Collapsed;

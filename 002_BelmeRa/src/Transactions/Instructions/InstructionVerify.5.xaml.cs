@@ -119,7 +119,7 @@ namespace BelmeRa.Transactions.Instructions
             }
 
             // Assigned even when the list is null, which empties the holdings grid.
-            cb5ec02d86eaf44ea3df867f5ea9a3205.ItemsSource = InstructionVerifyHoldingList;
+            dgvHoldingDetails.ItemsSource = InstructionVerifyHoldingList;
         }
 
 
@@ -198,9 +198,9 @@ namespace BelmeRa.Transactions.Instructions
             c8c763a7e9d629bf5d43d4f88dcf44b90.ItemsSource = null;
             c8c763a7e9d629bf5d43d4f88dcf44b90 = null;
 
-            cb5ec02d86eaf44ea3df867f5ea9a3205.ItemsSource = null;
+            dgvHoldingDetails.ItemsSource = null;
             c6e4af83420e9544828e4335974ec6eea = null;
-            cb5ec02d86eaf44ea3df867f5ea9a3205 = null;
+            dgvHoldingDetails = null;
 
             chkBulkVerify = null;
             cb8d571cd04d7afb14c3bd9233ae62c29 = null;

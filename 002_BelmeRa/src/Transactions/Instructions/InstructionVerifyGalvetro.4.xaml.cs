@@ -25,7 +25,7 @@ namespace BelmeRa.Transactions.Instructions
             Transaction.GetInstructionCMIDDetailsCompleted -= new EventHandler<GetInstructionCMIDDetailsCompletedEventArgs>(Transaction_GetInstructionCMIDDetailsCompleted);
             if (e.Error != null) { MyMessageHelperEx.ShowServiceError(this, e.Error); return; }
 
-            ComboBoxSource mValues = Decompressor.DeSerialize<ComboBoxSource>((byte[])e.Result);
+            ComboBoxSource mValues = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
         }
 
         private void Transaction_GetSettlementDetailsCompleted(object sender, GetSettlementDetailsCompletedEventArgs e)
@@ -33,7 +33,7 @@ namespace BelmeRa.Transactions.Instructions
             Transaction.GetSettlementDetailsCompleted -= new EventHandler<GetSettlementDetailsCompletedEventArgs>(Transaction_GetSettlementDetailsCompleted);
             if (e.Error != null) { MyMessageHelperEx.ShowServiceError(this, e.Error); return; }
 
-            ComboBoxSource mValues = Decompressor.DeSerialize<ComboBoxSource>((byte[])e.Result);
+            ComboBoxSource mValues = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
         }
 
         private void mClient_GetInstructionVerifyCompleted(object sender, GetInstructionVerifyCompletedEventArgs e)
@@ -42,7 +42,7 @@ namespace BelmeRa.Transactions.Instructions
             // fails.
             IsLoading = false;
             if (e.Error != null) { MyMessageHelperEx.ShowServiceError(this, e.Error); return; }
-            List<InstructionVerifySC> mValues = Decompressor.DeSerialize<List<InstructionVerifySC>>((byte[])e.Result);
+            List<InstructionVerifySC> mValues = Decompressor.DeSerialize<List<InstructionVerifySC>>(e.Result);
             // A null result means the user has no rights for this instruction type. Saving is
             // turned off and the grid is emptied. The type combo is enabled again so another type
             // can be picked.
@@ -94,7 +94,7 @@ namespace BelmeRa.Transactions.Instructions
         private void Transaction_GetVerifyHoldingDetailsCompleted(object sender, GetVerifyHoldingDetailsCompletedEventArgs e)
         {
             if (e.Error != null) { MyMessageHelperEx.ShowServiceError(this, e.Error); return; }
-            var mValues = Decompressor.DeSerialize<List<InstructionVerifyHoldingSC>>((byte[])e.Result);
+            var mValues = Decompressor.DeSerialize<List<InstructionVerifyHoldingSC>>(e.Result);
 
             if (mValues != null)
             {

@@ -65,7 +65,7 @@ namespace BelmeRa.Transactions.Instructions
 
             Settings();
 
-            operations.SetEnable(ButtonType.Save, false);
+            ButtonControl.SetEnable(ButtonType.Save, false);
 
             if (Company.Current.CMULTIPLEDP == MasterCodes.OptPositive)
             {
@@ -152,5 +152,14 @@ namespace BelmeRa.Transactions.Instructions
         {
             ((TableView)dgvVerifyInstruction.View).DataRowTemplate = Resources["AlternateRowTemplate"] as DataTemplate;
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class MasterCodes
+        {
+            internal const string OptPositive = nameof(OptPositive);
+        }
+
+        // The table behind this name is not in the source: the constant is its own name as a key.
+        private const string STANDARD_DATE_FORMAT = nameof(STANDARD_DATE_FORMAT);
     }
 }

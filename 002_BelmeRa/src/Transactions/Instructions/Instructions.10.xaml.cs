@@ -16,6 +16,7 @@ using EntHelper = AppControls.HelperFunctions;
 using AppControls;
 using BelmeRa.BLL;
 using BelmeRa.HelpersRef;
+using DevExpress.Xpf.Editors.Validation.Native;
 #endregion
 
 namespace BelmeRa.Transactions.Instructions
@@ -76,13 +77,13 @@ namespace BelmeRa.Transactions.Instructions
             // && binds tighter than ||, so reason code 38 with DP ID 25100 or 56600 qualifies
             // whatever the transaction type. The other codes qualify only with Pledge For Borrow
             // (01, 15, 35, 36) or Pledge For Margin (01, 15, 39).
-            if (currTransactionType == Model.Masters.Instructions.PledgeForBorrow
+            if (iCurrMace == Model.Masters.Instructions.PledgeForBorrow
                 && (CurrInstructions.CTRANSFERREASONCODE == "01"
                 || CurrInstructions.CTRANSFERREASONCODE == "15"
                 || CurrInstructions.CTRANSFERREASONCODE == "35"
                 || CurrInstructions.CTRANSFERREASONCODE == "36")
                 || (CurrInstructions.CTRANSFERREASONCODE == "38" && (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600))
-                || (currTransactionType == Model.Masters.Instructions.PledgeForMargin
+                || (iCurrMace == Model.Masters.Instructions.PledgeForMargin
                 && (CurrInstructions.CTRANSFERREASONCODE == "01" || (CurrInstructions.CTRANSFERREASONCODE == "15" || CurrInstructions.CTRANSFERREASONCODE == "39"))
             ))
             {
@@ -236,7 +237,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void TxtSettlementName_Validate(object sender, ValidationEventArgs e)
         {
-            if (txtSettlementName == null)
+            if (scvpName == null)
             {
                 return;
             }
@@ -254,7 +255,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             else
             {
-                txtSettlementName.Visibility = Visibility.Collapsed;
+                scvpName.Visibility = Visibility.Collapsed;
                 return;
             }
             if (e.UpdateSource == UpdateEditorSource.ValueChanged || e.UpdateSource == UpdateEditorSource.ValueChanging || e.UpdateSource == UpdateEditorSource.LostFocus)
@@ -262,7 +263,7 @@ namespace BelmeRa.Transactions.Instructions
                 // IsLoading is set before the async call so that other handlers can tell a server
                 // check is pending.
                 IsLoading = true;
-                proxyClient.CheckSettlementDetailsAsync(CheckSettlementDetailsArgs());
+                Transac.CheckSettlementDetailsAsync(CheckSettlementDetailsArgs());
             }
         }
 
@@ -342,7 +343,7 @@ namespace BelmeRa.Transactions.Instructions
                 _exchangeId = Convert.ToInt32(selectedValue[0]);
                 _mktType = Convert.ToInt32(selectedValue[1]);
                 _market = selectedValue[2];
-                cboMarketType.ItemsSource = InstructionMarketType.Where(marketType => marketType.NEXCHANGEID == _exchangeId && marketType.NMARKETTYPEID == _mktType).ToList();
+                MarketTypeCodeCbo.ItemsSource = InstructionMarketType.Where(marketType => marketType.NEXCHANGEID == _exchangeId && marketType.NMARKETTYPEID == _mktType).ToList();
                 // The cached settlement is cleared so that it is looked up again for the new
                 // exchange.
                 tempSettlement = null;
@@ -367,7 +368,7 @@ namespace BelmeRa.Transactions.Instructions
                     if (CurrWindowType == WindowType.EarlyPayIn || CurrWindowType == WindowType.EarlyPayOut)
                     {
                         IsLoading = true;
-                        proxyClient.GetEarlyPayInBOIDAndCMIDAsync(selectedValue[0], CurrInstructions.NFIRMNUMBER);
+                        Transac.GetEarlyPayInBOIDAndCMIDAsync(selectedValue[0], CurrInstructions.NFIRMNUMBER);
 
                     }
                 }

@@ -115,7 +115,7 @@ namespace BelmeRa.Transactions.Instructions
             // that the holdings double-click sets on the focused holding row.
             if (e.HasErrors)
             {
-                var bo = c9ea42c912697a9cca43f99d3f5ba33e5.GetFocusedRow() as InstructionBOHoldingSC;
+                var bo = dgvBOHolding.GetFocusedRow() as InstructionBOHoldingSC;
                 if (bo != null)
                 {
                     bo.Metadata = false;
@@ -249,7 +249,7 @@ namespace BelmeRa.Transactions.Instructions
                 var newAcc = (InstructionsSC)e.GridSelectedItem;
                 CurrInstructions.CTRANSFERREASONCODE = newAcc.CTRANSFERREASONCODE;
                 CurrInstructions.CDESCRIPTION = newAcc.CDESCRIPTION;
-                c39a1c356f9c1fd4fe66fceb5e1cd7505.EditValue = CurrInstructions.CTRANSFERREASONCODE;
+                cTxttranReasonCode.EditValue = CurrInstructions.CTRANSFERREASONCODE;
                 cbb616c5d65144a3bf3948b7b0fd16cb9.Text = CurrInstructions.CDESCRIPTION;
                 // The description editors are shown for codes 81003 and 81004 under NSDLPMT, but
                 // only for 81003 under CDSLPMT.
@@ -336,7 +336,7 @@ namespace BelmeRa.Transactions.Instructions
                 return;
             }
 
-            var selectedMarketType = cb42fe9aea446843bbe239939d1d19ddf.SelectedItem as InstructionMarketTypeSC;
+            var selectedMarketType = MarketTypeCodeCbo.SelectedItem as InstructionMarketTypeSC;
 
             if (selectedMarketType == null)
             {
@@ -379,14 +379,14 @@ namespace BelmeRa.Transactions.Instructions
 
         private void cboTransferMode_SelectedIndexChanged(object sender, System.Windows.RoutedEventArgs e)
         {
-            if (CurrInstructions == null || c91ee34e26275a5873322405e11879e58.SelectedItem == null)
+            if (CurrInstructions == null || cboTransferMode.SelectedItem == null)
             {
                 return;
             }
 
             // The transfer option is stored as the display text of the selected item, not as its
             // value.
-            CurrInstructions.CTRANSFEROPTION = ((ComboBoxData)c91ee34e26275a5873322405e11879e58.SelectedItem).DisplayMember;
+            CurrInstructions.CTRANSFEROPTION = ((ComboBoxData)cboTransferMode.SelectedItem).DisplayMember;
 
             if (iCurrMace == Model.Masters.Instructions.NSDLPMT)
             {
@@ -412,7 +412,7 @@ namespace BelmeRa.Transactions.Instructions
                 return;
             }
 
-            var bo = c9ea42c912697a9cca43f99d3f5ba33e5.CurrentItem as InstructionBOHoldingSC;
+            var bo = dgvBOHolding.CurrentItem as InstructionBOHoldingSC;
             if (bo != null)
             {
                 // Only holdings whose ISIN flag is "Y" or "B" can become instruction lines. Any

@@ -45,30 +45,30 @@ namespace BelmeRa.Transactions.Instructions
         private void TxtSettlementName_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
             // The first click only loads the settlements and returns without showing them.
-            if (_Settlements == null)
+            if (mSettlements == null)
             {
                 FillSettlements(false);
                 return;
             }
-            ShowSettlement(_Settlements, "C");
+            ShowSettlement(mSettlements, "C");
         }
         void _InstructionScan_Closed(object sender, EventArgs e)
         {
             // Detach first so a later close of the same scan window cannot start a second save.
-            _InstructionScan.Closed -= _InstructionScan_Closed;
+            mInstructionScan.Closed -= _InstructionScan_Closed;
             InstructionsParam instructionsParam = new BelmeRa.Model.Transactions.InstructionsParam();
             if (_lCDSL)
                 instructionsParam.iclooseslip = "213";
             else
                 instructionsParam.iclooseslip = "206";
             instructionsParam.CalledFrom = "I";
-            instructionsParam.SCANFILESIZE = _InstructionScan.ImageByte;
+            instructionsParam.SCANFILESIZE = mInstructionScan.ImageByte;
             // Only set when an image was scanned, otherwise null. For example, CSLIPNO "AB",
             // NSLIPNO 345 and i 7 give "AB000000000345-0007.jpeg".
-            instructionsParam.CSCANFILENAME = _InstructionScan.ImageByte != null ? String.Format(@"{0}-{1}.jpeg", CurrInstructions.CSLIPNO + Convert.ToString(CurrInstructions.NSLIPNO).PadLeft(12, '0'), Convert.ToString(i).PadLeft(4, '0')) : null;
+            instructionsParam.CSCANFILENAME = mInstructionScan.ImageByte != null ? String.Format(@"{0}-{1}.jpeg", CurrInstructions.CSLIPNO + Convert.ToString(CurrInstructions.NSLIPNO).PadLeft(12, '0'), Convert.ToString(i).PadLeft(4, '0')) : null;
             // Builds the same file name as CSCANFILENAME, so the two must stay in step. CSLIPNO is
             // right-padded to four characters here.
-            instructionsParam.CSCANFILECONTENT = (_InstructionScan.ImageByte != null) ? AppControls.MyMethods.GetCSV(CurrInstructions.CSLIPNO.PadRight(4)
+            instructionsParam.CSCANFILECONTENT = (mInstructionScan.ImageByte != null) ? AppControls.MyMethods.GetCSV(CurrInstructions.CSLIPNO.PadRight(4)
                     , CurrInstructions.NSLIPNO
                     , "E"
                     , String.Format(@"{0}-{1}.jpeg", CurrInstructions.CSLIPNO + Convert.ToString(CurrInstructions.NSLIPNO).PadLeft(12, '0'), Convert.ToString(i).PadLeft(4, '0'))//scanfilename
@@ -131,10 +131,10 @@ namespace BelmeRa.Transactions.Instructions
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ImmediateUpdate)
                 {
                     var BOID = AppHelpers.ConvertToBOID(e.Value, Data.Companies.Where(s => s.NFIRMNO == Data.CompanyClient.NFIRMNO).FirstOrDefault());
-                    if (BOIDList != null)
+                    if (mEarlyPayInClients != null)
                     {
                         // Throws if BOIDList holds the same BOID twice.
-                        var _tempClient = BOIDList.Where(s => s.CEARLYPAYINBOID == BOID).SingleOrDefault();
+                        var _tempClient = mEarlyPayInClients.Where(s => s.CEARLYPAYINBOID == BOID).SingleOrDefault();
                         if (_tempClient != null)
                         {
                             CurrInstructions.CEARLYPAYINBOID = _tempClient.CEARLYPAYINBOID;
@@ -176,6 +176,13 @@ namespace BelmeRa.Transactions.Instructions
         private void cTxttranReasonCode_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
             FillTransactionReasonCode();
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class CDSLLOCALISATION
+        {
+            internal const string TotalTxnValue_Qty = nameof(TotalTxnValue_Qty);
+            internal const string TotalTxnValue_Value = nameof(TotalTxnValue_Value);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace BelmeRa.Transactions.Instructions
                 // update sources.
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EditValue)
                 {
-                    if (_lstInstructionsSC != null)
+                    if (InstructionSC != null)
                     {
                         // These flags are reset before every check so that a required state left
                         // by an earlier reason code does not carry over. Only the branches below
@@ -34,7 +34,7 @@ namespace BelmeRa.Transactions.Instructions
                         ctxtReleaseRateFP.IsEnabled = false;
                         // Matching is an exact, case-sensitive comparison against the string form
                         // of the entered value, so "ab" does not match "AB".
-                        if (!_lstInstructionsSC.Any(w => w.CTRANSFERREASONCODE == Convert.ToString(e.Value)))
+                        if (!InstructionSC.Any(w => w.CTRANSFERREASONCODE == Convert.ToString(e.Value)))
                         {
                             e.IsValid = false;
                             e.ErrorContent = "Please Tran. Reason Code Is Not Valid";
@@ -44,7 +44,7 @@ namespace BelmeRa.Transactions.Instructions
                             // Codes in _lstInstructionsSC must be unique. SingleOrDefault throws
                             // if the same code appears twice, and the Any check above guarantees
                             // it is not null here.
-                            var result = _lstInstructionsSC.Where(w => w.CTRANSFERREASONCODE == Convert.ToString(e.Value)).SingleOrDefault();
+                            var result = InstructionSC.Where(w => w.CTRANSFERREASONCODE == Convert.ToString(e.Value)).SingleOrDefault();
                             CurrInstructions.CTRANSFERREASONCODE = result.CTRANSFERREASONCODE;
                             CurrInstructions.CDESCRIPTION = result.CDESCRIPTION;
                             ctxtTransReasonCode.Text = CurrInstructions.CTRANSFERREASONCODE.ToString();
@@ -74,8 +74,8 @@ namespace BelmeRa.Transactions.Instructions
                                 // mode is NonSDBLREMATCH or NonSDBLIMPORT. Pledge creation always
                                 // takes the else branch.
                                 if (((CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeInvocation || CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeRevalidation)
-                                    && _CurrInstructions == Model.Masters.Instructions.NonSDBLREMATCH)
-                                    || ((CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeInvocation || CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeRevalidation) && _CurrInstructions == Model.Masters.Instructions.NonSDBLIMPORT))
+                                    && iCurrMace == Model.Masters.Instructions.NonSDBLREMATCH)
+                                    || ((CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeInvocation || CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeRevalidation) && iCurrMace == Model.Masters.Instructions.NonSDBLIMPORT))
                                 {
                                     cCboRelationShipLI.Visibility = Visibility.Visible;
                                     cTxtremarks.Visibility = Visibility.Visible;
@@ -84,25 +84,25 @@ namespace BelmeRa.Transactions.Instructions
                                     // or revalidation in the REMATCH or IMPORT modes, the release
                                     // rate stays enabled but is optional.
                                     MyControlManager.SetIsRequired(ctxtReleaseRateFP, false);
-                                    cCboRelationShip.ItemsSource = _lstRelationShip;
-                                    cCboRelationShip.SelectedIndex = 0;
+                                    cboRelationship.ItemsSource = _lstRelationShip;
+                                    cboRelationship.SelectedIndex = 0;
                                     // Remarks are prefilled from the first relationship entry.
                                     // _lstRelationShip must hold at least one ComboBoxData,
                                     // otherwise SelectedItem or the cast is null and this line
                                     // throws.
-                                    cTxtremarks.Text = (cCboRelationShip.SelectedItem as ComboBoxData).CValueMember;
-                                    SetFocus(cCboRelationShip);
+                                    cTxtremarks.Text = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
+                                    SetFocus(cboRelationship);
                                 }
                                 else
                                 {
                                     cCboRelationShipLI.Visibility = Visibility.Collapsed;
                                     cTxtremarks.Visibility = Visibility.Collapsed;
                                     ctxtRemarks.Visibility = Visibility.Visible;
-                                    cCboRelationShip.ItemsSource = null;
+                                    cboRelationship.ItemsSource = null;
                                     CurrInstructions.CREMARKS = null;
                                 }
                             }
-                            else if (_CurrInstructions == Model.Masters.Instructions.NonSDBLREMATCH || _CurrInstructions == Model.Masters.Instructions.NonSDBLIMPORT)
+                            else if (iCurrMace == Model.Masters.Instructions.NonSDBLREMATCH || iCurrMace == Model.Masters.Instructions.NonSDBLIMPORT)
                             {
                                 // Stamp-duty handling applies only to these three transaction
                                 // types. For any other type, the column and field layout is left
@@ -134,7 +134,7 @@ namespace BelmeRa.Transactions.Instructions
                                         cCboRelationShipLI.Visibility = Visibility.Collapsed;
                                         cTxtremarks.Visibility = Visibility.Collapsed;
                                         ctxtRemarks.Visibility = Visibility.Visible;
-                                        cCboRelationShip.ItemsSource = null;
+                                        cboRelationship.ItemsSource = null;
                                         cTxtremarks.Text = null;
                                         CurrInstructions.CREMARKS = null;
                                         ctxtStampDutyLI.Visibility = Visibility.Visible;
@@ -154,7 +154,7 @@ namespace BelmeRa.Transactions.Instructions
                                         cCboRelationShipLI.Visibility = Visibility.Collapsed;
                                         cTxtremarks.Visibility = Visibility.Collapsed;
                                         ctxtRemarks.Visibility = Visibility.Visible;
-                                        cCboRelationShip.ItemsSource = null;
+                                        cboRelationship.ItemsSource = null;
                                         cTxtremarks.Text = null;
                                         CurrInstructions.CREMARKS = null;
                                         ctxtStampDutyLI.Visibility = Visibility.Collapsed;
@@ -180,12 +180,12 @@ namespace BelmeRa.Transactions.Instructions
 
         private void cboRelationship_EditValueChanged(object sender, DevExpress.Xpf.Editors.EditValueChangedEventArgs e)
         {
-            if (cCboRelationShip.SelectedItem != null)
+            if (cboRelationship.SelectedItem != null)
             {
                 // The chosen relationship's value member becomes the remarks text. It is stored on
                 // CurrInstructions only for invocation or revalidation, and is cleared for any
                 // other code.
-                cTxtremarks.Text = (cCboRelationShip.SelectedItem as ComboBoxData).CValueMember;
+                cTxtremarks.Text = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
                 if (CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeInvocation ||
                     CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeRevalidation)
                 {
@@ -193,7 +193,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else
                 {
-                    cCboRelationShip.ItemsSource = null;
+                    cboRelationship.ItemsSource = null;
                     CurrInstructions.CREMARKS = null;
                 }
             }

@@ -46,7 +46,7 @@ namespace BelmeRa.Transactions.Instructions
         void Transaction_CheckSlipNoForLooseSlipCompleted(object sender, TransactionsRef.CheckSlipNoForLooseSlipCompletedEventArgs e)
         {
             // The handler unsubscribes itself so that the next request does not run it twice.
-            TransactionRef.CheckSlipNoForLooseSlipCompleted -= new EventHandler<TransactionsRef.CheckSlipNoForLooseSlipCompletedEventArgs>(Transaction_CheckSlipNoForLooseSlipCompleted);
+            Transac.CheckSlipNoForLooseSlipCompleted -= new EventHandler<TransactionsRef.CheckSlipNoForLooseSlipCompletedEventArgs>(Transaction_CheckSlipNoForLooseSlipCompleted);
             IsLoading = false;
             if (e.Error != null)
             {
@@ -81,7 +81,7 @@ namespace BelmeRa.Transactions.Instructions
 
             InstructionBOHoldings = retList.GetSourceOfType<List<InstructionBOHoldingSC>>(0).ToObservableCollection();
             cboExchange.ItemsSource = retList.GetSourceOfType<ComboBoxSource>(0);
-            cboMarketType.ItemsSource = retList.GetSourceOfType<ComboBoxSource>(1);
+            MarketTypeCodeCbo.ItemsSource = retList.GetSourceOfType<ComboBoxSource>(1);
             
             InstructionMarketType = retList.GetSourceOfType<List<InstructionMarketTypeSC>>(0);
             InstructionISIN = retList.GetSourceOfType<List<InstructionISINSC>>(0).ToObservableCollection();
@@ -95,7 +95,7 @@ namespace BelmeRa.Transactions.Instructions
             }
 
             // The market type combo source also feeds the settlement year column of the grid.
-            AppHelpers.SetComboSource(dgvInstructionsDetails, "CSETTLEMENTYEAR", cboMarketType.ItemsSource);
+            AppHelpers.SetComboSource(dgvInstructionsDetails, "CSETTLEMENTYEAR", MarketTypeCodeCbo.ItemsSource);
             AppHelpers.SetComboSource(dgvInstructionsDetails, "NMARKETTYPEID", InstructionMarketType);
             if (iCurrMace==Model.Masters.Instructions.IssuerPaymentInstruction || iCurrMace==Model.Masters.Instructions.Retirement)
             {
@@ -349,7 +349,7 @@ namespace BelmeRa.Transactions.Instructions
 
         void Transaction_CheckCMIDDetailsCompleted(object sender, TransactionsRef.CheckCMIDDetailsCompletedEventArgs e)
         {
-            TransactionRef.CheckCMIDDetailsCompleted -= new EventHandler<TransactionsRef.CheckCMIDDetailsCompletedEventArgs>(Transaction_CheckCMIDDetailsCompleted);
+            Transac.CheckCMIDDetailsCompleted -= new EventHandler<TransactionsRef.CheckCMIDDetailsCompletedEventArgs>(Transaction_CheckCMIDDetailsCompleted);
             if (e.Error != null)
             {
                 ExceptionType? etype = this.ShowServiceError(e.Error);
@@ -375,7 +375,7 @@ namespace BelmeRa.Transactions.Instructions
 
         void Transaction_SaveInstructionCompleted(object sender, TransactionsRef.SaveInstructionCompletedEventArgs e)
         {
-            TransactionRef.SaveInstructionCompleted -= new EventHandler<TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
+            Transac.SaveInstructionCompleted -= new EventHandler<TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
             IsLoading = false;
             if (e.Error != null)
             {
@@ -439,7 +439,7 @@ namespace BelmeRa.Transactions.Instructions
             cboInstructionSource.SelectedIndex = -1;
             CheckOwnBOChange(false);
             cboExchange.ItemsSource = null;
-            cboMarketType.ItemsSource = null;
+            MarketTypeCodeCbo.ItemsSource = null;
             txtBenMobileno.Text = null;
             cboPaymode.Text = null;
             grdNEWBOName.Text = null;
@@ -449,7 +449,7 @@ namespace BelmeRa.Transactions.Instructions
             // cboMarketType.ItemsSource is null by now, so the settlement year column loses its
             // list. InstructionMarketType is not reset, so the market type column keeps its
             // earlier list.
-            AppHelpers.SetComboSource(dgvInstructionsDetails, "CSETTLEMENTYEAR", cboMarketType.ItemsSource);
+            AppHelpers.SetComboSource(dgvInstructionsDetails, "CSETTLEMENTYEAR", MarketTypeCodeCbo.ItemsSource);
             AppHelpers.SetComboSource(dgvInstructionsDetails, "NMARKETTYPEID", InstructionMarketType);
             LongSlipNo = string.Empty;
         }

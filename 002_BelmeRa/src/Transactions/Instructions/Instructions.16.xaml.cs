@@ -78,7 +78,7 @@ namespace BelmeRa.Transactions.Instructions
             results = (ListContainer)Decompressor.DeSerialize<ListContainer>(e.Result);
             // The firm number is read before CurrInstructions is replaced, so the value already on
             // screen overrides the one returned by the service.
-            previousFirmNumber = CurrInstructions.NFIRMNUMBER;
+            iCurrClientDPId = CurrInstructions.NFIRMNUMBER;
 
 
             CurrInstructions = results.GetSourceOfType<InstructionsSC>();
@@ -91,9 +91,9 @@ namespace BelmeRa.Transactions.Instructions
             txtOrderNo.Text = CurrInstructions.CDESCRIPTION;
             txtRelationshipCode.Text = CurrInstructions.CRELATIONSHIPCODE;
 
-            if (previousFirmNumber.HasValue)
+            if (iCurrClientDPId.HasValue)
             {
-                CurrInstructions.NFIRMNUMBER = previousFirmNumber.Value;
+                CurrInstructions.NFIRMNUMBER = iCurrClientDPId.Value;
             }
 
             BaseControl.SetFocus(cboSlipNo);
@@ -137,7 +137,7 @@ namespace BelmeRa.Transactions.Instructions
             AppHelpers.SetComboSource(dgvInstructionsDetails, MCInstructionISIN.NISINID, InstructionMarketType);
             AppHelpers.SetComboSource(dgvInstructionsDetails, "PaymentMode", cboPaymentMode.ItemsSource);
 
-            if (currentInstruction == Model.Masters.Instructions.BankIPOApplication || currentInstruction == Model.Masters.Instructions.IPOApplication)
+            if (iCurrMace == Model.Masters.Instructions.BankIPOApplication || iCurrMace == Model.Masters.Instructions.IPOApplication)
             {
                 NewlyExecutedSCList = NewlyExecutedSCList = NewlyExecutedSCList = results[3] as List<InstructionsSC>;
             }
@@ -167,14 +167,14 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if (operations.CurrFormState == FormStates.UpdatingPrevious)
             {
-                this.cboMarketType.ItemsSource = InstructionMarketType.Where(IsMarketTypeAllowedForEdit).ToList();
+                this.MarketTypeCodeCbo.ItemsSource = InstructionMarketType.Where(IsMarketTypeAllowedForEdit).ToList();
                 operations.SetEnable(ButtonType.Add, true);
                 operations.SetEnable(ButtonType.Save, true);
                 cboExecBy.IsEnabled = false;
                 // Because && binds tighter than ||, this matches either a joint or non-joint
                 // reason code on a bank IPO application, or only the non-joint code on an IPO
                 // application.
-                if ((CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription()) && currentInstruction == Model.Masters.Instructions.BankIPOApplication || (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() && currentInstruction == Model.Masters.Instructions.IPOApplication))
+                if ((CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription()) && iCurrMace == Model.Masters.Instructions.BankIPOApplication || (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() && iCurrMace == Model.Masters.Instructions.IPOApplication))
                 {
                     lblRelationshipCode.Visibility = Visibility.Visible;
                     txtRelationshipCode.Visibility = Visibility.Visible;
@@ -191,7 +191,7 @@ namespace BelmeRa.Transactions.Instructions
                         txtRelationshipCode.Text = selectedRelationship.CValueMember;
                     }
                 }
-                if (currentInstruction == Model.Masters.Instructions.BankIPOApplication || currentInstruction == Model.Masters.Instructions.IPOApplication)
+                if (iCurrMace == Model.Masters.Instructions.BankIPOApplication || iCurrMace == Model.Masters.Instructions.IPOApplication)
                 {
                     if (Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOTightAccount).GetDescription() || (Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOReductionDepth).GetDescription() || Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOLapsePricefallsbelowissueprice).GetDescription()))
                     {
@@ -228,9 +228,9 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if ((FormStates)e.UserState == FormStates.UpdatingPrevious)
             {
-                this.cboMarketType.ItemsSource = InstructionMarketType.Where(IsMarketTypeAllowedForView).ToList();
+                this.MarketTypeCodeCbo.ItemsSource = InstructionMarketType.Where(IsMarketTypeAllowedForView).ToList();
                 IsActiveExecutionDetails(false);
-                if (currentInstruction == Model.Masters.Instructions.BankIPOApplication || currentInstruction == Model.Masters.Instructions.IPOApplication)
+                if (iCurrMace == Model.Masters.Instructions.BankIPOApplication || iCurrMace == Model.Masters.Instructions.IPOApplication)
                 {
                     if (Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOTightAccount).GetDescription() || (Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOReductionDepth).GetDescription() || Convert.ToString(cboApplicationReason.SelectedItem) == (InstructionReasonType.eSPOLapsePricefallsbelowissueprice).GetDescription()))
                     {
@@ -239,7 +239,7 @@ namespace BelmeRa.Transactions.Instructions
                         cboExchange.SelectedIndexChanged += cboExchange_SelectedIndexChanged;
                     }
                 }
-                if ((CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription()) && currentInstruction == Model.Masters.Instructions.BankIPOApplication || (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() && currentInstruction == Model.Masters.Instructions.IPOApplication))
+                if ((CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription()) && iCurrMace == Model.Masters.Instructions.BankIPOApplication || (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() && iCurrMace == Model.Masters.Instructions.IPOApplication))
                 {
                     lblRelationshipCode.Visibility = Visibility.Visible;
                     txtRelationshipCode.Visibility = Visibility.Visible;
@@ -338,6 +338,21 @@ namespace BelmeRa.Transactions.Instructions
             this.dgvInstructionsDetailsView.CellValueChanged += new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
         }
         #endregion EventHandler
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class MCInstructionISIN
+        {
+            internal const string CNSDLSETTLEMENTSOURCE = nameof(CNSDLSETTLEMENTSOURCE);
+            internal const string NISINID = nameof(NISINID);
+            internal const string NMARKETTYPE = nameof(NMARKETTYPE);
+            internal const string NMARKETTYPEID = nameof(NMARKETTYPEID);
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class MCInstructions
+        {
+            internal const string CRELATIONSHIPCODE = nameof(CRELATIONSHIPCODE);
+        }
     }
     #endregion PartialClass
 }

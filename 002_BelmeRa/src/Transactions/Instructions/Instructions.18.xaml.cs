@@ -25,10 +25,10 @@ namespace BelmeRa.Transactions.Instructions
             this.IsLoading = true;
             if (AppControls.MyMessageHelper.DialogResult == true)
             {
-                scInstructionScan = new InstructionScan();
-                scInstructionScan.Owner = System.Windows.Application.Current.MainWindow;
-                scInstructionScan.Closed += new System.EventHandler(this._InstructionScan_Closed);
-                scInstructionScan.ShowDialog();
+                mInstructionScan = new InstructionScan();
+                mInstructionScan.Owner = System.Windows.Application.Current.MainWindow;
+                mInstructionScan.Closed += new System.EventHandler(this._InstructionScan_Closed);
+                mInstructionScan.ShowDialog();
                 return;
             }
             InstructionsParam param = new InstructionsParam();
@@ -49,11 +49,11 @@ namespace BelmeRa.Transactions.Instructions
             {
                 this.ValidateInstructions(MyMethods.GetClientSegments(3611), MyMethods.GetClientSegments(3618), MyMethods.GetClientSegments(79633));
 
-                this.BankProofUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("CDSLService.UploadHandler.BankSignedProof");
-                this.BankProofUploadControl.Visibility = Visibility.Visible;
+                this.UploadInstruction.WebHandlerUri = ServiceFactory.GetWebHandlerUri("CDSLService.UploadHandler.BankSignedProof");
+                this.UploadInstruction.Visibility = Visibility.Visible;
                 this.Files = string.Empty;
                 this.Files = this.GetInstructionMasterData();
-                this.BankProofUploadControl.AddItem(GetCurrentInstructions(), this.Files, true);
+                this.UploadInstruction.AddItem(GetCurrentInstructions(), this.Files, true);
                 return;
             }
             transClient.SaveInstructionCompleted += new System.EventHandler<SaveInstructionCompletedEventArgs>(this.Transaction_SaveInstructionCompleted);

@@ -29,10 +29,10 @@ namespace BelmeRa.Transactions.Instructions
             // call.
             if (((CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79175) || CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79180)) && _ISPHY == Model.Masters.Instructions.PHYSICAL_DEMAT) || (CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79175) && _ISPHY == Model.Masters.Instructions.DEMAT_PHYSICAL))
             {
-                if (cmbSetRelationship.SelectedItem != null)
+                if (cboRelationship.SelectedItem != null)
                 {
-                    CurrInstructions.CRELATIONSHIPCODE = (cmbSetRelationship.SelectedItem as ComboBoxData).CValueMember;
-                    txtOtherRelationship.Text = (cmbSetRelationship.SelectedItem as ComboBoxData).CValueMember;
+                    CurrInstructions.CRELATIONSHIPCODE = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
+                    txtOtherRelationship.Text = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
                     CurrInstructions.CREMARKS = txtOtherRelationship.Text;
                 }
             }
@@ -606,12 +606,12 @@ namespace BelmeRa.Transactions.Instructions
                     // the upload later fails.
                     OffMktToFile(A.cfe94212e3(3611), A.cfe94212e3(3618), A.cfe94212e3(79633));
                     // The handler address and visibility are set before AddItem queues the text.
-                    CustomeUpload.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3(35693));
-                    CustomeUpload.Visibility = Visibility.Visible;
+                    UploadInstruction.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3(35693));
+                    UploadInstruction.Visibility = Visibility.Visible;
                     ProcessPath = System.String.Empty;
                     ProcessPath = GetUploadFileName();
                     // XML() runs again here and reapplies the relationship copy.
-                    CustomeUpload.AddItem(XML(), ProcessPath, true);
+                    UploadInstruction.AddItem(XML(), ProcessPath, true);
                 }
                 else
                 {

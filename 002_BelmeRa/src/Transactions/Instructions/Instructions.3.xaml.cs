@@ -28,14 +28,14 @@ namespace BelmeRa.Transactions.Instructions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 GetUploadPath(MessageConstants.UPLOADED, MessageConstants.FILESYSTEM_FOLDER_CSVFILES, MessageConstants.DPM_CSVFILES_INS);
-                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(MessageConstants.CDSL_UPLOADHANDLER_URL);
-                uploadControl.Visibility = System.Windows.Visibility.Visible;
+                UploadInstruction.WebHandlerUri = ServiceFactory.GetWebHandlerUri(MessageConstants.CDSL_UPLOADHANDLER_URL);
+                UploadInstruction.Visibility = System.Windows.Visibility.Visible;
                 VumaToken = string.Empty;
                 // A new token is made on each save so each upload gets its own name. The save that
                 // follows the upload sends this same VumaToken, so it must not change until the
                 // upload completes.
                 VumaToken = GenerateToken();
-                uploadControl.AddItem(GetInstructionsContent(), VumaToken, true);
+                UploadInstruction.AddItem(GetInstructionsContent(), VumaToken, true);
             }
             else
             {
@@ -148,24 +148,24 @@ namespace BelmeRa.Transactions.Instructions
         {
             // A new dialog is created on each click. The suggested file name depends on the window
             // type.
-            wndSampleInstructionFile = new InstructionSampleFileDialog(CurrWindowType);
+            mSampleFileDialog = new InstructionSampleFileDialog(CurrWindowType);
             if (CurrWindowType == WindowType.BlockCustody)
             {
-                wndSampleInstructionFile.txtFileName.Text = MessageConstants.BLOCK_CUSTODY_FILE_USER;
+                mSampleFileDialog.txtFileName.Text = MessageConstants.BLOCK_CUSTODY_FILE_USER;
             }
             else if (CurrWindowType == WindowType.TransfertoPoolAC)
             {
-                wndSampleInstructionFile.txtFileName.Text = MessageConstants.INVENTORY_TRANSFER_TO_POOL_AC_ACCOUNT_USER;
+                mSampleFileDialog.txtFileName.Text = MessageConstants.INVENTORY_TRANSFER_TO_POOL_AC_ACCOUNT_USER;
             }
             else if (CurrWindowType == WindowType.FromCustodytoCMtoPoolAC)
             {
-                wndSampleInstructionFile.txtFileName.Text = MessageConstants.CUSTODIAN_TO_POOL_ACCOUNT_USER;
+                mSampleFileDialog.txtFileName.Text = MessageConstants.CUSTODIAN_TO_POOL_ACCOUNT_USER;
             }
             else
             {
-                wndSampleInstructionFile.txtFileName.Text = MessageConstants.FILE_FORMAT_NAME;
+                mSampleFileDialog.txtFileName.Text = MessageConstants.FILE_FORMAT_NAME;
             }
-            var value = wndSampleInstructionFile.ShowDialog();
+            var value = mSampleFileDialog.ShowDialog();
         }
 
         private void BtnImportFile_Click(object sender, System.Windows.RoutedEventArgs e)
@@ -195,12 +195,12 @@ namespace BelmeRa.Transactions.Instructions
                             {
                                 ImportedFileContent = streamReader.ReadToEnd();
                             }
-                            uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(MessageConstants.CDSL_UPLOADHANDLER_URL);
+                            UploadInstruction.WebHandlerUri = ServiceFactory.GetWebHandlerUri(MessageConstants.CDSL_UPLOADHANDLER_URL);
                             // The upload control is shown only for the duration of AddItem and
                             // then collapsed again.
-                            uploadControl.Visibility = System.Windows.Visibility.Visible;
-                            uploadControl.AddItem(ImportedFileContent, uploadDialog.SafeFileName, true);
-                            uploadControl.Visibility = System.Windows.Visibility.Collapsed;
+                            UploadInstruction.Visibility = System.Windows.Visibility.Visible;
+                            UploadInstruction.AddItem(ImportedFileContent, uploadDialog.SafeFileName, true);
+                            UploadInstruction.Visibility = System.Windows.Visibility.Collapsed;
                             ImportedFile = uploadDialog.SafeFileName;
                         }
                         else
@@ -209,10 +209,10 @@ namespace BelmeRa.Transactions.Instructions
                             {
                                 ImportedFileContent = streamReader.ReadToEnd();
                             }
-                            uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(MessageConstants.CDSL_UPLOADHANDLER_URL);
-                            uploadControl.Visibility = System.Windows.Visibility.Visible;
-                            uploadControl.AddItem(ImportedFileContent, uploadDialog.SafeFileName, true);
-                            uploadControl.Visibility = System.Windows.Visibility.Collapsed;
+                            UploadInstruction.WebHandlerUri = ServiceFactory.GetWebHandlerUri(MessageConstants.CDSL_UPLOADHANDLER_URL);
+                            UploadInstruction.Visibility = System.Windows.Visibility.Visible;
+                            UploadInstruction.AddItem(ImportedFileContent, uploadDialog.SafeFileName, true);
+                            UploadInstruction.Visibility = System.Windows.Visibility.Collapsed;
                         }
                     }
                     catch (Exception Ex)

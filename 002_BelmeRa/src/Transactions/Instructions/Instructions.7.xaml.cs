@@ -40,7 +40,7 @@ namespace BelmeRa.Transactions.Instructions
      rbtnConfirmation.IsEnabled = false;
      // Only the cancel and lock-system cases give this combo a source, and each uses a different
      // one; the raise and RFA cases clear it.
-     c91ee34e26275a5873322405e11879e58.ItemsSource = null;
+     cboTransferMode.ItemsSource = null;
 
      ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
      cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Visible;
@@ -71,7 +71,7 @@ namespace BelmeRa.Transactions.Instructions
      rbtnOne.IsEnabled = false;
      rbtnThree.IsEnabled = false;
      rbtnConfirmation.IsEnabled = false;
-     c91ee34e26275a5873322405e11879e58.ItemsSource = GetComboBoxSource();
+     cboTransferMode.ItemsSource = GetComboBoxSource();
 
      ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
      cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Collapsed;
@@ -96,7 +96,7 @@ namespace BelmeRa.Transactions.Instructions
      rbtnOne.IsEnabled = false;
      rbtnTwo.IsEnabled = false;
      rbtnConfirmation.IsEnabled = false;
-     c91ee34e26275a5873322405e11879e58.ItemsSource = GetComboBoxSource1();
+     cboTransferMode.ItemsSource = GetComboBoxSource1();
 
      ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
      cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Collapsed;
@@ -121,7 +121,7 @@ namespace BelmeRa.Transactions.Instructions
      rbtnOne.IsEnabled = false;
      rbtnTwo.IsEnabled = false;
      rbtnThree.IsEnabled = false;
-     c91ee34e26275a5873322405e11879e58.ItemsSource = null;
+     cboTransferMode.ItemsSource = null;
 
      ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
      cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Visible;
@@ -174,6 +174,25 @@ namespace BelmeRa.Transactions.Instructions
 
    if (operations.CurrFormState == FormStates.AddingNew)
     CurrInstructions.CTRANSFERREASONCODE = GetTransferReasonDescription() == CTranslation.Translate(R.PLACEOFUNDERTAKING) ? "2" : "2";
+  }
+
+  // The translation table behind this is not in the source: Translate returns the key it is given.
+  internal static class CTranslation
+  {
+   internal static string Translate(string key)
+   {
+    return key;
+   }
+  }
+
+  // The table behind these names is not in the source: each constant is its own name as a key.
+  internal static class R
+  {
+   internal const string DISPENSE_POOL_RAISE_REQUEST = nameof(DISPENSE_POOL_RAISE_REQUEST);
+   internal const string DISSENSATION_POOL_RAISE_CANCEL_REQUEST = nameof(DISSENSATION_POOL_RAISE_CANCEL_REQUEST);
+   internal const string EMIR_RFA_REQUEST = nameof(EMIR_RFA_REQUEST);
+   internal const string ISIN_CHANGE_OF_LOCK_SYSTEM_REQUEST = nameof(ISIN_CHANGE_OF_LOCK_SYSTEM_REQUEST);
+   internal const string PLACEOFUNDERTAKING = nameof(PLACEOFUNDERTAKING);
   }
  }
 }

@@ -29,12 +29,12 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         private void UpdateTotals() {
             if (CurrInstructions != null) {
-                CurrInstructions.COPTION = CurrentInstructions.ToString();
+                CurrInstructions.COPTION = iCurrMace.ToString();
                 CurrInstructions.NFIRMNUMBER = cmbCMMailbackFormatCode.SelectedFirmNumber;
                 CurrInstructions.CCHECKINSTWISE = Company.Parameters.CManagedIsinStWise;
                 CurrInstructions.CONMKTEPAYIN = Company.Parameters.COnMktEPaySame;
                 CurrInstructions.CCURRENTYEAR = Company.Current.CFINANCIALYEAR;
-                CurrInstructions.NFILETYPE = InstructionTypeSC.GetInstructionCode(CurrentInstructions);
+                CurrInstructions.NFILETYPE = InstructionTypeSC.GetInstructionCode(iCurrMace);
                 CurrInstructions.CSHOWLDLEGERBALANCE = Company.Parameters.CShowLdLedgerBalance;
                 // VERIFYOPTION is only set while the toolbar is enabled. Otherwise it keeps any
                 // earlier value.
@@ -96,12 +96,12 @@ namespace BelmeRa.Transactions.Instructions
 
         private void VerifyManualSlipNo() {
             IsLoading = true;
-            CurrInstructions.COPTION = CurrentInstructions.ToString();
+            CurrInstructions.COPTION = iCurrMace.ToString();
             CurrInstructions.NFIRMNUMBER = cmbCMMailbackFormatCode.SelectedFirmNumber;
             CurrInstructions.CCHECKINSTWISE = Company.Parameters.CManagedIsinStWise;
             CurrInstructions.CONMKTEPAYIN = Company.Parameters.COnMktEPaySame;
             CurrInstructions.CCURRENTYEAR = Company.Current.CFINANCIALYEAR;
-            CurrInstructions.NFILETYPE = InstructionTypeSC.GetInstructionCode(CurrentInstructions);
+            CurrInstructions.NFILETYPE = InstructionTypeSC.GetInstructionCode(iCurrMace);
             if (operations.IsEnabled) {
                 CurrInstructions.VERIFYOPTION = "S";
             }
@@ -203,9 +203,9 @@ namespace BelmeRa.Transactions.Instructions
             if (IsChecked) {
                 // The tag is parsed case-insensitively. A tag that is not an enum name makes
                 // Enum.Parse throw.
-                CurrentInstructions = (BelmeRa.Model.Masters.Instructions)Enum.Parse(typeof(BelmeRa.Model.Masters.Instructions), rdoGroupItems.Tag.ToString(), true);
+                iCurrMace = (BelmeRa.Model.Masters.Instructions)Enum.Parse(typeof(BelmeRa.Model.Masters.Instructions), rdoGroupItems.Tag.ToString(), true);
 
-                switch (CurrentInstructions) {
+                switch (iCurrMace) {
                     // TAPayin and EPPayin do not touch the scheme code column, so it keeps its
                     // previous visibility. Instruction types not listed here leave the window type
                     // and the columns unchanged.
@@ -270,7 +270,7 @@ namespace BelmeRa.Transactions.Instructions
         }
 
         private string GetCMARKETCODEById() {
-            ComboBoxData selcomboBoxData = lookExchange.SelectedItem as Model.ComboBoxData;
+            ComboBoxData selcomboBoxData = cboExchange.SelectedItem as Model.ComboBoxData;
             if (selcomboBoxData != null) {
                 Fetch_Settle_Year(selcomboBoxData.CValueMember);
                 return CurrInstructions.CMARKETCODE;
@@ -329,19 +329,19 @@ namespace BelmeRa.Transactions.Instructions
         }
 
         private void UpdateSettlementPeriod() {
-            if (lookExchange.ItemsSource == null || CurrInstructions == null) {
+            if (cboExchange.ItemsSource == null || CurrInstructions == null) {
                 return;
             }
             // The change handlers are detached so that the reset below does not fire them. They
             // are reattached afterwards.
-            lookExchange.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
-            lookMarketType.SelectedIndexChanged -= MarketType_SelectedIndexChanged;
+            cboExchange.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
+            MarketTypeCodeCbo.SelectedIndexChanged -= MarketType_SelectedIndexChanged;
             // "0~0~NA" resolves to exchange 0, market type 0 and settlement "NA" through the
             // Fetch_ helpers.
             CurrInstructions.CEXCHANGEID = "0~0~NA";
-            lookMarketType.SelectedIndex = -1;
-            lookExchange.SelectedIndexChanged += cboExchange_SelectedIndexChanged;
-            lookMarketType.SelectedIndexChanged += MarketType_SelectedIndexChanged;
+            MarketTypeCodeCbo.SelectedIndex = -1;
+            cboExchange.SelectedIndexChanged += cboExchange_SelectedIndexChanged;
+            MarketTypeCodeCbo.SelectedIndexChanged += MarketType_SelectedIndexChanged;
         }
 
         #endregion Private Methods
@@ -354,6 +354,13 @@ namespace BelmeRa.Transactions.Instructions
             internal const string strcolCBLTransType = nameof(strcolCBLTransType);
             internal const string strcolProcessingFees = nameof(strcolProcessingFees);
             internal const string strcolSchemeCode = nameof(strcolSchemeCode);
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class MessageCode
+        {
+            internal const string strGETACHOLSTATUS = nameof(strGETACHOLSTATUS);
+            internal const string strGetContactDA = nameof(strGetContactDA);
         }
     }
 }

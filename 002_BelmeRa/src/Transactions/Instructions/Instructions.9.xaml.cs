@@ -209,11 +209,11 @@ namespace BelmeRa.Transactions.Instructions
                     if (iCurrMace == BelmeRa.Model.Masters.Instructions.Instructions4 || iCurrMace == BelmeRa.Model.Masters.Instructions.Instructions5)
                     {
                         // Both fields are assigned before the async call starts.
-                        c34284b812542bbcc3ed1f9f87f07426c = "ChkSlipInCommon";
+                        _strMSGFILTER = "ChkSlipInCommon";
                         c58b7006b13f6f39ad9fb68eae6b5e700 = "No Holding for this transaction!";
                         Helper.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
                         Helper.GetValidDateAsync(cmbCMMailbackFormatCode.SelectedFirmNumber, CurrInstructions.DHOLDINGDATE,
-                            10L, c34284b812542bbcc3ed1f9f87f07426c, User.Current);
+                            10L, _strMSGFILTER, User.Current);
                     }
                 }
             }
@@ -244,7 +244,7 @@ namespace BelmeRa.Transactions.Instructions
 
                     // With no local CMID list, the value is checked remotely and the local lookup
                     // is skipped.
-                    if (ca682957ad612b2fbb50416127817ba9e == null)
+                    if (mComboData == null)
                     {
                         IsLoading = true;
                         Transac.CheckCMIDDetailsCompleted += Transaction_CheckCMIDDetailsCompleted;
@@ -253,7 +253,7 @@ namespace BelmeRa.Transactions.Instructions
                     }
 
                     // The match is exact and case-sensitive against DisplayMember.
-                    if (!ca682957ad612b2fbb50416127817ba9e.Any(c => c.DisplayMember == Convert.ToString(e.Value)))
+                    if (!mComboData.Any(c => c.DisplayMember == Convert.ToString(e.Value)))
                     {
                         e.IsValid = false;
                         e.ErrorContent = "Invalid CMID. Please double-click or press F1 to select from the list";
@@ -267,7 +267,7 @@ namespace BelmeRa.Transactions.Instructions
 
                     // Any() has already passed, so FirstOrDefault cannot return null here. If
                     // there are duplicates, the first match wins.
-                    var cmIDSC = ca682957ad612b2fbb50416127817ba9e.Where(w => w.DisplayMember == Convert.ToString(e.Value)).FirstOrDefault();
+                    var cmIDSC = mComboData.Where(w => w.DisplayMember == Convert.ToString(e.Value)).FirstOrDefault();
 
                     CurrInstructions.CCMIDBOID = cmIDSC.CValueMember;
                     CurrInstructions.CCMIDNAME = cmIDSC.DisplayMember;
@@ -279,7 +279,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // On text input with no list, no remote check is made. The stored values are
                     // kept in View state so that viewing a saved record does not blank them.
-                    if (ca682957ad612b2fbb50416127817ba9e == null)
+                    if (mComboData == null)
                     {
                         if (operations.CurrFormState != FormStates.View)
                         {
@@ -289,7 +289,7 @@ namespace BelmeRa.Transactions.Instructions
                         return;
                     }
 
-                    if (!ca682957ad612b2fbb50416127817ba9e.Any(c => c.DisplayMember == Convert.ToString(e.Value)))
+                    if (!mComboData.Any(c => c.DisplayMember == Convert.ToString(e.Value)))
                     {
                         e.IsValid = false;
                         e.ErrorContent = "Invalid CMID. Please double-click or press F1 to select from the list";
@@ -301,7 +301,7 @@ namespace BelmeRa.Transactions.Instructions
                     e.IsValid = true;
                     e.ErrorContent = null;
 
-                    var cmIDSC = ca682957ad612b2fbb50416127817ba9e.Where(w => w.DisplayMember == Convert.ToString(e.Value)).FirstOrDefault();
+                    var cmIDSC = mComboData.Where(w => w.DisplayMember == Convert.ToString(e.Value)).FirstOrDefault();
 
                     CurrInstructions.CCMIDBOID = cmIDSC.CValueMember;
                     CurrInstructions.CCMIDNAME = cmIDSC.DisplayMember;

@@ -124,13 +124,13 @@ namespace BelmeRa.Transactions.Instructions
                     ShowInformation(MyMessages.M84524, new Action(()=> { }));
                     dgvInstructionsDetailsView.FocusedRowHandle = _FocusedRowHandle;
                     dgvInstructionsDetailsView.ShowEditor("COTHERDPID");
-                    GrdInstrTran.SetCellValue(_FocusedRowHandle, "CLEI", string.Empty);
-                    GrdInstrTran.SetCellValue(_FocusedRowHandle, "COTHERDPID", string.Empty);
+                    dgvInstructionsDetails.SetCellValue(_FocusedRowHandle, "CLEI", string.Empty);
+                    dgvInstructionsDetails.SetCellValue(_FocusedRowHandle, "COTHERDPID", string.Empty);
                 }
                 else
                 {
                     // The name found is stored in CLEI on the same row the lookup was made for.
-                    GrdInstrTran.SetCellValue(_FocusedRowHandle, "CLEI", e.Result);
+                    dgvInstructionsDetails.SetCellValue(_FocusedRowHandle, "CLEI", e.Result);
                 }           
             }
         }
@@ -150,10 +150,10 @@ namespace BelmeRa.Transactions.Instructions
             }
             else
             {
-                _CheckSettlementSC = Decompressor.DeSerialize<List<SettlementSC>>(e.Result);
+                mSettlements = Decompressor.DeSerialize<List<SettlementSC>>(e.Result);
                 if ((bool)e.UserState)
             	{
-                    if (_CheckSettlementSC == null || _CheckSettlementSC.Count == 0)
+                    if (mSettlements == null || mSettlements.Count == 0)
                     {
                         CurrInstructions.NSETTLEMENTNUMBER = "*";
                     }           
@@ -161,7 +161,7 @@ namespace BelmeRa.Transactions.Instructions
                 else
                 {
                     // Select settlement
-                    SelectSettlementNumber(_CheckSettlementSC, MyMessages.M84245);
+                    SelectSettlementNumber(mSettlements, MyMessages.M84245);
                 }
             }
         }
@@ -230,15 +230,15 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else
                 {
-                    _CheckEarlyPayInSC = Decompressor.DeSerialize<List<EarlyPayInClientsSC>>(e.Result);
+                    mEarlyPayInClients = Decompressor.DeSerialize<List<EarlyPayInClientsSC>>(e.Result);
 
-                    if (_CheckEarlyPayInSC == null)
+                    if (mEarlyPayInClients == null)
                     {
                         ShowInformation(MyMessages.M22779);
                     }
                     else
                     {
-                        this.SearchPanel.Initialize(_CheckEarlyPayInSC, MyMessages.M38182);
+                        this.SearchPanel.Initialize(mEarlyPayInClients, MyMessages.M38182);
                         this.SearchPanel.ShowSearchPanel();
                     }
                 }
@@ -508,12 +508,12 @@ namespace BelmeRa.Transactions.Instructions
                 // non-null list opens the window even when it has no rows.
                 if (this.InstructionISINFail != null)
                 {
-                    _impWindow = new ImpFileInst(this.CurrWindowType);
+                    mImportFileWindow = new ImpFileInst(this.CurrWindowType);
 
-                    _impWindow.MainGrid.ItemsSource = this.InstructionISINFail;
-                    var _Focus = _impWindow.Focus();
-                    var _okispressed = _impWindow.ShowDialog();
-                    _impWindow.Closed += new EventHandler(importwindow_Closed);
+                    mImportFileWindow.MainGrid.ItemsSource = this.InstructionISINFail;
+                    var _Focus = mImportFileWindow.Focus();
+                    var _okispressed = mImportFileWindow.ShowDialog();
+                    mImportFileWindow.Closed += new EventHandler(importwindow_Closed);
                 }
                 else
                 {

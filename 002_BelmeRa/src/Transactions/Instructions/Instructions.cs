@@ -90,7 +90,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // The CMID list is fetched only once. After that the cached list is bound without a
             // new request.
-            if (ca682957ad612b2fbb50416127817ba9e == null)
+            if (mComboData == null)
             {
                 IsLoading = true;
                 Helper.GetCMIDDetailsAsync(GetExchangeId(CurrInstructions.CEXCHANGEID));

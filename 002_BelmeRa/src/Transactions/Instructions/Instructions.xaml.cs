@@ -96,6 +96,40 @@ namespace BelmeRa.Transactions.Instructions
         private string mImportDelimiter = string.Empty;
         private string mImportHeader = string.Empty;
         private string mImportFooter = string.Empty;
+        // Fields the other pieces of this screen use and no piece declares; types as their callers use them.
+        private string _strMSGFILTER;
+        private string _strKEY1;
+        private string _EntityTypeId;
+        private string _entityTypeName;
+        private string _transactionErrorMessage;
+        private bool _transactionInconsistent;
+        private DateTime _dtClientDate;
+        private string ImportedFileContent;
+        private string MasterUploadFileName;
+        private string LongSlipNo;
+        private string LastValue;
+        private string ProcessPath;
+        private string Files;
+        private bool ToggleSettlementEarly;
+        private bool ViewTitle;
+        private bool mblnAuthorizedView;
+        private bool mblnSaveBOHolding;
+        private bool isTwofactorAuthenticationScreenOpened;
+        private bool IsLooseSlip;
+        private bool IsBlank;
+        internal bool IsRBI;
+        internal bool IsOffMarket;
+        private int _exchangeId;
+        private int _mktType;
+        private List<InstructionsSC> NewlyExecutedSCList;
+        private List<InstructionsSC> varCorpHolding;
+        private List<InstructionsSC> NSETTLEMENTTYPESC;
+        private List<ComboBoxData> TransferReasonComboSource;
+        private string c58b7006b13f6f39ad9fb68eae6b5e700;
+        private string c63046b834d3a301f4ba41c2f756a15ad;
+        private bool ccea46714ef825464c763d2e38cd5b157;
+        private List<string> c1e3814d8f9fc5962ef9bbd4fdeb4d2ee = new List<string>();
+        private List<string> cdc875fbaa2ef29bbafac89fd5acce3e6 = new List<string>();
         public WindowType CurrWindowType
         {
             get { return iCurrentWindowType; }

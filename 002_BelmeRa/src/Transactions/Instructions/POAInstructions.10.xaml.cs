@@ -88,13 +88,13 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     grdView.FocusedRowHandle = focusedRow;
                     grdView.ShowEditor("CCMIDBOID");
-                    grdPOAInstructions.SetCellValue(focusedRow, "CCMIDNAME", string.Empty);
-                    grdPOAInstructions.SetCellValue(focusedRow, "CCMIDBOID", string.Empty);
+                    Details.SetCellValue(focusedRow, "CCMIDNAME", string.Empty);
+                    Details.SetCellValue(focusedRow, "CCMIDBOID", string.Empty);
                 });
             }
             else
             {
-                grdPOAInstructions.SetCellValue(focusedRow, "CCMIDNAME", e.Result);
+                Details.SetCellValue(focusedRow, "CCMIDNAME", e.Result);
             }
         }
 
@@ -185,7 +185,7 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         private void _HelpersSrvClient_GetUCCListCompleted(object sender, GetUCCListCompletedEventArgs e)
         {
-            _helperClient.GetUCCListCompleted -= new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+            _HelpersSrvClient.GetUCCListCompleted -= new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
             IsLoading = false;
 
             if (e.Error != null)
@@ -196,7 +196,7 @@ namespace BelmeRa.Transactions.Instructions
 
             // These are separate if blocks, but COPTION holds one value, so at most one block runs
             // per reply.
-            if (CurrentUCCParam.COPTION == "UCC_CMID")
+            if (_UCCPARAMSC.COPTION == "UCC_CMID")
             {
                 mCurrentCCMIDSC = null;
                 mCurrentCCMIDSC = Decompressor.DeSerialize<List<UCCCMID>>(e.Result);
@@ -212,7 +212,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else
                 {
-                    if (CurrentUCCParam.CCALLFROM == "CCMIDBOID")
+                    if (_UCCPARAMSC.CCALLFROM == "CCMIDBOID")
                     {
                         if (mCurrentCCMIDSC.Count > 0)
                         {
@@ -237,7 +237,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
             }
 
-            if (CurrentUCCParam.COPTION == "UCC_CCEXCH")
+            if (_UCCPARAMSC.COPTION == "UCC_CCEXCH")
             {
                 mCurrentCCCEXCHSC = null;
                 mCurrentCCCEXCHSC = Decompressor.DeSerialize<List<UCCCEXCH>>(e.Result);
@@ -246,24 +246,24 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // Information The Code you Entered not Exist
                     ShowInformation("The Code you Entered not Exist");
-                    getEXCHCD_CLCODE(null, CurrentUCCParam);
+                    getEXCHCD_CLCODE(null, _UCCPARAMSC);
                     grdView.ShowEditor("CCEXCHCD");
                 }
                 else
                 {
-                    if (CurrentUCCParam.CCALLFROM == "CCEXCHCD")
+                    if (_UCCPARAMSC.CCALLFROM == "CCEXCHCD")
                     {
                         if (mCurrentCCCEXCHSC.Count > 0)
                         {
                             UCCCEXCH uckCCECH = mCurrentCCCEXCHSC.FirstOrDefault();
 
-                            getEXCHCD_CLCODE(uckCCECH, CurrentUCCParam);
+                            getEXCHCD_CLCODE(uckCCECH, _UCCPARAMSC);
                         }
                         else
                         {
                             // Information The Code you Entered not Exist
                             ShowInformation("The Code you Entered not Exist");
-                            getEXCHCD_CLCODE(null, CurrentUCCParam);
+                            getEXCHCD_CLCODE(null, _UCCPARAMSC);
                             grdView.ShowEditor("CCEXCHCD");
                         }
                     }
@@ -276,7 +276,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
             }
 
-            if (CurrentUCCParam.COPTION == "UCC_CCID")
+            if (_UCCPARAMSC.COPTION == "UCC_CCID")
             {
                 mCurrentCcId = null;
                 mCurrentCcId = Decompressor.DeSerialize<List<UCCCCCID>>(e.Result);
@@ -285,24 +285,24 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // Information The Code you Entered not Exist
                     ShowInformation("The Code you Entered not Exist");
-                    getCCID_BOID(null, CurrentUCCParam);
+                    getCCID_BOID(null, _UCCPARAMSC);
                     grdView.ShowEditor("CCID");
                 }
                 else
                 {
-                    if (CurrentUCCParam.CCALLFROM == "CCID")
+                    if (_UCCPARAMSC.CCALLFROM == "CCID")
                     {
                         if (mCurrentCcId.Count > 0)
                         {
                             UCCCCCID uckCCId = mCurrentCcId.FirstOrDefault();
 
-                            getCCID_BOID(uckCCId, CurrentUCCParam);
+                            getCCID_BOID(uckCCId, _UCCPARAMSC);
                         }
                         else
                         {
                             // Information No Can Match !!
                             ShowInformation("No Can Match !!");
-                            getCCID_BOID(null, CurrentUCCParam);
+                            getCCID_BOID(null, _UCCPARAMSC);
                             grdView.ShowEditor("CCID");
                         }
                     }
@@ -315,7 +315,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
             }
 
-            if (CurrentUCCParam.COPTION == "UCC_CSEGMENT")
+            if (_UCCPARAMSC.COPTION == "UCC_CSEGMENT")
             {
                 mCurrentCCSEGMENT = null;
                 mCurrentCCSEGMENT = Decompressor.DeSerialize<List<UCCSEGMENT>>(e.Result);
@@ -329,7 +329,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else
                 {
-                    if (CurrentUCCParam.CCALLFROM == "CSEGMENT")
+                    if (_UCCPARAMSC.CCALLFROM == "CSEGMENT")
                     {
                         if (mCurrentCCSEGMENT.Count > 0)
                         {
@@ -354,7 +354,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
             }
 
-            if (CurrentUCCParam.COPTION == "UCC_CCTMID")
+            if (_UCCPARAMSC.COPTION == "UCC_CCTMID")
             {
                 mCurrentCCCTMID = null;
                 mCurrentCCCTMID = Decompressor.DeSerialize<List<UCCTMID>>(e.Result);
@@ -370,7 +370,7 @@ namespace BelmeRa.Transactions.Instructions
                     return;
                 }
 
-                if (CurrentUCCParam.CCALLFROM == "CCTMID")
+                if (_UCCPARAMSC.CCALLFROM == "CCTMID")
                 {
                     if (mCurrentCCCTMID.Count > 0)
                     {
@@ -533,6 +533,12 @@ namespace BelmeRa.Transactions.Instructions
             }
 
             return true;
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class HelperConstants
+        {
+            internal const string EarlyPayInClientList = nameof(EarlyPayInClientList);
         }
     }
 }

@@ -25,13 +25,13 @@ namespace BelmeRa.Transactions.Instructions
         private void pp(object src, EventArgs res)
         {
            
-            if (operations.OldFormState == FormStates.UpdatingPrevious)
+            if (toolBar.OldFormState == FormStates.UpdatingPrevious)
             {
-                operations.ExecuteEdit();
+                toolBar.ExecuteEdit();
             }
-            else if (operations.OldFormState == FormStates.AddingNew)
+            else if (toolBar.OldFormState == FormStates.AddingNew)
             {
-                operations.ExecuteAdd();
+                toolBar.ExecuteAdd();
             }
         }
         #endregion
@@ -110,7 +110,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (x.CEXCHANGECODE == GetExchangeCode(CurrPOAInstruction.CEXCHANGEID))
             {
-                return x.NFILETYPE == BelmeRa.Model.InstructionTypeSC.GetInstructionCode(sInstructionType);
+                return x.NFILETYPE == BelmeRa.Model.InstructionTypeSC.GetInstructionCode(currInstructions);
             }
             return false;
         }
@@ -120,7 +120,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (x.CEXCHANGECODE == GetExchangeCode(CurrPOAInstruction.CEXCHANGEID))
             {
-                return x.NFILETYPE == BelmeRa.Model.InstructionTypeSC.GetInstructionCode(sInstructionType);
+                return x.NFILETYPE == BelmeRa.Model.InstructionTypeSC.GetInstructionCode(currInstructions);
             }
             return false;
         }

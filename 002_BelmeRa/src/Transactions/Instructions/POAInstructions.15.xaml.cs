@@ -18,6 +18,12 @@ namespace BelmeRa.Transactions.Instructions
     {
         private sealed partial class c509347f4c4c164f4bab381b8466e3af9
         {
+            internal POAInstructions c4dd10d732a11c82fb9c8c3d13f0a358a;
+            internal BelmeRa.Model.ListContainer c7fe1f50503af2f6be875a4b2239caa84;
+            internal System.ComponentModel.AsyncCompletedEventArgs c5e7e0dc389d0385b2a25159a6f691e73;
+            internal FormStates ca3fb928b37cafc3801c1102bfe87b86e;
+            internal EventHandler cb627389d7d291871d88bbb33b1fa893c;
+
             /// <summary>
             /// Runs after the instruction is saved. The result window is only considered when the
             /// toolbar's previous state was not SelectedToDelete. Otherwise the form goes straight
@@ -27,7 +33,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 this.c4dd10d732a11c82fb9c8c3d13f0a358a.ti_Attorney.IsReadOnly = true;
 
-                if (this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.OldFormState != FormStates.Deleting)
+                if (this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.OldFormState != FormStates.Deleting)
                 {
                     // If the box is unchecked or no result list is found, nothing else happens
                     // here and the form mode is left unchanged.
@@ -67,11 +73,11 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.UpdatingPrevious)
                 {
-                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteEdit();
+                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteEdit();
                 }
                 else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.AddingNew)
                 {
-                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteAdd();
+                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteAdd();
                 }
             }
 
@@ -82,11 +88,11 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.UpdatingPrevious)
                 {
-                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteEdit();
+                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteEdit();
                 }
                 else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.AddingNew)
                 {
-                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.ucToolBar.ExecuteAdd();
+                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteAdd();
                 }
             }
         }

@@ -184,13 +184,13 @@ namespace BelmeRa.Transactions.Instructions
 				bool flag2 = e.UpdateSource == UpdateEditorSource.ValueChanging;
 				if (flag2)
 				{
-					bool flag3 = this.mInstructionType == BelmeRa.Model.Masters.Instructions.POA || this.mInstructionType == BelmeRa.Model.Masters.Instructions.POAREV;
+					bool flag3 = this.currInstructions == BelmeRa.Model.Masters.Instructions.POA || this.currInstructions == BelmeRa.Model.Masters.Instructions.POAREV;
 					if (flag3)
 					{
 						this.mExceptionBehaviourValue = ExceptionBehaviourValues.POA_VALID_DATE;
 						this.mContextInfo = ContextInfo.POA_VALID_DATE;
-						this.mHelpersSrvClient.GetValidDateCompleted += this._HelpersSrvClient_GetValidDateCompleted;
-						this.mHelpersSrvClient.GetValidDateAsync(this.mFirmSelection.SelectedFirmNumber, this.CurrPOAInstruction.DHOLDINGDATE, 10L, this.mExceptionBehaviourValue, this.User.Current, null);
+						this._HelpersSrvClient.GetValidDateCompleted += this._HelpersSrvClient_GetValidDateCompleted;
+						this._HelpersSrvClient.GetValidDateAsync(this.mFirmSelection.SelectedFirmNumber, this.CurrPOAInstruction.DHOLDINGDATE, 10L, this.mExceptionBehaviourValue, this.User.Current, null);
 					}
 				}
 			}
@@ -364,7 +364,7 @@ namespace BelmeRa.Transactions.Instructions
 					}
 					// Payment details are checked only when the transfer reason code is 11 or 14,
 					// for both POA and POAREV instructions; any other code marks the row valid.
-					bool flag6 = (this.mInstructionType == BelmeRa.Model.Masters.Instructions.POA && (this.CurrPOAInstruction.CTRANSFERREASONCODE == "11" || this.CurrPOAInstruction.CTRANSFERREASONCODE == "14")) || (this.mInstructionType == BelmeRa.Model.Masters.Instructions.POAREV && (this.CurrPOAInstruction.CTRANSFERREASONCODE == "11" || this.CurrPOAInstruction.CTRANSFERREASONCODE == "14"));
+					bool flag6 = (this.currInstructions == BelmeRa.Model.Masters.Instructions.POA && (this.CurrPOAInstruction.CTRANSFERREASONCODE == "11" || this.CurrPOAInstruction.CTRANSFERREASONCODE == "14")) || (this.currInstructions == BelmeRa.Model.Masters.Instructions.POAREV && (this.CurrPOAInstruction.CTRANSFERREASONCODE == "11" || this.CurrPOAInstruction.CTRANSFERREASONCODE == "14"));
 					// These payment checks do not return early, so every failing visible column
 					// sets the error again and the last failing one's message is shown.
 					if (flag6)
@@ -520,6 +520,26 @@ namespace BelmeRa.Transactions.Instructions
 					}
 				}
 			}
+		}
+
+		// The table behind these names is not in the source: each constant is its own name as a key.
+		internal static class ErrorMessage
+		{
+			internal const string Msg83168 = nameof(Msg83168);
+			internal const string Msg83292 = nameof(Msg83292);
+			internal const string Msg83335 = nameof(Msg83335);
+			internal const string Msg83383 = nameof(Msg83383);
+			internal const string Msg83450 = nameof(Msg83450);
+			internal const string Msg83504 = nameof(Msg83504);
+			internal const string Msg83549 = nameof(Msg83549);
+			internal const string Msg83602 = nameof(Msg83602);
+			internal const string Msg83645 = nameof(Msg83645);
+			internal const string Msg83698 = nameof(Msg83698);
+			internal const string Msg83745 = nameof(Msg83745);
+			internal const string Msg83806 = nameof(Msg83806);
+			internal const string Msg83859 = nameof(Msg83859);
+			internal const string Msg83922 = nameof(Msg83922);
+			internal const string Msg83965 = nameof(Msg83965);
 		}
 	}
 }

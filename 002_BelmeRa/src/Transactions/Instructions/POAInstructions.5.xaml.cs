@@ -63,7 +63,7 @@ namespace BelmeRa.Transactions.Instructions
                     obj.Metadata = consideramt > 500000;
                     // Row amounts are recomputed only for DIBRSNTOTAL or OAPOA instructions with
                     // transfer reason code 0009 or 0090. Otherwise the total is left unchanged.
-                    if ((POAInstructionType == Instructions.DIBRSNTOTAL || POAInstructionType == Instructions.OAPOA) && (CurrPOAInstruction.CTRANSFERREASONCODE == "0009" || CurrPOAInstruction.CTRANSFERREASONCODE == "0090"))
+                    if ((currInstructions == Model.Masters.Instructions.DIBRSNTOTAL || currInstructions == Model.Masters.Instructions.OAPOA) && (CurrPOAInstruction.CTRANSFERREASONCODE == "0009" || CurrPOAInstruction.CTRANSFERREASONCODE == "0090"))
                     {
                         double nqt = Convert.ToDouble(e.Value);
                         double total = qtyold * newval;
@@ -223,7 +223,7 @@ namespace BelmeRa.Transactions.Instructions
                     string exchange = Convert.ToString(cmbNSDLDPID.SelectedItem);
                     // DONT_DISPLAY_CM_CLIENT_MAPPING_EXISTS is passed as the option, with the
                     // selected NSDL DP as the exchange.
-                    objUCCParamSC = new UCCPARAMSC
+                    _UCCPARAMSC = new UCCPARAMSC
                     {
                         COPTION = DONT_DISPLAY_CM_CLIENT_MAPPING_EXISTS,
                         CCHKDATA = e.Value.ToString(),
@@ -234,7 +234,7 @@ namespace BelmeRa.Transactions.Instructions
                     // GetUCCListCompleted, however many cells trigger a lookup.
                     _HelpersSrvClient.GetUCCListCompleted -= _HelpersSrvClient_GetUCCListCompleted;
                     _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, objUCCParamSC);
+                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMSC);
                 }
             }
             else if (e.Column.FieldName == COLUMN_CORD)
@@ -244,7 +244,7 @@ namespace BelmeRa.Transactions.Instructions
                     string strData = Details.GetCellDisplayText(e.RowHandle, e.Column);
                     // Both the old and new order values are sent so the lookup can allocate the
                     // change.
-                    objUCCParamSC = new UCCPARAMSC
+                    _UCCPARAMSC = new UCCPARAMSC
                     {
                         COPTION = CONPERTOALLOCATION,
                         CCHKDATA = strData,
@@ -255,14 +255,14 @@ namespace BelmeRa.Transactions.Instructions
                     // Detach and reattach so the completion handler stays attached only once.
                     _HelpersSrvClient.GetUCCListCompleted -= _HelpersSrvClient_GetUCCListCompleted;
                     _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, objUCCParamSC);
+                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMSC);
                 }
             }
             else if (e.Column.FieldName == COLUMN_COUTACNO)
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                   objUCCParamSC = new UCCPARAMSC
+                   _UCCPARAMSC = new UCCPARAMSC
                     {
                         COPTION = CONVERT_NSDLDETAILS,
                         CCHKDATA = e.Value.ToString(),
@@ -271,7 +271,7 @@ namespace BelmeRa.Transactions.Instructions
                     // Detach and reattach so the completion handler stays attached only once.
                     _HelpersSrvClient.GetUCCListCompleted -= _HelpersSrvClient_GetUCCListCompleted;
                     _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
-                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, objUCCParamSC);
+                    _HelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMSC);
                 }
             }
             else if (e.Column.FieldName == COLUMN_COUTCTRID)
@@ -279,7 +279,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     // OAPOA instructions skip the CM ID check for this column.
-                    if (POAInstructionType != Instructions.OAPOA)
+                    if (currInstructions != Model.Masters.Instructions.OAPOA)
                     {
                         if (string.IsNullOrEmpty(Convert.ToString(Details.GetCellValue(e.RowHandle, COLUMN_COUTCTRID))))
                         {
@@ -312,5 +312,28 @@ namespace BelmeRa.Transactions.Instructions
             }
             dgvISINView.CellValueChanged += DgvISINView_CellValueChanged;
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        private const string COLUMN_CBRANCHCODE = nameof(COLUMN_CBRANCHCODE);
+        private const string COLUMN_CCHKDATA = nameof(COLUMN_CCHKDATA);
+        private const string COLUMN_CCMID = nameof(COLUMN_CCMID);
+        private const string COLUMN_CDELFROMBOID = nameof(COLUMN_CDELFROMBOID);
+        private const string COLUMN_CDELFROMBOIDNAME = nameof(COLUMN_CDELFROMBOIDNAME);
+        private const string COLUMN_CEXCHANGEDID = nameof(COLUMN_CEXCHANGEDID);
+        private const string COLUMN_CISIN = nameof(COLUMN_CISIN);
+        private const string COLUMN_CISINNAME = nameof(COLUMN_CISINNAME);
+        private const string COLUMN_CLIENTID = nameof(COLUMN_CLIENTID);
+        private const string COLUMN_CLIENTNAME = nameof(COLUMN_CLIENTNAME);
+        private const string COLUMN_CORD = nameof(COLUMN_CORD);
+        private const string COLUMN_COUTACNO = nameof(COLUMN_COUTACNO);
+        private const string COLUMN_COUTCTRID = nameof(COLUMN_COUTCTRID);
+        private const string COLUMN_COUTDPID = nameof(COLUMN_COUTDPID);
+        private const string COLUMN_CSETTTYPE = nameof(COLUMN_CSETTTYPE);
+        private const string COLUMN_CTRANSFROMBOID = nameof(COLUMN_CTRANSFROMBOID);
+        private const string COLUMN_CTRANSFROMBONAME = nameof(COLUMN_CTRANSFROMBONAME);
+        private const string COLUMN_NHLDQTY = nameof(COLUMN_NHLDQTY);
+        private const string COLUMN_NQT = nameof(COLUMN_NQT);
+        private const string COLUMN_NRATE = nameof(COLUMN_NRATE);
+        private const string COLUMN_NSETTPRICE = nameof(COLUMN_NSETTPRICE);
     }
 }

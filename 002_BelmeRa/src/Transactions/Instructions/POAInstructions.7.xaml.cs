@@ -298,5 +298,29 @@ namespace BelmeRa.Transactions.Instructions
                 }
             }
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class AppConstants
+        {
+            internal const string ADD_REMOVE_COMMENT = nameof(ADD_REMOVE_COMMENT);
+            internal const string CBUSYSTATUSNAME = nameof(CBUSYSTATUSNAME);
+            internal const string CHANGE = nameof(CHANGE);
+            internal const string COLLATERAL_QTY = nameof(COLLATERAL_QTY);
+            internal const string COLL_MARGIN = nameof(COLL_MARGIN);
+            internal const string COOMITTED = nameof(COOMITTED);
+            internal const string COUNTER_QTY = nameof(COUNTER_QTY);
+            internal const string CREMARK = nameof(CREMARK);
+            internal const string DATETIME_FORMAT = nameof(DATETIME_FORMAT);
+            internal const string DP_INS_CD = nameof(DP_INS_CD);
+            internal const string IMAGETYPE = nameof(IMAGETYPE);
+            internal const string INVOKE_COLLATERALIZATION = nameof(INVOKE_COLLATERALIZATION);
+            internal const string NSTATUS = nameof(NSTATUS);
+            internal const string RECALL_COLLATERALIZATION = nameof(RECALL_COLLATERALIZATION);
+            internal const string THIRD_PARTY_COLLATERALIZATION = nameof(THIRD_PARTY_COLLATERALIZATION);
+            internal const string TOTAL_AMOUNT = nameof(TOTAL_AMOUNT);
+            internal const string TRANSFERRING_BO_ACCOUNT = nameof(TRANSFERRING_BO_ACCOUNT);
+            internal const string TRANSFERRING_BO_ACCOUNT_GOLD = nameof(TRANSFERRING_BO_ACCOUNT_GOLD);
+            internal const string VALUE_IN_INR = nameof(VALUE_IN_INR);
+        }
     }
 }

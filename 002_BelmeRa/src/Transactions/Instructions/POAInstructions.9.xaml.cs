@@ -285,7 +285,7 @@ namespace BelmeRa.Transactions.Instructions
                 AppHelpers.SetComboSource(Details, POAInstructionISINEditor.EditSettings.MarketType.Name, POAInstructionMarketType);
                 AppHelpers.SetComboSource(Details, POAInstructionISINEditor.EditSettings.PaymentMode.Name, cboPaymentMode.ItemsSource);
 
-                if (Instrument == Instructions.AC_Payee || Instrument == Instructions.POA)
+                if (currInstructions == Model.Masters.Instructions.AC_Payee || currInstructions == Model.Masters.Instructions.POA)
                 {
                     cboParkingAC.ItemsSource = lstContainer.GetSourceOfType<ComboBoxSource>(2);
                     cboPaymentMode.ItemsSource = PaymentModelist;
@@ -326,13 +326,13 @@ namespace BelmeRa.Transactions.Instructions
 
                     // && binds tighter than ||, so this reads as reason code "0" or "BC" with
                     // instrument AC_Payee or POA. Otherwise visibility is left unchanged.
-                    if ((CurrPOAInstruction.CTRANSFERREASONCODE == "0" || CurrPOAInstruction.CTRANSFERREASONCODE == "BC") && Instrument == Instructions.AC_Payee || (CurrPOAInstruction.CTRANSFERREASONCODE == "0" || CurrPOAInstruction.CTRANSFERREASONCODE == "BC") && Instrument == Instructions.POA)
+                    if ((CurrPOAInstruction.CTRANSFERREASONCODE == "0" || CurrPOAInstruction.CTRANSFERREASONCODE == "BC") && currInstructions == Model.Masters.Instructions.AC_Payee || (CurrPOAInstruction.CTRANSFERREASONCODE == "0" || CurrPOAInstruction.CTRANSFERREASONCODE == "BC") && currInstructions == Model.Masters.Instructions.POA)
                     {
                         gbxbank.Visibility = Visibility.Visible;
                         gbxdp.Visibility = Visibility.Visible;
                         gbxclient.Visibility = Visibility.Collapsed;
                     }
-                    if (Instrument == Instructions.AC_Payee || Instrument == Instructions.POA)
+                    if (currInstructions == Model.Masters.Instructions.AC_Payee || currInstructions == Model.Masters.Instructions.POA)
                     {
                         // The handler is detached while exchange index 0 is set, so
                         // cboExchange_SelectedIndexChanged does not run for this programmatic
@@ -350,7 +350,7 @@ namespace BelmeRa.Transactions.Instructions
                     cboMarketType.ItemsSource = POAInstructionMarketType.Where(a => a.CType == "C").ToList();
                     IsActiveExecutionDetails(false);
 
-                    if (Instrument == Instructions.AC_Payee || Instrument == Instructions.POA)
+                    if (currInstructions == Model.Masters.Instructions.AC_Payee || currInstructions == Model.Masters.Instructions.POA)
                     {
                         if (Convert.ToString(cboPreferedMode.SelectedItem) == "Yes" || Convert.ToString(cboPreferedMode.SelectedItem) == "YES")
                         {

@@ -34,12 +34,12 @@ namespace BelmeRa.Transactions.Instructions
             if (CurrPOAInstruction != null)
             {
                 IsLoading = true;
-                CurrPOAInstruction.COPTION = Option.ToString();
+                CurrPOAInstruction.COPTION = currInstructions.ToString();
                 CurrPOAInstruction.NFIRMNUMBER = reqHeader.SelectedFirmNumber;
                 CurrPOAInstruction.CCHECKINSTWISE = Company.Parameters.CManagedIsinStWise;
                 CurrPOAInstruction.CONMKTEPAYIN = Company.Parameters.COnMktEPaySame;
                 CurrPOAInstruction.CCURRENTYEAR = Company.Current.CFINANCIALYEAR;
-                CurrPOAInstruction.NFILETYPE = InstructionTypeSC.GetInstructionCode(Option);
+                CurrPOAInstruction.NFILETYPE = InstructionTypeSC.GetInstructionCode(currInstructions);
                 // VERIFYOPTION is set to "X" only while the toolbar is enabled; otherwise whatever
                 // value it already held is sent.
                 if (toolBar.IsEnabled)
@@ -111,12 +111,12 @@ namespace BelmeRa.Transactions.Instructions
         void EnableControls()
         {
             IsLoading = true;
-            CurrPOAInstruction.COPTION = Option.ToString();
+            CurrPOAInstruction.COPTION = currInstructions.ToString();
             CurrPOAInstruction.NFIRMNUMBER = reqHeader.SelectedFirmNumber;
             CurrPOAInstruction.CCHECKINSTWISE = Company.Parameters.CManagedIsinStWise;
             CurrPOAInstruction.CONMKTEPAYIN = Company.Parameters.COnMktEPaySame;
             CurrPOAInstruction.CCURRENTYEAR = Company.Current.CFINANCIALYEAR;
-            CurrPOAInstruction.NFILETYPE = InstructionTypeSC.GetInstructionCode(Option);
+            CurrPOAInstruction.NFILETYPE = InstructionTypeSC.GetInstructionCode(currInstructions);
         }
         #endregion
 
@@ -159,32 +159,32 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (IsChecked == true)
             {
-                Option = (Instructions)Enum.Parse(typeof(Instructions), (btnInstruction).Tag.ToString(), true);
-                switch (Option)
+                currInstructions = (Model.Masters.Instructions)Enum.Parse(typeof(Model.Masters.Instructions), (btnInstruction).Tag.ToString(), true);
+                switch (currInstructions)
                 {
                     // The folio column is not touched here or for DPTDM, so it keeps whatever
                     // visibility the previous option left.
-                    case Instructions.PORTFOLIO:
+                    case Model.Masters.Instructions.PORTFOLIO:
                         // Demat to Demat
                         CurrWindowType = WindowType.DematToDemat;
                         gridColDematType.Visible = true;
                         grdcolDematId.Visible = true;
 
                         break;
-                    case Instructions.DPTDM:
+                    case Model.Masters.Instructions.DPTDM:
 
                         CurrWindowType = WindowType.DPToStatement;
                         gridColDematType.Visible = true;
                         grdcolDematId.Visible = true;
                         break;
-                    case Instructions.STATEMENT:
+                    case Model.Masters.Instructions.STATEMENT:
                         CurrWindowType = WindowType.StatementToDP;
                         gridColDematType.Visible = false;
                         grdcolDematId.Visible = false;
                         grdcolFolio.Visible = false;
 
                         break;
-                    case Instructions.DMTDP:
+                    case Model.Masters.Instructions.DMTDP:
                         CurrWindowType = WindowType.StatementToPortfolio;
                         gridColDematType.Visible = true;
                         grdcolDematId.Visible = true;
@@ -219,7 +219,7 @@ namespace BelmeRa.Transactions.Instructions
                         text = Convert.ToString(cmbClientID.SelectedItem);
                     }
                 }
-                clientService.GetClientListAsync(reqHeader.SelectedFirmNumber, text, true, UserState);
+                _HelpersSrvClient.GetClientListAsync(reqHeader.SelectedFirmNumber, text, true, UserState);
             }
             else
             {
@@ -251,7 +251,7 @@ namespace BelmeRa.Transactions.Instructions
             // Single quotes in the market code and settlement year are doubled so they stay inside
             // their SQL literals. Only settlements that end after the database's current date and
             // are not flagged deleted are requested.
-            clientService.GetSettlementDetailsAsync(reqHeader.SelectedFirmNumber, string.Format(@" WHERE MST_BRANCH_CODE.n_branch_code = '{0}' AND b.C_maker_id = '[GLOBALUSER]' AND b.n_firmnumber = '[FIRMNO]' AND D_SETTLEMENT_END_DATE > sysdate AND C_MARKET_CODE = '{1}' AND C_SETTLEMENT_YEAR = '{2}'  AND  NVL(C_DELETED, 'N') <> 'Y' ", Convert.ToString(ExchangeIDDetails(CurrPOAInstruction.CEXCHANGEID)), CurrPOAInstruction.CMARKETCODE?.Replace("'", "''"), CurrPOAInstruction.CSETTLEMENTYEAR?.Replace("'", "''")), IsValidateSet);
+            _HelpersSrvClient.GetSettlementDetailsAsync(reqHeader.SelectedFirmNumber, string.Format(@" WHERE MST_BRANCH_CODE.n_branch_code = '{0}' AND b.C_maker_id = '[GLOBALUSER]' AND b.n_firmnumber = '[FIRMNO]' AND D_SETTLEMENT_END_DATE > sysdate AND C_MARKET_CODE = '{1}' AND C_SETTLEMENT_YEAR = '{2}'  AND  NVL(C_DELETED, 'N') <> 'Y' ", Convert.ToString(ExchangeIDDetails(CurrPOAInstruction.CEXCHANGEID)), CurrPOAInstruction.CMARKETCODE?.Replace("'", "''"), CurrPOAInstruction.CSETTLEMENTYEAR?.Replace("'", "''")), IsValidateSet);
         }
         #endregion
 
@@ -309,7 +309,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // The chosen relationship code is copied into the instruction and its remarks only for
             // reason D or G on DPTDM, or for reason D on DMTDP.
-            if (((CurrPOAInstruction.CTRANSFERREASONCODE == "D" || CurrPOAInstruction.CTRANSFERREASONCODE == "G") && Option == Instructions.DPTDM) || (CurrPOAInstruction.CTRANSFERREASONCODE == "D" && (Option == Instructions.DMTDP)))
+            if (((CurrPOAInstruction.CTRANSFERREASONCODE == "D" || CurrPOAInstruction.CTRANSFERREASONCODE == "G") && currInstructions == Model.Masters.Instructions.DPTDM) || (CurrPOAInstruction.CTRANSFERREASONCODE == "D" && (currInstructions == Model.Masters.Instructions.DMTDP)))
             {
                 if (cmbRelationship.SelectedItem != null)
                 {
@@ -342,7 +342,7 @@ namespace BelmeRa.Transactions.Instructions
                         // The header is "00000", the instruction code, firm and branch each padded
                         // to five digits (firm 42 gives "00042"), the financial year, "P" and the
                         // purpose code. It is followed by ISIN//quantity//order number//folio.
-                        strISINDetails = string.Join(Environment.NewLine, gridViewRows.Select(row => string.Format("00000{0}{1}{2}{3}{4}{5}//{6}//{7}//{8}", InstructionTypeSC.GetInstructionCode(Option), reqHeader.SelectedFirmNumber.ToString("D5"), CurrPOAInstruction.CFINYEAR, CurrPOAInstruction.NBRANCHID.ToString("D5"), "P", CurrPOAInstruction.CPURPOSECODE, row.Key.CISINCODE, row.Key.NQUANTITY.ToString(), row.Key.CTORDERNO, row.Key.CFOLIONO)).ToArray());
+                        strISINDetails = string.Join(Environment.NewLine, gridViewRows.Select(row => string.Format("00000{0}{1}{2}{3}{4}{5}//{6}//{7}//{8}", InstructionTypeSC.GetInstructionCode(currInstructions), reqHeader.SelectedFirmNumber.ToString("D5"), CurrPOAInstruction.CFINYEAR, CurrPOAInstruction.NBRANCHID.ToString("D5"), "P", CurrPOAInstruction.CPURPOSECODE, row.Key.CISINCODE, row.Key.NQUANTITY.ToString(), row.Key.CTORDERNO, row.Key.CFOLIONO)).ToArray());
                         break;
                     case WindowType.DPToStatement:
                         // For transfer option D or C, a deleted row sends its available quantity
@@ -350,7 +350,7 @@ namespace BelmeRa.Transactions.Instructions
                         var IfTransferOption = CurrPOAInstruction.CTRANSFEROPTION == "D" || CurrPOAInstruction.CTRANSFEROPTION == "C";
 
                         strISINDetails = string.Join(Environment.NewLine, gridViewRows.Select(row => string.Format("00000{0}{1}{2}{3}{4}{5}//{6}//{7}//{8}",
-                                                       InstructionTypeSC.GetInstructionCode(Option), reqHeader.SelectedFirmNumber.ToString("D5"), CurrPOAInstruction.CFINYEAR,
+                                                       InstructionTypeSC.GetInstructionCode(currInstructions), reqHeader.SelectedFirmNumber.ToString("D5"), CurrPOAInstruction.CFINYEAR,
                                                        CurrPOAInstruction.NBRANCHID.ToString("D5"), "P", CurrPOAInstruction.CPURPOSECODE, row.Key.CISINCODE,
                                                        (
                                                           (row.Value == RowState.D && IfTransferOption) ? row.Key.NAVAILQTY : row.Key.NQUANTITY).ToString(), row.Key.CTORDERNO, row.Key.CFOLIONO)).ToArray());
@@ -359,7 +359,7 @@ namespace BelmeRa.Transactions.Instructions
                         // This layout has five fields:
                         // ISIN//quantity//folio-or-holder//CPOLIONO//order number. The joint
                         // holder number replaces the folio whenever either grid is visible.
-                        strISINDetails = string.Join(Environment.NewLine, gridViewRows.Select(row => string.Format("00000{0}{1}{2}{3}{4}{5}//{6}//{7}//{8}//{9}//{10}", InstructionTypeSC.GetInstructionCode(Option), reqHeader.SelectedFirmNumber.ToString("D5"), CurrPOAInstruction.CFINYEAR, CurrPOAInstruction.NBRANCHID.ToString("D5"), "P", CurrPOAInstruction.CPURPOSECODE, row.Key.CISINCODE, row.Key.NQUANTITY.ToString(), (gridJHFolios.Visibility == Visibility.Visible || gridinstructions.Visibility == Visibility.Visible) ? Convert.ToString(row.Key.CJHAREHOLDERNO) : row.Key.CFOLIONO, row.Key.CPOLIONO, row.Key.CTORDERNO)).ToArray());
+                        strISINDetails = string.Join(Environment.NewLine, gridViewRows.Select(row => string.Format("00000{0}{1}{2}{3}{4}{5}//{6}//{7}//{8}//{9}//{10}", InstructionTypeSC.GetInstructionCode(currInstructions), reqHeader.SelectedFirmNumber.ToString("D5"), CurrPOAInstruction.CFINYEAR, CurrPOAInstruction.NBRANCHID.ToString("D5"), "P", CurrPOAInstruction.CPURPOSECODE, row.Key.CISINCODE, row.Key.NQUANTITY.ToString(), (gridJHFolios.Visibility == Visibility.Visible || gridinstructions.Visibility == Visibility.Visible) ? Convert.ToString(row.Key.CJHAREHOLDERNO) : row.Key.CFOLIONO, row.Key.CPOLIONO, row.Key.CTORDERNO)).ToArray());
                         break;
                 }
             }

@@ -19,6 +19,8 @@ namespace BelmeRa.Transactions.Instructions
         #region Servicce
         TransactionsRef.TransactionsSrvClient _TransactionsSrvClient;
         HelpersRef.HelpersSrvClient _HelpersSrvClient;
+        Model.Masters.Client.UCCPARAMSC _UCCPARAMSC;
+        Model.Masters.Client.UCCSC _UCCSC;
         #endregion
 
         #region Variable

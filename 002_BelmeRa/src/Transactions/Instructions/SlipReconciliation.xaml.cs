@@ -415,7 +415,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             else
             {
-                var result = Decompressor.DeSerialize<ListContainer>((byte[])e.Result);
+                var result = Decompressor.DeSerialize<ListContainer>(e.Result);
                 mLstSlipsforReco = result.GetSourceOfType<List<SlipReconciliationSC>>(0);
                 ObserColSlipReconciliationSC = result.GetSourceOfType<List<SlipReconciliationSC>>(0).ToObservableCollection();
                 Operation.SetEnable(ButtonType.Save, false);
@@ -449,7 +449,7 @@ namespace BelmeRa.Transactions.Instructions
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
-            var result = Decompressor.DeSerialize<ListContainer>((byte[])e.Result);
+            var result = Decompressor.DeSerialize<ListContainer>(e.Result);
             // An empty first slot in the container is treated as a service failure.
             if (result[0] == null)
             {

@@ -87,5 +87,61 @@ namespace BelmeRa.Model.Masters.Client
             get { return _POAImageByte; }
             set { SetValue(ref _POAImageByte, value, "POAImageByte"); }
         }
+
+        private long _ID;
+        [DataMember]
+        public long ID
+        {
+            get { return _ID; }
+            set { SetValue(ref _ID, value, "ID"); }
+        }
+
+        private int _TRXTYPE;
+        [DataMember]
+        public int TRXTYPE
+        {
+            get { return _TRXTYPE; }
+            set { SetValue(ref _TRXTYPE, value, "TRXTYPE"); }
+        }
+
+        private string _CDPID;
+        [DataMember]
+        public string CDPID
+        {
+            get { return _CDPID; }
+            set { SetValue(ref _CDPID, value, "CDPID"); }
+        }
+
+        private string _FH_CDPID;
+        [DataMember]
+        public string FH_CDPID
+        {
+            get { return _FH_CDPID; }
+            set { SetValue(ref _FH_CDPID, value, "FH_CDPID"); }
+        }
+
+        private string _HOLDER;
+        [DataMember]
+        public string HOLDER
+        {
+            get { return _HOLDER; }
+            set { SetValue(ref _HOLDER, value, "HOLDER"); }
+        }
+
+        private string _FUNCTION_DESC1;
+        [DataMember]
+        public string FUNCTION_DESC1
+        {
+            get { return _FUNCTION_DESC1; }
+            set { SetValue(ref _FUNCTION_DESC1, value, "FUNCTION_DESC1"); }
+        }
+
+        private string _HOLDER_DESC;
+        [DataMember]
+        public string HOLDER_DESC
+        {
+            get { return _HOLDER_DESC; }
+            set { SetValue(ref _HOLDER_DESC, value, "HOLDER_DESC"); }
+        }
     }
 }

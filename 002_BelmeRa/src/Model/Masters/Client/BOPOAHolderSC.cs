@@ -143,5 +143,45 @@ namespace BelmeRa.Model.Masters.Client
             get { return _DSETUPDATE; }
             set { SetValue(ref _DSETUPDATE, value, "DSETUPDATE"); }
         }
+
+        private bool _IsBOPOAHolderPerm;
+        [DataMember]
+        public bool IsBOPOAHolderPerm
+        {
+            get { return _IsBOPOAHolderPerm; }
+            set { SetValue(ref _IsBOPOAHolderPerm, value, "IsBOPOAHolderPerm"); }
+        }
+
+        private bool _IsBOPOAHolderTemp;
+        [DataMember]
+        public bool IsBOPOAHolderTemp
+        {
+            get { return _IsBOPOAHolderTemp; }
+            set { SetValue(ref _IsBOPOAHolderTemp, value, "IsBOPOAHolderTemp"); }
+        }
+
+        private long _ID;
+        [DataMember]
+        public long ID
+        {
+            get { return _ID; }
+            set { SetValue(ref _ID, value, "ID"); }
+        }
+
+        private int _TRXTYPE;
+        [DataMember]
+        public int TRXTYPE
+        {
+            get { return _TRXTYPE; }
+            set { SetValue(ref _TRXTYPE, value, "TRXTYPE"); }
+        }
+
+        private string _CDPID;
+        [DataMember]
+        public string CDPID
+        {
+            get { return _CDPID; }
+            set { SetValue(ref _CDPID, value, "CDPID"); }
+        }
     }
 }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class CDSLPOAFLAGSC : ModelBase<CDSLPOAFLAGSC>
     {
-        private int _CMASTERPOAFLAG;
+        private string _CMASTERPOAFLAG;
         [DataMember]
-        public int CMASTERPOAFLAG
+        public string CMASTERPOAFLAG
         {
             get { return _CMASTERPOAFLAG; }
             set { SetValue(ref _CMASTERPOAFLAG, value, "CMASTERPOAFLAG"); }
@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CMASTERPOATYPE, value, "CMASTERPOATYPE"); }
         }
 
-        private int _CPOAFLAGDESC;
+        private string _CPOAFLAGDESC;
         [DataMember]
-        public int CPOAFLAGDESC
+        public string CPOAFLAGDESC
         {
             get { return _CPOAFLAGDESC; }
             set { SetValue(ref _CPOAFLAGDESC, value, "CPOAFLAGDESC"); }

@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class CDSLPOAFLAGSINGLESC : ModelBase<CDSLPOAFLAGSINGLESC>
     {
-        private int _CMASTERPOAFLAG;
+        private string _CMASTERPOAFLAG;
         [DataMember]
-        public int CMASTERPOAFLAG
+        public string CMASTERPOAFLAG
         {
             get { return _CMASTERPOAFLAG; }
             set { SetValue(ref _CMASTERPOAFLAG, value, "CMASTERPOAFLAG"); }
         }
 
-        private int _CPOAFLAGDESC;
+        private string _CPOAFLAGDESC;
         [DataMember]
-        public int CPOAFLAGDESC
+        public string CPOAFLAGDESC
         {
             get { return _CPOAFLAGDESC; }
             set { SetValue(ref _CPOAFLAGDESC, value, "CPOAFLAGDESC"); }

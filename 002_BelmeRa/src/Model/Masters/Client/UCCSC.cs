@@ -135,5 +135,45 @@ namespace BelmeRa.Model.Masters.Client
             get { return _NCCID; }
             set { SetValue(ref _NCCID, value, "NCCID"); }
         }
+
+        private bool _IsUCCHolderPerm;
+        [DataMember]
+        public bool IsUCCHolderPerm
+        {
+            get { return _IsUCCHolderPerm; }
+            set { SetValue(ref _IsUCCHolderPerm, value, "IsUCCHolderPerm"); }
+        }
+
+        private bool _IsUCCHolderTemp;
+        [DataMember]
+        public bool IsUCCHolderTemp
+        {
+            get { return _IsUCCHolderTemp; }
+            set { SetValue(ref _IsUCCHolderTemp, value, "IsUCCHolderTemp"); }
+        }
+
+        private long _ID;
+        [DataMember]
+        public long ID
+        {
+            get { return _ID; }
+            set { SetValue(ref _ID, value, "ID"); }
+        }
+
+        private int _TRXTYPE;
+        [DataMember]
+        public int TRXTYPE
+        {
+            get { return _TRXTYPE; }
+            set { SetValue(ref _TRXTYPE, value, "TRXTYPE"); }
+        }
+
+        private string _SinceWhen;
+        [DataMember]
+        public string SinceWhen
+        {
+            get { return _SinceWhen; }
+            set { SetValue(ref _SinceWhen, value, "SinceWhen"); }
+        }
     }
 }

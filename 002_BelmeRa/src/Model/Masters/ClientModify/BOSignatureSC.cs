@@ -80,12 +80,84 @@ namespace BelmeRa.Model.Masters.ClientModify
             set { SetValue(ref _ImageByte, value, "ImageByte"); }
         }
 
-        private short _NSIGNATURENUMBER;
+        private int _NSIGNATURENUMBER;
         [DataMember]
-        public short NSIGNATURENUMBER
+        public int NSIGNATURENUMBER
         {
             get { return _NSIGNATURENUMBER; }
             set { SetValue(ref _NSIGNATURENUMBER, value, "NSIGNATURENUMBER"); }
+        }
+
+        private DateTime _InputDate;
+        [DataMember]
+        public DateTime InputDate
+        {
+            get { return _InputDate; }
+            set { SetValue(ref _InputDate, value, "InputDate"); }
+        }
+
+        private long _ID;
+        [DataMember]
+        public long ID
+        {
+            get { return _ID; }
+            set { SetValue(ref _ID, value, "ID"); }
+        }
+
+        private int _TRXTYPE;
+        [DataMember]
+        public int TRXTYPE
+        {
+            get { return _TRXTYPE; }
+            set { SetValue(ref _TRXTYPE, value, "TRXTYPE"); }
+        }
+
+        private string _FolioNo;
+        [DataMember]
+        public string FolioNo
+        {
+            get { return _FolioNo; }
+            set { SetValue(ref _FolioNo, value, "FolioNo"); }
+        }
+
+        private string _SeqNo;
+        [DataMember]
+        public string SeqNo
+        {
+            get { return _SeqNo; }
+            set { SetValue(ref _SeqNo, value, "SeqNo"); }
+        }
+
+        private string _CFILENAME;
+        [DataMember]
+        public string CFILENAME
+        {
+            get { return _CFILENAME; }
+            set { SetValue(ref _CFILENAME, value, "CFILENAME"); }
+        }
+
+        private string _SerialNumber;
+        [DataMember]
+        public string SerialNumber
+        {
+            get { return _SerialNumber; }
+            set { SetValue(ref _SerialNumber, value, "SerialNumber"); }
+        }
+
+        private Guid _TempGUID;
+        [DataMember]
+        public Guid TempGUID
+        {
+            get { return _TempGUID; }
+            set { SetValue(ref _TempGUID, value, "TempGUID"); }
+        }
+
+        private byte[] _ImgPath;
+        [DataMember]
+        public byte[] ImgPath
+        {
+            get { return _ImgPath; }
+            set { SetValue(ref _ImgPath, value, "ImgPath"); }
         }
     }
 }

@@ -4,6 +4,31 @@ namespace BelmeRa.Report.Rpt.MISReports
 {
     public partial class RptOnlineOfflineTrading
     {
+        private DevExpress.XtraReports.UI.XRPictureBox ControlLogo;
+        private DevExpress.XtraReports.UI.XRLabel ControlOnMarketReceiptTotAmount;
+        private DevExpress.XtraReports.UI.XRLabel ControlOnMarketReceiptTotQty;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailReport;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailReport1;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailReport2;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailReport3;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailReport4;
+        private List<ReportOnLineOffLineSC> outReportList;
+        private DevExpress.XtraReports.UI.XRLabel pagenumber;
+        private DevExpress.XtraReports.UI.XRLabel pagenumber2;
+        private DevExpress.XtraReports.Parameters.Parameter strFileName;
+        private DevExpress.XtraReports.Parameters.Parameter strOutputPath;
+        private DevExpress.XtraReports.UI.XtraReport thisMRGTReport;
+        private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
+        private DevExpress.XtraReports.Parameters.Parameter ucCompanyAddress;
+        private DevExpress.XtraReports.Parameters.Parameter ucCompanyEmailid;
+        private DevExpress.XtraReports.Parameters.Parameter ucCompanyName;
+        private DevExpress.XtraReports.Parameters.Parameter ucCompanyPhoneNo;
+        private DevExpress.XtraReports.Parameters.Parameter ucDPID;
+        private DevExpress.XtraReports.Parameters.Parameter ucFooter;
+        private DevExpress.XtraReports.Parameters.Parameter ucHead;
+        private DevExpress.XtraReports.Parameters.Parameter ucREPORTNAME;
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo1;
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo2;
         private void InitializeComponent()
         {
         }

@@ -9,6 +9,33 @@ namespace BelmeRa.Report.Rpt.MainReports
 {
     public partial class RptBankReconcilation : DevExpress.XtraReports.UI.XtraReport
     {
+        private DevExpress.XtraReports.UI.DetailReportBand DetailReport;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailReport1;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailReport2;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailReport3;
+        private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
+        private DevExpress.XtraReports.UI.XRTableCell cellNetBalanceCredit;
+        private DevExpress.XtraReports.UI.XRTableCell cellNetBalanceDebit;
+        private DevExpress.XtraReports.UI.XRTableCell cellNetBalancePayment;
+        private DevExpress.XtraReports.UI.XRTableCell cellNetBalanceReceipt;
+        private DevExpress.XtraReports.UI.XtraReport currentReport;
+        private List<BankReconcilationReportSC> lstObj;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel2;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel4;
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo1;
+        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo2;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox1;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell18;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell20;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCell23;
+        private DevExpress.XtraReports.Parameters.Parameter xrlblCompanyAddress1;
+        private DevExpress.XtraReports.Parameters.Parameter xrlblCompanyAddress2;
+        private DevExpress.XtraReports.Parameters.Parameter xrlblCompanyAddress3;
+        private DevExpress.XtraReports.Parameters.Parameter xrlblCompanyCity;
+        private DevExpress.XtraReports.Parameters.Parameter xrlblCompanyEmail;
+        private DevExpress.XtraReports.Parameters.Parameter xrlblCompanyFax;
+        private DevExpress.XtraReports.Parameters.Parameter xrlblCompanyPIN;
+        private DevExpress.XtraReports.Parameters.Parameter xrlblCompanyTel;
         public override void CreateDocument(bool buildPagesInBackground)
         {
             try

@@ -2,6 +2,35 @@ namespace BelmeRa.Report.Rpt.MainReports
 {
     public partial class RptClientFinancialSt : DevExpress.XtraReports.UI.XtraReport
     {
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
+        private DevExpress.XtraReports.UI.XRLabel Rpt08;
+        private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
+        private DevExpress.XtraReports.UI.TopMarginBand TopMargin_BeforePrint;
+        private DevExpress.XtraReports.UI.XRPictureBox XrPictureBox1;
+        private DevExpress.XtraReports.UI.XRLabel c45c251e1c699dc5220ed8980e7551f96;
+        private DevExpress.XtraReports.UI.XRLabel cd1c77aea2b05b5b8cd49b1fab10d7ad9;
+        private DevExpress.XtraReports.UI.XRLabel ce3953be78cfa8c3289fa445f75929306;
+        private DevExpress.XtraReports.UI.XRLabel ceffe31d8acc536e00a7f8a69bc3bc44c;
+        private DevExpress.XtraReports.UI.XRLabel lblFactSignatureNotApplicable;
+        private DevExpress.XtraReports.UI.XRLabel lblNsdl_CdslSign;
+        private DevExpress.XtraReports.Parameters.Parameter location_xrLabel;
+        private DevExpress.XtraReports.Parameters.Parameter xLabel_Cdsl;
+        private DevExpress.XtraReports.Parameters.Parameter xrAddressGaurdian1;
+        private DevExpress.XtraReports.Parameters.Parameter xrAddressGaurdian2;
+        private DevExpress.XtraReports.Parameters.Parameter xrAddressGaurdian3;
+        private DevExpress.XtraReports.UI.XRLabel xrLabelAuthoSign;
+        private DevExpress.XtraReports.UI.XRLabel xrLabelCompLogo;
+        private DevExpress.XtraReports.Parameters.Parameter xrMOBNumGauardian;
+        private DevExpress.XtraReports.Parameters.Parameter xrPINGauardian;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox1;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox2;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox3;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBoxAuthoSign;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBoxCompLogo;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureDPLogo;
+        private DevExpress.XtraReports.Parameters.Parameter xrRMSGaurWithHdngFor;
+        private DevExpress.XtraReports.Parameters.Parameter xrRelWithGau;
+        private DevExpress.XtraReports.Parameters.Parameter xrVoterIdGauardian;
         private System.Collections.Generic.List<BelmeRa.Model.Reports.ReportFinancialSC> reportDataList;
         private BelmeRa.Report.Helper.DualPrintingHelper dualPrintingHelper;
         private DevExpress.XtraReports.UI.XtraReport secondReport;

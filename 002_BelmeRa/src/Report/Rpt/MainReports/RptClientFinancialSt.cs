@@ -27,7 +27,7 @@ namespace BelmeRa.Report.Rpt.MainReports
             try
             {
                 var FinObject = SerializationHelper.DeSerialize<FinancialSC>((Parameters[crypt.Set(strings.ReportParameter)].Value).ToString());
-                currentReport = this;
+                secondReport = this;
                 if (Convert.ToString(Parameters[crypt.Set(strings.RptType)].Value) == "I")
                 {
                     // Only for this one participant ID is the logo moved and resized and the top
@@ -118,7 +118,7 @@ namespace BelmeRa.Report.Rpt.MainReports
                         // DataSource must be a List<ReportFinancialSC>. Any other type makes this
                         // null, the OrderBy below throws, and the error surfaces as a
                         // FaultException.
-                        Collection01 = DataSource as List<ReportFinancialSC>;
+                        reportDataList = DataSource as List<ReportFinancialSC>;
                         string tempEmailServerRoot = Convert.ToString(Parameters[crypt.Set(strings.EmailServerRoot)].Value);
                         // The name is computed once, so every client in this run appends to the
                         // same log file.
@@ -129,12 +129,12 @@ namespace BelmeRa.Report.Rpt.MainReports
 
                         // Keeps the first row of each account ID after sorting by NCLTDPID. Each
                         // ID is visited once, in order of its first appearance.
-                        List<ReportFinancialSC> BoWiseGroup = Collection01.OrderBy(c => c.NCLTDPID).GroupBy(c => c.CCLIENTBOID).Select(d => d.First()).ToList();
+                        List<ReportFinancialSC> BoWiseGroup = reportDataList.OrderBy(c => c.NCLTDPID).GroupBy(c => c.CCLIENTBOID).Select(d => d.First()).ToList();
                         #endregion 
 
                         foreach (var OBJItem in BoWiseGroup.ToList())
                         {
-                            var Collection02 = (from k in Collection01
+                            var Collection02 = (from k in reportDataList
                                                 where k.CCLIENTBOID == OBJItem.CCLIENTBOID
                                                 select k).ToList();
 
@@ -255,7 +255,7 @@ namespace BelmeRa.Report.Rpt.MainReports
         {
             try
             {
-                Collection01 = DataSource as List<ReportFinancialSC>;
+                reportDataList = DataSource as List<ReportFinancialSC>;
                 string tempEmailServerRoot = Convert.ToString(Parameters[crypt.Set(strings.EmailServerRoot)].Value);
                 string tempFinancialFileName = string.Format("FINANCIAL_CLIENTLOG_{0}.txt", DateTime.Now);
                 List<string> fContents = new List<string>();
@@ -266,12 +266,12 @@ namespace BelmeRa.Report.Rpt.MainReports
 
                 #region GROUPINGCODE
 
-                List<ReportFinancialSC> BoWiseGroup = Collection01.OrderBy(c => c.NCLTDPID).GroupBy(c => c.CCLIENTBOID).Select(d => d.First()).ToList();
+                List<ReportFinancialSC> BoWiseGroup = reportDataList.OrderBy(c => c.NCLTDPID).GroupBy(c => c.CCLIENTBOID).Select(d => d.First()).ToList();
 
                 #endregion
                 foreach (var OBJItem in BoWiseGroup.ToList())
                 {
-                    var Collection02 = (from k in Collection01
+                    var Collection02 = (from k in reportDataList
                                         where k.CCLIENTBOID == OBJItem.CCLIENTBOID
                                         select k).ToList();
 

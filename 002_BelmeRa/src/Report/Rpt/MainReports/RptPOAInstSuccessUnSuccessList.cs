@@ -11,6 +11,34 @@ namespace BelmeRa.Report.Rpt.MainReports {
 
 	public partial class RptPOAInstSuccessUnSuccessList : DevExpress.XtraReports.UI.XtraReport
 	{
+        private DevExpress.XtraReports.Parameters.Parameter c19dceced3f2eecb0a326bd0b886b5ba5;
+        private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
+        private DevExpress.XtraReports.UI.XRLabel c22848441f59fc54abd9d029ed73b7746;
+        private DevExpress.XtraReports.UI.XRLabel c22907b56f05123b6b971dde6eb5f1f4d;
+        private DevExpress.XtraReports.UI.XRLabel c2ef3922a08d8fe6199373ada12f56d88;
+        private DevExpress.XtraReports.Parameters.Parameter c3081972d2891c73ae0cbcfd85ea9a6fe;
+        private DevExpress.XtraReports.Parameters.Parameter c3706920c80fb2f80e05e40f450056c3e;
+        private DevExpress.XtraReports.UI.XRLabel c45d2055a8ee6c7e99162547921269f5d;
+        private RPOANormalI c4f420062b0b679eda25b9cf050de8b52;
+        private DevExpress.XtraReports.UI.XRLabel c547d46e47a6003aa39155bd49ead98ef;
+        private DevExpress.XtraReports.UI.XRLabel c5d3a66b2eca6fb51fb7e7df643bb46a9;
+        private DevExpress.XtraReports.UI.XRLabel c63c51f49e41b880b4dc94e9bced58900;
+        private DevExpress.XtraReports.Parameters.Parameter c67030158fab96d0df3b68786f85df762;
+        private DevExpress.XtraReports.Parameters.Parameter c6fcc66f00697a7ca26be1697d5b6618a;
+        private DevExpress.XtraReports.UI.XRLabel c743758605404d0010052e612adf202de;
+        private DevExpress.XtraReports.Parameters.Parameter c75d60162409d2509ad520435a244d0f4;
+        private DevExpress.XtraReports.UI.XRLabel c7957908eb7ab32b6ad9b385edf7b4f54;
+        private DevExpress.XtraReports.Parameters.Parameter ca4a01a21d685b24c51e8a01a1ffd9b26;
+        private DevExpress.XtraReports.UI.DetailReportBand cab679ba4934e0d00e9c5e1f1d2fc177f;
+        private DevExpress.XtraReports.UI.XRLabel cb03225081743dc8767baead63725e36c;
+        private DevExpress.XtraReports.UI.DetailReportBand cb38ec4ebfbd15cb982cdc4e77ba74eb3;
+        private DevExpress.XtraReports.Parameters.Parameter cc0860c59e26b6de6db0b50496f8850b1;
+        private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
+        private DevExpress.XtraReports.UI.DetailReportBand cd773dc7bfab2d96e436e25fe64f60713;
+        private DevExpress.XtraReports.UI.XRLabel cd842047e117957b0c0e6b7e595916b49;
+        private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
+        private DevExpress.XtraReports.UI.XRLabel ce361798da5aefc3acfe82a0ea7927bc0;
+        private DevExpress.XtraReports.Parameters.Parameter cf074ad157f2b69571f15b656ab55d097;
 		private void xrBarCode2_AfterPrint(object sender, EventArgs e)
 		{
 			// Reset to None first, so a break is applied only while PAGESKIP is set;

@@ -18,6 +18,11 @@ namespace BelmeRa.Report.Rpt.MainReports
 {
     public partial class RptStatusofTransactions
     {
+        private DevExpress.XtraReports.UI.DetailReportBand c8301562b5481c78d4e3f9b1e867a88f3;
+        private DevExpress.XtraReports.UI.DetailReportBand c88c340ba46833e6c9112867c7972381c;
+        private DevExpress.XtraReports.UI.DetailReportBand cb6f60a73fd9400a64aca52f75d53cd9f;
+        private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
+        private DevExpress.XtraReports.UI.DetailReportBand cd6d06ec3dd194b47481f223d808d3d5c;
         private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
         private List<StatusofTransactionsSC> c19013bb056ab8ade0f594e7914c671a3;
         private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;

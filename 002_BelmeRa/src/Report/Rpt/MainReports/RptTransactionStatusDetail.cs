@@ -11,6 +11,29 @@ namespace BelmeRa.Report.Rpt.MainReports
 
     public partial class RptTransactionStatusDetail : DevExpress.XtraReports.UI.XtraReport
     {
+        private List<StatusofTransactionDetailEODSC> c19013bb056ab8ade0f594e7914c671a3;
+        private DevExpress.XtraReports.Parameters.Parameter c19dceced3f2eecb0a326bd0b886b5ba5;
+        private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
+        private DevExpress.XtraReports.UI.XRLabel c22907b56f05123b6b971dde6eb5f1f4d;
+        private DevExpress.XtraReports.UI.XRLabel c2ef3922a08d8fe6199373ada12f56d88;
+        private DevExpress.XtraReports.Parameters.Parameter c3081972d2891c73ae0cbcfd85ea9a6fe;
+        private DevExpress.XtraReports.Parameters.Parameter c3706920c80fb2f80e05e40f450056c3e;
+        private DevExpress.XtraReports.UI.XRLabel c547d46e47a6003aa39155bd49ead98ef;
+        private DevExpress.XtraReports.UI.XRLabel c63c51f49e41b880b4dc94e9bced58900;
+        private DevExpress.XtraReports.Parameters.Parameter c6fcc66f00697a7ca26be1697d5b6618a;
+        private DevExpress.XtraReports.UI.XRLabel c743758605404d0010052e612adf202de;
+        private DevExpress.XtraReports.Parameters.Parameter c75d60162409d2509ad520435a244d0f4;
+        private DevExpress.XtraReports.UI.XRLabel c7957908eb7ab32b6ad9b385edf7b4f54;
+        private DevExpress.XtraReports.UI.DetailReportBand c8301562b5481c78d4e3f9b1e867a88f3;
+        private DevExpress.XtraReports.UI.DetailReportBand c88c340ba46833e6c9112867c7972381c;
+        private DevExpress.XtraReports.Parameters.Parameter ca4a01a21d685b24c51e8a01a1ffd9b26;
+        private DevExpress.XtraReports.Parameters.Parameter caa2c2ccd4ef6a38ee59eafb76fb22eb3;
+        private DevExpress.XtraReports.UI.DetailReportBand cb6f60a73fd9400a64aca52f75d53cd9f;
+        private DevExpress.XtraReports.Parameters.Parameter cc0860c59e26b6de6db0b50496f8850b1;
+        private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
+        private DevExpress.XtraReports.UI.DetailReportBand cd6d06ec3dd194b47481f223d808d3d5c;
+        private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
+        private DevExpress.XtraReports.Parameters.Parameter cf074ad157f2b69571f15b656ab55d097;
         public override void CreateDocument(bool buildPagesInBackground)
         {
             try

@@ -566,7 +566,7 @@ namespace BelmeRa.Report.Type.Financial
                                                                               {
                                                                               };
 
-                                            printing.ShowFinanceStSaveBox(container, lo_Stream, this.FinancialSC.CFILENAME,this.FinancialSC);
+                                            printing.ShowFinanceStSaveBox(container.Items, lo_Stream, this.FinancialSC.CFILENAME,this.FinancialSC);
 
                                             // Returning here skips the reset below; IsLoading was
                                             // already cleared before the notice.

@@ -798,7 +798,7 @@ namespace BelmeRa.Report.Type.Financial
                                 this.IsLoading = false;
                                 this.ShowInformation("Report Uploaded Successfully");
                             };
-                            var saveResult = printingHelper.ShowFinanceStSaveBox(_Result, fileStream, this.FinancialSC.CFILENAME, this.FinancialSC);
+                            var saveResult = printingHelper.ShowFinanceStSaveBox(_Result.Items, fileStream, this.FinancialSC.CFILENAME, this.FinancialSC);
                             this.FinancialSC.REPORTOUTPUTTYPE = ReportOutputType.Screen;
                         }
                         else

@@ -50,15 +50,15 @@ namespace BelmeRa.Report.Type.GlobalBill
                     // This path still returns true before the user has answered.
                     if (GlobalBillSC.DLDSTARTDATE.Month != GlobalBillSC.DLDENDDATE.Month)
                     {
-                        c926ef803bb407bc08f539ed2acdf2449 = new EventHandler(OnMonthsNotMatched);
-                        MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                        tap = new EventHandler(OnMonthsNotMatched);
+                        MyMessageHelper.Closed += tap;
                         MyMessageBox madm = MyMessageHelper.ShowConfirmation(string.Format("You have selected a date range {0} to {1} from different month. Do you wish to continue?", GlobalBillSC.DLDSTARTDATE.GetString(), GlobalBillSC.DLDENDDATE.GetString()));
                     }
                     else
                     {
                         // The form name is fixed only for non-combined windows; combined reports
                         // keep whatever Formnm already holds.
-                        if (c0cbc1d481e74d18954756a416ba2830b != WindowType.mCombied_Report && c0cbc1d481e74d18954756a416ba2830b != WindowType.mCombined_Report_DOS)
+                        if (_WindowTypeStatic != WindowType.mCombied_Report && _WindowTypeStatic != WindowType.mCombined_Report_DOS)
                         {
                             GlobalBillSC.Formnm = "RPRVB";
                         }
@@ -154,8 +154,8 @@ namespace BelmeRa.Report.Type.GlobalBill
         private void SetReportType()
         {
             // Single throws if no company, or more than one, has the selected firm number.
-            cc81590787a2da94b7283084726aa9809 = Data.Companies.Single((c) => c.NFIRMNUMBER == mReportCriteria.SelectedCompany.NFIRMNUMBER);
-            GlobalBillSC.SetCompany(cc81590787a2da94b7283084726aa9809);
+            _Company = Data.Companies.Single((c) => c.NFIRMNUMBER == mReportCriteria.SelectedCompany.NFIRMNUMBER);
+            GlobalBillSC.SetCompany(_Company);
             IsLoading = true;
             GlobalBillSC.FinancialYear = Company.Current.CFINANCIALYEAR;
             GlobalBillSC.cSortOrder = this.ReportCriteria.tbxSortOrder.Text;
@@ -173,11 +173,11 @@ namespace BelmeRa.Report.Type.GlobalBill
                 GlobalBillSC.dFromFinDate = DefaultValue.StartDate;
             }
             // These single-date windows always send the to-date equal to the from-date.
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.Multiple_client_bill || c0cbc1d481e74d18954756a416ba2830b == WindowType.GlobalInvestmentConfirmation)
+            if (_WindowTypeStatic == WindowType.Multiple_client_bill || _WindowTypeStatic == WindowType.GlobalInvestmentConfirmation)
             {
                 GlobalBillSC.DTODATE = GlobalBillSC.DFROMDATE;
             }
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.mCombied_Report || c0cbc1d481e74d18954756a416ba2830b == WindowType.mCombined_Report_DOS)
+            if (_WindowTypeStatic == WindowType.mCombied_Report || _WindowTypeStatic == WindowType.mCombined_Report_DOS)
             {
                 // IsDosPrint is the inverse of the checkbox. An unchecked or null box means DOS
                 // printing, and rich-text-plain output always turns it off for combined reports.
@@ -219,7 +219,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             {
                 c62708c5a3e790d2a6302d2d439153fa6.Text = "Reading";
 
-                if (c0cbc1d481e74d18954756a416ba2830b == WindowType.mCombied_Report || c0cbc1d481e74d18954756a416ba2830b == WindowType.mCombined_Report_DOS)
+                if (_WindowTypeStatic == WindowType.mCombied_Report || _WindowTypeStatic == WindowType.mCombined_Report_DOS)
                 {
                     // GlobalBillSC is serialized at call time, so every field set in SetReportType
                     // must be assigned before this point. Only IOException is caught here.
@@ -243,7 +243,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         // Date range validation
         private bool ValidateDates()
         {
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.Multiple_client_bill || c0cbc1d481e74d18954756a416ba2830b == WindowType.GlobalInvestmentConfirmation)
+            if (_WindowTypeStatic == WindowType.Multiple_client_bill || _WindowTypeStatic == WindowType.GlobalInvestmentConfirmation)
             {
                 // The change handler stays detached while the to-date is forced to the from-date,
                 // so this assignment does not run ReportCriteria_EditValueChanged.
@@ -435,7 +435,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 }
             }
 
-            if (c0cbc1d481e74d18954756a416ba2830b != WindowType.mCombied_Report && c0cbc1d481e74d18954756a416ba2830b != WindowType.mCombined_Report_DOS)
+            if (_WindowTypeStatic != WindowType.mCombied_Report && _WindowTypeStatic != WindowType.mCombined_Report_DOS)
             {
                 // For non-combined RTF output, the footnote must contain the marker text.
                 // Otherwise the footnote is overwritten before validation fails.

@@ -28,7 +28,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             string subFileName)
         {
             int splitNo = 1;
-            foreach (var item in c7125eeb33b872d80413dab36c78924b6)
+            foreach (var item in _ClientSelected)
             {
                 if (GlobalBillSC.REPORTOUTPUTTYPE.ToString() != Convert.ToString(ReportOutputType.Multiple_Digital))
                 {
@@ -37,7 +37,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         case ReportIdentity.ReportClientList:
                             ReportModel _model = new ReportModel();
                             _model.CallXtraReportClientlist(item.DataList as List<ReportClientListSC>, folderPath, item.FileName, GlobalBillSC,
-                                cc81590787a2da94b7283084726aa9809, this, c7125eeb33b872d80413dab36c78924b6, "Client List", "Client Status Info From: " + Extensions.GetString(Mainmodel.DFROMDATE) + " To: " + Extensions.GetString(Mainmodel.DTODATE));
+                                _Company, this, _ClientSelected, "Client List", "Client Status Info From: " + Extensions.GetString(Mainmodel.DFROMDATE) + " To: " + Extensions.GetString(Mainmodel.DTODATE));
                             // Skips the clientwise run, so a client-list set produces only the
                             // list.
                             continue;

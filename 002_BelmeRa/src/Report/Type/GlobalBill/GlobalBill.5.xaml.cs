@@ -56,15 +56,15 @@ namespace BelmeRa.Report.Type.GlobalBill
                         {
                             // The handler removes itself when the dialog closes, so a later
                             // confirmation does not run it again.
-                            c926ef803bb407bc08f539ed2acdf2449 = (s1, e1) =>
+                            tap = (s1, e1) =>
                             {
-                                MyMessageHelper.Closed -= c926ef803bb407bc08f539ed2acdf2449;
+                                MyMessageHelper.Closed -= tap;
                                 if (MyMessageHelper.Result == MyMessageBoxResult.Yes)
                                 {
                                     string strBillNO = objListContainerOTC.GetSourceOfKey<string>(ConstantFunctions.GlobalBillTrxPrintBillNo);
                                 }
                             };
-                            MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                            MyMessageHelper.Closed += tap;
                             MyMessageHelper.ShowConfirmation(Message.MSGM0011);
                         }
                     }
@@ -79,7 +79,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         // The status line shows how many bill records were returned.
                         c62708c5a3e790d2a6302d2d439153fa6.Text = string.Format(Message.MSG0006, reportCount);
                         GlobalBillConfig objGlobalBillconfig = new GlobalBillConfig();
-                        c7125eeb33b872d80413dab36c78924b6 = objGlobalBillconfig.GlobalBillReportConfiguration(objtemplist, objclientSCList, GlobalBillSC);
+                        _ClientSelected = objGlobalBillconfig.GlobalBillReportConfiguration(objtemplist, objclientSCList, GlobalBillSC);
                         if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEPDF || GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEXLS)
                         {
                             string filename = string.Format("{0}_{1}", GlobalBillSC.CFILENAME, DateTime.Now);
@@ -137,15 +137,15 @@ namespace BelmeRa.Report.Type.GlobalBill
                     GlobalBillSC.CPRINTTRNNOINBILL = objCombBillSC.CPRINTTRNNOINBILL;
                     if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
                     {
-                        c926ef803bb407bc08f539ed2acdf2449 = (s1, e1) =>
+                        tap = (s1, e1) =>
                         {
-                            MyMessageHelper.Closed -= c926ef803bb407bc08f539ed2acdf2449;
+                            MyMessageHelper.Closed -= tap;
                             if (MyMessageHelper.Result == MyMessageBoxResult.Yes)
                             {
                                 string strBillNO = objListContainerOTC.GetSourceOfKey<string>(ConstantFunctions.ReportPrintBillNo);
                             }
                         };
-                        MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                        MyMessageHelper.Closed += tap;
                         MyMessageHelper.ShowConfirmation(Message.MSGM0011);
                     }
                     else
@@ -155,7 +155,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         List<ReportClientListSC> objclientSCList = objListContainerOTC.GetSourceOfKey<List<ReportClientListSC>>(ConstantFunctions.ClientDetails);
                         string savingPath = string.Empty;
                         CombinedBillConfig objCombinedBillconfig = new CombinedBillConfig();
-                        c7125eeb33b872d80413dab36c78924b6 = objCombinedBillconfig.CombinedBillConfiguration(objtemplist, objclientSCList, GlobalBillSC);
+                        _ClientSelected = objCombinedBillconfig.CombinedBillConfiguration(objtemplist, objclientSCList, GlobalBillSC);
                         if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEPDF || GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEXLS)
                         {
                             string filename = string.Format("{0}_{1}", GlobalBillSC.CFILENAME, DateTime.Now);

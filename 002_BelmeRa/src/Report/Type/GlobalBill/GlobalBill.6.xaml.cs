@@ -407,8 +407,8 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             // Unsubscribe before anything else so this runs once per dialog and does not also fire
             // when a later message closes.
-            MyMessageHelper.Closed -= _messageClosedHandler;
-            _messageClosedHandler = null;
+            MyMessageHelper.Closed -= tap;
+            tap = null;
             // A null dialog result counts as "no", so closing the message without choosing does
             // nothing.
             if (MyMessageHelper.DialogResult.GetValueOrDefault())
@@ -428,8 +428,8 @@ namespace BelmeRa.Report.Type.GlobalBill
         /// </summary>
         private void sh(object src, EventArgs obj)
         {
-            MyMessageHelper.Closed -= _messageClosedHandler;
-            _messageClosedHandler = null;
+            MyMessageHelper.Closed -= tap;
+            tap = null;
             if (MyMessageHelper.DialogResult.GetValueOrDefault())
             {
                 if (CurrentReport != ReportTypeEnum.NonReceiptClientDpPha && CurrentReport != ReportTypeEnum.NonReceiptClientDpPhaAll)

@@ -27,7 +27,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             // Each response that is not diverted below builds and hands over its own combined
             // bill, so N such responses give N bills.
-            foreach (ReportServiceResponse serviceResponse in this.c7125eeb33b872d80413dab36c78924b6)
+            foreach (ReportServiceResponse serviceResponse in this._ClientSelected)
             {
                 // This compares the output type by its string form. When the output is XtraReport
                 // the switch is skipped, and even a ClientList response goes on to build the bill.
@@ -36,7 +36,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                     switch (serviceResponse.Identity)
                     {
                         case ReportIdentity.ClientList:
-                            new ReportModel().CallXtraReportClientlist(serviceResponse.DataList as List<ReportClientListSC>, aReportFileName, serviceResponse.FileName, this.GlobalBillSC, cc81590787a2da94b7283084726aa9809, this, this.c7125eeb33b872d80413dab36c78924b6, "Client List", "From " + aGlobalBillSC.DFROMDATE.GetString() + " To " + aGlobalBillSC.DTODATE.GetString());
+                            new ReportModel().CallXtraReportClientlist(serviceResponse.DataList as List<ReportClientListSC>, aReportFileName, serviceResponse.FileName, this.GlobalBillSC, _Company, this, this._ClientSelected, "Client List", "From " + aGlobalBillSC.DFROMDATE.GetString() + " To " + aGlobalBillSC.DTODATE.GetString());
                             // A ClientList response gets only the client list report and never
                             // reaches the bill call below.
                             continue;
@@ -54,40 +54,40 @@ namespace BelmeRa.Report.Type.GlobalBill
             objReport.Parameters["ReportHeaderUserName"].Value = aReportHeaderUserName;
             objReport.Parameters["ReportHeaderFileName"].Value = aReportFileName;
             // Only "Y" gives true. Any other value, including null, gives false.
-            objReport.Parameters["IsPrePrinted"].Value = (cc81590787a2da94b7283084726aa9809.CPREPRINTED == "Y" ? true : false);
+            objReport.Parameters["IsPrePrinted"].Value = (_Company.CPREPRINTED == "Y" ? true : false);
             objReport.Parameters["IsPrintDate"].Value = (Company.Parameters.CPrintRunDate == "Y" ? true : false);
             objReport.Parameters["FYearFromDate"].Value = aGlobalBillSC.DFROMDATE.GetString();
             objReport.Parameters["FYearToDate"].Value = aGlobalBillSC.DTODATE.GetString();
-            objReport.Parameters["Phone"].Value = cc81590787a2da94b7283084726aa9809.CTELEPHONE;
+            objReport.Parameters["Phone"].Value = _Company.CTELEPHONE;
             // Null branch and family names reach the report as empty strings.
-            objReport.Parameters["CBranchName"].Value = (cc81590787a2da94b7283084726aa9809.CPRINTBRANCHNAME == null ? "" : cc81590787a2da94b7283084726aa9809.CPRINTBRANCHNAME);
-            objReport.Parameters["CFamilyName"].Value = (cc81590787a2da94b7283084726aa9809.CPRINTFAMILYNAME == null ? "" : cc81590787a2da94b7283084726aa9809.CPRINTFAMILYNAME);
+            objReport.Parameters["CBranchName"].Value = (_Company.CPRINTBRANCHNAME == null ? "" : _Company.CPRINTBRANCHNAME);
+            objReport.Parameters["CFamilyName"].Value = (_Company.CPRINTFAMILYNAME == null ? "" : _Company.CPRINTFAMILYNAME);
             objReport.Parameters["SelectedDate"].Value = aGlobalBillSC.DLDENDDATE.GetString();
             objReport.Parameters["cSortCriteria"].Value = aGlobalBillSC.cSortOrder;
             objReport.Parameters["CurrYearFrom"].Value = aGlobalBillSC.DLDSTARTDATE.GetString();
-            objReport.Parameters["CAddress1"].Value = cc81590787a2da94b7283084726aa9809.CADDRESS1;
-            objReport.Parameters["CAddress2"].Value = cc81590787a2da94b7283084726aa9809.CADDRESS2;
-            objReport.Parameters["CAddress3"].Value = cc81590787a2da94b7283084726aa9809.CADDRESS3;
-            objReport.Parameters["CCityPin"].Value = cc81590787a2da94b7283084726aa9809.CCOMPANYCITYSTATEPIN;
+            objReport.Parameters["CAddress1"].Value = _Company.CADDRESS1;
+            objReport.Parameters["CAddress2"].Value = _Company.CADDRESS2;
+            objReport.Parameters["CAddress3"].Value = _Company.CADDRESS3;
+            objReport.Parameters["CCityPin"].Value = _Company.CCOMPANYCITYSTATEPIN;
             // CCOMPANYNAME must be non-null for ToUpper.
             objReport.Parameters["CompanyName"].Value = aGlobalBillSC.CCOMPANYNAME.ToUpper();
             // TEL, FAX, EMAIL and WEBSITE must all be non-null, because each is trimmed. Blank
             // parts are dropped. TEL "123", FAX "", EMAIL "a@b", WEBSITE "" gives "TEL:123
             // EMAIL:a@b     ".
-            objReport.Parameters["CompanyCarier"].Value = ((cc81590787a2da94b7283084726aa9809.CTELEPHONE.Trim() != "") ? "TEL:" + cc81590787a2da94b7283084726aa9809.CTELEPHONE.Trim() + "     " : "") + ((cc81590787a2da94b7283084726aa9809.CFAX.Trim() != "") ? "FAX:" + cc81590787a2da94b7283084726aa9809.CFAX.Trim() + "     " : "") + ((cc81590787a2da94b7283084726aa9809.CEMAIL.Trim() != "") ? "EMAIL:" + cc81590787a2da94b7283084726aa9809.CEMAIL.Trim() + "     " : "") + ((cc81590787a2da94b7283084726aa9809.CWEBSITE.Trim() != "") ? "WEBSITE:" + cc81590787a2da94b7283084726aa9809.CWEBSITE.Trim() : "");
-            objReport.Parameters["CompanyPAN"].Value = cc81590787a2da94b7283084726aa9809.CITPANNUMBER;
+            objReport.Parameters["CompanyCarier"].Value = ((_Company.CTELEPHONE.Trim() != "") ? "TEL:" + _Company.CTELEPHONE.Trim() + "     " : "") + ((_Company.CFAX.Trim() != "") ? "FAX:" + _Company.CFAX.Trim() + "     " : "") + ((_Company.CEMAIL.Trim() != "") ? "EMAIL:" + _Company.CEMAIL.Trim() + "     " : "") + ((_Company.CWEBSITE.Trim() != "") ? "WEBSITE:" + _Company.CWEBSITE.Trim() : "");
+            objReport.Parameters["CompanyPAN"].Value = _Company.CITPANNUMBER;
             // A formatted date that is empty or reads 01-Jan-1900 counts as no date and adds no "
             // Dt-" suffix. Registration "X1" with that date gives "X1     ".
-            objReport.Parameters["CompanyGST"].Value = cc81590787a2da94b7283084726aa9809.CSTREGNUMBER.Trim() + "     " + ((cc81590787a2da94b7283084726aa9809.DSTREGDDATE.Date.GetString().Trim() != string.Empty && cc81590787a2da94b7283084726aa9809.DSTREGDDATE.Date.GetString().Trim() != "01-Jan-1900") ? " Dt-" + cc81590787a2da94b7283084726aa9809.DSTREGDDATE.Date.GetString().Trim() : string.Empty);
+            objReport.Parameters["CompanyGST"].Value = _Company.CSTREGNUMBER.Trim() + "     " + ((_Company.DSTREGDDATE.Date.GetString().Trim() != string.Empty && _Company.DSTREGDDATE.Date.GetString().Trim() != "01-Jan-1900") ? " Dt-" + _Company.DSTREGDDATE.Date.GetString().Trim() : string.Empty);
             // The STCIN part is always added, even when the registration number is blank. The date
             // rule is the same as for CompanyGST.
-            objReport.Parameters["CompanyCIN"].Value = ((cc81590787a2da94b7283084726aa9809.CITPANNUMBER.Trim() != "") ? "GSTIN No: " + cc81590787a2da94b7283084726aa9809.CITPANNUMBER.Trim() + "     " : "") + ((cc81590787a2da94b7283084726aa9809.CCIN.Trim() != "") ? "CIN: " + cc81590787a2da94b7283084726aa9809.CCIN.Trim() + "     " : "") + "STCIN: " + cc81590787a2da94b7283084726aa9809.CSTREGNUMBER.Trim() + "     " + ((cc81590787a2da94b7283084726aa9809.DSTREGDDATE.Date.GetString().Trim() != string.Empty && cc81590787a2da94b7283084726aa9809.DSTREGDDATE.Date.GetString().Trim() != "01-Jan-1900") ? " Dt-" + cc81590787a2da94b7283084726aa9809.DSTREGDDATE.Date.GetString().Trim() : string.Empty);
+            objReport.Parameters["CompanyCIN"].Value = ((_Company.CITPANNUMBER.Trim() != "") ? "GSTIN No: " + _Company.CITPANNUMBER.Trim() + "     " : "") + ((_Company.CCIN.Trim() != "") ? "CIN: " + _Company.CCIN.Trim() + "     " : "") + "STCIN: " + _Company.CSTREGNUMBER.Trim() + "     " + ((_Company.DSTREGDDATE.Date.GetString().Trim() != string.Empty && _Company.DSTREGDDATE.Date.GetString().Trim() != "01-Jan-1900") ? " Dt-" + _Company.DSTREGDDATE.Date.GetString().Trim() : string.Empty);
             objReport.Parameters["GroupCriteria"].Value = aGlobalBillSC;
             objReport.Parameters["PASSWORD"].Value = Company.Parameters.NHTMLPASSWORD;
 
             // The view model is built for every output type. Only PrintImmediate adds a tab and
             // clears IsLoading.
-            ReportModel objViewReport = new ReportModel(objReport, aGlobalBillSC.REPORTOUTPUTTYPE, aReportCombBillMainXTRAClient, this, this.c7125eeb33b872d80413dab36c78924b6, null, null);
+            ReportModel objViewReport = new ReportModel(objReport, aGlobalBillSC.REPORTOUTPUTTYPE, aReportCombBillMainXTRAClient, this, this._ClientSelected, null, null);
             if (this.GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.PrintImmediate)
             {
                 // The counter is pre-incremented only when the file name is not "-". With file

@@ -53,7 +53,7 @@ namespace BelmeRa.Report.Type.Letters
             var container = Decompressor.DeSerialize<ListContainer>(e.Result);
             List<RptInternalRejectionSelectionSC> _RptInternalRejectionAndClientModifyLetterSC = container.GetSourceOfType<List<RptInternalRejectionSelectionSC>>(Var.SERIAL_NO);
             var tagDetails = (Tuple<string, bool>)e.UserState;
-            _MainReportSrvClient_GetDRFDetailsForInternalRejectionDematLetterCompleted(_RptInternalRejectionAndClientModifyLetterSC, tagDetails);
+            GetselectionDetailsForInternalReject(_RptInternalRejectionAndClientModifyLetterSC, tagDetails);
         }
         private void _MainReportSrvClient_GetDRFDetailsForInternalRejectionRematLetterCompleted(object sender, MainReportRef.GetDRFDetailsForInternalRejectionRematLetterCompletedEventArgs e)//REMAT
         {
@@ -66,7 +66,7 @@ namespace BelmeRa.Report.Type.Letters
             var container = Decompressor.DeSerialize<ListContainer>(e.Result);
             List<RptInternalRejectionSelectionSC> _RptInternalRejectionAndClientModifyLetterSC = container.GetSourceOfType<List<RptInternalRejectionSelectionSC>>(Var.SERIAL_NO);
             var tagDetails = (Tuple<string, bool>)e.UserState;
-            _MainReportSrvClient_GetDRFDetailsForInternalRejectionDematLetterCompleted(_RptInternalRejectionAndClientModifyLetterSC, tagDetails);
+            GetselectionDetailsForInternalReject(_RptInternalRejectionAndClientModifyLetterSC, tagDetails);
         }
         private void _MainReportSrvClient_GetDRFDetailsForInternalRejectionDestatLetterCompleted(object sender, MainReportRef.GetDRFDetailsForInternalRejectionDestatLetterCompletedEventArgs e)//DESTAT
         {
@@ -79,7 +79,7 @@ namespace BelmeRa.Report.Type.Letters
             var container = Decompressor.DeSerialize<ListContainer>(e.Result);
             List<RptInternalRejectionSelectionSC> _RptInternalRejectionAndClientModifyLetterSC = container.GetSourceOfType<List<RptInternalRejectionSelectionSC>>(Var.SERIAL_NO);
             var tagDetails = (Tuple<string, bool>)e.UserState;
-            _MainReportSrvClient_GetDRFDetailsForInternalRejectionDematLetterCompleted(_RptInternalRejectionAndClientModifyLetterSC, tagDetails);
+            GetselectionDetailsForInternalReject(_RptInternalRejectionAndClientModifyLetterSC, tagDetails);
         }
         private void _MainReportSrvClient_GetDRFDetailsForInternalRejectionRestatLetterCompleted(object sender, MainReportRef.GetDRFDetailsForInternalRejectionRestatLetterCompletedEventArgs e)
         {
@@ -92,7 +92,7 @@ namespace BelmeRa.Report.Type.Letters
             var container = Decompressor.DeSerialize<ListContainer>(e.Result);
             List<RptInternalRejectionSelectionSC> _RptInternalRejectionAndClientModifyLetterSC = container.GetSourceOfType<List<RptInternalRejectionSelectionSC>>(Var.SERIAL_NO);
             var tagDetails = (Tuple<string, bool>)e.UserState;
-            _MainReportSrvClient_GetDRFDetailsForInternalRejectionDematLetterCompleted(_RptInternalRejectionAndClientModifyLetterSC, tagDetails);
+            GetselectionDetailsForInternalReject(_RptInternalRejectionAndClientModifyLetterSC, tagDetails);
         }
         /// <summary>
         /// Builds the letter list for the current window type and sends it to the chosen output:
@@ -110,7 +110,7 @@ namespace BelmeRa.Report.Type.Letters
             // This is the client-modify list. It is replaced below only when the window type has
             // its own key. A window type that matches no branch keeps this list.
             List<RptInternalRejectionAndClientModifyLetterSC> _InternalRejectionsLetterList = container.GetSourceOfType<List<RptInternalRejectionAndClientModifyLetterSC>>(Var.INTERNAL_CLIENT_MODIFY_LETTER_LIST);
-            cba26c03b7f43aa8183b7666fe3df24b4 = container.GetSourceOfType<PrintAuthoriseSignNameSC>(Var.PRINT_NAME);
+            Lletter1 = container.GetSourceOfType<PrintAuthoriseSignNameSC>(Var.PRINT_NAME);
             if (CurrWindowType == WindowType.INTERNAL_REJECTION_AND_CLIENT_MODIFY_LETTER)
             {
                 _InternalRejectionsLetterList = container.GetSourceOfType<List<RptInternalRejectionAndClientModifyLetterSC>>(Var.INTERNAL_CLIENT_MODIFY_LETTER_LIST);
@@ -159,7 +159,7 @@ namespace BelmeRa.Report.Type.Letters
                     // the user dismisses the message.
                     _handler = delegate
               {
-                  _PrintingLetters.PrintLettersReport(_RptInternalRejectionAndClientModifyLetterParamSC, _InternalRejectionsLetterList, null, "", cba26c03b7f43aa8183b7666fe3df24b4);
+                  _PrintingLetters.PrintLettersReport(_RptInternalRejectionAndClientModifyLetterParamSC, _InternalRejectionsLetterList, null, "", Lletter1);
               };
                     MyMessageHelper.Closed += _handler;
                     var msb = MyMessageHelper.ShowConfirmation(Var._PDF_REPORT_GENERATED_MESSAGE);
@@ -171,7 +171,7 @@ namespace BelmeRa.Report.Type.Letters
                 else
                 {
                     RptInternalRejectionLettersConfig _RptInternalRejectionLettersConfig = new RptInternalRejectionLettersConfig();
-                    c7125eeb33b872d80413dab36c78924b6 = _RptInternalRejectionLettersConfig.InternalRejectionLettesConfiguration(_InternalRejectionsLetterList, _RptInternalRejectionAndClientModifyLetterParamSC);
+                    _staticReportMessage = _RptInternalRejectionLettersConfig.InternalRejectionLettesConfiguration(_InternalRejectionsLetterList, _RptInternalRejectionAndClientModifyLetterParamSC);
                     string FilePath = string.Empty;
                     // For multiple Excel or HTML output, the name chosen in the save dialog is
                     // used as a folder and is created when absent. Cancelling the dialog generates
@@ -267,12 +267,12 @@ namespace BelmeRa.Report.Type.Letters
             c71eaf3ea2b51795ee24227a5642caed1.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
             c71eaf3ea2b51795ee24227a5642caed1.DgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
             c8cc55b465fff4ebb1cbcb87550797615 = null;
-            cc81590787a2da94b7283084726aa9809 = null;
+            _mySelectedCompanySC = null;
             ca95c0a34badd6fb1c245391b77193bee = null;
             cb98afcfa4288fbafe3856a0a7c891f51 = null;
             c3328859b62df20bdb6ad7e58dc2f7346 = null;
             c0ac9d321bcf091018eef8c52911b5f7b = null;
-            c7125eeb33b872d80413dab36c78924b6 = null;
+            _staticReportMessage = null;
             c71eaf3ea2b51795ee24227a5642caed1 = null;
             c2cf7fc07b903bbce8f1211e62a7c2251 = null;
             _RptInternalRejectionAndClientModifyLetterParamSC = null;

@@ -15,6 +15,7 @@ namespace BelmeRa.Report.Type.Letters
 {
     public partial class AccountOpeningAndWelcomeLetter : BaseControl
     {
+        private DevExpress.Xpf.Editors.CheckEdit c8cc55b465fff4ebb1cbcb87550797615;
         #region FillReportView
 
         private void FillReportView(List<RptAccountOpeningAndWelComeLetterSC> _lstRptAccountOpeningAndWelCome)
@@ -251,11 +252,11 @@ namespace BelmeRa.Report.Type.Letters
             // slider is not switched in this call.
             if (!string.IsNullOrWhiteSpace(RptAccountOpeningAndWelComeLetterParamSC.CTOCLIENTID) || !string.IsNullOrWhiteSpace(RptAccountOpeningAndWelComeLetterParamSC.CFROMCLIENTID) || !string.IsNullOrWhiteSpace(RptAccountOpeningAndWelComeLetterParamSC.CTOCLIENTNAME) || !string.IsNullOrWhiteSpace(RptAccountOpeningAndWelComeLetterParamSC.CFROMCLIENTNAME))
             {
-                c926ef803bb407bc08f539ed2acdf2449 = (obj, ags) =>
+                reportLoadedHandler = (obj, ags) =>
                 {
                     GetClientListNormalAll();
                 };
-                MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                MyMessageHelper.Closed += reportLoadedHandler;
                 var vr = MyMessageHelper.ShowConfirmation("All the searched from client id and to client id will be swapped with empty values. Are you sure to swap Normal to Advanced Slider ?");
                 return;
             }
@@ -265,11 +266,11 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (cb98afcfa4288fbafe3856a0a7c891f51.Count > 0)
                 {
-                    c926ef803bb407bc08f539ed2acdf2449 = (obj, ags) =>
+                    reportLoadedHandler = (obj, ags) =>
                     {
                         ClearClientToExclude();
                     };
-                    MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                    MyMessageHelper.Closed += reportLoadedHandler;
                     var vr = MyMessageHelper.ShowConfirmation("Client to exclude will be empty if you choose this option. Are you sure to swap Normal to Advanced Slider ?");
                     return;
                 }

@@ -54,13 +54,13 @@ namespace BelmeRa.Report.Type.Letters
 
             // The references are cleared only after every subscription above is removed.
             c8cc55b465fff4ebb1cbcb87550797615 = null;
-            cc81590787a2da94b7283084726aa9809 = null;
+            companyData = null;
             ca95c0a34badd6fb1c245391b77193bee = null;
             cb98afcfa4288fbafe3856a0a7c891f51 = null;
             BranchFamily = null;
             ReportCriteria = null;
             c0ac9d321bcf091018eef8c52911b5f7b = null;
-            c7125eeb33b872d80413dab36c78924b6 = null;
+            reportResponses = null;
             UDSClientControl = null;
             c2cf7fc07b903bbce8f1211e62a7c2251 = null;
             c8d85273d1e029452561583e264e003be = null;

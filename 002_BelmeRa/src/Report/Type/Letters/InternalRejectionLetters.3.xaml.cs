@@ -25,6 +25,8 @@ namespace BelmeRa.Report.Type.Letters
     /// </summary>
     public partial class InternalRejectionLetters : ReportLogic, IBaseControl
     {
+        private DevExpress.Xpf.Editors.CheckEdit c8cc55b465fff4ebb1cbcb87550797615;
+        private string ced4f520baf83746b9f70fe808c0265d9;
         /// <summary>
         /// PasswordScheme defaults to null and is handed unchanged to the generation of every
         /// response.
@@ -34,7 +36,7 @@ namespace BelmeRa.Report.Type.Letters
             // Each response produces its own output. BRD responses carry a client list and go to
             // the client-list report. All other responses carry letter rows and go to
             // GenerateStatement.
-            foreach (ReportServiceResponse resp in c7125eeb33b872d80413dab36c78924b6)
+            foreach (ReportServiceResponse resp in _staticReportMessage)
             {
                 if (resp.Identity == ReportIdentity.BRD)
                 {
@@ -42,7 +44,7 @@ namespace BelmeRa.Report.Type.Letters
                     ReportModel _ReportModel = new ReportModel();
                     // "as" gives null if DataList holds a different list type, and that null is
                     // what gets passed on.
-                    _ReportModel.CallXtraReportClientlist(resp.DataList as List<ReportClientListSC>, PasswordScheme, resp.FileName, _RptInternalRejectionAndClientModifyLetterParamSC, cc81590787a2da94b7283084726aa9809, this, c7125eeb33b872d80413dab36c78924b6, ced4f520baf83746b9f70fe808c0265d9, Constants.Report + base.TabHeader);
+                    _ReportModel.CallXtraReportClientlist(resp.DataList as List<ReportClientListSC>, PasswordScheme, resp.FileName, _RptInternalRejectionAndClientModifyLetterParamSC, _mySelectedCompanySC, this, _staticReportMessage, ced4f520baf83746b9f70fe808c0265d9, Constants.Report + base.TabHeader);
 
                 }
                 else
@@ -182,11 +184,11 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    if (c0f3489439ff0c251500837b09b09902e != null)
+                    if (_mySelection != null)
                     {
                         // The entry must match Selection exactly, using an ordinal, case-sensitive
                         // string comparison.
-                        RptInternalRejectionSelectionSC RejectionNo = c0f3489439ff0c251500837b09b09902e.Where(t => t.Selection == Convert.ToString(e.Value)).FirstOrDefault();
+                        RptInternalRejectionSelectionSC RejectionNo = _mySelection.Where(t => t.Selection == Convert.ToString(e.Value)).FirstOrDefault();
 
                         if ((sender as MySimpleSearchEdit).Name == "FIRSTFILE")
                         {
@@ -278,11 +280,11 @@ namespace BelmeRa.Report.Type.Letters
         {
             // With no cached list, the first click fetches the full list. Later clicks reuse it
             // without a service call.
-            if (c0f3489439ff0c251500837b09b09902e == null)
+            if (_mySelection == null)
                 LoadData(true, (sender as MySimpleSearchEdit).Name);
             else
             {
-                SearchPanel_RowSearched(c0f3489439ff0c251500837b09b09902e, (sender as MySimpleSearchEdit).Name);
+                SearchPanel_RowSearched(_mySelection, (sender as MySimpleSearchEdit).Name);
             }
         }
 
@@ -366,8 +368,8 @@ namespace BelmeRa.Report.Type.Letters
         {
             if (infoPassed.Item2 == true)
             {                
-                c0f3489439ff0c251500837b09b09902e = RejectList;
-                SearchPanel_RowSearched(c0f3489439ff0c251500837b09b09902e, infoPassed.Item1);
+                _mySelection = RejectList;
+                SearchPanel_RowSearched(_mySelection, infoPassed.Item1);
             }
             else
             {

@@ -108,7 +108,7 @@ namespace BelmeRa.Report.Type.Letters
                 // The model is built for every output type and takes the result rows and this
                 // control as owner. Only PDF output opens a preview tab. Other output types leave
                 // the model to handle output and do not clear IsLoading here.
-                ReportModel model = new ReportModel(OReport, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                ReportModel model = new ReportModel(OReport, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     // The counter is incremented before use, so each call gives a title different
@@ -176,7 +176,7 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
-                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     DXTabItem ctrl = AddTabItem(model, "Report" + (++tabItemCounter).ToString());
@@ -230,7 +230,7 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
-                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     DXTabItem ctrl = AddTabItem(model, "Report" + (++tabItemCounter).ToString());
@@ -283,7 +283,7 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
-                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     DXTabItem ctrl = AddTabItem(model, "Report" + (++tabItemCounter).ToString());
@@ -336,7 +336,7 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
-                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     DXTabItem ctrl = AddTabItem(model, "Report" + (++tabItemCounter).ToString());
@@ -389,7 +389,7 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
-                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     DXTabItem ctrl = AddTabItem(model, "Report" + (++tabItemCounter).ToString());
@@ -442,7 +442,7 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
-                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     DXTabItem ctrl = AddTabItem(model, "Report" + (++tabItemCounter).ToString());
@@ -514,7 +514,7 @@ namespace BelmeRa.Report.Type.Letters
                         obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                     }
 
-                    ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                    ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                     // As in the other branches, only PDF output opens a preview tab and clears
                     // IsLoading.
                     if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
@@ -568,7 +568,7 @@ namespace BelmeRa.Report.Type.Letters
                         obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                     }
 
-                    ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                    ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                     if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                     {
                         DXTabItem ctrl = AddTabItem(model, "Report" + (++tabItemCounter).ToString());
@@ -623,7 +623,7 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
-                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     DXTabItem ctrl = AddTabItem(model, "Report" + (++tabItemCounter).ToString());
@@ -677,7 +677,7 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["myCompanyResult_CPRINTSIGNATURE"].Value = Lletter1.CPRINTSIGNATURE;
                 }
 
-                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, chkAuthorisedByControllerAllwaysEmail);
+                ReportModel model = new ReportModel(obj, _RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE, lstResult, this, _staticReportMessage);
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     DXTabItem ctrl = AddTabItem(model, "Report" + (++tabItemCounter).ToString());

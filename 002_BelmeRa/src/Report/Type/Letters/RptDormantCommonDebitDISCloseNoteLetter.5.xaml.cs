@@ -26,6 +26,7 @@ namespace BelmeRa.Report.Type.Letters
     {
         private CheckEdit _ChkNormalAdvancedSlider;
         private string _title;
+        private int TabNameCount;
         #region Private Method
         /// <summary>
         /// Both sort flags may be set. OrderBy is stable, so the later ACCODE sort wins, and

@@ -79,10 +79,10 @@ namespace BelmeRa.Report.Type.Letters
                             // Blocking all holders fixes the setup range to the company's start
                             // and end dates, with the time dropped, and locks both pickers so that
                             // range cannot be narrowed.
-                            _ddpFromSetupDt.EditValue = Company.Current.DSTARTDATE.Date;
-                            _ddpToSetupDt.EditValue = Company.Current.DENDDATE.Date;
-                            _ddpFromSetupDt.IsEnabled = false;
-                            _ddpToSetupDt.IsEnabled = false;
+                            ddpFromDt.EditValue = Company.Current.DSTARTDATE.Date;
+                            ddpToDt.EditValue = Company.Current.DENDDATE.Date;
+                            ddpFromDt.IsEnabled = false;
+                            ddpToDt.IsEnabled = false;
                         }
                         else
                         {
@@ -98,14 +98,14 @@ namespace BelmeRa.Report.Type.Letters
                         {
                             _rowDates.IsEnabled = false;
                             _rowAdditionalText.IsEnabled = false;
-                            _ddpFromSetupDt.IsEnabled = true;
-                            _ddpToSetupDt.IsEnabled = true;
+                            ddpFromDt.IsEnabled = true;
+                            ddpToDt.IsEnabled = true;
                             return;
                         }
                         else
                         {
-                            _ddpFromSetupDt.IsEnabled = false;
-                            _ddpToSetupDt.IsEnabled = false;
+                            ddpFromDt.IsEnabled = false;
+                            ddpToDt.IsEnabled = false;
                         }
                     }
                 }
@@ -124,7 +124,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (this.RRptRTADematLetterSC != null)
                 {
-                    if (chkCtrl.Name == nameof(_chkIsInWise))
+                    if (chkCtrl.Name == nameof(chkISINWise))
                     {
                         // When CRTAISINADDRESS is "Y", ISIN-Wise is allowed only with the SR_LEG
                         // or SR_LEG_RECD address formats. Any other format unticks the box again.
@@ -137,7 +137,7 @@ namespace BelmeRa.Report.Type.Letters
                             }
                         }
                     }
-                    if (chkCtrl.Name == nameof(_chkIsInWise))
+                    if (chkCtrl.Name == nameof(chkISINWise))
                     {
                         if (this.RRptRTADematLetterSC.IsISINWISE)
                         {
@@ -155,7 +155,7 @@ namespace BelmeRa.Report.Type.Letters
 
                         }
                     }
-                    if (chkCtrl.Name == nameof(_chkIsRTAWise))
+                    if (chkCtrl.Name == nameof(chkRTAWise))
                     {
                         if (this.RRptRTADematLetterSC.IsRTAWISE)
                         {
@@ -205,7 +205,7 @@ namespace BelmeRa.Report.Type.Letters
         }
 
         /// <summary>
-        /// Any non-empty criteria change clears the RTA selection and the cached dataSrc, so the
+        /// Any non-empty criteria change clears the RTA selection and the cached _rtaDrnList, so the
         /// next run reloads. A DP change also drops ActualRTAs, so the next UDS tick searches again
         /// for the new DP.
         /// </summary>
@@ -225,7 +225,7 @@ namespace BelmeRa.Report.Type.Letters
                 _newRTADetails.SetclearNone();
                 _newRTADetails.ClearAll();
                 
-               dataSrc = null;
+               _rtaDrnList = null;
             }
         }
 
@@ -264,7 +264,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 _reportCompleted = (s, a) => 
                 {
-                    if (_chkIsNormalAdvancedSlider.IsChecked.Value)
+                    if (_chkNormalAdvancedSlider.IsChecked.Value)
                     {
                         this.RRptRTADematLetterSC.CFROMCLIENTID = "";
                         this.RRptRTADematLetterSC.CTOCLIENTID = "";
@@ -280,15 +280,15 @@ namespace BelmeRa.Report.Type.Letters
             }
             else
             {
-                if (listPrintTypeCharges != null)
+                if (_actualRTAs != null)
                 {
-                    if (listPrintTypeCharges.Count > 0)
+                    if (_actualRTAs.Count > 0)
                     {
                         // e.NewValue is captured now and used when the dialog closes. Unticking
                         // rebuilds the RTA list from the pending charges, shows only those RTAs
                         // and re-ticks UDS.
                         _reportCompleted = (ss, ex) => {
-                            if ((bool)_chkIsNormalAdvancedSlider.IsChecked)
+                            if ((bool)_chkNormalAdvancedSlider.IsChecked)
                             {
                                 CreateParamValue(e.NewValue, "UDS");
                             }
@@ -300,7 +300,7 @@ namespace BelmeRa.Report.Type.Letters
                                 this.RRptRTADematLetterSC.CTOCLIENTNAME = "";
                                 _newRTADetails.ActualRTAs = null;
                                 GetActualRTA();
-                                _newRTADetails.SetActualRTAs(listPrintTypeCharges);
+                                _newRTADetails.SetActualRTAs(_actualRTAs);
                                 _newRTADetails.ShowSelectedRTAOnly = true;
                                 this._chkUDS.IsChecked = true;
                             }
@@ -323,12 +323,12 @@ namespace BelmeRa.Report.Type.Letters
             if (e.Row != null)
             {
                 var x = e.Row as SelectedRTASC;
-                if (listPrintTypeCharges != null)
+                if (_actualRTAs != null)
                 {
-                    // ToList takes a snapshot first, because removing from listPrintTypeCharges
+                    // ToList takes a snapshot first, because removing from _actualRTAs
                     // while enumerating it directly would throw. Every charge row for the deleted
                     // RTA is removed, not just the first.
-                    listPrintTypeCharges.Where(y => y.CRTA == x.CRTA).ToList().ForEach(y => listPrintTypeCharges.Remove(y));
+                    _actualRTAs.Where(y => y.CRTA == x.CRTA).ToList().ForEach(y => _actualRTAs.Remove(y));
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace BelmeRa.Report.Type.Letters
                     if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EnterKeyPressed)
                     {
 
-                        if (ctrl.Name == nameof(_ddpFromSetupDt))
+                        if (ctrl.Name == nameof(ddpFromDt))
                         {
 
                             // The from setup date may not be earlier than dSetupdateFrom on the
@@ -388,7 +388,7 @@ namespace BelmeRa.Report.Type.Letters
             this.RRptRTADematLetterSC.CBRANCHNAME = null;
             this.RRptRTADematLetterSC.CGROUPCODE = null;
             this.RRptRTADematLetterSC.CGROUPNAME = null;
-            this.dataSrc = null;
+            this._rtaDrnList = null;
         }
 
         private void UDSControl_RTASearchClicked(object sender, BelmeRa.DataControls.RTAIDSearchedArg e)
@@ -417,9 +417,9 @@ namespace BelmeRa.Report.Type.Letters
 
             var dataSrcTag = e.UserState as Tuple<SearchEditArgs, string>;
             var listContainer = BelmeRa.Helper.Decompressor.DeSerialize<ListContainer>(e.Result);
-            dataSrc = listContainer.GetSourceOfType<List<RptRtaDrnSC>>(0);
+            _rtaDrnList = listContainer.GetSourceOfType<List<RptRtaDrnSC>>(0);
 
-            if (dataSrc == null)
+            if (_rtaDrnList == null)
             {
                 ShowInformation("OOPS!! Something went wrong. Please Contact Fabrikam Team.");
 
@@ -438,7 +438,7 @@ namespace BelmeRa.Report.Type.Letters
 
             if (dataSrcTag.Item1.SearchEditType == SearchEditType.List)
             {
-                SearchPanel.Initialize(dataSrc, dataSrcTag.Item2);
+                SearchPanel.Initialize(_rtaDrnList, dataSrcTag.Item2);
 
                 SearchPanel.DgvSearchView.SelectionBoxVisible = false;
                 SearchPanel.GridControl.View.NavigationStyle = DevExpress.Xpf.Grid.GridViewNavigationStyle.Row;
@@ -452,7 +452,7 @@ namespace BelmeRa.Report.Type.Letters
                 // If no row matches the typed code, the null-conditional gives null and "null > 0"
                 // is false, so the range is reported invalid. A matching row with request number 0
                 // is rejected the same way.
-                if (dataSrc.Where(x => x.CRTACODE == dataSrcTag.Item1.Value).FirstOrDefault()?.NDEMATREQUESTNUMBER > 0)
+                if (_rtaDrnList.Where(x => x.CRTACODE == dataSrcTag.Item1.Value).FirstOrDefault()?.NDEMATREQUESTNUMBER > 0)
                 {
                     if (dataSrcTag.Item2 == "DRNNONO1")
                     {
@@ -488,10 +488,10 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 var lstcontain = BelmeRa.Helper.Decompressor.DeSerialize<ListContainer>(e.Result);
-                var dataSrc = lstcontain.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
+                var _rtaDrnList = lstcontain.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
                 //authorise person name
                 lstAuthorise = lstcontain.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
-                // This check runs after lstcontain has already been used to read dataSrc and
+                // This check runs after lstcontain has already been used to read _rtaDrnList and
                 // lstAuthorise.
                 if (lstcontain != null)
                 {
@@ -514,7 +514,7 @@ namespace BelmeRa.Report.Type.Letters
                     else
                     {
                         RTADematRejLetConfig letConfig = new RTADematRejLetConfig();
-                          MainRep = letConfig.RTADematRejLetConfiguration(dataSrc, this.RRptRTADematLetterSC);
+                          MainRep = letConfig.RTADematRejLetConfiguration(_rtaDrnList, this.RRptRTADematLetterSC);
                         string pdfpath = string.Empty;
 
                         if (this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.PDF || this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Email)
@@ -568,7 +568,7 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 var lstcontain = BelmeRa.Helper.Decompressor.DeSerialize<ListContainer>(e.Result);
-                var dataSrc = lstcontain.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
+                var _rtaDrnList = lstcontain.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
                 //authorise person name
                 lstAuthorise = lstcontain.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
                 if (lstcontain != null)
@@ -594,7 +594,7 @@ namespace BelmeRa.Report.Type.Letters
                     {
                         RTADematRejLetConfig letConfig = new RTADematRejLetConfig();
 
-                        MainRep = letConfig.RTADematRejLetConfiguration(dataSrc, this.RRptRTADematLetterSC);
+                        MainRep = letConfig.RTADematRejLetConfiguration(_rtaDrnList, this.RRptRTADematLetterSC);
 
                         string pdfpath = string.Empty;
 

@@ -40,14 +40,14 @@ namespace BelmeRa.Report.Type.Letters
             // For example, telephone "22" and email "a@b" with no fax or website give "Tel:-22 /
             // Mail:-a@b / ".
             xtraReport1.Parameters["CompanyAddress"].Value = (companySC.CTELEPHONE.Trim() != "" ? "Tel:-" + companySC.CTELEPHONE.Trim() + " / " : "") + (companySC.CFAX.Trim() != "" ? "Fax:-" + companySC.CFAX.Trim() + " / " : "") + (companySC.CEMAIL.Trim() != "" ? "Mail:-" + companySC.CEMAIL.Trim() + " / " : "") + (companySC.CWEBSITE.Trim() != "" ? "Web:-" + companySC.CWEBSITE.Trim() : "");
-            xtraReport1.Parameters["FromDate"].Value = RRptRTADematLetterSC.DFROMDATE.ToString(Format.DateFormat);
+            xtraReport1.Parameters["FromDate"].Value = RRptRTADematLetterSC.DFROMDATE.ToString(Formats.DateFormat);
             xtraReport1.Parameters["DPeriod"].Value = RRptRTADematLetterSC.nPendingPeriod.ToString();
             // Only a true value gives "Y"; anything else gives "N".
             xtraReport1.Parameters["IsPeriod"].Value = RRptRTADematLetterSC.IsPeriaod == true ? "Y" : "N";
             // A blank or whitespace pre-printed setting is sent as "N".
             xtraReport1.Parameters["CPrePrint"].Value = string.IsNullOrWhiteSpace(global::BelmeRa.Company.Parameters.CPrePrinted) ? "N" : global::BelmeRa.Company.Parameters.CPrePrinted;
             xtraReport1.Parameters["ReportOutputType"].Value = RRptRTADematLetterSC.REPORTOUTPUTTYPE.ToString();
-            xtraReport1.Parameters["DSetupDate"].Value = RRptRTADematLetterSC.dSetupdatePeriod.ToString(Format.DateFormat);
+            xtraReport1.Parameters["DSetupDate"].Value = RRptRTADematLetterSC.dSetupdatePeriod.ToString(Formats.DateFormat);
             // PAN and CIN are each printed only when non-blank, with three spaces after the PAN.
             // For example, PAN "X" and CIN "Y" give "Company's PAN:X   CIN:Y".
             xtraReport1.Parameters["PanNo"].Value = (companySC.CITPANNUMBER.Trim() != "" ? "Company's PAN:" + companySC.CITPANNUMBER.Trim() + "   " : "") + (companySC.CCIN.Trim() != "" ? "CIN:" + companySC.CCIN.Trim() : "");
@@ -55,7 +55,7 @@ namespace BelmeRa.Report.Type.Letters
             // "1/1/1900". That value counts as no date, so the line is left empty rather than
             // printed.
             xtraReport1.Parameters["Regn.NO."].Value = string.IsNullOrEmpty(companySC.DSTREGDDATE.Date.GetString().Trim()) == false && companySC.DSTREGDDATE.Date.GetString().Trim() != "1/1/1900" ? "Regn No.:- " + companySC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
-            xtraReport1.Parameters["ParaFromDate"].Value = RRptRTADematLetterSC.DTODATE.ToString(Format.DateFormat);
+            xtraReport1.Parameters["ParaFromDate"].Value = RRptRTADematLetterSC.DTODATE.ToString(Formats.DateFormat);
             xtraReport1.Parameters["ReportTop"].Value = global::BelmeRa.Company.Parameters.NReportTop;
             xtraReport1.Parameters["SortOrder"].Value = RRptRTADematLetterSC.NSORTORDER;
             xtraReport1.Parameters["Fromdate"].Value = RRptRTADematLetterSC.dSetupdateFrom;
@@ -103,7 +103,7 @@ namespace BelmeRa.Report.Type.Letters
             xtraReport1.Parameters["CompanyName"].Value = companySC.CCOMPANYNAME;
             xtraReport1.Parameters["ParaCompanyName"].Value = companySC.CCOMPANYNAME;
             xtraReport1.Parameters["CompanyAddress"].Value = (companySC.CTELEPHONE.Trim() != "" ? "Tel:-" + companySC.CTELEPHONE.Trim() + " / " : "") + (companySC.CFAX.Trim() != "" ? "Fax:-" + companySC.CFAX.Trim() + " / " : "") + (companySC.CEMAIL.Trim() != "" ? "Mail:-" + companySC.CEMAIL.Trim() + " / " : "") + (companySC.CWEBSITE.Trim() != "" ? "Web:-" + companySC.CWEBSITE.Trim() : "");
-            xtraReport1.Parameters["FromDate"].Value = RRptRTADematLetterSC.DFROMDATE.ToString(Format.DateFormat);
+            xtraReport1.Parameters["FromDate"].Value = RRptRTADematLetterSC.DFROMDATE.ToString(Formats.DateFormat);
             xtraReport1.Parameters["IsPeriod"].Value = RRptRTADematLetterSC.IsPeriaod == true ? "Y" : "N";
             xtraReport1.Parameters["CPrePrint"].Value = string.IsNullOrWhiteSpace(global::BelmeRa.Company.Parameters.CPrePrinted) ? "N" : global::BelmeRa.Company.Parameters.CPrePrinted;
             // Only null maps to "N"; an empty string is passed through unchanged.
@@ -115,7 +115,7 @@ namespace BelmeRa.Report.Type.Letters
             // Unlike the pending letter, three spaces also follow the CIN here.
             xtraReport1.Parameters["PanNo"].Value = (companySC.CITPANNUMBER.Trim() != "" ? "Company's PAN:" + companySC.CITPANNUMBER.Trim() + "   " : "") + (companySC.CCIN.Trim() != "" ? "CIN:" + companySC.CCIN.Trim() + "   " : "");
             xtraReport1.Parameters["Regn.NO."].Value = string.IsNullOrEmpty(companySC.DSTREGDDATE.Date.GetString().Trim()) == false && companySC.DSTREGDDATE.Date.GetString().Trim() != "1/1/1900" ? "Regn No.:- " + companySC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
-            xtraReport1.Parameters["ParaFromDate"].Value = RRptRTADematLetterSC.DTODATE.ToString(Format.DateFormat);
+            xtraReport1.Parameters["ParaFromDate"].Value = RRptRTADematLetterSC.DTODATE.ToString(Formats.DateFormat);
             xtraReport1.Parameters["ReportTop"].Value = global::BelmeRa.Company.Parameters.NReportTop;
             xtraReport1.Parameters["SortOrder"].Value = RRptRTADematLetterSC.NSORTORDER;
             xtraReport1.Parameters["PdfPassword"].Value = global::BelmeRa.Company.Parameters.NHTMLPASSWORD;

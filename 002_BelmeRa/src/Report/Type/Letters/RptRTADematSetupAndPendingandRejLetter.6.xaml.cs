@@ -21,8 +21,8 @@ namespace BelmeRa.Report.Type.Letters
             // The handler leaves the shared MyMessageHelper.Closed event before anything else
             // runs, so a later, unrelated dialog closing cannot run this switch logic again.
             // Nulling the field records that no confirmation is pending.
-            MyMessageHelper.Closed -= c926ef803bb407bc08f539ed2acdf2449;
-            c926ef803bb407bc08f539ed2acdf2449 = null;
+            MyMessageHelper.Closed -= _reportCompleted;
+            _reportCompleted = null;
             // Only an explicit true confirms. A null or false result takes the revert branch.
             if (MyMessageHelper.DialogResult == true)
             {
@@ -44,8 +44,8 @@ namespace BelmeRa.Report.Type.Letters
 
         private void OnSwitchToUncheckedModeClosed(object src, EventArgs res)
         {
-            MyMessageHelper.Closed -= c926ef803bb407bc08f539ed2acdf2449;
-            c926ef803bb407bc08f539ed2acdf2449 = null;
+            MyMessageHelper.Closed -= _reportCompleted;
+            _reportCompleted = null;
             if (MyMessageHelper.DialogResult == true)
             {
                 // UDSRTAs is cleared before the following call runs, so that call sees the empty
@@ -284,8 +284,8 @@ namespace BelmeRa.Report.Type.Letters
             }
             
             internal void OnConfirmClosed(object src, System.EventArgs args) {
-                MyMessageHelper.Closed -= this.owner.c926ef803bb407bc08f539ed2acdf2449;
-                this.owner.c926ef803bb407bc08f539ed2acdf2449 = null;
+                MyMessageHelper.Closed -= this.owner._reportCompleted;
+                this.owner._reportCompleted = null;
                 // A null dialog result counts as no, and nothing further happens.
                 if (AppControls.MyMessageHelper.DialogResult.GetValueOrDefault()) {
                     Microsoft.Win32.SaveFileDialog saveDialog = new Microsoft.Win32.SaveFileDialog {
@@ -324,7 +324,7 @@ namespace BelmeRa.Report.Type.Letters
                             progress.loader.PrintCompleted += RptRTADematSetupAndPendingandRejLetter.CachedHandlers.RejLetterPrintCompleted ?? (RptRTADematSetupAndPendingandRejLetter.CachedHandlers.RejLetterPrintCompleted = new BelmeRa.Report.Controls.PrintLoader.PrintCompletedHandler(RptRTADematSetupAndPendingandRejLetter.CachedHandlers.Instance.OnRejLetterPrintCompleted));
                             // The same criteria object supplies both the file name and the letter
                             // data.
-                            string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox(this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner.c0cbc1d481e74d18954756a416ba2830b.ToString());
+                            string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox(this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner._windowType.ToString());
                         }
                         else {
                             this.stream = null;
@@ -381,8 +381,8 @@ namespace BelmeRa.Report.Type.Letters
             /// file, open the stream, show the progress tab and write.
             /// </summary>
             internal void OnConfirmClosed(object src, System.EventArgs args) {
-                MyMessageHelper.Closed -= this.owner.c926ef803bb407bc08f539ed2acdf2449;
-                this.owner.c926ef803bb407bc08f539ed2acdf2449 = null;
+                MyMessageHelper.Closed -= this.owner._reportCompleted;
+                this.owner._reportCompleted = null;
                 if (AppControls.MyMessageHelper.DialogResult.GetValueOrDefault()) {
                     Microsoft.Win32.SaveFileDialog saveDialog = new Microsoft.Win32.SaveFileDialog {
                         FileName = this.owner.RRptRTADematLetterSC.CFILENAME,
@@ -404,7 +404,7 @@ namespace BelmeRa.Report.Type.Letters
                         this.printingLetters.WritingProgress += progress.OnWritingProgress;
                         this.printingLetters.backgroundworker.RunWorkerCompleted += progress.OnWorkCompleted;
                         progress.loader.PrintCompleted += RptRTADematSetupAndPendingandRejLetter.CachedHandlers.RejLetterCombinedPrintCompleted ?? (RptRTADematSetupAndPendingandRejLetter.CachedHandlers.RejLetterCombinedPrintCompleted = new BelmeRa.Report.Controls.PrintLoader.PrintCompletedHandler(RptRTADematSetupAndPendingandRejLetter.CachedHandlers.Instance.OnRejLetterCombinedPrintCompleted));
-                        string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox(this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner.c0cbc1d481e74d18954756a416ba2830b.ToString());
+                        string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox(this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner._windowType.ToString());
                     }
                     else {
                         this.stream = null;
@@ -450,8 +450,8 @@ namespace BelmeRa.Report.Type.Letters
             /// letter count.
             /// </summary>
             internal void OnConfirmClosed(object src, System.EventArgs args) {
-                MyMessageHelper.Closed -= this.owner.c926ef803bb407bc08f539ed2acdf2449;
-                this.owner.c926ef803bb407bc08f539ed2acdf2449 = null;
+                MyMessageHelper.Closed -= this.owner._reportCompleted;
+                this.owner._reportCompleted = null;
                 if (AppControls.MyMessageHelper.DialogResult.GetValueOrDefault()) {
                     Microsoft.Win32.SaveFileDialog saveDialog = new Microsoft.Win32.SaveFileDialog {
                         FileName = this.owner.RRptRTADematLetterSC.CFILENAME,
@@ -473,7 +473,7 @@ namespace BelmeRa.Report.Type.Letters
                             this.printingLetters.WritingProgress += progress.OnWritingProgress;
                             this.printingLetters.backgroundworker.RunWorkerCompleted += progress.OnWorkCompleted;
                             progress.loader.PrintCompleted += RptRTADematSetupAndPendingandRejLetter.CachedHandlers.PendingLetterPrintCompleted ?? (RptRTADematSetupAndPendingandRejLetter.CachedHandlers.PendingLetterPrintCompleted = new BelmeRa.Report.Controls.PrintLoader.PrintCompletedHandler(RptRTADematSetupAndPendingandRejLetter.CachedHandlers.Instance.OnPendingLetterPrintCompleted));
-                            string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox(this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner.c0cbc1d481e74d18954756a416ba2830b.ToString());
+                            string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox(this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner._windowType.ToString());
                         }
                         else {
                             this.stream = null;

@@ -116,7 +116,7 @@ namespace BelmeRa.Report.Type.MasterReports
                         // set or a request is sent.
                         if (BindIDs() <= 0)
                         {
-                            this.ShowInformation(37);  //UDS Should Not Empty! 
+                            this.ShowInformation(A.cfe94212e3(37));  //UDS Should Not Empty! 
                             return false;
                         }
                     }
@@ -158,7 +158,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     {
                         if (BindIDs() <= 0)
                         {
-                            this.ShowInformation(37);  //UDS Should Not Empty! 
+                            this.ShowInformation(A.cfe94212e3(37));  //UDS Should Not Empty! 
                             return false;
                         }
                     }
@@ -281,7 +281,7 @@ namespace BelmeRa.Report.Type.MasterReports
                             var count = list.Count;
 
                             PrintMaster ReportPrint = new PrintMaster(count, this);
-                            string XlsLoc = ReportPrint.ShowBoSetupSaveBox(serObj, saveFileName, RBoSetupMasterSC);
+                            string XlsLoc = ReportPrint.ShowBoSetupSaveBox(serObj.Items, saveFileName, RBoSetupMasterSC);
                         }
                         else
                         {
@@ -294,7 +294,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 // always read in Closed and never from the ShowConfirmation return value.
                 MyMessageHelper.Closed += _msgHandlerSlider;
 
-                MyMessageHelper.ShowConfirmation(1394); //Do You Want To Excel Konw
+                MyMessageHelper.ShowConfirmation(A.cfe94212e3(1394)); //Do You Want To Excel Konw
             }
             else
             {
@@ -495,7 +495,7 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 if (this.FilteredClients.Count == 0)
                 {
-                    this.ShowInformation(149);//No Clients Found !
+                    this.ShowInformation(A.cfe94212e3(149));//No Clients Found !
                     return;
                 }
             }
@@ -541,13 +541,13 @@ namespace BelmeRa.Report.Type.MasterReports
             if ((!string.IsNullOrWhiteSpace(RBoSetupMasterSC.CFROMCLIENTNAME) && string.IsNullOrWhiteSpace(RBoSetupMasterSC.CTOCLIENTNAME)
                 || (!string.IsNullOrWhiteSpace(RBoSetupMasterSC.CTOCLIENTNAME) && string.IsNullOrWhiteSpace(RBoSetupMasterSC.CFROMCLIENTNAME))))
             {
-                this.ShowInformation(385);//From And To Client Name Should Not Be Blank !
+                this.ShowInformation(A.cfe94212e3(385));//From And To Client Name Should Not Be Blank !
                 return false;
             }
             else if ((!string.IsNullOrWhiteSpace(RBoSetupMasterSC.CFROMCLIENTID) && string.IsNullOrWhiteSpace(RBoSetupMasterSC.CTOCLIENTID)
                 || (!string.IsNullOrWhiteSpace(RBoSetupMasterSC.CTOCLIENTID) && string.IsNullOrWhiteSpace(RBoSetupMasterSC.CFROMCLIENTID))))
             {
-                this.ShowInformation(150);//From And To Client ID Should Not Be Blank !
+                this.ShowInformation(A.cfe94212e3(150));//From And To Client ID Should Not Be Blank !
                 return false;
             }
             return true;
@@ -641,7 +641,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // ObservableCollection of SelectedClientSC, or the cast throws.
             if (((System.Collections.ObjectModel.ObservableCollection<SelectedClientSC>)ucUDSControl.dgUDSSearchView.ItemsSource).Count(c => c.cClientBoId == cClientBoID) > 1)
             {
-                this.ShowInformation(156);//Bovalue Already Exists
+                this.ShowInformation(A.cfe94212e3(156));//Bovalue Already Exists
                 return true;
             }
             return false;
@@ -797,7 +797,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     }
                 };
                 MyMessageHelper.Closed += _msgHandlerSlider;
-                var msg = MyMessageHelper.ShowConfirmation(374);//Already Filled Client Infromation. Please Clear To Switch !
+                var msg = MyMessageHelper.ShowConfirmation(A.cfe94212e3(374));//Already Filled Client Infromation. Please Clear To Switch !
                 return;
             }
             else if (_BOSetupClients != null)
@@ -825,7 +825,7 @@ namespace BelmeRa.Report.Type.MasterReports
                         }
                     };
                     MyMessageHelper.Closed += _msgHandlerSlider;
-                    var msg = MyMessageHelper.ShowConfirmation(90);//UDS Switching Confirmation !
+                    var msg = MyMessageHelper.ShowConfirmation(A.cfe94212e3(90));//UDS Switching Confirmation !
                     return;
                 }
             }

@@ -733,7 +733,7 @@ namespace BelmeRa.Report.Type.MasterReports
 								// PrintMaster receives the row count of the first list in the
 								// result.
 								PrintMaster printMaster = new PrintMaster(sc.GetSourceOfType<List<ReportBranchMasterSC>>(0).Count, this);
-								string ExceptionMessage = printMaster.ShowBrSaveBox(sc, objMemoryStream, ReportData);
+								string ExceptionMessage = printMaster.ShowBrSaveBox(sc.Items, objMemoryStream, ReportData);
 								return;
 							}
 						}

@@ -1199,7 +1199,7 @@ namespace BelmeRa.Report.Type.MasterReports
                             // PrintMaster. The opened stream is handed to ShowChargeSaveBox
                             // together with the data.
                             PrintMaster printMaster = new PrintMaster(report.GetSourceOfType<List<ReportChargeMasterSC>>(0).Count, this);
-                            printMaster.ShowChargeSaveBox(report, myStream, this.RChargeMasterSC);
+                            printMaster.ShowChargeSaveBox(report.Items, myStream, this.RChargeMasterSC);
                         }
                         else
                         {

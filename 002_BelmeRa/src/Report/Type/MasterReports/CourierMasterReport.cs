@@ -17,6 +17,7 @@ using DevExpress.Xpf.Editors;
 using DevExpress.XtraReports.UI;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
+using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
@@ -37,6 +38,7 @@ namespace BelmeRa.Report.Type.MasterReports
         CompanySC _Company;
         CheckEdit _cmpAdvancedSlider;
         EventHandler _MessageClosedHandler;
+        bool ValidationResult;
 
         #endregion
 

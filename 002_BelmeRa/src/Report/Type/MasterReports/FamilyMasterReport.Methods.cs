@@ -291,7 +291,7 @@ namespace BelmeRa.Report.Type.MasterReports
                         oFmsg.DefaultExt = "*PDF";
                         myStreamName = oFmsg.OpenFile();
                         PrintMaster PF = new PrintMaster(serviceResult.GetSourceOfType<List<ReportFamilyMasterSC>>().Count, this);
-                        string sFile = PF.ShowFamilySaveBox(serviceResult, myStreamName, ReportData);
+                        string sFile = PF.ShowFamilySaveBox(serviceResult.Items, myStreamName, ReportData);
                         return;
                     }
                 }

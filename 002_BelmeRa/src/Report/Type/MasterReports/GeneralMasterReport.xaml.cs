@@ -4,6 +4,7 @@ using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Editors;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
+using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
@@ -451,6 +452,25 @@ namespace BelmeRa.Report.Type.MasterReports
             ChkNormalAdvancedSlider = (CheckEdit)sender;
             ChkNormalAdvancedSlider.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
             ChkNormalAdvancedSlider.Loaded -= chkSlider_Loaded;
+        }
+    
+
+        // The table behind these names is not in the source: each constant is its own name as a key,
+        // except where the name states the value (STRING_EMPTY, BACK_SLASH, DATEFORMAT_yyyyMMdd, Default_Value_NSE).
+        internal static class AppConstants
+        {
+            internal const string REPORT_GENENRALMASTER_PARA_RUNDATE = nameof(REPORT_GENENRALMASTER_PARA_RUNDATE);
+            internal const string REPORT_GENERALMASTER_PARA_CADDRESS = nameof(REPORT_GENERALMASTER_PARA_CADDRESS);
+            internal const string REPORT_GENERALMASTER_PARA_CADDRESS1 = nameof(REPORT_GENERALMASTER_PARA_CADDRESS1);
+            internal const string REPORT_GENERALMASTER_PARA_CADDRESS2 = nameof(REPORT_GENERALMASTER_PARA_CADDRESS2);
+            internal const string REPORT_GENERALMASTER_PARA_CADDRESS3 = nameof(REPORT_GENERALMASTER_PARA_CADDRESS3);
+            internal const string REPORT_GENERALMASTER_PARA_CCOMPANYCITYSTATEPIN = nameof(REPORT_GENERALMASTER_PARA_CCOMPANYCITYSTATEPIN);
+            internal const string REPORT_GENERALMASTER_PARA_CCOMPANYNAME = nameof(REPORT_GENERALMASTER_PARA_CCOMPANYNAME);
+            internal const string REPORT_GENERALMASTER_PARA_CFISCALYEAR = nameof(REPORT_GENERALMASTER_PARA_CFISCALYEAR);
+            internal const string REPORT_GENERALMASTER_PARA_CPAN = nameof(REPORT_GENERALMASTER_PARA_CPAN);
+            internal const string REPORT_GENERALMASTER_PARA_LINESPACING = nameof(REPORT_GENERALMASTER_PARA_LINESPACING);
+            internal const string REPORT_GENERALMASTER_PARA_PREPRINTEDFLAG = nameof(REPORT_GENERALMASTER_PARA_PREPRINTEDFLAG);
+            internal const string REPORT_GENERALMASTER_PARA_REPOGENMST = nameof(REPORT_GENERALMASTER_PARA_REPOGENMST);
         }
     }
 }

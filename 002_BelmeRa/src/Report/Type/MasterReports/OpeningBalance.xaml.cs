@@ -11,6 +11,7 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Core;
 using DevExpress.XtraReports.UI;
 using BelmeRa.Model;
+using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Rpt.MainReports.MasterReports;
 using BelmeRa.Report.Controls;

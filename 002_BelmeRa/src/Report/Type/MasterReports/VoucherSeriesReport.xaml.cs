@@ -390,7 +390,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 savePdfFileDialog.DefaultExt = ".pdf";
                 Stream pdfStream = savePdfFileDialog.OpenFile();
                 PrintMaster printMaster = new PrintMaster(_voucherSeriesResult.GetSourceOfType<List<ReportVoucherSeriesSC>>(0).Count, this);
-                printMaster.ShowVoucherSeriesSaveBox(_voucherSeriesResult, 1, pdfStream, this.ReportData.CFILENAME, this.ReportData);
+                printMaster.ShowVoucherSeriesSaveBox(_voucherSeriesResult.Items, 1, pdfStream, this.ReportData.CFILENAME, this.ReportData);
                 return;
             }
 

@@ -1301,7 +1301,7 @@ namespace BelmeRa.Report.Type.Transaction
                     loader.PrintCompleted += (s, args) => { };
                 }
 
-                _savedFileResult = helper.ShowClTranSaveBox(container, stream, TransactionSC.CFILENAME, TransactionSC);
+                _savedFileResult = helper.ShowClTranSaveBox(container.Items, stream, TransactionSC.CFILENAME, TransactionSC);
                 return;
             }
 

@@ -2,6 +2,7 @@ using BelmeRa.BLL;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
+using BelmeRa.Model.Masters;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;
 using BelmeRa.Report.Rpt.MainReports.VoucherPrint;

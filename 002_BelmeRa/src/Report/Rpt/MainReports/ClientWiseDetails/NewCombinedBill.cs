@@ -343,7 +343,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 else if (GLOBALBILL.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     // When ISCLIENTWISEPDF is false, one file is written for the whole statement;
-                    // when true, the work goes to GenerateClientWisePDF.
+                    // when true, the work goes to ExportClientPdfs.
                     if (!GLOBALBILL.ISCLIENTWISEPDF)
                     {
                         // OUTPUTLOCATION is a composite format string where {0} takes P_D_BILL and
@@ -355,7 +355,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     }
                     else
                     {
-                        GenerateClientWisePDF();
+                        ExportClientPdfs();
                     }
                 }
             }

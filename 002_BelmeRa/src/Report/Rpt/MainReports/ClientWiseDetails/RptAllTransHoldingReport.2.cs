@@ -25,15 +25,15 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 this.lblclientid.Text = Convert.ToString(Parameters[PARAMS.BOID].Value);
                 this.XrHoldingReport.DataMember = "TblHoldingList";
                 this.XrTransactionReport.DataMember = "TblTransList";
-                Dtodatasource = this.DataSource as List<TranMainSC>;
+                tranMainList = this.DataSource as List<TranMainSC>;
                 // Only the first row decides visibility. If both lists are null, the second check
                 // runs last and leaves the holding subreport visible.
-                if (Dtodatasource[0].TblHoldingList == null)
+                if (tranMainList[0].TblHoldingList == null)
                 {
                     this.XrHoldingReport.Visible = false;
                     this.XrTransactionReport.Visible = true;
                 }
-                if (Dtodatasource[0].TblTransList == null)
+                if (tranMainList[0].TblTransList == null)
                 {
                     this.XrTransactionReport.Visible = false;
                     this.XrHoldingReport.Visible = true;
@@ -131,14 +131,14 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         // Picks one representative row per NFIRMNUMBER, in ascending firm order,
                         // so each firm produces exactly one PDF named after that row's
                         // CCLIENTBOID.
-                        var objDrarList = (from source in Dtodatasource
+                        var objDrarList = (from source in tranMainList
                                            orderby source.NFIRMNUMBER
                                            group source by source.NFIRMNUMBER into grouped
                                            select grouped.FirstOrDefault()).ToList();
 
                         foreach (var trfClientIst in objDrarList)
                         {
-                            var objDrarDataGroup = Dtodatasource.Where(f => f.NFIRMNUMBER == trfClientIst.NFIRMNUMBER).ToList();
+                            var objDrarDataGroup = tranMainList.Where(f => f.NFIRMNUMBER == trfClientIst.NFIRMNUMBER).ToList();
                             if (objDrarDataGroup != null && objDrarDataGroup.Count > 0)
                             {
                                 // The data source is replaced by each firm's rows in turn, and
@@ -194,9 +194,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                 List<string> finalhealth = new List<string>();
 
-                Dtodatasource = this.DataSource as List<TranMainSC>;
+                tranMainList = this.DataSource as List<TranMainSC>;
                 string filename1 = Convert.ToString(Parameters[PARAMS.FILENAME].Value);
-                var objDrarList = Dtodatasource.OrderBy(o => o.NFIRMNUMBER).GroupBy(p => p.NFIRMNUMBER).Select(g => g.FirstOrDefault()).ToList();
+                var objDrarList = tranMainList.OrderBy(o => o.NFIRMNUMBER).GroupBy(p => p.NFIRMNUMBER).Select(g => g.FirstOrDefault()).ToList();
                 // The format has no placeholder, so every run uses the same summary file name.
                 string FileNameHealthSummary = string.Format(@"HealthSummaryList report.csv", DateTime.Now);
 
@@ -204,7 +204,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                 foreach (var trfClientIst in objDrarList)
                 {
-                    var objDrarDataGroup = Dtodatasource.Where(f => f.NFIRMNUMBER == trfClientIst.NFIRMNUMBER).ToList();
+                    var objDrarDataGroup = tranMainList.Where(f => f.NFIRMNUMBER == trfClientIst.NFIRMNUMBER).ToList();
                     if (objDrarDataGroup != null)
                     {
                         if (objDrarDataGroup.Count > 0)

@@ -29,8 +29,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
                 // The dual-side printing handlers are attached only when PrintBothSide is 1.
                 if (Convert.ToInt32(PrintBothSide.Value) == 1)
                 {
-                    AfterPrint += XtraReportOnAfterPrint;
-                    lcDualPrintingHelper = new DualPrintingHelper();
+                    AfterPrint += rptDebitStatement_BeforePrint;
+                    _dualPrintingHelper = new DualPrintingHelper();
                     Detail.BeforePrint += xrPageBreak1_BeforePrint;
                     Detail.PrintOnPage += Detail1_PrintOnPage;
                 }
@@ -167,7 +167,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
                         }
                     }
                 } else if (((ReportBaseSC)loComp).REPORTOUTPUTTYPE == ReportOutputType.ExcelO) {
-                    XLSReportCreate();
+                    CreateRptClientHolding();
                 } else if (((ReportBaseSC)loComp).REPORTOUTPUTTYPE == ReportOutputType.CSvO) {
                     base.CreateDocument(false);
                 }

@@ -4,6 +4,53 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptClientHolding
     {
+        private DevExpress.XtraReports.UI.XRTableCell ChecklistValueCell;
+        private DevExpress.XtraReports.UI.DetailBand Detail1_PrintOnPage;
+        private DevExpress.XtraReports.Parameters.Parameter GroupPageBreak;
+        private DevExpress.XtraReports.UI.XRLabel GrpFooter;
+        private DevExpress.XtraReports.UI.XRLabel HeaderFooterConsumptiblatasee;
+        private DevExpress.XtraReports.UI.XRLabel HeaderFooterConsumptiblataseettext;
+        private DevExpress.XtraReports.Parameters.Parameter PrintBothSide;
+        private DevExpress.XtraReports.UI.ReportHeaderBand ReportHeader;
+        private DevExpress.XtraReports.UI.XRLabel TempMessageFooterConsumption;
+        private DevExpress.XtraReports.UI.XRLabel clbCompanyName;
+        private DevExpress.XtraReports.UI.XRLabel clbFrom;
+        private DevExpress.XtraReports.UI.XRLabel clbFrom1;
+        private DevExpress.XtraReports.UI.XRLabel clbTo;
+        private DevExpress.XtraReports.UI.XRLabel clbTo1;
+        private DevExpress.XtraReports.Parameters.Parameter cxrFooter1Text;
+        private DevExpress.XtraReports.Parameters.Parameter cxrFooter2Text;
+        private DevExpress.XtraReports.Parameters.Parameter cxrFooter3Text;
+        private DevExpress.XtraReports.Parameters.Parameter cxrFooter4Text;
+        private DevExpress.XtraReports.Parameters.Parameter cxrFooter5Text;
+        private DevExpress.XtraReports.Parameters.Parameter cxrFooter6Text;
+        private DevExpress.XtraReports.Parameters.Parameter cxrRichTextFooterText;
+        private List<ReportHoldingSC> holdings;
+        private DevExpress.XtraReports.UI.XRLabel label2;
+        private DevExpress.XtraReports.UI.XRLabel label8;
+        private DevExpress.XtraReports.UI.XRLabel lblExchangeID;
+        private DevExpress.XtraReports.UI.XtraReport lcReport;
+        private HoldingSC loComp;
+        private DevExpress.XtraReports.UI.XRLabel lxrLabelTotalCount;
+        private DevExpress.XtraReports.UI.XRLabel lxrLabelTotalText;
+        private List<ReportHoldingSC> poHoldingList;
+        private DevExpress.XtraReports.Parameters.Parameter rpbBOName;
+        private DevExpress.XtraReports.Parameters.Parameter rpbF1DPID;
+        private DevExpress.XtraReports.UI.XRLabel rpbHoldingAsOn;
+        private DevExpress.XtraReports.UI.XRLabel xrChartHoldingPercentage;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel28;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel44;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel55;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel61;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel68;
+        private DevExpress.XtraReports.UI.XRLabel xrLabelHoldingPercentage;
+        private DevExpress.XtraReports.UI.XRPageBreak xrPageBreak1_BeforePrint;
+        private DevExpress.XtraReports.UI.XRPanel xrPanel1;
+        private DevExpress.XtraReports.UI.XRRichText xrRichTextAddress;
+        private DevExpress.XtraReports.UI.XRRichText xrRichTextReportHead;
+        private DevExpress.XtraReports.UI.XRTable xrTableDetail;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRowHoldingAsOn;
+        private DevExpress.XtraReports.UI.XRTableRow xrTableRowMessage;
         private void InitializeComponent()
         {
         }

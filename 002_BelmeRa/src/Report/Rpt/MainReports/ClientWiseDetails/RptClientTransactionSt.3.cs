@@ -22,12 +22,12 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             {
                 // If DataSource is not a List<ReportTranSC>, this yields null and the OrderBy
                 // below throws into the catch.
-                _PdfData = DataSource as List<ReportTranSC>;
+                ForRptData = DataSource as List<ReportTranSC>;
 
                 List<string> FileList = new List<string>();
 
                 string basePath = Convert.ToString(Parameters[RptParameterHelper.PARAM_EXPORT_PATH].Value);
-                var orderedData = _PdfData.OrderBy(item => item.NFIRMNUMBER);
+                var orderedData = ForRptData.OrderBy(item => item.NFIRMNUMBER);
 
                 // Keeps one representative row per distinct PERIOD. The data is ordered by firm
                 // number first and OrderBy is stable, so this is the first row with the lowest
@@ -47,7 +47,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     // Every row sharing the representative's firm, financial year and BO ID goes
                     // into that client's file.
-                    var varPDFSBList = _PdfData.Where(t => t.NFIRMNUMBER == objPeriodVarious.NFIRMNUMBER && t.CFINANCIALYEAR == objPeriodVarious.CFINANCIALYEAR && t.CCLIENTBOID == objPeriodVarious.CCLIENTBOID).ToList();
+                    var varPDFSBList = ForRptData.Where(t => t.NFIRMNUMBER == objPeriodVarious.NFIRMNUMBER && t.CFINANCIALYEAR == objPeriodVarious.CFINANCIALYEAR && t.CCLIENTBOID == objPeriodVarious.CCLIENTBOID).ToList();
                     if (varPDFSBList != null)
                     {
                         if (varPDFSBList.Count() > 0)

@@ -4,6 +4,13 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptClientTransactionSt
     {
+        private List c2495883d6dd461e00e25936c6b95e9b8;
+        private DevExpress.XtraReports.UI.XRLabel c2873b22f86c1601aa6a1d86c976751ad;
+        private DevExpress.XtraReports.UI.XRLabel c2a4928ebaf871ade57dded5baa1c89e7;
+        private DevExpress.XtraReports.UI.XRLabel c7cde281212eed5127417d462f02dbc14;
+        private DevExpress.XtraReports.UI.XRLabel c8e344dfc2fb1a1e234a3f1f3b9a84ab6;
+        private DevExpress.XtraReports.UI.XRLabel cd49eeeaefba6680ae9b74a5e570e75f3;
+        private DevExpress.XtraReports.UI.XRLabel lblInterest;
         private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
         private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
         private DevExpress.XtraReports.UI.XRLabel c7a3802da817e5b443b666608929a683a;

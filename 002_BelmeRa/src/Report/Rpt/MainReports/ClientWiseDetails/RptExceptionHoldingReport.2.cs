@@ -22,7 +22,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             try
             {
                 BelmeRa.Model.Reports.TransactionHoldExcHoldParamSC setting = this.Parameters["parForSetting"].Value as BelmeRa.Model.Reports.TransactionHoldExcHoldParamSC;
-                mainReport = this;
+                subReport = this;
                 this.lblCompanyName.Text = Convert.ToString(Parameters["parCompanyname"].Value);
                 // Only an exact, case-sensitive "N" draws the company logo. Any other value takes
                 // the branch that blanks the header.
@@ -162,7 +162,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                 if (setting.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
-                    CreateDocumentPDFBase();
+                    ExportClientWiseSignedReports();
                 }
                 if (setting.REPORTOUTPUTTYPE == ReportOutputType.EMail)
                 {

@@ -27,6 +27,27 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptExceptionHoldingReport
     {
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
+        private DevExpress.XtraReports.UI.XRLabel MDPName;
+        private DevExpress.XtraReports.UI.XRLabel SignText;
+        private DevExpress.XtraReports.UI.TopMarginBand TopMarginBand1;
+        private DevExpress.XtraReports.UI.XRLabel TransactionStatus;
+        private DevExpress.XtraReports.UI.XRLabel bulkEntryOrgsignature;
+        private DevExpress.XtraReports.UI.XRLabel bulkEntryOrgsignature2;
+        private DevExpress.XtraReports.UI.XRLabel c0d939705fc6c7bcd03a1b138d0ca8be0;
+        private DevExpress.XtraReports.UI.XRTableCell celltranoTypeBalone;
+        private DevExpress.XtraReports.UI.XRTableCell celltransactionType;
+        private DevExpress.XtraReports.UI.XRLabel headerTranOTypeBalone;
+        private DevExpress.XtraReports.UI.XRLabel headerTransType;
+        private DevExpress.XtraReports.UI.XRLabel lblCompanyName;
+        private List<ExceptionHoldTransSC> list;
+        private DevExpress.XtraReports.UI.XRPictureBox logo;
+        private DevExpress.XtraReports.UI.XRLabel pageInfo2;
+        private DevExpress.XtraReports.UI.XRTableCell tableCell10;
+        private DevExpress.XtraReports.UI.XRTableCell tableCell16;
+        private DevExpress.XtraReports.UI.XRTableCell tableCell25;
+        private DevExpress.XtraReports.UI.XRTableCell tableCell6;
+        private DevExpress.XtraReports.UI.XRTableCell tableCell8;
         private List<ExceptionHoldTransSC> c63211af859caded7a8a2483b5041ad44;
         private DevExpress.XtraReports.UI.XRTableCell c6194783fb1ee401f30db55793e2a2f6b;
 

@@ -13,6 +13,27 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptGlobalBill : DevExpress.XtraReports.UI.XtraReport
     {
+        private DevExpress.XtraReports.UI.DetailReportBand ClientDetail;
+        private DevExpress.XtraReports.UI.DetailReportBand ClientHeader;
+        private DevExpress.XtraReports.UI.DetailReportBand CompanyFooter;
+        private DevExpress.XtraReports.UI.XRLabel GSTINFooter;
+        private DevExpress.XtraReports.UI.DetailReportBand GSTINHeader2;
+        private DevExpress.XtraReports.Parameters.Parameter IsBlankBOId;
+        private DevExpress.XtraReports.Parameters.Parameter IsShowFirstPage;
+        private DevExpress.XtraReports.Parameters.Parameter IsShowFirstPageValue;
+        private DevExpress.XtraReports.UI.DetailReportBand NoData;
+        private GlobalBillMainSC _objItem;
+        private DevExpress.XtraReports.UI.XRTableCell cellContinuousNumber;
+        private DevExpress.XtraReports.UI.XRTableCell cellSrno;
+        private DevExpress.XtraReports.UI.XRTableCell cellSrnoTransaction;
+        private DevExpress.XtraReports.UI.XRTableCell cellSrnoTransactionGroupHeader;
+        private DevExpress.XtraReports.Parameters.Parameter chkIsDpShowSeperate;
+        private DevExpress.XtraReports.Parameters.Parameter chkIsGstinFooter;
+        private DevExpress.XtraReports.Parameters.Parameter chkIsOnlyviceGchargesShow;
+        private DevExpress.XtraReports.UI.DetailReportBand firstPage;
+        private DevExpress.XtraReports.Parameters.Parameter isBillFormatShowInrAmt;
+        private DevExpress.XtraReports.UI.ReportFooterBand reportFooterBand1;
+        private DevExpress.XtraReports.UI.DetailReportBand xrSubheaderGroupHeaderLevel3;
         #region Function
         private void RptSummaryNOTICallMail_BeforePrint()
         {

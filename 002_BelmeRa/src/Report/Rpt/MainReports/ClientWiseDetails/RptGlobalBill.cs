@@ -11,6 +11,52 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptGlobalBill : XtraReport
     {
+        private DevExpress.XtraReports.Parameters.Parameter ChkPrintingMode;
+        private DevExpress.XtraReports.Parameters.Parameter ChkReportHeaderVisibility;
+        private DevExpress.XtraReports.UI.XRLabel DPFooterSC;
+        private DevExpress.XtraReports.UI.XRLabel DPGridSC;
+        private DevExpress.XtraReports.Parameters.Parameter FolderNameSC;
+        private DevExpress.XtraReports.Parameters.Parameter Isamt0;
+        private DevExpress.XtraReports.Parameters.Parameter ReportFileNameSC;
+        private DevExpress.XtraReports.UI.XRLabel ReportTitleSC;
+        private DevExpress.XtraReports.UI.XRLabel SeniorCitizenBackgroundSC;
+        private DevExpress.XtraReports.UI.XRLabel SeniorCitizenForeGroundSC;
+        private DevExpress.XtraReports.UI.XRLabel Srlogo;
+        private DevExpress.XtraReports.UI.XRPictureBox SsiLogoImage;
+        private DevExpress.XtraReports.Parameters.Parameter StatusBackGroundSC;
+        private DevExpress.XtraReports.Parameters.Parameter StatusForegroundSC;
+        private DevExpress.XtraReports.Parameters.Parameter TempBO;
+        private DevExpress.XtraReports.UI.DetailReportBand anGrpBillErrMsgSC;
+        private DevExpress.XtraReports.UI.DetailReportBand anGrpBillFirstPageSC;
+        private DevExpress.XtraReports.UI.DetailReportBand anTableGrpBillInfo1SC;
+        private DevExpress.XtraReports.UI.DetailReportBand anTableGrpBillInfo2SC;
+        private DevExpress.XtraReports.UI.DetailReportBand anTableGrpBillInfoSC;
+        private DevExpress.XtraReports.UI.DetailReportBand anTableGrpBillSC;
+        private DevExpress.XtraReports.UI.DetailReportBand anTableGrpChargesSC;
+        private DevExpress.XtraReports.UI.XRTableCell cellReportFooterSC;
+        private DevExpress.XtraReports.UI.XRTableCell cellReportSignSC;
+        private DevExpress.XtraReports.UI.XRTableCell cellSeniorCitizenTotalSC;
+        private DevExpress.XtraReports.UI.XRTableCell cellSeniorCitizenTotalScBeforePrint;
+        private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpAddress1BillSC;
+        private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpAddress2BillSC;
+        private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpAddress3BillSC;
+        private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpAddress4BillSC;
+        private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpAddressBillSC;
+        private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpMailBillSC;
+        private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpNameBillSC;
+        private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpTelephoneNoBillSC;
+        private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpToBillSC;
+        private DevExpress.XtraReports.UI.XRLabel lblFooter;
+        private DevExpress.XtraReports.UI.XRLabel lblReportSignSC;
+        private DualPrintingHelper objSC;
+        private DevExpress.XtraReports.UI.XtraReport rpt;
+        private DevExpress.XtraReports.UI.TopMarginBand topMarginSC;
+        private DevExpress.XtraReports.UI.XRLabel txtISINNameFootSC;
+        private DevExpress.XtraReports.UI.XRLabel txtReportFooter;
+        private DevExpress.XtraReports.UI.XRLabel txtReportNameSC;
+        private DevExpress.XtraReports.UI.XRLabel txtTotalUnblockSC;
+        private DevExpress.XtraReports.UI.XRLabel xrLableCurrentBalanceSC;
+        private DevExpress.XtraReports.UI.XRTableCell xrTableCellTotalAmtSC;
         public RptGlobalBill()
         {
             InitializeComponent();

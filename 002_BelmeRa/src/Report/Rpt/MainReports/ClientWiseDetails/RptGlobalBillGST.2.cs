@@ -43,7 +43,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // A missing vBillData value leads to a NullReferenceException on the next use.
                 // Only CustomException is caught below, so that error reaches the caller.
                 GlobalBillSC objborsc = Parameters["vBillData"].Value as GlobalBillSC;
-                xrs = this;
+                cde4feb2fe15591f7a03289351d371a20 = this;
                 Count = objborsc.Count;
                 if (!Convert.ToBoolean(Parameters["vDoNotShowGlobalCompanyLogoonBill"].Value))
                 {
@@ -122,8 +122,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // after it, reads that Tag together with the page index.
                 if (Convert.ToUInt32(xrptrRowCount.Value) == 1)
                 {
-                    customHelper = new DualPrintingHelper();
-                    xrs.AfterPrint += new EventHandler(xrs_AfterPrint);
+                    cf2fbe78637c1f2ab02fe379d28108687 = new DualPrintingHelper();
+                    cde4feb2fe15591f7a03289351d371a20.AfterPrint += new EventHandler(xrs_AfterPrint);
                     xrl_TotalSettlementValue.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrl_TotalSettlementValue_BeforePrint);
                     xrl_TotalSettlementValue.PrintOnPage += new PrintOnPageEventHandler(xrl_TotalSettlementValue_PrintOnPage);
                 }
@@ -267,7 +267,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         {
             int vPageIndex = Convert.ToInt32(e.PageIndex);
             vPrintNameValue = Convert.ToString(((XRLabel)sender).Tag);
-            customHelper.SetDualPrinting(vPrintNameValue, vPageIndex);
+            cf2fbe78637c1f2ab02fe379d28108687.SetDualPrinting(vPrintNameValue, vPageIndex);
         }
 
         void xrl_TotalSettlementValue_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
@@ -277,7 +277,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         void xrs_AfterPrint(object sender, EventArgs e)
         {
-            customHelper.ExportPrinting(this);
+            cf2fbe78637c1f2ab02fe379d28108687.ExportPrinting(this);
         }
 
         private void xrl_PAYIN2_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)

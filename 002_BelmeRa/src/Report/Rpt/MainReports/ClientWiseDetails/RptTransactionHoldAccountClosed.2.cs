@@ -34,7 +34,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             try
             {
                 var mainReportParam = Parameters["ReportParam"].Value as TransactionHoldExcHoldParamSC;
-                tranMainList = DataSource as List<TranMainSC>;
+                _lstMain = DataSource as List<TranMainSC>;
                 tblRptTransactionList = this;
 
                 // The subreports and the closing letter bind to these named list properties of
@@ -46,12 +46,12 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // Only the first entry decides which subreport shows for the whole report, so the
                 // list must hold at least one entry. If both lists are null, the second check runs
                 // last and leaves the account closing subreport visible.
-                if (tranMainList[0].TblHoldingList == null)
+                if (_lstMain[0].TblHoldingList == null)
                 {
                     subReportAccountClosing.Visible = false;
                     subReportTransactionList.Visible = true;
                 }
-                if (tranMainList[0].TblTransList == null)
+                if (_lstMain[0].TblTransList == null)
                 {
                     subReportTransactionList.Visible = false;
                     subReportAccountClosing.Visible = true;
@@ -59,7 +59,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                 if (mainReportParam.IsClosingLetter)
                 {
-                    if (tranMainList[0].TblRptAccountClosingLetterList == null)
+                    if (_lstMain[0].TblRptAccountClosingLetterList == null)
                     {
                         rtb_InstructionLetter.Visible = false;
                     }
@@ -272,7 +272,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     }
                     else
                     {
-                        tranMainList = DataSource as List<TranMainSC>;
+                        _lstMain = DataSource as List<TranMainSC>;
                         string pdfPath = Convert.ToString(base.Parameters["ReportSaveFilePath"].Value);
                         string PdftempPath = Convert.ToString(lblSourcePath.Value);
                         // One file is written per distinct CCLIENTBOID, taking clients in order of
@@ -280,9 +280,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         // needs at least one item in that list. For example, entries with BOIDs A,
                         // A, B give two files, DPID_A.pdf and DPID_B.pdf, and A's file holds both
                         // of its entries.
-                        foreach (var tblRptBoOpenClose in tranMainList.OrderBy(x => x.TblRptCdslDmSList[0].NDPID).GroupBy(x => x.CCLIENTBOID).Select(x => x.FirstOrDefault()).ToList())
+                        foreach (var tblRptBoOpenClose in _lstMain.OrderBy(x => x.TblRptCdslDmSList[0].NDPID).GroupBy(x => x.CCLIENTBOID).Select(x => x.FirstOrDefault()).ToList())
                         {
-                            var result1 = tranMainList.Where(x => x.CCLIENTBOID == tblRptBoOpenClose.CCLIENTBOID).ToList();
+                            var result1 = _lstMain.Where(x => x.CCLIENTBOID == tblRptBoOpenClose.CCLIENTBOID).ToList();
                             if (result1.Count > 0)
                             {
                                 // The report is rebound to a single client's entries before each
@@ -302,7 +302,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 }
                 else if (mainReportParam.REPORTOUTPUTTYPE == ReportOutputType.Print)
                 {
-                    PrintReport();
+                    InitializeDataSource();
                 }
                 else if (mainReportParam.REPORTOUTPUTTYPE == ReportOutputType.Mail)
                 {

@@ -5,6 +5,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
     using System.Windows.Forms;
     using BelmeRa.Report.Helper;
     using BelmeRa.Model.Reports;
+    using ReportHelper = BelmeRa.Report.ReportHelper;
     using System.Collections.Generic;
     using DevExpress.XtraReports.UI;
 

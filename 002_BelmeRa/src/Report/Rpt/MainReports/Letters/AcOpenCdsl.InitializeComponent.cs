@@ -16,6 +16,45 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class AcOpenCdsl
     {
+        private DevExpress.XtraReports.UI.DetailReportBand AcOpenReport;
+        private DevExpress.XtraReports.UI.DetailReportBand AcOpenReportGroupFooter;
+        private DevExpress.XtraReports.UI.GroupHeaderBand AcOpenReportGroupHeader;
+        private DevExpress.XtraReports.UI.XRTableCell TableCell13;
+        private DevExpress.XtraReports.UI.DetailReportBand WelComeLetterReport;
+        private DevExpress.XtraReports.UI.XRLabel c04ed7ea030fd113da4ef70bc24c5ed15;
+        private DevExpress.XtraReports.UI.XRLabel c1148af011e69fe9410a272c3faef9d8c;
+        private DevExpress.XtraReports.UI.XRLabel c21f21b02356691f4d7173374c94b135c;
+        private DevExpress.XtraReports.UI.XRLabel c3c1a6e317a8d723578a649bcba348814;
+        private DevExpress.XtraReports.UI.XRLabel c401ef2188e1c4886918edbd7e71b06ef;
+        private DevExpress.XtraReports.UI.XRLabel c5084e0411011a3ba17f8401c395f1560;
+        private DevExpress.XtraReports.UI.XRLabel c59ae2b467892463c286663de22539193;
+        private DevExpress.XtraReports.UI.XRLabel c5a2969f001fc5a7b2ab93134dfa1518c;
+        private DevExpress.XtraReports.UI.XRLabel c677f662e4b9c77f591b97c7865470914;
+        private DevExpress.XtraReports.UI.XRLabel c7c8852f0bda879e4c5c84c7c1d74b142;
+        private DevExpress.XtraReports.UI.XRLabel c97f3d0b00d632a4e031de16bf508f5ea;
+        private DevExpress.XtraReports.UI.XRLabel c9d7f71bc5be32e109a4b9355bbec2396;
+        private DevExpress.XtraReports.UI.XRLabel ca62fdbb5b0c6d2afdd9c2df64791af68;
+        private DevExpress.XtraReports.UI.XRLabel ca86a0dd3bf179bc0f3c1b9985a57b27b;
+        private DevExpress.XtraReports.UI.XRLabel caa7dcd4d34f07f252c246a120207b4b9;
+        private DevExpress.XtraReports.UI.XRPictureBox cb692c5055c35d2df2ec53c4082e2d9e8;
+        private DevExpress.XtraReports.UI.XRLabel cbce220206c076b469b2baf7a84ada54f;
+        private DevExpress.XtraReports.UI.XRLabel cd8b1c11f244534f404325a533e607707;
+        private List<RptAccountOpeningAndWelComeLetterSC> lstReportData;
+        private DevExpress.XtraReports.UI.XRLabel xrCdslHeader;
+        private DevExpress.XtraReports.UI.XRPictureBox xrCdslLogo;
+        private DevExpress.XtraReports.UI.XRTableCell xrCell3dfrssfdsdfs;
+        private DevExpress.XtraReports.UI.XRTableCell xrCell4dfdsfdsfs;
+        private DevExpress.XtraReports.UI.XRLabel xrClientSpecificMessge;
+        private DevExpress.XtraReports.UI.XRPictureBox xrCompanyLogo;
+        private DevExpress.XtraReports.UI.XRPictureBox xrDistCode;
+        private DevExpress.XtraReports.Parameters.Parameter xrDistName;
+        private DevExpress.XtraReports.UI.XRLabel xrFirmIDDetails;
+        private DevExpress.XtraReports.Parameters.Parameter xrFirmName1;
+        private DevExpress.XtraReports.UI.XRLabel xrHeaderContainer;
+        private DevExpress.XtraReports.Parameters.Parameter xrIdentificationCode;
+        private DevExpress.XtraReports.Parameters.Parameter xrReportOutPutType;
+        private DevExpress.XtraReports.Parameters.Parameter xrStatement;
+        private DevExpress.XtraReports.UI.XRTable xrTable7;
         private DevExpress.XtraReports.UI.XRTableCell cd4a0a0421429b09af68d1849ea5e2cf3;
         private DevExpress.XtraReports.UI.XRLabel c10240cc57504871d311293312879fb2d;
         private DevExpress.XtraReports.UI.XRTableCell c6efe2870f9661f702640d6fff23f3321;

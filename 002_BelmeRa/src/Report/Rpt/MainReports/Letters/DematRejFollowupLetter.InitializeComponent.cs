@@ -4,6 +4,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class DematRejFollowupLetter
     {
+        private DevExpress.XtraReports.UI.XRLabel xrLabelInstructionNo;
         private void InitializeComponent()
         {
         }

@@ -107,13 +107,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         private void DematRejFollowupLetter_PrintProgress(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            _iCountInstructionNo++;
-            xrLabelInstructionNo.Text = string.Format("{0}/{0}", _iCountInstructionNo);
+            serialNo++;
+            xrLabelInstructionNo.Text = string.Format("{0}/{0}", serialNo);
         }
 
         private void DematRejFollowupLetter_PrintProgress_1(object sender, System.ComponentModel.CancelEventArgs e)
         {            
-            _iCountInstructionNo = 0;
+            serialNo = 0;
             // The page break goes before each footer except the first, so the output never opens
             // on a blank page.
             GroupFooter1.Band.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;

@@ -9,10 +9,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RTADematPendLet : XtraReport
     {
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupBandGroupHeader;
+        private List<ReportRTAPendingSC> ldr;
         private void ReportRTAPending_AfterPrint(object sender, EventArgs e)
         {
             // Resets the counter so the next print run starts from zero.
-            ct = 0;
+            _counter = 0;
         }
         private void CreateDigitalSignature()
         {
@@ -137,8 +139,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private void GroupHeaderBand3_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // Counts group headers printed since the last reset, not physical pages.
-            ct = ct + 1;
-            xrTableCell12.Text = string.Format("Page Count of BO : {0}", ct);
+            _counter = _counter + 1;
+            xrTableCell12.Text = string.Format("Page Count of BO : {0}", _counter);
         }
 
         private void GroupHeaderBand1_AfterPrint(object sender, EventArgs e)

@@ -264,7 +264,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
 
                 // Conditionally show the group name depending on the group print option
-                SetGroupName(Convert.ToInt32(this.Parameters["PrintGroup"].Value));
+                LoadGroupingBand(Convert.ToInt32(this.Parameters["PrintGroup"].Value));
 
                 // Exactly one of the two labels keeps its text: xrLabel7 for non-email output,
                 // hrlblEmail for email output.

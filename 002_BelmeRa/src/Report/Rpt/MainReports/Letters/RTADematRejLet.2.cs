@@ -14,6 +14,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RTADematRejLet:DevExpress.XtraReports.UI.XtraReport
     {
+        private int c2dd6f0dd5b0ce4b8cf4fe919a20a93cb;
         void FilePasswordEncyption()
         {
             try

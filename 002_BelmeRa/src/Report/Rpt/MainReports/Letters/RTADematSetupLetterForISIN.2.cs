@@ -18,7 +18,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 BelmeRa.Model.Reports.RRptRTADematLetterSC rpt = Parameters["ReportSetup"].Value as BelmeRa.Model.Reports.RRptRTADematLetterSC;
 
-                currentReport = this;
+                subReport = this;
                 // Convert.ToString turns a null parameter into an empty string. The full letter
                 // layout is used only when the value matches. Otherwise the client fields are
                 // blanked, the bottom signature is hidden and the header logo is removed.
@@ -148,16 +148,16 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     {
                         // The as-cast yields null if DataSource is not this list type, and the
                         // loop then throws.
-                        reportDatasource = DataSource as List<RptRTADematSetupLetSC>;
+                        reportData = DataSource as List<RptRTADematSetupLetSC>;
                         var digitalSignFileName = Convert.ToString(Parameters["examsymbol"].Value);
                         var filePathF = Convert.ToString(dpClientIdParameter.Value);
                         // One pass per distinct CCLIENTBOID, in order of each group's first INDEX.
                         // For example, rows with INDEX 3 (B), 1 (A) and 2 (B) give A first, then
                         // B.
-                        foreach (var item1 in reportDatasource.OrderBy(x => x.INDEX).GroupBy(e => e.CCLIENTBOID).Select(b => b.First()).ToList())
+                        foreach (var item1 in reportData.OrderBy(x => x.INDEX).GroupBy(e => e.CCLIENTBOID).Select(b => b.First()).ToList())
                         {
                             BelmeRa.Model.Reports.RptRTADematSetupLetSC SourceReportRow = item1;
-                            var reportDataSourceRow = reportDatasource.Where(x => x.CCLIENTBOID == SourceReportRow.CCLIENTBOID).ToList();
+                            var reportDataSourceRow = reportData.Where(x => x.CCLIENTBOID == SourceReportRow.CCLIENTBOID).ToList();
                             if (reportDataSourceRow != null)
                             {
                                 if (reportDataSourceRow.Count > 0)
@@ -204,12 +204,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                reportDatasource = DataSource as List<RptRTADematSetupLetSC>;
+                reportData = DataSource as List<RptRTADematSetupLetSC>;
                 List<string> llstxt = new List<string>();
                 var examsymbol = Convert.ToString(Parameters["examsymbol"].Value);
                 // One file per distinct NRTAID, ordered the same way as the client-wise loop: by
                 // the first INDEX in each group.
-                var getresult = reportDatasource.OrderBy(x => x.INDEX).GroupBy(p => p.NRTAID).Select(p1 => p1.First()).ToList();
+                var getresult = reportData.OrderBy(x => x.INDEX).GroupBy(p => p.NRTAID).Select(p1 => p1.First()).ToList();
 
                 // The header is stamped once with the current time and passed to every
                 // WriteFileForDigital call in this run.
@@ -217,7 +217,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 llstxt.Add(nstrheader + A.cfe94212e3(15694));
                 foreach (var item1 in getresult)
                 {
-                    List<RptRTADematSetupLetSC> SourceLstReportRows = reportDatasource.Where(x => x.NRTAID == item1.NRTAID).ToList();
+                    List<RptRTADematSetupLetSC> SourceLstReportRows = reportData.Where(x => x.NRTAID == item1.NRTAID).ToList();
                     if (SourceLstReportRows != null)
                     {
                         if (SourceLstReportRows.Count > 0)

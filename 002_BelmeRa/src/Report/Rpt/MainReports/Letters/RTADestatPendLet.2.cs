@@ -17,6 +17,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RTADestatPendLet : DevExpress.XtraReports.UI.XtraReport
     {
+        private DevExpress.XtraReports.UI.XRLabel c1b72daba8f808d1e0d2d10038ee159db;
+        private DevExpress.XtraReports.UI.GroupHeaderBand c89b5d7f37f3cd0b9cb4a66f6885e2ccc;
         #region "Events"
         
         private void RTADestatPendLet_DataSourceDemanded()
@@ -183,15 +185,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private void ResetPageCounter(object sender, EventArgs e)
         {
             // Sets the counter back to zero so the next numbered page shows "Page 1".
-            this.c2dd6f0dd5b0ce4b8cf4fe919a20a93cb = 0;
+            this._firstCounter = 0;
         }
 
         private void xrtcPageCount_BeforePrint(object sender, CancelEventArgs e)
         {
             // Counts each print of the cell after the last reset. For example, the third print
             // shows "Page 3 of ".
-            this.c2dd6f0dd5b0ce4b8cf4fe919a20a93cb = this.c2dd6f0dd5b0ce4b8cf4fe919a20a93cb + 1;
-            this.c1b72daba8f808d1e0d2d10038ee159db.Text = string.Format("Page {0} of ", c2dd6f0dd5b0ce4b8cf4fe919a20a93cb);
+            this._firstCounter = this._firstCounter + 1;
+            this.c1b72daba8f808d1e0d2d10038ee159db.Text = string.Format("Page {0} of ", _firstCounter);
         }
 
         private void xrtAllRecCount_PrintOnPage(object sender, PrintEventArgs e)
@@ -200,7 +202,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         private void xrtPage_BeforePrint(object sender, EventArgs e)
         {
-            ccda17ee5f144d5af54f638f43425dd70 = ccda17ee5f144d5af54f638f43425dd70 + 1;
+            _secondCounter = _secondCounter + 1;
 
         }
         #endregion

@@ -2,6 +2,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
     using DevExpress.XtraReports.UI;
     using BelmeRa.Model;
     using BelmeRa.Model.Reports;
+    using ReportHelper = BelmeRa.Report.ReportHelper;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -2,6 +2,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     using BelmeRa.Model;
     using BelmeRa.Model.Reports;
+    using ReportHelper = BelmeRa.Report.ReportHelper;
     using BelmeRa.Report;
     using BelmeRa.Report.Helper;
     using DevExpress.XtraPrinting;

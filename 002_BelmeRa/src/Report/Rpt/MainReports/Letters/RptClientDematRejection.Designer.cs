@@ -8,6 +8,30 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     
     public partial class RptClientDematRejection : DevExpress.XtraReports.UI.XtraReport
     {
+        private bool IHasImage;
+        private DevExpress.XtraReports.UI.XRLabel lblBody;
+        private DevExpress.XtraReports.UI.XRLabel lblDPSigName;
+        private DevExpress.XtraReports.UI.XRLabel lblFooterPanelValue;
+        private DevExpress.XtraReports.UI.XRLabel lblFooterSeasonGreeting;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel12;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabel2;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabel24;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabel3;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabel340;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabel341;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel344;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabel347;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabel46;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabel48;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabel49;
+        private DevExpress.XtraReports.Parameters.Parameter xrLabel51;
+        private DevExpress.XtraReports.UI.XRPanel xrPanel1;
+        private DevExpress.XtraReports.UI.XRPanel xrPanel2;
+        private DevExpress.XtraReports.UI.XRPanel xrPanel3;
+        private DevExpress.XtraReports.UI.XRPanel xrPanel4;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox1;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox2;
+        private DevExpress.XtraReports.UI.XRTable xrTable1;
         
         private System.Collections.Generic.List<BelmeRa.Model.Reports.RptClientDematLettersSC> lettersList;
         private DevExpress.XtraReports.UI.XtraReport mainReport;

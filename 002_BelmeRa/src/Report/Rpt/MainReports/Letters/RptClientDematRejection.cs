@@ -26,7 +26,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 RptClientDematLetterParamSC rptParam = Parameters["RptParam"].Value as RptClientDematLetterParamSC;
 
                 RptClientDematRejection report = this;
-                rptDetails = this.DataSource as List<RptClientDematLettersSC>;
+                lettersList = this.DataSource as List<RptClientDematLettersSC>;
 
                 #region Company logo and Season Greetings
 
@@ -174,15 +174,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     }
                     else
                     {
-                        rptDetails = this.DataSource as List<RptClientDematLettersSC>;
+                        lettersList = this.DataSource as List<RptClientDematLettersSC>;
                         string companyName = System.Convert.ToString(Parameters["CompanyName"].Value);
                         string mTOFileName = System.Convert.ToString(xrLabel2.Value);
 
                         // One PDF per CCLIENTBOID, in order of the lowest CBOSEQNO per holder.
                         // Every row with that BO ID goes into that holder's letter.
-                        foreach (var grpRow in rptDetails.OrderBy(p => p.CBOSEQNO).GroupBy(p => p.CCLIENTBOID).Select(p => p.FirstOrDefault()).ToList())
+                        foreach (var grpRow in lettersList.OrderBy(p => p.CBOSEQNO).GroupBy(p => p.CCLIENTBOID).Select(p => p.FirstOrDefault()).ToList())
                         {
-                            var drList = rptDetails.Where(p => p.CCLIENTBOID == grpRow.CCLIENTBOID).ToList();
+                            var drList = lettersList.Where(p => p.CCLIENTBOID == grpRow.CCLIENTBOID).ToList();
 
                             if (drList != null)
                             {
@@ -218,13 +218,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 else if (rptParam.REPORTOUTPUTTYPE == ReportOutputType.MAIL)
                 {
-                    List<RptClientDematLettersSC> rptDetails = this.DataSource as List<RptClientDematLettersSC>;
+                    List<RptClientDematLettersSC> lettersList = this.DataSource as List<RptClientDematLettersSC>;
                     string compName = Convert.ToString(Parameters["CompanyName"].Value);
                     string mTOFileName = Convert.ToString(xrLabel2.Value);
 
-                    foreach (var grpRow in rptDetails.OrderBy(p => p.CBOSEQNO).GroupBy(p => p.CCLIENTBOID).Select(p => p.FirstOrDefault()).ToList())
+                    foreach (var grpRow in lettersList.OrderBy(p => p.CBOSEQNO).GroupBy(p => p.CCLIENTBOID).Select(p => p.FirstOrDefault()).ToList())
                     {
-                        var drList = rptDetails.Where(p => p.CCLIENTBOID == grpRow.CCLIENTBOID).ToList();
+                        var drList = lettersList.Where(p => p.CCLIENTBOID == grpRow.CCLIENTBOID).ToList();
 
                         if (drList != null)
                         {
@@ -265,13 +265,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             try
             {
 
-                rptDetails = this.DataSource as List<RptClientDematLettersSC>;
+                lettersList = this.DataSource as List<RptClientDematLettersSC>;
 
                 List<string> content = new List<string>();
 
                 string compName = Convert.ToString(Parameters["CompanyName"].Value);
 
-                List<RptClientDematLettersSC> rptDetailsOrderBy = rptDetails.OrderBy(p => p.CBOSEQNO).GroupBy(p => p.CCLIENTBOID).Select(p => p.FirstOrDefault()).ToList();
+                List<RptClientDematLettersSC> rptDetailsOrderBy = lettersList.OrderBy(p => p.CBOSEQNO).GroupBy(p => p.CCLIENTBOID).Select(p => p.FirstOrDefault()).ToList();
 
                 // hh is the 12-hour clock with no AM/PM marker. Runs twelve hours apart at the
                 // same clock reading give the same stamp.
@@ -280,7 +280,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 foreach (var grpRow in rptDetailsOrderBy)
                 {
-                    var drList = rptDetails.Where(p => p.CCLIENTBOID == grpRow.CCLIENTBOID).ToList();
+                    var drList = lettersList.Where(p => p.CCLIENTBOID == grpRow.CCLIENTBOID).ToList();
 
                     if (drList != null)
                     {

@@ -20,8 +20,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 RptClientDematLetterParamSC _reportParameter = this.Parameters[Constants.REPORT_PARAMETER].Value as RptClientDematLetterParamSC;
 
-                _letterReport = this;
-                _lstRptClientDematLetters = DataSource as List<RptClientDematLettersSC>;
+                _subReport = this;
+                _List_Clients = DataSource as List<RptClientDematLettersSC>;
 
                 if (Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value) == "N")
                 {
@@ -143,15 +143,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     }
                     else
                     {
-                        _lstRptClientDematLetters = DataSource as List<RptClientDematLettersSC>;
+                        _List_Clients = DataSource as List<RptClientDematLettersSC>;
                         string filepath = Convert.ToString(this.Parameters[Constants.REPORT_PDF_FOLDER_PATH].Value);
                         string outputFileName = Convert.ToString(reportName.Value);
                         // Makes one letter per distinct CCLIENTBOID, in order of first appearance
                         // after sorting by NFIRMNUMBER. Each group's first row names the file, and
                         // all of that client's rows form its data.
-                        foreach (var rptLetters in _lstRptClientDematLetters.OrderBy(a => a.NFIRMNUMBER).GroupBy(i => i.CCLIENTBOID).Select(a => a.FirstOrDefault()).ToList())
+                        foreach (var rptLetters in _List_Clients.OrderBy(a => a.NFIRMNUMBER).GroupBy(i => i.CCLIENTBOID).Select(a => a.FirstOrDefault()).ToList())
                         {
-                            var lstData = _lstRptClientDematLetters.Where(rpt => rpt.CCLIENTBOID == rptLetters.CCLIENTBOID).ToList();
+                            var lstData = _List_Clients.Where(rpt => rpt.CCLIENTBOID == rptLetters.CCLIENTBOID).ToList();
                             if (lstData != null && lstData.Count > 0)
                             {
                                 // The DataSource is switched to this client's rows before the
@@ -200,17 +200,17 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                _lstRptClientDematLetters = DataSource as List<RptClientDematLettersSC>;
+                _List_Clients = DataSource as List<RptClientDematLettersSC>;
                 List<string> lstScript = new List<string>();
                 string filepath = Convert.ToString(this.Parameters[Constants.REPORT_PDF_FOLDER_PATH].Value);
-                List<RptClientDematLettersSC> rptData = _lstRptClientDematLetters.OrderBy(a => a.NFIRMNUMBER).GroupBy(i => i.CCLIENTBOID).Select(a => a.FirstOrDefault()).ToList();
+                List<RptClientDematLettersSC> rptData = _List_Clients.OrderBy(a => a.NFIRMNUMBER).GroupBy(i => i.CCLIENTBOID).Select(a => a.FirstOrDefault()).ToList();
                 // Logs go into one folder per day. The list's first entry is the log file path,
                 // followed by one file name per client.
                 string logDirectoryName = string.Format(@"DigitalSignLogs\{0:ddMMyyyy}", DateTime.Now);
                 lstScript.Add(logDirectoryName + @"\LogFile.txt");
                 foreach (var rptLetters in rptData)
                 {
-                    var lstData = _lstRptClientDematLetters.Where(rpt => rpt.CCLIENTBOID == rptLetters.CCLIENTBOID).ToList();
+                    var lstData = _List_Clients.Where(rpt => rpt.CCLIENTBOID == rptLetters.CCLIENTBOID).ToList();
                     if (lstData != null && lstData.Count > 0)
                     {
                         string actualFile = string.Empty;

@@ -4,6 +4,29 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientDematSetupLetter
     {
+        private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
+        private bool _isDefaultDigitalSign;
+        private DevExpress.XtraReports.UI.XRPictureBox pcCompanyLogoDP;
+        private DevExpress.XtraReports.UI.XRPictureBox pcSignatureDP;
+        private DevExpress.XtraReports.Parameters.Parameter pdfPath;
+        private DevExpress.XtraReports.Parameters.Parameter reportName;
+        private DevExpress.XtraReports.UI.XRTable xrTableLabelATPaymentDate;
+        private DevExpress.XtraReports.UI.XRTable xrTableLabelPANNOVALUE;
+        private DevExpress.XtraReports.UI.XRTable xrTableLabelPT;
+        private DevExpress.XtraReports.UI.XRTable xrTableLabelPanNo;
+        private DevExpress.XtraReports.UI.XRLabel xrlDDChequePayableLabelDP;
+        private DevExpress.XtraReports.UI.XRLabel xrlDetailsMsCDP;
+        private DevExpress.XtraReports.UI.XRLabel xrlFooterMsgDP;
+        private DevExpress.XtraReports.UI.XRLabel xrlPassbokkPaymentPassVoucherLabelDP;
+        private DevExpress.XtraReports.UI.XRLabel xrlPassbookPaymentAmountVoucherLabelDP;
+        private DevExpress.XtraReports.UI.XRLabel xrlPaymentModeVoucherText;
+        private DevExpress.XtraReports.UI.XRLabel xrlScriptsValueDP;
+        private DevExpress.XtraReports.UI.XRLabel xrlSignatureMsgLabelDP;
+        private DevExpress.XtraReports.UI.XRLabel xrlTakeNoticeDP;
+        private DevExpress.XtraReports.Parameters.Parameter xrxtblcCompanyTANNO;
+        private DevExpress.XtraReports.Parameters.Parameter xrxtblcDpTANNO;
+        private DevExpress.XtraReports.Parameters.Parameter xrxtblcPaymentAmountValue;
+        private DevExpress.XtraReports.Parameters.Parameter xrxtblcPaymentModeValue;
         private void InitializeComponent()
         {
         }

@@ -15,8 +15,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 			try
 			{
 				var _Param = Parameters["parameterreportparam"].Value as Model.Reports.RptClientDestatLettersParamSC;
-				mainReport = this;
-				LTRItems = DataSource as List<Model.Reports.RptClientDematLettersSC>;
+				reportObj = this;
+				letterList = DataSource as List<Model.Reports.RptClientDematLettersSC>;
 				// Only the literal "NULL" keeps the logo and footer. Any other value blanks the
 				// footer parameters and may raise the top margin.
 				if (Convert.ToString(Parameters["parameterprintall"].Value) == "NULL")
@@ -97,15 +97,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 					}
 					else
 					{
-						LTRItems = DataSource as List<Model.Reports.RptClientDematLettersSC>;
+						letterList = DataSource as List<Model.Reports.RptClientDematLettersSC>;
 						var _FilePath = Convert.ToString(Parameters["parameterpdffilelocation"].Value);
 						var _FileName = Convert.ToString(parameterpdffilename.Value);
 						// Keeps one representative row per firm_branch_BOID key, in NGBID order.
 						// The next query fetches all rows for that client.
-						var _GroupWise = LTRItems.OrderBy(d => d.NGBID).GroupBy(d => string.Concat(d.NFIRMNUMBER, "_", d.CBRANCHCODE, "_", d.CCLIENTBOID)).Select(d => d.FirstOrDefault()).ToList();
+						var _GroupWise = letterList.OrderBy(d => d.NGBID).GroupBy(d => string.Concat(d.NFIRMNUMBER, "_", d.CBRANCHCODE, "_", d.CCLIENTBOID)).Select(d => d.FirstOrDefault()).ToList();
 						foreach (var grpItem in _GroupWise)
 						{
-							var _SelectedItems = LTRItems.Where(d => d.NFIRMNUMBER == grpItem.NFIRMNUMBER && d.CBRANCHCODE == grpItem.CBRANCHCODE && d.CCLIENTBOID == grpItem.CCLIENTBOID).ToList();
+							var _SelectedItems = letterList.Where(d => d.NFIRMNUMBER == grpItem.NFIRMNUMBER && d.CBRANCHCODE == grpItem.CBRANCHCODE && d.CCLIENTBOID == grpItem.CCLIENTBOID).ToList();
 							if (_SelectedItems != null && _SelectedItems.Count > 0)
 							{
 								this.DataSource = _SelectedItems;
@@ -166,10 +166,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 		{
 			try
 			{
-				LTRItems = DataSource as List<Model.Reports.RptClientDematLettersSC>;
+				letterList = DataSource as List<Model.Reports.RptClientDematLettersSC>;
 				List<string> _DocumentList = new List<string>();
 				string _FilePath = Convert.ToString(Parameters["parameterpdffilelocation"].Value);
-				var _GroupWise = LTRItems.OrderBy(d => d.NGBID).GroupBy(d => string.Concat(d.NFIRMNUMBER, "_", d.CBRANCHCODE, "_", d.CCLIENTBOID)).Select(d => d.FirstOrDefault()).ToList();
+				var _GroupWise = letterList.OrderBy(d => d.NGBID).GroupBy(d => string.Concat(d.NFIRMNUMBER, "_", d.CBRANCHCODE, "_", d.CCLIENTBOID)).Select(d => d.FirstOrDefault()).ToList();
 				// Every client's record in this run goes under this one timestamp name in the zip.
 				var _OutputFileWithTime = string.Format("{0:dd-MMM-yyyy-hh-mm-ss-fffffff}", DateTime.Now);
 				_DocumentList.Add(_OutputFileWithTime + ".htm");
@@ -178,7 +178,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 					// This selects rows by the NGBID of the client's first row, not by the
 					// firm/branch/BOID key, so only rows sharing that NGBID go into this client's
 					// file.
-					var _SelectedItems = LTRItems.Where(d => d.NGBID == grpItem.NGBID).ToList();
+					var _SelectedItems = letterList.Where(d => d.NGBID == grpItem.NGBID).ToList();
 					if (_SelectedItems != null)
 					{
 						if (_SelectedItems.Count > 0)
@@ -191,7 +191,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
 							_OutputFile = string.Format(@"{0}{1}.{2}", _OutputFile, grpItem.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
 
-							DevExpress.XtraPrinting.PdfExportOptions opts = mainReport.ExportOptions.Pdf;
+							DevExpress.XtraPrinting.PdfExportOptions opts = reportObj.ExportOptions.Pdf;
 
 							string _OpenPassword = string.Empty;
 							// 0 leaves the options as they are, 1 uses the BOID as the open

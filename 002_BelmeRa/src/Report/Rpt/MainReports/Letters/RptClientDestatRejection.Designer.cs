@@ -3,6 +3,9 @@ using DevExpress.XtraReports.UI;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters {
     public partial class RptClientDestatRejection : DevExpress.XtraReports.UI.XtraReport {
+        private List CRptClientMstBOList;
+        private DevExpress.XtraReports.UI.XRLabel ClientDestatRejectionCountDetailFooterReportLabel;
+        private DevExpress.XtraReports.UI.XRLabel SubReportsPageHeaderReportLabel;
         private System.ComponentModel.IContainer components = null;
 
         private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand;

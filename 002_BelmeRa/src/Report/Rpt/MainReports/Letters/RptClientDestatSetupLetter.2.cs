@@ -10,6 +10,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientDestatSetupLetter : XtraReport
     {
+        private List<RptClientDestatLettersSC> lstdata;
         /// <summary>
         /// This void to generate the digital signature for letters.
         /// This method Groups the data from data source and calls the report gereration routine 

@@ -7,6 +7,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
     using System.IO;
     using System.Xml.Serialization;
     using BelmeRa.Model.Reports;
+    using ReportHelper = BelmeRa.Report.ReportHelper;
     using BelmeRa.Report.Helper;
     using System.Linq;
     using System.Windows;

@@ -19,7 +19,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         public override void CreateDocument(bool buildPagesInBackground) {
             try {
                 RptInternalRejectionAndClientModifyLetterParamSC fromValue = Parameters["SCReportParameters"].Value as RptInternalRejectionAndClientModifyLetterParamSC;
-                report = this;
+                objRptStateCDSL = this;
                 CFinYear = fromValue.FinancialYear;
                 dataSource = DataSource as List<RptInternalRejectionAndClientModifyLetterSC>;
                 // Only company type "D" shows the company logo. Any other type blanks the BO text

@@ -4,6 +4,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientPledgeSetupLetter
     {
+        private DevExpress.XtraReports.UI.XRLabel cPledgorName1;
+        private DevExpress.XtraReports.UI.XRLabel cPledgorName2;
+        private DevExpress.XtraReports.UI.XRLabel cPledgorNameRow1;
+        private DevExpress.XtraReports.UI.XRLabel cPledgorNameRow2;
+        private DevExpress.XtraReports.UI.XRLabel cPledgorNameTable1;
+        private DevExpress.XtraReports.UI.XRLabel cPledgorNameTable2;
+        private DevExpress.XtraReports.UI.XRLabel cPledgorNameTableThird;
+        private DevExpress.XtraReports.UI.XRLabel fatherNameTable2;
+        private List<RptPledgeSetupLetterSC> pledgeSetupLetterInfo;
         private void InitializeComponent()
         {
         }

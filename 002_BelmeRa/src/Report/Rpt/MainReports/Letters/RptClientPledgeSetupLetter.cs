@@ -280,7 +280,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (pledgeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Print)
                 {
-                    this.PrintReport();
+                    this.RptClientPledgeSetupLetter_DataSourceDemanded();
                 }
 
                 if (pledgeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Preview)

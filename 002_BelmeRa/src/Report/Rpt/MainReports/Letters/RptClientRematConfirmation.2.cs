@@ -22,7 +22,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // The parameter must hold this type; otherwise the cast gives null and the first
                 // member access throws.
                 RptClientDestatLettersParamSC rptHdrParam = this.Parameters["rptHdrParamObj"].Value as RptClientDestatLettersParamSC;
-                cde4feb2fe15591f7a03289351d371a20 = this;
+                ReptxtBal = this;
                 _detailList = this.DataSource as List<RptClientDematLettersSC>;
 
                 if (Convert.ToString(this.Parameters[ParameterConstant.ReportOutputTypeParam].Value) == ReportConstant.ReportTypePdf)
@@ -42,14 +42,14 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (string.IsNullOrWhiteSpace(Convert.ToString(this.Parameters[ParameterConstant.ChkRemoveCompanyAdd].Value)) ||
                         !(Convert.ToString(this.Parameters[ParameterConstant.ChkRemoveCompanyAdd].Value) == ((int)ClientBroadcastStatus.Failed).ToString()))
                     {
-                        this.c3df756d044bd8929ef0bd0209f5d23fc = false;
+                        this.isFirstPrint = false;
                         this.cc69fc76f183ba8111b95f802104b2c89.ImageUrl = string.Empty;
                     }
                  
                 }
                 else
                 {
-                    this.c3df756d044bd8929ef0bd0209f5d23fc = false;
+                    this.isFirstPrint = false;
 
                     this.c75d60162409d2509ad520435a244d0f4.Value = string.Empty;
                     this.ca4a01a21d685b24c51e8a01a1ffd9b26.Value = string.Empty;

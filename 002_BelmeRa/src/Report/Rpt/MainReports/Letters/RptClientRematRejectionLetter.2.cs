@@ -25,8 +25,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             try
             {
                 var parameters = this.Parameters["paragrmReportBaseSC"].Value as RptClientRematSetupAndRejectionParamSC;
-                currrptClientRematSetupAndRejection = this;
-                currRptClientRematSetupAndRejectionScs = this.DataSource as List<RptClientRematSetupAndRejectionSC>;
+                subReport = this;
+                dsRptClientRematSetupAndRejectionSC = this.DataSource as List<RptClientRematSetupAndRejectionSC>;
                 // The header, logo and e-signature are kept only when the parameter's string form
                 // is "Demo". Otherwise every company header label and the logo are blanked, and
                 // e-sign is switched off.
@@ -144,19 +144,19 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     }
                     else
                     {
-                        currRptClientRematSetupAndRejectionScs = this.DataSource as List<RptClientRematSetupAndRejectionSC>;
+                        dsRptClientRematSetupAndRejectionSC = this.DataSource as List<RptClientRematSetupAndRejectionSC>;
 
                         //start client wise seperate file
                           var exportTo = Convert.ToString(this.Parameters["paragrmReportPath"].Value);
                         var reportFolderPath = Convert.ToString(lblReportName.Value);
                         // This keeps one record per CCLIENTBOID, the one with the lowest NSLNO, in
                         // NSLNO order. It supplies the BOID used for file names and email.
-                        var exportList = currRptClientRematSetupAndRejectionScs.OrderBy(client => client.NSLNO).GroupBy(client => client.CCLIENTBOID).
+                        var exportList = dsRptClientRematSetupAndRejectionSC.OrderBy(client => client.NSLNO).GroupBy(client => client.CCLIENTBOID).
                             Select(cltgrp => cltgrp.First()).ToList();
                         foreach (var objScClientRematSetupAndRejection in exportList)
                         {
                             var clientWiseDefaultRecords =
-                                 currRptClientRematSetupAndRejectionScs.Where(client =>
+                                 dsRptClientRematSetupAndRejectionSC.Where(client =>
                                     client.CCLIENTBOID == objScClientRematSetupAndRejection.CCLIENTBOID).
                                     ToList();
                             if (clientWiseDefaultRecords == null) continue;
@@ -250,7 +250,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 // This reads the list captured at the start of CreateDocument, not the current
                 // DataSource.
-                var exportExcelList = currRptClientRematSetupAndRejectionScs.OrderBy(client => client.NSLNO).GroupBy(client => client.CCLIENTBOID).Select(cltgrp => cltgrp.First()).ToList();
+                var exportExcelList = dsRptClientRematSetupAndRejectionSC.OrderBy(client => client.NSLNO).GroupBy(client => client.CCLIENTBOID).Select(cltgrp => cltgrp.First()).ToList();
 
                 // DateTime.Now uses the current culture's default format, so the folder name
                 // differs per run and per culture.
@@ -261,7 +261,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 foreach (var clientDataRecord in exportExcelList)
                 {
-                    var excelExportRecord = currRptClientRematSetupAndRejectionScs.Where(client => client.CCLIENTBOID == clientDataRecord.CCLIENTBOID).ToList();
+                    var excelExportRecord = dsRptClientRematSetupAndRejectionSC.Where(client => client.CCLIENTBOID == clientDataRecord.CCLIENTBOID).ToList();
                     if (excelExportRecord == null) continue;
                     if (excelExportRecord.Count <= 0) continue;
 

@@ -47,7 +47,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = MainMDI.GetCompanyLogoFullName;
                     if (string.IsNullOrWhiteSpace(System.Convert.ToString(Parameters[ParameterConstantReport.PAR_REPORT_SAVE_AS_FORMAT].Value)) || !(System.Convert.ToString(Parameters[ParameterConstantReport.PAR_REPORT_SAVE_AS_FORMAT].Value) == ApplicationExtentsionConstants.PRINT_EXTENTIONTYPE))
                     {
-                        c3df756d044bd8929ef0bd0209f5d23fc = false;
+                        isFirstRecord = false;
                         cc69fc76f183ba8111b95f802104b2c89.ImageUrl = string.Empty;
                     }
                 }
@@ -107,7 +107,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // The flag was cleared above when the save-as format is not the print extension.
                 // In that case no DP image is set, and the footer marker is later removed instead
                 // of split.
-                if (c68e3e9844b410bfa087b1e14a001f73a.Contains("--DP--") && c3df756d044bd8929ef0bd0209f5d23fc)
+                if (c68e3e9844b410bfa087b1e14a001f73a.Contains("--DP--") && isFirstRecord)
                 {
                     if (c68e3e9844b410bfa087b1e14a001f73a.Contains("--bene"))
                     {

@@ -20,6 +20,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientRematSetupLetter
     {
+        private DevExpress.XtraReports.UI.XRLabel c33a02d7df294b443aa2590d047f4f098;
+        private DevExpress.XtraReports.UI.XRLabel cbbc7431ac352afed787cbbc2b8be0754;
+        private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
         private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
         private List<RptClientRematSetupAndRejectionSC> cff5be444c8b38eccd295e4f84ec8ec2b;
         private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;

@@ -294,7 +294,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (report.REPORTOUTPUTTYPE == ReportOutputType.Telegram)
                 {
-                    SendReportToTelegram();
+                    ReportDataRead();
                 }
                 // This is a separate if rather than part of the chain above, but only DraftView
                 // reaches it, so the other outputs never build the on-screen document.

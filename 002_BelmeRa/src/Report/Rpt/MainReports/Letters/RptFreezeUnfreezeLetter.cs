@@ -321,7 +321,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     // Excel output is handled entirely by this call. No pages are built here for
                     // print preview.
-                    exportToExcellToolStripMenuItem_Click();
+                    CreatePDFForDigitalSign();
                 }
 
                 // Only print preview builds pages through the base class. The PDF paths export

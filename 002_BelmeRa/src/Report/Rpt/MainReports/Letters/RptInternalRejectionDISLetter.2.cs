@@ -6,6 +6,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using BelmeRa.Model.Reports;
+    using ReportHelper = BelmeRa.Report.ReportHelper;
     using BelmeRa.Report.Helper;
 
     public partial class RptInternalRejectionDISLetter : DevExpress.XtraReports.UI.XtraReport

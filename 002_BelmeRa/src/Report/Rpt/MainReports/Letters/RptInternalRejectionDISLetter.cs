@@ -303,7 +303,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (ReportParam.REPORTOUTPUTTYPE == ReportOutputType.Excel)
                 {
-                    ExportExcelAsPerDebitCreditDebitCreditTotalsOTMOf();
+                    RptInternalRejectionDISLetter_PrintingSystem_AfterPrint();
                 }
                 // This is a separate if, not an else-if, yet the output types are exclusive. Only
                 // Screen builds pages for preview; PDF and Excel return after exporting.

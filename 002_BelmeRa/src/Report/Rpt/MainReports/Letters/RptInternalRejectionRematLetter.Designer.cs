@@ -11,6 +11,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraReports.Extensions;
     using BelmeRa.Model.Reports;
+    using ReportHelper = BelmeRa.Report.ReportHelper;
     using BelmeRa.Report.Helper;
     using System.Linq;
 

@@ -294,7 +294,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (MainParam.REPORTOUTPUTTYPE == ReportOutputType.EXCEL)
                 {
-                    ExportInExcel();
+                    PrintClientDetailsRejectionLetterOnly();
                 }
                 // This is a separate check, not part of the chain above. Since the output types
                 // are exclusive, only RESULTLESS builds the document for display.

@@ -297,7 +297,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (rptParm.REPORTOUTPUTTYPE == ReportOutputType.SEND_FILE)
                 {
-                    CreateDocumentAndSendWithm_FileResponseObject();
+                    RptRTADestatRejection_DataSourceRowChanged();
                 }
 
                 if (rptParm.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)

@@ -315,7 +315,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (_param.REPORTOUTPUTTYPE == ReportOutputType.Printer)
                 {
-                    PrintReport();
+                    RptRemat1_BeforePrint();
                 }
 
                 if (_param.REPORTOUTPUTTYPE == ReportOutputType.View)

@@ -3,6 +3,22 @@
 namespace BelmeRa.Report.Rpt.MainReports.Letters {
     
     public partial class RptRTARematRejectionLetter : DevExpress.XtraReports.UI.XtraReport {
+        private DevExpress.XtraReports.Parameters.Parameter nclientboid;
+        private DevExpress.XtraReports.Parameters.Parameter nfolderdate;
+        private DevExpress.XtraReports.Parameters.Parameter nitfnumber;
+        private DevExpress.XtraReports.Parameters.Parameter nmailline1;
+        private DevExpress.XtraReports.Parameters.Parameter nmailline2;
+        private DevExpress.XtraReports.Parameters.Parameter nspemal;
+        private DevExpress.XtraReports.Parameters.Parameter nspfaxnumber;
+        private DevExpress.XtraReports.Parameters.Parameter nspid;
+        private DevExpress.XtraReports.Parameters.Parameter nspidentity;
+        private DevExpress.XtraReports.Parameters.Parameter nspwww;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel15;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel17;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel27;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel31;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel7;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPictureBox2;
         private DevExpress.XtraReports.UI.XRLine footerLine;
         private DevExpress.XtraReports.UI.XRTableCell detailNameCell;
         private DevExpress.XtraReports.UI.XRTableCell detailStudentNoCell;

@@ -47,11 +47,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     // box.
                     if (RptParam.NDPID ==48800)
                     {
-                        xrPictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
-                        xrPictureBox1.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
-                        xrPictureBox1.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                        logoPictureBox.LocationFloat = new DevExpress.Utils.PointFloat(595.1456F, 0F);
+                        logoPictureBox.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                        logoPictureBox.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                     }//END. Company Logo INLINE
-                    xrPictureBox1.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                    logoPictureBox.ImageUrl = MainMDI.GetCompanyLogoFullName;
                     #endregion
 
 
@@ -84,10 +84,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     nspwww.Value = string.Empty;
                     nspidentity.Value = string.Empty;
                     nitfnumber.Value = string.Empty;
-                    xrPictureBox1.ImageUrl = null;
+                    logoPictureBox.ImageUrl = null;
                     if (Convert.ToInt32(Parameters[ACEConstants.RPT_TOP_MARGIN].Value) > 0)
                     {
-                        TopMarginBand1.HeightF = Convert.ToInt32(Parameters[ACEConstants.RPT_TOP_MARGIN].Value);
+                        topMarginBand.HeightF = Convert.ToInt32(Parameters[ACEConstants.RPT_TOP_MARGIN].Value);
                     }
 
                 }
@@ -166,7 +166,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (RptParam.REPORTOUTPUTTYPE == ReportOutputType.CD)
                 {
-                    ExportToCD();
+                    GenerateRejectionLetters();
                 }
 
                 //"For Verification Only"

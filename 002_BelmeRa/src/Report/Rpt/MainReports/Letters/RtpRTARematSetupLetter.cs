@@ -175,7 +175,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (ParamSC.REPORTOUTPUTTYPE == ReportOutputType.EXCEL)
                 {
-                    ExportClientWiseExcelReport();
+                    RtpRTARematSetupLetter_BeforePrint();
                 }
                 else if (ParamSC.REPORTOUTPUTTYPE == ReportOutputType.EMAIL)
                 {

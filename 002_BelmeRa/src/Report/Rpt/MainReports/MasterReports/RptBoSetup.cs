@@ -13,6 +13,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
 {
     public class RptBoSetup : DevExpress.XtraReports.UI.XtraReport
     {
+        private DevExpress.XtraReports.Parameters.Parameter RPT_PDF_FILE_PATH;
         private System.ComponentModel.IContainer components;
         private XRTableCell xrTableCell6;
         private XRPageInfo c_xrPageInfo_2;
