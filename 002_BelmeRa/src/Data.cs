@@ -19,6 +19,7 @@ namespace BelmeRa
     {
         // Another form of the string table's accessor (the table is not in the source; see Resources/A.cs).
         public static readonly StringTableIndex Message = new StringTableIndex();
+        public static readonly StringTableIndex LanguageDictionary = new StringTableIndex();
 
         // The window the user works in, whose type name AppHelpers' Galvetro downloads send along.
         public static Window CurWindow

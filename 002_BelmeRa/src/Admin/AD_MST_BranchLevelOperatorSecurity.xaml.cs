@@ -41,8 +41,8 @@ namespace BelmeRa.Admin
 
             yesNo.Add(new BooleanSC { OptionID = (int)YesNo.Y, OptionValue1 = YesNo.Y.ToString(), OptionValue2 = string.Empty, OptionValue3 = string.Empty });
             yesNo.Add(new BooleanSC { OptionID = (int)YesNo.N, OptionValue1 = YesNo.N.ToString(), OptionValue2 = string.Empty, OptionValue3 = string.Empty });
-            ((ComboBoxEditSettings)((ColumnBase)BasicDetails.grdBranch.Columns["CALLOWDPLOGIN"]).EditSettings).ItemsSource = yesNo;
-            ((ComboBoxEditSettings)((ColumnBase)FeesCode.grdFeesCode.Columns["CFEESYESNO"]).EditSettings).ItemsSource = yesNo;
+            ((ComboBoxEditSettings)((ColumnBase)BasicDetails.BSFeeGrid.Columns["CALLOWDPLOGIN"]).EditSettings).ItemsSource = yesNo;
+            ((ComboBoxEditSettings)((ColumnBase)FeesCode.FeesCodeGrid.Columns["CFEESYESNO"]).EditSettings).ItemsSource = yesNo;
             SecurityDetailsSC = new SecurityDetailsSC();
             // Cleared in Admin_GetOperatorsCompleted, whether or not that call fails.
             IsLoading = true;
@@ -60,7 +60,7 @@ namespace BelmeRa.Admin
 
             #region Method Invocation
             SetControlStatus(false);
-            BasicDetails.txtBranchCode.SearchClicked += txtOperator_SearchClicked;
+            BasicDetails.txtBranch.SearchClicked += txtOperator_SearchClicked;
             SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
             #endregion
         }
@@ -146,14 +146,14 @@ namespace BelmeRa.Admin
             _mStrFormState = string.Empty;
             _mStrFormState = strFormState;
 
-            List<BranchSecuritySC> objBranchList = BasicDetails.grdBranch.ItemsSource as List<BranchSecuritySC>;
+            List<BranchSecuritySC> objBranchList = BasicDetails.BSFeeGrid.ItemsSource as List<BranchSecuritySC>;
 
             // Each row becomes "code¥flag" and rows are joined by Environment.NewLine, e.g.
             // branches B01/Y and B02/N give "B01¥Y\r\nB02¥N". The grid must hold a
             // List<BranchSecuritySC>; otherwise `as` yields null and Select throws.
             strBranchData = string.Join(Environment.NewLine, objBranchList.Select(p => p.CBRANCHCODE + "¥" + p.CALLOWDPLOGIN).ToArray());
 
-            List<FeesCodeSC> objFeesCodeList = FeesCode.grdFeesCode.ItemsSource as List<FeesCodeSC>;
+            List<FeesCodeSC> objFeesCodeList = FeesCode.FeesCodeGrid.ItemsSource as List<FeesCodeSC>;
 
             strGridData = string.Join(Environment.NewLine, objFeesCodeList.Select(p => p.CFEESMAINCODE + "¥" + p.CFEESYESNO).ToArray());
             
@@ -188,8 +188,8 @@ namespace BelmeRa.Admin
         bool PerformCancelAction()
         {
             SecurityDetailsSC = new SecurityDetailsSC();
-            BasicDetails.grdBranch.ItemsSource = null;
-            FeesCode.grdFeesCode.ItemsSource = null;
+            BasicDetails.BSFeeGrid.ItemsSource = null;
+            FeesCode.FeesCodeGrid.ItemsSource = null;
             SetControlStatus(false);
             // Needed because the non-null assignment above has just switched editing back on.
             operations.AllowEditing = false;
@@ -312,8 +312,8 @@ namespace BelmeRa.Admin
             if (e.Result != null)
             {
                 operations.AllowEditing = true;
-                BasicDetails.grdBranch.ItemsSource = e.Result[1];
-                FeesCode.grdFeesCode.ItemsSource = e.Result[2];
+                BasicDetails.BSFeeGrid.ItemsSource = e.Result[1];
+                FeesCode.FeesCodeGrid.ItemsSource = e.Result[2];
                 // If no settings come back, the current object is kept and only the license counts
                 // are written onto it.
                 if (e.Result[0] != null)

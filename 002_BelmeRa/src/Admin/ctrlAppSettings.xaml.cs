@@ -34,28 +34,28 @@ namespace BelmeRa.Admin
         public event EventHandler ClosedWindow;
         public UserSC mUserSC
         {
-            get { return ctrlOtherSettings.eFormContainer.DataContext as UserSC; }
-            set { ctrlOtherSettings.eFormContainer.DataContext = value; }
+            get { return ctrlOtherSettings.ContentPanel.DataContext as UserSC; }
+            set { ctrlOtherSettings.ContentPanel.DataContext = value; }
         }
         public SmtpSetting SmtpDetails
         {
-            get { return ctrlSmtpSetting.grdControl.DataContext as SmtpSetting; }
-            set { ctrlSmtpSetting.grdControl.DataContext = value; }
+            get { return ctrlSmtpSetting.grdSmtp.DataContext as SmtpSetting; }
+            set { ctrlSmtpSetting.grdSmtp.DataContext = value; }
         }
         public CdslAPISettingsSC CdslAPIDetails
         {
-            get { return ctrlCdslAPISetting.grdControl.DataContext as CdslAPISettingsSC; }
-            set { ctrlCdslAPISetting.grdControl.DataContext = value; }
+            get { return ctrlCdslAPISetting.layoutapi.DataContext as CdslAPISettingsSC; }
+            set { ctrlCdslAPISetting.layoutapi.DataContext = value; }
         }
         public CdslAPIBOSettingsSC CdslAPIBODetails
         {
-            get { return ctrlCdslAPIBOSetting.grdControl.DataContext as CdslAPIBOSettingsSC; }
-            set { ctrlCdslAPIBOSetting.grdControl.DataContext = value; }
+            get { return ctrlCdslAPIBOSetting.layoutapi.DataContext as CdslAPIBOSettingsSC; }
+            set { ctrlCdslAPIBOSetting.layoutapi.DataContext = value; }
         }
         public ProxySettingsSC ProxySettingsDetails
         {
-            get { return ctrlProxySetting.grdControl.DataContext as ProxySettingsSC; }
-            set { ctrlProxySetting.grdControl.DataContext = value; }
+            get { return ctrlProxySetting.ContentPanel.DataContext as ProxySettingsSC; }
+            set { ctrlProxySetting.ContentPanel.DataContext = value; }
         }
 
         #region IBaseControl
@@ -82,7 +82,7 @@ namespace BelmeRa.Admin
         private bool Save()
         {
             IsLoading = true;
-            mUserSC.CDigitalSignatureFileType = (DigitalSignatureFileType)Enum.Parse(typeof(DigitalSignatureFileType), (ctrlOtherSettings.cboDSType.SelectedItem as ComboBoxData).CValueMember, false);
+            mUserSC.CDigitalSignatureFileType = (DigitalSignatureFileType)Enum.Parse(typeof(DigitalSignatureFileType), (ctrlOtherSettings.cmbSetting.SelectedItem as ComboBoxData).CValueMember, false);
 
             SmtpDetails.CHOSTEMAILID = string.IsNullOrWhiteSpace(SmtpDetails.CHOSTEMAILID) ? "NA" : SmtpDetails.CHOSTEMAILID;
             SmtpDetails.CHOSTNAME = string.IsNullOrWhiteSpace(SmtpDetails.CHOSTNAME) ? "NA" : SmtpDetails.CHOSTNAME;
@@ -127,8 +127,8 @@ namespace BelmeRa.Admin
             ComboBoxSource lstItemsSource = new ComboBoxSource();
             lstItemsSource.Add(new ComboBoxData() { DisplayMember = "JPG", CValueMember = "JPG" });
             lstItemsSource.Add(new ComboBoxData() { DisplayMember = "PDF", CValueMember = "PDF" });
-            ctrlOtherSettings.cboDSType.ItemsSource = lstItemsSource;
-            ctrlOtherSettings.cboDSType.SelectedIndex = 0;
+            ctrlOtherSettings.cmbSetting.ItemsSource = lstItemsSource;
+            ctrlOtherSettings.cmbSetting.SelectedIndex = 0;
         }
         private void FillValues()
         {
@@ -224,19 +224,19 @@ namespace BelmeRa.Admin
                 MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                 return;
             }
-            ListContainer objListContainer = BLL.Decompressor.DeSerialize<ListContainer>(e.Result);
+            ListContainer objListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
             lstData = objListContainer.GetSourceOfType<List<UserSC>>(0);
             mUserSC = lstData.ElementAtOrDefault(0);
             SmtpDetails = objListContainer.GetSourceOfType<SmtpSetting>(0);
             CdslAPIDetails = objListContainer.GetSourceOfType<CdslAPISettingsSC>(0);
             CdslAPIBODetails = objListContainer.GetSourceOfType<CdslAPIBOSettingsSC>(0);
             ProxySettingsDetails = objListContainer.GetSourceOfType<ProxySettingsSC>(0);
-            ctrlFtpSetting.eFormContainer.DataContext = mUserSC;
+            ctrlFtpSetting.stackPanel1.DataContext = mUserSC;
             mUserSC.SFTPPATH = DecryptData(mUserSC.SFTPPATH);
             mUserSC.SFTPUSERNAME = DecryptData(mUserSC.SFTPUSERNAME);
             mUserSC.SFTPPASSWORD = DecryptData(mUserSC.SFTPPASSWORD);
-            ctrlSFtpSetting.eFormContainer.DataContext = mUserSC;
-            (ctrlOtherSettings.cboDSType.SelectedItem as ComboBoxData).CValueMember = Convert.ToString(mUserSC.CDigitalSignatureFileType);
+            ctrlSFtpSetting.grdSftp.DataContext = mUserSC;
+            (ctrlOtherSettings.cmbSetting.SelectedItem as ComboBoxData).CValueMember = Convert.ToString(mUserSC.CDigitalSignatureFileType);
             FillValues();
         }
 

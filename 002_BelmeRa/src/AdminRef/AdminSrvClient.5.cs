@@ -20,7 +20,7 @@ namespace BelmeRa.AdminRef {
 		/// thread with the result or the caught error. Failures inside the call never reach the
 		/// caller directly.
 		/// </summary>
-		public void SaveBranchProfileSettingAsync(int intUserId, string strSettings, object userState)
+		public void SaveBranchProfileSettingAsync(int intUserId, string strSettings, object userState = null)
 		{			
 			
 			// New threads are foreground by default, so a call in flight keeps the process alive
@@ -84,7 +84,7 @@ namespace BelmeRa.AdminRef {
 		/// Same pattern as the save above: routes the read, then raises GetOperatorsCompleted on
 		/// the UI thread.
 		/// </summary>
-		public void GetOperatorsAsync(object userState)
+		public void GetOperatorsAsync(object userState = null)
 		{
 			
 			var thread = new Thread(delegate()
@@ -134,7 +134,7 @@ namespace BelmeRa.AdminRef {
 		/// <summary>
 		/// The credentials are passed unchanged to whichever path the routing selects.
 		/// </summary>
-		public void AddBranchLevelOperatorDetailsAsync(BelmeRa.Model.Admin.SecurityDetailsSC objOperator, string strUsername, string strALTID, string strPassword, object userState)
+		public void AddBranchLevelOperatorDetailsAsync(BelmeRa.Model.Admin.SecurityDetailsSC objOperator, string strUsername, string strALTID, string strPassword, object userState = null)
 		{			
 			var thread = new Thread(delegate() 
 			{				
@@ -178,7 +178,7 @@ namespace BelmeRa.AdminRef {
 		/// <summary>
 		/// Result type differs by path, hence obj is typed as object.
 		/// </summary>
-		public void CheckOperatorAsync(int intBranchID, string strUserName, string strPassword, object userState)
+		public void CheckOperatorAsync(int intBranchID, string strUserName, string strPassword, object userState = null)
 		{			
 			var thread = new Thread(delegate() 
 			{				
@@ -238,7 +238,7 @@ namespace BelmeRa.AdminRef {
 		/// Completion is raised through AddSetMenuOptionsCompleted. Ordering against other menu
 		/// saves is not guaranteed.
 		/// </summary>
-		public void AddSetMenuOptionsAsync(BelmeRa.Model.ServiceRequest objServiceRequest, int intOperatorID, string strUserId, string strALTID, BelmeRa.Model.WindowType enumWindowType, object userState)
+		public void AddSetMenuOptionsAsync(BelmeRa.Model.ServiceRequest objServiceRequest, int intOperatorID, string strUserId, string strALTID, BelmeRa.Model.WindowType enumWindowType, object userState = null)
 		{			
 			var thread = new Thread(delegate() 
 			{				
@@ -283,7 +283,7 @@ namespace BelmeRa.AdminRef {
 		/// <summary>
 		/// Quick-launch entries come back as a ServiceResponse from either path.
 		/// </summary>
-		public void GetQuickLaunchAsync(string strLoginType, int intWindowType, object userState)
+		public void GetQuickLaunchAsync(string strLoginType, int intWindowType, object userState = null)
 		{			
 			var thread = new Thread(delegate() 
 			{			
@@ -323,7 +323,7 @@ namespace BelmeRa.AdminRef {
 		/// <summary>
 		/// obj is null in the event args if either path throws.
 		/// </summary>
-		public void GetMultiDPAsync(int intBranchId, object userState)
+		public void GetMultiDPAsync(int intBranchId, object userState = null)
 		{			
 			var thread = new Thread(delegate() 
 			{				

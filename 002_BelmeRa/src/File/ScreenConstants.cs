@@ -47,6 +47,12 @@ namespace BelmeRa.File.Comparison
         public const string CompareBill_File_Messages_Open_General_Bill_95141_x000d__x000a_E_Invoice_27467 = nameof(CompareBill_File_Messages_Open_General_Bill_95141_x000d__x000a_E_Invoice_27467);
         public const string CompareBill_File_Messages_Open_universal_Bill_E_InvoiceOption_5 = nameof(CompareBill_File_Messages_Open_universal_Bill_E_InvoiceOption_5);
     }
+
+    /// <summary>Texts of CompareBill; their values are not in the source.</summary>
+    public static class Text376
+    {
+        public const string CompareBill_File_Messages_Open_Start_date_cannot_be_inconsistent_33519 = nameof(CompareBill_File_Messages_Open_Start_date_cannot_be_inconsistent_33519);
+    }
 }
 
 namespace BelmeRa.File.Import
@@ -130,5 +136,31 @@ namespace BelmeRa.File.Import
         public const string StrSystem = nameof(StrSystem);
         public const string StrTableName = nameof(StrTableName);
         public const string StrTempFolFormat = nameof(StrTempFolFormat);
+    }
+
+    /// <summary>Texts of BankStatement; their values are not in the source.</summary>
+    public static class ImportToolsResources
+    {
+        public const string FileImportOK = nameof(FileImportOK);
+    }
+
+    /// <summary>Row states of ImportBillFile; their values are not in the source.</summary>
+    public static class BillMessageStatus
+    {
+        public const string NotSelected = nameof(NotSelected);
+        public const string PartyCodeIsMissing = nameof(PartyCodeIsMissing);
+        public const string ReadyForImport = nameof(ReadyForImport);
+    }
+
+    /// <summary>Setting keys of AllImport; their values are not in the source.</summary>
+    public static class ApplicationSettingConstants
+    {
+        public const string IS_CONNECTION_SECURED = nameof(IS_CONNECTION_SECURED);
+    }
+
+    /// <summary>Setting keys of InstructionsEasiestOnline; their values are not in the source.</summary>
+    public static class SETTINGS
+    {
+        public const string DECRYPT_FILES_ON_UPLOAD = nameof(DECRYPT_FILES_ON_UPLOAD);
     }
 }

@@ -75,7 +75,7 @@ namespace BelmeRa.InspectionReports
             this.objActList = null;
             // Print and SMS stay disabled after a clear.
             CRUD.SetEnable(ButtonType.Print, false);
-            CRUD.SetEnable(ButtonType.fbtnSMS, false);
+            CRUD.SetEnable(ButtonType.SMS, false);
             txtfromdate.Focus();
 
             return true;

@@ -15,6 +15,7 @@ using DevExpress.Xpf.Editors;
 using BelmeRa.Model.Reports;
 using DevExpress.Xpf.Printing;
 using Ionic.Zip;
+using BelmeRa.Resources;
 
 namespace BelmeRa.MISReports
 {

@@ -11,6 +11,7 @@ using BelmeRa.Model;
 using System.Runtime.CompilerServices;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
+using BelmeRa.Resources;
 
 namespace BelmeRa.MISReports
 {

@@ -107,7 +107,7 @@ namespace BelmeRa.Masters
             // by the date in yyyyMMdd form and ".txt". Lines are appended.
             var filePath = AppDomain.CurrentDomain.BaseDirectory + "\\" + transactionName + Convert.ToDateTime(DateTime.Today).ToString("yyyyMMdd") + ".txt";
             // FileShare.ReadWrite lets the file be opened by others while this line is written.
-            using (var sw = new StreamWriter(File.Open(filePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (var sw = new StreamWriter(System.IO.File.Open(filePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sw.WriteLine(contentLine);
                 sw.Close();

@@ -102,7 +102,7 @@ namespace BelmeRa.Masters
                                 + "\r\n" + "LOT No -" + Convert.ToDateTime(DateTime.Now.ToString()).ToString("HH:mm:ss")
                                 + "\r\n" + "Slip No(s) -" + SlipNo;
 
-            using (StreamWriter sr = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\Logs\" + ccallername + Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter sr = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\Logs\" + ccallername + Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sr.WriteLine(xmlvaluedetail);
                 sr.Close();

@@ -98,7 +98,7 @@ namespace BelmeRa.Masters
             // lets several saves on the same day add to the same file.
             string logPath = AppDomain.CurrentDomain.BaseDirectory + @"ImportExport\Export\" + pstrDestinationPath + DateTime.Today.ToString("ddMMyyyy") + ".txt";
 
-            StreamWriter streamWriter = new StreamWriter(File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
+            StreamWriter streamWriter = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
 
 
             try

@@ -169,7 +169,7 @@ namespace BelmeRa.Masters
             // The LOGFILES folder must already exist under the application base directory, because
             // File.Open does not create folders. FileShare.ReadWrite lets other handles keep the
             // same daily file open while this one appends.
-            StreamWriter log = new StreamWriter(File.Open(System.AppDomain.CurrentDomain.BaseDirectory + "\\LOGFILES\\" + fileName + Convert.ToDateTime(DateTime.Today.ToString()).ToString("ddMMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
+            StreamWriter log = new StreamWriter(System.IO.File.Open(System.AppDomain.CurrentDomain.BaseDirectory + "\\LOGFILES\\" + fileName + Convert.ToDateTime(DateTime.Today.ToString()).ToString("ddMMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
             try
             {
                 log.WriteLine(strFileContent);

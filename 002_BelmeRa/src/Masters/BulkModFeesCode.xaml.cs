@@ -150,7 +150,7 @@ namespace BelmeRa.Masters
         {
             IsLoading = true;
             Stream myStream = openFileDialog.OpenFile();
-            var lines = File.ReadAllLines(openFileDialog.FileName);
+            var lines = System.IO.File.ReadAllLines(openFileDialog.FileName);
 
             // An empty file falls through to the inner else. CFEESMAINCODE and IsImportedClient
             // keep their earlier values and no message is shown.

@@ -179,7 +179,7 @@ namespace BelmeRa.Masters
             // name. FileMode.Append creates the file when it is missing, and FileShare.ReadWrite
             // lets other writers keep it open.
             string LogFile = AppDomain.CurrentDomain.BaseDirectory + @"\IncrementalChargeLog_" + aOutputDir + string.Format("{0:dd_MM_yyyy}", DateTime.Today) + ".tmp";
-            using (StreamWriter SW = new StreamWriter(File.Open(LogFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter SW = new StreamWriter(System.IO.File.Open(LogFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 SW.WriteLine(Header);
                 SW.Close();

@@ -25,8 +25,8 @@ namespace BelmeRa.Masters
                 {
                     // In every branch the same Strings entry is passed to Initialize and to
                     // SetColumnVisiblity. Most branches list it first among the visible columns.
-                    SearchPanel.Initialize(vendorColor, Strings.Get(437073));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437073), Strings.Get(219733));
+                    SearchPanel.Initialize(vendorColor, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437073));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437073), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(219733));
                     // Each branch keeps the same order: load the list, choose the visible columns,
                     // then show the panel. Calling ShowSearchPanel first would display the panel
                     // before its list and columns are set.
@@ -37,10 +37,10 @@ namespace BelmeRa.Masters
             {
                 if (vendorSize != null && vendorSize.Count > 0)
                 {
-                    SearchPanel.Initialize(vendorSize, Strings.Get(291985));
+                    SearchPanel.Initialize(vendorSize, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(291985));
                     // VendorSize shows three columns where most types show two. Entry 291985 is
                     // also listed among the SubUOM columns below.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(291985), Strings.Get(437116), Strings.Get(437161));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(291985), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437116), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437161));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -48,10 +48,10 @@ namespace BelmeRa.Masters
             {
                 if (uom != null && uom.Count > 0)
                 {
-                    SearchPanel.Initialize(uom, Strings.Get(437204));
+                    SearchPanel.Initialize(uom, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437204));
                     // UOM shows four columns. Entries 437204 and 330105 also appear among the
                     // SubUOM columns, so editing their text changes both screens.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437204), Strings.Get(330105), Strings.Get(437243), Strings.Get(437270));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437204), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(330105), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437243), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437270));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -59,11 +59,11 @@ namespace BelmeRa.Masters
             {
                 if (subuom != null && subuom.Count > 0)
                 {
-                    SearchPanel.Initialize(subuom, Strings.Get(437293));
+                    SearchPanel.Initialize(subuom, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437293));
                     // Unlike most branches, the entry passed to Initialize (437293) comes last in
                     // this column list rather than first. Entries 330105, 291985 and 437204 are
                     // shared with the UOM and VendorSize branches.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(330105), Strings.Get(291985), Strings.Get(437204), Strings.Get(437293));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(330105), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(291985), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437204), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437293));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -71,8 +71,8 @@ namespace BelmeRa.Masters
             {
                 if (Maincategory != null && Maincategory.Count > 0)
                 {
-                    SearchPanel.Initialize(Maincategory, Strings.Get(437338));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437338), Strings.Get(437383));
+                    SearchPanel.Initialize(Maincategory, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437338));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437338), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437383));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -80,8 +80,8 @@ namespace BelmeRa.Masters
             {
                 if (objsubcategory1 != null && objsubcategory1.Count > 0)
                 {
-                    SearchPanel.Initialize(objsubcategory1, Strings.Get(437420));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437420), Strings.Get(437453));
+                    SearchPanel.Initialize(objsubcategory1, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437420));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437420), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437453));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -89,8 +89,8 @@ namespace BelmeRa.Masters
             {
                 if (RMQcgroup != null && RMQcgroup.Count > 0)
                 {
-                    SearchPanel.Initialize(RMQcgroup, Strings.Get(437490));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437490), Strings.Get(437517));
+                    SearchPanel.Initialize(RMQcgroup, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437490));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437490), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437517));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -98,8 +98,8 @@ namespace BelmeRa.Masters
             {
                 if (_RMQCGrpDetails != null && _RMQCGrpDetails.Count > 0)
                 {
-                    SearchPanel.Initialize(_RMQCGrpDetails, Strings.Get(437558));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437558), Strings.Get(437593));
+                    SearchPanel.Initialize(_RMQCGrpDetails, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437558));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437558), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437593));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -107,8 +107,8 @@ namespace BelmeRa.Masters
             {
                 if (FGQCGroup != null && FGQCGroup.Count > 0)
                 {
-                    SearchPanel.Initialize(FGQCGroup, Strings.Get(437632));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437632), Strings.Get(437649));
+                    SearchPanel.Initialize(FGQCGroup, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437632));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437632), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437649));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -116,8 +116,8 @@ namespace BelmeRa.Masters
             {
                 if (FGQCCode != null && FGQCCode.Count > 0)
                 {
-                    SearchPanel.Initialize(FGQCCode, Strings.Get(437666));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437666), Strings.Get(437689));
+                    SearchPanel.Initialize(FGQCCode, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437666));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437666), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437689));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -125,10 +125,10 @@ namespace BelmeRa.Masters
             {
                 if (_FGQCGrpDetails != null && _FGQCGrpDetails.Count > 0)
                 {
-                    SearchPanel.Initialize(_FGQCGrpDetails, Strings.Get(437720));
+                    SearchPanel.Initialize(_FGQCGrpDetails, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437720));
                     // This branch shares entry 437649 with FGQCAttributeGroup, so the two panels
                     // show the same second column name.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437720), Strings.Get(437649));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437720), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437649));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -136,8 +136,8 @@ namespace BelmeRa.Masters
             {
                 if (SizeGroup != null && SizeGroup.Count > 0)
                 {
-                    SearchPanel.Initialize(SizeGroup, Strings.Get(437737));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437737), Strings.Get(437754));
+                    SearchPanel.Initialize(SizeGroup, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437737));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437737), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437754));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -145,8 +145,8 @@ namespace BelmeRa.Masters
             {
                 if (Size != null && Size.Count > 0)
                 {
-                    SearchPanel.Initialize(Size, Strings.Get(437773));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437773), Strings.Get(437800));
+                    SearchPanel.Initialize(Size, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437773));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437773), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437800));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -154,11 +154,11 @@ namespace BelmeRa.Masters
             {
                 if (MainStyle != null && MainStyle.Count > 0)
                 {
-                    SearchPanel.Initialize(MainStyle, Strings.Get(437827));
+                    SearchPanel.Initialize(MainStyle, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437827));
                     // Entry 437858 is shared by MainStyle, SubStyle and
                     // MaincategoryandSubcategory. Editing its text relabels the column on all
                     // three.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437827), Strings.Get(437858));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437827), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437858));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -166,8 +166,8 @@ namespace BelmeRa.Masters
             {
                 if (SubStyle != null && SubStyle.Count > 0)
                 {
-                    SearchPanel.Initialize(SubStyle, Strings.Get(437883));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437883), Strings.Get(437858));
+                    SearchPanel.Initialize(SubStyle, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437883));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437883), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437858));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -175,10 +175,10 @@ namespace BelmeRa.Masters
             {
                 if (mainsubcategory != null && mainsubcategory.Count > 0)
                 {
-                    SearchPanel.Initialize(mainsubcategory, Strings.Get(437908));
+                    SearchPanel.Initialize(mainsubcategory, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437908));
                     // MaincategoryandSubcategory shows a third column, 60282, on top of the 437858
                     // column it shares with the style types.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437908), Strings.Get(437858), Strings.Get(60282));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437908), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437858), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(60282));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -186,9 +186,9 @@ namespace BelmeRa.Masters
             {
                 if (quality != null && quality.Count > 0)
                 {
-                    SearchPanel.Initialize(quality, Strings.Get(437933));
+                    SearchPanel.Initialize(quality, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437933));
                     // Entry 82115 is also used by the SizeMatrix branch.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437933), Strings.Get(82115));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437933), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82115));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -196,9 +196,9 @@ namespace BelmeRa.Masters
             {
                 if (mastercategory != null && mastercategory.Count > 0)
                 {
-                    SearchPanel.Initialize(mastercategory, Strings.Get(437956));
+                    SearchPanel.Initialize(mastercategory, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437956));
                     // Entry 40211 is also used by the Department branch.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437956), Strings.Get(40211));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437956), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(40211));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -206,8 +206,8 @@ namespace BelmeRa.Masters
             {
                 if (Sourcing != null && Sourcing.Count > 0)
                 {
-                    SearchPanel.Initialize(Sourcing, Strings.Get(437983));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437983), Strings.Get(438006));
+                    SearchPanel.Initialize(Sourcing, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437983));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437983), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438006));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -218,8 +218,8 @@ namespace BelmeRa.Masters
                     // The DevelopmentCategory and SourcingStatus branches pass the same entry,
                     // 437983, to Initialize and as their first column. Changing that entry affects
                     // both panels.
-                    SearchPanel.Initialize(DevelopmentCategory, Strings.Get(437983));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(437983), Strings.Get(438029), Strings.Get(352775));
+                    SearchPanel.Initialize(DevelopmentCategory, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437983));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(437983), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438029), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(352775));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -227,8 +227,8 @@ namespace BelmeRa.Masters
             {
                 if (Department != null && Department.Count > 0)
                 {
-                    SearchPanel.Initialize(Department, Strings.Get(438058));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438058), Strings.Get(40211));
+                    SearchPanel.Initialize(Department, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438058));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438058), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(40211));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -236,9 +236,9 @@ namespace BelmeRa.Masters
             {
                 if (QualityBrand != null && QualityBrand.Count > 0)
                 {
-                    SearchPanel.Initialize(QualityBrand, Strings.Get(438079));
+                    SearchPanel.Initialize(QualityBrand, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438079));
                     // QualityBrand and QualityUsage share entry 438100 for their second column.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438079), Strings.Get(438100));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438079), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438100));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -246,8 +246,8 @@ namespace BelmeRa.Masters
             {
                 if (QualityType != null && QualityType.Count > 0)
                 {
-                    SearchPanel.Initialize(QualityType, Strings.Get(438129));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438129), Strings.Get(438156));
+                    SearchPanel.Initialize(QualityType, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438129));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438129), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438156));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -255,8 +255,8 @@ namespace BelmeRa.Masters
             {
                 if (QualityUsage != null && QualityUsage.Count > 0)
                 {
-                    SearchPanel.Initialize(QualityUsage, Strings.Get(438183));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438183), Strings.Get(438100));
+                    SearchPanel.Initialize(QualityUsage, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438183));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438183), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438100));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -264,8 +264,8 @@ namespace BelmeRa.Masters
             {
                 if (QualityComposition != null && QualityComposition.Count > 0)
                 {
-                    SearchPanel.Initialize(QualityComposition, Strings.Get(438204));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438204), Strings.Get(438255));
+                    SearchPanel.Initialize(QualityComposition, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438204));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438204), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438255));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -273,8 +273,8 @@ namespace BelmeRa.Masters
             {
                 if (QualityCompositionDetails != null && QualityCompositionDetails.Count > 0)
                 {
-                    SearchPanel.Initialize(QualityCompositionDetails, Strings.Get(438298));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438298), Strings.Get(303064));
+                    SearchPanel.Initialize(QualityCompositionDetails, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438298));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438298), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(303064));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -282,8 +282,8 @@ namespace BelmeRa.Masters
             {
                 if (QualityWeave != null && QualityWeave.Count > 0)
                 {
-                    SearchPanel.Initialize(QualityWeave, Strings.Get(438329));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438329), Strings.Get(303688));
+                    SearchPanel.Initialize(QualityWeave, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438329));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438329), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(303688));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -291,8 +291,8 @@ namespace BelmeRa.Masters
             {
                 if (QualityPattern != null && QualityPattern.Count > 0)
                 {
-                    SearchPanel.Initialize(QualityPattern, Strings.Get(438374));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438374), Strings.Get(438411));
+                    SearchPanel.Initialize(QualityPattern, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438374));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438374), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438411));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -302,8 +302,8 @@ namespace BelmeRa.Masters
                 {
                     // MasterCategory is a separate window type from Category above. It uses its
                     // own list (objmastercategory) and its own entries.
-                    SearchPanel.Initialize(objmastercategory, Strings.Get(60687));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(60687), Strings.Get(86481));
+                    SearchPanel.Initialize(objmastercategory, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(60687));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(60687), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(86481));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -311,8 +311,8 @@ namespace BelmeRa.Masters
             {
                 if (objagroup != null && objagroup.Count > 0)
                 {
-                    SearchPanel.Initialize(objagroup, Strings.Get(438440));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438440), Strings.Get(438459));
+                    SearchPanel.Initialize(objagroup, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438440));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438440), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438459));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -320,8 +320,8 @@ namespace BelmeRa.Masters
             {
                 if (FGQCValue != null && FGQCValue.Count > 0)
                 {
-                    SearchPanel.Initialize(FGQCValue, Strings.Get(438486));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438486), Strings.Get(303499));
+                    SearchPanel.Initialize(FGQCValue, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438486));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438486), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(303499));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -329,8 +329,8 @@ namespace BelmeRa.Masters
             {
                 if (FGQCType != null && FGQCType.Count > 0)
                 {
-                    SearchPanel.Initialize(FGQCType, Strings.Get(438521));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438521), Strings.Get(438562));
+                    SearchPanel.Initialize(FGQCType, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438521));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438521), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438562));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -338,8 +338,8 @@ namespace BelmeRa.Masters
             {
                 if (sagroup != null && sagroup.Count > 0)
                 {
-                    SearchPanel.Initialize(sagroup, Strings.Get(438595));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438595), Strings.Get(438612));
+                    SearchPanel.Initialize(sagroup, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438595));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438595), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438612));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -347,9 +347,9 @@ namespace BelmeRa.Masters
             {
                 if (FGQualityControlType != null && FGQualityControlType.Count > 0)
                 {
-                    SearchPanel.Initialize(FGQualityControlType, Strings.Get(438643));
+                    SearchPanel.Initialize(FGQualityControlType, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438643));
                     // FGQualityControlType shows three columns.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438643), Strings.Get(438682), Strings.Get(438725));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438643), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438682), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438725));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -357,8 +357,8 @@ namespace BelmeRa.Masters
             {
                 if (FGQualityControlCode != null && FGQualityControlCode.Count > 0)
                 {
-                    SearchPanel.Initialize(FGQualityControlCode, Strings.Get(438772));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438772), Strings.Get(438805));
+                    SearchPanel.Initialize(FGQualityControlCode, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438772));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438772), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438805));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -366,10 +366,10 @@ namespace BelmeRa.Masters
             {
                 if (SizeMatrix != null && SizeMatrix.Count > 0)
                 {
-                    SearchPanel.Initialize(SizeMatrix, Strings.Get(438846));
+                    SearchPanel.Initialize(SizeMatrix, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438846));
                     // SizeMatrix shows three columns, including 82115, which is shared with
                     // Quality.
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438846), Strings.Get(82115), Strings.Get(438873));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438846), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82115), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438873));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -377,8 +377,8 @@ namespace BelmeRa.Masters
             {
                 if (SizeMatrixDetails != null && SizeMatrixDetails.Count > 0)
                 {
-                    SearchPanel.Initialize(SizeMatrixDetails, Strings.Get(438890));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438890), Strings.Get(438921));
+                    SearchPanel.Initialize(SizeMatrixDetails, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438890));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438890), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438921));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -388,8 +388,8 @@ namespace BelmeRa.Masters
                 {
                     // RMQCAttributeDetails passes the same entry, 438890, to Initialize as
                     // SizeMatrixDetails, then adds two more columns of its own.
-                    SearchPanel.Initialize(RMQcgroupdetails, Strings.Get(438890));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(438890), Strings.Get(438952), Strings.Get(438989));
+                    SearchPanel.Initialize(RMQcgroupdetails, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438890));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438890), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438952), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(438989));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -397,8 +397,8 @@ namespace BelmeRa.Masters
             {
                 if (DevelopmentSubCategory != null && DevelopmentSubCategory.Count > 0)
                 {
-                    SearchPanel.Initialize(DevelopmentSubCategory, Strings.Get(55006));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(55006), Strings.Get(439026));
+                    SearchPanel.Initialize(DevelopmentSubCategory, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(55006));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(55006), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(439026));
                     SearchPanel.ShowSearchPanel();
                 }
             }
@@ -407,8 +407,8 @@ namespace BelmeRa.Masters
                 if (DevelopmentSourcing != null && DevelopmentSourcing.Count > 0)
                 {
                     // DevelopmentSourcing shows three columns.
-                    SearchPanel.Initialize(DevelopmentSourcing, Strings.Get(38227));
-                    SearchPanel.SetColumnVisiblity(Strings.Get(38227), Strings.Get(439051), Strings.Get(439076));
+                    SearchPanel.Initialize(DevelopmentSourcing, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(38227));
+                    SearchPanel.SetColumnVisiblity(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(38227), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(439051), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(439076));
                     SearchPanel.ShowSearchPanel();
                 }
             }

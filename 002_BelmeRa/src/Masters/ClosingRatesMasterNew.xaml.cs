@@ -371,7 +371,7 @@ namespace BelmeRa.Masters
             string _logfullpath = AppDomain.CurrentDomain.BaseDirectory + "Log_" + _logname + System.Convert.ToDateTime(System.DateTime.Today.ToString()).ToString("ddMMyyyy") + ".txt";
             // Append creates the file when missing. ReadWrite sharing lets other writers and
             // readers keep it open at the same time.
-            using (StreamWriter _logwrite = new StreamWriter(File.Open(_logfullpath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter _logwrite = new StreamWriter(System.IO.File.Open(_logfullpath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 _logwrite.WriteLine(_line);
                 _logwrite.Close();

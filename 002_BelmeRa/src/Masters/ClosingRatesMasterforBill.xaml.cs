@@ -242,7 +242,7 @@ namespace BelmeRa.Masters
 
             // FileShare.ReadWrite lets other writers keep the same day file open while this line
             // is appended.
-            using (StreamWriter _writer = new StreamWriter(File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter _writer = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 _writer.WriteLine(logLine);
                 _writer.Close();

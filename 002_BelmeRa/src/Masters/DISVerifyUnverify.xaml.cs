@@ -75,7 +75,7 @@ namespace BelmeRa.Masters
 
             // FileMode.Append creates the day's file when missing, but the Log folder must already
             // exist. FileShare.ReadWrite lets other writers keep the file open meanwhile.
-            using (StreamWriter sw = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory
+            using (StreamWriter sw = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory
                                                                + @"Log\" + message2 + DateTime.Today.ToString("dd-MM-yyyy") + "_LOGS.txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sw.WriteLine(content);

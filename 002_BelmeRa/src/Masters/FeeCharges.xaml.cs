@@ -174,7 +174,7 @@ namespace BelmeRa.Masters
             string strContent = folderName + "," + DateTime.Today.AddDays(0).ToString("dd-MMM-yyyy") +
                    "," + DateTime.Now.AddDays(0).ToString("dd-MMM-yyyy HH:mm:ss") + "," + fileExtention;
 
-            using (StreamWriter sw = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Files\HC\Log\Upload_Log_" + fileName + DateTime.Today.AddDays(0).ToString("dd-MMM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter sw = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Files\HC\Log\Upload_Log_" + fileName + DateTime.Today.AddDays(0).ToString("dd-MMM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 sw.WriteLine(strContent);
                 sw.Close();

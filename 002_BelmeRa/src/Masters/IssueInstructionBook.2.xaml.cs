@@ -38,7 +38,7 @@ namespace BelmeRa.Masters
             }
 
             //if updating first recond from load than update curent record also becasue insert on first record on new record case
-            if (this.cmbSave.CurrFormState != FormStates.AddingNew)
+            if (this.operations.CurrFormState != FormStates.AddingNew)
             {
                 IssueInstructionBookSC = _currentSD;
             }
@@ -55,7 +55,7 @@ namespace BelmeRa.Masters
             {
                 case WindowType.IssueInstructionBookToClient:
                     {
-                        if (cmbSave.CurrFormState != FormStates.AddingNew)
+                        if (operations.CurrFormState != FormStates.AddingNew)
                         {
                             IssueInstructionBookSC = _currentSD;
                         }
@@ -86,7 +86,7 @@ namespace BelmeRa.Masters
             }
             // The answer arrives in Master_GetUnusedSlipCompleted, which is attached in
             // IssueInstructionBook_Loaded.
-            mClient.GetUnusedSlipAsync(cboDP.SelectedFirmNumber,
+            _MasterServiceClient.GetUnusedSlipAsync(cboDP.SelectedFirmNumber,
                                       _currentSD.NSTARTSLIPNUMBER,
                                       _currentSD.NENDSLIPNUMBER, -1, _currentSD.CSLIPNO, CurrIssueInstructionType);
         }
@@ -94,7 +94,7 @@ namespace BelmeRa.Masters
         void _UpdateBranchDetails(bool IsLoadIndata)
         {
             //if updating first recond from load than update curent record also becasue insert on first record on new record case
-            if (this.cmbSave.CurrFormState != FormStates.AddingNew)
+            if (this.operations.CurrFormState != FormStates.AddingNew)
             {
                 // Outside New state the master comes from the grid's current row. If there is
                 // none, the null check below skips the request.
@@ -123,7 +123,7 @@ namespace BelmeRa.Masters
                         case WindowType.IssueInstructionBookToClient:
                             {
                                 mParam.icclientboid = IssueInstructionMst.CCLIENTBOID;
-                                mClient.GetClientRecordAsync(mParam);
+                                _MasterServiceClient.GetClientRecordAsync(mParam);
                                 break;
                             }
                         case WindowType.IssueInstructionBookToPoa:
@@ -131,13 +131,13 @@ namespace BelmeRa.Masters
                                 mParam.icmasterpoaid = IssueInstructionMst.CMASTERPOAID;
                                 // For a power of attorney the id is also placed in the BOID box.
                                 txtBOID.BOID = mParam.icmasterpoaid;
-                                mClient.GetPOARecordAsync(mParam);
+                                _MasterServiceClient.GetPOARecordAsync(mParam);
                                 break;
                             }
                         case WindowType.IssueInstructionBookToBranch:
                             {
                                 mParam.icbranchcode = IssueInstructionMst.CBRANCHCODE;
-                                mClient.GetBranchRecordAsync(mParam);
+                                _MasterServiceClient.GetBranchRecordAsync(mParam);
                                 break;
                             }
                     }
@@ -171,20 +171,20 @@ namespace BelmeRa.Masters
                         {
                             mParam.icclientboid = ctrlID;
 
-                            mClient.GetClientRecordAsync(mParam);
+                            _MasterServiceClient.GetClientRecordAsync(mParam);
                             break;
                         }
                     case WindowType.IssueInstructionBookToPoa:
                         {
                             mParam.icmasterpoaid = ctrlID;
                             txtBOID.BOID = mParam.icmasterpoaid;
-                            mClient.GetPOARecordAsync(mParam);
+                            _MasterServiceClient.GetPOARecordAsync(mParam);
                             break;
                         }
                     case WindowType.IssueInstructionBookToBranch:
                         {
                             mParam.icbranchcode = ctrlID;
-                            mClient.GetBranchRecordAsync(mParam);
+                            _MasterServiceClient.GetBranchRecordAsync(mParam);
                             break;
                         }
                 }
@@ -209,14 +209,14 @@ namespace BelmeRa.Masters
                 {
                     ShowInformation("BCT Issue is not allowed as Client Status is : " + IssueInstructionMst.CDPSTATUSDESCRIPTION);
                     _UtilizationChart = 0;
-                    this.cmbSave.SetEnable(ButtonType.Add, false);
+                    this.operations.SetEnable(ButtonType.Add, false);
                     return;
                 }
                 else
                 {
                     // Add is turned back on here because an earlier holder with a blocked status
                     // may have turned it off.
-                    this.cmbSave.SetEnable(ButtonType.Add, true);
+                    this.operations.SetEnable(ButtonType.Add, true);
                 }
 
             }
@@ -295,8 +295,8 @@ namespace BelmeRa.Masters
                     // deleting are switched off on the save bar.
                     this.grVw_SlipDetails.View.AllowEditing = false;
                     this.GetUtilization();
-                    this.cmbSave.AllowEditing = false;
-                    this.cmbSave.AllowDeleting = false;
+                    this.operations.AllowEditing = false;
+                    this.operations.AllowDeleting = false;
                 }
             }
             //ASSIGN EVENT AGAIN
@@ -314,24 +314,24 @@ namespace BelmeRa.Masters
             this.Loaded -= IssueInstructionBook_Loaded;
 
             //Set Service
-            this.mClient = ServiceFactory.GetMastersSrvClient();
+            this._MasterServiceClient = ServiceFactory.GetMastersSrvClient();
             this.helpersClient = ServiceFactory.GetHelpersSrvClient();
 
             //Attach Event
-            this.mClient.GetNextBookNoDetailsCompleted += Master_GetNextBookNoDetailsCompleted;
-            this.mClient.GetUnusedSlipCompleted += Master_GetUnusedSlipCompleted;
+            this._MasterServiceClient.GetNextBookNoDetailsCompleted += Master_GetNextBookNoDetailsCompleted;
+            this._MasterServiceClient.GetUnusedSlipCompleted += Master_GetUnusedSlipCompleted;
 
-            this.mClient.GetInstructionBookDetailsCompleted += mClient_GetClientSlipIssueDetailsCompleted;
+            this._MasterServiceClient.GetInstructionBookDetailsCompleted += mClient_GetClientSlipIssueDetailsCompleted;
 
             this.helpersClient.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedSINGLE;
-            this.mClient.GetNextBookNoCompleted += Master_GetNextSlipNoCompleted;
+            this._MasterServiceClient.GetNextBookNoCompleted += Master_GetNextSlipNoCompleted;
 
-            this.mClient.GetClientRecordCompleted += Master_GetClientRecordCompleted;
-            this.mClient.GetPOARecordCompleted += Master_GetPOARecordCompleted;
-            this.mClient.GetBranchRecordCompleted += Master_GetBranchRecordCompleted;
+            this._MasterServiceClient.GetClientRecordCompleted += Master_GetClientRecordCompleted;
+            this._MasterServiceClient.GetPOARecordCompleted += Master_GetPOARecordCompleted;
+            this._MasterServiceClient.GetBranchRecordCompleted += Master_GetBranchRecordCompleted;
             this.helpersClient.GetSlipBookNoListCompleted += _HelpersSrvClient_GetSlipBookNoListCompleted;
-            mClient.GetIssueSlipDetailsCompleted += _MastersSrvClient_GetIssueSlipDetailsCompleted;
-            mClient.GetDistintClientInstructionBookCompleted += _MastersSrvClient_GetDistintClientInstructionBookCompleted;
+            _MasterServiceClient.GetIssueSlipDetailsCompleted += _MastersSrvClient_GetIssueSlipDetailsCompleted;
+            _MasterServiceClient.GetDistintClientInstructionBookCompleted += _MastersSrvClient_GetDistintClientInstructionBookCompleted;
 
             this.dgvBranchToClient.CurrentItemChanged += this.DgvBranchToClient_CurrentItemChanged;
             this.grVw_SlipDetails.CurrentItemChanged += this.DgvSlipDetails_CurrentItemChanged;

@@ -87,7 +87,7 @@ namespace BelmeRa.Masters {
             // edit for that record.
             BindCurrentItem(true);
 
-            if (operations.CurrFormState == FormStates.UpdatingPrevious) masterNavigator.EditItem();
+            if (operations.CurrFormState == FormStates.UpdatingPrevious) navigator.EditItem();
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace BelmeRa.Masters {
                         e.IsValid = false;
                         e.ErrorContent = "Invalid Id. No details found";
                     } else if (boInstructions.Count() == 1) {
-                        masterNavigator.MoveToPage(boInstructions.Single());
+                        navigator.MoveToPage(boInstructions.Single());
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -218,7 +218,7 @@ namespace BelmeRa.Masters {
                         e.IsValid = false;
                         e.ErrorContent = "Invalid Id. No details found";
                     } else if (boInstructions.Count() == 1) {
-                        masterNavigator.MoveToPage(boInstructions.Single());
+                        navigator.MoveToPage(boInstructions.Single());
                         e.IsValid = true;
                     }
                 }
@@ -253,7 +253,7 @@ namespace BelmeRa.Masters {
                         e.IsValid = false;
                         e.ErrorContent = "Invalid Id. No details found";
                     } else if (_branchInstructions.Count() == 1) {
-                        masterNavigator.MoveToPage(_branchInstructions.Single());
+                        navigator.MoveToPage(_branchInstructions.Single());
                         e.IsValid = true;
                     }
                 }
@@ -270,7 +270,7 @@ namespace BelmeRa.Masters {
             SlipDetailSelected = true;
 
             // The master record is taken from the navigator when none is set.
-            if (IssueInstructionMst == null) IssueInstructionMst = masterNavigator.GetCurrentItem<IssueInstructionMstSC>();
+            if (IssueInstructionMst == null) IssueInstructionMst = navigator.GetCurrentItem<IssueInstructionMstSC>();
 
             // In View, the grid row itself is bound, because nothing is edited there.
             if (operations.CurrFormState == FormStates.View) {
@@ -317,8 +317,8 @@ namespace BelmeRa.Masters {
         /// </summary>
         private void grVw_SlipDetails_CurrentItemChanged(object sender, CurrentItemChangedEventArgs e) {
             if (operations.CurrFormState != FormStates.AddingNew) {
-                if (masterNavigator.ListSource != null && masterNavigator.ListSource.Count > 0) {
-                    IssueInstructionMst = masterNavigator.GetCurrentItem<IssueInstructionMstSC>();
+                if (navigator.ListSource != null && navigator.ListSource.Count > 0) {
+                    IssueInstructionMst = navigator.GetCurrentItem<IssueInstructionMstSC>();
                     // In POA mode, the POA id is used as the key for the detail panel.
                     if (CurrIssueInstructionType == WindowType.SearchPoaMaster)
                         sgnBranchToClient.BOID = IssueInstructionMst.CMASTERPOAID;
@@ -330,7 +330,7 @@ namespace BelmeRa.Masters {
 
                 // The To slip fields are re-synced after binding, and only while the navigator has
                 // records.
-                if (masterNavigator.ListSource != null && masterNavigator.ListSource.Count > 0)
+                if (navigator.ListSource != null && navigator.ListSource.Count > 0)
                     if (IssueInstructionBookSC != null) {
                         IssueInstructionBookSC.NSTARTSLIPNUMBERTO = IssueInstructionBookSC.NSTARTSLIPNUMBER;
                         IssueInstructionBookSC.NENDSLIPNUMBERTO = IssueInstructionBookSC.NENDSLIPNUMBER;

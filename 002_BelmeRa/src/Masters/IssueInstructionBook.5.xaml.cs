@@ -30,7 +30,7 @@ namespace BelmeRa.Masters
 
         private void CboInstType_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (this.c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+            if (this.operations.CurrFormState == FormStates.AddingNew)
             {
                 if (Company.Parameters.CManagedIsinStWise == true.ToBaseType())
                 {
@@ -54,7 +54,7 @@ namespace BelmeRa.Masters
         private void cboLot_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
             // Lot changes are acted on only while a new record is being entered.
-            if (this.c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+            if (this.operations.CurrFormState == FormStates.AddingNew)
             {
                 HandleSelectedLotSlips();
             }
@@ -160,7 +160,7 @@ namespace BelmeRa.Masters
         private void CboBookType_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
             // In View state a book type change alters no editor or value.
-            if (this.c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.View)
+            if (this.operations.CurrFormState == FormStates.View)
                 return;
 
             var source = cde9596b76fe25c491196f751a96f93ee.SelectedItem as ComboBoxData;
@@ -238,7 +238,7 @@ namespace BelmeRa.Masters
 
         private void TxtLooseSlipFromChar_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.View)
+            if (operations.CurrFormState == FormStates.View)
                 return;
 
             if (IssueInstructionBookSC != null)

@@ -72,10 +72,10 @@ namespace BelmeRa.Masters
                         tmpParams.icclientboid = IssueInstructionMst.CCLIENTBOID;
                         // The holder record is fetched only in Add state. In other states, only
                         // the displayed fields change.
-                        if (this.Description.CurrFormState == FormStates.AddingNew)
+                        if (this.operations.CurrFormState == FormStates.AddingNew)
                         {
                             this.IsLoading = true;
-                            this._MastersService.GetClientRecordAsync(tmpParams, FormStates.AddingNew);
+                            this._MasterServiceClient.GetClientRecordAsync(tmpParams, FormStates.AddingNew);
                         }
                     }
                     break;
@@ -93,13 +93,13 @@ namespace BelmeRa.Masters
                         IssueInstructionMst.CMASTERPOAID = tmpPOA[0].CMASTERPOAID;
                         IssueInstructionMst.CPOANAME = tmpPOA[0].CPOANAME;
                         tmpParams.icmasterpoaid = IssueInstructionMst.CMASTERPOAID;
-                        if (this.Description.CurrFormState == FormStates.AddingNew)
+                        if (this.operations.CurrFormState == FormStates.AddingNew)
                         {
                             this.IsLoading = true;
                             // The signature panel is keyed to the POA id before the POA record is
                             // requested.
                             this.signatures.BOID = IssueInstructionMst.CMASTERPOAID;
-                            this._MastersService.GetPOARecordAsync(tmpParams, FormStates.AddingNew);
+                            this._MasterServiceClient.GetPOARecordAsync(tmpParams, FormStates.AddingNew);
                         }
                     }
                     break;
@@ -117,10 +117,10 @@ namespace BelmeRa.Masters
                         IssueInstructionMst.CBRANCHCODE = tmpBranch[0].CBRANCHCODE;
                         IssueInstructionMst.CBRANCHNAME = tmpBranch[0].CBRANCHNAME;
                         tmpParams.icbranchcode = IssueInstructionMst.CBRANCHCODE;
-                        if (this.Description.CurrFormState == FormStates.AddingNew)
+                        if (this.operations.CurrFormState == FormStates.AddingNew)
                         {
                             this.IsLoading = true;
-                            this._MastersService.GetBranchRecordAsync(tmpParams, FormStates.AddingNew);
+                            this._MasterServiceClient.GetBranchRecordAsync(tmpParams, FormStates.AddingNew);
                         }
                     }
                     break;
@@ -157,7 +157,7 @@ namespace BelmeRa.Masters
             AllowNavigation = true;
             // The handler unsubscribes itself, so it runs once for each subscription. Another save
             // needs a fresh subscription before its completion is handled here.
-            this._MastersService.SaveClientInstructionBookCompleted -= new EventHandler<BelmeRa.MastersRef.SaveClientInstructionBookCompletedEventArgs>(Master_SaveClientInstructionBookCompleted);
+            this._MasterServiceClient.SaveClientInstructionBookCompleted -= new EventHandler<BelmeRa.MastersRef.SaveClientInstructionBookCompletedEventArgs>(Master_SaveClientInstructionBookCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error, null);
@@ -274,13 +274,13 @@ namespace BelmeRa.Masters
             // Edit and delete are offered only while the navigator holds at least one record.
             if (navigator.ListSource.Count > 0)
             {
-                Description.AllowEditing = true;
-                Description.AllowDeleting = true;
+                operations.AllowEditing = true;
+                operations.AllowDeleting = true;
             }
             else
             {
-                Description.AllowEditing = false;
-                Description.AllowDeleting = false;
+                operations.AllowEditing = false;
+                operations.AllowDeleting = false;
             }
             AllowNavigation = true;
         }
@@ -293,7 +293,7 @@ namespace BelmeRa.Masters
         {
             bool refresh = false;
             AllowNavigation = true;
-            this._MastersService.SavePOAInstructionBookCompleted -= new EventHandler<BelmeRa.MastersRef.SavePOAInstructionBookCompletedEventArgs>(Master_SavePOAInstructionBookCompleted);
+            this._MasterServiceClient.SavePOAInstructionBookCompleted -= new EventHandler<BelmeRa.MastersRef.SavePOAInstructionBookCompletedEventArgs>(Master_SavePOAInstructionBookCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error, null);
@@ -382,13 +382,13 @@ namespace BelmeRa.Masters
             (this.SearchResult as GridControl).RefreshData();
             if (navigator.ListSource.Count > 0)
             {
-                Description.AllowEditing = true;
-                Description.AllowDeleting = true;
+                operations.AllowEditing = true;
+                operations.AllowDeleting = true;
             }
             else
             {
-                Description.AllowEditing = false;
-                Description.AllowDeleting = false;
+                operations.AllowEditing = false;
+                operations.AllowDeleting = false;
             }
             AllowNavigation = true;
         }

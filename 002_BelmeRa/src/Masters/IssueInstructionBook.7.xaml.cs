@@ -27,7 +27,7 @@ namespace BelmeRa.Masters {
             IsValueChange = true;
             // This handler detaches itself, so every later save or delete must subscribe again
             // before calling the service. Otherwise no reply is handled.
-            mClient.SaveBranchInstructionBookCompleted -= new EventHandler<BelmeRa.MastersRef.SaveBranchInstructionBookCompletedEventArgs>(Master_SaveBranchInstructionBookCompleted);
+            _MasterServiceClient.SaveBranchInstructionBookCompleted -= new EventHandler<BelmeRa.MastersRef.SaveBranchInstructionBookCompletedEventArgs>(Master_SaveBranchInstructionBookCompleted);
             if (e.Error != null)
             {
                 var Error = MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -44,7 +44,7 @@ namespace BelmeRa.Masters {
                 // The pager handler stays detached while ListSource and the current item are
                 // rewritten. This keeps page-change logic from running against half-updated state.
                 // It is attached again below on both paths.
-                Navigator.PagerIndexChanged -= Navigator_PageIndexChanged;
+                navigator.PagerIndexChanged -= Navigator_PageIndexChanged;
                 if (Task == "D") //Delete Task
                 {
                     // A delete can remove the last book of this client from IssueInstructions.
@@ -55,11 +55,11 @@ namespace BelmeRa.Masters {
                         IssueInstructionList = IssueInstructions.Where(x => x.CCLIENTBOID == IssueInstructionMst.CCLIENTBOID).ToList();
                     if (IssueInstructionList == null || IssueInstructionList.Count == 0)
                     {
-                        if (Navigator.ListSource == null)
+                        if (navigator.ListSource == null)
                         {
-                            Navigator.ListSource = new List<BelmeRa.Model.Masters.IssueInstructionMstSC>();
+                            navigator.ListSource = new List<BelmeRa.Model.Masters.IssueInstructionMstSC>();
                         }
-                        Navigator.Add(IssueInstructionMst);
+                        navigator.Add(IssueInstructionMst);
 
                         rSetFlag = true; // for refreshing lookup
                     }
@@ -68,9 +68,9 @@ namespace BelmeRa.Masters {
                     // on zero or several matches.
                     if (TempInstBook.Count() == 1)
                     {
-                        Navigator.MoveToPage(TempInstBook.Single());
+                        navigator.MoveToPage(TempInstBook.Single());
                     }
-                    IssueInstructionMst = Navigator.GetCurrentItem<BelmeRa.Model.Masters.IssueInstructionMstSC>();
+                    IssueInstructionMst = navigator.GetCurrentItem<BelmeRa.Model.Masters.IssueInstructionMstSC>();
                     // The next issue range starts at the book number just handled.
                     IssueInstructionBookSC.NBOOKNUMBERFROM = IssueInstructionBookSC.NBOOKNUMBER;
                     // When the range ends at this book, the detail is added locally and the page
@@ -83,8 +83,8 @@ namespace BelmeRa.Masters {
                         if (SlipDetails == null)
                             SlipDetails = new List<BelmeRa.Model.Masters.IssueInstructionBookSC>();
                         SlipDetails.Add(IssueInstructionBookSC);
-                        Navigator.PagerIndexChanged += Navigator_PageIndexChanged;
-                        Navigator.RaisePageIndexChanged();
+                        navigator.PagerIndexChanged += Navigator_PageIndexChanged;
+                        navigator.RaisePageIndexChanged();
                     }
                     else
                     {
@@ -96,21 +96,21 @@ namespace BelmeRa.Masters {
                 // empty list.
                 if (Task == "S") // Save
                 {
-                    if (Navigator.ListSource.Count != 0)
+                    if (navigator.ListSource.Count != 0)
                     {
-                        if (Navigator.ListSource != null)
+                        if (navigator.ListSource != null)
                         {
                             if (SlipDetails.Count == 1)
                             {
-                                Navigator.ListSource.Remove(IssueInstructionMst);
-                                if (Navigator.ListSource.Count > 0 && IssueInstructions != null)
+                                navigator.ListSource.Remove(IssueInstructionMst);
+                                if (navigator.ListSource.Count > 0 && IssueInstructions != null)
                                 {
-                                    Navigator.ListSource = IssueInstructions as IList;
-                                    Navigator.MoveToPage(IssueInstructions[0]);
+                                    navigator.ListSource = IssueInstructions as IList;
+                                    navigator.MoveToPage(IssueInstructions[0]);
                                 }
                                 else
                                 {
-                                    Navigator.ListSource = new List<BelmeRa.Model.Masters.IssueInstructionMstSC>();
+                                    navigator.ListSource = new List<BelmeRa.Model.Masters.IssueInstructionMstSC>();
                                 }
                                 rSetFlag = true;
                             }
@@ -124,13 +124,13 @@ namespace BelmeRa.Masters {
                         }
                     }
                 }
-                Navigator.PagerIndexChanged += Navigator_PageIndexChanged;
+                navigator.PagerIndexChanged += Navigator_PageIndexChanged;
                 if (rSetFlag)
-                    Navigator.RaisePageIndexChanged();
+                    navigator.RaisePageIndexChanged();
                 dgvSlipDetails.RefreshData();
                 // Editing and deleting are allowed only while the navigator holds at least one
                 // record.
-                if (Navigator.ListSource.Count > 0)
+                if (navigator.ListSource.Count > 0)
                 {
                     grVw_CRUD.AllowEditing = true;
                     grVw_CRUD.AllowDeleting = true;
@@ -272,16 +272,16 @@ namespace BelmeRa.Masters {
 
             var dt = ResultContainer.GetSourceOfType<List<BelmeRa.Model.Masters.IssueInstructionMstSC>>(0);
             // A null source leaves ListSource null, and the pager handler is then not attached.
-            Navigator.ListSource = dt as IList;
-            if (Navigator.ListSource != null)
+            navigator.ListSource = dt as IList;
+            if (navigator.ListSource != null)
             {
-                if (Navigator.ListSource.Count != 0)
+                if (navigator.ListSource.Count != 0)
                 {
-                    IssueInstructionMst = Navigator.GetCurrentItem<BelmeRa.Model.Masters.IssueInstructionMstSC>();
+                    IssueInstructionMst = navigator.GetCurrentItem<BelmeRa.Model.Masters.IssueInstructionMstSC>();
 
                     // The handler is attached only when there is a current record to show.
-                    Navigator.PagerIndexChanged += Navigator_PageIndexChanged;
-                    Navigator.RaisePageIndexChanged();
+                    navigator.PagerIndexChanged += Navigator_PageIndexChanged;
+                    navigator.RaisePageIndexChanged();
                 }
             }
         }
@@ -318,26 +318,26 @@ namespace BelmeRa.Masters {
             {
                 // Abort is used because Close can throw on a faulted WCF channel, and Abort does
                 // not.
-                mClient.Abort();
-                mClient.GetNextBookNoDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetNextBookNoDetailsCompletedEventArgs>(Master_GetNextBookNoDetailsCompleted);
-                mClient.GetUnusedSlipCompleted -= new EventHandler<BelmeRa.MastersRef.GetUnusedSlipCompletedEventArgs>(Master_GetUnusedSlipCompleted);
-                mClient.GetInstructionBookDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetInstructionBookDetailsCompletedEventArgs>(mClient_GetClientSlipIssueDetailsCompleted);
-                mClient.GetNextBookNoCompleted -= new EventHandler<BelmeRa.MastersRef.GetNextBookNoCompletedEventArgs>(Master_GetNextSlipNoCompleted);
-                mClient.GetClientRecordCompleted -= new EventHandler<BelmeRa.MastersRef.GetClientRecordCompletedEventArgs>(Master_GetClientRecordCompleted);
-                mClient.GetPOARecordCompleted -= new EventHandler<BelmeRa.MastersRef.GetPOARecordCompletedEventArgs>(Master_GetPOARecordCompleted);
-                mClient.GetBranchRecordCompleted -= new EventHandler<BelmeRa.MastersRef.GetBranchRecordCompletedEventArgs>(Master_GetBranchRecordCompleted);
-                mClient.GetIssueSlipDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetIssueSlipDetailsCompletedEventArgs>(_MastersSrvClient_GetIssueSlipDetailsCompleted);
-                mClient.GetDistintClientInstructionBookCompleted -= new EventHandler<BelmeRa.MastersRef.GetDistintClientInstructionBookCompletedEventArgs>(_MastersSrvClient_GetDistintClientInstructionBookCompleted);
-                mClient = null;
+                _MasterServiceClient.Abort();
+                _MasterServiceClient.GetNextBookNoDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetNextBookNoDetailsCompletedEventArgs>(Master_GetNextBookNoDetailsCompleted);
+                _MasterServiceClient.GetUnusedSlipCompleted -= new EventHandler<BelmeRa.MastersRef.GetUnusedSlipCompletedEventArgs>(Master_GetUnusedSlipCompleted);
+                _MasterServiceClient.GetInstructionBookDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetInstructionBookDetailsCompletedEventArgs>(mClient_GetClientSlipIssueDetailsCompleted);
+                _MasterServiceClient.GetNextBookNoCompleted -= new EventHandler<BelmeRa.MastersRef.GetNextBookNoCompletedEventArgs>(Master_GetNextSlipNoCompleted);
+                _MasterServiceClient.GetClientRecordCompleted -= new EventHandler<BelmeRa.MastersRef.GetClientRecordCompletedEventArgs>(Master_GetClientRecordCompleted);
+                _MasterServiceClient.GetPOARecordCompleted -= new EventHandler<BelmeRa.MastersRef.GetPOARecordCompletedEventArgs>(Master_GetPOARecordCompleted);
+                _MasterServiceClient.GetBranchRecordCompleted -= new EventHandler<BelmeRa.MastersRef.GetBranchRecordCompletedEventArgs>(Master_GetBranchRecordCompleted);
+                _MasterServiceClient.GetIssueSlipDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetIssueSlipDetailsCompletedEventArgs>(_MastersSrvClient_GetIssueSlipDetailsCompleted);
+                _MasterServiceClient.GetDistintClientInstructionBookCompleted -= new EventHandler<BelmeRa.MastersRef.GetDistintClientInstructionBookCompletedEventArgs>(_MastersSrvClient_GetDistintClientInstructionBookCompleted);
+                _MasterServiceClient = null;
             }
 
 
             if (_HelpersSrvClient != null)
             {
-                _HelpersSrvClient.Abort();
-                _HelpersSrvClient.GetSearchIssueDetailsCompleted -= new EventHandler<BelmeRa.HelpersRef.GetSearchIssueDetailsCompletedEventArgs>(Helpers_GetSearchIssueDetailsCompletedSINGLE);
-                _HelpersSrvClient.GetSlipBookNoListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetSlipBookNoListCompletedEventArgs>(_HelpersSrvClient_GetSlipBookNoListCompleted);
-                _HelpersSrvClient = null;
+                _HelperServiceClient.Abort();
+                _HelperServiceClient.GetSearchIssueDetailsCompleted -= new EventHandler<BelmeRa.HelpersRef.GetSearchIssueDetailsCompletedEventArgs>(Helpers_GetSearchIssueDetailsCompletedSINGLE);
+                _HelperServiceClient.GetSlipBookNoListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetSlipBookNoListCompletedEventArgs>(_HelpersSrvClient_GetSlipBookNoListCompleted);
+                _HelperServiceClient = null;
             }
 
             SlipDetails = null;
@@ -357,7 +357,7 @@ namespace BelmeRa.Masters {
             SearchPanel.GridControl.CustomUnboundColumnData -= GridControl_CustomUnboundColumnData;
             SearchPanel.SearchPanelOpened -= SearchPanel_SearchPanelOpened;
             SearchPanel.RowSearchedClicked -= SearchPane_RowSearchedClicked;
-            Navigator.PagerIndexChanged -= Navigator_PageIndexChanged;
+            navigator.PagerIndexChanged -= Navigator_PageIndexChanged;
             txtClientID.SearchClicked -= TxtClientID_SearchClicked;
             txtPOAID.SearchClicked -= TxtPOAID_SearchClicked;
             txtBranchID.SearchClicked -= TxtBranchID_SearchClicked;
@@ -382,7 +382,7 @@ namespace BelmeRa.Masters {
             txtPOAID = null;
             txtBranchID = null;
             AccountFilter = null;
-            Navigator = null;
+            navigator = null;
             BookDetailsGroup = null;
             InstructionTypeGroup = null;
             CboInstType = null;

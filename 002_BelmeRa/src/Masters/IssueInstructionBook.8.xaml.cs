@@ -14,13 +14,13 @@ namespace BelmeRa.Masters
         public void IntializeCRUD()
         {
 
-            c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = Add;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = Save;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = Edit;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = Cancel;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = Delete;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = Validate;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SearchFunc = Search;
+            operations.AddFunc = Add;
+            operations.SaveFunc = Save;
+            operations.EditFunc = Edit;
+            operations.CancelFunc = Cancel;
+            operations.DeleteFunc = Delete;
+            operations.ValidateFunc = Validate;
+            operations.SearchFunc = Search;
             // Refresh is assigned on a different object from the other actions, so it is wired
             // separately here.
             cb344dcd94a5f44d06c66776f6bffdc56.RefreshFunc = Refresh;

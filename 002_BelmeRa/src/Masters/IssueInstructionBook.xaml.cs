@@ -83,8 +83,8 @@ namespace BelmeRa.Masters
         private List<IssueInstructionMstSC> IssueInstructions
         {
             // Returns null when the pager source is not a list of master rows.
-            get { return _pagerControl.ListSource as List<IssueInstructionMstSC>; }
-            set { _pagerControl.ListSource = value; }
+            get { return navigator.ListSource as List<IssueInstructionMstSC>; }
+            set { navigator.ListSource = value; }
         }
 
         private IssueInstructionMstSC IssueInstructionMst
@@ -152,8 +152,8 @@ namespace BelmeRa.Masters
                 _cbIssueType.IsEnabled = false;
                 _cbIssueType.IsTextEditable = false;
             }
-            _GenOperations.AllowEditing = false;
-            _GenOperations.AllowDeleting = false;
+            operations.AllowEditing = false;
+            operations.AllowDeleting = false;
             return true;
         }
 
@@ -190,12 +190,12 @@ namespace BelmeRa.Masters
         private bool EditExecute()
         {
             // A null list and an empty list both mean there is nothing to edit.
-            if (_pagerControl.ListSource == null)
+            if (navigator.ListSource == null)
             {
                 base.ShowInformation(RegisterResources.NoRecordToCreate);
                 return false;
             }
-            if (_pagerControl.ListSource.Count == 0)
+            if (navigator.ListSource.Count == 0)
             {
                 base.ShowInformation(RegisterResources.NoRecordToCreate);
                 return false;
@@ -221,26 +221,26 @@ namespace BelmeRa.Masters
         {
             _returnValue = true;
             _formMode = Constants.NORMAL;
-            if (_GenOperations.OldFormState == FormStates.AddingNew)
+            if (operations.OldFormState == FormStates.AddingNew)
             {
                 _dgvSlipDetails.CurrentItemChanged += new DevExpress.Xpf.Grid.CurrentItemChangedEventHandler(DgvSlipDetails_CurrentItemChanged);
             }
             _nBookNumber = 0;
             _nStartSlipNumber = 0;
             ChangeEnabledState(false);
-            _pagerControl.RaisePageIndexChanged();
+            navigator.RaisePageIndexChanged();
             _nConfActCode = 0;
             IssueInstructionMst = null;
             IssueInstructionBookSC = null;
             _DgvBookNos.ItemsSource = null;
             SlipDetails = null;
             // Edit and delete are re-enabled only when the pager has rows of the expected type.
-            if (_pagerControl.ListSource.Count > 0)
+            if (navigator.ListSource.Count > 0)
             {
                 if (IssueInstructions != null)
                 {
-                    _GenOperations.AllowEditing = true;
-                    _GenOperations.AllowDeleting = true;
+                    operations.AllowEditing = true;
+                    operations.AllowDeleting = true;
                 }
             }
             return true;
@@ -248,12 +248,12 @@ namespace BelmeRa.Masters
 
         private bool DeleteExecute()
         {
-            if (_pagerControl.ListSource == null)
+            if (navigator.ListSource == null)
             {
                 base.ShowInformation(RegisterResources.NoRecordToDelete);
                 return false;
             }
-            if (_pagerControl.ListSource.Count == 0)
+            if (navigator.ListSource.Count == 0)
             {
                 base.ShowInformation(RegisterResources.NoRecordToDelete);
                 return false;
@@ -275,9 +275,9 @@ namespace BelmeRa.Masters
 
         private bool SearchExecute()
         {
-            if (_GenOperations.CurrFormState == FormStates.IsIdeal)
+            if (operations.CurrFormState == FormStates.IsIdeal)
             {
-                SearchPanel.Initialize(_pagerControl.ListSource, RegisterResources.IssueInstructionBook);
+                SearchPanel.Initialize(navigator.ListSource, RegisterResources.IssueInstructionBook);
                 SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
                 SearchPanel.ShowSearchPanel();
             }
@@ -324,7 +324,7 @@ namespace BelmeRa.Masters
                     // The completion handler is attached before the asynchronous save. The result
                     // is handled there, not in the caller.
                     _MasterServiceClient.SaveClientInstructionBookCompleted += Master_SaveClientInstructionBookCompleted;
-                    _MasterServiceClient.SaveClientInstructionBookAsync(IssueInstructionBookSC, IssueInstructionMst, _nStartSlipNumber, _nBookNumber, _GenOperations.GetCurrentFormState(), _GenOperations.GetCurrentFormState());
+                    _MasterServiceClient.SaveClientInstructionBookAsync(IssueInstructionBookSC, IssueInstructionMst, _nStartSlipNumber, _nBookNumber, operations.GetCurrentFormState(), operations.GetCurrentFormState());
                     break;
 
                 #endregion "Client DIS"
@@ -332,7 +332,7 @@ namespace BelmeRa.Masters
                 #region "POA DIS"
                 case WindowType.POA:
                     _MasterServiceClient.SavePOAInstructionBookCompleted += Master_SavePOAInstructionBookCompleted;
-                    _MasterServiceClient.SavePOAInstructionBookAsync(IssueInstructionBookSC, IssueInstructionMst, _nStartSlipNumber, _nBookNumber, _GenOperations.GetCurrentFormState(), _GenOperations.GetCurrentFormState());
+                    _MasterServiceClient.SavePOAInstructionBookAsync(IssueInstructionBookSC, IssueInstructionMst, _nStartSlipNumber, _nBookNumber, operations.GetCurrentFormState(), operations.GetCurrentFormState());
                     break;
 
                 #endregion "POA DIS"
@@ -343,7 +343,7 @@ namespace BelmeRa.Masters
                     _MasterServiceClient.SaveBranchInstructionBookCompleted += Master_SaveBranchInstructionBookCompleted;
                     // Branch books are saved without the start slip and book number that the
                     // client and POA saves pass.
-                    _MasterServiceClient.SaveBranchInstructionBookAsync(IssueInstructionBookSC, IssueInstructionMst, _GenOperations.GetCurrentFormState(), _GenOperations.GetCurrentFormState());
+                    _MasterServiceClient.SaveBranchInstructionBookAsync(IssueInstructionBookSC, IssueInstructionMst, operations.GetCurrentFormState(), operations.GetCurrentFormState());
                     break;
 
                     #endregion "Branch DIS"
@@ -357,13 +357,13 @@ namespace BelmeRa.Masters
         {
             if (IssueInstructionBookSC == null)
             {
-                _GenOperations.AllowEditing = false;
-                _GenOperations.AllowDeleting = false;
+                operations.AllowEditing = false;
+                operations.AllowDeleting = false;
             }
             else
             {
-                _GenOperations.AllowEditing = true;
-                _GenOperations.AllowDeleting = true;
+                operations.AllowEditing = true;
+                operations.AllowDeleting = true;
             }
         }
 
@@ -373,10 +373,10 @@ namespace BelmeRa.Masters
             // The grid and pager are disabled whenever the entry fields are enabled, so the
             // current row cannot change mid-edit.
             _dgvSlipDetails.IsEnabled = !vIsEnabled;
-            _pagerControl.IsEnabled = !vIsEnabled;
+            navigator.IsEnabled = !vIsEnabled;
             // In edit mode the account selectors, book number, lot and instruction type stay
             // locked, so an existing book cannot be moved to another account or renumbered.
-            if (_GenOperations.CurrFormState == FormStates.UpdatingPrevious && vIsEnabled)
+            if (operations.CurrFormState == FormStates.UpdatingPrevious && vIsEnabled)
             {
                 _sseClient.IsEnabled = false;
                 _ssePoa.IsEnabled = false;

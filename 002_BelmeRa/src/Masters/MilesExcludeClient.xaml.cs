@@ -933,7 +933,7 @@ namespace BelmeRa.Masters
             msgn = scbranchnumber + "," + DateTime.Today.ToString("dd/MM/yyyy") + "," + DateTime.Now.ToString("HH:mm:ss") + "," + msg;
             // Appends to Log\<sfileid><ddMMyyyy>.txt under the application folder, one file per id
             // and day. FileShare.ReadWrite lets others open the file while it is written.
-            using (StreamWriter stWriter = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\Log\" + sfileid + DateTime.Today.ToString("ddMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter stWriter = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\Log\" + sfileid + DateTime.Today.ToString("ddMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 stWriter.WriteLine(msgn);
                 stWriter.Close();

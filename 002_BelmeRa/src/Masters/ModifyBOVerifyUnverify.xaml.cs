@@ -137,7 +137,7 @@ namespace BelmeRa.Masters
             // There is one file per day under the base directory's Path folder. Append mode
             // creates the file if it is missing, but File.Open throws if the folder does not
             // exist. FileShare.ReadWrite lets other writers keep the same file open.
-            using (StreamWriter log = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + "/" + Path + "/" + DateTime.Today.ToString("dd-MM-yy") + ".log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter log = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "/" + Path + "/" + DateTime.Today.ToString("dd-MM-yy") + ".log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 log.WriteLine(logLine);
                 log.Close();

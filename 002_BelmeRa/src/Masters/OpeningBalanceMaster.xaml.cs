@@ -197,7 +197,7 @@ namespace BelmeRa.Masters
             // There is one log file per day per directory name. Append creates it if missing, and
             // ReadWrite sharing lets other writers append at the same time. The Logs folder must
             // already exist.
-            using (var writer = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\Logs\ImportHistory-" + CFiledirectory + DateTime.Today.ToString("dd_MM_yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (var writer = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"\Logs\ImportHistory-" + CFiledirectory + DateTime.Today.ToString("dd_MM_yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(message);
                 writer.Close();

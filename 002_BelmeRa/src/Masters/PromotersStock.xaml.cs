@@ -344,7 +344,7 @@ namespace BelmeRa.Masters
 
             // The file is opened for append and shared for reading and writing, so other writers
             // can add to the same daily log.
-            using (var writer = new StreamWriter(File.Open(fileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (var writer = new StreamWriter(System.IO.File.Open(fileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(txt);
                 writer.Close();

@@ -1,4 +1,3 @@
-using A = BelmeRa.Engine.ALetter;
 
 using System;
 using System.Collections.Generic;
@@ -21,6 +20,7 @@ using DevExpress.Xpf.Grid;
 
 namespace BelmeRa.Masters
 {
+    using A = BelmeRa.Engine.ALetter;
     public partial class RemissierCharges : BaseControl, IBaseControl
     {
         private MastersSrvClient _objService;
@@ -550,7 +550,7 @@ namespace BelmeRa.Masters
             // FileMode.Append creates the file if it is missing, and FileShare.ReadWrite lets
             // other writers hold it open at the same time.
             string cStringToWrite = sFile_Name + A.ALetterSC.ConvertToHex(7419) + DateTime.Today.ToString(A.ALetterSC.ConvertToHex(7434)) + A.ALetterSC.ConvertToHex(7455) + DateTime.Now.ToString(A.ALetterSC.ConvertToHex(7472)) + A.ALetterSC.ConvertToHex(7489) + cCCMailID;
-            using (StreamWriter objWrtTxt = new StreamWriter((Stream)File.Open(AppDomain.CurrentDomain.BaseDirectory + A.ALetterSC.ConvertToHex(7512) + cToEmailID + DateTime.Today.ToString(A.ALetterSC.ConvertToHex(7551)) + A.ALetterSC.ConvertToHex(7568), FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter objWrtTxt = new StreamWriter((Stream)System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + A.ALetterSC.ConvertToHex(7512) + cToEmailID + DateTime.Today.ToString(A.ALetterSC.ConvertToHex(7551)) + A.ALetterSC.ConvertToHex(7568), FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 objWrtTxt.WriteLine(cStringToWrite);
                 objWrtTxt.Close();

@@ -85,6 +85,15 @@ namespace BelmeRa.Masters
     {
         public const string EP0194 = nameof(EP0194);
         public const string EP0239 = nameof(EP0239);
+
+        /// <summary>Messages of AccountClosingTrfOnetoMany, read by number; the key is returned.</summary>
+        public static class FunctionResourceMessage
+        {
+            public static string Message(string vKey)
+            {
+                return vKey;
+            }
+        }
     }
 
     /// <summary>Constants of CourierPODStatusAndDocumentType; their values are not in the source.</summary>

@@ -290,7 +290,7 @@ namespace BelmeRa.Masters
             string lcFilePath = AppDomain.CurrentDomain.BaseDirectory + "Amendment_" + lcModule + "_" + DateTime.Today.ToString("ddMMyyyy") + ".txt";
             // Append mode creates the day's file if it is missing. FileShare.ReadWrite lets other
             // instances write to the same log at the same time.
-            using (StreamWriter lswWriter = new StreamWriter(File.Open(lcFilePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter lswWriter = new StreamWriter(System.IO.File.Open(lcFilePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 lswWriter.WriteLine(lcLine);
             }

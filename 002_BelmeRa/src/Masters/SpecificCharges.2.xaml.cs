@@ -40,7 +40,7 @@ namespace BelmeRa.Masters
                 string xml = string.Empty;
                 // The form state is captured before the XML is built because both are passed by
                 // reference into the XML builder and then sent together.
-                c113bef2addca25acbc4c69a4f8ab81c4 = Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e);
+                c113bef2addca25acbc4c69a4f8ab81c4 = Extensions.GetCurrentFormState(opDataOperations);
                 SetControlState(true);
 
                 GetXmlStringFromObject(ref xml, ref c113bef2addca25acbc4c69a4f8ab81c4);
@@ -221,7 +221,7 @@ namespace BelmeRa.Masters
             string message =_DownloadType+"\t"+Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd-MMM-yyyy") +" "+Convert.ToDateTime(DateTime.Now.ToString()).ToString("hh:mm:ss tt")+ "\t"+msg;
             // Append mode creates the file if it is missing, and ReadWrite sharing lets the log
             // stay open elsewhere while lines are added.
-            using (StreamWriter w = new StreamWriter(File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter w = new StreamWriter(System.IO.File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 w.WriteLine(message);
                 w.Close();

@@ -58,7 +58,7 @@ namespace BelmeRa.Masters
                 _SetList.Add("Where CT_ID = 49 AND CT_STATUS = 'A'");
             }
 
-            (DgvFeeClientCharges.Columns["DocsCollected"].EditSettings as DevExpress.Xpf.Editors.Settings.ComboBoxEditSettings).ItemsSource = _SetList;
+            (dgvFeeClientCharges.Columns["DocsCollected"].EditSettings as DevExpress.Xpf.Editors.Settings.ComboBoxEditSettings).ItemsSource = _SetList;
 
             // blnMTF and btnPrintingCharges are given the same list instance with the two options
             // Y and N.
@@ -66,17 +66,17 @@ namespace BelmeRa.Masters
             _SetList1.Add(new BooleanSC { OptionID = "Y", OptionValue1 = "Y", OptionValue2 = string.Empty, OptionValue3 = string.Empty });
             _SetList1.Add(new BooleanSC { OptionID = "N", OptionValue1 = "N", OptionValue2 = string.Empty, OptionValue3 = string.Empty });
 
-            (DgvFeeClientCharges.Columns["blnMTF"].EditSettings as DevExpress.Xpf.Editors.Settings.ComboBoxEditSettings).ItemsSource = _SetList1;
-            (DgvFeeClientCharges.Columns["btnPrintingCharges"].EditSettings as DevExpress.Xpf.Editors.Settings.ComboBoxEditSettings).ItemsSource = _SetList1;
+            (dgvFeeClientCharges.Columns["blnMTF"].EditSettings as DevExpress.Xpf.Editors.Settings.ComboBoxEditSettings).ItemsSource = _SetList1;
+            (dgvFeeClientCharges.Columns["btnPrintingCharges"].EditSettings as DevExpress.Xpf.Editors.Settings.ComboBoxEditSettings).ItemsSource = _SetList1;
 
         }
 
         private void EnabledDisabledColumnSetting(bool IsEnabled)
         {
-            DgvFeeClientChargesView.AllowEditing = IsEnabled;
+            dgvFeeClientChargesView.AllowEditing = IsEnabled;
             // View-level AllowEditing is set together with the listed columns so both follow the
             // same flag.
-            DgvFeeClientChargesView.AllowEditingColumns(IsEnabled, FromDateEdit, ToDateEdit, DgvFeeClientChargeAmount, DgvFeeClientChargesOthers, DgvFeeClientChargeDocIDNo, DeductTypesName, DeductFrequencyName, ClientName, PORO006);
+            dgvFeeClientChargesView.AllowEditingColumns(IsEnabled, FromDateEdit, ToDateEdit, DgvFeeClientChargeAmount, DgvFeeClientChargesOthers, DgvFeeClientChargeDocIDNo, DeductTypesName, DeductFrequencyName, ClientName, PORO006);
         }
 
         private void EnabledDisabledOperations(bool IsEnabled)
@@ -160,7 +160,7 @@ namespace BelmeRa.Masters
 
         private void SpecificCMChargesSCEditfromEdit()
         {
-            SpecificCMChargesSC = DgvFeeClientChargesView.FocusedRowData.Row as SpecificCMChargesSC;
+            SpecificCMChargesSC = dgvFeeClientChargesView.FocusedRowData.Row as SpecificCMChargesSC;
         }
 
         private void InitializeSpecificFees(int vClientBOID, string vDocNo, string vHolderCategory, int vFeesMode)
@@ -168,13 +168,13 @@ namespace BelmeRa.Masters
             // The loading panel goes on before the asynchronous request starts. This method does
             // not turn it off.
             SetDgvFeeClientCharges(true);
-            objmaster.GetSpecificFeesDetailsCompleted += new EventHandler<BelmeRa.MastersRef.GetSpecificFeesDetailsCompletedEventArgs>(MasterServiceClient_GetSpecificFeesDetailsCompleted);
-            objmaster.GetSpecificFeesDetailsAsync(vClientBOID, vDocNo, vHolderCategory, vFeesMode, null);
+            m_oServiceClient.GetSpecificFeesDetailsCompleted += new EventHandler<BelmeRa.MastersRef.GetSpecificFeesDetailsCompletedEventArgs>(MasterServiceClient_GetSpecificFeesDetailsCompleted);
+            m_oServiceClient.GetSpecificFeesDetailsAsync(vClientBOID, vDocNo, vHolderCategory, vFeesMode, null);
         }
 
         private void SetDgvFeeClientCharges(bool IsEnabled)
         {
-            DgvFeeClientCharges.ShowLoadingPanel = IsEnabled;
+            dgvFeeClientCharges.ShowLoadingPanel = IsEnabled;
         }
         /// <summary>
         /// Skips position vFeeChargesID so the row being edited is not matched against itself. For
@@ -193,8 +193,8 @@ namespace BelmeRa.Masters
 
                     if (isFound)
                     {
-                        DgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, "TIID", null);
-                        DgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, "CCMID", null);
+                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "TIID", null);
+                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "CCMID", null);
                         ShowInformation("Already Added !");
                         return true;
                     }
@@ -217,10 +217,10 @@ namespace BelmeRa.Masters
                         // The cell-change handler is unhooked while the cells are cleared from
                         // code, so these writes do not re-run it. It is hooked again before the
                         // message is shown.
-                        DgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
-                        DgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, "TIID", null);
-                        DgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, "CCMID", null);
-                        DgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
+                        dgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
+                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "TIID", null);
+                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "CCMID", null);
+                        dgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
                         ShowInformation("Already Added !");
                         return true;
                     }
@@ -243,10 +243,10 @@ namespace BelmeRa.Masters
                     {
                         // Same unhook-and-rehook around the programmatic clear as in the DP
                         // overload.
-                        DgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
-                        DgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, "TIID", null);
-                        DgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, "CCMID", null);
-                        DgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
+                        dgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
+                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "TIID", null);
+                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "CCMID", null);
+                        dgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
                         ShowInformation("Already Added !");
                         return true;
                     }
@@ -272,8 +272,8 @@ namespace BelmeRa.Masters
             // vBOID. That case goes to the not-found branch.
             if (_FDG != null)
             {
-                int _Handle = DgvFeeClientChargesView.FocusedRowHandle;
-                BelmeRa.Model.Masters.SpecificCMChargesSC item = DgvFeeClientCharges.CurrentItem as SpecificCMChargesSC;
+                int _Handle = dgvFeeClientChargesView.FocusedRowHandle;
+                BelmeRa.Model.Masters.SpecificCMChargesSC item = dgvFeeClientCharges.CurrentItem as SpecificCMChargesSC;
                 DateTime _ZeroDate = Convert.ToDateTime("2014-02-11");
 
                 // On a duplicate, the overload has already cleared TIID and CCMID and shown its
@@ -281,20 +281,20 @@ namespace BelmeRa.Masters
                 if (ValidationSpecificCharges(_Handle, _FDG)) return;
                 // The handler is unhooked so that writing the name into CCMID does not trigger the
                 // cell-change logic again.
-                DgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
+                dgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
 
-                DgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, "CCMID", _FDG.CDPNAME);
-                DgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "CCMID", _FDG.CDPNAME);
+                dgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
                 // Reopens the TIID editor so entry continues in the ID cell.
-                DgvFeeClientChargesView.ShowEditor("TIID");
+                dgvFeeClientChargesView.ShowEditor("TIID");
             }
             else
             {
                 ShowInformation("BO ID Not Found!");
                 // Both cells are cleared so no name stays paired with an unmatched ID.
-                DgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, "TIID", null);
-                DgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, "CCMID", null);
-                DgvFeeClientChargesView.ShowEditor("TIID");
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "TIID", null);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "CCMID", null);
+                dgvFeeClientChargesView.ShowEditor("TIID");
             }
         }
     }

@@ -25,7 +25,7 @@ namespace BelmeRa.Masters
             {
                 // On a duplicate the method returns before any cell is written or the editor
                 // moves.
-                var currentRow = DgvFeeClientChargesView.FocusedRowHandle;
+                var currentRow = dgvFeeClientChargesView.FocusedRowHandle;
                 var currentItem = (SpecificCMChargesSC)dgvFeeClientCharges.CurrentItem;
                 //FromDate
                 DateTime dtFromDate = Convert.ToDateTime("01/Jan/1900");
@@ -36,22 +36,22 @@ namespace BelmeRa.Masters
                 //Set Lenght
                 MyControlManager.SetStringLength(dgvFeeClientCharges.Columns[nameof(SpecificCMChargesSC.CCMCODE)], "50");
                 //Remove Event
-                DgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
+                dgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
                 //CCLIENTNAME
-                dgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCLIENTNAME), item.CCMNAME);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCLIENTNAME), item.CCMNAME);
                 //Add Event
-                DgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
-                DgvFeeClientChargesView.ShowEditor(nameof(SpecificCMChargesSC.CCMNAME));
+                dgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
+                dgvFeeClientChargesView.ShowEditor(nameof(SpecificCMChargesSC.CCMNAME));
             }
             else
             {
                 // Both the code and the name are cleared so no part of the rejected entry stays in
                 // the row.
                 ShowInformation("Option Not Found");
-                dgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCMCODE), null);
-                dgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCLIENTNAME), null);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCMCODE), null);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCLIENTNAME), null);
                 // Reopens the code cell so the user can retype.
-                DgvFeeClientChargesView.ShowEditor(nameof(SpecificCMChargesSC.CCMCODE));
+                dgvFeeClientChargesView.ShowEditor(nameof(SpecificCMChargesSC.CCMCODE));
             }
         }
 
@@ -64,7 +64,7 @@ namespace BelmeRa.Masters
             //get Current Row Handle of Grid
             if (item != null)
             {
-                var currentRow = DgvFeeClientChargesView.FocusedRowHandle;
+                var currentRow = dgvFeeClientChargesView.FocusedRowHandle;
                 var currentItem = dgvFeeClientCharges.CurrentItem;
                 //FromDate
                 DateTime dtFromDate = Convert.ToDateTime("01/Jan/1900");
@@ -73,21 +73,21 @@ namespace BelmeRa.Masters
                     return;
 
                 //Remove Event
-                DgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
+                dgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
 
                 // CCLIENTNAME
-                dgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCLIENTNAME), item.CCLIENTNAME);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCLIENTNAME), item.CCLIENTNAME);
                 //Add Event
-                DgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
+                dgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
 
-                DgvFeeClientChargesView.ShowEditor(nameof(SpecificCMChargesSC.CCMNAME));
+                dgvFeeClientChargesView.ShowEditor(nameof(SpecificCMChargesSC.CCMNAME));
             }
             else
             {
                 // Unknown client: notify the user and clear the row.
                 ShowInformation("Option Not Found");
-                dgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCMCODE), null);
-                dgvFeeClientCharges.SetCellValue(DgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCLIENTNAME), null);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCMCODE), null);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCLIENTNAME), null);
             }
         }
     }

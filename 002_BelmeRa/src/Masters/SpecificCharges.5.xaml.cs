@@ -216,7 +216,7 @@ namespace BelmeRa.Masters
                                 if (clientList == null)
                                 {
                                     IsLoading = true;
-                                    clientSrvClient.GetClientListAsync(clientType, "", true, "ssNavArgsGetClientList_Order");
+                                    m_oHelpersClient.GetClientListAsync(clientType, "", true, "ssNavArgsGetClientList_Order");
                                 }
                                 else
                                 {

@@ -85,7 +85,7 @@ namespace BelmeRa.Masters
                         else
                         {
                             IsLoading = true;
-                            Helper_Svc.GetClientListAsync(_IBoid, "", true, "ChargesIN");
+                            m_oHelpersClient.GetClientListAsync(_IBoid, "", true, "ChargesIN");
                         }
                     }
                     else if (DRow.CTYPE == "CM")
@@ -98,7 +98,7 @@ namespace BelmeRa.Masters
                         else
                         {
                             IsLoading = true;
-                            Master_Svc.GetSingleCMChargeListAsync(_CMBoid, DRow.CTYPE, "ChargesCM");
+                            m_oServiceClient.GetSingleCMChargeListAsync(_CMBoid, DRow.CTYPE, "ChargesCM");
                         }
                     }
                     else if (DRow.CTYPE == "DP")
@@ -115,13 +115,13 @@ namespace BelmeRa.Masters
                             else
                             {
                                 IsLoading = true;
-                                Master_Svc.GetSingleCMChargeListAsync(_CMBoid, DRow.CTYPE, "ChargesDP");
+                                m_oServiceClient.GetSingleCMChargeListAsync(_CMBoid, DRow.CTYPE, "ChargesDP");
                             }
                         }
                         else
                         {
                             IsLoading = true;
-                            Master_Svc.GetSingleCMChargeListAsync(_CMBoid, DRow.CTYPE, "ChargesDP");
+                            m_oServiceClient.GetSingleCMChargeListAsync(_CMBoid, DRow.CTYPE, "ChargesDP");
                         }
                     }
                     else if (DRow.CTYPE == "POA")
@@ -143,7 +143,7 @@ namespace BelmeRa.Masters
                         else
                         {
                             IsLoading = true;
-                            Master_Svc.GetSingleCMPOAChargeListAsync(_IBoid, _CMBoid, DRow.CTYPE, "ChargesCMPOA");
+                            m_oServiceClient.GetSingleCMPOAChargeListAsync(_IBoid, _CMBoid, DRow.CTYPE, "ChargesCMPOA");
                         }
                     }
                 }

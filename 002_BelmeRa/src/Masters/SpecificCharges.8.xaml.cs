@@ -116,7 +116,7 @@ namespace BelmeRa.Masters
         {
             // The handler unsubscribes itself before the error check, so it runs once per request
             // even when the call fails.
-            MasterServiceClient.GetSpecificFeesDetailsCompleted -= new EventHandler<GetSpecificFeesDetailsCompletedEventArgs>(MasterServiceClient_GetSpecificFeesDetailsCompleted);
+            m_oServiceClient.GetSpecificFeesDetailsCompleted -= new EventHandler<GetSpecificFeesDetailsCompletedEventArgs>(MasterServiceClient_GetSpecificFeesDetailsCompleted);
             SetLoading(false);
             if (e.Error != null)
             {
@@ -130,7 +130,7 @@ namespace BelmeRa.Masters
             if (mSpecificCMCharges != null && mSpecificCMCharges.Count > 0)
             {
                 UploadEnableDisable(true);
-                cbx.SetEnable(ButtonType.Add, false); // For Save ,new totally disablea nd new Charges added in Existing one record
+                opDataOperations.SetEnable(ButtonType.Add, false); // For Save ,new totally disablea nd new Charges added in Existing one record
                 CurrSpecificCMChargesSC = MyExtendedMethods.ToObservableCollection<SpecificCMChargesSC>(mSpecificCMCharges);
 
 
@@ -138,7 +138,7 @@ namespace BelmeRa.Masters
             else
             {
                 UploadEnableDisable(false);
-                cbx.SetEnable(ButtonType.Add, true); // For No Data Grid is empty so need to enable New
+                opDataOperations.SetEnable(ButtonType.Add, true); // For No Data Grid is empty so need to enable New
                 CurrSpecificCMChargesSC = new ObservableCollection<SpecificCMChargesSC>();
                 ShowInformation(CommonMessages.InfoNoRecordsFound);
             }
@@ -149,7 +149,7 @@ namespace BelmeRa.Masters
         private void _MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted(object sender, SaveSpecificFeeCMChargeDetailsCompletedEventArgs e)
         {
             // The handler unsubscribes itself here so a later save cannot fire it twice.
-            MasterServiceClient.SaveSpecificFeeCMChargeDetailsCompleted -= new EventHandler<SaveSpecificFeeCMChargeDetailsCompletedEventArgs>(_MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted);
+            m_oServiceClient.SaveSpecificFeeCMChargeDetailsCompleted -= new EventHandler<SaveSpecificFeeCMChargeDetailsCompletedEventArgs>(_MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted);
             IsLoading = false;
             if (e.Error != null)
             {
@@ -160,7 +160,7 @@ namespace BelmeRa.Masters
             else
             {
                 // The transaction is committed only when the service call succeeded.
-                cbx.CommitTransaction();
+                opDataOperations.CommitTransaction();
 
                 if (DBActionType == CommonConstants.INSERT)
                 {
@@ -312,16 +312,16 @@ namespace BelmeRa.Masters
             {
                 // Abort drops the WCF channel without waiting for pending calls. Completion
                 // handlers for load and save are not listed here because they detach themselves.
-                MasterServiceClient.Abort();
-                MasterServiceClient.GetSingleCMChargeListCompleted -= new EventHandler<GetSingleCMChargeListCompletedEventArgs>(_MasterServiceClient_GetSingleCMChargeListCompleted);
-                MasterServiceClient.GetSingleCMPOAChargeListCompleted -= new EventHandler<GetSingleCMPOAChargeListCompletedEventArgs>(_MasterServiceClient_GetSingleCMPOAChargeListCompleted);
-                MasterServiceClient = null;
+                m_oServiceClient.Abort();
+                m_oServiceClient.GetSingleCMChargeListCompleted -= new EventHandler<GetSingleCMChargeListCompletedEventArgs>(_MasterServiceClient_GetSingleCMChargeListCompleted);
+                m_oServiceClient.GetSingleCMPOAChargeListCompleted -= new EventHandler<GetSingleCMPOAChargeListCompletedEventArgs>(_MasterServiceClient_GetSingleCMPOAChargeListCompleted);
+                m_oServiceClient = null;
             }
             if (_HelpersSrvClient != null)
             {
-                _HelpersSrvClient.Abort();
-                _HelpersSrvClient.GetClientListCompleted -= new EventHandler<GetClientListCompletedEventArgs>(_HelpersSrvClient_GetClientListCompleted);
-                _HelpersSrvClient = null;
+                m_oHelpersClient.Abort();
+                m_oHelpersClient.GetClientListCompleted -= new EventHandler<GetClientListCompletedEventArgs>(_HelpersSrvClient_GetClientListCompleted);
+                m_oHelpersClient = null;
             }
             // Grid and search-panel handlers are detached so the controls no longer hold
             // references back to this screen.
@@ -377,7 +377,7 @@ namespace BelmeRa.Masters
 
         public Operations GetCRUDControl()
         {
-            return cbx;
+            return opDataOperations;
         }
 
         public MyBackStage GetBackStageControl()
@@ -391,13 +391,13 @@ namespace BelmeRa.Masters
         /// </summary>
         public void IntializeCRUD()
         {
-            cbx.AddFunc = Add;
-            cbx.EditFunc = Edit;
-            cbx.SaveFunc = Save;
-            cbx.DeleteFunc = Delete;
-            cbx.CancelFunc = Cancel;
-            cbx.ValidateFunc = Validate;
-            cbx.RefreshFunc = Refresh;
+            opDataOperations.AddFunc = Add;
+            opDataOperations.EditFunc = Edit;
+            opDataOperations.SaveFunc = Save;
+            opDataOperations.DeleteFunc = Delete;
+            opDataOperations.CancelFunc = Cancel;
+            opDataOperations.ValidateFunc = Validate;
+            opDataOperations.RefreshFunc = Refresh;
         }
 
         public System.Windows.Controls.Control DefaultFocusableControl
@@ -416,15 +416,15 @@ namespace BelmeRa.Masters
         /// </summary>
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
-            if (cbx.CurrFormState == FormStates.UpdatingPrevious)
+            if (opDataOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
-                MasterServiceClient.SaveSpecificFeeCMChargeDetailsCompleted += _MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted;
-                MasterServiceClient.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, CurrApplicableDate, DBActionType, ModuleValueSC, null);
+                m_oServiceClient.SaveSpecificFeeCMChargeDetailsCompleted += _MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted;
+                m_oServiceClient.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, CurrApplicableDate, DBActionType, ModuleValueSC, null);
             }
             else
             {
-                MasterServiceClient.SaveSpecificFeeCMChargeDetailsCompleted += _MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted;
-                MasterServiceClient.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, CurrApplicableDate, DBActionType, ModuleValueSC, null);
+                m_oServiceClient.SaveSpecificFeeCMChargeDetailsCompleted += _MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted;
+                m_oServiceClient.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, CurrApplicableDate, DBActionType, ModuleValueSC, null);
                 dgvSpecificCharges.AllowAddButton = false;
                 dgvSpecificCharges.AllowDeleteButton = false;
             }

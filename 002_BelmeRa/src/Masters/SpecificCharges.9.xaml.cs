@@ -29,12 +29,12 @@ namespace BelmeRa.Masters
             c4af14e733887aed47e0a66bcbfb15fc0 = new DevExpress.Xpf.LayoutControl.LayoutControl();
 
             c601418e19a1a1033faf5b1a467d1cebc = new DevExpress.Xpf.LayoutControl.LayoutGroup();
-            c0b3790dbc70f59f5abe6f7bbc194f46e = new AppControls.Operations();
+            opDataOperations = new AppControls.Operations();
             c82eda7b03ee69f2d38899c5ab27da329 = new System.Windows.Controls.TextBlock();
             ca0133d16f490212b72f231e4f11e035b = new System.Windows.Controls.TextBlock();
             c80d9f854ad995ccdb333517eb821e9d2 = new System.Windows.Controls.TextBlock();
             // The operations bar and the three text blocks sit in the top group in this order.
-            c601418e19a1a1033faf5b1a467d1cebc.Children.Add(c0b3790dbc70f59f5abe6f7bbc194f46e);
+            c601418e19a1a1033faf5b1a467d1cebc.Children.Add(opDataOperations);
             c601418e19a1a1033faf5b1a467d1cebc.Children.Add(c82eda7b03ee69f2d38899c5ab27da329);
             c601418e19a1a1033faf5b1a467d1cebc.Children.Add(ca0133d16f490212b72f231e4f11e035b);
             c601418e19a1a1033faf5b1a467d1cebc.Children.Add(c80d9f854ad995ccdb333517eb821e9d2);

@@ -68,10 +68,10 @@ namespace BelmeRa.Masters
 
             // Add and Delete stay hidden and the grid stays disabled until an edit action turns
             // them on.
-            this.DgvFeeClientChargesView.AllowAddButton = false;
-            this.DgvFeeClientChargesView.AllowDeleteButton = false;
+            this.dgvFeeClientChargesView.AllowAddButton = false;
+            this.dgvFeeClientChargesView.AllowDeleteButton = false;
 
-            this.DgvFeeClientCharges.IsEnabled = false;
+            this.dgvFeeClientCharges.IsEnabled = false;
             bindmainGrid(feeCode);
         }
 
@@ -110,8 +110,8 @@ namespace BelmeRa.Masters
         {
             // The explicit cast throws if the grid's ItemsSource is not an ObservableCollection of
             // this type.
-            get { return (ObservableCollection<SpecificCMChargesSC>)this.DgvFeeClientCharges.ItemsSource; }
-            set { this.DgvFeeClientCharges.ItemsSource = value; }
+            get { return (ObservableCollection<SpecificCMChargesSC>)this.dgvFeeClientCharges.ItemsSource; }
+            set { this.dgvFeeClientCharges.ItemsSource = value; }
         }
         private List<SpecificCMChargesSC> mSpecificCMCharges { get; set; }
 
@@ -119,36 +119,36 @@ namespace BelmeRa.Masters
         {
             // CellValueChanged is detached while the new row is seeded, so the default values set
             // below do not run the change handler; it is reattached at the end of the method.
-            DgvFeeClientChargesView.CellValueChanged -= new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
-            this.DgvFeeClientChargesView.AllowAddButton = true;
+            dgvFeeClientChargesView.CellValueChanged -= new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
+            this.dgvFeeClientChargesView.AllowAddButton = true;
             DxTransInnerSubGrid(true);
             // From here the screen is in ADD mode, and that value is what a later save sends.
             m_cOperation = "ADD";
             // With an empty grid there is no row to focus, so row 0 is focused and AddNewRow is
             // used. Otherwise an empty row is appended.
-            if (this.DgvFeeClientCharges.VisibleRowCount == 0)
+            if (this.dgvFeeClientCharges.VisibleRowCount == 0)
             {
-                this.DgvFeeClientChargesView.FocusedRowHandle = 0;
-                this.DgvFeeClientChargesView.ShowEditor("CmId");
-                this.DgvFeeClientChargesView.BeginEditExtended();
-                this.DgvFeeClientChargesView.AddNewRow();
-                this.DgvFeeClientCharges.CurrentColumn = this.DgvFeeClientCharges.Columns[0];
+                this.dgvFeeClientChargesView.FocusedRowHandle = 0;
+                this.dgvFeeClientChargesView.ShowEditor("CmId");
+                this.dgvFeeClientChargesView.BeginEditExtended();
+                this.dgvFeeClientChargesView.AddNewRow();
+                this.dgvFeeClientCharges.CurrentColumn = this.dgvFeeClientCharges.Columns[0];
                 // A new row starts with the widest allowed date range, from the picker minimum to
                 // the picker maximum, and with CCmId set to the "ADD" marker.
-                this.DgvFeeClientCharges.SetCellValue(this.DgvFeeClientChargesView.FocusedRowHandle, "CFromDate", Convert.ToDateTime(YMDtPicker.MinimumDate));
-                this.DgvFeeClientCharges.SetCellValue(this.DgvFeeClientChargesView.FocusedRowHandle, "CToDate", Convert.ToDateTime(YMDtPicker.MaximumDate));
-                this.DgvFeeClientCharges.SetCellValue(this.DgvFeeClientChargesView.FocusedRowHandle, "CCmId", "ADD");
+                this.dgvFeeClientCharges.SetCellValue(this.dgvFeeClientChargesView.FocusedRowHandle, "CFromDate", Convert.ToDateTime(YMDtPicker.MinimumDate));
+                this.dgvFeeClientCharges.SetCellValue(this.dgvFeeClientChargesView.FocusedRowHandle, "CToDate", Convert.ToDateTime(YMDtPicker.MaximumDate));
+                this.dgvFeeClientCharges.SetCellValue(this.dgvFeeClientChargesView.FocusedRowHandle, "CCmId", "ADD");
             }
             else
             {
-                this.DgvFeeClientChargesView.ShowEditor("CmId");
-                this.DgvFeeClientChargesView.BeginEditExtended();
-                this.DgvFeeClientChargesView.AddNewEmptyRow(null);
-                this.DgvFeeClientCharges.SetCellValue(this.DgvFeeClientChargesView.FocusedRowHandle, "CFromDate", Convert.ToDateTime(YMDtPicker.MinimumDate));
-                this.DgvFeeClientCharges.SetCellValue(this.DgvFeeClientChargesView.FocusedRowHandle, "CToDate", Convert.ToDateTime(YMDtPicker.MaximumDate));
-                this.DgvFeeClientCharges.SetCellValue(this.DgvFeeClientChargesView.FocusedRowHandle, "CCmId", "ADD");
+                this.dgvFeeClientChargesView.ShowEditor("CmId");
+                this.dgvFeeClientChargesView.BeginEditExtended();
+                this.dgvFeeClientChargesView.AddNewEmptyRow(null);
+                this.dgvFeeClientCharges.SetCellValue(this.dgvFeeClientChargesView.FocusedRowHandle, "CFromDate", Convert.ToDateTime(YMDtPicker.MinimumDate));
+                this.dgvFeeClientCharges.SetCellValue(this.dgvFeeClientChargesView.FocusedRowHandle, "CToDate", Convert.ToDateTime(YMDtPicker.MaximumDate));
+                this.dgvFeeClientCharges.SetCellValue(this.dgvFeeClientChargesView.FocusedRowHandle, "CCmId", "ADD");
             }
-            DgvFeeClientChargesView.CellValueChanged += new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
+            dgvFeeClientChargesView.CellValueChanged += new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
             return true;
         }
 
@@ -158,10 +158,10 @@ namespace BelmeRa.Masters
             // Delete buttons.
             m_cOperation = "EDIT";
             m_cRowId = "EDIT";
-            this.DgvFeeClientChargesView.AllowEditingColumns(true, new GridColumn[] { dxRCharge, dxCmId, dxCClietn, dxLDate, dxCFromDate });
-            this.DgvFeeClientChargesView.BeginEditExtended();
-            this.DgvFeeClientChargesView.AllowAddButton = true;
-            this.DgvFeeClientChargesView.AllowDeleteButton = true;
+            this.dgvFeeClientChargesView.AllowEditingColumns(true, new GridColumn[] { dxRCharge, dxCmId, dxCClietn, dxLDate, dxCFromDate });
+            this.dgvFeeClientChargesView.BeginEditExtended();
+            this.dgvFeeClientChargesView.AllowAddButton = true;
+            this.dgvFeeClientChargesView.AllowDeleteButton = true;
 
             return true;
         }
@@ -193,8 +193,8 @@ namespace BelmeRa.Masters
                  m_oServiceClient.SaveSpecificFeeCMChargeDetailsCompleted += _MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted;
                  m_oServiceClient.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, lcError, m_cOperation, m_FirmNumber, null);
 
-                this.DgvFeeClientChargesView.AllowAddButton = false;
-                this.DgvFeeClientChargesView.AllowDeleteButton = false;
+                this.dgvFeeClientChargesView.AllowAddButton = false;
+                this.dgvFeeClientChargesView.AllowDeleteButton = false;
             }
 
             return true;

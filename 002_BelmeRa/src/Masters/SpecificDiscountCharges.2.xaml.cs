@@ -84,8 +84,8 @@ namespace BelmeRa.Masters
             }
 
 
-            _MasterServiceClient.SaveSpecificDiscountCMChargeDetailsCompleted += _MasterServiceClient_SaveSpecificDiscountCMChargeDetailsCompleted;
-            _MasterServiceClient.SaveSpecificDiscountCMChargeDetailsAsync(SpecificCMChargesSC, strRurnedValue, strFormState, FormName, null);
+            mstmaster.SaveSpecificDiscountCMChargeDetailsCompleted += _MasterServiceClient_SaveSpecificDiscountCMChargeDetailsCompleted;
+            mstmaster.SaveSpecificDiscountCMChargeDetailsAsync(SpecificCMChargesSC, strRurnedValue, strFormState, FormName, null);
             return true;
         }
 

@@ -101,8 +101,8 @@ namespace BelmeRa.Masters
         {
             // The grid's loading panel is shown while the asynchronous call runs.
             SetIsGridBusy(true);
-            MasterServiceClient.GetSpecificDiscountDetailsCompleted += MasterServiceClient_GetSpecificDiscountDetailsCompleted;
-            MasterServiceClient.GetSpecificDiscountDetailsAsync(intBranchID, strTemplateMode, strPlantDetails, intClcode, null);
+            mstmaster.GetSpecificDiscountDetailsCompleted += MasterServiceClient_GetSpecificDiscountDetailsCompleted;
+            mstmaster.GetSpecificDiscountDetailsAsync(intBranchID, strTemplateMode, strPlantDetails, intClcode, null);
 
         }
         private void SetIsGridBusy(bool busy)

@@ -215,7 +215,7 @@ namespace BelmeRa.Masters
                                 if (IsClientSelected == null)
                                 {
                                     IsLoading = true;
-                                    mastersSrvClient.GetClientListAsync(CompanyCode, "", true, "client-lookup");
+                                    msthelpers.GetClientListAsync(CompanyCode, "", true, "client-lookup");
                                 }
                                 else
                                 {

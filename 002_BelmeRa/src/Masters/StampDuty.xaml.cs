@@ -103,7 +103,7 @@ namespace BelmeRa.Masters
             // There is one log file per day and per msg. FileMode.Append creates the file if it is
             // missing, and FileShare.ReadWrite lets other handles stay open on it. Closing the
             // writer also closes fs.
-            FileStream fs = File.Open(AppDomain.CurrentDomain.BaseDirectory + "\\StampDutyLogs_" + msg + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
+            FileStream fs = System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "\\StampDutyLogs_" + msg + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
             using (StreamWriter sw = new StreamWriter(fs))
             {
                 sw.WriteLine(message);

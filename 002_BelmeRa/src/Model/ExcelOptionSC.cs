@@ -22,6 +22,11 @@ namespace BelmeRa.Model
             FirmNumber = vFirmNumber;
         }
 
+        /// <summary>The same, for screens whose firm number is nullable (no firm: 0).</summary>
+        public ExcelOptionSC(WindowType vWindowType, int? vFirmNumber) : this(vWindowType, vFirmNumber ?? 0)
+        {
+        }
+
         private string _CompanyName;
         [DataMember]
         public string CompanyName

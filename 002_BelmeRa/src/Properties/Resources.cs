@@ -152,5 +152,18 @@ namespace BelmeRa.Properties
         internal static string TELEPHONE => nameof(TELEPHONE);
         internal static string WEBSITE => nameof(WEBSITE);
         internal static string YES => "Y";
+        internal static string BulkHolding => nameof(BulkHolding);
+        internal static string DateHigherConst => nameof(DateHigherConst);
+        internal static string DateLowerConst => nameof(DateLowerConst);
+        internal static string Exl_Shared_CompanyBranchDetail => nameof(Exl_Shared_CompanyBranchDetail);
+        internal static string Exl_Shared_FilteredVia => nameof(Exl_Shared_FilteredVia);
+        internal static string Exl_Shared_TransCount_Txt => nameof(Exl_Shared_TransCount_Txt);
+        internal static string FilterOnAll => nameof(FilterOnAll);
+        internal static string Msg_Combo_NoRecord => nameof(Msg_Combo_NoRecord);
+        internal static string NBOP2POASBA => nameof(NBOP2POASBA);
+        internal static string NBOType => nameof(NBOType);
+        internal static string SubTransactionStatus_Title => nameof(SubTransactionStatus_Title);
+        internal static string ThreeinOne => nameof(ThreeinOne);
+        internal static string TransactionSubTransactionStatus_Title => nameof(TransactionSubTransactionStatus_Title);
     }
 }

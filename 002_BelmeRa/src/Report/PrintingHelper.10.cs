@@ -273,7 +273,7 @@ namespace BelmeRa.Report
             }
             else if (lbrundate)
                 str = (lbIsDos ? "" : "\f") + "SYS: " + Extensions.GetString(DateTime.Now) +
-                    cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "" + cd21747aa10cf2e6545a54335f2432e0d.ToString("dd/MM/yyyy", cbabd16a192fd56fff7c2a3bb10e6a13d) +
+                    cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "" + OpenDate.ToString("dd/MM/yyyy", lCultureInfo) +
                     cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "Page No.  " + Convert.ToString(c940085bd2eb632346fbeb6272527286a);
             else
                 str = (lbIsDos ? "" : "\f") + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(50, ' ') + "Page No.  " + Convert.ToString(c940085bd2eb632346fbeb6272527286a);

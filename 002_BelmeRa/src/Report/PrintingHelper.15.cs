@@ -60,7 +60,7 @@ namespace BelmeRa.Report
                 lcChgCodeGlob = lcChgCode;
                 if (FirstPage == true)
                 {
-                    PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
+                    rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
                 }
 
             }
@@ -105,7 +105,7 @@ namespace BelmeRa.Report
                                 PrintFooter(0, 0);
                                 lcNextPage = true;
                                 IsTranFeesFirst = false;
-                                PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
+                                rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
 
                             }
 
@@ -147,7 +147,7 @@ namespace BelmeRa.Report
                                 PrintFooter(0, 0);
                                 lcNextPage = true;
                                 IsTranFeesFirst = false;
-                                PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
+                                rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
 
                             }
 
@@ -229,7 +229,7 @@ namespace BelmeRa.Report
                     PrintFooter(0, 0);
                     lcNextPage = true;
                     IsTranFeesFirst = false;
-                    PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
+                    rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage);
                 }
 
                 if (FirstPage == true) { lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1; }
@@ -247,7 +247,7 @@ namespace BelmeRa.Report
                     {
                         PrintFooter(0, 0);
                         lcNextPage = true;
-                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage,"");
+                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage,"");
                     }
                     if (IsPrintOldDosFormat == false)
                         lcLineStr = "".PadLeft(97, ' ') + " " + "BROKERAGE" + (lcTotAppRate == 0 ? string.Empty : string.Format("{0}", lcTotAppRate).PadLeft(10, ' '));
@@ -266,7 +266,7 @@ namespace BelmeRa.Report
                     {
                         PrintFooter(0, 0);
                         lcNextPage = true;
-                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                     }
                     if (IsPrintOldDosFormat == false)
                         lcLineStr = "".PadLeft(57, ' ') + lcSchemeNameMTF.PadLeft(53, ' ') + (lcSchmefix == 0 ? string.Empty : string.Format("{0}", lcSchmefix).PadLeft(12, ' '));
@@ -286,7 +286,7 @@ namespace BelmeRa.Report
                     {
                         PrintFooter(0, 0);
                         lcNextPage = true;
-                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                     }
                     if (IsPrintOldDosFormat == false)
                         lcLineStr = "".PadLeft(57, ' ') + lcSchemeNameMTF2.PadLeft(53, ' ') + (lcSchmevar == 0 ? string.Empty : string.Format("{0}", lcSchmevar).PadLeft(12, ' '));
@@ -306,7 +306,7 @@ namespace BelmeRa.Report
                     {
                         PrintFooter(0, 0);
                         lcNextPage = true;
-                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                     }
                     if (IsPrintOldDosFormat == false)
                         lcLineStr = "".PadLeft(57, ' ') + lcSchemeNameSlab.PadLeft(53, ' ') + (lcMtfinterest == 0 ? string.Empty : string.Format("{0}", lcMtfinterest).PadLeft(12, ' '));
@@ -326,7 +326,7 @@ namespace BelmeRa.Report
                     {
                         PrintFooter(0, 0);
                         lcNextPage = true;
-                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                     }
                     if (IsPrintOldDosFormat == false)
                         lcLineStr = "".PadLeft(57, ' ') + lcSchemeNameCriteria.PadLeft(53, ' ') + (lcMtfPettycash == 0 ? string.Empty : string.Format("{0}", lcMtfPettycash).PadLeft(12, ' '));
@@ -346,7 +346,7 @@ namespace BelmeRa.Report
                     {
                         PrintFooter(0, 0);
                         lcNextPage = true;
-                        PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                        rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                     }
 
                     if (IsPrintOldDosFormat == false)
@@ -370,7 +370,7 @@ namespace BelmeRa.Report
                 {
                     PrintFooter(0, 0);
                     lcNextPage = true;
-                    PrintDos(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
+                    rFooter(cCmbCode, cIntermCode, cBranchCode, lcNextPage, "");
                 }
                 if (IsPrintOldDosFormat == false)
                 {

@@ -178,7 +178,7 @@ namespace BelmeRa.Report
                 }
                 // Running count of printed holding rows over all clients. It is reset at 24.
                 lNCounter += lSecHolding.Count;
-                PrintStatement(mobjcompany.NShowValue, lSecHolding, pdtreportnote, c07d93ae7c5d0ee89f6875c93701eb422, ce48dea5d0bfc7d92214ea95ce6fe81ac, string.Empty, string.Empty, false, global::A.cfe94212e3(98571));
+                PrintHoldingStatement(mobjcompany.NShowValue, lSecHolding, pdtreportnote, c07d93ae7c5d0ee89f6875c93701eb422, ce48dea5d0bfc7d92214ea95ce6fe81ac, string.Empty, string.Empty, false, global::A.cfe94212e3(98571));
 
                 // The filter must stay identical to the one at 148, so that exactly the rows just
                 // printed leave pdtHolding. This changes the caller's list, and later passes of
@@ -190,7 +190,7 @@ namespace BelmeRa.Report
                     if (lineCount + 3 > 66)
                     {
                         PrintFooter(0, 0);
-                        BindReportHeader(c30b271f2567c37a5948eec52507125c8, cb3bcec646065283dc3514341c807b003, true, mobjcompany.NShowValue, false, global::A.cfe94212e3(98580));
+                        PrintPageHeader(c30b271f2567c37a5948eec52507125c8, cb3bcec646065283dc3514341c807b003, true, mobjcompany.NShowValue, false, global::A.cfe94212e3(98580));
                     }
                     lcDispbl = global::A.cfe94212e3(7757);
                     lReport.AppendLine(lcDosstr + lcDispbl);
@@ -214,7 +214,7 @@ namespace BelmeRa.Report
                 }
 
                 var lReportNoteHold = pdtreportnote.Where(d => d.CSHORTNAME != null && d.CSHORTNAME.Trim() == global::A.cfe94212e3(98141)).ToList();
-                PrintReportNote(512, mobjcompany.NShowValue, ReportnoteHold, c07d93ae7c5d0ee89f6875c93701eb422, ce48dea5d0bfc7d92214ea95ce6fe81ac, true, pdtreportnote, cb3bcec646065283dc3514341c807b003);
+                PrintFieldNote(512, mobjcompany.NShowValue, ReportnoteHold, c07d93ae7c5d0ee89f6875c93701eb422, ce48dea5d0bfc7d92214ea95ce6fe81ac, true, pdtreportnote, cb3bcec646065283dc3514341c807b003);
 
                 j++;
             }

@@ -78,7 +78,7 @@ namespace BelmeRa.Report
 							if (IsPrintOldDosFormat)
 							{
 								// The page index is zero-based, so index 0 prints "Page:1".
-								text = text + (lbIsDos ? InitSmallPageHeader : (IsRichTextPlain ? "" : "\\b")) + "日期：" + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "    " + cd21747aa10cf2e6545a54335f2432e0d.ToString("HH:mm:ss", cbabd16a192fd56fff7c2a3bb10e6a13d) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "Page:" + Convert.ToString(c940085bd2eb632346fbeb6272527286a + 1);
+								text = text + (lbIsDos ? InitSmallPageHeader : (IsRichTextPlain ? "" : "\\b")) + "日期：" + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "    " + OpenDate.ToString("HH:mm:ss", lCultureInfo) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "Page:" + Convert.ToString(c940085bd2eb632346fbeb6272527286a + 1);
 								lReport.AppendLine(text);
 							}
 							else
@@ -89,7 +89,7 @@ namespace BelmeRa.Report
 						}
 						else if (IsPrintOldDosFormat)
 						{
-							text = text + (lbIsDos ? InitSmallPageHeader : lcDosstr) + "日期：" + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "    " + cd21747aa10cf2e6545a54335f2432e0d.ToString("HH:mm:ss", cbabd16a192fd56fff7c2a3bb10e6a13d) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "Page:" + Convert.ToString(c940085bd2eb632346fbeb6272527286a + 1);
+							text = text + (lbIsDos ? InitSmallPageHeader : lcDosstr) + "日期：" + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "    " + OpenDate.ToString("HH:mm:ss", lCultureInfo) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "Page:" + Convert.ToString(c940085bd2eb632346fbeb6272527286a + 1);
 							lReport.AppendLine(text);
 						}
 						else

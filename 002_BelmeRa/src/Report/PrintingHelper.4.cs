@@ -690,7 +690,7 @@ namespace BelmeRa.Report
                     lstReportNote = dsReportnote.Where(x => x.cClientBoId == item.CCLIENTBOID).ToList();
                     if (BillComp)
                     {
-                        PrintReportNotes(T, DLDStartDateStr, DLDEndDateStr, lstReportNote);
+                        PrintFieldNoteEC(T, DLDStartDateStr, DLDEndDateStr, lstReportNote);
                     }
                     if (lGsc == CompanySC.PreprintCompany.LorsaRa)
                     {
@@ -707,7 +707,7 @@ namespace BelmeRa.Report
                         // The other balance is reduced by this period's charges. Example: 500 −
                         // (118.50 + 3.50) = 378.00.
                         nOtherBal = item.NOTHERBAL - (nBillTotal + nDiffChgAmount);
-                        PrintAccountInfo(T, nPrevBal, nPayBal, nOtherBal, nBillTotal, nDiffChgAmount, DLDStartDateStr, DLDEndDateStr, BillComp ? StringTable.Get(23438) : StringTable.Get(10297));
+                        ps_print(T, nPrevBal, nPayBal, nOtherBal, nBillTotal, nDiffChgAmount, DLDStartDateStr, DLDEndDateStr, BillComp ? StringTable.Get(23438) : StringTable.Get(10297));
                     }
                     if (oGlobalBillSC.AccountAck & BillComp)
                     {
@@ -839,7 +839,7 @@ namespace BelmeRa.Report
                         var lstTranOnly = dsGlobalBillTranOn.Where(x => x.cClientBoId == item.CCLIENTBOID).ToList();
                         StartTransDate = lstTranOnly.Min(x => x.cTransactionDate);
                         EndTransDate = lstTranOnly.Max(x => x.cTransactionDate);
-                        PrintOnlyChargedTransactions(T, DLDStartDateStr, DLDEndDateStr, lstTranOnly, PageHf, ClientBoid,
+                        rBillDetail_SC(T, DLDStartDateStr, DLDEndDateStr, lstTranOnly, PageHf, ClientBoid,
                             nDpCharges, nStampduty, nServicetax, nMcTcCharges, nother,
                             FeesDesDp, FeesDesStampDuty, FeesDesServiceTax, FeesDesMcTc, FeesDesOther);
                     }
@@ -858,7 +858,7 @@ namespace BelmeRa.Report
                         nPrevBal = item.NPREVBAL;
                         nPayBal = item.NPAYBAL;
                         nOtherBal = item.NOTHERBAL;
-                        PrintAccountInfo(T, nPrevBal, nPayBal, nOtherBal, nBillTotal, nDiffChgAmount, StartTransDate, EndTransDate, StringTable.Get(10594));
+                        ps_print(T, nPrevBal, nPayBal, nOtherBal, nBillTotal, nDiffChgAmount, StartTransDate, EndTransDate, StringTable.Get(10594));
                     }
                 }
                 // T passes this client's BOID to the later sections only when a bill was built and
@@ -875,7 +875,7 @@ namespace BelmeRa.Report
                         var lstLedger = dsGlobalBillLedger.Where(x => x.cClientBoId == item.CCLIENTBOID).ToList();
                         StartTransDate = Extensions.GetString(oGlobalBillSC.dFromFinDate);
                         EndTransDate = Extensions.GetString(((ReportBaseSC)oGlobalBillSC).DLDENDDATE);
-                        PrintFinanceStatement(T, String.Empty, StartTransDate, EndTransDate, lstLedger, PageHf, ClientBoid, "");
+                        PrintSubLedgerNew(T, String.Empty, StartTransDate, EndTransDate, lstLedger, PageHf, ClientBoid, "");
                     }
                 }
                 // The transaction listing needs a bill BOID. The client's rows are removed from
@@ -895,16 +895,16 @@ namespace BelmeRa.Report
                     StartTransDate = Extensions.GetString(((ReportBaseSC)oGlobalBillSC).DLDSTARTDATE);
                     EndTransDate = Extensions.GetString(((ReportBaseSC)oGlobalBillSC).DLDENDDATE);
                     BillComp = true;
-                    bool lbTranPrinted = PrintAllTransactions(T, DLDStartDateStr, DLDEndDateStr, lstTranAll, lstTranAllClient, oGlobalBillSC.CPRINTTRNNOINBILL, PageHf, ClientBoid,
+                    bool lbTranPrinted = DailyTransactionDetailFormatPrintDos(T, DLDStartDateStr, DLDEndDateStr, lstTranAll, lstTranAllClient, oGlobalBillSC.CPRINTTRNNOINBILL, PageHf, ClientBoid,
                         nDpCharges, nStampduty, nServicetax, nMcTcCharges, nother,
                         FeesDesDp, FeesDesStampDuty, FeesDesServiceTax, FeesDesMcTc, FeesDesOther);
                     dsGlobalBillTranAll.RemoveAll(x => x.cClientBoId == item.CCLIENTBOID);
                     var lstTranNote = dsReportnote.Where(x => x.cClientBoId == item.CCLIENTBOID).ToList();
-                    // Transaction notes follow only when PrintAllTransactions reports that
+                    // Transaction notes follow only when DailyTransactionDetailFormatPrintDos reports that
                     // something was printed.
                     if (lbTranPrinted)
                     {
-                        PrintTransactionNotes(item.CCLIENTBOID, StartTransDate, EndTransDate, ReportnoteTran, lstTranNote, StringTable.Get(23388));
+                        PrintFieldNote(item.CCLIENTBOID, StartTransDate, EndTransDate, ReportnoteTran, lstTranNote, StringTable.Get(23388));
                     }
                 }
                 if ((oGlobalBillSC.HoldingWithValue || oGlobalBillSC.HoldingWithoutValue) & item.CHOLDCLBOID.Trim().Length > 0)
@@ -917,8 +917,8 @@ namespace BelmeRa.Report
                     if (lstHolding.Count > 0)
                     {
                         PageHf = false;
-                        PrintHolding(oGlobalBillSC.HoldingWithValue ? 1 : 0, lstHolding, lstHoldNote, string.Empty, string.Empty, nholdBoid, ClientBoid, PageHf, StringTable.Get(95644));
-                        PrintHoldingNotes(0, oGlobalBillSC.HoldingWithValue ? 1 : 0, ReportnoteHold, String.Empty, String.Empty, true, lstHoldNote, HoldingNoteFlag);
+                        PrintHoldingStatement(oGlobalBillSC.HoldingWithValue ? 1 : 0, lstHolding, lstHoldNote, string.Empty, string.Empty, nholdBoid, ClientBoid, PageHf, StringTable.Get(95644));
+                        PrintFieldNote(0, oGlobalBillSC.HoldingWithValue ? 1 : 0, ReportnoteHold, String.Empty, String.Empty, true, lstHoldNote, HoldingNoteFlag);
                         nholdBoid = ClientBoid;
                         tempprint1 = true;
                     }

@@ -164,7 +164,7 @@ namespace BelmeRa.Report
                 // isFotter is set once a slab, ledger or holding row has been printed. The page
                 // header is written before a client only after such output exists.
                 if (isFotter) PrintFooter(0, 0);
-                 if(lcClient == string.Empty) WriteClientHeaderInfo(lcClient,fromDate,tillDate,1,true);
+                 if(lcClient == string.Empty) PrintHead(lcClient,fromDate,tillDate,1,true);
                 lcClient = prvDPId;
 
                 lcTemp = lbIsDos ? InitM + InitBold : "";
@@ -192,7 +192,7 @@ namespace BelmeRa.Report
                     if (lineCount + 1 > lnPageLength)
                     {
                         PrintFooter(0, 0);
-                        WriteClientHeaderInfo(lcClient, fromDate, tillDate, 1, true);
+                        PrintHead(lcClient, fromDate, tillDate, 1, true);
                     }
                     prvDPId = sCid;
                     isFotter = true;
@@ -208,11 +208,11 @@ namespace BelmeRa.Report
                 // of a page.
                 if (lineCount + 5 > lnPageLength)
                 {
-                    PrintFooter(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, true);
+                    PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 2, true);
                 }
                 else
                 {
-                    WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, false);
+                    PrintHead(lcClient, fromDate, tillDate, 2, false);
                 }
                 if (ledger != null)
                 {
@@ -223,7 +223,7 @@ namespace BelmeRa.Report
                         if (lineCount + 1 > lnPageLength)
                         {
                             PrintFooter(0, 0);
-                            WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, true);
+                            PrintHead(lcClient, fromDate, tillDate, 2, true);
                         }
                         prvDPId = sCid;
                         isFotter = true;
@@ -264,7 +264,7 @@ namespace BelmeRa.Report
                             if (firstPart.Trim() == string.Empty) break;
                             if (lineCount + 1 > lnPageLength)
                             {
-                                PrintFooter(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, true);
+                                PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 2, true);
                             }
                             lcTemp = firstPart.Trim();
                             lReport.AppendLine(lcDosstr + lcTemp);
@@ -283,7 +283,7 @@ namespace BelmeRa.Report
                     // on one page.
                     if (lineCount + 3 > lnPageLength)
                     {
-                        PrintFooter(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, true);
+                        PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 2, true);
                     }
                     // The rule line is a tab followed by underscores, nNameLength + 28 characters
                     // in all.
@@ -308,7 +308,7 @@ namespace BelmeRa.Report
                 dblBalance = dblBalance + dblSlabTotal + (dblDebitTotal - dblCreditTotal);
                 if (lineCount + 3 > lnPageLength)
                 {
-                    PrintFooter(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 2, true);
+                    PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 2, true);
                 }
                 lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
                 lReport.AppendLine(lcDosstr + lcTemp);
@@ -325,11 +325,11 @@ namespace BelmeRa.Report
 
                 if (lineCount + 5 > lnPageLength)
                 {
-                    PrintFooter(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
+                    PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 3, true);
                 }
                 else
                 {
-                    WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
+                    PrintHead(lcClient, fromDate, tillDate, 3, true);
                 }
 
                 if (holdTrans != null)
@@ -354,7 +354,7 @@ namespace BelmeRa.Report
 
                                 if (lineCount + 1 > lnPageLength)
                                 {
-                                    PrintFooter(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
+                                    PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 3, true);
                                 }
                                 lcTemp = Constants.vbTab;
                                 lReport.AppendLine(lcDosstr + lcTemp);
@@ -364,7 +364,7 @@ namespace BelmeRa.Report
                                 // after it are not split across a page break.
                                 if (lineCount + 2 > lnPageLength)
                                 {
-                                    PrintFooter(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
+                                    PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 3, true);
                                 }
                                 lcTemp = lbIsDos ? InitM + InitBold : "";
                                 lcTemp = lcTemp + holdsRow.CISIN + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
@@ -381,7 +381,7 @@ namespace BelmeRa.Report
                         {
                             if (lineCount + 2 > lnPageLength)
                             {
-                                PrintFooter(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
+                                PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 3, true);
                             }
                             lcTemp = lbIsDos ? InitM + InitBold : "";
                             lcTemp = lcTemp + holdsRow.CISIN + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "");
@@ -397,7 +397,7 @@ namespace BelmeRa.Report
 
                         if (lineCount + 1 > lnPageLength)
                         {
-                            PrintFooter(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
+                            PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 3, true);
                         }
                         lcTemp = (holdsRow.CPARTICULARS.PadRight(25, ' ').Substring(0, 25)) + Constants.vbTab;
                         lcTemp = lcTemp + holdsRow.DTRANDATE.ToString("dd/MM/yyyy") + Constants.vbTab;
@@ -428,7 +428,7 @@ namespace BelmeRa.Report
                 {
                     if (lineCount + 2 > lnPageLength)
                     {
-                        PrintFooter(0, 0); WriteClientHeaderInfo(lcClient, fromDate, tillDate, 3, true);
+                        PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 3, true);
                     }
                     lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
                     lReport.AppendLine(lcDosstr + lcTemp);
@@ -439,7 +439,7 @@ namespace BelmeRa.Report
                     lReport.AppendLine(lcDosstr + lcTemp);
                     lineCount++;
 
-                    WriteNotesInBillRecord(lcClient, fromDate, tillDate, dtNote);
+                    PrintFieldNoteEC(lcClient, fromDate, tillDate, dtNote);
                 }
             }
 

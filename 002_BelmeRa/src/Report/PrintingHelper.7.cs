@@ -34,9 +34,9 @@ namespace BelmeRa.Report
             parameters.Cliens = (List<vwRptGlobBillClientListSC>)vResult[4];
             parameters.Transaction = vTransactionSC;
 
-            cceeabe827e9422c01b8966cb1cbad10f = vTransactionSC.DFROMDATE.Date.GetString();
+            lHoldFromDate = vTransactionSC.DFROMDATE.Date.GetString();
             lbPageSkip = vTransactionSC.PAGESKIP;
-            cf0b9e9323bd19bcf09ea1a77929abe75 = vTransactionSC.NLedgerBalance;
+            lDAmt = vTransactionSC.NLedgerBalance;
             lbGiveisstockldg = vTransactionSC.NClientList;
             lbReportFinished = vTransactionSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
             IsPrintOldDosFormat = vTransactionSC.cprintolddosformat == "1";

@@ -191,7 +191,7 @@ namespace BelmeRa.Report
                 ReportToDate = Extensions.GetString(transaction.DTODATE);
 
                 bool foundtran = false;
-                foundtran = LegacyBalanceFS(c30b271f2567c37a5948eec52507125c8, ReportFromDate, ReportToDate, TempTrxAll, TempTrxAll1, false, clntaddress.cClientBoId);
+                foundtran = Print_Details(c30b271f2567c37a5948eec52507125c8, ReportFromDate, ReportToDate, TempTrxAll, TempTrxAll1, false, clntaddress.cClientBoId);
 
                 // Removes the first list's rows from the shared list, so the clients that follow
                 // no longer see them.
@@ -218,13 +218,13 @@ namespace BelmeRa.Report
                     lineCount = lineCount + 3;
                 }
 
-                // Notes are matched by BO id and written only when LegacyBalanceFS found a
+                // Notes are matched by BO id and written only when Print_Details found a
                 // transaction.
                 var ReportNote = lstReportNote.Where(x => x.cstmtbocode == clntaddress.cClientBoId).ToList();
 
                 if (foundtran)
                 {
-                    ReportingNotes(clntaddress.cClientBoId
+                    PrintFieldNote(clntaddress.cClientBoId
                                  , ReportFromDate
                                  , ReportToDate
                                  , ReportnoteTran

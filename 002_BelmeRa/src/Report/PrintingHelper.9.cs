@@ -21,43 +21,43 @@ namespace BelmeRa.Report
         {
             int errorCode = 0;
             lbrundate = vFinancialSC.bRunDateRunTime;
-            UploadCounter = -1L;
-            pendingClientCount = vListClientAddrSC.Count;
+            c940085bd2eb632346fbeb6272527286a = -1L;
+            lRecordCount = vListClientAddrSC.Count;
             // Copy taken before the loop, because the loop removes clients from the caller's list
             // and the address listing still needs all of them.
             List<vwRptClientAddrSC> vwRptClientAddrSCList = vListClientAddrSC.ToList<vwRptClientAddrSC>();
-            totalClient = vListRptGlobBillLedgerSC.Count;
+            lRecordForceWrite = vListRptGlobBillLedgerSC.Count;
             while (vListClientAddrSC.Count > 0)
             {
-                // The returned text is not used. Each batch's output builds up in UploadString and
+                // The returned text is not used. Each batch's output builds up in lReport and
                 // is written below.
                 string clientText = StartWritingFinance(vListClientAddrSC.Take<vwRptClientAddrSC>(2).ToList<vwRptClientAddrSC>(), vListRptGlobBillLedgerSC, vFinancialSC);
                 if (lbReportFinished)
                 {
                     // GetBytes does not emit a byte-order mark, even with the true argument, so no
                     // mark is repeated between chunks.
-                    uploadBytes = new UTF8Encoding(true).GetBytes(UploadString.ToString());
-                    vWriteStream.Write(uploadBytes, 0, uploadBytes.Length);
-                    totalNumberOfBytes = uploadBytes.Length;
+                    lbArrForceWrite = new UTF8Encoding(true).GetBytes(lReport.ToString());
+                    vWriteStream.Write(lbArrForceWrite, 0, lbArrForceWrite.Length);
+                    lnForceWriteLen = lbArrForceWrite.Length;
                 }
 
                 // Removes at most the two clients just printed. With an odd count the last batch
-                // holds one client, and pendingClientCount can drop to -1, which ends the loop
+                // holds one client, and lRecordCount can drop to -1, which ends the loop
                 // because the list is empty.
-                vListClientAddrSC.RemoveRange(0, pendingClientCount < 2 ? pendingClientCount : 2);
-                pendingClientCount -= 2;
+                vListClientAddrSC.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordCount -= 2;
 
-                totalClient -= clientCount;
+                lRecordForceWrite -= lNCounter;
 
-                if (totalClient == Convert.ToInt32("44913"))
+                if (lRecordForceWrite == Convert.ToInt32("44913"))
                 {
-                    UploadString.Clear();
+                    lReport.Clear();
                 }
 
                 // Cleared after each batch so the next batch does not write this text again.
-                UploadString.Clear();
+                lReport.Clear();
                 // Progress counts down the ledger rows still to print.
-                backgroundworker.ReportProgress(totalClient);
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
 
             long holdingBalanceCounter = 0;
@@ -71,7 +71,7 @@ namespace BelmeRa.Report
 
                 foreach (vwRptClientAddrSC item in vwRptClientAddrSCList)
                 {
-                    if (clientOnPageC + 7 > 66)
+                    if (lineCount + 7 > 66)
                     {
                         PrintFooter(0, 0);
                         createLineFinanceCenteredText(ownStyleLineSize, Convert.ToString("BO CLIENT ADDRESS DETAILS  ") + vFinancialSC.DFROMDATE.ToString("dd/MM/yyyy") + " to " + vFinancialSC.DTODATE.ToString("dd/MM/yyyy"), false);
@@ -93,8 +93,8 @@ namespace BelmeRa.Report
                         + " " + item.cClientName.PadRight(26, ' ').Substring(0, 25)
                         + " " + item.cBranchCode.PadRight(10, ' ').Substring(0, 9)
                         + "   " + item.cClientAddress1.PadRight(15, ' ');
-                    UploadString.AppendLine(lcDosstr + holdingBalanceData);
-                    ++clientOnPageC;
+                    lReport.AppendLine(lcDosstr + holdingBalanceData);
+                    ++lineCount;
                     // Blank optional address lines are skipped. Trim throws on null, so these
                     // fields must not be null.
                     if (!string.IsNullOrEmpty(item.cClientAddress2.Trim()))
@@ -103,8 +103,8 @@ namespace BelmeRa.Report
                         holdingBalanceData = lcIndent.PadRight(26, ' ')
                             + holdingBalanceName.PadRight(49, ' ').Substring(0, 37)
                             + item.cClientAddress2.PadRight(40, ' ');
-                        UploadString.AppendLine(lcDosstr + holdingBalanceData);
-                        ++clientOnPageC;
+                        lReport.AppendLine(lcDosstr + holdingBalanceData);
+                        ++lineCount;
                     }
 
                     if (!string.IsNullOrEmpty(item.cClientAddress3.Trim()))
@@ -113,8 +113,8 @@ namespace BelmeRa.Report
                         holdingBalanceData = lcIndent.PadRight(26, ' ')
                             + holdingBalanceName.PadRight(49, ' ').Substring(0, 37)
                             + item.cClientAddress3.PadRight(40, ' ');
-                        UploadString.AppendLine(lcDosstr + holdingBalanceData);
-                        ++clientOnPageC;
+                        lReport.AppendLine(lcDosstr + holdingBalanceData);
+                        ++lineCount;
                         holdingBalanceName = "".PadLeft(25, ' ');
                     }
 
@@ -124,8 +124,8 @@ namespace BelmeRa.Report
                         holdingBalanceData = lcIndent.PadRight(26, ' ')
                             + holdingBalanceName.PadRight(49, ' ').Substring(0, 37)
                             + item.cClientCityPin.PadRight(40, ' ');
-                        UploadString.AppendLine(lcDosstr + holdingBalanceData);
-                        ++clientOnPageC;
+                        lReport.AppendLine(lcDosstr + holdingBalanceData);
+                        ++lineCount;
                         holdingBalanceName = "".PadLeft(25, ' ');
                     }
 
@@ -135,8 +135,8 @@ namespace BelmeRa.Report
                         holdingBalanceData = lcIndent.PadRight(26, ' ')
                             + holdingBalanceName.PadRight(49, ' ').Substring(0, 37)
                             + item.cClientStateCountry.PadRight(40, ' ');
-                        UploadString.AppendLine(lcDosstr + holdingBalanceData);
-                        ++clientOnPageC;
+                        lReport.AppendLine(lcDosstr + holdingBalanceData);
+                        ++lineCount;
                         holdingBalanceName = "".PadLeft(25, ' ');
                     }
                 }
@@ -144,14 +144,14 @@ namespace BelmeRa.Report
 
             if (!lbIsDos)
             {
-                UploadString.AppendLine("/* [Report Break] */ ");
+                lReport.AppendLine("/* [Report Break] */ ");
             }
 
             if (lbReportFinished)
             {
-                uploadBytes = new UTF8Encoding(true).GetBytes(UploadString.ToString());
-                vWriteStream.Write(uploadBytes, 0, uploadBytes.Length);
-                totalNumberOfBytes = uploadBytes.Length;
+                lbArrForceWrite = new UTF8Encoding(true).GetBytes(lReport.ToString());
+                vWriteStream.Write(lbArrForceWrite, 0, lbArrForceWrite.Length);
+                lnForceWriteLen = lbArrForceWrite.Length;
             }
 
             return errorCode;
@@ -165,37 +165,37 @@ namespace BelmeRa.Report
             string line = null;
             string minStr = null;
             string maxStr = null;
-            clientCount = 0;
-            peekLineSize = 66;
+            lNCounter = 0;
+            lnPageLength = 66;
             lcFinClientName = string.Empty;
             lcCcode = string.Empty;
-            // The caller sets UploadCounter to -1, so the start-of-report preamble is written only
+            // The caller sets c940085bd2eb632346fbeb6272527286a to -1, so the start-of-report preamble is written only
             // in the first batch of a run.
-            if (UploadCounter == -1L)
+            if (c940085bd2eb632346fbeb6272527286a == -1L)
             {
-                UploadCounter = 0L;
-                clientOnPageC = 0;
+                c940085bd2eb632346fbeb6272527286a = 0L;
+                lineCount = 0;
                 // DOS output starts with the printer init strings, then a blank 136-character
                 // line.
                 if (lbIsDos)
                 {
                     line = InitPageNormal;
-                    UploadString.AppendLine(line);
-                    ++clientOnPageC;
+                    lReport.AppendLine(line);
+                    ++lineCount;
                     line = InitM;
-                    UploadString.AppendLine(line);
-                    ++clientOnPageC;
+                    lReport.AppendLine(line);
+                    ++lineCount;
                     line = "".PadLeft(136, ' ');
-                    UploadString.AppendLine(line);
-                    ++clientOnPageC;
+                    lReport.AppendLine(line);
+                    ++lineCount;
                 }
                 else
                 {
                     // Non-DOS output marks the report start. The matching break marker is added at
                     // the end of the report.
                     line = "[Report Start][Landscape]";
-                    UploadString.AppendLine(line);
-                    ++clientOnPageC;
+                    lReport.AppendLine(line);
+                    ++lineCount;
                 }
             }
 
@@ -288,10 +288,10 @@ namespace BelmeRa.Report
                     List<vwRptGlobBillLedgerSC> list = vListRptGlobBillLedgerSC.Where<vwRptGlobBillLedgerSC>(new Func<vwRptGlobBillLedgerSC, bool>(clientFilter.IsClientLedger)).ToList<vwRptGlobBillLedgerSC>();
                     minStr = vFinancialSC.DFROMDATE.GetString();
                     maxStr = vFinancialSC.DTODATE.GetString();
-                    // clientCount counts ledger rows, not clients. The caller subtracts it from
-                    // totalClient, which also counts ledger rows.
-                    clientCount += list.Count;
-                    PrintingForClientList(lcClientRemark, !string.IsNullOrWhiteSpace(vFinancialSC.CSpecialNote) ? vFinancialSC.CSpecialNote.Trim() : string.Empty, minStr, maxStr, list, clientFlag, clientFilter.Client.cClientBoId, "y");
+                    // lNCounter counts ledger rows, not clients. The caller subtracts it from
+                    // lRecordForceWrite, which also counts ledger rows.
+                    lNCounter += list.Count;
+                    PrintSubLedgerNew(lcClientRemark, !string.IsNullOrWhiteSpace(vFinancialSC.CSpecialNote) ? vFinancialSC.CSpecialNote.Trim() : string.Empty, minStr, maxStr, list, clientFlag, clientFilter.Client.cClientBoId, "y");
                     // Removes the rows that IsProcessedLedger matches, so later batches filter a
                     // shrinking list. This also empties the caller's ledger list as the run
                     // proceeds.
@@ -299,17 +299,17 @@ namespace BelmeRa.Report
                 }
             }
 
-            if (pendingClientCount <= 1185)
+            if (lRecordCount <= 1185)
                 lbIsClosingBalance = string.Empty;
 
-            // pendingClientCount has not been reduced yet, so a value of 2 or less means this is
+            // lRecordCount has not been reduced yet, so a value of 2 or less means this is
             // the final batch.
-            if (pendingClientCount <= 2 && clientOnPageC >= 0 && clientOnPageC < Convert.ToInt32("70"))
+            if (lRecordCount <= 2 && lineCount >= 0 && lineCount < Convert.ToInt32("70"))
             {
                 PrintFooter(0, 0);
             }
 
-            return UploadString.ToString();
+            return lReport.ToString();
         }
 
 

@@ -1,5 +1,6 @@
-// Fields that the PrintingHelper pieces read and write and that no piece declares (the hashed ones under
+// Members that the PrintingHelper pieces read, write or call and that no piece declares (the hashed ones under
 // their hashed names, as no readable declaration of them exists). Types follow their uses.
+using System;
 using System.Collections.Generic;
 using System.Text;
 using BelmeRa.Model;
@@ -17,8 +18,6 @@ namespace BelmeRa.Report
         string cd58b819de7d32e4d11d00d7e4c7b2846 = string.Empty;
         int cbcca5abb8cb986c358b5fa6e2c11fe25;
         string CMAKER2 = string.Empty;
-        string cbabd16a192fd56fff7c2a3bb10e6a13d = string.Empty;
-        string cd21747aa10cf2e6545a54335f2432e0d = string.Empty;
         string cRate2 = string.Empty;
         string cLedgerCode = string.Empty;
         string partyLicenceFlag = string.Empty;
@@ -39,7 +38,6 @@ namespace BelmeRa.Report
         string cCustomerStatus = string.Empty;
         string cDPStatus = string.Empty;
         string cDPSubStatus = string.Empty;
-        int totalNumberOfBytes;
         string lcFinPan = string.Empty;
         string lcDp1status = string.Empty;
         int ownStyleLineSize;
@@ -102,8 +100,6 @@ namespace BelmeRa.Report
         string lcDueDate = string.Empty;
         bool nPageSkip;
         string InitPageA4 = string.Empty;
-        string cceeabe827e9422c01b8966cb1cbad10f = string.Empty;
-        int cf0b9e9323bd19bcf09ea1a77929abe75;
         string lcCompCityStatePin = string.Empty;
         string lcFinCommunication = string.Empty;
         string lcCompPan = string.Empty;
@@ -122,12 +118,10 @@ namespace BelmeRa.Report
         string lcFinNamealltogether = string.Empty;
         string lcccategorytype = string.Empty;
         string lcIxreVanCode = string.Empty;
-        StringBuilder UploadString = new StringBuilder();
         StringBuilder MailListBuilder = new StringBuilder();
         bool lbDosPrint;
         bool FirstPage;
         bool IsDirectPrint;
-        int clientOnPageC;
         bool BillComp;
         bool lbIssuePurchase;
         bool lGcNn23;
@@ -175,7 +169,6 @@ namespace BelmeRa.Report
         bool lbFirstClient;
         bool btIsFotter;
         bool lbIsDigiSign;
-        int pendingClientCount;
         int nNameLength;
         int descriptionWidth;
         int recordswidth;
@@ -183,10 +176,8 @@ namespace BelmeRa.Report
         int DocumentWidth;
         int temppcounter;
         string cPhoneFax = string.Empty;
-        int totalClient;
         int w;
         int ClientCodelength;
-        int clientCount;
         int headerStyle;
         int PageNo;
         int lintCurrentBlockSize;
@@ -198,8 +189,6 @@ namespace BelmeRa.Report
         int PrintMode;
         int lintBlockNo;
         int nPageNo;
-        int peekLineSize;
-        long UploadCounter;
         string cbe3c69f205cd95ab561b3c4fe638d821 = string.Empty;
         string ceaa13c5d6ec52d4595474820c6258630 = string.Empty;
         string T = string.Empty;
@@ -216,7 +205,6 @@ namespace BelmeRa.Report
         string documentTitle = string.Empty;
         string documentNumber = string.Empty;
         string nholdBoid = string.Empty;
-        byte[] uploadBytes;
         string cf269e44f5b73753c5698c0146f9b7130 = string.Empty;
         string c4d68e2550f238dca013c784a8c14559c = string.Empty;
         string cce1a1eedd80f1cce87b489211878f41f = string.Empty;
@@ -424,9 +412,34 @@ namespace BelmeRa.Report
         {
             public string Name = string.Empty;
         }
+        // One client of the finance client list, as StartWritingFinance walks them.
+        internal class ClientLedgerFilter
+        {
+            public vwRptClientAddrSC Client;
+            // The ledger rows that belong to this client.
+            public bool IsClientLedger(vwRptGlobBillLedgerSC ledger)
+            {
+                return ledger.cClientBoId == Client.cClientBoId;
+            }
+        }
         internal class InvoiceRow
         {
             public string s_nviddocno = string.Empty;
+        }
+        // The part of text from start for at most length characters, without surrounding blanks.
+        private string alltrim(string text, int start, int length)
+        {
+            if (string.IsNullOrEmpty(text) || start >= text.Length)
+                return string.Empty;
+            return text.Substring(start, Math.Min(length, text.Length - start)).Trim();
+        }
+
+        // Writes text centred on a line of width characters into lReport and counts the line.
+        private void createLineFinanceCenteredText(int width, string text, bool firstPage)
+        {
+            int pad = Math.Max(0, (width - text.Length) / 2);
+            lReport.AppendLine(lcDosstr + new string(' ', pad) + text);
+            lineCount++;
         }
     }
 }

@@ -26,15 +26,15 @@ namespace BelmeRa.Transactions
 			ObservableCollection<CashBankDetailsParamSC> observableCollection = mObserCollCash.Where((CashBankDetailsParamSC a) => c38bc7ed3449b4cc0fe21fdcc925a594a(a)).ToList().ToObservableCollection();
 			if (observableCollection != null && observableCollection.Count > 1)
 			{
-				((ModelBase<CashBankDetailsParamSC>)cbf48c55d8365bd64fe25bcf31c537588).Metadata = false;
-				cbf48c55d8365bd64fe25bcf31c537588.NENTRYNUMBER = null;
+				((ModelBase<CashBankDetailsParamSC>)_cashBankDetails).Metadata = false;
+				_cashBankDetails.NENTRYNUMBER = null;
 			}
 		}
 
 		private bool LoadReconciliationData()
 		{
 			base.IsLoading = true;
-			((ColumnCollectionBase<GridColumn>)(object)caf76ea56d34d29fa19e2993129c257ad.Columns)[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
+			((ColumnCollectionBase<GridColumn>)(object)dgCashBankReco.Columns)[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
 			// The request is always scoped to the current company's firm, period and financial
 			// year, whatever was loaded before.
 			mBankRecoParamSC.NFIRMNUMBER = Company.Current.NFIRMNUMBER;
@@ -48,11 +48,11 @@ namespace BelmeRa.Transactions
 			// a message is shown and nothing is sent.
 			if (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked.GetValueOrDefault() || (cb973dfa69c1b79122c4feee03c51647c.IsChecked.GetValueOrDefault() || (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked.GetValueOrDefault() && cb973dfa69c1b79122c4feee03c51647c.IsChecked.GetValueOrDefault())))
 			{
-				c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted += vTransactionsSrvClient_GetDataForAutoBankRecoCompleted;
-				c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoAsync(mBankRecoParamSC, null);
+				_transactionSrvClient.GetDataForAutoBankRecoCompleted += vTransactionsSrvClient_GetDataForAutoBankRecoCompleted;
+				_transactionSrvClient.GetDataForAutoBankRecoAsync(mBankRecoParamSC, null);
 				// Show stays disabled once a request is sent; of the code shown, only ResetForm
 				// turns it back on.
-				c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Show, false);
+				oPerations.SetEnable(ButtonType.Show, false);
 			}
 			else
 			{
@@ -65,13 +65,13 @@ namespace BelmeRa.Transactions
 		private bool SaveReconciliation()
 		{
 			base.IsLoading = true;
-			List<BankStatementDetailsParamSC> list = (from g in c9c87b9187a83cbf3b5feb341557afe60
+			List<BankStatementDetailsParamSC> list = (from g in _lstCompany
 				where g.CSELECT == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(A.cfe94212e3317aeb84adbe9426c0e78b8.c7e3ceb52a75fe01006adc15ae0e99d5d ? 1326270579 : 857884727)
 				select g).ToList();
 			// One text line is built per selected statement row, joined with new lines.
 			c417d73ab663b8acc9c03d310fac7b794 = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565), string.Join(Environment.NewLine, (from i in list
 				select A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565) + i.NSRNO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(i.DDATE).ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + i.NCHEQUENO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + i.NRECOSTATUS + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546)).ToArray()), Environment.NewLine);
-			List<CashBankDetailsParamSC> list2 = (from g in c3c714ccf2af28728846b99d4a94d0a86
+			List<CashBankDetailsParamSC> list2 = (from g in _lstCompny
 				where g.CSELECT == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(A.cfe94212e3317aeb84adbe9426c0e78b8.c7e3ceb52a75fe01006adc15ae0e99d5d ? 1326270579 : 857884727)
 				select g).ToList();
 			cbee273067d3a9ceb902ccceb582c839c = list2.CSV((CashBankDetailsParamSC a) => a.NENTRYNUMBER + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33595) + a.NSRNO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(a.DDATE).ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + a.NCHEQUENO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + a.NRECOSTATUS + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546));
@@ -85,20 +85,20 @@ namespace BelmeRa.Transactions
 			{
 				cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
 				cb967e823f4891251c74d8cfb1cc87874 = Extensions.GenerateUploadFileName();
-				c23d01b31f65946b7862a054e5af40526.AddItem(c417d73ab663b8acc9c03d310fac7b794, cb967e823f4891251c74d8cfb1cc87874, true);
+				upLoadControl.AddItem(c417d73ab663b8acc9c03d310fac7b794, cb967e823f4891251c74d8cfb1cc87874, true);
 				// From here on, this field holds the generated file name, not the row text.
 				c417d73ab663b8acc9c03d310fac7b794 = cb967e823f4891251c74d8cfb1cc87874;
 				cbd6560fbb5b2f8488666d4b2f0a47a39++;
 				cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
 				cb967e823f4891251c74d8cfb1cc87874 = Extensions.GenerateUploadFileName();
-				c23d01b31f65946b7862a054e5af40526.AddItem(cbee273067d3a9ceb902ccceb582c839c, cb967e823f4891251c74d8cfb1cc87874, true);
+				upLoadControl.AddItem(cbee273067d3a9ceb902ccceb582c839c, cb967e823f4891251c74d8cfb1cc87874, true);
 				cbee273067d3a9ceb902ccceb582c839c = cb967e823f4891251c74d8cfb1cc87874;
 				cbd6560fbb5b2f8488666d4b2f0a47a39++;
 			}
 			else
 			{
-				c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted += vTransactionsSrvClient_SaveBankAutoRecoCompleted;
-				c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoAsync(Company.CurrentFirmNumber, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), c417d73ab663b8acc9c03d310fac7b794, cbee273067d3a9ceb902ccceb582c839c, "", Company.Current.CFINANCIALYEAR, null);
+				_transactionSrvClient.SaveBankAutoRecoCompleted += vTransactionsSrvClient_SaveBankAutoRecoCompleted;
+				_transactionSrvClient.SaveBankAutoRecoAsync(Company.CurrentFirmNumber, oPerations.GetCurrentFormState(), c417d73ab663b8acc9c03d310fac7b794, cbee273067d3a9ceb902ccceb582c839c, "", Company.Current.CFINANCIALYEAR, null);
 			}
 			return true;
 		}
@@ -117,18 +117,18 @@ namespace BelmeRa.Transactions
 
 		private bool ResetForm()
 		{
-			((ColumnCollectionBase<GridColumn>)(object)caf76ea56d34d29fa19e2993129c257ad.Columns)[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
-			((ColumnCollectionBase<GridColumn>)(object)ce1d93a5a3aad16b46b85d74f5a97bf36.Columns)[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
+			((ColumnCollectionBase<GridColumn>)(object)dgCashBankReco.Columns)[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
+			((ColumnCollectionBase<GridColumn>)(object)dgBankStatementReco.Columns)[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
 			// Re-enables Show, which LoadReconciliationData disabled.
-			c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Show, true);
+			oPerations.SetEnable(ButtonType.Show, true);
 			c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
 			((UIElement)(object)cboFilter).IsEnabled = true;
 			c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
 			cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
 			// The grids are emptied before their filters are cleared, so stale rows are not shown.
-			ce1d93a5a3aad16b46b85d74f5a97bf36.ItemsSource = null;
-			caf76ea56d34d29fa19e2993129c257ad.ItemsSource = null;
-			((BaseEdit)(object)c8d84bc8dd03ce82b05cd067c2293b67e).EditValue = Company.CurrentFirmNumber;
+			dgBankStatementReco.ItemsSource = null;
+			dgCashBankReco.ItemsSource = null;
+			((BaseEdit)(object)dpCmb_Branch).EditValue = Company.CurrentFirmNumber;
 			((LookUpEditBase)(object)cboFilter).SelectedIndex = 1;
 			((LookUpEditBase)(object)cf305e6ebdacb7352643c4870a70928fd).SelectedIndex = 0;
 			((TextBlock)(object)cbe158fedafcb7b3a3cb89cedadb025b5).Text = null;
@@ -143,15 +143,15 @@ namespace BelmeRa.Transactions
 			cb973dfa69c1b79122c4feee03c51647c.IsChecked = true;
 			ccd2ceafc450c9391a4b24ee8dd9cd924 = null;
 			cb85718bf4653d8862a11da0b6bffc881 = null;
-			cbf48c55d8365bd64fe25bcf31c537588 = null;
+			_cashBankDetails = null;
 			// Old column filters are dropped so they cannot hide rows from the next load.
-			foreach (GridColumn item in (Collection<GridColumn>)(object)ce1d93a5a3aad16b46b85d74f5a97bf36.Columns)
+			foreach (GridColumn item in (Collection<GridColumn>)(object)dgBankStatementReco.Columns)
 			{
-				ce1d93a5a3aad16b46b85d74f5a97bf36.ClearColumnFilter(item);
+				dgBankStatementReco.ClearColumnFilter(item);
 			}
-			foreach (GridColumn item2 in (Collection<GridColumn>)(object)caf76ea56d34d29fa19e2993129c257ad.Columns)
+			foreach (GridColumn item2 in (Collection<GridColumn>)(object)dgCashBankReco.Columns)
 			{
-				caf76ea56d34d29fa19e2993129c257ad.ClearColumnFilter(item2);
+				dgCashBankReco.ClearColumnFilter(item2);
 			}
 			return true;
 		}

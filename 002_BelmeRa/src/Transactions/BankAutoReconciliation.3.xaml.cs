@@ -37,9 +37,9 @@ namespace BelmeRa.Transactions
         {
             if (e.NewItem != null)
             {
-                objNs = (BankStatementDetailsParamSC)DgCBankStatementReco.CurrentItem;
+                objNs = (BankStatementDetailsParamSC)dgBankStatementReco.CurrentItem;
                 int row = -1;
-                DgCBankStatementReco.CurrentColumn = DgCBankStatementReco.Columns["VouDate"];
+                dgBankStatementReco.CurrentColumn = dgBankStatementReco.Columns["VouDate"];
                 if (TxtStatus.Text == "Un Reconciled")
                 {
                     DgParticulars.Columns["VouDate"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;

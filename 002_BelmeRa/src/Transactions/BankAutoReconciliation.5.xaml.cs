@@ -27,11 +27,11 @@ namespace BelmeRa.Transactions
         {
             // The row is recorded before any check, so it is set even when the editor ends up
             // cancelled.
-            cbf48c55d8365bd64fe25bcf31c537588 = e.Row as CashBankDetailsParamSC;
+            _cashBankDetails = e.Row as CashBankDetailsParamSC;
             if (cf305e6ebdacb7352643c4870a70928fd.Text == "BankStatement"
                 && e.Column.FieldName == "cIsReco")
             {
-                if (!String.IsNullOrEmpty(Convert.ToString(caf76ea56d34d29fa19e2993129c257ad.GetCellValue(e.RowHandle, "REFERENCE"))))
+                if (!String.IsNullOrEmpty(Convert.ToString(dgCashBankReco.GetCellValue(e.RowHandle, "REFERENCE"))))
                 {
 
                     e.Cancel = false;
@@ -72,16 +72,16 @@ namespace BelmeRa.Transactions
             IsLoading = true;
             if (cf305e6ebdacb7352643c4870a70928fd.Text == "BankStatement")
             {
-                caf76ea56d34d29fa19e2993129c257ad.ItemsSource = c3c714ccf2af28728846b99d4a94d0a86.Where(x => x.cIsReco == false).ToList();
-                caf76ea56d34d29fa19e2993129c257ad.RefreshData();
+                dgCashBankReco.ItemsSource = _lstCompny.Where(x => x.cIsReco == false).ToList();
+                dgCashBankReco.RefreshData();
             }
             else if (cf305e6ebdacb7352643c4870a70928fd.Text == "All")
             {
                 // "All" resets mObserCollCash to every loaded entry, which drops any earlier
                 // filtering.
-                mObserCollCash = (c3c714ccf2af28728846b99d4a94d0a86.ToObservableCollection());
-                caf76ea56d34d29fa19e2993129c257ad.ItemsSource = c3c714ccf2af28728846b99d4a94d0a86.ToObservableCollection();
-                caf76ea56d34d29fa19e2993129c257ad.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
+                mObserCollCash = (_lstCompny.ToObservableCollection());
+                dgCashBankReco.ItemsSource = _lstCompny.ToObservableCollection();
+                dgCashBankReco.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
             }
             // The three text boxes are cleared on every refresh, whatever the mode.
             cbe158fedafcb7b3a3cb89cedadb025b5.Text = null;
@@ -94,10 +94,10 @@ namespace BelmeRa.Transactions
         {
             // Each row change moves the current column to cIsReco, so the tick cell is the one
             // ready for editing.
-            caf76ea56d34d29fa19e2993129c257ad.CurrentColumn = caf76ea56d34d29fa19e2993129c257ad.Columns["cIsReco"];
+            dgCashBankReco.CurrentColumn = dgCashBankReco.Columns["cIsReco"];
             if (e.NewItem != null)
             {
-                cbf48c55d8365bd64fe25bcf31c537588 = e.NewItem as CashBankDetailsParamSC;
+                _cashBankDetails = e.NewItem as CashBankDetailsParamSC;
             }
 
         }
@@ -124,11 +124,11 @@ namespace BelmeRa.Transactions
             IsLoading = false;
             // The handler is attached per call on the shared client. Detaching it here stops a
             // later call from running this handler twice.
-            c7a95b9af8dee1ef92c8c8796e18d9321.GetListForBankRecoCompleted -= vTransactionsSrvClient_GetListForBankRecoCompleted;
+            _transactionSrvClient.GetListForBankRecoCompleted -= vTransactionsSrvClient_GetListForBankRecoCompleted;
 
-            c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
-            c7a5e048115597cb4b011bf4579fd344f.ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(0);
-            cboFilter.ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(1);
+            search = Decompressor.DeSerialize<ListContainer>(e.Result);
+            c7a5e048115597cb4b011bf4579fd344f.ItemsSource = search.GetSourceOfType<ComboBoxSource>(0);
+            cboFilter.ItemsSource = search.GetSourceOfType<ComboBoxSource>(1);
             // Filter and refresh stay disabled until statement data has been loaded.
             cf305e6ebdacb7352643c4870a70928fd.IsEnabled = false;
             btnRefresh.IsEnabled = false;
@@ -145,9 +145,9 @@ namespace BelmeRa.Transactions
             if (e.Error != null)
             {
                 ShowInformation("API Not Responding");
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.btnClose, true);
-                c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled = true;
+                oPerations.SetEnable(ButtonType.Save, true);
+                oPerations.SetEnable(ButtonType.btnClose, true);
+                dpCmb_Branch.IsEnabled = true;
                 c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
                 cboFilter.IsEnabled = true;
                 c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
@@ -158,16 +158,16 @@ namespace BelmeRa.Transactions
 
             // On the error path above, the handler stays attached and the selection inputs are
             // re-enabled so the user can retry.
-            c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted -= vTransactionsSrvClient_GetDataForAutoBankRecoCompleted;
+            _transactionSrvClient.GetDataForAutoBankRecoCompleted -= vTransactionsSrvClient_GetDataForAutoBankRecoCompleted;
 
-            c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
+            search = Decompressor.DeSerialize<ListContainer>(e.Result);
 
-            c9c87b9187a83cbf3b5feb341557afe60 = (c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<BankStatementDetailsParamSC>>(0));
-            c3c714ccf2af28728846b99d4a94d0a86 = (c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<CashBankDetailsParamSC>>(0));
+            _lstCompany = (search.GetSourceOfType<List<BankStatementDetailsParamSC>>(0));
+            _lstCompny = (search.GetSourceOfType<List<CashBankDetailsParamSC>>(0));
 
-            mObserBankStmt = (c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<BankStatementDetailsParamSC>>(0).ToObservableCollection());
+            mObserBankStmt = (search.GetSourceOfType<List<BankStatementDetailsParamSC>>(0).ToObservableCollection());
 
-            mObserCollCash = (c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<CashBankDetailsParamSC>>(0).ToObservableCollection());
+            mObserCollCash = (search.GetSourceOfType<List<CashBankDetailsParamSC>>(0).ToObservableCollection());
 
             // The counts are taken from the full lists before the "BankStatement" filter below
             // narrows mObserCollCash.
@@ -177,11 +177,11 @@ namespace BelmeRa.Transactions
             if (cf305e6ebdacb7352643c4870a70928fd.Text == "BankStatement")
             {
                 // In "BankStatement" mode only unreconciled cash/bank entries are kept.
-                mObserCollCash = (c3c714ccf2af28728846b99d4a94d0a86.Where(x => x.cIsReco == false).ToList().ToObservableCollection());
+                mObserCollCash = (_lstCompny.Where(x => x.cIsReco == false).ToList().ToObservableCollection());
             }
             else
             {
-                caf76ea56d34d29fa19e2993129c257ad.ItemsSource = mObserCollCash;
+                dgCashBankReco.ItemsSource = mObserCollCash;
             }
 
             // Once data is loaded, the selection inputs are locked and only the filter and refresh
@@ -192,13 +192,13 @@ namespace BelmeRa.Transactions
             cb973dfa69c1b79122c4feee03c51647c.IsEnabled = false;
             cf305e6ebdacb7352643c4870a70928fd.IsEnabled = true;
             btnRefresh.IsEnabled = true;
-            caf76ea56d34d29fa19e2993129c257ad.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
+            dgCashBankReco.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
         }
 
         private void vTransactionsSrvClient_SaveBankAutoRecoCompleted(object sender, SaveBankAutoRecoCompletedEventArgs e)
         {
             IsLoading = false;
-            c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted -= vTransactionsSrvClient_SaveBankAutoRecoCompleted;
+            _transactionSrvClient.SaveBankAutoRecoCompleted -= vTransactionsSrvClient_SaveBankAutoRecoCompleted;
 
             if (e.Error == null)
             {
@@ -209,7 +209,7 @@ namespace BelmeRa.Transactions
             var exType = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
             // After a failed save, editing of the tick column is turned back on so the user can
             // adjust it and save again.
-            caf76ea56d34d29fa19e2993129c257ad.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
+            dgCashBankReco.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
         }
 
         public MyBackStage GetBackStageControl()
@@ -234,38 +234,38 @@ namespace BelmeRa.Transactions
         /// </summary>
         public void Dispose()
         {
-            ce1d93a5a3aad16b46b85d74f5a97bf36.CurrentItemChanged -= DgCBankStatementReco_CurrentItemChanged;
+            dgBankStatementReco.CurrentItemChanged -= DgCBankStatementReco_CurrentItemChanged;
             dgViewBankStatementReco.CellValueChanged -= DgViewBankStatementReco_CellValueChanged;
             dgViewCashBankStatement.CellValueChanged -= DgViewCashBankStatement_CellValueChanged;
             dgViewBankStatementReco.ShowingEditor -= DgViewBankStatementReco_ShowingEditor;
             dgViewCashBankStatement.ShowingEditor -= DgViewCashBankStatement_ShowingEditor;
 
-            if (c7a95b9af8dee1ef92c8c8796e18d9321 != null)
+            if (_transactionSrvClient != null)
             {
 
                 // Abort comes before unsubscribing, so an in-flight call is dropped rather than
                 // left to complete.
-                c7a95b9af8dee1ef92c8c8796e18d9321.Abort();
+                _transactionSrvClient.Abort();
 
-                c7a95b9af8dee1ef92c8c8796e18d9321.GetListForBankRecoCompleted -= vTransactionsSrvClient_GetListForBankRecoCompleted;
+                _transactionSrvClient.GetListForBankRecoCompleted -= vTransactionsSrvClient_GetListForBankRecoCompleted;
 
-                c7a95b9af8dee1ef92c8c8796e18d9321.GetDataForAutoBankRecoCompleted -= vTransactionsSrvClient_GetDataForAutoBankRecoCompleted;
+                _transactionSrvClient.GetDataForAutoBankRecoCompleted -= vTransactionsSrvClient_GetDataForAutoBankRecoCompleted;
 
-                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted -= vTransactionsSrvClient_SaveBankAutoRecoCompleted;
+                _transactionSrvClient.SaveBankAutoRecoCompleted -= vTransactionsSrvClient_SaveBankAutoRecoCompleted;
 
-                c7a95b9af8dee1ef92c8c8796e18d9321 = null;
+                _transactionSrvClient = null;
 
             }
             btnRefresh.Click -= btnRefresh_Click;
-            caf76ea56d34d29fa19e2993129c257ad.CurrentItemChanged -= DgCCashBankReco_CurrentItemChanged;
+            dgCashBankReco.CurrentItemChanged -= DgCCashBankReco_CurrentItemChanged;
             c7a5e048115597cb4b011bf4579fd344f.SelectedIndexChanged -= cboBankName_SelectedIndexChanged;
             cboFilter.SelectedIndexChanged -= cboFilter_SelectedIndexChanged;
-            c8d84bc8dd03ce82b05cd067c2293b67e.ItemsSource = null;
+            dpCmb_Branch.ItemsSource = null;
             c7a5e048115597cb4b011bf4579fd344f.ItemsSource = null;
             cboFilter.ItemsSource = null;
             cf305e6ebdacb7352643c4870a70928fd.ItemsSource = null;
-            ce1d93a5a3aad16b46b85d74f5a97bf36.ItemsSource = null;
-            caf76ea56d34d29fa19e2993129c257ad.ItemsSource = null;
+            dgBankStatementReco.ItemsSource = null;
+            dgCashBankReco.ItemsSource = null;
             dgViewBankStatementReco = null;
             dgViewCashBankStatement = null;
             cbe158fedafcb7b3a3cb89cedadb025b5 = null;
@@ -275,7 +275,7 @@ namespace BelmeRa.Transactions
             mObserBankStmt = null;
             mObserCollCash = null;
             ca0479056fe73226ba9860ad39c1fc748 = null;
-            c0b3790dbc70f59f5abe6f7bbc194f46e = null;
+            oPerations = null;
         }
 
         public string GetTitle()
@@ -289,7 +289,7 @@ namespace BelmeRa.Transactions
 
         {
 
-            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+            return oPerations;
 
         }
 
@@ -299,28 +299,28 @@ namespace BelmeRa.Transactions
         public void IntializeCRUD()
 
         {
-            c0b3790dbc70f59f5abe6f7bbc194f46e.RefreshFunc = () => RefreshFunc();
+            oPerations.RefreshFunc = () => RefreshFunc();
 
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = () => SaveFunc();
+            oPerations.SaveFunc = () => SaveFunc();
 
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ClearFunc = () => ClearFunc();
+            oPerations.ClearFunc = () => ClearFunc();
 
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = () => ValidiateFunc();
+            oPerations.ValidateFunc = () => ValidiateFunc();
         }
 
         /// <summary>
-        /// c8d84bc8dd03ce82b05cd067c2293b67e gets focus only when it is enabled and
+        /// dpCmb_Branch gets focus only when it is enabled and
         /// Company.IsMultiDP is set. Otherwise the bank combo gets focus.
         /// </summary>
         public Control DefaultFocusableControl
         {
             get
             {
-                if (c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled)
+                if (dpCmb_Branch.IsEnabled)
                 {
                     if (Company.IsMultiDP)
                     {
-                        return c8d84bc8dd03ce82b05cd067c2293b67e;
+                        return dpCmb_Branch;
                     }
                 }
                 return c7a5e048115597cb4b011bf4579fd344f;
@@ -338,9 +338,9 @@ namespace BelmeRa.Transactions
             {
                 // The handler is attached just before the call, and the completed handler detaches
                 // it.
-                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoCompleted += vTransactionsSrvClient_SaveBankAutoRecoCompleted;
-                c7a95b9af8dee1ef92c8c8796e18d9321.SaveBankAutoRecoAsync(Company.CurrentFirmNumber,
-                                                                                              c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState()
+                _transactionSrvClient.SaveBankAutoRecoCompleted += vTransactionsSrvClient_SaveBankAutoRecoCompleted;
+                _transactionSrvClient.SaveBankAutoRecoAsync(Company.CurrentFirmNumber,
+                                                                                              oPerations.GetCurrentFormState()
                                                                                            ,
                                                                                            c417d73ab663b8acc9c03d310fac7b794,
                                                                                          cbee273067d3a9ceb902ccceb582c839c, string.Empty, Company.Current.CFINANCIALYEAR, null);

@@ -83,7 +83,7 @@ namespace BelmeRa.Transactions
 
                     // Locks the tick column once a pair is made, so the new pair cannot be toggled
                     // again straight away.
-                    DgViewCashBankStatement.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                     e.IsValid = true;
                     isValidC = true;
                     return;
@@ -106,7 +106,7 @@ namespace BelmeRa.Transactions
                 // line and no running total is kept.
                 if (txtUnpaired.Text == "T")
                 {
-                    DgViewCashBankStatement.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
 
                     if (e.Column.FieldName == "ExistItem")
                     {
@@ -123,13 +123,13 @@ namespace BelmeRa.Transactions
                             {
                                 if ((bool)cObjBankStatementSC_N.Metadata)
                                 {
-                                    DgViewCashBankStatement.SetCellValue(e.RowHandle, "ExistItem", false);
+                                    dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                     // CCASHUPD must hold a numeric string here, because
                                     // Convert.ToInt64 throws FormatException on non-numeric text
                                     // and returns 0 for null.
                                     cObjCashBankStatementSC_N.NENTRYNUMBER = Convert.ToInt64(cObjCashBankStatementSC_N.CCASHUPD);
-                                    DgViewCashBankStatement.RefreshRow(e.RowHandle);
-                                    DgViewCashBankStatement.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                                    dgViewCashBankReco.RefreshRow(e.RowHandle);
+                                    dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                                 }
                             }
 
@@ -153,7 +153,7 @@ namespace BelmeRa.Transactions
                             cObjCashBankStatementSC_N.CCASHCHECK = "T";
                             cObjCashBankStatementSC_N.Metadata = true;
 
-                            DgViewCashBankStatement.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                            dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                             e.IsValid = true;
                             isValidC = true;
                             return;
@@ -199,7 +199,7 @@ namespace BelmeRa.Transactions
                             cObjCashBankStatementSC_N.CCASHCHECK = "T";
                             cObjCashBankStatementSC_N.Metadata = true;
 
-                            DgViewCashBankStatement.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                            dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                             e.IsValid = true;
                             isValidC = true;
                             return;
@@ -274,13 +274,13 @@ namespace BelmeRa.Transactions
                                 // Only rows whose CBANKVOUCHERNO cell is empty can be ticked. On
                                 // success that cell is filled with NBANKCOL1, so the same entry
                                 // cannot be added to the total twice.
-                                if (string.IsNullOrEmpty(Convert.ToString(DgViewCashBankStatement.GetCellValue(e.RowHandle, "CBANKVOUCHERNO"))))
+                                if (string.IsNullOrEmpty(Convert.ToString(dgViewCashBankReco.GetCellValue(e.RowHandle, "CBANKVOUCHERNO"))))
                                 {
                                     // Accepts the tick only if the new running total stays within
                                     // the statement credit and the entry is nonzero. For example,
                                     // a credit of 1000.00 with 750.00 already ticked accepts
                                     // 250.00 (1000.00) but rejects 250.01 (1000.01).
-                                    if (Math.Round(dReconciliationSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NCREDITAMOUNT")), 2) <= cObjBankStatementSC_N.NBANKCREDITAMT && cObjCashBankStatementSC_N.NCREDITAMOUNT != 0)
+                                    if (Math.Round(dReconciliationSum + Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NCREDITAMOUNT")), 2) <= cObjBankStatementSC_N.NBANKCREDITAMT && cObjCashBankStatementSC_N.NCREDITAMOUNT != 0)
                                     {
                                         // The statement line gets the marker "P" rather than a
                                         // single voucher number, because several book entries can
@@ -293,8 +293,8 @@ namespace BelmeRa.Transactions
                                         // In this mode CCASHUPD holds the statement entry number,
                                         // not NBANKCOL1 as in the one-to-one pairing.
                                         cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
-                                        dReconciliationSum = Math.Round(dReconciliationSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NCREDITAMOUNT")), 2);
-                                        DgViewCashBankStatement.SetCellValue(e.RowHandle, "CBANKVOUCHERNO", cObjBankStatementSC_N.NBANKCOL1);
+                                        dReconciliationSum = Math.Round(dReconciliationSum + Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NCREDITAMOUNT")), 2);
+                                        dgViewCashBankReco.SetCellValue(e.RowHandle, "CBANKVOUCHERNO", cObjBankStatementSC_N.NBANKCOL1);
                                         mBankRecoParamSC.TOTALRECO = dReconciliationSum;
                                         mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
                                         mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
@@ -305,7 +305,7 @@ namespace BelmeRa.Transactions
                                     }
                                     else if(cObjCashBankStatementSC_N.NCREDITAMOUNT == 0)
                                     {
-                                        DgViewCashBankStatement.SetCellValue(e.RowHandle, "ExistItem", false);
+                                        dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidCreditLessthanR;
                                         e.IsValid = false;
                                         isValidC = false;
@@ -315,7 +315,7 @@ namespace BelmeRa.Transactions
                                     {
                                         // The running total would exceed the statement credit, so
                                         // the tick is undone and the error is shown.
-                                        DgViewCashBankStatement.SetCellValue(e.RowHandle, "ExistItem", false);
+                                        dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidCreditLessthanBankCredit;
                                         e.IsValid = false;
                                         isValidC = false;
@@ -332,7 +332,7 @@ namespace BelmeRa.Transactions
                                 {
                                     if (isValidC)
                                     {
-                                        dReconciliationSum = dReconciliationSum - Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NDEBITAMOUNT"));
+                                        dReconciliationSum = dReconciliationSum - Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NDEBITAMOUNT"));
                                     }
 
                                     dReconciliationSum = Math.Round(dReconciliationSum, 2);
@@ -353,11 +353,11 @@ namespace BelmeRa.Transactions
                             }
                             else if (checkdisplay == true)
                             {
-                                if (string.IsNullOrEmpty(Convert.ToString(DgViewCashBankStatement.GetCellValue(e.RowHandle, "CBANKVOUCHERNO"))))
+                                if (string.IsNullOrEmpty(Convert.ToString(dgViewCashBankReco.GetCellValue(e.RowHandle, "CBANKVOUCHERNO"))))
                                 {
                                     // Same limit as on the credit side: the running total plus
                                     // this entry must not exceed the statement debit.
-                                    if (Math.Round(dReconciliationSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NDEBITAMOUNT")), 2) <= cObjBankStatementSC_N.NBANKDEBITAMT)
+                                    if (Math.Round(dReconciliationSum + Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NDEBITAMOUNT")), 2) <= cObjBankStatementSC_N.NBANKDEBITAMT)
                                     {
                                         if (cObjCashBankStatementSC_N.NDEBITAMOUNT != 0)
                                         {
@@ -367,8 +367,8 @@ namespace BelmeRa.Transactions
                                             cObjCashBankStatementSC_N.NENTRYNUMBER = cObjBankStatementSC_N.NBANKENTRYNO;
                                             cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
                                             cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
-                                            dReconciliationSum = Math.Round(dReconciliationSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NDEBITAMOUNT")), 2);
-                                            DgViewCashBankStatement.SetCellValue(e.RowHandle, "CBANKVOUCHERNO", cObjBankStatementSC_N.NBANKCOL1);
+                                            dReconciliationSum = Math.Round(dReconciliationSum + Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NDEBITAMOUNT")), 2);
+                                            dgViewCashBankReco.SetCellValue(e.RowHandle, "CBANKVOUCHERNO", cObjBankStatementSC_N.NBANKCOL1);
                                             mBankRecoParamSC.TOTALRECO = dReconciliationSum;
                                             mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
                                             mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
@@ -383,7 +383,7 @@ namespace BelmeRa.Transactions
                                     // gets its own message; otherwise the total was exceeded.
                                     if(cObjCashBankStatementSC_N.NDEBITAMOUNT == 0)
                                     {
-                                        DgViewCashBankStatement.SetCellValue(e.RowHandle, "ExistItem", false);
+                                        dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidDebitLessthanR;
                                         e.IsValid = false;
                                         isValidC = false;
@@ -395,7 +395,7 @@ namespace BelmeRa.Transactions
                                         // reported.
                                         cObjCashBankStatementSC_N.CCASHCHECK = "F";
                                         cObjCashBankStatementSC_N.Metadata = false;
-                                        DgViewCashBankStatement.SetCellValue(e.RowHandle, "ExistItem", false);
+                                        dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidCreditLessthanBankCredit;
                                         e.IsValid = false;
                                         isValidC = false;

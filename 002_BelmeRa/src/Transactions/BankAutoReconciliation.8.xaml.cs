@@ -82,12 +82,12 @@ namespace BelmeRa.Transactions
         {
             // ElementAt(0) throws on an empty sequence, so this check needs at least one statement
             // row.
-            return entry.NENTRYNUMBER == c9c87b9187a83cbf3b5feb341557afe60.ElementAt(0).NBANKENTRYNO;
+            return entry.NENTRYNUMBER == _lstCompany.ElementAt(0).NBANKENTRYNO;
         }
 
         private bool MatchesFirstStatementEntry2(CashBankDetailsParamSC entry)
         {
-            return entry.NENTRYNUMBER == c9c87b9187a83cbf3b5feb341557afe60.ElementAt(0).NBANKENTRYNO;
+            return entry.NENTRYNUMBER == _lstCompany.ElementAt(0).NBANKENTRYNO;
         }
 
         private bool IsActiveEntryMatchingItem(CashBankDetailsParamSC entry)

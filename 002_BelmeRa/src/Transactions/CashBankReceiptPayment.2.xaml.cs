@@ -10,6 +10,7 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.Controls;
 using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
+using BelmeRa.Model.Masters;
 using AppControls;
 using BelmeRa.BLL;
 using System.Data;
@@ -28,7 +29,7 @@ namespace BelmeRa.Transactions
         {
             cashBankReceiptParam = new CashBankReceiptParam()
             {
-                NFIRMNUMBER = cboDp.SelectedFirmNumber,
+                NFIRMNUMBER = cboDP.SelectedFirmNumber,
                 CFINANCIALYEAR = Company.Current.CFINANCIALYEAR,
                 TYPE = (CurrSeriesTag == (int)Series.CashBankReceipt) ? "Receipt" : "Payment",
                 UACT = this.GetCurrentFormState(),
@@ -72,7 +73,7 @@ namespace BelmeRa.Transactions
         void GetBankList()
         {
             this.IsLoading = true;
-            CashBankReceiptPaymentClient.GetCashBankDataAsync(this.Data);
+            _TransactionsSrvClient.GetCashBankDataAsync(this.Data);
         }
 
         private void GetCashBankBalance(string bankCode, string bankType)
@@ -81,7 +82,7 @@ namespace BelmeRa.Transactions
             if (!string.IsNullOrWhiteSpace(bankCode))
             {
                 this.IsLoading = true;
-                CashBankReceiptPaymentClient.GetLedgerBalanceAsync(this.Data.NFIRMNUMBER, bankCode, Company.Current.CFINANCIALYEAR, bankType);
+                _TransactionsSrvClient.GetLedgerBalanceAsync(this.Data.NFIRMNUMBER, bankCode, Company.Current.CFINANCIALYEAR, bankType);
             }
         }
 
@@ -125,7 +126,7 @@ namespace BelmeRa.Transactions
             // With several depository participants, the firm is not fixed here and 0 is sent.
             if (Company.Parameters.CMultipleDp != "Y")
             {
-                this.Data.NFIRMNUMBER = cboDp.SelectedFirmNumber;
+                this.Data.NFIRMNUMBER = cboDP.SelectedFirmNumber;
             }
             else
             {
@@ -135,27 +136,27 @@ namespace BelmeRa.Transactions
             // The tag becomes the first character of CDOCNUMBER: "4" for receipts, "1" for
             // payments.
             this.Data.CSERIESTAG = this.CurrSeriesTag == (int)Series.CashBankReceipt ? "4" : "1";
-            CashBankReceiptPaymentClient.GetCashBankDetailsAsync(this.Data.CreateCopy());
+            _TransactionsSrvClient.GetCashBankDetailsAsync(this.Data.CreateCopy());
         }
 
         private void GetOthers()
         {
             SetDoucmentId();
             this.IsLoading = true;
-            CashBankReceiptPaymentClient.GetCashBankOtherDetailsAsync(this.Data);
+            _TransactionsSrvClient.GetCashBankOtherDetailsAsync(this.Data);
         }
 
         private void PopulateOthers()
         {
-            if (lstSeries != null)
+            if (currentSeries != null)
             {
                 // Series and cash/bank lists show only entries of the current firm. A null list
                 // leaves its combo unchanged.
-                cboSeries.ItemsSource = lstSeries.Where(x => x.NFIRMNUMBER == this.Data.NFIRMNUMBER).ToList().OrderBy(x => x.CBNAME);
+                cboSeries.ItemsSource = currentSeries.Where(x => x.NFIRMNUMBER == this.Data.NFIRMNUMBER).ToList().OrderBy(x => x.CBNAME);
             }
-            if (lstCashBank != null)
+            if (currentCashBank != null)
             {
-                cboCashBank.ItemsSource = lstCashBank.Where(x => x.NFIRMNUMBER == this.Data.NFIRMNUMBER).ToList();
+                cboCashBank.ItemsSource = currentCashBank.Where(x => x.NFIRMNUMBER == this.Data.NFIRMNUMBER).ToList();
             }
 
         }
@@ -234,7 +235,7 @@ namespace BelmeRa.Transactions
                 GetCashBankBalance(this.Data.CBANKCODE, "Bank A/c");
 
                 // The group code comes from the first cash/bank entry with the selected bank code.
-                var clsList = lstCashBank.Where(x => x.CBANKCODE == this.Data.CBANKCODE).FirstOrDefault();
+                var clsList = currentCashBank.Where(x => x.CBANKCODE == this.Data.CBANKCODE).FirstOrDefault();
                 borowGroup = clsList.CGROUPCODE;
             }
         }
@@ -375,7 +376,7 @@ namespace BelmeRa.Transactions
         private void GetSeries()
         {
             this.IsLoading = true;
-            CashBankReceiptPaymentClient.GetCBSeriesSearchFilterAsync(this.Data);
+            _TransactionsSrvClient.GetCBSeriesSearchFilterAsync(this.Data);
         }
 
     }

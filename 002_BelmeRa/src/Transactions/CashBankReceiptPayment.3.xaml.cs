@@ -35,17 +35,17 @@ namespace BelmeRa.Transactions
                     if (string.IsNullOrWhiteSpace(value)) rowItem.CACCOUNTNAME = null;
                     else
                     {
-                        if (allAccounts != null)
+                        if (CurrAccountList != null)
                         {
                             // && binds tighter than ||, so a CDPACCOUNT match must be open (NCLOSE
                             // 0), but a CBENEFCODE match is taken whether or not the account is
                             // closed.
-                            var selectedouter = allAccounts.Where(c => c.CDPACCOUNT.Equals(rawInput) && c.NCLOSE == 0 || c.CBENEFCODE.Equals(rawInput)).FirstOrDefault(); //input can be boid/bicode/benefcode 
+                            var selectedouter = CurrAccountList.Where(c => c.CDPACCOUNT.Equals(rawInput) && c.NCLOSE == 0 || c.CBENEFCODE.Equals(rawInput)).FirstOrDefault(); //input can be boid/bicode/benefcode 
                             // This second try ignores case on CDPACCOUNT and keeps to the selected
                             // custodian. A CBENEFCODE match still skips both the custodian and
                             // NCLOSE checks.
                             if (selectedouter == null)
-                                selectedouter = allAccounts.Where(c => c.CCUSTODIANCODE == cmbChellanCDSLCode.SelectedCustodian && c.CDPACCOUNT.ToUpper().Equals(rawInput.ToUpper()) && c.NCLOSE == 0 || c.CBENEFCODE == rawInput).FirstOrDefault(); //input can be boid/bicode/benefcode 
+                                selectedouter = CurrAccountList.Where(c => c.CCUSTODIANCODE == cmbChellanCDSLCode.SelectedCustodian && c.CDPACCOUNT.ToUpper().Equals(rawInput.ToUpper()) && c.NCLOSE == 0 || c.CBENEFCODE == rawInput).FirstOrDefault(); //input can be boid/bicode/benefcode 
 
                             if (selectedouter != null)
                             {

@@ -38,7 +38,7 @@ namespace BelmeRa.Transactions
 
 
                 // A cash payment totals into NDEBIT; every other window type totals into NCREDIT.
-                if (mCurrWindowType == WindowType.CashPayment)
+                if (_windowType == WindowType.CashPayment)
                 {
                     if (DgvCashBankList != null)
                     {
@@ -170,7 +170,7 @@ namespace BelmeRa.Transactions
 
                        
 
-                        if (mLstBlockDate != null)
+                        if (IsMasterDateBlocked != null)
                         {
                             // The blocked-period list is checked only for new vouchers. Only the
                             // entry with firm number 0 is used.
@@ -181,9 +181,9 @@ namespace BelmeRa.Transactions
                                     DateTime vouchDate = Convert.ToDateTime(e.Value);
                                     BlockDateSC objBlockDate = null;
 
-                                    if (mCurrWindowType == WindowType.CashPayment)
+                                    if (_windowType == WindowType.CashPayment)
                                     {
-                                        objBlockDate = mLstBlockDate.Where(x => x.CTYPE == "P" && x.NFIRMNUMBER == 0).FirstOrDefault();
+                                        objBlockDate = IsMasterDateBlocked.Where(x => x.CTYPE == "P" && x.NFIRMNUMBER == 0).FirstOrDefault();
                                         if (objBlockDate != null)
                                         {
                                             if (objBlockDate.DCBRECDATE != null)
@@ -200,7 +200,7 @@ namespace BelmeRa.Transactions
                                     }
                                     else
                                     {
-                                        objBlockDate = mLstBlockDate.Where(x => x.CTYPE == "R" && x.NFIRMNUMBER == 0).FirstOrDefault();
+                                        objBlockDate = IsMasterDateBlocked.Where(x => x.CTYPE == "R" && x.NFIRMNUMBER == 0).FirstOrDefault();
                                         if (objBlockDate != null)
                                         {
                                             if (objBlockDate.DCBPAYDATE != null)
@@ -386,7 +386,7 @@ namespace BelmeRa.Transactions
         private void ChkAmc_Validate(object sender, ValidationEventArgs e)
         {
             // Only cash payments move into the grid here.
-            if (mCurrWindowType == WindowType.CashPayment)
+            if (_windowType == WindowType.CashPayment)
             {
                 if (e.UpdateSource == UpdateEditorSource.ValueChanging)
                 {
@@ -430,10 +430,10 @@ namespace BelmeRa.Transactions
             // Each list is taken from the container by its element type.
             var container = Decompressor.DeSerialize<ListContainer>(e.Result);
 
-            mLstSeries = container.GetSourceOfType<List<SeriesSC>>(0);
-            mLstNarration = container.GetSourceOfType<List<NarrationMasterSC>>(0);
+            currentSeries = container.GetSourceOfType<List<SeriesSC>>(0);
+            narrationMaster = container.GetSourceOfType<List<NarrationMasterSC>>(0);
             mLstCashBankVoucherList = container.GetSourceOfType<List<CashBankSC>>(0);
-            mLstBlockDate = container.GetSourceOfType<List<BlockDateSC>>(0);
+            IsMasterDateBlocked = container.GetSourceOfType<List<BlockDateSC>>(0);
 
             // Access mode is set only after the series, narration, voucher and block date lists
             // are loaded.
@@ -454,9 +454,9 @@ namespace BelmeRa.Transactions
 
             var container = Decompressor.DeSerialize<ListContainer>(e.Result);
 
-            _cashBankReceiptPaymentFilterList = container.GetSourceOfType<List<CashBankReceiptPaymentFilterSC>>(0);
+            cashBankSeriesSearch = container.GetSourceOfType<List<CashBankReceiptPaymentFilterSC>>(0);
             // The filter list is wrapped as an observable collection for binding.
-            CurrCBSeiresSearch= _cashBankReceiptPaymentFilterList.ToObservableCollection();
+            CurrCBSeiresSearch= cashBankSeriesSearch.ToObservableCollection();
               
         }
 

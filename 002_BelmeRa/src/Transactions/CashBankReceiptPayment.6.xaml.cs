@@ -220,7 +220,7 @@ namespace BelmeRa.Transactions
             dgvCashBank.ItemsSource = null;
             dgvCashBankView = null;
             dgvCashBank = null;
-            _seriesList = null;
+            currentSeries = null;
             _cashBankList = null;
             _accountList = null;
             _blockDates = null;
@@ -289,14 +289,14 @@ namespace BelmeRa.Transactions
             // A null dialog result counts as a refusal, so nothing is printed.
             if (MyMessageHelper.DialogResult.GetValueOrDefault())
             {
-                if (_savedDocNumber.Substring(0, 2) == "")
+                if (_docnumber.Substring(0, 2) == "")
                 {
-                    CBJvVoucharPrintingReport report = new CBJvVoucharPrintingReport(WindowType.CBReceiptVoucharPrinting, _savedDocNumber, Company.Current.CFINANCIALYEAR);
+                    CBJvVoucharPrintingReport report = new CBJvVoucharPrintingReport(WindowType.CBReceiptVoucharPrinting, _docnumber, Company.Current.CFINANCIALYEAR);
                     AddTabItem(report, "");
                 }
-                if (_savedDocNumber.Substring(0, 2) == "")
+                if (_docnumber.Substring(0, 2) == "")
                 {
-                    CBJvVoucharPrintingReport report = new CBJvVoucharPrintingReport(WindowType.CBPaymentVoucharPrinting, _savedDocNumber, Company.Current.CFINANCIALYEAR);
+                    CBJvVoucharPrintingReport report = new CBJvVoucharPrintingReport(WindowType.CBPaymentVoucharPrinting, _docnumber, Company.Current.CFINANCIALYEAR);
                     AddTabItem(report, "");
                 }
             }

@@ -305,13 +305,13 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteSaveLog(Const.CashReceiptPayment, Const.Csv, "CASHBANK");
-                AttachmentUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UPLOAD_HANDLER_PATH");
-                AttachmentUploadControl.Visibility = Visibility.Visible;
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UPLOAD_HANDLER_PATH");
+                uploadControl.Visibility = Visibility.Visible;
                 strFileLocation = string.Empty;
                 // GetAttachementFileLocation makes a new GUID on every call, so the path is kept
                 // in a field. The upload and the later save then use the same path.
                 strFileLocation = GetAttachementFileLocation();
-                AttachmentUploadControl.AddItem(GetCashReceiptPaymentParam().FILENAME, strFileLocation, true);
+                uploadControl.AddItem(GetCashReceiptPaymentParam().FILENAME, strFileLocation, true);
             }
             else
             {
@@ -330,7 +330,7 @@ namespace BelmeRa.Transactions
             ufileparam = GetCashReceiptPaymentParam();
             ufileparam.FILENAME = strFileLocation;
             _TransactionsSrvClient.SaveCashBankReceiptPaymentAsync(ufileparam, crudControl.GetCurrentFormState());
-            AttachmentUploadControl.Visibility = Visibility.Collapsed;
+            uploadControl.Visibility = Visibility.Collapsed;
         }
         private void WriteSaveLog(string PageCode, string ExcelorPdf, string reporttype)
         {

@@ -413,5 +413,19 @@ namespace BelmeRa.Transactions
                 }
             }
         }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class ModelCommanConstants
+        {
+            internal const string ModelTransaction_CENDDISTINCTIVENO = nameof(ModelTransaction_CENDDISTINCTIVENO);
+            internal const string ModelTransaction_CFROMNO = nameof(ModelTransaction_CFROMNO);
+            internal const string ModelTransaction_CROWSTATE = nameof(ModelTransaction_CROWSTATE);
+            internal const string ModelTransaction_CROWSTATE_Delete = nameof(ModelTransaction_CROWSTATE_Delete);
+            internal const string ModelTransaction_CSTARTDISTINCTIVENO = nameof(ModelTransaction_CSTARTDISTINCTIVENO);
+            internal const string ModelTransaction_CTONO = nameof(ModelTransaction_CTONO);
+            internal const string ModelTransaction_NNOOFCERTIFICATES = nameof(ModelTransaction_NNOOFCERTIFICATES);
+            internal const string ModelTransaction_NQUANTITY = nameof(ModelTransaction_NQUANTITY);
+            internal const string ModelTransaction_NTOTAL = nameof(ModelTransaction_NTOTAL);
+        }
     }
 }

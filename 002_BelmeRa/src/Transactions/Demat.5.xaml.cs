@@ -64,17 +64,17 @@ namespace BelmeRa.Transactions
         }
         private void TxtISINCode_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            TxtISINCode();
+            txtISINCode();
         }
 
         private void TxtCourier_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            TxtCourier();
+            txtCourier();
         }
 
         private void TxtLockinCode_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            TxtLockinCode();
+            txtLockinCode();
         }
         #region Functions
         private void TxtDRFNo_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)

@@ -260,7 +260,7 @@ namespace BelmeRa.Transactions
                     string oCCID = Convert.ToString(c12f11dada6f697213c54e80e8d98479a.GetCellValue(dgvISINView.FocusedRowHandle, "CCMID"));
                     // Every UCC lookup reuses the same parameter field and completion handler.
                     // CCALLFROM tells the handler which column asked.
-                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                    _UCCPARAMS = new UCCPARAMSC
                     {
                         COPTION = "COVER_SEG2_EXCHANGE",
                         CCHKDATA = ((object)e.Value).ToString(),
@@ -269,7 +269,7 @@ namespace BelmeRa.Transactions
 
                     };
                     mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS, null);
 
                 }
             }
@@ -279,7 +279,7 @@ namespace BelmeRa.Transactions
                 {
                     string nCCID = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
                     // Both the old and new CCMID are passed so the lookup can compare them.
-                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                    _UCCPARAMS = new UCCPARAMSC
                     {
                         COPTION = "COVER_SEG2_PROCLIID_CM",
                         CCHKDATA = nCCID,
@@ -289,14 +289,14 @@ namespace BelmeRa.Transactions
 
                     };
                     mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS, null);
                 }
             }
             if (e.Column.FieldName == "CUCC")
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                    _UCCPARAMS = new UCCPARAMSC
                     {
                         COPTION = "COVER_SEG2_UCC",
                         CCHKDATA = ((object)e.Value).ToString(),
@@ -304,7 +304,7 @@ namespace BelmeRa.Transactions
 
                     };
                     mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS, null);
                 }
             }
 
@@ -313,7 +313,7 @@ namespace BelmeRa.Transactions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    c7edb23403bdea02da8131fb31beda11d = new UCCPARAMSC
+                    _UCCPARAMS = new UCCPARAMSC
                     {
                         COPTION = "COVER_SEG2_SEGMENT",
                         CCHKDATA = ((object)e.Value).ToString(),
@@ -321,7 +321,7 @@ namespace BelmeRa.Transactions
 
                     };
                     mHelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, c7edb23403bdea02da8131fb31beda11d, null);
+                    mHelpersSrvClient.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCPARAMS, null);
                 }
             }
         }

@@ -297,7 +297,7 @@ namespace BelmeRa.Transactions
         #endregion
         #region _HelpersSrvClient_GetUCCListCompleted
         /// <summary>
-        /// This handler reads mParamSC when the reply arrives, not when the request was sent.
+        /// This handler reads _UCCPARAMS when the reply arrives, not when the request was sent.
         /// COPTION and CCALLFROM must still hold the values for this request.
         /// </summary>
         void _HelpersSrvClient_GetUCCListCompleted(object sender, GetUCCListCompletedEventArgs e)
@@ -316,7 +316,7 @@ namespace BelmeRa.Transactions
             // related grid editor. When CCALLFROM names that option's own column, the first match
             // is filled in. Otherwise the whole list goes to the search panel, even if it is
             // empty.
-            if (mParamSC.COPTION == "CC-ID")
+            if (_UCCPARAMS.COPTION == "CC-ID")
             {
                 mCurrentCCMIDSC = null;
                 mCurrentCCMIDSC = Decompressor.DeSerialize<List<UCCCMID>>(e.Result);
@@ -328,7 +328,7 @@ namespace BelmeRa.Transactions
                 }
                 else
                 {
-                    if (mParamSC.CCALLFROM == "FMARGINQUANTITY")
+                    if (_UCCPARAMS.CCALLFROM == "FMARGINQUANTITY")
                     {
                         // An empty list is reported here, but only on the auto-fill path. On the
                         // search-panel path, an empty list opens an empty panel.
@@ -355,29 +355,29 @@ namespace BelmeRa.Transactions
 
             // These checks are separate ifs rather than else-ifs. Only one runs per reply, because
             // COPTION holds a single value.
-            if (mParamSC.COPTION == "CC-EX-ID")
+            if (_UCCPARAMS.COPTION == "CC-EX-ID")
             {
                 mCurrentCCCEXCHSC = null;
                 mCurrentCCCEXCHSC = Decompressor.DeSerialize<List<UCCCEXCH>>(e.Result);
                 if (mCurrentCCCEXCHSC == null)
                 {
                     ShowInformation("No Combined Exchange Code Found");
-                    UpdateCCExid(null, mParamSC);
+                    UpdateCCExid(null, _UCCPARAMS);
                     dgvISINView.ShowEditor("COTHERREFERENCE");
                 }
                 else
                 {
-                    if (mParamSC.CCALLFROM == "COTHERREFERENCE")
+                    if (_UCCPARAMS.CCALLFROM == "COTHERREFERENCE")
                     {
                         if (mCurrentCCCEXCHSC.Count > 0)
                         {
                             UCCCEXCH CcEXID = mCurrentCCCEXCHSC.FirstOrDefault();
-                            UpdateCCExid(CcEXID, mParamSC);
+                            UpdateCCExid(CcEXID, _UCCPARAMS);
                         }
                         else
                         {
                             ShowInformation("No Combined Exchange Code Found");
-                            UpdateCCExid(null, mParamSC);
+                            UpdateCCExid(null, _UCCPARAMS);
                             dgvISINView.ShowEditor("COTHERREFERENCE");
                         }
                     }
@@ -389,29 +389,29 @@ namespace BelmeRa.Transactions
                 }
             }
 
-            if (mParamSC.COPTION == "CC-CD-ID")
+            if (_UCCPARAMS.COPTION == "CC-CD-ID")
             {
                 mCurrentCcId = null;
                 mCurrentCcId = Decompressor.DeSerialize<List<UCCCCCID>>(e.Result);
                 if (mCurrentCcId == null)
                 {
                     ShowInformation("No Client ID found");
-                    UpdateCcCDId(null, mParamSC);
+                    UpdateCcCDId(null, _UCCPARAMS);
                     dgvISINView.ShowEditor("CUSTODIAN_PARTICIPANT_CODE");
                 }
                 else
                 {
-                    if (mParamSC.CCALLFROM == "CUSTODIAN_PARTICIPANT_CODE")
+                    if (_UCCPARAMS.CCALLFROM == "CUSTODIAN_PARTICIPANT_CODE")
                     {
                         if (mCurrentCcId.Count > 0)
                         {
                             UCCCCCID CcId = mCurrentCcId.FirstOrDefault();
-                            UpdateCcCDId(CcId, mParamSC);
+                            UpdateCcCDId(CcId, _UCCPARAMS);
                         }
                         else
                         {
                             ShowInformation("No Participant code found.");
-                            UpdateCcCDId(null, mParamSC);
+                            UpdateCcCDId(null, _UCCPARAMS);
                             dgvISINView.ShowEditor("CUSTODIAN_PARTICIPANT_CODE");
                         }
                     }
@@ -422,7 +422,7 @@ namespace BelmeRa.Transactions
                     }
                 }
             }
-            if (mParamSC.COPTION == "CC-SEG")
+            if (_UCCPARAMS.COPTION == "CC-SEG")
             {
                 mCurrentCCSEGMENT = null;
                 mCurrentCCSEGMENT = Decompressor.DeSerialize<List<UCCSEGMENT>>(e.Result);
@@ -434,7 +434,7 @@ namespace BelmeRa.Transactions
                 }
                 else
                 {
-                    if (mParamSC.CCALLFROM == "CALLOCATIONCODE")
+                    if (_UCCPARAMS.CCALLFROM == "CALLOCATIONCODE")
                     {
                         if (mCurrentCCSEGMENT.Count > 0)
                         {
@@ -455,7 +455,7 @@ namespace BelmeRa.Transactions
                     }
                 }
             }
-            if (mParamSC.COPTION == "CC-TR-MODE")
+            if (_UCCPARAMS.COPTION == "CC-TR-MODE")
             {
                 mCurrentCCCTMID = null;
                 mCurrentCCCTMID = Decompressor.DeSerialize<List<UCCTMID>>(e.Result);
@@ -467,7 +467,7 @@ namespace BelmeRa.Transactions
                 }
                 else
                 {
-                    if (mParamSC.CCALLFROM == "FMARGINAMOUNT")
+                    if (_UCCPARAMS.CCALLFROM == "FMARGINAMOUNT")
                     {
                         if (mCurrentCCCTMID.Count > 0)
                         {

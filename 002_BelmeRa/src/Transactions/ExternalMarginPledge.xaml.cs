@@ -50,6 +50,8 @@ namespace BelmeRa.Transactions
         HelpersSrvClient mHelpersSrvClient;
         public UCCClientInfoSC UCCClientInfoSCP = new UCCClientInfoSC();
         ExternalMarginPledgeParam mCurrentParam;
+        // The UCC lookup request last sent; its completion handler reads COPTION/CCALLFROM from it.
+        UCCPARAMSC _UCCPARAMS;
         string mFileName = string.Empty;
         string mAttachmentFile = string.Empty;
         string mFilePath = string.Empty;

@@ -130,7 +130,7 @@ namespace BelmeRa.Transactions
             if (ctlFormOperation.CurrFormState == FormStates.View) return;
             dtpExpiry.IsEnabled = true;
             MyControlManager.SetIsRequired(dtpExpiry, true);
-            OptFree.IsChecked = false;
+            optFree.IsChecked = false;
         }
 
         #endregion

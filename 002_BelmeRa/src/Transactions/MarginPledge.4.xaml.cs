@@ -184,7 +184,7 @@ namespace BelmeRa.Transactions
             _IsinSelectedRow = null;
             if (ctlFormOperation.CurrFormState == FormStates.UpdatingPrevious || ctlFormOperation.CurrFormState == FormStates.AddingNew)
             {
-                PledgeHoldingSC holdingDetails = DgvHolding.CurrentItem as PledgeHoldingSC;
+                PledgeHoldingSC holdingDetails = dgvHolding.CurrentItem as PledgeHoldingSC;
                 if (holdingDetails != null)
                 {
                     int rowHandle = DgvISINView.FocusedRowHandle;

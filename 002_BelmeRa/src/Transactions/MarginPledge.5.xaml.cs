@@ -56,8 +56,8 @@ namespace BelmeRa.Transactions
         }
 
         /// <summary>
-        /// Handles every UCC lookup. The branch is chosen from Criteria as it stands when the reply
-        /// arrives, so Criteria must not be changed between the request and this completion.
+        /// Handles every UCC lookup. The branch is chosen from mUccParams as it stands when the reply
+        /// arrives, so mUccParams must not be changed between the request and this completion.
         /// </summary>
         void _HelpersSrvClient_GetUCCListCompleted(object sender, GetUCCListCompletedEventArgs e)
         {
@@ -76,7 +76,7 @@ namespace BelmeRa.Transactions
                 // field and reopens the grid editor for that column. If CCALLFROM names the same
                 // column, the typed value is being checked and the first row fills the field. Any
                 // other caller gets the whole list in the search panel.
-                if (Criteria.COPTION == Resources.GetUCCINFODetails)
+                if (mUccParams.COPTION == Resources.GetUCCINFODetails)
                 {
                     mCurrentCCMIDSC = null;
                     mCurrentCCMIDSC = Decompressor.DeSerialize<List<UCCCMID>>(e.Result);
@@ -88,7 +88,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        if (Criteria.CCALLFROM == Resources.POAPledge)
+                        if (mUccParams.CCALLFROM == Resources.POAPledge)
                         {
                             // An empty list counts as "not found" here, the same as a null result.
                             if (mCurrentCCMIDSC.Count > 0)
@@ -112,27 +112,27 @@ namespace BelmeRa.Transactions
                         }
                     }
                 }
-                if (Criteria.COPTION == Resources.GetUCCINFODetails_CCCEXCH)
+                if (mUccParams.COPTION == Resources.GetUCCINFODetails_CCCEXCH)
                 {
                     mCurrentCCCEXCHSC = null;
                     mCurrentCCCEXCHSC = Decompressor.DeSerialize<List<UCCCEXCH>>(e.Result);
                     if (mCurrentCCCEXCHSC == null)
                     {
                         ShowInformation(Resources.CCCEXCHID_Info);
-                        ShowExchangeCode(null, Criteria);
+                        ShowExchangeCode(null, mUccParams);
                         dgvISINView.ShowEditor(Resources.POAExchagePledge);
                     }
-                    else if (Criteria.CCALLFROM == Resources.POAExchagePledge)
+                    else if (mUccParams.CCALLFROM == Resources.POAExchagePledge)
                     {
                         if (mCurrentCCCEXCHSC.Count > 0)
                         {
                             UCCCEXCH obj = mCurrentCCCEXCHSC.FirstOrDefault();
-                            ShowExchangeCode(obj, Criteria);
+                            ShowExchangeCode(obj, mUccParams);
                         }
                         else
                         {
                             ShowInformation(Resources.CCCEXCHID_Info);
-                            ShowExchangeCode(null, Criteria);
+                            ShowExchangeCode(null, mUccParams);
                             dgvISINView.ShowEditor(Resources.POAExchagePledge);
                         }
                     }
@@ -142,27 +142,27 @@ namespace BelmeRa.Transactions
                         SearchPanel.ShowSearchPanel();
                     }
                 }
-                if (Criteria.COPTION == Resources.GetCOMMODITYDETAILS)
+                if (mUccParams.COPTION == Resources.GetCOMMODITYDETAILS)
                 {
                     mCurrentCcId = null;
                     mCurrentCcId = Decompressor.DeSerialize<List<UCCCCCID>>(e.Result);
                     if (mCurrentCcId == null)
                     {
                         ShowInformation(Resources.CommodityId_Info);
-                        ShowCommodityCode(null, Criteria);
+                        ShowCommodityCode(null, mUccParams);
                         dgvISINView.ShowEditor(Resources.CommodityCode);
                     }
-                    else if (Criteria.CCALLFROM == Resources.CommodityCode)
+                    else if (mUccParams.CCALLFROM == Resources.CommodityCode)
                     {
                         if (mCurrentCcId.Count > 0)
                         {
                             UCCCCCID obj = mCurrentCcId.FirstOrDefault();
-                            ShowCommodityCode(obj, Criteria);
+                            ShowCommodityCode(obj, mUccParams);
                         }
                         else
                         {
                             ShowInformation(Resources.CommodityId_Info);
-                            ShowCommodityCode(null, Criteria);
+                            ShowCommodityCode(null, mUccParams);
                             dgvISINView.ShowEditor(Resources.CommodityCode);
                         }
                     }
@@ -174,7 +174,7 @@ namespace BelmeRa.Transactions
                 }
 
 
-                if (Criteria.COPTION == Resources.GetUCCinfoDetail_SEGMENT)
+                if (mUccParams.COPTION == Resources.GetUCCinfoDetail_SEGMENT)
                 {
                     mCurrentCCSEGMENT = null;
                     mCurrentCCSEGMENT = Decompressor.DeSerialize<List<UCCSEGMENT>>(e.Result);
@@ -184,7 +184,7 @@ namespace BelmeRa.Transactions
                         SetClientCategoryName(null);
                         dgvISINView.ShowEditor(Resources.POAClientCategory);
                     }
-                    else if (Criteria.CCALLFROM == Resources.POAClientCategory)
+                    else if (mUccParams.CCALLFROM == Resources.POAClientCategory)
                     {
                         if (mCurrentCCSEGMENT.Count > 0)
                         {
@@ -204,7 +204,7 @@ namespace BelmeRa.Transactions
                         SearchPanel.ShowSearchPanel();
                     }
                 }
-                if (Criteria.COPTION == Resources.GetUCCinfoDetail_TMID)
+                if (mUccParams.COPTION == Resources.GetUCCinfoDetail_TMID)
                 {
                     mCurrentCCCTMID = null;
                     mCurrentCCCTMID = Decompressor.DeSerialize<List<UCCTMID>>(e.Result);
@@ -217,7 +217,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        if (Criteria.CCALLFROM == Resources.POAClientType)
+                        if (mUccParams.CCALLFROM == Resources.POAClientType)
                         {
                             if (mCurrentCCCTMID.Count > 0)
                             {
@@ -449,6 +449,28 @@ namespace BelmeRa.Transactions
             txtSequenceNo = null;
             lblStatus = null;
             txtStatus = null;
+        }
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class Resources
+        {
+            internal const string CCCEXCHID_Info = nameof(CCCEXCHID_Info);
+            internal const string CCMId_Info = nameof(CCMId_Info);
+            internal const string CCSEGMENT_Info = nameof(CCSEGMENT_Info);
+            internal const string CCTMID_Info = nameof(CCTMID_Info);
+            internal const string CommodityCode = nameof(CommodityCode);
+            internal const string CommodityId_Info = nameof(CommodityId_Info);
+            internal const string GetCOMMODITYDETAILS = nameof(GetCOMMODITYDETAILS);
+            internal const string GetUCCINFODetails = nameof(GetUCCINFODetails);
+            internal const string GetUCCINFODetails_CCCEXCH = nameof(GetUCCINFODetails_CCCEXCH);
+            internal const string GetUCCinfoDetail_SEGMENT = nameof(GetUCCinfoDetail_SEGMENT);
+            internal const string GetUCCinfoDetail_TMID = nameof(GetUCCinfoDetail_TMID);
+            internal const string InvalidCodeValidMessage = nameof(InvalidCodeValidMessage);
+            internal const string POAClientCategory = nameof(POAClientCategory);
+            internal const string POAClientType = nameof(POAClientType);
+            internal const string POAExchagePledge = nameof(POAExchagePledge);
+            internal const string POAPledge = nameof(POAPledge);
+            internal const string PRFNoExists_Err = nameof(PRFNoExists_Err);
         }
     }
 }

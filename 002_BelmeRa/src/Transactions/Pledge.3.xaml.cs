@@ -464,5 +464,15 @@ namespace BelmeRa.Transactions
         }
         #endregion
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class CommonData
+        {
+            internal const string ExchangeCMA = nameof(ExchangeCMA);
+            internal const string GetCCIDHelpText = nameof(GetCCIDHelpText);
+            internal const string GetCCMIDHelpText = nameof(GetCCMIDHelpText);
+            internal const string GetTMIDHelpText = nameof(GetTMIDHelpText);
+            internal const string GetUCCHelpText = nameof(GetUCCHelpText);
+        }
     }
 }

@@ -36,7 +36,7 @@ namespace BelmeRa.Transactions
 
                 // COPTION picks which code list the result holds: GH, GX, GC, GT or GP. Only the
                 // matching block deserializes e.Result.
-                if (CallHelperObject.COPTION == "GH")
+                if (SearchClientCode.COPTION == "GH")
                 {
                     mCurrentCCMIDSC = null;
                     mCurrentCCMIDSC = Decompressor.DeSerialize<List<UCCCMID>>(e.Result);
@@ -50,7 +50,7 @@ namespace BelmeRa.Transactions
                         CmbPledgeMid_EditValueChanged(null);
                         dgvPledgedView.ShowEditor("TxtPledgeMidCode");
                     }
-                    else if (CallHelperObject.CCALLFROM == "TxtPledgeMidCode")
+                    else if (SearchClientCode.CCALLFROM == "TxtPledgeMidCode")
                     {
                         if (mCurrentCCMIDSC.Count > 0)
                         {
@@ -71,7 +71,7 @@ namespace BelmeRa.Transactions
                     }
                 }
 
-                if (CallHelperObject.COPTION == "GX")
+                if (SearchClientCode.COPTION == "GX")
                 {
                     mCurrentCCCEXCHSC = null;
                     mCurrentCCCEXCHSC = Decompressor.DeSerialize<List<UCCCEXCH>>(e.Result);
@@ -79,20 +79,20 @@ namespace BelmeRa.Transactions
                     if (mCurrentCCCEXCHSC == null)
                     {
                         ShowInformation("No Records(s) found.");
-                        CmbExchnage_EditValueChanged(null, CallHelperObject);
+                        CmbExchnage_EditValueChanged(null, SearchClientCode);
                         dgvPledgedView.ShowEditor("TxtExDMCode");
                     }
-                    else if (CallHelperObject.CCALLFROM == "TxtExDMCode")
+                    else if (SearchClientCode.CCALLFROM == "TxtExDMCode")
                     {
                         if (mCurrentCCCEXCHSC.Count > 0)
                         {
                             UCCCEXCH mCurrentCCCEXCHSCGetFirst = mCurrentCCCEXCHSC.FirstOrDefault();
-                            CmbExchnage_EditValueChanged(mCurrentCCCEXCHSCGetFirst, CallHelperObject);
+                            CmbExchnage_EditValueChanged(mCurrentCCCEXCHSCGetFirst, SearchClientCode);
                         }
                         else
                         {
                             ShowInformation("No Records(s) found.");
-                            CmbExchnage_EditValueChanged(null, CallHelperObject);
+                            CmbExchnage_EditValueChanged(null, SearchClientCode);
                             dgvPledgedView.ShowEditor("TxtExDMCode");
                         }
                     }
@@ -102,7 +102,7 @@ namespace BelmeRa.Transactions
                         this.SearchPanel.ShowSearchPanel();
                     }
                 }
-                if (CallHelperObject.COPTION == "GC")
+                if (SearchClientCode.COPTION == "GC")
                 {
                     mCurrentCcId = null;
                     mCurrentCcId = Decompressor.DeSerialize<List<UCCCCCID>>(e.Result);
@@ -110,21 +110,21 @@ namespace BelmeRa.Transactions
                     if (mCurrentCcId == null)
                     {
                         ShowInformation("No Records(s) found.");
-                        CmbPledgeCc_EditValueChanged(null, CallHelperObject);
+                        CmbPledgeCc_EditValueChanged(null, SearchClientCode);
                         dgvPledgedView.ShowEditor("TxtPledgeCCCode");
                     }
-                    else if (CallHelperObject.CCALLFROM == "TxtPledgeCCCode")
+                    else if (SearchClientCode.CCALLFROM == "TxtPledgeCCCode")
                     {
 
                         if (mCurrentCcId.Count > 0)
                         {
                             UCCCCCID mCurrentCCMIDSCGetFirst = mCurrentCcId.FirstOrDefault();
-                            CmbPledgeCc_EditValueChanged(mCurrentCCMIDSCGetFirst, CallHelperObject);
+                            CmbPledgeCc_EditValueChanged(mCurrentCCMIDSCGetFirst, SearchClientCode);
                         }
                         else
                         {
                             ShowInformation("No Records(s) found.");
-                            CmbPledgeCc_EditValueChanged(null, CallHelperObject);
+                            CmbPledgeCc_EditValueChanged(null, SearchClientCode);
                             dgvPledgedView.ShowEditor("TxtPledgeCCCode");
                         }
 
@@ -135,7 +135,7 @@ namespace BelmeRa.Transactions
                         this.SearchPanel.ShowSearchPanel();
                     }
                 }
-                if (CallHelperObject.COPTION == "GT")
+                if (SearchClientCode.COPTION == "GT")
                 {
                     mCurrentCCSEGMENT = null;
                     mCurrentCCSEGMENT = Decompressor.DeSerialize<List<UCCSEGMENT>>(e.Result);
@@ -147,7 +147,7 @@ namespace BelmeRa.Transactions
                         dgvPledgedView.ShowEditor("TxtPledgeSegCode");
 
                     }
-                    else if (CallHelperObject.CCALLFROM == "TxtPledgeSegCode")
+                    else if (SearchClientCode.CCALLFROM == "TxtPledgeSegCode")
                     {
                         if (mCurrentCCSEGMENT.Count > 0)
                         {
@@ -167,7 +167,7 @@ namespace BelmeRa.Transactions
                         this.SearchPanel.ShowSearchPanel();
                     }
                 }
-                if (CallHelperObject.COPTION == "GP")
+                if (SearchClientCode.COPTION == "GP")
                 {
                     mCurrentCCCTMID = null;
                     mCurrentCCCTMID = Decompressor.DeSerialize<List<UCCTMID>>(e.Result);
@@ -178,7 +178,7 @@ namespace BelmeRa.Transactions
                         CmbPledgeType_EditValueChanged(null);
                         dgvPledgedView.ShowEditor("TxtPledgeTypeCode");
                     }
-                    else if (CallHelperObject.CCALLFROM == "TxtPledgeTypeCode")
+                    else if (SearchClientCode.CCALLFROM == "TxtPledgeTypeCode")
                     {
                         if (mCurrentCCCTMID.Count > 0)
                         {

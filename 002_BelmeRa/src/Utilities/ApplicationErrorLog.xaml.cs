@@ -14,6 +14,7 @@ using BelmeRa.Model;
 using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.Editors;
+using AppControls;
 
 namespace BelmeRa.Utilities
 {

@@ -5,6 +5,7 @@ using BelmeRa.UtilitiesRef;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using BelmeRa.Resources;
 
 namespace BelmeRa.Utilities
 {

@@ -86,3 +86,14 @@ namespace BelmeRa.Utilities
         }
     }
 }
+
+namespace BelmeRa.Utilities.Resources
+{
+    /// <summary>Texts of LDFinancialTranStatusReport, LDIDMismatched; their values are not in the source.</summary>
+    public static class Common
+    {
+        public const string LD_FIN_TRAN_STATUS_REPT = nameof(LD_FIN_TRAN_STATUS_REPT);
+        public const string NO_DATA_FOUND = nameof(NO_DATA_FOUND);
+        public const string TITLE_LD_IDMismatched = nameof(TITLE_LD_IDMismatched);
+    }
+}

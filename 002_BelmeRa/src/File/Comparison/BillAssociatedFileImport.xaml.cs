@@ -185,9 +185,9 @@ namespace BelmeRa.File.Comparison
             this.UploadBar.TotalUploadCompleted -= new EventHandler(UploadBar_TotalUploadCompleted);
             this.gridControl.ItemsSource = null;
 
-            this.ucImportDetails.sourceDetails.ItemsSource = null;
+            this.ucImportDetails.dgvImportFiles.ItemsSource = null;
             this.ucImportDetails.SummaryPropertyChange = null;
-            this.ucImportDetails.sourceRecent.ItemsSource = null;
+            this.ucImportDetails.dgvRecentImportFiles.ItemsSource = null;
             this.ucImportDetails.RecentPropertyChange = null;
             this.myLayoutControl = null;
         }
@@ -717,7 +717,7 @@ namespace BelmeRa.File.Comparison
 
             List<RecentImportSC> vRecentImportSCs = Decompressor.DeSerialize<List<RecentImportSC>>(e.Result);
            
-            this.ucImportDetails.sourceRecent.ItemsSource = vRecentImportSCs.ToObservableCollection();
+            this.ucImportDetails.dgvRecentImportFiles.ItemsSource = vRecentImportSCs.ToObservableCollection();
         
         }
 
@@ -905,7 +905,7 @@ namespace BelmeRa.File.Comparison
             this.dc11.Visible = false;
             this.dc12.Visible = false;
 
-            this.ucImportDetails.sourceDetails.ItemsSource = null;
+            this.ucImportDetails.dgvImportFiles.ItemsSource = null;
             this.IsImportEnabled = false;
             this.IsResetEnabled = false;
         }

@@ -255,7 +255,7 @@ namespace BelmeRa.File.Import
                     // from it.
                     Parsedlst = Decompressor.DeSerialize(e.Result);
                     FillStats(Parsedlst.GetSourceOfType<List<ImportStatsSC>>(0));
-                    ImportDetails.gridRecentImport.ItemsSource = Parsedlst.GetSourceOfType<List<RecentImportSC>>(0);
+                    importDetails.dgvRecentImportFiles.ItemsSource = Parsedlst.GetSourceOfType<List<RecentImportSC>>(0);
                     FileName = string.Empty;
                     SetGridState(GridStates.FillResult);
                     // After a successful import, the uploaded files are cleared and import is

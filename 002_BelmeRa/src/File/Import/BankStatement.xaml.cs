@@ -121,7 +121,7 @@ namespace BelmeRa.File.Import
             OpenFileDialog mFileDialog = new OpenFileDialog()
             {
                 Multiselect = false,
-                Filter = CurrImportType.GetSecondEnumDescription()
+                Filter = MyMethods.GetSecondEnumDescription(CurrImportType)
             };
             #endregion
 

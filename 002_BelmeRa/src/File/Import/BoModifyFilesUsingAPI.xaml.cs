@@ -777,7 +777,7 @@ namespace BelmeRa.File.Import
 
             if (Recentimport != null)
             {
-                Recentimport.Dispose();
+                Recentimport.CloseSvcClient();
                 Recentimport = null;
             }
 

@@ -323,7 +323,7 @@ namespace BelmeRa.File.Import
             _ProxyInstance.GetImportBillFilecodeDataCompleted -= new EventHandler<GetImportBillFilecodeDataCompletedEventArgs>(_FileSrvClient_GetImportBillFilecodeDataCompleted);
             if (detailBill != null)
             {
-                detailBill.Dispose();
+                detailBill.CloseSvcClient();
             }
             detailBill = null;
             tableMain = null;

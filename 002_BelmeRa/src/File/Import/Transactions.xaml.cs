@@ -1631,7 +1631,7 @@ namespace BelmeRa.File.Import
             }
             if (Importdetails != null)
             {
-                Importdetails.Dispose();
+                Importdetails.CloseSvcClient();
                 Importdetails = null;
             }
             BtnImport.Click -= BtnImport_Click;

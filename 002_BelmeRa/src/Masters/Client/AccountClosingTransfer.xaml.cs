@@ -499,7 +499,7 @@ namespace BelmeRa.Masters.Client
                 + Convert.ToDateTime(DateTime.Today.ToString()).ToString("yyyyMMdd")
                 + ".txt";
             // Append with FileShare.ReadWrite lets other writers keep the same daily file open.
-            using (StreamWriter writer = new StreamWriter(File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(line);
                 writer.Close();

@@ -103,7 +103,7 @@ namespace BelmeRa.Masters.Client
                         else
                         {
                             IsLoading = true;
-                            c4abec00ec2984c07652dfd6f695c3c96.GettransfertoBoNameAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, Convert.ToString(e.Value));
+                            _MastersSrvClient.GettransfertoBoNameAsync(cboDP.SelectedFirmNumber, Convert.ToString(e.Value));
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
@@ -228,13 +228,13 @@ namespace BelmeRa.Masters.Client
                 IsLoading = true;
                 if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer)
                 {
-                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                    if (operations.CurrFormState == FormStates.AddingNew)
                     {
-                        c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463921"));
+                        _MastersSrvClient.GetBoDetailsAsync(cboDP.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463921"));
                     }
-                    else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+                    else if (operations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463451"));
+                        _MastersSrvClient.GetBoDetailsAsync(cboDP.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463451"));
                     }
                 }
             }
@@ -258,13 +258,13 @@ namespace BelmeRa.Masters.Client
                 else
                 {
                     IsLoading = true;
-                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                    if (operations.CurrFormState == FormStates.AddingNew)
                     {
-                        c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463921"));
+                        _MastersSrvClient.GetBoDetailsAsync(cboDP.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463921"));
                     }
-                    else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+                    else if (operations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463451"));
+                        _MastersSrvClient.GetBoDetailsAsync(cboDP.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463451"));
                     }
                 }
             }
@@ -295,13 +295,13 @@ namespace BelmeRa.Masters.Client
                             {
                                 clientid = clientid.ConvertToBOID(null);
                             }
-                            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                            if (operations.CurrFormState == FormStates.AddingNew)
                             {
-                                c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, clientid, Languages.FunctionResourceMessage.Message("463921"));
+                                _MastersSrvClient.GetBoDetailsAsync(cboDP.SelectedFirmNumber, clientid, Languages.FunctionResourceMessage.Message("463921"));
                             }
-                            else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+                            else if (operations.CurrFormState == FormStates.UpdatingPrevious)
                             {
-                                c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, clientid, Languages.FunctionResourceMessage.Message("463451"));
+                                _MastersSrvClient.GetBoDetailsAsync(cboDP.SelectedFirmNumber, clientid, Languages.FunctionResourceMessage.Message("463451"));
                             }
                         }
                         else
@@ -338,7 +338,7 @@ namespace BelmeRa.Masters.Client
                         IsLoading = true;
                         // The balance is fetched for the firm and BOID already held in
                         // AccountData, the current financial year and the current form state.
-                        c4abec00ec2984c07652dfd6f695c3c96.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState());
+                        _MastersSrvClient.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, operations.GetCurrentFormState());
 
                         e.IsValid = true;
                         e.ErrorContent = null;

@@ -111,7 +111,7 @@ namespace BelmeRa.Masters.Client
                                             AccountData.CCLIENTBOID = AppHelpers.ConvertToBOID(AccountData.CCLIENTBOID);
                                         }
 
-                                        c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, AccountData.CCLIENTBOID, CConstantsSC.DPClientBOHD);
+                                        _MastersSrvClient.GetBoDetailsAsync(cboDP.SelectedFirmNumber, AccountData.CCLIENTBOID, CConstantsSC.DPClientBOHD);
                                         return;
                                     }
                                     else
@@ -143,7 +143,7 @@ namespace BelmeRa.Masters.Client
 
                                         // The ledger balance request carries the current form
                                         // state along with firm, client and financial year.
-                                        c4abec00ec2984c07652dfd6f695c3c96.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState());
+                                        _MastersSrvClient.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, operations.GetCurrentFormState());
                                         return;
                                     }
                                 }

@@ -44,7 +44,7 @@ namespace BelmeRa.Masters.Client
 
                 // Read-only applies to any value other than "DMAT". For "DMAT" it applies only
                 // while the form is in Modify.
-                if (caab53336ce393bbcd8dd35896d093b2c != "DMAT" || (caab53336ce393bbcd8dd35896d093b2c == "DMAT" && Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e) == "Modify"))
+                if (caab53336ce393bbcd8dd35896d093b2c != "DMAT" || (caab53336ce393bbcd8dd35896d093b2c == "DMAT" && Extensions.GetCurrentFormState(operations) == "Modify"))
                 {
                     ReadOnlyDMAT(true);
                 }
@@ -76,7 +76,7 @@ namespace BelmeRa.Masters.Client
 
                 // An empty but non-null list outside Modify still takes the else branch, where
                 // both sums come out as 0.
-                if (HoldingList == null || Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e) == "Modify")
+                if (HoldingList == null || Extensions.GetCurrentFormState(operations) == "Modify")
                 {
                     enableholding = false;
                     c3bb012d9db37fcf5887a6f9c76fd6c4f.IsEnabled = enableholding;
@@ -108,7 +108,7 @@ namespace BelmeRa.Masters.Client
                 // non-null and the form is not in Modify.
                 cbf56495809933a3083823052554bdc1c.IsEnabled = enableholding;
 
-                if (Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e) == "Add")
+                if (Extensions.GetCurrentFormState(operations) == "Add")
                 {
                     InstructionISIN = new ObservableCollection<AcClsISINDetails>();
 
@@ -152,10 +152,10 @@ namespace BelmeRa.Masters.Client
 
                 // This runs after the holdings checks, so in Add state the options stay disabled
                 // even when holdings exist.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                if (operations.CurrFormState == FormStates.AddingNew)
                 {
-                    c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
-                    c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Delete, true);
+                    operations.SetEnable(ButtonType.Save, true);
+                    operations.SetEnable(ButtonType.Delete, true);
 
                     c51ad02796433b6a66c7cb815dec6516e.IsEnabled = false;
                     c84a17cacaa326c2c01217643361b51cf.IsEnabled = false;
@@ -402,7 +402,7 @@ namespace BelmeRa.Masters.Client
                     AccountData.NTRANNO = res[0].NTRANNO;
                     // Loading stays on until the freeze check completes.
                     IsLoading = true;
-                    c4abec00ec2984c07652dfd6f695c3c96.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), null);
+                    _MastersSrvClient.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, Extensions.GetCurrentFormState(operations), null);
                 }
                 else
                 {
@@ -446,12 +446,12 @@ namespace BelmeRa.Masters.Client
                     ShowInformation(App.CNF.GetMessage("Transfer only Available Qty").Replace("!", ""),
                     delegate ()
                     {
-                        c4abec00ec2984c07652dfd6f695c3c96.GetAccountClosingTransferDetailsAsync(NavigationParameter.ToTuple().Item1, null);
+                        _MastersSrvClient.GetAccountClosingTransferDetailsAsync(NavigationParameter.ToTuple().Item1, null);
                     });
                 }
                 else
                 {
-                    c4abec00ec2984c07652dfd6f695c3c96.GetAccountClosingTransferDetailsAsync(NavigationParameter.ToTuple().Item1, null);
+                    _MastersSrvClient.GetAccountClosingTransferDetailsAsync(NavigationParameter.ToTuple().Item1, null);
                 }
             }
         }
@@ -504,7 +504,7 @@ namespace BelmeRa.Masters.Client
 
         public Operations GetCRUDControl()
         {
-            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+            return operations;
         }
 
         public MyBackStage GetBackStageControl()
@@ -518,13 +518,13 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public void IntializeCRUD()
         {
-            c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = DoAdd;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = DoEdit;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = DoSave;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = DoDelete;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = DoValidate;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = DoCancel;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SearchFunc = DoSearch;
+            operations.AddFunc = DoAdd;
+            operations.EditFunc = DoEdit;
+            operations.SaveFunc = DoSave;
+            operations.DeleteFunc = DoDelete;
+            operations.ValidateFunc = DoValidate;
+            operations.CancelFunc = DoCancel;
+            operations.SearchFunc = DoSearch;
         }
 
         #endregion CRUD

@@ -227,13 +227,13 @@ namespace BelmeRa.Masters.Client
                         {
                             // Save is disabled before the new add starts, and it stays disabled
                             // whatever ExecuteAdd returns.
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, false);
-                            bool added = c4dd10d732a11c82fb9c8c3d13f0a358a.c0b3790dbc70f59f5abe6f7bbc194f46e.ExecuteAdd();
+                            c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
+                            bool added = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteAdd();
                         }
                         if (c3a4f3e423d5db01f15379e6e7b2d70b4 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(44903))
                         {
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, false);
-                            bool edited = c4dd10d732a11c82fb9c8c3d13f0a358a.c0b3790dbc70f59f5abe6f7bbc194f46e.ExecuteEdit();
+                            c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
+                            bool edited = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteEdit();
                         }
                     }
                 }
@@ -248,15 +248,15 @@ namespace BelmeRa.Masters.Client
                     }
                     if (c3a4f3e423d5db01f15379e6e7b2d70b4 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473))
                     {
-                        c4dd10d732a11c82fb9c8c3d13f0a358a.c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, false);
-                        bool added = c4dd10d732a11c82fb9c8c3d13f0a358a.c0b3790dbc70f59f5abe6f7bbc194f46e.ExecuteAdd();
-                        BaseControl.SetFocus(c4dd10d732a11c82fb9c8c3d13f0a358a.cc64012bd1bc8713c9e0e0635e90e470f);
+                        c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
+                        bool added = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteAdd();
+                        BaseControl.SetFocus(c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm);
                     }
                     if (c3a4f3e423d5db01f15379e6e7b2d70b4 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(44903))
                     {
-                        c4dd10d732a11c82fb9c8c3d13f0a358a.c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, false);
-                        bool edited = c4dd10d732a11c82fb9c8c3d13f0a358a.c0b3790dbc70f59f5abe6f7bbc194f46e.ExecuteEdit();
-                        BaseControl.SetFocus(c4dd10d732a11c82fb9c8c3d13f0a358a.cc64012bd1bc8713c9e0e0635e90e470f);
+                        c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
+                        bool edited = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteEdit();
+                        BaseControl.SetFocus(c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm);
                     }
                 }
             }
@@ -418,7 +418,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (item.CCLIENTBOID == c19e052dd0ba02902c521c18301c531df)
                 {
-                    if (item.NFIRMNUMBER == c4dd10d732a11c82fb9c8c3d13f0a358a.cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber)
+                    if (item.NFIRMNUMBER == c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm.SelectedFirmNumber)
                     {
                         return item.NTRANNO == c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NTRANNO;
                     }
@@ -430,7 +430,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (item.CCLIENTBOID == c19e052dd0ba02902c521c18301c531df)
                 {
-                    return item.NFIRMNUMBER == c4dd10d732a11c82fb9c8c3d13f0a358a.cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber;
+                    return item.NFIRMNUMBER == c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm.SelectedFirmNumber;
                 }
                 return false;
             }
@@ -498,7 +498,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (item.CCLIENTBOID == cf4047360e4565ada5de89a33053d44f9)
                 {
-                    return item.NFIRMNUMBER == c4dd10d732a11c82fb9c8c3d13f0a358a.cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber;
+                    return item.NFIRMNUMBER == c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm.SelectedFirmNumber;
                 }
                 return false;
             }

@@ -47,7 +47,7 @@ namespace BelmeRa.Masters.Client
             // The per-ISIN quantity checks apply only to the one-to-many window in EDIT state.
             if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
             {
-                if (Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e) == "EDIT")
+                if (Extensions.GetCurrentFormState(operations) == "EDIT")
                 {
                     // Only rows whose NQUANTITY is exactly the text "0" are dropped. The removal
                     // stays in the collection even if a later check fails.
@@ -128,7 +128,7 @@ namespace BelmeRa.Masters.Client
                 else
                 {
                     base.IsLoading = true;
-                    c4abec00ec2984c07652dfd6f695c3c96.GetBoDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, "", "ACTM");
+                    _MastersSrvClient.GetBoDetailsAsync(cboDP.SelectedFirmNumber, "", "ACTM");
                 }
             }
 
@@ -199,7 +199,7 @@ namespace BelmeRa.Masters.Client
                     AccountData.CFILENAME = ValidateContract();
                     base.IsLoading = true;
 
-                    c4abec00ec2984c07652dfd6f695c3c96.SaveAcClosingTrnsfOneToOneAsync(AccountData, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e));
+                    _MastersSrvClient.SaveAcClosingTrnsfOneToOneAsync(AccountData, Extensions.GetCurrentFormState(operations));
                 }
             }
             // This returns true on both routes. The outcome of the save or upload only comes from
@@ -214,7 +214,7 @@ namespace BelmeRa.Masters.Client
             base.IsLoading = true;
             // Every window type other than AccountClosing requests the "TransferOneToMany"
             // defaults.
-            c4abec00ec2984c07652dfd6f695c3c96.GetAccountClosingDefaultDetailsAsync(c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosing ? "AccountClosing" : "TransferOneToMany");
+            _MastersSrvClient.GetAccountClosingDefaultDetailsAsync(c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosing ? "AccountClosing" : "TransferOneToMany");
         }
         /// <summary>
         /// function to set the grid properties
@@ -233,7 +233,7 @@ namespace BelmeRa.Masters.Client
         {
             // ICOPTION is always "AccountClosing" whatever the window type. UACT carries the
             // current form state.
-            return new AcClsTranfOnetoOneParam() {ICOPTION = "AccountClosing",CCLIENTBOID = AccountData.CCLIENTBOID, CFINANCIALYEAR = Company.Current.CFINANCIALYEAR, NFIRMNUMBER = cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, UACT = Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), NTRANNO = AccountData.NTRANNO };
+            return new AcClsTranfOnetoOneParam() {ICOPTION = "AccountClosing",CCLIENTBOID = AccountData.CCLIENTBOID, CFINANCIALYEAR = Company.Current.CFINANCIALYEAR, NFIRMNUMBER = cboDP.SelectedFirmNumber, UACT = Extensions.GetCurrentFormState(operations), NTRANNO = AccountData.NTRANNO };
         }
         /// <summary>
         /// Initializing the function to search
@@ -317,7 +317,7 @@ namespace BelmeRa.Masters.Client
         /// <returns></returns>
         string ValidateContract()
         {
-            var isEditInstruction = Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e) == "EDIT";
+            var isEditInstruction = Extensions.GetCurrentFormState(operations) == "EDIT";
             var qualifier = string.Empty;
             // Text is built only in EDIT state; otherwise the result is an empty string. With the
             // box checked each row reads "<ISIN> <accepted qty> shares self". Unchecked it reads
@@ -342,7 +342,7 @@ namespace BelmeRa.Masters.Client
                 else
                 {
                     base.IsLoading = true;
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetClientListAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, string.Empty, false);
+                    c972b9f9ffcb303e3f9b93829f59da46f.GetClientListAsync(cboDP.SelectedFirmNumber, string.Empty, false);
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace BelmeRa.Masters.Client
             {
                 base.IsLoading = true;
                 c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsCompleted += _HelpersSrvClient_GetNSDLDPDetailsCompleted;
-                c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsAsync(cc64012bd1bc8713c9e0e0635e90e470f.SelectedFirmNumber, string.Empty, false);
+                c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsAsync(cboDP.SelectedFirmNumber, string.Empty, false);
             }
         }
         /// <summary>
@@ -425,7 +425,7 @@ namespace BelmeRa.Masters.Client
                 base.IsLoading = true;
                 // A recognised client triggers a detail fetch. Otherwise the form resets to an
                 // empty record with the current login as maker.
-                c4abec00ec2984c07652dfd6f695c3c96.GetAccountClosingTransferDetailsAsync(fnGetParameters());
+                _MastersSrvClient.GetAccountClosingTransferDetailsAsync(fnGetParameters());
             }
             else
             {

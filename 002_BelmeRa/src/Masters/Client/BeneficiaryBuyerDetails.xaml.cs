@@ -301,7 +301,7 @@ namespace BelmeRa.Masters.Client
 
             // Append with FileShare.ReadWrite lets other writers hold the same daily file open
             // while this line is added.
-            using (StreamWriter writer = new StreamWriter(File.Open(logFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(logFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(logLine);
             }

@@ -80,7 +80,7 @@ namespace BelmeRa.Masters.Client
 			ucBackOfficeII.SetGridColumns(DefaultBoolean.False);
 			// On this grid only one column is locked. The other columns keep their editing
 			// setting.
-			oclientbaseBackofficeThird.c209fab623b040340a1e5dd7be28ed484.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(469380)].AllowEditing = DefaultBoolean.False;
+			oclientbaseBackofficeThird.dgvAuthSignView.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(469380)].AllowEditing = DefaultBoolean.False;
 			ucAdditionalKYC.SetGridColumns(DefaultBoolean.False);
 			ucAMCFeesDetails.SetGridColumns(DefaultBoolean.False, "");
 		}
@@ -161,41 +161,41 @@ namespace BelmeRa.Masters.Client
 		/// </summary>
 		void SetGridsEditable(bool allow)
 		{
-			ucBackOfficeII.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowAddButton = allow;
-			ucBackOfficeII.c9016c6c12db3327488493468be90186f.AllowAddButton = allow;
-			ucBackOfficeII.c02afbeeed4129c2845073a46a219ded9.AllowAddButton = allow;
-			ucBackOfficeII.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowEditing = allow;
-			ucBackOfficeII.cb4027dc8d4431e62bb50a6da14a6e8d3.AllowDeleteButton = allow;
-			ucBackOfficeII.c9016c6c12db3327488493468be90186f.AllowEditing = allow;
-			ucBackOfficeII.c02afbeeed4129c2845073a46a219ded9.AllowEditing = allow;
-			ucAdditionalKYC.c4314365145ede8f6db798dd482bde3ed.AllowAddButton = allow;
-			ucAdditionalKYC.c4314365145ede8f6db798dd482bde3ed.AllowDeleteButton = allow;
-			ucPOADetails.c45989912ec552b91bf48e7f4e45b0f7e.AllowAddButton = allow;
-			ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = allow;
-			ucPOADetails.c45989912ec552b91bf48e7f4e45b0f7e.AllowEditing = allow;
-			ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowEditing = allow;
-			ucPOADetails.cb2ddac47c517c6b1f0ecaafcbb6226b2.AllowEditing = allow;
-			ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = allow;
+			ucBackOfficeII.grdSMSOutputView.AllowAddButton = allow;
+			ucBackOfficeII.grdBreakUpView.AllowAddButton = allow;
+			ucBackOfficeII.grdIndBreakUpView.AllowAddButton = allow;
+			ucBackOfficeII.grdSMSOutputView.AllowEditing = allow;
+			ucBackOfficeII.grdSMSOutputView.AllowDeleteButton = allow;
+			ucBackOfficeII.grdBreakUpView.AllowEditing = allow;
+			ucBackOfficeII.grdIndBreakUpView.AllowEditing = allow;
+			ucAdditionalKYC.dgvAddnlKYCView.AllowAddButton = allow;
+			ucAdditionalKYC.dgvAddnlKYCView.AllowDeleteButton = allow;
+			ucPOADetails.DgvFeesView.AllowAddButton = allow;
+			ucPOADetails.DgvMasterView.AllowAddButton = allow;
+			ucPOADetails.DgvFeesView.AllowEditing = allow;
+			ucPOADetails.DgvMasterView.AllowEditing = allow;
+			ucPOADetails.DgvEmailView.AllowEditing = allow;
+			ucPOADetails.DgvMasterView.AllowDeleteButton = allow;
 			// When editing is turned on for a client whose status is neither the Add-state code
 			// nor the default new-client status, add and delete on this holder grid are switched
 			// off again, so only editing stays open there.
 			if (this.Data != null && this.Data.CCLIENTSTATUS != A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473) && this.Data.CCLIENTSTATUS != A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(469706) && allow)
 			{
-				ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = false;
-				ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = false;
+				ucPOADetails.DgvMasterView.AllowAddButton = false;
+				ucPOADetails.DgvMasterView.AllowDeleteButton = false;
 			}
 			// This check must stay after the one above: in the incomplete-client window, add and
 			// delete on this grid are forced on even when allow is false.
 			if (CurrWindowType == WindowType.CINCOMPLETECLIENT)
 			{
-				ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowAddButton = true;
-				ucPOADetails.cad5de8189e8742b4820d142b03eadff3.AllowDeleteButton = true;
+				ucPOADetails.DgvMasterView.AllowAddButton = true;
+				ucPOADetails.DgvMasterView.AllowDeleteButton = true;
 			}
-			ucUCCDetails.c96422a8fd3fc8ff7863a9812a1673493.AllowAddButton = allow;
-			ucUCCDetails.c96422a8fd3fc8ff7863a9812a1673493.AllowEditing = allow;
-			ucUCCDetails.c96422a8fd3fc8ff7863a9812a1673493.AllowDeleteButton = allow;
-			ucAMCFeesDetails.c1781140f36224861d74db852f91a2a99.AllowAddButton = allow;
-			ucAMCFeesDetails.c1781140f36224861d74db852f91a2a99.AllowEditing = allow;
+			ucUCCDetails.dgvUccDetailView.AllowAddButton = allow;
+			ucUCCDetails.dgvUccDetailView.AllowEditing = allow;
+			ucUCCDetails.dgvUccDetailView.AllowDeleteButton = allow;
+			ucAMCFeesDetails.DgvAMCFeesView.AllowAddButton = allow;
+			ucAMCFeesDetails.DgvAMCFeesView.AllowEditing = allow;
 		}
 		public void SetData5()
 		{

@@ -26,11 +26,11 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private Boolean Save()
         {
-            if (BackOfficeII.Data.CUSERDEFINED5 != null)
+            if (ucBackOfficeII.Data.CUSERDEFINED5 != null)
             {
                 // The status code is adjusted only when it contains one of three markers. A null
                 // code skips the adjustment entirely.
-                if (BackOfficeII.Data.CUSERDEFINED5.Contains(A.cfe94212e3(23172)) || BackOfficeII.Data.CUSERDEFINED5.Contains(A.cfe94212e3(8237)) || BackOfficeII.Data.CUSERDEFINED5.Contains(A.cfe94212e3(20568)))
+                if (ucBackOfficeII.Data.CUSERDEFINED5.Contains(A.cfe94212e3(23172)) || ucBackOfficeII.Data.CUSERDEFINED5.Contains(A.cfe94212e3(8237)) || ucBackOfficeII.Data.CUSERDEFINED5.Contains(A.cfe94212e3(20568)))
                 {
                     // Data.CUIDSTATUS must be non-null here because it is trimmed before
                     // formatting.
@@ -39,22 +39,22 @@ namespace BelmeRa.Masters.Client
                     // characters long. Longer statuses leave the code unchanged.
                     if (strIDStatus.Length <= 3)
                     {
-                        if (BackOfficeII.Data.CUSERDEFINED5.ToString().Trim().Length <= 3)
+                        if (ucBackOfficeII.Data.CUSERDEFINED5.ToString().Trim().Length <= 3)
                         {
                             // A short code is right-padded with zeros to three digits and the
                             // status is appended. For example, "12" with status "5" gives "120" +
                             // "5" = 1205. Leading zeros are lost through Int16, so "012" + "3"
                             // becomes 123.
-                            string txt = BackOfficeII.Data.CUSERDEFINED5.ToString().Trim().PadRight(3, '0');
+                            string txt = ucBackOfficeII.Data.CUSERDEFINED5.ToString().Trim().PadRight(3, '0');
                             // If the joined digits exceed 32767, Convert.ToInt16 throws
                             // OverflowException. Non-digit text throws FormatException.
-                            BackOfficeII.Data.CUSERDEFINED5 = Convert.ToInt16(txt.ToString().Substring(0, 3) + strIDStatus).ToString();
+                            ucBackOfficeII.Data.CUSERDEFINED5 = Convert.ToInt16(txt.ToString().Substring(0, 3) + strIDStatus).ToString();
                         }
                         else
                         {
                             // A code longer than three characters keeps only its first three
                             // characters, and everything after them is replaced by the status.
-                            BackOfficeII.Data.CUSERDEFINED5 = Convert.ToInt16(BackOfficeII.Data.CUSERDEFINED5.ToString().Substring(0, 3) + strIDStatus).ToString();
+                            ucBackOfficeII.Data.CUSERDEFINED5 = Convert.ToInt16(ucBackOfficeII.Data.CUSERDEFINED5.ToString().Substring(0, 3) + strIDStatus).ToString();
                         }
                     }
                 }

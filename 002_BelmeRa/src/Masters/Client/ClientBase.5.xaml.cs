@@ -54,16 +54,16 @@ public partial class ClientBase : BaseControl
 			oclientbaseBackofficeThird.Data.CancelEdit();
 
 			// Pending grid row edits are cancelled separately from the data rollback.
-			oclientbaseBackofficeThird.cd85801773acea6b07481d274960c8614.CancelEditExtended();
-			ucAdditionalKYC.c4314365145ede8f6db798dd482bde3ed.CancelEditExtended();
-			ucBackOfficeII.cb4027dc8d4431e62bb50a6da14a6e8d3.CancelEditExtended();
-			ucBackOfficeII.c9016c6c12db3327488493468be90186f.CancelEditExtended();
-			ucBackOfficeII.c02afbeeed4129c2845073a46a219ded9.CancelEditExtended();
-			ucPOADetails.c45989912ec552b91bf48e7f4e45b0f7e.CancelEditExtended();
-			ucPOADetails.cad5de8189e8742b4820d142b03eadff3.CancelEditExtended();
-			ucPOADetails.cb2ddac47c517c6b1f0ecaafcbb6226b2.CancelEditExtended();
+			oclientbaseBackofficeThird.dgvViewSign.CancelEditExtended();
+			ucAdditionalKYC.dgvAddnlKYCView.CancelEditExtended();
+			ucBackOfficeII.grdSMSOutputView.CancelEditExtended();
+			ucBackOfficeII.grdBreakUpView.CancelEditExtended();
+			ucBackOfficeII.grdIndBreakUpView.CancelEditExtended();
+			ucPOADetails.DgvFeesView.CancelEditExtended();
+			ucPOADetails.DgvMasterView.CancelEditExtended();
+			ucPOADetails.DgvEmailView.CancelEditExtended();
 
-			ucUCCDetails.c96422a8fd3fc8ff7863a9812a1673493.CancelEditExtended();
+			ucUCCDetails.dgvUccDetailView.CancelEditExtended();
 
 			// Each tax-ID box is cleared and then given the restored value. Blanking it first
 			// means the second assignment is always a real change, even when the text already
@@ -114,14 +114,14 @@ public partial class ClientBase : BaseControl
 
 		// These run in every state, so grid edits are cancelled even when the state is neither
 		// Edit nor New.
-		oclientbaseBackofficeThird.cd85801773acea6b07481d274960c8614.CancelEditExtended();
-		ucBackOfficeII.cb4027dc8d4431e62bb50a6da14a6e8d3.CancelEditExtended();
-		ucBackOfficeII.c9016c6c12db3327488493468be90186f.CancelEditExtended();
-		ucBackOfficeII.c02afbeeed4129c2845073a46a219ded9.CancelEditExtended();
-		ucPOADetails.c45989912ec552b91bf48e7f4e45b0f7e.CancelEditExtended();
-		ucPOADetails.cad5de8189e8742b4820d142b03eadff3.CancelEditExtended();
-		ucPOADetails.cb2ddac47c517c6b1f0ecaafcbb6226b2.CancelEditExtended();
-		ucUCCDetails.c96422a8fd3fc8ff7863a9812a1673493.CancelEditExtended();
+		oclientbaseBackofficeThird.dgvViewSign.CancelEditExtended();
+		ucBackOfficeII.grdSMSOutputView.CancelEditExtended();
+		ucBackOfficeII.grdBreakUpView.CancelEditExtended();
+		ucBackOfficeII.grdIndBreakUpView.CancelEditExtended();
+		ucPOADetails.DgvFeesView.CancelEditExtended();
+		ucPOADetails.DgvMasterView.CancelEditExtended();
+		ucPOADetails.DgvEmailView.CancelEditExtended();
+		ucUCCDetails.dgvUccDetailView.CancelEditExtended();
 
 		// The screen goes back to view mode, so the section controls are disabled again.
 		EditMode(false);
@@ -133,18 +133,18 @@ public partial class ClientBase : BaseControl
 		// match the grids' own column names.
 		ucPOADetails.SetGridColumns(DefaultBoolean.True,"" );
 		ucBackOfficeII.SetGridColumns(DefaultBoolean.True);
-		oclientbaseBackofficeThird.c209fab623b040340a1e5dd7be28ed484.Columns["54K"].AllowEditing = DefaultBoolean.True;
-		ucUCCDetails.c44917b8aa46b4383ac15c0a56d0339fb.Columns["54K"].AllowEditing = DefaultBoolean.True;
-		ucUCCDetails.c44917b8aa46b4383ac15c0a56d0339fb.Columns["37K"].AllowEditing = DefaultBoolean.True;
-		ucUCCDetails.c44917b8aa46b4383ac15c0a56d0339fb.Columns["54K"].AllowEditing = DefaultBoolean.True;
-		ucUCCDetails.c44917b8aa46b4383ac15c0a56d0339fb.Columns["38K"].AllowEditing = DefaultBoolean.True;
-		ucUCCDetails.c44917b8aa46b4383ac15c0a56d0339fb.Columns["37K"].AllowEditing = DefaultBoolean.True;
-		ucUCCDetails.c44917b8aa46b4383ac15c0a56d0339fb.Columns["38K"].AllowEditing = DefaultBoolean.True;
+		oclientbaseBackofficeThird.dgvAuthSignView.Columns["54K"].AllowEditing = DefaultBoolean.True;
+		ucUCCDetails.grdUCC.Columns["54K"].AllowEditing = DefaultBoolean.True;
+		ucUCCDetails.grdUCC.Columns["37K"].AllowEditing = DefaultBoolean.True;
+		ucUCCDetails.grdUCC.Columns["54K"].AllowEditing = DefaultBoolean.True;
+		ucUCCDetails.grdUCC.Columns["38K"].AllowEditing = DefaultBoolean.True;
+		ucUCCDetails.grdUCC.Columns["37K"].AllowEditing = DefaultBoolean.True;
+		ucUCCDetails.grdUCC.Columns["38K"].AllowEditing = DefaultBoolean.True;
 
 		mdlCLFGNOMINATION.SetEnableDisable(false);
-		ucAMCFeesDetails.c1781140f36224861d74db852f91a2a99.CancelEditExtended();
+		ucAMCFeesDetails.DgvAMCFeesView.CancelEditExtended();
 		ucAMCFeesDetails.SetGridColumns(DefaultBoolean.True, "");
-		ucAdditionalKYC.c4314365145ede8f6db798dd482bde3ed.CancelEditExtended();
+		ucAdditionalKYC.dgvAddnlKYCView.CancelEditExtended();
 		ucAdditionalKYC.SetGridColumns(DefaultBoolean.True);
 		cmbFirm.IsEnabled = false;
 

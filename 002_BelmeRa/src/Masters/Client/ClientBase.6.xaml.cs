@@ -52,7 +52,7 @@ namespace BelmeRa.Masters.Client
             // then ".Txt", so each request gets a new file each day. Append creates the file if it
             // is absent, and ReadWrite sharing lets other readers and writers keep it open
             // meanwhile.
-            using (StreamWriter _StreamWriter = new StreamWriter(File.Open(AppDomain.CurrentDomain.BaseDirectory + "STALog" + strDPUserReqID +
+            using (StreamWriter _StreamWriter = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "STALog" + strDPUserReqID +
             (Convert.ToDateTime(DateTime.Today.ToString())).ToString("dd-MMM-yyyy") + ".Txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 _StreamWriter.WriteLine(_Content);

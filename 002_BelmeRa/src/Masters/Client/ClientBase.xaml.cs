@@ -18,10 +18,10 @@ using System.Collections.Generic;
 using System.IO.Packaging;
 using System.Windows;
 using System.Windows.Controls;
-using A = BelmeRa_COMN.Strings;
 using P = System.Windows.Controls.Grid;
 namespace BelmeRa.Masters.Client
 {
+    using A = BelmeRa_COMN.Strings;
     public partial class ClientBase : BaseControl, IBaseControl
     {
         private MastersSrvClient _MastersSrvClient;
@@ -50,6 +50,7 @@ namespace BelmeRa.Masters.Client
         /// <param name="vWindowType"></param>
         public ClientBase(WindowType vWindowType)
         {
+            InitializeClient();
             
             this.CurrWindowType = vWindowType;
             Addtabs();
@@ -92,6 +93,7 @@ namespace BelmeRa.Masters.Client
         /// <param name="vBOID"></param>
         public ClientBase(string vBOID, int vnFirmNumber, WindowType vWindowType)
         {
+            InitializeClient();
             // Client Editing
             CurrWindowType = vWindowType;
             Addtabs();
@@ -118,6 +120,7 @@ namespace BelmeRa.Masters.Client
         /// <param name="vBOID"></param>
         public ClientBase(string vBOID, int vnFirmNumber, bool DeleteFlag, WindowType vWindowType)
         {
+            InitializeClient();
             // Client Editing
 
             this.CurrWindowType = vWindowType;

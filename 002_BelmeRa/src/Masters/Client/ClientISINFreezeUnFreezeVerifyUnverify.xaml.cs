@@ -13,10 +13,10 @@ using DevExpress.Xpf.Grid;
 using BelmeRa.HelpersRef;
 using System.IO;
 using AppControls;
-using A = AppControls.FileNamesConstants;
 
 namespace BelmeRa.Masters.Client
 {
+    using A = AppControls.FileNamesConstants;
     public partial class ClientISINFreezeUnFreezeVerifyUnverify : BaseControl, IBaseControl
     {
         public WindowType CurrWindowType;
@@ -93,7 +93,7 @@ namespace BelmeRa.Masters.Client
             string vFileName = AppDomain.CurrentDomain.BaseDirectory + @"\Log\" + strFileName + DateTime.Today.ToString("ddMMyyyy") + ".txt";
             // FileShare.ReadWrite lets other handles read or append to the same log while this one
             // is open.
-            using (StreamWriter _LogFile = new StreamWriter(File.Open(vFileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter _LogFile = new StreamWriter(System.IO.File.Open(vFileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 _LogFile.WriteLine(vTxtWrite);
                 _LogFile.Close();

@@ -150,7 +150,7 @@ namespace BelmeRa.Masters.Client
             string logData = pcFunctionName + " :: " + DateTime.Today.ToString() + "  " + DateTime.Now.ToString() + "   " + pcData;
             // The Logs folder under the application base must already exist, or File.Open throws.
             // FileShare.ReadWrite lets other writers append to the same daily file at once.
-            using (var logWriter = new StreamWriter((Stream)File.Open(AppDomain.CurrentDomain.BaseDirectory + "Logs\\Log_" + pcFileName + DateTime.Today.ToString("ddMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (var logWriter = new StreamWriter((Stream)System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "Logs\\Log_" + pcFileName + DateTime.Today.ToString("ddMMyyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 logWriter.WriteLine(logData);
                 logWriter.Close();

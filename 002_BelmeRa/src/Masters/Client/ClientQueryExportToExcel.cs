@@ -42,7 +42,7 @@ namespace BelmeRa.Masters.Client
                 // The GUID gives every export a new file name, so an earlier export still open in
                 // Excel is never overwritten.
                 string filePath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop), _ExportName + Guid.NewGuid().ToString() + ".xml");
-                using (FileStream fs = File.Create(filePath))
+                using (FileStream fs = System.IO.File.Create(filePath))
                 {
                     using (Stream Out = fs)
                     {

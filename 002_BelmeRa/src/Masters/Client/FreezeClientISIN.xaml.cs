@@ -141,7 +141,7 @@ namespace BelmeRa.Masters.Client
 
             // FileShare.ReadWrite lets other instances append to the same daily file at the same
             // time. Disposing the StreamWriter also closes this stream.
-            FileStream fileStream = File.Open(lsFileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
+            FileStream fileStream = System.IO.File.Open(lsFileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 
             using (StreamWriter loStreamWriter = new StreamWriter(fileStream))
             {

@@ -15,6 +15,21 @@ namespace BelmeRa.Masters.Client
 {
     public partial class Nominee : UserControl
     {
+        /// <summary>Constants of Nominee; their values are not in the source (each is its own name).</summary>
+        internal static class C
+        {
+            internal const string ACCCLOSED = nameof(ACCCLOSED);
+            internal const string ACCFREEZE = nameof(ACCFREEZE);
+            internal const string DELETEGUARDIAN3 = nameof(DELETEGUARDIAN3);
+            internal const string DELETEGUARDIAN4 = nameof(DELETEGUARDIAN4);
+            internal const string DELETEGUARDIAN5 = nameof(DELETEGUARDIAN5);
+            internal const string DELETEGUARDIAN6 = nameof(DELETEGUARDIAN6);
+            internal const string DELETEGUARDIAN7 = nameof(DELETEGUARDIAN7);
+            internal const string DELETEGUARDIAN8 = nameof(DELETEGUARDIAN8);
+            internal const string DELETEGUARDIAN9 = nameof(DELETEGUARDIAN9);
+            internal const string DELETEGUARDIAN10 = nameof(DELETEGUARDIAN10);
+        }
+
 
         #region Minor Nominee Checking
         /// <summary>

@@ -206,7 +206,7 @@ namespace BelmeRa.Masters.Client
             {
                 // A DialogResult that is null, or not a bool, counts as "not confirmed", so
                 // closing the dialog any other way leaves the nominee untouched.
-                if (Convert.ToBoolean((((ss as CMessageBox).DialogResult as bool?) ?? false)))
+                if (Convert.ToBoolean((((ss as MyMessageBox).DialogResult as bool?) ?? false)))
                 {
                     // An empty slot has nothing to delete, so a confirmed delete on it does
                     // nothing.
@@ -245,7 +245,7 @@ namespace BelmeRa.Masters.Client
         {
             MyMessageHelper.Closed += (ss, ee) =>
             {
-                if (Convert.ToBoolean((((ss as CMessageBox).DialogResult as bool?) ?? false)))
+                if (Convert.ToBoolean((((ss as MyMessageBox).DialogResult as bool?) ?? false)))
                 {
                     if (Data2 == null)
                         return;
@@ -271,7 +271,7 @@ namespace BelmeRa.Masters.Client
         {
             MyMessageHelper.Closed += (ss, ee) =>
             {
-                if (Convert.ToBoolean((((ss as CMessageBox).DialogResult as bool?) ?? false)))
+                if (Convert.ToBoolean((((ss as MyMessageBox).DialogResult as bool?) ?? false)))
                 {
                     if (Data3 == null)
                         return;
@@ -299,7 +299,7 @@ namespace BelmeRa.Masters.Client
         {
             MyMessageHelper.Closed += (ss, ee) =>
             {
-                if (Convert.ToBoolean((((ss as CMessageBox).DialogResult as bool?) ?? false)))
+                if (Convert.ToBoolean((((ss as MyMessageBox).DialogResult as bool?) ?? false)))
                 {
                     if (Data4 == null)
                         return;
@@ -325,7 +325,7 @@ namespace BelmeRa.Masters.Client
         {
             MyMessageHelper.Closed += (ss, ee) =>
             {
-                if (Convert.ToBoolean((((ss as CMessageBox).DialogResult as bool?) ?? false)))
+                if (Convert.ToBoolean((((ss as MyMessageBox).DialogResult as bool?) ?? false)))
                 {
                     if (Data5 == null)
                         return;
@@ -351,7 +351,7 @@ namespace BelmeRa.Masters.Client
         {
             MyMessageHelper.Closed += (ss, ee) =>
             {
-                if (Convert.ToBoolean((((ss as CMessageBox).DialogResult as bool?) ?? false)))
+                if (Convert.ToBoolean((((ss as MyMessageBox).DialogResult as bool?) ?? false)))
                 {
                     if (Data6 == null)
                         return;
@@ -377,7 +377,7 @@ namespace BelmeRa.Masters.Client
         {
             MyMessageHelper.Closed += (ss, ee) =>
             {
-                if (Convert.ToBoolean((((ss as CMessageBox).DialogResult as bool?) ?? false)))
+                if (Convert.ToBoolean((((ss as MyMessageBox).DialogResult as bool?) ?? false)))
                 {
                     if (Data7 == null)
                         return;
@@ -403,7 +403,7 @@ namespace BelmeRa.Masters.Client
         {
             MyMessageHelper.Closed += (ss, ee) =>
             {
-                if (Convert.ToBoolean((((ss as CMessageBox).DialogResult as bool?) ?? false)))
+                if (Convert.ToBoolean((((ss as MyMessageBox).DialogResult as bool?) ?? false)))
                 {
                     if (Data8 == null)
                         return;
@@ -429,7 +429,7 @@ namespace BelmeRa.Masters.Client
         {
             MyMessageHelper.Closed += (ss, ee) =>
             {
-                if (Convert.ToBoolean((((ss as CMessageBox).DialogResult as bool?) ?? false)))
+                if (Convert.ToBoolean((((ss as MyMessageBox).DialogResult as bool?) ?? false)))
                 {
                     if (Data9 == null)
                         return;
@@ -455,7 +455,7 @@ namespace BelmeRa.Masters.Client
         {
             MyMessageHelper.Closed += (ss, ee) =>
             {
-                if (Convert.ToBoolean((((ss as CMessageBox).DialogResult as bool?) ?? false)))
+                if (Convert.ToBoolean((((ss as MyMessageBox).DialogResult as bool?) ?? false)))
                 {
                     if (Data10 == null)
                         return;

@@ -400,7 +400,7 @@ namespace BelmeRa.Masters.Client
             
             // Each line of the file is taken as one client code. Blank lines and repeated codes
             // are not skipped. A blank line gives an entry with an empty code after Trim.
-            string[] lstrData = File.ReadAllLines(ofd.FileName);
+            string[] lstrData = System.IO.File.ReadAllLines(ofd.FileName);
 
             if (lstrData != null)
             {

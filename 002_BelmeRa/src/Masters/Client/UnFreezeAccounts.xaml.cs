@@ -557,7 +557,7 @@ namespace BelmeRa.Masters.Client
             // above the base directory. File.Open throws if that folder does not exist.
             // FileShare.ReadWrite lets other writers keep the file open while this one appends.
             using (StreamWriter _Writer = new StreamWriter(
-                                                  File.Open(
+                                                  System.IO.File.Open(
                                                       AppDomain.CurrentDomain.BaseDirectory
                                                     + "..\\LdAppsReports\\"
                                                     + s_FileName

@@ -305,7 +305,7 @@ namespace BelmeRa.Masters.Client
             // eight ddMMyyyy digits and ".txt". The Logs folder must already exist or File.Open
             // throws. FileShare.ReadWrite lets other writers append at the same time.
             string logPath = AppDomain.CurrentDomain.BaseDirectory + "Logs\\" + logName + DateTime.Today.ToString("ddMMyyyy") + ".txt";
-            using (StreamWriter writer = new StreamWriter(File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 writer.WriteLine(logLine);
             }

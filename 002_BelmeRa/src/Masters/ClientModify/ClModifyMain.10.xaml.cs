@@ -18,6 +18,9 @@ namespace BelmeRa.Masters.ClientModify
 {
     public partial class ClModifyMain : IBaseControl
     {
+        private string gsClientName;
+        private string gnHolderName;
+
         private string gsMasterName;
 
         #region textedit click close
@@ -464,13 +467,13 @@ namespace BelmeRa.Masters.ClientModify
             // A save is sent only on the completion where cnMCashInitialCalling equals
             // gnMCashCalling. The counter advances on every completion, so later upload events do
             // not resend it.
-            if (cnMCashInitialCalling == gnMCashCalling)
+            if (_colorassigncount == _nuploadedfilescount)
             {
                 this.myuploadcollabMngmntImport.Visibility = System.Windows.Visibility.Collapsed;
                 _MService.SaveClientModifyCompleted += new EventHandler<BelmeRa.MastersRef.SaveClientModifyCompletedEventArgs>(Master_SaveClientModifyCompleted);
-                _MService.SaveClientModifyAsync(mClientParamSC, this.Data.NFIRMNUMBER, ucOperations.GetCurrentFormState(), "");
+                _MService.SaveClientModifyAsync(_Param, this.Data.NFIRMNUMBER, ucOperations.GetCurrentFormState(), "");
             }
-            cnMCashInitialCalling++;
+            _colorassigncount++;
         }
 
         #endregion

@@ -43,18 +43,18 @@ namespace BelmeRa.Masters.ClientModify
 
             // An indeterminate (null) box counts as unticked.
             state = checkEdit.IsChecked.GetValueOrDefault()
-                ? EncryptedStrings.Get(4407)
-                : EncryptedStrings.Get(10297);
+                ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407)
+                : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297);
 
             // Overwrites the outer layerName and state for each option. Dependent options are
             // refreshed only when the option is ticked, never when it is unticked.
             void RecordOption(bool isChecked, int nameKey, bool refreshWhenChecked, bool logWhenUnchecked)
             {
-                layerName = EncryptedStrings.Get(nameKey);
-                state = isChecked ? EncryptedStrings.Get(4407) : EncryptedStrings.Get(10297);
+                layerName = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(nameKey);
+                state = isChecked ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297);
                 if (isChecked || logWhenUnchecked)
                 {
-                    changedFields.Add(layerName + EncryptedStrings.Get(9902) + state);
+                    changedFields.Add(layerName + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) + state);
                 }
                 if (isChecked && refreshWhenChecked)
                 {
@@ -62,7 +62,7 @@ namespace BelmeRa.Masters.ClientModify
                 }
             }
 
-            if (layerName == EncryptedStrings.Get(604115))
+            if (layerName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(604115))
             {
                 bool firstGroupChanged = addressPanel.txtLine1.Text != addressPanel.txtLine1Saved.Text
                     || addressPanel.txtLine2.Text != addressPanel.txtLine2Saved.Text;
@@ -71,18 +71,18 @@ namespace BelmeRa.Masters.ClientModify
 
                 if (firstGroupChanged)
                 {
-                    layerName = EncryptedStrings.Get(32122);
+                    layerName = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32122);
                 }
                 if (secondGroupChanged)
                 {
-                    layerName = EncryptedStrings.Get(604142);
+                    layerName = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(604142);
                 }
                 if (firstGroupChanged && secondGroupChanged)
                 {
-                    layerName = EncryptedStrings.Get(604169);
+                    layerName = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(604169);
                 }
             }
-            else if (layerName == EncryptedStrings.Get(111677))
+            else if (layerName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(111677))
             {
                 // Options 1 to 12 are logged whether ticked or not; 2 and 4 never refresh.
                 RecordOption(optionsPanel.chkOption01.IsChecked, 604208, true, true);
@@ -108,7 +108,7 @@ namespace BelmeRa.Masters.ClientModify
                 RecordOption(optionsPanel.chkOption20.IsChecked, 605079, false, false);
             }
 
-            changedFields.Add(layerName + EncryptedStrings.Get(9902) + state);
+            changedFields.Add(layerName + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) + state);
         }
     }
 }

@@ -13,6 +13,31 @@ namespace BelmeRa.Masters.ClientModify
 {
     public partial class ClModifyMain : BaseControl
     {
+        private List<string> customHolderName;
+        // Nothing in the source sets the client type this check compares.
+        private string ClientType;
+
+        private string OptionFlag;
+
+        /// <summary>
+        /// Brings forward the tab of tabMainControl whose caption is the given text; no match changes
+        /// nothing.
+        /// </summary>
+        private void SelectTab(string vCaption)
+        {
+            for (int i = 0; i < tabMainControl.Items.Count; i++)
+            {
+                if (Equals(tabMainControl.Items[i].Caption, vCaption))
+                {
+                    tabMainControl.SelectedTabIndex = i;
+                    return;
+                }
+            }
+        }
+
+        // The input date that marks a signature row as newly added; nothing in the source sets it.
+        private DateTime milOfDate;
+
         private ClientParamSC SaveParamSC;
         // Set by the section checks to the failure text and the name of the field it concerns.
         private string strErrorMessage;
@@ -77,7 +102,7 @@ namespace BelmeRa.Masters.ClientModify
 
                 // The row text is followed by a line break and a dictionary message. The same tail
                 // is added to the POA, signature and trading-code texts below.
-                SaveParamSC.iCImportFileName1 = SaveParamSC.iCImportFileName1 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
+                SaveParamSC.iCImportFileName1 = SaveParamSC.iCImportFileName1 + System.Environment.NewLine + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(511388);
             }
 
             if (POAHolderDetails.BOPOAHoldersNew != null)
@@ -104,7 +129,7 @@ namespace BelmeRa.Masters.ClientModify
                 // neither the request nor the screen.
                 SaveParamSC.iCImportFileName3 = POAHolderDetails.BOPOAHoldersNew.Where(x => x.IsBOPOAHolderPerm).ToList().CSV(x => x.ID.ToString() + "|" + x.TRXTYPE.ToString() + "|" + x.CDPID + "|" + x.CHOLDER);
 
-                SaveParamSC.iCImportFileName3 = SaveParamSC.iCImportFileName3 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
+                SaveParamSC.iCImportFileName3 = SaveParamSC.iCImportFileName3 + System.Environment.NewLine + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(511388);
 
                 // ToList snapshots the temporary rows first, so removing them from BOPOAHoldersNew
                 // does not disturb the enumeration.
@@ -124,7 +149,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     SaveParamSC.iCImportFileName4 = BOSignatureDetails.BOSignatureNew.Where(a => !a.InputDate.Equals(milOfDate)).ToList().CSV(p => p.ID.ToString() + "|" + p.TRXTYPE.ToString() + "|" + p.FolioNo + "|" + p.SeqNo);
 
-                    SaveParamSC.iCImportFileName4 = SaveParamSC.iCImportFileName4 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
+                    SaveParamSC.iCImportFileName4 = SaveParamSC.iCImportFileName4 + System.Environment.NewLine + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(511388);
                 }
 
                 var tempList = BOSignatureDetails.BOSignatureNew.Where(a => a.InputDate.Equals(milOfDate)).ToList();
@@ -161,7 +186,7 @@ namespace BelmeRa.Masters.ClientModify
                 // removed from UCCSCNew below.
                 SaveParamSC.iCImportFileName10 = MUCCDetails.UCCSCNew.Where(x => x.IsUCCHolderPerm).ToList().CSV(x => x.ID.ToString() + "|" + x.TRXTYPE.ToString() + "|" + x.CUCC + "|" + x.SinceWhen);
 
-                SaveParamSC.iCImportFileName10 = SaveParamSC.iCImportFileName10 + System.Environment.NewLine + Framework.DataDictionaryManager.GetMessageCode(511388);
+                SaveParamSC.iCImportFileName10 = SaveParamSC.iCImportFileName10 + System.Environment.NewLine + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(511388);
 
                 foreach (UCCSC item in MUCCDetails.UCCSCNew.Where(x => x.IsUCCHolderTemp).ToList().ToObservableCollection())
                 {
@@ -182,17 +207,17 @@ namespace BelmeRa.Masters.ClientModify
                     // Substring(3) drops a three-character prefix, e.g. "chkMandateDetailss"
                     // becomes "MandateDetailss". A checkbox name shorter than three characters
                     // would throw ArgumentOutOfRangeException.
-                    strChecked = strChecked + Framework.DataDictionaryManager.GetMessageCode(13410) + checkEdit.Name.Substring(3) + Framework.DataDictionaryManager.GetMessageCode(12415);
+                    strChecked = strChecked + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(13410) + checkEdit.Name.Substring(3) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(12415);
                 }
                 else
                 {
-                    strUnchecked = strUnchecked + checkEdit.Name.Substring(3) + Framework.DataDictionaryManager.GetMessageCode(12415);
+                    strUnchecked = strUnchecked + checkEdit.Name.Substring(3) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(12415);
                 }
             });
 
             // customHolderName is a fresh list here; string.Join over an empty list yields an
             // empty string.
-            string iCImportFileName2 = string.Join(Framework.DataDictionaryManager.GetMessageCode(13410), customHolderName.ToArray());
+            string iCImportFileName2 = string.Join(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(13410), customHolderName.ToArray());
 
             SaveParamSC.iCImportFileName2 = iCImportFileName2;
 
@@ -250,7 +275,7 @@ namespace BelmeRa.Masters.ClientModify
                             // of them filled passes this check.
                             if (string.IsNullOrWhiteSpace(BankDetails.tbBankAcNo.Text) && string.IsNullOrWhiteSpace(BankDetails.tbMicrNo.Text) && string.IsNullOrWhiteSpace(BankDetails.tbNEFTNo.Text) && string.IsNullOrWhiteSpace(BankDetails.tbRTGSNo.Text))
                             {
-                                strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(528917);
+                                strErrorMessage = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(528917);
                                 SelectTab("Mandate Details");
                                 BankDetails.tbBankAcNo.Focus();
                                 strErrorFrom = "tbBankAcNo";
@@ -259,9 +284,9 @@ namespace BelmeRa.Masters.ClientModify
                             }
                             // The holder PAN is required only when ClientType matches dictionary
                             // code 16000 and an account number is entered.
-                            if (ClientType.Equals(Framework.DataDictionaryManager.GetMessageCode(16000)) && string.IsNullOrWhiteSpace(BankDetails.txtHolderPANNo.Text) && !string.IsNullOrWhiteSpace(BankDetails.tbBankAcNo.Text))
+                            if (ClientType.Equals(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(16000)) && string.IsNullOrWhiteSpace(BankDetails.txtHolderPANNo.Text) && !string.IsNullOrWhiteSpace(BankDetails.tbBankAcNo.Text))
                             {
-                                strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(537184);
+                                strErrorMessage = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(537184);
                                 SelectTab("Mandate Details");
                                 BankDetails.tbBankAcNo.Focus();
                                 strErrorFrom = "tbBankAcNo";
@@ -286,7 +311,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 if (string.IsNullOrWhiteSpace(BankDetails.txtFornationName.Text) || string.IsNullOrWhiteSpace(BankDetails.txtTaxIDNo.Text) || string.IsNullOrWhiteSpace(BankDetails.txtForignAddress.Text) || string.IsNullOrWhiteSpace(BankDetails.txtTinNo.Text) || string.IsNullOrWhiteSpace(BankDetails.txtNation.Text) || string.IsNullOrWhiteSpace(BankDetails.txtTaxIDNo.Text))
                                 {
-                                    strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(528920);
+                                    strErrorMessage = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(528920);
                                     SelectTab("Mandate Details");
                                     BankDetails.txtForignAddress.Focus();
                                     strErrorFrom = "txtForignAddress";
@@ -298,7 +323,7 @@ namespace BelmeRa.Masters.ClientModify
                                 {
                                     if (string.IsNullOrWhiteSpace(BankDetails.txtFornationName.Text))
                                     {
-                                        strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(535459);
+                                        strErrorMessage = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(535459);
                                         SelectTab("FornationName");
                                         BankDetails.txtFornationName.Focus();
                                         strErrorFrom = "FornationName";
@@ -307,7 +332,7 @@ namespace BelmeRa.Masters.ClientModify
                                     }
                                     if (string.IsNullOrWhiteSpace(BankDetails.txtForignAddress.Text))
                                     {
-                                        strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(535458);
+                                        strErrorMessage = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(535458);
                                         SelectTab("Mandate Details");
                                         BankDetails.txtForignAddress.Focus();
                                         strErrorFrom = "txtForignAddress";
@@ -323,7 +348,7 @@ namespace BelmeRa.Masters.ClientModify
                         case "OpNomineecse":
                             if (OptionFlag.Equals("Y") && OptionFlag.Equals("N"))
                             {
-                                strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(539357);
+                                strErrorMessage = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(539357);
                                 SelectTab("Nominee");
                                 NomineeDetails.txtNomHolderPanNo.Focus();
                                 strErrorFrom = "txtNomHolderPanNo";
@@ -335,7 +360,7 @@ namespace BelmeRa.Masters.ClientModify
                             // holder name, holder type, guardian and relation are always required.
                             if (string.IsNullOrWhiteSpace(NomineeDetails.txtHolderNameNom.Text) || string.IsNullOrWhiteSpace(NomineeDetails.cmbHolderTypeNom.Text) || (string.IsNullOrWhiteSpace(NomineeDetails.txtPercentageNominee11.Text) && OptionFlag.Equals("N")) || (string.IsNullOrWhiteSpace(NomineeDetails.txtPercentageNominee11.Text) && OptionFlag.Equals("Y")) || string.IsNullOrWhiteSpace(NomineeDetails.cmdHOldGardianSlctNom.Text) || string.IsNullOrWhiteSpace(NomineeDetails.cmdRelSlctNom.Text))
                             {
-                                strErrorMessage = Framework.DataDictionaryManager.GetMessageCode(539725);
+                                strErrorMessage = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(539725);
                                 SelectTab("Nominee");
                                 NomineeDetails.txtNomHolderPanNo.Focus();
                                 strErrorFrom = "txtNomHolderPanNo";
@@ -418,7 +443,7 @@ namespace BelmeRa.Masters.ClientModify
         /// </summary>
         private bool ExecuteGoBack()
         {
-            var confirmation = MyMessageHelper.ShowConfirmation(Framework.DataDictionaryManager.GetMessageCode(511393));
+            var confirmation = MyMessageHelper.ShowConfirmation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(511393));
             // The dialog instance is captured so the handler can read the user's answer from it.
             confirmation.Closed += (sender, e) => OnGoBackConfirmationClosed(confirmation);
             return true;

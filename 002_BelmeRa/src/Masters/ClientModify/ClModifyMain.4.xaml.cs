@@ -218,7 +218,7 @@ namespace BelmeRa.Masters.ClientModify
 
         private void SetCheckEdit(bool val)
         {
-            MyExtendedMethods.FindAllChildren<CheckEdit>(cc8dbf66907889097764b0c569354da2c, null).ForEach((c) =>
+            MyExtendedMethods.FindAllChildren<CheckEdit>(grdDetail, null).ForEach((c) =>
             {
                 c.IsChecked = val;
             }
@@ -227,7 +227,7 @@ namespace BelmeRa.Masters.ClientModify
 
         private void SetUnCheckEdit(bool val)
         {
-            MyExtendedMethods.FindAllChildren<CheckEdit>(cc8dbf66907889097764b0c569354da2c, null).ForEach((c) =>
+            MyExtendedMethods.FindAllChildren<CheckEdit>(grdDetail, null).ForEach((c) =>
             {
                 c.IsChecked = val;
             }
@@ -236,7 +236,7 @@ namespace BelmeRa.Masters.ClientModify
 
         private void SetAllCheckEdit(bool val)
         {
-            MyExtendedMethods.FindAllChildren<CheckEdit>(cc8dbf66907889097764b0c569354da2c, null).ForEach((c) =>
+            MyExtendedMethods.FindAllChildren<CheckEdit>(grdDetail, null).ForEach((c) =>
 
             {
                 c.IsChecked = val;

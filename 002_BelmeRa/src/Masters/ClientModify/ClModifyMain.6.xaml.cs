@@ -23,7 +23,7 @@ namespace BelmeRa.Masters.ClientModify
                 // A later Bind on the same editor would replace this ItemsSource, so each editor
                 // should appear in only one call.
                 foreach (LookUpEditBase edit in edits)
-                    edit.ItemsSource = lists.GetSourceOfKey<IEnumerable>(ResourceStrings.Get(keyId));
+                    edit.ItemsSource = lists.GetSourceOfKey<IEnumerable>(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(keyId));
             }
 
             Bind(478460, DetailSection1.LookUp1, DetailSection1.LookUp2);
@@ -112,17 +112,17 @@ namespace BelmeRa.Masters.ClientModify
             Bind(478840, StatusSection.LookUp149, StatusSection.LookUp150);
             Bind(479033, StatusSection.LookUp151, StatusSection.LookUp152);
             // This list goes to a field, not to an editor, so it fills no dropdown here.
-            aiCodeList = lists.GetSourceOfKey<List<AICODESC>>(ResourceStrings.Get(478395));
+            aiCodeList = lists.GetSourceOfKey<List<AICODESC>>(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(478395));
             Bind(478760, StatusSection.LookUp153, StatusSection.LookUp154);
             // StatusSection receives its sub-status and status lists as typed lists rather than as
             // ItemsSource on an editor.
-            StatusSection.SubStatusList = lists.GetSourceOfKey<List<SubStatusSC>>(ResourceStrings.Get(478372));
-            StatusSection.StatusList = lists.GetSourceOfKey<List<StatusSC>>(ResourceStrings.Get(478355));
+            StatusSection.SubStatusList = lists.GetSourceOfKey<List<SubStatusSC>>(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(478372));
+            StatusSection.StatusList = lists.GetSourceOfKey<List<StatusSC>>(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(478355));
 
             // This source is fetched as ComboBoxSource instead of IEnumerable, so Bind is not
             // used. Both editors fetch the same key separately.
-            DetailSection13.LookUp155.ItemsSource = lists.GetSourceOfKey<ComboBoxSource>(ResourceStrings.Get(479219));
-            DetailSection13.LookUp156.ItemsSource = lists.GetSourceOfKey<ComboBoxSource>(ResourceStrings.Get(479219));
+            DetailSection13.LookUp155.ItemsSource = lists.GetSourceOfKey<ComboBoxSource>(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(479219));
+            DetailSection13.LookUp156.ItemsSource = lists.GetSourceOfKey<ComboBoxSource>(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(479219));
             Bind(479141, DetailSection13.LookUp157, DetailSection13.LookUp158);
             Bind(479156, DetailSection13.LookUp159, DetailSection13.LookUp160);
             Bind(479171, DetailSection13.LookUp161, DetailSection13.LookUp162);
@@ -134,8 +134,8 @@ namespace BelmeRa.Masters.ClientModify
             Bind(511439, DetailSection15.LookUp169, DetailSection15.LookUp170);
 
             // PoaSection takes these two typed lists directly and fills no editor here.
-            PoaSection.CdslPoaFlagMaster = lists.GetSourceOfKey<List<CDSLPOAFLAGSC>>(ResourceStrings.Get(479118));
-            PoaSection.MasterPoaID = lists.GetSourceOfKey<List<MasterPOASC>>(ResourceStrings.Get(479066));
+            PoaSection.CdslPoaFlagMaster = lists.GetSourceOfKey<List<CDSLPOAFLAGSC>>(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(479118));
+            PoaSection.MasterPoaID = lists.GetSourceOfKey<List<MasterPOASC>>(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(479066));
 
             Bind(478545, DetailSection16.LookUp171, DetailSection16.LookUp172);
             // DetailSection13 receives further editors here, after DetailSection16, using a key

@@ -26,70 +26,70 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (string.IsNullOrWhiteSpace(NomineeDetails.Data.CNOMINEENAME))
                 {
-                    NomineeDetails.Data.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data.CNOMINEESTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
                 }
             }
             if (NomineeDetails.Data2 != null)
             {
                 if (string.IsNullOrWhiteSpace(NomineeDetails.Data2.CNOMINEENAME))
                 {
-                    NomineeDetails.Data2.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data2.CNOMINEESTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
                 }
             }
             if (NomineeDetails.Data3 != null)
             {
                 if (string.IsNullOrWhiteSpace(NomineeDetails.Data3.CNOMINEENAME))
                 {
-                    NomineeDetails.Data3.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data3.CNOMINEESTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
                 }
             }
             if (NomineeDetails.Data4 != null)
             {
                 if (string.IsNullOrWhiteSpace(NomineeDetails.Data4.CNOMINEENAME))
                 {
-                    NomineeDetails.Data4.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data4.CNOMINEESTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
                 }
             }
             if (NomineeDetails.Data5 != null)
             {
                 if (string.IsNullOrWhiteSpace(NomineeDetails.Data5.CNOMINEENAME))
                 {
-                    NomineeDetails.Data5.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data5.CNOMINEESTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
                 }
             }
             if (NomineeDetails.Data6 != null)
             {
                 if (string.IsNullOrWhiteSpace(NomineeDetails.Data6.CNOMINEENAME))
                 {
-                    NomineeDetails.Data6.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data6.CNOMINEESTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
                 }
             }
             if (NomineeDetails.Data7 != null)
             {
                 if (string.IsNullOrWhiteSpace(NomineeDetails.Data7.CNOMINEENAME))
                 {
-                    NomineeDetails.Data7.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data7.CNOMINEESTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
                 }
             }
             if (NomineeDetails.Data8 != null)
             {
                 if (string.IsNullOrWhiteSpace(NomineeDetails.Data8.CNOMINEENAME))
                 {
-                    NomineeDetails.Data8.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data8.CNOMINEESTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
                 }
             }
             if (NomineeDetails.Data9 != null)
             {
                 if (string.IsNullOrWhiteSpace(NomineeDetails.Data9.CNOMINEENAME))
                 {
-                    NomineeDetails.Data9.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data9.CNOMINEESTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
                 }
             }
             if (NomineeDetails.Data10 != null)
             {
                 if (string.IsNullOrWhiteSpace(NomineeDetails.Data10.CNOMINEENAME))
                 {
-                    NomineeDetails.Data10.CNOMINEESTATUS = VarIconRange.StaticValues.GetDropDownValue(10603);
+                    NomineeDetails.Data10.CNOMINEESTATUS = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10603);
                 }
             }
         }
@@ -98,17 +98,17 @@ namespace BelmeRa.Masters.ClientModify
         {
             // Exactly one of the document ID and DP ID fields is enabled and required at a time,
             // and every status not listed here, including null, falls to the else branch.
-            if (sConstant == VarIconRange.StaticValues.GetDropDownValue(23172) || sConstant == VarIconRange.StaticValues.GetDropDownValue(41664) ||
-              sConstant == VarIconRange.StaticValues.GetDropDownValue(41678) || sConstant == VarIconRange.StaticValues.GetDropDownValue(41692) ||
-              sConstant == VarIconRange.StaticValues.GetDropDownValue(39538) || sConstant == VarIconRange.StaticValues.GetDropDownValue(55057) ||
-              sConstant == VarIconRange.StaticValues.GetDropDownValue(479971) || sConstant == VarIconRange.StaticValues.GetDropDownValue(479976) ||
-              sConstant == VarIconRange.StaticValues.GetDropDownValue(479981) || sConstant == VarIconRange.StaticValues.GetDropDownValue(82730) ||
-              sConstant == VarIconRange.StaticValues.GetDropDownValue(408245) || sConstant == VarIconRange.StaticValues.GetDropDownValue(479800) ||
-              sConstant == VarIconRange.StaticValues.GetDropDownValue(479986) || sConstant == VarIconRange.StaticValues.GetDropDownValue(479993) ||
-              sConstant == VarIconRange.StaticValues.GetDropDownValue(39538) || sConstant == VarIconRange.StaticValues.GetDropDownValue(55057) ||
-              sConstant == VarIconRange.StaticValues.GetDropDownValue(480000) || sConstant == VarIconRange.StaticValues.GetDropDownValue(480009)||
-              sConstant == VarIconRange.StaticValues.GetDropDownValue(480018) || sConstant == VarIconRange.StaticValues.GetDropDownValue(480027)||
-              sConstant == VarIconRange.StaticValues.GetDropDownValue(457016))
+            if (sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23172) || sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41664) ||
+              sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41678) || sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41692) ||
+              sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(39538) || sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(55057) ||
+              sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(479971) || sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(479976) ||
+              sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(479981) || sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82730) ||
+              sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(408245) || sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(479800) ||
+              sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(479986) || sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(479993) ||
+              sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(39538) || sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(55057) ||
+              sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(480000) || sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(480009)||
+              sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(480018) || sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(480027)||
+              sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(457016))
             {
                 OtherDetails.beDocId.IsEnabled = true;
                 MyControlManager.SetIsRequired(OtherDetails.beDocId, true);
@@ -127,9 +127,9 @@ namespace BelmeRa.Masters.ClientModify
         {
             // Returns true only for this status, after showing the message. A false result lets
             // the caller continue.
-            if (sConstant == VarIconRange.StaticValues.GetDropDownValue(60269))
+            if (sConstant == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(60269))
             {
-                var obj = MyMessageHelper.ShowMessage(VarIconRange.StaticValues.GetDropDownValue(511544),null);
+                var obj = MyMessageHelper.ShowMessage(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(511544),null);
                 obj.Closed += (x, y) => 
                 {
                 };
@@ -147,17 +147,17 @@ namespace BelmeRa.Masters.ClientModify
                 // left indeterminate. An unchecked button changes nothing here.
                 if (rb.IsChecked.Value == true)
                 {
-                    if (rb.Name == VarIconRange.StaticValues.GetDropDownValue(489385))
+                    if (rb.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(489385))
                     {
                         cTxtBoSearch.MaskType = DevExpress.Xpf.Editors.MaskType.Regular;
-                        cTxtBoSearch.Mask = VarIconRange.StaticValues.GetDropDownValue(481126);
-                        ChangePanel(VarIconRange.StaticValues.GetDropDownValue(92277));
+                        cTxtBoSearch.Mask = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(481126);
+                        ChangePanel(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(92277));
                     }
-                    else if (rb.Name == VarIconRange.StaticValues.GetDropDownValue(489404))
+                    else if (rb.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(489404))
                     {
-                        cTxtBoSearch.Mask = VarIconRange.StaticValues.GetDropDownValue(489425);
+                        cTxtBoSearch.Mask = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(489425);
                         cTxtBoSearch.MaskType = DevExpress.Xpf.Editors.MaskType.Numeric;
-                        ChangePanel(VarIconRange.StaticValues.GetDropDownValue(82175));
+                        ChangePanel(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82175));
                     }
                 }
             }
@@ -211,7 +211,7 @@ namespace BelmeRa.Masters.ClientModify
             if (clientList == null)
             {
                 cTxtBoSearch.Text = null;
-                ShowSearchPane(null, VarIconRange.StaticValues.GetDropDownValue(4407));
+                ShowSearchPane(null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
                 return;
             }
             // The cached list is reused rather than fetched again.
@@ -222,7 +222,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             // Only rows from the pane with this identity are handled, and selections from any
             // other pane are ignored.
-            if (e.Identity == VarIconRange.StaticValues.GetDropDownValue(40086))
+            if (e.Identity == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(40086))
             {
                 var gridSelectedItem = (ClientDetailsSC)e.GridSelectedItem;
                 _nFirmNumber = gridSelectedItem.NFIRMNUMBER;
@@ -235,7 +235,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     return;
                 }
-                SearchAfterTouchMethod(gridSelectedItem.CCLIENTBOID, VarIconRange.StaticValues.GetDropDownValue(10297));
+                SearchAfterTouchMethod(gridSelectedItem.CCLIENTBOID, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297));
             }
         }
     }

@@ -349,7 +349,7 @@ namespace BelmeRa.Masters.ClientModify
             // control; this branch never calls SaveClientModifyAsync.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                this._Param = this.CreateModel();
+                this._Param = this.ModifyClientDetailSC();
                 this.myuploadcollabMngmntImport.WebHandlerUri = ServiceFactory.GetWebHandlerUri(@"~/FileOperations.aspx");
                 this.myuploadcollabMngmntImport.Visibility = Visibility.Visible;
                 if (!string.IsNullOrWhiteSpace(this._Param.iCImportFileName1))
@@ -391,7 +391,7 @@ namespace BelmeRa.Masters.ClientModify
                 // The save result arrives in Master_SaveClientModifyCompleted. This method returns
                 // before the server replies.
                 this._MService.SaveClientModifyCompleted += new EventHandler<SaveClientModifyCompletedEventArgs>(this.Master_SaveClientModifyCompleted);
-                this._MService.SaveClientModifyAsync(this.CreateModel(), this.Data.NFIRMNUMBER, Extensions.GetCurrentFormState(this.ucOperations), "");
+                this._MService.SaveClientModifyAsync(this.ModifyClientDetailSC(), this.Data.NFIRMNUMBER, Extensions.GetCurrentFormState(this.ucOperations), "");
             }
             // True in both branches means the upload or the save request was started, not that it
             // succeeded.

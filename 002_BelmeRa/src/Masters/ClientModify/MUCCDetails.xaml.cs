@@ -21,6 +21,14 @@ namespace BelmeRa.Masters.ClientModify
     /// </summary>
     public partial class MUCCDetails : BaseControl, IBaseControl
     {
+        /// <summary>Keys of this section; BLANKSTR is the blank text, the others' values are not in the source.</summary>
+        internal static class AppConstants
+        {
+            public const string BLANKSTR = "";
+            public const string INSERTSTATUS = nameof(INSERTSTATUS);
+            public const string MODIFIEDSTATUS = nameof(MODIFIEDSTATUS);
+        }
+
         HelpersSrvClient _HelpersSrvClient;
         MastersSrvClient masterServiceClient;
         UCCPARAMSC? _UCCPARAMSC;

@@ -21,6 +21,9 @@ namespace BelmeRa.Masters.ClientModify
 {
     public partial class NomineeDetails : AppControls.BaseControl, AppControls.IBaseControl
     {
+		// Nothing in the source sets this mode flag, so the typed-code branch is taken.
+		private bool IsDDLFieldOrLovField;
+
 		#region Call Back
 		
 		/// <summary>

@@ -22,6 +22,9 @@ namespace BelmeRa.Masters.ClientModify
        /// </summary>
        public partial class NomineeDetails : BaseControl, IBaseControl
        {
+              // Nothing in the source sets this flag, so the typed country is checked.
+              private bool Isclear;
+
               /// <summary>
               /// Handles a finished country lookup for one nominee or guardian entry, picked by
               /// mReasonCodeOption.Name. If there is typed text, it is checked against the result.

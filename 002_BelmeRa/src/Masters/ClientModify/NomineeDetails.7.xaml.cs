@@ -18,6 +18,12 @@ namespace BelmeRa.Masters.ClientModify
     /// </summary>
     public partial class NomineeDetails : BaseControl, IBaseControl
     {
+        // Keys of the ten nominee slots and their guardians that the lookups compare option names with;
+        // their values are not in the source, so each stands under its own name.
+        private const string Name_1 = nameof(Name_1), Name_2 = nameof(Name_2), Name_3 = nameof(Name_3), Name_4 = nameof(Name_4), Name_5 = nameof(Name_5), Name_6 = nameof(Name_6), Name_7 = nameof(Name_7), Name_8 = nameof(Name_8), Name_9 = nameof(Name_9), Name_10 = nameof(Name_10);
+        private const string NameGr_1 = nameof(NameGr_1), NameGr_2 = nameof(NameGr_2), NameGr_3 = nameof(NameGr_3), NameGr_4 = nameof(NameGr_4), NameGr_5 = nameof(NameGr_5), NameGr_6 = nameof(NameGr_6), NameGr_7 = nameof(NameGr_7), NameGr_8 = nameof(NameGr_8), NameGr_9 = nameof(NameGr_9), NameGr_10 = nameof(NameGr_10);
+        private const string GuardianName_1 = nameof(GuardianName_1), GuardianName_2 = nameof(GuardianName_2), GuardianName_3 = nameof(GuardianName_3), GuardianName_4 = nameof(GuardianName_4), GuardianName_5 = nameof(GuardianName_5), GuardianName_6 = nameof(GuardianName_6), GuardianName_7 = nameof(GuardianName_7), GuardianName_8 = nameof(GuardianName_8), GuardianName_9 = nameof(GuardianName_9), GuardianName_10 = nameof(GuardianName_10);
+
         /// <summary>Identities of the search panel lists; their values are not in the source.</summary>
         private static class FormIdentity
         {

@@ -39,5 +39,38 @@ namespace BelmeRa.Model.Admin
             get { return _coperatorname; }
             set { SetValue(ref _coperatorname, value, "coperatorname"); }
         }
+    
+
+        private string _CBRANCHNAME;
+        [DataMember]
+        public string CBRANCHNAME
+        {
+            get { return _CBRANCHNAME; }
+            set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
+        }
+
+        private string _cshowsignature;
+        [DataMember]
+        public string cshowsignature
+        {
+            get { return _cshowsignature; }
+            set { SetValue(ref _cshowsignature, value, "cshowsignature"); }
+        }
+
+        private string _cshowexcel;
+        [DataMember]
+        public string cshowexcel
+        {
+            get { return _cshowexcel; }
+            set { SetValue(ref _cshowexcel, value, "cshowexcel"); }
+        }
+
+        private string _cissuedistoho;
+        [DataMember]
+        public string cissuedistoho
+        {
+            get { return _cissuedistoho; }
+            set { SetValue(ref _cissuedistoho, value, "cissuedistoho"); }
+        }
     }
 }

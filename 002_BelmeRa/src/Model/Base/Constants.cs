@@ -7,6 +7,71 @@ namespace BelmeRa.Model
     /// </summary>
     public static class Constants
     {
+        // Keys that the Masters screens (client holders, query finder, instruction book, DIS verification) use.
+        public const string ACCOUNTCATEGORY = nameof(ACCOUNTCATEGORY);
+        public const string ACTWARDDISTRICTCODE = nameof(ACTWARDDISTRICTCODE);
+        public const string ADD = nameof(ADD);
+        public const string BRANCH = nameof(BRANCH);
+        public const string CLIENT = nameof(CLIENT);
+        public const string CLIENTBIRTHDATE = nameof(CLIENTBIRTHDATE);
+        public const string CLIENTINADDRESSUPDATEFORXDAYS = nameof(CLIENTINADDRESSUPDATEFORXDAYS);
+        public const string CLIENTINMOBILENOUPDATEFORXDAYS = nameof(CLIENTINMOBILENOUPDATEFORXDAYS);
+        public const string CLIENTINNIDGIVENINLASTxDAYS = nameof(CLIENTINNIDGIVENINLASTxDAYS);
+        public const string CLIENTINPHONENOUPDATEFORXDAYS = nameof(CLIENTINPHONENOUPDATEFORXDAYS);
+        public const string CLIENTNOOPERATIONLASTXDAYS = nameof(CLIENTNOOPERATIONLASTXDAYS);
+        public const string CLONE = nameof(CLONE);
+        public const string DELETE = nameof(DELETE);
+        public const string DEMAT = nameof(DEMAT);
+        public const string DPCODEOFGROUP = nameof(DPCODEOFGROUP);
+        public const string DateFormatFrom = nameof(DateFormatFrom);
+        public const string EDIT = nameof(EDIT);
+        public const string EMPTYSTR = "";
+        public const string FIRSTCONTACTBIRTHDATE = nameof(FIRSTCONTACTBIRTHDATE);
+        public const string GROUPPERFORMANCELAST3DAYS = nameof(GROUPPERFORMANCELAST3DAYS);
+        public const string INCREASEDDEPOSITSERVICE = nameof(INCREASEDDEPOSITSERVICE);
+        public const string INDIA = nameof(INDIA);
+        public const string INVESTMENTFOR = nameof(INVESTMENTFOR);
+        public const string INVESTMENTFREQUENTLY = nameof(INVESTMENTFREQUENTLY);
+        public const string InfoAddressMapToInterInd1 = nameof(InfoAddressMapToInterInd1);
+        public const string InfoAddressMapToInterInd2 = nameof(InfoAddressMapToInterInd2);
+        public const string InfoDupliPincode = nameof(InfoDupliPincode);
+        public const string InfoDupliPincodeOnSmileJunctionTable = nameof(InfoDupliPincodeOnSmileJunctionTable);
+        public const string InfoDupliTenant = nameof(InfoDupliTenant);
+        public const string LOSS = nameof(LOSS);
+        public const string MAX_DATE = nameof(MAX_DATE);
+        public const string MOBILENOOFYOURCHOICE = nameof(MOBILENOOFYOURCHOICE);
+        public const string NEWACCOUNTALLOCATIONLASTXDAYS = nameof(NEWACCOUNTALLOCATIONLASTXDAYS);
+        public const string NEWACCOUNTOPENEDFROM = nameof(NEWACCOUNTOPENEDFROM);
+        public const string NONTAXABLE = nameof(NONTAXABLE);
+        public const string NORMAL = nameof(NORMAL);
+        public const string NoCountriesFound = nameof(NoCountriesFound);
+        public const string NoPincodesFound = nameof(NoPincodesFound);
+        public const string POA = nameof(POA);
+        public const string PORTFOLIOHIGHESTEQUITYHOLDER = nameof(PORTFOLIOHIGHESTEQUITYHOLDER);
+        public const string PORTFOLIOHIGHESTOTHERTHANEQUITYHOLDER = nameof(PORTFOLIOHIGHESTOTHERTHANEQUITYHOLDER);
+        public const string PORTFOLIOSERVICE = nameof(PORTFOLIOSERVICE);
+        public const string PanCardPattern = nameof(PanCardPattern);
+        public const string QUERYFINDER = nameof(QUERYFINDER);
+        public const string QUIT = nameof(QUIT);
+        public const string SIGNATUREUPDATE = nameof(SIGNATUREUPDATE);
+        public const string TAXABLE = nameof(TAXABLE);
+        public const string TOTALPORTFOLIOVALUEISNOTZERO = nameof(TOTALPORTFOLIOVALUEISNOTZERO);
+        public const string TOTALPORTFOLIOVALUEISZERO = nameof(TOTALPORTFOLIOVALUEISZERO);
+        public const string TimeFormat = nameof(TimeFormat);
+        public const string TxtGrid03Country = nameof(TxtGrid03Country);
+        public const string TxtGrid03Pincode = nameof(TxtGrid03Pincode);
+        public const string TxtGrid05Country = nameof(TxtGrid05Country);
+        public const string TxtGrid05Pincode = nameof(TxtGrid05Pincode);
+        public const string UploadHandlerReports = nameof(UploadHandlerReports);
+        public const string ValidateFifthHolderPincode = nameof(ValidateFifthHolderPincode);
+        public const string ValidateFourthHolderCountry = nameof(ValidateFourthHolderCountry);
+        public const string ValidateFourthHolderPincode1 = nameof(ValidateFourthHolderPincode1);
+        public const string formDelete = nameof(formDelete);
+        public const string formNew = nameof(formNew);
+        public const int CLIENTINDEX = 0;
+        public const int FIRMNUMBERINDEX = 0;
+        public const int STRDPNAMEINDEX = 0;
+
         // Action and group keys of AuthorisedSignatory (client modification); INDEX0 is the first slot.
         public const string CHECKED = nameof(CHECKED);
         public const string UNCHECKED = nameof(UNCHECKED);
@@ -70,6 +135,7 @@ namespace BelmeRa.Model
         public const string InvalidFeedingTo = nameof(InvalidFeedingTo);
         public const string NoRecordFound = nameof(NoRecordFound);
         public const string Report = nameof(Report);
+        public const string DATE_FORMAT_DDMMMYY = nameof(DATE_FORMAT_DDMMMYY);
         public const string ACTIVE = nameof(ACTIVE);
         public const string APIISSUEAPPROVAL = nameof(APIISSUEAPPROVAL);
         public const string APPROVE_INST = nameof(APPROVE_INST);
@@ -116,5 +182,30 @@ namespace BelmeRa.Model
         public const string TAKE_NOTICE_PARAMETER = nameof(TAKE_NOTICE_PARAMETER);
         public const string Temp = nameof(Temp);
         public const string passBookValueParamter = nameof(passBookValueParamter);
+        // Keys of the MIS report and file comparison screens (rest).
+        public const string ALLEXCHANGE = nameof(ALLEXCHANGE);
+        public const string BENEEXCHANGE = nameof(BENEEXCHANGE);
+        public const string DATEFORMAT_DDMMMYYYY = nameof(DATEFORMAT_DDMMMYYYY);
+        public const string DP57 = nameof(DP57);
+        public const string DP5Title = nameof(DP5Title);
+        public const string EXCHBENE = nameof(EXCHBENE);
+        public const string FILE_SELECT_PATH = nameof(FILE_SELECT_PATH);
+        public const string IMPORT_INVALID_FILE = nameof(IMPORT_INVALID_FILE);
+        public const string Imp_File_Saved_Information = nameof(Imp_File_Saved_Information);
+        public const string NSDL = nameof(NSDL);
+        public const string PRINT_PREVIEW = nameof(PRINT_PREVIEW);
+        public const string RPT_TRANSACTION_BREAKUP = nameof(RPT_TRANSACTION_BREAKUP);
+        public const string SCREEN = nameof(SCREEN);
+        public const string SYS_DATETIME_FORMAT = nameof(SYS_DATETIME_FORMAT);
+
+        public static class Format
+        {
+            public const string Date = nameof(Date);
+        }
+
+        public static class StatusMessage
+        {
+            public const string ReportFound = nameof(ReportFound);
+        }
     }
 }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _CCALLAPI, value, "CCALLAPI"); }
         }
 
-        private string _Dpid;
+        private long _Dpid;
         [DataMember]
-        public string Dpid
+        public long Dpid
         {
             get { return _Dpid; }
             set { SetValue(ref _Dpid, value, "Dpid"); }
@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _FileName, value, "FileName"); }
         }
 
-        private string _FirmNumber;
+        private int _FirmNumber;
         [DataMember]
-        public string FirmNumber
+        public int FirmNumber
         {
             get { return _FirmNumber; }
             set { SetValue(ref _FirmNumber, value, "FirmNumber"); }

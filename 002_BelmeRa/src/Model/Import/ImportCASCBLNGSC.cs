@@ -8,5 +8,36 @@ namespace BelmeRa.Model.Import
     [DataContract]
     public class ImportCASCBLNGSC : ModelBase<ImportCASCBLNGSC>
     {
+        private string _CCLIENTBOID;
+        [DataMember]
+        public string CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private DateTime _DTRANSACTIONDATE;
+        [DataMember]
+        public DateTime DTRANSACTIONDATE
+        {
+            get { return _DTRANSACTIONDATE; }
+            set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }
+        }
+
+        private string _CCASMODE;
+        [DataMember]
+        public string CCASMODE
+        {
+            get { return _CCASMODE; }
+            set { SetValue(ref _CCASMODE, value, "CCASMODE"); }
+        }
+
+        private string _CMONTHYEAR;
+        [DataMember]
+        public string CMONTHYEAR
+        {
+            get { return _CMONTHYEAR; }
+            set { SetValue(ref _CMONTHYEAR, value, "CMONTHYEAR"); }
+        }
     }
 }

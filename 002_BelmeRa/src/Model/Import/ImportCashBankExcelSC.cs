@@ -199,5 +199,13 @@ namespace BelmeRa.Model.Import
             get { return _column9; }
             set { SetValue(ref _column9, value, "column9"); }
         }
+
+        private bool _StatusFail;
+        [DataMember]
+        public bool StatusFail
+        {
+            get { return _StatusFail; }
+            set { SetValue(ref _StatusFail, value, "StatusFail"); }
+        }
     }
 }

@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Import
             set { SetValue(ref _icuact, value, "icuact"); }
         }
 
-        private string _infirmnumber;
+        private int _infirmnumber;
         [DataMember]
-        public string infirmnumber
+        public int infirmnumber
         {
             get { return _infirmnumber; }
             set { SetValue(ref _infirmnumber, value, "infirmnumber"); }

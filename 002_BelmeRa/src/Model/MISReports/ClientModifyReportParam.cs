@@ -8,17 +8,17 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ClientModifyReportParam : ModelBase<ClientModifyReportParam>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int? _CCLIENTNAME;
+        private string _CCLIENTNAME;
         [DataMember]
-        public int? CCLIENTNAME
+        public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }

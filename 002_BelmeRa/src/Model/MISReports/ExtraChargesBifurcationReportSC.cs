@@ -8,9 +8,9 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ExtraChargesBifurcationReportSC : ModelBase<ExtraChargesBifurcationReportSC>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }

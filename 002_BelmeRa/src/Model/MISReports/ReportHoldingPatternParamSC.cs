@@ -8,9 +8,9 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ReportHoldingPatternParamSC : BelmeRa.Model.Reports.ReportBaseSC
     {
-        private int _CISINID;
+        private string _CISINID;
         [DataMember]
-        public int CISINID
+        public string CISINID
         {
             get { return _CISINID; }
             set { SetValue(ref _CISINID, value, "CISINID"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _Type, value, "Type"); }
         }
 
-        private string _nHoldtypeforzoom;
+        private int _nHoldtypeforzoom;
         [DataMember]
-        public string nHoldtypeforzoom
+        public int nHoldtypeforzoom
         {
             get { return _nHoldtypeforzoom; }
             set { SetValue(ref _nHoldtypeforzoom, value, "nHoldtypeforzoom"); }

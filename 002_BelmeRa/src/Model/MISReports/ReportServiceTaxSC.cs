@@ -16,9 +16,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CCLIENTBONAME, value, "CCLIENTBONAME"); }
         }
 
-        private int _CCLIENTCODE;
+        private string _CCLIENTCODE;
         [DataMember]
-        public int CCLIENTCODE
+        public string CCLIENTCODE
         {
             get { return _CCLIENTCODE; }
             set { SetValue(ref _CCLIENTCODE, value, "CCLIENTCODE"); }

@@ -56,12 +56,44 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _COPENINGBALANCE, value, "COPENINGBALANCE"); }
         }
 
-        private double _OPBALANCE;
+        private double? _OPBALANCE;
         [DataMember]
-        public double OPBALANCE
+        public double? OPBALANCE
         {
             get { return _OPBALANCE; }
             set { SetValue(ref _OPBALANCE, value, "OPBALANCE"); }
+        }
+
+        private double? _NBankRecoReceipt;
+        [DataMember]
+        public double? NBankRecoReceipt
+        {
+            get { return _NBankRecoReceipt; }
+            set { SetValue(ref _NBankRecoReceipt, value, "NBankRecoReceipt"); }
+        }
+
+        private double? _NBankRecoPayment;
+        [DataMember]
+        public double? NBankRecoPayment
+        {
+            get { return _NBankRecoPayment; }
+            set { SetValue(ref _NBankRecoPayment, value, "NBankRecoPayment"); }
+        }
+
+        private double? _NBankRecoDebit;
+        [DataMember]
+        public double? NBankRecoDebit
+        {
+            get { return _NBankRecoDebit; }
+            set { SetValue(ref _NBankRecoDebit, value, "NBankRecoDebit"); }
+        }
+
+        private double? _NBankRecoCredit;
+        [DataMember]
+        public double? NBankRecoCredit
+        {
+            get { return _NBankRecoCredit; }
+            set { SetValue(ref _NBankRecoCredit, value, "NBankRecoCredit"); }
         }
     }
 }

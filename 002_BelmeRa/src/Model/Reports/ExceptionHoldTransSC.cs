@@ -271,5 +271,13 @@ namespace BelmeRa.Model.Reports
             get { return _NRATE; }
             set { SetValue(ref _NRATE, value, "NRATE"); }
         }
+
+        private string _CLIENTDPID;
+        [DataMember]
+        public string CLIENTDPID
+        {
+            get { return _CLIENTDPID; }
+            set { SetValue(ref _CLIENTDPID, value, "CLIENTDPID"); }
+        }
     }
 }

@@ -143,5 +143,13 @@ namespace BelmeRa.Model.Reports
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private long _NCLTDPID;
+        [DataMember]
+        public long NCLTDPID
+        {
+            get { return _NCLTDPID; }
+            set { SetValue(ref _NCLTDPID, value, "NCLTDPID"); }
+        }
     }
 }

@@ -983,5 +983,21 @@ namespace BelmeRa.Model.Reports
             get { return _cthuid; }
             set { SetValue(ref _cthuid, value, "cthuid"); }
         }
+
+        private int _NDPID;
+        [DataMember]
+        public int NDPID
+        {
+            get { return _NDPID; }
+            set { SetValue(ref _NDPID, value, "NDPID"); }
+        }
+
+        private string _CBRANCHCD;
+        [DataMember]
+        public string CBRANCHCD
+        {
+            get { return _CBRANCHCD; }
+            set { SetValue(ref _CBRANCHCD, value, "CBRANCHCD"); }
+        }
     }
 }

@@ -439,5 +439,13 @@ namespace BelmeRa.Model.Reports
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
+
+        private string _CNOTES;
+        [DataMember]
+        public string CNOTES
+        {
+            get { return _CNOTES; }
+            set { SetValue(ref _CNOTES, value, "CNOTES"); }
+        }
     }
 }

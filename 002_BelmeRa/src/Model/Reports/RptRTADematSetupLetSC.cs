@@ -447,5 +447,45 @@ namespace BelmeRa.Model.Reports
             get { return _RTAPIN; }
             set { SetValue(ref _RTAPIN, value, "RTAPIN"); }
         }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private string _CEMAILADDRESSCC;
+        [DataMember]
+        public string CEMAILADDRESSCC
+        {
+            get { return _CEMAILADDRESSCC; }
+            set { SetValue(ref _CEMAILADDRESSCC, value, "CEMAILADDRESSCC"); }
+        }
+
+        private string _CEMAILADDRESSBCC;
+        [DataMember]
+        public string CEMAILADDRESSBCC
+        {
+            get { return _CEMAILADDRESSBCC; }
+            set { SetValue(ref _CEMAILADDRESSBCC, value, "CEMAILADDRESSBCC"); }
+        }
+
+        private string _CEMAILADDRESSORIGNAL;
+        [DataMember]
+        public string CEMAILADDRESSORIGNAL
+        {
+            get { return _CEMAILADDRESSORIGNAL; }
+            set { SetValue(ref _CEMAILADDRESSORIGNAL, value, "CEMAILADDRESSORIGNAL"); }
+        }
+
+        private string _CITPANNUMBERORIGNAL;
+        [DataMember]
+        public string CITPANNUMBERORIGNAL
+        {
+            get { return _CITPANNUMBERORIGNAL; }
+            set { SetValue(ref _CITPANNUMBERORIGNAL, value, "CITPANNUMBERORIGNAL"); }
+        }
     }
 }

@@ -8,5 +8,16 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class StatusofTransactionDetailEODSC : ModelBase<StatusofTransactionDetailEODSC>
     {
+        [DataMember]
+        public string OnMarketList { get; set; }
+
+        [DataMember]
+        public string OffMarketList { get; set; }
+
+        [DataMember]
+        public string InterDepositoryList { get; set; }
+
+        [DataMember]
+        public string EarlyPayinList { get; set; }
     }
 }

@@ -199,5 +199,13 @@ namespace BelmeRa.Model.Reports
             get { return _TblTransList; }
             set { SetValue(ref _TblTransList, value, "TblTransList"); }
         }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
     }
 }

@@ -184,9 +184,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DLOCKINEXPIRYDATE, value, "DLOCKINEXPIRYDATE"); }
         }
 
-        private DateTime? _DREJDATE;
+        private DateTime _DREJDATE;
         [DataMember]
-        public DateTime? DREJDATE
+        public DateTime DREJDATE
         {
             get { return _DREJDATE; }
             set { SetValue(ref _DREJDATE, value, "DREJDATE"); }

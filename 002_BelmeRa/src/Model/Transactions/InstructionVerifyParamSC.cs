@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
         }
 
-        private int _CCMID;
+        private string _CCMID;
         [DataMember]
-        public int CCMID
+        public string CCMID
         {
             get { return _CCMID; }
             set { SetValue(ref _CCMID, value, "CCMID"); }
@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CDORMANTCHECKER, value, "CDORMANTCHECKER"); }
         }
 
-        private int _CEXCHANGEID;
+        private string _CEXCHANGEID;
         [DataMember]
-        public int CEXCHANGEID
+        public string CEXCHANGEID
         {
             get { return _CEXCHANGEID; }
             set { SetValue(ref _CEXCHANGEID, value, "CEXCHANGEID"); }

@@ -136,9 +136,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCLIENTADDR5, value, "CCLIENTADDR5"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }

@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CSERIALNO, value, "CSERIALNO"); }
         }
 
-        private object[] _CSLIPNO;
+        private string _CSLIPNO;
         [DataMember]
-        public object[] CSLIPNO
+        public string CSLIPNO
         {
             get { return _CSLIPNO; }
             set { SetValue(ref _CSLIPNO, value, "CSLIPNO"); }

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _INFirmNumber, value, "INFirmNumber"); }
         }
 
-        private int _UAct;
+        private string _UAct;
         [DataMember]
-        public int UAct
+        public string UAct
         {
             get { return _UAct; }
             set { SetValue(ref _UAct, value, "UAct"); }

@@ -63,5 +63,54 @@ namespace BelmeRa.Model.Utilities
             get { return _cpowerofattorney; }
             set { SetValue(ref _cpowerofattorney, value, "cpowerofattorney"); }
         }
+    
+
+        private string _cclientboid;
+        [DataMember]
+        public string cclientboid
+        {
+            get { return _cclientboid; }
+            set { SetValue(ref _cclientboid, value, "cclientboid"); }
+        }
+
+        private string _cclientname;
+        [DataMember]
+        public string cclientname
+        {
+            get { return _cclientname; }
+            set { SetValue(ref _cclientname, value, "cclientname"); }
+        }
+
+        private string _CCDSLDDPIPOA;
+        [DataMember]
+        public string CCDSLDDPIPOA
+        {
+            get { return _CCDSLDDPIPOA; }
+            set { SetValue(ref _CCDSLDDPIPOA, value, "CCDSLDDPIPOA"); }
+        }
+
+        private string _cpoastatusdesc;
+        [DataMember]
+        public string cpoastatusdesc
+        {
+            get { return _cpoastatusdesc; }
+            set { SetValue(ref _cpoastatusdesc, value, "cpoastatusdesc"); }
+        }
+
+        private string _cldFirmNumber;
+        [DataMember]
+        public string cldFirmNumber
+        {
+            get { return _cldFirmNumber; }
+            set { SetValue(ref _cldFirmNumber, value, "cldFirmNumber"); }
+        }
+
+        private string _cixrevanname;
+        [DataMember]
+        public string cixrevanname
+        {
+            get { return _cixrevanname; }
+            set { SetValue(ref _cixrevanname, value, "cixrevanname"); }
+        }
     }
 }

@@ -15,6 +15,15 @@ namespace BelmeRa.Report.Helper
 {
     public static class ReportFileHelper
     {
+        // Parameter names, folder and file-name patterns of the digital-signature output. Their values are not in
+        // the source, so each member holds its own name.
+        public const string OutputFileDisPath = nameof(OutputFileDisPath);
+        public const string TodayFolderDIG = nameof(TodayFolderDIG);
+        public const string BrowseDIS = nameof(BrowseDIS);
+        public const string DigitalBrowse = nameof(DigitalBrowse);
+        public const string PDFPassword = nameof(PDFPassword);
+        public const string INDEXList = nameof(INDEXList);
+        public const string UploadPath = nameof(UploadPath);
         /// <summary>
         /// Appends content as one line. Any failure, including in path creation, returns false
         /// instead of throwing.

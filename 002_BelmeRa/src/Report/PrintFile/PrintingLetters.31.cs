@@ -219,8 +219,8 @@ namespace BelmeRa.Report.PrintFile
             if (!c44370f3de7e2081309e6cfcda226067d)
             {
                 // The run date uses a three-letter month and the culture held in
-                // cbabd16a192fd56fff7c2a3bb10e6a13d, not the thread culture.
-                str = "Page No  : " + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  RUN DATE  : " + cd21747aa10cf2e6545a54335f2432e0d.ToString("dd-MMM-yyyy", cbabd16a192fd56fff7c2a3bb10e6a13d) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  REPORT : "+ Convert.ToString(_pageState);
+                // m_NhCulture, not the thread culture.
+                str = "Page No  : " + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  RUN DATE  : " + m_ReportDate.ToString("dd-MMM-yyyy", m_NhCulture) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  REPORT : "+ Convert.ToString(_pageState);
             }
             else
             {

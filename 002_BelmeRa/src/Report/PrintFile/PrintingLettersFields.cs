@@ -95,8 +95,6 @@ namespace BelmeRa.Report.PrintFile
         string _companyFooterLine = string.Empty;
         int _letterheadBlankLines;
         string _additionalValue = string.Empty;
-        string cd21747aa10cf2e6545a54335f2432e0d = string.Empty;
-        string cbabd16a192fd56fff7c2a3bb10e6a13d = string.Empty;
         string cCitystate = string.Empty;
         string cPhones = string.Empty;
         string cPan = string.Empty;
@@ -180,7 +178,7 @@ namespace BelmeRa.Report.PrintFile
         int nMasterNo;
         int nPageTotal;
         int LNPAGECOUNT;
-        int c5d366a32960eabaa3bb9190fbe37b3d2;
+        long c5d366a32960eabaa3bb9190fbe37b3d2;
         string c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
         string cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
         string c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;

@@ -110,7 +110,7 @@ namespace BelmeRa.Report.PrintFile
                 while (lQuery.Count > 0)
                 {
                     var unprocessedRows = lQuery.Take(2).ToList();
-                    string xmlString = printingletters(unprocessedRows, vListReportRTADematRejLetSC, vRRptRTADematLetterSC);
+                    string xmlString = GenFormatted_RTADematRejLet(unprocessedRows, vListReportRTADematRejLetSC, vRRptRTADematLetterSC);
                     if (lbReportFinished)
                     {
                         mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
@@ -149,7 +149,7 @@ namespace BelmeRa.Report.PrintFile
                 while (resolution.Count > 0)
                 {
                     var unprocessedRows = resolution.Take(2).ToList();
-                    string xmlString = printingletters(unprocessedRows, vListReportRTADematSetupLetSC, vRRptRTADematLetterSC);
+                    string xmlString = SBPrintReportLetter(unprocessedRows, vListReportRTADematSetupLetSC, vRRptRTADematLetterSC);
                     if (lbReportFinished)
                     {
                         mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());

@@ -69,6 +69,8 @@ namespace BelmeRa.Report.PrintFile
             }
         }
 
+        internal const string Tabs = nameof(Tabs);
+
         internal static class trn
         {
             public const string Trnrca = nameof(Trnrca);

@@ -10,7 +10,7 @@ using BelmeRa.Model.Reports;
 using BelmeRa.MainReportRef;
 using BelmeRa.Masters.Client;
 using BelmeRa.Report.Controls;
-using A = BelmeRa.Resources.AppStrings;
+using BelmeRa.Resources;
 
 namespace BelmeRa.Report.Type
 {
@@ -55,7 +55,7 @@ namespace BelmeRa.Report.Type
                     if (value.Count > 0)
                     {
                         SetEnable(false);
-                        ToolTipService.SetToolTip(DgvBillSummary, A.R(Messages._12306_));
+                        ToolTipService.SetToolTip(DgvBillSummary, AppStrings.R(Messages._12306_));
                         return;
                     }
                 }

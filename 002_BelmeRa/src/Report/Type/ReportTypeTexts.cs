@@ -301,6 +301,335 @@ namespace BelmeRa.Report.Type
         public const string CLIENT_CODE = nameof(CLIENT_CODE);
         public const string TRANSACTION = nameof(TRANSACTION);
     }
+
+    /// <summary>Places of the tables in a service ListContainer, named for their number (ReportBillSummary).</summary>
+    internal static class TableIndex
+    {
+        public const int Table0 = 0;
+    }
+
+    /// <summary>
+    /// Texts read as ApplicationStrings.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class ApplicationStrings
+    {
+        public const string dlg_CaseNoRequire = nameof(dlg_CaseNoRequire);
+        public const string dlg_information_ValidToVoucherWithFromVoucher = nameof(dlg_information_ValidToVoucherWithFromVoucher);
+        public const string dlg_information_VoucherPrefix = nameof(dlg_information_VoucherPrefix);
+        public const string dlg_information_msg_PreviewForDownload = nameof(dlg_information_msg_PreviewForDownload);
+    }
+
+    /// <summary>
+    /// Texts read as BLLMessage.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class BLLMessage
+    {
+        public const string NoRecord1 = nameof(NoRecord1);
+    }
+
+    /// <summary>
+    /// Texts read as BOMASTER.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class BOMASTER
+    {
+        public const string CCLIENTID = nameof(CCLIENTID);
+        public const string CCLIENTNAME = nameof(CCLIENTNAME);
+    }
+
+    /// <summary>
+    /// Texts read as CBrimelinReportColumnNames.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class CBrimelinReportColumnNames
+    {
+        public const string CHEADQUARTER = nameof(CHEADQUARTER);
+        public const string CRETAILBRANCH = nameof(CRETAILBRANCH);
+        public const string DNEWDATE = nameof(DNEWDATE);
+    }
+
+    /// <summary>
+    /// Texts read as CConstants.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class CConstants
+    {
+        public const string REPORT_RUNDATE_OPTION_RUNTIME = nameof(REPORT_RUNDATE_OPTION_RUNTIME);
+    }
+
+    /// <summary>
+    /// Texts read as CDSLImageName.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class CDSLImageName
+    {
+        public const string Details48x48 = nameof(Details48x48);
+        public const string Summary48x48 = nameof(Summary48x48);
+    }
+
+    /// <summary>
+    /// Texts read as ComboBoxText.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class ComboBoxText
+    {
+        public const string ChkListBoxText_Header_Client = nameof(ChkListBoxText_Header_Client);
+    }
+
+    /// <summary>
+    /// Texts read as CommonConstants.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class CommonConstants
+    {
+        public const string DateFormat = nameof(DateFormat);
+    }
+
+    /// <summary>
+    /// Texts read as DataKeys.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class DataKeys
+    {
+        public const string BranchFAMISINHoldListKey = nameof(BranchFAMISINHoldListKey);
+    }
+
+    /// <summary>
+    /// Texts read as EntityConstants.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class EntityConstants
+    {
+        public const string Holding = nameof(Holding);
+    }
+
+    /// <summary>
+    /// Texts read as FIELD_CAPTION.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class FIELD_CAPTION
+    {
+        public const string CP_CODE_FAMILY = nameof(CP_CODE_FAMILY);
+        public const string CP_DESCRIPTION_FAMILY = nameof(CP_DESCRIPTION_FAMILY);
+    }
+
+    /// <summary>
+    /// Texts read as FieldNames.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class FieldNames
+    {
+        public const string CCRN = nameof(CCRN);
+    }
+
+    /// <summary>
+    /// Texts read as FirmInterfaceType.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class FirmInterfaceType
+    {
+        public const string AppClosure = nameof(AppClosure);
+    }
+
+    /// <summary>
+    /// Texts read as FormKeys.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class FormKeys
+    {
+        public const string HOLDING_FORM = nameof(HOLDING_FORM);
+        public const string PARAMETER = nameof(PARAMETER);
+    }
+
+    /// <summary>
+    /// Texts read as Formatter.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class Formatter
+    {
+        public const string DateTimeFormat = nameof(DateTimeFormat);
+    }
+
+    /// <summary>
+    /// Texts read as GlobalConstants.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class GlobalConstants
+    {
+        public const string TopLayoutGroupName = nameof(TopLayoutGroupName);
+    }
+
+    /// <summary>
+    /// Texts read as GlobalReportConstants.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class GlobalReportConstants
+    {
+        public const string NoDataMatchingWithCritaria = nameof(NoDataMatchingWithCritaria);
+    }
+
+    /// <summary>
+    /// Texts read as GridColumnNames.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class GridColumnNames
+    {
+        public const string CDPPM = nameof(CDPPM);
+        public const string CNAME = nameof(CNAME);
+    }
+
+    /// <summary>
+    /// Texts read as GroupsReports.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class GroupsReports
+    {
+        public const string RematRejectionLetter = nameof(RematRejectionLetter);
+        public const string RematSetupLetter = nameof(RematSetupLetter);
+    }
+
+    /// <summary>
+    /// Texts read as HoldingTypeDesc.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class HoldingTypeDesc
+    {
+        public const string ALL = nameof(ALL);
+        public const string CATEGORY = nameof(CATEGORY);
+    }
+
+    /// <summary>
+    /// Texts read as LanguageString.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class LanguageString
+    {
+        public const string ReportModule_OpeningBalance_ReportTitle = nameof(ReportModule_OpeningBalance_ReportTitle);
+        public const string UDSNoSelection = nameof(UDSNoSelection);
+    }
+
+    /// <summary>
+    /// Texts read as ListContainerType.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class ListContainerType
+    {
+        // A place in the service's ListContainer: int's default (GetSourceOfType finds the list by its type).
+        public const int IsinPledge = 0;
+    }
+
+    /// <summary>
+    /// Texts read as LocalizeResource.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class LocalizeResource
+    {
+        public const string File_TransactionStatus_Report = nameof(File_TransactionStatus_Report);
+        public const string Info_DPId_Full = nameof(Info_DPId_Full);
+    }
+
+    /// <summary>
+    /// Texts read as MessageText.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class MessageText
+    {
+        public const string InvalidClientsExists = nameof(InvalidClientsExists);
+    }
+
+    /// <summary>
+    /// Texts read as ParameterNames.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class ParameterNames
+    {
+        public const string ReportParamSC = nameof(ReportParamSC);
+    }
+
+    /// <summary>
+    /// Texts read as ReportDataSourceConstants.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class ReportDataSourceConstants
+    {
+        public const string MAIN_REPORT_PARAMETER = nameof(MAIN_REPORT_PARAMETER);
+    }
+
+    /// <summary>
+    /// Texts read as ReportParameterField.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class ReportParameterField
+    {
+        public const string params_object = nameof(params_object);
+    }
+
+    /// <summary>
+    /// Texts read as ReportPrefix.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class ReportPrefix
+    {
+        public const string BM = nameof(BM);
+        public const string CM = nameof(CM);
+    }
+
+    /// <summary>
+    /// Texts read as ReportSize.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class ReportSize
+    {
+        public const string Letter = nameof(Letter);
+    }
+
+    /// <summary>
+    /// Texts read as SharedStrings.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class SharedStrings
+    {
+        public const string NO_RECORDS = nameof(NO_RECORDS);
+    }
+
+    /// <summary>
+    /// Texts read as StaticMaster.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class StaticMaster
+    {
+        public const string RecordNotFound = nameof(RecordNotFound);
+    }
+
+    /// <summary>Place of a list in a service ListContainer; int's default (GetSourceOfType finds the list by its type).</summary>
+    internal static class RecorDType
+    {
+        public const int Normal = 0;
+    }
+
+    /// <summary>
+    /// The resource table read by key (TransactionEODStatus) is not in the source: GetResValue
+    /// returns the key it is given.
+    /// </summary>
+    internal static class Localize
+    {
+        public static string GetResValue(string key)
+        {
+            return key;
+        }
+    }
+
+    /// <summary>
+    /// Values of ScreenReportCheckBookMaster: YES is the flag letter; the date format's text is not in
+    /// the source and returns its own name.
+    /// </summary>
+    internal static class MyConst
+    {
+        public const string YES = "Y";
+        public const string DATE_FORMAT_STD = nameof(DATE_FORMAT_STD);
+    }
 }
 
 namespace BelmeRa.Report

@@ -69,7 +69,7 @@ namespace BelmeRa.Report.Type
                     if (FDate < Company.Current.DSTARTDATE)
                     {
                         e.IsValid = false;
-                        e.ErrorContent = Resources.DateLowerConst;
+                        e.ErrorContent = Properties.Resources.DateLowerConst;
                     }
                 }
             }
@@ -88,7 +88,7 @@ namespace BelmeRa.Report.Type
                     if (TDate > Company.Current.DENDDATE)
                     {
                         e.IsValid = false;
-                        e.ErrorContent = Resources.DateHigherConst;
+                        e.ErrorContent = Properties.Resources.DateHigherConst;
                     }
                 }
             }
@@ -112,7 +112,7 @@ namespace BelmeRa.Report.Type
                     lnBulkHolding.IsEnabled = false;
                     ln3in1.IsEnabled = false;
                     lnP2POASBA.IsEnabled = false;
-                    _sJournalBook = Resources.FilterOnAll;
+                    _sJournalBook = Properties.Resources.FilterOnAll;
                     break;
                 case Instructions.Outstanding:
                     lnCdsFamilyWise.IsEnabled = false;
@@ -120,7 +120,7 @@ namespace BelmeRa.Report.Type
                     lnBulkHolding.IsEnabled = false;
                     ln3in1.IsEnabled = false;
                     lnP2POASBA.IsEnabled = false;
-                    _sJournalBook = Resources.NBOType;
+                    _sJournalBook = Properties.Resources.NBOType;
                     break;
                 case Instructions.BulkHolding:
                     lnCdsFamilyWise.IsEnabled = false;
@@ -128,7 +128,7 @@ namespace BelmeRa.Report.Type
                     lnBulkHolding.AllowSelection = false;
                     ln3in1.IsEnabled = false;
                     lnP2POASBA.IsEnabled = false;
-                    _sJournalBook = Resources.BulkHolding;
+                    _sJournalBook = Properties.Resources.BulkHolding;
                     break;
                 case Instructions.ASBA:
                     lnCdsFamilyWise.IsEnabled = false;
@@ -136,7 +136,7 @@ namespace BelmeRa.Report.Type
                     lnBulkHolding.IsEnabled = false;
                     ln3in1.AllowSelection = false;
                     lnP2POASBA.IsEnabled = false;
-                    _sJournalBook = Resources.ThreeinOne;
+                    _sJournalBook = Properties.Resources.ThreeinOne;
                     break;
                 case Instructions.Others:
                     lnCdsFamilyWise.IsEnabled = false;
@@ -144,7 +144,7 @@ namespace BelmeRa.Report.Type
                     lnBulkHolding.IsEnabled = false;
                     ln3in1.IsEnabled = false;
                     lnP2POASBA.AllowSelection = false;
-                    _sJournalBook = Resources.NBOP2POASBA;
+                    _sJournalBook = Properties.Resources.NBOP2POASBA;
                     break;
                 // No line on this screen carries these tags, so they leave the lines and the
                 // header label unchanged.
@@ -170,7 +170,7 @@ namespace BelmeRa.Report.Type
                 List<StatusTranSC> SourceStatusSCList = Decompressor.DeSerialize<ListContainer>(e.Result).GetSourceOfType<List<StatusTranSC>>();
                 if (SourceStatusSCList == null || SourceStatusSCList.Count == 0)
                 {
-                    this.ShowInformation(Resources.Msg_Combo_NoRecord);
+                    this.ShowInformation(Properties.Resources.Msg_Combo_NoRecord);
                     // An empty result also empties the grid, so earlier rows are not left on
                     // screen.
                     StatusofTransactionsSCList = null;
@@ -236,10 +236,10 @@ namespace BelmeRa.Report.Type
             StringBuilder sMessage = new StringBuilder();
             // The window type picks the report code at the start of the first header line.
             sMessage.Append(String.Format("{0}:{2}{1}{3}", (this.ScreenReportData.CURRWINDOWTYPE == WindowType.TransactionStatus ? "SEBSTR190" : "SEBSTR200"), ScreenReportData.DFROMDATE.ToString("dd/MM/yyyy"), ScreenReportData.DTODATE.ToString("dd/MM/yyyy"), Environment.NewLine));
-            sMessage.Append(String.Format(Resources.Exl_Shared_CompanyBranchDetail, this.ScreenReportData.CBRANCHCODE, this.ScreenReportData.CBRANCHNAME, Environment.NewLine));
-            sMessage.Append(String.Format(Resources.Exl_Shared_TransCount_Txt, _sJournalBook, this.StatusofTransactionsSCList.Count, Environment.NewLine));
+            sMessage.Append(String.Format(Properties.Resources.Exl_Shared_CompanyBranchDetail, this.ScreenReportData.CBRANCHCODE, this.ScreenReportData.CBRANCHNAME, Environment.NewLine));
+            sMessage.Append(String.Format(Properties.Resources.Exl_Shared_TransCount_Txt, _sJournalBook, this.StatusofTransactionsSCList.Count, Environment.NewLine));
             // Shows the DP id of the company whose firm number matches the report parameters.
-            sMessage.Append(String.Format(Resources.Exl_Shared_FilteredVia, Data.Companies.Where(c => c.NFIRMNUMBER == ScreenReportData.NFIRMNUMBER).FirstOrDefault().NDPID));
+            sMessage.Append(String.Format(Properties.Resources.Exl_Shared_FilteredVia, Data.Companies.Where(c => c.NFIRMNUMBER == ScreenReportData.NFIRMNUMBER).FirstOrDefault().NDPID));
             // The header must be set before the export so it goes out with this export.
             dgExcel.CustomReportHeader = sMessage.ToString();
             dgExcel.ExportToExcel(true);
@@ -249,7 +249,7 @@ namespace BelmeRa.Report.Type
         public string GetTitle()
         {
             // Any window type other than TransactionStatus gets the sub-transaction title.
-            return (this.ScreenReportData.CURRWINDOWTYPE == WindowType.TransactionStatus ? Resources.TransactionSubTransactionStatus_Title : Resources.SubTransactionStatus_Title);
+            return (this.ScreenReportData.CURRWINDOWTYPE == WindowType.TransactionStatus ? Properties.Resources.TransactionSubTransactionStatus_Title : Properties.Resources.SubTransactionStatus_Title);
         }
 
         public void Dispose()

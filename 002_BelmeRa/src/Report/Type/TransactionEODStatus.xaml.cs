@@ -157,7 +157,7 @@ namespace BelmeRa.Report.Type
         private void _SetCompanyInfo()
         {
             // Single throws unless exactly one company matches the firm number.
-            _company = Data.Companies.Single(m => m.NFIRMNUMBER == ReportData.NFIRMNUMBER);
+            _company = BelmeRa.Data.Companies.Single(m => m.NFIRMNUMBER == ReportData.NFIRMNUMBER);
             ReportData.SetCompany(_company);
             ReportData.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
             ReportData.FinancialYear = Company.Current.CFINANCIALYEAR;

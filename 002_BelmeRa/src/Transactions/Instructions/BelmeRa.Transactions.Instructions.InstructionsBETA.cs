@@ -123,14 +123,14 @@ namespace BelmeRa.Transactions.Instructions {
                     break;
                 case Model.WindowType.AUTHORIZE:
                     currMenuName = "Transac For Early Pay In View";
-                    this.crUD_AUTHORIZE.IsSelected = true;
+                    this.rbtnOne.IsSelected = true;
                     operations.IsEnabled = true;
                     break;
                 // Import and export show the same set of quantity columns; keep the two lists in
                 // step.
                 case Model.WindowType.IMPORT:
                     currMenuName = "Transac For Early Pay In Import";
-                    this.crUD_IMPORT.IsSelected = true;
+                    this.rbtnTwo.IsSelected = true;
                     operations.IsEnabled = true; 
                     dgvInstructionsDetails.Columns["ISELECT"].Visible = true;
                     dgvInstructionsDetails.Columns["IAVAILQT"].Visible = true;
@@ -143,7 +143,7 @@ namespace BelmeRa.Transactions.Instructions {
                     break;
                 case Model.WindowType.EXPORT:
                     currMenuName = "Transac For Early Pay In Export";
-                    this.crUD_EXPORT.IsSelected = true;
+                    this.rbtnThree.IsSelected = true;
                     operations.IsEnabled = true;
                     dgvInstructionsDetails.Columns["ISELECT"].Visible = true;
                     dgvInstructionsDetails.Columns["IAVAILQT"].Visible = true;
@@ -158,7 +158,7 @@ namespace BelmeRa.Transactions.Instructions {
                 // columns.
                 case Model.WindowType.ACK:
                     currMenuName = "Transac For Early Pay In Acknowledgement";
-                    this.cRUD_ACK.IsSelected = true;
+                    this.rbtnConfirmation.IsSelected = true;
                     operations.IsEnabled = true;
                     dgvInstructionsDetails.Columns["IAVAILQT"].Visible = false;
                     dgvInstructionsDetails.Columns["ISELECT"].Visible = false; 
@@ -176,10 +176,10 @@ namespace BelmeRa.Transactions.Instructions {
                     currMenuName = "Transac For Early Pay In Authorized View";
                     mblnAuthorizedView = true;
                     operations.IsEnabled = true;
-                    crUD_EXPORT.IsEnabled = true;
-                    crUD_IMPORT.IsEnabled = true;
-                    crUD_AUTHORIZE.IsEnabled = false;
-                    cRUD_ACK.IsEnabled = false;
+                    rbtnThree.IsEnabled = true;
+                    rbtnTwo.IsEnabled = true;
+                    rbtnOne.IsEnabled = false;
+                    rbtnConfirmation.IsEnabled = false;
                     dgvInstructionsDetails.Columns["IMATCH"].Visible = false;
                     btnSelectBOHoldingData.Visibility = System.Windows.Visibility.Visible;
                     btnClearBOHoldingData.Visibility = System.Windows.Visibility.Collapsed;
@@ -231,7 +231,7 @@ namespace BelmeRa.Transactions.Instructions {
                 //If CRUD Control is in View State
                 if (this.operations.CurrFormState == FormStates.CRUD_VIEW)
                 {
-                    return this.crUD_AUTHORIZE.FocusableControl;
+                    return this.rbtnOne.FocusableControl;
                 }
                 else
                 {

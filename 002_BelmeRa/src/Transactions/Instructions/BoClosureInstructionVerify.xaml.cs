@@ -299,7 +299,7 @@ namespace BelmeRa.Transactions.Instructions
             mTransactionsClient.GetBoClosureInstVerifyReVerifyDataCompleted -= _TransactionsSrvClient_GetBoClosureInstVerifyReVerifyDataCompleted;
             if (e.Error != null)
             {
-                MyMessageHelperEx.ShowServiceError(this, e.Error, value: null);
+                MyMessageHelperEx.ShowServiceError(this, e.Error, vFocusedElement: null);
                 return;
             }
             ListContainer listCont = Decompressor.DeSerialize<ListContainer>(e.Result);
@@ -334,7 +334,7 @@ namespace BelmeRa.Transactions.Instructions
             mTransactionsClient.SaveBoClosureInstVerifyReVerifyDataCompleted -= _TransactionsSrvClient_SaveBoClosureInstVerifyReVerifyDataCompleted;
             if (e.Error != null)
             {
-                MyMessageHelperEx.ShowServiceError(this, e.Error, value: null);
+                MyMessageHelperEx.ShowServiceError(this, e.Error, vFocusedElement: null);
                 return;
             }
             // After a save, the filters are unlocked again and the header fields for the current

@@ -548,7 +548,7 @@ namespace BelmeRa.Transactions.Instructions
             txtMoreDetails.Text = string.Empty;
             txtBranchName.Text = null;
             txtFamilyName.Text = null;
-            this.IsEnabled("grpImportDetails", true);
+            MyControlManager.IsEnabled(this, "grpImportDetails", true);
             cmdVerification.SetEnable(ButtonType.Verify, false);
             chkSlipNO.IsEnabled = true; chkBranch.IsEnabled = true; chkFamily.IsEnabled = true; chkDates.IsEnabled = true;
             dgvHoldingDetails.ItemsSource = null;

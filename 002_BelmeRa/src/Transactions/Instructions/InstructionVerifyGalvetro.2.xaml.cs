@@ -49,7 +49,7 @@ namespace BelmeRa.Transactions.Instructions
         }
 
         #region OptionButton
-        private void rbtn_Checked(MyLine sender, bool checkStatus)
+        private void gprctls_CheckChanged(MyLine sender, bool checkStatus)
         {
             // Only the newly checked option acts. The unchecking of the previous option is
             // skipped, so each switch rebuilds the grid once.

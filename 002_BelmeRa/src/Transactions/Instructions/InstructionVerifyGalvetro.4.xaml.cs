@@ -143,7 +143,7 @@ namespace BelmeRa.Transactions.Instructions
             DgvVerifyInstructionView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvVerifyInstructionView_PreviewKeyPressed);
 
             // The reject dialog may never have been created, so it is unhooked only when present.
-            if (mInstructionVerifyRejectDialog != null) { mInstructionVerifyRejectDialog.Closed -= new EventHandler(mInstructionVerifyRejectDialog_Closed); }
+            if (rejectDialog != null) { rejectDialog.Closed -= new EventHandler(mInstructionVerifyRejectDialog_Closed); }
 
             DgvVerifyInstruction.ItemsSource = null;
             DgvVerifyInstructionView = null;

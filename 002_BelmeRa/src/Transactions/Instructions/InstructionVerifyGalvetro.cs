@@ -304,8 +304,8 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
         txtFArea.Text = string.Empty;
         txtBranch.Text = null;
         txtFamily.Text = null;
-        MyControlManager.IsEnabled(this, "dgvSCRipView", includeSelf: true);
-        fc.SetEnable(ButtonType.Cancel, isEnabled: false);
+        MyControlManager.IsEnabled(this, "dgvSCRipView", true);
+        fc.SetEnable(ButtonType.Cancel, false);
         tiConfiscation.IsEnabled = true;
         tiHoldSlip.IsEnabled = true;
         tiOnSoleBenefeciary.IsEnabled = true;

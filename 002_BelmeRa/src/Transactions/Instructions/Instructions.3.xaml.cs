@@ -103,31 +103,31 @@ namespace BelmeRa.Transactions.Instructions
             // reset. Otherwise all four grid views are unlocked and deselected.
             if (IsInstructionNumberEntered)
             {
-                tableview_ISIN.AllowSelection = true;
-                tableview_BOHolding.AllowSelection = true;
-                tableview_ISIN.IsSelected = false;
-                tableview_BOHolding.IsSelected = false;
-                tableview_BOHolding.IsEnabled = true;
-                tableview_ISIN.IsEnabled = true;
+                rbtnTwo.AllowSelection = true;
+                rbtnThree.AllowSelection = true;
+                rbtnTwo.IsSelected = false;
+                rbtnThree.IsSelected = false;
+                rbtnThree.IsEnabled = true;
+                rbtnTwo.IsEnabled = true;
             }
             else
             {
-                tableViewEx_ISIN.AllowSelection = true;
-                tableview_ISIN.AllowSelection = true;
-                tableview_BOHolding.AllowSelection = true;
-                tableviewDebitMarket.AllowSelection = true;
-                tableViewEx_ISIN.IsSelected = false;
-                tableview_ISIN.IsSelected = false;
-                tableview_BOHolding.IsSelected = false;
-                tableviewDebitMarket.IsSelected = false;
-                tableViewEx_ISIN.IsEnabled = true;
-                tableview_ISIN.IsEnabled = true;
-                tableview_BOHolding.IsEnabled = true;
-                tableviewDebitMarket.IsEnabled = true;
+                rbtnOne.AllowSelection = true;
+                rbtnTwo.AllowSelection = true;
+                rbtnThree.AllowSelection = true;
+                rbtnConfirmation.AllowSelection = true;
+                rbtnOne.IsSelected = false;
+                rbtnTwo.IsSelected = false;
+                rbtnThree.IsSelected = false;
+                rbtnConfirmation.IsSelected = false;
+                rbtnOne.IsEnabled = true;
+                rbtnTwo.IsEnabled = true;
+                rbtnThree.IsEnabled = true;
+                rbtnConfirmation.IsEnabled = true;
 
             }
             // Focus goes to the ISIN grid in both cases, even when that view was not reset above.
-            SetFocus((Control)tableViewEx_ISIN.FocusableControl);
+            SetFocus((Control)rbtnOne.FocusableControl);
             this.txtFromBOID.Text = null;
             this.txtFromCMID.Text = null;
             this.imgBOID.Visibility = System.Windows.Visibility.Collapsed;

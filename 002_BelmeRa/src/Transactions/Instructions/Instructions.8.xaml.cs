@@ -199,7 +199,7 @@ namespace BelmeRa.Transactions.Instructions
             }
         }
 
-        private void rdoGroupItems_Checked(MyLine rdoGroupItems, bool IsChecked) {
+        private void InstructionType_CheckChanged(MyLine rdoGroupItems, bool IsChecked) {
             if (IsChecked) {
                 // The tag is parsed case-insensitively. A tag that is not an enum name makes
                 // Enum.Parse throw.

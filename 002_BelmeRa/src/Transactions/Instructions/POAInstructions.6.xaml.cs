@@ -327,7 +327,7 @@ namespace BelmeRa.Transactions.Instructions
             // Stores the display text of the selected mode, not its value member.
             CurrPOAInstruction.CTRANSFEROPTION = (c91ee34e26275a5873322405e11879e58.SelectedItem as ComboBoxData).DisplayMember;
 
-            if (c14402de362c6cd00372018156f3e4090 == InstructionTypes.OffMakerTargetToMaker)
+            if (currInstructions == InstructionTypes.OffMakerTargetToMaker)
             {
                 CurrClientDetails = null;
             }

@@ -50,7 +50,7 @@ namespace BelmeRa.Transactions.Instructions
                     // instead of ca4baf93e584976c4a0bf10f1f1e52230. The remark then comes from the
                     // relationship list, so c3b29a30f5fb378b18103e5d79b4d85f3 stops being
                     // required.
-                    if ((CboReasonCode.CValueMember == AppConstants.INVOKE_COLLATERALIZATION || CboReasonCode.CValueMember == AppConstants.RECALL_COLLATERALIZATION) && (c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.COL || c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.COLL))
+                    if ((CboReasonCode.CValueMember == AppConstants.INVOKE_COLLATERALIZATION || CboReasonCode.CValueMember == AppConstants.RECALL_COLLATERALIZATION) && (currInstructions == BelmeRa.Model.Masters.Instructions.COL || currInstructions == BelmeRa.Model.Masters.Instructions.COLL))
                     {
                         c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Visible;
                         c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Visible;
@@ -75,7 +75,7 @@ namespace BelmeRa.Transactions.Instructions
                         CurrPOAInstruction.CREMARKS = null;
                     }
                 }
-                else if (c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.COL || c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.COLL)
+                else if (currInstructions == BelmeRa.Model.Masters.Instructions.COL || currInstructions == BelmeRa.Model.Masters.Instructions.COLL)
                 {
                     // Holding modes other than PHYSICAL and DEMAT leave the layout unchanged.
                     if (GetModeOfHolding() == "PHYSICAL" || GetModeOfHolding() == "DEMAT")

@@ -330,7 +330,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             AppHelpers.SetComboSource(Details, "CEXCHANGE", cboExchange.ItemsSource);
             AppHelpers.SetComboSource(Details, "CMARKETTYPE", POAInstructionMarketType);
-            if (c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.InterDepository || c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.OffMarket)
+            if (currInstructions == BelmeRa.Model.Masters.Instructions.InterDepository || currInstructions == BelmeRa.Model.Masters.Instructions.OffMarket)
             {
                 cfb4dfabd4d8c344ad212657fb6835833.ItemsSource = container.GetSourceOfType<ComboBoxSource>(2);
                 AppHelpers.SetComboSource(Details, "CSETTLEMENTTYPE", c49440087a78e85017fd6ca9315b0c10d.ItemsSource);
@@ -342,8 +342,8 @@ namespace BelmeRa.Transactions.Instructions
             // && binds tighter than ||, so this holds only when the reason code is "1" or "2" and
             // the instruction type is InterDepository or OffMarket. No branch here hides these
             // controls again.
-            if ((CurrPOAInstruction.CTRANSFERREASONCODE == "1" || CurrPOAInstruction.CTRANSFERREASONCODE == "2") && c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.InterDepository
-                || (CurrPOAInstruction.CTRANSFERREASONCODE == "1" || CurrPOAInstruction.CTRANSFERREASONCODE == "2") && c14402de362c6cd00372018156f3e4090 == BelmeRa.Model.Masters.Instructions.OffMarket)
+            if ((CurrPOAInstruction.CTRANSFERREASONCODE == "1" || CurrPOAInstruction.CTRANSFERREASONCODE == "2") && currInstructions == BelmeRa.Model.Masters.Instructions.InterDepository
+                || (CurrPOAInstruction.CTRANSFERREASONCODE == "1" || CurrPOAInstruction.CTRANSFERREASONCODE == "2") && currInstructions == BelmeRa.Model.Masters.Instructions.OffMarket)
             {
                 c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Visible;
                 c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Visible;

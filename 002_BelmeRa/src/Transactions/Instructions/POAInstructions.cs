@@ -367,5 +367,13 @@ namespace BelmeRa.Transactions.Instructions
         }
         #endregion
         #endregion
+
+        // The table behind these names is not in the source: each constant is its own name as a key.
+        internal static class TransactionsDetails_POAInstructions_POAInstructions
+        {
+            internal const string Credit = nameof(Credit);
+            internal const string Debit = nameof(Debit);
+            internal const string You_Do_Not_Have_A_Ledger_Balance = nameof(You_Do_Not_Have_A_Ledger_Balance);
+        }
     }
 }

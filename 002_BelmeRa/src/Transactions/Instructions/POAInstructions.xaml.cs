@@ -21,6 +21,13 @@ namespace BelmeRa.Transactions.Instructions
         HelpersRef.HelpersSrvClient _HelpersSrvClient;
         Model.Masters.Client.UCCPARAMSC _UCCPARAMSC;
         Model.Masters.Client.UCCSC _UCCSC;
+        bool c0877e6204921fc96d833791192c2ee5a;
+        bool c7691f902f0ccd86facd3b93562ebe497;
+        string c161b8daa96b77a1dc37547baa965e916;
+        string c63046b834d3a301f4ba41c2f756a15ad;
+        string ca390fc5b6ff595ca32925b1e9106ff54;
+        DateTime c1f16d9d4dc015b66ffd5c84b728744ce;
+        System.Collections.IEnumerable c30fccef7d0dc07e81c0e27b9c1fdc377;
         #endregion
 
         #region Variable

@@ -971,4 +971,16 @@ namespace BelmeRa.Transactions.Instructions
         }
 
     }
+
+    /// <summary>
+    /// The program's translation table is not in the source: GetTranslation returns the text it is
+    /// given, as its key.
+    /// </summary>
+    internal static class ApplicationTranslation
+    {
+        internal static string GetTranslation(this Application vApplication, string vKey)
+        {
+            return vKey;
+        }
+    }
 }

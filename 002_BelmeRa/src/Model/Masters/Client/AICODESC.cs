@@ -15,5 +15,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _COtherDetails; }
             set { SetValue(ref _COtherDetails, value, "COtherDetails"); }
         }
+
+        private string _CSTATUSFLAG;
+        [DataMember]
+        public string CSTATUSFLAG
+        {
+            get { return _CSTATUSFLAG; }
+            set { SetValue(ref _CSTATUSFLAG, value, "CSTATUSFLAG"); }
+        }
     }
 }

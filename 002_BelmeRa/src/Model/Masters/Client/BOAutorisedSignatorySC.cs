@@ -143,5 +143,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _HOLDER_DESC; }
             set { SetValue(ref _HOLDER_DESC, value, "HOLDER_DESC"); }
         }
+
+        private string _CMODIFYFLAG;
+        [DataMember]
+        public string CMODIFYFLAG
+        {
+            get { return _CMODIFYFLAG; }
+            set { SetValue(ref _CMODIFYFLAG, value, "CMODIFYFLAG"); }
+        }
     }
 }

@@ -303,5 +303,292 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _iCImportFileName2, value, "iCImportFileName2"); }
         }
 
+        private BackOfficeFirstSC _BackOfficeFirstSC;
+        [DataMember]
+        public BackOfficeFirstSC BackOfficeFirstSC
+        {
+            get { return _BackOfficeFirstSC; }
+            set { SetValue(ref _BackOfficeFirstSC, value, "BackOfficeFirstSC"); }
+        }
+
+        private BackOfficeThirdSC _BackOfficeThirdSC;
+        [DataMember]
+        public BackOfficeThirdSC BackOfficeThirdSC
+        {
+            get { return _BackOfficeThirdSC; }
+            set { SetValue(ref _BackOfficeThirdSC, value, "BackOfficeThirdSC"); }
+        }
+
+        private BackOfficeFourthSC _BackOfficeFourthSC;
+        [DataMember]
+        public BackOfficeFourthSC BackOfficeFourthSC
+        {
+            get { return _BackOfficeFourthSC; }
+            set { SetValue(ref _BackOfficeFourthSC, value, "BackOfficeFourthSC"); }
+        }
+
+        private SecondThirdHolderSC _SecondThirdHolderSC;
+        [DataMember]
+        public SecondThirdHolderSC SecondThirdHolderSC
+        {
+            get { return _SecondThirdHolderSC; }
+            set { SetValue(ref _SecondThirdHolderSC, value, "SecondThirdHolderSC"); }
+        }
+
+        private FourthFifthHolderSC _FourthFifthHolderSC;
+        [DataMember]
+        public FourthFifthHolderSC FourthFifthHolderSC
+        {
+            get { return _FourthFifthHolderSC; }
+            set { SetValue(ref _FourthFifthHolderSC, value, "FourthFifthHolderSC"); }
+        }
+
+        private SixthSeventhHolderSC _SixthSeventhHolderSC;
+        [DataMember]
+        public SixthSeventhHolderSC SixthSeventhHolderSC
+        {
+            get { return _SixthSeventhHolderSC; }
+            set { SetValue(ref _SixthSeventhHolderSC, value, "SixthSeventhHolderSC"); }
+        }
+
+        private EighthNinethHolderSC _EighthNinethHolderSC;
+        [DataMember]
+        public EighthNinethHolderSC EighthNinethHolderSC
+        {
+            get { return _EighthNinethHolderSC; }
+            set { SetValue(ref _EighthNinethHolderSC, value, "EighthNinethHolderSC"); }
+        }
+
+        private TenthHolderSC _TenthHolderSC;
+        [DataMember]
+        public TenthHolderSC TenthHolderSC
+        {
+            get { return _TenthHolderSC; }
+            set { SetValue(ref _TenthHolderSC, value, "TenthHolderSC"); }
+        }
+
+        private UCCSC _UccDetailSC;
+        [DataMember]
+        public UCCSC UccDetailSC
+        {
+            get { return _UccDetailSC; }
+            set { SetValue(ref _UccDetailSC, value, "UccDetailSC"); }
+        }
+
+        private BelmeRa.Model.Masters.ModUserDefined _ModUserDefined;
+        [DataMember]
+        public BelmeRa.Model.Masters.ModUserDefined ModUserDefined
+        {
+            get { return _ModUserDefined; }
+            set { SetValue(ref _ModUserDefined, value, "ModUserDefined"); }
+        }
+
+        private int _NNOMINEENO;
+        [DataMember]
+        public int NNOMINEENO
+        {
+            get { return _NNOMINEENO; }
+            set { SetValue(ref _NNOMINEENO, value, "NNOMINEENO"); }
+        }
+
+        private string _CNOMINEE2ANDNOMINEE3DETAILS;
+        [DataMember]
+        public string CNOMINEE2ANDNOMINEE3DETAILS
+        {
+            get { return _CNOMINEE2ANDNOMINEE3DETAILS; }
+            set { SetValue(ref _CNOMINEE2ANDNOMINEE3DETAILS, value, "CNOMINEE2ANDNOMINEE3DETAILS"); }
+        }
+
+        private string _CNOMINEE2ANDNOMINEE3GUARDIANDETAILS;
+        [DataMember]
+        public string CNOMINEE2ANDNOMINEE3GUARDIANDETAILS
+        {
+            get { return _CNOMINEE2ANDNOMINEE3GUARDIANDETAILS; }
+            set { SetValue(ref _CNOMINEE2ANDNOMINEE3GUARDIANDETAILS, value, "CNOMINEE2ANDNOMINEE3GUARDIANDETAILS"); }
+        }
+
+        private string _NOMINEE2ANDNOMINEE3;
+        [DataMember]
+        public string NOMINEE2ANDNOMINEE3
+        {
+            get { return _NOMINEE2ANDNOMINEE3; }
+            set { SetValue(ref _NOMINEE2ANDNOMINEE3, value, "NOMINEE2ANDNOMINEE3"); }
+        }
+
+        private string _NOMINEE2ANDNOMINEE3GUARDIAN;
+        [DataMember]
+        public string NOMINEE2ANDNOMINEE3GUARDIAN
+        {
+            get { return _NOMINEE2ANDNOMINEE3GUARDIAN; }
+            set { SetValue(ref _NOMINEE2ANDNOMINEE3GUARDIAN, value, "NOMINEE2ANDNOMINEE3GUARDIAN"); }
+        }
+
+        private string _ImportFileName1;
+        [DataMember]
+        public string ImportFileName1
+        {
+            get { return _ImportFileName1; }
+            set { SetValue(ref _ImportFileName1, value, "ImportFileName1"); }
+        }
+
+        private string _ImportFileName2;
+        [DataMember]
+        public string ImportFileName2
+        {
+            get { return _ImportFileName2; }
+            set { SetValue(ref _ImportFileName2, value, "ImportFileName2"); }
+        }
+
+        private string _ImportFileName3;
+        [DataMember]
+        public string ImportFileName3
+        {
+            get { return _ImportFileName3; }
+            set { SetValue(ref _ImportFileName3, value, "ImportFileName3"); }
+        }
+
+        private string _ImportFileName4;
+        [DataMember]
+        public string ImportFileName4
+        {
+            get { return _ImportFileName4; }
+            set { SetValue(ref _ImportFileName4, value, "ImportFileName4"); }
+        }
+
+        private string _ImportFileName5;
+        [DataMember]
+        public string ImportFileName5
+        {
+            get { return _ImportFileName5; }
+            set { SetValue(ref _ImportFileName5, value, "ImportFileName5"); }
+        }
+
+        private string _ImportFileName6;
+        [DataMember]
+        public string ImportFileName6
+        {
+            get { return _ImportFileName6; }
+            set { SetValue(ref _ImportFileName6, value, "ImportFileName6"); }
+        }
+
+        private string _ImportFileName7;
+        [DataMember]
+        public string ImportFileName7
+        {
+            get { return _ImportFileName7; }
+            set { SetValue(ref _ImportFileName7, value, "ImportFileName7"); }
+        }
+
+        private string _ImportFileName9;
+        [DataMember]
+        public string ImportFileName9
+        {
+            get { return _ImportFileName9; }
+            set { SetValue(ref _ImportFileName9, value, "ImportFileName9"); }
+        }
+
+        private string _ImportFileName10;
+        [DataMember]
+        public string ImportFileName10
+        {
+            get { return _ImportFileName10; }
+            set { SetValue(ref _ImportFileName10, value, "ImportFileName10"); }
+        }
+
+        private string _ImportFileName11;
+        [DataMember]
+        public string ImportFileName11
+        {
+            get { return _ImportFileName11; }
+            set { SetValue(ref _ImportFileName11, value, "ImportFileName11"); }
+        }
+
+        private string _ImportFileName12;
+        [DataMember]
+        public string ImportFileName12
+        {
+            get { return _ImportFileName12; }
+            set { SetValue(ref _ImportFileName12, value, "ImportFileName12"); }
+        }
+
+        private string _ImportFileName13;
+        [DataMember]
+        public string ImportFileName13
+        {
+            get { return _ImportFileName13; }
+            set { SetValue(ref _ImportFileName13, value, "ImportFileName13"); }
+        }
+
+        private string _ImportFileName14;
+        [DataMember]
+        public string ImportFileName14
+        {
+            get { return _ImportFileName14; }
+            set { SetValue(ref _ImportFileName14, value, "ImportFileName14"); }
+        }
+
+        private string _iCImportFileName5;
+        [DataMember]
+        public string iCImportFileName5
+        {
+            get { return _iCImportFileName5; }
+            set { SetValue(ref _iCImportFileName5, value, "iCImportFileName5"); }
+        }
+
+        private string _iCImportFileName6;
+        [DataMember]
+        public string iCImportFileName6
+        {
+            get { return _iCImportFileName6; }
+            set { SetValue(ref _iCImportFileName6, value, "iCImportFileName6"); }
+        }
+
+        private string _iCImportFileName7;
+        [DataMember]
+        public string iCImportFileName7
+        {
+            get { return _iCImportFileName7; }
+            set { SetValue(ref _iCImportFileName7, value, "iCImportFileName7"); }
+        }
+
+        private string _iCImportFileName9;
+        [DataMember]
+        public string iCImportFileName9
+        {
+            get { return _iCImportFileName9; }
+            set { SetValue(ref _iCImportFileName9, value, "iCImportFileName9"); }
+        }
+
+        private string _iCImportFileName11;
+        [DataMember]
+        public string iCImportFileName11
+        {
+            get { return _iCImportFileName11; }
+            set { SetValue(ref _iCImportFileName11, value, "iCImportFileName11"); }
+        }
+
+        private string _iCImportFileName12;
+        [DataMember]
+        public string iCImportFileName12
+        {
+            get { return _iCImportFileName12; }
+            set { SetValue(ref _iCImportFileName12, value, "iCImportFileName12"); }
+        }
+
+        private string _iCImportFileName13;
+        [DataMember]
+        public string iCImportFileName13
+        {
+            get { return _iCImportFileName13; }
+            set { SetValue(ref _iCImportFileName13, value, "iCImportFileName13"); }
+        }
+
+        private string _iCImportFileName14;
+        [DataMember]
+        public string iCImportFileName14
+        {
+            get { return _iCImportFileName14; }
+            set { SetValue(ref _iCImportFileName14, value, "iCImportFileName14"); }
+        }
     }
 }

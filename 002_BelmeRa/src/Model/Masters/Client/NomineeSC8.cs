@@ -415,5 +415,77 @@ namespace BelmeRa.Model.Masters.Client
             get { return _NREGNO; }
             set { SetValue(ref _NREGNO, value, "NREGNO"); }
         }
+
+        private string _CDRIVINGLICENSE;
+        [DataMember]
+        public string CDRIVINGLICENSE
+        {
+            get { return _CDRIVINGLICENSE; }
+            set { SetValue(ref _CDRIVINGLICENSE, value, "CDRIVINGLICENSE"); }
+        }
+
+        private string _CPASSPORTOCI;
+        [DataMember]
+        public string CPASSPORTOCI
+        {
+            get { return _CPASSPORTOCI; }
+            set { SetValue(ref _CPASSPORTOCI, value, "CPASSPORTOCI"); }
+        }
+
+        private string _CNMGUARDIANEMAILFORMASK;
+        [DataMember]
+        public string CNMGUARDIANEMAILFORMASK
+        {
+            get { return _CNMGUARDIANEMAILFORMASK; }
+            set { SetValue(ref _CNMGUARDIANEMAILFORMASK, value, "CNMGUARDIANEMAILFORMASK"); }
+        }
+
+        private string _CNMGUARDIANPANFORMASK;
+        [DataMember]
+        public string CNMGUARDIANPANFORMASK
+        {
+            get { return _CNMGUARDIANPANFORMASK; }
+            set { SetValue(ref _CNMGUARDIANPANFORMASK, value, "CNMGUARDIANPANFORMASK"); }
+        }
+
+        private string _CNMGUARDIANPHONEFORMASK;
+        [DataMember]
+        public string CNMGUARDIANPHONEFORMASK
+        {
+            get { return _CNMGUARDIANPHONEFORMASK; }
+            set { SetValue(ref _CNMGUARDIANPHONEFORMASK, value, "CNMGUARDIANPHONEFORMASK"); }
+        }
+
+        private string _CNOMINEEEMAILFORMASK;
+        [DataMember]
+        public string CNOMINEEEMAILFORMASK
+        {
+            get { return _CNOMINEEEMAILFORMASK; }
+            set { SetValue(ref _CNOMINEEEMAILFORMASK, value, "CNOMINEEEMAILFORMASK"); }
+        }
+
+        private string _CNOMINEEPANFORMASK;
+        [DataMember]
+        public string CNOMINEEPANFORMASK
+        {
+            get { return _CNOMINEEPANFORMASK; }
+            set { SetValue(ref _CNOMINEEPANFORMASK, value, "CNOMINEEPANFORMASK"); }
+        }
+
+        private string _CNOMINEEPHONEFORMASK;
+        [DataMember]
+        public string CNOMINEEPHONEFORMASK
+        {
+            get { return _CNOMINEEPHONEFORMASK; }
+            set { SetValue(ref _CNOMINEEPHONEFORMASK, value, "CNOMINEEPHONEFORMASK"); }
+        }
+
+        private string _CN8CINCAPINDICATOR;
+        [DataMember]
+        public string CN8CINCAPINDICATOR
+        {
+            get { return _CN8CINCAPINDICATOR; }
+            set { SetValue(ref _CN8CINCAPINDICATOR, value, "CN8CINCAPINDICATOR"); }
+        }
     }
 }

@@ -96,9 +96,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _CSETTLEMENTTYPE, value, "CSETTLEMENTTYPE"); }
         }
 
-        private DateTime? _DEXECDATE;
+        private DateTime _DEXECDATE;
         [DataMember]
-        public DateTime? DEXECDATE
+        public DateTime DEXECDATE
         {
             get { return _DEXECDATE; }
             set { SetValue(ref _DEXECDATE, value, "DEXECDATE"); }

@@ -18,6 +18,11 @@ namespace BelmeRa.Report.Rpt.MISReports {
 	/// parameters, and entry lines come from the data source.
 	/// </summary>
 	public class RptCourierReport : DevExpress.XtraReports.UI.XtraReport {
+		// The AppConstants names this report reads; their values are not in the source, so each member holds its own name.
+		internal static class AppConstants
+		{
+			internal const string ONREPORTDATAPROPNAME = nameof(ONREPORTDATAPROPNAME);
+		}
 		#region BelmeRa Standard //DO NOT TOUCH
 		List<ReportCourierSC> DsReport;
 		XtraReport ReportObj;

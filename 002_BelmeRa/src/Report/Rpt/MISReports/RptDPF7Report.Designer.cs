@@ -22,6 +22,11 @@ namespace BelmeRa.Report.Rpt.MISReports
     /// </summary>  
    public class RptDPF7Report : DevExpress.XtraReports.UI.XtraReport
     {
+        // The General names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class General
+        {
+            internal const string ReportParameterName = nameof(ReportParameterName);
+        }
         #region ==========Class Level Variables==========
 
         List<ReportDPF7SC> objReportDPF7List;

@@ -18,6 +18,19 @@ namespace BelmeRa.Report.Rpt.MISReports
 {
     public class RptEmailStatus : DevExpress.XtraReports.UI.XtraReport
 	{
+        // The ConstantSC names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ConstantSC
+        {
+            internal const string CODEALL = nameof(CODEALL);
+        }
+        // The ParamName names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ParamName
+        {
+            internal const string ReportParamObj = nameof(ReportParamObj);
+            internal const string CompanyAddress = nameof(CompanyAddress);
+            internal const string IsCompanyCodeAll = nameof(IsCompanyCodeAll);
+            internal const string IsByClient = nameof(IsByClient);
+        }
         List<ReportClientEmailStatusSC> _itemsSource; DevExpress.XtraReports.UI.XtraReport currentReport; double pageWidth ; UserSC currUserObj;
 
         private IContainer components;

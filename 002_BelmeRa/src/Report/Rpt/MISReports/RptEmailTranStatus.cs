@@ -14,6 +14,11 @@ namespace BelmeRa.Report.Rpt.MISReports
 {
     public class RptEmailTranStatus : XtraReport
     {
+        // The FaultExceptionMessage names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class FaultExceptionMessage
+        {
+            internal const string CreateDocument = nameof(CreateDocument);
+        }
         List<ReportSMSStatusSC> lstReportData;
         XtraReport oReport;
         Double rptHeaderHeight;

@@ -12,7 +12,7 @@ namespace BelmeRa.Report.Rpt.MISReports
         private DevExpress.XtraReports.UI.DetailReportBand DetailReport2;
         private DevExpress.XtraReports.UI.DetailReportBand DetailReport3;
         private DevExpress.XtraReports.UI.DetailReportBand DetailReport4;
-        private List<ReportOnLineOffLineSC> outReportList;
+        private System.Collections.Generic.List<BelmeRa.Model.MISReports.ReportOnLineOffLineSC> outReportList;
         private DevExpress.XtraReports.UI.XRLabel pagenumber;
         private DevExpress.XtraReports.UI.XRLabel pagenumber2;
         private DevExpress.XtraReports.Parameters.Parameter strFileName;

@@ -14,6 +14,13 @@ namespace BelmeRa.Report.Rpt.MainReports
 
     public partial class ReportDematSlipDetail : DevExpress.XtraReports.UI.XtraReport
     {
+        // The GlobalVariables names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class GlobalVariables
+        {
+            internal const string VARTEMPLATELOCATION = nameof(VARTEMPLATELOCATION);
+            internal const string VARREPORTS = nameof(VARREPORTS);
+            internal const string VARREPAPPLICATIONNAME = nameof(VARREPAPPLICATIONNAME);
+        }
         List<DematSlipReconciliationDetailSC> RptDataSource;
         XtraReport Rpt;
         double PageHeightF;

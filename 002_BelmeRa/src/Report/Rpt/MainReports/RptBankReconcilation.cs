@@ -9,6 +9,12 @@ namespace BelmeRa.Report.Rpt.MainReports
 {
     public partial class RptBankReconcilation : DevExpress.XtraReports.UI.XtraReport
     {
+        private double? _opbal0;
+        private double? _rec0;
+        private double? _pay0;
+        private double? _deb0;
+        private double? _cred0;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraReports.UI.DetailReportBand DetailReport;
         private DevExpress.XtraReports.UI.DetailReportBand DetailReport1;
         private DevExpress.XtraReports.UI.DetailReportBand DetailReport2;

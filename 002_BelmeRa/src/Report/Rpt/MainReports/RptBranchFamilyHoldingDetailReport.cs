@@ -189,7 +189,7 @@ namespace BelmeRa.Report.Rpt.MainReports
                 // CompProfCode takes the else branch and blanks the header.
                 if (Convert.ToString(this.Parameters["CompProfCode"].Value) == "019")
                 {
-                    xrPictureBox1.ImageUrl = BelmeRa.Report.MainMDI.GetCompanyLogoFullName;
+                    xrPictureBox1.ImageUrl = BelmeRa.MainMDI.GetCompanyLogoFullName;
                 }
                 else
                 {

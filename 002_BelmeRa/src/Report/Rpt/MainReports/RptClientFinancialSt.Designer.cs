@@ -5,7 +5,6 @@ namespace BelmeRa.Report.Rpt.MainReports
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
         private DevExpress.XtraReports.UI.XRLabel Rpt08;
         private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
-        private DevExpress.XtraReports.UI.TopMarginBand TopMargin_BeforePrint;
         private DevExpress.XtraReports.UI.XRPictureBox XrPictureBox1;
         private DevExpress.XtraReports.UI.XRLabel c45c251e1c699dc5220ed8980e7551f96;
         private DevExpress.XtraReports.UI.XRLabel cd1c77aea2b05b5b8cd49b1fab10d7ad9;

@@ -16,6 +16,41 @@ namespace BelmeRa.Report.Rpt.MainReports
 {
     public partial class RptClientFinancialSt : DevExpress.XtraReports.UI.XtraReport
     {
+        // strings and crypt stand for the report's table of parameter names and the call that encodes them; the
+        // table is not in the source, so each name is a key of its own form and crypt.Set hands it on unchanged.
+        internal static class strings
+        {
+            internal const string AttachedImageHeight = nameof(AttachedImageHeight);
+            internal const string EmailServerRoot = nameof(EmailServerRoot);
+            internal const string GroupDocumentWiseORBoIDWise = nameof(GroupDocumentWiseORBoIDWise);
+            internal const string IsGeneratedEmail = nameof(IsGeneratedEmail);
+            internal const string IsShowAuthoPerson = nameof(IsShowAuthoPerson);
+            internal const string IsShowBranchSign = nameof(IsShowBranchSign);
+            internal const string PDFSecurityOption = nameof(PDFSecurityOption);
+            internal const string PrintOnLetterHead = nameof(PrintOnLetterHead);
+            internal const string ReportParameter = nameof(ReportParameter);
+            internal const string ReportType = nameof(ReportType);
+            internal const string RptType = nameof(RptType);
+        }
+        internal static class crypt
+        {
+            internal static string Set(string value)
+            {
+                return value;
+            }
+        }
+        // How the statement groups its rows (the GroupDocumentWiseORBoIDWise parameter) and the data fields it groups on.
+        internal enum ReportGroupingType
+        {
+            DocumentWise,
+            BoIDWise
+        }
+        internal static class ReportGroupFieldNames
+        {
+            internal const string AccountHolderName = nameof(AccountHolderName);
+            internal const string ClientBoId = nameof(ClientBoId);
+        }
+        private DevExpress.XtraReports.UI.XRLabel top_label;
 
         /// <summary>
         /// Builds the statement according to the requested output type. EMAIL and DATABASE produce

@@ -11,6 +11,26 @@ namespace BelmeRa.Report.Rpt.MainReports {
 
 	public partial class RptPOAInstSuccessUnSuccessList : DevExpress.XtraReports.UI.XtraReport
 	{
+        // The CellString names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class CellString
+        {
+            internal const string ReportPANELSWAB = nameof(ReportPANELSWAB);
+        }
+        // The Resources names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class Resources
+        {
+            internal const string ReportOption = nameof(ReportOption);
+            internal const string InstUnToReportName = nameof(InstUnToReportName);
+            internal const string InstUnToMangerReportName = nameof(InstUnToMangerReportName);
+            internal const string InstUnToBarcodeReportName = nameof(InstUnToBarcodeReportName);
+            internal const string InstUnReportName = nameof(InstUnReportName);
+            internal const string IPRODUCTNAME = nameof(IPRODUCTNAME);
+            internal const string ReportParamProductName = nameof(ReportParamProductName);
+            internal const string ReportParamProductNameFormat = nameof(ReportParamProductNameFormat);
+            internal const string ReportTitleIPRODUCTTYPE = nameof(ReportTitleIPRODUCTTYPE);
+            internal const string ReportPOAPrintHeight = nameof(ReportPOAPrintHeight);
+            internal const string IRemarksPrint = nameof(IRemarksPrint);
+        }
         private DevExpress.XtraReports.Parameters.Parameter c19dceced3f2eecb0a326bd0b886b5ba5;
         private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
         private DevExpress.XtraReports.UI.XRLabel c22848441f59fc54abd9d029ed73b7746;
@@ -19,7 +39,7 @@ namespace BelmeRa.Report.Rpt.MainReports {
         private DevExpress.XtraReports.Parameters.Parameter c3081972d2891c73ae0cbcfd85ea9a6fe;
         private DevExpress.XtraReports.Parameters.Parameter c3706920c80fb2f80e05e40f450056c3e;
         private DevExpress.XtraReports.UI.XRLabel c45d2055a8ee6c7e99162547921269f5d;
-        private RPOANormalI c4f420062b0b679eda25b9cf050de8b52;
+        private BelmeRa.Model.Reports.Main_Reports.RPOANormalInstListSC c4f420062b0b679eda25b9cf050de8b52;
         private DevExpress.XtraReports.UI.XRLabel c547d46e47a6003aa39155bd49ead98ef;
         private DevExpress.XtraReports.UI.XRLabel c5d3a66b2eca6fb51fb7e7df643bb46a9;
         private DevExpress.XtraReports.UI.XRLabel c63c51f49e41b880b4dc94e9bced58900;

@@ -18,6 +18,15 @@ namespace BelmeRa.Report.Rpt.MainReports
     /// </summary>
     public partial class RptStatusofTransactions : DevExpress.XtraReports.UI.XtraReport
     {
+        // ResolveConstant stands for the table of encoded report literals that this report passes in their stored form;
+        // the table is not in the source, so Explode returns a key of its own form.
+        internal static class ResolveConstant
+        {
+            internal static string Explode(string value)
+            {
+                return "#" + value;
+            }
+        }
         /// <summary>
         /// Sets section visibility, logo and date labels, then exports to PDF or builds pages for
         /// the screen. Any other output type produces nothing.

@@ -11,6 +11,14 @@ namespace BelmeRa.Report.Rpt.MainReports
 
     public partial class RptTransactionStatusDetail : DevExpress.XtraReports.UI.XtraReport
     {
+        // The data members of the four detail sections; each value's name is the member name.
+        internal enum ListSearchEnum
+        {
+            StatusofTransactionDetail_OnMarket,
+            StatusofTransactionDetail_OffMarket,
+            StatusofTransactionDetail_InterDepositoryDelivery,
+            StatusofTransactionDetail_EarlyPayin
+        }
         private List<StatusofTransactionDetailEODSC> c19013bb056ab8ade0f594e7914c671a3;
         private DevExpress.XtraReports.Parameters.Parameter c19dceced3f2eecb0a326bd0b886b5ba5;
         private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;

@@ -62,7 +62,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 			this.MainReportProxy = ServiceFactory.GetMainReportSrvClient();
 			this.MainReportProxy.GetRptCheqBookIssueInfoCompleted += new EventHandler<GetRptCheqBookIssueInfoCompletedEventArgs>(this.MainReport_GetRptCheqBookIssueInfoCompleted);
 			this.CheqbookInfoSC = vCheqbookInfoSC;
-			this.listCompSC = Data.Companies;
+			this.listCompSC = BelmeRa.Data.Companies;
 			this.operations.SetEnable(ButtonType.Excel, false);
 			this.operations.SetEnable(ButtonType.Save, false);
 			this.cboDP.EditValueChanged += new EditValueChangedEventHandler(this.DpDetails_Changed);
@@ -97,7 +97,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 			this.tblvwCheqbookInfo.CustomReportHeader = string.Concat(new string[]
 			{
 				string.Format("Cheque Book Issue Information for     From Date :{0} To Date :{1}", this.CheqbookInfoSC.DFROMDATE.ToString("dd-MMM-yyyy"), this.CheqbookInfoSC.DTODATE.ToString("dd-MMM-yyyy"), Environment.NewLine),
-				string.Format("Depository: {0}", (from s in Data.Companies
+				string.Format("Depository: {0}", (from s in BelmeRa.Data.Companies
 				where s.NFIRMNUMBER == this.CheqbookInfoSC.NFIRMNUMBER
 				select s).FirstOrDefault<CompanySC>().NDPID)
 			});

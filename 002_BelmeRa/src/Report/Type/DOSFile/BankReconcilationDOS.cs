@@ -158,17 +158,17 @@ namespace BelmeRa.Report.Type.DOSFile
 
             _nCheckCr = workList.Count;
 
-            _CMPADDR1 = FilterCriteria.CADDRESS1;
-            _CMPADDR2 = FilterCriteria.CADDRESS2;
-            _CMPADDR3 = FilterCriteria.CADDRESS3;
+            vCaddress1 = FilterCriteria.CADDRESS1;
+            vCaddress2 = FilterCriteria.CADDRESS2;
+            vCaddress3 = FilterCriteria.CADDRESS3;
             // City, PIN and state are trimmed, so none of them may be null.
-            _CMPCITY = string.Format("{0}" + LanguageEnUs.ResourceValues.LanguageSelection.LngMsgPIN + "-{1} " + LanguageEnUs.ResourceValues.LanguageSelection.LngMsgSTATE + "-{2}", FilterCriteria.CCITY.Trim(), FilterCriteria.CPIN.Trim(), FilterCriteria.CSTATE.Trim());
-            _CMPPHONE = LanguageEnUs.ResourceValues.LanguageSelection.LngMsgTelNo + FilterCriteria.CTELEPHONE + " " + LanguageEnUs.ResourceValues.LanguageSelection.LngMsgFaxNo + FilterCriteria.CFAX;
-            _CMPEMAIL = LanguageEnUs.ResourceValues.LanguageSelection.LngMsgEMailId;
+            vCaddress4 = string.Format("{0}" + LanguageEnUs.ResourceValues.LanguageSelection.LngMsgPIN + "-{1} " + LanguageEnUs.ResourceValues.LanguageSelection.LngMsgSTATE + "-{2}", FilterCriteria.CCITY.Trim(), FilterCriteria.CPIN.Trim(), FilterCriteria.CSTATE.Trim());
+            vCaddress5 = LanguageEnUs.ResourceValues.LanguageSelection.LngMsgTelNo + FilterCriteria.CTELEPHONE + " " + LanguageEnUs.ResourceValues.LanguageSelection.LngMsgFaxNo + FilterCriteria.CFAX;
+            vC4 = LanguageEnUs.ResourceValues.LanguageSelection.LngMsgEMailId;
 
             // The concatenation binds before !=, so the VAT line appears when either the
             // registration number or the date text is non-empty.
-            _STATEAI = ((BelmeRa.Model.CompanySC)FilterCriteria).CSTREGNUMBER.Trim() + ((BelmeRa.Model.CompanySC)FilterCriteria).DSTREGDDATE.Date.GetString().Trim() != String.Empty ? LanguageEnUs.ResourceValues.LanguageSelection.LngMsgVATTAX.Trim() + " " + ((BelmeRa.Model.CompanySC)FilterCriteria).DSTREGDDATE.Date.GetString().Trim() : String.Empty;
+            vC5 = ((BelmeRa.Model.CompanySC)FilterCriteria).CSTREGNUMBER.Trim() + ((BelmeRa.Model.CompanySC)FilterCriteria).DSTREGDDATE.Date.GetString().Trim() != String.Empty ? LanguageEnUs.ResourceValues.LanguageSelection.LngMsgVATTAX.Trim() + " " + ((BelmeRa.Model.CompanySC)FilterCriteria).DSTREGDDATE.Date.GetString().Trim() : String.Empty;
             cHeading = LanguageEnUs.ResourceValues.LanguageSelection.LngMsgFinancialYearFrom + " " + FilterCriteria.FinancialYear + " " + LanguageEnUs.ResourceValues.LanguageSelection.LngMsgFromDate + " " + FilterCriteria.DFROMDATE.GetString() + " " + LanguageEnUs.ResourceValues.LanguageSelection.LngMsgToDate + " " + FilterCriteria.DTODATE.GetString() + " " + LanguageEnUs.ResourceValues.LanguageSelection.LngMsgReconcilationAsOnDate + " " + FilterCriteria.DRECONCILATIONASON.GetString();
 
             foreach (var item in workList)

@@ -101,17 +101,17 @@ namespace BelmeRa.Report.Type.DOSFile
         {
             mTotalOutputCount = vCashBankRegisterReportSC.Count;           
             // The parameter object must also be a CompanySC, or this cast throws.
-            mCompanyAddress1 = ((CompanySC)vCashBankAndJVRegisterReportParam).CADDRESS1;
-            mCompanyAddress2 = ((CompanySC)vCashBankAndJVRegisterReportParam).CADDRESS2;
-            mCompanyAddress3 = ((CompanySC)vCashBankAndJVRegisterReportParam).CADDRESS3;
-            mCompanyAddress4 = string.Format("{0} {1}  {2}", ((CompanySC)vCashBankAndJVRegisterReportParam).CCITY.Trim(),
+            vCaddress1 = ((CompanySC)vCashBankAndJVRegisterReportParam).CADDRESS1;
+            vCaddress2 = ((CompanySC)vCashBankAndJVRegisterReportParam).CADDRESS2;
+            vCaddress3 = ((CompanySC)vCashBankAndJVRegisterReportParam).CADDRESS3;
+            vCaddress4 = string.Format("{0} {1}  {2}", ((CompanySC)vCashBankAndJVRegisterReportParam).CCITY.Trim(),
                                                  ((CompanySC)vCashBankAndJVRegisterReportParam).CPIN.Trim(),
                                                  ((CompanySC)vCashBankAndJVRegisterReportParam).CSTATE.Trim());
-            mCompanyAddress5 = "Phone No: " + ((CompanySC)vCashBankAndJVRegisterReportParam).CTELEPHONE + "   Fax No: " + ((CompanySC)vCashBankAndJVRegisterReportParam).CFAX + "  ";
-            mCompanyAddress6 = "Email ID: ";
+            vCaddress5 = "Phone No: " + ((CompanySC)vCashBankAndJVRegisterReportParam).CTELEPHONE + "   Fax No: " + ((CompanySC)vCashBankAndJVRegisterReportParam).CFAX + "  ";
+            vC4 = "Email ID: ";
             // The registration date is shown only when it is not empty and not the 01-01-1900
             // value.
-            mCompanyAddress7 = "Sales Tax/GST Reg No: " + ((CompanySC)vCashBankAndJVRegisterReportParam).CSTREGNUMBER.Trim() + (((CompanySC)vCashBankAndJVRegisterReportParam).DSTREGDDATE.Date.GetString().Trim() != "" && ((CompanySC)vCashBankAndJVRegisterReportParam).DSTREGDDATE.Date.GetString().Trim() != "01-01-1900 00:00:00" ? "  Dt: " + ((CompanySC)vCashBankAndJVRegisterReportParam).DSTREGDDATE.Date.GetString().Trim() : string.Empty);
+            vC5 = "Sales Tax/GST Reg No: " + ((CompanySC)vCashBankAndJVRegisterReportParam).CSTREGNUMBER.Trim() + (((CompanySC)vCashBankAndJVRegisterReportParam).DSTREGDDATE.Date.GetString().Trim() != "" && ((CompanySC)vCashBankAndJVRegisterReportParam).DSTREGDDATE.Date.GetString().Trim() != "01-01-1900 00:00:00" ? "  Dt: " + ((CompanySC)vCashBankAndJVRegisterReportParam).DSTREGDDATE.Date.GetString().Trim() : string.Empty);
             string vDateDetails = string.Empty;
             if (vCashBankAndJVRegisterReportParam.CurrWindowType == WindowType.CustomReportMasterView)
                 vDateDetails = "CASH BOOK FROM: " + vCashBankAndJVRegisterReportParam.FinancialYear + "  FROM :" + vCashBankAndJVRegisterReportParam.DFROMDATE.GetString() + "  TO :" + vCashBankAndJVRegisterReportParam.DTODATE.GetString();

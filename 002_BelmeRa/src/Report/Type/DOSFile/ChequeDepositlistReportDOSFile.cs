@@ -6,6 +6,7 @@ using System.Text;
 using System.Runtime.CompilerServices;
 using AppControls;
 using BelmeRa.Model.Reports;
+using BelmeRa.Model;
 using System.Windows.Controls;
 using System.Windows;
 using System.IO;

@@ -135,15 +135,15 @@ namespace BelmeRa.Report.Type.DOSFile
         {
             printingCount = vFinancialClientList.Count;
             // The parameter object must also be a CompanySC, or this cast throws.
-            mCompanySC_CADDRESS1 = ((CompanySC)mFinancialContractParamSC).CADDRESS1;
-            mCompanySC_CADDRESS2 = ((CompanySC)mFinancialContractParamSC).CADDRESS2;
-            mCompanySC_CADDRESS3 = ((CompanySC)mFinancialContractParamSC).CADDRESS3;
-            mCompanySC_CCITY = string.Format("{0} {1}{2}", ((CompanySC)mFinancialContractParamSC).CCITY.Trim(), ((CompanySC)mFinancialContractParamSC).CPIN.Trim(), ((CompanySC)mFinancialContractParamSC).CSTATE.Trim());
-            mCompanySCContactDetails = $"{ResourceData.Text_Phone}: {((CompanySC)mFinancialContractParamSC).CTELEPHONE}" + ResourceData.Text_space + $"{ResourceData.Text_Fax}: {((CompanySC)mFinancialContractParamSC).CFAX}" + ResourceData.Text_NBSPACE;
-            BrokerSubBroker = ResourceData.Text_BRKSAB;
+            vCaddress1 = ((CompanySC)mFinancialContractParamSC).CADDRESS1;
+            vCaddress2 = ((CompanySC)mFinancialContractParamSC).CADDRESS2;
+            vCaddress3 = ((CompanySC)mFinancialContractParamSC).CADDRESS3;
+            vCaddress4 = string.Format("{0} {1}{2}", ((CompanySC)mFinancialContractParamSC).CCITY.Trim(), ((CompanySC)mFinancialContractParamSC).CPIN.Trim(), ((CompanySC)mFinancialContractParamSC).CSTATE.Trim());
+            vCaddress5 = $"{ResourceData.Text_Phone}: {((CompanySC)mFinancialContractParamSC).CTELEPHONE}" + ResourceData.Text_space + $"{ResourceData.Text_Fax}: {((CompanySC)mFinancialContractParamSC).CFAX}" + ResourceData.Text_NBSPACE;
+            vC4 = ResourceData.Text_BRKSAB;
             // The registration text is left blank when the registration date equals the empty-date
             // text.
-            mCompanySCbsecode = (ResourceData.Text_RegNo + ((CompanySC)mFinancialContractParamSC).CSTREGNUMBER.Trim() + ((CompanySC)mFinancialContractParamSC).DSTREGDDATE.Date.GetString().Trim()) == string.Empty || ((CompanySC)mFinancialContractParamSC).DSTREGDDATE.Date.GetString().Trim() == ResourceData.Text_EmptyDate ? string.Empty :
+            vC5 = (ResourceData.Text_RegNo + ((CompanySC)mFinancialContractParamSC).CSTREGNUMBER.Trim() + ((CompanySC)mFinancialContractParamSC).DSTREGDDATE.Date.GetString().Trim()) == string.Empty || ((CompanySC)mFinancialContractParamSC).DSTREGDDATE.Date.GetString().Trim() == ResourceData.Text_EmptyDate ? string.Empty :
                 ResourceData.Text_RegDt + ((CompanySC)mFinancialContractParamSC).DSTREGDDATE.Date.GetString().Trim();
             string mReportHeader = string.Empty;
             string mReportSubHeader = string.Empty;

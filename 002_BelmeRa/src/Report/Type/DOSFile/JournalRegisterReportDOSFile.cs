@@ -97,12 +97,12 @@ namespace BelmeRa.Report.Type.DOSFile
         private string PrintDosPage(List<Model.Reports.JournalRegisterReportSC> vList, Model.Reports.CashBankAndJVRegisterReportParam vCashBankAndJVRegisterReportParam, int vGridRowCount)
         {
             _nPageCount = vList.Count;
-            csCAddress1 = vCashBankAndJVRegisterReportParam.CADDRESS1;
-            csCAddress2 = vCashBankAndJVRegisterReportParam.CADDRESS2;
-            csCAddress3 = vCashBankAndJVRegisterReportParam.CADDRESS3;
-            csCCITY = string.Format("{0} - {1}.{2}", vCashBankAndJVRegisterReportParam.CCITY.Trim(), vCashBankAndJVRegisterReportParam.CPIN.Trim(), vCashBankAndJVRegisterReportParam.CSTATE.Trim());
-            csCINFORMATION1 = "Telephone : " + vCashBankAndJVRegisterReportParam.CTELEPHONE + "   Fax : " + vCashBankAndJVRegisterReportParam.CFAX + "    ";
-            csCINFORMATION2 = "http://www.vendor.example";
+            vCaddress1 = vCashBankAndJVRegisterReportParam.CADDRESS1;
+            vCaddress2 = vCashBankAndJVRegisterReportParam.CADDRESS2;
+            vCaddress3 = vCashBankAndJVRegisterReportParam.CADDRESS3;
+            vCaddress4 = string.Format("{0} - {1}.{2}", vCashBankAndJVRegisterReportParam.CCITY.Trim(), vCashBankAndJVRegisterReportParam.CPIN.Trim(), vCashBankAndJVRegisterReportParam.CSTATE.Trim());
+            vCaddress5 = "Telephone : " + vCashBankAndJVRegisterReportParam.CTELEPHONE + "   Fax : " + vCashBankAndJVRegisterReportParam.CFAX + "    ";
+            vC4 = "http://www.vendor.example";
             vC5 = ("GSTIN No. : " + vCashBankAndJVRegisterReportParam.CSTREGNUMBER.Trim() + vCashBankAndJVRegisterReportParam.DSTREGDDATE.Date.GetString().Trim()) == string.Empty || vCashBankAndJVRegisterReportParam.DSTREGDDATE.Date.GetString().Trim() == "" ? string.Empty : "GSTIN No. : " + vCashBankAndJVRegisterReportParam.DSTREGDDATE.Date.GetString().Trim();
             string strDate = string.Empty;
             string vHeader = string.Empty;

@@ -48,7 +48,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 this.PrintPageEndPara(0, 0);
                 #endregion 
                 // New Page
-                this.PrintHeaderPara(false, null, null);
+                this.PrintReportHeader(false, null, null);
                 this.LapserVoucherPanelHeader();
                 this.PrintVoucherHeader(this.vCurrVoucherNo, this.vCurrDate, this.vCurrBranchName);
             }
@@ -179,14 +179,14 @@ namespace BelmeRa.Report.Type.DOSFile
             // The caller subtracts this count from the remaining vouchers to report progress.
             this.vNoOfRecordsPrinted = pVoucherHeadSC.Count;
 
-            this.ParameterHeader(pJVVoucherPrintParamSC);
+            this.PrintHeader(pJVVoucherPrintParamSC);
 
             StringBuilder sb_TempPrint = null;
             string vprime = string.Empty;
             List<JVVoucharPrintSC> rBills = null;
             foreach (JVVoucharPrintSC rVoucherHeadSC in pVoucherHeadSC)
             {
-                this.PrintHeaderPara(true, vprime, null);
+                this.PrintReportHeader(true, vprime, null);
                 this.LapserVoucherPanelHeader();
 
                 if (this.intPageo == -1)
@@ -203,7 +203,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     if (this.intLineno + 1 > 66)
                     {
                         this.PrintPageEndPara(0, 0);
-                        this.PrintHeaderPara(false, vprime, null);
+                        this.PrintReportHeader(false, vprime, null);
                         this.LapserVoucherPanelHeader();
 
                         // After a page break the flag is raised so the voucher header repeats at
@@ -217,7 +217,7 @@ namespace BelmeRa.Report.Type.DOSFile
                         if (this.intLineno + 2 > 66)
                         {
                             this.PrintPageEndPara(0, 0);
-                            this.PrintHeaderPara(false, null, null);
+                            this.PrintReportHeader(false, null, null);
                             this.LapserVoucherPanelHeader();
                         }
 
@@ -256,7 +256,7 @@ namespace BelmeRa.Report.Type.DOSFile
                                 if (this.intLineno + 1 > 66)
                                 {
                                     this.PrintPageEndPara(0, 0);
-                                    this.PrintHeaderPara(false, null, null);
+                                    this.PrintReportHeader(false, null, null);
                                     this.LapserVoucherPanelHeader();
                                 }
 

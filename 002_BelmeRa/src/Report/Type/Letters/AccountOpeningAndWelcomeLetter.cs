@@ -20,6 +20,7 @@ namespace BelmeRa.Report.Type.Letters
     /// 
     public partial class AccountOpeningAndWelcomeLetter : BaseControl, IBaseControl
     {   
+        private int _iDocument;
         /// <summary>
         /// Builds the letter report chosen by _nReportId: 367 and 368 give the account-opening
         /// letter (ACOpenLet, or AcOpenCdsl when IsCdslFormat is set) and 369 gives the welcome
@@ -116,7 +117,7 @@ namespace BelmeRa.Report.Type.Letters
                     _Report.Parameters["cCoverSubject"].Value = RptAccountOpeningAndWelComeLetterParamSC.cCoverSubject;
 
                     // The model is built for every output type.
-                    BelmeRa.Report.Controls.ReportModel _ReportModel = new Controls.ReportModel(_Report, RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE, RptAccountOpeningAndWelcomeLetter, (BaseControl)this, _iProgress);
+                    BelmeRa.Report.Controls.ReportModel _ReportModel = new Controls.ReportModel(_Report, RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE, RptAccountOpeningAndWelcomeLetter, (BaseControl)this, reportResponses);
 
                     // Only PDF output is given a tab here and clears IsLoading. For other output
                     // types this method neither adds a tab nor changes IsLoading.
@@ -178,7 +179,7 @@ namespace BelmeRa.Report.Type.Letters
                         _Report.Parameters["CAUTHORISEDSIGNATORY"].Value = PrintAuthoriseSignNameSC.CAUTHORISEDSIGNATORY;
                         _Report.Parameters["CPrintSignature"].Value = PrintAuthoriseSignNameSC.CPRINTSIGNATURE;
                     }
-                    BelmeRa.Report.Controls.ReportModel _ReportModel = new Controls.ReportModel(_Report, RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE, RptAccountOpeningAndWelcomeLetter, (BaseControl)this, _iProgress);
+                    BelmeRa.Report.Controls.ReportModel _ReportModel = new Controls.ReportModel(_Report, RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE, RptAccountOpeningAndWelcomeLetter, (BaseControl)this, reportResponses);
 
                     if (RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
                     {
@@ -254,7 +255,7 @@ namespace BelmeRa.Report.Type.Letters
                     _Report.Parameters["CAUTHORISEDSIGNATORY"].Value = PrintAuthoriseSignNameSC.CAUTHORISEDSIGNATORY;
                     _Report.Parameters["CPrintSignature"].Value = PrintAuthoriseSignNameSC.CPRINTSIGNATURE;
                 }
-                BelmeRa.Report.Controls.ReportModel _ReportModel = new Controls.ReportModel(_Report, RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE, RptAccountOpeningAndWelcomeLetter, (BaseControl)this, _iProgress);
+                BelmeRa.Report.Controls.ReportModel _ReportModel = new Controls.ReportModel(_Report, RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE, RptAccountOpeningAndWelcomeLetter, (BaseControl)this, reportResponses);
 
                 if (RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
                 {

@@ -102,8 +102,8 @@ namespace BelmeRa.Report.Type.Letters
 				ucReportCriteria.FromDateLabel = Application.Current.TryFindResource("RTA_DEMATTRAN_DATEVAL").ToString();
 				// The date pickers are hidden in these modes, but they still carry the company's
 				// period start and end into the criteria.
-				dtFromDate.EditValue = Company.Current.DSTARTDATE.Date;
-				dtToDate.EditValue = Company.Current.DENDDATE.Date;
+				ddpFromDt.EditValue = Company.Current.DSTARTDATE.Date;
+				ddpToDt.EditValue = Company.Current.DENDDATE.Date;
 				ucReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_DEMAT_SETUPLETTER_TEXT").ToString();
 				RRptRTADematLetterSC.Formnm = WindowType.RntDistinctiveNoLetter.ToString();
 				RRptRTADematLetterSC.IsRTAWISE = true;
@@ -120,8 +120,8 @@ namespace BelmeRa.Report.Type.Letters
 				TabHeader = Application.Current.TryFindResource("RTA_REDEMPATTRAN_RANGE_TEXT").ToString();
 				TitleHint = Application.Current.TryFindResource("RTA_REDEMPATTRAN_RANGE_TEXT").ToString();
 				ucReportCriteria.FromDateLabel = Application.Current.TryFindResource("RTA_DEMATTRAN_DATEVAL").ToString();
-				dtFromDate.EditValue = Company.Current.DSTARTDATE.Date;
-				dtToDate.EditValue = Company.Current.DENDDATE.Date;
+				ddpFromDt.EditValue = Company.Current.DSTARTDATE.Date;
+				ddpToDt.EditValue = Company.Current.DENDDATE.Date;
 				ucReportCriteria.DefaultFileName = Application.Current.TryFindResource("RTA_DEMAT_SETUPLETTER_TEXT").ToString();
 				RRptRTADematLetterSC.Formnm = WindowType.RntDistinctiveNoRejLetter.ToString();
 				RRptRTADematLetterSC.IsRTAWISE = true;

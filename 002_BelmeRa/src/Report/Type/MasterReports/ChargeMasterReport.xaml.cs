@@ -425,7 +425,7 @@ namespace BelmeRa.Report.Type.MasterReports
         private void PrepareData()
         {
             // Single throws if no company, or more than one, has the selected firm number.
-            this.companySC = Data.Companies.Single(C => C.NFIRMNUMBER == this.RChargeMasterSC.NFIRMNUMBER);
+            this.companySC = BelmeRa.Data.Companies.Single(C => C.NFIRMNUMBER == this.RChargeMasterSC.NFIRMNUMBER);
             RChargeMasterSC.SetCompany(this.companySC);
             this.RChargeMasterSC.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
             this.RChargeMasterSC.FinancialYear = Company.Current.CFINANCIALYEAR;

@@ -130,7 +130,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             // Clear only disables Preview and Print and moves focus. The dates and the grid rows
             // are left as they are.
-            this.operations.SetEnable(ButtonType.PREVIEW, false);
+            this.operations.SetEnable(ButtonType.Preview, false);
             this.operations.SetEnable(ButtonType.Print, false);
             this.txtDFromDate.Focus();
             return true;

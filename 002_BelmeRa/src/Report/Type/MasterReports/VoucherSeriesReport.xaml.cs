@@ -2,6 +2,7 @@ using AppControls;
 using DevExpress.Xpf.Editors;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
+using BelmeRa.Model.Masters;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.Controls;
 using BelmeRa.Report.Helper;

@@ -21,8 +21,6 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class NewCombinedBill
     {
-        private DevExpress.XtraReports.UI.PageFooterBand PageFooter_BeforePrint;
-        private DevExpress.XtraReports.UI.PageFooterBand PageFooter_PrintOnPage;
         private DevExpress.XtraReports.UI.DetailReportBand c47f86f9c433ccc5e68c940236ea01edf;
         private DevExpress.XtraReports.UI.DetailReportBand c50fdebaf4db032f3d7df5405ad11a5cb;
         private DevExpress.XtraReports.UI.DetailReportBand ce93b3f44b0378ada3f55299d8f094e12;

@@ -9,6 +9,24 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptAllTransHoldingReport : DevExpress.XtraReports.UI.XtraReport
     {
+		// The PARAMS names this report reads; their values are not in the source, so each member holds its own name.
+		internal static class PARAMS
+		{
+			internal const string DYNAMICOBJECT = nameof(DYNAMICOBJECT);
+			internal const string DPID = nameof(DPID);
+			internal const string BOID = nameof(BOID);
+			internal const string FROMMOBILEAPP = nameof(FROMMOBILEAPP);
+			internal const string PDF_LOGO_HEIGHT = nameof(PDF_LOGO_HEIGHT);
+			internal const string ISANXUREDATAPROVIDED = nameof(ISANXUREDATAPROVIDED);
+			internal const string ISCLIENTWISEPDF = nameof(ISCLIENTWISEPDF);
+			internal const string REPORTTYPE = nameof(REPORTTYPE);
+			internal const string TRANSREPORTTYPE = nameof(TRANSREPORTTYPE);
+			internal const string HOLDINGFROMMOBILEAPP = nameof(HOLDINGFROMMOBILEAPP);
+			internal const string TRANSFROMMOBILEAPP = nameof(TRANSFROMMOBILEAPP);
+			internal const string FILENAME = nameof(FILENAME);
+			internal const string EMAILID = nameof(EMAILID);
+			internal const string FILEPASSWORDTYPE = nameof(FILEPASSWORDTYPE);
+		}
 		/// <summary>
 		/// Override of CreateDocument
 		/// </summary>

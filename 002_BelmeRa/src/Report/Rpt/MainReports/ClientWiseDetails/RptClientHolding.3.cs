@@ -16,6 +16,23 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptClientHolding : DevExpress.XtraReports.UI.XtraReport
     {
+        // What opens the PDF (the ParamIs_BOIDPassword parameter: 0 not set, 1 the BOID, 2 no options, 3 the PAN).
+        internal static class Enums
+        {
+            internal enum Password
+            {
+                BOID = 1,
+                NoPassword = 2,
+                PAN = 3
+            }
+        }
+        // The ParametersNames names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ParametersNames
+        {
+            internal const string Paramcredit = nameof(Paramcredit);
+            internal const string ParamIs_BOIDPassword = nameof(ParamIs_BOIDPassword);
+            internal const string ParamNeedDispalyHeaderFooter = nameof(ParamNeedDispalyHeaderFooter);
+        }
         private void CreateRptClientHolding()
         {
             try

@@ -5,7 +5,6 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
     public partial class RptClientHolding
     {
         private DevExpress.XtraReports.UI.XRTableCell ChecklistValueCell;
-        private DevExpress.XtraReports.UI.DetailBand Detail1_PrintOnPage;
         private DevExpress.XtraReports.Parameters.Parameter GroupPageBreak;
         private DevExpress.XtraReports.UI.XRLabel GrpFooter;
         private DevExpress.XtraReports.UI.XRLabel HeaderFooterConsumptiblatasee;
@@ -25,15 +24,15 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.Parameters.Parameter cxrFooter5Text;
         private DevExpress.XtraReports.Parameters.Parameter cxrFooter6Text;
         private DevExpress.XtraReports.Parameters.Parameter cxrRichTextFooterText;
-        private List<ReportHoldingSC> holdings;
+        private System.Collections.Generic.List<BelmeRa.Model.Reports.ReportHoldingSC> holdings;
         private DevExpress.XtraReports.UI.XRLabel label2;
         private DevExpress.XtraReports.UI.XRLabel label8;
         private DevExpress.XtraReports.UI.XRLabel lblExchangeID;
         private DevExpress.XtraReports.UI.XtraReport lcReport;
-        private HoldingSC loComp;
+        private BelmeRa.Model.Reports.HoldingSC loComp;
         private DevExpress.XtraReports.UI.XRLabel lxrLabelTotalCount;
         private DevExpress.XtraReports.UI.XRLabel lxrLabelTotalText;
-        private List<ReportHoldingSC> poHoldingList;
+        private System.Collections.Generic.List<BelmeRa.Model.Reports.ReportHoldingSC> poHoldingList;
         private DevExpress.XtraReports.Parameters.Parameter rpbBOName;
         private DevExpress.XtraReports.Parameters.Parameter rpbF1DPID;
         private DevExpress.XtraReports.UI.XRLabel rpbHoldingAsOn;
@@ -44,10 +43,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRLabel xrLabel61;
         private DevExpress.XtraReports.UI.XRLabel xrLabel68;
         private DevExpress.XtraReports.UI.XRLabel xrLabelHoldingPercentage;
-        private DevExpress.XtraReports.UI.XRPageBreak xrPageBreak1_BeforePrint;
         private DevExpress.XtraReports.UI.XRPanel xrPanel1;
-        private DevExpress.XtraReports.UI.XRRichText xrRichTextAddress;
-        private DevExpress.XtraReports.UI.XRRichText xrRichTextReportHead;
+        private DevExpress.XtraReports.Parameters.Parameter xrRichTextAddress;
+        private DevExpress.XtraReports.Parameters.Parameter xrRichTextReportHead;
         private DevExpress.XtraReports.UI.XRTable xrTableDetail;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRowHoldingAsOn;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRowMessage;

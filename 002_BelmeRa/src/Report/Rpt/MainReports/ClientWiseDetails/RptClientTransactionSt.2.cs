@@ -201,7 +201,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                     string outputFileName = string.Format(@"{0}_{1}.pdf", dpId, singleTran.CCLIENTBOID);
                                     // Only goes into the master record. Its extension follows the
                                     // configured output type, not the PDF actually written.
-                                    string outputFileName2 = string.Format(@"{0}_{1}.{2}", dpId, singleTran.CCLIENTBOID, Convert.ToString(BelmeRa.Report.Helper.ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                                    string outputFileName2 = string.Format(@"{0}_{1}.{2}", dpId, singleTran.CCLIENTBOID, Convert.ToString(BelmeRa.Report.ReportHelper.GetReportOutputType()).ToLowerInvariant());
 
 
                                     this.cde4feb2fe15591f7a03289351d371a20.ExportToPdf(outputFileName, (PdfExportOptions)null);

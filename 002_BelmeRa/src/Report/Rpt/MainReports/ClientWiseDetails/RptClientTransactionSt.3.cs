@@ -12,6 +12,14 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptClientTransactionSt : DevExpress.XtraReports.UI.XtraReport
     {
+        // The RptParameterHelper names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class RptParameterHelper
+        {
+            internal const string PARAM_EXPORT_PATH = nameof(PARAM_EXPORT_PATH);
+            internal const string PARAM_ENCRIPT_PDF_DOCUMENT = nameof(PARAM_ENCRIPT_PDF_DOCUMENT);
+            internal const string PARAM_NON_ELECTRONIC_STATEMENTS_EMAILS = nameof(PARAM_NON_ELECTRONIC_STATEMENTS_EMAILS);
+            internal const string PARAM_SHOW_REPORT = nameof(PARAM_SHOW_REPORT);
+        }
         /// <summary>
         /// Writes one statement file per client group and a pipe-delimited index line for e-mail.
         /// It can also write an address line for paper delivery.

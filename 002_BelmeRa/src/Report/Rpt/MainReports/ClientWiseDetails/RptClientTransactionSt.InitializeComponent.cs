@@ -4,7 +4,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptClientTransactionSt
     {
-        private List c2495883d6dd461e00e25936c6b95e9b8;
+        private System.Collections.Generic.List<BelmeRa.Model.Reports.ReportTranSC> c2495883d6dd461e00e25936c6b95e9b8;
         private DevExpress.XtraReports.UI.XRLabel c2873b22f86c1601aa6a1d86c976751ad;
         private DevExpress.XtraReports.UI.XRLabel c2a4928ebaf871ade57dded5baa1c89e7;
         private DevExpress.XtraReports.UI.XRLabel c7cde281212eed5127417d462f02dbc14;

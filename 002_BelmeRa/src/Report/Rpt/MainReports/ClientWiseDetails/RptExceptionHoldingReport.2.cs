@@ -14,6 +14,18 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptExceptionHoldingReport : DevExpress.XtraReports.UI.XtraReport
     {
+        // The DatabaseFieldName names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class DatabaseFieldName
+        {
+            internal const string GOBOID = nameof(GOBOID);
+            internal const string HOLDTYPECODE = nameof(HOLDTYPECODE);
+            internal const string INSTRUMENTCODE = nameof(INSTRUMENTCODE);
+        }
+        // The ApplicationConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ApplicationConstants
+        {
+            internal const string CONSTINVVALUE7 = nameof(CONSTINVVALUE7);
+        }
         /// <summary>
         /// CreateDocument.
         /// </summary>

@@ -13,6 +13,30 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptGlobalBill : DevExpress.XtraReports.UI.XtraReport
     {
+        // The report formats a bill cell can name; only the value's name is used.
+        internal static class RptGlobalBill_IND
+        {
+            internal enum ReportFormatSc
+            {
+                ViewGlobalBill
+            }
+        }
+        // The AppSetting names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class AppSetting
+        {
+            internal const string ParaGlobalBillPath = nameof(ParaGlobalBillPath);
+        }
+        // The GroupHeaderLevelSCS values this report reads; their values are not in the source, so each member holds its own name.
+        internal enum GroupHeaderLevelSCS
+        {
+            RptCompanyDetails,
+            GSTINFooterDetails,
+            GSTINGroupingDetails,
+            GetClientDetails,
+            NoRecordSCData,
+            CompanyChargesFirstPage,
+            BillDetailTranscation,
+        }
         private DevExpress.XtraReports.UI.DetailReportBand ClientDetail;
         private DevExpress.XtraReports.UI.DetailReportBand ClientHeader;
         private DevExpress.XtraReports.UI.DetailReportBand CompanyFooter;

@@ -36,7 +36,6 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRTableCell cellReportFooterSC;
         private DevExpress.XtraReports.UI.XRTableCell cellReportSignSC;
         private DevExpress.XtraReports.UI.XRTableCell cellSeniorCitizenTotalSC;
-        private DevExpress.XtraReports.UI.XRTableCell cellSeniorCitizenTotalScBeforePrint;
         private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpAddress1BillSC;
         private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpAddress2BillSC;
         private DevExpress.XtraReports.Parameters.Parameter dtCDSLDpAddress3BillSC;

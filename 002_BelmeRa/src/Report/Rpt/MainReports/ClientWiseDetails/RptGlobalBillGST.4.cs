@@ -8,6 +8,27 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptGlobalBillGST : DevExpress.XtraReports.UI.XtraReport
     {
+        // The AppControlConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class AppControlConstants
+        {
+            internal static class ReportColumnNames
+            {
+                internal const string CGLOBALBILLSNAPSHOTSC = nameof(CGLOBALBILLSNAPSHOTSC);
+                internal const string CGLOBALBILLDETAIL = nameof(CGLOBALBILLDETAIL);
+                internal const string CGLOBALBILLTRANSACTION = nameof(CGLOBALBILLTRANSACTION);
+                internal const string CGLOBALBILLMSTMISCCHARGES = nameof(CGLOBALBILLMSTMISCCHARGES);
+                internal const string CGLOBALBILLYEARDETAIL = nameof(CGLOBALBILLYEARDETAIL);
+                internal const string CGLOBALBILLMSTMTF = nameof(CGLOBALBILLMSTMTF);
+                internal const string CGLOBALBILLMSTNSDL = nameof(CGLOBALBILLMSTNSDL);
+                internal const string CGLOBALBILLMSTCDSL = nameof(CGLOBALBILLMSTCDSL);
+            }
+            internal static class ReportColumnParameters
+            {
+                internal const string CREPORTPATH = nameof(CREPORTPATH);
+                internal const string CSERVEASEMAIL = nameof(CSERVEASEMAIL);
+                internal const string CEMAILPASSWORDSETTING = nameof(CEMAILPASSWORDSETTING);
+            }
+        }
         #region reportevent
         /// <summary>
         /// Exports one PDF per client and, when CSERVEASEMAIL is set, appends one pipe-delimited

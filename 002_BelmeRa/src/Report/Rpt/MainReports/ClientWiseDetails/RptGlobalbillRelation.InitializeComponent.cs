@@ -13,6 +13,14 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptGlobalbillRelation
     {
+        private int _count;
+        private DevExpress.XtraReports.UI.XRLabel TOTALLABEL1;
+        private DevExpress.XtraReports.UI.XRLabel TOTALLABEL2;
+        private DevExpress.XtraReports.UI.XRLabel billpagetotalLabel;
+        private DevExpress.XtraReports.UI.XRLabel billpagetotalLabel2;
+        private DevExpress.XtraReports.UI.XRPanel PageCountPanel;
+        private DevExpress.XtraReports.UI.DetailReportBand RptSubreportDetail;
+        private DevExpress.XtraReports.UI.DetailReportBand RptSubreportFooter;
         private DevExpress.XtraReports.UI.XRLabel ComboChargesDetail;
         private DevExpress.XtraReports.UI.XRLabel DescriptionChargesDetail;
         private DevExpress.XtraReports.Parameters.Parameter FromServerOrLocal;
@@ -41,27 +49,22 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.Parameters.Parameter STelephone;
         private DevExpress.XtraReports.Parameters.Parameter ShowDetailBillSummary;
         private DevExpress.XtraReports.UI.XRLabel TestingChargesDetail;
-        private DualPrintingHelper _clsDualPrintHelper;
+        private BelmeRa.Report.Helper.DualPrintingHelper _clsDualPrintHelper;
         private DevExpress.XtraReports.UI.XtraReport _currentReport;
         private DevExpress.XtraReports.UI.XRLabel header;
         private DevExpress.XtraReports.UI.XRLabel label12;
         private DevExpress.XtraReports.UI.XRLabel lblAdvice;
         private DevExpress.XtraReports.UI.XRLabel lblBillTotal;
         private DevExpress.XtraReports.UI.XRLabel lblBillTotal2;
-        private DevExpress.XtraReports.UI.XRLabel lblBillTotal_SummaryCalculated;
         private DevExpress.XtraReports.UI.XRLabel lblChargesCompanyDetails;
         private DevExpress.XtraReports.UI.XRLabel lblCompanyDetails;
         private DevExpress.XtraReports.UI.XRLabel lblCurrency;
         private DevExpress.XtraReports.UI.XRLabel lblIsBrokerageBased;
         private DevExpress.XtraReports.UI.XRLabel lblSubTotal1;
-        private DevExpress.XtraReports.UI.XRLabel lblSubTotal1_BeforePrint;
         private DevExpress.XtraReports.UI.XRLabel lblSubTotal2;
-        private DevExpress.XtraReports.UI.XRLabel lblSubTotal2_BeforePrint;
         private DevExpress.XtraReports.UI.XRLabel lblSubTotal3;
-        private DevExpress.XtraReports.UI.XRLabel lblSubTotal3_BeforePrint;
         private DevExpress.XtraReports.UI.XRLabel lblbalancecarriedover;
         private DevExpress.XtraReports.UI.XRLabel lbldebitbalancebroughtforward;
-        private DevExpress.XtraReports.UI.XRLabel lbldebitbalancebroughtforward_BeforePrint;
         private DevExpress.XtraReports.UI.XRSubreport xrSubreport17;
         private DevExpress.XtraReports.UI.XRSubreport xrSubreport2;
         private GlobalBillMainSC cb48167a873c6cb57a0b05a4dcf121341;

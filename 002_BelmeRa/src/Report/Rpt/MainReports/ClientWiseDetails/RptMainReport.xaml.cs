@@ -22,6 +22,14 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
     /// </summary>
     public partial class RptGlobalbillRelation : DevExpress.XtraReports.UI.XtraReport
     {
+        // The configuration mode that the FromServerOrLocal parameter names.
+        internal static class CommonHelper
+        {
+            internal enum eConfigMode
+            {
+                Local
+            }
+        }
         /// <summary>
         ///     This is constructor
         /// </summary>

@@ -10,6 +10,21 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptObligationBillReport : DevExpress.XtraReports.UI.XtraReport
     {
+        // The ScripConstant names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ScripConstant
+        {
+            internal static class ParamName
+            {
+                internal const string ReportParameterClass = nameof(ReportParameterClass);
+                internal const string LayoutID = nameof(LayoutID);
+                internal const string BlankSpace = nameof(BlankSpace);
+                internal const string ShowFooterOn = nameof(ShowFooterOn);
+            }
+            internal static class LayoutType
+            {
+                internal const string Initial = nameof(Initial);
+            }
+        }
         private XtraReport rpt;
         private List<ObligationBillRptDetailsSC> lstObligationBillRptDetails;
         private System.ComponentModel.IContainer components;

@@ -14,6 +14,47 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
     /// </summary>
     public partial class RptTransactionHoldAccountClosed : DevExpress.XtraReports.UI.XtraReport
     {
+        // What opens the PDF (the UserPasswordPDF parameter: 0 none, 1 the BOID, 2 no options, 3 the PAN), the data members
+        // of the closing-letter sections (each value's name is the member name) and the row whose member name a binding uses.
+        internal enum ReportChoosePasswordInPDFFileEnum
+        {
+            ByNone = 0,
+            ByBOID = 1,
+            ByEmpty = 2,
+            ByPAN = 3
+        }
+        internal enum TableConstant
+        {
+            ClosedAccount,
+            ClosedAccountNominee
+        }
+        internal class CompanyClientQSC
+        {
+            internal string CFIRSTHOLDERNAME_P { get; set; }
+        }
+        // The ReportParameterDeclaration names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ReportParameterDeclaration
+        {
+            internal static class AccountClosingLetter
+            {
+                internal const string ReportOutputTypeFolder = nameof(ReportOutputTypeFolder);
+                internal const string UserPasswordPDF = nameof(UserPasswordPDF);
+                internal const string HeaderSwitchOff = nameof(HeaderSwitchOff);
+            }
+        }
+        // The ConstStore names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ConstStore
+        {
+            internal const string ReportTransactionPath = nameof(ReportTransactionPath);
+            internal const string PDFFileSaveLocation = nameof(PDFFileSaveLocation);
+            internal const string Fileformat = nameof(Fileformat);
+            internal const string ContentData = nameof(ContentData);
+            internal const string PrimaryContentData = nameof(PrimaryContentData);
+            internal const string WriteTextTemplateTwo = nameof(WriteTextTemplateTwo);
+            internal const string ReportSubFolderPath = nameof(ReportSubFolderPath);
+            internal const string ReportProperty = nameof(ReportProperty);
+            internal const string ReportPropertyColon = nameof(ReportPropertyColon);
+        }
         /// <summary>
         // protected override void Dispose(bool disposing) - Dispose
         /// </summary>

@@ -10,7 +10,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
             // The letterhead text and logo change only when this parameter is 0 or 1 and the flag
             // below is false. Any other case leaves them as the previous band left them.
             if ((int)(Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(156581)].Value) == 0 || (int)(Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(156581)].Value) == 1) {
-                if (!c2a57070dc2d7a0a69cdc446fb71f150a) {
+                if (!IsCdslLogo) {
                     if (c2fe900113de535a98bade1313916079a == cd4a0a0421429b09af68d1849ea5e2cf3.Text) {
                         c10240cc57504871d311293312879fb2d.Text = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(101681);
                         // The logo path is built from the application's base directory, so the
@@ -68,7 +68,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                 key = cb635b02365bd6f34c2e74245745269e7.Text;
             }
             // Only the first entry whose joined number and client id match the key is used.
-            RptAccountOpeningAndWelComeLetterSC row = cff5be444c8b38eccd295e4f84ec8ec2b.Where(r => (r.NDPNUMBER + r.NCLIENTID) == key).FirstOrDefault();
+            RptAccountOpeningAndWelComeLetterSC row = lstReportData.Where(r => (r.NDPNUMBER + r.NCLIENTID) == key).FirstOrDefault();
             // The signatory section is shown only when this row has signatory data.
             if (row.ReportAthoriseSignSC == null) {
                 c677f662e4b9c77f591b97c7865470914.Visible = false;

@@ -16,6 +16,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class AcOpenCdsl
     {
+        private bool IsCdslLogo;
+        private string c2fe900113de535a98bade1313916079a;
         private DevExpress.XtraReports.UI.DetailReportBand AcOpenReport;
         private DevExpress.XtraReports.UI.DetailReportBand AcOpenReportGroupFooter;
         private DevExpress.XtraReports.UI.GroupHeaderBand AcOpenReportGroupHeader;

@@ -15,6 +15,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class ClientHavingOnlyDebit : DevExpress.XtraReports.UI.XtraReport
     {
+        // The ReportConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ReportConstants
+        {
+            internal const string ZIPEXTENSION = nameof(ZIPEXTENSION);
+        }
         /// <summary>
         /// State shared between CreateDocument and xrCDetails_BeforePrint. It is set on each
         /// CreateDocument call, and the handler depends on it being set first.

@@ -16,6 +16,21 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
     
     
     public partial class DematRejFollowupLetter : DevExpress.XtraReports.UI.XtraReport {
+        // The mail kinds this letter sends; only its name is used.
+        internal enum EmailForType
+        {
+            ResolutionTeamWF
+        }
+        // The ServiceName names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ServiceName
+        {
+            internal const string RTA = nameof(RTA);
+        }
+        // The RStrings names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class RStrings
+        {
+            internal const string RCreateMsg = nameof(RCreateMsg);
+        }
         
         private int serialNo;
         private System.Collections.Generic.List<BelmeRa.Model.Reports.RptRTADematRejLetSC> listData;

@@ -2,9 +2,6 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RTADestatPendLet : DevExpress.XtraReports.UI.XtraReport
     {
-        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter2_AfterPrint;
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader3_AfterPrint;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell12_BeforePrint;
         /// <summary>
         /// Groups nest outermost first: DPName (level 5), then BOID (levels 4, 3).
         /// </summary>

@@ -12,6 +12,24 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
     using System.ServiceModel;
     
     public partial class RTADestatPendLet : DevExpress.XtraReports.UI.XtraReport {
+        // The TableConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal enum TableConstants
+        {
+            ReportParameterName_RRptMTransSC,
+            ReportParameterName_UserObj,
+            ReportParameterName_ShowWatermark,
+            yes,
+            ReportParameterName_TopMargin,
+            ReportParameterName_ShowBarAddress,
+            ReportParameterName_RandomNo,
+            ReportParameterName_InsertPointWithSplit,
+            ReportParameterName_Email,
+        }
+        // The LetterType names this report reads; their values are not in the source, so each member holds its own name.
+        internal enum LetterType
+        {
+            CM,
+        }
 
         int _firstCounter;
         

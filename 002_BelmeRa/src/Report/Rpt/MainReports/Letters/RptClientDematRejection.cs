@@ -13,6 +13,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientDematRejection : DevExpress.XtraReports.UI.XtraReport
     {
+        private string cFooterMsg;
         /// <summary>
         /// Fills the letter's logo, greeting, body and footer, then acts on REPORTOUTPUTTYPE. PDF,
         /// digital signature and mail export from inside this method; only PREVIEW builds pages

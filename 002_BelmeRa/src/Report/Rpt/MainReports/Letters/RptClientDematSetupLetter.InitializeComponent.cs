@@ -10,10 +10,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private DevExpress.XtraReports.UI.XRPictureBox pcSignatureDP;
         private DevExpress.XtraReports.Parameters.Parameter pdfPath;
         private DevExpress.XtraReports.Parameters.Parameter reportName;
-        private DevExpress.XtraReports.UI.XRTable xrTableLabelATPaymentDate;
-        private DevExpress.XtraReports.UI.XRTable xrTableLabelPANNOVALUE;
-        private DevExpress.XtraReports.UI.XRTable xrTableLabelPT;
-        private DevExpress.XtraReports.UI.XRTable xrTableLabelPanNo;
+        private DevExpress.XtraReports.Parameters.Parameter xrTableLabelATPaymentDate;
+        private DevExpress.XtraReports.Parameters.Parameter xrTableLabelPANNOVALUE;
+        private DevExpress.XtraReports.Parameters.Parameter xrTableLabelPT;
+        private DevExpress.XtraReports.Parameters.Parameter xrTableLabelPanNo;
         private DevExpress.XtraReports.UI.XRLabel xrlDDChequePayableLabelDP;
         private DevExpress.XtraReports.UI.XRLabel xrlDetailsMsCDP;
         private DevExpress.XtraReports.UI.XRLabel xrlFooterMsgDP;

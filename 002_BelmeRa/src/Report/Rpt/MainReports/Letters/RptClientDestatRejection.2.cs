@@ -9,6 +9,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientDestatRejection : XtraReport
     {
+        // The DigSignConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class DigSignConstants
+        {
+            internal const string mainFolderName = nameof(mainFolderName);
+            internal const string FileEncryption = nameof(FileEncryption);
+            internal const string clientType = nameof(clientType);
+        }
         private void SignReport()
         {
             try

@@ -3,7 +3,7 @@ using DevExpress.XtraReports.UI;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters {
     public partial class RptClientDestatRejection : DevExpress.XtraReports.UI.XtraReport {
-        private List CRptClientMstBOList;
+        private System.Collections.Generic.List<BelmeRa.Model.Reports.RptClientDestatLettersSC> CRptClientMstBOList;
         private DevExpress.XtraReports.UI.XRLabel ClientDestatRejectionCountDetailFooterReportLabel;
         private DevExpress.XtraReports.UI.XRLabel SubReportsPageHeaderReportLabel;
         private System.ComponentModel.IContainer components = null;

@@ -15,8 +15,27 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
     using BelmeRa.BLL;
     using BelmeRa.Report.Helper;
     using BelmeRa.Model.Reports;
+    using ReportHelper = BelmeRa.Report.ReportHelper;
     
     public partial class RptClientDestatRejection : DevExpress.XtraReports.UI.XtraReport {
+        // The ValConstant names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ValConstant
+        {
+            internal const string OBJREPORTPARAM = nameof(OBJREPORTPARAM);
+            internal const string INDPNAME = nameof(INDPNAME);
+            internal const string CSDL = nameof(CSDL);
+            internal const string REPORTNAME = nameof(REPORTNAME);
+            internal const string CLIENTSTATDSTAT = nameof(CLIENTSTATDSTAT);
+            internal const string NDPNAME = nameof(NDPNAME);
+            internal const string COTYPE = nameof(COTYPE);
+            internal const string COPY = nameof(COPY);
+            internal const string PREPRINTEDHEIGHT = nameof(PREPRINTEDHEIGHT);
+            internal const string ISREPLYSLIPDISPLAY = nameof(ISREPLYSLIPDISPLAY);
+            internal const string OUTPUTFOLDER = nameof(OUTPUTFOLDER);
+            internal const string ZIPEXTENSION = nameof(ZIPEXTENSION);
+            internal const string EMAILORCAD = nameof(EMAILORCAD);
+            internal const string ErrorOccoured = nameof(ErrorOccoured);
+        }
         private List<RptClientDestatLettersSC> _objRptList = null;
         DevExpress.XtraReports.UI.XtraReport report = null;
 		private UserSC CurrUserObj { get; set; }

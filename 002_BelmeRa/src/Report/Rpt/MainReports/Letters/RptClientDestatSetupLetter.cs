@@ -26,6 +26,19 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
    public partial class RptClientDestatSetupLetter : DevExpress.XtraReports.UI.XtraReport
    {
+      // The Caption2 names this report reads; their values are not in the source, so each member holds its own name.
+      internal static class Caption2
+      {
+          internal const string clientwise = nameof(clientwise);
+      }
+      // The SpParameters names this report reads; their values are not in the source, so each member holds its own name.
+      internal static class SpParameters
+      {
+          internal const string Params_DestatClientSetupLetter = nameof(Params_DestatClientSetupLetter);
+          internal const string RptSource = nameof(RptSource);
+          internal const string pPAGESIZE = nameof(pPAGESIZE);
+          internal const string ISSHOWBLANKFIELD = nameof(ISSHOWBLANKFIELD);
+      }
       List<RptClientDestatLettersSC> listObject = null;
       XtraReport xrReport = null;
       UserSC currUserObj;

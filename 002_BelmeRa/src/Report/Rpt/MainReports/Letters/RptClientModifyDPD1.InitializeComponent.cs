@@ -5,7 +5,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     public partial class RptClientModifyDPD1
     {
         private bool IsBOLogoDisplay;
-        private List dataSource;
+        private System.Collections.Generic.List<BelmeRa.Model.Reports.RptInternalRejectionAndClientModifyLetterSC> dataSource;
         private DevExpress.XtraReports.UI.XRLabel fmtSignName;
         private DevExpress.XtraReports.UI.XRPictureBox picDigitalSignature;
         private DevExpress.XtraReports.UI.XRPictureBox picLetter;

@@ -11,6 +11,8 @@ using System.Windows;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters {
     public partial class RptClientModifyDPD1 : DevExpress.XtraReports.UI.XtraReport {
+        private string CFinYear;
+        private string msgFooter;
         /// <summary>
         /// Only the Print output type builds pages for display. The other types export, save or
         /// mail per client and return without a built document. Every failure reaches the caller as

@@ -12,7 +12,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private DevExpress.XtraReports.UI.XRLabel cPledgorNameTable2;
         private DevExpress.XtraReports.UI.XRLabel cPledgorNameTableThird;
         private DevExpress.XtraReports.UI.XRLabel fatherNameTable2;
-        private List<RptPledgeSetupLetterSC> pledgeSetupLetterInfo;
+        private System.Collections.Generic.List<BelmeRa.Model.Reports.RptPledgeSetupLetterSC> pledgeSetupLetterInfo;
         private void InitializeComponent()
         {
         }

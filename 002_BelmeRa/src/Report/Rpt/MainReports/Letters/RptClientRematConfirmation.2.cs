@@ -15,6 +15,44 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientRematConfirmation : DevExpress.XtraReports.UI.XtraReport
     {
+        // What opens the PDF (the PdfPasswordType parameter: 0 none, 1 the BOID, 2 no options, 3 the PAN) and the broadcast state this report reads.
+        internal enum PasswordType
+        {
+            BOID_NO = 1,
+            DDMMYY = 2,
+            PAN_NO = 3
+        }
+        internal enum ClientBroadcastStatus
+        {
+            Failed
+        }
+        // The ReportConstant names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ReportConstant
+        {
+            internal const string ReportTypePdf = nameof(ReportTypePdf);
+        }
+        // The ParameterConstant names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ParameterConstant
+        {
+            internal const string ReportOutputTypeParam = nameof(ReportOutputTypeParam);
+            internal const string ChkRemoveCompanyAdd = nameof(ChkRemoveCompanyAdd);
+            internal const string HeightFromTopPdf = nameof(HeightFromTopPdf);
+            internal const string ChkIncludeClientLetterHead = nameof(ChkIncludeClientLetterHead);
+            internal const string NDPID = nameof(NDPID);
+            internal const string HighLightTextTotalPage = nameof(HighLightTextTotalPage);
+            internal const string HighLightTextPageNoOfTotalPage = nameof(HighLightTextPageNoOfTotalPage);
+            internal const string Digitally_Signed_By = nameof(Digitally_Signed_By);
+            internal const string PdfExportFolderPath = nameof(PdfExportFolderPath);
+            internal const string DefaultLoggingExt = nameof(DefaultLoggingExt);
+            internal const string PdfPasswordType = nameof(PdfPasswordType);
+            internal const string WriteMailCheckFile = nameof(WriteMailCheckFile);
+            internal const string NBITASMASTERID = nameof(NBITASMASTERID);
+            internal const string TemplateEmailDetails = nameof(TemplateEmailDetails);
+            internal const string DateFormatExpected = nameof(DateFormatExpected);
+            internal const string Signature_JPG = nameof(Signature_JPG);
+            internal const string TemplateEmailAddContent = nameof(TemplateEmailAddContent);
+            internal const string TemplateEmailAdd1Content = nameof(TemplateEmailAdd1Content);
+        }
         public override void CreateDocument(bool buildPagesInBackground)
         {
             try

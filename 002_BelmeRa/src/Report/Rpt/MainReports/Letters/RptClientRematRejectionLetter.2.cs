@@ -15,6 +15,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientRematRejectionLetter : DevExpress.XtraReports.UI.XtraReport
     {
+        private string stringValueOfFooter;
         /// <summary>
         /// Only PRINT builds the on-screen document through the base class. PDF export, email and
         /// the per-client signed files produce their output here instead. Any failure reaches the

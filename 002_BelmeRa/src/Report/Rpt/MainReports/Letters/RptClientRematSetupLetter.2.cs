@@ -19,6 +19,42 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientRematSetupLetter : DevExpress.XtraReports.UI.XtraReport
     {
+        private string c68e3e9844b410bfa087b1e14a001f73a;
+        // What opens the PDF (the DISPLAYPASSWORD parameter: 0 not set, 1 the BOID, 2 no options, 3 the PAN).
+        internal enum DisplayPasswordType
+        {
+            Beneficiary_ID = 1,
+            None = 2,
+            PAN = 3
+        }
+        // The ExceptionMessageConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ExceptionMessageConstants
+        {
+            internal const string ERROR = nameof(ERROR);
+        }
+        // The ApplicationModeConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ApplicationModeConstants
+        {
+            internal const string MODEPRINT = nameof(MODEPRINT);
+        }
+        // The ParameterConstantReport names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ParameterConstantReport
+        {
+            internal const string PAR_REPORT_REPOSITORY = nameof(PAR_REPORT_REPOSITORY);
+            internal const string PAR_REPORT_MODE = nameof(PAR_REPORT_MODE);
+            internal const string PAR_REPORT_SAVE_AS_FORMAT = nameof(PAR_REPORT_SAVE_AS_FORMAT);
+        }
+        // The ApplicationExtentsionConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ApplicationExtentsionConstants
+        {
+            internal const string PRINT_EXTENTIONTYPE = nameof(PRINT_EXTENTIONTYPE);
+            internal const string DIGITAL_FILEEXTENSION = nameof(DIGITAL_FILEEXTENSION);
+        }
+        // The ParameterConstantReportDeliveryRcp names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ParameterConstantReportDeliveryRcp
+        {
+            internal const string PAR_CBOID = nameof(PAR_CBOID);
+        }
         /// <summary>
         /// Builds or exports the letter depending on the output type carried in the repository
         /// parameter. Only the Print type builds pages for the viewer here; the PDF,

@@ -11,6 +11,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientUnpledgeSetupLetter : DevExpress.XtraReports.UI.XtraReport
     {
+        // Ice5dp14fbadckMzOK9V stands for the string table that this letter's texts are stored in (each passed in its stored
+        // form). The table is not in the source, so the accessor returns a key of its own form.
+        internal static class Ice5dp14fbadckMzOK9V
+        {
+            internal static string pny7ck1NPwS06eiAXLg6(string value)
+            {
+                return "#" + value;
+            }
+        }
         /// <summary>
         /// For each distinct CPLEDGORBOID, exports one signed letter covering all of that client's
         /// rows and writes a mail instruction for it. Clients with no rows produce nothing.

@@ -9,6 +9,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     using BelmeRa.Model;
     using BelmeRa.Model.Authentication;
     using BelmeRa.Model.Reports;
+    using ReportHelper = BelmeRa.Report.ReportHelper;
     using BelmeRa.Report.Helper;
     using System;
     using System.Collections.Generic;

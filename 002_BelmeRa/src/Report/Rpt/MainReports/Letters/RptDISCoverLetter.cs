@@ -17,6 +17,22 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptDISCoverLetter : DevExpress.XtraReports.UI.XtraReport
     {
+        // The PropertyHelper names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class PropertyHelper
+        {
+            internal const string IsExportToPdf = nameof(IsExportToPdf);
+            internal const string PrintDetailReport = nameof(PrintDetailReport);
+            internal const string Subject = nameof(Subject);
+            internal const string LetterSubjectName = nameof(LetterSubjectName);
+            internal const string BranchName = nameof(BranchName);
+            internal const string ERF = nameof(ERF);
+            internal const string BranchCode = nameof(BranchCode);
+            internal const string PageTopMargin = nameof(PageTopMargin);
+            internal const string PrintPageNumbers = nameof(PrintPageNumbers);
+            internal const string BeftnExportFormat = nameof(BeftnExportFormat);
+            internal const string ArchiveFilePath = nameof(ArchiveFilePath);
+            internal const string ToEmail = nameof(ToEmail);
+        }
         /// <summary>
         /// Holds the full data source during the one-PDF-per-client export, because DataSource is
         /// replaced with each client's rows inside the loop.

@@ -22,6 +22,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     /// </summary>
     public class RptFailedInstructionsLetter : DevExpress.XtraReports.UI.XtraReport
     {
+        // The file-name and mail-body patterns this letter formats; they are not in the source, so each holds its own name.
+        private const string PartAcknowledgeDatewise = nameof(PartAcknowledgeDatewise);
+        private const string singlePDFFilePath = nameof(singlePDFFilePath);
+        private const string EmailSucessClientDetail = nameof(EmailSucessClientDetail);
+        private const string SendEmailBodyDigiOne = nameof(SendEmailBodyDigiOne);
+        private const string SendEmailBodyDigiTwo = nameof(SendEmailBodyDigiTwo);
+        private const string SendEmailBodyDigiDownloadLink = nameof(SendEmailBodyDigiDownloadLink);
+        private const string SendEmailBodyDigiBCCandToFooter = nameof(SendEmailBodyDigiBCCandToFooter);
+        private const string DatePickFormat = nameof(DatePickFormat);
         private List<RptInternalRejectionAndClientModifyLetterSC> _rptDetailSC;
         private string FinancialYear = string.Empty;
         XtraReport _report;

@@ -61,7 +61,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             ReportHelper.CreateDigitalSignature(this, pdfsignname, pdfOptions, itemList);
 
                             string Newstringbirn = string.Empty;
-                            Newstringbirn = string.Format("{0}~{1}~{2}", Convert.ToString(item.NFIRMNUMBER).Trim(), cdc0db423235bd51f903920a2ed16e265, item.CCLIENTBOID);
+                            Newstringbirn = string.Format("{0}~{1}~{2}", Convert.ToString(item.NFIRMNUMBER).Trim(), FinancialYear, item.CCLIENTBOID);
                             string s2 = "0053" + '~' + Newstringbirn + '~' + item.CCLIENTNAME.Trim() + '~' + DateTime.Now.ToString(CommonConstants.CurrentDateFormat23);
                             // Null email fields format as empty, so the "~" field positions stay
                             // fixed.

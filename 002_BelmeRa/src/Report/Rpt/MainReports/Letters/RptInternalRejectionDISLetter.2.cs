@@ -67,7 +67,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The index line is tilde-delimited and each field is found by position.
                         // Adding or removing a separator shifts every later column. Null email
                         // values format as empty fields.
-                        info = string.Format("{0}~{1}~~~", Convert.ToString(letter.NFIRMNUMBER).Trim(), cdc0db423235bd51f903920a2ed16e265, letter.CCLIENTBOID);
+                        info = string.Format("{0}~{1}~~~", Convert.ToString(letter.NFIRMNUMBER).Trim(), FinancialYear, letter.CCLIENTBOID);
                         info = string.Format("{0}{1}~{2}~~", info, letter.CCLIENTNAME.Trim(), DateTime.Now.ToString("MM/dd/yyyy"));
                         info = string.Format("{0}~~~{1}~{2}~~{3}~~NORMAL~1~", info, filepath, string.Empty, letter.CEMAILADDRESSCC == null ? null : letter.CEMAILADDRESSCC.Trim());
                         info = string.Format("{0}~~{1}~{2}~{3}~{4}~~~~~~~~~~~~~~~~~~~~~~~~~~~~~~Y~1~~~~N~~", info, letter.CEMAILADDRESSBCC == null ? null : letter.CEMAILADDRESSBCC.Trim(), letter.CEMAILADDRESS == null ? null : letter.CEMAILADDRESS.Trim(), letter.CITPANNUMBER, letter.CBRANCHCODE);

@@ -20,6 +20,21 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     /// </summary>
     public partial class @RptInternalRejectionRematLetter : DevExpress.XtraReports.UI.XtraReport
 	{
+        // The ApplicationConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ApplicationConstants
+        {
+            internal const string C_REPORT_PATH = nameof(C_REPORT_PATH);
+            internal const string C_REPORT_BATCHINTERNALREJECTION = nameof(C_REPORT_BATCHINTERNALREJECTION);
+            internal const string C_REPORT_FILEPATH = nameof(C_REPORT_FILEPATH);
+            internal const string C_REPORT_FULLPATH = nameof(C_REPORT_FULLPATH);
+            internal const string C_REPORT_BATCHXMLPATH = nameof(C_REPORT_BATCHXMLPATH);
+            internal const string C_EMAIL_MESSAGE = nameof(C_EMAIL_MESSAGE);
+            internal const string C_EMAIL_MESSAGE_CONCAT = nameof(C_EMAIL_MESSAGE_CONCAT);
+            internal const string C_EMAIL_DATE_FORMAT = nameof(C_EMAIL_DATE_FORMAT);
+            internal const string C_EMAIL_MESSAGE_EMAILFORMAT = nameof(C_EMAIL_MESSAGE_EMAILFORMAT);
+            internal const string C_EMAIL_MESSAGE_RECIPIENTFORMAT = nameof(C_EMAIL_MESSAGE_RECIPIENTFORMAT);
+            internal const string C_FILE_EXT_XML = nameof(C_FILE_EXT_XML);
+        }
         #region Style Sheet
         /// <summary>
         /// Release The Resources
@@ -29,8 +44,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 		{
 			if (disposing)
 			{
-				if (c63c51f49e41b880b4dc94e9bced58900 != null)
-					c63c51f49e41b880b4dc94e9bced58900.Dispose();
+				if (components != null)
+					components.Dispose();
 			}
 			base.Dispose(disposing);
 		}
@@ -42,13 +57,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<RptInternalRejectionAndClientModifyLetterSC>;
+                _RptInternalRejectionAndClientModifyLetterSC = DataSource as List<RptInternalRejectionAndClientModifyLetterSC>;
 
                 List<string> lstFilePath = new List<string>();
 
                 var path = Convert.ToString(this.Parameters[ApplicationConstants.C_REPORT_PATH].Value);
 
-                var GroupList = cff5be444c8b38eccd295e4f84ec8ec2b
+                var GroupList = _RptInternalRejectionAndClientModifyLetterSC
                     .OrderBy(x => x.NFolioNumber)
                     .GroupBy(x => x.NFolioNumber)
                     .Select(g => g.FirstOrDefault())
@@ -60,7 +75,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 foreach (var group in GroupList)
                 {
-                    var result = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.NFolioNumber == group.NFolioNumber).ToList();
+                    var result = _RptInternalRejectionAndClientModifyLetterSC.Where(x => x.NFolioNumber == group.NFolioNumber).ToList();
                     if (result != null)
                     {
                         if (result.Count > 0)
@@ -106,7 +121,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                             message = string.Format(ApplicationConstants.C_EMAIL_MESSAGE,
                                 Convert.ToString(group.NFIRMNUMBER).Trim(),
-                                cdc0db423235bd51f903920a2ed16e265,
+                                _FinancialYear,
                                 group.CCLIENTBOID);
 
                             message = string.Format(ApplicationConstants.C_EMAIL_MESSAGE_CONCAT,

@@ -45,9 +45,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             // The signed letter goes under the output folder itself, while the
                             // header's OUT_LOCATION points to the Letters subfolder path built
                             // below.
-                            string outputPdfPath = string.Format(@"{0}\{1}\{2}", outputFolderpath, lstInternal.CCLIENTBOID, Convert.ToString(BelmeRa.Report.Helper.ReportHelper.GetReportOutputType()).ToLowerInvariant());
-                            erroFile.Add(string.Format(@"{0}\{1}", lstInternal.CCLIENTBOID, Convert.ToString(BelmeRa.Report.Helper.ReportHelper.GetReportOutputType()).ToLowerInvariant()));
-                            outputPath = string.Format(@"{0}\{1}\{2}", outputPath, lstInternal.CCLIENTBOID, Convert.ToString(BelmeRa.Report.Helper.ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                            string outputPdfPath = string.Format(@"{0}\{1}\{2}", outputFolderpath, lstInternal.CCLIENTBOID, Convert.ToString(BelmeRa.Report.ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                            erroFile.Add(string.Format(@"{0}\{1}", lstInternal.CCLIENTBOID, Convert.ToString(BelmeRa.Report.ReportHelper.GetReportOutputType()).ToLowerInvariant()));
+                            outputPath = string.Format(@"{0}\{1}\{2}", outputPath, lstInternal.CCLIENTBOID, Convert.ToString(BelmeRa.Report.ReportHelper.GetReportOutputType()).ToLowerInvariant());
                             var exportOptions = ExportOptions.Pdf;
                             string password = string.Empty;
                             // Option 0 exports without a password, 1 uses the client BO ID as the
@@ -77,7 +77,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             string postDataHeader = string.Empty;
                             // Null e-mail values are written as empty text inside the quotes.
                             // PROC_DATE is the run date as yyyyMMdd.
-                            postDataHeader = string.Format("FIRM_NUM=\"{0}\" PROC_FILE=\"{1}\" CLIENT_BO_NUM =\"{2}\"", Convert.ToString(lstInternal.NFIRMNUMBER).Trim(), cdc0db423235bd51f903920a2ed16e265, lstInternal.CCLIENTBOID);
+                            postDataHeader = string.Format("FIRM_NUM=\"{0}\" PROC_FILE=\"{1}\" CLIENT_BO_NUM =\"{2}\"", Convert.ToString(lstInternal.NFIRMNUMBER).Trim(), FinancialYear, lstInternal.CCLIENTBOID);
                             postDataHeader = string.Format("{0} BO_NAME=\"{1}\" PROC_DATE =\"{2}\"", postDataHeader, lstInternal.CCLIENTNAME.Trim(), DateTime.Now.ToString("yyyyMMdd"));
                             postDataHeader = string.Format("{0} OUT_LOCATION=\"{1}\" e_mail=\"{2}\" BO_CC_EMAIL=\"{3}\"", postDataHeader, outputPath, string.Empty, lstInternal.CEMAILADDRESSCC == null ? null : lstInternal.CEMAILADDRESSCC.Trim());
                             postDataHeader = string.Format("{0} BCC_EMAIL=\"{1}\" BO_EMAIL1=\"{2}\" ITPAN=\"{3}\" BRANCH =\"{4}\"", postDataHeader, lstInternal.CEMAILADDRESSBCC == null ? null : lstInternal.CEMAILADDRESSBCC.Trim(), lstInternal.CEMAILADDRESS == null ? null : lstInternal.CEMAILADDRESS.Trim(), lstInternal.CITPANNUMBER, lstInternal.CBRANCHCODE);

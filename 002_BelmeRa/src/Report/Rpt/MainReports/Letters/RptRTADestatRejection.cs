@@ -184,7 +184,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         pictureBox1.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                     }
 
-                    pictureBox1.ImageUrl = BelmeRa.Report.Helper.MainMDI.GetCompanyLogoFullName;
+                    pictureBox1.ImageUrl = BelmeRa.MainMDI.GetCompanyLogoFullName;
 
                     // The declaration image is shown only when IsDPImageVisible is exactly "1".
                     // Null, blank or any other value clears it.

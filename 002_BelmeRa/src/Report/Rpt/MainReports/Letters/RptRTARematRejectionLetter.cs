@@ -13,6 +13,21 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptRTARematRejectionLetter : DevExpress.XtraReports.UI.XtraReport
     {
+        // The ACEConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ACEConstants
+        {
+            internal const string RPT_PARAM = nameof(RPT_PARAM);
+            internal const string RPT_HEADER_YN = nameof(RPT_HEADER_YN);
+            internal const string YES = nameof(YES);
+            internal const string BboAccountNo = nameof(BboAccountNo);
+            internal const string BBOCOMPACCOUNTSTRING = nameof(BBOCOMPACCOUNTSTRING);
+            internal const string RPT_TOP_MARGIN = nameof(RPT_TOP_MARGIN);
+            internal const string NeedSignatureYN = nameof(NeedSignatureYN);
+            internal const string ApplicationFolderPath = nameof(ApplicationFolderPath);
+            internal const string PDFEXT = nameof(PDFEXT);
+            internal const string RPT_EMAIL_PARAM = nameof(RPT_EMAIL_PARAM);
+            internal const string RPT_FAULT_EXCEPTION = nameof(RPT_FAULT_EXCEPTION);
+        }
         List<RptRTARematSetupAndRejectionLetterSC> EntityList;
         XtraReport swiftMasterReport; // Swift Master File handle
         UserSC CurrUserObj { get; set; } // Swift Master File handle

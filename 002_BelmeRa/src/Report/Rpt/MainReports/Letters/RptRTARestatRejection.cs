@@ -20,6 +20,16 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     /// </summary>
     public class RptRTARestatRejection : DevExpress.XtraReports.UI.XtraReport
     {
+        // The RptRTARestatParamNames names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class RptRTARestatParamNames
+        {
+            internal const string RptParams = nameof(RptParams);
+            internal const string CUserBoid = nameof(CUserBoid);
+            internal const string CompanyLogoHeight = nameof(CompanyLogoHeight);
+            internal const string ShowFooter = nameof(ShowFooter);
+            internal const string ProcessID = nameof(ProcessID);
+            internal const string cPEmail = nameof(cPEmail);
+        }
         #region Properties
 
         private List<RptRTARestatLettersSC> lstIndividualLetter;

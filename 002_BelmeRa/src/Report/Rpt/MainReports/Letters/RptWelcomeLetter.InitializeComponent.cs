@@ -10,7 +10,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private DevExpress.XtraReports.Parameters.Parameter CompanyAddress4;
         private DevExpress.XtraReports.Parameters.Parameter CompanyDetailList;
         private DevExpress.XtraReports.Parameters.Parameter CompanyName;
-        private DevExpress.XtraReports.UI.XRPictureBox PicLogo;
+        private DevExpress.XtraReports.Parameters.Parameter PicLogo;
         private DevExpress.XtraReports.Parameters.Parameter PrintedBy;
         private DevExpress.XtraReports.Parameters.Parameter cclientboid;
         private DevExpress.XtraReports.UI.XRTableCell cellPgNo;

@@ -13,6 +13,19 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
 {
     public class RptBoSetup : DevExpress.XtraReports.UI.XtraReport
     {
+        // The ReportType names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ReportType
+        {
+            internal const string Supportive = nameof(Supportive);
+        }
+        // The BoPosition2 names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class BoPosition2
+        {
+            internal const string Supervisor = nameof(Supervisor);
+            internal const string Employee = nameof(Employee);
+            internal const string EmployeeIdCardTitle = nameof(EmployeeIdCardTitle);
+            internal const string RequestorTitle = nameof(RequestorTitle);
+        }
         private DevExpress.XtraReports.Parameters.Parameter RPT_PDF_FILE_PATH;
         private System.ComponentModel.IContainer components;
         private XRTableCell xrTableCell6;

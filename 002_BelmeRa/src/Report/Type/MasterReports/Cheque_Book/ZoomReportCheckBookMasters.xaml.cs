@@ -73,7 +73,7 @@ namespace BelmeRa.Report.Type.MasterReports.Cheque_Book
             }
 
             var retlst = Decompressor.DeSerialize<ListContainer>(e.Result);
-            _ZoomRptPoaIssueChqBookSCList = retlst.GetSourceOfType<List<ZoomRptPoaIssueChqBookSC>>(index :0);
+            _ZoomRptPoaIssueChqBookSCList = retlst.GetSourceOfType<List<ZoomRptPoaIssueChqBookSC>>(0);
             
         }
         #endregion
