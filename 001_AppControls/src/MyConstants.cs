@@ -17,5 +17,7 @@ namespace AppControls
         public const string NOFLAG = "N";
         public const string MINOR = nameof(MINOR);
         public const string MINORPAN = nameof(MINORPAN);
+        // The date that SpecificAMCCharges writes into an open "to date" cell; its text is not in the source.
+        public const string InvalidDate = nameof(InvalidDate);
     }
 }

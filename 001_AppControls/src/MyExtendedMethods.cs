@@ -14,6 +14,18 @@ namespace AppControls
         public const string UCCRevertDataview = nameof(UCCRevertDataview);
         public const string CCDSLSTATUS = nameof(CCDSLSTATUS);
 
+        /// <summary>MyMethods.ConvertToStream in the form that callers write it (text.ConvertToStream()).</summary>
+        public static System.IO.Stream ConvertToStream(this string vText)
+        {
+            return MyMethods.ConvertToStream(vText);
+        }
+
+        /// <summary>MyMethods.ConvertByteToImageSource in the form that callers write it (bytes.ConvertByteToImageSource()).</summary>
+        public static System.Windows.Media.ImageSource ConvertByteToImageSource(this byte[] vImageBytes)
+        {
+            return MyMethods.ConvertByteToImageSource(vImageBytes);
+        }
+
         /// <summary>
         /// Binds the property TwoWay to vProperty on vSource. Because Source is set, the element's
         /// DataContext is ignored. TwoWay needs a writable source property; a read-only one makes

@@ -182,6 +182,13 @@ namespace BelmeRa
         /// </summary>
         public const string DateTimeFormat = "dd/MM/yyyy hh:mm:ss tt";
 
+        // Texts of the restat rejection letter (RptClientRestatRejection); the string table is not in
+        // the source, so each holds its own name.
+        public const string CONSTLOGOON = nameof(CONSTLOGOON);
+        public const string CONSTPARAMTOO = nameof(CONSTPARAMTOO);
+        public const string CONSTLAWERNAME = nameof(CONSTLAWERNAME);
+        public const string CONSTAUTHORIZEDSIG = nameof(CONSTAUTHORIZEDSIG);
+
         public static MyMessageBox Message = null;
 
         public static string ReportUri = string.Empty;

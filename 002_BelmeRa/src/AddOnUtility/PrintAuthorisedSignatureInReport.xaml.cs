@@ -113,7 +113,7 @@ namespace BelmeRa.AddOnUtility
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 CreateUploadFolder("Logs", "Upload", "AuthorisedSignatureData");
-                uploadControl.WebHandlerUri = ServiceFactory.CreateHandlerUpload();
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                 uploadControl.Visibility = Visibility.Visible;
                 // _filepath keeps the generated zip name. The total-upload handler sends that name
                 // to the service in place of the CSV text.
@@ -159,7 +159,7 @@ namespace BelmeRa.AddOnUtility
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 CreateUploadFolder("Logs", "Upload", "AuthorisedSignatureData");
-                uploadControl.WebHandlerUri = ServiceFactory.CreateHandlerUpload();
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                 uploadControl.Visibility = Visibility.Visible;
 
                 // The image is queued as its own file, SignatureImage.jpg, ahead of the CSV

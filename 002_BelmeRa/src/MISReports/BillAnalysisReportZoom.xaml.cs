@@ -12,6 +12,7 @@ using AppControls;
 using DevExpress.Xpf.Controls;
 using DevExpress.Xpf.Core;
 using System.Windows.Threading;
+using BelmeRa.Model.Reports;
 
 namespace BelmeRa.MISReports
 {

@@ -17,6 +17,7 @@ using BelmeRa.MISReports.DOSFile;
 using Microsoft.Win32;
 using DevExpress.Xpf.Editors;
 using BelmeRa.Report.Helper;
+using BelmeRa.Model.Masters;
 
 namespace BelmeRa.MISReports
 {

@@ -123,6 +123,90 @@ namespace BelmeRa.MISReports
             return vEntryType.ToString();
         }
     }
+
+    /// <summary>Another form of the string table's accessor (see A.cs), as InstructionStatusReport calls it.</summary>
+    public static class U
+    {
+        public static string AU(int n)
+        {
+            return A.cfe94212e3(n);
+        }
+    }
+
+    /// <summary>Formats of BLNGReportScreen; their values are not in the source.</summary>
+    public static class StringResources
+    {
+        public const string DateFormatString = nameof(DateFormatString);
+    }
+
+    /// <summary>Formats of ReportOnlineOfflineScreen; their values are not in the source.</summary>
+    public static class DateTimeConstants
+    {
+        public const string DateFormat = nameof(DateFormat);
+    }
+
+    /// <summary>Formats of HighValueTransactionReport; their values are not in the source.</summary>
+    public static class ConstantFormats
+    {
+        public const string DateTimeFormat = nameof(DateTimeFormat);
+    }
+
+    /// <summary>Messages of ScreenReportImportExportFiles; their values are not in the source.</summary>
+    public static class Information
+    {
+        public const string ReqmIE_ItemSelectionRequired = nameof(ReqmIE_ItemSelectionRequired);
+        public const string SelectImportOptionsFirst = nameof(SelectImportOptionsFirst);
+        public const string dtpToDateIsLessThanFromDate = nameof(dtpToDateIsLessThanFromDate);
+    }
+
+    /// <summary>Exchange segments that MakerCheckerOtherThanInstReport offers; their values are not in the source.</summary>
+    public static class ExchangeSegmentSC
+    {
+        public const string eNSECUR = nameof(eNSECUR);
+        public const string eNSEFO = nameof(eNSEFO);
+    }
+
+    /// <summary>Sort orders of MakerCheckerReport; a display name is the order's own key.</summary>
+    public static class SortByTypeSC
+    {
+        public const string All = nameof(All);
+        public const string CleintWise = nameof(CleintWise);
+
+        public static string DisplayName(string vSortBy)
+        {
+            return vSortBy;
+        }
+    }
+
+    /// <summary>Texts of BillAnalysisReportZoom; their values are not in the source.</summary>
+    public static class MessageResources
+    {
+        public const string MessageCopyTip = nameof(MessageCopyTip);
+    }
+
+    /// <summary>Control groups of BuyerDetailsLog; their values are not in the source.</summary>
+    public static class LabelTags
+    {
+        public const string FirmNumberHint = nameof(FirmNumberHint);
+    }
+
+    /// <summary>The control state that DestatRematRestatAgeingAnalysis switches; its name is the control group's key.</summary>
+    public enum EnumMyControlState
+    {
+        IsLoadingdataOrSave
+    }
+
+    /// <summary>The tables of AMUReport's service result, by position.</summary>
+    public enum enumAMUReportTable
+    {
+        T0
+    }
+
+    /// <summary>The tables of BillAnalysisReport's service result, by position.</summary>
+    public enum enumBillAnalysisReportTable
+    {
+        T0
+    }
 }
 
 namespace BelmeRa.MISReports.DOSFile

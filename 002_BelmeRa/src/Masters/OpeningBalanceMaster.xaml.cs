@@ -41,7 +41,7 @@ namespace BelmeRa.Masters
             this.Master = ServiceFactory.GetMastersSrvClient();
             this.Master.GetOpeningBalanceMasterCompleted += new EventHandler<GetOpeningBalanceMasterCompletedEventArgs>(Master_GetOpeningBalanceMasterCompleted);
 
-            this._OpeningBalMstrSCParam = new OpeningBalMstrSCParam() { DStartdate = Masters.Company.Current.DSTARTDATE };
+            this._OpeningBalMstrSCParam = new OpeningBalMstrSCParam() { DStartdate = Company.Current.DSTARTDATE };
             SetFocus(this.cboDataProcessingFirm);
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             lstOpBalTransSC = new List<OpeningBalImportTransSC>();
@@ -54,7 +54,7 @@ namespace BelmeRa.Masters
             // Loading stays on until the opening date reply arrives.
             this.IsLoading = true;
             this.Master.GetOpeningBalanceDateCompleted += new EventHandler<GetOpeningBalanceDateCompletedEventArgs>(_MastersSrvClient_GetOpeningBalanceDateCompleted);
-            this.Master.GetOpeningBalanceDateAsync(this._OpeningBalMstrSCParam.NFIRMNUMBER, Masters.Company.Current.CFINANCIALYEAR);
+            this.Master.GetOpeningBalanceDateAsync(this._OpeningBalMstrSCParam.NFIRMNUMBER, Company.Current.CFINANCIALYEAR);
 
         }
         #endregion
@@ -122,11 +122,11 @@ namespace BelmeRa.Masters
             // before this line.
             this._OpeningBalMstrSCParam.CTally = (_OpeningBalMstrSCParam.NDiff == 0 ? "OpeningBalTransferForVchr" : "OpeningBalTransferForSolnenixVchr");
             this._OpeningBalMstrSCParam.CFiledirectory = "FILE_DIRECTORY";
-            this._OpeningBalMstrSCParam.CFinancialyear = Masters.Company.Current.CFINANCIALYEAR;
+            this._OpeningBalMstrSCParam.CFinancialyear = Company.Current.CFINANCIALYEAR;
 
             // Firms with these NDPID values do not send the data text to the service. It is
             // uploaded as a file, and the save runs only from UploadControl_FileUploadCompleted.
-            if (Masters.Company.Current.NDPID == 25100L || Masters.Company.Current.NDPID == 56600L || Masters.Company.Current.NDPID == 101500L || Masters.Company.Current.NDPID == 13300L)
+            if (Company.Current.NDPID == 25100L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 13300L)
             {
                 UploadiagImportHistory("xxxxx", "HISTORY_NAME", "HISTORY_FILE");
 
@@ -250,7 +250,7 @@ namespace BelmeRa.Masters
                 {
                     this._OpeningBalMstrSCParam.CBranchcode = selectedBranch.CBRANCHCODE;
                     this._OpeningBalMstrSCParam.CBranchName = selectedBranch.CBRANCHNAME;
-                    this.GetOpeningBalanceMaster(this.cboDataProcessingFirm.SelectedFirmNumber, selectedBranch.CBRANCHCODE, Masters.Company.Current.CFINANCIALYEAR);
+                    this.GetOpeningBalanceMaster(this.cboDataProcessingFirm.SelectedFirmNumber, selectedBranch.CBRANCHCODE, Company.Current.CFINANCIALYEAR);
                 }
                 else
                 {
@@ -488,7 +488,7 @@ namespace BelmeRa.Masters
                         // line-ending style.
                         _OpeningBalMstrSCParam.CFilename = string.Join(Environment.NewLine, lstOfImportLines);
                         this._OpeningBalMstrSCParam.NFIRMNUMBER = this.cboDataProcessingFirm.SelectedFirmNumber;
-                        this._OpeningBalMstrSCParam.CFinancialyear = Masters.Company.Current.CFINANCIALYEAR;
+                        this._OpeningBalMstrSCParam.CFinancialyear = Company.Current.CFINANCIALYEAR;
                         // This is subscribed per import and removed in the completion handler, so
                         // each request gets one callback.
                         this.Master.ImportOpeningBalanceMasterCompleted += new EventHandler<ImportOpeningBalanceMasterCompletedEventArgs>(Master_ImportOpeningBalanceMasterCompleted);
@@ -525,12 +525,12 @@ namespace BelmeRa.Masters
 
                     DateTime dtSelected = (DateTime)e.Value;
                     // The allowed range is inclusive of both company start and end dates.
-                    if (dtSelected.Date < Masters.Company.Current.DSTARTDATE || dtSelected.Date > Masters.Company.Current.DENDDATE)
+                    if (dtSelected.Date < Company.Current.DSTARTDATE || dtSelected.Date > Company.Current.DENDDATE)
                     {
                         e.IsValid = false;
                         e.ErrorContent = string.Format("Date should be between {0} and {1}",
-                            Masters.Company.Current.DSTARTDATE.ToString("dd/MMM/yyyy"),
-                            Masters.Company.Current.DENDDATE.ToString("dd/MMM/yyyy"));
+                            Company.Current.DSTARTDATE.ToString("dd/MMM/yyyy"),
+                            Company.Current.DENDDATE.ToString("dd/MMM/yyyy"));
                     }
                 }
             }
@@ -701,7 +701,7 @@ namespace BelmeRa.Masters
                 // is locked. Otherwise the reply is parsed with the current culture.
                 if (string.IsNullOrEmpty(e.Result))
                 {
-                    this._OpeningBalMstrSCParam.DStartdate = Masters.Company.Current.DSTARTDATE;
+                    this._OpeningBalMstrSCParam.DStartdate = Company.Current.DSTARTDATE;
                     this.cboOpBalDate.IsEnabled = false;
                 }
                 else

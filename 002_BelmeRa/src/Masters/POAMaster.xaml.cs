@@ -291,7 +291,7 @@ namespace BelmeRa.Masters
                         // keep its key distinct.
                         selectedItem.CIMAGEFILENAME = Guid.NewGuid().ToString() + "," + selectedItem.NASNUMBER.ToString();
                         selectedItem.POAImageByte = Setting.ImageByte;
-                        cSignature.cImage.ImageSource = AppControls.MyMethods.ConvertByteToImageSource(Setting.ImageByte);
+                        cSignature.POAPicture.ImageSource = AppControls.MyMethods.ConvertByteToImageSource(Setting.ImageByte);
                     }
                     IsLoading = false;
                 }));
@@ -327,7 +327,7 @@ namespace BelmeRa.Masters
                 // SafeFileName holds no path; the signatory number is added to tell rows apart.
                 selectedItem.CIMAGEFILENAME = ofd.SafeFileName + "," + selectedItem.NASNUMBER.ToString();
                 selectedItem.POAImageByte = avatar;
-                cSignature.cImage.ImageSource = AppControls.MyMethods.ConvertByteToImageSource(avatar);
+                cSignature.POAPicture.ImageSource = AppControls.MyMethods.ConvertByteToImageSource(avatar);
                 fileStream.Close();
             }
         }
@@ -430,8 +430,8 @@ namespace BelmeRa.Masters
                 BOAutorisedSignatorySC selectedItem = e.NewItem as BOAutorisedSignatorySC;
                 // Both the byte array and the displayed image are set to the row's signature,
                 // which may be null.
-                this.cSignature.cImage.ImageByteArray = selectedItem.POAImageByte;
-                cSignature.cImage.ImageSource = AppControls.MyMethods.ConvertByteToImageSource(selectedItem.POAImageByte);
+                this.cSignature.POAPicture.ImageByteArray = selectedItem.POAImageByte;
+                cSignature.POAPicture.ImageSource = AppControls.MyMethods.ConvertByteToImageSource(selectedItem.POAImageByte);
             }
             if (e.NewItem == null)
             {
@@ -439,7 +439,7 @@ namespace BelmeRa.Masters
                 {
                     if (this.cSignature != null)
                     {
-                        this.cSignature.cImage.ImageSource = null;
+                        this.cSignature.POAPicture.ImageSource = null;
                     }
                 }
             }
@@ -477,7 +477,7 @@ namespace BelmeRa.Masters
                             AuthorizedSignaturesList.Add(new BOAutorisedSignatorySC() { NASNUMBER = AuthorizedSignaturesList.Count + 1, CMASTERPOAID = MasterPOAData.CMASTERPOAID, NORDER = 1 });
                         }
                     }
-                    this.cSignature.cImage.ImageSource = null;
+                    this.cSignature.POAPicture.ImageSource = null;
                 }
 
             }

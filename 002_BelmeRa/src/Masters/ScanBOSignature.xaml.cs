@@ -168,7 +168,7 @@ namespace BelmeRa.Masters
                     // Clear the preview once no row is ticked.
                     if (DgvScanView.GetSelectedRows<ScanBOSC>().Count == 0)
                     {
-                        ImgScan.ImgSignature.ImageSource = null;
+                        ImgScan.BOPicture.ImageSource = null;
                     }
                 }
             }
@@ -186,11 +186,11 @@ namespace BelmeRa.Masters
                 ScanBOSC vScannedBOSC = e.NewItem as ScanBOSC;
                 if (vScannedBOSC != null)
                 {
-                    ImgScan.ImgSignature.ImageSource = MyMethods.ConvertByteToImageSource(vScannedBOSC.ScanImageByte);
+                    ImgScan.BOPicture.ImageSource = MyMethods.ConvertByteToImageSource(vScannedBOSC.ScanImageByte);
                 }
                 else
                 {
-                    ImgScan.ImgSignature.ImageSource = null;
+                    ImgScan.BOPicture.ImageSource = null;
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace BelmeRa.Masters
                          // key.
                          SelectedItem.CIMAGEFILENAME = Guid.NewGuid().ToString() + ".jpeg";
                          SelectedItem.ScanImageByte = _ScannerSetting.ImageByte;
-                         this.ImgScan.ImgSignature.ImageSource = MyMethods.ConvertByteToImageSource(_ScannerSetting.ImageByte);
+                         this.ImgScan.BOPicture.ImageSource = MyMethods.ConvertByteToImageSource(_ScannerSetting.ImageByte);
                          IsLoading = false;
                      }
                  });
@@ -265,7 +265,7 @@ namespace BelmeRa.Masters
                 // up with the same key.
                 SelectedItem.CIMAGEFILENAME = openFileDialog.SafeFileName;
                 SelectedItem.ScanImageByte = ImageByte;
-                ImgScan.ImgSignature.ImageSource = MyMethods.ConvertByteToImageSource(ImageByte);
+                ImgScan.BOPicture.ImageSource = MyMethods.ConvertByteToImageSource(ImageByte);
                 Stream.Close();
             }
         }
@@ -317,7 +317,7 @@ namespace BelmeRa.Masters
             }
             // Saved rows leave the grid so they cannot be uploaded twice.
             DgvScanView.RemoveSelectedRows<ScanBOSC>();
-            ImgScan.ImgSignature.ImageSource = null;
+            ImgScan.BOPicture.ImageSource = null;
         }
 
         #endregion

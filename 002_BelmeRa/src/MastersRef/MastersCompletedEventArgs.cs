@@ -12,6 +12,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
     }
 
     public class GetAccountSubGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -20,6 +27,13 @@ namespace BelmeRa.MastersRef {
         public GetAccountSubGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
         }
     }
 
@@ -30,6 +44,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
     }
 
     public class GetBOHolderDeletelistCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -38,6 +59,13 @@ namespace BelmeRa.MastersRef {
         public GetBOHolderDeletelistCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
         }
     }
 
@@ -48,6 +76,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
     }
 
     public class GetCdslPledgeSubTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -56,6 +91,13 @@ namespace BelmeRa.MastersRef {
         public GetCdslPledgeSubTypeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
         }
     }
 
@@ -66,6 +108,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
     }
 
     public class GetClientAMCChargesMasterDetailsListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -74,6 +123,13 @@ namespace BelmeRa.MastersRef {
         public GetClientAMCChargesMasterDetailsListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
         }
     }
 
@@ -84,6 +140,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
     }
 
     public class GetDISClientDetailsGalvetroCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -92,6 +155,13 @@ namespace BelmeRa.MastersRef {
         public GetDISClientDetailsGalvetroCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
         }
     }
 
@@ -102,6 +172,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
     }
 
     public class GetFatcaDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -110,6 +187,13 @@ namespace BelmeRa.MastersRef {
         public GetFatcaDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
         }
     }
 
@@ -120,6 +204,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
     }
 
     public class GetSegmentMasterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -128,6 +219,13 @@ namespace BelmeRa.MastersRef {
         public GetSegmentMasterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
         }
     }
 
@@ -138,6 +236,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public BelmeRa.Model.ServiceResponse Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((BelmeRa.Model.ServiceResponse)(this.results[0]));
+            }
+        }
     }
 
     public class SaveAMCChargesMasterListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -146,6 +251,13 @@ namespace BelmeRa.MastersRef {
         public SaveAMCChargesMasterListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 
@@ -156,6 +268,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     public class SaveBOHolderDeletionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -164,6 +283,13 @@ namespace BelmeRa.MastersRef {
         public SaveBOHolderDeletionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 
@@ -174,6 +300,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     public class SaveCdslPledgeSubTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -182,6 +315,13 @@ namespace BelmeRa.MastersRef {
         public SaveCdslPledgeSubTypeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 
@@ -192,6 +332,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     public class SaveClosingRatesForBillsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -200,6 +347,13 @@ namespace BelmeRa.MastersRef {
         public SaveClosingRatesForBillsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 
@@ -210,6 +364,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     public class SaveFatcaDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -218,6 +379,13 @@ namespace BelmeRa.MastersRef {
         public SaveFatcaDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 
@@ -228,6 +396,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     public class SaveSegmentMasterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -237,6 +412,13 @@ namespace BelmeRa.MastersRef {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
     }
 
     public class SaveexcludecllistCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -245,6 +427,13 @@ namespace BelmeRa.MastersRef {
         public SaveexcludecllistCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
+        }
+
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 }

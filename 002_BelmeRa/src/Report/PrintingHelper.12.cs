@@ -403,9 +403,9 @@ namespace BelmeRa.Report
             {
                 if (layoutType != 1)
                 {
-                    // The rule is descriptionWidth + 28 underscores wide; with a descriptionWidth
+                    // The rule is lnPageWidth + 28 underscores wide; with a lnPageWidth
                     // of 40 it is 68.
-                    d = "" + "".PadLeft(descriptionWidth + 13 + 15, '_') + "";
+                    d = "" + "".PadLeft(lnPageWidth + 13 + 15, '_') + "";
                     lReport.AppendLine(lcDosstr + d);
                     d = "";
                     // Segments total 10 + 7 + 10 + 39 + 18 + 21 = 105 characters.
@@ -414,7 +414,7 @@ namespace BelmeRa.Report
                     d = d + "" + "".PadRight(18, ' ') + "";
                     d = d + "" + "".PadLeft(21, ' ') + "";
                     lReport.AppendLine(lcDosstr + d);
-                    d = "" + "".PadLeft(descriptionWidth + 13 + 15, '_') + "";
+                    d = "" + "".PadLeft(lnPageWidth + 13 + 15, '_') + "";
                     lReport.AppendLine(lcDosstr + d);
                     // Counts the rule, the caption line and the closing rule at once.
                     lineCount += 3;
@@ -422,7 +422,7 @@ namespace BelmeRa.Report
 
                 if (layoutType == 1)
                 {
-                    d = "" + "".PadLeft(descriptionWidth + 13 + 15, '_') + "";
+                    d = "" + "".PadLeft(lnPageWidth + 13 + 15, '_') + "";
                     lReport.AppendLine(lcDosstr + d);
                     d = "";
                     d = d + "" + "".PadRight(10, ' ') + columnCaption.PadRight(5, ' ');
@@ -432,7 +432,7 @@ namespace BelmeRa.Report
                     d = d + "" + "".PadLeft(17, ' ');
                     d = d + "" + "".PadLeft(16, ' ');
                     lReport.AppendLine(lcDosstr + d);
-                    d = "" + "".PadLeft(descriptionWidth + 13 + 15, '_') + "";
+                    d = "" + "".PadLeft(lnPageWidth + 13 + 15, '_') + "";
                     lReport.AppendLine(lcDosstr + d);
                     lineCount += 3;
                     return;

@@ -204,9 +204,9 @@ namespace BelmeRa.Report
                     }
                     if (!IsPrintOldDosFormat)
                     {
-                        // The rule is recordswidth + 28 characters in the new layout and 104 in
+                        // The rule is lnPageWidth + 28 characters in the new layout and 104 in
                         // the old one.
-                        lstr = "_".PadLeft(recordswidth + 13 + 15, '_');
+                        lstr = "_".PadLeft(lnPageWidth + 13 + 15, '_');
                     }
                     else
                     {
@@ -237,7 +237,7 @@ namespace BelmeRa.Report
                 lDrDebitTotalall = lDrDebitTotalall + lAmountTotal;
                 if (!IsPrintOldDosFormat)
                 {
-                    lstr = "_".PadLeft(recordswidth + 13 + 15, '_');
+                    lstr = "_".PadLeft(lnPageWidth + 13 + 15, '_');
                 }
                 else
                 {
@@ -558,7 +558,7 @@ namespace BelmeRa.Report
                         }
                         if (!IsPrintOldDosFormat)
                         {
-                            lstr = "_".PadLeft(recordswidth + 13 + 15, '_');
+                            lstr = "_".PadLeft(lnPageWidth + 13 + 15, '_');
                             lReport.AppendLine(lcDosstr + lstr);
                             lineCount++;
                             lstr = "".PadLeft(43, ' ') + "Total of Debit and Credit:" + "".PadLeft(21, ' ') + (lDrDebitTotal == 0 ? "".PadLeft(29, ' ') : string.Format("{0,11:####.00}", lDrDebitTotal).PadLeft(29, ' ')) + (lDebitTotal == 0 ? "".PadLeft(16, ' ') : string.Format("{0,11:####.00}", lDebitTotal).PadLeft(16, ' '));
@@ -597,7 +597,7 @@ namespace BelmeRa.Report
                     {
                         if (!IsPrintOldDosFormat)
                         {
-                            lstr = "_".PadLeft(recordswidth + 13 + 15, '_');
+                            lstr = "_".PadLeft(lnPageWidth + 13 + 15, '_');
                         }
                         else
                         {

@@ -10,7 +10,7 @@ namespace BelmeRa.Report
         /// Writes the per-security charge lines, then the brokerage, scheme, interest and
         /// petty-cash lines and a net total, into lReport. Nothing is appended unless FirstPage
         /// is true, but the totals are still computed. The caller's lcNextPage is always
-        /// overwritten. Inside this call it only tells PrintDos whether the current block has just
+        /// overwritten. Inside this call it only tells rFooter whether the current block has just
         /// started a new page.
         /// </summary>
         private void rBillDetail_SC(string cCmbCode, string cIntermCode, string cBranchCode, List<vwRptGlobBillTranOnlySC> lstData, bool lcNextPage, string lcChgCode, double lcSchmefix = 0, double lcSchmevar = 0, double lcMtfinterest = 0, double lcMtfPettycash = 0, double lcMtfInterestForTransaction = 0, string lcSchemeNameMTF = "", string lcSchemeNameMTF2 = "", string lcSchemeNameSlab = "", string lcSchemeNameCriteria = "", string lcSchemeNameCriteria2 = "")
@@ -88,7 +88,7 @@ namespace BelmeRa.Report
                 // keeps the same fee code.
                 foreach (var objTrans1 in tmpFees)
                 {
-                    // From here on PrintDos gets the charge code instead of the cCmbCode that was
+                    // From here on rFooter gets the charge code instead of the cCmbCode that was
                     // passed in. The call above the loop still used the passed value.
                     cCmbCode = lcChgCode;
                     IsTranFeesFirst = false;
@@ -234,7 +234,7 @@ namespace BelmeRa.Report
 
                 if (FirstPage == true) { lReport.AppendLine(lcDosstr + lcLineStr); lineCount = lineCount + 1; }
             }
-            // Each summary block below resets the flag, so PrintDos sees true only when that block
+            // Each summary block below resets the flag, so rFooter sees true only when that block
             // itself broke the page.
             lcNextPage = false;
 

@@ -328,13 +328,13 @@ namespace BelmeRa.Report
 				poArrDest = StringTable.Get(7757);
 				lReport.AppendLine(lcDosstr + poArrDest);
 				lineCount++;
-				// New layout: the separator is left-padded with '_' to DocumentWidth + 28 columns.
-				// For example, DocumentWidth 100 gives 128. The short footer uses DocumentWidth +
+				// New layout: the separator is left-padded with '_' to lnPageWidth + 28 columns.
+				// For example, lnPageWidth 100 gives 128. The short footer uses lnPageWidth +
 				// 13. The old layout is always 104 columns of '-'. PadLeft never shortens the
 				// text, so a longer StringTable entry prints at its own length.
 				if (!IsPrintOldDosFormat)
 				{
-					poArrDest = StringTable.Get(99608).PadLeft(DocumentWidth + 13
+					poArrDest = StringTable.Get(99608).PadLeft(lnPageWidth + 13
 						+ 15, '_');
 				}
 				else
@@ -392,7 +392,7 @@ namespace BelmeRa.Report
 				lineCount++;
 				if (!IsPrintOldDosFormat)
 				{
-					poArrDest = StringTable.Get(99608).PadLeft(DocumentWidth + 13 + 15, '_');
+					poArrDest = StringTable.Get(99608).PadLeft(lnPageWidth + 13 + 15, '_');
 				}
 				else
 				{
@@ -419,7 +419,7 @@ namespace BelmeRa.Report
 			lineCount++;
 			if (!IsPrintOldDosFormat)
 			{
-				poArrDest = StringTable.Get(99608).PadLeft(DocumentWidth + 13, '_');
+				poArrDest = StringTable.Get(99608).PadLeft(lnPageWidth + 13, '_');
 			}
 			else
 			{
@@ -474,7 +474,7 @@ namespace BelmeRa.Report
 			lineCount++;
 			if (!IsPrintOldDosFormat)
 			{
-				poArrDest = StringTable.Get(99608).PadLeft(DocumentWidth + 13, '_');
+				poArrDest = StringTable.Get(99608).PadLeft(lnPageWidth + 13, '_');
 			}
 			else
 			{

@@ -378,17 +378,17 @@ namespace BelmeRa.Report
 
                     if (IsPrintOldDosFormat)
                     {
-                        // The rule is w + 28 underscores wide, so it changes with w.
-                        res_str = lcDosstr + "'" + "".PadLeft(w + 13 + 15, '_');
+                        // The rule is lnPageWidth + 28 underscores wide, so it changes with lnPageWidth.
+                        res_str = lcDosstr + "'" + "".PadLeft(lnPageWidth + 13 + 15, '_');
                         lReport.AppendLine(res_str);
                         lineCount++;
                         res_str = lcDosstr + "'" + "SubTotal:'" + "".PadLeft(20, ' ') + (default_str_Value < 0 ? string.Format("{0:#,0.00}", balance_credit_Amt) : string.Format("{0:#,0.00}", balance_debit_Amt)).PadLeft(75, ' ') + "'" + "".PadLeft(12, ' ') + (default_str_Value < 0 ? string.Format("{0:#,0.00}", balance_credit_Amt) : string.Format("{0:#,0.00}", balance_debit_Amt)).PadLeft(12, ' ') + "";
                         lReport.AppendLine(res_str);
                         lineCount++;
-                        res_str = lcDosstr + "'" + "".PadLeft(w + 13 + 15, '_');
+                        res_str = lcDosstr + "'" + "".PadLeft(lnPageWidth + 13 + 15, '_');
                         lReport.AppendLine(res_str);
                         lineCount++;
-                        res_str = lcDosstr + "'" + "".PadLeft(w + 13, ' ') + "'";
+                        res_str = lcDosstr + "'" + "".PadLeft(lnPageWidth + 13, ' ') + "'";
                         lReport.AppendLine(res_str);
                         lineCount++;
                     }

@@ -107,12 +107,12 @@ namespace BelmeRa.Report
             bool PageHf = false;
 
             #region    // code for Header 
-            // PageNo of -1 marks the first call. The counters reset and the start-up lines are
+            // A page counter of -1 marks the first call. The counters reset and the start-up lines are
             // written once. lineCount counts lines on the current page, so each line written
             // here also bumps it.
-            if (PageNo == -1)
+            if (c940085bd2eb632346fbeb6272527286a == -1)
             {
-                PageNo = 0;
+                c940085bd2eb632346fbeb6272527286a = 0;
                 lineCount = 0;
                 if (lbIsDos)
                 {
@@ -393,9 +393,9 @@ namespace BelmeRa.Report
                                     }
                                     AppendBillLine(lctemp);
                                     // "Bill".PadLeft(n, '_') gives n − 4 underscores followed by
-                                    // "Bill". Example: ClientCodelength 16 gives n = 44, so 40
+                                    // "Bill". Example: lnPageWidth 16 gives n = 44, so 40
                                     // underscores.
-                                    lctemp = "Bill".PadLeft(ClientCodelength + 13 + 15, '_');
+                                    lctemp = "Bill".PadLeft(lnPageWidth + 13 + 15, '_');
                                     AppendBillLine(lctemp);
                                 }
                                 tmpbillnumber = CBillNumber;
@@ -767,7 +767,7 @@ namespace BelmeRa.Report
                                     // fewer than 15 lines are left, or PageSkip is set. Nothing
                                     // has been printed yet. Or the last printed section belongs to
                                     // another client.
-                                    if (((lineCount + 10 + 5 > temppcounter & !PageSkip) || PageSkip) & nholdBoid == ClientBoid)
+                                    if (((lineCount + 10 + 5 > lnPageLength & !PageSkip) || PageSkip) & nholdBoid == ClientBoid)
                                     {
                                         PrintFooter(0, 0);
                                         PageHf = true;
@@ -788,7 +788,7 @@ namespace BelmeRa.Report
                             }
                             // Each summary row reserves five lines and repeats the summary header
                             // on a new page.
-                            if (lineCount + 5 > temppcounter)
+                            if (lineCount + 5 > lnPageLength)
                             {
                                 PrintFooter(0, 0);
                                 PageHf = true;
@@ -817,7 +817,7 @@ namespace BelmeRa.Report
                         }
                         if (T.Trim().Length > 0)
                         {
-                            if (lineCount + 2 + 5 > temppcounter)
+                            if (lineCount + 2 + 5 > lnPageLength)
                             {
                                 PrintFooter(0, 0);
                                 PageHf = true;
@@ -969,7 +969,7 @@ namespace BelmeRa.Report
         }
 
         /// <summary>
-        /// In the newer format the separator is ClientCodelength + 28 wide, with "Bill" at the
+        /// In the newer format the separator is lnPageWidth + 28 wide, with "Bill" at the
         /// right when padLeft is set and at the left otherwise. The old DOS format is a fixed 104
         /// wide, drawn with underscores only when underscoreInOldFormat is set and with dashes
         /// otherwise.
@@ -979,7 +979,7 @@ namespace BelmeRa.Report
             string lctemp;
             if (!IsPrintOldDosFormat)
             {
-                lctemp = padLeft ? "Bill".PadLeft(ClientCodelength + 13 + 15, '_') : "Bill".PadRight(ClientCodelength + 13 + 15, '_');
+                lctemp = padLeft ? "Bill".PadLeft(lnPageWidth + 13 + 15, '_') : "Bill".PadRight(lnPageWidth + 13 + 15, '_');
             }
             else if (underscoreInOldFormat)
             {
@@ -993,12 +993,12 @@ namespace BelmeRa.Report
         }
 
         /// <summary>
-        /// A break happens when the next lines would go past temppcounter. The bill header is then
+        /// A break happens when the next lines would go past lnPageLength. The bill header is then
         /// reprinted from the current T and CBillNumber.
         /// </summary>
         private void CheckBillPageBreak(int lines, string fromDate, string toDate)
         {
-            if (lineCount + lines > temppcounter)
+            if (lineCount + lines > lnPageLength)
             {
                 PrintFooter(0, 0);
                 PrintBillHeader(T, fromDate, toDate, 1, CBillNumber, true);

@@ -29,7 +29,7 @@ namespace BelmeRa.Report
             this.lbrundate = vGlobalBillSC.bRunDateRunTime;
 
             lRecordCount = vReportCombBillMainClientSC.Count;
-            lintBlockNo = -1;
+            c940085bd2eb632346fbeb6272527286a = -1;
             lintCurrentBlockSize = vReportCombBillMainClientSC.Count;
 
             IsPrintOldDosFormat = vGlobalBillSC.cprintolddosformat == "1" ? true : false;
@@ -136,7 +136,7 @@ namespace BelmeRa.Report
                     lbArrForceWrite = new UTF8Encoding(true).GetBytes(lReport.ToString());
                     // Add file content to the output stream.
                     vWriteStream.Write(lbArrForceWrite, 0, lbArrForceWrite.Length);
-                    lintPosition = lbArrForceWrite.Length;
+                    lnForceWriteLen = lbArrForceWrite.Length;
                 }
 
                 vReportCombBillMainClientSC.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
@@ -193,7 +193,7 @@ namespace BelmeRa.Report
                 // Add file content to the output stream.
                 vWriteStream.Write(lbArrForceWrite, 0, lbArrForceWrite.Length);
 
-                lintPosition = lbArrForceWrite.Length;
+                lnForceWriteLen = lbArrForceWrite.Length;
 
             }
 

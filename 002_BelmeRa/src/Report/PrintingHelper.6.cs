@@ -52,11 +52,11 @@ namespace BelmeRa.Report
             lcFamily = globals.CPRINTFAMILYNAME;
             lcDueDate = globals.PaymentDueDate.ToString("dd/MM/yyyy");
             nPageSkip = globals.PAGESKIP;
-            // Printer initialisation strings go out only while linePosition is -1. Setting it to 0
+            // Printer initialisation strings go out only while c940085bd2eb632346fbeb6272527286a is -1. Setting it to 0
             // stops a later call on the same buffer from sending them again.
-            if (linePosition == -1)
+            if (c940085bd2eb632346fbeb6272527286a == -1)
             {
-                linePosition = 0;
+                c940085bd2eb632346fbeb6272527286a = 0;
                 lineCount = 0;
 
                 if (lbIsDos)
@@ -285,9 +285,9 @@ namespace BelmeRa.Report
                     {
                         PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 2, true);
                     }
-                    // The rule line is a tab followed by underscores, nNameLength + 28 characters
+                    // The rule line is a tab followed by underscores, lnPageWidth + 28 characters
                     // in all.
-                    lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
+                    lcTemp = Constants.vbTab.PadRight(lnPageWidth + 13 + 15, '_');
                     lReport.AppendLine(lcDosstr + lcTemp);
                     lineCount++;
                     // A positive debit-minus-credit is labelled Cr and anything else Dr. The
@@ -297,7 +297,7 @@ namespace BelmeRa.Report
                     lcTemp = lcTemp + "\r\n" + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "") + LineTitle.PadLeft(41, ' ') + string.Format("{0:0.00}", Math.Abs(dblDebitTotal - dblCreditTotal)).PadLeft(30, ' ') + sgn;
                     lReport.AppendLine(lcDosstr + lcTemp);
                     lineCount++;
-                    lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
+                    lcTemp = Constants.vbTab.PadRight(lnPageWidth + 13 + 15, '_');
                     lReport.AppendLine(lcDosstr + lcTemp);
                     lineCount++;
                 }
@@ -310,7 +310,7 @@ namespace BelmeRa.Report
                 {
                     PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 2, true);
                 }
-                lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
+                lcTemp = Constants.vbTab.PadRight(lnPageWidth + 13 + 15, '_');
                 lReport.AppendLine(lcDosstr + lcTemp);
                 lineCount++;
                 // Only a positive balance is labelled Cr, so a zero balance prints as 0.00Dr.
@@ -319,7 +319,7 @@ namespace BelmeRa.Report
                 lcTemp = lcTemp + "\r\n" + (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "") + LineTitle.PadLeft(52, ' ') + string.Format("{0:0.00}", Math.Abs(dblBalance)).PadLeft(30, ' ') + txtBalance_Sign;
                 lReport.AppendLine(lcDosstr + lcTemp);
                 lineCount++;
-                lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
+                lcTemp = Constants.vbTab.PadRight(lnPageWidth + 13 + 15, '_');
                 lReport.AppendLine(lcDosstr + lcTemp);
                 lineCount++;
 
@@ -430,7 +430,7 @@ namespace BelmeRa.Report
                     {
                         PrintFooter(0, 0); PrintHead(lcClient, fromDate, tillDate, 3, true);
                     }
-                    lcTemp = Constants.vbTab.PadRight(nNameLength + 13 + 15, '_');
+                    lcTemp = Constants.vbTab.PadRight(lnPageWidth + 13 + 15, '_');
                     lReport.AppendLine(lcDosstr + lcTemp);
                     lineCount++;
                     // Blank fields of the holding column widths place the charges total under the

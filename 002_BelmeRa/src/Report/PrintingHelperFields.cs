@@ -34,7 +34,6 @@ namespace BelmeRa.Report
         string CustomerStatus = string.Empty;
         string DpStatusDescription = string.Empty;
         string CustomerSubStatus = string.Empty;
-        int lintPosition;
         string cCustomerStatus = string.Empty;
         string cDPStatus = string.Empty;
         string cDPSubStatus = string.Empty;
@@ -83,7 +82,7 @@ namespace BelmeRa.Report
         string CompanyAddress4 = string.Empty;
         string CompanyContactLine = string.Empty;
         string CompanyPanLine = string.Empty;
-        bool HoldingNoteFlag;
+        string HoldingNoteFlag = string.Empty;
         List<UploadList> UploadFiles = new List<UploadList>();
         List<UploadList> InsertList = new List<UploadList>();
         StringBuilder StrblFileContent = new StringBuilder();
@@ -169,25 +168,15 @@ namespace BelmeRa.Report
         bool lbFirstClient;
         bool btIsFotter;
         bool lbIsDigiSign;
-        int nNameLength;
-        int descriptionWidth;
-        int recordswidth;
         int lnDecSize;
-        int DocumentWidth;
-        int temppcounter;
         string cPhoneFax = string.Empty;
-        int w;
-        int ClientCodelength;
         int headerStyle;
-        int PageNo;
         int lintCurrentBlockSize;
-        int linePosition;
         int lnTextCharsCnt;
         int rowsCount;
         int companyHeaderType;
         int DTV56V12;
         int PrintMode;
-        int lintBlockNo;
         int nPageNo;
         string cbe3c69f205cd95ab561b3c4fe638d821 = string.Empty;
         string ceaa13c5d6ec52d4595474820c6258630 = string.Empty;
@@ -420,6 +409,11 @@ namespace BelmeRa.Report
             public bool IsClientLedger(vwRptGlobBillLedgerSC ledger)
             {
                 return ledger.cClientBoId == Client.cClientBoId;
+            }
+            // The same rows, removed from the pending ledger list once this client is printed.
+            public bool IsProcessedLedger(vwRptGlobBillLedgerSC ledger)
+            {
+                return IsClientLedger(ledger);
             }
         }
         internal class InvoiceRow

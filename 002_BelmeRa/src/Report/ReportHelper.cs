@@ -114,7 +114,7 @@ namespace BelmeRa.Report
                 // Attached before StartUpload so a fast completion still reaches UploadCompleted.
                 uploadControl.TotalUploadCompleted += new EventHandler(uploadControl_TotalUploadCompleted);
 
-                uploadControl.WebHandlerUri = ServiceFactory.CreateUri("UploadFileHandler.axd");
+                uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadFileHandler.axd");
 
                 uploadControl.StartUpload("lds-abcdefg, webUI2.0, 0");
             }
@@ -145,7 +145,7 @@ namespace BelmeRa.Report
 
                     uploadControl.TotalUploadCompleted += new EventHandler(uploadControl_TotalUploadCompleted);
 
-                    uploadControl.WebHandlerUri = ServiceFactory.CreateUri("UploadFileHandler.axd");
+                    uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadFileHandler.axd");
 
                     uploadControl.StartUpload("lds-abcdefg, webUI2.0, 0");
                 }

@@ -138,7 +138,7 @@ namespace BelmeRa.Transactions
                         if (SelectedItem.CDPSTATUSDESCRIPTION.ToUpper() != "INVALID")
                         {
                             DematData.CCLIENTBOID = null;
-                            lblBoDetails.BOID = null;
+                            txtBenAccountNo.BOID = null;
                             DematData.CCLIENTNAME = null;
                             DematData.CSHFIRSTNAME = null;
                             DematData.CTHFIRSTNAME = null;
@@ -153,7 +153,7 @@ namespace BelmeRa.Transactions
                         {
                             ShowInformation("BOID is  Freezed  : " + SelectedItem.CBACKOFFREEZREASON);
                             DematData.CCLIENTBOID = null;
-                            lblBoDetails.BOID = null;
+                            txtBenAccountNo.BOID = null;
                             DematData.CCLIENTNAME = null;
                             DematData.CSHFIRSTNAME = null;
                             DematData.CTHFIRSTNAME = null;

@@ -327,7 +327,7 @@ namespace BelmeRa.Transactions
 					var x = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
 					if (x == null || !x.HasRows())
 					{
-						bool Check = txtCISIN.DoValidate();
+						bool Check = txtISINCode.DoValidate();
 					}
 					else
 					{
@@ -340,7 +340,7 @@ namespace BelmeRa.Transactions
 						{
 							ShowInformation(x[0].CISIN + " ISIN Has Been Banned! You Cannot Make Any Transactions On It");
 							ISINSelected(null);
-							txtCISIN.Text = "";
+							txtISINCode.Text = "";
 						}
 						if (x[0].CISBANNED == "5")
 						{
@@ -385,7 +385,7 @@ namespace BelmeRa.Transactions
 					{
 						if (!x.HasRows())
 						{
-							bool Check = txtLockInNo.DoValidate();
+							bool Check = txtLockinCode.DoValidate();
 						}
 						else
 						{
@@ -397,7 +397,7 @@ namespace BelmeRa.Transactions
 							}
 							else
 							{
-								bool Check = txtLockInNo.DoValidate();
+								bool Check = txtLockinCode.DoValidate();
 							}
 						}
 					}

@@ -26,7 +26,7 @@ namespace BelmeRa.Transactions
             var values = new object[35];
             // An empty mode blanks the row state and transaction number.
             values[0] = mode == "" ? "" : certificate.Value.ToString();
-            values[1] = TxtBoxBenAccNumber.SelectedFirmNumber;
+            values[1] = txtBenAccountNo.SelectedFirmNumber;
             values[2] = mode == "" ? "" : certificate.Key.NTRANSACTION.ToString();
             // A sub-transaction of zero is filled from the highest one in the set. The seed is
             // passed by reference so it carries over between lines built with the same variable.
@@ -95,8 +95,8 @@ namespace BelmeRa.Transactions
             e.IsValid = false;
             e.ErrorContent = "";
             SetIsinDetails(null);
-            TxtBoxIsin.Text = "";
-            SetFocus(TxtBoxIsin);
+            txtISINCode.Text = "";
+            SetFocus(txtISINCode);
         }
 
         #endregion
@@ -106,7 +106,7 @@ namespace BelmeRa.Transactions
         private void SetForSaveCompleted(ListContainer container, SaveDematCompletedEventArgs e)
         {
             // The account box stays read-only while the modal result window is open.
-            TxtBoxBenAccNumber.IsReadOnly = true;
+            txtBenAccountNo.IsReadOnly = true;
             GrpBxCertDetails.Header = "Result";
 
             var lstCommonResult = container.GetSourceOfType<List<CommonResultSC>>(0);
@@ -130,7 +130,7 @@ namespace BelmeRa.Transactions
                 win.ShowDialog();
             }
             // This runs after the dialog closes, and also when no result list came back.
-            TxtBoxBenAccNumber.IsReadOnly = false;
+            txtBenAccountNo.IsReadOnly = false;
         }
 
         #endregion

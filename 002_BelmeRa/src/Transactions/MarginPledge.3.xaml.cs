@@ -52,11 +52,11 @@ namespace BelmeRa.Transactions
         private void GetHoldingDetails()
         {
             IsLoading = true;
-            TransactionsSrvClient.GetHoldingDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.GetHoldingDetailsCompletedEventArgs>(Transaction_GetHoldingDetailsCompleted);
+            TransactionsSrv.GetHoldingDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.GetHoldingDetailsCompletedEventArgs>(Transaction_GetHoldingDetailsCompleted);
             // Holdings are requested as of the day before the transaction date, e.g. a transaction
             // on the 10th reads holdings of the 9th. The result arrives later in
             // Transaction_GetHoldingDetailsCompleted, and IsLoading is raised first for that wait.
-            TransactionsSrvClient.GetHoldingDetailsAsync(ApplicationMaster.SelectedFirmNumber, AppHelpers.ConvertToBOID(PledgeData.CPLEDGORBOID, ApplicationMaster.SelectedCompany), Company.Current.CFINANCIALYEAR, PledgeData.DTRANSACTIONDATE.AddDays(-1), null);
+            TransactionsSrv.GetHoldingDetailsAsync(ApplicationMaster.SelectedFirmNumber, AppHelpers.ConvertToBOID(PledgeData.CPLEDGORBOID, ApplicationMaster.SelectedCompany), Company.Current.CFINANCIALYEAR, PledgeData.DTRANSACTIONDATE.AddDays(-1), null);
 
         }
         #endregion
@@ -211,11 +211,11 @@ namespace BelmeRa.Transactions
                     dgvISINView.ShowEditor("NPLEDGEQUANTITY");
                     bool exists = CheckISINDetails(pledge.CISINCODE);
                     IsLoading = true;
-                    TransactionsSrvClient.CheckISINDetailsCompleted +=
+                    TransactionsSrv.CheckISINDetailsCompleted +=
                         new EventHandler
                             <BelmeRa.TransactionsRef.CheckISINDetailsCompletedEventArgs>(
                             Transaction_CheckISINDetailsCompleted);
-                    TransactionsSrvClient.CheckISINDetailsAsync(pledge.CISINCODE, dgvISINView.FocusedRowHandle);
+                    TransactionsSrv.CheckISINDetailsAsync(pledge.CISINCODE, dgvISINView.FocusedRowHandle);
                     break;
                 case "CEXCHANGEDID":
                     MarginPledgeISINSC pledge1 = (MarginPledgeISINSC)dgvISIN.CurrentItem;

@@ -136,9 +136,9 @@ namespace BelmeRa.Transactions
 
             // Only checked while the value is changing in Edit or New mode. Only the date parts
             // are compared, so an effective date on the pledge day passes.
-            if (objmode != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging)
+            if (formOperations != null && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging)
             {
-                if (objmode.CurrFormState == FormStates.UpdatingPrevious || objmode.CurrFormState == FormStates.AddingNew)
+                if (formOperations.CurrFormState == FormStates.UpdatingPrevious || formOperations.CurrFormState == FormStates.AddingNew)
                 {
                     if (date.Value.Date < PledgeData.DDATEOFPLEDGE.Date)
                     {
@@ -186,7 +186,7 @@ namespace BelmeRa.Transactions
         {
             // In View mode nothing changes here, so the free reason stays disabled and optFree is
             // not cleared.
-            if( objmode.CurrFormState == FormStates.View)
+            if( formOperations.CurrFormState == FormStates.View)
                 return;
 
             txtFreeReason.IsEnabled = true;
@@ -283,9 +283,9 @@ namespace BelmeRa.Transactions
                 return;
             }
             if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value))) return;
-            if (objmode != null)
+            if (formOperations != null)
             {
-                if (objmode.CurrFormState == FormStates.UpdatingPrevious || objmode.CurrFormState == FormStates.AddingNew)
+                if (formOperations.CurrFormState == FormStates.UpdatingPrevious || formOperations.CurrFormState == FormStates.AddingNew)
                 {
                     // Expiry must be strictly after the pledge date. A pledge on day D with expiry
                     // D is rejected, and D+1 is accepted.

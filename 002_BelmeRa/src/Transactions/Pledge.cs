@@ -33,10 +33,10 @@ namespace BelmeRa.Transactions
             PledgeData = new BelmeRa.Model.Transactions.PledgeDetailsSC() { };
 
             // The approve window starts with no list, so it is loaded fresh.
-            if (WindowType == BelmeRa.Model.WindowType.PledgeCreationApprove) { PledgeList = null; }
+            if (curWindowType == BelmeRa.Model.WindowType.PledgeCreationApprove) { PledgeList = null; }
 
             // Only the entry window can add new pledges.
-            if (WindowType != BelmeRa.Model.WindowType.PledgeCreationEntry)
+            if (curWindowType != BelmeRa.Model.WindowType.PledgeCreationEntry)
             {
                 ucMasterControl.SetEnable(AppControls.ButtonType.Add, false);
             }
@@ -78,7 +78,7 @@ namespace BelmeRa.Transactions
 
         bool AllowApproveReject()
         {
-            if (WindowType == BelmeRa.Model.WindowType.PledgeCreationEntry)
+            if (curWindowType == BelmeRa.Model.WindowType.PledgeCreationEntry)
             {
                 if (PledgeData.CMAKER != null)
                 {
@@ -103,24 +103,24 @@ namespace BelmeRa.Transactions
             // Only added or modified rows are sent. Deleted and unchanged rows are dropped.
             IEnumerable<KeyValuePair<BelmeRa.Model.Transactions.PledgeISINSC, RowState>> objChISIN = ChangedISIN.Where(a => a.Value == RowState.I || a.Value == RowState.U).ToDictionary(a => a.Key, a => a.Value);
 
-            ModelParam = new BelmeRa.Model.Transactions.PledgeParam() { SerialNo = PledgeData.PRFNO, FirmNumber = Info.SelectedFirmNumber, ClientBoid = PledgeData.CPLEDGORBOID };
-            if (WindowType == BelmeRa.Model.WindowType.PledgeCreationApprove)
+            mPledgeParam = new BelmeRa.Model.Transactions.PledgeParam() { SerialNo = PledgeData.PRFNO, FirmNumber = dpFirmNo.SelectedFirmNumber, ClientBoid = PledgeData.CPLEDGORBOID };
+            if (curWindowType == BelmeRa.Model.WindowType.PledgeCreationApprove)
             {
                 // Each row becomes "|" plus one field, with rows separated by newlines. For
                 // example, two rows give "|X", a newline, then "|Y". No changed rows give an empty
                 // string.
-                ModelParam.IFileName = String.Join(Environment.NewLine, objChISIN.Select(a => "|" + a.Key.CINDIVIDUALFIRSTNAME).ToArray());
+                mPledgeParam.IFileName = String.Join(Environment.NewLine, objChISIN.Select(a => "|" + a.Key.CINDIVIDUALFIRSTNAME).ToArray());
             }
-            else if (WindowType == BelmeRa.Model.WindowType.PledgeInvocationApprove)
+            else if (curWindowType == BelmeRa.Model.WindowType.PledgeInvocationApprove)
             {
-                ModelParam.IFileName = String.Join(Environment.NewLine, objChISIN.Select(a => "|" + a.Key.CCLIENTBOID).ToArray());
+                mPledgeParam.IFileName = String.Join(Environment.NewLine, objChISIN.Select(a => "|" + a.Key.CCLIENTBOID).ToArray());
             }
             else
             {
-                ModelParam.IFileName = String.Join(Environment.NewLine, objChISIN.Select(a => "|" + a.Key.CISINNAME).ToArray());
+                mPledgeParam.IFileName = String.Join(Environment.NewLine, objChISIN.Select(a => "|" + a.Key.CISINNAME).ToArray());
             }
-            ModelParam.WindowType = WindowType.ToString();
-            return ModelParam;
+            mPledgeParam.WindowType = curWindowType.ToString();
+            return mPledgeParam;
         }
 
         void SetPledgorDetails(BelmeRa.Model.ClientDetailsSC objClient)
@@ -178,7 +178,7 @@ namespace BelmeRa.Transactions
             if (_Clients == null)
             {
                 LoginClient.GetClientListCompleted += Helpers_GetClientListCompleted;
-                LoginClient.GetClientListAsync(Info.SelectedFirmNumber, null, true, false);
+                LoginClient.GetClientListAsync(dpFirmNo.SelectedFirmNumber, null, true, false);
             }
             else { ApplySearch(_Clients, ModelConstants.PLEDGOR); IsLoading = false; }
         }
@@ -190,7 +190,7 @@ namespace BelmeRa.Transactions
             if (_ReasonCode == null)
             {
                 LoginClient.GetPOAReasonCodeListCompleted += _HelpersSrvClient_GetPOAReasonCodeListCompleted;
-                LoginClient.GetPOAReasonCodeListAsync(Info.SelectedFirmNumber, null, CommandType.CreatePledge, false);
+                LoginClient.GetPOAReasonCodeListAsync(dpFirmNo.SelectedFirmNumber, null, CommandType.CreatePledge, false);
             }
             else { ApplySearch(_ReasonCode, CommandType.CreatePledge); IsLoading = false; }
         }
@@ -254,7 +254,7 @@ namespace BelmeRa.Transactions
             }
 
             // Window types not listed leave param.WindowType null.
-            switch (WindowType)
+            switch (curWindowType)
             {
                 case BelmeRa.Model.WindowType.PledgeCreationEntry:
                     param.WindowType = "PledgeCreationEntry";
@@ -338,12 +338,12 @@ namespace BelmeRa.Transactions
             // Holdings are requested for the day before the pledge's transaction date, with the
             // pledgor BOID converted for the selected company. The quantity checks below compare
             // against this result.
-            transactionsClient.GetHoldingDetailsAsync(Info.SelectedFirmNumber, AppHelpers.ConvertToBOID(PledgeData.CPLEDGORBOID, Info.SelectedCompany), Company.Current.CFINANCIALYEAR, PledgeData.DTRANSACTIONDATE.AddDays(-1), null);
+            transactionsClient.GetHoldingDetailsAsync(dpFirmNo.SelectedFirmNumber, AppHelpers.ConvertToBOID(PledgeData.CPLEDGORBOID, dpFirmNo.SelectedCompany), Company.Current.CFINANCIALYEAR, PledgeData.DTRANSACTIONDATE.AddDays(-1), null);
         }
 
         bool IsApprovedCheck()
         {
-            if (WindowType == BelmeRa.Model.WindowType.PledgeCreationApprove)
+            if (curWindowType == BelmeRa.Model.WindowType.PledgeCreationApprove)
             {
                 // In the creation-approve window, a record counts as actionable only while
                 // CPLAREXPORT is "Y". The status flag and maker checks are not applied there.

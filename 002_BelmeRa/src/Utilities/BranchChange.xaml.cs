@@ -657,7 +657,7 @@ namespace BelmeRa.Utilities
         {
             get
             {
-                if (DataControls.Company.IsMultiDP)
+                if (BelmeRa.Company.IsMultiDP)
                 {
                     return cboDP;
                 }

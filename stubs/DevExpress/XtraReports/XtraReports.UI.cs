@@ -145,6 +145,7 @@ namespace DevExpress.XtraReports.UI
     public class XRPictureBox : XRControl
     {
         public string ImageUrl { get; set; }
+        public Image Image { get; set; }
         public ImageSizeMode Sizing { get; set; }
         public ImageAlignment ImageAlignment { get; set; }
     }

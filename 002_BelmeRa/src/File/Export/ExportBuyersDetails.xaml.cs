@@ -41,7 +41,7 @@ namespace BelmeRa.File.Export
         {
             InitializeComponent();
             _FileSrvClient = ServiceFactory.GetFileSrvClient();
-            ExportBuyersDetailsSCP = new ExportBuyersDetailsSC() { NFIRMNUMBER = BelmeRa.Model.Masters.Company.CurrentFirmNumber };
+            ExportBuyersDetailsSCP = new ExportBuyersDetailsSC() { NFIRMNUMBER = BelmeRa.Company.CurrentFirmNumber };
             GetCRUDControl().SetEnable(ButtonType.Export, false);
         }
 

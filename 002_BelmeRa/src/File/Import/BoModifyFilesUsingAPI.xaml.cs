@@ -173,7 +173,7 @@ namespace BelmeRa.File.Import
         private void BulkImportData()
         {
             // One entry per company keyed by its DPID, in ascending DPID order.
-            var Companies = BelmeRa.BLL.Data.Companies.Select(item => new BulkImportSC
+            var Companies = BelmeRa.Data.Companies.Select(item => new BulkImportSC
             {
                 DPID = item.NDPID,
             }).OrderBy(item => item.DPID).ToList();

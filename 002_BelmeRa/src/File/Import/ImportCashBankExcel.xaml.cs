@@ -16,6 +16,7 @@ using System.IO;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Editors;
 using Ionic.Zip;
+using BelmeRa.BLL;
 namespace BelmeRa.File.Import
 {
     public partial class ImportCashBankExcel : BaseControl, IBaseControl

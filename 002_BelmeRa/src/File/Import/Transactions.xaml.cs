@@ -16,6 +16,7 @@ using BelmeRa.Model.Helpers;
 using BelmeRa.Model.Import;
 using BelmeRa.Utilities;
 using Microsoft.Win32;
+using BelmeRa.Model.Masters;
 
 namespace BelmeRa.File.Import
 {

@@ -85,7 +85,7 @@ namespace BelmeRa.Masters.Client
             // single-target screen.
             if (c51ad02796433b6a66c7cb815dec6516e.IsChecked == true)
             {
-                if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer)
+                if (WindowType == WindowType.AccountClosingTransfer)
                 {
                     // This is stored before the blank check, so clearing the field also clears the
                     // stored value, to an empty string because Convert.ToString turns null into
@@ -126,13 +126,13 @@ namespace BelmeRa.Masters.Client
             EnableControl();
             // The one-to-many screen shows a different set of columns for each option. The
             // off-market option reverses these three visibilities.
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
+            if (WindowType == WindowType.AccountClosingTransferOneToMany)
             {
                 c5e86187050be93e1ca25c198cfd9cf66.Visible = false;
                 cb53932661a11069d5239317d7e71df5e.Visible = true;
                 c89ab20fda9df9d602898a8a18db02e69.Visible = true;
             }
-            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer)
+            else if (WindowType == WindowType.AccountClosingTransfer)
             {
                 c3bb012d9db37fcf5887a6f9c76fd6c4f.IsEnabled = true;
                 cd840799df8e20d149a7a1705a221cfef.IsEnabled = true;
@@ -161,13 +161,13 @@ namespace BelmeRa.Masters.Client
             AccountData.CCLOSUREAPPROVALDATE = null;
             cd840799df8e20d149a7a1705a221cfef.IsEnabled = false;
             EnableControl();
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
+            if (WindowType == WindowType.AccountClosingTransferOneToMany)
             {
                 c5e86187050be93e1ca25c198cfd9cf66.Visible = true;
                 cb53932661a11069d5239317d7e71df5e.Visible = false;
                 c89ab20fda9df9d602898a8a18db02e69.Visible = false;
             }
-            else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer)
+            else if (WindowType == WindowType.AccountClosingTransfer)
             {
                 c3bb012d9db37fcf5887a6f9c76fd6c4f.IsEnabled = true;
                 cd840799df8e20d149a7a1705a221cfef.IsEnabled = false;
@@ -226,7 +226,7 @@ namespace BelmeRa.Masters.Client
             if (e.Key == Key.F2)
             {
                 IsLoading = true;
-                if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer)
+                if (WindowType == WindowType.AccountClosingTransfer)
                 {
                     if (operations.CurrFormState == FormStates.AddingNew)
                     {
@@ -247,7 +247,7 @@ namespace BelmeRa.Masters.Client
         /// <param name="e">The <see cref="SimpleSearchEditArgs"/> instance containing the event data.</param>
         private void TxtBoid_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransfer || c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
+            if (WindowType == WindowType.AccountClosingTransfer || WindowType == WindowType.AccountClosingTransferOneToMany)
             {
                 // A client list that is already loaded is shown from memory. Otherwise it is
                 // fetched, which also fills the cache used by validation.

@@ -166,7 +166,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void DgvHoldingListView_RowDoubleClick(object sender, DevExpress.Xpf.Grid.RowDoubleClickEventArgs e)
         {
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.Add)
+            if (WindowType == WindowType.Add)
             {
                 InstructionBOHoldingSC currentRow = c3517e5c2a5cc2855bbc0c4d5cf9ce377.CurrentItem as InstructionBOHoldingSC;
 

@@ -41,15 +41,15 @@ namespace BelmeRa.Masters.Client
 						// handler.
 						dgvIsinView.CellValueChanged -= new CellValueChangedEventHandler(DgvIsinView_CellValueChanged);
 						ShowInformation("Quantity to be closed is different while updating ISIN " + (e.Row as AcClsISINDetails).CISINCODE + " . Kindly Update Quantity.");
-						dgvIsinDetails.SetCellValue(dgvIsinView.FocusedRowHandle, "NENTRYQUANTITY", e.OldValue);
-						dgvIsinDetails.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", reducedCount);
+						dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NENTRYQUANTITY", e.OldValue);
+						dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", reducedCount);
 						dgvIsinView.CellValueChanged += new CellValueChangedEventHandler(DgvIsinView_CellValueChanged);
 						return;
 					}
 					else if (Convert.ToDouble(e.Value) == 0)
 					{
 						dgvIsinView.FocusedColumnChanged -= DgvIsinView_FocusedColumnChanged;
-						dgvIsinDetails.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", 0);
+						dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", 0);
 						dgvIsinView.FocusedColumnChanged += new FocusedColumnChangedEventHandler(DgvIsinView_FocusedColumnChanged);
 					}
 					else
@@ -65,19 +65,19 @@ namespace BelmeRa.Masters.Client
 						if (TotalEntryQty > TotalHoldingQty)
 						{
 							ShowInformation("Quantity to be closed is more than Holding. Kindly enter the correct quantity.");
-							dgvIsinDetails.SetCellValue(dgvIsinView.FocusedRowHandle, "NENTRYQUANTITY", e.OldValue);
+							dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NENTRYQUANTITY", e.OldValue);
 							// The value is quantity times the closing rate, e.g. 40 × 12.5 = 500.
-							dgvIsinDetails.SetCellValue(dgvIsinView.FocusedRowHandle, "NTRANSACTIONRATE", Convert.ToDouble(e.OldValue) * CurrentISINClosingRate);
+							dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NTRANSACTIONRATE", Convert.ToDouble(e.OldValue) * CurrentISINClosingRate);
 							double TempSum = InstructionISIN.Where(val => val.CISINCODE == (e.Row as AcClsISINDetails).CISINCODE && val.CHOLDINGTYPEDESCRIPTION == (e.Row as AcClsISINDetails).CHOLDINGTYPEDESCRIPTION).Sum(val => val.NENTRYQUANTITY);
 							// Pending is recomputed from the entries after the revert. With a
 							// holding of 100 and 40 still entered, pending is 60.
-							dgvIsinDetails.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", TotalHoldingQty - TempSum);
+							dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", TotalHoldingQty - TempSum);
 							return;
 						}
-						dgvIsinDetails.SetCellValue(dgvIsinView.FocusedRowHandle, "NTRANSACTIONRATE", Convert.ToDouble(e.Value) * CurrentISINClosingRate);
+						dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NTRANSACTIONRATE", Convert.ToDouble(e.Value) * CurrentISINClosingRate);
 						// Pending is whatever of the holding is not yet assigned to any receiving
 						// row.
-						dgvIsinDetails.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", TotalHoldingQty - TotalEntryQty);
+						dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", TotalHoldingQty - TotalEntryQty);
 					}
 					// The checkbox decides which column is edited next: the branch ID or the
 					// receiving BO.
@@ -134,7 +134,7 @@ namespace BelmeRa.Masters.Client
 							if (!lstDepositories.Any(val => val.CBRANCHID == Convert.ToString(e.Value)))
 							{
 								ShowInformation("Invalid Branch ID.");
-								dgvIsinDetails.SetCellValue(dgvIsinView.FocusedRowHandle, "CTOBONSDLDPID", null);
+								dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "CTOBONSDLDPID", null);
 								dgvIsinView.ShowEditor("CTOBONSDLDPID");
 								return;
 							}
@@ -174,7 +174,7 @@ namespace BelmeRa.Masters.Client
 					// each time the holdings selection changes.
 					InstructionISIN.RemoveAll(val => !val.CHECK);
 				}
-				lastSelectedItem = (BelmeRa.Model.Masters.Client.AcClsISINDetails)dgvIsinDetails.CurrentItem;
+				lastSelectedItem = (BelmeRa.Model.Masters.Client.AcClsISINDetails)dgvIsin.CurrentItem;
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace BelmeRa.Masters.Client
 				// validation is reattached here.
 				if (e.OldValue == e.Value)
 				{
-					lastSelectedItem = (BelmeRa.Model.Masters.Client.AcClsISINDetails)dgvIsinDetails.CurrentItem;
+					lastSelectedItem = (BelmeRa.Model.Masters.Client.AcClsISINDetails)dgvIsin.CurrentItem;
 					dgvIsinView.ValidateRow += new GridRowValidationEventHandler(DgvIsinView_ValidateRow);
 				}
 			}

@@ -36,8 +36,8 @@ namespace BelmeRa.Masters.Client
 
             if (e.Column.FieldName == "NQUANTITY")
             {
-                CurrentISINRow = (AcClsISINDetails)CdgvIsinView.CurrentItem;
-                var Row = CdgvIsinView.CurrentItem as AcClsISINDetails;
+                CurrentISINRow = (AcClsISINDetails)dgvIsin.CurrentItem;
+                var Row = dgvIsin.CurrentItem as AcClsISINDetails;
                 var value = CdgvTranferDetailsLst.CurrentItem as InstructionBOHoldingSC;
                 // Pending is filled only when the grid row matches both the ISIN and the holding
                 // type of the selected transfer row.
@@ -122,7 +122,7 @@ namespace BelmeRa.Masters.Client
 
             if (e.Column.FieldName == nameof(AcClsISINDetails.CADDRESS2))
             {
-                CurrentISINRow = (AcClsISINDetails)CdgvIsinView.CurrentItem;
+                CurrentISINRow = (AcClsISINDetails)dgvIsin.CurrentItem;
                 var value = CdgvTranferDetailsLst.CurrentItem;
             }
         }
@@ -145,15 +145,15 @@ namespace BelmeRa.Masters.Client
                     if (e.OldColumn.FieldName == "NQUANTITY")
                     {
                         var source = CdgvTranferDetailsLst.CurrentItem as InstructionBOHoldingSC;
-                        CurCISINCODE = CdgvIsinView.GetCellValue(DgvIsinView.FocusedRowHandle, "CISINCODE").ToString();
-                        CurCHOLDINGTYPEDESCRIPTION = CdgvIsinView.GetCellValue(DgvIsinView.FocusedRowHandle, "CHOLDINGTYPEDESCRIPTION").ToString();
+                        CurCISINCODE = dgvIsin.GetCellValue(dgvIsinView.FocusedRowHandle, "CISINCODE").ToString();
+                        CurCHOLDINGTYPEDESCRIPTION = dgvIsin.GetCellValue(dgvIsinView.FocusedRowHandle, "CHOLDINGTYPEDESCRIPTION").ToString();
                         if (source.CISINCODE == CurCISINCODE)
                         {
                             if (source.CHOLDINGTYPEDESCRIPTION == CurCHOLDINGTYPEDESCRIPTION)
                             {
-                                if (Convert.ToDouble(CdgvIsinView.GetCellValue(DgvIsinView.FocusedRowHandle, "NPENDQUANTITY")) == 0)
+                                if (Convert.ToDouble(dgvIsin.GetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY")) == 0)
                                 {
-                                    if (Convert.ToDouble(CdgvIsinView.GetCellValue(DgvIsinView.FocusedRowHandle, "NQUANTITY")) > 0)
+                                    if (Convert.ToDouble(dgvIsin.GetCellValue(dgvIsinView.FocusedRowHandle, "NQUANTITY")) > 0)
                                     {
                                         double InstructionedTotalQTY = InstructionISIN.Where(i => i.CISINCODE == CurCISINCODE && i.CHOLDINGTYPEDESCRIPTION == CurCHOLDINGTYPEDESCRIPTION).Sum(y => y.NQUANTITY);
                                         double HoldingTotalQTY = HoldingList.Where(i => i.CISINCODE == CurCISINCODE && i.CHOLDINGTYPEDESCRIPTION == CurCHOLDINGTYPEDESCRIPTION).Sum(y => y.NQUANTITY);
@@ -161,7 +161,7 @@ namespace BelmeRa.Masters.Client
                                         // Pending is what is still unallocated. With 100 held and
                                         // 60 instructed it becomes 40. It is set only when pending
                                         // is zero and a positive quantity was entered.
-                                        CdgvIsinView.SetCellValue(DgvIsinView.FocusedRowHandle, "NPENDQUANTITY", HoldingTotalQTY - InstructionedTotalQTY);
+                                        dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", HoldingTotalQTY - InstructionedTotalQTY);
 
                                     }
                                 }
@@ -180,7 +180,7 @@ namespace BelmeRa.Masters.Client
 
             // Detaches this handler on its first run, so later row validations skip every check
             // below unless the handler is attached again.
-            DgvIsinView.ValidateRow -= new DevExpress.Xpf.Grid.GridRowValidationEventHandler(DgvIsinView_ValidateRow);
+            dgvIsinView.ValidateRow -= new DevExpress.Xpf.Grid.GridRowValidationEventHandler(DgvIsinView_ValidateRow);
             var CurrentRow = e.Row as AcClsISINDetails;
             var source = CdgvTranferDetailsLst.CurrentItem as InstructionBOHoldingSC;
             // A row for any ISIN or holding type other than the selected transfer row must be
@@ -207,7 +207,7 @@ namespace BelmeRa.Masters.Client
                 e.ErrorContent = null;
             }
 
-            if (CdgvIsinView.Columns["NQUANTITY"].Visible)
+            if (dgvIsin.Columns["NQUANTITY"].Visible)
             {
                 double HoldingPrice = HoldingList.Where(i => i.CISINCODE == CurrentRow.CISINCODE && i.CHOLDINGTYPEDESCRIPTION == CurrentRow.CHOLDINGTYPEDESCRIPTION).FirstOrDefault().NCLOSINGRATE;
                 double InstructionedTotalQTY = InstructionISIN.Where(i => i.CISINCODE == CurrentRow.CISINCODE && i.CHOLDINGTYPEDESCRIPTION == CurrentRow.CHOLDINGTYPEDESCRIPTION).Sum(y => y.NQUANTITY);
@@ -228,9 +228,9 @@ namespace BelmeRa.Masters.Client
                         // IsNewRow is true only while the empty row is being added.
                         IsNewRow = true;
                         CurrentRow = new AcClsISINDetails();
-                        DgvIsinView.AddNewEmptyRow(CurrentRow);
+                        dgvIsinView.AddNewEmptyRow(CurrentRow);
                         IsNewRow = false;
-                        int visiqble = CdgvIsinView.VisibleRowCount;
+                        int visiqble = dgvIsin.VisibleRowCount;
 
                         // The new row takes its security and holding type from the selected
                         // transfer row, not from the row being validated.
@@ -245,11 +245,11 @@ namespace BelmeRa.Masters.Client
 
                         // Focus moves to the handle equal to the visible row count read after the
                         // add, then the ISIN editor is opened on it.
-                        DgvIsinView.FocusedRowHandle = visiqble;
-                        CdgvIsinView.SetCellValue(DgvIsinView.FocusedRowHandle, "NPENDQUANTITY", 0);
-                        CurrentISINRow = (AcClsISINDetails)CdgvIsinView.CurrentItem;
-                        CdgvIsinView.RefreshData();
-                        DgvIsinView.ShowEditor("CISINCODE");
+                        dgvIsinView.FocusedRowHandle = visiqble;
+                        dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", 0);
+                        CurrentISINRow = (AcClsISINDetails)dgvIsin.CurrentItem;
+                        dgvIsin.RefreshData();
+                        dgvIsinView.ShowEditor("CISINCODE");
                     }
                 }
             }

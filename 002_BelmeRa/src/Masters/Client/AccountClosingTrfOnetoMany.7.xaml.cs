@@ -94,7 +94,7 @@ namespace BelmeRa.Masters.Client
 
                     // In approval, the three reason controls are locked and focus moves to the
                     // filter combo.
-                    if (c0cbc1d481e74d18954756a416ba2830b == WindowType.Approval)
+                    if (WindowType == WindowType.Approval)
                     {
                         c3bb012d9db37fcf5887a6f9c76fd6c4f.IsEnabled = false;
                         cd840799df8e20d149a7a1705a221cfef.IsEnabled = false;
@@ -276,7 +276,7 @@ namespace BelmeRa.Masters.Client
                 }
                 else
                 {
-                    if (c0cbc1d481e74d18954756a416ba2830b == WindowType.Search)
+                    if (WindowType == WindowType.Search)
                     {
                         ShowSearch(ce99f9c77a1e283ca5768691a9c2b5484, "CHECK THE SELECTION AND CLICK OK");
                     }
@@ -298,7 +298,7 @@ namespace BelmeRa.Masters.Client
                 else if(res.Count > 1)
                 {
                     ce99f9c77a1e283ca5768691a9c2b5484 = res;
-                    if (c0cbc1d481e74d18954756a416ba2830b == WindowType.Search)
+                    if (WindowType == WindowType.Search)
                     {
                         ShowSearch(ce99f9c77a1e283ca5768691a9c2b5484, "CHECK THE SELECTION AND CLICK OK");
                     }
@@ -333,7 +333,7 @@ namespace BelmeRa.Masters.Client
             }
             else
             {
-                if (c0cbc1d481e74d18954756a416ba2830b == WindowType.Search)
+                if (WindowType == WindowType.Search)
                 {
                     ShowSearch(cf552c9bd81b478bde0497750cf38dada, "CHECK THE SELECTION AND CLICK OK");
                 }
@@ -488,7 +488,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public string GetTitle()
         {
-            if(c0cbc1d481e74d18954756a416ba2830b == WindowType.Approval)
+            if(WindowType == WindowType.Approval)
             {
                 c14bfc236f9f75291b741888b5e95fb0e.AllowEditing = DefaultBoolean.False;
                 TitleHint = "CTRL+R To Remove An ISIN";

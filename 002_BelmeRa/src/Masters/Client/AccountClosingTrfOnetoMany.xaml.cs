@@ -52,11 +52,11 @@ namespace BelmeRa.Masters.Client
             ShowPageLoadAnimation();
             AccountData = new AccClsTransferOneToOneSC { CMAKER = User.Current.LoginName };
             chargeamt = Company.Parameters.NHighValue;
-            _MastersService = ServiceFactory.GetMastersSrvClient();
-            _HelpersService = ServiceFactory.GetHelpersSrvClient();
+            _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
+            _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             _TransactionService = ServiceFactory.GetTransactionsSrvClient();
             // Input stays disabled until Add enables the BO id and both grids.
-            txtBoId.IsEnabled = false;
+            TxtBOID.IsEnabled = false;
             StackPanelBOandNSDL_Info(false);
             gridBoHolding.IsEnabled = false;
             grdISINDet.IsEnabled = false;
@@ -64,15 +64,15 @@ namespace BelmeRa.Masters.Client
             LoadNSDLComboEdit();
             SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
             // Service completions are hooked once here and shared by every later call.
-            _MastersService.SaveAcClosingTrnsfOneToOneCompleted += _MastersSrvClient_SaveAcClosingTrnsfOneToOneCompleted;
-            _MastersService.GetAccountClosingTransferDetailsCompleted += _MastersSrvClient_GetAccountClosingTransferDetailsCompleted;
-            _MastersService.GetAccountClosingDefaultDetailsCompleted += _MastersSrvClient_GetAccountClosingDefaultDetailsCompleted;
-            _MastersService.GettransfertoBoNameCompleted += _MastersSrvClient_GettransfertoBoNameCompleted;
-            _MastersService.GetBoDetailsCompleted += _MastersSrvClient_GetBoDetailsCompleted;
-            _MastersService.GetBOFreezeLederBalCompleted += _MastersSrvClient_GetBOFreezeLederBalCompleted;
+            _MastersSrvClient.SaveAcClosingTrnsfOneToOneCompleted += _MastersSrvClient_SaveAcClosingTrnsfOneToOneCompleted;
+            _MastersSrvClient.GetAccountClosingTransferDetailsCompleted += _MastersSrvClient_GetAccountClosingTransferDetailsCompleted;
+            _MastersSrvClient.GetAccountClosingDefaultDetailsCompleted += _MastersSrvClient_GetAccountClosingDefaultDetailsCompleted;
+            _MastersSrvClient.GettransfertoBoNameCompleted += _MastersSrvClient_GettransfertoBoNameCompleted;
+            _MastersSrvClient.GetBoDetailsCompleted += _MastersSrvClient_GetBoDetailsCompleted;
+            _MastersSrvClient.GetBOFreezeLederBalCompleted += _MastersSrvClient_GetBOFreezeLederBalCompleted;
             _TransactionService.GetNSDLDPNameCompleted += Transaction_GetNSDLDPNameCompleted;
-            _HelpersService.GetNSDLDPDetailsCompleted += _HelpersSrvClient_GetNSDLDPDetailsCompleted;
-            _HelpersService.GetClientListCompleted += _HelpersSrvClient_GetClientListCompleted;
+            _HelpersSrvClient.GetNSDLDPDetailsCompleted += _HelpersSrvClient_GetNSDLDPDetailsCompleted;
+            _HelpersSrvClient.GetClientListCompleted += _HelpersSrvClient_GetClientListCompleted;
         }
 
         #region Properties
@@ -115,10 +115,10 @@ namespace BelmeRa.Masters.Client
             _ClientDet = null;
             // The handler is detached while the box is cleared so that clearing it does not
             // trigger BO id validation. It is attached again right after.
-            txtBoId.Validate -= TxtBoid_Validate;
-            txtBoId.Text = "";
-            txtBoId.Validate += TxtBoid_Validate;
-            txtBoId.IsEnabled = true;
+            TxtBOID.Validate -= TxtBoid_Validate;
+            TxtBOID.Text = "";
+            TxtBOID.Validate += TxtBoid_Validate;
+            TxtBOID.IsEnabled = true;
             gridBoHolding.IsEnabled = true;
             grdISINDet.IsEnabled = true;
             txtDflBalType.Foreground = new SolidColorBrush(Colors.Black);
@@ -134,7 +134,7 @@ namespace BelmeRa.Masters.Client
             AccountData.BeginEdit();
             gridBoHolding.IsEnabled = false;
             grdISINDet.IsEnabled = false;
-            txtBoId.IsEnabled = true;
+            TxtBOID.IsEnabled = true;
             radBal.IsEnabled = false;
             radTrxn.IsEnabled = false;
             dpTransDate.IsEnabled = false;
@@ -158,7 +158,7 @@ namespace BelmeRa.Masters.Client
             InstructionISIN = new ObservableCollection<AcClsISINDetails>();
             StackPanelBOandNSDL_Info(false);
             SelfDetailsRow.IsEnabled = false;
-            txtBoId.IsEnabled = false;
+            TxtBOID.IsEnabled = false;
             _ClientDet = null;
             txtDflBalType.Foreground = new SolidColorBrush(Colors.Black);
             txtDflClsRule.Foreground = new SolidColorBrush(Colors.Black);

@@ -45,7 +45,7 @@ namespace BelmeRa.Masters.Client
                 }
             }
             // The per-ISIN quantity checks apply only to the one-to-many window in EDIT state.
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
+            if (WindowType == WindowType.AccountClosingTransferOneToMany)
             {
                 if (Extensions.GetCurrentFormState(operations) == "EDIT")
                 {
@@ -117,7 +117,7 @@ namespace BelmeRa.Masters.Client
             // The closure type is set to MAF before the window type is checked, so it applies to
             // every window.
             caab53336ce393bbcd8dd35896d093b2c = ClosureTypes.MAF;
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosing)
+            if (WindowType == WindowType.AccountClosing)
             {
                 // A loaded BO list is reused. Otherwise the list is requested asynchronously and
                 // no search panel is opened here.
@@ -214,7 +214,7 @@ namespace BelmeRa.Masters.Client
             base.IsLoading = true;
             // Every window type other than AccountClosing requests the "TransferOneToMany"
             // defaults.
-            _MastersSrvClient.GetAccountClosingDefaultDetailsAsync(c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosing ? "AccountClosing" : "TransferOneToMany");
+            _MastersSrvClient.GetAccountClosingDefaultDetailsAsync(WindowType == WindowType.AccountClosing ? "AccountClosing" : "TransferOneToMany");
         }
         /// <summary>
         /// function to set the grid properties
@@ -342,7 +342,7 @@ namespace BelmeRa.Masters.Client
                 else
                 {
                     base.IsLoading = true;
-                    c972b9f9ffcb303e3f9b93829f59da46f.GetClientListAsync(cboDP.SelectedFirmNumber, string.Empty, false);
+                    _HelpersSrvClient.GetClientListAsync(cboDP.SelectedFirmNumber, string.Empty, false);
                 }
             }
         }
@@ -359,8 +359,8 @@ namespace BelmeRa.Masters.Client
             else
             {
                 base.IsLoading = true;
-                c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsCompleted += _HelpersSrvClient_GetNSDLDPDetailsCompleted;
-                c972b9f9ffcb303e3f9b93829f59da46f.GetNSDLDPDetailsAsync(cboDP.SelectedFirmNumber, string.Empty, false);
+                _HelpersSrvClient.GetNSDLDPDetailsCompleted += _HelpersSrvClient_GetNSDLDPDetailsCompleted;
+                _HelpersSrvClient.GetNSDLDPDetailsAsync(cboDP.SelectedFirmNumber, string.Empty, false);
             }
         }
         /// <summary>
@@ -368,7 +368,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void fnSetControlVisibility()
         {
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.AccountClosingTransferOneToMany)
+            if (WindowType == WindowType.AccountClosingTransferOneToMany)
             {
                 c2561f12b0cca02dea08f4097223eb9b3.Visibility = Visibility.Collapsed;
                 c8dd26621649454dbf7b328f5926c86bc.Visibility = Visibility.Visible;

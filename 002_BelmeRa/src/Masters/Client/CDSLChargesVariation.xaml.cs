@@ -135,11 +135,11 @@ namespace BelmeRa.Masters.Client
         {
             get
             {
-                return this.UDSControl.DgvUDSView.ItemsSource as ObservableCollection<SelectedClientSC>;
+                return this.UDSControl.dgUDSSearchView.ItemsSource as ObservableCollection<SelectedClientSC>;
             }
             set
             {
-                this.UDSControl.DgvUDSView.ItemsSource = value;
+                this.UDSControl.dgUDSSearchView.ItemsSource = value;
             }
         }
 
@@ -186,8 +186,8 @@ namespace BelmeRa.Masters.Client
             this._CheckEdit.EditValueChanged -= new EditValueChangedEventHandler(this._ChkNormalAdvancedSlider_EditValueChanged);
             this.chkEntireBranch.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.ChkEntireBranch_Validate);
             this.chkEntireFamily.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.ChkEntireFamily_Validate);
-            UDSControl.DgvUDSSearch.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(this.DgvUDSSearchView_PreviewKeyPressed);
-            UDSControl.DgvUDSSearch.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
+            UDSControl.dgvUDSSearchView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(this.DgvUDSSearchView_PreviewKeyPressed);
+            UDSControl.dgvUDSSearchView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
             UDSControl.chkUDS.EditValueChanged -= new EditValueChangedEventHandler(this.chkUDS_EditValueChanged);
             SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(this.SearchPane_ClientRowClicked);
             SearchPanel.SearchPanelClosed -= new EventHandler<SearchPanelClosedArgs>(this.SearchPanel_SearchPanelClosed);
@@ -356,7 +356,7 @@ namespace BelmeRa.Masters.Client
                 this._CDSLChargesVariationSC.inentirebranch = "false";
                 this._CDSLChargesVariationSC.inentirefamily = "false";
 
-                this.UDSControl.DgvUDSSearch.CancelEditExtended();
+                this.UDSControl.dgvUDSSearchView.CancelEditExtended();
 
                 ((Storyboard)this.Resources["SlideNormalIn"]).Begin();
             }
@@ -370,7 +370,7 @@ namespace BelmeRa.Masters.Client
                 this._CDSLChargesVariationSC.inentirefamily = "false";
 
                 this.UDSCollection = new ObservableCollection<SelectedClientSC>();
-                this.UDSControl.DgvUDSSearch.BeginEditExtended();
+                this.UDSControl.dgvUDSSearchView.BeginEditExtended();
 
                 ((Storyboard)this.Resources["SlideAdvancedIn"]).Begin();
             }
@@ -611,8 +611,8 @@ namespace BelmeRa.Masters.Client
 
                 if (fieldname == "chkUDS")
                 {
-                    this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "CustomName", FilteredClient.cClientName);
-                    this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "FirmNumber", FilteredClient.nFirmnumber);
+                    this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "CustomName", FilteredClient.cClientName);
+                    this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "FirmNumber", FilteredClient.nFirmnumber);
                     this.IsLoading = false;
                     return;
                 }
@@ -621,7 +621,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (fieldname == "chkUDS")
                 {
-                    this.ShowInformation("BOID is not valid", () => { this.UDSControl.DgvUDSSearch.ShowEditor("BoID"); this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "BoID", null); });
+                    this.ShowInformation("BOID is not valid", () => { this.UDSControl.dgvUDSSearchView.ShowEditor("BoID"); this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "BoID", null); });
                 }
                 else
                 {
@@ -646,8 +646,8 @@ namespace BelmeRa.Masters.Client
         private void InitUDSControl()
         {
             this.UDSControl.chkUDS.EditValueChanged += new EditValueChangedEventHandler(this.chkUDS_EditValueChanged);
-            this.UDSControl.DgvUDSSearch.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
-            UDSControl.DgvUDSSearch.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(this.DgvUDSSearchView_PreviewKeyPressed);
+            this.UDSControl.dgvUDSSearchView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
+            UDSControl.dgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(this.DgvUDSSearchView_PreviewKeyPressed);
             this.UDSControl.SetFieldNames(new string[] { "BoID", "CustomName", "FirmNumber" });
             this.UDSControl.SetColumnHeaders(new string[] { "Client BOID", "Client Name", "Firm Number" });
             this.UDSControl.BoId.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
@@ -736,14 +736,14 @@ namespace BelmeRa.Masters.Client
 
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (this.UDSControl.DgvUDSSearch.FocusedRowHandle < 0)
+            if (this.UDSControl.dgvUDSSearchView.FocusedRowHandle < 0)
             {
                 return;
             }
 
             if (e.KeyEventArgs.Key == System.Windows.Input.Key.F2)
             {
-                if (this.UDSControl.DgvUDSView.CurrentColumn.FieldName == "BoID")
+                if (this.UDSControl.dgUDSSearchView.CurrentColumn.FieldName == "BoID")
                 {
                     this.GetClients(sender, new BOIDSearchedArg((string)null, (BOIDEdit)null, SearchEditType.Multi));
                 }
@@ -752,7 +752,7 @@ namespace BelmeRa.Masters.Client
 
         private void DgvUDSSearchView_CellValueChanged(object sender, DevExpress.Xpf.Grid.CellValueChangedEventArgs e)
         {
-            if (e.Column == this.UDSControl.DgvUDSView.CurrentColumn)
+            if (e.Column == this.UDSControl.dgUDSSearchView.CurrentColumn)
             {
                 return;
             }
@@ -765,7 +765,7 @@ namespace BelmeRa.Masters.Client
                     {
                         this.RowHandle = e.RowHandle;
 
-                        var strBOID = this.UDSControl.DgvUDSView.GetCellDisplayText(e.RowHandle, e.Column);
+                        var strBOID = this.UDSControl.dgUDSSearchView.GetCellDisplayText(e.RowHandle, e.Column);
                         strBOID = AppHelpers.ConvertToBOID2(strBOID, this.DpCombo.SelectedCompany);
 
                         if (!string.IsNullOrWhiteSpace(strBOID))
@@ -773,9 +773,9 @@ namespace BelmeRa.Masters.Client
                             {
                                 this.IsLoading = true;
 
-                                this.UDSControl.DgvUDSSearch.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
-                                this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "BoID", strBOID);
-                                this.UDSControl.DgvUDSSearch.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
+                                this.UDSControl.dgvUDSSearchView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
+                                this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "BoID", strBOID);
+                                this.UDSControl.dgvUDSSearchView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(this.DgvUDSSearchView_CellValueChanged);
                             }
 
                             if (this.CheckForUdsClients(strBOID))
@@ -787,8 +787,8 @@ namespace BelmeRa.Masters.Client
                         }
                         else
                         {
-                            this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "FirmNumber", null);
-                            this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "BoID", null);
+                            this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "FirmNumber", null);
+                            this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "BoID", null);
 
                             this.ShowInformation("BOID is not valid");
                         }
@@ -799,8 +799,8 @@ namespace BelmeRa.Masters.Client
                 {
                     if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
-                        this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "CustomName", null);
-                        this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "FirmNumber", null);
+                        this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "CustomName", null);
+                        this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "FirmNumber", null);
                     }
                 }
             }
@@ -867,9 +867,9 @@ namespace BelmeRa.Masters.Client
 
                         if (!this.UDSCollection.Contains(s))
                         {
-                            this.UDSControl.DgvUDSView.SetCellValue(this.UDSControl.DgvUDSSearch.FocusedRowHandle, "BoID", s.cClientBoId);
-                            this.UDSControl.DgvUDSView.SetCellValue(this.UDSControl.DgvUDSSearch.FocusedRowHandle, "CustomName", s.cClientName);
-                            this.UDSControl.DgvUDSView.SetCellValue(this.UDSControl.DgvUDSSearch.FocusedRowHandle, "FirmNumber", s.nFirmnumber);
+                            this.UDSControl.dgUDSSearchView.SetCellValue(this.UDSControl.dgvUDSSearchView.FocusedRowHandle, "BoID", s.cClientBoId);
+                            this.UDSControl.dgUDSSearchView.SetCellValue(this.UDSControl.dgvUDSSearchView.FocusedRowHandle, "CustomName", s.cClientName);
+                            this.UDSControl.dgUDSSearchView.SetCellValue(this.UDSControl.dgvUDSSearchView.FocusedRowHandle, "FirmNumber", s.nFirmnumber);
                         }
                     }
                     else
@@ -1044,14 +1044,14 @@ namespace BelmeRa.Masters.Client
                 {
                     if (lstClients != null)
                     {
-                        this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "CustomName", lstClients[0].CCLIENTNAME);
-                        this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "FirmNumber", lstClients[0].NFIRMNUMBER);
+                        this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "CustomName", lstClients[0].CCLIENTNAME);
+                        this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "FirmNumber", lstClients[0].NFIRMNUMBER);
                     }
                     else
                     {
-                        this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "BoID", null);
-                        this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "CustomName", null);
-                        this.UDSControl.DgvUDSView.SetCellValue(this.RowHandle, "FirmNumber", null);
+                        this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "BoID", null);
+                        this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "CustomName", null);
+                        this.UDSControl.dgUDSSearchView.SetCellValue(this.RowHandle, "FirmNumber", null);
 
                         this.ShowInformation("BOID is not valid");
                     }

@@ -40,17 +40,17 @@ namespace BelmeRa.Masters.Client
             // These five lists are kept in fields, not only bound, so other members of the class
             // can read them later. They are assigned before the handlers are attached at the end
             // of this block.
-            ProductList = DefaultSources.GetSourceOfKey<List<ProductSC>>(AppSources.ProductList.ToString());
-            MasterStatusList = DefaultSources.GetSourceOfKey<List<StatusSC>>(AppSources.MasterStatusList.ToString());
-            MasterSubStatusList = DefaultSources.GetSourceOfKey<List<SubStatusSC>>(AppSources.MasterSubStatusList.ToString());
-            MasterAiCodeList = DefaultSources.GetSourceOfKey<List<AICODESC>>(AppSources.MasterAiCodeList.ToString());
-            MasterOperationModeList = DefaultSources.GetSourceOfKey<List<ACOPERATIONMODESC>>(AppSources.MasterOperationModeList.ToString());
+            _ProductSC = DefaultSources.GetSourceOfKey<List<ProductSC>>(AppSources.ProductList.ToString());
+            _StatusSC = DefaultSources.GetSourceOfKey<List<StatusSC>>(AppSources.MasterStatusList.ToString());
+            _SubStatusSC = DefaultSources.GetSourceOfKey<List<SubStatusSC>>(AppSources.MasterSubStatusList.ToString());
+            _AICODESC = DefaultSources.GetSourceOfKey<List<AICODESC>>(AppSources.MasterAiCodeList.ToString());
+            _OPERATIONMODESC = DefaultSources.GetSourceOfKey<List<ACOPERATIONMODESC>>(AppSources.MasterOperationModeList.ToString());
             // The three ItemsSource assignments come before the SelectedIndexChanged subscriptions
             // below. Any selection change raised while the sources are being set therefore never
             // reaches these handlers.
-            this.leProduct.ItemsSource = ProductList;
-            this.leStatus.ItemsSource = MasterStatusList;
-            this.leSubStatus.ItemsSource = MasterSubStatusList;
+            this.leProduct.ItemsSource = _ProductSC;
+            this.leStatus.ItemsSource = _StatusSC;
+            this.leSubStatus.ItemsSource = _SubStatusSC;
             // The handlers are added with +=, so each call to this method adds another
             // subscription. If the method runs twice on the same instance, each handler fires
             // twice for one selection change.

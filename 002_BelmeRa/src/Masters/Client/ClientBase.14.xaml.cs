@@ -132,7 +132,7 @@ namespace BelmeRa.Masters.Client
                 // instance raises no change, so the lookups would not refresh.
                 leStatus.ItemsSource = null;
                 leSubStatus.ItemsSource = null;
-                leStatus.ItemsSource = MasterStatus;
+                leStatus.ItemsSource = _StatusSC;
                 // ItemsSource is cast back to List<StatusSC>, so MasterStatus must be that type or
                 // this throws. An empty list gives null, and the sub-status list then stays empty.
                 var FillData = ((List<StatusSC>)leStatus.ItemsSource).FirstOrDefault();
@@ -140,24 +140,24 @@ namespace BelmeRa.Masters.Client
                 // The account-code list defaults to NDPID 0 entries. A BO id of exactly 16
                 // characters after trimming switches it to NDPID 1 entries. Any other length shows
                 // every entry except NDPID 1. A null BO id keeps the default.
-                PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 0).ToList();
+                PrimaryDetail.cAcodeHold.ItemsSource = _AICODESC.Where(x => x.NDPID == 0).ToList();
 
                 if (Data.CCLIENTBOID != null)
                 {
                     if (Data.CCLIENTBOID.Trim().Length == 16)
                     {
-                        PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 1).ToList();
+                        PrimaryDetail.cAcodeHold.ItemsSource = _AICODESC.Where(x => x.NDPID == 1).ToList();
                     }
                     else
                     {
-                        PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => !(x.NDPID == 1));
+                        PrimaryDetail.cAcodeHold.ItemsSource = _AICODESC.Where(x => !(x.NDPID == 1));
                     }
                 }
                 leStatus.SelectedItem = FillData;
                 leSubStatus.ItemsSource = null;
                 if (FillData != null)
                 {
-                    leSubStatus.ItemsSource = MasterSubStatus;
+                    leSubStatus.ItemsSource = _SubStatusSC;
                     leSubStatus.SelectedItem = ((List<SubStatusSC>)leSubStatus.ItemsSource).FirstOrDefault();
                 }
 
@@ -201,22 +201,22 @@ namespace BelmeRa.Masters.Client
             {
                 if ((Status = leStatus.SelectedItem as StatusSC) != null)
                 {
-                    PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 0).ToList();
+                    PrimaryDetail.cAcodeHold.ItemsSource = _AICODESC.Where(x => x.NDPID == 0).ToList();
 
                     if (Data.CCLIENTBOID != null)
                     {
                         if (Data.CCLIENTBOID.Trim().Length == 16)
                         {
-                            PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => x.NDPID == 1).ToList();
+                            PrimaryDetail.cAcodeHold.ItemsSource = _AICODESC.Where(x => x.NDPID == 1).ToList();
                         }
                         else
                         {
-                            PrimaryDetail.cAcodeHold.ItemsSource = MasterAICode.Where(x => !(x.NDPID == 1)).ToList();
+                            PrimaryDetail.cAcodeHold.ItemsSource = _AICODESC.Where(x => !(x.NDPID == 1)).ToList();
                         }
                     }
 
                     leSubStatus.ItemsSource = null;
-                    leSubStatus.ItemsSource = MasterSubStatus;
+                    leSubStatus.ItemsSource = _SubStatusSC;
                     leSubStatus.SelectedItem = ((List<SubStatusSC>)leSubStatus.ItemsSource).FirstOrDefault();
 
                     // Applies only while adding. Either status code "46" or product number "405"

@@ -68,11 +68,11 @@ namespace BelmeRa.Masters.Client
             // The null checks skip lists that were never loaded. Each list is emptied before its
             // field is released.
             if (ClientDetails != null) { ClientDetails.Clear(); ClientDetails = null; }
-            if (_lstAICODESC != null) { _lstAICODESC.Clear(); _lstAICODESC = null; }
-            if (_lstProductSC != null) { _lstProductSC.Clear(); _lstProductSC = null; }
-            if (_lstStatusSC != null) { _lstStatusSC.Clear(); _lstStatusSC = null; }
-            if (_lstSubStatusSC != null) { _lstSubStatusSC.Clear(); _lstSubStatusSC = null; }
-            if (_lstACOPERATIONMODESC != null) { _lstACOPERATIONMODESC.Clear(); _lstACOPERATIONMODESC = null; }
+            if (_lstAICODESC != null) { _AICODESC.Clear(); _AICODESC = null; }
+            if (_lstProductSC != null) { _ProductSC.Clear(); _ProductSC = null; }
+            if (_lstStatusSC != null) { _StatusSC.Clear(); _StatusSC = null; }
+            if (_lstSubStatusSC != null) { _SubStatusSC.Clear(); _SubStatusSC = null; }
+            if (_lstACOPERATIONMODESC != null) { _OPERATIONMODESC.Clear(); _OPERATIONMODESC = null; }
 
             if (_lstActiveCustCategory  != null) { _lstActiveCustCategory.Clear(); _lstActiveCustCategory = null; }
 

@@ -15,7 +15,7 @@ namespace BelmeRa.Masters.Client
             {
                 // The minor check runs first and on every toggle, whether checking or unchecking,
                 // so its result is in place before any field state is set.
-                this.cFirstHolder.CheckIfClientCanBeMinor(this.Data.DDATEOFBIRTH);
+                this.PrimaryDetail.CheckIfClientCanBeMinor(this.Data.DDATEOFBIRTH);
 
                 if (IsChecked)
                 {
@@ -38,7 +38,7 @@ namespace BelmeRa.Masters.Client
                                 MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT2, "Name", false);
                                 MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT3, "Name", false);
                                 MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT4, "Name", false);
-                                MyControlManager.IsEnabled(this.cFirstHolder, "Name", false);
+                                MyControlManager.IsEnabled(this.PrimaryDetail, "Name", false);
                                 MyControlManager.IsEnabled(this.cBankDetails, "Name", false);
                                 MyControlManager.IsEnabled(this.cContactDetails, "Name", false);
 
@@ -60,12 +60,12 @@ namespace BelmeRa.Masters.Client
                                 MyControlManager.IsEnabled(this.cNominationDetails, "Name", false);
                                 MyControlManager.IsEnabled(this.cGroupDetails, "Name", true);
 
-                                this.cFirstHolder.MER.IsEnabled = true;
-                                this.cFirstHolder.IT.IsEnabled = true;
-                                this.cFirstHolder.PAN.IsEnabled = true;
-                                this.cFirstHolder.PAN_EXEMPT.IsEnabled = true;
-                                this.cFirstHolder.PEKRN.IsEnabled = true;
-                                this.cFirstHolder.Relation.IsEnabled = true;
+                                this.PrimaryDetail.MER.IsEnabled = true;
+                                this.PrimaryDetail.IT.IsEnabled = true;
+                                this.PrimaryDetail.PAN.IsEnabled = true;
+                                this.PrimaryDetail.PAN_EXEMPT.IsEnabled = true;
+                                this.PrimaryDetail.PEKRN.IsEnabled = true;
+                                this.PrimaryDetail.Relation.IsEnabled = true;
 
                                 this.cClientDetails.IT2.IsEnabled = true;
                                 this.cClientDetails.MER2.IsEnabled = true;
@@ -84,7 +84,7 @@ namespace BelmeRa.Masters.Client
                                 this.cClientDetails.Relation5.IsEnabled = true;
 
                                 this.cNomineeDetails.NomineeName.IsEnabled = true;
-                                this.cFirstHolder.Relation1.IsEnabled = true;
+                                this.PrimaryDetail.Relation1.IsEnabled = true;
                                 this.cNomineeDetails.NomineeRelation.IsEnabled = true;
                                 this.cNomineeDetails.NomineeNSDL.IsEnabled = true;
 
@@ -119,13 +119,13 @@ namespace BelmeRa.Masters.Client
                     MyControlManager.IsEnabled(this.mdlCLFGLHLJHOINT4, "Name", false);
                     MyControlManager.IsEnabled(this.cNominationDetails, "Name", false);
 
-                    this.cFirstHolder.MER.IsEnabled = false;
-                    this.cFirstHolder.IT.IsEnabled = false;
-                    this.cFirstHolder.PEKRN.IsEnabled = false;
-                    this.cFirstHolder.Relation.IsEnabled = false;
+                    this.PrimaryDetail.MER.IsEnabled = false;
+                    this.PrimaryDetail.IT.IsEnabled = false;
+                    this.PrimaryDetail.PEKRN.IsEnabled = false;
+                    this.PrimaryDetail.Relation.IsEnabled = false;
                     this.cClientDetails.IT2.IsEnabled = false;
-                    this.cFirstHolder.PAN.IsEnabled = false;
-                    this.cFirstHolder.PAN_EXEMPT.IsEnabled = false;
+                    this.PrimaryDetail.PAN.IsEnabled = false;
+                    this.PrimaryDetail.PAN_EXEMPT.IsEnabled = false;
 
                     this.cClientDetails.MER2.IsEnabled = false;
                     this.cClientDetails.PAN2.IsEnabled = false;
@@ -154,8 +154,8 @@ namespace BelmeRa.Masters.Client
                     this.mdlCLFGNOMINATION.SetEnableDisable(false);
 
                     this.cNomineeDetails.NomineeName.IsEnabled = false;
-                    this.cFirstHolder.GuardianRelation.IsEnabled = false;
-                    this.cFirstHolder.Relation1.IsEnabled = false;
+                    this.PrimaryDetail.GuardianRelation.IsEnabled = false;
+                    this.PrimaryDetail.Relation1.IsEnabled = false;
                     this.cBankDetails.BankAccount.IsEnabled = false;
                     this.cNomineeDetails.NomineeRelation.IsEnabled = false;
                     this.cNomineeDetails.NomineeNSDL.IsEnabled = false;
@@ -167,7 +167,7 @@ namespace BelmeRa.Masters.Client
 
             // This runs even when Data is null, so the screen always follows the checkbox.
             MyControlManager.IsEnabled(this, "Name", IsChecked);
-            MyControlManager.IsEnabled(this.cFirstHolder, "Name", IsChecked);
+            MyControlManager.IsEnabled(this.PrimaryDetail, "Name", IsChecked);
             MyControlManager.IsEnabled(this.cBankDetails, "Name", IsChecked);
             MyControlManager.IsEnabled(this.cContactDetails, "Name", IsChecked);
 
@@ -336,7 +336,7 @@ namespace BelmeRa.Masters.Client
             // editing.
             if ((this.itemOperations.CurrFormState == FormStates.UpdatingPrevious) && IsChecked)
             {
-                this.cFirstHolder.NetBanking.IsEnabled = false;
+                this.PrimaryDetail.NetBanking.IsEnabled = false;
             }
 
             // In Insert mode the guardian section inside nomination details starts disabled,

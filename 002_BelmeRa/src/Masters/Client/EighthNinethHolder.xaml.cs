@@ -1418,11 +1418,11 @@ namespace BelmeRa.Masters.Client
             {
                 return;
             }
-            if (CurrParent.ucBackOfficeII.Data != null)
+            if (CurrParent.mdlCLFGLHLJHOINT3.Data != null)
             {
                 if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == mPan)
                 {
-                    if (CurrParent.ucBackOfficeII.Data.CEIGHTHHOLDERITPANNUMBER == mPan)
+                    if (CurrParent.mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDERITPANNUMBER == mPan)
                     {
                         // mIsCheckITPANVerification is shared with txtVIIIPan_Validate, and a true
                         // value suppresses both duplicate messages below. This validator only ever
@@ -1464,11 +1464,11 @@ namespace BelmeRa.Masters.Client
             }
             // If this PAN equals the first holder's, duplicates are allowed when no ninth PAN is
             // set or the ninth PAN is the same value. Otherwise the flag is cleared.
-            if (CurrParent.ucBackOfficeII.Data != null)
+            if (CurrParent.mdlCLFGLHLJHOINT3.Data != null)
             {
                 if (CurrParent.PrimaryDetail.Data.CITPANNUMBER == mPan)
                 {
-                    if (!string.IsNullOrWhiteSpace(CurrParent.ucBackOfficeII.Data.CNINETHHOLDERITPANNUMBER))
+                    if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGLHLJHOINT3.Data.CNINETHHOLDERITPANNUMBER))
                     {
                         if (this.Data.CNINETHHOLDERITPANNUMBER == mPan)
                         {

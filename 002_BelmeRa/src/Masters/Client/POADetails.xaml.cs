@@ -72,24 +72,24 @@ namespace BelmeRa.Masters.Client
             ComboBoxSource comboSource = new();
             // Returns without touching the combo when the client or first-holder data is missing.
             // The later holders' Data are read without a null check.
-            if (CurrParent.Data == null || CurrParent.PrimaryDetail.Data == null) { return; }
+            if (CurrParent.Data == null || CurrParent.mdlCLFGSHSJOINT.Data == null) { return; }
             if (!string.IsNullOrWhiteSpace(CurrParent.Data.CCLIENTFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "First", DisplayMember = "First" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CSHFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGSHSJOINT.Data.CSHFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Second", DisplayMember = "Second" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.PrimaryDetail.Data.CTHFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGSHSJOINT.Data.CTHFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Third", DisplayMember = "Third" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.ucBackOfficeII.Data.CFOURTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGLHLJHOINT.Data.CFOURTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Fourth", DisplayMember = "Fourth" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.ucBackOfficeII.Data.CFIFTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGLHLJHOINT.Data.CFIFTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Fifth", DisplayMember = "Fifth" });
             }
@@ -109,7 +109,7 @@ namespace BelmeRa.Masters.Client
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Ninth", DisplayMember = "Ninth" });
             }
-            if (!string.IsNullOrWhiteSpace(CurrParent.FifthHolder.Data.CTENTHHOLDERFIRSTNAME))
+            if (!string.IsNullOrWhiteSpace(CurrParent.mdlCLFGLHLJHOINT4.Data.CTENTHHOLDERFIRSTNAME))
             {
                 comboSource.Add(new ComboBoxData() { CValueMember = "Tenth", DisplayMember = "Tenth" });
             }

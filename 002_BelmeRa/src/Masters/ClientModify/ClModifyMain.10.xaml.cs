@@ -442,9 +442,9 @@ namespace BelmeRa.Masters.ClientModify
         {
 
             // The shared toolbar calls back into this screen through these delegates.
-            ucOperations.SaveFunc = Save;
+            ucOperations.SaveFunc = YyPreSave;
             ucOperations.CancelFunc = Undo;
-            ucOperations.EditFunc = Edit;
+            ucOperations.EditFunc = YyPreModify;
             ucOperations.ValidateFunc = Validate;
         }
         public Control DefaultFocusableControl

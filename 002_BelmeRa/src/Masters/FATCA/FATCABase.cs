@@ -79,27 +79,27 @@ namespace BelmeRa.Masters.FATCA
 
         public FatcaIndividualSC vFatcaIndividualSC
         {
-            get { return CntlIndividual.lcIndividual.DataContext as FatcaIndividualSC; }
+            get { return CntlIndividual.IndividualGroup.DataContext as FatcaIndividualSC; }
             set
             {
                 // Clearing the DataContext first makes WPF treat the next assignment as a change
                 // even when the same instance is assigned again, so every binding in the
                 // individual panel is re-evaluated. Assigning the same object directly would leave
                 // them as they were.
-                CntlIndividual.lcIndividual.DataContext = null;
-                CntlIndividual.lcIndividual.DataContext = value;
+                CntlIndividual.IndividualGroup.DataContext = null;
+                CntlIndividual.IndividualGroup.DataContext = value;
             }
         }
 
         public FatcaNonIndSC vFatcaNonIndSC
         {
-            get { return CntlNonInd.lcNonIndividual.DataContext as FatcaNonIndSC; }
+            get { return CntlNonInd.layoutControl1.DataContext as FatcaNonIndSC; }
             set
             {
                 // Same null-then-assign step as the individual panel, so reassigning the current
                 // FatcaNonIndSC still rebinds the non-individual editors.
-                CntlNonInd.lcNonIndividual.DataContext = null;
-                CntlNonInd.lcNonIndividual.DataContext = value;
+                CntlNonInd.layoutControl1.DataContext = null;
+                CntlNonInd.layoutControl1.DataContext = value;
             }
         }
 
@@ -188,7 +188,7 @@ namespace BelmeRa.Masters.FATCA
 
             // IsChecked is a nullable bool, and only true gives "Y"; unchecked and indeterminate
             // both store "N".
-            if (CntlIndividual.rbTax1.IsChecked == true)
+            if (CntlIndividual.FirstHolderCheckEdit1.IsChecked == true)
             {
                 vFatcaIndividualSC.INDCOTHERTAXRESD1 = "Y";
             }
@@ -196,7 +196,7 @@ namespace BelmeRa.Masters.FATCA
             {
                 vFatcaIndividualSC.INDCOTHERTAXRESD1 = "N";
             }
-            if (CntlIndividual.rbTax2.IsChecked == true)
+            if (CntlIndividual.SecondHolderCheckEdit1.IsChecked == true)
             {
                 vFatcaIndividualSC.INDCOTHERTAXRESD2 = "Y";
             }
@@ -204,7 +204,7 @@ namespace BelmeRa.Masters.FATCA
             {
                 vFatcaIndividualSC.INDCOTHERTAXRESD2 = "N";
             }
-            if (CntlIndividual.rbTax3.IsChecked == true)
+            if (CntlIndividual.ThirdHolderCheckEdit1.IsChecked == true)
             {
                 vFatcaIndividualSC.INDCOTHERTAXRESD3 = "Y";
             }
@@ -212,7 +212,7 @@ namespace BelmeRa.Masters.FATCA
             {
                 vFatcaIndividualSC.INDCOTHERTAXRESD3 = "N";
             }
-            if (CntlNonInd.rbTaxNI.IsChecked == true)
+            if (CntlNonInd.checkEdit1.IsChecked == true)
             {
                 vFatcaNonIndSC.INDCOTHERTAXRESDNI = "Y";
             }
@@ -246,11 +246,11 @@ namespace BelmeRa.Masters.FATCA
         private bool btnEdit_btnClicked()
         {
             // PAN boxes stay read-only in edit because they are filled from the loaded account.
-            CntlIndividual.txtFatherName1.IsEnabled = true;
-            CntlIndividual.txtSpouseName1.IsEnabled = true;
-            CntlIndividual.txtPanInd1.IsEnabled = false;
-            CntlIndividual.txtPanInd2.IsEnabled = false;
-            CntlIndividual.txtPanInd3.IsEnabled = false;
+            CntlIndividual.FirstHolderTextEdit1.IsEnabled = true;
+            CntlIndividual.FirstHolderTextEdit2.IsEnabled = true;
+            CntlIndividual.FirstHolderTextEdit3.IsEnabled = false;
+            CntlIndividual.SecondHolderTextEdit3.IsEnabled = false;
+            CntlIndividual.ThirdHolderTextEdit3.IsEnabled = false;
             CRUD.SetEnable(ButtonType.Save, true);
 
             // Holder n is editable only when n is at most NHOLDERS. For example, NHOLDERS = 2
@@ -260,27 +260,27 @@ namespace BelmeRa.Masters.FATCA
                 SetIndividualHolder1Enability(true);
                 SetIndividualHolder2Enability(false);
                 SetIndividualHolder3Enability(false);
-                CntlIndividual.grpHolder1.IsEnabled = true;
-                CntlIndividual.grpHolder2.IsEnabled = false;
-                CntlIndividual.grpHolder3.IsEnabled = false;
+                CntlIndividual.FirstHolderTab.IsEnabled = true;
+                CntlIndividual.SecondHolderTab.IsEnabled = false;
+                CntlIndividual.ThirdHolderTab.IsEnabled = false;
             }
             else if (vFatcaBaseSC.NHOLDERS == 2)
             {
                 SetIndividualHolder1Enability(true);
                 SetIndividualHolder2Enability(true);
                 SetIndividualHolder3Enability(false);
-                CntlIndividual.grpHolder1.IsEnabled = true;
-                CntlIndividual.grpHolder2.IsEnabled = true;
-                CntlIndividual.grpHolder3.IsEnabled = false;
+                CntlIndividual.FirstHolderTab.IsEnabled = true;
+                CntlIndividual.SecondHolderTab.IsEnabled = true;
+                CntlIndividual.ThirdHolderTab.IsEnabled = false;
             }
             else if (vFatcaBaseSC.NHOLDERS == 3)
             {
                 SetIndividualHolder1Enability(true);
                 SetIndividualHolder2Enability(true);
                 SetIndividualHolder3Enability(true);
-                CntlIndividual.grpHolder1.IsEnabled = true;
-                CntlIndividual.grpHolder2.IsEnabled = true;
-                CntlIndividual.grpHolder3.IsEnabled = true;
+                CntlIndividual.FirstHolderTab.IsEnabled = true;
+                CntlIndividual.SecondHolderTab.IsEnabled = true;
+                CntlIndividual.ThirdHolderTab.IsEnabled = true;
             }
 
             if (backStage.SelectedTabIndex == 1)
@@ -290,7 +290,7 @@ namespace BelmeRa.Masters.FATCA
                 // txtPanNI. For "HOLDING" customers the PAN is then locked again.
                 if (vFatcaBaseSC.CCUSTOMERSTATUS == "HOLDING")
                 {
-                    CntlNonInd.txtPanNI.IsEnabled = false;
+                    CntlNonInd.textEdit3.IsEnabled = false;
                 }
             }
 
@@ -311,10 +311,10 @@ namespace BelmeRa.Masters.FATCA
             OptByBoid.IsEnabled = false;
             OptByRefNo.IsEnabled = false;
             cBOID.IsEnabled = false;
-            CntlIndividual.txtPanInd1.IsEnabled = false;
-            CntlIndividual.txtPanInd2.IsEnabled = false;
-            CntlIndividual.txtPanInd3.IsEnabled = false;
-            CntlNonInd.txtPanNI.IsEnabled = false;
+            CntlIndividual.FirstHolderTextEdit3.IsEnabled = false;
+            CntlIndividual.SecondHolderTextEdit3.IsEnabled = false;
+            CntlIndividual.ThirdHolderTextEdit3.IsEnabled = false;
+            CntlNonInd.textEdit3.IsEnabled = false;
             CRUD.SetEnable(ButtonType.Save, true);
             // Unlike btnEdit, holder groups are opened only on the individual tab.
             if (backStage.SelectedTabIndex == 0)
@@ -324,30 +324,30 @@ namespace BelmeRa.Masters.FATCA
                     SetIndividualHolder1Enability(true);
                     SetIndividualHolder2Enability(false);
                     SetIndividualHolder3Enability(false);
-                    CntlIndividual.grpHolder1.IsEnabled = true;
-                    CntlIndividual.grpHolder2.IsEnabled = false;
-                    CntlIndividual.grpHolder3.IsEnabled = false;
-                    CntlIndividual.txtPanInd1.IsEnabled = false;
+                    CntlIndividual.FirstHolderTab.IsEnabled = true;
+                    CntlIndividual.SecondHolderTab.IsEnabled = false;
+                    CntlIndividual.ThirdHolderTab.IsEnabled = false;
+                    CntlIndividual.FirstHolderTextEdit3.IsEnabled = false;
                 }
                 else if (vFatcaBaseSC.NHOLDERS == 2)
                 {
                     SetIndividualHolder1Enability(true);
                     SetIndividualHolder2Enability(true);
                     SetIndividualHolder3Enability(false);
-                    CntlIndividual.grpHolder1.IsEnabled = true;
-                    CntlIndividual.grpHolder2.IsEnabled = true;
-                    CntlIndividual.grpHolder3.IsEnabled = false;
-                    CntlIndividual.txtPanInd2.IsEnabled = false;
+                    CntlIndividual.FirstHolderTab.IsEnabled = true;
+                    CntlIndividual.SecondHolderTab.IsEnabled = true;
+                    CntlIndividual.ThirdHolderTab.IsEnabled = false;
+                    CntlIndividual.SecondHolderTextEdit3.IsEnabled = false;
                 }
                 else if (vFatcaBaseSC.NHOLDERS == 3)
                 {
                     SetIndividualHolder1Enability(true);
                     SetIndividualHolder2Enability(true);
                     SetIndividualHolder3Enability(true);
-                    CntlIndividual.grpHolder1.IsEnabled = true;
-                    CntlIndividual.grpHolder2.IsEnabled = true;
-                    CntlIndividual.grpHolder3.IsEnabled = true;
-                    CntlIndividual.txtPanInd3.IsEnabled = false;
+                    CntlIndividual.FirstHolderTab.IsEnabled = true;
+                    CntlIndividual.SecondHolderTab.IsEnabled = true;
+                    CntlIndividual.ThirdHolderTab.IsEnabled = true;
+                    CntlIndividual.ThirdHolderTextEdit3.IsEnabled = false;
                 }
             }
 
@@ -356,7 +356,7 @@ namespace BelmeRa.Masters.FATCA
                 SetNonIndividualEnability(true);
                 if (vFatcaBaseSC.CCUSTOMERSTATUS == "HOLDING")
                 {
-                    CntlNonInd.txtPanNI.IsEnabled = false;
+                    CntlNonInd.textEdit3.IsEnabled = false;
                 }
             }
 
@@ -427,8 +427,8 @@ namespace BelmeRa.Masters.FATCA
         #region Functions
         private void SetNonIndFatcaHolderDetails(bool IsEnabled)
         {
-            CntlIndividual.txtFatherName1.IsEnabled = false;
-            CntlIndividual.txtSpouseName1.IsEnabled = false;
+            CntlIndividual.FirstHolderTextEdit1.IsEnabled = false;
+            CntlIndividual.FirstHolderTextEdit2.IsEnabled = false;
 
 
         }
@@ -529,71 +529,71 @@ namespace BelmeRa.Masters.FATCA
         /// </summary>
         private void SetIndividualHolder1Enability(bool IsEnabled)
         {
-            CntlIndividual.txtFatherName1.IsEnabled = IsEnabled;
-            CntlIndividual.txtSpouseName1.IsEnabled = IsEnabled;
-            CntlIndividual.cmbOccupation1.IsEnabled = IsEnabled;
-            CntlIndividual.cmbNationality1.IsEnabled = IsEnabled;
-            CntlIndividual.dpDateOfBirth1.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpBirthCity1.IsEnabled = IsEnabled;
-            CntlIndividual.txtPlaceOfBirth1.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpBirthCountry1.IsEnabled = IsEnabled;
-            CntlIndividual.txtTaxResAddress1.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpTaxResCountry1.IsEnabled = IsEnabled;
-            CntlIndividual.txtTaxIdNumber1.IsEnabled = IsEnabled;
-            CntlIndividual.txtTINType1.IsEnabled = IsEnabled;
-            CntlIndividual.rbTax1.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpMaritalStatus1.IsEnabled = IsEnabled;
-            CntlIndividual.txtMaidenName1.IsEnabled = IsEnabled;
-            CntlIndividual.txtMotherName1.IsEnabled = IsEnabled;
-            CntlIndividual.txtKYCPersonName1.IsEnabled = IsEnabled;
-            CntlIndividual.txtKYCDesignation1.IsEnabled = IsEnabled;
-            CntlIndividual.dpKYCVerification1.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderTextEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderTextEdit2.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderComboBoxEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderComboBoxEdit2.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderDateEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderComboBoxEdit3.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderTextEdit4.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderComboBoxEdit4.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderTextEdit5.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderComboBoxEdit5.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderTextEdit7.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderTextEdit8.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderCheckEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderComboBoxEdit6.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderTextEdit9.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderTextEdit10.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderTextEdit11.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderTextEdit12.IsEnabled = IsEnabled;
+            CntlIndividual.FirstHolderDateEdit2.IsEnabled = IsEnabled;
         }
 
         private void SetIndividualHolder2Enability(bool IsEnabled)
         {
-            CntlIndividual.txtFatherName2.IsEnabled = IsEnabled;
-            CntlIndividual.txtSpouseName2.IsEnabled = IsEnabled;
-            CntlIndividual.cmbOccupation2.IsEnabled = IsEnabled;
-            CntlIndividual.cmbNationality2.IsEnabled = IsEnabled;
-            CntlIndividual.dpDateOfBirth2.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpBirthCity2.IsEnabled = IsEnabled;
-            CntlIndividual.txtPlaceOfBirth2.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpBirthCountry2.IsEnabled = IsEnabled;
-            CntlIndividual.txtTaxResAddress2.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpTaxResCountry2.IsEnabled = IsEnabled;
-            CntlIndividual.txtTaxIdNumber2.IsEnabled = IsEnabled;
-            CntlIndividual.txtTINType2.IsEnabled = IsEnabled;
-            CntlIndividual.rbTax2.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpMaritalStatus2.IsEnabled = IsEnabled;
-            CntlIndividual.txtMaidenName2.IsEnabled = IsEnabled;
-            CntlIndividual.txtMotherName2.IsEnabled = IsEnabled;
-            CntlIndividual.txtKYCPersonName2.IsEnabled = IsEnabled;
-            CntlIndividual.txtKYCDesignation2.IsEnabled = IsEnabled;
-            CntlIndividual.dpKYCVerification2.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderTextEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderTextEdit2.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderComboBoxEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderComboBoxEdit2.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderDateEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderComboBoxEdit3.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderTextEdit4.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderComboBoxEdit4.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderTextEdit5.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderComboBoxEdit5.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderTextEdit7.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderTextEdit8.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderCheckEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderComboBoxEdit6.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderTextEdit9.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderTextEdit10.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderTextEdit11.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderTextEdit12.IsEnabled = IsEnabled;
+            CntlIndividual.SecondHolderDateEdit2.IsEnabled = IsEnabled;
         }
 
         private void SetIndividualHolder3Enability(bool IsEnabled)
         {
-            CntlIndividual.txtFatherName3.IsEnabled = IsEnabled;
-            CntlIndividual.txtSpouseName3.IsEnabled = IsEnabled;
-            CntlIndividual.cmbOccupation3.IsEnabled = IsEnabled;
-            CntlIndividual.cmbNationality3.IsEnabled = IsEnabled;
-            CntlIndividual.dpDateOfBirth3.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpBirthCity3.IsEnabled = IsEnabled;
-            CntlIndividual.txtPlaceOfBirth3.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpBirthCountry3.IsEnabled = IsEnabled;
-            CntlIndividual.txtTaxResAddress3.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpTaxResCountry3.IsEnabled = IsEnabled;
-            CntlIndividual.txtTaxIdNumber3.IsEnabled = IsEnabled;
-            CntlIndividual.txtTINType3.IsEnabled = IsEnabled;
-            CntlIndividual.rbTax3.IsEnabled = IsEnabled;
-            CntlIndividual.lookUpMaritalStatus3.IsEnabled = IsEnabled;
-            CntlIndividual.txtMaidenName3.IsEnabled = IsEnabled;
-            CntlIndividual.txtMotherName3.IsEnabled = IsEnabled;
-            CntlIndividual.txtKYCPersonName3.IsEnabled = IsEnabled;
-            CntlIndividual.txtKYCDesignation3.IsEnabled = IsEnabled;
-            CntlIndividual.dpKYCVerification3.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderTextEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderTextEdit2.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderComboBoxEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderComboBoxEdit2.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderDateEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderComboBoxEdit3.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderTextEdit4.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderComboBoxEdit4.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderTextEdit5.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderComboBoxEdit5.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderTextEdit7.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderTextEdit8.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderCheckEdit1.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderComboBoxEdit6.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderTextEdit9.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderTextEdit10.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderTextEdit11.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderTextEdit12.IsEnabled = IsEnabled;
+            CntlIndividual.ThirdHolderDateEdit2.IsEnabled = IsEnabled;
         }
 
         private void SetNonIndividualEnability(bool IsEnabled)
@@ -601,27 +601,27 @@ namespace BelmeRa.Masters.FATCA
             // The later assignment of txtPanNI in this method wins, so the PAN box ends up
             // following IsEnabled. Callers that must keep the PAN read-only disable it again after
             // calling this.
-            CntlNonInd.txtPanNI.IsEnabled = false;
-            CntlNonInd.txtFatherName1.IsEnabled = IsEnabled;
-            CntlNonInd.txtSpouseName1.IsEnabled = IsEnabled;
-            CntlNonInd.cmbOccupation1.IsEnabled = IsEnabled;
-            CntlNonInd.cmbNationality1.IsEnabled = IsEnabled;
-            CntlNonInd.dpDateOfIncorporationNI.IsEnabled = IsEnabled;
-            CntlNonInd.lookUpBirthCityNI.IsEnabled = IsEnabled;
-            CntlNonInd.txtPlaceOfBirthNI.IsEnabled = IsEnabled;
-            CntlNonInd.lookUpBirthCountryNI.IsEnabled = IsEnabled;
-            CntlNonInd.txtTINType1.IsEnabled = IsEnabled;
-            CntlNonInd.txtTaxResAddressNI.IsEnabled = IsEnabled;
-            CntlNonInd.lookUpTaxResCountryNI.IsEnabled = IsEnabled;
-            CntlNonInd.txtPanNI.IsEnabled = IsEnabled;
-            CntlNonInd.rbTaxNI.IsEnabled = IsEnabled;
-            CntlNonInd.lookUpMaritalStatus1.IsEnabled = IsEnabled;
-            CntlNonInd.txtTaxIdNumberNI.IsEnabled = IsEnabled;
-            CntlNonInd.txtMaidenName1.IsEnabled = IsEnabled;
-            CntlNonInd.txtMotherName1.IsEnabled = IsEnabled;
-            CntlNonInd.txtKYCPersonName1.IsEnabled = IsEnabled;
-            CntlNonInd.txtKYCDesignation1.IsEnabled = IsEnabled;
-            CntlNonInd.dpKYCVerification1.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit3.IsEnabled = false;
+            CntlNonInd.textEdit1.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit2.IsEnabled = IsEnabled;
+            CntlNonInd.comboBoxEdit1.IsEnabled = IsEnabled;
+            CntlNonInd.comboBoxEdit2.IsEnabled = IsEnabled;
+            CntlNonInd.dateEdit1.IsEnabled = IsEnabled;
+            CntlNonInd.comboBoxEdit3.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit4.IsEnabled = IsEnabled;
+            CntlNonInd.comboBoxEdit4.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit8.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit5.IsEnabled = IsEnabled;
+            CntlNonInd.comboBoxEdit5.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit3.IsEnabled = IsEnabled;
+            CntlNonInd.checkEdit1.IsEnabled = IsEnabled;
+            CntlNonInd.comboBoxEdit6.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit7.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit9.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit10.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit11.IsEnabled = IsEnabled;
+            CntlNonInd.textEdit12.IsEnabled = IsEnabled;
+            CntlNonInd.dateEdit2.IsEnabled = IsEnabled;
         }
 
 
@@ -727,7 +727,7 @@ namespace BelmeRa.Masters.FATCA
                     // type stays as it was.
                     if (vFatcaBaseSC.CCUSTOMERPRODUCTSTATUS != "HOLDING")
                     {
-                        SetFocus(CntlIndividual.txtFatherName1);
+                        SetFocus(CntlIndividual.FirstHolderTextEdit1);
                         CCOUNTRYHOLDER = "I";
                         SetNonIndividualEnability(false);
                         Individual IndividualHolder = new Individual(vFatcaBaseSC);
@@ -746,12 +746,12 @@ namespace BelmeRa.Masters.FATCA
                 if (vFatcaBaseSC.CCUSTOMERSTATUS == "HOLDING")
                 {
 
-                    SetFocus(CntlNonInd.txtFatherName1);
+                    SetFocus(CntlNonInd.textEdit1);
                     CCOUNTRYHOLDER = "N";
                     SetNonIndividualEnability(true);
                     // Order matters as in btnEdit: SetNonIndividualEnability(true) has just
                     // enabled the PAN box.
-                    CntlNonInd.txtPanNI.IsEnabled = false;
+                    CntlNonInd.textEdit3.IsEnabled = false;
                     CntlNonInd.IsEnabled = true;
                     CntlIndividual.IsEnabled = false;
                 }
@@ -931,81 +931,81 @@ namespace BelmeRa.Masters.FATCA
                     // Account-level values prefill all three holders. A holder with saved FATCA
                     // data overwrites them below; the others keep the account's gender, PAN and
                     // birth date.
-                    CntlIndividual.txtGender1.Text = vFatcaBaseSC.CGENDER;
-                    CntlIndividual.txtPanInd1.Text = vFatcaBaseSC.CITPANNUMBER1;
-                    CntlIndividual.txtPanInd2.Text = vFatcaBaseSC.CITPANNUMBER2;
-                    CntlIndividual.txtPanInd3.Text = vFatcaBaseSC.CITPANNUMBER3;
+                    CntlIndividual.FirstHolderTextEdit6.Text = vFatcaBaseSC.CGENDER;
+                    CntlIndividual.FirstHolderTextEdit3.Text = vFatcaBaseSC.CITPANNUMBER1;
+                    CntlIndividual.SecondHolderTextEdit3.Text = vFatcaBaseSC.CITPANNUMBER2;
+                    CntlIndividual.ThirdHolderTextEdit3.Text = vFatcaBaseSC.CITPANNUMBER3;
 
 
-                    CntlIndividual.dpDateOfBirth1.DateTime = vFatcaBaseSC.DDATEOFBIRTH;
-                    CntlIndividual.txtGender2.Text = vFatcaBaseSC.CGENDER;
-                    CntlIndividual.dpDateOfBirth2.DateTime = vFatcaBaseSC.DDATEOFBIRTH;
-                    CntlIndividual.txtGender3.Text = vFatcaBaseSC.CGENDER;
-                    CntlIndividual.dpDateOfBirth3.DateTime = vFatcaBaseSC.DDATEOFBIRTH;
+                    CntlIndividual.FirstHolderDateEdit1.DateTime = vFatcaBaseSC.DDATEOFBIRTH;
+                    CntlIndividual.SecondHolderTextEdit6.Text = vFatcaBaseSC.CGENDER;
+                    CntlIndividual.SecondHolderDateEdit1.DateTime = vFatcaBaseSC.DDATEOFBIRTH;
+                    CntlIndividual.ThirdHolderTextEdit6.Text = vFatcaBaseSC.CGENDER;
+                    CntlIndividual.ThirdHolderDateEdit1.DateTime = vFatcaBaseSC.DDATEOFBIRTH;
                     // The base account list also serves as the items source for nationality and
                     // occupation, with its first entry selected.
-                    CntlIndividual.cmbNationality1.ItemsSource = mlistFatcaBaseSC;
-                    CntlIndividual.cmbNationality1.SelectedIndex = 0;
-                    CntlIndividual.cmbOccupation1.ItemsSource = mlistFatcaBaseSC;
-                    CntlIndividual.cmbOccupation1.SelectedIndex = 0;
-                    CntlIndividual.lookUpBirthCity1.ItemsSource = citylist;
-                    CntlIndividual.lookUpBirthCountry1.ItemsSource = Countrylist;
-                    CntlIndividual.lookUpTaxResCountry1.ItemsSource = Countrylist;
-                    CntlIndividual.lookUpMaritalStatus1.ItemsSource = MaritalStatuslist;
+                    CntlIndividual.FirstHolderComboBoxEdit2.ItemsSource = mlistFatcaBaseSC;
+                    CntlIndividual.FirstHolderComboBoxEdit2.SelectedIndex = 0;
+                    CntlIndividual.FirstHolderComboBoxEdit1.ItemsSource = mlistFatcaBaseSC;
+                    CntlIndividual.FirstHolderComboBoxEdit1.SelectedIndex = 0;
+                    CntlIndividual.FirstHolderComboBoxEdit3.ItemsSource = citylist;
+                    CntlIndividual.FirstHolderComboBoxEdit4.ItemsSource = Countrylist;
+                    CntlIndividual.FirstHolderComboBoxEdit5.ItemsSource = Countrylist;
+                    CntlIndividual.FirstHolderComboBoxEdit6.ItemsSource = MaritalStatuslist;
 
-                    CntlIndividual.cmbNationality2.ItemsSource = mlistFatcaBaseSC;
-                    CntlIndividual.cmbNationality2.SelectedIndex = 0;
-                    CntlIndividual.cmbOccupation2.ItemsSource = mlistFatcaBaseSC;
-                    CntlIndividual.cmbOccupation2.SelectedIndex = 0;
-                    CntlIndividual.lookUpBirthCity2.ItemsSource = citylist;
-                    CntlIndividual.lookUpBirthCountry2.ItemsSource = Countrylist;
+                    CntlIndividual.SecondHolderComboBoxEdit2.ItemsSource = mlistFatcaBaseSC;
+                    CntlIndividual.SecondHolderComboBoxEdit2.SelectedIndex = 0;
+                    CntlIndividual.SecondHolderComboBoxEdit1.ItemsSource = mlistFatcaBaseSC;
+                    CntlIndividual.SecondHolderComboBoxEdit1.SelectedIndex = 0;
+                    CntlIndividual.SecondHolderComboBoxEdit3.ItemsSource = citylist;
+                    CntlIndividual.SecondHolderComboBoxEdit4.ItemsSource = Countrylist;
 
-                    CntlIndividual.lookUpTaxResCountry2.ItemsSource = Countrylist;
-                    CntlIndividual.lookUpMaritalStatus2.ItemsSource = MaritalStatuslist;
+                    CntlIndividual.SecondHolderComboBoxEdit5.ItemsSource = Countrylist;
+                    CntlIndividual.SecondHolderComboBoxEdit6.ItemsSource = MaritalStatuslist;
 
-                    CntlIndividual.cmbNationality3.ItemsSource = mlistFatcaBaseSC;
-                    CntlIndividual.cmbNationality3.SelectedIndex = 0;
-                    CntlIndividual.cmbOccupation3.ItemsSource = mlistFatcaBaseSC;
-                    CntlIndividual.cmbOccupation3.SelectedIndex = 0;
-                    CntlIndividual.lookUpBirthCity3.ItemsSource = citylist;
+                    CntlIndividual.ThirdHolderComboBoxEdit2.ItemsSource = mlistFatcaBaseSC;
+                    CntlIndividual.ThirdHolderComboBoxEdit2.SelectedIndex = 0;
+                    CntlIndividual.ThirdHolderComboBoxEdit1.ItemsSource = mlistFatcaBaseSC;
+                    CntlIndividual.ThirdHolderComboBoxEdit1.SelectedIndex = 0;
+                    CntlIndividual.ThirdHolderComboBoxEdit3.ItemsSource = citylist;
 
-                    CntlIndividual.lookUpBirthCountry3.ItemsSource = Countrylist;
-                    CntlIndividual.lookUpTaxResCountry3.ItemsSource = Countrylist;
-                    CntlIndividual.lookUpMaritalStatus3.ItemsSource = MaritalStatuslist;
+                    CntlIndividual.ThirdHolderComboBoxEdit4.ItemsSource = Countrylist;
+                    CntlIndividual.ThirdHolderComboBoxEdit5.ItemsSource = Countrylist;
+                    CntlIndividual.ThirdHolderComboBoxEdit6.ItemsSource = MaritalStatuslist;
 
 
-                    CntlNonInd.txtGender1.Text = vFatcaBaseSC.CGENDER;
-                    CntlNonInd.txtPanNI.Text = vFatcaBaseSC.CITPANNUMBER1;
-                    CntlNonInd.dpDateOfIncorporationNI.DateTime = vFatcaBaseSC.DDATEOFINCORPORATION;
-                    CntlNonInd.cmbNationality1.ItemsSource = mlistFatcaBaseSC;
-                    CntlNonInd.cmbNationality1.SelectedIndex = 0;
-                    CntlNonInd.cmbOccupation1.ItemsSource = mlistFatcaBaseSC;
-                    CntlNonInd.cmbOccupation1.SelectedIndex = 0;
-                    CntlNonInd.lookUpBirthCityNI.ItemsSource = citylist;
-                    CntlNonInd.lookUpBirthCountryNI.ItemsSource = Countrylist;
-                    CntlNonInd.lookUpTaxResCountryNI.ItemsSource = Countrylist;
-                    CntlNonInd.lookUpMaritalStatus1.ItemsSource = MaritalStatuslist;
+                    CntlNonInd.textEdit6.Text = vFatcaBaseSC.CGENDER;
+                    CntlNonInd.textEdit3.Text = vFatcaBaseSC.CITPANNUMBER1;
+                    CntlNonInd.dateEdit1.DateTime = vFatcaBaseSC.DDATEOFINCORPORATION;
+                    CntlNonInd.comboBoxEdit2.ItemsSource = mlistFatcaBaseSC;
+                    CntlNonInd.comboBoxEdit2.SelectedIndex = 0;
+                    CntlNonInd.comboBoxEdit1.ItemsSource = mlistFatcaBaseSC;
+                    CntlNonInd.comboBoxEdit1.SelectedIndex = 0;
+                    CntlNonInd.comboBoxEdit3.ItemsSource = citylist;
+                    CntlNonInd.comboBoxEdit4.ItemsSource = Countrylist;
+                    CntlNonInd.comboBoxEdit5.ItemsSource = Countrylist;
+                    CntlNonInd.comboBoxEdit6.ItemsSource = MaritalStatuslist;
 
 
 
                     // At this point vFatcaNonIndSC is still the new object created above, so these
                     // lines put what a new FatcaNonIndSC holds into the non-individual editors.
                     // Saved values are applied further down when FatcaNonIndList is present.
-                    CntlNonInd.txtFatherName1.Text = vFatcaNonIndSC.INDCFATHERSNAMENI;
-                    CntlNonInd.txtSpouseName1.Text = vFatcaNonIndSC.INDCSPAUSENAMENI;
-                    CntlNonInd.dpDateOfIncorporationNI.DateTime = vFatcaNonIndSC.INDDDATEOFINCORPORATIONNI;
-                    CntlNonInd.lookUpBirthCityNI.Text = vFatcaNonIndSC.INDCBIRTHCITYNI;
-                    CntlNonInd.txtPlaceOfBirthNI.Text = vFatcaNonIndSC.INDCPLACEOFBIRTHNI;
-                    CntlNonInd.lookUpBirthCountryNI.Text = vFatcaNonIndSC.INDCBIRTHCOUNTRYNI;
-                    CntlNonInd.txtTaxResAddressNI.Text = vFatcaNonIndSC.INDCTAXRESDADDRESSNI;
-                    CntlNonInd.lookUpTaxResCountryNI.Text = vFatcaNonIndSC.INDCTAXRESDCOUNTRYNI;
-                    CntlNonInd.txtTINType1.Text = vFatcaNonIndSC.INDCTAXRESDADDRESSNI;
-                    CntlNonInd.lookUpMaritalStatus1.Text = vFatcaNonIndSC.INDCMARITALSTATUSNI;
-                    CntlNonInd.txtMaidenName1.Text = vFatcaNonIndSC.INDCMAIDENNAMENI;
-                    CntlNonInd.txtMotherName1.Text = vFatcaNonIndSC.INDCMOTHERNAMENI;
-                    CntlNonInd.txtKYCPersonName1.Text = vFatcaNonIndSC.INDCKYCPERSONNAMENI;
-                    CntlNonInd.txtKYCDesignation1.Text = vFatcaNonIndSC.INDCKYCDESIGNATIONNI;
-                    CntlNonInd.dpKYCVerification1.DateTime = vFatcaNonIndSC.INDCKYCVERIFICATIONDATENI;
+                    CntlNonInd.textEdit1.Text = vFatcaNonIndSC.INDCFATHERSNAMENI;
+                    CntlNonInd.textEdit2.Text = vFatcaNonIndSC.INDCSPAUSENAMENI;
+                    CntlNonInd.dateEdit1.DateTime = vFatcaNonIndSC.INDDDATEOFINCORPORATIONNI;
+                    CntlNonInd.comboBoxEdit3.Text = vFatcaNonIndSC.INDCBIRTHCITYNI;
+                    CntlNonInd.textEdit4.Text = vFatcaNonIndSC.INDCPLACEOFBIRTHNI;
+                    CntlNonInd.comboBoxEdit4.Text = vFatcaNonIndSC.INDCBIRTHCOUNTRYNI;
+                    CntlNonInd.textEdit5.Text = vFatcaNonIndSC.INDCTAXRESDADDRESSNI;
+                    CntlNonInd.comboBoxEdit5.Text = vFatcaNonIndSC.INDCTAXRESDCOUNTRYNI;
+                    CntlNonInd.textEdit8.Text = vFatcaNonIndSC.INDCTAXRESDADDRESSNI;
+                    CntlNonInd.comboBoxEdit6.Text = vFatcaNonIndSC.INDCMARITALSTATUSNI;
+                    CntlNonInd.textEdit9.Text = vFatcaNonIndSC.INDCMAIDENNAMENI;
+                    CntlNonInd.textEdit10.Text = vFatcaNonIndSC.INDCMOTHERNAMENI;
+                    CntlNonInd.textEdit11.Text = vFatcaNonIndSC.INDCKYCPERSONNAMENI;
+                    CntlNonInd.textEdit12.Text = vFatcaNonIndSC.INDCKYCDESIGNATIONNI;
+                    CntlNonInd.dateEdit2.DateTime = vFatcaNonIndSC.INDCKYCVERIFICATIONDATENI;
 
 
                     // The first row carries all three holders, told apart by the suffixes 1 to 3.
@@ -1018,115 +1018,115 @@ namespace BelmeRa.Masters.FATCA
                         if (!string.IsNullOrWhiteSpace(vFatcaIndividualSC.INDCFATHERNAME1))
                         {
 
-                            CntlIndividual.txtSpouseName1.Text = vFatcaIndividualSC.INDCSPOUSENAME1;
-                            CntlIndividual.txtGender1.Text = vFatcaIndividualSC.INDCGENDER1;
-                            CntlIndividual.txtPanInd1.Text = vFatcaIndividualSC.INDCITPANNUMBER1;
-                            CntlIndividual.dpDateOfBirth1.DateTime = vFatcaIndividualSC.INDDDATEOFBIRTH1;
-                            CntlIndividual.txtPlaceOfBirth1.Text = vFatcaIndividualSC.INDCPLACEOFBIRTH1;
-                            CntlIndividual.txtTaxResAddress1.Text = vFatcaIndividualSC.INDCTAXRESDADDRESS1;
-                            CntlIndividual.txtTaxIdNumber1.Text = vFatcaIndividualSC.INDCTAXIDNUMBER1;
-                            CntlIndividual.txtTINType1.Text = vFatcaIndividualSC.INDCTINTYPE1;
-                            CntlIndividual.txtMaidenName1.Text = vFatcaIndividualSC.INDCMAIDENNAME1;
-                            CntlIndividual.txtMotherName1.Text = vFatcaIndividualSC.INDCMOTHERNAME1;
-                            CntlIndividual.txtKYCPersonName1.Text = vFatcaIndividualSC.INDCKYCPERSONNAME1;
-                            CntlIndividual.txtKYCDesignation1.Text = vFatcaIndividualSC.INDCKYCDESIGNATION1;
-                            CntlIndividual.dpKYCVerification1.DateTime = vFatcaIndividualSC.INDCKYCVERIFICATIONDATE1;
-                            CntlIndividual.cmbNationality1.SelectedIndex = 0;
-                            CntlIndividual.cmbOccupation1.SelectedIndex = 0;
-                            CntlIndividual.lookUpBirthCity1.ItemsSource = citylist;
+                            CntlIndividual.FirstHolderTextEdit2.Text = vFatcaIndividualSC.INDCSPOUSENAME1;
+                            CntlIndividual.FirstHolderTextEdit6.Text = vFatcaIndividualSC.INDCGENDER1;
+                            CntlIndividual.FirstHolderTextEdit3.Text = vFatcaIndividualSC.INDCITPANNUMBER1;
+                            CntlIndividual.FirstHolderDateEdit1.DateTime = vFatcaIndividualSC.INDDDATEOFBIRTH1;
+                            CntlIndividual.FirstHolderTextEdit4.Text = vFatcaIndividualSC.INDCPLACEOFBIRTH1;
+                            CntlIndividual.FirstHolderTextEdit5.Text = vFatcaIndividualSC.INDCTAXRESDADDRESS1;
+                            CntlIndividual.FirstHolderTextEdit7.Text = vFatcaIndividualSC.INDCTAXIDNUMBER1;
+                            CntlIndividual.FirstHolderTextEdit8.Text = vFatcaIndividualSC.INDCTINTYPE1;
+                            CntlIndividual.FirstHolderTextEdit9.Text = vFatcaIndividualSC.INDCMAIDENNAME1;
+                            CntlIndividual.FirstHolderTextEdit10.Text = vFatcaIndividualSC.INDCMOTHERNAME1;
+                            CntlIndividual.FirstHolderTextEdit11.Text = vFatcaIndividualSC.INDCKYCPERSONNAME1;
+                            CntlIndividual.FirstHolderTextEdit12.Text = vFatcaIndividualSC.INDCKYCDESIGNATION1;
+                            CntlIndividual.FirstHolderDateEdit2.DateTime = vFatcaIndividualSC.INDCKYCVERIFICATIONDATE1;
+                            CntlIndividual.FirstHolderComboBoxEdit2.SelectedIndex = 0;
+                            CntlIndividual.FirstHolderComboBoxEdit1.SelectedIndex = 0;
+                            CntlIndividual.FirstHolderComboBoxEdit3.ItemsSource = citylist;
                             // Cities are matched on CVCITY, countries on CCOUNTRYCODE and marital
                             // status on CMARITALSTATUSCODE. The lookups show the name or
                             // description; without a match the editor keeps its previous text.
                             var mcity = citylist.Where(x => x.CVCITY == vFatcaIndividualSC.INDCBIRTHCITY1).FirstOrDefault();
                             if (mcity != null)
-                                CntlIndividual.lookUpBirthCity1.Text = mcity.CVCITY;
-                            CntlIndividual.lookUpBirthCountry1.ItemsSource = Countrylist;
+                                CntlIndividual.FirstHolderComboBoxEdit3.Text = mcity.CVCITY;
+                            CntlIndividual.FirstHolderComboBoxEdit4.ItemsSource = Countrylist;
                             var cCountry = Countrylist.Where(x => x.CCOUNTRYCODE == vFatcaIndividualSC.INDCBIRTHCOUNTRY1).FirstOrDefault();
                             if (cCountry != null)
-                                CntlIndividual.lookUpBirthCountry1.Text = cCountry.CCOUNTRYNAME;
-                            CntlIndividual.lookUpTaxResCountry1.ItemsSource = Countrylist;
+                                CntlIndividual.FirstHolderComboBoxEdit4.Text = cCountry.CCOUNTRYNAME;
+                            CntlIndividual.FirstHolderComboBoxEdit5.ItemsSource = Countrylist;
                             var cResandCounrty = Countrylist.Where(x => x.CCOUNTRYCODE == vFatcaIndividualSC.INDCTAXRESDCOUNTRY1).FirstOrDefault();
                             if (cResandCounrty != null)
-                                CntlIndividual.lookUpTaxResCountry1.Text = cResandCounrty.CCOUNTRYNAME;
-                            CntlIndividual.lookUpMaritalStatus1.ItemsSource = MaritalStatuslist;
+                                CntlIndividual.FirstHolderComboBoxEdit5.Text = cResandCounrty.CCOUNTRYNAME;
+                            CntlIndividual.FirstHolderComboBoxEdit6.ItemsSource = MaritalStatuslist;
                             var mMarital = MaritalStatuslist.Where(x => x.CMARITALSTATUSCODE == vFatcaIndividualSC.INDCMARITALSTATUS1).FirstOrDefault();
                             if (mMarital != null)
-                                CntlIndividual.lookUpMaritalStatus1.Text = mMarital.CMARITALSTATUSDESC;
+                                CntlIndividual.FirstHolderComboBoxEdit6.Text = mMarital.CMARITALSTATUSDESC;
 
                         }
                         if (!string.IsNullOrWhiteSpace(vFatcaIndividualSC.INDCFATHERNAME2))
                         {
-                            CntlIndividual.txtGender2.Text = vFatcaIndividualSC.INDCGENDER2;
-                            CntlIndividual.txtPanInd2.Text = vFatcaIndividualSC.INDCITPANNUMBER2;
-                            CntlIndividual.txtSpouseName2.Text = vFatcaIndividualSC.INDCSPOUSENAME2;
-                            CntlIndividual.dpDateOfBirth2.DateTime = vFatcaIndividualSC.INDDDATEOFBIRTH2;
-                            CntlIndividual.txtPlaceOfBirth2.Text = vFatcaIndividualSC.INDCPLACEOFBIRTH2;
-                            CntlIndividual.txtTaxResAddress2.Text = vFatcaIndividualSC.INDCTAXRESDADDRESS2;
-                            CntlIndividual.txtTaxIdNumber2.Text = vFatcaIndividualSC.INDCTAXIDNUMBER2;
-                            CntlIndividual.txtTINType2.Text = vFatcaIndividualSC.INDCTINTYPE2;
-                            CntlIndividual.txtMaidenName2.Text = vFatcaIndividualSC.INDCMAIDENNAME2;
-                            CntlIndividual.txtMotherName2.Text = vFatcaIndividualSC.INDCMOTHERNAME2;
-                            CntlIndividual.txtKYCPersonName2.Text = vFatcaIndividualSC.INDCKYCPERSONNAME2;
-                            CntlIndividual.txtKYCDesignation2.Text = vFatcaIndividualSC.INDCKYCDESIGNATION2;
-                            CntlIndividual.dpKYCVerification2.DateTime = vFatcaIndividualSC.INDCKYCVERIFICATIONDATE2;
-                            CntlIndividual.cmbOccupation2.SelectedIndex = 0;
-                            CntlIndividual.cmbNationality2.SelectedIndex = 0;
-                            CntlIndividual.lookUpBirthCity2.ItemsSource = citylist;
+                            CntlIndividual.SecondHolderTextEdit6.Text = vFatcaIndividualSC.INDCGENDER2;
+                            CntlIndividual.SecondHolderTextEdit3.Text = vFatcaIndividualSC.INDCITPANNUMBER2;
+                            CntlIndividual.SecondHolderTextEdit2.Text = vFatcaIndividualSC.INDCSPOUSENAME2;
+                            CntlIndividual.SecondHolderDateEdit1.DateTime = vFatcaIndividualSC.INDDDATEOFBIRTH2;
+                            CntlIndividual.SecondHolderTextEdit4.Text = vFatcaIndividualSC.INDCPLACEOFBIRTH2;
+                            CntlIndividual.SecondHolderTextEdit5.Text = vFatcaIndividualSC.INDCTAXRESDADDRESS2;
+                            CntlIndividual.SecondHolderTextEdit7.Text = vFatcaIndividualSC.INDCTAXIDNUMBER2;
+                            CntlIndividual.SecondHolderTextEdit8.Text = vFatcaIndividualSC.INDCTINTYPE2;
+                            CntlIndividual.SecondHolderTextEdit9.Text = vFatcaIndividualSC.INDCMAIDENNAME2;
+                            CntlIndividual.SecondHolderTextEdit10.Text = vFatcaIndividualSC.INDCMOTHERNAME2;
+                            CntlIndividual.SecondHolderTextEdit11.Text = vFatcaIndividualSC.INDCKYCPERSONNAME2;
+                            CntlIndividual.SecondHolderTextEdit12.Text = vFatcaIndividualSC.INDCKYCDESIGNATION2;
+                            CntlIndividual.SecondHolderDateEdit2.DateTime = vFatcaIndividualSC.INDCKYCVERIFICATIONDATE2;
+                            CntlIndividual.SecondHolderComboBoxEdit1.SelectedIndex = 0;
+                            CntlIndividual.SecondHolderComboBoxEdit2.SelectedIndex = 0;
+                            CntlIndividual.SecondHolderComboBoxEdit3.ItemsSource = citylist;
 
                             var mcity = citylist.Where(x => x.CVCITY == vFatcaIndividualSC.INDCBIRTHCITY2).FirstOrDefault();
                             if (mcity != null)
-                                CntlIndividual.lookUpBirthCity2.Text = mcity.CVCITY;
-                            CntlIndividual.lookUpBirthCountry2.ItemsSource = Countrylist;
+                                CntlIndividual.SecondHolderComboBoxEdit3.Text = mcity.CVCITY;
+                            CntlIndividual.SecondHolderComboBoxEdit4.ItemsSource = Countrylist;
                             var cCountry = Countrylist.Where(x => x.CCOUNTRYCODE == vFatcaIndividualSC.INDCBIRTHCOUNTRY2).FirstOrDefault();
                             if (cCountry != null)
-                                CntlIndividual.lookUpBirthCountry2.Text = cCountry.CCOUNTRYNAME;
-                            CntlIndividual.lookUpTaxResCountry2.ItemsSource = Countrylist;
+                                CntlIndividual.SecondHolderComboBoxEdit4.Text = cCountry.CCOUNTRYNAME;
+                            CntlIndividual.SecondHolderComboBoxEdit5.ItemsSource = Countrylist;
                             var cResandCounrty = Countrylist.Where(x => x.CCOUNTRYCODE == vFatcaIndividualSC.INDCTAXRESDCOUNTRY2).FirstOrDefault();
                             if (cResandCounrty != null)
-                                CntlIndividual.lookUpTaxResCountry2.Text = cResandCounrty.CCOUNTRYNAME;
-                            CntlIndividual.lookUpMaritalStatus2.ItemsSource = MaritalStatuslist;
+                                CntlIndividual.SecondHolderComboBoxEdit5.Text = cResandCounrty.CCOUNTRYNAME;
+                            CntlIndividual.SecondHolderComboBoxEdit6.ItemsSource = MaritalStatuslist;
                             var mMarital = MaritalStatuslist.Where(x => x.CMARITALSTATUSCODE == vFatcaIndividualSC.INDCMARITALSTATUS2).FirstOrDefault();
                             if (mMarital != null)
-                                CntlIndividual.lookUpMaritalStatus2.Text = mMarital.CMARITALSTATUSDESC;
+                                CntlIndividual.SecondHolderComboBoxEdit6.Text = mMarital.CMARITALSTATUSDESC;
 
 
                         }
                         if (!string.IsNullOrWhiteSpace(vFatcaIndividualSC.INDCFATHERNAME3))
                         {
-                            CntlIndividual.txtGender3.Text = vFatcaIndividualSC.INDCGENDER3;
-                            CntlIndividual.txtPanInd3.Text = vFatcaIndividualSC.INDCITPANNUMBER3;
-                            CntlIndividual.txtSpouseName3.Text = vFatcaIndividualSC.INDCSPOUSENAME3;
-                            CntlIndividual.dpDateOfBirth3.DateTime = vFatcaIndividualSC.INDDDATEOFBIRTH3;
-                            CntlIndividual.txtPlaceOfBirth3.Text = vFatcaIndividualSC.INDCPLACEOFBIRTH3;
-                            CntlIndividual.txtTaxResAddress3.Text = vFatcaIndividualSC.INDCTAXRESDADDRESS3;
-                            CntlIndividual.txtTaxIdNumber3.Text = vFatcaIndividualSC.INDCTAXIDNUMBER3;
-                            CntlIndividual.txtTINType3.Text = vFatcaIndividualSC.INDCTINTYPE3;
-                            CntlIndividual.txtMaidenName3.Text = vFatcaIndividualSC.INDCMAIDENNAME3;
-                            CntlIndividual.txtMotherName3.Text = vFatcaIndividualSC.INDCMOTHERNAME3;
-                            CntlIndividual.txtKYCPersonName3.Text = vFatcaIndividualSC.INDCKYCPERSONNAME3;
-                            CntlIndividual.txtKYCDesignation3.Text = vFatcaIndividualSC.INDCKYCDESIGNATION3;
-                            CntlIndividual.dpKYCVerification3.DateTime = vFatcaIndividualSC.INDCKYCVERIFICATIONDATE3;
-                            CntlIndividual.cmbOccupation3.SelectedIndex = 0;
-                            CntlIndividual.cmbNationality3.SelectedIndex = 0;
-                            CntlIndividual.lookUpBirthCity3.ItemsSource = citylist;
+                            CntlIndividual.ThirdHolderTextEdit6.Text = vFatcaIndividualSC.INDCGENDER3;
+                            CntlIndividual.ThirdHolderTextEdit3.Text = vFatcaIndividualSC.INDCITPANNUMBER3;
+                            CntlIndividual.ThirdHolderTextEdit2.Text = vFatcaIndividualSC.INDCSPOUSENAME3;
+                            CntlIndividual.ThirdHolderDateEdit1.DateTime = vFatcaIndividualSC.INDDDATEOFBIRTH3;
+                            CntlIndividual.ThirdHolderTextEdit4.Text = vFatcaIndividualSC.INDCPLACEOFBIRTH3;
+                            CntlIndividual.ThirdHolderTextEdit5.Text = vFatcaIndividualSC.INDCTAXRESDADDRESS3;
+                            CntlIndividual.ThirdHolderTextEdit7.Text = vFatcaIndividualSC.INDCTAXIDNUMBER3;
+                            CntlIndividual.ThirdHolderTextEdit8.Text = vFatcaIndividualSC.INDCTINTYPE3;
+                            CntlIndividual.ThirdHolderTextEdit9.Text = vFatcaIndividualSC.INDCMAIDENNAME3;
+                            CntlIndividual.ThirdHolderTextEdit10.Text = vFatcaIndividualSC.INDCMOTHERNAME3;
+                            CntlIndividual.ThirdHolderTextEdit11.Text = vFatcaIndividualSC.INDCKYCPERSONNAME3;
+                            CntlIndividual.ThirdHolderTextEdit12.Text = vFatcaIndividualSC.INDCKYCDESIGNATION3;
+                            CntlIndividual.ThirdHolderDateEdit2.DateTime = vFatcaIndividualSC.INDCKYCVERIFICATIONDATE3;
+                            CntlIndividual.ThirdHolderComboBoxEdit1.SelectedIndex = 0;
+                            CntlIndividual.ThirdHolderComboBoxEdit2.SelectedIndex = 0;
+                            CntlIndividual.ThirdHolderComboBoxEdit3.ItemsSource = citylist;
                             var mcity = citylist.Where(x => x.CVCITY == vFatcaIndividualSC.INDCBIRTHCITY3).FirstOrDefault();
                             if (mcity != null)
-                                CntlIndividual.lookUpBirthCity3.Text = mcity.CVCITY;
+                                CntlIndividual.ThirdHolderComboBoxEdit3.Text = mcity.CVCITY;
 
-                            CntlIndividual.lookUpBirthCountry3.ItemsSource = Countrylist;
+                            CntlIndividual.ThirdHolderComboBoxEdit4.ItemsSource = Countrylist;
                             var cCountry = Countrylist.Where(x => x.CCOUNTRYCODE == vFatcaIndividualSC.INDCBIRTHCOUNTRY3).FirstOrDefault();
                             if (cCountry != null)
-                                CntlIndividual.lookUpBirthCountry3.Text = cCountry.CCOUNTRYNAME;
+                                CntlIndividual.ThirdHolderComboBoxEdit4.Text = cCountry.CCOUNTRYNAME;
 
-                            CntlIndividual.lookUpTaxResCountry3.ItemsSource = Countrylist;
+                            CntlIndividual.ThirdHolderComboBoxEdit5.ItemsSource = Countrylist;
                             var cResandCounrty = Countrylist.Where(x => x.CCOUNTRYCODE == vFatcaIndividualSC.INDCTAXRESDCOUNTRY3).FirstOrDefault();
                             if (cResandCounrty != null)
-                                CntlIndividual.lookUpTaxResCountry3.Text = cResandCounrty.CCOUNTRYNAME;
+                                CntlIndividual.ThirdHolderComboBoxEdit5.Text = cResandCounrty.CCOUNTRYNAME;
 
-                            CntlIndividual.lookUpMaritalStatus3.ItemsSource = MaritalStatuslist;
+                            CntlIndividual.ThirdHolderComboBoxEdit6.ItemsSource = MaritalStatuslist;
                             var mMarital = MaritalStatuslist.Where(x => x.CMARITALSTATUSCODE == vFatcaIndividualSC.INDCMARITALSTATUS3).FirstOrDefault();
                             if (mMarital != null)
-                                CntlIndividual.lookUpMaritalStatus3.Text = mMarital.CMARITALSTATUSDESC;
+                                CntlIndividual.ThirdHolderComboBoxEdit6.Text = mMarital.CMARITALSTATUSDESC;
 
                         }
 
@@ -1138,22 +1138,22 @@ namespace BelmeRa.Masters.FATCA
                         vFatcaNonIndSC = FatcaNonIndList[0];
                         if (!string.IsNullOrWhiteSpace(vFatcaNonIndSC.INDCFATHERSNAMENI))
                         {
-                            CntlNonInd.txtSpouseName1.Text = vFatcaNonIndSC.INDCSPAUSENAMENI;
-                            CntlNonInd.txtGender1.Text = vFatcaNonIndSC.INDCGENDERNI;
-                            CntlNonInd.cmbNationality1.Text = vFatcaNonIndSC.INDCNATIONALITYNI;
-                            CntlNonInd.dpDateOfIncorporationNI.DateTime = vFatcaNonIndSC.INDDDATEOFINCORPORATIONNI;
-                            CntlNonInd.lookUpBirthCityNI.Text = vFatcaNonIndSC.INDCBIRTHCITYNI;
-                            CntlNonInd.txtPlaceOfBirthNI.Text = vFatcaNonIndSC.INDCPLACEOFBIRTHNI;
-                            CntlNonInd.lookUpBirthCountryNI.Text = vFatcaNonIndSC.INDCBIRTHCOUNTRYNI;
-                            CntlNonInd.txtTaxResAddressNI.Text = vFatcaNonIndSC.INDCTAXRESDADDRESSNI;
-                            CntlNonInd.lookUpTaxResCountryNI.Text = vFatcaNonIndSC.INDCTAXRESDCOUNTRYNI;
-                            CntlNonInd.txtTINType1.Text = vFatcaNonIndSC.INDCTAXRESDADDRESSNI;
-                            CntlNonInd.lookUpMaritalStatus1.Text = vFatcaNonIndSC.INDCMARITALSTATUSNI;
-                            CntlNonInd.txtMaidenName1.Text = vFatcaNonIndSC.INDCMAIDENNAMENI;
-                            CntlNonInd.txtMotherName1.Text = vFatcaNonIndSC.INDCMOTHERNAMENI;
-                            CntlNonInd.txtKYCPersonName1.Text = vFatcaNonIndSC.INDCKYCPERSONNAMENI;
-                            CntlNonInd.txtKYCDesignation1.Text = vFatcaNonIndSC.INDCKYCDESIGNATIONNI;
-                            CntlNonInd.dpKYCVerification1.DateTime = vFatcaNonIndSC.INDCKYCVERIFICATIONDATENI;
+                            CntlNonInd.textEdit2.Text = vFatcaNonIndSC.INDCSPAUSENAMENI;
+                            CntlNonInd.textEdit6.Text = vFatcaNonIndSC.INDCGENDERNI;
+                            CntlNonInd.comboBoxEdit2.Text = vFatcaNonIndSC.INDCNATIONALITYNI;
+                            CntlNonInd.dateEdit1.DateTime = vFatcaNonIndSC.INDDDATEOFINCORPORATIONNI;
+                            CntlNonInd.comboBoxEdit3.Text = vFatcaNonIndSC.INDCBIRTHCITYNI;
+                            CntlNonInd.textEdit4.Text = vFatcaNonIndSC.INDCPLACEOFBIRTHNI;
+                            CntlNonInd.comboBoxEdit4.Text = vFatcaNonIndSC.INDCBIRTHCOUNTRYNI;
+                            CntlNonInd.textEdit5.Text = vFatcaNonIndSC.INDCTAXRESDADDRESSNI;
+                            CntlNonInd.comboBoxEdit5.Text = vFatcaNonIndSC.INDCTAXRESDCOUNTRYNI;
+                            CntlNonInd.textEdit8.Text = vFatcaNonIndSC.INDCTAXRESDADDRESSNI;
+                            CntlNonInd.comboBoxEdit6.Text = vFatcaNonIndSC.INDCMARITALSTATUSNI;
+                            CntlNonInd.textEdit9.Text = vFatcaNonIndSC.INDCMAIDENNAMENI;
+                            CntlNonInd.textEdit10.Text = vFatcaNonIndSC.INDCMOTHERNAMENI;
+                            CntlNonInd.textEdit11.Text = vFatcaNonIndSC.INDCKYCPERSONNAMENI;
+                            CntlNonInd.textEdit12.Text = vFatcaNonIndSC.INDCKYCDESIGNATIONNI;
+                            CntlNonInd.dateEdit2.DateTime = vFatcaNonIndSC.INDCKYCVERIFICATIONDATENI;
 
 
                         }
@@ -1175,9 +1175,9 @@ namespace BelmeRa.Masters.FATCA
                     // in btnEdit.
                     if (vFatcaBaseSC.CCUSTOMERPRODUCTSTATUS == "HOLDING")
                     {
-                        CntlIndividual.grpHolder1.IsEnabled = false;
-                        CntlIndividual.grpHolder2.IsEnabled = false;
-                        CntlIndividual.grpHolder3.IsEnabled = false;
+                        CntlIndividual.FirstHolderTab.IsEnabled = false;
+                        CntlIndividual.SecondHolderTab.IsEnabled = false;
+                        CntlIndividual.ThirdHolderTab.IsEnabled = false;
                         backStage.SelectedTab = tabNonInd;
                         backStage.SelectedTabIndex = 1;
                         CntlNonInd.IsEnabled = true;
@@ -1193,24 +1193,24 @@ namespace BelmeRa.Masters.FATCA
                         // were.
                         if (vFatcaBaseSC.NHOLDERS == 1)
                         {
-                            CntlIndividual.grpHolder1.IsEnabled = true;
-                            CntlIndividual.grpHolder2.IsEnabled = false;
-                            CntlIndividual.grpHolder3.IsEnabled = false;
+                            CntlIndividual.FirstHolderTab.IsEnabled = true;
+                            CntlIndividual.SecondHolderTab.IsEnabled = false;
+                            CntlIndividual.ThirdHolderTab.IsEnabled = false;
 
                         }
                         else if (vFatcaBaseSC.NHOLDERS == 2)
                         {
-                            CntlIndividual.grpHolder1.IsEnabled = true;
-                            CntlIndividual.grpHolder2.IsEnabled = true;
-                            CntlIndividual.grpHolder3.IsEnabled = false;
+                            CntlIndividual.FirstHolderTab.IsEnabled = true;
+                            CntlIndividual.SecondHolderTab.IsEnabled = true;
+                            CntlIndividual.ThirdHolderTab.IsEnabled = false;
 
 
                         }
                         else if (vFatcaBaseSC.NHOLDERS == 3)
                         {
-                            CntlIndividual.grpHolder1.IsEnabled = true;
-                            CntlIndividual.grpHolder2.IsEnabled = true;
-                            CntlIndividual.grpHolder3.IsEnabled = true;
+                            CntlIndividual.FirstHolderTab.IsEnabled = true;
+                            CntlIndividual.SecondHolderTab.IsEnabled = true;
+                            CntlIndividual.ThirdHolderTab.IsEnabled = true;
                         }
                     }
 

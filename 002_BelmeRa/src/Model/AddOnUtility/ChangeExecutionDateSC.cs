@@ -32,9 +32,9 @@ namespace BelmeRa.Model.AddOnUtility
             set { SetValue(ref _ICEXECUTEDATE, value, "ICEXECUTEDATE"); }
         }
 
-        private string _ICEXEDATE2;
+        private DateTime _ICEXEDATE2;
         [DataMember]
-        public string ICEXEDATE2
+        public DateTime ICEXEDATE2
         {
             get { return _ICEXEDATE2; }
             set { SetValue(ref _ICEXEDATE2, value, "ICEXEDATE2"); }

@@ -155,7 +155,10 @@ namespace BelmeRa.Model
         public const string DETAILS = nameof(DETAILS);
         public const string EMAIL_ATTACHMENT_FILENAME = nameof(EMAIL_ATTACHMENT_FILENAME);
         public const string FOURFIVENAME = nameof(FOURFIVENAME);
-        public const string FilePath = nameof(FilePath);
+        public static class FilePath
+        {
+            public const string LI_REPORT_LAYOUTLIST = nameof(LI_REPORT_LAYOUTLIST);
+        }
         public const string INVOICE_NO = nameof(INVOICE_NO);
         public const string IS_FROM_BACK_DATE = nameof(IS_FROM_BACK_DATE);
         public const string IS_IMAGE_PARAMETER = nameof(IS_IMAGE_PARAMETER);

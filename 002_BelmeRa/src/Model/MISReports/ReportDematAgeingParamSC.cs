@@ -16,9 +16,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
-        private DateTime? _DTODATE;
+        private DateTime _DTODATE;
         [DataMember]
-        public DateTime? DTODATE
+        public DateTime DTODATE
         {
             get { return _DTODATE; }
             set { SetValue(ref _DTODATE, value, "DTODATE"); }

@@ -8,5 +8,20 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ReportOnLineOffLineSC : ModelBase<ReportOnLineOffLineSC>
     {
+
+        [DataMember]
+        public string OnMarketList { get; set; }
+
+        [DataMember]
+        public string OffMarketList { get; set; }
+
+        [DataMember]
+        public string InterDepositoryList { get; set; }
+
+        [DataMember]
+        public string EarlyPayinList { get; set; }
+
+        [DataMember]
+        public string NscclList { get; set; }
     }
 }

@@ -80,9 +80,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _NAMOUNT, value, "NAMOUNT"); }
         }
 
-        private int? _NDPID;
+        private long? _NDPID;
         [DataMember]
-        public int? NDPID
+        public long? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _DDEACTIVATEDATEAC, value, "DDEACTIVATEDATEAC"); }
         }
 
-        private int? _NDPID;
+        private long? _NDPID;
         [DataMember]
-        public int? NDPID
+        public long? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -8,5 +8,13 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class ExternalPledgeeMasterSC : ModelBase<ExternalPledgeeMasterSC>
     {
+
+        private string _CPLEDGEEDPNAME;
+        [DataMember]
+        public string CPLEDGEEDPNAME
+        {
+            get { return _CPLEDGEEDPNAME; }
+            set { SetValue(ref _CPLEDGEEDPNAME, value, "CPLEDGEEDPNAME"); }
+        }
     }
 }

@@ -8,5 +8,13 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class ExternalPledgorMasterSC : ModelBase<ExternalPledgorMasterSC>
     {
+
+        private string _CPLEDGORDPNAME;
+        [DataMember]
+        public string CPLEDGORDPNAME
+        {
+            get { return _CPLEDGORDPNAME; }
+            set { SetValue(ref _CPLEDGORDPNAME, value, "CPLEDGORDPNAME"); }
+        }
     }
 }

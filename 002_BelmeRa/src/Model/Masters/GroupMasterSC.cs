@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CGROUPNAME, value, "CGROUPNAME"); }
         }
 
-        private int? _NDPID;
+        private long? _NDPID;
         [DataMember]
-        public int? NDPID
+        public long? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -119,5 +119,37 @@ namespace BelmeRa.Model.Masters
             get { return _filenameforpoasing; }
             set { SetValue(ref _filenameforpoasing, value, "filenameforpoasing"); }
         }
+
+        private string _CPOADEFAULT;
+        [DataMember]
+        public string CPOADEFAULT
+        {
+            get { return _CPOADEFAULT; }
+            set { SetValue(ref _CPOADEFAULT, value, "CPOADEFAULT"); }
+        }
+
+        private string _CPOADELETEFLAG;
+        [DataMember]
+        public string CPOADELETEFLAG
+        {
+            get { return _CPOADELETEFLAG; }
+            set { SetValue(ref _CPOADELETEFLAG, value, "CPOADELETEFLAG"); }
+        }
+
+        private string _CTYPEOFDPCODE;
+        [DataMember]
+        public string CTYPEOFDPCODE
+        {
+            get { return _CTYPEOFDPCODE; }
+            set { SetValue(ref _CTYPEOFDPCODE, value, "CTYPEOFDPCODE"); }
+        }
+
+        private DateTime? _DWITHDRAWAL;
+        [DataMember]
+        public DateTime? DWITHDRAWAL
+        {
+            get { return _DWITHDRAWAL; }
+            set { SetValue(ref _DWITHDRAWAL, value, "DWITHDRAWAL"); }
+        }
     }
 }

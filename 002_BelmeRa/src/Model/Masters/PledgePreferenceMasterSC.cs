@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class PledgePreferenceMasterSC : ModelBase<PledgePreferenceMasterSC>
     {
-        private int? _NDPID;
+        private long? _NDPID;
         [DataMember]
-        public int? NDPID
+        public long? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -16,17 +16,17 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CLIENTBOID, value, "CLIENTBOID"); }
         }
 
-        private int? _CLIENTNAME;
+        private string _CLIENTNAME;
         [DataMember]
-        public int? CLIENTNAME
+        public string CLIENTNAME
         {
             get { return _CLIENTNAME; }
             set { SetValue(ref _CLIENTNAME, value, "CLIENTNAME"); }
         }
 
-        private int? _NDPID;
+        private long? _NDPID;
         [DataMember]
-        public int? NDPID
+        public long? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

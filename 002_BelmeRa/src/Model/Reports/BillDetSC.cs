@@ -8,5 +8,13 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class BillDetSC : ModelBase<BillDetSC>
     {
+
+        private string _CSHOWCDSLCHGSINBILL;
+        [DataMember]
+        public string CSHOWCDSLCHGSINBILL
+        {
+            get { return _CSHOWCDSLCHGSINBILL; }
+            set { SetValue(ref _CSHOWCDSLCHGSINBILL, value, "CSHOWCDSLCHGSINBILL"); }
+        }
     }
 }

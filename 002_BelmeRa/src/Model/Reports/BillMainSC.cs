@@ -23,5 +23,13 @@ namespace BelmeRa.Model.Reports
             get { return _NFEESCODE; }
             set { SetValue(ref _NFEESCODE, value, "NFEESCODE"); }
         }
+
+        private string _CSHOWCDSLCHGSINBILL;
+        [DataMember]
+        public string CSHOWCDSLCHGSINBILL
+        {
+            get { return _CSHOWCDSLCHGSINBILL; }
+            set { SetValue(ref _CSHOWCDSLCHGSINBILL, value, "CSHOWCDSLCHGSINBILL"); }
+        }
     }
 }

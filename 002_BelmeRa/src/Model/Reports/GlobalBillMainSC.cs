@@ -344,9 +344,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NPREVBAL, value, "NPREVBAL"); }
         }
 
-        private string _ReportGlobalBillFirstPageSC;
+        private List<ReportGlobalBillFirstPageSC> _ReportGlobalBillFirstPageSC;
         [DataMember]
-        public string ReportGlobalBillFirstPageSC
+        public List<ReportGlobalBillFirstPageSC> ReportGlobalBillFirstPageSC
         {
             get { return _ReportGlobalBillFirstPageSC; }
             set { SetValue(ref _ReportGlobalBillFirstPageSC, value, "ReportGlobalBillFirstPageSC"); }

@@ -279,5 +279,13 @@ namespace BelmeRa.Model.Reports
             get { return _vClientboid; }
             set { SetValue(ref _vClientboid, value, "vClientboid"); }
         }
+
+        private bool _IsUPC;
+        [DataMember]
+        public bool IsUPC
+        {
+            get { return _IsUPC; }
+            set { SetValue(ref _IsUPC, value, "IsUPC"); }
+        }
     }
 }

@@ -8,5 +8,23 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class ObligationBillRptDetailsSC : ModelBase<ObligationBillRptDetailsSC>
     {
+
+        [DataMember]
+        public int NSRNO { get; set; }
+
+        [DataMember]
+        public double? NPREVBAL { get; set; }
+
+        [DataMember]
+        public double? NPAYBAL { get; set; }
+
+        [DataMember]
+        public double? NOTHERBAL { get; set; }
+
+        [DataMember]
+        public double nbillamt { get; set; }
+
+        [DataMember]
+        public double nroundoff { get; set; }
     }
 }

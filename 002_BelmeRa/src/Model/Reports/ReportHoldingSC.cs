@@ -151,5 +151,21 @@ namespace BelmeRa.Model.Reports
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private long _NDPSID;
+        [DataMember]
+        public long NDPSID
+        {
+            get { return _NDPSID; }
+            set { SetValue(ref _NDPSID, value, "NDPSID"); }
+        }
+
+        private int _SEQ;
+        [DataMember]
+        public int SEQ
+        {
+            get { return _SEQ; }
+            set { SetValue(ref _SEQ, value, "SEQ"); }
+        }
     }
 }

@@ -87,5 +87,29 @@ namespace BelmeRa.Model.Reports
             get { return _INDEX; }
             set { SetValue(ref _INDEX, value, "INDEX"); }
         }
+
+        private string _LID;
+        [DataMember]
+        public string LID
+        {
+            get { return _LID; }
+            set { SetValue(ref _LID, value, "LID"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private string _CFINANCIALYEAR;
+        [DataMember]
+        public string CFINANCIALYEAR
+        {
+            get { return _CFINANCIALYEAR; }
+            set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
+        }
     }
 }

@@ -999,5 +999,21 @@ namespace BelmeRa.Model.Reports
             get { return _CBRANCHCD; }
             set { SetValue(ref _CBRANCHCD, value, "CBRANCHCD"); }
         }
+
+        private string _NCLIENTID;
+        [DataMember]
+        public string NCLIENTID
+        {
+            get { return _NCLIENTID; }
+            set { SetValue(ref _NCLIENTID, value, "NCLIENTID"); }
+        }
+
+        private string _NDPNUMBER;
+        [DataMember]
+        public string NDPNUMBER
+        {
+            get { return _NDPNUMBER; }
+            set { SetValue(ref _NDPNUMBER, value, "NDPNUMBER"); }
+        }
     }
 }

@@ -447,5 +447,13 @@ namespace BelmeRa.Model.Reports
             get { return _CNOTES; }
             set { SetValue(ref _CNOTES, value, "CNOTES"); }
         }
+
+        private int _NCLIENTPANCENTER;
+        [DataMember]
+        public int NCLIENTPANCENTER
+        {
+            get { return _NCLIENTPANCENTER; }
+            set { SetValue(ref _NCLIENTPANCENTER, value, "NCLIENTPANCENTER"); }
+        }
     }
 }

@@ -399,5 +399,13 @@ namespace BelmeRa.Model.Reports
             get { return _SPECIALINDEXFORSORT; }
             set { SetValue(ref _SPECIALINDEXFORSORT, value, "SPECIALINDEXFORSORT"); }
         }
+
+        private string _NFolioNumber;
+        [DataMember]
+        public string NFolioNumber
+        {
+            get { return _NFolioNumber; }
+            set { SetValue(ref _NFolioNumber, value, "NFolioNumber"); }
+        }
     }
 }

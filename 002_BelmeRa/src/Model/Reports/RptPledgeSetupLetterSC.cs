@@ -375,5 +375,29 @@ namespace BelmeRa.Model.Reports
             get { return _SRNO; }
             set { SetValue(ref _SRNO, value, "SRNO"); }
         }
+
+        private string _CPLEDGORNAME;
+        [DataMember]
+        public string CPLEDGORNAME
+        {
+            get { return _CPLEDGORNAME; }
+            set { SetValue(ref _CPLEDGORNAME, value, "CPLEDGORNAME"); }
+        }
+
+        private int _NBRANCHID;
+        [DataMember]
+        public int NBRANCHID
+        {
+            get { return _NBRANCHID; }
+            set { SetValue(ref _NBRANCHID, value, "NBRANCHID"); }
+        }
+
+        private int _NFIRMID;
+        [DataMember]
+        public int NFIRMID
+        {
+            get { return _NFIRMID; }
+            set { SetValue(ref _NFIRMID, value, "NFIRMID"); }
+        }
     }
 }

@@ -207,5 +207,37 @@ namespace BelmeRa.Model.Reports
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private string _CITPANNUMBER;
+        [DataMember]
+        public string CITPANNUMBER
+        {
+            get { return _CITPANNUMBER; }
+            set { SetValue(ref _CITPANNUMBER, value, "CITPANNUMBER"); }
+        }
+
+        private string _CFINANCIALYEAR;
+        [DataMember]
+        public string CFINANCIALYEAR
+        {
+            get { return _CFINANCIALYEAR; }
+            set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
+        }
+
+        private string _CEMAILADDRESSCC;
+        [DataMember]
+        public string CEMAILADDRESSCC
+        {
+            get { return _CEMAILADDRESSCC; }
+            set { SetValue(ref _CEMAILADDRESSCC, value, "CEMAILADDRESSCC"); }
+        }
+
+        private string _CEMAILADDRESSBCC;
+        [DataMember]
+        public string CEMAILADDRESSBCC
+        {
+            get { return _CEMAILADDRESSBCC; }
+            set { SetValue(ref _CEMAILADDRESSBCC, value, "CEMAILADDRESSBCC"); }
+        }
     }
 }

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _INFirmNumber, value, "INFirmNumber"); }
         }
 
-        private string _UAct;
+        private int _UAct;
         [DataMember]
-        public string UAct
+        public int UAct
         {
             get { return _UAct; }
             set { SetValue(ref _UAct, value, "UAct"); }

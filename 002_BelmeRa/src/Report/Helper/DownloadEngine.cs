@@ -16,7 +16,7 @@ namespace BelmeRa.Report.Helper
         {
             this.downloadNextURI = DocURI;
             this.canDownloadFile = true;
-            this.objServiceClient = ServiceFactory.GetReportConfigurationServiceClient();
+            this.objServiceClient = ServiceFactory.GetReportConfigurationClient();
             this.objServiceClient.DownloadPDFCompleted += this.objServiceClient_DownloadPDFCompleted;
             this.objServiceClient.DownloadPDFAsync(DocURI, this.startByte, this.chunkSize);
         }
@@ -25,7 +25,7 @@ namespace BelmeRa.Report.Helper
         {
             this.canDownloadFile = true;
             this.downloadNextURI = DocURI;
-            this.objServiceClient = ServiceFactory.GetReportConfigurationServiceClient();
+            this.objServiceClient = ServiceFactory.GetReportConfigurationClient();
             this.objServiceClient.DownloadDigitalFileCompleted += this.objServiceClient_DownloadDigitalFileCompleted;
             this.objServiceClient.DownloadDigitalFileAsync(DocURI, this.startByte, this.chunkSize, this.downloadfilesize);
         }

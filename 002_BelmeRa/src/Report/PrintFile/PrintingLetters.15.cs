@@ -20,11 +20,11 @@ namespace BelmeRa.Report.PrintFile
         /// </summary>
         private string PrintClientRematSetupAndRejectionSC(List<RptClientRematSetupAndRejectionSC> obCollRptClientRematSetupAndRejectionParam1, List<RptClientRematSetupAndRejectionSC> obCollRptClientRematSetupAndRejectionParam2, RptClientRematSetupAndRejectionParamSC objRptClientRematSetupAndRejectionParamSC)
         {
-            intQtyLen = 66;
+            intLengthPerPage = 66;
 
             // These are shared instance fields, so they are reset at the start of every letter
             // run.
-            intCounter = 0;
+            lNCounter = 0;
             strClientName = string.Empty;
             strClientBOId = string.Empty;
             if (_pageState == -1)
@@ -97,7 +97,7 @@ namespace BelmeRa.Report.PrintFile
                     blnBackSideFirstLine = false;
                     // strRematSetupOrSlipReject must be RZCASH or RZSEMI whenever rows remain,
                     // otherwise the sorted list is still null here.
-                    intCounter += obCollSortedRematSetupAndRejection.Count;
+                    lNCounter += obCollSortedRematSetupAndRejection.Count;
 
                     if (strRematSetupOrSlipReject == enResources.Messages.RZCASH)
                     {
@@ -117,7 +117,7 @@ namespace BelmeRa.Report.PrintFile
 
             // Flushes the last page only when something was printed on it; a count of 70 means the
             // marker was never cleared.
-            if (intSafetyLockerWidth <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
+            if (lRecordCount <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
             {
                 WriteClientLetter(0, 0);
             }
@@ -141,7 +141,7 @@ namespace BelmeRa.Report.PrintFile
                 // Starts a new page when the next row would pass the 66-line limit, and always
                 // before the first row because strTempString is still empty. A row with an empty
                 // BOID leaves it empty, so the following row also breaks.
-                if (m_intLinesOnPage + 1 > intQtyLen || strTempString == string.Empty)
+                if (m_intLinesOnPage + 1 > intLengthPerPage || strTempString == string.Empty)
                 {
                     if (_pageState >= 0)
                     {
@@ -181,7 +181,7 @@ namespace BelmeRa.Report.PrintFile
 
                 m_intLinesOnPage = m_intLinesOnPage + 1;
             }
-            if (m_intLinesOnPage + 11 > intQtyLen)
+            if (m_intLinesOnPage + 11 > intLengthPerPage)
             {
                 // Unlike the per-row break, the page is advanced here only for a positive top
                 // offset.
@@ -191,9 +191,9 @@ namespace BelmeRa.Report.PrintFile
                 }
                 PrintLetterHeader(enResources.Messages.CONTNEXTPAGE, strTempString, string.Empty, string.Empty);
             }
-            // PadLeft fills the rule out to ConfigurationValueChgHere + 28 characters with
+            // PadLeft fills the rule out to intPageNoPosition + 28 characters with
             // underscores.
-            strFinalString = enResources.Messages.LINE_.PadLeft((ConfigurationValueChgHere + 13 + 15), '_');
+            strFinalString = enResources.Messages.LINE_.PadLeft((intPageNoPosition + 13 + 15), '_');
             _aryAccDarts = m_objStringBuilder.AppendLine(strFinalString).ToString();
             m_intLinesOnPage = m_intLinesOnPage + 1;
             strFinalString = enResources.Messages.DeletedRematRejectionLetter;

@@ -77,10 +77,10 @@ namespace BelmeRa.Report.PrintFile
                 }
                 PrintLetterHeader(AppControls.Resource.DP_INFO_PAGE_HEADER, CLIENTBOID, "", "");
             }
-            // The pad width is _ContentStartLine + 28 and the text is 28 characters, so the
-            // underscores number exactly _ContentStartLine. For example, 10 gives ten leading
+            // The pad width is intPageNoPosition + 28 and the text is 28 characters, so the
+            // underscores number exactly intPageNoPosition. For example, 10 gives ten leading
             // underscores and 0 gives none.
-            str = "     *****END OF LETTER*****".PadLeft(_ContentStartLine + 13 + 15, '_');
+            str = "     *****END OF LETTER*****".PadLeft(intPageNoPosition + 13 + 15, '_');
             this.m_objStringBuilder.AppendLine(str);
             m_intLinesOnPage++;
 
@@ -191,8 +191,8 @@ namespace BelmeRa.Report.PrintFile
                 }).ToList();
             }
 
-            _RecordsNoForListing = vListReportRTARestatLettersSCFinal.Count;
-            _ActualRecordsCount = vListReportRTARestatLettersSC.Count;
+            lRecordCount = vListReportRTARestatLettersSCFinal.Count;
+            lRecordForceWrite = vListReportRTARestatLettersSC.Count;
 
             if (vRptRTARestatLettersParamSC.NSORTORDER == 0)
             {
@@ -221,11 +221,11 @@ namespace BelmeRa.Report.PrintFile
                     mbytToPrint = new UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
                     vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
-                vListReportRTARestatLettersSCFinal.RemoveRange(0, _RecordsNoForListing < 2 ? _RecordsNoForListing : 2);
-                _RecordsNoForListing = _RecordsNoForListing - 2;
-                _ActualRecordsCount = _ActualRecordsCount - _recordcnt;
+                vListReportRTARestatLettersSCFinal.RemoveRange(0, lRecordCount < 2 ? lRecordCount : 2);
+                lRecordCount = lRecordCount - 2;
+                lRecordForceWrite = lRecordForceWrite - lNCounter;
                 m_objStringBuilder.Clear();
-                this.backgroundworker.ReportProgress(_ActualRecordsCount);
+                this.backgroundworker.ReportProgress(lRecordForceWrite);
             }
 
             // The listing is built after all the letters and written as one final chunk.

@@ -120,7 +120,7 @@ namespace BelmeRa.Report.PrintFile
         }
         private string Print_AccountOpeningAndWelComeLetter(List<RptAccountOpeningAndWelComeLetterSC> clclientdt, List<RptAccountOpeningAndWelComeLetterSC> rptcursor, RptAccountOpeningAndWelComeLetterParamSC vRptAccountOpeningAndWelComeLetterParamSC)
         {
-            lcValueLen = 66;
+            intLengthPerPage = 66;
             lNCounter = 0;
             lcFirstHolderName = String.Empty;
             lcFirstHolderID = String.Empty;

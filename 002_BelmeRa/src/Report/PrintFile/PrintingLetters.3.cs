@@ -22,7 +22,7 @@ namespace BelmeRa.Report.PrintFile
             lNCounter = 0; intLengthPerPage = 66; m_strERNo = string.Empty; m_str1stHldrName = string.Empty;
             // 70 marks a page that has not been started yet. Print_RTADematRejLetSC resets it to 0
             // before the first header, and the final page jump only runs for values from 0 to 69.
-            if (m_nCopyNoIndex == -1) m_intLinesOnPage = 70;
+            if (_pageState == -1) m_intLinesOnPage = 70;
 
             m_strCompanyAddress1 = ((CompanySC)rRRptRTADematLetterSC).CADDRESS1;
             m_strCompanyAddress2 = ((CompanySC)rRRptRTADematLetterSC).CADDRESS2;
@@ -135,11 +135,11 @@ namespace BelmeRa.Report.PrintFile
             {
                 if (m_intLinesOnPage + 2 > intLengthPerPage || strDRFNo == string.Empty)
                 {
-                    if (m_nCopyNoIndex >= 0)
+                    if (_pageState >= 0)
                     {
                         WriteClientLetter(0, 0);
                     }
-                    if (m_intLinesOnPage == 70 & m_nCopyNoIndex == -1)
+                    if (m_intLinesOnPage == 70 & _pageState == -1)
                     {
                         m_intLinesOnPage = 0;
                     }
@@ -185,7 +185,7 @@ namespace BelmeRa.Report.PrintFile
             //.Check for Page full
             if (m_intLinesOnPage + 11 > intLengthPerPage)
             {
-                if (m_nCopyNoIndex > 0)
+                if (_pageState > 0)
                 {
                     WriteClientLetter(0, 0);
                 }

@@ -1232,11 +1232,11 @@ namespace BelmeRa.Report.PrintFile
                                                 if (letterType != StringTable.Get(366617))
                                                 {
                                                     // The label is padded on the left with underscores
-                                                    // to at least _underlineWidth + 28 characters. For
-                                                    // example, a _underlineWidth of 80 gives a rule 108
+                                                    // to at least intPageNoPosition + 28 characters. For
+                                                    // example, a intPageNoPosition of 80 gives a rule 108
                                                     // characters wide. The closing rule at 1292 uses the
                                                     // same width, so the two rules line up.
-                                                    d = StringTable.Get(99608).PadLeft(_underlineWidth + 13 + 15, '_');
+                                                    d = StringTable.Get(99608).PadLeft(intPageNoPosition + 13 + 15, '_');
                                                     m_objStringBuilder.AppendLine(d);
                                                     m_intLinesOnPage++;
                                                 }
@@ -1415,7 +1415,7 @@ namespace BelmeRa.Report.PrintFile
                             {
                                 if (letterType != StringTable.Get(382475))
                                 {
-                                    d = StringTable.Get(99608).PadLeft(_underlineWidth + 13 + 15, '_');
+                                    d = StringTable.Get(99608).PadLeft(intPageNoPosition + 13 + 15, '_');
                                     // For letter type 368720, or when _letterSubType equals
                                     // 374210, the rule is replaced by the default line. The
                                     // subtype test is not limited to letter type 374417, so

@@ -20,15 +20,15 @@ namespace BelmeRa.Report.PrintFile
         {
 
 
-            npageline = 66;
-            nCount = 0;
+            intLengthPerPage = 66;
+            lNCounter = 0;
             strFolioNo = string.Empty;
             strName = string.Empty;
-            if (nMasterNo == -1)
+            if (_pageState == -1)
             {
                 // At 70, narea falls outside the range checked at the end, so no closing break
                 // follows unless printing changes narea meanwhile.
-                narea = 70;
+                m_intLinesOnPage = 70;
             }
 
             cAdd1 = _objPrint.CADDRESS1;
@@ -81,7 +81,7 @@ namespace BelmeRa.Report.PrintFile
 
                         AddLine = false;
                         // nCount totals records across all letters, not per letter.
-                        nCount = nCount + lstbcode.Count;
+                        lNCounter = lNCounter + lstbcode.Count;
                         if (!_objPrint.IsRTAWISE && !_objPrint.IsISINWISE)
                         {
                             WriteSpecial(lstbcode, _objPrint.cPrintPhyshareTranno);
@@ -97,9 +97,9 @@ namespace BelmeRa.Report.PrintFile
 
                 }
             }
-            // The closing page break is added only when nskip is at most 2 and narea lies from 0
+            // The closing page break is added only when lRecordCount is at most 2 and narea lies from 0
             // to 69.
-            if (nskip <= 2 && narea >= 0 && narea < 70)
+            if (lRecordCount <= 2 && m_intLinesOnPage >= 0 && m_intLinesOnPage < 70)
             {
                 WriteClientLetter(0, 0);
             }

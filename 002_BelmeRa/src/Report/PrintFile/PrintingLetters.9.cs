@@ -150,10 +150,10 @@ namespace BelmeRa.Report.PrintFile
 
                 PrintLetterHeader(A.cfe94212e3(369750), strspl, "", "");
             }
-            // This left-pads with underscores to nc5PageParticulars + 28 characters. With
-            // nc5PageParticulars at 40, a 10-character message gets 58 leading underscores. A
+            // This left-pads with underscores to intPageNoPosition + 28 characters. With
+            // intPageNoPosition at 40, a 10-character message gets 58 leading underscores. A
             // message longer than the width is left unchanged.
-            strs = A.cfe94212e3(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
+            strs = A.cfe94212e3(99608).PadLeft(intPageNoPosition + 13 + 15, '_');
             m_objStringBuilder.AppendLine(strs);
             m_intLinesOnPage += 1;
             strs = LineDrawString();
@@ -299,7 +299,7 @@ namespace BelmeRa.Report.PrintFile
 
                 PrintLetterHeader(A.cfe94212e3(369750), strspl, "", "");
             }
-            strs = A.cfe94212e3(99608).PadLeft(nc5PageParticulars + 13 + 15, '_');
+            strs = A.cfe94212e3(99608).PadLeft(intPageNoPosition + 13 + 15, '_');
             m_objStringBuilder.AppendLine(strs);
             m_intLinesOnPage += 1;
             strs = LineDrawString();

@@ -75,8 +75,8 @@ namespace BelmeRa.Report.PrintFile
                 }
                 PrintLetterHeader("Client Master List", datausername, "", "");
             }
-            // Underline width is NHEADERCOUNT plus 28.
-            data = "".PadLeft(NHEADERCOUNT + 13 + 15, '_');
+            // Underline width is intPageNoPosition plus 28.
+            data = "".PadLeft(intPageNoPosition + 13 + 15, '_');
             m_objStringBuilder.AppendLine(data);
             m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
@@ -164,7 +164,7 @@ namespace BelmeRa.Report.PrintFile
                 }
                 PrintLetterHeader("Client Master List", datausername, "", "");
             }
-            data = "".PadLeft(NHEADERCOUNT + 13 + 15, '_');
+            data = "".PadLeft(intPageNoPosition + 13 + 15, '_');
             m_objStringBuilder.AppendLine(data);
             m_intLinesOnPage = m_intLinesOnPage + 1;
             data = "";
@@ -282,8 +282,8 @@ namespace BelmeRa.Report.PrintFile
             }
 
             // Counts clients not yet written, used to size the last batch.
-            increment = totalrptdata.Count;
-            npagecount = vListReportRTADestatLettersSC.Count;
+            lRecordCount = totalrptdata.Count;
+            lRecordForceWrite = vListReportRTADestatLettersSC.Count;
 
             while (totalrptdata.Count > 0)
             {
@@ -302,15 +302,15 @@ namespace BelmeRa.Report.PrintFile
                 // increment always equals the number of clients left, so the final batch removes
                 // only what remains. With 5 clients, batches remove 2, 2 and 1, and increment goes
                 // 5, 3, 1, -1.
-                totalrptdata.RemoveRange(0, increment >= 2 ? 2 : increment);
-                increment = increment - 2;
-                npagecount = npagecount - npagelinecount;
+                totalrptdata.RemoveRange(0, lRecordCount >= 2 ? 2 : lRecordCount);
+                lRecordCount = lRecordCount - 2;
+                lRecordForceWrite = lRecordForceWrite - lNCounter;
                 // Clear only after the batch is written, or that batch's text is lost; clearing
                 // also stops the buffer growing across batches.
                 m_objStringBuilder.Clear();
                 // ReportProgress needs WorkerReportsProgress, which was set to true before the
                 // worker started.
-                backgroundworker.ReportProgress(npagecount);
+                backgroundworker.ReportProgress(lRecordForceWrite);
             }
             // The client list is saved only after every batch has been written.
             if (vRptRTADestatLettersParamSC.IsRTALIST)

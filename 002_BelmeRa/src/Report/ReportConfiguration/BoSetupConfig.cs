@@ -14,6 +14,20 @@ namespace BelmeRa.Report.ReportConfiguration
     /// </summary>
     public class BoSetupConfig
     {
+        // Resource stands for the resource table the texts are looked up in; the table is not in the source, so getString
+        // hands the key back.
+        internal static class Resource
+        {
+            internal static string getString(string key)
+            {
+                return key;
+            }
+        }
+        // The ValidationResources names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ValidationResources
+        {
+            internal const string ReportGenerationFileName = nameof(ReportGenerationFileName);
+        }
         #region Variables
         private ReportConfigurationHelper objReportConfigurationHelper;
         private List<ReportServiceResponse> lstReportServiceResponse;

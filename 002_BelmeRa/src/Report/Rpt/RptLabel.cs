@@ -19,6 +19,11 @@ namespace BelmeRa.Report.Rpt
     /// </summary>
     public class RptLabel : DevExpress.XtraReports.UI.XtraReport
     {
+        // The ApplicationSC names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ApplicationSC
+        {
+            internal const string ReportsPath = nameof(ReportsPath);
+        }
         List<MailingLabelsSC> objCurrList;
         XtraReport CurrForm;
         UserSC CurrUserObj { get; set; }

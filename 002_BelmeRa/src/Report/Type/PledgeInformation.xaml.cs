@@ -96,7 +96,7 @@ namespace BelmeRa.Report.Type
                 {
                     if (CheckUDSCondition() <= 0)
                     {
-                        ShowInformation(Languages.FindString(127947));
+                        ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(127947));
                         return false;
                     }
                 }
@@ -135,7 +135,7 @@ namespace BelmeRa.Report.Type
                 {
                     if (CheckUDSCondition() <= 0)
                     {
-                        ShowInformation(Languages.FindString(127990));
+                        ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(127990));
                         return false;
                     }
                 }
@@ -183,7 +183,7 @@ namespace BelmeRa.Report.Type
             // Field names and headers are parallel arrays. The third column uses its property name
             // as its header.
             _UDSControl.SetFieldNames(new string[] { nameof(UDSSC.BOMASTER.CCLIENTID), nameof(UDSSC.BOMASTER.CCLIENTNAME), nameof(UDSSC.CITY) });
-            _UDSControl.SetColumnHeaders(new string[] { Languages.FindString(128082), Languages.FindString(128103), nameof(UDSSC.CITY) });
+            _UDSControl.SetColumnHeaders(new string[] { A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128082), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128103), nameof(UDSSC.CITY) });
         }
 
         private void ResetControls()
@@ -201,7 +201,7 @@ namespace BelmeRa.Report.Type
             // The new-client list is disabled for every output type except Screen, whatever
             // isVisible is.
             _NewClientCntrols.DisableClients((ReportData as ReportBaseSC).REPORTOUTPUTTYPE != ReportOutputType.Screen);
-            MyControlManager.IsEnabled(this, Languages.FindString(22440), isVisible);
+            MyControlManager.IsEnabled(this, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22440), isVisible);
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace BelmeRa.Report.Type
                     }
                 };
                 MyMessageHelper.Closed += _Handler;
-                AppControls.MyMessageBox Msg = MyMessageHelper.ShowConfirmation(Languages.FindString(128406));
+                AppControls.MyMessageBox Msg = MyMessageHelper.ShowConfirmation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128406));
             }
             else
             {
@@ -276,7 +276,7 @@ namespace BelmeRa.Report.Type
                             }
                         };
                         MyMessageHelper.Closed += _Handler;
-                        AppControls.MyMessageBox Msg = MyMessageHelper.ShowConfirmation(Languages.FindString(128521));
+                        AppControls.MyMessageBox Msg = MyMessageHelper.ShowConfirmation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(128521));
                         return;
                     }
                 }
@@ -445,11 +445,11 @@ namespace BelmeRa.Report.Type
                     if (MyMessageHelper.DialogResult == true)
                     {
                         SaveFileDialog saveDialog = new SaveFileDialog { FileName = (ReportData as ReportBaseSC).CFILENAME };
-                        saveDialog.Filter = Languages.FindString(28172);
+                        saveDialog.Filter = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(28172);
                         bool? result = saveDialog.ShowDialog();
                         if (result == true)
                         {
-                            saveDialog.DefaultExt = Languages.FindString(28219);
+                            saveDialog.DefaultExt = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(28219);
                             dosStream = saveDialog.OpenFile();
                             return;
                         }
@@ -458,7 +458,7 @@ namespace BelmeRa.Report.Type
                     }
                 };
                 MyMessageHelper.Closed += _Handler;
-                AppControls.MyMessageBox Msg = MyMessageHelper.ShowConfirmation(Languages.FindString(118768));
+                AppControls.MyMessageBox Msg = MyMessageHelper.ShowConfirmation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(118768));
                 // A null or empty result shows a message instead of writing a file.
                 if (data != null && data.Count > 0)
                 {
@@ -466,7 +466,7 @@ namespace BelmeRa.Report.Type
                     dosFile.PrintDOSFile(data, ReportData, dosStream);
                     return;
                 }
-                ShowInformation(Languages.FindString(22228));
+                ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22228));
                 return;
             }
 
@@ -477,7 +477,7 @@ namespace BelmeRa.Report.Type
             // dialog is cancelled nothing is exported.
             if ((ReportData as ReportBaseSC).REPORTOUTPUTTYPE == ReportOutputType.Export)
             {
-                fileName = string.Format(Languages.FindString(28824), (ReportData as ReportBaseSC).CFILENAME, System.DateTime.Now);
+                fileName = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(28824), (ReportData as ReportBaseSC).CFILENAME, System.DateTime.Now);
                 SaveFileDialog saveDialog = new SaveFileDialog { FileName = fileName };
                 if (saveDialog.ShowDialog() == true)
                 {
@@ -571,7 +571,7 @@ namespace BelmeRa.Report.Type
         public string GetTitle()
         {
             // Also sets TabHeader as a side effect.
-            TabHeader = Languages.FindString(119575);
+            TabHeader = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119575);
             return TabHeader;
         }
 

@@ -117,25 +117,9 @@ namespace BelmeRa.Report.Type
     }
 
     /// <summary>
-    /// Other forms of the program's string table's accessor (see A.cs), read by number: the table is
-    /// not in the source, each call returns a key of its own form ("#" + n).
+    /// Another form of the string table's accessor, with the number in text (ReportRemissier): the
+    /// table is not in the source, each call returns a key of its own form ("#" + n).
     /// </summary>
-    internal static class Strings
-    {
-        public static string Get(int n)
-        {
-            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
-        }
-    }
-
-    internal static class Languages
-    {
-        public static string FindString(int n)
-        {
-            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
-        }
-    }
-
     internal static class LanguageManager
     {
         public static string GetMessage(string n)
@@ -145,22 +129,12 @@ namespace BelmeRa.Report.Type
     }
 
     /// <summary>
-    /// More forms of the string table's accessor that the screens under Report/Type call (by number,
-    /// or by a number in text): the table is not in the source, each call returns a key of its own
-    /// form ("#" + n). DPManager.GetTitle returns the title it is given.
+    /// More forms of the string table's accessor that the screens under Report/Type call with the
+    /// number in text: the table is not in the source, each call returns a key of its own form
+    /// ("#" + n). DPManager.GetTitle returns the title it is given.
     /// </summary>
     internal static class BusinessLogic
     {
-        public static string GetMessage(int n)
-        {
-            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
-        }
-
-        public static string GetMessageSCD(int n)
-        {
-            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
-        }
-
         public static string GetMessageValue(string n)
         {
             return "#" + n;
@@ -172,11 +146,6 @@ namespace BelmeRa.Report.Type
         public static string GetTitle(string title)
         {
             return title;
-        }
-
-        public static string GetMessage(int n)
-        {
-            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
         }
     }
 

@@ -59,24 +59,24 @@ namespace BelmeRa.Report.Type
             this.ucBranchFamily.IsEditable = isEnabled;
             this.ReportCriteria.IsEnabled = isEnabled;
             this.ucClientDetails.ClientSelector.IsEnabled = isEnabled;
-            MyControlManager.IsEnabled(this, Strings.Get(22440), isEnabled);
+            MyControlManager.IsEnabled(this, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22440), isEnabled);
         }
 
         private void SetReportHeader()
         {
             StringBuilder header = new StringBuilder();
-            string dateFormat = Strings.Get(7434);
+            string dateFormat = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434);
             // Arguments are from-date, to-date, then a line break, so the format string must place
             // the break as its third argument.
-            header.Append(string.Format(Strings.Get(119409), this.ScreenReportData.DFROMDATE.ToString(dateFormat), this.ScreenReportData.DTODATE.ToString(dateFormat), Environment.NewLine));
+            header.Append(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119409), this.ScreenReportData.DFROMDATE.ToString(dateFormat), this.ScreenReportData.DTODATE.ToString(dateFormat), Environment.NewLine));
             // A blank client id or name is shown as the same fallback text rather than left empty.
-            string fromClientId = string.IsNullOrWhiteSpace(this.ScreenReportData.CFROMCLIENTID) ? Strings.Get(23030) : this.ScreenReportData.CFROMCLIENTID;
-            string fromClientName = string.IsNullOrWhiteSpace(this.ScreenReportData.CFROMCLIENTNAME) ? Strings.Get(23030) : this.ScreenReportData.CFROMCLIENTNAME;
-            header.Append(string.Format(Strings.Get(119502), fromClientId, fromClientName, Environment.NewLine));
+            string fromClientId = string.IsNullOrWhiteSpace(this.ScreenReportData.CFROMCLIENTID) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23030) : this.ScreenReportData.CFROMCLIENTID;
+            string fromClientName = string.IsNullOrWhiteSpace(this.ScreenReportData.CFROMCLIENTNAME) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(23030) : this.ScreenReportData.CFROMCLIENTNAME;
+            header.Append(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119502), fromClientId, fromClientName, Environment.NewLine));
             // The selected firm number must be present in the loaded companies, since
             // FirstOrDefault gives null when none matches.
             CompanySC company = ((IEnumerable<CompanySC>)Program.Company.Data.Companies).FirstOrDefault(this.IsSelectedFirm);
-            header.Append(string.Format(Strings.Get(115462), company.NDPID));
+            header.Append(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(115462), company.NDPID));
             this.TvClientPledgeInformation.CustomReportHeader = header.ToString();
         }
 
@@ -184,7 +184,7 @@ namespace BelmeRa.Report.Type
 
         public string GetTitle()
         {
-            return Strings.Get(119575);
+            return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119575);
         }
 
         public Operations GetCRUDControl()

@@ -32,7 +32,7 @@ namespace BelmeRa.Transactions.Instructions
             InstructionISINSC row = e.Row as InstructionISINSC;
             // This is assigned before the null check, so it is refreshed even when the row is not
             // an InstructionISINSC.
-            currInstructionISINMargin = e.Row as MarginPledgeISINSC;
+            mMarginPledgeISIN = e.Row as MarginPledgeISINSC;
             if (row == null) { return; }
             // While the search panel is open, every row passes so searching is not blocked by
             // validation.

@@ -77,7 +77,7 @@ namespace BelmeRa.Transactions.Instructions
                                     && iCurrMace == Model.Masters.Instructions.NonSDBLREMATCH)
                                     || ((CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeInvocation || CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeRevalidation) && iCurrMace == Model.Masters.Instructions.NonSDBLIMPORT))
                                 {
-                                    cCboRelationShipLI.Visibility = Visibility.Visible;
+                                    pnlRelationship.Visibility = Visibility.Visible;
                                     cTxtremarks.Visibility = Visibility.Visible;
                                     ctxtRemarks.Visibility = Visibility.Collapsed;
                                     // This overrides the required flag set above. For invocation
@@ -95,7 +95,7 @@ namespace BelmeRa.Transactions.Instructions
                                 }
                                 else
                                 {
-                                    cCboRelationShipLI.Visibility = Visibility.Collapsed;
+                                    pnlRelationship.Visibility = Visibility.Collapsed;
                                     cTxtremarks.Visibility = Visibility.Collapsed;
                                     ctxtRemarks.Visibility = Visibility.Visible;
                                     cboRelationship.ItemsSource = null;
@@ -131,7 +131,7 @@ namespace BelmeRa.Transactions.Instructions
                                         dgvInstructionsDetailsView.Columns[Resource.PledgePendingConfQTY].Visible = true;
                                         dgvInstructionsDetailsView.Columns[Resource.FrozenPendingConfQTY].Visible = true;
                                         dgvInstructionsDetailsView.Columns[Resource.TotalQTY].Visible = true;
-                                        cCboRelationShipLI.Visibility = Visibility.Collapsed;
+                                        pnlRelationship.Visibility = Visibility.Collapsed;
                                         cTxtremarks.Visibility = Visibility.Collapsed;
                                         ctxtRemarks.Visibility = Visibility.Visible;
                                         cboRelationship.ItemsSource = null;
@@ -151,7 +151,7 @@ namespace BelmeRa.Transactions.Instructions
                                         dgvInstructionsDetailsView.Columns[Resource.PledgePendingConfQTY].Visible = false;
                                         dgvInstructionsDetailsView.Columns[Resource.FrozenPendingConfQTY].Visible = false;
                                         dgvInstructionsDetailsView.Columns[Resource.TotalQTY].Visible = true;
-                                        cCboRelationShipLI.Visibility = Visibility.Collapsed;
+                                        pnlRelationship.Visibility = Visibility.Collapsed;
                                         cTxtremarks.Visibility = Visibility.Collapsed;
                                         ctxtRemarks.Visibility = Visibility.Visible;
                                         cboRelationship.ItemsSource = null;

@@ -307,7 +307,7 @@ namespace BelmeRa.Transactions.Instructions
                 ExceptionType? etype = this.ShowServiceError(e.Error);
                 return;
             }
-            CurrISIN = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
+            ISINSCS = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
             FillISIN();
         }
 
@@ -320,8 +320,8 @@ namespace BelmeRa.Transactions.Instructions
                 this.ShowServiceError(e.Error);
                 return;
             }
-            CurrNSDLDetails = Decompressor.DeSerialize<List<NSDLDetailsSC>>(e.Result);
-            Transaction_Checkpassword(CurrNSDLDetails, "NSDLDetails");
+            NSDLDetails = Decompressor.DeSerialize<List<NSDLDetailsSC>>(e.Result);
+            Transaction_Checkpassword(NSDLDetails, "NSDLDetails");
         }
 
         void Helpers_GetCMIDDetailsCompleted(object sender, HelpersRef.GetCMIDDetailsCompletedEventArgs e)

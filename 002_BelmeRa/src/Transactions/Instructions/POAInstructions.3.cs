@@ -210,13 +210,13 @@ namespace BelmeRa.Transactions.Instructions
                 else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(60486))
                 {
                     e.KeyEventArgs.Handled = true;
-                    if (this._NSDLDetailsSC == null)
+                    if (this.lcNSDLDetailsSC == null)
                     {
                         this.IsLoading = true;
                         this._HelpersSrvClient.GetNSDLDPDetailsAsync(this.cboDP.SelectedFirmNumber, string.Empty);
                     }
                     else
-                        this.LookUpGenericEngine(this._NSDLDetailsSC, A.cfe94212e3(38252));
+                        this.LookUpGenericEngine(this.lcNSDLDetailsSC, A.cfe94212e3(38252));
 
                     e.KeyEventArgs.Handled = true;
                     return;
@@ -375,13 +375,13 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // This column reuses the same cached NSDL DP list as the earlier NSDL column.
                     e.KeyEventArgs.Handled = true;
-                    if (this._NSDLDetailsSC == null)
+                    if (this.lcNSDLDetailsSC == null)
                     {
                         this.IsLoading = true;
                         this._HelpersSrvClient.GetNSDLDPDetailsAsync(this.cboDP.SelectedFirmNumber, string.Empty);
                     }
                     else
-                        this.LookUpGenericEngine(this._NSDLDetailsSC, A.cfe94212e3(60968));
+                        this.LookUpGenericEngine(this.lcNSDLDetailsSC, A.cfe94212e3(60968));
 
                     e.KeyEventArgs.Handled = true;
                     return;

@@ -40,14 +40,14 @@ namespace BelmeRa.Transactions.Instructions
                     // The row handle travels with the call so the reply can be matched to this
                     // row.
                     IsLoading = true;
-                    _HelpersSrvClient.CheckISINDetailsAsync(strData, e.RowHandle);
+                    _TransactionsSrvClient.CheckISINDetailsAsync(strData, e.RowHandle);
                 }
             }
             else if (e.Column.FieldName == COLUMN_CSETTTYPE)
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    _HelpersSrvClient.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
+                    _TransactionsSrvClient.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
                 }
             } 
             else if (e.Column.FieldName == COLUMN_NQT)
@@ -199,7 +199,7 @@ namespace BelmeRa.Transactions.Instructions
                         // The row handle travels with the call so the reply can be matched to this
                         // row.
                         IsLoading = true;
-                        _HelpersSrvClient.GetCMIDNameAsync(Company.Current.SelectedCompany, inntcmid.ToString(), Convert.ToString(cmbNSDLDPID.SelectedItem), e.RowHandle);                       
+                        _TransactionsSrvClient.GetCMIDNameAsync(Company.Current.SelectedCompany, inntcmid.ToString(), Convert.ToString(cmbNSDLDPID.SelectedItem), e.RowHandle);                       
                     }
                 }
             }
@@ -299,7 +299,7 @@ namespace BelmeRa.Transactions.Instructions
                             Details.SetCellValue(e.RowHandle, COLUMN_CCMID, string.Empty);
                         }
                         IsLoading = true;
-                        _HelpersSrvClient.GetCMIDNameAsync(Company.Current.SelectedCompany, outcmid.ToString(), Convert.ToString(cmbNSDLDPID.SelectedItem), e.RowHandle);
+                        _TransactionsSrvClient.GetCMIDNameAsync(Company.Current.SelectedCompany, outcmid.ToString(), Convert.ToString(cmbNSDLDPID.SelectedItem), e.RowHandle);
                     }
                 }
             }
@@ -307,7 +307,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    _HelpersSrvClient.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
+                    _TransactionsSrvClient.GetNSDLDPNameAsync(Convert.ToString(e.Value), e.RowHandle);
                 }
             }
             dgvISINView.CellValueChanged += DgvISINView_CellValueChanged;

@@ -184,26 +184,26 @@ namespace BelmeRa.Transactions.Instructions
         }
         private void BtnSampleFile_Click(object sender, RoutedEventArgs e)
         {
-            c001497af9023c7c057907fb3a4793b4f = new InstructionSampleFileDialog(CurrWindowType);
+            mInstructionSampleFileDialog = new InstructionSampleFileDialog(CurrWindowType);
             // Each window type gets its own sample row. The last branch serves every other window
             // type.
             if (CurrWindowType == WindowType.ISSUERPOAINSTRUCTION)
             {
-                c001497af9023c7c057907fb3a4793b4f.txtDPID.Text = "0, 0, 3, 'PP00001001', null, 3, null, 'BNP999999', 'CDSL', '99999999', 'NSDL', 2, 'ABC', '2019-01-01 00:00:00.000', 3, 0, 10, 'INE999X01010', 1, 200, 'J.Doe', '12000012540798, 0, 0";
+                mInstructionSampleFileDialog.txtDPID.Text = "0, 0, 3, 'PP00001001', null, 3, null, 'BNP999999', 'CDSL', '99999999', 'NSDL', 2, 'ABC', '2019-01-01 00:00:00.000', 3, 0, 10, 'INE999X01010', 1, 200, 'J.Doe', '12000012540798, 0, 0";
             }
             else if (CurrWindowType == WindowType.SENDPOAINSTRUCTION)
             {
-                c001497af9023c7c057907fb3a4793b4f.txtDPID.Text = "2, 2, 2, '9294522', null, 3, null, 'BNP999999', 'NSDL', null, 'NSDL', null, 'ABC', '2019-01-01 00:00:00.000', 3, 0, 10, 'INE999X01010', 1, 200, null, null, 0, 0";
+                mInstructionSampleFileDialog.txtDPID.Text = "2, 2, 2, '9294522', null, 3, null, 'BNP999999', 'NSDL', null, 'NSDL', null, 'ABC', '2019-01-01 00:00:00.000', 3, 0, 10, 'INE999X01010', 1, 200, null, null, 0, 0";
             }
             else if (CurrWindowType == WindowType.NSDLACCTPOAINSTRUCTION)
             {
-                c001497af9023c7c057907fb3a4793b4f.txtDPID.Text = "0, 0, 1, '0', '29272820', 100002000706, 'STDA+EPA', 'IN301024', 'NSDL', '99999999', 'CDSL', '1', 'ABC', '2019-01-01 00:00:00.000', 3, 30, 10, 'INE999X01010', 1, 200, null, null, 0, 0";
+                mInstructionSampleFileDialog.txtDPID.Text = "0, 0, 1, '0', '29272820', 100002000706, 'STDA+EPA', 'IN301024', 'NSDL', '99999999', 'CDSL', '1', 'ABC', '2019-01-01 00:00:00.000', 3, 30, 10, 'INE999X01010', 1, 200, null, null, 0, 0";
             }
             else
             {
-                c001497af9023c7c057907fb3a4793b4f.txtDPID.Text = "1, 2, 3, 'PP00001001', null, 3, 0, 'BNP999999', 'CDSL', null, 'CDSL', null, 'ABC', '2019-01-01 00:00:00.000', 3, 0, 10, 'INE999X01010', 1, 200, null, null, 0, 0";
+                mInstructionSampleFileDialog.txtDPID.Text = "1, 2, 3, 'PP00001001', null, 3, 0, 'BNP999999', 'CDSL', null, 'CDSL', null, 'ABC', '2019-01-01 00:00:00.000', 3, 0, 10, 'INE999X01010', 1, 200, null, null, 0, 0";
             }
-            c001497af9023c7c057907fb3a4793b4f.ShowDialog();
+            mInstructionSampleFileDialog.ShowDialog();
         }
         void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {

@@ -89,7 +89,7 @@ namespace BelmeRa.Transactions.Instructions
                 return;
             }
 
-            ISINDetailsList = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
+            mISINDetailsSC = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
             GridControl_Helpers();
         }
 
@@ -101,8 +101,8 @@ namespace BelmeRa.Transactions.Instructions
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
-            NSDLDetails = Decompressor.DeSerialize<List<NSDLDetailsSC>>(e.Result);
-            NSDLDirectory_ReturnData(NSDLDetails, "NSDL");
+            lcNSDLDetailsSC = Decompressor.DeSerialize<List<NSDLDetailsSC>>(e.Result);
+            NSDLDirectory_ReturnData(lcNSDLDetailsSC, "NSDL");
         }
 
         private void Helpers_GetCMIDDetailsCompleted(object sender, GetCMIDDetailsCompletedEventArgs e)

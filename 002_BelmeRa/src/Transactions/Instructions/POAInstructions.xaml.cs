@@ -28,6 +28,11 @@ namespace BelmeRa.Transactions.Instructions
         string ca390fc5b6ff595ca32925b1e9106ff54;
         DateTime c1f16d9d4dc015b66ffd5c84b728744ce;
         System.Collections.IEnumerable c30fccef7d0dc07e81c0e27b9c1fdc377;
+        ImpFileInst impFileInst;
+        InstructionScan frmInstructionScan;
+        List<SettlementSC> CurrentSettlementList;
+        List<EarlyPayInClientsSC> CurrentEarlyPayInClientsSC;
+        List<ComboBoxData> TranscationReasonList;
         #endregion
 
         #region Variable

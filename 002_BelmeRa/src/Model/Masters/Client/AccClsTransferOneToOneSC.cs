@@ -264,17 +264,17 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _NVALUE, value, "NVALUE"); }
         }
 
-        private int? _TRANSFERTOCLIENTID;
+        private string _TRANSFERTOCLIENTID;
         [DataMember]
-        public int? TRANSFERTOCLIENTID
+        public string TRANSFERTOCLIENTID
         {
             get { return _TRANSFERTOCLIENTID; }
             set { SetValue(ref _TRANSFERTOCLIENTID, value, "TRANSFERTOCLIENTID"); }
         }
 
-        private int? _TRANSFERTOCLIENTNAME;
+        private string _TRANSFERTOCLIENTNAME;
         [DataMember]
-        public int? TRANSFERTOCLIENTNAME
+        public string TRANSFERTOCLIENTNAME
         {
             get { return _TRANSFERTOCLIENTNAME; }
             set { SetValue(ref _TRANSFERTOCLIENTNAME, value, "TRANSFERTOCLIENTNAME"); }

@@ -31,5 +31,21 @@ namespace BelmeRa.Model.Masters.Client
             get { return _NASNUMBER; }
             set { SetValue(ref _NASNUMBER, value, "NASNUMBER"); }
         }
+
+        private string _CDETAILS;
+        [DataMember]
+        public string CDETAILS
+        {
+            get { return _CDETAILS; }
+            set { SetValue(ref _CDETAILS, value, "CDETAILS"); }
+        }
+
+        private string _CKYCRESOLUTIONREASONCODE;
+        [DataMember]
+        public string CKYCRESOLUTIONREASONCODE
+        {
+            get { return _CKYCRESOLUTIONREASONCODE; }
+            set { SetValue(ref _CKYCRESOLUTIONREASONCODE, value, "CKYCRESOLUTIONREASONCODE"); }
+        }
     }
 }

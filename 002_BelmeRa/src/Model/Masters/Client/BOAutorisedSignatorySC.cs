@@ -151,5 +151,133 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CMODIFYFLAG; }
             set { SetValue(ref _CMODIFYFLAG, value, "CMODIFYFLAG"); }
         }
+
+        private string _CALEERNTITY;
+        [DataMember]
+        public string CALEERNTITY
+        {
+            get { return _CALEERNTITY; }
+            set { SetValue(ref _CALEERNTITY, value, "CALEERNTITY"); }
+        }
+
+        private string _CAUTHSIGNFIRSTNAME;
+        [DataMember]
+        public string CAUTHSIGNFIRSTNAME
+        {
+            get { return _CAUTHSIGNFIRSTNAME; }
+            set { SetValue(ref _CAUTHSIGNFIRSTNAME, value, "CAUTHSIGNFIRSTNAME"); }
+        }
+
+        private string _CBANKACCOUNTOPERATION;
+        [DataMember]
+        public string CBANKACCOUNTOPERATION
+        {
+            get { return _CBANKACCOUNTOPERATION; }
+            set { SetValue(ref _CBANKACCOUNTOPERATION, value, "CBANKACCOUNTOPERATION"); }
+        }
+
+        private string _CDATEFROM;
+        [DataMember]
+        public string CDATEFROM
+        {
+            get { return _CDATEFROM; }
+            set { SetValue(ref _CDATEFROM, value, "CDATEFROM"); }
+        }
+
+        private string _CDATEOFRECEIPT;
+        [DataMember]
+        public string CDATEOFRECEIPT
+        {
+            get { return _CDATEOFRECEIPT; }
+            set { SetValue(ref _CDATEOFRECEIPT, value, "CDATEOFRECEIPT"); }
+        }
+
+        private string _CDATETO;
+        [DataMember]
+        public string CDATETO
+        {
+            get { return _CDATETO; }
+            set { SetValue(ref _CDATETO, value, "CDATETO"); }
+        }
+
+        private string _CDELMATPOAISIN;
+        [DataMember]
+        public string CDELMATPOAISIN
+        {
+            get { return _CDELMATPOAISIN; }
+            set { SetValue(ref _CDELMATPOAISIN, value, "CDELMATPOAISIN"); }
+        }
+
+        private string _CFINANCIALLEDGER;
+        [DataMember]
+        public string CFINANCIALLEDGER
+        {
+            get { return _CFINANCIALLEDGER; }
+            set { SetValue(ref _CFINANCIALLEDGER, value, "CFINANCIALLEDGER"); }
+        }
+
+        private string _CHOLDINGPATTERN;
+        [DataMember]
+        public string CHOLDINGPATTERN
+        {
+            get { return _CHOLDINGPATTERN; }
+            set { SetValue(ref _CHOLDINGPATTERN, value, "CHOLDINGPATTERN"); }
+        }
+
+        private string _CIPDEREGISTEREDACCOUNT;
+        [DataMember]
+        public string CIPDEREGISTEREDACCOUNT
+        {
+            get { return _CIPDEREGISTEREDACCOUNT; }
+            set { SetValue(ref _CIPDEREGISTEREDACCOUNT, value, "CIPDEREGISTEREDACCOUNT"); }
+        }
+
+        private string _CIPVERIFICATION;
+        [DataMember]
+        public string CIPVERIFICATION
+        {
+            get { return _CIPVERIFICATION; }
+            set { SetValue(ref _CIPVERIFICATION, value, "CIPVERIFICATION"); }
+        }
+
+        private string _CISINNO;
+        [DataMember]
+        public string CISINNO
+        {
+            get { return _CISINNO; }
+            set { SetValue(ref _CISINNO, value, "CISINNO"); }
+        }
+
+        private string _CRTAMENDMENT;
+        [DataMember]
+        public string CRTAMENDMENT
+        {
+            get { return _CRTAMENDMENT; }
+            set { SetValue(ref _CRTAMENDMENT, value, "CRTAMENDMENT"); }
+        }
+
+        private string _CSECURITIESALLL;
+        [DataMember]
+        public string CSECURITIESALLL
+        {
+            get { return _CSECURITIESALLL; }
+            set { SetValue(ref _CSECURITIESALLL, value, "CSECURITIESALLL"); }
+        }
+
+        private string _CSIGNATURELR;
+        [DataMember]
+        public string CSIGNATURELR
+        {
+            get { return _CSIGNATURELR; }
+            set { SetValue(ref _CSIGNATURELR, value, "CSIGNATURELR"); }
+        }
+
+        private string _CTRANSLIMITSIGNATORY;
+        [DataMember]
+        public string CTRANSLIMITSIGNATORY
+        {
+            get { return _CTRANSLIMITSIGNATORY; }
+            set { SetValue(ref _CTRANSLIMITSIGNATORY, value, "CTRANSLIMITSIGNATORY"); }
+        }
     }
 }

@@ -183,5 +183,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CDPID; }
             set { SetValue(ref _CDPID, value, "CDPID"); }
         }
+
+        private string _CHIERARCHY;
+        [DataMember]
+        public string CHIERARCHY
+        {
+            get { return _CHIERARCHY; }
+            set { SetValue(ref _CHIERARCHY, value, "CHIERARCHY"); }
+        }
     }
 }

@@ -143,5 +143,21 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CUSERDEFINED5; }
             set { SetValue(ref _CUSERDEFINED5, value, "CUSERDEFINED5"); }
         }
+
+        private string _CEASIFACILITY;
+        [DataMember]
+        public string CEASIFACILITY
+        {
+            get { return _CEASIFACILITY; }
+            set { SetValue(ref _CEASIFACILITY, value, "CEASIFACILITY"); }
+        }
+
+        private string _CFINANCETRANSFER;
+        [DataMember]
+        public string CFINANCETRANSFER
+        {
+            get { return _CFINANCETRANSFER; }
+            set { SetValue(ref _CFINANCETRANSFER, value, "CFINANCETRANSFER"); }
+        }
     }
 }

@@ -79,5 +79,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CPerAddressDetailsRevertStatus; }
             set { SetValue(ref _CPerAddressDetailsRevertStatus, value, "CPerAddressDetailsRevertStatus"); }
         }
+
+        private string _CPEMAILADDRESS;
+        [DataMember]
+        public string CPEMAILADDRESS
+        {
+            get { return _CPEMAILADDRESS; }
+            set { SetValue(ref _CPEMAILADDRESS, value, "CPEMAILADDRESS"); }
+        }
     }
 }

@@ -31,5 +31,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CPOAFLAGDESC; }
             set { SetValue(ref _CPOAFLAGDESC, value, "CPOAFLAGDESC"); }
         }
+
+        private string _CPOAFLAGTYPE;
+        [DataMember]
+        public string CPOAFLAGTYPE
+        {
+            get { return _CPOAFLAGTYPE; }
+            set { SetValue(ref _CPOAFLAGTYPE, value, "CPOAFLAGTYPE"); }
+        }
     }
 }

@@ -31,5 +31,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _DTODATE; }
             set { SetValue(ref _DTODATE, value, "DTODATE"); }
         }
+
+        private string _CCLIENTAMCFEES6_TYPE;
+        [DataMember]
+        public string CCLIENTAMCFEES6_TYPE
+        {
+            get { return _CCLIENTAMCFEES6_TYPE; }
+            set { SetValue(ref _CCLIENTAMCFEES6_TYPE, value, "CCLIENTAMCFEES6_TYPE"); }
+        }
     }
 }

@@ -1251,5 +1251,45 @@ namespace BelmeRa.Model.Masters.Client
         {
             AUTHRIZED
         }
+
+        private string _CCATEGORY;
+        [DataMember]
+        public string CCATEGORY
+        {
+            get { return _CCATEGORY; }
+            set { SetValue(ref _CCATEGORY, value, "CCATEGORY"); }
+        }
+
+        private string _CCLIENTTELEPHONENOFORMASk;
+        [DataMember]
+        public string CCLIENTTELEPHONENOFORMASk
+        {
+            get { return _CCLIENTTELEPHONENOFORMASk; }
+            set { SetValue(ref _CCLIENTTELEPHONENOFORMASk, value, "CCLIENTTELEPHONENOFORMASk"); }
+        }
+
+        private string _CEMAILADDRESSFORMASK;
+        [DataMember]
+        public string CEMAILADDRESSFORMASK
+        {
+            get { return _CEMAILADDRESSFORMASK; }
+            set { SetValue(ref _CEMAILADDRESSFORMASK, value, "CEMAILADDRESSFORMASK"); }
+        }
+
+        private string _CINCLEXCL;
+        [DataMember]
+        public string CINCLEXCL
+        {
+            get { return _CINCLEXCL; }
+            set { SetValue(ref _CINCLEXCL, value, "CINCLEXCL"); }
+        }
+
+        private string _CSETEMAILSTATEMENT;
+        [DataMember]
+        public string CSETEMAILSTATEMENT
+        {
+            get { return _CSETEMAILSTATEMENT; }
+            set { SetValue(ref _CSETEMAILSTATEMENT, value, "CSETEMAILSTATEMENT"); }
+        }
     }
 }

@@ -391,5 +391,85 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CNINETHHolderRevertStatus; }
             set { SetValue(ref _CNINETHHolderRevertStatus, value, "CNINETHHolderRevertStatus"); }
         }
+
+        private string _CEIGHTHHOLDEREMAILFORMASK;
+        [DataMember]
+        public string CEIGHTHHOLDEREMAILFORMASK
+        {
+            get { return _CEIGHTHHOLDEREMAILFORMASK; }
+            set { SetValue(ref _CEIGHTHHOLDEREMAILFORMASK, value, "CEIGHTHHOLDEREMAILFORMASK"); }
+        }
+
+        private string _CEIGHTHHOLDERITPANNUMBERFORMASK;
+        [DataMember]
+        public string CEIGHTHHOLDERITPANNUMBERFORMASK
+        {
+            get { return _CEIGHTHHOLDERITPANNUMBERFORMASK; }
+            set { SetValue(ref _CEIGHTHHOLDERITPANNUMBERFORMASK, value, "CEIGHTHHOLDERITPANNUMBERFORMASK"); }
+        }
+
+        private string _CEIGHTHHOLDERMOBILEFORMASK;
+        [DataMember]
+        public string CEIGHTHHOLDERMOBILEFORMASK
+        {
+            get { return _CEIGHTHHOLDERMOBILEFORMASK; }
+            set { SetValue(ref _CEIGHTHHOLDERMOBILEFORMASK, value, "CEIGHTHHOLDERMOBILEFORMASK"); }
+        }
+
+        private string _CEIGHTHHOLDERPANVERIFYFLAG;
+        [DataMember]
+        public string CEIGHTHHOLDERPANVERIFYFLAG
+        {
+            get { return _CEIGHTHHOLDERPANVERIFYFLAG; }
+            set { SetValue(ref _CEIGHTHHOLDERPANVERIFYFLAG, value, "CEIGHTHHOLDERPANVERIFYFLAG"); }
+        }
+
+        private string _CNINETHHOLDEREMAILFORMASK;
+        [DataMember]
+        public string CNINETHHOLDEREMAILFORMASK
+        {
+            get { return _CNINETHHOLDEREMAILFORMASK; }
+            set { SetValue(ref _CNINETHHOLDEREMAILFORMASK, value, "CNINETHHOLDEREMAILFORMASK"); }
+        }
+
+        private string _CNINETHHOLDERITPANNUMBERFORMASK;
+        [DataMember]
+        public string CNINETHHOLDERITPANNUMBERFORMASK
+        {
+            get { return _CNINETHHOLDERITPANNUMBERFORMASK; }
+            set { SetValue(ref _CNINETHHOLDERITPANNUMBERFORMASK, value, "CNINETHHOLDERITPANNUMBERFORMASK"); }
+        }
+
+        private string _CNINETHHOLDERMOBILEFORMASK;
+        [DataMember]
+        public string CNINETHHOLDERMOBILEFORMASK
+        {
+            get { return _CNINETHHOLDERMOBILEFORMASK; }
+            set { SetValue(ref _CNINETHHOLDERMOBILEFORMASK, value, "CNINETHHOLDERMOBILEFORMASK"); }
+        }
+
+        private string _CNINETHHOLDERPANVERIFYFLAG;
+        [DataMember]
+        public string CNINETHHOLDERPANVERIFYFLAG
+        {
+            get { return _CNINETHHOLDERPANVERIFYFLAG; }
+            set { SetValue(ref _CNINETHHOLDERPANVERIFYFLAG, value, "CNINETHHOLDERPANVERIFYFLAG"); }
+        }
+
+        private DateTime? _DEIGHTHHOLDERDOB;
+        [DataMember]
+        public DateTime? DEIGHTHHOLDERDOB
+        {
+            get { return _DEIGHTHHOLDERDOB; }
+            set { SetValue(ref _DEIGHTHHOLDERDOB, value, "DEIGHTHHOLDERDOB"); }
+        }
+
+        private DateTime? _DNINETHHOLDERDOB;
+        [DataMember]
+        public DateTime? DNINETHHOLDERDOB
+        {
+            get { return _DNINETHHOLDERDOB; }
+            set { SetValue(ref _DNINETHHOLDERDOB, value, "DNINETHHOLDERDOB"); }
+        }
     }
 }

@@ -391,5 +391,85 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CFOURTHHolderRevertStatus; }
             set { SetValue(ref _CFOURTHHolderRevertStatus, value, "CFOURTHHolderRevertStatus"); }
         }
+
+        private string _CFIFTHHOLDEREMAILFORMASK;
+        [DataMember]
+        public string CFIFTHHOLDEREMAILFORMASK
+        {
+            get { return _CFIFTHHOLDEREMAILFORMASK; }
+            set { SetValue(ref _CFIFTHHOLDEREMAILFORMASK, value, "CFIFTHHOLDEREMAILFORMASK"); }
+        }
+
+        private string _CFIFTHHOLDERITPANNUMBERFORMASK;
+        [DataMember]
+        public string CFIFTHHOLDERITPANNUMBERFORMASK
+        {
+            get { return _CFIFTHHOLDERITPANNUMBERFORMASK; }
+            set { SetValue(ref _CFIFTHHOLDERITPANNUMBERFORMASK, value, "CFIFTHHOLDERITPANNUMBERFORMASK"); }
+        }
+
+        private string _CFIFTHHOLDERMOBILEFORMASK;
+        [DataMember]
+        public string CFIFTHHOLDERMOBILEFORMASK
+        {
+            get { return _CFIFTHHOLDERMOBILEFORMASK; }
+            set { SetValue(ref _CFIFTHHOLDERMOBILEFORMASK, value, "CFIFTHHOLDERMOBILEFORMASK"); }
+        }
+
+        private string _CFIFTHHOLDERPANVERIFYFLAG;
+        [DataMember]
+        public string CFIFTHHOLDERPANVERIFYFLAG
+        {
+            get { return _CFIFTHHOLDERPANVERIFYFLAG; }
+            set { SetValue(ref _CFIFTHHOLDERPANVERIFYFLAG, value, "CFIFTHHOLDERPANVERIFYFLAG"); }
+        }
+
+        private string _CFOURTHHOLDEREMAILFORMASK;
+        [DataMember]
+        public string CFOURTHHOLDEREMAILFORMASK
+        {
+            get { return _CFOURTHHOLDEREMAILFORMASK; }
+            set { SetValue(ref _CFOURTHHOLDEREMAILFORMASK, value, "CFOURTHHOLDEREMAILFORMASK"); }
+        }
+
+        private string _CFOURTHHOLDERITPANNUMBERFORMASK;
+        [DataMember]
+        public string CFOURTHHOLDERITPANNUMBERFORMASK
+        {
+            get { return _CFOURTHHOLDERITPANNUMBERFORMASK; }
+            set { SetValue(ref _CFOURTHHOLDERITPANNUMBERFORMASK, value, "CFOURTHHOLDERITPANNUMBERFORMASK"); }
+        }
+
+        private string _CFOURTHHOLDERMOBILEFORMASK;
+        [DataMember]
+        public string CFOURTHHOLDERMOBILEFORMASK
+        {
+            get { return _CFOURTHHOLDERMOBILEFORMASK; }
+            set { SetValue(ref _CFOURTHHOLDERMOBILEFORMASK, value, "CFOURTHHOLDERMOBILEFORMASK"); }
+        }
+
+        private string _CFOURTHHOLDERPANVERIFYFLAG;
+        [DataMember]
+        public string CFOURTHHOLDERPANVERIFYFLAG
+        {
+            get { return _CFOURTHHOLDERPANVERIFYFLAG; }
+            set { SetValue(ref _CFOURTHHOLDERPANVERIFYFLAG, value, "CFOURTHHOLDERPANVERIFYFLAG"); }
+        }
+
+        private DateTime? _DFIFTHHOLDERDOB;
+        [DataMember]
+        public DateTime? DFIFTHHOLDERDOB
+        {
+            get { return _DFIFTHHOLDERDOB; }
+            set { SetValue(ref _DFIFTHHOLDERDOB, value, "DFIFTHHOLDERDOB"); }
+        }
+
+        private DateTime? _DFOURTHHOLDERDOB;
+        [DataMember]
+        public DateTime? DFOURTHHOLDERDOB
+        {
+            get { return _DFOURTHHOLDERDOB; }
+            set { SetValue(ref _DFOURTHHOLDERDOB, value, "DFOURTHHOLDERDOB"); }
+        }
     }
 }

@@ -159,5 +159,29 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CMinorDetailsRevertStatus; }
             set { SetValue(ref _CMinorDetailsRevertStatus, value, "CMinorDetailsRevertStatus"); }
         }
+
+        private string _CGUARDIANEMAILFORMASk;
+        [DataMember]
+        public string CGUARDIANEMAILFORMASk
+        {
+            get { return _CGUARDIANEMAILFORMASk; }
+            set { SetValue(ref _CGUARDIANEMAILFORMASk, value, "CGUARDIANEMAILFORMASk"); }
+        }
+
+        private string _CGUARDIANTELEPHONENOFORMASk;
+        [DataMember]
+        public string CGUARDIANTELEPHONENOFORMASk
+        {
+            get { return _CGUARDIANTELEPHONENOFORMASk; }
+            set { SetValue(ref _CGUARDIANTELEPHONENOFORMASk, value, "CGUARDIANTELEPHONENOFORMASk"); }
+        }
+
+        private string _CMINORPANFORMASk;
+        [DataMember]
+        public string CMINORPANFORMASk
+        {
+            get { return _CMINORPANFORMASk; }
+            set { SetValue(ref _CMINORPANFORMASk, value, "CMINORPANFORMASk"); }
+        }
     }
 }

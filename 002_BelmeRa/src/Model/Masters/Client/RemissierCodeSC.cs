@@ -31,5 +31,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }
         }
+
+        private string _CDEFULT;
+        [DataMember]
+        public string CDEFULT
+        {
+            get { return _CDEFULT; }
+            set { SetValue(ref _CDEFULT, value, "CDEFULT"); }
+        }
     }
 }

@@ -39,5 +39,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _NSHARINGPERCENT; }
             set { SetValue(ref _NSHARINGPERCENT, value, "NSHARINGPERCENT"); }
         }
+
+        private string _CREMISSIERINDIVNAME;
+        [DataMember]
+        public string CREMISSIERINDIVNAME
+        {
+            get { return _CREMISSIERINDIVNAME; }
+            set { SetValue(ref _CREMISSIERINDIVNAME, value, "CREMISSIERINDIVNAME"); }
+        }
     }
 }

@@ -55,5 +55,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _RemissierIndividual; }
             set { SetValue(ref _RemissierIndividual, value, "RemissierIndividual"); }
         }
+
+        private string _CREMISSIERNAME;
+        [DataMember]
+        public string CREMISSIERNAME
+        {
+            get { return _CREMISSIERNAME; }
+            set { SetValue(ref _CREMISSIERNAME, value, "CREMISSIERNAME"); }
+        }
     }
 }

@@ -15,5 +15,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CSMSTOBESEND; }
             set { SetValue(ref _CSMSTOBESEND, value, "CSMSTOBESEND"); }
         }
+
+        private string _CMOBILE;
+        [DataMember]
+        public string CMOBILE
+        {
+            get { return _CMOBILE; }
+            set { SetValue(ref _CMOBILE, value, "CMOBILE"); }
+        }
     }
 }

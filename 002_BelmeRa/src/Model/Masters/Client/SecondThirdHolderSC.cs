@@ -391,5 +391,53 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CThirdHolderRevertStatus; }
             set { SetValue(ref _CThirdHolderRevertStatus, value, "CThirdHolderRevertStatus"); }
         }
+
+        private string _CSECONDHOLDEREEMAILFORMASK;
+        [DataMember]
+        public string CSECONDHOLDEREEMAILFORMASK
+        {
+            get { return _CSECONDHOLDEREEMAILFORMASK; }
+            set { SetValue(ref _CSECONDHOLDEREEMAILFORMASK, value, "CSECONDHOLDEREEMAILFORMASK"); }
+        }
+
+        private string _CSECONDHOLDERMOBILEFORMASK;
+        [DataMember]
+        public string CSECONDHOLDERMOBILEFORMASK
+        {
+            get { return _CSECONDHOLDERMOBILEFORMASK; }
+            set { SetValue(ref _CSECONDHOLDERMOBILEFORMASK, value, "CSECONDHOLDERMOBILEFORMASK"); }
+        }
+
+        private string _CSHITPANNUMBERFORMASK;
+        [DataMember]
+        public string CSHITPANNUMBERFORMASK
+        {
+            get { return _CSHITPANNUMBERFORMASK; }
+            set { SetValue(ref _CSHITPANNUMBERFORMASK, value, "CSHITPANNUMBERFORMASK"); }
+        }
+
+        private string _CTHIRDHOLDEREMAILFORMASK;
+        [DataMember]
+        public string CTHIRDHOLDEREMAILFORMASK
+        {
+            get { return _CTHIRDHOLDEREMAILFORMASK; }
+            set { SetValue(ref _CTHIRDHOLDEREMAILFORMASK, value, "CTHIRDHOLDEREMAILFORMASK"); }
+        }
+
+        private string _CTHIRDHOLDERMOBILEFORMASK;
+        [DataMember]
+        public string CTHIRDHOLDERMOBILEFORMASK
+        {
+            get { return _CTHIRDHOLDERMOBILEFORMASK; }
+            set { SetValue(ref _CTHIRDHOLDERMOBILEFORMASK, value, "CTHIRDHOLDERMOBILEFORMASK"); }
+        }
+
+        private string _CTHITPANNUMBERFORMASK;
+        [DataMember]
+        public string CTHITPANNUMBERFORMASK
+        {
+            get { return _CTHITPANNUMBERFORMASK; }
+            set { SetValue(ref _CTHITPANNUMBERFORMASK, value, "CTHITPANNUMBERFORMASK"); }
+        }
     }
 }

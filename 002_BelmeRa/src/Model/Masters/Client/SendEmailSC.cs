@@ -15,5 +15,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CSENDMAIL; }
             set { SetValue(ref _CSENDMAIL, value, "CSENDMAIL"); }
         }
+
+        private string _CEMAIL;
+        [DataMember]
+        public string CEMAIL
+        {
+            get { return _CEMAIL; }
+            set { SetValue(ref _CEMAIL, value, "CEMAIL"); }
+        }
     }
 }

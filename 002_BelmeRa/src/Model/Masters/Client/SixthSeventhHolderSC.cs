@@ -391,5 +391,85 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CSIXTHHolderRevertStatus; }
             set { SetValue(ref _CSIXTHHolderRevertStatus, value, "CSIXTHHolderRevertStatus"); }
         }
+
+        private string _CSEVENTHHOLDEREMAILFORMASK;
+        [DataMember]
+        public string CSEVENTHHOLDEREMAILFORMASK
+        {
+            get { return _CSEVENTHHOLDEREMAILFORMASK; }
+            set { SetValue(ref _CSEVENTHHOLDEREMAILFORMASK, value, "CSEVENTHHOLDEREMAILFORMASK"); }
+        }
+
+        private string _CSEVENTHHOLDERITPANNUMBERFORMASK;
+        [DataMember]
+        public string CSEVENTHHOLDERITPANNUMBERFORMASK
+        {
+            get { return _CSEVENTHHOLDERITPANNUMBERFORMASK; }
+            set { SetValue(ref _CSEVENTHHOLDERITPANNUMBERFORMASK, value, "CSEVENTHHOLDERITPANNUMBERFORMASK"); }
+        }
+
+        private string _CSEVENTHHOLDERMOBILEFORMASK;
+        [DataMember]
+        public string CSEVENTHHOLDERMOBILEFORMASK
+        {
+            get { return _CSEVENTHHOLDERMOBILEFORMASK; }
+            set { SetValue(ref _CSEVENTHHOLDERMOBILEFORMASK, value, "CSEVENTHHOLDERMOBILEFORMASK"); }
+        }
+
+        private string _CSEVENTHHOLDERPANVERIFYFLAG;
+        [DataMember]
+        public string CSEVENTHHOLDERPANVERIFYFLAG
+        {
+            get { return _CSEVENTHHOLDERPANVERIFYFLAG; }
+            set { SetValue(ref _CSEVENTHHOLDERPANVERIFYFLAG, value, "CSEVENTHHOLDERPANVERIFYFLAG"); }
+        }
+
+        private string _CSIXTHHOLDEREMAILFORMASK;
+        [DataMember]
+        public string CSIXTHHOLDEREMAILFORMASK
+        {
+            get { return _CSIXTHHOLDEREMAILFORMASK; }
+            set { SetValue(ref _CSIXTHHOLDEREMAILFORMASK, value, "CSIXTHHOLDEREMAILFORMASK"); }
+        }
+
+        private string _CSIXTHHOLDERITPANNUMBERFORMASK;
+        [DataMember]
+        public string CSIXTHHOLDERITPANNUMBERFORMASK
+        {
+            get { return _CSIXTHHOLDERITPANNUMBERFORMASK; }
+            set { SetValue(ref _CSIXTHHOLDERITPANNUMBERFORMASK, value, "CSIXTHHOLDERITPANNUMBERFORMASK"); }
+        }
+
+        private string _CSIXTHHOLDERMOBILEFORMASK;
+        [DataMember]
+        public string CSIXTHHOLDERMOBILEFORMASK
+        {
+            get { return _CSIXTHHOLDERMOBILEFORMASK; }
+            set { SetValue(ref _CSIXTHHOLDERMOBILEFORMASK, value, "CSIXTHHOLDERMOBILEFORMASK"); }
+        }
+
+        private string _CSIXTHHOLDERPANVERIFYFLAG;
+        [DataMember]
+        public string CSIXTHHOLDERPANVERIFYFLAG
+        {
+            get { return _CSIXTHHOLDERPANVERIFYFLAG; }
+            set { SetValue(ref _CSIXTHHOLDERPANVERIFYFLAG, value, "CSIXTHHOLDERPANVERIFYFLAG"); }
+        }
+
+        private DateTime? _DSEVENTHHOLDERDOB;
+        [DataMember]
+        public DateTime? DSEVENTHHOLDERDOB
+        {
+            get { return _DSEVENTHHOLDERDOB; }
+            set { SetValue(ref _DSEVENTHHOLDERDOB, value, "DSEVENTHHOLDERDOB"); }
+        }
+
+        private DateTime? _DSIXTHHOLDERDOB;
+        [DataMember]
+        public DateTime? DSIXTHHOLDERDOB
+        {
+            get { return _DSIXTHHOLDERDOB; }
+            set { SetValue(ref _DSIXTHHOLDERDOB, value, "DSIXTHHOLDERDOB"); }
+        }
     }
 }

@@ -215,5 +215,29 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CTENTHHolderRevertStatus; }
             set { SetValue(ref _CTENTHHolderRevertStatus, value, "CTENTHHolderRevertStatus"); }
         }
+
+        private string _CTENTHHOLDEREMAILFORMASK;
+        [DataMember]
+        public string CTENTHHOLDEREMAILFORMASK
+        {
+            get { return _CTENTHHOLDEREMAILFORMASK; }
+            set { SetValue(ref _CTENTHHOLDEREMAILFORMASK, value, "CTENTHHOLDEREMAILFORMASK"); }
+        }
+
+        private string _CTENTHHOLDERMOBILEFORMASK;
+        [DataMember]
+        public string CTENTHHOLDERMOBILEFORMASK
+        {
+            get { return _CTENTHHOLDERMOBILEFORMASK; }
+            set { SetValue(ref _CTENTHHOLDERMOBILEFORMASK, value, "CTENTHHOLDERMOBILEFORMASK"); }
+        }
+
+        private DateTime? _DTENTHHOLDERDOB;
+        [DataMember]
+        public DateTime? DTENTHHOLDERDOB
+        {
+            get { return _DTENTHHOLDERDOB; }
+            set { SetValue(ref _DTENTHHOLDERDOB, value, "DTENTHHOLDERDOB"); }
+        }
     }
 }

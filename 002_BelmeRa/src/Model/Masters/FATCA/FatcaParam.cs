@@ -32,17 +32,17 @@ namespace BelmeRa.Model.Masters.FATCA
             set { SetValue(ref _FatcaBaseSC, value, "FatcaBaseSC"); }
         }
 
-        private string _FatcaIndividualSC;
+        private BelmeRa.Model.Masters.FATCA.FatcaIndividualSC _FatcaIndividualSC;
         [DataMember]
-        public string FatcaIndividualSC
+        public BelmeRa.Model.Masters.FATCA.FatcaIndividualSC FatcaIndividualSC
         {
             get { return _FatcaIndividualSC; }
             set { SetValue(ref _FatcaIndividualSC, value, "FatcaIndividualSC"); }
         }
 
-        private string _FatcaNonIndSC;
+        private BelmeRa.Model.Masters.FATCA.FatcaNonIndSC _FatcaNonIndSC;
         [DataMember]
-        public string FatcaNonIndSC
+        public BelmeRa.Model.Masters.FATCA.FatcaNonIndSC FatcaNonIndSC
         {
             get { return _FatcaNonIndSC; }
             set { SetValue(ref _FatcaNonIndSC, value, "FatcaNonIndSC"); }

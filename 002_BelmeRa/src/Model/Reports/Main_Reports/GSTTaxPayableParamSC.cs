@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _IsBranchLogin, value, "IsBranchLogin"); }
         }
 
-        private int? _NDPID;
+        private long? _NDPID;
         [DataMember]
-        public int? NDPID
+        public long? NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

@@ -4,6 +4,9 @@ namespace BelmeRa.Report.Rpt.MISReports
 {
     public partial class RptOnlineOfflineTrading
     {
+        private double exeTradeQty;
+        private double amount;
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraReports.UI.XRPictureBox ControlLogo;
         private DevExpress.XtraReports.UI.XRLabel ControlOnMarketReceiptTotAmount;
         private DevExpress.XtraReports.UI.XRLabel ControlOnMarketReceiptTotQty;

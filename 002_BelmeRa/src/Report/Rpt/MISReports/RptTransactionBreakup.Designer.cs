@@ -117,9 +117,9 @@ namespace BelmeRa.Report.Rpt.MISReports
                 if (System.Convert.ToString(Parameters["REPORTOUTPUTTYPEVALUE"].Value) == "BINARY")
                 {
 #if DEBUG
-                    this.CompanyLogo.ImageUrl = AppUtility.MainMDI.GetCompanyLogoFullName;
+                    this.CompanyLogo.ImageUrl = BelmeRa.MainMDI.GetCompanyLogoFullName;
 #else
-                    this.CompanyLogo.ImageUrl = AppUtility.MainMDI.GetCompanyLogoFullName;
+                    this.CompanyLogo.ImageUrl = BelmeRa.MainMDI.GetCompanyLogoFullName;
 #endif
                 }
                 else

@@ -21,6 +21,11 @@ namespace BelmeRa.Report.Rpt.MainReports
     public class RptTransactionStatusSummary
         : DevExpress.XtraReports.UI.XtraReport
     {
+        // The Utility names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class Utility
+        {
+            internal const string ReportMsgExceptionHeader = nameof(ReportMsgExceptionHeader);
+        }
         private List<StatusofTransactionSummaryEODSC> StatusSummaryData;
         private XtraReport xrPicDPLogo;
         private UserSC currUser;

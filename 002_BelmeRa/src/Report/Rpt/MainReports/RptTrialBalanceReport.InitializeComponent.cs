@@ -4,6 +4,7 @@ namespace BelmeRa.Report.Rpt.MainReports
 {
     public partial class RptTrialBalanceReport
     {
+        private DevExpress.XtraReports.UI.TopMarginBand TopMarginBand;
         private DevExpress.XtraReports.UI.XRLabel GroupDetailRow;
         private DevExpress.XtraReports.UI.XRLabel GroupOprandDetailRow;
         private DevExpress.XtraReports.UI.XRLabel GroupOprandHeaderName;

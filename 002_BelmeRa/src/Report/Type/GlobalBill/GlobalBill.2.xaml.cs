@@ -116,8 +116,8 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             // Each call adds another subscription, so repeated calls run the completed handler
             // more than once.
-            _MainReportSrvClient.GetLayoutDetailsCompleted += new EventHandler<MainReportRef.GetLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_GetLayoutDetailsCompleted);
-            _MainReportSrvClient.GetLayoutDetailsAsync(Company.Current.NFIRMNUMBER, null);
+            MainReport.GetLayoutDetailsCompleted += new EventHandler<MainReportRef.GetLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_GetLayoutDetailsCompleted);
+            MainReport.GetLayoutDetailsAsync(Company.Current.NFIRMNUMBER, null);
         }
 
         private int Selectedclients()
@@ -135,14 +135,14 @@ namespace BelmeRa.Report.Type.GlobalBill
 
             else if (GlobalBillSC.UDS == true)
             {
-                if (c71eaf3ea2b51795ee24227a5642caed1.UDSClientCollection.Count > 0)
+                if (uDSControl1.UDSClientCollection.Count > 0)
                 {
                     // This builds a quoted, comma-separated list: codes A1 and B2 become
                     // 'A1','B2'. An empty collection leaves any earlier UDSClients untouched but
                     // still returns 0.
-                    GlobalBillSC.UDSClients = string.Format("'{0}'", string.Join("','", c71eaf3ea2b51795ee24227a5642caed1.UDSClientCollection.Select(a => a.CCLIENTCODE).ToArray()));
+                    GlobalBillSC.UDSClients = string.Format("'{0}'", string.Join("','", uDSControl1.UDSClientCollection.Select(a => a.CCLIENTCODE).ToArray()));
                 }
-                return c71eaf3ea2b51795ee24227a5642caed1.UDSClientCollection.Count;
+                return uDSControl1.UDSClientCollection.Count;
             }
             return 0;
         }
@@ -223,11 +223,11 @@ namespace BelmeRa.Report.Type.GlobalBill
                 {
                     // GlobalBillSC is serialized at call time, so every field set in SetReportType
                     // must be assigned before this point. Only IOException is caught here.
-                    _MainReportSrvClient.GetCombiedBillReportDataPrintAsync(Decompressor.Serialize(GlobalBillSC));
+                    MainReport.GetCombiedBillReportDataPrintAsync(Decompressor.Serialize(GlobalBillSC));
                 }
                 else
                 {
-                    _MainReportSrvClient.GetGlobBillReportDataPrintAsync(Decompressor.Serialize(GlobalBillSC));
+                    MainReport.GetGlobBillReportDataPrintAsync(Decompressor.Serialize(GlobalBillSC));
                 }
             }
             catch (System.IO.IOException ex)
@@ -281,7 +281,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 GlobalBillSC.NONE = true;
                 GlobalBillSC.CODE = false;
                 GlobalBillSC.ALPHA = false;
-                c71eaf3ea2b51795ee24227a5642caed1.dgvUDSSearchView.CancelEdit();
+                uDSControl1.dgvUDSSearchView.CancelEdit();
                 HideAdvanced.Begin();
             }
             else
@@ -293,8 +293,8 @@ namespace BelmeRa.Report.Type.GlobalBill
 
                 // Turning UDS on replaces the collection with an empty one, dropping any clients
                 // picked before.
-                c71eaf3ea2b51795ee24227a5642caed1.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                c71eaf3ea2b51795ee24227a5642caed1.dgvUDSSearchView.BeginEdit();
+                uDSControl1.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
+                uDSControl1.dgvUDSSearchView.BeginEdit();
 
                 HideNormal.Begin();
             }
@@ -307,9 +307,9 @@ namespace BelmeRa.Report.Type.GlobalBill
 
         private void EnableAdvanceReportCriteria(bool toggle)
         {
-            this.c327d971f6a76fdc1e7820b7a0da0e4c3.IsEditable = toggle;
+            this.BranchFamily.IsEditable = toggle;
             // The client list is disabled for any output type other than the enum default.
-            this.c2cf7fc07b903bbce8f1211e62a7c2251.DisableClients(GlobalBillSC.REPORTOUTPUTTYPE != default(ReportOutputType));
+            this.NewClientDetails.DisableClients(GlobalBillSC.REPORTOUTPUTTYPE != default(ReportOutputType));
             MyControlManager.IsEnabled(this, ControlNames.printerSettings, toggle);
         }
 
@@ -318,11 +318,11 @@ namespace BelmeRa.Report.Type.GlobalBill
         /// </summary>
         private void InitData()
         {
-            c71eaf3ea2b51795ee24227a5642caed1.chkUDS.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
-            c71eaf3ea2b51795ee24227a5642caed1.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            uDSControl1.chkUDS.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(chkUDS_EditValueChanged);
+            uDSControl1.dgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
             // Field names and headers pair by position, so CCLIENTCODE is shown as "UCC Code".
-            c71eaf3ea2b51795ee24227a5642caed1.SetFieldNames("CCLIENTCODE", "ACCOUNTS_CCLIENTNAME", "CCLIENTID");
-            c71eaf3ea2b51795ee24227a5642caed1.SetColumnHeaders("UCC Code", "UCC Name", "CCLIENTID");
+            uDSControl1.SetFieldNames("CCLIENTCODE", "ACCOUNTS_CCLIENTNAME", "CCLIENTID");
+            uDSControl1.SetColumnHeaders("UCC Code", "UCC Name", "CCLIENTID");
         }
 
         #endregion Control Event Handler
@@ -339,13 +339,13 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             if (GlobalBillSC.ALPHA)
             {
-                c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients = c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients.OrderBy(c => c.CCLIENTNAME).ToList();
+                NewClientDetails.ActualClients = NewClientDetails.ActualClients.OrderBy(c => c.CCLIENTNAME).ToList();
             }
             // If both ALPHA and CODE are set, the code sort runs last and becomes the primary
             // order.
             if (GlobalBillSC.CODE)
             {
-                c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients = c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients.OrderBy(c => c.CCLIENTCODE).ToList();
+                NewClientDetails.ActualClients = NewClientDetails.ActualClients.OrderBy(c => c.CCLIENTCODE).ToList();
             }
             // A UDS client search returns early. Those clients are neither name-shortened,
             // reordered by ClientID, nor reported when none match.
@@ -354,7 +354,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 if (indicator == ClientSettings.UDSClientSearch)
                 {
                     cb98afcfa4288fbafe3856a0a7c891f51 = this.FilterClients();
-                    c71eaf3ea2b51795ee24227a5642caed1.SetAppliedClients(cb98afcfa4288fbafe3856a0a7c891f51, indicator);
+                    uDSControl1.SetAppliedClients(cb98afcfa4288fbafe3856a0a7c891f51, indicator);
                     return;
                 }
             }
@@ -372,7 +372,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             // The final ClientID order overrides the ALPHA or CODE sort. Because OrderBy is
             // stable, that earlier order survives only among clients with equal IDs.
             FilteredClients = FilteredClients.OrderBy(d => d.ClientID).ToList();
-            c2cf7fc07b903bbce8f1211e62a7c2251.SetAppliedClients(FilteredClients, indicator);
+            NewClientDetails.SetAppliedClients(FilteredClients, indicator);
         }
 
         // Filtering for clients
@@ -386,7 +386,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             // Only clients with DELETED equal to "0" and a non-blank client code are kept. Branch
             // and group then require exact matches.
-            FilteredClients = c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients.Where(d => d.DELETED == "0" && !string.IsNullOrWhiteSpace(d.CLIENTCODE)).ToList();
+            FilteredClients = NewClientDetails.ActualClients.Where(d => d.DELETED == "0" && !string.IsNullOrWhiteSpace(d.CLIENTCODE)).ToList();
             if (!string.IsNullOrWhiteSpace(GlobalBillSC.CBRANCHCODE))
             {
                 FilteredClients = FilteredClients.Where(d => d.CBRANCHCODE == GlobalBillSC.CBRANCHCODE).ToList();

@@ -256,8 +256,8 @@ namespace BelmeRa.Report.Type.GlobalBill
             // CFILENAME must be set before the save call, because the generated file name is what
             // gets stored against the layout code and name.
             GlobalBillSC.CFILENAME = UploadFileBLL.GenerateCSVFile(strConfig);
-            _MainReportSrvClient.SaveLayoutDetailsCompleted += new EventHandler<SaveLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_SaveLayoutDetailsCompleted);
-            _MainReportSrvClient.SaveLayoutDetailsAsync(this.cLayoutCode, this.cLayoutName, GlobalBillSC.CFILENAME);
+            MainReport.SaveLayoutDetailsCompleted += new EventHandler<SaveLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_SaveLayoutDetailsCompleted);
+            MainReport.SaveLayoutDetailsAsync(this.cLayoutCode, this.cLayoutName, GlobalBillSC.CFILENAME);
         }
 
         private void ClientDetails_SearchClicked(object sender, SimpleSearchEditArgs e)
@@ -280,7 +280,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             {
                 return;
             }
-            chkNormalAdvancedSlider = (CheckEdit)sender;
+            _ChkNormalAdvancedSlider = (CheckEdit)sender;
             if (!string.IsNullOrWhiteSpace(GlobalBillSC.CTOCLIENTID) || !string.IsNullOrWhiteSpace(GlobalBillSC.CFROMCLIENTID) || !string.IsNullOrWhiteSpace(GlobalBillSC.CTOCLIENTNAME) || !string.IsNullOrWhiteSpace(GlobalBillSC.CFROMCLIENTNAME))
             {
                 // The handler runs once per dialog close and then unsubscribes itself, so it does
@@ -293,7 +293,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         // When the sender is chkNormal, the client range and the UDS collection
                         // are cleared; for the other box, the date range and its radio selection
                         // are cleared instead.
-                        if (chkNormalAdvancedSlider.Name == "chkNormal")
+                        if (_ChkNormalAdvancedSlider.Name == "chkNormal")
                         {
                             GlobalBillSC.CTOCLIENTID = null;
                             GlobalBillSC.CTOCLIENTNAME = null;
@@ -450,7 +450,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 IsLoading = true;
                 // The search control name is passed as the call's user state, and the completed
                 // handler reads it back from e.UserState.
-                _MainReportSrvClient.GetBoGlobSingleAsync(GlobalBillSC.NFIRMNUMBER, GlobalBillSC.UserName, GlobalBillSC.FinancialYear, searchControlName);
+                MainReport.GetBoGlobSingleAsync(GlobalBillSC.NFIRMNUMBER, GlobalBillSC.UserName, GlobalBillSC.FinancialYear, searchControlName);
                 return;
             }
             else

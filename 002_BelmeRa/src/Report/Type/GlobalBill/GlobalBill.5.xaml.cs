@@ -191,7 +191,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             // The handler unsubscribes itself before doing anything else, so each service call
             // runs it only once.
-            _MainReportSrvClient.GetDigitalGlobalBillReportDataCompleted -= _MainReportSrvClient_GetDigitalGlobalBillReportDataCompleted;
+            MainReport.GetDigitalGlobalBillReportDataCompleted -= _MainReportSrvClient_GetDigitalGlobalBillReportDataCompleted;
             if (e.Error != null)
             {
                 // Both lists are cleared on failure, so a later batch step cannot reuse clients

@@ -298,17 +298,17 @@ namespace BelmeRa.Report.Type.GlobalBill
         /// </summary>
         public void Dispose()
         {
-            if (_MainReportSrvClient != null)
+            if (MainReport != null)
             {
-                _MainReportSrvClient.Abort();
+                MainReport.Abort();
             }
 
             // Detaching the completion handlers keeps late service replies from calling back into
             // a screen already torn down.
-            _MainReportSrvClient.GetBoGlobSingleCompleted -= new EventHandler<GetBoGlobSingleCompletedEventArgs>(MainReport_GetBoGlobSingleCompleted);
-            _MainReportSrvClient.GetGlobBillReportDataPrintCompleted -= new EventHandler<GetGlobBillReportDataPrintCompletedEventArgs>(lcGlobBillPrint_GetGlobBillReportDataPrintCompleted);
-            _MainReportSrvClient.GetCombiedBillReportDataPrintCompleted -= new EventHandler<GetCombiedBillReportDataPrintCompletedEventArgs>(_MainReportSrvClient_GetCombiedBillReportDataPrintCompleted);
-            _MainReportSrvClient.SaveLayoutDetailsCompleted -= new EventHandler<SaveLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_SaveLayoutDetailsCompleted);
+            MainReport.GetBoGlobSingleCompleted -= new EventHandler<GetBoGlobSingleCompletedEventArgs>(MainReport_GetBoGlobSingleCompleted);
+            MainReport.GetGlobBillReportDataPrintCompleted -= new EventHandler<GetGlobBillReportDataPrintCompletedEventArgs>(lcGlobBillPrint_GetGlobBillReportDataPrintCompleted);
+            MainReport.GetCombiedBillReportDataPrintCompleted -= new EventHandler<GetCombiedBillReportDataPrintCompletedEventArgs>(_MainReportSrvClient_GetCombiedBillReportDataPrintCompleted);
+            MainReport.SaveLayoutDetailsCompleted -= new EventHandler<SaveLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_SaveLayoutDetailsCompleted);
 
             if (_ExTimer != null)
             {
@@ -316,7 +316,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             }
 
             chkHoldWithVal.EditValueChanging -= new DevExpress.Xpf.Editors.EditValueChangingEventHandler(chkHoldWithVal_EditValueChanging);
-            chkNormalAdvancedSlider.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
+            _ChkNormalAdvancedSlider.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
 
             // Child controls can outlive this screen, so their events are detached to stop them
             // from keeping it reachable.
@@ -332,7 +332,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             GlobalBillSC = null;
             lcMainLayout = null;
             BoAccNoPanel = null;
-            chkNormalAdvancedSlider = null;
+            _ChkNormalAdvancedSlider = null;
             ChkgrpSort = null;
             ChkgrpHeading = null;
             uDSControl1 = null;

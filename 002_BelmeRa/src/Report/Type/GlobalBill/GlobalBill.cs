@@ -112,7 +112,7 @@ namespace BelmeRa.Report.Type.GlobalBill
 
         private void BooleanCheckChanged(object sender, RoutedEventArgs e)
         {
-            this.c2cf7fc07b903bbce8f1211e62a7c2251.cba06f59f84f815b929760464b21f46d1.IsChecked = new bool?(true);
+            this.NewClientDetails.cba06f59f84f815b929760464b21f46d1.IsChecked = new bool?(true);
         }
         // GlobalBill.xaml hooks these Checked handlers; no piece holds a body for them (the boxes bind IsChecked TwoWay).
         private void chkDormant_Checked(object sender, RoutedEventArgs e) { }
@@ -123,23 +123,23 @@ namespace BelmeRa.Report.Type.GlobalBill
         private void chkIssueSCF_Checked(object sender, RoutedEventArgs e) { }
         private void chkData_Validate(object sender, ValidationEventArgs e)
         {
-            this.c88e8b1136eb867ed83bd65b02d323003 = (CheckEdit)sender;
+            this._CurrentCheckEdit = (CheckEdit)sender;
             // The sender's EditValue must hold a bool, or the cast throws. Ticking chkEmail while
             // the box named SMS in the message is checked is undone.
-            if ((bool)this.c88e8b1136eb867ed83bd65b02d323003.EditValue && (this.c88e8b1136eb867ed83bd65b02d323003.Name == "chkAllClient" || this.c88e8b1136eb867ed83bd65b02d323003.Name == "chkEmail") && this.c88e8b1136eb867ed83bd65b02d323003.Name == "chkEmail" && this.cc2f9ee91f5e35340d311848bade375ec.IsChecked.Value)
+            if ((bool)this._CurrentCheckEdit.EditValue && (this._CurrentCheckEdit.Name == "chkAllClient" || this._CurrentCheckEdit.Name == "chkEmail") && this._CurrentCheckEdit.Name == "chkEmail" && this.cc2f9ee91f5e35340d311848bade375ec.IsChecked.Value)
             {
                 this.ShowInformation("E-Mail and SMS cannot be selected at the sametime, Please select only one Option");
-                this.c88e8b1136eb867ed83bd65b02d323003.EditValue = false;
+                this._CurrentCheckEdit.EditValue = false;
             }
-            if ((bool)this.c88e8b1136eb867ed83bd65b02d323003.EditValue && (this.c88e8b1136eb867ed83bd65b02d323003.Name == "chkAllClient" || this.c88e8b1136eb867ed83bd65b02d323003.Name == "chkEmail") && this.c88e8b1136eb867ed83bd65b02d323003.Name == "chkAllClient" && this.c0364540b6f5e6fb6ce45706c72bb42fb.IsChecked.Value)
+            if ((bool)this._CurrentCheckEdit.EditValue && (this._CurrentCheckEdit.Name == "chkAllClient" || this._CurrentCheckEdit.Name == "chkEmail") && this._CurrentCheckEdit.Name == "chkAllClient" && this.c0364540b6f5e6fb6ce45706c72bb42fb.IsChecked.Value)
             {
                 this.ShowInformation("All Clients and SMS cannot be selected at the sametime, Please select only one Option");
-                this.c88e8b1136eb867ed83bd65b02d323003.EditValue = false;
+                this._CurrentCheckEdit.EditValue = false;
             }
-            else if (this.c88e8b1136eb867ed83bd65b02d323003.Name == "chkDp" & !(bool)this.c88e8b1136eb867ed83bd65b02d323003.EditValue && this.GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.XtraReport)
+            else if (this._CurrentCheckEdit.Name == "chkDp" & !(bool)this._CurrentCheckEdit.EditValue && this.GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.XtraReport)
             {
                 this.ShowInformation("It Mandatory to select Advance/Normal while XtraReport is selected as Report Format");
-                this.c88e8b1136eb867ed83bd65b02d323003.EditValue = true;
+                this._CurrentCheckEdit.EditValue = true;
             }
         }
 
@@ -171,7 +171,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 if ((bool)e.NewValue)
                 {
                     // Clients already loaded are reused. Otherwise they are fetched.
-                    if (this.c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients != null)
+                    if (this.NewClientDetails.ActualClients != null)
                     {
                         this.UDSDataPrepration("DPID");
                     }
@@ -181,7 +181,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                     }
                     return;
                 }
-                this.c2cf7fc07b903bbce8f1211e62a7c2251.cba06f59f84f815b929760464b21f46d1.IsChecked = new bool?(true);
+                this.NewClientDetails.cba06f59f84f815b929760464b21f46d1.IsChecked = new bool?(true);
             }
         }
 
@@ -192,7 +192,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             if (e.Property == PropertyName.BranchFamily)
             {
-                this.c2cf7fc07b903bbce8f1211e62a7c2251.ClearAll();
+                this.NewClientDetails.ClearAll();
             }
         }
 
@@ -254,9 +254,9 @@ namespace BelmeRa.Report.Type.GlobalBill
                 // GetUDSData instead of reusing clients from the old criteria.
                 if (e.Property == PropertyName.DP || e.Property == PropertyName.Dates)
                 {
-                    this.c327d971f6a76fdc1e7820b7a0da0e4c3.ClearAll();
-                    this.c2cf7fc07b903bbce8f1211e62a7c2251.ClearAll();
-                    this.c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients = null;
+                    this.BranchFamily.ClearAll();
+                    this.NewClientDetails.ClearAll();
+                    this.NewClientDetails.ActualClients = null;
                 }
             }
         }
@@ -264,12 +264,12 @@ namespace BelmeRa.Report.Type.GlobalBill
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, AppControls.PreviewKeyPressedArgs e)
         {
             // With no focused row (a negative handle) key presses are ignored.
-            if (this.c71eaf3ea2b51795ee24227a5642caed1.ccaaa7d774d8a5831b39c1dc299e3f6cc.FocusedRowHandle < 0)
+            if (this.uDSControl1.ccaaa7d774d8a5831b39c1dc299e3f6cc.FocusedRowHandle < 0)
             {
                 return;
             }
             // F2 refetches only while the current column is Select.
-            if (e.KeyEventArgs.Key == Key.F2 && this.c71eaf3ea2b51795ee24227a5642caed1.cae3a211a354af2b16b6629335d4da971.CurrentColumn.FieldName == "Select")
+            if (e.KeyEventArgs.Key == Key.F2 && this.uDSControl1.cae3a211a354af2b16b6629335d4da971.CurrentColumn.FieldName == "Select")
             {
                 this.GetUDSData("DPID");
             }

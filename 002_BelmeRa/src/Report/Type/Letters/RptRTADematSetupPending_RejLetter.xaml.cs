@@ -24,7 +24,7 @@ namespace BelmeRa.Report.Type.Letters
         private bool ValidateInputs()
         {
             //SET UP UPDATE OR PERIOD MARKET SHOULD BE CHOSEN ONE
-            if (this.windowType is WindowType.LetDematReport || this.windowType is WindowType.LetRTAMarketReport)
+            if (this._windowType is WindowType.LetDematReport || this._windowType is WindowType.LetRTAMarketReport)
             {
                 // For these two window types at least one of period or setup date must be chosen,
                 // and at least one of registrar-wise or ISIN-wise.
@@ -145,10 +145,10 @@ namespace BelmeRa.Report.Type.Letters
         }
         void InitUDS()
         {
-            this.UDS.chkUDS.EditValueChanged += chkUDS_EditValueChanged;
-            this.UDS.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
-            this.UDS.SetFieldNames(A.cfe94212e3(168473), A.cfe94212e3(168490));
-            this.UDS.SetColumnHeaders(A.cfe94212e3(168507), A.cfe94212e3(168520));
+            this._dgvRTAEntryView.chkUDS.EditValueChanged += chkUDS_EditValueChanged;
+            this._dgvRTAEntryView.DgvUDSSearchView.PreviewKeyPressed += DgvUDSSearchView_PreviewKeyPressed;
+            this._dgvRTAEntryView.SetFieldNames(A.cfe94212e3(168473), A.cfe94212e3(168490));
+            this._dgvRTAEntryView.SetColumnHeaders(A.cfe94212e3(168507), A.cfe94212e3(168520));
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         private bool ValidateDrns(long RTACode)
         {
-            if (((ObservableCollection<SelectedRTASC>)UDS.DgvUDS.ItemsSource).Count(x => x.NRTACODE == RTACode) > (int)MagicNumbers.One)
+            if (((ObservableCollection<SelectedRTASC>)_dgvRTAEntryView.DgvUDS.ItemsSource).Count(x => x.NRTACODE == RTACode) > (int)MagicNumbers.One)
             {
 
                 base.ShowInformation(A.cfe94212e3(168537));
@@ -204,9 +204,9 @@ namespace BelmeRa.Report.Type.Letters
                         }
                         // Until a request list is cached, a typed number is sent to the service
                         // instead of being checked locally.
-                        if (ActualDrn is null)
+                        if (_rtaDrnList is null)
                         {
-                            DemateClient.GetLetRTADematRejListSingleDrnDataAsync(windowType.ToString(), RRptRTADematLetterSC.NFIRMNUMBER, RRptRTADematLetterSC.DFROMDATE, RRptRTADematLetterSC.DTODATE, Convert.ToInt64(e.Value), Data);
+                            _mainReportSrvClient.GetLetRTADematRejListSingleDrnDataAsync(_windowType.ToString(), RRptRTADematLetterSC.NFIRMNUMBER, RRptRTADematLetterSC.DFROMDATE, RRptRTADematLetterSC.DTODATE, Convert.ToInt64(e.Value), Data);
                         }
                         else
                         {
@@ -245,18 +245,18 @@ namespace BelmeRa.Report.Type.Letters
                     }
                     break;
                 case SearchEditType.DropdownSearchbox:
-                    if (ActualDrn is null)
+                    if (_rtaDrnList is null)
                     {
                         var SearchBoxName = ((MySearchEdit)sender).Name;
                         var Searchdata = new Tuple<SearchEditArgs, string>(e, SearchBoxName);
                         // Zero is passed here because there is no typed number for the service to
                         // look up.
-                        DemateClient.GetLetRTADematRejListSingleDrnDataAsync(windowType.ToString(), RRptRTADematLetterSC.NFIRMNUMBER, RRptRTADematLetterSC.DFROMDATE, RRptRTADematLetterSC.DTODATE, 0, Searchdata);
+                        _mainReportSrvClient.GetLetRTADematRejListSingleDrnDataAsync(_windowType.ToString(), RRptRTADematLetterSC.NFIRMNUMBER, RRptRTADematLetterSC.DFROMDATE, RRptRTADematLetterSC.DTODATE, 0, Searchdata);
                     }
                     else
                     {
                         var SName = ((MySearchEdit)sender).Name;
-                        SearchPanel.Initialize(ActualDrn, SName);
+                        SearchPanel.Initialize(_rtaDrnList, SName);
                         SearchPanel.DgvSearchView.SelectionBoxVisible = false;
                         SearchPanel.GridControl.View.NavigationStyle = GridViewNavigationStyle.Row;
                         SearchPanel.SetColumnNames(A.cfe94212e3(168636), A.cfe94212e3(168649), A.cfe94212e3(168520));
@@ -281,9 +281,9 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         private bool ValidateDrn(long DrnNo, string FieldName)
         {
-            if (ActualDrn is not null)
+            if (_rtaDrnList is not null)
             {
-                RptRtaDrnSC ActualDrn1 = this.ActualDrn.Where(x => x.NDEMATREQUESTNUMBER == DrnNo)?.FirstOrDefault();
+                RptRtaDrnSC ActualDrn1 = this._rtaDrnList.Where(x => x.NDEMATREQUESTNUMBER == DrnNo)?.FirstOrDefault();
                 if (ActualDrn1 is null)
                     return false;
                 else if (ActualDrn1.NDEMATREQUESTNUMBER <= (int)MagicNumbers.Zero)
@@ -338,8 +338,8 @@ namespace BelmeRa.Report.Type.Letters
                 // no empty check.
                 if (FieldName == A.cfe94212e3(135434))
                 {
-                    CollectActualRTAs = _newRTADetails.ActualRTAs;
-                    UDS.SetItemsource(CollectActualRTAs, FieldName);
+                    _actualRTAs = _newRTADetails.ActualRTAs;
+                    _dgvRTAEntryView.SetItemsource(_actualRTAs, FieldName);
                     return;
                 }
             }
@@ -372,7 +372,7 @@ namespace BelmeRa.Report.Type.Letters
                 // The loading flag is set before the async call so the screen shows it is busy
                 // while the reply is pending.
                 this.IsLoading = true;
-                DemateClient.GetLetRTADematRejLISTSingleDataAsync(windowType.ToString(), RRptRTADematLetterSC.NFIRMNUMBER, RRptRTADematLetterSC.DFROMDATE, RRptRTADematLetterSC.DTODATE, FieldName);
+                _mainReportSrvClient.GetLetRTADematRejLISTSingleDataAsync(_windowType.ToString(), RRptRTADematLetterSC.NFIRMNUMBER, RRptRTADematLetterSC.DFROMDATE, RRptRTADematLetterSC.DTODATE, FieldName);
             }
             else
             {
@@ -412,12 +412,12 @@ namespace BelmeRa.Report.Type.Letters
         private void chkSlider_Loaded(object sender, RoutedEventArgs e)
         {
 
-            chkSlider = (DevExpress.Xpf.Editors.CheckEdit)sender;
-            chkSlider.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
-            chkSlider.IsEnabled = true;
+            _chkNormalAdvancedSlider = (DevExpress.Xpf.Editors.CheckEdit)sender;
+            _chkNormalAdvancedSlider.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
+            _chkNormalAdvancedSlider.IsEnabled = true;
             // The handler unhooks itself so the value-changed subscription is added only once,
             // even if Loaded fires again.
-            chkSlider.Loaded -= chkSlider_Loaded;
+            _chkNormalAdvancedSlider.Loaded -= chkSlider_Loaded;
         }
         private void BooleanCheckChanged(object sender, RoutedEventArgs e)
         {

@@ -62,7 +62,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     {
                         if (AddSelectedOtherDetails() <= 0)
                         {
-                            base.ShowInformation(BusinessLogic.GetMessageSCD(127947));
+                            base.ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(127947));
                             return false;
                         }
                     }
@@ -96,7 +96,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     {
                         if (AddSelectedOtherDetails() <= 0)
                         {
-                            base.ShowInformation(BusinessLogic.GetMessageSCD(127990));
+                            base.ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(127990));
                             return false;
                         }
                     }
@@ -318,7 +318,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     }
                 };
                 MyMessageHelper.Closed += _MessageClosedHandler;
-                MyMessageHelper.ShowConfirmation(BusinessLogic.GetMessage(151943));
+                MyMessageHelper.ShowConfirmation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(151943));
             }
             else
             {
@@ -346,7 +346,7 @@ namespace BelmeRa.Report.Type.MasterReports
                             }
                         };
                         MyMessageHelper.Closed += _MessageClosedHandler;
-                        MyMessageHelper.ShowConfirmation(BusinessLogic.GetMessage(148656));
+                        MyMessageHelper.ShowConfirmation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(148656));
                     }
                     else
                     {
@@ -401,7 +401,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     }
                 };
                 MyMessageHelper.Closed += _MessageClosedHandler;
-                MyMessageHelper.ShowConfirmation(BusinessLogic.GetMessageSCD(114812));
+                MyMessageHelper.ShowConfirmation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114812));
             }
             else
             {

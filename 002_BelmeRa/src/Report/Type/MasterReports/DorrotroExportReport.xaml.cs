@@ -221,7 +221,7 @@ namespace BelmeRa.Report.Type.MasterReports
 			{
 				// With no rows, message 1171 is shown and Excel export is disabled so there is
 				// nothing to export.
-				ShowInformation(DPManager.GetMessage(1171));
+				ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(1171));
 				operations.SetEnable(ButtonType.Excel, false);
 			}
         }

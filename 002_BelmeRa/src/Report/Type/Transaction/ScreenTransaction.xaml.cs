@@ -110,7 +110,7 @@ namespace BelmeRa.Report.Type.Transaction
             // Output buttons stay disabled until a non-empty statement loads, and are turned off
             // again when a load returns no rows.
             this.crudOperations.SetEnable(AppControls.ButtonType.Excel, false);
-            this.crudOperations.SetEnable(AppControls.ButtonType.PrintPreview, false);
+            this.crudOperations.SetEnable(AppControls.ButtonType.Preview, false);
             this.crudOperations.SetEnable(AppControls.ButtonType.Mail, false);// Disable
         }
 
@@ -918,7 +918,7 @@ namespace BelmeRa.Report.Type.Transaction
                         select isingroup.First()).ToList();
                         cboISINCode.ItemsSource = test;
                         this.cboISINCode.IsEnabled = true;
-                        this.crudOperations.SetEnable(AppControls.ButtonType.PrintPreview, true);
+                        this.crudOperations.SetEnable(AppControls.ButtonType.Preview, true);
                         this.crudOperations.SetEnable(AppControls.ButtonType.Mail, true);
                         this.crudOperations.SetEnable(AppControls.ButtonType.Excel, true);// Enable
                         // The header balance comes from the first row's NBAL. It is rounded to two
@@ -955,7 +955,7 @@ namespace BelmeRa.Report.Type.Transaction
                         this.ShowInformation("No transaction for the selected client!");
                         this.dgvTransaction.ItemsSource = null;
                         this._TransactionHeader = new TransactionHeader();
-                        this.crudOperations.SetEnable(AppControls.ButtonType.PrintPreview, false);
+                        this.crudOperations.SetEnable(AppControls.ButtonType.Preview, false);
                         this.crudOperations.SetEnable(AppControls.ButtonType.Mail, false);
                         this.crudOperations.SetEnable(AppControls.ButtonType.Excel, false);// Disable
                     }

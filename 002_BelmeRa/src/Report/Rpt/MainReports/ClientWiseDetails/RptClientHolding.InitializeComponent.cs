@@ -4,6 +4,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptClientHolding
     {
+        private DevExpress.XtraReports.UI.XRTableRow FeesAmount;
+        private DevExpress.XtraReports.UI.XRPanel Panel2;
+        private DevExpress.XtraReports.UI.XRPanel Panel3;
+        private DevExpress.XtraReports.UI.XRPanel Panel4;
         private DevExpress.XtraReports.UI.XRTableCell ChecklistValueCell;
         private DevExpress.XtraReports.Parameters.Parameter GroupPageBreak;
         private DevExpress.XtraReports.UI.XRLabel GrpFooter;

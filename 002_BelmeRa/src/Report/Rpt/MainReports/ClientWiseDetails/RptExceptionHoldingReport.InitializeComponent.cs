@@ -27,6 +27,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptExceptionHoldingReport
     {
+        private DevExpress.XtraReports.UI.XRLabel CMRFileName;
+        private DevExpress.XtraReports.UI.XRTableCell tableCell17;
+        private DevExpress.XtraReports.UI.XRTableCell tableCell27;
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
         private DevExpress.XtraReports.UI.XRLabel MDPName;
         private DevExpress.XtraReports.UI.XRLabel SignText;

@@ -56,7 +56,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.Parameters.Parameter chkIsOnlyviceGchargesShow;
         private DevExpress.XtraReports.UI.DetailReportBand firstPage;
         private DevExpress.XtraReports.Parameters.Parameter isBillFormatShowInrAmt;
-        private DevExpress.XtraReports.UI.ReportFooterBand reportFooterBand1;
+        private DevExpress.XtraReports.UI.DetailReportBand reportFooterBand1;
         private DevExpress.XtraReports.UI.DetailReportBand xrSubheaderGroupHeaderLevel3;
         #region Function
         private void RptSummaryNOTICallMail_BeforePrint()

@@ -11,6 +11,19 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptGlobalBill : XtraReport
     {
+        private DevExpress.XtraReports.UI.XRLabel txtNetUnblockFooterSC;
+        private DevExpress.XtraReports.UI.XRLabel txttotalDormantCatDSC;
+        private DevExpress.XtraReports.UI.XRLabel txtTotalSusCat34SC;
+        private DevExpress.XtraReports.UI.XRLabel txtTotalSusCat56SC;
+        private DevExpress.XtraReports.UI.XRLabel txtTotalSusCat78SC;
+        private DevExpress.XtraReports.UI.XRLabel txtTotalDeactiveCatDSC;
+        private DevExpress.XtraReports.UI.XRLabel txttotalBalPayoutSC;
+        private DevExpress.XtraReports.UI.XRLabel txtTotalFreezChildSC;
+        private DevExpress.XtraReports.UI.XRTableCell xxTotalAmountReportFooterSC;
+        private DevExpress.XtraReports.UI.XRLabel xrLblDIFFAmountSC;
+        private DevExpress.XtraReports.UI.XRLabel xrLblDIFFAmount2SC;
+        private int globalPageCount;
+        private BelmeRa.Model.Reports.GlobalBillMainSC globalBillDataSC;
         private DevExpress.XtraReports.Parameters.Parameter ChkPrintingMode;
         private DevExpress.XtraReports.Parameters.Parameter ChkReportHeaderVisibility;
         private DevExpress.XtraReports.UI.XRLabel DPFooterSC;
@@ -183,8 +196,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 txtTotalFreezChildSC.BeforePrint += new BeforePrintEventHandler(txtTotalFreezChildSCBeforePrinting);
 
                 // Both difference labels share one summary handler.
-                xrLblDIFFAmountSC.SummaryCalculated += new TextFormatEventHandler(xrLblDIFlAmountSC_SummaryCalculated);
-                xrLblDIFFAmount2SC.SummaryCalculated += new TextFormatEventHandler(xrLblDIFlAmountSC_SummaryCalculated);
+                xrLblDIFFAmountSC.SummaryCalculated += new TextFormatEventHandler(DisplaySummary);
+                xrLblDIFFAmount2SC.SummaryCalculated += new TextFormatEventHandler(DisplaySummary);
 
                 anGrpBillFirstPageSC.BeforePrint += new BeforePrintEventHandler(anGrpBillFirstPageSCBeforePrint);
                 cellSeniorCitizenTotalSC.BeforePrint += new BeforePrintEventHandler(cellSeniorCitizenTotalScBeforePrint);

@@ -4,6 +4,18 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptGlobalBillGST
     {
+        private DevExpress.XtraReports.UI.XRLabel xrcCompanyAddress;
+        private DevExpress.XtraReports.UI.XRLabel xrl_TotalSettlementValue;
+        private DevExpress.XtraReports.UI.XRLabel xrLbl_GlobalBillPayInItemResult;
+        private DevExpress.XtraReports.UI.XRLabel xrLbl_SettlementSummeryResult;
+        private DevExpress.XtraReports.UI.XRLabel xrl_TotalSettlementSummary;
+        private DevExpress.XtraReports.UI.XRTableCell xrt_TotalNetValue;
+        private DevExpress.XtraReports.UI.XRLabel xrl_FooterLabel;
+        private DevExpress.XtraReports.UI.XRTable xrt_ContractNoteHeader;
+        private DevExpress.XtraReports.UI.XRTable xrt_DPHeaderTable;
+        private BelmeRa.Model.Reports.GlobalBillMainSC objBillData;
+        private int Count;
+        private string vPrintNameValue;
         private DevExpress.XtraReports.Parameters.Parameter billClient_cp;
         private DevExpress.XtraReports.UI.DetailReportBand billDetailBand;
         private DevExpress.XtraReports.Parameters.Parameter cbBillWithZero;
@@ -40,7 +52,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRTable xrTable3;
         private DevExpress.XtraReports.UI.XRTable xrTable4;
         private DevExpress.XtraReports.UI.XRTable xrTable6;
-        private DevExpress.XtraReports.UI.XRTable xrTable9;
+        private DevExpress.XtraReports.UI.DetailReportBand xrTable9;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell1;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell12;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell13;
@@ -63,7 +75,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRLabel xrl_Header;
         private DevExpress.XtraReports.UI.XRLabel xrl_HolderName;
         private DevExpress.XtraReports.Parameters.Parameter xrl_ISIN;
-        private DevExpress.XtraReports.UI.XRLabel xrl_MAPINID;
+        private DevExpress.XtraReports.UI.XRTableCell xrl_MAPINID;
         private DevExpress.XtraReports.Parameters.Parameter xrl_MAPINIDValue;
         private DevExpress.XtraReports.Parameters.Parameter xrl_NAME;
         private DevExpress.XtraReports.Parameters.Parameter xrl_RTACompanyAddress;

@@ -22,11 +22,11 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             {
                 // Each balance is read from the first row with its own NSRNO (0, 1 or 2), while
                 // the bill amount and round-off come from the NSRNO 9999 row.
-                double? prevBalance = c4dcdf85165cff12dbccabca3918ab194.Where(g => g.NSRNO == 0).ElementAtOrDefault(0).NPREVBAL;
-                double? payBalance = c4dcdf85165cff12dbccabca3918ab194.Where(g => g.NSRNO == 1).ElementAtOrDefault(0).NPAYBAL;
-                double? otherBalance = c4dcdf85165cff12dbccabca3918ab194.Where(g => g.NSRNO == 2).ElementAtOrDefault(0).NOTHERBAL;
-                double billAmount = c4dcdf85165cff12dbccabca3918ab194.Where(row => row.NSRNO == 9999).FirstOrDefault().nbillamt;
-                double roundOff = c4dcdf85165cff12dbccabca3918ab194.Where(g => g.NSRNO == 9999).FirstOrDefault().nroundoff;
+                double? prevBalance = lstObligationBillRptDetails.Where(g => g.NSRNO == 0).ElementAtOrDefault(0).NPREVBAL;
+                double? payBalance = lstObligationBillRptDetails.Where(g => g.NSRNO == 1).ElementAtOrDefault(0).NPAYBAL;
+                double? otherBalance = lstObligationBillRptDetails.Where(g => g.NSRNO == 2).ElementAtOrDefault(0).NOTHERBAL;
+                double billAmount = lstObligationBillRptDetails.Where(row => row.NSRNO == 9999).FirstOrDefault().nbillamt;
+                double roundOff = lstObligationBillRptDetails.Where(g => g.NSRNO == 9999).FirstOrDefault().nroundoff;
                 // Cleared first so a round-off from an earlier print does not stay when this one
                 // has none.
                 c46b549bb7a8050b6051ba2ad39b28931.Text = "";

@@ -56,7 +56,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.DetailReportBand subReportAccountClosing;
         private DevExpress.XtraReports.UI.DetailReportBand subReportNegativBalance;
         private DevExpress.XtraReports.UI.DetailReportBand subReportTransactionList;
-        private DevExpress.XtraReports.UI.XRTable tblRptTransactionList;
+        private DevExpress.XtraReports.UI.XtraReport tblRptTransactionList;
         private System.Collections.Generic.List<BelmeRa.Model.Reports.TranMainSC> tranMainSCDataModelList;
         private DevExpress.XtraReports.UI.XRLabel xrAssetinDematAccount;
         private DevExpress.XtraReports.UI.XRLabel xrCloseFor1;

@@ -16,6 +16,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class AcOpenCdsl
     {
+        private DevExpress.XtraReports.UI.XRTableRow tr23dsfdsfsd;
+        private DevExpress.XtraReports.UI.XRPanel xrDistCodePanel;
         private bool IsCdslLogo;
         private string c2fe900113de535a98bade1313916079a;
         private DevExpress.XtraReports.UI.DetailReportBand AcOpenReport;

@@ -145,7 +145,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         private void GroupHeaderBand1_AfterPrint(object sender, EventArgs e)
         {
-            ctai++;
+            _groupCounter++;
 
         }
 

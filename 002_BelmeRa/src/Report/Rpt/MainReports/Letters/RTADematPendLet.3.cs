@@ -374,7 +374,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.xrTableCell10.Text = "xrTableCell10";
             this.xrTableCell10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell10.Weight = 0.19941100518932148D;
-            this.xrTableCell10.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.c1fde59b525348486c05221702b5bcc32);
+            this.xrTableCell10.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.GroupHeaderBand3_BeforePrint);
             // xrTableCell11
             this.xrTableCell11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "ACCOUNTS.ACC_NOMINEE_DPID")});
@@ -865,7 +865,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.GroupHeader4.HeightF = 0F;
             this.GroupHeader4.Level = 5;
             this.GroupHeader4.Name = "GroupHeader4";
-            this.GroupHeader4.AfterPrint += new System.EventHandler(this.c6121fb86b186396c0b8e220a8f481008);
+            this.GroupHeader4.AfterPrint += new System.EventHandler(this.GroupHeaderBand1_AfterPrint);
             // GroupHeader5
             this.GroupHeader5.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.xrTable5});
@@ -888,7 +888,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.GroupFooter2.HeightF = 80.20834F;
             this.GroupFooter2.Level = 1;
             this.GroupFooter2.Name = "GroupFooter2";
-            this.GroupFooter2.AfterPrint += new System.EventHandler(this.c59be49fb1e6b2018cec97ba3adcf600d);
+            this.GroupFooter2.AfterPrint += new System.EventHandler(this.ReportRTAPending_AfterPrint);
             // xrLabel5
             this.xrLabel5.Font = new DevExpress.Drawing.DXFont("Tahoma", 9F);
             this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(12.99969F, 47.95838F);
@@ -1020,7 +1020,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.GroupFooter3.Level = 2;
             this.GroupFooter3.Name = "GroupFooter3";
             this.GroupFooter3.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
-            this.GroupFooter3.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.c6ae63a2a619f87d0957645cb2518aa4b);
+            this.GroupFooter3.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.GroupHeaderBand1_BeforePrint);
             // xrPictureBox2
             this.xrPictureBox2.ImageAlignment = DevExpress.XtraPrinting.ImageAlignment.MiddleCenter;
             this.xrPictureBox2.LocationFloat = new DevExpress.Utils.PointFloat(41.32996F, 40.625F);

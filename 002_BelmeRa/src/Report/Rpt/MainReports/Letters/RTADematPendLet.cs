@@ -323,7 +323,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (filter.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.Excel)
                 {
-                    ExportDataInExcel();
+                    CreateDigitalSignature();
                 }
 
                 if (filter.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.View)

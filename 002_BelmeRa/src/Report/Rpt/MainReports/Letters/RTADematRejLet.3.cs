@@ -474,7 +474,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.xrTableCell11.Weight = 0.309459372815326;
             // This cell has no text and no binding of its own. The BeforePrint handler wired here
             // is the only code in this method that can give it content.
-            this.xrTableCell11.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.c7875095a6f47155f93f0010b8aec8d3a);
+            this.xrTableCell11.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrTableCell2_BeforePrint);
             // This style gives the column-caption table a dark blue background with white text and
             // GhostWhite borders on all four sides. It applies to the table whose StyleName is the
             // same string as this style's Name.
@@ -1139,7 +1139,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.GroupFooter1.Name = ((string)(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(196418)));
             // The value label and the picture box in this footer get no text or image in this
             // method. The BeforePrint handler wired here is the only code in it that can set them.
-            this.GroupFooter1.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.cd99be2c811e3e53f34b589041bbd0d47);
+            this.GroupFooter1.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.GroupFooter1_BeforePrint);
             this.lblWatermark.Font = new System.Drawing.Font(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(194792), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // The value label starts at 132.75, just right of its caption, which ends at 8 +
             // 123.6667 ≈ 131.67.

@@ -17,7 +17,6 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RTADestatPendLet : DevExpress.XtraReports.UI.XtraReport
     {
-        private DevExpress.XtraReports.UI.XRLabel c1b72daba8f808d1e0d2d10038ee159db;
         private DevExpress.XtraReports.UI.GroupHeaderBand c89b5d7f37f3cd0b9cb4a66f6885e2ccc;
         #region "Events"
         
@@ -193,7 +192,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             // Counts each print of the cell after the last reset. For example, the third print
             // shows "Page 3 of ".
             this._firstCounter = this._firstCounter + 1;
-            this.c1b72daba8f808d1e0d2d10038ee159db.Text = string.Format("Page {0} of ", _firstCounter);
+            this.xrTableCell12.Text = string.Format("Page {0} of ", _firstCounter);
         }
 
         private void xrtAllRecCount_PrintOnPage(object sender, PrintEventArgs e)

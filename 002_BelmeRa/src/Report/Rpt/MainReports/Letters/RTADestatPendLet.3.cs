@@ -414,7 +414,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             xrTableCell12.Text = "xrTableCell12";
             xrTableCell12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             xrTableCell12.Weight = 0.19941100518932148;
-            xrTableCell12.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrTableCell12_BeforePrint);
+            xrTableCell12.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrtcPageCount_BeforePrint);
             // 
             // xrTableCell13
             // 
@@ -1040,7 +1040,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             GroupHeader3.HeightF = 0F;
             GroupHeader3.Level = 5;
             GroupHeader3.Name = "GroupHeader3";
-            GroupHeader3.AfterPrint += new System.EventHandler(GroupHeader3_AfterPrint);
+            GroupHeader3.AfterPrint += new System.EventHandler(xrtPage_BeforePrint);
             // 
             // GroupHeader4
             // 
@@ -1071,7 +1071,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             GroupFooter2.HeightF = 80.20834F;
             GroupFooter2.Level = 1;
             GroupFooter2.Name = "GroupFooter2";
-            GroupFooter2.AfterPrint += new System.EventHandler(GroupFooter2_AfterPrint);
+            GroupFooter2.AfterPrint += new System.EventHandler(ResetPageCounter);
             // 
             // xrLabel9
             // 

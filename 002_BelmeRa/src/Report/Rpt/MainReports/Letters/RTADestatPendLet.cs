@@ -403,7 +403,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 
                 // A null RandomNo converts to 0. A non-numeric value throws before any output is
                 // produced.
-                this.ApplyRandomNo(Convert.ToInt32(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_RandomNo)].Value));
+                this.DoChangeDetailSecondaryGrouping(Convert.ToInt32(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_RandomNo)].Value));
 
                 // Exactly one of the two insert-point labels keeps its text: the split label when
                 // this is yes, the other one otherwise.
@@ -475,7 +475,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                     // than sending.
                     ReportHelper.SendEmail(this, ((object)(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_Email)].Value)).ToString());
                 } else if (((BelmeRa.Model.Reports.ReportBaseSC)param).REPORTOUTPUTTYPE == ReportOutputType.Sms) {
-                    SendSMS_part1();
+                    RTADestatPendLet_DataSourceDemanded();
                 }
 
                 // print

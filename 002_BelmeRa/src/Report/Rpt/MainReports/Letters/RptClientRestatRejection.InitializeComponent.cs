@@ -4,6 +4,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientRestatRejection
     {
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
         private DevExpress.XtraReports.Parameters.Parameter pHeaderLine1;
         private DevExpress.XtraReports.Parameters.Parameter pHeaderLine2;

@@ -13,6 +13,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     /// </summary>
     public partial class RptFreezeUnfreezeLetter : DevExpress.XtraReports.UI.XtraReport
 	{
+        // The CommonConstants names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class CommonConstants
+        {
+            internal const string CurrentDateFormat = nameof(CurrentDateFormat);
+            internal const string CurrentDateFormat23 = nameof(CurrentDateFormat23);
+        }
         private void CreatePDFForDigitalSign()
         {
             try

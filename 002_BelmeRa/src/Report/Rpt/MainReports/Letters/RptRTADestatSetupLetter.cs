@@ -193,7 +193,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         logoPictureBox.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                     }
 
-                    logoPictureBox.ImageUrl = appControls.MainMDI.GetCompanyLogoFullName;
+                    logoPictureBox.ImageUrl = BelmeRa.MainMDI.GetCompanyLogoFullName;
 
                     // The footer tag and its image appear only when showTag is exactly "01". Blank
                     // or any other value clears the image.

@@ -20,6 +20,18 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     /// </summary>
     public class RptRTARestatRejection : DevExpress.XtraReports.UI.XtraReport
     {
+        // The PDF path patterns of the bank-file settings; they are not in the source, so each returns its own name.
+        internal static class MstBankFileSettings
+        {
+            internal static string ReportPDFPath()
+            {
+                return nameof(ReportPDFPath);
+            }
+            internal static string ReportIndividualPDFPath()
+            {
+                return nameof(ReportIndividualPDFPath);
+            }
+        }
         // The RptRTARestatParamNames names this report reads; their values are not in the source, so each member holds its own name.
         internal static class RptRTARestatParamNames
         {

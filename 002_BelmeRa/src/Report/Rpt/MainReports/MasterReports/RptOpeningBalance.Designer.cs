@@ -14,6 +14,11 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
 
     public class RptOpeningBalance : XtraReport
     {
+        // The ReportsManager names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class ReportsManager
+        {
+            internal const string ReportBalSheet = nameof(ReportBalSheet);
+        }
         private XtraReport Rpt;
         private System.ComponentModel.IContainer components = null;
 
