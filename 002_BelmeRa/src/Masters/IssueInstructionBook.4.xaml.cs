@@ -110,9 +110,9 @@ namespace BelmeRa.Masters {
 
                 // Removing the single-record handler routes the completion to the list handler.
                 // Removing a handler that is not attached has no effect.
-                SearchPanelService.GetSearchIssueDetailsCompleted -= Helpers_GetSearchIssueDetailsCompletedSINGLE;
-                SearchPanelService.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedALL;
-                SearchPanelService.GetSearchIssueDetailsAsync(_helpSP);
+                _HelperServiceClient.GetSearchIssueDetailsCompleted -= Helpers_GetSearchIssueDetailsCompletedSINGLE;
+                _HelperServiceClient.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedALL;
+                _HelperServiceClient.GetSearchIssueDetailsAsync(_helpSP);
             } else ShowSearchPanel();
         }
 
@@ -128,9 +128,9 @@ namespace BelmeRa.Masters {
                 _helpSP = new HelpListParamSC(cmbFirm.SelectedFirmNumber);
                 _helpSP.SearchOption = SearchType.POASearch;
 
-                SearchPanelService.GetSearchIssueDetailsCompleted -= Helpers_GetSearchIssueDetailsCompletedSINGLE;
-                SearchPanelService.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedALL;
-                SearchPanelService.GetSearchIssueDetailsAsync(_helpSP);
+                _HelperServiceClient.GetSearchIssueDetailsCompleted -= Helpers_GetSearchIssueDetailsCompletedSINGLE;
+                _HelperServiceClient.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedALL;
+                _HelperServiceClient.GetSearchIssueDetailsAsync(_helpSP);
             } else ShowSearchPanel();
         }
 
@@ -170,7 +170,7 @@ namespace BelmeRa.Masters {
                         IsLoading = true;
                         // The lookup is asynchronous and its result is applied by the completion
                         // handler, so the field is marked valid now.
-                        SearchPanelService.GetSearchIssueDetailsAsync(new HelpListParamSC(cmbFirm.SelectedFirmNumber, _boid, SearchType.ClientSearch));
+                        _HelperServiceClient.GetSearchIssueDetailsAsync(new HelpListParamSC(cmbFirm.SelectedFirmNumber, _boid, SearchType.ClientSearch));
                         e.IsValid = true;
                     }
                 } else {
@@ -209,7 +209,7 @@ namespace BelmeRa.Masters {
 
                 if (operations.CurrFormState == FormStates.AddingNew) {
                     // POA ids are sent as typed, with no BOID conversion.
-                    SearchPanelService.GetSearchIssueDetailsAsync(new HelpListParamSC(cmbFirm.SelectedFirmNumber, Convert.ToString(e.Value), SearchType.POASearch));
+                    _HelperServiceClient.GetSearchIssueDetailsAsync(new HelpListParamSC(cmbFirm.SelectedFirmNumber, Convert.ToString(e.Value), SearchType.POASearch));
                     e.IsValid = true;
                 } else {
                     var boInstructions = IssueInstructions.Where(m => m.CMASTERPOAID == Convert.ToString(e.Value)).ToList();

@@ -133,7 +133,7 @@ namespace BelmeRa.Masters
                 }
                 // The last argument tags the request with the field it came from, "Instruction"
                 // here and "InstructionTo" for the To field.
-                _HelperServiceClient.GetSlipBookNoListAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty, bookType, "Instruction");
+                _HelperServiceClient.GetSlipBookNoListAsync(cboDP.SelectedFirmNumber, string.Empty, bookType, "Instruction");
             }
             else
             {
@@ -147,7 +147,7 @@ namespace BelmeRa.Masters
             if (cee1bb23a5c67f5602351656c2d22a75d == null)
             {
                 IsLoading = true;
-                _HelperServiceClient.GetSlipBookNoListAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty, CurrIssueInstructionType == WindowType.Instruction ? "SLIP" : "LOOSE", "InstructionTo");
+                _HelperServiceClient.GetSlipBookNoListAsync(cboDP.SelectedFirmNumber, string.Empty, CurrIssueInstructionType == WindowType.Instruction ? "SLIP" : "LOOSE", "InstructionTo");
             }
             else
             {
@@ -262,7 +262,7 @@ namespace BelmeRa.Masters
 
             IsLoading = true;
             // An empty or null slip prefix is sent as "SINGLE".
-            _MasterServiceClient.GetIssueSlipDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, IssueInstructionBookSC.NISSUESLIPNOFROM.Value, Convert.ToInt64(e.Value), IssueInstructionBookSC.CISSUESLIPNO == null || IssueInstructionBookSC.CISSUESLIPNO == string.Empty ? "SINGLE" : IssueInstructionBookSC.CISSUESLIPNO);
+            _MasterServiceClient.GetIssueSlipDetailsAsync(cboDP.SelectedFirmNumber, IssueInstructionBookSC.NISSUESLIPNOFROM.Value, Convert.ToInt64(e.Value), IssueInstructionBookSC.CISSUESLIPNO == null || IssueInstructionBookSC.CISSUESLIPNO == string.Empty ? "SINGLE" : IssueInstructionBookSC.CISSUESLIPNO);
         }
 
         private void Master_GetNextBookNoDetailsCompleted(object sender, GetNextBookNoDetailsCompletedEventArgs e)

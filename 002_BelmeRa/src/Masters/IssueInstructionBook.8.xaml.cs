@@ -34,7 +34,7 @@ namespace BelmeRa.Masters
                 // control than in single-participant setups.
                 if (Company.IsMultiDP)
                 {
-                    return c8c763a7e9d629bf5d43d4f88dcf44b90;
+                    return cboDP;
                 }
 
                 return cf91cb6d676e78d09a91762a49731a7a9;

@@ -22,6 +22,31 @@ namespace BelmeRa.Masters
     /// </summary>
     public partial class IssueInstructionBook : BaseControl, IBaseControl
     {
+        private bool AllowNavigation;
+        private bool IsValueChange;
+        private string caption;
+        private long NewBookNumber;
+        private long PrevBookNumber;
+        private List<BelmeRa.Model.HelpList.BookNoSC> DisIssueNoList;
+
+        /// <summary>Keys and messages of IssueInstructionBook; their values are not in the source (each is its own name).</summary>
+        internal static class RegisterResources
+        {
+            internal const string ChangeControlEnableState = nameof(ChangeControlEnableState);
+            internal const string IssueInstructionBook = nameof(IssueInstructionBook);
+            internal const string IssueInstruction_BankAccNoInfo = nameof(IssueInstruction_BankAccNoInfo);
+            internal const string IssueInstruction_BookNoInfo = nameof(IssueInstruction_BookNoInfo);
+            internal const string NoRecordToCreate = nameof(NoRecordToCreate);
+            internal const string NoRecordToDelete = nameof(NoRecordToDelete);
+        }
+
+        /// <summary>Messages of IssueInstructionBook; their values are not in the source (each is its own name).</summary>
+        internal static class Master_Resource
+        {
+            internal const string NOTEXISTS = nameof(NOTEXISTS);
+            internal const string NOTISSUEINSTRUCTIONBOOK = nameof(NOTISSUEINSTRUCTIONBOOK);
+        }
+
         #region Global Variable Declaration
 
         private MastersSrvClient _MasterServiceClient;

@@ -18,6 +18,65 @@ namespace BelmeRa.Masters
     /// </summary>
     public partial class SpecificCharges : BaseControl, IBaseControl
     {
+        private string DBActionType;
+        private int RowBeforeDeleted;
+        private int RowAfterDeleted;
+        private string _CUserID;
+        private string _CMemberID;
+        private string _ApplicationName;
+        private string _CMBoid;
+        private List<ClientDetailsSC> ClientsList;
+        private SpecificCMChargesSC currentChargeSC;
+        private object CMRow;
+
+        /// <summary>Search lists of SpecificCharges (the name is the key).</summary>
+        internal enum SPSearchType { CMCharges, ClientDetails, DPCharges, PoaCharges }
+
+        /// <summary>Charge type ids of SpecificCharges; their values are not in the source.</summary>
+        internal enum DebitCreditCharges { MarginInterest, PCTransferIn, PCTransferOut, Pledge, TMarginInterest, TMarginInterestPullOut, Unpledge }
+
+        /// <summary>Column names of SpecificCharges; their values are not in the source (each is its own name).</summary>
+        internal static class SpecificCharges_SC
+        {
+            internal const string PROP_APPLICABLE_EDATE = nameof(PROP_APPLICABLE_EDATE);
+            internal const string PROP_APPLICABLE_SDATE = nameof(PROP_APPLICABLE_SDATE);
+            internal const string PROP_DUE_DATE = nameof(PROP_DUE_DATE);
+        }
+
+        /// <summary>Action keys of SpecificCharges; their values are not in the source (each is its own name).</summary>
+        internal static class CommonConstants
+        {
+            internal const string DELETE = nameof(DELETE);
+            internal const string INSERT = nameof(INSERT);
+            internal const string UPDATE = nameof(UPDATE);
+        }
+
+        /// <summary>Column names of SpecificCharges; their values are not in the source (each is its own name).</summary>
+        internal static class SpecificCMChargesSCTables
+        {
+            internal const string CMChargesType = nameof(CMChargesType);
+            internal const string DPChargesType = nameof(DPChargesType);
+        }
+
+        /// <summary>Keys of SpecificCharges; their values are not in the source (each is its own name).</summary>
+        internal static class CommonStatic
+        {
+            internal const string GridFilterFocused = nameof(GridFilterFocused);
+        }
+
+        /// <summary>Column names of SpecificCharges; their values are not in the source (each is its own name).</summary>
+        internal static class ClientDetails_Pan_Mobile_SC
+        {
+            internal const string PROP_CLIENTNAME = nameof(PROP_CLIENTNAME);
+            internal const string PROP_CLIENTUCC = nameof(PROP_CLIENTUCC);
+        }
+
+        /// <summary>Titles of SpecificCharges; their values are not in the source (each is its own name).</summary>
+        internal static class Text_Master
+        {
+            internal const string Fees_SpecificCharges = nameof(Fees_SpecificCharges);
+        }
+
         private string m_cOperation = string.Empty;
         private string m_cRowId = string.Empty;
 

@@ -18,6 +18,74 @@ namespace BelmeRa.Masters
     /// </summary>
     public partial class SpecificDiscountCharges : BaseControl, IBaseControl
     {
+        private SpecificCMChargesSC selectRow;
+        private string strFormState;
+        // Column and search-panel keys; their values are not in the source (each is its own name).
+        private const string SP_CmClientCode = nameof(SP_CmClientCode);
+        private const string SP_ClientCName = nameof(SP_ClientCName);
+        private const string SPDP_Bo_Id = nameof(SPDP_Bo_Id);
+        private const string SPDP_Client_Name = nameof(SPDP_Client_Name);
+
+        /// <summary>Field values of SpecificDiscountCharges; their values are not in the source (each is its own name).</summary>
+        internal static class StaticFieldsSC
+        {
+            internal const string ClientCharge = nameof(ClientCharge);
+            internal const string DefaultDateTime = nameof(DefaultDateTime);
+            internal const string NewRow = nameof(NewRow);
+            internal const string NumericCharge = nameof(NumericCharge);
+            internal const string OtherCharge = nameof(OtherCharge);
+            internal const string SpecificCharge = nameof(SpecificCharge);
+            internal const string TeamCharge = nameof(TeamCharge);
+        }
+
+        /// <summary>Messages of SpecificDiscountCharges; their values are not in the source (each is its own name).</summary>
+        internal static class Message
+        {
+            internal const string ClientExists = nameof(ClientExists);
+            internal const string FirmExists = nameof(FirmExists);
+            internal const string InvalidClientBOID = nameof(InvalidClientBOID);
+            internal const string InvalidCustodian = nameof(InvalidCustodian);
+            internal const string InvalidFirm = nameof(InvalidFirm);
+            internal const string NoChangesToSave = nameof(NoChangesToSave);
+            internal const string NonDPCustodian = nameof(NonDPCustodian);
+            internal const string Successful = nameof(Successful);
+            internal const string Unsuccessful = nameof(Unsuccessful);
+        }
+
+        /// <summary>Grid field names of SpecificDiscountCharges; their values are not in the source (each is its own name).</summary>
+        internal static class GridConsts
+        {
+            internal const string FieldValue_CCMNAME = nameof(FieldValue_CCMNAME);
+            internal const string FieldValue_CChargeValue = nameof(FieldValue_CChargeValue);
+        }
+
+        /// <summary>Constants of SpecificDiscountCharges; their values are not in the source (each is its own name).</summary>
+        internal static class StrConstants
+        {
+            internal const string defDate = nameof(defDate);
+        }
+
+        /// <summary>Request kinds of SpecificDiscountCharges (the name is the key).</summary>
+        internal enum MethodTypeEnum { GetAllList, SingleRecord }
+
+        /// <summary>Charge kinds of SpecificDiscountCharges (the name is the key).</summary>
+        internal enum TransactionType { Charges_Discount_CM, Charges_Discount_DIS }
+
+        /// <summary>Lengths of SpecificDiscountCharges (the name says the value).</summary>
+        internal static class PlantConsts
+        {
+            internal const int NumFive = 5;
+        }
+
+        /// <summary>The numbered entry-screen texts; the table is not in the source, so the accessor returns the key.</summary>
+        internal static class EntryScreenMessages
+        {
+            internal static string EntryScreenMessageProperty(int vNumber)
+            {
+                return global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(vNumber);
+            }
+        }
+
         BelmeRa.MastersRef.MastersSrvClient mstmaster;
         BelmeRa.HelpersRef.HelpersSrvClient msthelpers;
         int FirmNo = 0;

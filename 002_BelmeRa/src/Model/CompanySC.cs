@@ -592,9 +592,9 @@ namespace BelmeRa.Model
             set { SetValue(ref _cupdateholdinginld, value, "cupdateholdinginld"); }
         }
 
-        private string _nReportTop;
+        private int _nReportTop;
         [DataMember]
-        public string nReportTop
+        public int nReportTop
         {
             get { return _nReportTop; }
             set { SetValue(ref _nReportTop, value, "nReportTop"); }

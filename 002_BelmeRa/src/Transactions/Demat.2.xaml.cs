@@ -197,7 +197,7 @@ namespace BelmeRa.Transactions
 		private void LoadDemat()
 		{
 			SetLoading(true);
-			client.GetDematAsync(DematType.SelectedFirmNumber, c1833bf90904c81f9a8ef80acff3cad7a.Text.Trim(), Strings.c837270baa5ad10f2cf2d629f68f1d7ea(10297), null);
+			client.GetDematAsync(cboDP.SelectedFirmNumber, c1833bf90904c81f9a8ef80acff3cad7a.Text.Trim(), Strings.c837270baa5ad10f2cf2d629f68f1d7ea(10297), null);
 		}
 
 		private void LoadLockInDetails()
@@ -208,7 +208,7 @@ namespace BelmeRa.Transactions
 			if (_LockIn is null)
 			{
 				clientHelper.GetLockInDetailsCompleted += Helpers_GetLockInDetailsCompleted;
-				clientHelper.GetLockInDetailsAsync(DematType.SelectedFirmNumber, false);
+				clientHelper.GetLockInDetailsAsync(cboDP.SelectedFirmNumber, false);
 				return;
 			}
 			ShowLookup(_LockIn, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41979));
@@ -221,7 +221,7 @@ namespace BelmeRa.Transactions
 			if (_Clients == null)
 			{
 				clientHelper.GetClientListCompleted += Helpers_GetClientListCompleted;
-				clientHelper.GetClientListAsync(DematType.SelectedFirmNumber, null, true, false);
+				clientHelper.GetClientListAsync(cboDP.SelectedFirmNumber, null, true, false);
 				return;
 			}
 			ShowLookup(_Clients, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(40086));
@@ -234,7 +234,7 @@ namespace BelmeRa.Transactions
 			if (_ISIN == null)
 			{
 				clientHelper.GetAllISINDetailsCompleted += Helpers_GetAllISINDetailsCompleted;
-				clientHelper.GetAllISINDetailsAsync(DematType.SelectedFirmNumber, null, SearchType.All, false);
+				clientHelper.GetAllISINDetailsAsync(cboDP.SelectedFirmNumber, null, SearchType.All, false);
 				return;
 			}
 			ShowLookup(_ISIN, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41992));
@@ -247,7 +247,7 @@ namespace BelmeRa.Transactions
 			if (_Courier is null)
 			{
 				clientHelper.GetCourierDetailsCompleted += Helpers_GetCourierDetailsCompleted;
-				clientHelper.GetCourierDetailsAsync(DematType.SelectedFirmNumber, null, false);
+				clientHelper.GetCourierDetailsAsync(cboDP.SelectedFirmNumber, null, false);
 				return;
 			}
 			ShowLookup(_Courier, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(42001));

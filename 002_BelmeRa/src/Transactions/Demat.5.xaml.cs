@@ -101,7 +101,7 @@ namespace BelmeRa.Transactions
                         CommonPopUp(true);
                         // The lookup is asynchronous, so nothing is filled in when this method
                         // returns.
-                        _TransactionsSrvClient.GetDematAsync(DematType.SelectedFirmNumber, txtDRFNo.Text.Trim(), "0", null);
+                        _TransactionsSrvClient.GetDematAsync(cboDP.SelectedFirmNumber, txtDRFNo.Text.Trim(), "0", null);
                     }
                 }
             }
@@ -179,7 +179,7 @@ namespace BelmeRa.Transactions
                         // The ISIN list is not loaded yet, so it is requested with this value and
                         // the entry is accepted for now.
                         clientHelper.GetAllISINDetailsCompleted += Helpers_GetAllISINDetailsCompleted;
-                        clientHelper.GetAllISINDetailsAsync(DematType.SelectedFirmNumber, Convert.ToString(e.Value), SearchType.ISIN, true);
+                        clientHelper.GetAllISINDetailsAsync(cboDP.SelectedFirmNumber, Convert.ToString(e.Value), SearchType.ISIN, true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -374,7 +374,7 @@ namespace BelmeRa.Transactions
                         DematSCList t = (DematSCList)e.GridSelectedItem;
                         DematData.CDRFNUMBER = t.CDRFNUMBER;
                         DematData.NFIRMNUMBER = t.NFIRMNUMBER;
-                        DematType.IsEnabled = txtDRFNo.IsEnabled = false;
+                        cboDP.IsEnabled = txtDRFNo.IsEnabled = false;
                         ValidateDRFNoPopup();
                         break;
                 }
@@ -405,7 +405,7 @@ namespace BelmeRa.Transactions
             {
                 // Focus is queued on the dispatcher so it is applied after the current event
                 // finishes.
-                MyExtendedMethods.BeginInvoke(Dispatcher, () => DematType.Focus());
+                MyExtendedMethods.BeginInvoke(Dispatcher, () => cboDP.Focus());
                 txtCDSLConcent.IsEnabled = true;
                 txtCDSLConcent.IsEnabled = true;
                 dtpLockInExpiryDate.IsEnabled = true;
@@ -465,7 +465,7 @@ namespace BelmeRa.Transactions
                     // The date check is asynchronous; the result comes back through the completion
                     // handler.
                     clientHelper.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
-                    clientHelper.GetValidDateAsync(DematType.SelectedFirmNumber, DematData.DENTRYDATE, 7, "DEMAT", User.Current, null);
+                    clientHelper.GetValidDateAsync(cboDP.SelectedFirmNumber, DematData.DENTRYDATE, 7, "DEMAT", User.Current, null);
                 }
             }
         }

@@ -148,7 +148,7 @@ namespace BelmeRa.Transactions
             this.txtLockinCode.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtLockinCode_SearchClicked);
             this.cf44aac63daf544677f70b6c7269363f9.CheckChanged -= new System.Action<MyLine, bool>(this.HasClosingDetails_LayoutItemsCheckValueChanged);
             this.c183c87a0254564c4c293cd9334351d25.CheckChanged -= new System.Action<MyLine, bool>(this.HasRejectionDetails_LayoutItemsCheckValueChanged);
-            this.DematType.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
+            this.cboDP.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
 
             // GetExcelParameters reads DematData, so it cannot be used after this point.
             DgvCertDetailsData = null;
@@ -158,8 +158,8 @@ namespace BelmeRa.Transactions
             // its bound collection.
             this.c4790a873740a639b34366c5c08b3ac33.ItemsSource = null;
             this.c4790a873740a639b34366c5c08b3ac33 = null;
-            this.DematType.ItemsSource = null;
-            this.DematType = null;           
+            this.cboDP.ItemsSource = null;
+            this.cboDP = null;           
 
             this.ca377e18dddb8416695f349567cb9c6ab.ItemsSource = null;
             this.ca377e18dddb8416695f349567cb9c6ab = null;
@@ -270,7 +270,7 @@ namespace BelmeRa.Transactions
                 // focus; otherwise the other control does.
                 if (Company.IsMultiDP)
                 {
-                    return this.DematType;
+                    return this.cboDP;
                 }
                 else
                 {

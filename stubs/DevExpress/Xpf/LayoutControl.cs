@@ -54,8 +54,11 @@ namespace DevExpress.Xpf.LayoutControl
         public static readonly DependencyProperty AcceptsTabProperty = DependencyProperty.Register("AcceptsTab", typeof(bool), typeof(LayoutControl));
         public bool AcceptsTab { get { return (bool)GetValue(AcceptsTabProperty); } set { SetValue(AcceptsTabProperty, value); } }
     }
+    [System.Windows.Markup.ContentProperty("Element")]
     public class LayoutItem : ContentControl, ILayoutControl
     {
+        /// <summary>The child element a view puts inside the item; it becomes the Content (GlobalBill.xaml also sets a Content="…" caption beside it, which the child replaces).</summary>
+        public object Element { get { return Content; } set { Content = value; } }
         UIElement ILayoutControl.ContentControl { get { return Content as UIElement; } }
         public static readonly DependencyProperty LabelProperty = DependencyProperty.Register("Label", typeof(object), typeof(LayoutItem));
         public object Label { get { return (object)GetValue(LabelProperty); } set { SetValue(LabelProperty, value); } }

@@ -192,7 +192,7 @@ namespace BelmeRa.Masters.Client
                     // check is chained next.
                     IsLoading = true;
                     _MastersSrvClient.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER,
-                    AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, Operation.GetCurrentFormState(), null);
+                    AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, operations.GetCurrentFormState(), null);
 
                 }
                 else
@@ -288,7 +288,7 @@ namespace BelmeRa.Masters.Client
 
         public Operations GetCRUDControl()
         {
-            return Operation;
+            return operations;
         }
 
         public MyBackStage GetBackStageControl()
@@ -298,13 +298,13 @@ namespace BelmeRa.Masters.Client
 
         public void IntializeCRUD()
         {
-            Operation.AddFunc = AddFunc;
-            Operation.EditFunc = EditFunc;
-            Operation.SaveFunc = SaveFunc;
-            Operation.DeleteFunc = DeleteFunc;
-            Operation.ValidateFunc = ValidateFunc;
-            Operation.CancelFunc = CancelFunc;
-            Operation.SearchFunc = SearchFunc;
+            operations.AddFunc = AddFunc;
+            operations.EditFunc = EditFunc;
+            operations.SaveFunc = SaveFunc;
+            operations.DeleteFunc = DeleteFunc;
+            operations.ValidateFunc = ValidateFunc;
+            operations.CancelFunc = CancelFunc;
+            operations.SearchFunc = SearchFunc;
         }
 
         public void Dispose()
@@ -438,8 +438,8 @@ namespace BelmeRa.Masters.Client
             {
                 // && binds tighter than ||, so in New state every change counts, whatever the row
                 // state or errors. In Edit, only error-free existing rows count.
-                if ((e.RowState == RowState.Existing && !e.HasErrors && Operation.CurrFormState == FormStates.UpdatingPrevious)
-                    || Operation.CurrFormState == FormStates.AddingNew)
+                if ((e.RowState == RowState.Existing && !e.HasErrors && operations.CurrFormState == FormStates.UpdatingPrevious)
+                    || operations.CurrFormState == FormStates.AddingNew)
                 {
                     _NSubTransaction++;
                 }

@@ -19,6 +19,30 @@ namespace BelmeRa.Masters.Client
 {
     public partial class AccountClosingTrfOnetoMany : BaseControl, IBaseControl
     {
+        private string CurCISINCODE;
+        private string CurCHOLDINGTYPEDESCRIPTION;
+        private BelmeRa.Model.Masters.Client.AcClsISINDetails CurrentISINRow;
+
+        /// <summary>Search and state keys of AccountClosingTrfOnetoMany; their values are not in the source (each is its own name).</summary>
+        internal static class CConstantsSC
+        {
+            internal const string ContBoSearch = nameof(ContBoSearch);
+            internal const string ContDpSearch = nameof(ContDpSearch);
+            internal const string DPClientBOHD = nameof(DPClientBOHD);
+            internal const string EditState = nameof(EditState);
+            internal const string ExecutingDPHD = nameof(ExecutingDPHD);
+            internal const string ReasonCodeClosing = nameof(ReasonCodeClosing);
+            internal const string SearchClientBO = nameof(SearchClientBO);
+            internal const string SearchISIN = nameof(SearchISIN);
+        }
+
+        /// <summary>Closure type codes (the name says the value).</summary>
+        internal static class ClosureTypes
+        {
+            internal const string MAF = nameof(MAF);
+            internal const string MTF = nameof(MTF);
+        }
+
         private HelpersSrvClient _HelpersService;
         private MastersSrvClient _MastersService;
         private string level = string.Empty;

@@ -42,11 +42,11 @@ namespace BelmeRa.Masters.Client
 
             // New mode passes "0" and Edit mode passes "1" to the service. In any other form state
             // no request is sent.
-            if (ctlOperations.CurrFormState == FormStates.AddingNew)
+            if (operations.CurrFormState == FormStates.AddingNew)
             {
                 _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, string.Empty, "0", null);
             }
-            else if (ctlOperations.CurrFormState == FormStates.UpdatingPrevious)
+            else if (operations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, string.Empty, "1", null);
             }
@@ -80,11 +80,11 @@ namespace BelmeRa.Masters.Client
                                     enteredClient = AppHelpers.ConvertToBOID(enteredClient);
                                 }
 
-                                if (ctlOperations.CurrFormState == FormStates.AddingNew)
+                                if (operations.CurrFormState == FormStates.AddingNew)
                                 {
                                     _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, enteredClient, "0", null);
                                 }
-                                else if (ctlOperations.CurrFormState == FormStates.UpdatingPrevious)
+                                else if (operations.CurrFormState == FormStates.UpdatingPrevious)
                                 {
                                     _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, enteredClient, "1", null);
                                 }                            
@@ -124,7 +124,7 @@ namespace BelmeRa.Masters.Client
 
                                 // Balances are requested for the BOID already stored on
                                 // AccountData, not for the text just entered.
-                                _MastersSrvClient.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, ctlOperations.GetCurrentFormState());
+                                _MastersSrvClient.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, operations.GetCurrentFormState());
                             }
 
                             e.IsValid = true;
@@ -249,7 +249,7 @@ namespace BelmeRa.Masters.Client
                         AccountData.CCLIENTNAME = clientList[0].CCLIENTNAME;
                         IsLoading = true;
 
-                        _MastersSrvClient.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, ctlOperations.GetCurrentFormState());
+                        _MastersSrvClient.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, operations.GetCurrentFormState());
                     }
 
                 }

@@ -26,7 +26,7 @@ namespace BelmeRa.Masters.Client
                     // again only once focus moves to the beneficiary column below.
                     dgvIsinView.ValidateRow -= DgvIsinView_ValidateRow;
 
-                    var cClsISINDetails = dgIsin.CurrentItem as InstructionBOHoldingSC;
+                    var cClsISINDetails = dgvIsin.CurrentItem as InstructionBOHoldingSC;
 
                     // Read before any rollback, so the row's pending quantity can be restored to
                     // what it was before the edit.
@@ -43,9 +43,9 @@ namespace BelmeRa.Masters.Client
 
                         ShowInformation("ISIN Value can't Change Correct ISIN - " + (e.Row as Model.Masters.Client.AcClsISINDetails).CISINCODE + " Value.");
 
-                        dgIntAccState.SetCellValue(dgvIsinView.FocusedRowHandle, "CISINCODE", e.OldValue);
+                        dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "CISINCODE", e.OldValue);
 
-                        dgIntAccState.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", privalue);
+                        dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", privalue);
 
                         dgvIsinView.CellValueChanged += DgvIsinView_CellValueChanged;
 
@@ -58,7 +58,7 @@ namespace BelmeRa.Masters.Client
                         // focus-change handler.
                         dgvIsinView.FocusedColumnChanged -= DgvIsinView_FocusedColumnChanged;
 
-                        dgIntAccState.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", 0);
+                        dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", 0);
 
                         dgvIsinView.FocusedColumnChanged += DgvIsinView_FocusedColumnChanged;
                     }
@@ -82,24 +82,24 @@ namespace BelmeRa.Masters.Client
                         {
                             ShowInformation("Qty should be less than Available Balance.");
 
-                            dgIntAccState.SetCellValue(dgvIsinView.FocusedRowHandle, "CISINCODE", e.OldValue);
+                            dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "CISINCODE", e.OldValue);
 
-                            dgIntAccState.SetCellValue(dgvIsinView.FocusedRowHandle, "NVALUE", Convert.ToDouble(e.OldValue) * closingrate);
+                            dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NVALUE", Convert.ToDouble(e.OldValue) * closingrate);
 
                             var sumcurISINqty = InstructionISIN.Where(a => a.CISINCODE == cClsISINDetails.CISINCODE).Sum(a => a.NPENDQUANTITY);
 
                             // Pending becomes holding minus the allocated total. Example: holding
                             // 100, rows summing to 60 gives 40.
-                            dgIntAccState.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", sumHoldingqty - sumcurISINqty);
+                            dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", sumHoldingqty - sumcurISINqty);
 
                             return;
                         }
                         else
                         {
                             // Value is quantity times the closing rate. Example: 50 × 12.5 = 625.
-                            dgIntAccState.SetCellValue(dgvIsinView.FocusedRowHandle, "NVALUE", Convert.ToDouble(e.Value) * closingrate);
+                            dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NVALUE", Convert.ToDouble(e.Value) * closingrate);
 
-                            dgIntAccState.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", sumHoldingqty - sumISINqty);
+                            dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "NPENDQUANTITY", sumHoldingqty - sumISINqty);
                         }
                     }
 
@@ -170,7 +170,7 @@ namespace BelmeRa.Masters.Client
 
                                 // The invalid DP ID is cleared and the editor reopened so it can
                                 // be re-entered.
-                                dgIntAccState.SetCellValue(dgvIsinView.FocusedRowHandle, "CBENEFICIARYCMBPID", null);
+                                dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "CBENEFICIARYCMBPID", null);
 
                                 dgvIsinView.ShowEditor("CBENEFICIARYCMBPID");
 
@@ -212,7 +212,7 @@ namespace BelmeRa.Masters.Client
         {
             if (e.Column.FieldName == "CISINCODE")
             {
-                var cClsISINDetails = dgIsin.CurrentItem as InstructionBOHoldingSC;
+                var cClsISINDetails = dgvIsin.CurrentItem as InstructionBOHoldingSC;
                 var isincode = e.Value;
             }
             if (e.Column.FieldName == "CBENEFICIARYCLIENTID")
@@ -220,7 +220,7 @@ namespace BelmeRa.Masters.Client
                 if (e.OldValue == e.Value)
                 {
                     // Remembers the focused transfer row and attaches ValidateRow.
-                    CClsISINDetails = dgIntAccState.CurrentItem as AcClsISINDetails;
+                    CClsISINDetails = dgvIsin.CurrentItem as AcClsISINDetails;
 
                     dgvIsinView.ValidateRow += DgvIsinView_ValidateRow;
 
@@ -237,9 +237,9 @@ namespace BelmeRa.Masters.Client
         {
             if (e.Column.FieldName == "CISINCODE")
             {
-                CClsISINDetails = dgIntAccState.CurrentItem as AcClsISINDetails;
-                var cairCClsISINDetails = dgIntAccState.CurrentItem as AcClsISINDetails;
-                var cClsISINDetails = dgIsin.CurrentItem as InstructionBOHoldingSC;
+                CClsISINDetails = dgvIsin.CurrentItem as AcClsISINDetails;
+                var cairCClsISINDetails = dgvIsin.CurrentItem as AcClsISINDetails;
+                var cClsISINDetails = dgvIsin.CurrentItem as InstructionBOHoldingSC;
 
                 if (cClsISINDetails.CISINCODE == (e.Row as Model.Masters.Client.AcClsISINDetails).CISINCODE)
                 {
@@ -308,8 +308,8 @@ namespace BelmeRa.Masters.Client
             }
             if (e.Column.FieldName == "NAMOUNT")
             {
-                CClsISINDetails = dgIntAccState.CurrentItem as AcClsISINDetails;
-                var dsdf = dgIsin.CurrentItem;
+                CClsISINDetails = dgvIsin.CurrentItem as AcClsISINDetails;
+                var dsdf = dgvIsin.CurrentItem;
             }
         }
     }

@@ -148,7 +148,7 @@ namespace BelmeRa.Masters.Client
             selectpol(false);
             lblisclosebanlance.Foreground = new SolidColorBrush(Colors.Black);
             lblisclosebankcdslbanbalance.Foreground = new SolidColorBrush(Colors.Black);
-            btnTransact.SetEnable(ButtonType.Save, false);
+            operations.SetEnable(ButtonType.Save, false);
             txtAvailHoldingReason.IsEnabled = false;
         }
 
@@ -173,7 +173,7 @@ namespace BelmeRa.Masters.Client
                 cboAccountType.ItemsSource = o.GetSourceOfType<ComboBoxSource>(0);
                 // selectpol(true) runs for every code other than "276". For "276" it runs only
                 // when the form state is "R".
-                if (strPoaBo != "276" || (strPoaBo == "276" && btnTransact.GetCurrentFormState() == "R"))
+                if (strPoaBo != "276" || (strPoaBo == "276" && operations.GetCurrentFormState() == "R"))
                 {
                     selectpol(true);
                 }
@@ -203,7 +203,7 @@ namespace BelmeRa.Masters.Client
                     dwgLinkUDTISIN.IsEnabled = true;
                 }
 
-                if (HoldingList == null || btnTransact.GetCurrentFormState() == "R")
+                if (HoldingList == null || operations.GetCurrentFormState() == "R")
                 {
                     isenable = false;
                     btnAdd.IsEnabled = isenable;
@@ -232,7 +232,7 @@ namespace BelmeRa.Masters.Client
 
                 // A new entry starts with no allocations and is marked as initiated by the DP.
                 // Other states load the saved rows.
-                if (btnTransact.GetCurrentFormState() == "A")
+                if (operations.GetCurrentFormState() == "A")
                 {
                     InstructionISIN = new ObservableCollection<AcClsISINDetails>();
                     if (AccountData != null)
@@ -270,10 +270,10 @@ namespace BelmeRa.Masters.Client
                     }
                 }
 
-                if (btnTransact.CurrFormState == FormStates.View)
+                if (operations.CurrFormState == FormStates.View)
                 {
-                    btnTransact.SetEnable(ButtonType.Save, true);
-                    btnTransact.SetEnable(ButtonType.Edit, true);
+                    operations.SetEnable(ButtonType.Save, true);
+                    operations.SetEnable(ButtonType.Edit, true);
                     RefreshBO.IsEnabled = false;
                     RefreshLink.IsEnabled = false;
                     dwgLinkUDTISIN.IsEnabled = false;

@@ -18,6 +18,35 @@ namespace BelmeRa.Masters.Client
 {
     public partial class AccountClosingTrfOnetoManyAuto : BaseControl, IBaseControl
     {
+        private string DPTYPE;
+        private string CISINCODE;
+        private string CHOLDINGTYPEDESCRIPTION;
+
+        /// <summary>Messages of AccountClosingTrfOnetoManyAuto; their values are not in the source (each is its own name).</summary>
+        internal static class MessageConstants
+        {
+            internal const string ACCOUNT_CLOSING_TRF_ONE_TO_MANY_AUTO = nameof(ACCOUNT_CLOSING_TRF_ONE_TO_MANY_AUTO);
+            internal const string BENEFICIARY_ACCOUNT_FREEZED = nameof(BENEFICIARY_ACCOUNT_FREEZED);
+            internal const string BO_CLIENTID_NOT_FOUND_IN_OTHER_DP = nameof(BO_CLIENTID_NOT_FOUND_IN_OTHER_DP);
+            internal const string INVALID_DPID = nameof(INVALID_DPID);
+        }
+
+        /// <summary>Depository kinds (the name says the value).</summary>
+        internal static class DPTypes
+        {
+            internal const string CDSL = nameof(CDSL);
+            internal const string NSDL = nameof(NSDL);
+        }
+
+        /// <summary>The numbered message texts; the table is not in the source, so the accessor returns the key.</summary>
+        internal static class Utils
+        {
+            internal static string MGetStr(int vNumber)
+            {
+                return global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(vNumber);
+            }
+        }
+
         BelmeRa.HelpersRef.HelpersSrvClient _HelpersSrvClient;
         BelmeRa.MastersRef.MastersSrvClient _MastersSrvClient;
         BelmeRa.TransactionsRef.TransactionsSrvClient _TransactionSrvClient = null;

@@ -285,9 +285,9 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private bool GDShowISINCode(AcClsISINDetails c)
         {
-            if (c.CISINCODE == isinCodeSymbol)
+            if (c.CISINCODE == CISINCODE)
             {
-                return c.CHOLDINGTYPEDESCRIPTION == filterdHoldingType;
+                return c.CHOLDINGTYPEDESCRIPTION == CHOLDINGTYPEDESCRIPTION;
             }
             else
                 return false;
@@ -298,9 +298,9 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private bool GDShowInstructionBOHolding(InstructionBOHoldingSC c)
         {
-            if (c.CISINCODE == isinCodeSymbol)
+            if (c.CISINCODE == CISINCODE)
             {
-                return c.CHOLDINGTYPEDESCRIPTION == filterdHoldingType;
+                return c.CHOLDINGTYPEDESCRIPTION == CHOLDINGTYPEDESCRIPTION;
             }
             else
                 return false;

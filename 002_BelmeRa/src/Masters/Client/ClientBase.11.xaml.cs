@@ -41,15 +41,15 @@ namespace BelmeRa.Masters.Client
             mdlCLFGLHLJHOINT4.CurrParent = this;
             mdlCLFGNOMINATION.CurrParent = this;
             ucPOADetails.CurrParent = this;
-            c5de161efe3226cfef942502acec71cc1.CurrParent = this;
+            oclientbaseBackofficeFirst.CurrParent = this;
             ucBackOfficeII.CurrParent = this;
             oclientbaseBackofficeThird.CurrParent = this;
             oclientbaseBackofficeFourth.CurrParent = this;
             ucUCCDetails.CurrParent = this;
             ucAMCFeesDetails.CurrParent = this;
             ucAdditionalKYC.CurrParent = this;
-            c66ecbde178b24dc37a58b2893cde1a37.CurrParent = this;
-            cec6ba4e3758c70e44d91fc23b54f16ec.CurrParent = this;
+            oclientBasePMSDetails.CurrParent = this;
+            oclientbaseMarkForIncapaciication.CurrParent = this;
             oclientbaseUserDefined.CurrParent = this;
 
 

@@ -65,7 +65,7 @@ namespace BelmeRa.Masters.Client
                     // Under this sub-status the direct account number is disabled. Nothing in this
                     // method enables it again when the sub-status changes.
                     MyControlManager.SetIsRequired(PrimaryDetail.cbollcentercode, true);
-                    c5de161efe3226cfef942502acec71cc1.txtDirectAccNo.IsEnabled = false;
+                    oclientbaseBackofficeFirst.txtDirectAccNo.IsEnabled = false;
                 }
 
                 //if sales person required?
@@ -120,7 +120,7 @@ namespace BelmeRa.Masters.Client
                         {
                             // Only a new client with status OTHERS and sub-status SE gets this
                             // flag set; nothing in this method clears it.
-                            MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtDirectAccNo, true);
+                            MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtDirectAccNo, true);
                         }
                     }
                 }
@@ -132,10 +132,10 @@ namespace BelmeRa.Masters.Client
                    (selectedStatus.CCUSTOMERSTATUS == "SAPLING" && selectedProduct.CCUSTOMERPRODUCTNO == "CS0008") ||
                    ((selectedStatus.CCUSTOMERSTATUS == "SAPLING" && selectedProduct.CCUSTOMERPRODUCTNO == "CS0008")))
                     isreq = true;
-                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanNo, isreq);
-                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtApplDate, isreq);
-                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanVerficationBy, isreq);
-                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanVerDone, isreq);
+                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanNo, isreq);
+                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtApplDate, isreq);
+                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanVerficationBy, isreq);
+                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanVerDone, isreq);
 
                 // The flag is reset before each group so that one group's result never carries
                 // into the next.
@@ -184,10 +184,10 @@ namespace BelmeRa.Masters.Client
                         isreq = true;
                     }
                 }
-                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanNo, isreq);
-                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtApplDate, isreq);
-                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanVerficationBy, isreq);
-                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.txtPanVerDone, isreq);
+                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanNo, isreq);
+                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtApplDate, isreq);
+                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanVerficationBy, isreq);
+                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanVerDone, isreq);
 
                 //TAB control
                 if (selectedProduct.CCUSTOMERPRODUCTNO == "CS0020" ||
@@ -295,10 +295,10 @@ namespace BelmeRa.Masters.Client
             if (itemOperations.CurrFormState == FormStates.AddingNew || itemOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
                 bool isenable = new[] { "CODE_39538", "CODE_82175", "CODE_55057", "CS0020", "REG0014", "CODE_479946", "CS0008", "CODE_39538", "CODE_82175", "CODE_55057", "CS0020", "CS0022", "CODE_479951", "CS0023", "CODE_479962", "CS0002" }.Contains(selectedProduct.CCUSTOMERPRODUCTNO);
-                c5de161efe3226cfef942502acec71cc1.txtPanVerficationBy.IsEnabled = isenable;
-                c5de161efe3226cfef942502acec71cc1.txtPanNo.IsEnabled = isenable;
-                c5de161efe3226cfef942502acec71cc1.txtApplDate.IsEnabled = isenable;
-                c5de161efe3226cfef942502acec71cc1.txtPanVerDone.IsEnabled = isenable;
+                oclientbaseBackofficeFirst.txtPanVerficationBy.IsEnabled = isenable;
+                oclientbaseBackofficeFirst.txtPanNo.IsEnabled = isenable;
+                oclientbaseBackofficeFirst.txtApplDate.IsEnabled = isenable;
+                oclientbaseBackofficeFirst.txtPanVerDone.IsEnabled = isenable;
             }
         }
     }

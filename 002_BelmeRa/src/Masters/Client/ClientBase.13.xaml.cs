@@ -179,8 +179,8 @@ public partial class ClientBase : BaseControl
                 checkApply = false;
             }
             // The label and the combo are always given the same value.
-            c5de161efe3226cfef942502acec71cc1.lblSmsOutput.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.cmbSmsOutput.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.lblSmsOutput.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.cmbSmsOutput.IsEnabled = checkApply;
         }
     }
 
@@ -197,14 +197,14 @@ public partial class ClientBase : BaseControl
             {
                 // This branch does not touch the required flag, so cmbTariff keeps whatever
                 // SetIsRequired last set.
-                c5de161efe3226cfef942502acec71cc1.cmbTariff.IsEnabled = false;
+                oclientbaseBackofficeFirst.cmbTariff.IsEnabled = false;
             }
             else
             {
                 // DisableEnableFieldsForMandatoryField also writes this flag. When both run for
                 // the same product, the later call decides whether the tariff is required.
-                MyControlManager.SetIsRequired(c5de161efe3226cfef942502acec71cc1.cmbTariff, true);
-                c5de161efe3226cfef942502acec71cc1.cmbTariff.IsEnabled = true;
+                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.cmbTariff, true);
+                oclientbaseBackofficeFirst.cmbTariff.IsEnabled = true;
             }
         }
     }
@@ -237,16 +237,16 @@ public partial class ClientBase : BaseControl
             oclientbaseBackofficeThird.cmbPreFreezeNRISegregation.IsEnabled = checkApply;
             oclientbaseBackofficeThird.cmbPANUpdatedFlag.IsEnabled = checkApply;
             oclientbaseBackofficeThird.lblPreFreezeNRISeg.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.lblFTF.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.cmbFTF.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.lblAccountsType.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.cmbAccountsType.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.LedgerBalReq.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.cmbLedgerBalanceReq.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.lblPreFreezeNRISeg.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.cmbSupplementarySchemeReq.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.cmbPreFreezeNRISegregation.IsEnabled = checkApply;
-            c5de161efe3226cfef942502acec71cc1.cmbPANUpdatedFlag.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.lblFTF.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.cmbFTF.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.lblAccountsType.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.cmbAccountsType.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.LedgerBalReq.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.cmbLedgerBalanceReq.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.lblPreFreezeNRISeg.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.cmbSupplementarySchemeReq.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.cmbPreFreezeNRISegregation.IsEnabled = checkApply;
+            oclientbaseBackofficeFirst.cmbPANUpdatedFlag.IsEnabled = checkApply;
         }
 
     }
@@ -269,7 +269,7 @@ public partial class ClientBase : BaseControl
             }         
             // The required flag is always written, in both directions, but IsEnabled is never
             // changed here.
-            MyControlManager.SetIsRequired(this.c5de161efe3226cfef942502acec71cc1.cmbTariff, checkApply);
+            MyControlManager.SetIsRequired(this.oclientbaseBackofficeFirst.cmbTariff, checkApply);
 
           
         }
@@ -302,7 +302,7 @@ public partial class ClientBase : BaseControl
         mdlCLFGNOMINATION.Data9 = new NomineeSC9();
         mdlCLFGNOMINATION.Data10 = new NomineeSC10();
         mdlCLFGNOMINATION.Data11 = new MinorSC();
-        c5de161efe3226cfef942502acec71cc1.Data = new BackOfficeFirstSC();
+        oclientbaseBackofficeFirst.Data = new BackOfficeFirstSC();
         ucBackOfficeII.Data = new BackOfficeSecondSC();
         oclientbaseBackofficeThird.Data = new BackOfficeThirdSC();
         oclientbaseBackofficeFourth.Data = new BackOfficeFourthSC();

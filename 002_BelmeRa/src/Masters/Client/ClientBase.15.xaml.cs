@@ -38,21 +38,21 @@ namespace BelmeRa.Masters.Client
 
             if (e.NewValue != null && (e.NewValue.ToString() == "129" || e.NewValue.ToString() == "177b"))
             {
-                c5de161efe3226cfef942502acec71cc1.ccMTFNSE.IsEnabled = true;
+                oclientbaseBackofficeFirst.ccMTFNSE.IsEnabled = true;
             }
             else
             {
-                c5de161efe3226cfef942502acec71cc1.ccMTFNSE.IsEnabled = valFlag;
+                oclientbaseBackofficeFirst.ccMTFNSE.IsEnabled = valFlag;
             }
-            c5de161efe3226cfef942502acec71cc1.ccReasoneasedecirelyn.IsEnabled = valFlag;
-            c5de161efe3226cfef942502acec71cc1.ccExemptReasonMTFNSE.IsEnabled = valFlag;
-            c5de161efe3226cfef942502acec71cc1.ccReasonMTFNSE.IsEnabled = valFlag;
-            c5de161efe3226cfef942502acec71cc1.ccMTFCSE.IsEnabled = valFlag;
-            c5de161efe3226cfef942502acec71cc1.ccExemptReasonMTFCSE.IsEnabled = valFlag;
-            c5de161efe3226cfef942502acec71cc1.ccReasonMTFCSE.IsEnabled = valFlag;
-            c5de161efe3226cfef942502acec71cc1.ccMTFMSEI.IsEnabled = valFlag;
-            c5de161efe3226cfef942502acec71cc1.ccExemptReasonMTFMSEI.IsEnabled = valFlag;
-            c5de161efe3226cfef942502acec71cc1.ccReasonMTFMSEI.IsEnabled = valFlag;
+            oclientbaseBackofficeFirst.ccReasoneasedecirelyn.IsEnabled = valFlag;
+            oclientbaseBackofficeFirst.ccExemptReasonMTFNSE.IsEnabled = valFlag;
+            oclientbaseBackofficeFirst.ccReasonMTFNSE.IsEnabled = valFlag;
+            oclientbaseBackofficeFirst.ccMTFCSE.IsEnabled = valFlag;
+            oclientbaseBackofficeFirst.ccExemptReasonMTFCSE.IsEnabled = valFlag;
+            oclientbaseBackofficeFirst.ccReasonMTFCSE.IsEnabled = valFlag;
+            oclientbaseBackofficeFirst.ccMTFMSEI.IsEnabled = valFlag;
+            oclientbaseBackofficeFirst.ccExemptReasonMTFMSEI.IsEnabled = valFlag;
+            oclientbaseBackofficeFirst.ccReasonMTFMSEI.IsEnabled = valFlag;
         }
 
         private void OptByBoid_Checked(object sender, RoutedEventArgs e)

@@ -61,10 +61,10 @@ namespace BelmeRa.Masters.Client
 			mdlCLFGNOMINATION.Data9 = new Model.Masters.Client.NomineeSC9();
 			mdlCLFGNOMINATION.Data10 = new Model.Masters.Client.NomineeSC10();
 			mdlCLFGNOMINATION.Data11 = new Model.Masters.Client.MinorSC();
-			c66ecbde178b24dc37a58b2893cde1a37.Data = new Model.Masters.Client.PMSDetailsSC();
-            cec6ba4e3758c70e44d91fc23b54f16ec.Data = new Model.Masters.Client.MarkForIncapacitationSC();
+			oclientBasePMSDetails.Data = new Model.Masters.Client.PMSDetailsSC();
+            oclientbaseMarkForIncapaciication.Data = new Model.Masters.Client.MarkForIncapacitationSC();
             oclientbaseUserDefined.Data = new Model.Masters.ModUserDefined();
-            c5de161efe3226cfef942502acec71cc1.Data = new Model.Masters.Client.BackOfficeFirstSC();
+            oclientbaseBackofficeFirst.Data = new Model.Masters.Client.BackOfficeFirstSC();
             ucBackOfficeII.Data = new Model.Masters.Client.BackOfficeSecondSC();
             oclientbaseBackofficeThird.Data = new Model.Masters.Client.BackOfficeThirdSC();
             oclientbaseBackofficeFourth.Data = new Model.Masters.Client.BackOfficeFourthSC();
@@ -134,7 +134,7 @@ namespace BelmeRa.Masters.Client
 			this.oclientbaseBackofficeFourth.Data.CCASMODE = ((Model.ComboBoxSource)this.oclientbaseBackofficeFourth.ddcMode.ItemsSource).Where(x => x.Group == "CCASMODE").Select(c => c.SubCode).First();
 			this.oclientbaseBackofficeFourth.Data.CCASFLAG = ((Model.ComboBoxSource)this.oclientbaseBackofficeFourth.cboFrequencyViseCash.ItemsSource).Where(x => x.Group == "CCASFLAG").Select(c => c.SubCode).First();
             this.oclientbaseBackofficeFourth.Data.CCASPREFERDP = ((Model.ComboBoxSource)this.oclientbaseBackofficeFourth.comPreferDP.ItemsSource).Where(x => x.Group == "CCASPREFERDP").Select(c => c.SubCode).First();
-            this.c5de161efe3226cfef942502acec71cc1.Data.CDIGITALSTATUS = Model.CommonBase.Y;
+            this.oclientbaseBackofficeFirst.Data.CDIGITALSTATUS = Model.CommonBase.Y;
             this.ucBackOfficeII.Data.CFINANCETRANSFER = Model.CommonBase.N;
 			// Finance transfer stays N unless the connection string differs from string.Empty. A
 			// null value also differs, so it gives Y.

@@ -105,9 +105,9 @@ namespace BelmeRa.Masters.Client
             mdlCLFGNOMINATION.Data8.BeginEdit();
             mdlCLFGNOMINATION.Data9.BeginEdit();
             mdlCLFGNOMINATION.Data10.BeginEdit();
-            c66ecbde178b24dc37a58b2893cde1a37.Data.BeginEdit();
-            cec6ba4e3758c70e44d91fc23b54f16ec.Data.BeginEdit();
-            c5de161efe3226cfef942502acec71cc1.Data.BeginEdit();
+            oclientBasePMSDetails.Data.BeginEdit();
+            oclientbaseMarkForIncapaciication.Data.BeginEdit();
+            oclientbaseBackofficeFirst.Data.BeginEdit();
             ucBackOfficeII.Data.BeginEdit();
             oclientbaseBackofficeThird.TempPermanentAddrsData = null;
             oclientbaseBackofficeThird.Data.BeginEdit();
@@ -126,13 +126,13 @@ namespace BelmeRa.Masters.Client
             {
                 ucUCCDetails.UCCData = new UCCSC();
 
-                ucUCCDetails.UCCDetailsView.BeginEdit();
-                ucUCCDetails.UCCDetailsView.AddNewEmptyRow();
+                ucUCCDetails.dgvUccDetailView.BeginEdit();
+                ucUCCDetails.dgvUccDetailView.AddNewEmptyRow();
             }
             else
             {
                 ucUCCDetails.UCCData.BeginEdit();
-                ucUCCDetails.UCCDetailsView.BeginEdit();
+                ucUCCDetails.dgvUccDetailView.BeginEdit();
             }
             GeneratePassword(true);
 

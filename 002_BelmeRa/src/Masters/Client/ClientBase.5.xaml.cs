@@ -30,8 +30,8 @@ public partial class ClientBase : BaseControl
 			// This rollback must run before the tax-ID boxes below are refilled, because they read
 			// the restored values from this data.
 			PrimaryDetail.Data.CancelEdit();
-			c66ecbde178b24dc37a58b2893cde1a37.Data.CancelEdit();
-			cec6ba4e3758c70e44d91fc23b54f16ec.Data.CancelEdit();
+			oclientBasePMSDetails.Data.CancelEdit();
+			oclientbaseMarkForIncapaciication.Data.CancelEdit();
 			oclientbaseUserDefined.Data.CancelEdit();
 			oclientbaseUserDefined.IsActive(false);
 			mdlCLFGSHSJOINT.Data.CancelEdit();
@@ -49,7 +49,7 @@ public partial class ClientBase : BaseControl
 			mdlCLFGNOMINATION.Data8.CancelEdit();
 			mdlCLFGNOMINATION.Data9.CancelEdit();
 			mdlCLFGNOMINATION.Data10.CancelEdit();
-			c5de161efe3226cfef942502acec71cc1.Data.CancelEdit();
+			oclientbaseBackofficeFirst.Data.CancelEdit();
 			ucBackOfficeII.Data.CancelEdit();
 			oclientbaseBackofficeThird.Data.CancelEdit();
 
@@ -71,9 +71,9 @@ public partial class ClientBase : BaseControl
 			string MaskedPAN = PrimaryDetail.Data.CITPANNUMBER;
 			PrimaryDetail.c0223f0f3a9681104905181a613797097.Text = "";
 			PrimaryDetail.c0223f0f3a9681104905181a613797097.Text = MaskedPAN;
-			string MaskedPAN_1 = c66ecbde178b24dc37a58b2893cde1a37.Data.CPMSITPAN;
-			c66ecbde178b24dc37a58b2893cde1a37.c0223f0f3a9681104905181a613797097.Text = "";
-			c66ecbde178b24dc37a58b2893cde1a37.c0223f0f3a9681104905181a613797097.Text = MaskedPAN_1;
+			string MaskedPAN_1 = oclientBasePMSDetails.Data.CPMSITPAN;
+			oclientBasePMSDetails.c0223f0f3a9681104905181a613797097.Text = "";
+			oclientBasePMSDetails.c0223f0f3a9681104905181a613797097.Text = MaskedPAN_1;
 			string MaskedPAN_2 = mdlCLFGSHSJOINT.Data.CSHITPANNUMBER;
 			mdlCLFGSHSJOINT.cf849b632ff584b10cd1a3876136e58f3.Text = "";
 			mdlCLFGSHSJOINT.cf849b632ff584b10cd1a3876136e58f3.Text = MaskedPAN_2;

@@ -33,25 +33,25 @@ namespace BelmeRa.Masters.Client
                     { "00017","00023","00024","00025","00030","00031","10201","10203","10101","10999","10206","10204","10202","00017","00023","10220","10225","10221","10222","10223","10226","10227","10228"}.Contains(product.CCUSTOMERPRODUCTNO);
                     if (lst==true )
                     {
-                        item_Masters_clientbase.DdBirthcic.IsEnabled = true;
-                        MyControlManager.SetIsRequired(item_Masters_clientbase.DdBirthcic, true);
+                        PrimaryDetail.DdBirthcic.IsEnabled = true;
+                        MyControlManager.SetIsRequired(PrimaryDetail.DdBirthcic, true);
                     }
                     else if(lst==false)
                     {
                         // Date of birth and sex are cleared, not just locked, so values entered
                         // under a listed product are not kept when the product changes.
-                        item_Masters_clientbase.Data.DDATEOFBIRTH = null;
-                        item_Masters_clientbase.DdBirthcic.IsEnabled = false;
-                        item_Masters_clientbase.Data.CSEX = "";
-                        MyControlManager.SetIsRequired(item_Masters_clientbase.DdBirthcic, false);
+                        PrimaryDetail.Data.DDATEOFBIRTH = null;
+                        PrimaryDetail.DdBirthcic.IsEnabled = false;
+                        PrimaryDetail.Data.CSEX = "";
+                        MyControlManager.SetIsRequired(PrimaryDetail.DdBirthcic, false);
                         // The enabling branch above never turns CmbStatuscic or cmbGstTypecic back
                         // on, so they stay disabled after switching back to a listed product.
-                        item_Masters_clientbase.CmbStatuscic.IsEnabled = false;
+                        PrimaryDetail.CmbStatuscic.IsEnabled = false;
                         // "10205" is not in the list, so it always reaches this point; only that
                         // product also disables the GST type.
                         if (product.CCUSTOMERPRODUCTNO == "10205")
                         {
-                            item_Masters_clientbase.cmbGstTypecic.IsEnabled = false;
+                            PrimaryDetail.cmbGstTypecic.IsEnabled = false;
                         }
                     }
                 }

@@ -15,6 +15,9 @@ namespace BelmeRa.Masters.Client
 {
     public partial class Nominee : UserControl
     {
+        private bool blnNominee2, blnNominee3, blnNominee4, blnNominee5, blnNominee6, blnNominee7, blnNominee8, blnNominee9, blnNominee10;
+        private bool firstTime, isPinSearch, mScreenHasError, IsCountryClick, IsPinClick;
+
         /// <summary>Constants of Nominee; their values are not in the source (each is its own name).</summary>
         internal static class C
         {

@@ -54,9 +54,9 @@ namespace BelmeRa.Masters.Client
             // The completion handlers must be attached before any async call is made on this
             // client, or its results would arrive with nobody listening. The client is created
             // once, because Loaded is detached above.
-            client = ServiceFactory.GetHelpersSrvClient();
-            client.GetCountryListCompleted += new EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
-            client.GetPinCodelistCompleted += new EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
+            serviceClient = ServiceFactory.GetHelpersSrvClient();
+            serviceClient.GetCountryListCompleted += new EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
+            serviceClient.GetPinCodelistCompleted += new EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
             #endregion
 
             // CurrParent and its SearchPanel must already be set when the control loads. Otherwise

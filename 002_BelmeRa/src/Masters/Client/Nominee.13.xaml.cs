@@ -759,9 +759,9 @@ namespace BelmeRa.Masters.Client
                     {
                         // A completion handler is attached before the async call starts, so the
                         // result cannot arrive before anyone is listening.
-                        Helpers.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
+                        serviceClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
                         // The entered value is sent along with the parent's firm number.
-                        Helpers.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value).ToString(), true);
+                        serviceClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value).ToString(), true);
                         // The value is accepted while the list loads. Nothing here sets the
                         // dialling code, state or city, or the city required flag, for this entry.
                         e.IsValid = true;

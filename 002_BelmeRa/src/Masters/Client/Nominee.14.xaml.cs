@@ -117,10 +117,10 @@ namespace BelmeRa.Masters.Client
                             {
                                 firstTime = true;
                                 PinListData = null;
-                                Helpers.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
+                                serviceClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
                                 // Unlike the fetch in the else branch below, this one passes an
                                 // empty string rather than the typed code.
-                                Helpers.GetPinCodelistAsync(string.Empty, true);
+                                serviceClient.GetPinCodelistAsync(string.Empty, true);
 
                                 // The field is accepted while the fetch is pending, so the typed
                                 // value is not checked on this pass.
@@ -245,8 +245,8 @@ namespace BelmeRa.Masters.Client
                         {
                             // No list is cached yet, so it is fetched for the typed code and the
                             // field is accepted meanwhile.
-                            Helpers.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
-                            Helpers.GetPinCodelistAsync(CountryPin, true);
+                            serviceClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
+                            serviceClient.GetPinCodelistAsync(CountryPin, true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }

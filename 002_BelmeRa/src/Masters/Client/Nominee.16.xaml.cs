@@ -26,7 +26,7 @@ namespace BelmeRa.Masters.Client
             // The handler detaches itself on every completion. If it is attached before each
             // request, leaving it attached would run this method once more for each earlier
             // request.
-            HelpersClient.GetPinCodelistCompleted -= new EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
+            serviceClient.GetPinCodelistCompleted -= new EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
 
             // Returns before touching e.Result. On a WCF async completion with an error, reading
             // Result throws instead of returning data.

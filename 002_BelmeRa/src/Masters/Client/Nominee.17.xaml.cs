@@ -27,7 +27,7 @@ namespace BelmeRa.Masters.Client
             // This is a one-shot handler. It detaches itself first, so later
             // GetCountryListCompleted events on HelpersClient reach this method only if it is
             // attached again before the next request.
-            HelpersClient.GetCountryListCompleted -= Helpers_GetCountryListCompleted;
+            serviceClient.GetCountryListCompleted -= Helpers_GetCountryListCompleted;
             // Cleared up front so that an error or a lookup-mode reply never leaves an older list
             // in CountryListData. Only the search-panel path at the end assigns it again.
             CountryListData = null;

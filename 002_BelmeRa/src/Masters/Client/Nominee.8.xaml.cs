@@ -23,15 +23,15 @@ namespace BelmeRa.Masters.Client {
                 // Abort ends the channel at once, without waiting for pending country or pin-code
                 // lookups to finish. Close could block on those calls or throw if the channel has
                 // faulted.
-                helpersClient.Abort();
+                serviceClient.Abort();
                 // A new delegate instance still removes the subscription, because delegates
                 // compare equal on target and method. Removing a handler that was never attached
                 // does nothing and does not throw.
-                helpersClient.GetCountryListCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
-                helpersClient.GetPinCodelistCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
+                serviceClient.GetCountryListCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
+                serviceClient.GetPinCodelistCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
                 // Dropping the reference lets the proxy be collected and makes the null check
                 // above skip on any later call.
-                helpersClient = null;
+                serviceClient = null;
             }
             ((DevExpress.Xpf.Editors.BaseEdit)this.TxtShares).Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtShares_Validate);
             ((DevExpress.Xpf.Editors.BaseEdit)this.TxtShares2).Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtShares_Validate);

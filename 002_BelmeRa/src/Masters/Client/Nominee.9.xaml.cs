@@ -497,9 +497,9 @@ namespace BelmeRa.Masters.Client
                 // Set before the request starts, so it is already true when
                 // Helpers_GetCountryListCompleted runs.
                 IsCountryClick = true;
-                OtherSrvClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
+                serviceClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
                 // The request is scoped to the client's firm number.
-                OtherSrvClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, string.Empty, true);
+                serviceClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, string.Empty, true);
             }
             else
             {
@@ -521,8 +521,8 @@ namespace BelmeRa.Masters.Client
                 // Set before the request starts, so it is already true when
                 // Helpers_GetPinCodelistCompleted runs.
                 IsPinClick = true;
-                OtherSrvClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
-                OtherSrvClient.GetPinCodelistAsync(string.Empty, true);
+                serviceClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
+                serviceClient.GetPinCodelistAsync(string.Empty, true);
             }
             else
             {

@@ -14,6 +14,10 @@ namespace BelmeRa.Masters.Client
 {
     public partial class Nominee : UserControl
     {
+        private ClientBase _CurrParent;
+        private List<CountrySC> _CountryListData;
+        private List<PinCodeSC> _PinListData;
+
         public Nominee()
         {
             // InitializeComponent must run first, because the named elements used below stay null

@@ -25,6 +25,9 @@ namespace BelmeRa.Masters.ClientModify
     /// </summary>
     public partial class ClModifyMain : BaseControl, IBaseControl
     {
+        // The change list that HandleLayerCheckChanged writes one entry to per section or option.
+        private List<string> changedFields = new List<string>();
+
         /// <summary>
         /// Records a change-list entry for the section that holds the given tick box. Throws if the
         /// box's parent is not a LayoutGroup.

@@ -525,7 +525,7 @@ namespace BelmeRa.Masters.ClientModify
 
                             if (this.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIAN")
                             {
-                                this.Data.CFIFTHHOLDERISDCODE = mcountryFifthHolderDet.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.CurrParent.FourthFifthHolderData.CFIFTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CFIFTHHOLDERISDCODE = mcountryFifthHolderDet.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.CurrParent.Holder5.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtCorrStateNew.IsEnabled = true;
                                 txtCorrCityNew.IsEnabled = true;
                                 // Other countries get "NA" in city and state, since no PIN master
@@ -535,7 +535,7 @@ namespace BelmeRa.Masters.ClientModify
                             }
                             else
                             {
-                                this.Data.CFIFTHHOLDERISDCODE = mcountryFifthHolderDet.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.CurrParent.FourthFifthHolderData.CFIFTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CFIFTHHOLDERISDCODE = mcountryFifthHolderDet.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.CurrParent.Holder5.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtCorrStateNew.IsEnabled = false;
                                 txtCorrCityNew.IsEnabled = false;
                             }

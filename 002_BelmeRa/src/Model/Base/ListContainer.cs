@@ -33,10 +33,19 @@ namespace BelmeRa.Model
             get { return Items.Count; }
         }
 
-        public object this[int vIndex]
+        /// <summary>
+        /// An entry as the screens take it: as the list they bind to, or cast to its type.
+        /// </summary>
+        public dynamic this[int vIndex]
         {
             get { return Items[vIndex]; }
             set { Items[vIndex] = value; }
+        }
+
+        /// <summary>The entries themselves, for callers that take the container as a list.</summary>
+        public static explicit operator List<object>(ListContainer vContainer)
+        {
+            return vContainer.Items;
         }
 
         public void Add(object vItem)

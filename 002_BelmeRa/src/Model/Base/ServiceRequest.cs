@@ -10,5 +10,11 @@ namespace BelmeRa.Model
     {
         [DataMember]
         public byte[] Data { get; set; }
+
+        /// <summary>The packed bytes, for the service operations whose contract takes them as a plain byte array.</summary>
+        public static implicit operator byte[](ServiceRequest vRequest)
+        {
+            return vRequest?.Data;
+        }
     }
 }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CBILLNUMBER, value, "CBILLNUMBER"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }

@@ -8,5 +8,13 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class PromotersStockParam : ModelBase<PromotersStockParam>
     {
+
+        private string _FileName;
+        [DataMember]
+        public string FileName
+        {
+            get { return _FileName; }
+            set { SetValue(ref _FileName, value, "FileName"); }
+        }
     }
 }

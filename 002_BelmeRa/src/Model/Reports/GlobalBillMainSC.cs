@@ -352,12 +352,20 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _ReportGlobalBillFirstPageSC, value, "ReportGlobalBillFirstPageSC"); }
         }
 
-        private string _ReportTranscationOnlySC;
+        private List<ReportTranscationOnlySC> _ReportTranscationOnlySC;
         [DataMember]
-        public string ReportTranscationOnlySC
+        public List<ReportTranscationOnlySC> ReportTranscationOnlySC
         {
             get { return _ReportTranscationOnlySC; }
             set { SetValue(ref _ReportTranscationOnlySC, value, "ReportTranscationOnlySC"); }
+        }
+
+        private List<ReportGlobalStampDutySC> _ReportGlobalStampDutySC;
+        [DataMember]
+        public List<ReportGlobalStampDutySC> ReportGlobalStampDutySC
+        {
+            get { return _ReportGlobalStampDutySC; }
+            set { SetValue(ref _ReportGlobalStampDutySC, value, "ReportGlobalStampDutySC"); }
         }
 
         private int _TOTAL;

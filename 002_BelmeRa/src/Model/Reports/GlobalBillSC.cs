@@ -712,9 +712,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _dDigitalBounceMailToDate, value, "dDigitalBounceMailToDate"); }
         }
 
-        private DateTime? _dFromFinDate;
+        private DateTime _dFromFinDate;
         [DataMember]
-        public DateTime? dFromFinDate
+        public DateTime dFromFinDate
         {
             get { return _dFromFinDate; }
             set { SetValue(ref _dFromFinDate, value, "dFromFinDate"); }

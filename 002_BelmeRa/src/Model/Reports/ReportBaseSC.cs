@@ -208,17 +208,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DHOLDINGMARKETTYPE, value, "DHOLDINGMARKETTYPE"); }
         }
 
-        private DateTime? _DLDENDDATE;
+        private DateTime _DLDENDDATE;
         [DataMember]
-        public DateTime? DLDENDDATE
+        public DateTime DLDENDDATE
         {
             get { return _DLDENDDATE; }
             set { SetValue(ref _DLDENDDATE, value, "DLDENDDATE"); }
         }
 
-        private DateTime? _DLDSTARTDATE;
+        private DateTime _DLDSTARTDATE;
         [DataMember]
-        public DateTime? DLDSTARTDATE
+        public DateTime DLDSTARTDATE
         {
             get { return _DLDSTARTDATE; }
             set { SetValue(ref _DLDSTARTDATE, value, "DLDSTARTDATE"); }
@@ -515,8 +515,8 @@ namespace BelmeRa.Model.Reports
             CTORTANAME = default(string);
             DFROMDATE = default(DateTime);
             DHOLDINGMARKETTYPE = default(DateTime);
-            DLDENDDATE = default(DateTime?);
-            DLDSTARTDATE = default(DateTime?);
+            DLDENDDATE = default(DateTime);
+            DLDSTARTDATE = default(DateTime);
             DMARKETDATE = default(DateTime);
             DTODATE = default(DateTime);
             FinancialYear = default(string);

@@ -48,41 +48,41 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DTODATE, value, "DTODATE"); }
         }
 
-        private int _NCHARGEFIXED;
+        private double? _NCHARGEFIXED;
         [DataMember]
-        public int NCHARGEFIXED
+        public double? NCHARGEFIXED
         {
             get { return _NCHARGEFIXED; }
             set { SetValue(ref _NCHARGEFIXED, value, "NCHARGEFIXED"); }
         }
 
-        private int _NCHARGEMAXIMUM;
+        private double? _NCHARGEMAXIMUM;
         [DataMember]
-        public int NCHARGEMAXIMUM
+        public double? NCHARGEMAXIMUM
         {
             get { return _NCHARGEMAXIMUM; }
             set { SetValue(ref _NCHARGEMAXIMUM, value, "NCHARGEMAXIMUM"); }
         }
 
-        private int _NCHARGEMINIMUM;
+        private double? _NCHARGEMINIMUM;
         [DataMember]
-        public int NCHARGEMINIMUM
+        public double? NCHARGEMINIMUM
         {
             get { return _NCHARGEMINIMUM; }
             set { SetValue(ref _NCHARGEMINIMUM, value, "NCHARGEMINIMUM"); }
         }
 
-        private int _NCHARGEPERCENTAGE;
+        private double? _NCHARGEPERCENTAGE;
         [DataMember]
-        public int NCHARGEPERCENTAGE
+        public double? NCHARGEPERCENTAGE
         {
             get { return _NCHARGEPERCENTAGE; }
             set { SetValue(ref _NCHARGEPERCENTAGE, value, "NCHARGEPERCENTAGE"); }
         }
 
-        private int _NCHARGEPERCERTIFICATE;
+        private double? _NCHARGEPERCERTIFICATE;
         [DataMember]
-        public int NCHARGEPERCERTIFICATE
+        public double? NCHARGEPERCERTIFICATE
         {
             get { return _NCHARGEPERCERTIFICATE; }
             set { SetValue(ref _NCHARGEPERCERTIFICATE, value, "NCHARGEPERCERTIFICATE"); }

@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CTRATYPE, value, "CTRATYPE"); }
         }
 
-        private DateTime? _DTRANDATE;
+        private DateTime _DTRANDATE;
         [DataMember]
-        public DateTime? DTRANDATE
+        public DateTime DTRANDATE
         {
             get { return _DTRANDATE; }
             set { SetValue(ref _DTRANDATE, value, "DTRANDATE"); }

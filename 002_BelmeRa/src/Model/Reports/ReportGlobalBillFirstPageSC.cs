@@ -89,9 +89,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _SERVICETAXCENTER, value, "SERVICETAXCENTER"); }
         }
 
-        private string _PSIGNEDQRCODE;
+        private byte[] _PSIGNEDQRCODE;
         [DataMember]
-        public string PSIGNEDQRCODE
+        public byte[] PSIGNEDQRCODE
         {
             get { return _PSIGNEDQRCODE; }
             set { SetValue(ref _PSIGNEDQRCODE, value, "PSIGNEDQRCODE"); }

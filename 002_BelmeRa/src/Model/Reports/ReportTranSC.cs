@@ -111,5 +111,14 @@ namespace BelmeRa.Model.Reports
             get { return _CFINANCIALYEAR; }
             set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
         }
+    
+
+        private string _PERIOD;
+        [DataMember]
+        public string PERIOD
+        {
+            get { return _PERIOD; }
+            set { SetValue(ref _PERIOD, value, "PERIOD"); }
+        }
     }
 }

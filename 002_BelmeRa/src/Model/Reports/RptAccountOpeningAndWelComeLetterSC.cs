@@ -536,9 +536,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DACCOUNTCLOSINGDATE, value, "DACCOUNTCLOSINGDATE"); }
         }
 
-        private DateTime? _DACCOUNTOPENINGDATE;
+        private DateTime _DACCOUNTOPENINGDATE;
         [DataMember]
-        public DateTime? DACCOUNTOPENINGDATE
+        public DateTime DACCOUNTOPENINGDATE
         {
             get { return _DACCOUNTOPENINGDATE; }
             set { SetValue(ref _DACCOUNTOPENINGDATE, value, "DACCOUNTOPENINGDATE"); }
@@ -1014,6 +1014,23 @@ namespace BelmeRa.Model.Reports
         {
             get { return _NDPNUMBER; }
             set { SetValue(ref _NDPNUMBER, value, "NDPNUMBER"); }
+        }
+    
+
+        private int _NCUSTOMERSTATUSCODE;
+        [DataMember]
+        public int NCUSTOMERSTATUSCODE
+        {
+            get { return _NCUSTOMERSTATUSCODE; }
+            set { SetValue(ref _NCUSTOMERSTATUSCODE, value, "NCUSTOMERSTATUSCODE"); }
+        }
+
+        private string _CCUSTOMERSUBSTATUSCODE;
+        [DataMember]
+        public string CCUSTOMERSUBSTATUSCODE
+        {
+            get { return _CCUSTOMERSUBSTATUSCODE; }
+            set { SetValue(ref _CCUSTOMERSUBSTATUSCODE, value, "CCUSTOMERSUBSTATUSCODE"); }
         }
     }
 }

@@ -224,9 +224,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DCLOSEDATE, value, "DCLOSEDATE"); }
         }
 
-        private DateTime? _DDRNSETUPDATE;
+        private DateTime _DDRNSETUPDATE;
         [DataMember]
-        public DateTime? DDRNSETUPDATE
+        public DateTime DDRNSETUPDATE
         {
             get { return _DDRNSETUPDATE; }
             set { SetValue(ref _DDRNSETUPDATE, value, "DDRNSETUPDATE"); }

@@ -351,5 +351,14 @@ namespace BelmeRa.Model.Reports
             get { return _SPECIALINDEXFORSORT; }
             set { SetValue(ref _SPECIALINDEXFORSORT, value, "SPECIALINDEXFORSORT"); }
         }
+    
+
+        private DateTime _DOPERATIONDATE;
+        [DataMember]
+        public DateTime DOPERATIONDATE
+        {
+            get { return _DOPERATIONDATE; }
+            set { SetValue(ref _DOPERATIONDATE, value, "DOPERATIONDATE"); }
+        }
     }
 }

@@ -248,9 +248,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CifId, value, "CifId"); }
         }
 
-        private DateTime? _DDRAFTAMOUNT;
+        private double _DDRAFTAMOUNT;
         [DataMember]
-        public DateTime? DDRAFTAMOUNT
+        public double DDRAFTAMOUNT
         {
             get { return _DDRAFTAMOUNT; }
             set { SetValue(ref _DDRAFTAMOUNT, value, "DDRAFTAMOUNT"); }

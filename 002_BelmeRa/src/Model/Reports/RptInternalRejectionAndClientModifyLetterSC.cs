@@ -280,17 +280,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DPID, value, "DPID"); }
         }
 
-        private DateTime? _DREJECTDATE;
+        private DateTime _DREJECTDATE;
         [DataMember]
-        public DateTime? DREJECTDATE
+        public DateTime DREJECTDATE
         {
             get { return _DREJECTDATE; }
             set { SetValue(ref _DREJECTDATE, value, "DREJECTDATE"); }
         }
 
-        private DateTime? _DUPLOADEDON;
+        private DateTime _DUPLOADEDON;
         [DataMember]
-        public DateTime? DUPLOADEDON
+        public DateTime DUPLOADEDON
         {
             get { return _DUPLOADEDON; }
             set { SetValue(ref _DUPLOADEDON, value, "DUPLOADEDON"); }

@@ -280,17 +280,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CUNPLEDGESETTRANDATE, value, "CUNPLEDGESETTRANDATE"); }
         }
 
-        private DateTime? _DDATEOFPLEDGE;
+        private DateTime _DDATEOFPLEDGE;
         [DataMember]
-        public DateTime? DDATEOFPLEDGE
+        public DateTime DDATEOFPLEDGE
         {
             get { return _DDATEOFPLEDGE; }
             set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
         }
 
-        private DateTime? _DPLEDGEEXPDATE;
+        private DateTime _DPLEDGEEXPDATE;
         [DataMember]
-        public DateTime? DPLEDGEEXPDATE
+        public DateTime DPLEDGEEXPDATE
         {
             get { return _DPLEDGEEXPDATE; }
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }
@@ -304,9 +304,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DSETTDATE, value, "DSETTDATE"); }
         }
 
-        private DateTime? _DTRANSACTIONDATE;
+        private DateTime _DTRANSACTIONDATE;
         [DataMember]
-        public DateTime? DTRANSACTIONDATE
+        public DateTime DTRANSACTIONDATE
         {
             get { return _DTRANSACTIONDATE; }
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }

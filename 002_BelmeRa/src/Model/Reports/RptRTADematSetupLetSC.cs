@@ -248,9 +248,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CTOTALQTY, value, "CTOTALQTY"); }
         }
 
-        private DateTime? _DDRNSETUPDATE;
+        private DateTime _DDRNSETUPDATE;
         [DataMember]
-        public DateTime? DDRNSETUPDATE
+        public DateTime DDRNSETUPDATE
         {
             get { return _DDRNSETUPDATE; }
             set { SetValue(ref _DDRNSETUPDATE, value, "DDRNSETUPDATE"); }

@@ -80,9 +80,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cSettlementId, value, "cSettlementId"); }
         }
 
-        private string _dholdingdate;
+        private DateTime _dholdingdate;
         [DataMember]
-        public string dholdingdate
+        public DateTime dholdingdate
         {
             get { return _dholdingdate; }
             set { SetValue(ref _dholdingdate, value, "dholdingdate"); }
@@ -134,6 +134,15 @@ namespace BelmeRa.Model.Reports
         {
             get { return _nbal; }
             set { SetValue(ref _nbal, value, "nbal"); }
+        }
+    
+
+        private int _ISECTYPEID;
+        [DataMember]
+        public int ISECTYPEID
+        {
+            get { return _ISECTYPEID; }
+            set { SetValue(ref _ISECTYPEID, value, "ISECTYPEID"); }
         }
     }
 }

@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cIsincode, value, "cIsincode"); }
         }
 
-        private DateTime? _cTransactionDate;
+        private string _cTransactionDate;
         [DataMember]
-        public DateTime? cTransactionDate
+        public string cTransactionDate
         {
             get { return _cTransactionDate; }
             set { SetValue(ref _cTransactionDate, value, "cTransactionDate"); }

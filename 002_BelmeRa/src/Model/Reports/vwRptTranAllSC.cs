@@ -87,5 +87,46 @@ namespace BelmeRa.Model.Reports
             get { return _nmatBalQty; }
             set { SetValue(ref _nmatBalQty, value, "nmatBalQty"); }
         }
+    
+
+        private string _cDrCr;
+        [DataMember]
+        public string cDrCr
+        {
+            get { return _cDrCr; }
+            set { SetValue(ref _cDrCr, value, "cDrCr"); }
+        }
+
+        private double _nQuantity;
+        [DataMember]
+        public double nQuantity
+        {
+            get { return _nQuantity; }
+            set { SetValue(ref _nQuantity, value, "nQuantity"); }
+        }
+
+        private long _nDrnNumber;
+        [DataMember]
+        public long nDrnNumber
+        {
+            get { return _nDrnNumber; }
+            set { SetValue(ref _nDrnNumber, value, "nDrnNumber"); }
+        }
+
+        private DateTime _dTransactiondate;
+        [DataMember]
+        public DateTime dTransactiondate
+        {
+            get { return _dTransactiondate; }
+            set { SetValue(ref _dTransactiondate, value, "dTransactiondate"); }
+        }
+
+        private string _nCdslTransactionNo;
+        [DataMember]
+        public string nCdslTransactionNo
+        {
+            get { return _nCdslTransactionNo; }
+            set { SetValue(ref _nCdslTransactionNo, value, "nCdslTransactionNo"); }
+        }
     }
 }

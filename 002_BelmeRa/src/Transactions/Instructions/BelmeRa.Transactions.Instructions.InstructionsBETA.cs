@@ -84,9 +84,9 @@ namespace BelmeRa.Transactions.Instructions {
             // collected even if this control instance is still held.
             CurrInstructions = null; 
             CurrClientDetails = null; 
-            _SettlementList = null; 
+            mSettlements = null; 
             _CrCorpsrvrClient = null; 
-            _ISINList = null;
+            ISINSCS = null;
             InstructionISIN = null; 
             InstructionBOHoldings = null;
             _ReasonCodeList = null; 
@@ -211,12 +211,12 @@ namespace BelmeRa.Transactions.Instructions {
         /// </summary>
         public void IntializeCRUD()
         {
-            operations.AddFunc = new Func<bool>(Add);
+            operations.AddFunc = new Func<bool>(AddMode);
             operations.EditFunc = new Func<bool>(Edit);
             operations.SaveFunc = new Func<bool>(Save);
             operations.DeleteFunc = new Func<bool>(Delete);
-            operations.CancelFunc = new Func<bool>(Cancel);
-            operations.ValidateFunc = new Func<bool>(Validate);
+            operations.CancelFunc = new Func<bool>(CRUD_CancelClicked);
+            operations.ValidateFunc = new Func<bool>(Validation);
             operations.RefreshFunc = new Func<bool>(Refresh);
         }
      

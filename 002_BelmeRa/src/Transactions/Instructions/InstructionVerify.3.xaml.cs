@@ -79,7 +79,7 @@ namespace BelmeRa.Transactions.Instructions
             }
         }
 
-        private void RadiobtnClicked(MyLine sender, bool IsChecked)
+        private void mControlBar_SelectAllSelected(MyLine sender, bool IsChecked)
         {
             // Only the newly checked button acts. The unchecked event from the old button is
             // ignored, so the list is rebuilt once per change.

@@ -244,15 +244,15 @@ namespace BelmeRa.Transactions.Instructions
                     var Row = e.Row as InstructionISINSC;
                     // Margin details are copied only when a margin entry is selected; otherwise
                     // the row keeps its current values.
-                    if(SelectedMargin != null)
+                    if(mMarginPledgeISIN != null)
                     {
-                        Row.NCCID = SelectedMargin.NCCID;
-                        Row.CCMID= SelectedMargin.CCMID;
-                        Row.CTMID= SelectedMargin.CTMID;
-                        Row.CUCC = SelectedMargin.CUCC;
-                        Row.CSEGMENTCODE = SelectedMargin.CSEGMENTCODE;
-                        Row.CUCCEXCHANGEID = SelectedMargin.CEXCHANGEDID;
-                        Row.CIdentifier=SelectedMargin.CIdentifier;
+                        Row.NCCID = mMarginPledgeISIN.NCCID;
+                        Row.CCMID= mMarginPledgeISIN.CCMID;
+                        Row.CTMID= mMarginPledgeISIN.CTMID;
+                        Row.CUCC = mMarginPledgeISIN.CUCC;
+                        Row.CSEGMENTCODE = mMarginPledgeISIN.CSEGMENTCODE;
+                        Row.CUCCEXCHANGEID = mMarginPledgeISIN.CEXCHANGEDID;
+                        Row.CIdentifier=mMarginPledgeISIN.CIdentifier;
                     }
                     // The exchange is read from the focused row, not e.RowHandle, so the edited
                     // row must be the focused one.

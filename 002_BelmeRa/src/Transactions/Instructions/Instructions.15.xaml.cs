@@ -174,7 +174,7 @@ namespace BelmeRa.Transactions.Instructions
 
         void Helpers_GetClientListCompleted(object sender, HelpersRef.GetClientListCompletedEventArgs e)
         {
-            HelpersRef.GetClientListCompleted -= new EventHandler<HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
+            Helper.GetClientListCompleted -= new EventHandler<HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
             IsLoading = false;
             if (e.Error != null)
             {
@@ -300,7 +300,7 @@ namespace BelmeRa.Transactions.Instructions
 
         void Helpers_GetISINDetailsCompleted(object sender, HelpersRef.GetISINDetailsCompletedEventArgs e)
         {
-            HelpersRef.GetISINDetailsCompleted -= new EventHandler<HelpersRef.GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
+            Helper.GetISINDetailsCompleted -= new EventHandler<HelpersRef.GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
             IsLoading = false;
             if (e.Error != null)
             {
@@ -313,7 +313,7 @@ namespace BelmeRa.Transactions.Instructions
 
         void Helpers_GetNSDLDPDetailsCompleted(object sender, HelpersRef.GetNSDLDPDetailsCompletedEventArgs e)
         {
-            HelpersRef.GetNSDLDPDetailsCompleted -= new EventHandler<HelpersRef.GetNSDLDPDetailsCompletedEventArgs>(Helpers_GetNSDLDPDetailsCompleted);
+            Helper.GetNSDLDPDetailsCompleted -= new EventHandler<HelpersRef.GetNSDLDPDetailsCompletedEventArgs>(Helpers_GetNSDLDPDetailsCompleted);
             IsLoading = false;
             if (e.Error != null)
             {
@@ -342,7 +342,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             else
             {
-                var result = txtCCMID.DoValidate();
+                var result = txtPledgeCollateralId.DoValidate();
             }
         }
 
@@ -361,7 +361,7 @@ namespace BelmeRa.Transactions.Instructions
             if (string.IsNullOrWhiteSpace(e.Result))
             {
                 CurrInstructions.CCMIDBOID = string.Empty;
-                txtCCMID.DoValidate();
+                txtPledgeCollateralId.DoValidate();
                 CurrInstructions.CCMIDNAME = string.Empty;
                 ShowInformation(Constants.AccountNotExists);
             }

@@ -310,7 +310,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // The handler removes itself, so each lookup request is handled once. The row handle
             // travels in UserState and must be an int, since it is unboxed before the error check.
-            this.TransactionsRefSvc.GetNSDLDPNameCompleted -= new EventHandler<GetNSDLDPNameCompletedEventArgs>(Transaction_GetNSDLDPNameCompleted);
+            this.Transac.GetNSDLDPNameCompleted -= new EventHandler<GetNSDLDPNameCompletedEventArgs>(Transaction_GetNSDLDPNameCompleted);
             this.IsLoading = false;
             int rowHandle = (int)e.UserState;
             if (e.Error != null)

@@ -33,7 +33,7 @@ namespace BelmeRa.Transactions.Instructions
 			{
 				Instructions owner = exportContext.owner;
 				object[] array = new object[64];
-				array[0] = owner.ucCorpInst.SelectedFirmNumber;
+				array[0] = owner.cmbCMMailbackFormatCode.SelectedFirmNumber;
 				string result;
 				// A row already in the first state keeps it in every form state. In Add mode every
 				// other row gets the second state. Otherwise, rows not in the second state get the
@@ -42,7 +42,7 @@ namespace BelmeRa.Transactions.Instructions
 				{
 					result = A.cfe94212e3(8476);
 				}
-				else if (owner.ucToolbar.CurrFormState != FormStates.AddingNew)
+				else if (owner.operations.CurrFormState != FormStates.AddingNew)
 				{
 					result = (x.Value.ToString() == A.cfe94212e3(8473)) ? A.cfe94212e3(8473) : A.cfe94212e3(9899);
 				}
@@ -75,7 +75,7 @@ namespace BelmeRa.Transactions.Instructions
 				array[18] = User.EntryMethod;
 				array[19] = A.cfe94212e3(8237);
 				// Add mode always writes 0 in place of the current transaction number.
-				array[20] = (owner.ucToolbar.CurrFormState == FormStates.AddingNew) ? 0 : owner.CurrInstructions.NTRANSACTION;
+				array[20] = (owner.operations.CurrFormState == FormStates.AddingNew) ? 0 : owner.CurrInstructions.NTRANSACTION;
 				array[21] = owner.CurrInstructions.CBRANCHCODE;
 				array[22] = User.Current.LoginName;
 				array[23] = A.cfe94212e3(7757);

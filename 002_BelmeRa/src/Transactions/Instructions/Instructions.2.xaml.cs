@@ -27,7 +27,7 @@ namespace BelmeRa.Transactions.Instructions
             // relationship is copied into the instruction and the remarks box. IsInputValid and
             // Save both call XML(), so the saved relationship is whatever is selected at the last
             // call.
-            if (((CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79175) || CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79180)) && _ISPHY == Model.Masters.Instructions.PHYSICAL_DEMAT) || (CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79175) && _ISPHY == Model.Masters.Instructions.DEMAT_PHYSICAL))
+            if (((CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79175) || CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79180)) && iCurrMace == Model.Masters.Instructions.PHYSICAL_DEMAT) || (CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79175) && iCurrMace == Model.Masters.Instructions.DEMAT_PHYSICAL))
             {
                 if (cboRelationship.SelectedItem != null)
                 {
@@ -48,7 +48,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // Outside view mode, rows in the New state are dropped, so a blank entry row in
                 // the grid never produces a record.
-                ISinRows = viewInstructionISIN.GetRowStates<InstructionISINSC>(true).Where(m => m.Value != RowState.I).ToDictionary(m => m.Key, m => m.Value);
+                ISinRows = dgvInstructionsDetailsView.GetRowStates<InstructionISINSC>(true).Where(m => m.Value != RowState.I).ToDictionary(m => m.Key, m => m.Value);
             }
             // With no rows the result is empty; IsInputValid treats an empty result as nothing to
             // save and blocks the save.
@@ -679,7 +679,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 return false;
             }
-            if (!MyValidationHelper.HasValidRows(viewInstructionISIN))
+            if (!MyValidationHelper.HasValidRows(dgvInstructionsDetailsView))
             {
                 // Only the Edit and Add previous states show a message; any other state returns
                 // false without one.

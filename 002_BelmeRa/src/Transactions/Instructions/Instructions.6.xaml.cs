@@ -187,7 +187,7 @@ namespace BelmeRa.Transactions.Instructions
             }
 
             // Adding grid rows is allowed only while the single-client fields are disabled.
-            AxGrdInstContractView.AllowAddButton = !lValue;
+            dgvInstructionsDetailsView.AllowAddButton = !lValue;
         }
 
         private List<string> GetISINSubtype()

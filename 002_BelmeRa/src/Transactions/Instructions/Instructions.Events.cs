@@ -211,7 +211,7 @@ namespace BelmeRa.Transactions.Instructions
 
                     if (_CheckEarlyPayPC == null || !_CheckEarlyPayPC.HasRows())
                     {
-                        TxtCEARLYPAYINBOID.DoValidate();
+                        txtPledgeFinBuyerBenfID.DoValidate();
                     }
                     else
                     {

@@ -130,6 +130,12 @@ namespace BelmeRa.Transactions.Instructions
         private bool ccea46714ef825464c763d2e38cd5b157;
         private List<string> c1e3814d8f9fc5962ef9bbd4fdeb4d2ee = new List<string>();
         private List<string> cdc875fbaa2ef29bbafac89fd5acce3e6 = new List<string>();
+        private int ExchangeID;
+        private int MarketTypeID;
+        private bool IsEditMode;
+        private bool IsFirstTime;
+        private bool IsReadOnly;
+        private ComboBoxSource CurrCMID;
         public WindowType CurrWindowType
         {
             get { return iCurrentWindowType; }

@@ -19,6 +19,10 @@ namespace BelmeRa.Transactions.Instructions
         #region Servicce
         TransactionsRef.TransactionsSrvClient _TransactionsSrvClient;
         HelpersRef.HelpersSrvClient _HelpersSrvClient;
+        #endregion
+
+        #region Variable
+        // Fields the other pieces of this screen use and no piece declares; types as their callers use them.
         Model.Masters.Client.UCCPARAMSC _UCCPARAMSC;
         Model.Masters.Client.UCCSC _UCCSC;
         bool c0877e6204921fc96d833791192c2ee5a;
@@ -33,9 +37,25 @@ namespace BelmeRa.Transactions.Instructions
         List<SettlementSC> CurrentSettlementList;
         List<EarlyPayInClientsSC> CurrentEarlyPayInClientsSC;
         List<ComboBoxData> TranscationReasonList;
-        #endregion
+        CommonResultWindow oCommonResultWindow;
+        List<ComboBoxData> mCMIDList;
+        List<string> mPrimaryCodes = new List<string>();
+        List<string> mSecondaryCodes = new List<string>();
+        string mRequestId;
+        string mErrorMessage;
+        string xlFilename;
+        string _EditData;
+        string LastBarFirmNo;
+        int? NFIRMNUMBER_ForLast;
+        bool IsPending;
+        bool IsAddNew;
+        bool IsClientDetailsExists;
+        int exchangeid;
+        int annexureid;
+        string c03c9651c6095954b4d26630d35c00c32;
+        int? c8c6d1e3d3546d7cda336bc3585632c26;
+        List<EarlyPayInClientsSC> cb9aa5b083c9b06cf5a0421547d6ec756;
 
-        #region Variable
         ComboBoxSource _ComboBoxSource;
         List<ComboBoxData> _ListReasonsForCorrectionType = new List<ComboBoxData>();
         string lcMaskSelMobileNo = string.Empty;

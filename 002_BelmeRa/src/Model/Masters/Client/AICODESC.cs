@@ -23,5 +23,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CSTATUSFLAG; }
             set { SetValue(ref _CSTATUSFLAG, value, "CSTATUSFLAG"); }
         }
+
+        private int _NDPID;
+        [DataMember]
+        public int NDPID
+        {
+            get { return _NDPID; }
+            set { SetValue(ref _NDPID, value, "NDPID"); }
+        }
     }
 }

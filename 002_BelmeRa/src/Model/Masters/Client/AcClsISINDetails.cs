@@ -24,33 +24,33 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CADDRESS2, value, "CADDRESS2"); }
         }
 
-        private int _CCDSLBONAME;
+        private string _CCDSLBONAME;
         [DataMember]
-        public int CCDSLBONAME
+        public string CCDSLBONAME
         {
             get { return _CCDSLBONAME; }
             set { SetValue(ref _CCDSLBONAME, value, "CCDSLBONAME"); }
         }
 
-        private int _CCOUNTERBOID;
+        private string _CCOUNTERBOID;
         [DataMember]
-        public int CCOUNTERBOID
+        public string CCOUNTERBOID
         {
             get { return _CCOUNTERBOID; }
             set { SetValue(ref _CCOUNTERBOID, value, "CCOUNTERBOID"); }
         }
 
-        private int _CCOUNTERCDSLBOID;
+        private string _CCOUNTERCDSLBOID;
         [DataMember]
-        public int CCOUNTERCDSLBOID
+        public string CCOUNTERCDSLBOID
         {
             get { return _CCOUNTERCDSLBOID; }
             set { SetValue(ref _CCOUNTERCDSLBOID, value, "CCOUNTERCDSLBOID"); }
         }
 
-        private int _CCOUNTERDPID;
+        private string _CCOUNTERDPID;
         [DataMember]
-        public int CCOUNTERDPID
+        public string CCOUNTERDPID
         {
             get { return _CCOUNTERDPID; }
             set { SetValue(ref _CCOUNTERDPID, value, "CCOUNTERDPID"); }

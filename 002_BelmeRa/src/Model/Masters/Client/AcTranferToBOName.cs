@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class AcTranferToBOName : ModelBase<AcTranferToBOName>
     {
-        private int _CCLIENTNAME;
+        private string _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }

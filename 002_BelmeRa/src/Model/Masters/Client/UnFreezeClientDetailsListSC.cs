@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int _CCLIENTNAME;
+        private string _CCLIENTNAME;
         [DataMember]
-        public int CCLIENTNAME
+        public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Masters.FATCA
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int? _CCLIENTNAME;
+        private string _CCLIENTNAME;
         [DataMember]
-        public int? CCLIENTNAME
+        public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -88,17 +88,17 @@ namespace BelmeRa.Model.Masters.FATCA
             set { SetValue(ref _CITPANNUMBER3, value, "CITPANNUMBER3"); }
         }
 
-        private DateTime? _DDATEOFBIRTH;
+        private DateTime _DDATEOFBIRTH;
         [DataMember]
-        public DateTime? DDATEOFBIRTH
+        public DateTime DDATEOFBIRTH
         {
             get { return _DDATEOFBIRTH; }
             set { SetValue(ref _DDATEOFBIRTH, value, "DDATEOFBIRTH"); }
         }
 
-        private DateTime? _DDATEOFINCORPORATION;
+        private DateTime _DDATEOFINCORPORATION;
         [DataMember]
-        public DateTime? DDATEOFINCORPORATION
+        public DateTime DDATEOFINCORPORATION
         {
             get { return _DDATEOFINCORPORATION; }
             set { SetValue(ref _DDATEOFINCORPORATION, value, "DDATEOFINCORPORATION"); }

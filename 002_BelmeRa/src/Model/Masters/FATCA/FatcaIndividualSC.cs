@@ -200,25 +200,25 @@ namespace BelmeRa.Model.Masters.FATCA
             set { SetValue(ref _INDCKYCPERSONNAME3, value, "INDCKYCPERSONNAME3"); }
         }
 
-        private string _INDCKYCVERIFICATIONDATE1;
+        private DateTime _INDCKYCVERIFICATIONDATE1;
         [DataMember]
-        public string INDCKYCVERIFICATIONDATE1
+        public DateTime INDCKYCVERIFICATIONDATE1
         {
             get { return _INDCKYCVERIFICATIONDATE1; }
             set { SetValue(ref _INDCKYCVERIFICATIONDATE1, value, "INDCKYCVERIFICATIONDATE1"); }
         }
 
-        private string _INDCKYCVERIFICATIONDATE2;
+        private DateTime _INDCKYCVERIFICATIONDATE2;
         [DataMember]
-        public string INDCKYCVERIFICATIONDATE2
+        public DateTime INDCKYCVERIFICATIONDATE2
         {
             get { return _INDCKYCVERIFICATIONDATE2; }
             set { SetValue(ref _INDCKYCVERIFICATIONDATE2, value, "INDCKYCVERIFICATIONDATE2"); }
         }
 
-        private string _INDCKYCVERIFICATIONDATE3;
+        private DateTime _INDCKYCVERIFICATIONDATE3;
         [DataMember]
-        public string INDCKYCVERIFICATIONDATE3
+        public DateTime INDCKYCVERIFICATIONDATE3
         {
             get { return _INDCKYCVERIFICATIONDATE3; }
             set { SetValue(ref _INDCKYCVERIFICATIONDATE3, value, "INDCKYCVERIFICATIONDATE3"); }
@@ -464,28 +464,100 @@ namespace BelmeRa.Model.Masters.FATCA
             set { SetValue(ref _INDCTINTYPE3, value, "INDCTINTYPE3"); }
         }
 
-        private string _INDDDATEOFBIRTH1;
+        private DateTime _INDDDATEOFBIRTH1;
         [DataMember]
-        public string INDDDATEOFBIRTH1
+        public DateTime INDDDATEOFBIRTH1
         {
             get { return _INDDDATEOFBIRTH1; }
             set { SetValue(ref _INDDDATEOFBIRTH1, value, "INDDDATEOFBIRTH1"); }
         }
 
-        private string _INDDDATEOFBIRTH2;
+        private DateTime _INDDDATEOFBIRTH2;
         [DataMember]
-        public string INDDDATEOFBIRTH2
+        public DateTime INDDDATEOFBIRTH2
         {
             get { return _INDDDATEOFBIRTH2; }
             set { SetValue(ref _INDDDATEOFBIRTH2, value, "INDDDATEOFBIRTH2"); }
         }
 
-        private string _INDDDATEOFBIRTH3;
+        private DateTime _INDDDATEOFBIRTH3;
         [DataMember]
-        public string INDDDATEOFBIRTH3
+        public DateTime INDDDATEOFBIRTH3
         {
             get { return _INDDDATEOFBIRTH3; }
             set { SetValue(ref _INDDDATEOFBIRTH3, value, "INDDDATEOFBIRTH3"); }
+        }
+
+        private int? _INDNOCCUPATIONCODE1;
+        [DataMember]
+        public int? INDNOCCUPATIONCODE1
+        {
+            get { return _INDNOCCUPATIONCODE1; }
+            set { SetValue(ref _INDNOCCUPATIONCODE1, value, "INDNOCCUPATIONCODE1"); }
+        }
+
+        private int? _INDNOCCUPATIONCODE2;
+        [DataMember]
+        public int? INDNOCCUPATIONCODE2
+        {
+            get { return _INDNOCCUPATIONCODE2; }
+            set { SetValue(ref _INDNOCCUPATIONCODE2, value, "INDNOCCUPATIONCODE2"); }
+        }
+
+        private int? _INDNOCCUPATIONCODE3;
+        [DataMember]
+        public int? INDNOCCUPATIONCODE3
+        {
+            get { return _INDNOCCUPATIONCODE3; }
+            set { SetValue(ref _INDNOCCUPATIONCODE3, value, "INDNOCCUPATIONCODE3"); }
+        }
+
+        private DateTime _INDDDATEOFINCORPORATION1;
+        [DataMember]
+        public DateTime INDDDATEOFINCORPORATION1
+        {
+            get { return _INDDDATEOFINCORPORATION1; }
+            set { SetValue(ref _INDDDATEOFINCORPORATION1, value, "INDDDATEOFINCORPORATION1"); }
+        }
+
+        private DateTime _INDDDATEOFINCORPORATION2;
+        [DataMember]
+        public DateTime INDDDATEOFINCORPORATION2
+        {
+            get { return _INDDDATEOFINCORPORATION2; }
+            set { SetValue(ref _INDDDATEOFINCORPORATION2, value, "INDDDATEOFINCORPORATION2"); }
+        }
+
+        private DateTime _INDDDATEOFINCORPORATION3;
+        [DataMember]
+        public DateTime INDDDATEOFINCORPORATION3
+        {
+            get { return _INDDDATEOFINCORPORATION3; }
+            set { SetValue(ref _INDDDATEOFINCORPORATION3, value, "INDDDATEOFINCORPORATION3"); }
+        }
+
+        private string _INDCNATIONALITY1;
+        [DataMember]
+        public string INDCNATIONALITY1
+        {
+            get { return _INDCNATIONALITY1; }
+            set { SetValue(ref _INDCNATIONALITY1, value, "INDCNATIONALITY1"); }
+        }
+
+        private string _INDCNATIONALITY2;
+        [DataMember]
+        public string INDCNATIONALITY2
+        {
+            get { return _INDCNATIONALITY2; }
+            set { SetValue(ref _INDCNATIONALITY2, value, "INDCNATIONALITY2"); }
+        }
+
+        private string _INDCNATIONALITY3;
+        [DataMember]
+        public string INDCNATIONALITY3
+        {
+            get { return _INDCNATIONALITY3; }
+            set { SetValue(ref _INDCNATIONALITY3, value, "INDCNATIONALITY3"); }
         }
     }
 }

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Masters.FATCA
             set { SetValue(ref _INDCKYCPERSONNAMENI, value, "INDCKYCPERSONNAMENI"); }
         }
 
-        private string _INDCKYCVERIFICATIONDATENI;
+        private DateTime _INDCKYCVERIFICATIONDATENI;
         [DataMember]
-        public string INDCKYCVERIFICATIONDATENI
+        public DateTime INDCKYCVERIFICATIONDATENI
         {
             get { return _INDCKYCVERIFICATIONDATENI; }
             set { SetValue(ref _INDCKYCVERIFICATIONDATENI, value, "INDCKYCVERIFICATIONDATENI"); }
@@ -144,12 +144,44 @@ namespace BelmeRa.Model.Masters.FATCA
             set { SetValue(ref _INDCTAXRESDCOUNTRYNI, value, "INDCTAXRESDCOUNTRYNI"); }
         }
 
-        private string _INDDDATEOFINCORPORATIONNI;
+        private DateTime _INDDDATEOFINCORPORATIONNI;
         [DataMember]
-        public string INDDDATEOFINCORPORATIONNI
+        public DateTime INDDDATEOFINCORPORATIONNI
         {
             get { return _INDDDATEOFINCORPORATIONNI; }
             set { SetValue(ref _INDDDATEOFINCORPORATIONNI, value, "INDDDATEOFINCORPORATIONNI"); }
+        }
+
+        private int? _INDNOCCUPATIONCODENI;
+        [DataMember]
+        public int? INDNOCCUPATIONCODENI
+        {
+            get { return _INDNOCCUPATIONCODENI; }
+            set { SetValue(ref _INDNOCCUPATIONCODENI, value, "INDNOCCUPATIONCODENI"); }
+        }
+
+        private DateTime _INDDDATEOFBIRTHNI;
+        [DataMember]
+        public DateTime INDDDATEOFBIRTHNI
+        {
+            get { return _INDDDATEOFBIRTHNI; }
+            set { SetValue(ref _INDDDATEOFBIRTHNI, value, "INDDDATEOFBIRTHNI"); }
+        }
+
+        private string _INDCTAXIDNUMBERNI;
+        [DataMember]
+        public string INDCTAXIDNUMBERNI
+        {
+            get { return _INDCTAXIDNUMBERNI; }
+            set { SetValue(ref _INDCTAXIDNUMBERNI, value, "INDCTAXIDNUMBERNI"); }
+        }
+
+        private string _INDCTINYPENI;
+        [DataMember]
+        public string INDCTINYPENI
+        {
+            get { return _INDCTINYPENI; }
+            set { SetValue(ref _INDCTINYPENI, value, "INDCTINYPENI"); }
         }
     }
 }

@@ -152,9 +152,9 @@ namespace BelmeRa.Model.Reports.Letters
             set { SetValue(ref _NSORTORDER, value, "NSORTORDER"); }
         }
 
-        private string _PAGESKIP;
+        private bool _PAGESKIP;
         [DataMember]
-        public string PAGESKIP
+        public bool PAGESKIP
         {
             get { return _PAGESKIP; }
             set { SetValue(ref _PAGESKIP, value, "PAGESKIP"); }

@@ -4,6 +4,7 @@ namespace BelmeRa.Report.Rpt.MainReports
 {
     public partial class ReportDematSlipDetail
     {
+        private System.ComponentModel.IContainer components;
         private DevExpress.XtraReports.Parameters.Parameter ParamBOAddress;
         private DevExpress.XtraReports.Parameters.Parameter ParamBOBalDate;
         private DevExpress.XtraReports.Parameters.Parameter ParamBOContactPerson;

@@ -38,7 +38,7 @@ namespace BelmeRa.Report.Rpt.MainReports {
         private DevExpress.XtraReports.UI.XRLabel c2ef3922a08d8fe6199373ada12f56d88;
         private DevExpress.XtraReports.Parameters.Parameter c3081972d2891c73ae0cbcfd85ea9a6fe;
         private DevExpress.XtraReports.Parameters.Parameter c3706920c80fb2f80e05e40f450056c3e;
-        private DevExpress.XtraReports.UI.XRLabel c45d2055a8ee6c7e99162547921269f5d;
+        private DevExpress.XtraReports.UI.DetailReportBand c45d2055a8ee6c7e99162547921269f5d;
         private BelmeRa.Model.Reports.Main_Reports.RPOANormalInstListSC c4f420062b0b679eda25b9cf050de8b52;
         private DevExpress.XtraReports.UI.XRLabel c547d46e47a6003aa39155bd49ead98ef;
         private DevExpress.XtraReports.UI.XRLabel c5d3a66b2eca6fb51fb7e7df643bb46a9;

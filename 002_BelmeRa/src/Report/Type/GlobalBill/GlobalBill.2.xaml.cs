@@ -154,7 +154,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         private void SetReportType()
         {
             // Single throws if no company, or more than one, has the selected firm number.
-            _Company = Data.Companies.Single((c) => c.NFIRMNUMBER == mReportCriteria.SelectedCompany.NFIRMNUMBER);
+            _Company = Data.Companies.Single((c) => c.NFIRMNUMBER == ReportCriteria.SelectedCompany.NFIRMNUMBER);
             GlobalBillSC.SetCompany(_Company);
             IsLoading = true;
             GlobalBillSC.FinancialYear = Company.Current.CFINANCIALYEAR;

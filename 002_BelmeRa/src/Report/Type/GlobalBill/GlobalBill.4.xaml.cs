@@ -36,8 +36,8 @@ namespace BelmeRa.Report.Type.GlobalBill
             {
                 // This field is overwritten on every call and only refers to the box currently
                 // changing.
-                chkCheckEdit = (CheckEdit)sender;
-                if (chkCheckEdit.Name == "chkHoldWithVal")
+                _CurrentCheckEdit = (CheckEdit)sender;
+                if (_CurrentCheckEdit.Name == "chkHoldWithVal")
                 {
                     if ((bool)e.NewValue)
                     {
@@ -50,7 +50,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         }
                     }
                 }
-                else if (chkCheckEdit.Name == "chkHoldWithOutVal")
+                else if (_CurrentCheckEdit.Name == "chkHoldWithOutVal")
                 {
                     if ((bool)e.NewValue)
                     {
@@ -63,7 +63,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         }
                     }
                 }
-                else if (chkCheckEdit.Name == "chkHoldInfo")
+                else if (_CurrentCheckEdit.Name == "chkHoldInfo")
                 {
                     if ((bool)e.NewValue)
                     {
@@ -76,7 +76,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         DisTransQuantity((bool)e.NewValue);
                     }
                 }
-                else if (chkCheckEdit.Name == "chkFinance")
+                else if (_CurrentCheckEdit.Name == "chkFinance")
                 {
                     if ((bool)e.NewValue)
                     {
@@ -96,7 +96,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         }
                     }
                 }
-                else if (chkCheckEdit.Name == "chkFinanceST")
+                else if (_CurrentCheckEdit.Name == "chkFinanceST")
                 {
                     if ((bool)e.NewValue)
                     {
@@ -109,7 +109,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         }
                     }
                 }
-                else if (chkCheckEdit.Name == "chkOption1")
+                else if (_CurrentCheckEdit.Name == "chkOption1")
                 {
                     if ((bool)e.NewValue)
                     {
@@ -122,7 +122,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         }
                     }
                 }
-                else if (chkCheckEdit.Name == "chkOption2")
+                else if (_CurrentCheckEdit.Name == "chkOption2")
                 {
                     if ((bool)e.NewValue)
                     {
@@ -135,7 +135,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         }
                     }
                 }
-                else if (chkCheckEdit.Name == "chkShowAllTrans")
+                else if (_CurrentCheckEdit.Name == "chkShowAllTrans")
                 {
                     if ((bool)e.NewValue)
                     {
@@ -286,7 +286,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 // The handler runs once per dialog close and then unsubscribes itself, so it does
                 // not fire on later dialogs. The mode flips whether the answer is Yes or No; only
                 // Yes clears fields.
-                confirmationHandler = (sender1, e1) =>
+                tap = (sender1, e1) =>
                 {
                     if (MyMessageHelper.result == MessageBoxResult.Yes)
                     {
@@ -325,9 +325,9 @@ namespace BelmeRa.Report.Type.GlobalBill
                         SetClientFields();
                         ClientDetails_Loaded(null, null);
                     }
-                    MyMessageHelper.Closed -= confirmationHandler;
+                    MyMessageHelper.Closed -= tap;
                 };
-                MyMessageHelper.Closed += confirmationHandler;
+                MyMessageHelper.Closed += tap;
                 MyMessageBox objMessage = MyMessageHelper.ShowConfirmation(Consts.Messages.AdvNAdvModeConfirmationMessage);
                 // Returns immediately; the mode switch completes later, inside the dialog's Closed
                 // handler.
@@ -337,7 +337,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             {
                 // With a selected client list, Yes flips the mode and refreshes the client fields,
                 // while No flips the mode without refreshing them.
-                confirmationHandler = (sender1, e1) =>
+                tap = (sender1, e1) =>
                 {
                     if (MyMessageHelper.result == MessageBoxResult.Yes)
                     {
@@ -348,9 +348,9 @@ namespace BelmeRa.Report.Type.GlobalBill
                     {
                         GlobalBillSC.IPMODE = GlobalBillSC.IPMODE == "NADV" ? "ADV" : "NADV";
                     }
-                    MyMessageHelper.Closed -= confirmationHandler;
+                    MyMessageHelper.Closed -= tap;
                 };
-                MyMessageHelper.Closed += confirmationHandler;
+                MyMessageHelper.Closed += tap;
                 MyMessageHelper.ShowConfirmation(Consts.Messages.NGridClientConfirmationMessage);
                 return;
             }

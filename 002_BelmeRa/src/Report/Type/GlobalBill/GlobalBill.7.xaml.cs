@@ -20,8 +20,8 @@ namespace BelmeRa.Report.Type.GlobalBill
         private void CheckEdit_Checked_Future(object src, EventArgs obj)
         {
             // CONDITIONAL EVENT DEREGISTRATION
-            MyMessageHelper.Closed -= _MyMessageHelper_Closed_Future;
-            _MyMessageHelper_Closed_Future = null;
+            MyMessageHelper.Closed -= tap;
+            tap = null;
             // A null result, such as closing the dialog without choosing, counts as cancel.
             if (MyMessageHelper.DialogResult.GetValueOrDefault())  //ok button clicked (Its INTERNAL CODE)
             {
@@ -45,8 +45,8 @@ namespace BelmeRa.Report.Type.GlobalBill
         private void CheckEdit_Checked_ucdsl(object src, EventArgs obj)
         {
             // CONDITIONAL EVENT DEREGISTRATION
-            MyMessageHelper.Closed -= _MyMessageHelper_Closed_Future;
-            _MyMessageHelper_Closed_Future = null;
+            MyMessageHelper.Closed -= tap;
+            tap = null;
             if (MyMessageHelper.DialogResult.GetValueOrDefault())  //ok button clicked (Its INTERNAL CODE)
             {
                 // Cleared before the refresh so the reload starts without the earlier client list.

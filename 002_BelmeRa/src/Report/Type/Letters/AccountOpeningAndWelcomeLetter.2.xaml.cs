@@ -166,8 +166,8 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (processCase == "Process")
                 {
-                    selectedClientSCs = GetFilteredClients();
-                    UDSClientControl.LoadData(selectedClientSCs, processCase);
+                    selectedClients = GetFilteredClients();
+                    UDSClientControl.LoadData(selectedClients, processCase);
                     return;
                 }
             }
@@ -200,7 +200,7 @@ namespace BelmeRa.Report.Type.Letters
                     // The title dates use the "dd-MMM-yyyy" pattern, and the month abbreviation
                     // follows the current culture.
                     rg.CallXtraReportClientlist(data.DataList as List<ReportClientListSC>, filterText, data.FileName,
-                       RptAccountOpeningAndWelComeLetterParamSC, CompanySC, this, SelectedReport, RptAccountOpeningAndWelComeLetterParamSC.ReportName,
+                       RptAccountOpeningAndWelComeLetterParamSC, companyData, this, SelectedReport, RptAccountOpeningAndWelComeLetterParamSC.ReportName,
                        "Client List Letter from " + RptAccountOpeningAndWelComeLetterParamSC.DFROMDATE.ToString("dd-MMM-yyyy") +
                        " To " + RptAccountOpeningAndWelComeLetterParamSC.DTODATE.ToString("dd-MMM-yyyy"));
                 }

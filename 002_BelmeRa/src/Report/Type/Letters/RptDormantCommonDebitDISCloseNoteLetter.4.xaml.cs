@@ -29,11 +29,11 @@ namespace BelmeRa.Report.Type.Letters
             // the one made visible below.
             if (_LocalWindowType == WindowType.DormantCommonDebitDISCloseNote)
             {
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNote;
+                ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNote;
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Note";
                 _title = "Dormant Common Debit DIS Close Note";
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNote;
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Dormant Common Debit DIS Close Note";
+                ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Note";
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Visibility = Visibility.Collapsed;
                 c783c4edf32d140820faf7981842b9e0e.Visibility = Visibility.Collapsed;
                 c2ff2e6acea6f86cee472a62250422ec5.Visibility = Visibility.Collapsed;
@@ -45,8 +45,8 @@ namespace BelmeRa.Report.Type.Letters
                 cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Collapsed;
 
                 // Client-wise PDF is offered only by the List variant.
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowClientWisePDF = false;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
+                ReportSelectionCriteria.ShowClientWisePDF = false;
+                ReportSelectionCriteria.ShowDigital = true;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
@@ -55,11 +55,11 @@ namespace BelmeRa.Report.Type.Letters
             }
             else if (_LocalWindowType == WindowType.DormantCommonDebitDISCloseNoteDigital)
             {
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNoteDigital;
+                ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNoteDigital;
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Note Digital";
                 _title = "Dormant Common Debit DIS Close Note Digital";
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteDigital;
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Dormant Common Debit DIS Close Note Digital";
+                ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Note Digital";
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Visibility = Visibility.Collapsed;
                 c783c4edf32d140820faf7981842b9e0e.Visibility = Visibility.Collapsed;
                 c2ff2e6acea6f86cee472a62250422ec5.Visibility = Visibility.Collapsed;
@@ -70,8 +70,8 @@ namespace BelmeRa.Report.Type.Letters
                 ca2acc6e2272e205970da3f3110ede015.Visibility = Visibility.Collapsed;
                 cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Collapsed;
 
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowClientWisePDF = false;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
+                ReportSelectionCriteria.ShowClientWisePDF = false;
+                ReportSelectionCriteria.ShowDigital = true;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
@@ -79,24 +79,24 @@ namespace BelmeRa.Report.Type.Letters
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
                 // Printing is turned off here and in the List variant only. The other variants
                 // leave ShowPrint as it was.
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowPrint = false;
+                ReportSelectionCriteria.ShowPrint = false;
             }
             else if (_LocalWindowType == WindowType.DormantCommonDebitDISCloseNoteList)
             {
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Notice List";
                 // The UDS filter group is shown only for the List variant.
                 udsControl.grpUDS.Visibility = Visibility.Visible;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowPreview = true;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowPrint = false;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowScreen = false;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = false;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowPDF = true;
+                ReportSelectionCriteria.ShowPreview = true;
+                ReportSelectionCriteria.ShowPrint = false;
+                ReportSelectionCriteria.ShowScreen = false;
+                ReportSelectionCriteria.ShowDigital = false;
+                ReportSelectionCriteria.ShowPDF = true;
                 _title = "Dormant Common Debit DIS Close Notice List";
 
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNoteList;
+                ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNoteList;
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteList;
 
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Dormant Common Debit DIS Close Notice List";
+                ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Notice List";
 
                 // The same check box reads "All Clients" in some variants and "Select All" in the
                 // Screening List.
@@ -112,7 +112,7 @@ namespace BelmeRa.Report.Type.Letters
                 c4a2dc5acbc5623b42d278ef67430bfc3.Label = "Family Code";
                 c357b18d3a89e3553348ab5e3ac8ed5b6.Label = "Remarks";
                 c20650dc663f469e1ca83de79695f79a8.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowClientWisePDF = true;
+                ReportSelectionCriteria.ShowClientWisePDF = true;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
@@ -123,30 +123,30 @@ namespace BelmeRa.Report.Type.Letters
             {
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Notice Screening List";
                 _title = "Dormant Common Debit DIS Close Notice Screening List";
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningList;
+                ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningList;
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningList;
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Content = "Select All";
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Dormant Common Debit DIS Close Notice Screening List";
+                ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Notice Screening List";
 
                 // Screening variants reuse the common from/to date pickers under closure-specific
                 // labels. The Screening Report labels the second date as the last prepared list
                 // date instead.
-                c3328859b62df20bdb6ad7e58dc2f7346.FromDateLabel = "Require Closure From Date";
-                c3328859b62df20bdb6ad7e58dc2f7346.ToDateLabel = "Require Closure To Date";
+                ReportSelectionCriteria.FromDateLabel = "Require Closure From Date";
+                ReportSelectionCriteria.ToDateLabel = "Require Closure To Date";
                 c4a2dc5acbc5623b42d278ef67430bfc3.Visibility = Visibility.Collapsed;
                 c39a6c53a9741c2c6615b33ace73ed21d.Visibility = Visibility.Collapsed;
                 c20650dc663f469e1ca83de79695f79a8.Visibility = Visibility.Collapsed;
                 cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Collapsed;
                 
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowClientWisePDF = false;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
+                ReportSelectionCriteria.ShowClientWisePDF = false;
+                ReportSelectionCriteria.ShowDigital = true;
                 // Email is switched on only for this NDPID. For every other company ShowEmail
                 // keeps whatever value it had before.
                 if (Company.Current.NDPID == 48800)
                 { 
-                 c3328859b62df20bdb6ad7e58dc2f7346.ShowEmail = true;
+                 ReportSelectionCriteria.ShowEmail = true;
                 }
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportSelectionCriteria.ShowWord = false;
                 // These five fields are shown only by the Screening List. Every other variant
                 // collapses them.
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Visible;
@@ -159,12 +159,12 @@ namespace BelmeRa.Report.Type.Letters
             {
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Notice Screening Report";
                 _title = "Dormant Common Debit DIS Close Notice Screening Report";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningReport;
+                ReportSelectionCriteria.ShowDigital = true;
+                ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningReport;
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningReport;
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Dormant Common Debit DIS Close Notice Screening Report";
-                c3328859b62df20bdb6ad7e58dc2f7346.FromDateLabel = "Require Closure From Date";
-                c3328859b62df20bdb6ad7e58dc2f7346.ToDateLabel = "Last Prepared List Date";
+                ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Notice Screening Report";
+                ReportSelectionCriteria.FromDateLabel = "Require Closure From Date";
+                ReportSelectionCriteria.ToDateLabel = "Last Prepared List Date";
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Content = "All Clients";
                 c39a6c53a9741c2c6615b33ace73ed21d.Visibility = Visibility.Visible;
                 cdefdab2be2828da456f1fe601f84013e.Visibility = Visibility.Collapsed;
@@ -173,7 +173,7 @@ namespace BelmeRa.Report.Type.Letters
                 c4a2dc5acbc5623b42d278ef67430bfc3.Label = "Family Code";
                 c20650dc663f469e1ca83de79695f79a8.Visibility = Visibility.Collapsed;
                 cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowClientWisePDF = false;
+                ReportSelectionCriteria.ShowClientWisePDF = false;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
@@ -184,12 +184,12 @@ namespace BelmeRa.Report.Type.Letters
             {
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Notice Closure Report";
                 _title = "Dormant Common Debit DIS Close Notice Closure Report";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.DormantCommonDebitDISCloseNoteClosureReport;
+                ReportSelectionCriteria.ShowDigital = true;
+                ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNoteClosureReport;
                 c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteClosureReport;
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Dormant Common Debit DIS Close Notice Closure Report";
-                c3328859b62df20bdb6ad7e58dc2f7346.FromDateLabel = "Closure From Date";
-                c3328859b62df20bdb6ad7e58dc2f7346.ToDateLabel = "Closure To Date";
+                ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Notice Closure Report";
+                ReportSelectionCriteria.FromDateLabel = "Closure From Date";
+                ReportSelectionCriteria.ToDateLabel = "Closure To Date";
                 c39a6c53a9741c2c6615b33ace73ed21d.Visibility = Visibility.Collapsed;
                 c7b8284c820fb49d285b7ab48d0c25131.Visibility = Visibility.Collapsed;
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Visibility = Visibility.Collapsed;
@@ -201,13 +201,13 @@ namespace BelmeRa.Report.Type.Letters
                 cec70c88e67493e19b99dc97cec8892e9.Visibility = Visibility.Visible;
                 c20650dc663f469e1ca83de79695f79a8.Visibility = Visibility.Visible;
                 cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowClientWisePDF = false;
+                ReportSelectionCriteria.ShowClientWisePDF = false;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportSelectionCriteria.ShowWord = false;
             }
         }
         /// <summary>

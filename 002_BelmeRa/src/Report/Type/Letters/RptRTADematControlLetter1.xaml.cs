@@ -233,11 +233,11 @@ namespace BelmeRa.Report.Type.Letters
         {
             // A negative row handle means no data row is focused, so there is no DRN cell to
             // search from.
-            if (DgvUDSSearchView.FocusedRowHandle < 0) return;
+            if (_dgvRTAEntryView.DgvUDSSearchView.FocusedRowHandle < 0) return;
 
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (DgvUDSSearchView.DataControl.CurrentColumn.FieldName == nameof(RRptRTADematLetterSC.CDRNNO))
+                if (_dgvRTAEntryView.DgvUDSSearchView.DataControl.CurrentColumn.FieldName == nameof(RRptRTADematLetterSC.CDRNNO))
                 {
                     OnRTASearchClicked(nameof(_newRTADetails));
                 }
@@ -490,9 +490,9 @@ namespace BelmeRa.Report.Type.Letters
                 var lstcontain = BelmeRa.Helper.Decompressor.DeSerialize<ListContainer>(e.Result);
                 var _rtaDrnList = lstcontain.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
                 //authorise person name
-                lstAuthorise = lstcontain.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                _printAuthoriseSignName = lstcontain.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
                 // This check runs after lstcontain has already been used to read _rtaDrnList and
-                // lstAuthorise.
+                // _printAuthoriseSignName.
                 if (lstcontain != null)
                 {
                     if (this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Preview)
@@ -514,7 +514,7 @@ namespace BelmeRa.Report.Type.Letters
                     else
                     {
                         RTADematRejLetConfig letConfig = new RTADematRejLetConfig();
-                          MainRep = letConfig.RTADematRejLetConfiguration(_rtaDrnList, this.RRptRTADematLetterSC);
+                          _serviceResponses = letConfig.RTADematRejLetConfiguration(_rtaDrnList, this.RRptRTADematLetterSC);
                         string pdfpath = string.Empty;
 
                         if (this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.PDF || this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Email)
@@ -570,7 +570,7 @@ namespace BelmeRa.Report.Type.Letters
                 var lstcontain = BelmeRa.Helper.Decompressor.DeSerialize<ListContainer>(e.Result);
                 var _rtaDrnList = lstcontain.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
                 //authorise person name
-                lstAuthorise = lstcontain.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                _printAuthoriseSignName = lstcontain.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
                 if (lstcontain != null)
                 {
                     if (this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Preview)
@@ -594,7 +594,7 @@ namespace BelmeRa.Report.Type.Letters
                     {
                         RTADematRejLetConfig letConfig = new RTADematRejLetConfig();
 
-                        MainRep = letConfig.RTADematRejLetConfiguration(_rtaDrnList, this.RRptRTADematLetterSC);
+                        _serviceResponses = letConfig.RTADematRejLetConfiguration(_rtaDrnList, this.RRptRTADematLetterSC);
 
                         string pdfpath = string.Empty;
 

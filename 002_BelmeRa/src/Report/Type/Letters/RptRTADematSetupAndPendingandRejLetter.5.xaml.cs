@@ -167,7 +167,7 @@ namespace BelmeRa.Report.Type.Letters
                 List<ReportRTAPendingSC> _lstRTAPendingLetterData = _lstContainer.GetSourceOfType<List<ReportRTAPendingSC>>();
                 // The authorised signatory is replaced on every successful call, so it always
                 // matches the latest result.
-                _objPrintAuthorisedSign = _lstContainer.GetSourceOfType<PrintAuthoriseSignNameSC>();
+                _printAuthoriseSignName = _lstContainer.GetSourceOfType<PrintAuthoriseSignNameSC>();
 
                 if (_lstContainer != null)
                 {
@@ -263,7 +263,7 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 List<RptRTADematSetupLetSC> _lstRTASetupLetterData = _lstContainer.GetSourceOfType<List<RptRTADematSetupLetSC>>();
-                _objPrintAuthorisedSign = _lstContainer.GetSourceOfType<PrintAuthoriseSignNameSC>();
+                _printAuthoriseSignName = _lstContainer.GetSourceOfType<PrintAuthoriseSignNameSC>();
 
                 if (_lstContainer != null)
                 {
@@ -385,7 +385,7 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 List<ReportRTAPendingSC> _lstRTAPendingLetterData = _lstContainer.GetSourceOfType<List<ReportRTAPendingSC>>();
-                _objPrintAuthorisedSign = _lstContainer.GetSourceOfType<PrintAuthoriseSignNameSC>();
+                _printAuthoriseSignName = _lstContainer.GetSourceOfType<PrintAuthoriseSignNameSC>();
 
                 if (_lstContainer != null)
                 {

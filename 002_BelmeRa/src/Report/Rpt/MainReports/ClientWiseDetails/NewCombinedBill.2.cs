@@ -138,7 +138,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             string strTag = Convert.ToString(((XRLabel)sender).Tag);
 
             // The page index lets each page get its own barcode.
-            cf2fbe78637c1f2ab02fe379d28108687.SetBarCode(strTag, e.PageIndex);
+            objDualPrintingHelper.AddInDictionary(strTag, e.PageIndex);
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         private void NewCombinedBill_BeforePrint(object sender, EventArgs e)
         {
-            cf2fbe78637c1f2ab02fe379d28108687.ProcessingBeforePrint(this);
+            objDualPrintingHelper.InsertBlankPageInDualPrinting(this);
         }
     }
 }

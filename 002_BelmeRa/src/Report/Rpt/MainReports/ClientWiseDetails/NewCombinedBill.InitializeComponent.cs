@@ -24,7 +24,6 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.DetailReportBand c47f86f9c433ccc5e68c940236ea01edf;
         private DevExpress.XtraReports.UI.DetailReportBand c50fdebaf4db032f3d7df5405ad11a5cb;
         private DevExpress.XtraReports.UI.DetailReportBand ce93b3f44b0378ada3f55299d8f094e12;
-        private DualPrintingHelper cf2fbe78637c1f2ab02fe379d28108687;
 
         private void InitializeComponent()
         {

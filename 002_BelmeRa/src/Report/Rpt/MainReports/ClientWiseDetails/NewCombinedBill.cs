@@ -292,14 +292,14 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     objDualPrintingHelper = new DualPrintingHelper();
 
-                    this.AfterPrint += DocumentAfterPrint;
+                    this.AfterPrint += NewCombinedBill_BeforePrint;
 
-                    lblPrintCopy.BeforePrint += PageFooter_BeforePrint;
-                    lblPrintCopy.PrintOnPage += PageFooter_PrintOnPage;
+                    lblPrintCopy.BeforePrint += lblQrCodeData_BeforePrint;
+                    lblPrintCopy.PrintOnPage += lblQrCodeData_XRLabel_PrintOnPage;
                 }
 
                 // P_GLBSTMTTYPE must not be null, since ToString is called on it directly.
-                SetBOStatementType(((Object)this.Parameters["P_GLBSTMTTYPE"].Value).ToString());
+                Confilter(((Object)this.Parameters["P_GLBSTMTTYPE"].Value).ToString());
 
 
                 // Data members are bound before the output branches below, because those branches
@@ -328,7 +328,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     // A REPORTOUTPUTTYPE other than E_Mail, DMAT or PDF matches no branch, so no
                     // document is built or exported.
-                    GenerateEmail();
+                    ExportClientBills();
                 }
 
                 // Generate Printed

@@ -9,6 +9,16 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptAllTransHoldingReport : DevExpress.XtraReports.UI.XtraReport
     {
+		// The MailAttachment names this report reads; their values are not in the source, so each member holds its own name.
+		internal static class MailAttachment
+		{
+			internal const string HoldReport = nameof(HoldReport);
+			internal const string strHoldReport = nameof(strHoldReport);
+			internal const string MAILMESSAGE = nameof(MAILMESSAGE);
+			internal const string ToLog = nameof(ToLog);
+			internal const string MAILMESSAGEFUTHER = nameof(MAILMESSAGEFUTHER);
+			internal const string MAILMESSAGEFOOTER = nameof(MAILMESSAGEFOOTER);
+		}
 		// The PARAMS names this report reads; their values are not in the source, so each member holds its own name.
 		internal static class PARAMS
 		{

@@ -13,6 +13,16 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
     using System.Windows;
 
     public partial class RptClientHolding : XtraReport {
+        // One account of the per-account export: boItem is its representative row, BoFilter picks every row of that account.
+        internal class HoldingProc
+        {
+            internal ReportHoldingSC boItem;
+
+            internal bool BoFilter(ReportHoldingSC vRow)
+            {
+                return vRow.CCLIENTBOID == boItem.CCLIENTBOID;
+            }
+        }
         /// <summary>
         /// Picks the output path from REPORTOUTPUTTYPE. The PDF and Excel branches never call
         /// base.CreateDocument here, while CSV builds synchronously and window output honours
@@ -24,7 +34,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
             try {
                 loComp = Parameters["pParameterCompany"].Value as HoldingSC;
 
-                lcReport = this;
+                subReport = this;
 
                 // The dual-side printing handlers are attached only when PrintBothSide is 1.
                 if (Convert.ToInt32(PrintBothSide.Value) == 1)

@@ -191,7 +191,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         }
         private void rptDebitStatement_BeforePrint(object sender, EventArgs e)
         {
-            this.dualPrintingHelper.StartToGetReport(report);
+            this._dualPrintingHelper.InsertBlankPageInDualPrinting(subReport);
         }
 
 
@@ -209,7 +209,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private void xrPageInfo10_PrintOnPage(object sender, DevExpress.XtraReports.UI.PrintOnPageEventArgs e)
         {
             var PrintingTag = Convert.ToString(((XRLabel)sender).Tag);
-            this.dualPrintingHelper.SetHeaderFooterText(PrintingTag, e.PageIndex);
+            this._dualPrintingHelper.AddInDictionary(PrintingTag, e.PageIndex);
         }
 
         private void xrLabel3_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)

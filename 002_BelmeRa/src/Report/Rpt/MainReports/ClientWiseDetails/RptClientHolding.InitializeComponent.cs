@@ -32,7 +32,6 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRLabel label2;
         private DevExpress.XtraReports.UI.XRLabel label8;
         private DevExpress.XtraReports.UI.XRLabel lblExchangeID;
-        private DevExpress.XtraReports.UI.XtraReport lcReport;
         private BelmeRa.Model.Reports.HoldingSC loComp;
         private DevExpress.XtraReports.UI.XRLabel lxrLabelTotalCount;
         private DevExpress.XtraReports.UI.XRLabel lxrLabelTotalText;

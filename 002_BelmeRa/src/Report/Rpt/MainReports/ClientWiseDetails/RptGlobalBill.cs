@@ -22,7 +22,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRTableCell xxTotalAmountReportFooterSC;
         private DevExpress.XtraReports.UI.XRLabel xrLblDIFFAmountSC;
         private DevExpress.XtraReports.UI.XRLabel xrLblDIFFAmount2SC;
-        private int globalPageCount;
+        private string globalPageCount;
         private BelmeRa.Model.Reports.GlobalBillMainSC globalBillDataSC;
         private DevExpress.XtraReports.Parameters.Parameter ChkPrintingMode;
         private DevExpress.XtraReports.Parameters.Parameter ChkReportHeaderVisibility;
@@ -251,7 +251,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             // Tag holds the scheme name stored by the label's BeforePrint, so each page index is
             // paired with the scheme printed on it.
             var str = Convert.ToString(((XRLabel)sender).Tag);
-            objSC.PrintOnPageFunSC(str, e.PageIndex);
+            objSC.AddInDictionary(str, e.PageIndex);
         }
 
         private void ScblFooterBeforePrint(object sender, CancelEventArgs e)
@@ -261,7 +261,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         private void ScblAfterPrint(object sender, EventArgs e)
         {
-            objSC.AfterPrintFunSC(this);
+            objSC.InsertBlankPageInDualPrinting(this);
         }
 
         private void xrLableCurrentBalanceSCBeforePrint(object sender, System.ComponentModel.CancelEventArgs e)

@@ -267,7 +267,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         {
             int vPageIndex = Convert.ToInt32(e.PageIndex);
             vPrintNameValue = Convert.ToString(((XRLabel)sender).Tag);
-            cf2fbe78637c1f2ab02fe379d28108687.SetDualPrinting(vPrintNameValue, vPageIndex);
+            cf2fbe78637c1f2ab02fe379d28108687.AddInDictionary(vPrintNameValue, vPageIndex);
         }
 
         void xrl_TotalSettlementValue_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
@@ -277,7 +277,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         void xrs_AfterPrint(object sender, EventArgs e)
         {
-            cf2fbe78637c1f2ab02fe379d28108687.ExportPrinting(this);
+            cf2fbe78637c1f2ab02fe379d28108687.InsertBlankPageInDualPrinting(this);
         }
 
         private void xrl_PAYIN2_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)

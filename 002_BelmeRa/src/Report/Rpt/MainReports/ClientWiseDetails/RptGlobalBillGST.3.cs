@@ -10,6 +10,16 @@ using System.Windows;
 
 namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
     public partial class RptGlobalBillGST : DevExpress.XtraReports.UI.XtraReport {
+        // The Common names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class Common
+        {
+            internal const string gss_strRupeesFormet = nameof(gss_strRupeesFormet);
+            internal const string gss_strSell = nameof(gss_strSell);
+            internal const string gss_strEarth = nameof(gss_strEarth);
+            internal const string gss_strCol_Right = nameof(gss_strCol_Right);
+            internal const string gss_strColLeft = nameof(gss_strColLeft);
+            internal const string gss_strUserName = nameof(gss_strUserName);
+        }
 
         /// <summary>
         /// Totals the BROKERAGE rows. A null list leaves the cell empty, while a list with no

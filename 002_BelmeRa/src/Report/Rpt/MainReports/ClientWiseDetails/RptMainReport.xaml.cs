@@ -231,7 +231,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         void PageCountLabel_PrintOnPage(object sender, PrintOnPageEventArgs e)
         {
             string text = Convert.ToString(((XRLabel)sender).Tag);
-            _clsDualPrintHelper.BillPagePrintFix(text, e.PageIndex);
+            _clsDualPrintHelper.AddInDictionary(text, e.PageIndex);
         }
 
         void PageCountPanel_BeforePrint(object sender, CancelEventArgs e)
@@ -243,7 +243,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         void RptDPMRevisedBillXtraReport_AfterPrint(object sender, EventArgs e)
         {
-            _clsDualPrintHelper.Print_ActualFile_In_End(this);
+            _clsDualPrintHelper.InsertBlankPageInDualPrinting(this);
         }
 
         /// <summary>

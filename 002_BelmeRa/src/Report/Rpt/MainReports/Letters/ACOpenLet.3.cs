@@ -93,7 +93,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         }
 
                         // Exports the client's file to exportReportPath using the chosen options.
-                        ReportHelper.CreateDigitalSignature(this, reportLocation: exportReportPath, exportOption, _data);
+                        ReportHelper.CreateDigitalSignature(this, exportReportPath, exportOption, _data);
 
                         string mailDataExport = string.Empty;
                         // The dispatch record starts with firm number, file-name parameter and

@@ -151,7 +151,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private DevExpress.XtraReports.UI.XRLabel c10240cc57504871d311293312879fb2d;
         private DevExpress.XtraReports.UI.XRLabel ceea1dcd736900e8b5c5e6f8bf3373a24;
         private DevExpress.XtraReports.UI.XRTableCell c3b9ed4dfa840bc55bd05aeee3264c696;
-        private GlobalBillMainSC cb48167a873c6cb57a0b05a4dcf121341;
+        private CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC cb48167a873c6cb57a0b05a4dcf121341;
         private DevExpress.XtraReports.UI.XRTableCell ce51581c896266aeaf7193c4f651fe60c;
         private DevExpress.XtraReports.UI.XRTableCell c3baf405a237e7067201c19aba4c56b29;
         private DevExpress.XtraReports.UI.XRTableCell c8acb45af155cab77677a519e0d101f74;

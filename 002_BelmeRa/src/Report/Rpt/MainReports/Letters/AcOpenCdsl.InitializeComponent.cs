@@ -68,7 +68,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private DevExpress.XtraReports.UI.XRTableCell cb635b02365bd6f34c2e74245745269e7;
         private DevExpress.XtraReports.UI.XRTableCell cf8acf4bdc35cf63aeea3f8972010dc61;
         private DevExpress.XtraReports.UI.XRTableCell c05a50c4ea2f99c79251cbe1d303a8314;
-        private GlobalBillMainSC cb48167a873c6cb57a0b05a4dcf121341;
+        private RptAccountOpeningAndWelComeLetterSC cb48167a873c6cb57a0b05a4dcf121341;
         private DevExpress.XtraReports.UI.XRTableCell ce51581c896266aeaf7193c4f651fe60c;
         private DevExpress.XtraReports.UI.XRTableCell c3baf405a237e7067201c19aba4c56b29;
         private DevExpress.XtraReports.UI.XRTableCell c8acb45af155cab77677a519e0d101f74;

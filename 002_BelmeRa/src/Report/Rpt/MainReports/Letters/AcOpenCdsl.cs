@@ -14,6 +14,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class AcOpenCdsl : XtraReport
     {
+        // The Resources names this report reads; their values are not in the source, so each member holds its own name.
+        internal static class Resources
+        {
+            internal const string CException = nameof(CException);
+        }
         public AcOpenCdsl()
         {
             InitializeComponent();
@@ -285,7 +290,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 }
                             }
 
-                            ReportHelper.CreateDigitalSignature(this, strFilePath: strFileName, pdfExportOptions, lstResult: listResult);
+                            ReportHelper.CreateDigitalSignature(this, strFileName, pdfExportOptions, listResult);
 
                             string strEmailBody = string.Empty;
 

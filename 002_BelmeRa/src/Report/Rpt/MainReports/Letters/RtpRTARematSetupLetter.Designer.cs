@@ -10,6 +10,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
     partial class RtpRTARematSetupLetter
     {
+        private System.Windows.Forms.BindingSource RTALettersBindingSource;
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RtpRTARematSetupLetter));
