@@ -23,6 +23,7 @@ namespace BelmeRa.Masters
     public partial class IssueInstructionBook : BaseControl, IBaseControl
     {
         private bool AllowNavigation;
+        private string Instruction;
         private bool IsValueChange;
         private string caption;
         private long NewBookNumber;
@@ -38,6 +39,12 @@ namespace BelmeRa.Masters
             internal const string IssueInstruction_BookNoInfo = nameof(IssueInstruction_BookNoInfo);
             internal const string NoRecordToCreate = nameof(NoRecordToCreate);
             internal const string NoRecordToDelete = nameof(NoRecordToDelete);
+        }
+
+        /// <summary>The translated texts are not in the source: the key is returned.</summary>
+        private string GetStringTranslation(string vKey)
+        {
+            return vKey;
         }
 
         /// <summary>Messages of IssueInstructionBook; their values are not in the source (each is its own name).</summary>

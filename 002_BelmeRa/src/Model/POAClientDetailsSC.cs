@@ -16,12 +16,20 @@ namespace BelmeRa.Model
             set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CERRMSG;
+        [DataMember]
+        public string CERRMSG
+        {
+            get { return _CERRMSG; }
+            set { SetValue(ref _CERRMSG, value, "CERRMSG"); }
         }
 
         private string _CCLIENTNAME;

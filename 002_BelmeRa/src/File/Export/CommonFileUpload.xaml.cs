@@ -149,7 +149,7 @@ namespace BelmeRa.File.Export
       };
       // Runs after DataContext is set, so it receives the same instance the bindings now read
       // from.
-      this.ce4067ca425cd7674b39ded4431b846a8(this._CommonFileUploadSC);
+      this.CommonFileUpload_DataReceived(this._CommonFileUploadSC);
       this.RecentExportList = (object) new List<CommonFileRecentExportSC>();
       // An empty collection rather than null; assigning null through DgvExportListData would also
       // clear the export grid's columns.

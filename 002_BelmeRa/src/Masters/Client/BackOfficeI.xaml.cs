@@ -92,7 +92,7 @@ namespace BelmeRa.Masters.Client
                 {
                     // The name comes from the first entry whose code matches and whose NDPID is
                     // the currently selected participant.
-                    Data.CREMIFEESNAME = _RemiFeesCodeSC.Where(c => c.CREMIFEESCODE == Data.CREMIFEESCODE && c.NDPID == CurrParent.SelectedDP.SelectedDPID).FirstOrDefault().CREMIFESSDESCRIPTION;
+                    Data.CREMIFEESNAME = _RemiFeesCodeSC.Where(c => c.CREMIFEESCODE == Data.CREMIFEESCODE && c.NDPID == CurrParent.cmbFirm.SelectedDPID).FirstOrDefault().CREMIFESSDESCRIPTION;
 
                 }
             }
@@ -100,7 +100,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (_RemissierCodeSC != null)
                 {
-                    Data.CREMISSIERNAME = _RemissierCodeSC.Where(c => c.CREMISSIERCODE== Data.CREMISSIERCODE && c.NDPID == CurrParent.SelectedDP.SelectedDPID).FirstOrDefault().CREMISSIERNAME;
+                    Data.CREMISSIERNAME = _RemissierCodeSC.Where(c => c.CREMISSIERCODE== Data.CREMISSIERCODE && c.NDPID == CurrParent.cmbFirm.SelectedDPID).FirstOrDefault().CREMISSIERNAME;
 
                 }
             }
@@ -251,7 +251,7 @@ namespace BelmeRa.Masters.Client
             {
                 // The picker lists only codes for the selected participant. A null list means
                 // nothing was supplied, and a message is shown instead.
-                CurrParent.SearchPanel.Initialize(_RemissierCodeSC.Where(c => c.NDPID == CurrParent.SelectedDP.SelectedDPID).ToList(), "txtRemissierCode");
+                CurrParent.SearchPanel.Initialize(_RemissierCodeSC.Where(c => c.NDPID == CurrParent.cmbFirm.SelectedDPID).ToList(), "txtRemissierCode");
                 CurrParent.SearchPanel.ShowSearchPanel();
             }
             else
@@ -299,7 +299,7 @@ namespace BelmeRa.Masters.Client
         {
             if (_RemiFeesCodeSC != null)
             {
-                CurrParent.SearchPanel.Initialize(_RemiFeesCodeSC.Where(c => c.NDPID == CurrParent.SelectedDP.SelectedDPID).ToList(), "txtScheme");
+                CurrParent.SearchPanel.Initialize(_RemiFeesCodeSC.Where(c => c.NDPID == CurrParent.cmbFirm.SelectedDPID).ToList(), "txtScheme");
                 CurrParent.SearchPanel.ShowSearchPanel();
             }
             else

@@ -344,14 +344,14 @@ namespace BelmeRa.Masters.Client
                     // the user had typed. With no snapshot, unchecking clears every correspondence
                     // field.
                     TempPermanentAddrsData = Data.CreateCopy();
-                    Data.CPCLIENTADDRESS1 = CurrParent.ClientDetails.Data.CCLIENTADDRESS1;
-                    Data.CPCLIENTADDRESS2 = CurrParent.ClientDetails.Data.CCLIENTADDRESS2;
-                    Data.CPCLIENTADDRESS3 = CurrParent.ClientDetails.Data.CCLIENTADDRESS3;
-                    Data.CPCLIENTCOUNTRY = CurrParent.ClientDetails.Data.CCLIENTCOUNTRY;
-                    Data.CPCLIENTCITY = CurrParent.ClientDetails.Data.CCLIENTCITY;
-                    Data.CPCLIENTSTATE = CurrParent.ClientDetails.Data.CCLIENTSTATE;
-                    Data.CPCLIENTPINCODE = CurrParent.ClientDetails.Data.CCLIENTPINCODE;
-                    Data.CPCLIENTFAXNO = CurrParent.ClientDetails.Data.CCLIENTFAXNO;
+                    Data.CPCLIENTADDRESS1 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS1;
+                    Data.CPCLIENTADDRESS2 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS2;
+                    Data.CPCLIENTADDRESS3 = CurrParent.PrimaryDetail.Data.CCLIENTADDRESS3;
+                    Data.CPCLIENTCOUNTRY = CurrParent.PrimaryDetail.Data.CCLIENTCOUNTRY;
+                    Data.CPCLIENTCITY = CurrParent.PrimaryDetail.Data.CCLIENTCITY;
+                    Data.CPCLIENTSTATE = CurrParent.PrimaryDetail.Data.CCLIENTSTATE;
+                    Data.CPCLIENTPINCODE = CurrParent.PrimaryDetail.Data.CCLIENTPINCODE;
+                    Data.CPCLIENTFAXNO = CurrParent.PrimaryDetail.Data.CCLIENTFAXNO;
                 }
                 else
                 {

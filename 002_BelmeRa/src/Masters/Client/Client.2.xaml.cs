@@ -187,7 +187,7 @@ namespace BelmeRa.Masters.Client
             this.ucBackOfficeII.leBoSegment.ItemsSource = DefaultSources.GetSourceOfKey<System.Collections.IEnumerable>(AppSources.ClientBOSegmentCommonMasterList.ToString());
             // The search-type choices are kept in a field rather than bound here. Another member
             // decides where they are shown.
-            dfSearchValuesComboboxSC = DefaultSources.GetSourceOfKey<ComboBoxSource>(AppSources.SearchTypeCommonMasterList.ToString());
+            _ComboBoxSource = DefaultSources.GetSourceOfKey<ComboBoxSource>(AppSources.SearchTypeCommonMasterList.ToString());
             // doClientMargin runs before the rest of this method binds cb_Filter, the payment
             // preference, the panel type lists and every CelientStatus value and reason list. Any
             // of those controls it reads will not yet have their ItemsSource from this method.

@@ -744,7 +744,7 @@ namespace BelmeRa.Masters.Client
 
         private void cTxtBranchName_DefaultButtonClick(object sender, AppControls.SimpleSearchEditArgs e)
         {
-            CurrParent.SearchPanel.Initialize(BelmeRa.Data.Branches.Where(x => x.NFIRMNUMBER == CurrParent.CurrGeneral.SelectedFirmNumber).ToList<BranchMasterSC>(), "CDPBRANCH");
+            CurrParent.SearchPanel.Initialize(BelmeRa.Data.Branches.Where(x => x.NFIRMNUMBER == CurrParent.cmbFirm.SelectedFirmNumber).ToList<BranchMasterSC>(), "CDPBRANCH");
             CurrParent.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
             CurrParent.SearchPanel.ShowSearchPanel();
         }
@@ -758,7 +758,7 @@ namespace BelmeRa.Masters.Client
                     // The branch must exist for the selected firm. An unknown code clears the
                     // branch name and the family, so a family from another branch cannot stay
                     // attached.
-                    BranchMasterSC BranchSC = BelmeRa.Data.Branches.FirstOrDefault(x => x.CBRANCHCODE == Convert.ToString(e.Value) && x.NFIRMNUMBER == CurrParent.CurrGeneral.SelectedFirmNumber);
+                    BranchMasterSC BranchSC = BelmeRa.Data.Branches.FirstOrDefault(x => x.CBRANCHCODE == Convert.ToString(e.Value) && x.NFIRMNUMBER == CurrParent.cmbFirm.SelectedFirmNumber);
                     if (BranchSC != null)
                     {
                         e.IsValid = true;
@@ -808,7 +808,7 @@ namespace BelmeRa.Masters.Client
         }
         private void TxtFamilyName_DefaultButtonClick(object sender, AppControls.SimpleSearchEditArgs e)
         {
-            CurrParent.SearchPanel.Initialize(BelmeRa.Data.Families.Where(x => x.CBRANCHCODE == this.Data.CBRANCHCODE && x.NFIRMNUMBER == CurrParent.CurrGeneral.SelectedFirmNumber).ToList<FamilyMasterSC>(), "CFAMILYNAME");
+            CurrParent.SearchPanel.Initialize(BelmeRa.Data.Families.Where(x => x.CBRANCHCODE == this.Data.CBRANCHCODE && x.NFIRMNUMBER == CurrParent.cmbFirm.SelectedFirmNumber).ToList<FamilyMasterSC>(), "CFAMILYNAME");
             CurrParent.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
             CurrParent.SearchPanel.ShowSearchPanel();
         }

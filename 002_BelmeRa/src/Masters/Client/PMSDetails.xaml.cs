@@ -203,8 +203,8 @@ namespace BelmeRa.Masters.Client
             if (_currParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || _currParent.itemOperations.CurrFormState == FormStates.AddingNew)
             {
                 _currParent.Data.CCLIENTNAME = string.Format("{0}{1}{2}", this.Data.CPMSFIRSTNAME, this.Data.CPMSMIDDLENAME, this.Data.CPMSLASTNAME);
-                _currParent.ThirdHolderDetailsControl.ValidateSSameAsFirstHolder();
-                _currParent.ThirdHolderDetailsControl.ValidateTSameAsFirstHolder();
+                _currParent.mdlCLFGSHSJOINT.ValidateSSameAsFirstHolder();
+                _currParent.mdlCLFGSHSJOINT.ValidateTSameAsFirstHolder();
             }
         }
 
@@ -234,8 +234,8 @@ namespace BelmeRa.Masters.Client
                             }
 
             // The PANs are compared exactly, so case differences count as different PANs.
-            if (!isPanInvalid && _currParent.ThirdHolderDetailsControl.Data != null)
-                if (_currParent.ThirdHolderDetailsControl.Data.CSHITPANNUMBER == panno)
+            if (!isPanInvalid && _currParent.mdlCLFGSHSJOINT.Data != null)
+                if (_currParent.mdlCLFGSHSJOINT.Data.CSHITPANNUMBER == panno)
                 {
                     e.IsValid = false;
                     e.ErrorContent = "Same Pan entered for Second Holder";
@@ -243,8 +243,8 @@ namespace BelmeRa.Masters.Client
                     isPanInvalid = true;
                 }
 
-            if (!isPanInvalid && _currParent.ThirdHolderDetailsControl.Data != null)
-                if (_currParent.ThirdHolderDetailsControl.Data.CTHITPANNUMBER == panno)
+            if (!isPanInvalid && _currParent.mdlCLFGSHSJOINT.Data != null)
+                if (_currParent.mdlCLFGSHSJOINT.Data.CTHITPANNUMBER == panno)
                 {
                     e.IsValid = false;
                     e.ErrorContent = "Same Pan entered for Third Holder";

@@ -237,10 +237,84 @@ namespace BelmeRa.Masters.Client
         public const string Message57 = nameof(Message57);
     }
 
-    /// <summary>Keys of the lists that ClientBase reads from its ListContainer (the key is the member's name).</summary>
-    public enum AppSources
+    /// <summary>Keys of the lists that ClientBase reads from its ListContainer (each key is the member's name).</summary>
+    public static class AppSources
     {
-        BankCommonMasterList, BranchListSC, ChequeDpetailsMasterList, ClientASSETMANAGEMENTSERVICESMasterList, ClientAccountingMasterList, ClientActiveMasterList, ClientBOSegmentCommonMasterList, ClientBillingMasterList, ClientCDSLDPTypeMasterList, ClientCaList, ClientCommissionMasterList, ClientDPMasterList, ClientDPPOSITIONTYPEMasterList, ClientDPPositiontMasterList, ClientDealingExcutive, ClientDealingModeMasterList, ClientDealingTypeMasterList, ClientDormantMasterList, ClientDprestrictionMasterList, ClientFatcaMasterList, ClientFilterCommonMasterList, ClientFlagTypeMasterList, ClientGroupMasterList, ClientIncomeRangeMasterList, ClientMTFSOMMasterList, ClientMarginMasterList, ClientModuleWindowType, ClientOccupationMasterList, ClientOnDemandPaymentCommonMasterList, ClientProportionateMasterList, ClientREDEMPTIONPAYOUTMasterList, ClientReasonMasterList, ClientRemissierType, ClientRescrtictionMasterList, ClientSURVEILLANCEMasterList, ClientSettlementMasterList, ClientSourceMasterList, ClientStatusTypeMasterList, ClientSuspendedMasterList, ClientTradeSettlementMasterList, ClientTredingRestrictionMasterList, ClientYesNoMasterList, ClientsignupdateCommonMasterList, CommonMasterList, CountryMasterList, DealingCodeCommonMasterList, FamilyListSC, GenderMasterList, MaritalStatusMasterList, MasterAiCodeList, MasterBifillicationCommonMasterList, MasterFeesCommonMasterList, MasterOperationModeList, MasterPOACommonMasterList, MasterPoaFlag, MasterRemiFeesRemisser, MasterStatusList, MasterSubStatusList, PanelFiveTypeMasterList, PanelFourFirstTypeMasterList, PanelFourSecondTypeMasterList, PanelOneFirstTypeMasterList, PanelOneSecondTypeMasterList, PanelThreeFirstTypeMasterList, PanelThreeSecondTypeMasterList, PanelTwoFirstTypeMasterList, PanelTwoSecondTypeMasterList, ProductList, ResidenceStatusMasterList, SearchTypeCommonMasterList, StateMasterList, TitleMasterList, TradingPreferenceMasterList, UserMasterList
+        public const string BankCommonMasterList = nameof(BankCommonMasterList);
+        public const string BranchListSC = nameof(BranchListSC);
+        public const string ChequeDpetailsMasterList = nameof(ChequeDpetailsMasterList);
+        public const string ClientASSETMANAGEMENTSERVICESMasterList = nameof(ClientASSETMANAGEMENTSERVICESMasterList);
+        public const string ClientAccountingMasterList = nameof(ClientAccountingMasterList);
+        public const string ClientActiveMasterList = nameof(ClientActiveMasterList);
+        public const string ClientBOSegmentCommonMasterList = nameof(ClientBOSegmentCommonMasterList);
+        public const string ClientBillingMasterList = nameof(ClientBillingMasterList);
+        public const string ClientCDSLDPTypeMasterList = nameof(ClientCDSLDPTypeMasterList);
+        public const string ClientCaList = nameof(ClientCaList);
+        public const string ClientCommissionMasterList = nameof(ClientCommissionMasterList);
+        public const string ClientDPMasterList = nameof(ClientDPMasterList);
+        public const string ClientDPPOSITIONTYPEMasterList = nameof(ClientDPPOSITIONTYPEMasterList);
+        public const string ClientDPPositiontMasterList = nameof(ClientDPPositiontMasterList);
+        public const string ClientDealingExcutive = nameof(ClientDealingExcutive);
+        public const string ClientDealingModeMasterList = nameof(ClientDealingModeMasterList);
+        public const string ClientDealingTypeMasterList = nameof(ClientDealingTypeMasterList);
+        public const string ClientDormantMasterList = nameof(ClientDormantMasterList);
+        public const string ClientDprestrictionMasterList = nameof(ClientDprestrictionMasterList);
+        public const string ClientFatcaMasterList = nameof(ClientFatcaMasterList);
+        public const string ClientFilterCommonMasterList = nameof(ClientFilterCommonMasterList);
+        public const string ClientFlagTypeMasterList = nameof(ClientFlagTypeMasterList);
+        public const string ClientGroupMasterList = nameof(ClientGroupMasterList);
+        public const string ClientIncomeRangeMasterList = nameof(ClientIncomeRangeMasterList);
+        public const string ClientMTFSOMMasterList = nameof(ClientMTFSOMMasterList);
+        public const string ClientMarginMasterList = nameof(ClientMarginMasterList);
+        public const string ClientOccupationMasterList = nameof(ClientOccupationMasterList);
+        public const string ClientOnDemandPaymentCommonMasterList = nameof(ClientOnDemandPaymentCommonMasterList);
+        public const string ClientProportionateMasterList = nameof(ClientProportionateMasterList);
+        public const string ClientREDEMPTIONPAYOUTMasterList = nameof(ClientREDEMPTIONPAYOUTMasterList);
+        public const string ClientReasonMasterList = nameof(ClientReasonMasterList);
+        public const string ClientRemissierType = nameof(ClientRemissierType);
+        public const string ClientRescrtictionMasterList = nameof(ClientRescrtictionMasterList);
+        public const string ClientSURVEILLANCEMasterList = nameof(ClientSURVEILLANCEMasterList);
+        public const string ClientSettlementMasterList = nameof(ClientSettlementMasterList);
+        public const string ClientSourceMasterList = nameof(ClientSourceMasterList);
+        public const string ClientStatusTypeMasterList = nameof(ClientStatusTypeMasterList);
+        public const string ClientSuspendedMasterList = nameof(ClientSuspendedMasterList);
+        public const string ClientTradeSettlementMasterList = nameof(ClientTradeSettlementMasterList);
+        public const string ClientTredingRestrictionMasterList = nameof(ClientTredingRestrictionMasterList);
+        public const string ClientYesNoMasterList = nameof(ClientYesNoMasterList);
+        public const string ClientsignupdateCommonMasterList = nameof(ClientsignupdateCommonMasterList);
+        public const string CommonMasterList = nameof(CommonMasterList);
+        public const string CountryMasterList = nameof(CountryMasterList);
+        public const string DealingCodeCommonMasterList = nameof(DealingCodeCommonMasterList);
+        public const string FamilyListSC = nameof(FamilyListSC);
+        public const string GenderMasterList = nameof(GenderMasterList);
+        public const string MaritalStatusMasterList = nameof(MaritalStatusMasterList);
+        public const string MasterAiCodeList = nameof(MasterAiCodeList);
+        public const string MasterBifillicationCommonMasterList = nameof(MasterBifillicationCommonMasterList);
+        public const string MasterFeesCommonMasterList = nameof(MasterFeesCommonMasterList);
+        public const string MasterOperationModeList = nameof(MasterOperationModeList);
+        public const string MasterPOACommonMasterList = nameof(MasterPOACommonMasterList);
+        public const string MasterPoaFlag = nameof(MasterPoaFlag);
+        public const string MasterRemiFeesRemisser = nameof(MasterRemiFeesRemisser);
+        public const string MasterStatusList = nameof(MasterStatusList);
+        public const string MasterSubStatusList = nameof(MasterSubStatusList);
+        public const string PanelFiveTypeMasterList = nameof(PanelFiveTypeMasterList);
+        public const string PanelFourFirstTypeMasterList = nameof(PanelFourFirstTypeMasterList);
+        public const string PanelFourSecondTypeMasterList = nameof(PanelFourSecondTypeMasterList);
+        public const string PanelOneFirstTypeMasterList = nameof(PanelOneFirstTypeMasterList);
+        public const string PanelOneSecondTypeMasterList = nameof(PanelOneSecondTypeMasterList);
+        public const string PanelThreeFirstTypeMasterList = nameof(PanelThreeFirstTypeMasterList);
+        public const string PanelThreeSecondTypeMasterList = nameof(PanelThreeSecondTypeMasterList);
+        public const string PanelTwoFirstTypeMasterList = nameof(PanelTwoFirstTypeMasterList);
+        public const string PanelTwoSecondTypeMasterList = nameof(PanelTwoSecondTypeMasterList);
+        public const string ProductList = nameof(ProductList);
+        public const string ResidenceStatusMasterList = nameof(ResidenceStatusMasterList);
+        public const string SearchTypeCommonMasterList = nameof(SearchTypeCommonMasterList);
+        public const string StateMasterList = nameof(StateMasterList);
+        public const string TitleMasterList = nameof(TitleMasterList);
+        public const string TradingPreferenceMasterList = nameof(TradingPreferenceMasterList);
+        public const string UserMasterList = nameof(UserMasterList);
+        // The window type of the client module; its value is not in the source, so it takes the type's default.
+        public static readonly BelmeRa.Model.WindowType ClientModuleWindowType;
     }
 
     /// <summary>Constants of ClientBase; their values are not in the source.</summary>

@@ -7,5 +7,10 @@ namespace BelmeRa.Model
     [CollectionDataContract]
     public class ComboBoxSource : List<ComboBoxData>
     {
+        /// <summary>Adds one item from its text and value (the form ClientBase fills it with).</summary>
+        public void Add(string vDisplayMember, string vValueMember)
+        {
+            Add(new ComboBoxData { DisplayMember = vDisplayMember, CValueMember = vValueMember });
+        }
     }
 }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DDATE, value, "DDATE"); }
         }
 
-        private DateTime? _DENDTRANSACTIONDATE;
+        private DateTime _DENDTRANSACTIONDATE;
         [DataMember]
-        public DateTime? DENDTRANSACTIONDATE
+        public DateTime DENDTRANSACTIONDATE
         {
             get { return _DENDTRANSACTIONDATE; }
             set { SetValue(ref _DENDTRANSACTIONDATE, value, "DENDTRANSACTIONDATE"); }

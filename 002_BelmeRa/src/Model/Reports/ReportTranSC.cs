@@ -120,5 +120,46 @@ namespace BelmeRa.Model.Reports
             get { return _PERIOD; }
             set { SetValue(ref _PERIOD, value, "PERIOD"); }
         }
+    
+
+        private string _CFILENAME;
+        [DataMember]
+        public string CFILENAME
+        {
+            get { return _CFILENAME; }
+            set { SetValue(ref _CFILENAME, value, "CFILENAME"); }
+        }
+
+        private string _CEMAILADDRESSCC;
+        [DataMember]
+        public string CEMAILADDRESSCC
+        {
+            get { return _CEMAILADDRESSCC; }
+            set { SetValue(ref _CEMAILADDRESSCC, value, "CEMAILADDRESSCC"); }
+        }
+
+        private string _CEMAILADDRESSBCC;
+        [DataMember]
+        public string CEMAILADDRESSBCC
+        {
+            get { return _CEMAILADDRESSBCC; }
+            set { SetValue(ref _CEMAILADDRESSBCC, value, "CEMAILADDRESSBCC"); }
+        }
+
+        private string _CITPANNUMBERORIGINAL;
+        [DataMember]
+        public string CITPANNUMBERORIGINAL
+        {
+            get { return _CITPANNUMBERORIGINAL; }
+            set { SetValue(ref _CITPANNUMBERORIGINAL, value, "CITPANNUMBERORIGINAL"); }
+        }
+
+        private string _CBRANCHCODE;
+        [DataMember]
+        public string CBRANCHCODE
+        {
+            get { return _CBRANCHCODE; }
+            set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
+        }
     }
 }

@@ -239,5 +239,22 @@ namespace BelmeRa.Model.Reports
             get { return _CEMAILADDRESSBCC; }
             set { SetValue(ref _CEMAILADDRESSBCC, value, "CEMAILADDRESSBCC"); }
         }
+    
+
+        private List<TblRptAccountClosingLetter> _TblRptAccountClosingLetterList;
+        [DataMember]
+        public List<TblRptAccountClosingLetter> TblRptAccountClosingLetterList
+        {
+            get { return _TblRptAccountClosingLetterList; }
+            set { SetValue(ref _TblRptAccountClosingLetterList, value, "TblRptAccountClosingLetterList"); }
+        }
+
+        private List<TblRptCdslDmS> _TblRptCdslDmSList;
+        [DataMember]
+        public List<TblRptCdslDmS> TblRptCdslDmSList
+        {
+            get { return _TblRptCdslDmSList; }
+            set { SetValue(ref _TblRptCdslDmSList, value, "TblRptCdslDmSList"); }
+        }
     }
 }

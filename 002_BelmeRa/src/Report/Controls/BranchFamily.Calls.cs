@@ -19,5 +19,15 @@ namespace BelmeRa.Report.Controls
         public Control chkIncludeBranch { get; } = new Control();
         public Control chkIncludeSub { get; } = new Control();
         public Control grdSelectedBranch { get; } = new Control();
+        public LayoutGroup PART_BranchContainer => lagBranch;
+        public LayoutItem FromToBranch_Panel => lafiBranch;
+        public LayoutItem FromToGroup_Panel => lafiGroup;
+        public LayoutItem FromFamily_Panel => lafiFromFamily;
+        public LayoutItem ToFamily_Panel => lafiToFamily;
+        public LayoutGroup panelConvertType { get; } = new LayoutGroup();
+        public LayoutGroup panelClientRange { get; } = new LayoutGroup();
+        public Control panelDate { get; } = new Control();
+        public Control cDateLabel { get; } = new Control();
+        public Control ddlStatus { get; } = new Control();
     }
 }

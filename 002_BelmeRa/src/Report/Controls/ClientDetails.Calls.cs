@@ -14,5 +14,7 @@ namespace BelmeRa.Report.Controls
         public RadioButton ToClient { get; set; } = new RadioButton();
         public Control FromRefresh { get; set; } = new Control();
         public CheckEdit dpShowRestrictedClients { get; set; } = new CheckEdit();
+        public BOIDEdit BOIDNumber => clientFromEdit;
+        public CheckEdit ChkEntireClient { get; } = new CheckEdit();
     }
 }

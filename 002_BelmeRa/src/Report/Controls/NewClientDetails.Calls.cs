@@ -53,5 +53,9 @@ namespace BelmeRa.Report.Controls
         public void ShowClients(IEnumerable vClients, object vOption) { TakeClients(vClients); }
         public void UpdateClientCollection(IEnumerable vClients, object vOption) { TakeClients(vClients); }
         public void SetItemSource(IEnumerable vClients, object vOption) { TakeClients(vClients); }
+        public CheckEdit BOClientsList { get; } = new CheckEdit();
+        public CheckEdit cmbclientVaxtype { get; } = new CheckEdit();
+        public void ProceedToClient(IEnumerable vClients, object vOption) { TakeClients(vClients); }
+        public void SetClientList(IEnumerable vClients, object vOption) { TakeClients(vClients); }
     }
 }

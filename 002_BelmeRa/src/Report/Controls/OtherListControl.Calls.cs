@@ -42,5 +42,7 @@ namespace BelmeRa.Report.Controls
         public void ClearGrid() { ClearAll(); }
         public void ResetClient() { ClearAll(); }
         public void InitialysSelection() { ClearAll(); }
+        public void BindColumns(IEnumerable<string> vHeaders) { SetColumnAlias(vHeaders.ToArray()); }
+        public void BindDDL(IEnumerable<string> vFieldNames) { SetFieldNames(vFieldNames.ToArray()); }
     }
 }

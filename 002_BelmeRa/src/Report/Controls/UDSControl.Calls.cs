@@ -76,5 +76,16 @@ namespace BelmeRa.Report.Controls
         public void Reset() { dgUDSSearchView.ItemsSource = null; chkUDS.IsChecked = false; }
         public void SetDefaultSelection() { chkUDS.IsChecked = false; }
         public void AddNewRecord() { dgvUDSSearchView.AddNewRow(); }
+        public GridControl DgvUDSSearch => dgUDSSearchView;
+        public GridControl DGridClientDetails => dgUDSSearchView;
+        public MyTableView DGridClientSelection => dgvUDSSearchView;
+        public CheckEdit UDSInputTextBox => chkUDS;
+        public GridColumn DgvColBOID => colClientBoid;
+        public GridColumn ClmnCompany { get; } = new GridColumn();
+        public Control ifUDS { get; } = new Control();
+        public void ProceedToClient(IEnumerable vClients, object vOption) { ShowClients(vClients); }
+        public void SetClientList(IEnumerable vClients, object vOption) { ShowClients(vClients); }
+        public void ClearGrid() { dgUDSSearchView.ItemsSource = null; }
+        public void ClearAllDatainTagCollections() { dgUDSSearchView.ItemsSource = null; }
     }
 }

@@ -200,11 +200,11 @@ namespace BelmeRa.Transactions.Instructions
             if (!string.IsNullOrWhiteSpace(_ParamISIN))
             {
                 List<ISINDetailsSC> _FilteredList = new List<ISINDetailsSC>();
-                _FilteredList = ListISINDetailsSC.Where(p => p.CISIN == _ParamISIN).ToList();
+                _FilteredList = mISINDetailsSC.Where(p => p.CISIN == _ParamISIN).ToList();
                 OpenSearchPanel(_FilteredList, "ISIN");
                 return;
             }
-            OpenSearchPanel(ListISINDetailsSC, "ISIN");
+            OpenSearchPanel(mISINDetailsSC, "ISIN");
         }
 
         private void SearchDPId()

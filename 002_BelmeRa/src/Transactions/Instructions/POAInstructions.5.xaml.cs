@@ -87,7 +87,7 @@ namespace BelmeRa.Transactions.Instructions
                 {                    
                     // A price change only re-sums the stored row amounts, and only while adding or
                     // editing. It does not recompute any row's NCONAMT.
-                    if (CurrFormState == FormStates.AddingNew || CurrFormState == FormStates.UpdatingPrevious)
+                    if (toolBar.CurrFormState == FormStates.AddingNew || toolBar.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         double finalValue = 0;
                         for (int i = 0; i < POAInstructionISIN.Count; i++)
@@ -150,10 +150,10 @@ namespace BelmeRa.Transactions.Instructions
                     // The typed ID is normalised to BOID form before matching. Client rows whose
                     // error message contains the CM mismatch text are not accepted.
                     string Boid = AppHelpers.ConvertToBOID(Convert.ToString(e.Value));
-                    if (POAInstructionClientsList.Any(a => (a.CCLIENTBOID == Boid && !a.CERRMSG.Contains("(CM)Client ID/DPID Mismatch"))))
+                    if (mPOAClientDetailsSC.Any(a => (a.CCLIENTBOID == Boid && !a.CERRMSG.Contains("(CM)Client ID/DPID Mismatch"))))
                     {
                         // If several clients share the BOID, the first match wins.
-                        POAClientDetailsSC row = POAInstructionClientsList.Where(a => (a.CCLIENTBOID == Boid && !a.CERRMSG.Contains("(CM)Client ID/DPID Mismatch"))).FirstOrDefault();
+                        POAClientDetailsSC row = mPOAClientDetailsSC.Where(a => (a.CCLIENTBOID == Boid && !a.CERRMSG.Contains("(CM)Client ID/DPID Mismatch"))).FirstOrDefault();
                         // The normalised BOID replaces what was typed.
                         Details.SetCellValue(e.RowHandle, COLUMN_CLIENTID, row.CCLIENTBOID);
                         Details.SetCellValue(e.RowHandle, COLUMN_CLIENTNAME, row.CCLIENTNAME);

@@ -721,7 +721,7 @@ namespace BelmeRa.Transactions.Instructions
                         if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                         {
                             WriteToBackupTextFile("BatchData", "export fileup", "Generate ZipFileUploadInvalidFiles com");
-                            this.hhBroker.WebHandlerUri = ServiceFactory.GetFileUploadHandler();
+                            this.hhBroker.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                             WriteToBackupTextFile("BatchData", "export fileup", "Generate ZipFileUploadInvalidFiles com = WebHandlerUri");
 
                             hhBroker.Visibility = Visibility.Visible;
@@ -767,7 +767,7 @@ namespace BelmeRa.Transactions.Instructions
                 Stream stream = null;
                 string inputInstructionLines = GetInputsForBatch(out inputDictionary);
 
-                hhBroker.WebHandlerUri = ServiceFactory.GetFileUploadHandler();
+                hhBroker.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
 
                 hhBroker.Visibility = Visibility.Visible;
                 strTextFileName = string.Empty;

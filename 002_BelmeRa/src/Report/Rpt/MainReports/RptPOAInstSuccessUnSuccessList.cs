@@ -33,7 +33,7 @@ namespace BelmeRa.Report.Rpt.MainReports {
         }
         private DevExpress.XtraReports.Parameters.Parameter c19dceced3f2eecb0a326bd0b886b5ba5;
         private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
-        private DevExpress.XtraReports.UI.XRLabel c22848441f59fc54abd9d029ed73b7746;
+        private DevExpress.XtraReports.UI.DetailReportBand c22848441f59fc54abd9d029ed73b7746;
         private DevExpress.XtraReports.UI.XRLabel c22907b56f05123b6b971dde6eb5f1f4d;
         private DevExpress.XtraReports.UI.XRLabel c2ef3922a08d8fe6199373ada12f56d88;
         private DevExpress.XtraReports.Parameters.Parameter c3081972d2891c73ae0cbcfd85ea9a6fe;
@@ -57,7 +57,7 @@ namespace BelmeRa.Report.Rpt.MainReports {
         private DevExpress.XtraReports.UI.DetailReportBand cd773dc7bfab2d96e436e25fe64f60713;
         private DevExpress.XtraReports.UI.XRLabel cd842047e117957b0c0e6b7e595916b49;
         private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
-        private DevExpress.XtraReports.UI.XRLabel ce361798da5aefc3acfe82a0ea7927bc0;
+        private DevExpress.XtraReports.UI.DetailReportBand ce361798da5aefc3acfe82a0ea7927bc0;
         private DevExpress.XtraReports.Parameters.Parameter cf074ad157f2b69571f15b656ab55d097;
 		private void xrBarCode2_AfterPrint(object sender, EventArgs e)
 		{

@@ -194,8 +194,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 xrLbl_GlobalBillSettItemResult.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrl_PAYIN2_BeforePrint);
                 xrLbl_GlobalBillPayInItemResult.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrGlobalBillPayInItemResult_BeforePrint);
                 xrLbl_SettlementSummeryResult.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrSettlementSummeryResult_BeforePrint);
-                xrl_TotalSettlementSummary.SummaryCalculated += new DevExpress.XtraReports.UI.TextFormatEventHandler(OnSummaryCalculated);
-                xrt_TotalNetValue.SummaryCalculated += new DevExpress.XtraReports.UI.TextFormatEventHandler(OnSummaryCalculated);
+                xrl_TotalSettlementSummary.SummaryCalculated += new DevExpress.XtraReports.UI.TextFormatEventHandler(xrTableCell28_TextFormatting);
+                xrt_TotalNetValue.SummaryCalculated += new DevExpress.XtraReports.UI.TextFormatEventHandler(xrTableCell28_TextFormatting);
                 xrTable6.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrTable6_BeforePrint);
                 xrl_FooterLabel.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrl_FooterLabel_BeforePrint);
                 xrSummerizedTable.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrSummerizedTable_BeforePrint);

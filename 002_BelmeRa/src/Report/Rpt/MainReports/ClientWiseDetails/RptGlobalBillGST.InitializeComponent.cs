@@ -14,7 +14,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRTable xrt_ContractNoteHeader;
         private DevExpress.XtraReports.UI.XRTable xrt_DPHeaderTable;
         private BelmeRa.Model.Reports.GlobalBillMainSC objBillData;
-        private int Count;
+        private string Count;
         private string vPrintNameValue;
         private DevExpress.XtraReports.Parameters.Parameter billClient_cp;
         private DevExpress.XtraReports.UI.DetailReportBand billDetailBand;
@@ -48,10 +48,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRSubreport xrSubreport1;
         private DevExpress.XtraReports.UI.DetailReportBand xrSummerizedTable;
         private DevExpress.XtraReports.UI.XRTable xrTable11;
-        private DevExpress.XtraReports.UI.XRTable xrTable2;
+        private DevExpress.XtraReports.UI.DetailReportBand xrTable2;
         private DevExpress.XtraReports.UI.XRTable xrTable3;
-        private DevExpress.XtraReports.UI.XRTable xrTable4;
-        private DevExpress.XtraReports.UI.XRTable xrTable6;
+        private DevExpress.XtraReports.UI.DetailReportBand xrTable4;
+        private DevExpress.XtraReports.UI.DetailReportBand xrTable6;
         private DevExpress.XtraReports.UI.DetailReportBand xrTable9;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell1;
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell12;
@@ -65,7 +65,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRLabel xrTopImageProp;
         private DevExpress.XtraReports.UI.XRLabel xrcCompanyDetails;
         private DevExpress.XtraReports.UI.DetailReportBand xrcPageBreakIcomeTax;
-        private DevExpress.XtraReports.UI.XRLabel xrc_MAPINID;
+        private DevExpress.XtraReports.UI.XRTableCell xrc_MAPINID;
         private DevExpress.XtraReports.UI.XRLabel xrlFinacialFootnote;
         private DevExpress.XtraReports.Parameters.Parameter xrl_ADDRESS;
         private DevExpress.XtraReports.Parameters.Parameter xrl_CIN;

@@ -291,7 +291,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                     base.CreateDocument(buildPagesInBackground);
                 }
                 else if (_Param.REPORTOUTPUTTYPE == ReportOutputType.Print) {
-                    BuildDocument();
+                    ProcessDematRejFollowupLetter();
                 }
             }
             catch (BelmeRa.Model.CustomException ex) {

@@ -288,7 +288,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (objParams.REPORTOUTPUTTYPE == ReportOutputType.Print)
                 {
-                    setLabelToPrint();
+                    GenerateClientLetters();
                 }
 
                 // Only the View output calls base.CreateDocument. The PDF, Email and Print

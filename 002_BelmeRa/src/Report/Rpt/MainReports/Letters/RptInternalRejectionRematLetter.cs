@@ -299,8 +299,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 #endregion
                 else if (_RptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDFSTAMP)
                 {
-                    // Stamped PDF output is produced entirely by Report_Stamp.
-                    Report_Stamp();
+                    // Stamped PDF output is produced entirely by GenerateLetter.
+                    GenerateLetter();
                 }
 
                 // This is a separate if, not part of the chain above. PDF and PDFSTAMP runs never
