@@ -19,5 +19,7 @@ namespace AppControls
         public const string MINORPAN = nameof(MINORPAN);
         // The date that SpecificAMCCharges writes into an open "to date" cell; its text is not in the source.
         public const string InvalidDate = nameof(InvalidDate);
+        // The earliest date, as SpecificAMCCharges writes it into a new "from date" cell and its upload line (DateTime.MinValue, ISO form).
+        public const string MinDate = "0001-01-01";
     }
 }

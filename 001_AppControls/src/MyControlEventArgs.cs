@@ -398,6 +398,9 @@ namespace AppControls
             set { _Value = value; }
         }
 
+        /// <summary>True: the search was started by the user's click on the button (the only way the edit raises it).</summary>
+        public bool IsUserAction { get; set; } = true;
+
         public SimpleSearchEditArgs(ButtonInfo vButtonInfo, string vValue)
         {
             this.ButtonInfo = vButtonInfo;

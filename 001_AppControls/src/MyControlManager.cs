@@ -62,6 +62,15 @@ namespace AppControls
             }
         }
 
+        /// <summary>Enables or disables the given controls of the form (a screen hands them over itself).</summary>
+        public static void IsEnabled(FrameworkElement Form, System.Collections.Generic.IEnumerable<Control> vControls, bool vValue)
+        {
+            foreach (Control control in vControls)
+            {
+                control.IsEnabled = vValue;
+            }
+        }
+
         public static void UpdateMySource(FrameworkElement Form, string GroupName)
         {
             ControlSettings contextSettings = (ControlSettings)Form.Resources[GroupName];

@@ -33,5 +33,14 @@ namespace AppControls
 
             return new ObservableCollection<T>();
         }
+
+        /// <summary>The same for any sequence (a cast or a query): a null sequence yields an empty collection.</summary>
+        public static ObservableCollection<T> ToObservableCollection<T>(this IEnumerable<T> vItems)
+        {
+            if (vItems != null)
+                return new ObservableCollection<T>(vItems);
+
+            return new ObservableCollection<T>();
+        }
     }
 }

@@ -92,6 +92,14 @@ namespace AppControls
             webClient.OpenReadAsync(new Uri(vPath, UriKind.Absolute));
         }
         /// <summary>
+        /// The program's shared folder (a "Shared" folder beside the program), under which the
+        /// export files are written.
+        /// </summary>
+        public static string GetSharedPath()
+        {
+            return System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Shared");
+        }
+        /// <summary>
         /// For three arguments the format becomes "{0},{1},{2}", giving "a,b,c". Values are neither
         /// quoted nor escaped. An empty argument list throws FormatException.
         /// </summary>

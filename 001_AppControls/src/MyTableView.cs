@@ -535,6 +535,15 @@ Application.Current.Resources["YellowRow"] as Style;
         }
 
         /// <summary>
+        /// Moves the focus to the given row and column.
+        /// </summary>
+        public void SelectCell(int rowHandle, DevExpress.Xpf.Grid.GridColumn column)
+        {
+            this.FocusedRowHandle = rowHandle;
+            this.Grid.CurrentColumn = column;
+        }
+
+        /// <summary>
         /// StoreRowState is turned off while the visible rows' states are reset to null, so the
         /// reset is not counted as edits. Tracking is turned back on only after the
         /// CellValueChanged handler is attached.
@@ -1809,6 +1818,14 @@ Convert.ToString(Grid.GetCellValue(i, Grid.Columns[j]));
                 Grid.CurrentColumn = this.Columns[vFieldName];
                 this.ShowEditor();
             }));
+        }
+
+        /// <summary>
+        /// Makes the column with this field name the grid's current column, without opening its editor.
+        /// </summary>
+        public void SetFocusedColumn(string vFieldName)
+        {
+            Grid.CurrentColumn = this.Columns[vFieldName];
         }
 
         /// <summary>

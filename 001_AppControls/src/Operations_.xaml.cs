@@ -96,6 +96,15 @@ namespace AppControls
         public System.Func<bool> ClearFunc;
 
         /// <summary>
+        /// The name of the group of controls that a screen enables and disables with the bar
+        /// (MyControlManager.IsEnabled(this, bar.Default, ...)); the name is a key of its own form.
+        /// </summary>
+        public string Default
+        {
+            get { return nameof(Default); }
+        }
+
+        /// <summary>
         /// Selects which handler ExecuteFunctions runs after the slide, and is set before each
         /// animation starts.
         /// </summary>

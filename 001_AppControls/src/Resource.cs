@@ -22,6 +22,9 @@ namespace AppControls
         public const string PledgeBalQTY = nameof(PledgeBalQTY);
         public const string PledgePendingConfQTY = nameof(PledgePendingConfQTY);
         public const string StampDutyTranType = nameof(StampDutyTranType);
+        public const string StampDutyTranType1 = nameof(StampDutyTranType1);
+        public const string StampDutyTranType2 = nameof(StampDutyTranType2);
+        public const string StampDutyTranType3 = nameof(StampDutyTranType3);
         public const string StaticMember_ClientAgeingDetailsReport = nameof(StaticMember_ClientAgeingDetailsReport);
         public const string StaticMember_ClientAgeingHeader = nameof(StaticMember_ClientAgeingHeader);
         public const string StaticMember_Credit = nameof(StaticMember_Credit);
@@ -43,5 +46,20 @@ namespace AppControls
         public const string RTALABELPATTERN = nameof(RTALABELPATTERN);
         public const string FormatHeader_RTASETUPLETTERS = nameof(FormatHeader_RTASETUPLETTERS);
         public const string FormatHeader_RTALISTING = nameof(FormatHeader_RTALISTING);
+        // Keys that SpecificCharges uses (its column names, row-state flag, log names and messages).
+        public const string EDIT = nameof(EDIT);
+        public const string LN0391 = nameof(LN0391);
+        public const string LN0425 = nameof(LN0425);
+        public const string LN0426 = nameof(LN0426);
+        public const string LN0440 = nameof(LN0440);
+        public const string LN0448 = nameof(LN0448);
+        public const string LN3587 = nameof(LN3587);
+        public const string LN3598 = nameof(LN3598);
+        public const string LN3607 = nameof(LN3607);
+        public const string LN3611 = nameof(LN3611);
+        public const string LN3617 = nameof(LN3617);
+        public const string LN3618 = nameof(LN3618);
+        public const string LN3622 = nameof(LN3622);
+        public const string LN4042 = nameof(LN4042);
     }
 }

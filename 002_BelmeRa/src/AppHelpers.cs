@@ -25,6 +25,9 @@ namespace BelmeRa
 {
     public partial class AppHelpers
     {
+        /// <summary>Whether a saved instruction opens its approval window at once; nothing in the source sets it.</summary>
+        public static bool IsBillAutoApproval;
+
         #region Import Dlls
 
         [DllImport("advapi32.dll", SetLastError = true)]

@@ -11,6 +11,14 @@ namespace BelmeRa
     {
         public static CompanySC Current { get; set; }
 
+        /// <summary>The module of the program the company works in (its ID names the module's audit log files).</summary>
+        public static CompanyModule CurrentModule { get; set; } = new CompanyModule();
+
+        public class CompanyModule
+        {
+            public int ModuleID { get; set; }
+        }
+
         public static CompanyParametersSC Parameters { get; set; }
 
         public static int CurrentFirmNumber

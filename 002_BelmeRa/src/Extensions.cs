@@ -26,6 +26,24 @@ namespace BelmeRa
             return DefaultValue.ConvertToBOID2(vValue, vCompanySC);
         }
 
+        /// <summary>The application resource under vKey as text (a screen calls it through its own Resources).</summary>
+        public static string GetApplicationResource(this ResourceDictionary vResources, string vKey)
+        {
+            return Convert.ToString(Application.Current.TryFindResource(vKey));
+        }
+
+        /// <summary>A flag as the model stores it: "Y" for true, "N" for false.</summary>
+        public static string ToBaseType(this bool vValue)
+        {
+            return vValue ? MyConstants.YESFLAG : MyConstants.NOFLAG;
+        }
+
+        /// <summary>True when vValue equals one of vValues (x.In(a, b, c)).</summary>
+        public static bool In<T>(this T vValue, params T[] vValues)
+        {
+            return vValues.Contains(vValue);
+        }
+
         /// <summary>Runs vAction on vObject when it is there (a released client is null).</summary>
         public static void Do<T>(this T vObject, Action<T> vAction) where T : class
         {
@@ -54,6 +72,15 @@ namespace BelmeRa
         public static string GetString(int n)
         {
             return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
+        }
+
+        /// <summary>
+        /// Input mask of a 16-character BO ID: a regular expression of letters and digits, or
+        /// (vRegEx false) the plain sixteen-position mask.
+        /// </summary>
+        public static string GetBOIDMask(bool vRegEx = true)
+        {
+            return vRegEx ? "[A-Za-z0-9]{0,16}" : "AAAAAAAAAAAAAAAA";
         }
 
         /// <summary>

@@ -16,5 +16,7 @@ namespace BelmeRa
         public const string DELETE = MyStaticVariables.cDelete;
         // No code of the CRUD bar stands for it (GetCurrentFormState returns A, U, D or empty), so it is its own name.
         public const string Authorise = nameof(Authorise);
+        // Viewing a record: no add, update or delete code, the empty state.
+        public const string Viewing = "";
     }
 }

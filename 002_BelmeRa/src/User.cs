@@ -18,6 +18,9 @@ namespace BelmeRa
 
         public static bool IsDBAUser { get; set; }
 
+        /// <summary>How this session enters instructions (the entry-method column of the instruction exports).</summary>
+        public static string EntryMethod { get; set; }
+
         /// <summary>
         /// Drops what an earlier sign-in left behind when the login screen opens again: a fresh
         /// UserSC that keeps only the login name, no configuration, no DBA rights.

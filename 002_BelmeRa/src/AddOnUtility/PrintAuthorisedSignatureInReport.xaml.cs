@@ -434,8 +434,8 @@ namespace BelmeRa.AddOnUtility
             }
             string strPath = string.Format(@"{0}\AuthorisedSignatureImage.jpg", path);
 
-            // The form state is compared as the string form of the FormState.DELETE integer value.
-            if (operations.GetCurrentFormState().ToString() == ((int)FormState.DELETE).ToString())
+            // The form state is compared with the FormState.DELETE code.
+            if (operations.GetCurrentFormState().ToString() == FormState.DELETE)
             {
                 // The directory was created above, so File.Delete does not throw when the file
                 // itself is absent.

@@ -146,7 +146,7 @@ namespace BelmeRa.AddOnUtility
             // client code, POA id, email, branch, family name, Metadata as "True"/"False", and end
             // date. Changing the order or count changes what the uploaded file holds.
             sampleFileContent = string.Join(System.Environment.NewLine, _SetAndRemoveFlagSCList.Select(_ => MyMethods.GetCSV(new object[] { _.CCLIENTBOID, _.CCLIENTNAME, _.CIXREVANCODE, _.CPOAID, _.CEMAILADDRESS,
-                _.CBRANCHNAME, _.CFAMILYNAME, (_.Metadata ? "True" : "False"), _.DEFFECTIVEENDDATE })).ToArray());
+                _.CBRANCHNAME, _.CFAMILYNAME, (Convert.ToBoolean(_.Metadata) ? "True" : "False"), _.DEFFECTIVEENDDATE })).ToArray());
 
             IsLoading = true;
             // A fresh file name is made for each save. The same param object carries this name to

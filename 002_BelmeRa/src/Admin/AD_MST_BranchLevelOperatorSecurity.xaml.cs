@@ -39,8 +39,8 @@ namespace BelmeRa.Admin
             Boolvalue = true;
             List<BooleanSC> yesNo = new List<BooleanSC>();
 
-            yesNo.Add(new BooleanSC { OptionID = (int)YesNo.Y, OptionValue1 = YesNo.Y.ToString(), OptionValue2 = string.Empty, OptionValue3 = string.Empty });
-            yesNo.Add(new BooleanSC { OptionID = (int)YesNo.N, OptionValue1 = YesNo.N.ToString(), OptionValue2 = string.Empty, OptionValue3 = string.Empty });
+            yesNo.Add(new BooleanSC { OptionID = ((int)YesNo.Y).ToString(), OptionValue1 = YesNo.Y.ToString(), OptionValue2 = string.Empty, OptionValue3 = string.Empty });
+            yesNo.Add(new BooleanSC { OptionID = ((int)YesNo.N).ToString(), OptionValue1 = YesNo.N.ToString(), OptionValue2 = string.Empty, OptionValue3 = string.Empty });
             ((ComboBoxEditSettings)((ColumnBase)BasicDetails.BSFeeGrid.Columns["CALLOWDPLOGIN"]).EditSettings).ItemsSource = yesNo;
             ((ComboBoxEditSettings)((ColumnBase)FeesCode.FeesCodeGrid.Columns["CFEESYESNO"]).EditSettings).ItemsSource = yesNo;
             SecurityDetailsSC = new SecurityDetailsSC();
@@ -293,7 +293,7 @@ namespace BelmeRa.Admin
         {
             if (e.Error != null)
             {
-                MyMessageBox.ShowServiceError(this, e.Error);
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
             else

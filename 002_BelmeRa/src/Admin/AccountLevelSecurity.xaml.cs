@@ -213,7 +213,7 @@ namespace BelmeRa.Admin
 
             // The header comes from the tab that was shown before the change, not from the newly
             // selected one.
-            AccordLevelSecuritySCP.IsHeaderTitle=(stgPreviousHeader) = Convert.ToString(((BackstageItem)bckStage.PreviousTab).Content);
+            AccordLevelSecuritySCP.IsHeaderTitle=(stgPreviousHeader) = Convert.ToString(((BackstageItemBase)bckStage.PreviousTab).Content);
             IsLoading = false;
         }
         #endregion

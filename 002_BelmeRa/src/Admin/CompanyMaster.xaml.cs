@@ -100,7 +100,7 @@ namespace BelmeRa.Admin
             // The logo and financial-year label are copied into the model before it is sent.
             ByteArrayConverter();
             #region Service call to save the data.
-            adminClient.AddDeleteCompanyAsync(CompanyInfoSC, CompanyFinancialData, this.OperationalButtons.GetCurrentFormState());
+            adminClient.SaveCompanyDetailsAsync(CompanyInfoSC, CompanyFinancialData, this.OperationalButtons.GetCurrentFormState());
             #endregion
 
             return true;

@@ -468,10 +468,10 @@ namespace BelmeRa.Admin
                 _AdminSrvClient.GetCompanyParametersCompleted -= new EventHandler<GetCompanyParametersCompletedEventArgs>(Admin_GetCompanyParametersCompleted);
                 _AdminSrvClient = null;
             }
-            parameterI.Dispose();
-            parameterII.Dispose();
-            parameterIII.Dispose();
-            parameterIV.Dispose();
+            parameterI.ReleaseControls();
+            parameterII.ClearReferences();
+            parameterIII.CleanUp();
+            parameterIV.ClearProperties();
 
             parameterI = null;
             parameterII = null;

@@ -1047,7 +1047,7 @@ namespace BelmeRa.Admin
             // MenuSC objects, so edits still reach the tab's Tag list.
             mncF = mncF.Where(sc => !string.IsNullOrWhiteSpace(sc.ID)).ToList();
             dgvMenus.ItemsSource = mncF;
-            mMenuSC.IsHeaderTitle = mHead = Convert.ToString(((BackstageItem)((MyBackStage)sender).PreviousTab).Content);
+            mMenuSC.IsHeaderTitle = mHead = Convert.ToString(((BackstageItemBase)((MyBackStage)sender).PreviousTab).Content);
             IsLoading = false;
         }
         #endregion
@@ -1528,7 +1528,7 @@ namespace BelmeRa.Admin
 
                     foreach (FrameworkElement item in bckStage.Tabs)
                     {
-                        if (((BackstageItem)bckStage.Tabs[I]).Content.ToString() == global::A.cfe94212e3(589450))
+                        if (((BackstageItemBase)bckStage.Tabs[I]).Content.ToString() == global::A.cfe94212e3(589450))
                         {
                             Tab = (List<MenuSC>)item.Tag;
                             Tab = Tab.Select(ui =>

@@ -211,7 +211,7 @@ namespace BelmeRa.Admin
             {
                 if (e.OldValue != null)
                 {
-                    BaseControl.SetFocus(ctrlOtherSettings.cmbuserProfileGrp);
+                    BaseControl.SetFocus(ctrlOtherSettings.cmbSetting);
                 }
             }
         }

@@ -123,6 +123,16 @@ namespace BelmeRa.DataControls
             set { SetValue(BaseParentProperty, value); }
         }
 
+        /// <summary>The firm of the control, 0 when none is set.</summary>
+        public int SelectedFirmNumber => FirmNumber ?? 0;
+
+        /// <summary>Whether the BO ID can be typed: it stands for the search edit's read-only state.</summary>
+        public bool IsReadOnly
+        {
+            get { return BOIDSearchEdit.IsReadOnly; }
+            set { BOIDSearchEdit.IsReadOnly = value; }
+        }
+
 
         public BOEditControl()
         {

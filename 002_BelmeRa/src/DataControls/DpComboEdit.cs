@@ -96,6 +96,10 @@ namespace BelmeRa.DataControls
         {
             get => SelectedCompany?.NDPID ?? Company.Current.NDPID;
         }
+        public string SelectedCustodian
+        {
+            get => SelectedCompany?.CCUSTODIANCODE ?? Company.Current.CCUSTODIANCODE;
+        }
         public bool SetDefaultWithoutBinding
         {
             get => (bool)GetValue(SetDefaultWithoutBindingProperty);

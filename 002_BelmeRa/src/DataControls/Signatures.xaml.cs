@@ -34,6 +34,14 @@ namespace BelmeRa.DataControls {
         }
 		#endregion
 
+        /// <summary>
+        /// The picture that a screen sets straight (a scanned or browsed image): the BO picture.
+        /// </summary>
+        public AppControls.MyExtendedImage CurrentImgSource
+        {
+            get { return this.BOPicture; }
+        }
+
 		#region Dependency Properties
 		/// <summary>
 		/// This property has no callback. It is read only through CSIGNFLAG when a fetch starts, so

@@ -59,7 +59,7 @@ namespace BelmeRa.MISReports
             // The handler is attached for each request and detached when the reply arrives, so
             // handlers do not pile up across repeated clicks.
             _MISReportSrvClient.GetDataForAUMReportCompleted += _MISReportSrvClient_GetDataForAUMReportCompleted;
-            _MISReportSrvClient.GetDataForAUMReportAsync(AMUReportSCP);
+            _MISReportSrvClient.GetDataForAUMReportAsync(null, AMUReportSCP);
         }
         private void _MISReportSrvClient_GetDataForAUMReportCompleted(object sender, BelmeRa.MISReportRef.GetDataForAUMReportCompletedEventArgs e)
         {

@@ -150,7 +150,7 @@ namespace BelmeRa.MISReports
             // The order of these branches must match the constructor, so that the visible grid is
             // the one that gets filled.
             if(_CurrImport==WindowType.Double_Id_Beneficiary_Report_Window)
-                _MISReportSrvClient.GetOffmktBuyersRegDataAsync(_cbCompany.SelectedFirmNumber, null, null);
+                _MISReportSrvClient.GetOffmktBuyersRegDataAsync(null, _cbCompany.SelectedFirmNumber, null);
 
             else if (_CurrImport == WindowType.Dpu9_Log_Window)
                 _MISReportSrvClient.GetDupAndMissingIntRefNosAsync(_cbCompany.SelectedFirmNumber, null);

@@ -147,7 +147,7 @@ namespace BelmeRa.MISReports
             StringBuilder sbHeader = new StringBuilder();
             // Single throws when no company, or more than one, has the selected firm number, so
             // the firm number must match exactly one loaded company.
-            _CompanySC = Data.Companies.Single(y => y.NFIRMNUMBER == mClientAgeingDetailsReportParamSC.NFIRMNUMBER);
+            _CompanySC = BelmeRa.Data.Companies.Single(y => y.NFIRMNUMBER == mClientAgeingDetailsReportParamSC.NFIRMNUMBER);
             mClientAgeingDetailsReportParamSC.SetCompany(_CompanySC);
 
             sbHeader.Append(_CompanySC.CCOMPANYCITYSTATEPIN + Environment.NewLine);

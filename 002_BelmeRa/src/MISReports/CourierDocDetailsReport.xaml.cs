@@ -96,7 +96,7 @@ namespace BelmeRa.MISReports
             // subscription behind.
             _MISReportSrvClient.GetDataForCourierCompleted +=
                 _MISReportSrvClient_GetDataForCourierCompleted;
-            _MISReportSrvClient.GetDataForCourierAsync(_CourierDocDetailsReportSC);
+            _MISReportSrvClient.GetDataForCourierAsync(null, _CourierDocDetailsReportSC);
 
             // Print is enabled when the request is sent, before any rows have arrived.
             opsOperations.SetEnable(ButtonType.Print, true);

@@ -38,7 +38,7 @@ namespace BelmeRa.MISReports
             _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
             dgvSuspendedISINHoldingRpt.ShowLoadingPanel = true;
             _MISReportSrvClient.GetDataForExpRptSuspendedISINHoldingCompleted += new EventHandler<GetDataForExpRptSuspendedISINHoldingCompletedEventArgs>(_MISReportSrvClient_GetDataForExpRptSuspendedISINHoldingCompleted);
-            _MISReportSrvClient.GetDataForExpRptISINHoldingAsync(vExceptionalReportParamSC.NFIRMNUMBER, vExceptionalReportParamSC.DFROMDATE,vExceptionalReportSC.CCLIENTBOID);
+            _MISReportSrvClient.GetDataForExpRptSuspendedISINHoldingAsync(Convert.ToInt64(vExceptionalReportSC.CCLIENTBOID), vExceptionalReportParamSC.DFROMDATE, User.Current.LoginName, null);
         }
 
         #endregion

@@ -34,7 +34,7 @@ namespace BelmeRa.MISReports
 
             // Both branches bind the same fields and set up the same columns. What differs is the
             // field labels and which values are copied into the request parameters.
-            if (vReportHoldingPatternParamSC.CurrWindowType == WindowType.HoldingPatternWithHoldingtype)
+            if (vReportHoldingPatternParamSC.CurrWindowType == BelmeRa.Model.WindowType.HoldingPatternWithHoldingtype)
             {
                 this.IdItem.Label = "lcItem58";
                 this.IdText.SetBinding(global::DevExpress.Xpf.Editors.TextEditBase.TextProperty, ((global::System.Windows.Data.Binding)(new global::System.Windows.Data.Binding("CBENID") { Source = vReportHoldingPatternSC })));

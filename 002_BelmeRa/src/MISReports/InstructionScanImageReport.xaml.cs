@@ -202,7 +202,7 @@ namespace BelmeRa.MISReports
 
             if (e.Error != null)
             {
-                AppControls.MyMessageHelperEx.ShowServiceError(this, e.Error);
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
 

@@ -63,7 +63,7 @@ namespace BelmeRa.MISReports
 
         private MISReportRef.MISReportSrvClient MISReportSrv;
         private EventHandler _MessageclosedHandler;
-        private ReportParameters reportParameters = new ReportParameters();
+        private ReportParameters reportParameters = new ReportParameters("");
         private int _outputCounter = 0;
         #endregion
 

@@ -101,17 +101,17 @@ namespace BelmeRa.MISReports
         void TransactionType()
         {
             var comboBoxSource = new ComboBoxSource(){
-                new ComboBoxData() {CValueMember = 1, DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.Pledge)},
-                new ComboBoxData() {CValueMember = 2,DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.UnPledge)},
-                new ComboBoxData() {CValueMember = 3,DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.ConfiscatePledge)},
-                new ComboBoxData() {CValueMember = 4,DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.MarginPledge)},
-                new ComboBoxData() {CValueMember = 5,DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.MarginRePledge)},
-                new ComboBoxData() {CValueMember = 6,DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.MarginUnpledge)},
-                new ComboBoxData() {CValueMember = 7,DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.ConfiscateMarginPledge)},
-                new ComboBoxData() {CValueMember = 8,DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.DematOrder)},
-                new ComboBoxData() {CValueMember = 9,DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.RematOrder)},
-                new ComboBoxData() {CValueMember = 10,DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.DestatementOrder)},
-                new ComboBoxData() {CValueMember = 11,DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.RestatementOrder)},
+                new ComboBoxData() {CValueMember = "1", DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.Pledge)},
+                new ComboBoxData() {CValueMember = "2",DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.UnPledge)},
+                new ComboBoxData() {CValueMember = "3",DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.ConfiscatePledge)},
+                new ComboBoxData() {CValueMember = "4",DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.MarginPledge)},
+                new ComboBoxData() {CValueMember = "5",DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.MarginRePledge)},
+                new ComboBoxData() {CValueMember = "6",DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.MarginUnpledge)},
+                new ComboBoxData() {CValueMember = "7",DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.ConfiscateMarginPledge)},
+                new ComboBoxData() {CValueMember = "8",DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.DematOrder)},
+                new ComboBoxData() {CValueMember = "9",DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.RematOrder)},
+                new ComboBoxData() {CValueMember = "10",DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.DestatementOrder)},
+                new ComboBoxData() {CValueMember = "11",DisplayMember = CommonFunctions.GetBoardEntryTitle(DefaultBoardEntryType.RestatementOrder)},
             };
             cbTransactionType.ItemsSource = comboBoxSource;
             // Guarantees a selection exists before the first refresh.

@@ -215,7 +215,7 @@ namespace BelmeRa.MISReports
             dgvReportAmcRefundScreen.Columns.Clear();
             // The service returns a compressed, serialized ListContainer rather than the rows
             // themselves.
-            ListContainer rListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
+            BelmeRa.Model.ListContainer rListContainer = Decompressor.DeSerialize<BelmeRa.Model.ListContainer>(e.Result);
             _ReportAmcRefundtDataList = rListContainer.GetSourceOfType<List<ReportAmcRefundSC>>();
         }
         #endregion

@@ -110,7 +110,7 @@ namespace BelmeRa.MISReports
                     // Output is produced later in
                     // _MISReportSrvClient_GetDataForOnLineOffLineCompleted, which also clears
                     // IsLoading.
-                    _MISReportSrvClient.GetDataForOnLineOffLineAsync(BelmeRa.Model.Reports.Decompressor.Serialize(ReportData));
+                    _MISReportSrvClient.GetDataForOnLineOffLineAsync(BelmeRa.Decompressor.Serialize(ReportData));
                 }
                 else
                 {

@@ -13,7 +13,7 @@ using System.Windows;
 
 namespace BelmeRa.MISReports
 {
-	public class RptDormantAccountDOSFile : BaseDOSFile
+	public partial class RptDormantAccountDOSFile : BaseDOSFile
 	{
 		private int mTotalRec;
 
@@ -87,12 +87,12 @@ namespace BelmeRa.MISReports
 		private string CreateReportString(List<ClientDormantAccountSC> vClientDormantAccountSC, ClientDormantAccountParam vClientDormantAccountParam, int vNoOfLinePerPage)
 		{
 			mCntToSkip = vClientDormantAccountSC.Count;
-			CountLine(vClientDormantAccountParam);
+			PrintHeader(vClientDormantAccountParam);
 			foreach (ClientDormantAccountSC item in vClientDormantAccountSC)
 			{
 				if (mPageCount == -1)
 				{
-					PrintHeader(true, null, null);
+					PrintReportHeader(true, null, null);
 					HeaderData();
 					mPageCount = 0L;
 				}
@@ -100,7 +100,7 @@ namespace BelmeRa.MISReports
 				if (intLineno + 1 > 66)
 				{
 					PrintPageEndPara(0, 0);
-					PrintHeader(false, null, null);
+					PrintReportHeader(false, null, null);
 					HeaderData();
 				}
 				// PadRight then Substring fixes each column to an exact width; the account number

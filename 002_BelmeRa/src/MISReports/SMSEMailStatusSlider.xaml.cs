@@ -649,7 +649,7 @@ namespace BelmeRa.MISReports
                 ReportData.ALPHA = false;
                 // Entering UDS mode starts from a new empty other-details collection, clears the
                 // client range fields and shows the UDS panel.
-                uds.UDSOtherDetailsCollection = new ObservableCollection<OtherDetailsSelectionSC>();
+                uds.UDSOtherDetailsCollection = new ObservableCollection<BelmeRa.Model.Masters.OtherDetailsSelectionSC>();
                 uds.dgvUDSSearchView.BeginEdit();
                 NewClientDetailsOption.ClearAll();
                 (this.Resources["ShowCriteria"] as Storyboard).Begin();

@@ -254,4 +254,114 @@ namespace BelmeRa.Dispatch.Utils
         public const string DATE = nameof(DATE);
         public const string PadDataLeft = nameof(PadDataLeft);
     }
+
+    /// <summary>Messages of the MIS screens; their texts are not in the source.</summary>
+    public static class Message
+    {
+        public const string SAVE_FILE_PATH = nameof(SAVE_FILE_PATH);
+        public const string INVALID_TODATE = nameof(INVALID_TODATE);
+        public const string YouHaveNotSelectedAnyFileInReport = nameof(YouHaveNotSelectedAnyFileInReport);
+    }
+
+    /// <summary>Localised captions of ReportOnlineOfflineScreen; their texts are not in the source.</summary>
+    public enum CommonLocalise
+    {
+        RF1,
+        LblOnlineOfflineInstructionLocalise
+    }
+
+    /// <summary>Resource keys of DPF7Report; their texts are not in the source.</summary>
+    public static class NResourceKeys
+    {
+        public const string blnplesesel = nameof(blnplesesel);
+        public const string blnrungen = nameof(blnrungen);
+    }
+
+    /// <summary>Control-group names that the MIS screens enable and disable.</summary>
+    public static class ControlManagerEx
+    {
+        public const string BaseDtlHeader = nameof(BaseDtlHeader);
+    }
+
+    public static class FrmLdCode
+    {
+        public const string ldmisOthThnInst = nameof(ldmisOthThnInst);
+    }
+
+    public static class UCReportSelectionCriteriaConstants
+    {
+        public const string EntireBaseControl = nameof(EntireBaseControl);
+    }
+
+    public static class UserPermission
+    {
+        public const string CTABNAME = nameof(CTABNAME);
+    }
+
+    /// <summary>Screen titles; their texts are not in the source.</summary>
+    public static class FormTitles
+    {
+        public const string MakerCheckerReport = nameof(MakerCheckerReport);
+    }
+
+    /// <summary>Identity that OtherListControl.GetDetails takes for a search.</summary>
+    public static class CType
+    {
+        public const string FIND = nameof(FIND);
+    }
+
+    /// <summary>
+    /// The two holding-pattern reports: Family is the client-wise report ("Holding Pattern Report"),
+    /// DPM the transaction-wise one, as HoldingPatternReport opens them.
+    /// </summary>
+    public static class MISReportMetaData
+    {
+        public static class BenpositionRPTWindowType
+        {
+            public const BelmeRa.Model.WindowType Family = BelmeRa.Model.WindowType.HoldingPatternClientWise;
+            public const BelmeRa.Model.WindowType DPM = BelmeRa.Model.WindowType.HoldingPatternTransactionWise;
+        }
+    }
+
+    /// <summary>Text forms of the keys above: the key itself, since the table is not in the source.</summary>
+    public static class MISReportTextExtensions
+    {
+        public static string GetDescription(this System.Enum vKey)
+        {
+            return vKey.ToString();
+        }
+
+        public static string GetDescription(this string vKey)
+        {
+            return vKey;
+        }
+
+        public static string NGetResourceString(this string vKey)
+        {
+            return vKey;
+        }
+    }
+
+    /// <summary>The required mark the MIS screens set on a combo, through MyControlManager's attached property.</summary>
+    public static class MISEditorExtensions
+    {
+        public static void SetIsRequired(this DevExpress.Xpf.Editors.ComboBoxEdit vEdit, bool vValue)
+        {
+            AppControls.MyControlManager.SetIsRequired(vEdit, vValue);
+        }
+    }
+
+    /// <summary>Edit helpers the MIS screens call on a grid: start or cancel editing its focused row.</summary>
+    public static class MISGridExtensions
+    {
+        public static void BeginEditExtended(this DevExpress.Xpf.Grid.GridControl vGrid)
+        {
+            vGrid.View.ShowEditor();
+        }
+
+        public static void CancelEditExtended(this DevExpress.Xpf.Grid.GridControl vGrid)
+        {
+            vGrid.View.HideEditor();
+        }
+    }
 }

@@ -139,7 +139,7 @@ namespace BelmeRa.Masters
 
         private void SetControlState(bool state)
         {
-            MyControlManager.IsEnabled(this, AppControls.Constants.EnumConstant.ActivateWhenAnyOfTheChildStateChanges, state);
+            MyControlManager.IsEnabled(this, Constants.ActivateWhenAnyOfTheChildStateChanges, state);
         }
 
         private void ResetCurrentCursor()
@@ -208,7 +208,7 @@ namespace BelmeRa.Masters
             {
                 this.ShowSavedSuccessfully(e.Result);
 
-                if (state == AppControls.Constants.EnumConstant.CdslAppFormStateDelete)
+                if (state == FormState.DELETE)
                 {
                     bool removed = AcSubGroup.Remove(this.SubGroupSC);
 
@@ -223,7 +223,7 @@ namespace BelmeRa.Masters
                         }
                     } 
                 }
-                else if(state == AppControls.Constants.EnumConstant.CdslAppFormStateAdd)
+                else if(state == FormState.Add)
                 {
                     // A new row joins the grid only after the service confirms the save.
                     this.AcSubGroup.Add(this.SubGroupSC);

@@ -328,7 +328,7 @@ namespace BelmeRa.Masters
                     clientID = objClientDetailsSC.CINTERNALREFERENCENO;
                 }
                 Masters.Client.ClientBase objClientBase = new Masters.Client.ClientBase(clientID, firmList.SelectedFirmNumber, windowType);
-                ((Mainform.MainMDI)MDI).MenuViewModel.GenerateForm(objClientBase, "");
+                ((MainMDI)MDI).MenuViewModel.GenerateForm(objClientBase, "");
             }
         }
 

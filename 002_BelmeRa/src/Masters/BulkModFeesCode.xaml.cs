@@ -798,7 +798,7 @@ namespace BelmeRa.Masters
                     case global::AppControls.FormStates.UpdatingPrevious:
                         return icdata;
                     case global::AppControls.FormStates.Retrieval:
-                        if (BelmeRa.Model.Admin.Company.IsMultiDP)
+                        if (BelmeRa.Company.IsMultiDP)
                         {
                             return ddlFirm;
                         }

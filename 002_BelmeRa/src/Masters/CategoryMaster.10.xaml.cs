@@ -32,7 +32,7 @@ namespace BelmeRa.Masters
 								// Added locally at once so the entry appears before the reload
 								// below returns. The reload then fetches the service's copy of the
 								// list.
-								_ClientDocumentTypeMasterSCList.Add(vClientDocumentTypeMasterSCP);
+								_CboClientDocumentTypeList.Add(vClientDocumentTypeMasterSCP);
 								// Attached again on every successful save, so each reload's result
 								// reaches this screen.
 								_MastersSrvClient.GetClientDocumentTypeMasterCompleted += new EventHandler<GetClientDocumentTypeMasterCompletedEventArgs>(_MastersSrvClient_GetClientDocumentTypeMasterCompleted);
@@ -63,7 +63,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_DISCancelMasterSCList.Add(vDISCancelMasterSCP);
+								_CboDISCancelReasonList.Add(vDISCancelMasterSCP);
 								_MastersSrvClient.GetDISCancelMasterCompleted += new EventHandler<GetDISCancelMasterCompletedEventArgs>(_MastersSrvClient_GetDISCancelMasterCompleted);
 								_MastersSrvClient.GetDISCancelMasterAsync(null);
 								DownloadData(false);
@@ -84,7 +84,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_DispatchModeMasterSCList.Add(vDispatchModeMasterSCP);
+								_CboDispatchInstructionsModeLookupList.Add(vDispatchModeMasterSCP);
 								_MastersSrvClient.GetDispatchModeMasterCompleted += new EventHandler<GetDispatchModeMasterCompletedEventArgs>(_MastersSrvClient_GetDispatchModeMasterCompleted);
 								_MastersSrvClient.GetDispatchModeMasterAsync(null);
 								DownloadData(false);
@@ -105,7 +105,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_DISStatusMasterSCList.Add(vDISStatusMasterSCP);
+								_CboDispatchInstructionStatusLocalLookupList.Add(vDISStatusMasterSCP);
 								_MastersSrvClient.GetDISStatusMasterCompleted += new EventHandler<GetDISStatusMasterCompletedEventArgs>(_MastersSrvClient_GetDISStatusMasterCompleted);
 								_MastersSrvClient.GetDISStatusMasterAsync(null);
 								DownloadData(false);
@@ -126,7 +126,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_FreezeActivationTypesSCList.Add(vFreezeActivationTypesSCP);
+								_CboFreezeActivationList.Add(vFreezeActivationTypesSCP);
 								_MastersSrvClient.GetFreezeActivationTypeMasterCompleted += new EventHandler<GetFreezeActivationTypeMasterCompletedEventArgs>(_MastersSrvClient_GetFreezeActivationTypeMasterCompleted);
 								_MastersSrvClient.GetFreezeActivationTypeMasterAsync(null);
 								DownloadData(false);
@@ -147,7 +147,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_FreezedForMasterSCList.Add(vFreezedForMasterSCP);
+								_CboFreezeActivationForMasterList.Add(vFreezedForMasterSCP);
 								_MastersSrvClient.GetFreezedForMasterCompleted += new EventHandler<GetFreezedForMasterCompletedEventArgs>(_MastersSrvClient_GetFreezedForMasterCompleted);
 								_MastersSrvClient.GetFreezedForMasterAsync(null);
 								DownloadData(false);
@@ -168,7 +168,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_FreezeInititatedBySCList.Add(vFreezeInititatedBySCP);
+								_CboFreezeActivationModeHolder.Add(vFreezeInititatedBySCP);
 								_MastersSrvClient.GetFreezeInitiatedByCompleted += new EventHandler<GetFreezeInitiatedByCompletedEventArgs>(_MastersSrvClient_GetFreezeInitiatedByCompleted);
 								_MastersSrvClient.GetFreezeInitiatedByAsync(null);
 								DownloadData(false);
@@ -189,7 +189,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_FreezeQuantityTypeSCList.Add(vFreezeQuantityTypeSCP);
+								_CboFreezeActivationQuantityType.Add(vFreezeQuantityTypeSCP);
 								_MastersSrvClient.GetFreezeQuantityTypeCompleted += new EventHandler<GetFreezeQuantityTypeCompletedEventArgs>(_MastersSrvClient_GetFreezeQuantityTypeCompleted);
 								_MastersSrvClient.GetFreezeQuantityTypeAsync(null);
 								DownloadData(false);
@@ -210,7 +210,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_FreezeReasonMasterSCList.Add(vFreezeReasonMasterSCP);
+								_CboReasonMasterList.Add(vFreezeReasonMasterSCP);
 								_MastersSrvClient.GetFreezeReasonMasterCompleted += new EventHandler<GetFreezeReasonMasterCompletedEventArgs>(_MastersSrvClient_GetFreezeReasonMasterCompleted);
 								// No DownloadData call follows, so only this list is brought back
 								// in line with the service.
@@ -232,7 +232,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_InstructionPaymentModeSCList.Add(vInstructionPaymentModeSCP);
+								_CboFreezeActivationSettlementModeList.Add(vInstructionPaymentModeSCP);
 								_MastersSrvClient.GetInstructionPaymentModeCompleted += new EventHandler<GetInstructionPaymentModeCompletedEventArgs>(_MastersSrvClient_GetInstructionPaymentModeCompleted);
 								_MastersSrvClient.GetInstructionPaymentModeAsync(null);
 								DownloadData(false);
@@ -253,7 +253,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_InstructionModeSCList.Add(vInstructionModeSCP);
+								_CboFreezeActivationStatusList.Add(vInstructionModeSCP);
 								_MastersSrvClient.GetInstructionModeCompleted += new EventHandler<GetInstructionModeCompletedEventArgs>(_MastersSrvClient_GetInstructionModeCompleted);
 								_MastersSrvClient.GetInstructionModeAsync(null);
 								DownloadData(false);
@@ -273,7 +273,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_FreezeSubOptionMasterSCList.Add(vFreezeSubOptionMasterSCP);
+								_CboReasonTypeMasterList.Add(vFreezeSubOptionMasterSCP);
 								_MastersSrvClient.GetFreezeSubOptionMasterCompleted += new EventHandler<GetFreezeSubOptionMasterCompletedEventArgs>(_MastersSrvClient_GetFreezeSubOptionMasterCompleted);
 								_MastersSrvClient.GetFreezeSubOptionMasterAsync(null);
 						}
@@ -293,7 +293,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_GeographicalMasterSCList.Add(vGeographicalMasterSCP);
+								_CboGeographicalGroupMasterList.Add(vGeographicalMasterSCP);
 								_MastersSrvClient.GetGeographicalMasterCompleted += new EventHandler<GetGeographicalMasterCompletedEventArgs>(_MastersSrvClient_GetGeographicalMasterCompleted);
 								_MastersSrvClient.GetGeographicalMasterAsync(null);
 						}
@@ -313,7 +313,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_StatementFrequencyMasterSCList.Add(vStatementFrequencyMasterSCP);
+								_CboFrequencyOfStatementsLookupList.Add(vStatementFrequencyMasterSCP);
 								_MastersSrvClient.GetStatementFrequencyMasterCompleted += new EventHandler<GetStatementFrequencyMasterCompletedEventArgs>(_MastersSrvClient_GetStatementFrequencyMasterCompleted);
 								_MastersSrvClient.GetStatementFrequencyMasterAsync(null);
 						}
@@ -333,7 +333,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_AccountTypeMasterSCList.Add(vAccountTypeMasterSCP);
+								_CboAccountTypeLookupList2.Add(vAccountTypeMasterSCP);
 								_MastersSrvClient.GetAccountTypeMasterCompleted += new EventHandler<GetAccountTypeMasterCompletedEventArgs>(_MastersSrvClient_GetAccountTypeMasterCompleted);
 								_MastersSrvClient.GetAccountTypeMasterAsync(null);
 						}
@@ -353,7 +353,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_InstructionTransferSCList.Add(vInstructionTransferSCP);
+								_CboReasonForTransferToOtherBoidLookupList.Add(vInstructionTransferSCP);
 								_MastersSrvClient.GetInstructionTransferCompleted += new EventHandler<GetInstructionTransferCompletedEventArgs>(_MastersSrvClient_GetInstructionTransferCompleted);
 								_MastersSrvClient.GetInstructionTransferAsync(null);
 						}
@@ -373,7 +373,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_CdslPledgeTypeSCList.Add(vCdslPledgeTypeSCP);
+								_CboCdslPledgeTypeLookupList.Add(vCdslPledgeTypeSCP);
 								_MastersSrvClient.GetCdslPledgeTypeCompleted += new EventHandler<GetCdslPledgeTypeCompletedEventArgs>(_MastersSrvClient_GetCdslPledgeTypeCompleted);
 								_MastersSrvClient.GetCdslPledgeTypeAsync(null);
 						}
@@ -393,7 +393,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_CdslPledgeSubTypeSCList.Add(vCdslPledgeSubTypeSCP);
+								_CboCdslPledgeSubTypeLookupList.Add(vCdslPledgeSubTypeSCP);
 								_MastersSrvClient.GetCdslPledgeSubTypeCompleted += new EventHandler<GetCdslPledgeSubTypeCompletedEventArgs>(_MastersSrvClient_GetCdslPledgeSubTypeCompleted);
 								_MastersSrvClient.GetCdslPledgeSubTypeAsync(null);
 						}
@@ -413,7 +413,7 @@ namespace BelmeRa.Masters
 						if (e.Error == null)
 						{
 								ShowSavedSuccessfully(e.Result);
-								_ConsentFlagSCList.Add(vConsentFlagSCP);
+								_CboConsentFlagList.Add(vConsentFlagSCP);
 								_MastersSrvClient.GetConsentFlagCompleted += new EventHandler<GetConsentFlagCompletedEventArgs>(_MastersSrvClient_GetConsentFlagCompleted);
 								_MastersSrvClient.GetConsentFlagAsync(null);
 						}
@@ -436,7 +436,7 @@ namespace BelmeRa.Masters
 								// The entry is added before the reload so the grid shows it at
 								// once. The reload that follows fetches the service's copy of the
 								// list.
-								_SegmentMasterSCList.Add(vSegmentMasterSCP);
+								_CboSegmentMasterList.Add(vSegmentMasterSCP);
 								_MastersSrvClient.GetSegmentMasterCompleted += new EventHandler<GetSegmentMasterCompletedEventArgs>(_MastersSrvClient_GetSegmentMasterCompleted);
 								_MastersSrvClient.GetSegmentMasterAsync(null);
 						}

@@ -88,10 +88,10 @@ namespace BelmeRa.Masters
             // Assign delegates to the Oprations buttons in the control and implement these functions
             operations.AddFunc = Add;
             operations.EditFunc = Edit;
-            operations.SaveFunc = Save;
-            operations.SearchFunc = Search;
-            operations.CancelFunc = Cancel;
-            operations.ValidateFunc = Validate;
+            operations.SaveFunc = _SaveDocument;
+            operations.SearchFunc = SearchControl;
+            operations.CancelFunc = ClearMasters;
+            operations.ValidateFunc = _ValidateControl;
         }
 
         public Control DefaultFocusableControl

@@ -188,7 +188,7 @@ namespace BelmeRa.Masters
             // Save runs only after the open list's record has been replaced, so it never sees
             // values left over from the entry previously on screen. Keep the reset chain above
             // this call.
-            bool status = Save();
+            bool status = _SaveDocument();
             // The entry panels are shown whatever Save returned. ClearMasters hides the same
             // panels again.
             ShowAddAndBatchPanels(true);

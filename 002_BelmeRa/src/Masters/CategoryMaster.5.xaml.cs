@@ -48,7 +48,7 @@ namespace BelmeRa.Masters
                 // selected, or the item is not a ComboBoxData, the `as` cast gives null. Reading
                 // DisplayMember then throws NullReferenceException before any request goes out,
                 // and by then the Save and New buttons have already been switched above.
-                vProductMasterSC.CCUSTOMERCATEGORY = (c8344a38794bba3dcd4f3f280b45cc87c.SelectedItem as ComboBoxData).DisplayMember;
+                vProductMasterSC.CCUSTOMERCATEGORY = (cboCategorycode.SelectedItem as ComboBoxData).DisplayMember;
                 _MastersSrvClient.SaveProductMasterDetailsCompleted += new EventHandler<SaveProductMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveProductMasterDetailsCompleted);
                 _MastersSrvClient.SaveProductMasterDetailsAsync(vProductMasterSC);
             }
@@ -272,7 +272,7 @@ namespace BelmeRa.Masters
         /// </summary>
         bool _ValidateControl()
         {
-            return MyValidationHelper.IsValid(c4af14e733887aed47e0a66bcbfb15fc0);
+            return MyValidationHelper.IsValid(layoutControl);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace BelmeRa.Masters
         /// </summary>
         private bool SearchControl()
         {
-            ToolbarControl.SetEnable(ButtonType.Search, true);
+            operations.SetEnable(ButtonType.Search, true);
             // Color and VendorColor share the vendorColor list and the same columns. A change here
             // affects both window types.
             if (CurrWindowType == WindowType.Color || CurrWindowType == WindowType.VendorColor)

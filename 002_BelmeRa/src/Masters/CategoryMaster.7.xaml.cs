@@ -150,9 +150,9 @@ namespace BelmeRa.Masters
 
         {
 
-            ButtonPanel.SetEnable(ButtonType.Save, true);
+            operations.SetEnable(ButtonType.Save, true);
 
-            ButtonPanel.SetEnable(ButtonType.Delete, true);
+            operations.SetEnable(ButtonType.Delete, true);
 
             // The category window and the fees category window share one entity and the same two
             // fields.
@@ -712,7 +712,7 @@ namespace BelmeRa.Masters
                 // The reply is a serialized ListContainer that must be unpacked with Decompressor
                 // before any list can be read. The category list is taken from the first slot.
                 ListContainer LC = Decompressor.DeSerialize<BelmeRa.Model.ListContainer>(e.Result);
-                CategoryMasterList = LC.GetSourceOfType<List<CategoryMasterSC>>(0);
+                _CboCategoryList = LC.GetSourceOfType<List<CategoryMasterSC>>(0);
             }
             else
             {
@@ -733,7 +733,7 @@ namespace BelmeRa.Masters
                 // The category code combo is filled from the same reply as the product list. The
                 // product screen does not need a separate category load.
                 cboCategorycode.ItemsSource = LC.GetSourceOfType<ComboBoxSource>(0);
-                ProductMasterList = LC.GetSourceOfType<List<ProductMasterSC>>(0);
+                _CboSubCategoryList = LC.GetSourceOfType<List<ProductMasterSC>>(0);
             }
             else
             {
@@ -747,7 +747,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer LC = Decompressor.DeSerialize<BelmeRa.Model.ListContainer>(e.Result);
-                StatusMasterList = LC.GetSourceOfType<List<StatusMasterSC>>(0);
+                _CboeducationCategoryList = LC.GetSourceOfType<List<StatusMasterSC>>(0);
             }
             else
             {
@@ -764,7 +764,7 @@ namespace BelmeRa.Masters
                 // One reply feeds three things: the sub-status grid list, the full status list,
                 // and the product combo.
                 ListContainer LC = Decompressor.DeSerialize<BelmeRa.Model.ListContainer>(e.Result);
-                SubStatusMasterList = LC.GetSourceOfType<List<SubStatusMasterSC>>(0);
+                _CboStateOfWorkList = LC.GetSourceOfType<List<SubStatusMasterSC>>(0);
                 // Keep this full list in CboStatusList. cboproductcode_SelectedIndexChanged always
                 // filters from it, never from the combo's current items. Filtering the combo's own
                 // items would lose statuses of other products after the first choice.
@@ -783,7 +783,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer LC = Decompressor.DeSerialize<BelmeRa.Model.ListContainer>(e.Result);
-                EducationMasterList = LC.GetSourceOfType<List<EducationMasterSC>>(0);
+                _CboIncomeCategoryList = LC.GetSourceOfType<List<EducationMasterSC>>(0);
             }
             else
             {
@@ -798,7 +798,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer LC = Decompressor.DeSerialize<BelmeRa.Model.ListContainer>(e.Result);
-                NationalityMasterList = LC.GetSourceOfType<List<NationalityMasterSC>>(0);
+                _CboCurrencyLookupList = LC.GetSourceOfType<List<NationalityMasterSC>>(0);
             }
             else
             {
@@ -813,7 +813,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer LC = Decompressor.DeSerialize<BelmeRa.Model.ListContainer>(e.Result);
-                LanguageLookupList = LC.GetSourceOfType<List<LanguageLookupSC>>(0);
+                _CboAccountTypeLookupList = LC.GetSourceOfType<List<LanguageLookupSC>>(0);
             }
             else
             {
@@ -829,7 +829,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer LC = Decompressor.DeSerialize<BelmeRa.Model.ListContainer>(e.Result);
-                AnnualLookupList = LC.GetSourceOfType<List<AnnualLookupSC>>(0);
+                _CboPriorityCaseTagLookupList = LC.GetSourceOfType<List<AnnualLookupSC>>(0);
             }
             else
             {

@@ -34,7 +34,7 @@ namespace BelmeRa.Masters
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
                 // Only slot 0 of this reply is read. The requested element type has to match what
                 // the service placed there.
-                _BillingFrequencyList = com.GetSourceOfType<List<BillingFrequencyMasterSC>>(0);
+                _CboCaseModeList = com.GetSourceOfType<List<BillingFrequencyMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -46,7 +46,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _CaseModeList = com.GetSourceOfType<List<CaseModeMasterSC>>(0);
+                _CboTradingExperienceList = com.GetSourceOfType<List<CaseModeMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -58,7 +58,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _PreferedDPList = com.GetSourceOfType<List<PreferedDPMasterSC>>(0);
+                _CboPreferedRoutingLookupList = com.GetSourceOfType<List<PreferedDPMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -70,7 +70,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _CaseFlagList = com.GetSourceOfType<List<CaseFlagMasterSC>>(0);
+                _CboCaseReasonList = com.GetSourceOfType<List<CaseFlagMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -82,7 +82,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _AMCDescriptionList = com.GetSourceOfType<List<AMCDescriptionMasterSC>>(0);
+                _CboCurrentModeOfPaymentList = com.GetSourceOfType<List<AMCDescriptionMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -93,7 +93,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _BonafiedFlagList = com.GetSourceOfType<List<BonafiedFlagMasterSC>>(0);
+                _CboBonafiedFlagMasterLookupList = com.GetSourceOfType<List<BonafiedFlagMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -104,7 +104,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _BOClosureBalanceList = com.GetSourceOfType<List<BOClosureBalanceMasterSC>>(0);
+                _CboBOClosureBalanceList = com.GetSourceOfType<List<BOClosureBalanceMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -115,7 +115,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _BOClosureTypeList = com.GetSourceOfType<List<BOClosureTypeMasterSC>>(0);
+                _CboBOClosureTypeLookupList = com.GetSourceOfType<List<BOClosureTypeMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -126,7 +126,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _BOClosureReasonList = com.GetSourceOfType<List<BOClosureReasonMasterSC>>(0);
+                _CboBOClosureReasonLookupList = com.GetSourceOfType<List<BOClosureReasonMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -137,7 +137,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _ChangeNameReasonList = com.GetSourceOfType<List<ChangeNameReasonMasterSC>>(0);
+                _CboCNRUltimateReasonList = com.GetSourceOfType<List<ChangeNameReasonMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -148,7 +148,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _DocumentTypeList = com.GetSourceOfType<List<DocumentTypeMasterSC>>(0);
+                _CboCNRDocumentTypeList = com.GetSourceOfType<List<DocumentTypeMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -163,7 +163,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _PledgeTypeList = com.GetSourceOfType<List<pledgetypeMasterSC>>(0);
+                _CboPledgeTypeMasterList1 = com.GetSourceOfType<List<pledgetypeMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -180,7 +180,7 @@ namespace BelmeRa.Masters
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
                 // This uses a plain 'as' cast rather than GetSourceOfType. If slot 0 holds some
                 // other type, the field becomes null without an exception.
-                _PledgeSubtypeList = (com[0] as List<pledgeSubtypeMasterSC>);
+                _CboPledgeTypeMasterList2 = (com[0] as List<pledgeSubtypeMasterSC>);
                 // Slot 1 is bound to the combo, not slot 0, so the reply must carry at least two
                 // entries. The combo therefore shows data separate from the list kept in the
                 // field. Touching the control here assumes the completion runs on the UI thread.
@@ -199,7 +199,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _ClientDocumentTypeList = com.GetSourceOfType<List<ClientDocumentTypeMasterSC>>(0);
+                _CboClientDocumentTypeList = com.GetSourceOfType<List<ClientDocumentTypeMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -210,7 +210,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _DISCancelList = com.GetSourceOfType<List<DISCancelMasterSC>>(0);
+                _CboDISCancelReasonList = com.GetSourceOfType<List<DISCancelMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -221,7 +221,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _DispatchModeList = com.GetSourceOfType<List<DispatchModeMasterSC>>(0);
+                _CboDispatchInstructionsModeLookupList = com.GetSourceOfType<List<DispatchModeMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -232,7 +232,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _DISStatusList = com.GetSourceOfType<List<DISStatusMasterSC>>(0);
+                _CboDispatchInstructionStatusLocalLookupList = com.GetSourceOfType<List<DISStatusMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -243,7 +243,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _FreezeActivationTypeList = com.GetSourceOfType<List<FreezeActivationTypesSC>>(0);
+                _CboFreezeActivationList = com.GetSourceOfType<List<FreezeActivationTypesSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -254,7 +254,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _FreezedForList = com.GetSourceOfType<List<FreezedForMasterSC>>(0);
+                _CboFreezeActivationForMasterList = com.GetSourceOfType<List<FreezedForMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -265,7 +265,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _FreezeInitiatedByList = com.GetSourceOfType<List<FreezeInititatedBySC>>(0);
+                _CboFreezeActivationModeHolder = com.GetSourceOfType<List<FreezeInititatedBySC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -276,7 +276,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _FreezeQuantityTypeList = com.GetSourceOfType<List<FreezeQuantityTypeSC>>(0);
+                _CboFreezeActivationQuantityType = com.GetSourceOfType<List<FreezeQuantityTypeSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -287,7 +287,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _InstructionPaymentModeList = com.GetSourceOfType<List<InstructionPaymentModeSC>>(0);
+                _CboFreezeActivationSettlementModeList = com.GetSourceOfType<List<InstructionPaymentModeSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -298,7 +298,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _InstructionModeList = com.GetSourceOfType<List<InstructionModeSC>>(0);
+                _CboFreezeActivationStatusList = com.GetSourceOfType<List<InstructionModeSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -309,7 +309,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _FreezeReasonList = com.GetSourceOfType<List<FreezeReasonMasterSC>>(0);
+                _CboReasonMasterList = com.GetSourceOfType<List<FreezeReasonMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -320,7 +320,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _FreezeSubOptionList = com.GetSourceOfType<List<FreezeSubOptionMasterSC>>(0);
+                _CboReasonTypeMasterList = com.GetSourceOfType<List<FreezeSubOptionMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -331,7 +331,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _GeographicalList = com.GetSourceOfType<List<GeographicalMasterSC>>(0);
+                _CboGeographicalGroupMasterList = com.GetSourceOfType<List<GeographicalMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -342,7 +342,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _StatementFrequencyList = com.GetSourceOfType<List<StatementFrequencyMasterSC>>(0);
+                _CboFrequencyOfStatementsLookupList = com.GetSourceOfType<List<StatementFrequencyMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -353,7 +353,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _AccountTypeList = com.GetSourceOfType<List<AccountTypeMasterSC>>(0);
+                _CboAccountTypeLookupList2 = com.GetSourceOfType<List<AccountTypeMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -368,7 +368,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _CdslPledgeSubTypeList = com.GetSourceOfType<List<CdslPledgeSubTypeSC>>(0);
+                _CboCdslPledgeSubTypeLookupList = com.GetSourceOfType<List<CdslPledgeSubTypeSC>>(0);
                 // The combo is bound to the same slot 0 the field was read from, so both show the
                 // same reply data. The same UI-thread assumption as the other combo applies here.
                 cmbpledgesubtypeCDSL.ItemsSource = com[0];
@@ -386,7 +386,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _CdslPledgeTypeList = com.GetSourceOfType<List<CdslPledgeTypeSC>>(0);
+                _CboCdslPledgeTypeLookupList = com.GetSourceOfType<List<CdslPledgeTypeSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
@@ -397,7 +397,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer com = Decompressor.DeSerialize<ListContainer>(e.Result);
-                _InstructionTransferList = com.GetSourceOfType<List<InstructionTransferSC>>(0);
+                _CboReasonForTransferToOtherBoidLookupList = com.GetSourceOfType<List<InstructionTransferSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);

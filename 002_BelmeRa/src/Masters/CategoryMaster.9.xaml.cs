@@ -22,7 +22,7 @@ namespace BelmeRa.Masters
     {
         #region SegmentMaster
         /// <summary>
-        /// Receives the segment list reply and keeps the rows in aSegmentMasterSC.
+        /// Receives the segment list reply and keeps the rows in _CboSegmentMasterList.
         /// </summary>
         private void _MastersSrvClient_GetSegmentMasterCompleted(object sender, GetSegmentMasterCompletedEventArgs e)
         {
@@ -36,7 +36,7 @@ namespace BelmeRa.Masters
                 ListContainer lc = Decompressor.DeSerialize<ListContainer>(e.Result);
                 // On a service error this field keeps whatever it held before, and only the error
                 // is shown.
-                aSegmentMasterSC = lc.GetSourceOfType<List<SegmentMasterSC>>(0);
+                _CboSegmentMasterList = lc.GetSourceOfType<List<SegmentMasterSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -44,7 +44,7 @@ namespace BelmeRa.Masters
         #endregion
         #region ConsentFlagMaster
         /// <summary>
-        /// Same pattern as the segment handler, for consent flags kept in aConsentFlagSC.
+        /// Same pattern as the segment handler, for consent flags kept in _CboConsentFlagList.
         /// </summary>
         private void _MastersSrvClient_GetConsentFlagCompleted(object sender, GetConsentFlagCompletedEventArgs e)
         {
@@ -54,7 +54,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ListContainer lc = Decompressor.DeSerialize<ListContainer>(e.Result);
-                aConsentFlagSC = lc.GetSourceOfType<List<ConsentFlagSC>>(0);
+                _CboConsentFlagList = lc.GetSourceOfType<List<ConsentFlagSC>>(0);
             }
             else
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -80,7 +80,7 @@ namespace BelmeRa.Masters
                 base.ShowSavedSuccessfully(e.Result);
                 // The reload started below completes later, so adding the edited row now shows it
                 // in the list straight away. This happens only when the service reported no error.
-                aCategoryMasterSCLst.Add(vCategoryMasterSC);
+                _CboCategoryList.Add(vCategoryMasterSC);
                 // Attach before calling so the reply always finds a handler. The reply handler is
                 // expected to detach itself, as the segment and consent flag handlers do, or each
                 // save would stack another copy.
@@ -101,7 +101,7 @@ namespace BelmeRa.Masters
 
         #region Save Product Master
         /// <summary>
-        /// Same steps as the category save, for products, using aProductMasterSCLst and
+        /// Same steps as the category save, for products, using _CboSubCategoryList and
         /// vProductMasterSC.
         /// </summary>
         private void _MastersSrvClient_SaveProductMasterDetailsCompleted(object sender, SaveProductMasterDetailsCompletedEventArgs e)
@@ -112,7 +112,7 @@ namespace BelmeRa.Masters
             {
 
                 base.ShowSavedSuccessfully(e.Result);
-                aProductMasterSCLst.Add(vProductMasterSC);
+                _CboSubCategoryList.Add(vProductMasterSC);
                 _MastersSrvClient.GetProductMasterDetailsCompleted += new EventHandler<GetProductMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetProductMasterDetailsCompleted);
                 _MastersSrvClient.GetProductMasterDetailsAsync(null);
                 LostFocusGrid(false);
@@ -137,7 +137,7 @@ namespace BelmeRa.Masters
             {
 
                 base.ShowSavedSuccessfully(e.Result);
-                aStatusMasterSCLst.Add(vStatusMasterSC);
+                _CboeducationCategoryList.Add(vStatusMasterSC);
                 _MastersSrvClient.GetStatusMasterDetailsCompleted += new EventHandler<GetStatusMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetStatusMasterDetailsCompleted);
                 _MastersSrvClient.GetStatusMasterDetailsAsync(null);
                 LostFocusGrid(false);
@@ -161,7 +161,7 @@ namespace BelmeRa.Masters
             {
 
                 base.ShowSavedSuccessfully(e.Result);
-                aSubStatusMasterSCLst.Add(vSubStatusMasterSC);
+                _CboStateOfWorkList.Add(vSubStatusMasterSC);
                 _MastersSrvClient.GetSubStatusMasterDetailsCompleted += new EventHandler<GetSubStatusMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetSubStatusMasterDetailsCompleted);
                 _MastersSrvClient.GetSubStatusMasterDetailsAsync(null);
                 LostFocusGrid(false);
@@ -185,7 +185,7 @@ namespace BelmeRa.Masters
             {
 
                 base.ShowSavedSuccessfully(e.Result);
-                aEducationMasterSCLst.Add(vEducationMasterSC);
+                _CboIncomeCategoryList.Add(vEducationMasterSC);
                 _MastersSrvClient.GetEducationMasterDetailsCompleted += new EventHandler<GetEducationMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetEducationMasterDetailsCompleted);
                 _MastersSrvClient.GetEducationMasterDetailsAsync(null);
                 LostFocusGrid(false);
@@ -211,7 +211,7 @@ namespace BelmeRa.Masters
 
                 base.ShowSavedSuccessfully(e.Result);
               
-                aNationalityMasterSCLst.Add(vNationalityMasterSC);
+                _CboCurrencyLookupList.Add(vNationalityMasterSC);
                 _MastersSrvClient.GetNationalityMasterDetailsCompleted += new EventHandler<GetNationalityMasterDetailsCompletedEventArgs>(_MastersSrvClient_GetNationalityMasterDetailsCompleted);
                 _MastersSrvClient.GetNationalityMasterDetailsAsync(null);
                 LostFocusGrid(false);
@@ -236,7 +236,7 @@ namespace BelmeRa.Masters
 
                 base.ShowSavedSuccessfully(e.Result);
 
-                aLanguageLookupSCLst.Add(vLanguageLookupSC);
+                _CboAccountTypeLookupList.Add(vLanguageLookupSC);
                 _MastersSrvClient.GetLanguageLookupCompleted += new EventHandler<GetLanguageLookupCompletedEventArgs>(_MastersSrvClient_GetLanguageLookupCompleted);
                 _MastersSrvClient.GetLanguageLookupAsync(null);
                 LostFocusGrid(false);
@@ -263,7 +263,7 @@ namespace BelmeRa.Masters
 
                 base.ShowSavedSuccessfully(e.Result);
  
-                aAnnualLookupSCLst.Add(vAnnualLookupSC);
+                _CboPriorityCaseTagLookupList.Add(vAnnualLookupSC);
                 _MastersSrvClient.GetAnnualLookupCompleted += new EventHandler<GetAnnualLookupCompletedEventArgs>(_MastersSrvClient_GetAnnualLookupCompleted);
                 _MastersSrvClient.GetAnnualLookupAsync(null);
                 LostFocusGrid(false);
@@ -291,7 +291,7 @@ namespace BelmeRa.Masters
 
                 base.ShowSavedSuccessfully(e.Result);
 
-                aBillingFrequencyMasterSCLst.Add(vBillingFrequencyMasterSC);
+                _CboCaseModeList.Add(vBillingFrequencyMasterSC);
                 _MastersSrvClient.GetBillingFrequencyMasterCompleted += new EventHandler<GetBillingFrequencyMasterCompletedEventArgs>(_MastersSrvClient_GetBillingFrequencyMasterCompleted);
                 _MastersSrvClient.GetBillingFrequencyMasterAsync(null);
                 LostFocusGrid(false);
@@ -320,7 +320,7 @@ namespace BelmeRa.Masters
 
                 base.ShowSavedSuccessfully(e.Result);
 
-                aCaseModeMasterSCLst.Add(vCaseModeMasterSC);
+                _CboTradingExperienceList.Add(vCaseModeMasterSC);
                 _MastersSrvClient.GetCaseModeMasterCompleted += new EventHandler<GetCaseModeMasterCompletedEventArgs>(_MastersSrvClient_GetCaseModeMasterCompleted);
                 _MastersSrvClient.GetCaseModeMasterAsync(null);
                 LostFocusGrid(false);
@@ -347,7 +347,7 @@ namespace BelmeRa.Masters
 
                 base.ShowSavedSuccessfully(e.Result);
 
-                aPreferedDPMasterSCLst.Add(vPreferedDPMasterSC);
+                _CboPreferedRoutingLookupList.Add(vPreferedDPMasterSC);
                 _MastersSrvClient.GetPreferedDPMasterCompleted += new EventHandler<GetPreferedDPMasterCompletedEventArgs>(_MastersSrvClient_GetPreferedDPMasterCompleted);
                 _MastersSrvClient.GetPreferedDPMasterAsync(null);
                 LostFocusGrid(false);
@@ -385,7 +385,7 @@ namespace BelmeRa.Masters
                     // here.
                     base.ShowSavedSuccessfully(msgText[0]);
 
-                    aCaseFlagMasterSCLst.Add(vCaseFlagMasterSC);
+                    _CboCaseReasonList.Add(vCaseFlagMasterSC);
                     _MastersSrvClient.GetCaseFlagMasterCompleted += new EventHandler<GetCaseFlagMasterCompletedEventArgs>(_MastersSrvClient_GetCaseFlagMasterCompleted);
                     _MastersSrvClient.GetCaseFlagMasterAsync(null);
                     LostFocusGrid(false);
@@ -413,7 +413,7 @@ namespace BelmeRa.Masters
                 {
                     base.ShowSavedSuccessfully(msgText[0]);
 
-                    aAMCDescriptionMasterSCLst.Add(vAMCDescriptionMasterSC);
+                    _CboCurrentModeOfPaymentList.Add(vAMCDescriptionMasterSC);
                     _MastersSrvClient.GetAMCDescriptionMasterCompleted += new EventHandler<GetAMCDescriptionMasterCompletedEventArgs>(_MastersSrvClient_GetAMCDescriptionMasterCompleted);
                     _MastersSrvClient.GetAMCDescriptionMasterAsync(null);
                     LostFocusGrid(false);
@@ -441,7 +441,7 @@ namespace BelmeRa.Masters
                 {
                     base.ShowSavedSuccessfully(msgText[0]);
 
-                    aBonafiedFlagMasterSCLst.Add(vBonafiedFlagMasterSC);
+                    _CboBonafiedFlagMasterLookupList.Add(vBonafiedFlagMasterSC);
                     _MastersSrvClient.GetBonafiedFlagMasterCompleted += new EventHandler<GetBonafiedFlagMasterCompletedEventArgs>(_MastersSrvClient_GetBonafiedFlagMasterCompleted);
                     _MastersSrvClient.GetBonafiedFlagMasterAsync(null);
                     LostFocusGrid(false);
@@ -471,7 +471,7 @@ namespace BelmeRa.Masters
                 {
                     base.ShowSavedSuccessfully(msgText[0]);
 
-                    aBOClosureBalanceMasterSCLst.Add(vBOClosureBalanceMasterSC);
+                    _CboBOClosureBalanceList.Add(vBOClosureBalanceMasterSC);
                     _MastersSrvClient.GetBOClosureBalanceMasterCompleted += new EventHandler<GetBOClosureBalanceMasterCompletedEventArgs>(_MastersSrvClient_GetBOClosureBalanceMasterCompleted);
                     _MastersSrvClient.GetBOClosureBalanceMasterAsync(null);
                     LostFocusGrid(false);
@@ -499,7 +499,7 @@ namespace BelmeRa.Masters
                 {
                     base.ShowSavedSuccessfully(msgText[0]);
 
-                    aBOClosureTypeMasterSCLst.Add(vBOClosureTypeMasterSC);
+                    _CboBOClosureTypeLookupList.Add(vBOClosureTypeMasterSC);
                     _MastersSrvClient.GetBOClosureTypeMasterCompleted += new EventHandler<GetBOClosureTypeMasterCompletedEventArgs>(_MastersSrvClient_GetBOClosureTypeMasterCompleted);
                     _MastersSrvClient.GetBOClosureTypeMasterAsync(null);
                     LostFocusGrid(false);
@@ -515,7 +515,7 @@ namespace BelmeRa.Masters
         #region Save BOClosureReason Master
         /// <summary>
         /// Same steps as the category save. The service message is shown as returned, and the row
-        /// goes into aBOClosureReasonMasterSCPList.
+        /// goes into _CboBOClosureReasonLookupList.
         /// </summary>
         private void _MastersSrvClient_SaveBOClosureReasonMasterCompleted(object sender, SaveBOClosureReasonMasterCompletedEventArgs e)
         {
@@ -525,7 +525,7 @@ namespace BelmeRa.Masters
             {
 
                 base.ShowSavedSuccessfully(e.Result);
-                aBOClosureReasonMasterSCPList.Add(vBOClosureReasonMasterSCP);
+                _CboBOClosureReasonLookupList.Add(vBOClosureReasonMasterSCP);
                 _MastersSrvClient.GetBOClosureReasonMasterCompleted += new EventHandler<GetBOClosureReasonMasterCompletedEventArgs>(_MastersSrvClient_GetBOClosureReasonMasterCompleted);
                 _MastersSrvClient.GetBOClosureReasonMasterAsync(null);
                 LostFocusGrid(false);
@@ -540,7 +540,7 @@ namespace BelmeRa.Masters
         #region Save ChangeName Master
         /// <summary>
         /// Same steps as the category save, for change-name reasons, adding to
-        /// aChangeNameReasonMasterSCPList.
+        /// _CboCNRUltimateReasonList.
         /// </summary>
         private void _MastersSrvClient_SaveChangeNameReasonMasterCompleted(object sender, SaveChangeNameReasonMasterCompletedEventArgs e)
         {
@@ -550,7 +550,7 @@ namespace BelmeRa.Masters
             {
 
                 base.ShowSavedSuccessfully(e.Result);
-                aChangeNameReasonMasterSCPList.Add(vChangeNameReasonMasterSCP);
+                _CboCNRUltimateReasonList.Add(vChangeNameReasonMasterSCP);
                 _MastersSrvClient.GetChangeNameReasonMasterCompleted += new EventHandler<GetChangeNameReasonMasterCompletedEventArgs>(_MastersSrvClient_GetChangeNameReasonMasterCompleted);
                 _MastersSrvClient.GetChangeNameReasonMasterAsync(null);
                 LostFocusGrid(false);
@@ -564,7 +564,7 @@ namespace BelmeRa.Masters
         #region Save DocumentType Master
         /// <summary>
         /// Same steps as the category save, for document types, adding to
-        /// aDocumentTypeMasterSCPList.
+        /// _CboCNRDocumentTypeList.
         /// </summary>
         private void _MastersSrvClient_SaveDocumentTypeMasterCompleted(object sender, SaveDocumentTypeMasterCompletedEventArgs e)
         {
@@ -574,7 +574,7 @@ namespace BelmeRa.Masters
             {
 
                 base.ShowSavedSuccessfully(e.Result);
-                aDocumentTypeMasterSCPList.Add(vDocumentTypeMasterSCP);
+                _CboCNRDocumentTypeList.Add(vDocumentTypeMasterSCP);
                 _MastersSrvClient.GetDocumentTypeMasterCompleted += new EventHandler<GetDocumentTypeMasterCompletedEventArgs>(_MastersSrvClient_GetDocumentTypeMasterCompleted);
                 _MastersSrvClient.GetDocumentTypeMasterAsync(null);
                 LostFocusGrid(false);
@@ -589,7 +589,7 @@ namespace BelmeRa.Masters
 
         #region Save pledgetype Master
         /// <summary>
-        /// Same steps as the category save, for pledge types, adding to apledgetypeMasterSCPList.
+        /// Same steps as the category save, for pledge types, adding to _CboPledgeTypeMasterList1.
         /// </summary>
         private void _MastersSrvClient_SavepledgetypeMasterCompleted(object sender, SavepledgetypeMasterCompletedEventArgs e)
         {
@@ -598,7 +598,7 @@ namespace BelmeRa.Masters
             {
 
                 base.ShowSavedSuccessfully(e.Result);
-                apledgetypeMasterSCPList.Add(vpledgetypeMasterSCP);
+                _CboPledgeTypeMasterList1.Add(vpledgetypeMasterSCP);
                 _MastersSrvClient.GetpledgetypeMasterCompleted += new EventHandler<GetpledgetypeMasterCompletedEventArgs>(_MastersSrvClient_GetpledgetypeMasterCompleted);
                 _MastersSrvClient.GetpledgetypeMasterAsync(null);
                 LostFocusGrid(false);
@@ -613,7 +613,7 @@ namespace BelmeRa.Masters
         #region Save pledgeSubtype Master
         /// <summary>
         /// Same steps as the category save, for pledge subtypes, adding to
-        /// apledgeSubtypeMasterSCPList.
+        /// _CboPledgeTypeMasterList2.
         /// </summary>
         private void _MastersSrvClient_SavepledgeSubtypeMasterCompleted(object sender, SavepledgeSubtypeMasterCompletedEventArgs e)
         {
@@ -622,7 +622,7 @@ namespace BelmeRa.Masters
             {
 
                 base.ShowSavedSuccessfully(e.Result);
-                apledgeSubtypeMasterSCPList.Add(vpledgeSubtypeMasterSCP);
+                _CboPledgeTypeMasterList2.Add(vpledgeSubtypeMasterSCP);
                 _MastersSrvClient.GetpledgeSubtypeMasterCompleted += new EventHandler<GetpledgeSubtypeMasterCompletedEventArgs>(_MastersSrvClient_GetpledgeSubtypeMasterCompleted);
                 _MastersSrvClient.GetpledgeSubtypeMasterAsync(null);
                 LostFocusGrid(false);

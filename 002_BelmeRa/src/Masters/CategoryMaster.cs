@@ -113,7 +113,7 @@ namespace BelmeRa.Masters
       this.txt_ProcessParam6.EditValue = null;
       this.txt_ProcessParam7.EditValue = null;
       // Read-only mode is applied last, after every field has been reset.
-      SetEditable(false);
+      EnabledControl(false);
       return true;
     }
   }

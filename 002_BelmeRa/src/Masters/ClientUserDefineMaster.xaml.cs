@@ -9,6 +9,7 @@ using BelmeRa.DataControls;
 using BelmeRa.MastersRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters;
+using BelmeRa.Resources;
 using System.IO;
 using System.ServiceModel;
 using System.Windows;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using BelmeRa.Model;
 using BelmeRa.Model.Masters;
 using BelmeRa.MastersRef;
 using DevExpress.Xpf.Grid;
@@ -91,7 +92,7 @@ namespace BelmeRa.Masters
         {
             // Each action is logged first. The branch-login flag is sent as 1 or 0.
             // Convert.ToInt16 throws OverflowException if UID is outside -32768 to 32767.
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.masterCrud.CurrButtonState.ToString(), ((User.Current.IsBranchLogin == true) ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.masterCrud.CurrButtonState.ToString(), ((User.Current.IsBranchLogin == "Y") ? 1 : 0));
             this.CourierMasterSC = new CourierMasterSC();
             this.setVisibility(true);
             // The grid stays disabled while adding, so a row change cannot replace the record
@@ -105,7 +106,7 @@ namespace BelmeRa.Masters
         #region Edit
         private bool CallEdit()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.masterCrud.CurrButtonState.ToString(), ((User.Current.IsBranchLogin == true) ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.masterCrud.CurrButtonState.ToString(), ((User.Current.IsBranchLogin == "Y") ? 1 : 0));
             // The BeginEdit here pairs with the CancelEdit in CallCancel.
             this.CourierMasterSC.BeginEdit();
             this.dgvCourierDetails.IsEnabled = false;
@@ -135,7 +136,7 @@ namespace BelmeRa.Masters
         #region Save
         private bool CallSave()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.masterCrud.CurrButtonState.ToString(), ((User.Current.IsBranchLogin == true) ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.masterCrud.CurrButtonState.ToString(), ((User.Current.IsBranchLogin == "Y") ? 1 : 0));
             string currFormState = string.Empty;
             currFormState = this.masterCrud.GetCurrentFormState();
             this.IsLoading = true;
@@ -155,7 +156,7 @@ namespace BelmeRa.Masters
         #region Cancel
         private bool CallCancel()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.masterCrud.CurrButtonState.ToString(), ((User.Current.IsBranchLogin == true) ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.masterCrud.CurrButtonState.ToString(), ((User.Current.IsBranchLogin == "Y") ? 1 : 0));
             this.CourierMasterSC.CancelEdit();
             // After cancelling, the form rebinds to the focused grid row, which drops a
             // half-filled new record.
@@ -174,7 +175,7 @@ namespace BelmeRa.Masters
         /// <returns>true or false</returns>
         private bool CallDelete()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.masterCrud.CurrButtonState.ToString(), ((User.Current.IsBranchLogin == true) ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.masterCrud.CurrButtonState.ToString(), ((User.Current.IsBranchLogin == "Y") ? 1 : 0));
             if (this.CourierMasterSC != null)
             {
                 this.IsLoading = true;

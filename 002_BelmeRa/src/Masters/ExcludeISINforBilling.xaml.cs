@@ -292,7 +292,7 @@ namespace BelmeRa.Masters
         /// <param name="LayoutDestroy">The layout_ destroy.</param>
         private void SetSearchPanelColumnSource(System.Collections.IList SourceData, string LayoutDestroy)
         {
-            SearchPanel.Initialize(ColumnSource: SourceData, Layout: LayoutDestroy);
+            SearchPanel.Initialize(SourceData, LayoutDestroy);
             SearchPanel.SetColumnWidth(200, 100);
             SearchPanel.SetColumnNames(CommonMessages.ISINCode, CommonMessages.ISINName);
             SearchPanel.ShowSearchPanel();

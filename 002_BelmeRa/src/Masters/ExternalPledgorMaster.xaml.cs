@@ -87,7 +87,7 @@ namespace BelmeRa.Masters
         private void Intialize()
         {
             base.IsLoading = true;
-            cmbState.ItemsSource = Masters.Data.States;
+            cmbState.ItemsSource = Data.States;
             proxyMaster.GetExternalPledgorMasterCompleted += new EventHandler<GetExternalPledgorMasterCompletedEventArgs>(Master_GetExternalPledgorMasterCompleted);
             // IsLoading stays set until Master_GetExternalPledgorMasterCompleted clears it.
             proxyMaster.GetExternalPledgorMasterAsync(null);

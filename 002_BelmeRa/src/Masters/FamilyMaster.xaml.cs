@@ -98,7 +98,7 @@ namespace BelmeRa.Masters
         /// otherwise False.</returns>
         private bool add()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUDOperControl.CurrButtonState.ToString(), User.Current.IsBranchLogin == 1 ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUDOperControl.CurrButtonState.ToString(), User.Current.IsBranchLogin == "Y" ? 1 : 0);
 
             dgvFamilyDetails.IsEnabled = false;
 
@@ -135,7 +135,7 @@ namespace BelmeRa.Masters
         /// otherwise False.</returns>
         private bool save()
         {            
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUDOperControl.CurrButtonState.ToString(), User.Current.IsBranchLogin == 1 ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUDOperControl.CurrButtonState.ToString(), User.Current.IsBranchLogin == "Y" ? 1 : 0);
             
             string currentFormState = string.Empty;
             currentFormState = CRUDOperControl.GetCurrentFormState();
@@ -160,7 +160,7 @@ namespace BelmeRa.Masters
         /// otherwise False.</returns>
         private bool edit()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUDOperControl.CurrButtonState.ToString(), User.Current.IsBranchLogin == 1 ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, CRUDOperControl.CurrButtonState.ToString(), User.Current.IsBranchLogin == "Y" ? 1 : 0);
 
             // Pairs with CancelEdit in cancel(), which restores the values held before editing
             // began.
@@ -209,7 +209,7 @@ namespace BelmeRa.Masters
         /// otherwise False.</returns>
         private bool delete()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt32(UID), this.Title, (byte)AppHelpers.Crud.Delete, User.Current.IsBranchLogin == 1 ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt32(UID), this.Title, ButtonType.Delete.ToString(), User.Current.IsBranchLogin == "Y" ? 1 : 0);
             if (FamilyMasterSC != null)
             {
                 IsLoading = true;
@@ -427,7 +427,7 @@ namespace BelmeRa.Masters
 
             if (e.Error == null)
             {
-                MessageBoxResult result = ShowSavedSuccessfully(e.Result);
+                ShowSavedSuccessfully(e.Result);
 
                 IsLoading = true;
                 _MasterClient.GetFamilyDetailsCompleted += new EventHandler<MastersRef.GetFamilyDetailsCompletedEventArgs>(Master_GetFamilyDetailsCompleted);

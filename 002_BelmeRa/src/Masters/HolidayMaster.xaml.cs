@@ -205,7 +205,7 @@ namespace BelmeRa.Masters
             else
             {
                 // get data from container
-                ListContainer rcvdListData = BelmeRa.Core.Compression.Decompressor.DeSerialize<ListContainer>(e.Result);
+                ListContainer rcvdListData = Decompressor.DeSerialize<ListContainer>(e.Result);
 
                 HolidayMasterData = rcvdListData.GetSourceOfType<List<HolidayMasterSC>>(0).ToObservableCollection();
                 // This server date stamps DLASTMODIFIEDDATE in Add and Edit. Until this call
@@ -270,7 +270,7 @@ namespace BelmeRa.Masters
                 if (editDate < Company.Current.DSTARTDATE || editDate > Company.Current.DENDDATE)
                 {
                     e.IsValid = false;
-                    e.ErrorContent = Resources.DateRangeValidationMessage;
+                    e.ErrorContent = Properties.Resources.DateRangeValidationMessage;
                 }
             }
         }
@@ -336,7 +336,7 @@ namespace BelmeRa.Masters
         /// <returns></returns>
         public string GetTitle()
         {
-            return Resources.HolidayMasterTitle;
+            return Properties.Resources.HolidayMasterTitle;
         }
         /// <summary>
         /// Gets the CRUD control.

@@ -98,7 +98,7 @@ namespace BelmeRa.Masters
             {
                 // Outside New state the master comes from the grid's current row. If there is
                 // none, the null check below skips the request.
-                IssueInstructionMst = GetIssueSlipMstGrid.GetCurrentItem<IssueInstructionMstSC>();
+                IssueInstructionMst = navigator.GetCurrentItem<IssueInstructionMstSC>();
             }
 
             if (IsLoadIndata)
@@ -315,7 +315,7 @@ namespace BelmeRa.Masters
 
             //Set Service
             this._MasterServiceClient = ServiceFactory.GetMastersSrvClient();
-            this.helpersClient = ServiceFactory.GetHelpersSrvClient();
+            this._HelperServiceClient = ServiceFactory.GetHelpersSrvClient();
 
             //Attach Event
             this._MasterServiceClient.GetNextBookNoDetailsCompleted += Master_GetNextBookNoDetailsCompleted;
@@ -323,13 +323,13 @@ namespace BelmeRa.Masters
 
             this._MasterServiceClient.GetInstructionBookDetailsCompleted += mClient_GetClientSlipIssueDetailsCompleted;
 
-            this.helpersClient.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedSINGLE;
+            this._HelperServiceClient.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedSINGLE;
             this._MasterServiceClient.GetNextBookNoCompleted += Master_GetNextSlipNoCompleted;
 
             this._MasterServiceClient.GetClientRecordCompleted += Master_GetClientRecordCompleted;
             this._MasterServiceClient.GetPOARecordCompleted += Master_GetPOARecordCompleted;
             this._MasterServiceClient.GetBranchRecordCompleted += Master_GetBranchRecordCompleted;
-            this.helpersClient.GetSlipBookNoListCompleted += _HelpersSrvClient_GetSlipBookNoListCompleted;
+            this._HelperServiceClient.GetSlipBookNoListCompleted += _HelpersSrvClient_GetSlipBookNoListCompleted;
             _MasterServiceClient.GetIssueSlipDetailsCompleted += _MastersSrvClient_GetIssueSlipDetailsCompleted;
             _MasterServiceClient.GetDistintClientInstructionBookCompleted += _MastersSrvClient_GetDistintClientInstructionBookCompleted;
 
@@ -339,7 +339,7 @@ namespace BelmeRa.Masters
             this.SearchPanel.RowSearchedClicked += this.SearchPane_RowSearchedClicked;
             this.SearchPanel.GridControl.CustomUnboundColumnData += GridControl_CustomUnboundColumnData;
             // When the parameter is No, the book type cannot be chosen.
-            if (Company.Parameters.CGetMaxSlipBookOnLot == Labels.No)
+            if (Company.Parameters.CGetMaxSlipBookOnLot == MyConstants.NOFLAG)
             {
                 this.cbo_BookType.IsEnabled = false;
             }
@@ -352,12 +352,12 @@ namespace BelmeRa.Masters
             }
             // IsLoading is set before the depository options are requested.
             this.IsLoading = true;
-            GetDepositoryOption();
+            RefreshControlData();
         }
 
         private void cboDP_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            ControlDP_SelectedIndexChanged();
+            RefreshControlData();
         }
 
         private void GridControl_CustomUnboundColumnData(object sender, GridColumnDataEventArgs e)

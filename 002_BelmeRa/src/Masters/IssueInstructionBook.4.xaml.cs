@@ -113,7 +113,7 @@ namespace BelmeRa.Masters {
                 _HelperServiceClient.GetSearchIssueDetailsCompleted -= Helpers_GetSearchIssueDetailsCompletedSINGLE;
                 _HelperServiceClient.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedALL;
                 _HelperServiceClient.GetSearchIssueDetailsAsync(_helpSP);
-            } else ShowSearchPanel();
+            } else ShowSearchResult();
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace BelmeRa.Masters {
                 _HelperServiceClient.GetSearchIssueDetailsCompleted -= Helpers_GetSearchIssueDetailsCompletedSINGLE;
                 _HelperServiceClient.GetSearchIssueDetailsCompleted += Helpers_GetSearchIssueDetailsCompletedALL;
                 _HelperServiceClient.GetSearchIssueDetailsAsync(_helpSP);
-            } else ShowSearchPanel();
+            } else ShowSearchResult();
         }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace BelmeRa.Masters {
 
                         // NewBookNumber keeps the suggested number so TxtBookNoFrom_Validate can
                         // tell whether the user changed it.
-                        GetBookRanges();
+                        GetNextBookNo();
                         NewBookNumber = IssueInstructionBookSC.NBOOKNUMBER;
 
                         break;
@@ -370,7 +370,7 @@ namespace BelmeRa.Masters {
                         if (string.IsNullOrWhiteSpace(IssueInstructionMst.CMASTERPOAID))
                             return;
 
-                        GetBookRanges();
+                        GetNextBookNo();
                         NewBookNumber = IssueInstructionBookSC.NBOOKNUMBER;
 
                         break;
@@ -379,7 +379,7 @@ namespace BelmeRa.Masters {
                         if (string.IsNullOrWhiteSpace(IssueInstructionMst.CBRANCHCODE))
                             return;
 
-                        GetBookRanges();
+                        GetNextBookNo();
                         NewBookNumber = IssueInstructionBookSC.NBOOKNUMBER;
 
                         break;
@@ -414,7 +414,7 @@ namespace BelmeRa.Masters {
                             IsLoading = true;
                             // The return skips the closing reset below, so the editor's validity
                             // is left as it stood before this check.
-                            GetBookRanges(Convert.ToInt64(e.Value), true);
+                            GetBookNoDetails(Convert.ToInt64(e.Value), true);
                             return;
                         }
                     }
@@ -443,7 +443,7 @@ namespace BelmeRa.Masters {
                 IssueInstructionBookSC.NENDSLIPNUMBERTO = IssueInstructionBookSC.NENDSLIPNUMBER;
                 IssueInstructionBookSC.NTOTALSLIPSTO = IssueInstructionBookSC.NTOTALSLIPS;
                 IssueInstructionBookSC.CSLIPNO = IssueInstructionBookSC.CSLIPNO;
-            } else GetBookRanges(Convert.ToInt64(e.Value), false);
+            } else GetBookNoDetails(Convert.ToInt64(e.Value), false);
         }
 
         #endregion ==> Events <==

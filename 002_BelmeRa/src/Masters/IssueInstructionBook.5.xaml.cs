@@ -38,13 +38,13 @@ namespace BelmeRa.Masters
 
                     if (Company.Parameters.COnMktEPaySame == true.ToBaseType())
                     {
-                        if (c43625fd4c6b8865ce5ee7da53617a45c.SelectedInstructionType == Instructions.EPAYOUT || c43625fd4c6b8865ce5ee7da53617a45c.SelectedInstructionType == Instructions.EPAYIN)
+                        if (CboInstType.SelectedInstructionType == Instructions.EPAYOUT || CboInstType.SelectedInstructionType == Instructions.EPAYIN)
                         {
                             coldName = InstructionTypeSC.GetInstructionDiplayString(Instructions.EPAYOUT) + " & " + InstructionTypeSC.GetInstructionDiplayString(Instructions.EPAYIN);
                         }
                         else
                         {
-                            coldName = c43625fd4c6b8865ce5ee7da53617a45c.SelectedDisplayString;
+                            coldName = CboInstType.SelectedDisplayString;
                         }
                     }
                 }
@@ -117,7 +117,7 @@ namespace BelmeRa.Masters
         {
             // With no book list held, a new list is requested and the field is marked loading;
             // once a list is held it is shown in the search panel without another service call.
-            if (cee1bb23a5c67f5602351656c2d22a75d == null)
+            if (DisIssueNoList == null)
             {
                 IsLoading = true;
                 string bookType;
@@ -137,21 +137,21 @@ namespace BelmeRa.Masters
             }
             else
             {
-                SearchPanel.Initialize(cee1bb23a5c67f5602351656c2d22a75d, "Instruction");
+                SearchPanel.Initialize(DisIssueNoList, "Instruction");
                 SearchPanel.ShowSearchPanel();
             }
         }
 
         private void TxtBookNoTo_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            if (cee1bb23a5c67f5602351656c2d22a75d == null)
+            if (DisIssueNoList == null)
             {
                 IsLoading = true;
                 _HelperServiceClient.GetSlipBookNoListAsync(cboDP.SelectedFirmNumber, string.Empty, CurrIssueInstructionType == WindowType.Instruction ? "SLIP" : "LOOSE", "InstructionTo");
             }
             else
             {
-                SearchPanel.Initialize(cee1bb23a5c67f5602351656c2d22a75d, "InstructionTo");
+                SearchPanel.Initialize(DisIssueNoList, "InstructionTo");
                 SearchPanel.ShowSearchPanel();
             }
 
@@ -366,7 +366,7 @@ namespace BelmeRa.Masters
             {
                 if (filltrInstList != null && filltrInstList.Count > 0)
                 {
-                    cfd55087e7f3993e50a7d9234f15c7158.BOID = filltrInstList.Select(x => x.CBOID).FirstOrDefault();
+                    sgnBranchToClient.BOID = filltrInstList.Select(x => x.CBOID).FirstOrDefault();
                 }
             }
 
@@ -409,7 +409,7 @@ namespace BelmeRa.Masters
 
             this.AssignToControls();
             cce3d5faec024de64eae404d7d119ed98.ShowLoadingPanel = false;
-            this.cb344dcd94a5f44d06c66776f6bffdc56.PagerIndexChanged += Navigator_PageIndexChanged;
+            this.navigator.PagerIndexChanged += Navigator_PageIndexChanged;
             cce3d5faec024de64eae404d7d119ed98.CurrentItemChanged += grVw_SlipDetails_CurrentItemChanged;
             IsLoading = false;
         }
@@ -432,11 +432,11 @@ namespace BelmeRa.Masters
             // A null or empty result shows a message and leaves SearchResult as it was.
             if (searchResult == null || !searchResult.HasRows())
             {
-                ShowInformation("Issue / Instruction details for " + this.caa9a7bbda7cf538da34cc6cb615aa63f + " is " + " not available");
+                ShowInformation("Issue / Instruction details for " + this.caption + " is " + " not available");
                 return;
             }
             SearchResult = searchResult;
-            ShowSearchResults();
+            ShowSearchResult();
         }
         #endregion
     }

@@ -98,7 +98,7 @@ namespace BelmeRa.Masters
                             this.IsLoading = true;
                             // The signature panel is keyed to the POA id before the POA record is
                             // requested.
-                            this.signatures.BOID = IssueInstructionMst.CMASTERPOAID;
+                            this.sgnBranchToClient.BOID = IssueInstructionMst.CMASTERPOAID;
                             this._MasterServiceClient.GetPOARecordAsync(tmpParams, FormStates.AddingNew);
                         }
                     }
@@ -127,7 +127,7 @@ namespace BelmeRa.Masters
             }
         }
         /// <summary>
-        /// The next book number is kept in _BookNumber even when no book is selected, and it is
+        /// The next book number is kept in _nBookNumber even when no book is selected, and it is
         /// also written to the current book when one exists.
         /// </summary>
         private void Master_GetNextSlipNoCompleted(object sender, BelmeRa.MastersRef.GetNextBookNoCompletedEventArgs e)
@@ -142,7 +142,7 @@ namespace BelmeRa.Masters
             {
                 this.IssueInstructionBookSC.NBOOKNUMBER = e.Result;
             }
-            this._BookNumber = e.Result;
+            this._nBookNumber = e.Result;
         }
         /// <summary>
         /// This finishes a client book save. In Add mode it adds or selects the holder and then
@@ -165,16 +165,16 @@ namespace BelmeRa.Masters
             }
             var mode = e.UserState as string;
             ShowSavedSuccessfully(e.Result);
-            SetFormState(false);
-            this._BookNumber = 0;
+            ChangeEnabledState(false);
+            this._nBookNumber = 0;
             // The page-changed handler is detached while the record list is rebuilt, so Add and
             // MoveToPage below do not trigger Navigator_PageIndexChanged partway through. It is
             // attached again before the closing refresh.
             this.navigator.PagerIndexChanged -= new MyPager.PageIndexhandler(this.Navigator_PageIndexChanged);
-            SetFormState(false);
-            this._BookNumber = 0;
+            ChangeEnabledState(false);
+            this._nBookNumber = 0;
             this.navigator.PagerIndexChanged -= new MyPager.PageIndexhandler(this.Navigator_PageIndexChanged);
-            if (mode == ADD_MODE)
+            if (mode == FormState.Add)
             {
                 List<IssueInstructionMstSC> tmpIssueInstructionMst = null;
                 if (IssueInstructions != null)
@@ -222,10 +222,10 @@ namespace BelmeRa.Masters
                 }
                 else
                 {
-                    this.Helpers_GetIssueInstructionByClientAsync(true, IssueInstructionMst.CCLIENTBOID);
+                    this.GetClientSlipIssueDetails(true, IssueInstructionMst.CCLIENTBOID);
                 }
             }
-            if (mode == EDIT_MODE)
+            if (mode == FormState.Edit)
             {
                 if (this.navigator.ListSource.Count != 0)
                 {
@@ -256,7 +256,7 @@ namespace BelmeRa.Masters
                         // After an edit save, the selected holder, book, signatures and book list
                         // are all cleared, so the next action starts from an empty form.
                         this.SlipDetails.Remove(this.IssueInstructionBookSC);
-                        this.signatures.BOID = null;
+                        this.sgnBranchToClient.BOID = null;
                         this.IssueInstructionMst = null;
                         this.IssueInstructionBookSC = null;
                         this.cboBook.ItemsSource = null;
@@ -270,7 +270,7 @@ namespace BelmeRa.Masters
             {
                 this.navigator.RaisePageIndexChanged();
             }
-            (this.SearchResult as GridControl).RefreshData();
+            dgvSlipDetails.RefreshData();
             // Edit and delete are offered only while the navigator holds at least one record.
             if (navigator.ListSource.Count > 0)
             {
@@ -301,11 +301,11 @@ namespace BelmeRa.Masters
             }
             var mode = e.UserState as string;
             ShowSavedSuccessfully(e.Result);
-            SetFormState(false);
-            this._BookNumber = 0;
+            ChangeEnabledState(false);
+            this._nBookNumber = 0;
             this.navigator.PagerIndexChanged -= new MyPager.PageIndexhandler(this.Navigator_PageIndexChanged);
 
-            if (mode == ADD_MODE)
+            if (mode == FormState.Add)
             {
                 List<IssueInstructionMstSC> tmpIssueInstructionMst = null;
                 if (IssueInstructions != null)
@@ -343,10 +343,10 @@ namespace BelmeRa.Masters
                 {
                     // The POA id is passed to the same reload helper that the client handler uses
                     // for the client BOID.
-                    this.Helpers_GetIssueInstructionByClientAsync(true, IssueInstructionMst.CMASTERPOAID);
+                    this.GetClientSlipIssueDetails(true, IssueInstructionMst.CMASTERPOAID);
                 }
             }
-            if (mode == EDIT_MODE)
+            if (mode == FormState.Edit)
             {
                 if (this.navigator.ListSource.Count != 0)
                 {
@@ -367,7 +367,7 @@ namespace BelmeRa.Masters
                             refresh = true;
                         }
                         this.SlipDetails.Remove(this.IssueInstructionBookSC);
-                        this.signatures.BOID = null;
+                        this.sgnBranchToClient.BOID = null;
                         this.IssueInstructionMst = null;
                         this.IssueInstructionBookSC = null;
                         this.cboBook.ItemsSource = null;
@@ -379,7 +379,7 @@ namespace BelmeRa.Masters
             {
                 this.navigator.RaisePageIndexChanged();
             }
-            (this.SearchResult as GridControl).RefreshData();
+            dgvSlipDetails.RefreshData();
             if (navigator.ListSource.Count > 0)
             {
                 operations.AllowEditing = true;

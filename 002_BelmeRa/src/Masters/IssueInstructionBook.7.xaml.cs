@@ -39,7 +39,7 @@ namespace BelmeRa.Masters {
                 // Show Success Message
                 ShowSavedSuccessfully(e.Result);
 
-                SetUpControls(false);
+                ChangeEnabledState(false);
                 NoOfInstuctionBooks = 0;
                 // The pager handler stays detached while ListSource and the current item are
                 // rewritten. This keeps page-change logic from running against half-updated state.
@@ -117,7 +117,7 @@ namespace BelmeRa.Masters {
                             // The selection is cleared so the next entry starts with no client or
                             // book.
                             SlipDetails.Remove(IssueInstructionBookSC);
-                            AccountFilter.BOID = null;
+                            sgnBranchToClient.BOID = null;
                             IssueInstructionMst = null;
                             IssueInstructionBookSC = null;
                             cboBookNo.ItemsSource = null;
@@ -314,7 +314,7 @@ namespace BelmeRa.Masters {
         /// </summary>
         public void Dispose()
         {
-            if (mClient != null)
+            if (_MasterServiceClient != null)
             {
                 // Abort is used because Close can throw on a faulted WCF channel, and Abort does
                 // not.
@@ -332,7 +332,7 @@ namespace BelmeRa.Masters {
             }
 
 
-            if (_HelpersSrvClient != null)
+            if (_HelperServiceClient != null)
             {
                 _HelperServiceClient.Abort();
                 _HelperServiceClient.GetSearchIssueDetailsCompleted -= new EventHandler<BelmeRa.HelpersRef.GetSearchIssueDetailsCompletedEventArgs>(Helpers_GetSearchIssueDetailsCompletedSINGLE);
@@ -381,7 +381,7 @@ namespace BelmeRa.Masters {
             cboDP = null;
             txtPOAID = null;
             txtBranchID = null;
-            AccountFilter = null;
+            sgnBranchToClient = null;
             navigator = null;
             BookDetailsGroup = null;
             InstructionTypeGroup = null;
@@ -439,7 +439,7 @@ namespace BelmeRa.Masters {
             switch (CurrIssueInstructionType)
             {
                 case Model.WindowType.MASTER_DEL:
-                    AccountFilter.ShowPOA = false;
+                    sgnBranchToClient.ShowPOA = false;
                     dgvBranchToClient.Visibility = System.Windows.Visibility.Collapsed;
                     SubPageHeader.Visibility = System.Windows.Visibility.Visible;
                     SlipDetailsGrid.Visibility = System.Windows.Visibility.Collapsed;
@@ -448,8 +448,8 @@ namespace BelmeRa.Masters {
                     TitleHint = this.GetStringTranslation("R_T_C_1397");
                     Instruction = "Del"; break;
                 case Model.WindowType.MASTER_DEMAT:
-                    AccountFilter.ShowBO = false;
-                    AccountFilter.ShowPOA = true;
+                    sgnBranchToClient.ShowBO = false;
+                    sgnBranchToClient.ShowPOA = true;
                     dgvBranchToClient.Visibility = System.Windows.Visibility.Collapsed;
                     SubPageHeader.Visibility = System.Windows.Visibility.Collapsed;
                     SlipDetailsGrid.Visibility = System.Windows.Visibility.Collapsed;
@@ -458,8 +458,8 @@ namespace BelmeRa.Masters {
                     LooseSlipsGrid.Visibility = System.Windows.Visibility.Collapsed;
                     Instruction = "Demat"; break;
                 case Model.WindowType.MASTER_BRANCH:
-                    AccountFilter.ShowPOA = false;
-                    AccountFilter.ShowBO = true;
+                    sgnBranchToClient.ShowPOA = false;
+                    sgnBranchToClient.ShowBO = true;
                     dgvBranchToClient.Visibility = System.Windows.Visibility.Visible;
                     SubPageHeader.Visibility = System.Windows.Visibility.Collapsed;
                     SlipDetailsGrid.Visibility = System.Windows.Visibility.Visible;

@@ -14,16 +14,16 @@ namespace BelmeRa.Masters
         public void IntializeCRUD()
         {
 
-            operations.AddFunc = Add;
+            operations.AddFunc = AddInitialization;
             operations.SaveFunc = Save;
-            operations.EditFunc = Edit;
-            operations.CancelFunc = Cancel;
-            operations.DeleteFunc = Delete;
+            operations.EditFunc = EditExecute;
+            operations.CancelFunc = CancelExecute;
+            operations.DeleteFunc = DeleteExecute;
             operations.ValidateFunc = Validate;
-            operations.SearchFunc = Search;
+            operations.SearchFunc = SearchExecute;
             // Refresh is assigned on a different object from the other actions, so it is wired
             // separately here.
-            cb344dcd94a5f44d06c66776f6bffdc56.RefreshFunc = Refresh;
+            navigator.RefreshFunc = RefreshExecute;
         }
 
         public System.Windows.Controls.Control DefaultFocusableControl

@@ -197,7 +197,7 @@ namespace BelmeRa.Masters
             isNew = false;
             _MastersSrvClient.SaveexcludecllistCompleted -= new EventHandler<SaveexcludecllistCompletedEventArgs>(_MastersSrvClient_SaveexcludecllistCompleted);
             _MastersSrvClient.SaveexcludecllistCompleted += new EventHandler<SaveexcludecllistCompletedEventArgs>(_MastersSrvClient_SaveexcludecllistCompleted);
-            _MastersSrvClient.SaveexcludecllistAsync(GetSaveData(), DateTime.Now.ToString(DateFormat), MilesExcludeClientSCP, _FileName);
+            _MastersSrvClient.SaveexcludecllistAsync(GetSaveData(), DateTime.Now.ToString(MyConstants.DateFormatString), MilesExcludeClientSCP, _FileName);
         }
 
         #endregion

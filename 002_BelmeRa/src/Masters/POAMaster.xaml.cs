@@ -770,7 +770,7 @@ namespace BelmeRa.Masters
                 this.MyPager.Delete(MasterPOAData);
             }
             Enabled_ClientName(false);
-            this.ShowSavedSuccessfully((long)e.Result);
+            this.ShowSavedSuccessfully(e.Result);
             cboMappingFlag.IsEnabled = false;
             // The full reload refreshes every lookup. lstUpdateCMID is reset so the next save
             // starts with no mapped rows.

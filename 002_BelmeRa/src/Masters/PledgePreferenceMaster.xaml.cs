@@ -116,7 +116,7 @@ namespace BelmeRa.Masters
 
         private bool ExportRecords()
         {
-            tvPledgePreference.ExportToExcel(showPrintPreview: true);
+            tvPledgePreference.ExportToExcel(true);
             return true;
         }
 

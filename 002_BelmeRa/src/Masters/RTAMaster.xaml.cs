@@ -151,7 +151,7 @@ namespace BelmeRa.Masters
 
         public string GetTitle()
         {
-            return Masters.RTAMaster;
+            return Properties.Resources.RTAMaster;
         }
 
         public Operations GetCRUDControl()

@@ -34,8 +34,11 @@ namespace BelmeRa.Masters
         public const string DATETIME_WITH_SECONDS_FORMAT = nameof(DATETIME_WITH_SECONDS_FORMAT);
         public const string DATE_FORMAT = nameof(DATE_FORMAT);
         public const string DELETE_MODE = nameof(DELETE_MODE);
+        public const string FEEMASTER = nameof(FEEMASTER);
         public const string FEES_CODE = nameof(FEES_CODE);
         public const string FEE_CODE_DETAILS = nameof(FEE_CODE_DETAILS);
+        public const string FM = nameof(FM);
+        public const string INHOUSE_WEBSITE_LOG_PATH = nameof(INHOUSE_WEBSITE_LOG_PATH);
         public const string FILE_SENT_SUCCESSFULLY = nameof(FILE_SENT_SUCCESSFULLY);
         public const string INHOUSE_WEB_INTERFACE_LOG = nameof(INHOUSE_WEB_INTERFACE_LOG);
         public const string LOG_SEPARATOR = nameof(LOG_SEPARATOR);
@@ -44,6 +47,12 @@ namespace BelmeRa.Masters
         public const string ValInformationToRevoke = nameof(ValInformationToRevoke);
         public const string ValNoSlipsToRevoke = nameof(ValNoSlipsToRevoke);
         public const string WINSERVICE_LOG = nameof(WINSERVICE_LOG);
+    }
+
+    /// <summary>Handler names of BSDACharges' uploads (ServiceFactory.GetWebHandlerUri); their values are not in the source.</summary>
+    public static class ServiceURIType
+    {
+        public const string FEE_MASTER_UPLOAD_HANDLER = nameof(FEE_MASTER_UPLOAD_HANDLER);
     }
 
     /// <summary>Constants of BSDACharges; their values are not in the source.</summary>
@@ -384,5 +393,45 @@ namespace BelmeRa.Masters
     {
         public const string frmExternalPledgee = nameof(frmExternalPledgee);
         public const string LayoutControl1 = nameof(LayoutControl1);
+    }
+
+    /// <summary>Messages of GroupMaster's checks; their values are not in the source.</summary>
+    public static class ErrorHandler
+    {
+        public static class MessageRessources
+        {
+            public const string DuplicateCodeAlreadyExistsInsideCompanyannju = nameof(DuplicateCodeAlreadyExistsInsideCompanyannju);
+        }
+    }
+
+    /// <summary>
+    /// The notification texts of the session by number (PledgePreferenceMaster's title). The table is not in
+    /// the source: each entry's text is a key of its own form ("#" + number).
+    /// </summary>
+    public static class Session
+    {
+        public static readonly NotificationTable Notifications = new NotificationTable();
+
+        public sealed class NotificationTable
+        {
+            public Notification this[int vNumber]
+            {
+                get { return new Notification { NOTTYDESCRIPTION = "#" + vNumber }; }
+            }
+        }
+
+        public sealed class Notification
+        {
+            public string NOTTYDESCRIPTION { get; set; }
+        }
+    }
+
+    /// <summary>The localised text of a message key; the translations are not in the source, so the key stands for it.</summary>
+    public static class LocalisedStrings
+    {
+        public static string GetLocalisedString(this string vKey)
+        {
+            return vKey;
+        }
     }
 }

@@ -127,7 +127,7 @@ namespace BelmeRa.Masters
             dgvFeeClientChargesView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
             dgvFeeClientChargesView.AllowAddButton = true;
             EnableControls(true);
-            currentState = FormStates.AddingNew;
+            currentState = FormState.Add;
            
             if (dgvFeeClientCharges.VisibleRowCount == 0)
             {
@@ -139,7 +139,7 @@ namespace BelmeRa.Masters
                 // end date". Its action is CREATE.
                 dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "dFromDate", Convert.ToDateTime(MyConstants.MinDate));
                 dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "dToDate",Convert.ToDateTime(MyConstants.InvalidDate));
-                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle,"cIUAct", FormStates.AddingNew);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle,"cIUAct", FormState.Add);
                 dgvFeeClientChargesView.ShowEditor("nFromHoldValue");
             }
             else
@@ -149,7 +149,7 @@ namespace BelmeRa.Masters
                 dgvFeeClientChargesView.AddNewEmptyRow();                
                 dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "dFromDate", Convert.ToDateTime(MyConstants.MinDate));
                 dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "dToDate", Convert.ToDateTime(MyConstants.InvalidDate));
-                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.AddingNew);
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormState.Add);
 
             }           
             dgvFeeClientChargesView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
@@ -158,8 +158,8 @@ namespace BelmeRa.Masters
 
         bool mEditSelected()
         {
-            currentState = FormStates.UpdatingPrevious;
-            mIncreaseDecreaseIn = FormStates.UpdatingPrevious;
+            currentState = FormState.Edit;
+            mIncreaseDecreaseIn = FormState.Edit;
             // From Date is never made editable. It is always derived from the previous slab's To
             // Date, so the date ranges stay contiguous.
             dgvFeeClientChargesView.AllowEditingColumns(true, colNFrom, colNTo, colNPercent, colNFixed, colNMaximum, colNMinimum, colDToDate);            
@@ -211,7 +211,7 @@ namespace BelmeRa.Masters
             // Nothing happens unless a focused row has been captured.
             if (SpecificAMCChargesSC != null)
             {                
-                mIncreaseDecreaseIn = FormStates.Deleting;
+                mIncreaseDecreaseIn = FormState.Delete;
                 dgvFeeClientChargesView.AllowDeleteButton = false;
                 string lcOutXml = string.Empty;
                 currentState = Extensions.GetCurrentFormState(coperations);
@@ -346,7 +346,7 @@ namespace BelmeRa.Masters
             // The service therefore always receives at least one line for this fee code.
             if (lstCharges == null || lstCharges.Count == 0)
             {
-                return string.Format(CsvRowFormat, "0", "", null, null, null, null, MyConstants.MinDate, MyConstants.InvalidDate, _firmNumber, _feesCode, _feesMainCode, FormStates.Deleting);
+                return string.Format(CsvRowFormat, "0", "", null, null, null, null, MyConstants.MinDate, MyConstants.InvalidDate, _firmNumber, _feesCode, _feesMainCode, FormState.Delete);
             }
             // One CSV line per row, joined by the platform newline, with no trailing newline.
             return string.Join(Environment.NewLine, lstCharges.Select<SpecificAMCChargesSC, string>(getCsvRow).ToArray());
@@ -395,7 +395,7 @@ namespace BelmeRa.Masters
                 _firmNumber,
                 _feesCode,
                 _feesMainCode,
-                FormStates.Deleting
+                FormState.Delete
             });
         }
 
@@ -459,7 +459,7 @@ namespace BelmeRa.Masters
                                     {
                                         model.dFromDate = _next_FromHoldValueToDate.AddDays(1);
                                         model.dToDate = _next_FromHoldValueFromDate.AddDays(-1);
-                                        model.cIUAct = FormStates.AddingNew;
+                                        model.cIUAct = FormState.Add;
                                         CurrSpecificAMCChargesSC.Insert(mCurrntRowCounting + mNextRowsCounting, model);
                                     }
                                     else
@@ -482,7 +482,7 @@ namespace BelmeRa.Masters
                                     // To Date day D gives a new row from day D+1 to InvalidDate.
                                     model.dFromDate = lastIdenticalToDate.AddDays(1);
                                     model.dToDate = Convert.ToDateTime(MyConstants.InvalidDate);
-                                    model.cIUAct = FormStates.AddingNew;
+                                    model.cIUAct = FormState.Add;
                                     CurrSpecificAMCChargesSC.Insert(mCurrntRowCounting + mNextRowsCounting, model);
                                 }
                             }
@@ -492,7 +492,7 @@ namespace BelmeRa.Masters
                             // Editing the To Date of a row that is not last only marks the focused
                             // row CREATE. No row is inserted in that case.
                             dgvFeeClientChargesView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
-                            dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.AddingNew);
+                            dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormState.Add);
                             dgvFeeClientChargesView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                         }                       
                     }                   
@@ -559,7 +559,7 @@ namespace BelmeRa.Masters
                                 lastRow.dFromDate = mCurrentCell.dToDate.AddDays(1);
                                 lastRow.dToDate = Convert.ToDateTime(MyConstants.InvalidDate);
                                 lastRow.nFromHoldValue = 0;
-                                lastRow.cIUAct = FormStates.AddingNew;
+                                lastRow.cIUAct = FormState.Add;
                                 dgvFeeClientChargesView.AllowEditingColumns(false);
                                 dgvFeeClientChargesView.ShowEditor("");
                             }
@@ -623,7 +623,7 @@ namespace BelmeRa.Masters
             var _rowModel = e.Row as SpecificAMCChargesSC;
             int fromRowCount = e.RowHandle;
 
-            if (currentState == FormStates.AddingNew)
+            if (currentState == FormState.Add)
             {
                 e.Cancel = false;
                 e.Handled = false;
@@ -684,7 +684,7 @@ namespace BelmeRa.Masters
                 {
                     e.IsValid = true;
                     e.ErrorContent = null;
-                    if (currentrowstate == FormStates.AddingNew)
+                    if (currentrowstate == FormState.Add)
                     {
                         // A new row may not be saved while its To Date is still the open-ended
                         // marker, so the user must close it.
@@ -745,8 +745,8 @@ namespace BelmeRa.Masters
                     {
                         dgvFeeClientChargesView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                         dgvFeeClientCharges.SetCellValue(CurrSelectedRow - mNextDnRowCounting, "dToDate", lvToDate);
-                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.Deleting);
-                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow - mNextDnRowCounting, "cIUAct", FormStates.UpdatingPrevious);
+                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormState.Delete);
+                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow - mNextDnRowCounting, "cIUAct", FormState.Edit);
                         dgvFeeClientChargesView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                     }
                     else
@@ -758,8 +758,8 @@ namespace BelmeRa.Masters
                         DateTime nextToValue = prevToValue.AddDays(1);
                         dgvFeeClientChargesView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                         dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextDnRowCounting, "dFromDate", nextToValue);
-                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.Deleting);
-                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextDnRowCounting, "cIUAct", FormStates.UpdatingPrevious);
+                        dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormState.Delete);
+                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextDnRowCounting, "cIUAct", FormState.Edit);
                         dgvFeeClientChargesView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                     }
 
@@ -775,14 +775,14 @@ namespace BelmeRa.Masters
                         {
                             dgvFeeClientChargesView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                             dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextUPRowCounting, "dFromDate", nextFromdate);
-                            dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormStates.Deleting);
-                            dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextUPRowCounting, "cIUAct", FormStates.UpdatingPrevious);
+                            dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "cIUAct", FormState.Delete);
+                            dgvFeeClientCharges.SetCellValue(CurrSelectedRow + mNextUPRowCounting, "cIUAct", FormState.Edit);
                             dgvFeeClientChargesView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
                         }
                     }
                     else
                     {
-                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow, "cIUAct", FormStates.Deleting);
+                        dgvFeeClientCharges.SetCellValue(CurrSelectedRow, "cIUAct", FormState.Delete);
                     } 
                 }
             }
@@ -790,7 +790,7 @@ namespace BelmeRa.Masters
             {
                 // Rows are never removed here, only marked DELETE, so the save CSV can still
                 // report them.
-                dgvFeeClientCharges.SetCellValue(CurrSelectedRow, "cIUAct", FormStates.Deleting);
+                dgvFeeClientCharges.SetCellValue(CurrSelectedRow, "cIUAct", FormState.Delete);
             }
            
         }
@@ -840,16 +840,16 @@ namespace BelmeRa.Masters
             else
             {
                 coperations.CommitTransaction();
-                if (currentState == FormStates.AddingNew)
+                if (currentState == FormState.Add)
                 {
                     this.CurrSpecificAMCChargesSC.Add(SpecificAMCChargesSC);
                     this.CurrSpecificAMCChargesSC.RemoveAt(dgvFeeClientCharges.VisibleRowCount - 1);
                 }
-                else if (currentState == FormStates.UpdatingPrevious)
+                else if (currentState == FormState.Edit)
                 {                    
                     mCheckSelectedCell();
                 }
-                else if (currentState == FormStates.Deleting)
+                else if (currentState == FormState.Delete)
                 {
                     this.CurrSpecificAMCChargesSC = new ObservableCollection<SpecificAMCChargesSC>();
                 }

@@ -35,15 +35,15 @@ namespace BelmeRa.Masters
             ValidateListForZeroGridRows();
             if (SpecificCMChargesSC != null)
             {
-                c3b4c56da97539946a7984a58f19b51f5 = AppControls.Resources.LN0448;
+                c3b4c56da97539946a7984a58f19b51f5 = AppControls.Resource.LN0448;
                 c2f866c318b2b8e8f52e84749483ff222.AllowDeleteButton = false;
                 string xml = string.Empty;
                 // The form state is captured before the XML is built because both are passed by
                 // reference into the XML builder and then sent together.
-                c113bef2addca25acbc4c69a4f8ab81c4 = Extensions.GetCurrentFormState(opDataOperations);
+                m_cOperation = Extensions.GetCurrentFormState(opDataOperations);
                 SetControlState(true);
 
-                GetXmlStringFromObject(ref xml, ref c113bef2addca25acbc4c69a4f8ab81c4);
+                ValidateForm(ref xml, ref m_cOperation);
                 dynamic CurrentListRow = (SpecificCMChargesSC)c8c683be9725fcf7b30b915d5896e9c0b.CurrentItem;
                 // The focused row handle is a view position, while neighbours are looked up by
                 // list index, so both indexes must refer to the same list order.
@@ -57,8 +57,8 @@ namespace BelmeRa.Masters
                     // the saved range's end date and flagged as edited.
                     if (CurrentListRow.dToDate == PreviousListRow.dToDate)
                     {
-                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex - 1, (Resources.LN0426), SpecificCMChargesSC.dToDate);
-                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex - 1, (Resources.LN0440), AppControls.Resources.EDIT);
+                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex - 1, (AppControls.Resource.LN0426), SpecificCMChargesSC.dToDate);
+                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex - 1, (AppControls.Resource.LN0440), AppControls.Resource.EDIT);
                     }
                 }
                 else if (NextListRow != null)
@@ -66,25 +66,25 @@ namespace BelmeRa.Masters
                     if (CurrentListRow.dToDate == NextListRow.dToDate)
                     {
                         // The next row gets the saved range's start date and is flagged as edited.
-                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex + 1, AppControls.Resources.LN0425, SpecificCMChargesSC.dFromDate);
-                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex + 1, (Resources.LN0440), AppControls.Resources.EDIT);
+                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex + 1, AppControls.Resource.LN0425, SpecificCMChargesSC.dFromDate);
+                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex + 1, (AppControls.Resource.LN0440), AppControls.Resource.EDIT);
                     }
                 }
                 // These four firms upload the XML as a file through the upload handler instead of
                 // calling the save service.
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
-                    AddUploadLogText(AppControls.Resources.LN3611, AppControls.Resources.LN3618, AppControls.Resources.LN0448);
+                    AddUploadLogText(AppControls.Resource.LN3611, AppControls.Resource.LN3618, AppControls.Resource.LN0448);
                     ((AppControls.UploadControl)c23d01b31f65946b7862a054e5af40526).WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadAndDownload.ashx");
                     c23d01b31f65946b7862a054e5af40526.Visibility = System.Windows.Visibility.Visible;
-                    cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
-                    cb967e823f4891251c74d8cfb1cc87874 = GetTmpFile();
-                    c23d01b31f65946b7862a054e5af40526.AddItem(xml, cb967e823f4891251c74d8cfb1cc87874, true);
+                    sUploadedList = string.Empty;
+                    sUploadedList = GetTmpFile();
+                    c23d01b31f65946b7862a054e5af40526.AddItem(xml, sUploadedList, true);
                 }
                 else
                 {
                     m_oServiceClient.SaveSpecificFeeCMChargeDetailsCompleted += new EventHandler<SaveSpecificFeeCMChargeDetailsCompletedEventArgs>(_MasterServiceClient_SaveSpecificFeeCMChargeDetailsCompleted);
-                    m_oServiceClient.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, xml, c113bef2addca25acbc4c69a4f8ab81c4, cb97730cf9899597674977966630974ff, null);
+                    m_oServiceClient.SaveSpecificFeeCMChargeDetailsAsync(SpecificCMChargesSC, xml, m_cOperation, m_FirmNumber, null);
                 }
             }
             // This returns true before the asynchronous save finishes, so it does not report the
@@ -150,33 +150,33 @@ namespace BelmeRa.Masters
                         // check is different: it returns at the first row whose range is reversed.
                         if (chargesSC.CTYPE == null)
                         {
-                            ShowInformation(AppControls.Resources.LN4042);
+                            ShowInformation(AppControls.Resource.LN4042);
                             validate = false;
                         }
                         else
                         {
                             // An ID is required only for these three charge types.
-                            if (chargesSC.CTYPE == Resources.LN3622)
+                            if (chargesSC.CTYPE == AppControls.Resource.LN3622)
                             {
                                 if (chargesSC.CID == null)
                                 {
-                                    ShowInformation(Resources.LN3617);
+                                    ShowInformation(AppControls.Resource.LN3617);
                                     validate = false;
                                 }
                             }
-                            else if (chargesSC.CTYPE == Resources.LN3598)
+                            else if (chargesSC.CTYPE == AppControls.Resource.LN3598)
                             {
                                 if (chargesSC.CID == null)
                                 {
-                                    ShowInformation(Resources.LN3607);
+                                    ShowInformation(AppControls.Resource.LN3607);
                                     validate = false;
                                 }
                             }
-                            else if (chargesSC.CTYPE == Resources.LN3587)
+                            else if (chargesSC.CTYPE == AppControls.Resource.LN3587)
                             {
                                 if (chargesSC.CID == null)
                                 {
-                                    ShowInformation(Resources.LN3607);
+                                    ShowInformation(AppControls.Resource.LN3607);
                                     validate = false;
                                 }
                             }
@@ -185,7 +185,7 @@ namespace BelmeRa.Masters
                             // equal dates passes.
                             if (DateTime.Compare(chargesSC.dToDate, chargesSC.dFromDate) < 0)
                             {
-                                ShowInformation(AppControls.Resources.LN0391);
+                                ShowInformation(AppControls.Resource.LN0391);
                                 return false;
                             }
                         }
@@ -202,7 +202,7 @@ namespace BelmeRa.Masters
         /// <returns></returns>
         private bool LookupInternal()
         {
-            GetOwnershipData(cb97730cf9899597674977966630974ff, c7c8659aa34201d47fb75f9eacba12a00, c945dcc5cf879be384a974d351c935958, ccceb28ca456ae3b5307fa1b76cbeafb3);
+            GetOwnershipData(m_FirmNumber, c7c8659aa34201d47fb75f9eacba12a00, c945dcc5cf879be384a974d351c935958, ccceb28ca456ae3b5307fa1b76cbeafb3);
             return true;
         }
 

@@ -30,7 +30,7 @@ namespace BelmeRa.Masters
                 //FromDate
                 DateTime dtFromDate = Convert.ToDateTime("01/Jan/1900");
                 //Check for Duplicate Item
-                if(HasDuplicate(currentRow, item))
+                if(ValidationSpecificCharges(currentRow, item))
                     return;
 
                 //Set Lenght
@@ -69,7 +69,7 @@ namespace BelmeRa.Masters
                 //FromDate
                 DateTime dtFromDate = Convert.ToDateTime("01/Jan/1900");
                 //Check for Duplicate Item
-                if (HasDuplicate(currentRow, item))
+                if (ValidationSpecificCharges(currentRow, item))
                     return;
 
                 //Remove Event

@@ -78,7 +78,7 @@ namespace BelmeRa.Masters
                                             newChargesSC.dToDate = nextDtFromDate.AddDays(-1);
 
                                             //Set Row State to Insert and Add a new row with existing row attribute value.
-                                            newChargesSC.cIUAct = Operations.Insert.ToString();
+                                            newChargesSC.cIUAct = RowState.I.ToString();
                                             CurrSpecificCMChargesSC.Insert(luiRowIndex + luiRowIndex2, newChargesSC);
                                         }
                                         else
@@ -106,7 +106,7 @@ namespace BelmeRa.Masters
                                         // The inserted row runs from the day after the new To Date
                                         // up to MAX_DATE.
                                         newChargesSC.dToDate = Convert.ToDateTime(Constants.MAX_DATE);
-                                        newChargesSC.cIUAct = Operations.Insert.ToString();
+                                        newChargesSC.cIUAct = RowState.I.ToString();
                                         CurrSpecificCMChargesSC.Insert(luiRowIndex + luiRowIndex2, newChargesSC);
                                     }
                                 }
@@ -116,7 +116,7 @@ namespace BelmeRa.Masters
                                 //Set Row State to Insert
                                 dgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
                                 // Detached so writing cIUAct does not re-enter this handler.
-                                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.cIUAct), Operations.Insert.ToString());
+                                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.cIUAct), RowState.I.ToString());
                                 dgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
                             }
                         }
@@ -189,7 +189,7 @@ namespace BelmeRa.Masters
                                 if (ldChargesSC == null)
                                 {
                                     IsLoading = true;
-                                    mastersClient.GetListOfLd_ChargesSCAsync(userID, currentChargeSC.CID, nameof(LDChargeSC.CCOD));
+                                    m_oServiceClient.GetListOfLd_ChargesSCAsync(userID, currentChargeSC.CID, nameof(LDChargeSC.CCOD));
                                 }
                                 else
                                 {
@@ -241,7 +241,7 @@ namespace BelmeRa.Masters
                                 if (chargesSC == null)
                                 {
                                     IsLoading = true;
-                                    mastersClient.GetListOfLd_ChargesSCAsync(userID, currentChargeSC.CID, nameof(LDChargeSC.CID));
+                                    m_oServiceClient.GetListOfLd_ChargesSCAsync(userID, currentChargeSC.CID, nameof(LDChargeSC.CID));
                                 }
                                 else
                                 {

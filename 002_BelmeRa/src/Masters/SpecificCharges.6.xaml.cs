@@ -26,7 +26,7 @@ namespace BelmeRa.Masters
             if (Convert.ToString(e.Identity) == "Client")
             {
                 var FeeSc = (ClientDetailsSC)e.GridSelectedItem;
-                bool isDuplicate = CheckDuplicate(cRow, FeeSc);
+                bool isDuplicate = ValidationSpecificCharges(cRow, FeeSc);
 
                 // The handler is detached while CBOID and CNAME are written so these programmatic
                 // writes do not fire DgvFeeClientChargesView_CellValueChanged. It is reattached
@@ -43,7 +43,7 @@ namespace BelmeRa.Masters
                 var SSCDM = (SpecificChargesCMListSC)e.GridSelectedItem;
                 // When the selection is a duplicate, the method returns before any cell is written
                 // and the row keeps its old values.
-                if (CheckCMDuplicate(cRow, SSCDM))
+                if (ValidationSpecificCharges(cRow, SSCDM))
                     return;
                 dgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
                 dgvFeeClient.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, "CBOID", SSCDM.CCMID);
@@ -54,7 +54,7 @@ namespace BelmeRa.Masters
             else if (Convert.ToString(e.Identity) == "ChargesDP")
             {
                 var SSCDP = (SpecificChargesDPListSC)e.GridSelectedItem;
-                if (CheckDPDuplicate(cRow, SSCDP))
+                if (ValidationSpecificCharges(cRow, SSCDP))
                     return;
 
                 dgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;

@@ -67,7 +67,7 @@ namespace BelmeRa.Masters
                     {
                         // A completed add is saved immediately, after which deleting rows is
                         // turned off.
-                        SaveSpecificCharges();
+                        SaveFeeSpecChargeClientDetails();
 
                         if (SpecificCMChargesSC is not null)
                         {

@@ -246,10 +246,10 @@ namespace BelmeRa.Masters
             // directly. A state matching no charge type does nothing.
             if (FillParameter.Contains(nameof(SPSearchType.CMCharges)))
             {
-                SpecificChargesCMListSC = Decompressor.DeSerialize<List<SpecificChargesCMListSC>>(e.Result);
+                m_oSpecificChargesCMListSC = Decompressor.DeSerialize<List<SpecificChargesCMListSC>>(e.Result);
                 if (FillParameter.Contains(nameof(SPSearchType.ClientDetails)))
                 {
-                    SearchPanel.Initialize(SpecificChargesCMListSC, nameof(SPSearchType.CMCharges));
+                    SearchPanel.Initialize(m_oSpecificChargesCMListSC, nameof(SPSearchType.CMCharges));
                     SearchPanel.SetColumnVisiblity(new string[] { nameof(SPSearchType.CMCharges), SpecificCMChargesSCTables.CMChargesType });
                     SearchPanel.SetColumnWidth(new int[] { 100, 250 });
                     SearchPanel.ShowSearchPanel();
@@ -262,10 +262,10 @@ namespace BelmeRa.Masters
             }
             else if (FillParameter.Contains(nameof(SPSearchType.DPCharges)))
             {
-                SpecificChargesDPListSC = Decompressor.DeSerialize<List<SpecificChargesDPListSC>>(e.Result);
+                m_oSpecificChargesDPListSC = Decompressor.DeSerialize<List<SpecificChargesDPListSC>>(e.Result);
                 if (FillParameter.Contains(nameof(SPSearchType.ClientDetails)))
                 {
-                    SearchPanel.Initialize(SpecificChargesDPListSC, nameof(SPSearchType.DPCharges));
+                    SearchPanel.Initialize(m_oSpecificChargesDPListSC, nameof(SPSearchType.DPCharges));
                     SearchPanel.SetColumnVisiblity(new string[] { nameof(SPSearchType.DPCharges), SpecificCMChargesSCTables.DPChargesType });
                     SearchPanel.SetColumnWidth(new int[] { 100, 250 });
                     SearchPanel.ShowSearchPanel();
@@ -308,7 +308,7 @@ namespace BelmeRa.Masters
 
         public void Dispose()
         {
-            if (MasterServiceClient != null)
+            if (m_oServiceClient != null)
             {
                 // Abort drops the WCF channel without waiting for pending calls. Completion
                 // handlers for load and save are not listed here because they detach themselves.
@@ -317,7 +317,7 @@ namespace BelmeRa.Masters
                 m_oServiceClient.GetSingleCMPOAChargeListCompleted -= new EventHandler<GetSingleCMPOAChargeListCompletedEventArgs>(_MasterServiceClient_GetSingleCMPOAChargeListCompleted);
                 m_oServiceClient = null;
             }
-            if (_HelpersSrvClient != null)
+            if (m_oHelpersClient != null)
             {
                 m_oHelpersClient.Abort();
                 m_oHelpersClient.GetClientListCompleted -= new EventHandler<GetClientListCompletedEventArgs>(_HelpersSrvClient_GetClientListCompleted);
@@ -339,7 +339,7 @@ namespace BelmeRa.Masters
 
 
             // References are cleared so the loaded lists and records can be collected.
-            UploadControl = null;
+            FUpload_Grid = null;
             UploadedFiles = null;
             CurrCMChargeRecord = null;
             CurrClientRecord = null;
@@ -349,8 +349,8 @@ namespace BelmeRa.Masters
             mSpecificCMCharges = null;
             SpecificCMChargesSC = null;
             CurrSpecificCMChargesSC = null;
-            SpecificChargesCMListSC = null;
-            SpecificChargesDPListSC = null;
+            m_oSpecificChargesCMListSC = null;
+            m_oSpecificChargesDPListSC = null;
             ChargesTypeList = null;
             FrequencyList = null;
             DBActionType = null;
@@ -391,12 +391,12 @@ namespace BelmeRa.Masters
         /// </summary>
         public void IntializeCRUD()
         {
-            opDataOperations.AddFunc = Add;
-            opDataOperations.EditFunc = Edit;
-            opDataOperations.SaveFunc = Save;
+            opDataOperations.AddFunc = EditFeeClient;
+            opDataOperations.EditFunc = EditClient;
+            opDataOperations.SaveFunc = SaveFeeSpecChargeClientDetails;
             opDataOperations.DeleteFunc = Delete;
-            opDataOperations.CancelFunc = Cancel;
-            opDataOperations.ValidateFunc = Validate;
+            opDataOperations.CancelFunc = CancelInternal;
+            opDataOperations.ValidateFunc = ValidateInternal;
             opDataOperations.RefreshFunc = Refresh;
         }
 

@@ -133,7 +133,7 @@ namespace BelmeRa.Masters
                 , charge.nPercent
                 , charge.dFromDate.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434))
                 , charge.dToDate.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434))
-                , cb97730cf9899597674977966630974ff
+                , m_FirmNumber
                 , ccceb28ca456ae3b5307fa1b76cbeafb3
                 , c7c8659aa34201d47fb75f9eacba12a00
                 , charge.cIUAct??A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757)
@@ -155,7 +155,7 @@ namespace BelmeRa.Masters
                 charge.nPercent,
                 charge.dFromDate.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
                 charge.dToDate.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
-                cb97730cf9899597674977966630974ff,
+                m_FirmNumber,
                 ccceb28ca456ae3b5307fa1b76cbeafb3,
                 c7c8659aa34201d47fb75f9eacba12a00,
                 A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8476),
@@ -167,14 +167,14 @@ namespace BelmeRa.Masters
         private bool IsSelectedClient(ClientDetailsSC client)
         {
             // Throws NullReferenceException when client is null, so callers must pass a row.
-            return client.CCLIENTBOID == cf4047360e4565ada5de89a33053d44f9;
+            return client.CCLIENTBOID == m_cClientId;
         }
 
         private bool IsCurrentFirm(CompanySC company)
         {
             // Throws NullReferenceException when company is null; the match is on firm number
             // only.
-            return company.NFIRMNUMBER == cb97730cf9899597674977966630974ff;
+            return company.NFIRMNUMBER == m_FirmNumber;
         }
         #endregion
         // C_MTH:UC:END

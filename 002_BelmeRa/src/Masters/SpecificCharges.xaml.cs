@@ -24,7 +24,7 @@ namespace BelmeRa.Masters
         private string _CUserID;
         private string _CMemberID;
         private string _ApplicationName;
-        private string _CMBoid;
+        private int _CMBoid;
         private List<ClientDetailsSC> ClientsList;
         private SpecificCMChargesSC currentChargeSC;
         private object CMRow;
@@ -232,18 +232,18 @@ namespace BelmeRa.Masters
             ValidateOnSave();
             string lcError = string.Empty;
             CheckErrorsHasMod(true);
-            GetErrors(ref lcError, ref m_cOperation);
+            ValidateForm(ref lcError, ref m_cOperation);
 
             // For these participant IDs the changes go out as an uploaded file rather than through
             // the service call, and the Add and Delete buttons are left as they are.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                resetUploader(@"COMP06~06~SPECIFIC CHARGES", @"COMP06~06~SPECIFIC CHARGES", "1902");
+                AddUploadLogText(@"COMP06~06~SPECIFIC CHARGES", @"COMP06~06~SPECIFIC CHARGES", "1902");
                 FUpload_Grid.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler");
                 FUpload_Grid.Visibility = Visibility.Visible;
                 sUploadedList = string.Empty;
 
-                sUploadedList = GetUploadedList();
+                sUploadedList = GetTmpFile();
 
                 FUpload_Grid.AddItem(lcError, sUploadedList, true);
             }

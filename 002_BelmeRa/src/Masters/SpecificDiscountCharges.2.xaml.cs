@@ -32,7 +32,7 @@ namespace BelmeRa.Masters
         /// </summary>
         private bool HandleEvent_SaveButton()
         {
-            SetTableViewNotEditable();
+            SetTableViewEditable(false);
 
             // With no record there is nothing to send, but the save still reports success.
             if (SpecificCMChargesSC == null)
@@ -43,7 +43,7 @@ namespace BelmeRa.Masters
             var strRurnedValue = string.Empty;
             tableViewJoinMaster.AllowDeleteButton = false;
 
-            strFormState = AppControls.Extensions.GetCurrentFormState(PageBaseLayer);
+            strFormState = Extensions.GetCurrentFormState(PageBaseLayer);
             SetControlsEnabled(true);
             // The XML is built here, before the neighbouring rows are edited below, so it reflects
             // the rows as they stood at this point.
@@ -85,7 +85,7 @@ namespace BelmeRa.Masters
 
 
             mstmaster.SaveSpecificDiscountCMChargeDetailsCompleted += _MasterServiceClient_SaveSpecificDiscountCMChargeDetailsCompleted;
-            mstmaster.SaveSpecificDiscountCMChargeDetailsAsync(SpecificCMChargesSC, strRurnedValue, strFormState, FormName, null);
+            mstmaster.SaveSpecificDiscountCMChargeDetailsAsync(SpecificCMChargesSC, strRurnedValue, strFormState, FirmNo, null);
             return true;
         }
 
@@ -95,7 +95,7 @@ namespace BelmeRa.Masters
             tableViewJoinMaster.CancelEditExtended();
             SetNavigationButtons(false);
 
-            SetTableViewNotEditable();
+            SetTableViewEditable(false);
 
             // Clearing the source drops every unsaved row from the grid.
             popUpMergeGridSpecificCMCharges.ItemsSource = null;
@@ -170,7 +170,7 @@ namespace BelmeRa.Masters
 
         private bool HandleEvent_ExcelButton()
         {
-            ExportToExcel(FormName, ExportGrid, ExportTableView, ExportFileName);
+            ExportToExcel(FirmNo, popUpMergeGridSpecificCMCharges, tableViewJoinMaster, ExportFileName);
 
             return true;
         }

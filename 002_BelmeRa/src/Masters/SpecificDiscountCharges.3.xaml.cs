@@ -18,13 +18,13 @@ namespace BelmeRa.Masters
     {
         #region Declaration
         /// <summary>
-        /// Drops blank rows (CID 0) from the caller's collection itself, then returns one result
+        /// Drops blank rows (no CID) from the caller's collection itself, then returns one result
         /// line per remaining row, joined with new lines.
         /// </summary>
         private string ValidateDuplicateSpecificDiscountEntry(ObservableCollection<SpecificCMChargesSC> CurrSpecificCMChargesSC, string strCustodianCode)
         {
             //remove empty rows 
-            foreach (SpecificCMChargesSC EmptyRow in CurrSpecificCMChargesSC.Where(c => c.CID == 0).ToList().ToObservableCollection())
+            foreach (SpecificCMChargesSC EmptyRow in CurrSpecificCMChargesSC.Where(c => string.IsNullOrWhiteSpace(c.CID)).ToList().ToObservableCollection())
             {
                 CurrSpecificCMChargesSC.Remove(EmptyRow);
             }
@@ -206,7 +206,7 @@ namespace BelmeRa.Masters
         /// </summary>
         private void SetSpecificDiscountDPFirm(string CCMName)
         {
-            var query = from client in CurrSpecificDPDetails
+            var query = from client in mSpecificChargesDPListSC
                         where client.DPCodeDPName == CCMName
                         select client;
             SpecificChargesDPListSC SCIspecificChargesDPListSC = query.FirstOrDefault();
@@ -242,7 +242,7 @@ namespace BelmeRa.Masters
 
         private void SetSpecificDiscountCustodian(string CCMName)
         {
-            var query = from client in CurrSpecificCMDetails
+            var query = from client in mSpecificChargesCMListSC
                         where client.CCMNAME == CCMName
                         select client;
             SpecificChargesCMListSC SCIspecificChargesCMListSC = query.FirstOrDefault();
@@ -282,7 +282,7 @@ namespace BelmeRa.Masters
         /// </summary>
         private void SetSpecificDiscountClient(string ClientBOID)
         {
-            var query = from client in CurrClientDetails
+            var query = from client in cClientDetailsSC
                         where client.CCLIENTBOID == ClientBOID
                         select client;
             var results = query.FirstOrDefault();

@@ -69,7 +69,7 @@ namespace BelmeRa.Masters
                                 // shift is needed after it.
                                 if (dToDate != StaticFieldsSC.DefaultDateTime)
                                 {
-                                    dgvDiscountClientCharges.SetCellValue(e.RowHandle, nameof(OtherChargesHOC.cIUAct), dgvDiscountClientChargesView.GetRowState(e.RowHandle));
+                                    dgvDiscountClientCharges.SetCellValue(e.RowHandle, nameof(SpecificCMChargesSC.cIUAct), dgvDiscountClientChargesView.GetRowState(e.RowHandle));
                                     DateTime ov_dToDate = Convert.ToDateTime(e.Value);
 
                                     // The copy keeps the charge type and code of the edited row
@@ -104,7 +104,7 @@ namespace BelmeRa.Masters
                                             // edit.
                                             dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
                                             dgvDiscountClientCharges.SetCellValue(focusedRowHandle + IndexStep, nameof(SpecificCMChargesSC.dFromDate), newRowStart);
-                                            dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, nameof(OtherChargesHOC.cIUAct), dgvDiscountClientChargesView.GetRowState(focusedRowHandle + IndexStep));
+                                            dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.cIUAct), dgvDiscountClientChargesView.GetRowState(focusedRowHandle + IndexStep));
                                             dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
                                             return;
                                         }
@@ -190,7 +190,7 @@ namespace BelmeRa.Masters
                                 if (IsTeamSelected == null)
                                 {
                                     IsLoading = true;
-                                    mastersSrv.LoadTeamAsync(CompanyId, selectRow.cSCName, "team-lookup");
+                                    mstmaster.LoadTeamAsync(CompanyId, selectRow.cSCName, "team-lookup");
                                 }
                                 else
                                 {
@@ -235,7 +235,7 @@ namespace BelmeRa.Masters
                                 if (IsOtherSelected == null)
                                 {
                                     IsLoading = true;
-                                    mastersSrv.LoadTeamAsync(CompanyId, selectRow.cSCName, "other-lookup");
+                                    mstmaster.LoadTeamAsync(CompanyId, selectRow.cSCName, "other-lookup");
                                 }
                                 else
                                 {

@@ -94,7 +94,7 @@ namespace BelmeRa.Masters
             if (Convert.ToString(e.Identity) == "CCLIENTBOID")
             {
                 var x = (ClientDetailsSC)e.GridSelectedItem;
-                var xce = CheckCMDiscountCommon(xInt, x);
+                var xce = ValidateClientCodeDuplicateSpecificDiscountCharge(xInt, x);
                 // The handler is detached so these programmatic writes don't raise it, and
                 // reattached before returning. Keep each -= paired with its +=: an exception in
                 // between leaves it detached, and a missing -= adds a second subscription.
@@ -110,7 +110,7 @@ namespace BelmeRa.Masters
             {
                 var x = (SpecificChargesCMListSC)e.GridSelectedItem;
                 // A true result leaves the focused row unchanged.
-                if (CheckCMDiscountCommon(xInt, x))
+                if (ValidateCMCodeDuplicateSpecificDiscountCharge(xInt, x))
                     return;
                 dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
                 dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CID), x.CCMID);
@@ -123,7 +123,7 @@ namespace BelmeRa.Masters
             if (Convert.ToString(e.Identity) == "CDPID")
             {
                 var x = (SpecificChargesDPListSC)e.GridSelectedItem;
-                if (CheckCMDiscountCommon(xInt, x))
+                if (ValidateDPCodeDuplicateSpecificDiscountCharge(xInt, x))
                     return;
                 dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
                 dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CID), x.CDPID);

@@ -36,7 +36,7 @@ namespace BelmeRa.Masters
                         }
 
                         IsLoading = true;
-                        msthelpers.GetClientListAsync(cb97730cf9899597674977966630974ff, "", true, "String_51292");
+                        msthelpers.GetClientListAsync(FirmNo, "", true, "String_51292");
                         return;
                     }
 
@@ -50,7 +50,7 @@ namespace BelmeRa.Masters
                         }
 
                         IsLoading = true;
-                        mstmaster.GetSingleCMChargeListAsync(ccceb28ca456ae3b5307fa1b76cbeafb3, sCC.CTYPE, "String_458445");
+                        mstmaster.GetSingleCMChargeListAsync(CmCode, sCC.CTYPE, "String_458445");
                         return;
                     }
 
@@ -66,7 +66,7 @@ namespace BelmeRa.Masters
                         }
 
                         IsLoading = true;
-                        mstmaster.GetSingleCMChargeListAsync(ccceb28ca456ae3b5307fa1b76cbeafb3, sCC.CTYPE, "String_458464");
+                        mstmaster.GetSingleCMChargeListAsync(CmCode, sCC.CTYPE, "String_458464");
                         return;
                     }
 
@@ -102,7 +102,7 @@ namespace BelmeRa.Masters
         {
             SpecificCMChargesSC specificCMChargesSC = e.Row as SpecificCMChargesSC;
             int num = e.RowHandle;
-            if (c113bef2addca25acbc4c69a4f8ab81c4 == "String_8473")
+            if (strFormState == "String_8473")
             {
                 // In "String_8473" mode only the last row can be edited. This compares the row
                 // handle with the collection count.
@@ -322,16 +322,16 @@ namespace BelmeRa.Masters
             // Reached only after a successful result. On error the method returns before this,
             // leaving the transaction uncommitted.
             PageBaseLayer.CommitTransaction();
-            if (c113bef2addca25acbc4c69a4f8ab81c4 == "String_8473")
+            if (strFormState == "String_8473")
             {
                 CurrSpecificCMChargesSC.Add(SpecificCMChargesSC);
                 CurrSpecificCMChargesSC.RemoveAt(dgvDiscountClientCharges.VisibleRowCount - 1);
             }
-            else if (c113bef2addca25acbc4c69a4f8ab81c4 == "String_9899")
+            else if (strFormState == "String_9899")
             {
                 LoadDgvDiscountClientCharges();
             }
-            else if (c113bef2addca25acbc4c69a4f8ab81c4 == "String_8476")
+            else if (strFormState == "String_8476")
             {
                 CurrSpecificCMChargesSC = new ObservableCollection<SpecificCMChargesSC>();
             }
@@ -375,7 +375,7 @@ namespace BelmeRa.Masters
                         return;
                     }
 
-                    SetCurrentGridRows(cf4047360e4565ada5de89a33053d44f9);
+                    SetCurrentGridRows(ClientCode);
                     return;
                 }
             }

@@ -83,7 +83,7 @@ namespace BelmeRa.Masters
             c945dcc5cf879be384a974d351c935958 = null;
             c7c8659aa34201d47fb75f9eacba12a00 = null;
             c4674a38222e29a337b88085a5670831c = null;
-            cf4047360e4565ada5de89a33053d44f9 = null;
+            ClientCode = null;
             c9349c325a5dbe3c6b3a6b84978643e14 = null;
             cClientDetailsSC = null;
             curCmCharges = null;
@@ -94,7 +94,7 @@ namespace BelmeRa.Masters
             mSpecificChargesDPListSC = null;
             caa8751042ff7b5ee5387ef310f64a105 = null;
             c2e24ff338c5633058e128aef77ab1d51 = null;
-            c113bef2addca25acbc4c69a4f8ab81c4 = null;
+            strFormState = null;
             c3b4c56da97539946a7984a58f19b51f5 = null;
         }
         public string GetTitle()
@@ -111,12 +111,12 @@ namespace BelmeRa.Masters
         }
         public void IntializeCRUD()
         {
-            PageBaseLayer.AddFunc = AddFunc;
-            PageBaseLayer.EditFunc = EditFunc;
-            PageBaseLayer.SaveFunc = SaveFunc;
+            PageBaseLayer.AddFunc = AddNewChargeRow;
+            PageBaseLayer.EditFunc = EditData;
+            PageBaseLayer.SaveFunc = Modified;
             PageBaseLayer.DeleteFunc = DeleteFunc;
-            PageBaseLayer.CancelFunc = CancelFunc;
-            PageBaseLayer.ValidateFunc = ValidateFunc;
+            PageBaseLayer.CancelFunc = HandleEvent_CancelButton;
+            PageBaseLayer.ValidateFunc = HandleEvent_RefreshButton;
             PageBaseLayer.RefreshFunc = RefreshFunc;
         }
         public System.Windows.Controls.Control DefaultFocusableControl
@@ -146,7 +146,7 @@ namespace BelmeRa.Masters
                                        ",'{10}'" +
                                        ",'{11}'";
             return string.Format(query, EscapeSqlText(charge.CID), EscapeSqlText(charge.CNAME), charge.nFixed, charge.nMinimum, charge.nMaximum, charge.nPercent, charge.dFromDate.ToString(SQLDATEFORMAT), charge.dToDate.ToString(SQLDATEFORMAT)
-                , cb97730cf9899597674977966630974ff, ccceb28ca456ae3b5307fa1b76cbeafb3, EscapeSqlText(c7c8659aa34201d47fb75f9eacba12a00), charge.cIUAct == null ? string.Empty : EscapeSqlText(charge.cIUAct));
+                , FirmNo, CmCode, EscapeSqlText(c7c8659aa34201d47fb75f9eacba12a00), charge.cIUAct == null ? string.Empty : EscapeSqlText(charge.cIUAct));
         }
         static string EscapeSqlText(string value)
         {
@@ -155,15 +155,15 @@ namespace BelmeRa.Masters
         string GetSelectQuery2(SpecificCMChargesSC charge)
         {
             return MyMethods.GetCSV(new object[] { charge.CID, charge.CNAME, charge.nFixed, charge.nMinimum, charge.nMaximum, charge.nPercent, charge.dFromDate.ToString(SQLDATEFORMAT), charge.dToDate.ToString(SQLDATEFORMAT)
-                , cb97730cf9899597674977966630974ff, ccceb28ca456ae3b5307fa1b76cbeafb3, c7c8659aa34201d47fb75f9eacba12a00, "{0}"});
+                , FirmNo, CmCode, c7c8659aa34201d47fb75f9eacba12a00, "{0}"});
         }
         bool FilterClientTotalList(ClientDetailsSC obj)
         {
-            return obj.CCLIENTBOID == cf4047360e4565ada5de89a33053d44f9;
+            return obj.CCLIENTBOID == ClientCode;
         }
         bool FilterCompanyList(CompanySC obj)
         {
-            return obj.NFIRMNUMBER == cb97730cf9899597674977966630974ff;
+            return obj.NFIRMNUMBER == FirmNo;
         }
         #endregion
     }

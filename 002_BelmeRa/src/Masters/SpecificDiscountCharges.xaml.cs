@@ -74,7 +74,7 @@ namespace BelmeRa.Masters
         /// <summary>Lengths of SpecificDiscountCharges (the name says the value).</summary>
         internal static class PlantConsts
         {
-            internal const int NumFive = 5;
+            internal const string NumFive = "5";
         }
 
         /// <summary>The numbered entry-screen texts; the table is not in the source, so the accessor returns the key.</summary>
@@ -239,7 +239,7 @@ namespace BelmeRa.Masters
             // Order matters. Grid values are copied first, then header defaults, then
             // AssignHdrValues fills both rights strings by ref before they are sent.
             SetDefaultValueForHdrValues(true);
-            AssignHdrValues(ref rights, ref Rights);
+            SetSelectedRowValues(ref rights, ref Rights);
             mstmaster.SaveSpecificDiscountCMChargeDetailsCompleted += new EventHandler<BelmeRa.MastersRef.SaveSpecificDiscountCMChargeDetailsCompletedEventArgs>(_MasterServiceClient_SaveSpecificDiscountCMChargeDetailsCompleted);
             mstmaster.SaveSpecificDiscountCMChargeDetailsAsync(SpecificCMChargesSC, rights, Rights, FirmNo, null);
             // Add and delete are turned off as soon as the save is issued, without waiting for the

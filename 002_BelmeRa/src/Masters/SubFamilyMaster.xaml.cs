@@ -55,7 +55,7 @@ namespace BelmeRa.Masters
         {
             // Logs the CRUD action. The last argument is 1 for a non-branch login and 0 for a
             // branch login.
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin == false ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin != "Y" ? 1 : 0));
             dgvSubFamilyDetails.IsEnabled = false;
             ChangeControlsState(true);
             SubFamilyMasterSC = new SubFamilyMasterSC();
@@ -68,7 +68,7 @@ namespace BelmeRa.Masters
 
         private bool SaveFunc()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin == false ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin != "Y" ? 1 : 0));
             string currentFormState = string.Empty;
             currentFormState = crudOperations.GetCurrentFormState();
             // SingleOrDefault throws if two companies share the firm number and gives the default
@@ -86,7 +86,7 @@ namespace BelmeRa.Masters
 
         private bool EditFunc()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin == false ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin != "Y" ? 1 : 0));
             this.SubFamilyMasterSC.BeginEdit();
             dgvSubFamilyDetails.IsEnabled = false;
             ChangeControlsState(true);
@@ -98,7 +98,7 @@ namespace BelmeRa.Masters
 
         private bool CancelFunc()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin == false ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin != "Y" ? 1 : 0));
             // The edit is rolled back first, and then the record is reloaded from the focused grid
             // row.
             this.SubFamilyMasterSC.CancelEdit();
@@ -111,10 +111,10 @@ namespace BelmeRa.Masters
 
         private bool DeleteFunc()
         {
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin == false ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin != "Y" ? 1 : 0));
             IsLoading = true;
 
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin == false ? 1 : 0));
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, crudOperations.CurrButtonState.ToString(), Convert.ToInt32(User.Current.IsBranchLogin != "Y" ? 1 : 0));
 
             masterClient.SaveSubFamilyMasterDetailsCompleted += new EventHandler<MastersSrvRef.SaveSubFamilyMasterDetailsCompletedEventArgs>(Master_SaveSubFamilyMasterDetailsCompleted);
             masterClient.SaveSubFamilyMasterDetailsAsync(SubFamilyMasterSC, crudOperations.GetCurrentFormState(), crudOperations.GetCurrentFormState());

@@ -231,5 +231,13 @@ namespace BelmeRa.Model
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private int _NTRANSACTIONNO;
+        [DataMember]
+        public int NTRANSACTIONNO
+        {
+            get { return _NTRANSACTIONNO; }
+            set { SetValue(ref _NTRANSACTIONNO, value, "NTRANSACTIONNO"); }
+        }
     }
 }

@@ -16,6 +16,14 @@ namespace BelmeRa.Model
             set { SetValue(ref _COtherDetails, value, "COtherDetails"); }
         }
 
+        private string _CColumnName;
+        [DataMember]
+        public string CColumnName
+        {
+            get { return _CColumnName; }
+            set { SetValue(ref _CColumnName, value, "CColumnName"); }
+        }
+
         private string _CValueMember;
         [DataMember]
         public string CValueMember

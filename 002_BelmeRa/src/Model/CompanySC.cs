@@ -192,6 +192,14 @@ namespace BelmeRa.Model
             set { SetValue(ref _CFINANCIALYEAR, value, "CFINANCIALYEAR"); }
         }
 
+        private string _CFIRMDPID;
+        [DataMember]
+        public string CFIRMDPID
+        {
+            get { return _CFIRMDPID; }
+            set { SetValue(ref _CFIRMDPID, value, "CFIRMDPID"); }
+        }
+
         private string _CFIRMID;
         [DataMember]
         public string CFIRMID
@@ -544,20 +552,18 @@ namespace BelmeRa.Model
             set { SetValue(ref _NREPORTTOP, value, "NREPORTTOP"); }
         }
 
-        private string _PCOMPANYLOGO;
+        private byte[] _PCOMPANYLOGO;
         [DataMember]
-        public string PCOMPANYLOGO
+        public byte[] PCOMPANYLOGO
         {
             get { return _PCOMPANYLOGO; }
             set { SetValue(ref _PCOMPANYLOGO, value, "PCOMPANYLOGO"); }
         }
 
-        private string _PreprintCompany;
-        [DataMember]
-        public string PreprintCompany
+        /// <summary>CPREPRINTED values that name a pre-printed stationery; their values are not in the source, so each holds its own name.</summary>
+        public static class PreprintCompany
         {
-            get { return _PreprintCompany; }
-            set { SetValue(ref _PreprintCompany, value, "PreprintCompany"); }
+            public const string LorsaRa = nameof(LorsaRa);
         }
 
         private BelmeRa.Model.CompanySC _SelectedCompany;
@@ -598,6 +604,14 @@ namespace BelmeRa.Model
         {
             get { return _nReportTop; }
             set { SetValue(ref _nReportTop, value, "nReportTop"); }
+        }
+
+        private string _CCUSTODIANCODE;
+        [DataMember]
+        public string CCUSTODIANCODE
+        {
+            get { return _CCUSTODIANCODE; }
+            set { SetValue(ref _CCUSTODIANCODE, value, "CCUSTODIANCODE"); }
         }
     }
 }

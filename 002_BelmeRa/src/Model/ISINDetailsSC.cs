@@ -8,6 +8,14 @@ namespace BelmeRa.Model
     [DataContract]
     public class ISINDetailsSC : ModelBase<ISINDetailsSC>
     {
+        private string _Cdpclientbenfid;
+        [DataMember]
+        public string Cdpclientbenfid
+        {
+            get { return _Cdpclientbenfid; }
+            set { SetValue(ref _Cdpclientbenfid, value, "Cdpclientbenfid"); }
+        }
+
         private string _CISBANNED;
         [DataMember]
         public string CISBANNED

@@ -36,5 +36,11 @@ namespace BelmeRa.Model
         {
             return GetInstructionType(vCode).ToString();
         }
+
+        /// <summary>The same for an instruction given as its Instructions member.</summary>
+        public static string GetInstructionDiplayString(BelmeRa.Model.Masters.Instructions vInstruction)
+        {
+            return vInstruction.ToString();
+        }
     }
 }

@@ -23,5 +23,13 @@ namespace BelmeRa.Model
             get { return _CDPNAME; }
             set { SetValue(ref _CDPNAME, value, "CDPNAME"); }
         }
+
+        private string _DECODE;
+        [DataMember]
+        public string DECODE
+        {
+            get { return _DECODE; }
+            set { SetValue(ref _DECODE, value, "DECODE"); }
+        }
     }
 }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model
     [DataContract]
     public class POASignatureSC : ModelBase<POASignatureSC>
     {
-        private int _CMASTERPOAID;
+        private string _CMASTERPOAID;
         [DataMember]
-        public int CMASTERPOAID
+        public string CMASTERPOAID
         {
             get { return _CMASTERPOAID; }
             set { SetValue(ref _CMASTERPOAID, value, "CMASTERPOAID"); }

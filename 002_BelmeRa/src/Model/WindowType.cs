@@ -1809,6 +1809,12 @@ namespace BelmeRa.Model
         VIEW,
         ViewBenificiaryBuyersDetails_MM,
         WRITE,
-        WRITE_EARLY
+        WRITE_EARLY,
+        eQualifyingPersonalInfo,
+        eQualifyingNonPersonalInfo,
+        C1,
+        NEWCLIENT,
+        RELAXDELETE,
+        OpenAccountInstant
     }
 }

@@ -165,5 +165,14 @@ namespace BelmeRa.Properties
         internal static string SubTransactionStatus_Title => nameof(SubTransactionStatus_Title);
         internal static string ThreeinOne => nameof(ThreeinOne);
         internal static string TransactionSubTransactionStatus_Title => nameof(TransactionSubTransactionStatus_Title);
+        internal static string CDSLFilePath => nameof(CDSLFilePath);
+        internal static string DateRangeValidationMessage => nameof(DateRangeValidationMessage);
+        internal static string HolidayMasterTitle => nameof(HolidayMasterTitle);
+        internal static string RTAMaster => nameof(RTAMaster);
+
+        internal static class MessageResource
+        {
+            internal static string NarrationMaster => nameof(NarrationMaster);
+        }
     }
 }

@@ -17,7 +17,7 @@ namespace BelmeRa.Report
     /// Base for building a fixed-width text printout in sbl, with page and line counters and
     /// progress reporting.
     /// </summary>
-    public class BaseDOSFile
+    public partial class BaseDOSFile
     {
         public delegate void OpenPrintFileHandler(object sender, StatusArgs e);
         public delegate void WritingProgressHandler(object sender, StatusArgs e);

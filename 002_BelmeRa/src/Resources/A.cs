@@ -8,6 +8,9 @@ public static class A
         {
             return "#" + n;
         }
+
+        // A flag of the same table that callers test to choose between two keys; it takes its type's default.
+        public static bool c7e3ceb52a75fe01006adc15ae0e99d5d;
     }
 
     // Other forms of the same accessor that callers use.

@@ -46,7 +46,7 @@ namespace BelmeRa.Transactions
 			mBankRecoParamSC.RECOSTATUS = ((TextEditBase)(object)cboFilter).Text;
 			// Data is requested only when at least one of the two check boxes is ticked; otherwise
 			// a message is shown and nothing is sent.
-			if (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked.GetValueOrDefault() || (cb973dfa69c1b79122c4feee03c51647c.IsChecked.GetValueOrDefault() || (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked.GetValueOrDefault() && cb973dfa69c1b79122c4feee03c51647c.IsChecked.GetValueOrDefault())))
+			if (chkView_CurrentMonth.IsChecked.GetValueOrDefault() || (chkView_AmountMatch.IsChecked.GetValueOrDefault() || (chkView_CurrentMonth.IsChecked.GetValueOrDefault() && chkView_AmountMatch.IsChecked.GetValueOrDefault())))
 			{
 				_transactionSrvClient.GetDataForAutoBankRecoCompleted += vTransactionsSrvClient_GetDataForAutoBankRecoCompleted;
 				_transactionSrvClient.GetDataForAutoBankRecoAsync(mBankRecoParamSC, null);
@@ -107,7 +107,7 @@ namespace BelmeRa.Transactions
 		{
 			// The check applies only in one mode. A zero amount always passes. For example, 500
 			// against a credit of 800 fails, and so does 500 against a debit of 800.
-			if (((TextEditBase)(object)cf305e6ebdacb7352643c4870a70928fd).Text == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33371) && (c3fba61498a77ee82bbb3b372a75193f0 < cb85718bf4653d8862a11da0b6bffc881.NBANKCREDITAMT || c3fba61498a77ee82bbb3b372a75193f0 < mBankStatementSC.NBANKDEBITAMT) && c3fba61498a77ee82bbb3b372a75193f0 != 0.0)
+			if (((TextEditBase)(object)cboAccounts).Text == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33371) && (_amount < mBankStatementSC.NBANKCREDITAMT || _amount < mBankStatementSC.NBANKDEBITAMT) && _amount != 0.0)
 			{
 				ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33582));
 				return false;
@@ -121,28 +121,28 @@ namespace BelmeRa.Transactions
 			((ColumnCollectionBase<GridColumn>)(object)dgBankStatementReco.Columns)[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(32711)].AllowEditing = DefaultBoolean.True;
 			// Re-enables Show, which LoadReconciliationData disabled.
 			oPerations.SetEnable(ButtonType.Show, true);
-			c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
+			cboBankName.IsEnabled = true;
 			((UIElement)(object)cboFilter).IsEnabled = true;
-			c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
-			cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
+			chkView_CurrentMonth.IsEnabled = true;
+			chkView_AmountMatch.IsEnabled = true;
 			// The grids are emptied before their filters are cleared, so stale rows are not shown.
 			dgBankStatementReco.ItemsSource = null;
 			dgCashBankReco.ItemsSource = null;
 			((BaseEdit)(object)dpCmb_Branch).EditValue = Company.CurrentFirmNumber;
 			((LookUpEditBase)(object)cboFilter).SelectedIndex = 1;
-			((LookUpEditBase)(object)cf305e6ebdacb7352643c4870a70928fd).SelectedIndex = 0;
-			((TextBlock)(object)cbe158fedafcb7b3a3cb89cedadb025b5).Text = null;
-			((TextBlock)(object)ceeb8bc3e1439eabf983f629d81c261b8).Text = null;
-			((TextBlock)(object)c0228fb925dde088a9b48df386a3b18e7).Text = null;
+			((LookUpEditBase)(object)cboAccounts).SelectedIndex = 0;
+			((TextBlock)(object)txtCbdebitAmt).Text = null;
+			((TextBlock)(object)txtCbcreditAmt).Text = null;
+			((TextBlock)(object)txtCbBalanceAmt).Text = null;
 			// Both boxes are cleared first and then the second is ticked. A reset therefore always
 			// leaves the second box ticked, which meets the load condition.
-			c23329f0f2eff0f03ae8e2ff14d734101.IsChecked = false;
-			cb973dfa69c1b79122c4feee03c51647c.IsChecked = false;
-			((UIElement)(object)cf305e6ebdacb7352643c4870a70928fd).IsEnabled = false;
+			chkView_CurrentMonth.IsChecked = false;
+			chkView_AmountMatch.IsChecked = false;
+			((UIElement)(object)cboAccounts).IsEnabled = false;
 			btnRefresh.IsEnabled = false;
-			cb973dfa69c1b79122c4feee03c51647c.IsChecked = true;
-			ccd2ceafc450c9391a4b24ee8dd9cd924 = null;
-			cb85718bf4653d8862a11da0b6bffc881 = null;
+			chkView_AmountMatch.IsChecked = true;
+			dynSelectedTrans = null;
+			mBankStatementSC = null;
 			_cashBankDetails = null;
 			// Old column filters are dropped so they cannot hide rows from the next load.
 			foreach (GridColumn item in (Collection<GridColumn>)(object)dgBankStatementReco.Columns)

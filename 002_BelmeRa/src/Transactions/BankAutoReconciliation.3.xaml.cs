@@ -37,35 +37,35 @@ namespace BelmeRa.Transactions
         {
             if (e.NewItem != null)
             {
-                objNs = (BankStatementDetailsParamSC)dgBankStatementReco.CurrentItem;
+                _bankStatementDetails = (BankStatementDetailsParamSC)dgBankStatementReco.CurrentItem;
                 int row = -1;
                 dgBankStatementReco.CurrentColumn = dgBankStatementReco.Columns["VouDate"];
                 if (TxtStatus.Text == "Un Reconciled")
                 {
-                    DgParticulars.Columns["VouDate"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                    mObserCollCash = objCash.Where(f => f.AmountType == "DR").ToList().ToObservableCollection();
+                    dgCashBankReco.Columns["VouDate"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    mObserCollCash = _lstCompny.Where(f => f.AmountType == "DR").ToList().ToObservableCollection();
                     if (mObserCollCash.Count == 1)
                     {
-                        this.TvParticulars.FocusedRowHandle = row;
-                        DgParticulars.SelectItem(row);
+                        this.dgViewCashBankReco.FocusedRowHandle = row;
+                        dgCashBankReco.SelectItem(row);
                         return;
                     }
                     // A zero AmountRelease selects the CR entries, and any other value selects the
                     // DR entries.
-                    if (objNs.AmountRelease.Equals(0d))
-                        mObserCollCash = objCash.Where(f => f.AmountType == "CR").ToList().ToObservableCollection();
+                    if (_bankStatementDetails.AmountRelease.Equals(0d))
+                        mObserCollCash = _lstCompny.Where(f => f.AmountType == "CR").ToList().ToObservableCollection();
                     else
-                        mObserCollCash = objCash.Where(f => f.AmountType == "DR").ToList().ToObservableCollection();
+                        mObserCollCash = _lstCompny.Where(f => f.AmountType == "DR").ToList().ToObservableCollection();
                     // IsChecked is a nullable bool, so an indeterminate check box counts as
                     // unchecked here.
-                    if (chkAmountMatch.IsChecked == true)
-                        mObserCollCash = mObserCollCash.Where(f => f.Amount == objNs.AmountRelease).ToList().ToObservableCollection();
+                    if (chkView_AmountMatch.IsChecked == true)
+                        mObserCollCash = mObserCollCash.Where(f => f.Amount == _bankStatementDetails.AmountRelease).ToList().ToObservableCollection();
                     // The search stops at the first visible row that matches, so if IDs are
                     // duplicated the earliest row wins.
-                    for (int g = 0; g < DgParticulars.VisibleRowCount; g++)
+                    for (int g = 0; g < dgCashBankReco.VisibleRowCount; g++)
                     {
                         // Convert.ToInt64 turns a null cell value into 0.
-                        if (Convert.ToInt64(DgParticulars.GetCellValue(g, "CashBankMasterID")) == objNs.CashBankMasterID)
+                        if (Convert.ToInt64(dgCashBankReco.GetCellValue(g, "CashBankMasterID")) == _bankStatementDetails.CashBankMasterID)
                         {
                             row = g;
                             break;
@@ -75,18 +75,18 @@ namespace BelmeRa.Transactions
                     // was.
                     if (row != -1)
                     {
-                        this.TvParticulars.FocusedRowHandle = row;
-                        DgParticulars.SelectItem(row);
+                        this.dgViewCashBankReco.FocusedRowHandle = row;
+                        dgCashBankReco.SelectItem(row);
                     }
                 }
                 else
                 {
-                    mObserCollCash = objCash.Where(f => f.AmountType == "CR").ToList().ToObservableCollection();
+                    mObserCollCash = _lstCompny.Where(f => f.AmountType == "CR").ToList().ToObservableCollection();
                     // The grid is bound to the CR entries before the row search below.
-                    DgParticulars.ItemsSource = mObserCollCash;
-                    for (int g = 0; g < DgParticulars.VisibleRowCount; g++)
+                    dgCashBankReco.ItemsSource = mObserCollCash;
+                    for (int g = 0; g < dgCashBankReco.VisibleRowCount; g++)
                     {
-                        if (Convert.ToInt64(DgParticulars.GetCellValue(g, "CashBankMasterID")) == objNs.CashBankMasterID)
+                        if (Convert.ToInt64(dgCashBankReco.GetCellValue(g, "CashBankMasterID")) == _bankStatementDetails.CashBankMasterID)
                         {
                             row = g;
                         
@@ -95,8 +95,8 @@ namespace BelmeRa.Transactions
                     }
                     if (row != -1)
                     {
-                        this.TvParticulars.FocusedRowHandle = row;
-                        DgParticulars.SelectItem(row);
+                        this.dgViewCashBankReco.FocusedRowHandle = row;
+                        dgCashBankReco.SelectItem(row);
                     }
                 }
             }

@@ -33,18 +33,18 @@ namespace BelmeRa.Transactions
                 {
                     mSelectedBankStatementAmount = 0;
                     // Convert.ToInt64 turns a null cell into 0.
-                    mSelectedCashrecno = Convert.ToInt64(gridCashView.GetCellValue(((RowEventArgs)e).RowHandle, "NENTRYNUMBER"));
+                    _cashBankRecoNumber = Convert.ToInt64(dgViewCashBankReco.GetCellValue(((RowEventArgs)e).RowHandle, "NENTRYNUMBER"));
                     ChangeWhiteSpace();
                     if (((DevExpress.Xpf.Grid.CellValueEventArgs)e).Column.FieldName == nameof(BankStatementDetailsParamSC.CCHECK))
                     {
                         // The tick column stays locked from here on unless one of the branches
                         // below, or a null row, opens it again.
-                        gridBankView.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                        dgViewBankStatementReco.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                         // The order matters. CCHECK is taken from Metadata before Metadata
                         // receives the new cell value, so CCHECK holds the state from before this
                         // click. The branches below test that earlier state: True leads to a link
                         // or reset, False leads to an unlink.
-                        mDataSCBank.CCHECK = mDataSCBank.Metadata == true ? Protect.True : Protect.False;
+                        mDataSCBank.CCHECK = (bool?)mDataSCBank.Metadata == true ? Protect.True : Protect.False;
                         if(checked1)
                         {
                             // checked1 is always true, so Metadata always takes the ticked value.
@@ -60,7 +60,7 @@ namespace BelmeRa.Transactions
                                 {
                                     if (mDataSCBank.NBANKENTRYNO == item.NENTRYNUMBER)
                                     {
-                                        if(mcashdetail == null)
+                                        if(_cashBankDetails == null)
                                         {
                                             mDataSCBank.CBANKVOUCHERNO = null;
                                             mDataSCBank.NBANKRECO = 0;
@@ -78,7 +78,7 @@ namespace BelmeRa.Transactions
                                 {
                                     if (mDataSCBank.NBANKENTRYNO == item.NENTRYNUMBER)
                                     {
-                                        if(mcashdetail!= null)
+                                        if(_cashBankDetails!= null)
                                         {
 
                                             // A bank line with voucher "**" is unlinked in full.
@@ -106,17 +106,17 @@ namespace BelmeRa.Transactions
                                                 mDataSCBank.NBANKRECO = 0;
                                                 mDataSCBank.CBANKUPD = null;
                                                 mDataSCBank.CCHECK = Protect.False;
-                                                gridBankView.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                                                dgViewBankStatementReco.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                                             }
                                             else
                                             {
-                                                mDataSCBank.CBANKVOUCHERNO = mcashdetail.CVOUCHERNUMBER;
+                                                mDataSCBank.CBANKVOUCHERNO = _cashBankDetails.CVOUCHERNUMBER;
                                                 // This stamp is local time written as 14 digits:
                                                 // year, month, day, hour (24h), minute, second.
                                                 // Later stamps are therefore larger numbers, and the
                                                 // value fits easily in a long.
                                                 mDataSCBank.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddHHmmss"));
-                                                mDataSCBank.CBANKUPD = mcashdetail.CVOUCHERNUMBER;
+                                                mDataSCBank.CBANKUPD = _cashBankDetails.CVOUCHERNUMBER;
                                                 mDataSCBank.CCHECK = Protect.True;
                                             }
                                             
@@ -129,7 +129,7 @@ namespace BelmeRa.Transactions
                                 // changes here.
                                 if (mDataSCBank.CCHECK == Protect.False)
                                 {
-                                    if (mcashdetail != null)
+                                    if (_cashBankDetails != null)
                                     {
                                         if (mDataSCBank.CBANKVOUCHERNO == "**")
                                         {
@@ -151,7 +151,7 @@ namespace BelmeRa.Transactions
                                             mDataSCBank.CBANKUPD = null;
                                             mDataSCBank.CCHECK = Protect.False;
                                             mDataSCBank.Metadata = false;
-                                            gridBankView.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                                            dgViewBankStatementReco.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                                         }
                                         else
                                         {
@@ -159,11 +159,11 @@ namespace BelmeRa.Transactions
                                             mDataSCBank.NBANKRECO = 0;
                                             mDataSCBank.CBANKUPD = null;
                                             mDataSCBank.CCHECK = Protect.False;
-                                            mcashdetail.NENTRYNUMBER = null;
-                                            mcashdetail.NCASHBANKRECO = 0;
-                                            mcashdetail.CCASHUPD = null;
-                                            mcashdetail.Metadata = false;
-                                            mcashdetail.CCASHCHECK = Protect.False;
+                                            _cashBankDetails.NENTRYNUMBER = null;
+                                            _cashBankDetails.NCASHBANKRECO = 0;
+                                            _cashBankDetails.CCASHUPD = null;
+                                            _cashBankDetails.Metadata = false;
+                                            _cashBankDetails.CCASHCHECK = Protect.False;
                                         }
                                     }
                                 }
@@ -188,7 +188,7 @@ namespace BelmeRa.Transactions
                                         mDataSCBank.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddHHmmss"));
                                         mDataSCBank.CBANKUPD = mObserCollCash.FirstOrDefault().CVOUCHERNUMBER;
                                         mDataSCBank.CCHECK = Protect.True;
-                                        gridBankView.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                                        dgViewBankStatementReco.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                                     }
                                     // The block above leaves CCHECK True, so only one of these two
                                     // blocks runs in a pass.
@@ -215,10 +215,10 @@ namespace BelmeRa.Transactions
                 {
                     // With no row, the tick column is opened again so that editing is not left
                     // locked.
-                    gridBankView.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    dgViewBankStatementReco.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                 }
                 // This runs after every change in unreconciled mode, even when the row was null.
-                if (cbBank.Text == TransactionID.UnReconBankstatement)
+                if (cboFilter.Text == TransactionID.UnReconBankstatement)
                 {
                     var temp = mObserBankStmt.Where(o => o.CREFERENCENUMBER == Protect.UnRecon).ToList().ToObservableCollection();
                     if(temp!=null)
@@ -251,8 +251,8 @@ namespace BelmeRa.Transactions
         }
         private void DgViewCashBankStatement_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            dgViewCashBankStatement.CellValueChanged -= DgViewCashBankStatement_CellValueChanged;
-            dgViewCashBankStatement.CellValueChanged += DgViewCashBankStatement_CellValueChanged;
+            dgViewCashBankReco.CellValueChanged -= DgViewCashBankStatement_CellValueChanged;
+            dgViewCashBankReco.CellValueChanged += DgViewCashBankStatement_CellValueChanged;
         }
         /// <summary>
         /// Decides whether the tick editor opens. It also stores the row in mBankStatementSC, which
@@ -266,7 +266,7 @@ namespace BelmeRa.Transactions
                 return;
             }
             // In deposit mode, lines with voucher "**" cannot be ticked.
-            if (cbBank.Text == TransactionID.CashBankDeposit)
+            if (cboFilter.Text == TransactionID.CashBankDeposit)
             {
                 if (mBankStatementSC.CBANKVOUCHERNO == "**")
                 {
@@ -274,7 +274,7 @@ namespace BelmeRa.Transactions
                     e.Handled = true;
                 }
             }
-            if (cbBank.Text == TransactionID.UnReconBankstatement)
+            if (cboFilter.Text == TransactionID.UnReconBankstatement)
             {
                 if (mBankStatementSC.CBANKVOUCHERNO == "**")
                 {
@@ -283,11 +283,11 @@ namespace BelmeRa.Transactions
                     e.Handled = false;
                 }
             }
-            if (cbBank.Text == TransactionID.UnReconBankstatement)
+            if (cboFilter.Text == TransactionID.UnReconBankstatement)
             {
-                if (mcashdetail != null)
+                if (_cashBankDetails != null)
                 {
-                    if (mcashdetail.NENTRYNUMBER != null)
+                    if (_cashBankDetails.NENTRYNUMBER != null)
                     {
                         // When the selected cash entry is already linked and any bank line is
                         // ticked, editing is refused.

@@ -28,7 +28,7 @@ namespace BelmeRa.Transactions
             // The row is recorded before any check, so it is set even when the editor ends up
             // cancelled.
             _cashBankDetails = e.Row as CashBankDetailsParamSC;
-            if (cf305e6ebdacb7352643c4870a70928fd.Text == "BankStatement"
+            if (cboAccounts.Text == "BankStatement"
                 && e.Column.FieldName == "cIsReco")
             {
                 if (!String.IsNullOrEmpty(Convert.ToString(dgCashBankReco.GetCellValue(e.RowHandle, "REFERENCE"))))
@@ -40,11 +40,11 @@ namespace BelmeRa.Transactions
 
                 // This check runs after the REFERENCE check and overrides it. Editing is cancelled
                 // whenever another cash/bank entry is already ticked with the same RECONO as
-                // cb85718bf4653d8862a11da0b6bffc881.
-                if (cb85718bf4653d8862a11da0b6bffc881 != null)
+                // mBankStatementSC.
+                if (mBankStatementSC != null)
                 {
                     if (mObserCollCash.Where(x => x.cIsReco == true
-                                                    && x.RECONO == cb85718bf4653d8862a11da0b6bffc881.RECONO).ToList().ToObservableCollection() is ObservableCollection<CashBankDetailsParamSC> vGetReco
+                                                    && x.RECONO == mBankStatementSC.RECONO).ToList().ToObservableCollection() is ObservableCollection<CashBankDetailsParamSC> vGetReco
                         )
                     {
                         if (vGetReco != null)
@@ -70,12 +70,12 @@ namespace BelmeRa.Transactions
         private void btnRefresh_Click(object sender, RoutedEventArgs e)
         {
             IsLoading = true;
-            if (cf305e6ebdacb7352643c4870a70928fd.Text == "BankStatement")
+            if (cboAccounts.Text == "BankStatement")
             {
                 dgCashBankReco.ItemsSource = _lstCompny.Where(x => x.cIsReco == false).ToList();
                 dgCashBankReco.RefreshData();
             }
-            else if (cf305e6ebdacb7352643c4870a70928fd.Text == "All")
+            else if (cboAccounts.Text == "All")
             {
                 // "All" resets mObserCollCash to every loaded entry, which drops any earlier
                 // filtering.
@@ -84,9 +84,9 @@ namespace BelmeRa.Transactions
                 dgCashBankReco.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
             }
             // The three text boxes are cleared on every refresh, whatever the mode.
-            cbe158fedafcb7b3a3cb89cedadb025b5.Text = null;
-            ceeb8bc3e1439eabf983f629d81c261b8.Text = null;
-            c0228fb925dde088a9b48df386a3b18e7.Text = null;
+            txtCbdebitAmt.Text = null;
+            txtCbcreditAmt.Text = null;
+            txtCbBalanceAmt.Text = null;
             IsLoading = false;
         }
 
@@ -103,10 +103,10 @@ namespace BelmeRa.Transactions
         }
         private void cboBankName_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (c7a5e048115597cb4b011bf4579fd344f.SelectedItem != null)
+            if (cboBankName.SelectedItem != null)
             {
-                ComboBoxData vCompany = c7a5e048115597cb4b011bf4579fd344f.SelectedItem as ComboBoxData;
-                c9ea18d936db2122d134b38c2a166a3bc.Text = vCompany.DisplayMember;
+                ComboBoxData vCompany = cboBankName.SelectedItem as ComboBoxData;
+                txtBankName.Text = vCompany.DisplayMember;
             }
         }
 
@@ -115,7 +115,7 @@ namespace BelmeRa.Transactions
             if (cboFilter.SelectedItem != null)
             {
                 ComboBoxData vCompany = cboFilter.SelectedItem as ComboBoxData;
-                c890b20f6cf75b113e96d560388b87a87.Text = vCompany.DisplayMember;
+                TxtStatus.Text = vCompany.DisplayMember;
             }
         }
 
@@ -127,16 +127,16 @@ namespace BelmeRa.Transactions
             _transactionSrvClient.GetListForBankRecoCompleted -= vTransactionsSrvClient_GetListForBankRecoCompleted;
 
             search = Decompressor.DeSerialize<ListContainer>(e.Result);
-            c7a5e048115597cb4b011bf4579fd344f.ItemsSource = search.GetSourceOfType<ComboBoxSource>(0);
+            cboBankName.ItemsSource = search.GetSourceOfType<ComboBoxSource>(0);
             cboFilter.ItemsSource = search.GetSourceOfType<ComboBoxSource>(1);
             // Filter and refresh stay disabled until statement data has been loaded.
-            cf305e6ebdacb7352643c4870a70928fd.IsEnabled = false;
+            cboAccounts.IsEnabled = false;
             btnRefresh.IsEnabled = false;
 
-            c7a5e048115597cb4b011bf4579fd344f.SelectedIndex = 0;
+            cboBankName.SelectedIndex = 0;
             // The filter defaults to its second entry.
             cboFilter.SelectedIndex = 1;
-            c9ea18d936db2122d134b38c2a166a3bc.Text = c7a5e048115597cb4b011bf4579fd344f.Text;
+            txtBankName.Text = cboBankName.Text;
         }
 
         private void vTransactionsSrvClient_GetDataForAutoBankRecoCompleted(object sender, GetDataForAutoBankRecoCompletedEventArgs e)
@@ -146,12 +146,12 @@ namespace BelmeRa.Transactions
             {
                 ShowInformation("API Not Responding");
                 oPerations.SetEnable(ButtonType.Save, true);
-                oPerations.SetEnable(ButtonType.btnClose, true);
+                oPerations.SetEnable(ButtonType.Close, true);
                 dpCmb_Branch.IsEnabled = true;
-                c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
+                cboBankName.IsEnabled = true;
                 cboFilter.IsEnabled = true;
-                c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
-                cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
+                chkView_CurrentMonth.IsEnabled = true;
+                chkView_AmountMatch.IsEnabled = true;
                 return;
             }
 
@@ -174,7 +174,7 @@ namespace BelmeRa.Transactions
             ObjReadStatementdetCount();
 
             ObjReadCashBankdetCount();
-            if (cf305e6ebdacb7352643c4870a70928fd.Text == "BankStatement")
+            if (cboAccounts.Text == "BankStatement")
             {
                 // In "BankStatement" mode only unreconciled cash/bank entries are kept.
                 mObserCollCash = (_lstCompny.Where(x => x.cIsReco == false).ToList().ToObservableCollection());
@@ -186,11 +186,11 @@ namespace BelmeRa.Transactions
 
             // Once data is loaded, the selection inputs are locked and only the filter and refresh
             // stay usable.
-            c7a5e048115597cb4b011bf4579fd344f.IsEnabled = false;
+            cboBankName.IsEnabled = false;
             cboFilter.IsEnabled = false;
-            c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = false;
-            cb973dfa69c1b79122c4feee03c51647c.IsEnabled = false;
-            cf305e6ebdacb7352643c4870a70928fd.IsEnabled = true;
+            chkView_CurrentMonth.IsEnabled = false;
+            chkView_AmountMatch.IsEnabled = false;
+            cboAccounts.IsEnabled = true;
             btnRefresh.IsEnabled = true;
             dgCashBankReco.Columns["cIsReco"].AllowEditing = DefaultBoolean.True;
         }
@@ -203,7 +203,7 @@ namespace BelmeRa.Transactions
             if (e.Error == null)
             {
                 ShowSavedSuccessfully(e.Result);
-                ClearFunc();
+                ResetForm();
                 return;
             }
             var exType = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
@@ -236,9 +236,9 @@ namespace BelmeRa.Transactions
         {
             dgBankStatementReco.CurrentItemChanged -= DgCBankStatementReco_CurrentItemChanged;
             dgViewBankStatementReco.CellValueChanged -= DgViewBankStatementReco_CellValueChanged;
-            dgViewCashBankStatement.CellValueChanged -= DgViewCashBankStatement_CellValueChanged;
+            dgViewCashBankReco.CellValueChanged -= DgViewCashBankStatement_CellValueChanged;
             dgViewBankStatementReco.ShowingEditor -= DgViewBankStatementReco_ShowingEditor;
-            dgViewCashBankStatement.ShowingEditor -= DgViewCashBankStatement_ShowingEditor;
+            dgViewCashBankReco.ShowingEditor -= DgViewCashBankStatement_ShowingEditor;
 
             if (_transactionSrvClient != null)
             {
@@ -258,23 +258,23 @@ namespace BelmeRa.Transactions
             }
             btnRefresh.Click -= btnRefresh_Click;
             dgCashBankReco.CurrentItemChanged -= DgCCashBankReco_CurrentItemChanged;
-            c7a5e048115597cb4b011bf4579fd344f.SelectedIndexChanged -= cboBankName_SelectedIndexChanged;
+            cboBankName.SelectedIndexChanged -= cboBankName_SelectedIndexChanged;
             cboFilter.SelectedIndexChanged -= cboFilter_SelectedIndexChanged;
             dpCmb_Branch.ItemsSource = null;
-            c7a5e048115597cb4b011bf4579fd344f.ItemsSource = null;
+            cboBankName.ItemsSource = null;
             cboFilter.ItemsSource = null;
-            cf305e6ebdacb7352643c4870a70928fd.ItemsSource = null;
+            cboAccounts.ItemsSource = null;
             dgBankStatementReco.ItemsSource = null;
             dgCashBankReco.ItemsSource = null;
             dgViewBankStatementReco = null;
-            dgViewCashBankStatement = null;
-            cbe158fedafcb7b3a3cb89cedadb025b5 = null;
-            ceeb8bc3e1439eabf983f629d81c261b8 = null;
-            c0228fb925dde088a9b48df386a3b18e7 = null;
+            dgViewCashBankReco = null;
+            txtCbdebitAmt = null;
+            txtCbcreditAmt = null;
+            txtCbBalanceAmt = null;
             mBankRecoParamSC = null;
             mObserBankStmt = null;
             mObserCollCash = null;
-            ca0479056fe73226ba9860ad39c1fc748 = null;
+            transactionSrvClient = null;
             oPerations = null;
         }
 
@@ -299,13 +299,13 @@ namespace BelmeRa.Transactions
         public void IntializeCRUD()
 
         {
-            oPerations.RefreshFunc = () => RefreshFunc();
+            oPerations.RefreshFunc = () => LoadReconciliationData();
 
-            oPerations.SaveFunc = () => SaveFunc();
+            oPerations.SaveFunc = () => SaveReconciliation();
 
-            oPerations.ClearFunc = () => ClearFunc();
+            oPerations.ClearFunc = () => ResetForm();
 
-            oPerations.ValidateFunc = () => ValidiateFunc();
+            oPerations.ValidateFunc = () => ValidateAmount();
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace BelmeRa.Transactions
                         return dpCmb_Branch;
                     }
                 }
-                return c7a5e048115597cb4b011bf4579fd344f;
+                return cboBankName;
             }
         }
         /// <summary>

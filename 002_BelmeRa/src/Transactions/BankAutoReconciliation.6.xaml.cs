@@ -29,10 +29,10 @@ namespace BelmeRa.Transactions
 		private void DgViewCashBankStatement_ValidateCell(object sender, GridCellValidationEventArgs e)
         {
             // With no statement line selected, an unlinked book entry is paired one-to-one with
-            // dObjBankStatementSC.
-            if (cObjBankStatementSC_N == null)
+            // mDataSCBank.
+            if (_bankStatementDetails == null)
             {
-                if (cObjCashBankStatementSC_N.NENTRYNUMBER == null)
+                if (_cashBankDetails.NENTRYNUMBER == null)
                 {
                     // Before a new pair is made, every ExistItem tick is cleared, so only the rows
                     // of the new pair are shown ticked.
@@ -63,23 +63,23 @@ namespace BelmeRa.Transactions
                         }
                     }
 
-                    dObjBankStatementSC.CBANKVOUCHERNO = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
+                    mDataSCBank.CBANKVOUCHERNO = _cashBankDetails.CVOUCHERNUMBER;
                     // The stamp is the date followed by the millisecond part of the current
                     // second, for example an 8-digit date plus "123" giving 11 digits, which fits
                     // in Int64. It carries no hours or minutes, and each DateTime.Now call is
                     // taken separately, so the bank and cash stamps need not be equal.
-                    dObjBankStatementSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
-                    dObjBankStatementSC.CBANKUPD = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
-                    dObjBankStatementSC.ExistItem = true;
-                    dObjBankStatementSC.CCHECK = "T";
+                    mDataSCBank.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                    mDataSCBank.CBANKUPD = _cashBankDetails.CVOUCHERNUMBER;
+                    mDataSCBank.ExistItem = true;
+                    mDataSCBank.CCHECK = "T";
 
-                    cObjCashBankStatementSC_N.NENTRYNUMBER = dObjBankStatementSC.NBANKENTRYNO;
-                    cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                    _cashBankDetails.NENTRYNUMBER = mDataSCBank.NBANKENTRYNO;
+                    _cashBankDetails.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
                     // CCASHUPD keeps NBANKCOL1 as text. The already-linked branch below converts
                     // it back into NENTRYNUMBER.
-                    cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(dObjBankStatementSC.NBANKCOL1);
-                    cObjCashBankStatementSC_N.CCASHCHECK = "T";
-                    cObjCashBankStatementSC_N.Metadata = true;
+                    _cashBankDetails.CCASHUPD = Convert.ToString(mDataSCBank.NBANKCOL1);
+                    _cashBankDetails.CCASHCHECK = "T";
+                    _cashBankDetails.Metadata = true;
 
                     // Locks the tick column once a pair is made, so the new pair cannot be toggled
                     // again straight away.
@@ -91,14 +91,14 @@ namespace BelmeRa.Transactions
 
             }
 
-            if (cObjBankStatementSC_N != null && cObjCashBankStatementSC_N != null)
+            if (_bankStatementDetails != null && _cashBankDetails != null)
             {
-                if (string.IsNullOrWhiteSpace(cObjCashBankStatementSC_N.CBRANCHCODE))
+                if (string.IsNullOrWhiteSpace(_cashBankDetails.CBRANCHCODE))
                 {
-                    if(string.IsNullOrWhiteSpace(cObjCashBankStatementSC_N.CACCOUNTNAME))
+                    if(string.IsNullOrWhiteSpace(_cashBankDetails.CACCOUNTNAME))
                     {
-                        mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
-                        mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
+                        mBankRecoParamSC.BRANCH = _cashBankDetails.CBRANCHCODE;
+                        mBankRecoParamSC.CLIENTNAME = _cashBankDetails.CACCOUNTNAME;
                     }
                 }
 
@@ -111,23 +111,23 @@ namespace BelmeRa.Transactions
                     if (e.Column.FieldName == "ExistItem")
                     {
                         // CCASHCHECK mirrors the proposed tick as "T" or "F".
-                        cObjCashBankStatementSC_N.CCASHCHECK = (bool)e.Value ? "T" : "F";
-                        cObjCashBankStatementSC_N.Metadata = (bool)e.Value;
+                        _cashBankDetails.CCASHCHECK = (bool)e.Value ? "T" : "F";
+                        _cashBankDetails.Metadata = (bool)e.Value;
 
                         // The entry is already linked to a statement line. If that line is a
                         // different one and the selected line is flagged, the tick is undone, the
                         // entry's link is restored from CCASHUPD, and editing is unlocked again.
-                        if (cObjCashBankStatementSC_N.NENTRYNUMBER != null)
+                        if (_cashBankDetails.NENTRYNUMBER != null)
                         {
-                            if (cObjCashBankStatementSC_N.NENTRYNUMBER != cObjBankStatementSC_N.NBANKENTRYNO)
+                            if (_cashBankDetails.NENTRYNUMBER != _bankStatementDetails.NBANKENTRYNO)
                             {
-                                if ((bool)cObjBankStatementSC_N.Metadata)
+                                if ((bool)_bankStatementDetails.Metadata)
                                 {
                                     dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                     // CCASHUPD must hold a numeric string here, because
                                     // Convert.ToInt64 throws FormatException on non-numeric text
                                     // and returns 0 for null.
-                                    cObjCashBankStatementSC_N.NENTRYNUMBER = Convert.ToInt64(cObjCashBankStatementSC_N.CCASHUPD);
+                                    _cashBankDetails.NENTRYNUMBER = Convert.ToInt64(_cashBankDetails.CCASHUPD);
                                     dgViewCashBankReco.RefreshRow(e.RowHandle);
                                     dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                                 }
@@ -138,27 +138,27 @@ namespace BelmeRa.Transactions
                             return;
 
                         }
-                        else if (mBankStatementSC.NBANKENTRYNO == dObjBankStatementSC.NBANKENTRYNO)
+                        else if (mBankStatementSC.NBANKENTRYNO == mDataSCBank.NBANKENTRYNO)
                         {
                             ClearPreviousPairing();
-                            cObjBankStatementSC_N.CBANKVOUCHERNO = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
-                            cObjBankStatementSC_N.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
-                            cObjBankStatementSC_N.CBANKUPD = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
-                            cObjBankStatementSC_N.CCHECK = "T";
-                            cObjBankStatementSC_N.Metadata = true;
+                            _bankStatementDetails.CBANKVOUCHERNO = _cashBankDetails.CVOUCHERNUMBER;
+                            _bankStatementDetails.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                            _bankStatementDetails.CBANKUPD = _cashBankDetails.CVOUCHERNUMBER;
+                            _bankStatementDetails.CCHECK = "T";
+                            _bankStatementDetails.Metadata = true;
 
-                            cObjCashBankStatementSC_N.NENTRYNUMBER = cObjBankStatementSC_N.NBANKENTRYNO;
-                            cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
-                            cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(cObjBankStatementSC_N.NBANKCOL1);
-                            cObjCashBankStatementSC_N.CCASHCHECK = "T";
-                            cObjCashBankStatementSC_N.Metadata = true;
+                            _cashBankDetails.NENTRYNUMBER = _bankStatementDetails.NBANKENTRYNO;
+                            _cashBankDetails.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                            _cashBankDetails.CCASHUPD = Convert.ToString(_bankStatementDetails.NBANKCOL1);
+                            _cashBankDetails.CCASHCHECK = "T";
+                            _cashBankDetails.Metadata = true;
 
                             dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                             e.IsValid = true;
                             isValidC = true;
                             return;
                         }
-                        else if (mBankStatementSC.NBANKENTRYNO != dObjBankStatementSC.NBANKENTRYNO)
+                        else if (mBankStatementSC.NBANKENTRYNO != mDataSCBank.NBANKENTRYNO)
                         {
                             if (txtUnpaired.Text == "T")
                             {
@@ -187,17 +187,17 @@ namespace BelmeRa.Transactions
                                 }
                             }
 
-                            dObjBankStatementSC.CBANKVOUCHERNO = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
-                            dObjBankStatementSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
-                            dObjBankStatementSC.CBANKUPD = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
-                            dObjBankStatementSC.ExistItem = true;
-                            dObjBankStatementSC.CCHECK = "T";
+                            mDataSCBank.CBANKVOUCHERNO = _cashBankDetails.CVOUCHERNUMBER;
+                            mDataSCBank.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                            mDataSCBank.CBANKUPD = _cashBankDetails.CVOUCHERNUMBER;
+                            mDataSCBank.ExistItem = true;
+                            mDataSCBank.CCHECK = "T";
 
-                            cObjCashBankStatementSC_N.NENTRYNUMBER = dObjBankStatementSC.NBANKENTRYNO;
-                            cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
-                            cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(dObjBankStatementSC.NBANKCOL1);
-                            cObjCashBankStatementSC_N.CCASHCHECK = "T";
-                            cObjCashBankStatementSC_N.Metadata = true;
+                            _cashBankDetails.NENTRYNUMBER = mDataSCBank.NBANKENTRYNO;
+                            _cashBankDetails.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                            _cashBankDetails.CCASHUPD = Convert.ToString(mDataSCBank.NBANKCOL1);
+                            _cashBankDetails.CCASHCHECK = "T";
+                            _cashBankDetails.Metadata = true;
 
                             dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                             e.IsValid = true;
@@ -207,7 +207,7 @@ namespace BelmeRa.Transactions
                     }
 
                 }
-                else if (txtUnpaired.Text == "F" && cObjCashBankStatementSC_N != null)
+                else if (txtUnpaired.Text == "F" && _cashBankDetails != null)
                 {
                     if (e.Column.FieldName == "ExistItem")
                     {
@@ -215,7 +215,7 @@ namespace BelmeRa.Transactions
 
                         if (mObserCollCash != null)
                         {
-                            if (cObjBankStatementSC_N.NBANKDEBITAMT.Equals(0))
+                            if (_bankStatementDetails.NBANKDEBITAMT.Equals(0))
                             {
                                 // At validation time the current row's CCASHCHECK still holds its
                                 // previous state. So on a tick this sum leaves the row out, and on
@@ -235,7 +235,7 @@ namespace BelmeRa.Transactions
                         // e.Value is the proposed tick state; the row itself is not yet updated.
                         var checkdisplay = (bool)e.Value;
 
-                        if (cObjBankStatementSC_N.NBANKDEBITAMT.Equals(0))
+                        if (_bankStatementDetails.NBANKDEBITAMT.Equals(0))
                         {
                             if (checkdisplay == false)
                             {
@@ -250,10 +250,10 @@ namespace BelmeRa.Transactions
                                     }
                                    
                                     dReconciliationSum = Math.Round(dReconciliationSum, 2);
-                                    cObjCashBankStatementSC_N.NENTRYNUMBER = null;
+                                    _cashBankDetails.NENTRYNUMBER = null;
                                     mBankRecoParamSC.TOTALRECO = dReconciliationSum;
-                                    mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
-                                    mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
+                                    mBankRecoParamSC.BRANCH = _cashBankDetails.CBRANCHCODE;
+                                    mBankRecoParamSC.CLIENTNAME = _cashBankDetails.CACCOUNTNAME;
 
                                     // A total of zero means no entries are left on this statement
                                     // line, so its voucher link is cleared.
@@ -280,30 +280,30 @@ namespace BelmeRa.Transactions
                                     // the statement credit and the entry is nonzero. For example,
                                     // a credit of 1000.00 with 750.00 already ticked accepts
                                     // 250.00 (1000.00) but rejects 250.01 (1000.01).
-                                    if (Math.Round(dReconciliationSum + Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NCREDITAMOUNT")), 2) <= cObjBankStatementSC_N.NBANKCREDITAMT && cObjCashBankStatementSC_N.NCREDITAMOUNT != 0)
+                                    if (Math.Round(dReconciliationSum + Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NCREDITAMOUNT")), 2) <= _bankStatementDetails.NBANKCREDITAMT && _cashBankDetails.NCREDITAMOUNT != 0)
                                     {
                                         // The statement line gets the marker "P" rather than a
                                         // single voucher number, because several book entries can
                                         // add up to it in this mode.
-                                        cObjBankStatementSC_N.CBANKVOUCHERNO = "P";
+                                        _bankStatementDetails.CBANKVOUCHERNO = "P";
                                         mBankStatementSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
-                                        mBankStatementSC.CBANKUPD = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
-                                        cObjCashBankStatementSC_N.NENTRYNUMBER = cObjBankStatementSC_N.NBANKENTRYNO;
-                                        cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                                        mBankStatementSC.CBANKUPD = _cashBankDetails.CVOUCHERNUMBER;
+                                        _cashBankDetails.NENTRYNUMBER = _bankStatementDetails.NBANKENTRYNO;
+                                        _cashBankDetails.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
                                         // In this mode CCASHUPD holds the statement entry number,
                                         // not NBANKCOL1 as in the one-to-one pairing.
-                                        cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
+                                        _cashBankDetails.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
                                         dReconciliationSum = Math.Round(dReconciliationSum + Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NCREDITAMOUNT")), 2);
-                                        dgViewCashBankReco.SetCellValue(e.RowHandle, "CBANKVOUCHERNO", cObjBankStatementSC_N.NBANKCOL1);
+                                        dgViewCashBankReco.SetCellValue(e.RowHandle, "CBANKVOUCHERNO", _bankStatementDetails.NBANKCOL1);
                                         mBankRecoParamSC.TOTALRECO = dReconciliationSum;
-                                        mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
-                                        mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
-                                        cObjCashBankStatementSC_N.CCASHCHECK = "T";
+                                        mBankRecoParamSC.BRANCH = _cashBankDetails.CBRANCHCODE;
+                                        mBankRecoParamSC.CLIENTNAME = _cashBankDetails.CACCOUNTNAME;
+                                        _cashBankDetails.CCASHCHECK = "T";
                                         e.IsValid = true;
                                         isValidC = true;
                                         return;
                                     }
-                                    else if(cObjCashBankStatementSC_N.NCREDITAMOUNT == 0)
+                                    else if(_cashBankDetails.NCREDITAMOUNT == 0)
                                     {
                                         dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidCreditLessthanR;
@@ -324,7 +324,7 @@ namespace BelmeRa.Transactions
                                 }
                             }
                         }
-                        else if (cObjBankStatementSC_N.NBANKCREDITAMT.Equals(0))
+                        else if (_bankStatementDetails.NBANKCREDITAMT.Equals(0))
                         {
                             if (checkdisplay == false)
                             {
@@ -336,10 +336,10 @@ namespace BelmeRa.Transactions
                                     }
 
                                     dReconciliationSum = Math.Round(dReconciliationSum, 2);
-                                    cObjCashBankStatementSC_N.NENTRYNUMBER = null;
+                                    _cashBankDetails.NENTRYNUMBER = null;
                                     mBankRecoParamSC.TOTALRECO = dReconciliationSum;
-                                    mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
-                                    mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
+                                    mBankRecoParamSC.BRANCH = _cashBankDetails.CBRANCHCODE;
+                                    mBankRecoParamSC.CLIENTNAME = _cashBankDetails.CACCOUNTNAME;
 
                                     if (dReconciliationSum == 0)
                                     {
@@ -357,22 +357,22 @@ namespace BelmeRa.Transactions
                                 {
                                     // Same limit as on the credit side: the running total plus
                                     // this entry must not exceed the statement debit.
-                                    if (Math.Round(dReconciliationSum + Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NDEBITAMOUNT")), 2) <= cObjBankStatementSC_N.NBANKDEBITAMT)
+                                    if (Math.Round(dReconciliationSum + Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NDEBITAMOUNT")), 2) <= _bankStatementDetails.NBANKDEBITAMT)
                                     {
-                                        if (cObjCashBankStatementSC_N.NDEBITAMOUNT != 0)
+                                        if (_cashBankDetails.NDEBITAMOUNT != 0)
                                         {
-                                            cObjBankStatementSC_N.CBANKVOUCHERNO = "P";
+                                            _bankStatementDetails.CBANKVOUCHERNO = "P";
                                             mBankStatementSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
-                                            mBankStatementSC.CBANKUPD = cObjCashBankStatementSC_N.CVOUCHERNUMBER;
-                                            cObjCashBankStatementSC_N.NENTRYNUMBER = cObjBankStatementSC_N.NBANKENTRYNO;
-                                            cObjCashBankStatementSC_N.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
-                                            cObjCashBankStatementSC_N.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
+                                            mBankStatementSC.CBANKUPD = _cashBankDetails.CVOUCHERNUMBER;
+                                            _cashBankDetails.NENTRYNUMBER = _bankStatementDetails.NBANKENTRYNO;
+                                            _cashBankDetails.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString("yyyyMMddfff"));
+                                            _cashBankDetails.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
                                             dReconciliationSum = Math.Round(dReconciliationSum + Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NDEBITAMOUNT")), 2);
-                                            dgViewCashBankReco.SetCellValue(e.RowHandle, "CBANKVOUCHERNO", cObjBankStatementSC_N.NBANKCOL1);
+                                            dgViewCashBankReco.SetCellValue(e.RowHandle, "CBANKVOUCHERNO", _bankStatementDetails.NBANKCOL1);
                                             mBankRecoParamSC.TOTALRECO = dReconciliationSum;
-                                            mBankRecoParamSC.BRANCH = cObjCashBankStatementSC_N.CBRANCHCODE;
-                                            mBankRecoParamSC.CLIENTNAME = cObjCashBankStatementSC_N.CACCOUNTNAME;
-                                            cObjCashBankStatementSC_N.CCASHCHECK = "T";
+                                            mBankRecoParamSC.BRANCH = _cashBankDetails.CBRANCHCODE;
+                                            mBankRecoParamSC.CLIENTNAME = _cashBankDetails.CACCOUNTNAME;
+                                            _cashBankDetails.CCASHCHECK = "T";
                                             e.IsValid = true;
                                             isValidC = true;
                                             return;
@@ -381,7 +381,7 @@ namespace BelmeRa.Transactions
 
                                     // Reached when the tick was not accepted above. A zero debit
                                     // gets its own message; otherwise the total was exceeded.
-                                    if(cObjCashBankStatementSC_N.NDEBITAMOUNT == 0)
+                                    if(_cashBankDetails.NDEBITAMOUNT == 0)
                                     {
                                         dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidDebitLessthanR;
@@ -393,8 +393,8 @@ namespace BelmeRa.Transactions
                                     {
                                         // Clears the entry's tick state before the rejection is
                                         // reported.
-                                        cObjCashBankStatementSC_N.CCASHCHECK = "F";
-                                        cObjCashBankStatementSC_N.Metadata = false;
+                                        _cashBankDetails.CCASHCHECK = "F";
+                                        _cashBankDetails.Metadata = false;
                                         dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidCreditLessthanBankCredit;
                                         e.IsValid = false;

@@ -19,51 +19,51 @@ namespace BelmeRa.Transactions
         {
             // Amounts must be exactly equal with no tolerance, so 100.00 against 100.01 is no
             // match.
-            return entry.NCREDITAMOUNT == ((dynamic)ccd2ceafc450c9391a4b24ee8dd9cd924).NAMOUNT;
+            return entry.NCREDITAMOUNT == ((dynamic)dynSelectedTrans).NAMOUNT;
         }
 
         private bool IsBankBookDateWithinItemDate(CashBankDetailsParamSC entry)
         {
             // The comparison is inclusive, so a bank-book entry dated on the document date still
             // passes.
-            return entry.DCASHBANKDATE <= ((dynamic)ccd2ceafc450c9391a4b24ee8dd9cd924).DDOCDATE;
+            return entry.DCASHBANKDATE <= ((dynamic)dynSelectedTrans).DDOCDATE;
         }
 
         private bool IsBankBookDateWithinItemDate2(CashBankDetailsParamSC entry)
         {
-            return entry.DCASHBANKDATE <= ((dynamic)ccd2ceafc450c9391a4b24ee8dd9cd924).DDOCDATE;
+            return entry.DCASHBANKDATE <= ((dynamic)dynSelectedTrans).DDOCDATE;
         }
 
         private bool MatchesSelectedStatementEntry(CashBankDetailsParamSC entry)
         {
-            return entry.NENTRYNUMBER == cb85718bf4653d8862a11da0b6bffc881.NBANKENTRYNO;
+            return entry.NENTRYNUMBER == mBankStatementSC.NBANKENTRYNO;
         }
 
         private bool MatchesSelectedStatementEntry2(CashBankDetailsParamSC entry)
         {
-            return entry.NENTRYNUMBER == cb85718bf4653d8862a11da0b6bffc881.NBANKENTRYNO;
+            return entry.NENTRYNUMBER == mBankStatementSC.NBANKENTRYNO;
         }
 
         private bool IsOtherActiveStatementEntry(BankStatementDetailsParamSC entry)
         {
             // Keeps active statement rows but leaves out the one whose entry number equals
-            // caf19e310c16b2f632a84e9bb7e5e0e1b.
-            return Convert.ToBoolean(((ModelBase<BankStatementDetailsParamSC>)entry).Metadata) && entry.NBANKENTRYNO != caf19e310c16b2f632a84e9bb7e5e0e1b;
+            // _entryNumber.
+            return Convert.ToBoolean(((ModelBase<BankStatementDetailsParamSC>)entry).Metadata) && entry.NBANKENTRYNO != _entryNumber;
         }
 
         private bool IsOtherActiveStatementEntry2(BankStatementDetailsParamSC entry)
         {
-            return Convert.ToBoolean(((ModelBase<BankStatementDetailsParamSC>)entry).Metadata) && entry.NBANKENTRYNO != caf19e310c16b2f632a84e9bb7e5e0e1b;
+            return Convert.ToBoolean(((ModelBase<BankStatementDetailsParamSC>)entry).Metadata) && entry.NBANKENTRYNO != _entryNumber;
         }
 
         private bool IsOtherActiveBankBookEntry(CashBankDetailsParamSC entry)
         {
-            return Convert.ToBoolean(((ModelBase<CashBankDetailsParamSC>)entry).Metadata) && entry.NENTRYNUMBER != caf19e310c16b2f632a84e9bb7e5e0e1b;
+            return Convert.ToBoolean(((ModelBase<CashBankDetailsParamSC>)entry).Metadata) && entry.NENTRYNUMBER != _entryNumber;
         }
 
         private bool IsOtherActiveBankBookEntry2(CashBankDetailsParamSC entry)
         {
-            return Convert.ToBoolean(((ModelBase<CashBankDetailsParamSC>)entry).Metadata) && entry.NENTRYNUMBER != caf19e310c16b2f632a84e9bb7e5e0e1b;
+            return Convert.ToBoolean(((ModelBase<CashBankDetailsParamSC>)entry).Metadata) && entry.NENTRYNUMBER != _entryNumber;
         }
 
         private bool IsActiveCurrentStatementEntry(BankStatementDetailsParamSC entry)
@@ -75,7 +75,7 @@ namespace BelmeRa.Transactions
 
         private bool MatchesSelectedStatementEntry3(CashBankDetailsParamSC entry)
         {
-            return entry.NENTRYNUMBER == cb85718bf4653d8862a11da0b6bffc881.NBANKENTRYNO;
+            return entry.NENTRYNUMBER == mBankStatementSC.NBANKENTRYNO;
         }
 
         private bool MatchesFirstStatementEntry(CashBankDetailsParamSC entry)
@@ -95,7 +95,7 @@ namespace BelmeRa.Transactions
             // Only rows whose Metadata converts to true pass, and a null Metadata converts to
             // false. NAMOUNT is looked up through dynamic, so the member is bound only when this
             // check runs.
-            return Convert.ToBoolean(((ModelBase<CashBankDetailsParamSC>)entry).Metadata) && entry.NENTRYNUMBER == ((dynamic)ccd2ceafc450c9391a4b24ee8dd9cd924).NAMOUNT;
+            return Convert.ToBoolean(((ModelBase<CashBankDetailsParamSC>)entry).Metadata) && entry.NENTRYNUMBER == ((dynamic)dynSelectedTrans).NAMOUNT;
         }
     }
 }

@@ -13,7 +13,7 @@ namespace BelmeRa.Transactions {
         bool CheckCondition(CashBankDetailsParamSC obj) {
             // The dynamic lookup runs only when Metadata converts to true; a missing NENTRYNUMBER
             // member throws at runtime.
-            return Convert.ToBoolean(obj.Metadata) && (obj.NENTRYNUMBER == ((dynamic)ccd2ceafc450c9391a4b24ee8dd9cd924).NENTRYNUMBER);
+            return Convert.ToBoolean(obj.Metadata) && (obj.NENTRYNUMBER == ((dynamic)dynSelectedTrans).NENTRYNUMBER);
         }
     }
 }

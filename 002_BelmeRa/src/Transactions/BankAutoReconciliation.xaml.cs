@@ -185,11 +185,11 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 	{
 		get
 		{
-			return gdBankReco.ItemsSource as ObservableCollection<BankStatementDetailsParamSC>;
+			return dgBankStatementReco.ItemsSource as ObservableCollection<BankStatementDetailsParamSC>;
 		}
 		set
 		{
-			gdBankReco.ItemsSource = value;
+			dgBankStatementReco.ItemsSource = value;
 		}
 	}
 
@@ -197,11 +197,11 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 	{
 		get
 		{
-			return gdCashBankReco.ItemsSource as ObservableCollection<CashBankDetailsParamSC>;
+			return dgCashBankReco.ItemsSource as ObservableCollection<CashBankDetailsParamSC>;
 		}
 		set
 		{
-			gdCashBankReco.ItemsSource = value;
+			dgCashBankReco.ItemsSource = value;
 		}
 	}
 
@@ -245,9 +245,9 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 			DisplayMember = A.cfe94212e3(33371),
 			CValueMember = A.cfe94212e3(33371)
 		});
-		cmbSearchName.ItemsSource = comboBoxSource;
+		cboAccounts.ItemsSource = comboBoxSource;
 		// Selecting the first option makes it the default that SelectItems tests for.
-		cmbSearchName.SelectedIndex = 0;
+		cboAccounts.SelectedIndex = 0;
 	}
 
 	/// <summary>
@@ -267,7 +267,7 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 			}
 			foreach (CashBankDetailsParamSC cashBank in mObserCollCash)
 			{
-				if (rdbDateWise.IsChecked == true && rdbChequeWise.IsChecked == false)
+				if (chkView_CurrentMonth.IsChecked == true && chkView_AmountMatch.IsChecked == false)
 				{
 					// The amount must match on the side the bank line uses. A line with zero
 					// credit is compared by debit, and one with zero debit by credit. A line with
@@ -300,7 +300,7 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 						break;
 					}
 				}
-				else if (rdbDateWise.IsChecked == false && rdbChequeWise.IsChecked == true)
+				else if (chkView_CurrentMonth.IsChecked == false && chkView_AmountMatch.IsChecked == true)
 				{
 					if (bankStmt.CBANKCHEQUENO == cashBank.CCHEQUENUMBER && (bankStmt.NBANKCREDITAMT.Equals(0.0) && bankStmt.NBANKDEBITAMT == cashBank.NDEBITAMOUNT || (bankStmt.NBANKDEBITAMT.Equals(0.0) && bankStmt.NBANKCREDITAMT == cashBank.NCREDITAMOUNT)))
 					{
@@ -325,7 +325,7 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 						break;
 					}
 				}
-				else if (rdbDateWise.IsChecked == true && rdbChequeWise.IsChecked == true && bankStmt.DBANKTRANDATE == cashBank.DCASHBANKDATE && bankStmt.CBANKCHEQUENO == cashBank.CCHEQUENUMBER && (bankStmt.NBANKCREDITAMT.Equals(0.0) && bankStmt.NBANKDEBITAMT == cashBank.NDEBITAMOUNT || (bankStmt.NBANKDEBITAMT.Equals(0.0) && bankStmt.NBANKCREDITAMT == cashBank.NCREDITAMOUNT)))
+				else if (chkView_CurrentMonth.IsChecked == true && chkView_AmountMatch.IsChecked == true && bankStmt.DBANKTRANDATE == cashBank.DCASHBANKDATE && bankStmt.CBANKCHEQUENO == cashBank.CCHEQUENUMBER && (bankStmt.NBANKCREDITAMT.Equals(0.0) && bankStmt.NBANKDEBITAMT == cashBank.NDEBITAMOUNT || (bankStmt.NBANKDEBITAMT.Equals(0.0) && bankStmt.NBANKCREDITAMT == cashBank.NCREDITAMOUNT)))
 				{
 					if (cashBank.NCASHBANKRECO != 0L)
 					{
@@ -375,7 +375,7 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 					if (mObserBankStmt.ElementAt(i).CBANKUPD == A.cfe94212e3(33465))
 					{
 						int num2 = j + 1;
-						while (num2 < gdCashBankReco.VisibleRowCount)
+						while (num2 < dgCashBankReco.VisibleRowCount)
 						{
 							if (mObserCollCash.ElementAt(j).NENTRYNUMBER == mObserBankStmt.ElementAt(i).NBANKENTRYNO)
 							{
@@ -404,7 +404,7 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 	/// </summary>
 	private void SelectItems()
 	{
-		if (cmbSearchName.Text == A.cfe94212e3(33294))
+		if (cboAccounts.Text == A.cfe94212e3(33294))
 		{
 			ObservableCollection<BankStatementDetailsParamSC> observableCollection = (from stmt in mObserBankStmt
 				where stmt.CBANKCHEQUENO != null && stmt.CBANKCHEQUENO != string.Empty

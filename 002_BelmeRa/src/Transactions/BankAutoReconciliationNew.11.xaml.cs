@@ -21,8 +21,8 @@ namespace BelmeRa.Transactions
         /// </summary>
         private bool IsDisabled(CashBankDetailsParamSC m)
         {
-            return m.NCREDITAMOUNT == this.clickedRowHandle.NDEBITAMOUNT &&
-                m.NENTRYNUMBER == this.clickedRowHandle.NENTRYNUMBER;
+            return m.NCREDITAMOUNT == this.mCurCashRow.NDEBITAMOUNT &&
+                m.NENTRYNUMBER == this.mCurCashRow.NENTRYNUMBER;
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private bool IsExcludedCrDr(CashBankDetailsParamSC m)
         {
-            return m.NENTRYNUMBER == this.clickedRowHandle.NENTRYNUMBER;
+            return m.NENTRYNUMBER == this.mCurCashRow.NENTRYNUMBER;
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private bool IsExcludedCrDrAmt(CashBankDetailsParamSC m)
         {
-            return m.NDEBITAMOUNT == this.clickedRowHandle.NCREDITAMOUNT;
+            return m.NDEBITAMOUNT == this.mCurCashRow.NCREDITAMOUNT;
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private bool IsExcluded(CashBankDetailsParamSC m)
         {
-            return m.NCREDITAMOUNT == this.clickedRowHandle.NDEBITAMOUNT;
+            return m.NCREDITAMOUNT == this.mCurCashRow.NDEBITAMOUNT;
         }
     }
 }

@@ -23,7 +23,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private bool IsCashBankDateWithinStatement(CashBankDetailsParamSC x)
         {
-            return x.DCASHBANKDATE <= mscrDtStatement.StatementDate;
+            return x.DCASHBANKDATE <= dynSelectedTrans.StatementDate;
         }
 
         /// <summary>
@@ -32,20 +32,20 @@ namespace BelmeRa.Transactions
         /// </summary>
         private bool IsCashBankDateWithinStatementForReload(CashBankDetailsParamSC x)
         {
-            return x.DCASHBANKDATE <= mscrDtStatement.StatementDate;
+            return x.DCASHBANKDATE <= dynSelectedTrans.StatementDate;
         }
 
         /// <summary>
-        /// mBankStatementPreviousSC must be set, because it is read for every row tested.
+        /// mBankStatementSC must be set, because it is read for every row tested.
         /// </summary>
         private bool IsCashBankOfPreviousStatement(CashBankDetailsParamSC x)
         {
-            return x.NENTRYNUMBER == mBankStatementPreviousSC.NBANKENTRYNO;
+            return x.NENTRYNUMBER == mBankStatementSC.NBANKENTRYNO;
         }
 
         private bool IsCashBankOfPreviousStatementForClear(CashBankDetailsParamSC x)
         {
-            return x.NENTRYNUMBER == mBankStatementPreviousSC.NBANKENTRYNO;
+            return x.NENTRYNUMBER == mBankStatementSC.NBANKENTRYNO;
         }
 
         /// <summary>
@@ -54,12 +54,12 @@ namespace BelmeRa.Transactions
         /// </summary>
         private bool IsSelectedStatementOfOtherMaster(BankStatementDetailsParamSC x)
         {
-            return Convert.ToBoolean(x.Metadata) && x.NBANKENTRYNO != iBankStatementMasterNo;
+            return Convert.ToBoolean(x.Metadata) && x.NBANKENTRYNO != mEntryNo;
         }
 
         private bool IsSelectedStatementOfOtherMasterForSave(BankStatementDetailsParamSC x)
         {
-            return Convert.ToBoolean(x.Metadata) && x.NBANKENTRYNO != iBankStatementMasterNo;
+            return Convert.ToBoolean(x.Metadata) && x.NBANKENTRYNO != mEntryNo;
         }
 
         /// <summary>
@@ -67,12 +67,12 @@ namespace BelmeRa.Transactions
         /// </summary>
         private bool IsSelectedCashBankOfOtherMaster(CashBankDetailsParamSC x)
         {
-            return Convert.ToBoolean(x.Metadata) && x.NENTRYNUMBER != iBankStatementMasterNo;
+            return Convert.ToBoolean(x.Metadata) && x.NENTRYNUMBER != mEntryNo;
         }
 
         private bool IsSelectedCashBankOfOtherMasterForSave(CashBankDetailsParamSC x)
         {
-            return Convert.ToBoolean(x.Metadata) && x.NENTRYNUMBER != iBankStatementMasterNo;
+            return Convert.ToBoolean(x.Metadata) && x.NENTRYNUMBER != mEntryNo;
         }
 
         private bool IsSelectedCurrentStatement(BankStatementDetailsParamSC x)
@@ -82,29 +82,29 @@ namespace BelmeRa.Transactions
 
         private bool IsCashBankOfPreviousStatementForRestore(CashBankDetailsParamSC x)
         {
-            return x.NENTRYNUMBER == mBankStatementPreviousSC.NBANKENTRYNO;
+            return x.NENTRYNUMBER == mBankStatementSC.NBANKENTRYNO;
         }
 
         /// <summary>
-        /// ElementAt(0) throws when lstBankStatementSC is empty, so at least one statement must be
+        /// ElementAt(0) throws when mBankStatementDetailsParamSCBackUp is empty, so at least one statement must be
         /// loaded.
         /// </summary>
         private bool IsCashBankOfFirstStatement(CashBankDetailsParamSC x)
         {
-            return x.NENTRYNUMBER == lstBankStatementSC.ElementAt(0).NBANKENTRYNO;
+            return x.NENTRYNUMBER == mBankStatementDetailsParamSCBackUp.ElementAt(0).NBANKENTRYNO;
         }
 
         /// <summary>
-        /// Matches mscrDtStatement.EntryNumber, not iBankStatementMasterNo.
+        /// Matches dynSelectedTrans.EntryNumber, not mEntryNo.
         /// </summary>
         private bool IsSelectedCashBankOfStatementEntry(CashBankDetailsParamSC x)
         {
-            return Convert.ToBoolean(x.Metadata) && x.NENTRYNUMBER == mscrDtStatement.EntryNumber;
+            return Convert.ToBoolean(x.Metadata) && x.NENTRYNUMBER == dynSelectedTrans.EntryNumber;
         }
 
         private bool IsSelectedCashBankOfStatementEntryForSave(CashBankDetailsParamSC x)
         {
-            return Convert.ToBoolean(x.Metadata) && x.NENTRYNUMBER == mscrDtStatement.EntryNumber;
+            return Convert.ToBoolean(x.Metadata) && x.NENTRYNUMBER == dynSelectedTrans.EntryNumber;
         }
 
         #endregion

@@ -23,7 +23,7 @@ namespace BelmeRa.Transactions
         {
             // Only rows whose NLOANID equals 0 are unselected. Rows with a null NLOANID keep their
             // Metadata value.
-            if (cf305e6ebdacb7352643c4870a70928fd.Text == ResTran.gMsg_All)
+            if (cbCriteria.Text == ResTran.gMsg_All)
             {
                 ObservableCollection<BankStatementDetailsParamSC> vBankStmtFilterAll =
                 mObserBankStmt.Where(x => x.NLOANID == 0).ToList().ToObservableCollection();
@@ -59,8 +59,8 @@ namespace BelmeRa.Transactions
                 // than the empty string. Null statuses count here.
                 if (vCashBankFilterMatch.Count > 1)
                 {
-                    cbf48c55d8365bd64fe25bcf31c537588.Metadata = false;
-                    cbf48c55d8365bd64fe25bcf31c537588.NENTRYNUMBER = null;
+                    mCurCashRow.Metadata = false;
+                    mCurCashRow.NENTRYNUMBER = null;
                 }
             }
         }
@@ -70,7 +70,7 @@ namespace BelmeRa.Transactions
             IsLoading = true;
 
             dgCCashBankReco.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            mBankRecoParamSC.NFIRMNUMBER = c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber;
+            mBankRecoParamSC.NFIRMNUMBER = cboDPID.SelectedFirmNumber;
             mBankRecoParamSC.DSTARTDATE = Company.Current.DSTARTDATE;
             mBankRecoParamSC.DENDDATE = Company.Current.DENDDATE;
             mBankRecoParamSC.CFROMCODE = mBankRecoParamSC.ACCTCODE;
@@ -78,14 +78,14 @@ namespace BelmeRa.Transactions
             mBankRecoParamSC.RECOSTATUS = cboFilter.Text;
             // Data is requested only when at least one of the two boxes is ticked. Otherwise only
             // a message is shown.
-            if (c23329f0f2eff0f03ae8e2ff14d734101.IsChecked == true || cb973dfa69c1b79122c4feee03c51647c.IsChecked == true ||
-                    (cb973dfa69c1b79122c4feee03c51647c.IsChecked == true && c23329f0f2eff0f03ae8e2ff14d734101.IsChecked == true))
+            if (chkDDate.IsChecked == true || chkChqNo.IsChecked == true ||
+                    (chkChqNo.IsChecked == true && chkDDate.IsChecked == true))
             {
                 vTransactionsSrvClient.GetDataForAutoBankRecoCompleted += new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
                 vTransactionsSrvClient.GetDataForAutoBankRecoAsync(mBankRecoParamSC, null);
                 // Save is disabled once the request has been sent. The loaded data arrives later
                 // in the completed handler.
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, false);
+                operation.SetEnable(ButtonType.Save, false);
             }
             else
             {
@@ -103,16 +103,16 @@ namespace BelmeRa.Transactions
             // Rows with a null or 0 NLOANID and a status other than the empty string are reported.
             // A null status also passes, because null is not equal to "".
             List<BankStatementDetailsParamSC> vBankStmtFilterAll =
-            c9c87b9187a83cbf3b5feb341557afe60.Where(x => (x.NLOANID == null || x.NLOANID == 0) && x.CRECOSTATUS != "").ToList();
+            mBankStatementDetailsParamSCBackUp.Where(x => (x.NLOANID == null || x.NLOANID == 0) && x.CRECOSTATUS != "").ToList();
 
             // Each statement row becomes "date | narration | auto id", and rows are joined by new
             // lines. A null date gives an empty date part.
-            string vBankStmtDetail = String.Format(ResTran.Msg_No_Bank_Statement_Matched,
+            vBankStmtDetail = String.Format(ResTran.Msg_No_Bank_Statement_Matched,
                                                     string.Join(System.Environment.NewLine, vBankStmtFilterAll.Select(j =>
                                                   (string.IsNullOrEmpty(j.DTRANSDATE.ToString()) ? "" : j.DTRANSDATE.ToString()) + " | " +
                                                   j.CNARRATION + " | " +
                                                   j.NBANKSTATEMENTAUTOID).ToArray()), System.Environment.NewLine);
-            string vBankDetail = c3c714ccf2af28728846b99d4a94d0a86.
+            vBankDetail = mBankPostPreparationdSCBackUp.
                 Where(x => (x.NLOANID == null || x.NLOANID == 0) && x.CRECOSTATUS != "").
                 ToList().CSV(j =>
                         (string.IsNullOrEmpty(j.DCASHBANKDATE.ToString()) ? "" : j.DCASHBANKDATE.ToString()) + " | " +
@@ -146,8 +146,8 @@ namespace BelmeRa.Transactions
             else
             {
                 vTransactionsSrvClient.SaveBankAutoRecoCompleted += new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
-                vTransactionsSrvClient.SaveBankAutoRecoAsync(c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber,
-                                                             Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e),
+                vTransactionsSrvClient.SaveBankAutoRecoAsync(cboDPID.SelectedFirmNumber,
+                                                             Extensions.GetCurrentFormState(operation),
                                                              vBankStmtDetail, vBankDetail, "", Company.Current.CFINANCIALYEAR, null);
             }
             return true;
@@ -155,7 +155,7 @@ namespace BelmeRa.Transactions
 
         private bool BankInBalance()
         {
-            if (cf305e6ebdacb7352643c4870a70928fd.Text == ResTran.gMsg_Show_All)
+            if (cbCriteria.Text == ResTran.gMsg_Show_All)
             {
                 if (mBankStatementSC != null)
                 {
@@ -180,26 +180,26 @@ namespace BelmeRa.Transactions
         {
             dgCCashBankReco.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             dgCBankStatementReco.Columns[ResTran.gMsg_Select].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
-            c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
+            operation.SetEnable(ButtonType.Save, true);
+            cboBankName.IsEnabled = true;
             cboFilter.IsEnabled = true;
-            c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
-            cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
+            chkDDate.IsEnabled = true;
+            chkChqNo.IsEnabled = true;
             dgCBankStatementReco.ItemsSource = null;
             dgCCashBankReco.ItemsSource = null;
 
-            c8d84bc8dd03ce82b05cd067c2293b67e.EditValue = Company.CurrentFirmNumber;
+            cboDPID.EditValue = Company.CurrentFirmNumber;
             cboFilter.SelectedIndex = 1;
-            cf305e6ebdacb7352643c4870a70928fd.SelectedIndex = 0;
-            cbe158fedafcb7b3a3cb89cedadb025b5.Text = null; ceeb8bc3e1439eabf983f629d81c261b8.Text = null; c0228fb925dde088a9b48df386a3b18e7.Text = null;
-            c23329f0f2eff0f03ae8e2ff14d734101.IsChecked = false;
-            cb973dfa69c1b79122c4feee03c51647c.IsChecked = false;
+            cbCriteria.SelectedIndex = 0;
+            txtBalAmountBook.Text = null; txtBalAmountBank.Text = null; txtReconBalance.Text = null;
+            chkDDate.IsChecked = false;
+            chkChqNo.IsChecked = false;
             // Setting the box to false first makes the next line a real change to true, so its
             // Checked handling runs even if it was already ticked.
-            cb973dfa69c1b79122c4feee03c51647c.IsChecked = true;
-            ccd2ceafc450c9391a4b24ee8dd9cd924 = null;
-            cb85718bf4653d8862a11da0b6bffc881 = null;
-            cbf48c55d8365bd64fe25bcf31c537588 = null;
+            chkChqNo.IsChecked = true;
+            dynSelectedTrans = null;
+            mBankStatementSC = null;
+            mCurCashRow = null;
             foreach (var vColumn in dgCBankStatementReco.Columns)
             {
                 dgCBankStatementReco.ClearColumnFilter(vColumn);

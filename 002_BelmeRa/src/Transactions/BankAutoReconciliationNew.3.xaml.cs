@@ -19,7 +19,7 @@ namespace BelmeRa.Transactions
             {
                 // The current item is read from the grid rather than from e.NewItem, so both are
                 // expected to be the same statement line here.
-                mParamData = (BankStatementDetailsParamSC)dgCBankStatementReco.CurrentItem;
+                mCurBankRow = (BankStatementDetailsParamSC)dgCBankStatementReco.CurrentItem;
 
                 int RowIndex = -1;
 
@@ -29,68 +29,68 @@ namespace BelmeRa.Transactions
                 // else searches the entries with any other code.
                 if (txtSearchByAmount.Text == "BankToCashBook" || cboTrancTypeSearch.SelectedIndex == 0)
                 {
-                    dgCCashBankDetails.Columns[32711].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                    mObserCollCash = c_cashBook.Where(p => p.AccountsCode == 98503).ToList().ToObservableCollection();
+                    dgCCashBankReco.Columns[32711].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    mObserCollCash = mBankPostPreparationdSCBackUp.Where(p => p.AccountsCode == 98503).ToList().ToObservableCollection();
                     if (mObserCollCash.Count == 1)
                     {
-                        dgCCashBankDetails.View.FocusedRowHandle = RowIndex;
+                        dgCCashBankReco.View.FocusedRowHandle = RowIndex;
 
-                        dgCCashBankDetails.SelectItem(RowIndex);
+                        dgCCashBankReco.SelectItem(RowIndex);
 
                     }
                     else
                     {
-                        if (cboTrancTypeSearch.SelectedIndex == 0 || (cboTrancTypeSearch.SelectedIndex == 2 && mParamData.TrancType == "Transfer"))
+                        if (cboTrancTypeSearch.SelectedIndex == 0 || (cboTrancTypeSearch.SelectedIndex == 2 && mCurBankRow.TrancType == "Transfer"))
                         {
                             if (txtSearchByAmount.Text == "BankToCashBook")
                             {
-                                if (mParamData.DepositAmt == 0)
+                                if (mCurBankRow.DepositAmt == 0)
                                 {
                                     // When both amounts are zero, no amount filter applies, and
                                     // every 98503 entry remains a candidate.
-                                    if (mParamData.WithdrawalAmt.Equals(0d))
+                                    if (mCurBankRow.WithdrawalAmt.Equals(0d))
                                     {
-                                        mObserCollCash = c_cashBook.Where(p => p.AccountsCode == 98503).ToList().ToObservableCollection();
+                                        mObserCollCash = mBankPostPreparationdSCBackUp.Where(p => p.AccountsCode == 98503).ToList().ToObservableCollection();
                                     }
                                     else
                                     {
                                         // Amounts are compared with exact double equality, with no
                                         // tolerance, so a cash-book amount must equal the
                                         // statement amount exactly to survive the filter.
-                                        mObserCollCash = c_cashBook.Where(p => p.AccountsCode == 98503 && p.CrAmt == Convert.ToDouble(mParamData.WithdrawalAmt)).ToList().ToObservableCollection();
+                                        mObserCollCash = mBankPostPreparationdSCBackUp.Where(p => p.AccountsCode == 98503 && p.CrAmt == Convert.ToDouble(mCurBankRow.WithdrawalAmt)).ToList().ToObservableCollection();
                                     }
                                 }
-                                else if (mParamData.WithdrawalAmt.Equals(0d))
+                                else if (mCurBankRow.WithdrawalAmt.Equals(0d))
                                 {
-                                    mObserCollCash = c_cashBook.Where(p => p.AccountsCode == 98503 && p.DrAmt == Convert.ToDouble(mParamData.DepositAmt)).ToList().ToObservableCollection();
+                                    mObserCollCash = mBankPostPreparationdSCBackUp.Where(p => p.AccountsCode == 98503 && p.DrAmt == Convert.ToDouble(mCurBankRow.DepositAmt)).ToList().ToObservableCollection();
                                 }
                                 else
                                 {
                                     // When both amounts are nonzero, the deposit decides and the
                                     // withdrawal is ignored.
-                                    mObserCollCash = c_cashBook.Where(p => p.AccountsCode == 98503 && p.DrAmt == Convert.ToDouble(mParamData.DepositAmt)).ToList().ToObservableCollection();
+                                    mObserCollCash = mBankPostPreparationdSCBackUp.Where(p => p.AccountsCode == 98503 && p.DrAmt == Convert.ToDouble(mCurBankRow.DepositAmt)).ToList().ToObservableCollection();
                                 }
                             }
-                            else if (mParamData.DepositAmt == 0)
+                            else if (mCurBankRow.DepositAmt == 0)
                             {
-                                mObserCollCash = c_cashBook.Where(p => p.AccountsCode == 98503).ToList().ToObservableCollection();
+                                mObserCollCash = mBankPostPreparationdSCBackUp.Where(p => p.AccountsCode == 98503).ToList().ToObservableCollection();
                             }
                             else
                             {
-                                mObserCollCash = c_cashBook.Where(p => p.AccountsCode == 98503 && p.DrAmt == Convert.ToDouble(mParamData.DepositAmt)).ToList().ToObservableCollection();
+                                mObserCollCash = mBankPostPreparationdSCBackUp.Where(p => p.AccountsCode == 98503 && p.DrAmt == Convert.ToDouble(mCurBankRow.DepositAmt)).ToList().ToObservableCollection();
                             }
                         }
                         else
                         {
                             // A zero withdrawal matches on DrAmt even if the deposit is also zero,
                             // so a line with both zero keeps only entries whose DrAmt is 0.
-                            if (mParamData.WithdrawalAmt.Equals(0d))
+                            if (mCurBankRow.WithdrawalAmt.Equals(0d))
                             {
-                                mObserCollCash = c_cashBook.Where(p => p.AccountsCode == 98503 && p.DrAmt == Convert.ToDouble(mParamData.DepositAmt)).ToList().ToObservableCollection();
+                                mObserCollCash = mBankPostPreparationdSCBackUp.Where(p => p.AccountsCode == 98503 && p.DrAmt == Convert.ToDouble(mCurBankRow.DepositAmt)).ToList().ToObservableCollection();
                             }
                             else
                             {
-                                mObserCollCash = c_cashBook.Where(p => p.AccountsCode == 98503 && p.CrAmt == Convert.ToDouble(mParamData.WithdrawalAmt)).ToList().ToObservableCollection();
+                                mObserCollCash = mBankPostPreparationdSCBackUp.Where(p => p.AccountsCode == 98503 && p.CrAmt == Convert.ToDouble(mCurBankRow.WithdrawalAmt)).ToList().ToObservableCollection();
                             }
                         }
 
@@ -101,11 +101,11 @@ namespace BelmeRa.Transactions
                             mObserCollCash = mObserCollCash.Where(p => p.ReconciliationStatus != "Yes").ToList().ToObservableCollection();
                         }
 
-                        for (int i = 0; i < dgCCashBankDetails.VisibleRowCount; i++)
+                        for (int i = 0; i < dgCCashBankReco.VisibleRowCount; i++)
                         {
                             // Convert.ToInt64 turns a null AutoNo into 0, so such a row matches a
                             // BookAutoNo of 0.
-                            if (Convert.ToInt64(dgCCashBankDetails.GetCellValue(i, "AutoNo")) == mParamData.BookAutoNo)
+                            if (Convert.ToInt64(dgCCashBankReco.GetCellValue(i, "AutoNo")) == mCurBankRow.BookAutoNo)
                             {
                                 RowIndex = i;
                                 break;
@@ -116,21 +116,21 @@ namespace BelmeRa.Transactions
                         // left as it is.
                         if (RowIndex != -1)
                         {
-                            dgCCashBankDetails.View.FocusedRowHandle = RowIndex;
+                            dgCCashBankReco.View.FocusedRowHandle = RowIndex;
 
-                            dgCCashBankDetails.SelectItem(RowIndex);
+                            dgCCashBankReco.SelectItem(RowIndex);
                         }
                     }
                 }
                 else
                 {
-                    mObserCollCash = c_cashBook.Where(p => p.AccountsCode != 98503).ToList().ToObservableCollection();
+                    mObserCollCash = mBankPostPreparationdSCBackUp.Where(p => p.AccountsCode != 98503).ToList().ToObservableCollection();
                     // ItemsSource is assigned before the scan so that VisibleRowCount and
                     // GetCellValue read the filtered rows.
-                    dgCCashBankDetails.ItemsSource = mObserCollCash;
-                    for (int i = 0; i < dgCCashBankDetails.VisibleRowCount; i++)
+                    dgCCashBankReco.ItemsSource = mObserCollCash;
+                    for (int i = 0; i < dgCCashBankReco.VisibleRowCount; i++)
                     {
-                        if (Convert.ToInt64(dgCCashBankDetails.GetCellValue(i, "AutoNo")) == mParamData.BookAutoNo)
+                        if (Convert.ToInt64(dgCCashBankReco.GetCellValue(i, "AutoNo")) == mCurBankRow.BookAutoNo)
                         {
                             RowIndex = i;
                             break;
@@ -138,9 +138,9 @@ namespace BelmeRa.Transactions
                     }
                     if (RowIndex != -1)
                     {
-                        dgCCashBankDetails.View.FocusedRowHandle = RowIndex;
+                        dgCCashBankReco.View.FocusedRowHandle = RowIndex;
 
-                        dgCCashBankDetails.SelectItem(RowIndex);
+                        dgCCashBankReco.SelectItem(RowIndex);
                     }
                 }
             }

@@ -46,13 +46,13 @@ namespace BelmeRa.Transactions {
 
                 nValidateAmt = 0;
                 // Convert.ToInt64 turns a null cell into 0.
-                nValidateEntryNumber = System.Convert.ToInt64(DgViewBankStatement.GetCellValue(e.RowHandle, "NBANKENTRYNO"));
+                nValidateEntryNumber = System.Convert.ToInt64(DgViewBankStatementReco.GetCellValue(e.RowHandle, "NBANKENTRYNO"));
 
                 SumOfCashBankRecoAmt();
 
                 // when change to Reco/UnReco to data will change in local collection and not save in model sc
                 if (e.Column.FieldName == "CBANKVOUCHERNO") {
-                    BankReconcillation.Columns["CBANKVOUCHERNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    DgViewBankStatementReco.Columns["CBANKVOUCHERNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                     // Read before Metadata is overwritten with e.Value, so CCHECK reflects the
                     // state the line had before this edit. Metadata must hold a bool here because
                     // the cast does not accept null.
@@ -67,7 +67,7 @@ namespace BelmeRa.Transactions {
                             if (mBankStatementSC1.CCHECK == "Reco") {
                                 // With no cash entry selected, a ticked line already linked to
                                 // this cash row has the link fields cleared on both sides.
-                                if (mBankStatementSC1.NBANKENTRYNO == mObserCollCashRow.NENTRYNUMBER && mCashBankDetails == null) {
+                                if (mBankStatementSC1.NBANKENTRYNO == mObserCollCashRow.NENTRYNUMBER && mCurCashRow == null) {
                                     mBankStatementSC1.CBANKVOUCHERNO = null;
                                     mBankStatementSC1.NBANKRECO = 0;
                                     mBankStatementSC1.CBANKUPD = null;
@@ -81,7 +81,7 @@ namespace BelmeRa.Transactions {
                             }
 
                             if (mBankStatementSC1.CCHECK == "Reco") {
-                                if (mBankStatementSC1.NBANKENTRYNO == mObserCollCashRow.NENTRYNUMBER && mCashBankDetails != null) {
+                                if (mBankStatementSC1.NBANKENTRYNO == mObserCollCashRow.NENTRYNUMBER && mCurCashRow != null) {
                                     if (mBankStatementSC1.CBANKVOUCHERNO == "BankReco") {
                                         // The bulk match runs once per bank entry. Later passes of
                                         // the outer loop for the same entry skip it. 0 means no
@@ -116,9 +116,9 @@ namespace BelmeRa.Transactions {
 
                                         // A single-voucher match takes its voucher number from the
                                         // cash row selected in the other grid.
-                                        mBankStatementSC1.CBANKVOUCHERNO = mCashBankDetails.CVOUCHERNUMBER;
+                                        mBankStatementSC1.CBANKVOUCHERNO = mCurCashRow.CVOUCHERNUMBER;
                                         mBankStatementSC1.NBANKRECO = System.Convert.ToInt64(DateTime.Now.ToString("yyyyMMddHHmmss"));
-                                        mBankStatementSC1.CBANKUPD = mCashBankDetails.CVOUCHERNUMBER;
+                                        mBankStatementSC1.CBANKUPD = mCurCashRow.CVOUCHERNUMBER;
                                         mBankStatementSC1.CCHECK = "Reco";
                                     }
                                 }
@@ -127,7 +127,7 @@ namespace BelmeRa.Transactions {
                             // Unticking a "BankReco" line releases every cash row linked to the
                             // entry and locks the voucher column. Any other line releases only the
                             // selected cash row.
-                            if (mBankStatementSC1.CCHECK == "UnReco" && mCashBankDetails != null) {
+                            if (mBankStatementSC1.CCHECK == "UnReco" && mCurCashRow != null) {
                                 if (mBankStatementSC1.CBANKVOUCHERNO == "BankReco") {
                                     ObservableCollection<CashBankDetailsParamSC> lstBankUnReco = mObserCollCash.ToObservableCollection().ToList().
                                         Where(x => x.NENTRYNUMBER == mBankStatementSC.NBANKENTRYNO).ToObservableCollection();
@@ -150,18 +150,18 @@ namespace BelmeRa.Transactions {
                                     mBankStatementSC1.CBANKUPD = null;
                                     mBankStatementSC1.CCHECK = "UnReco";
                                     mBankStatementSC1.Metadata = false;
-                                    BankReconcillation.Columns["CBANKVOUCHERNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                                    DgViewBankStatementReco.Columns["CBANKVOUCHERNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                                 } else {
                                     mBankStatementSC1.CBANKVOUCHERNO = null;
                                     mBankStatementSC1.NBANKRECO = 0;
                                     mBankStatementSC1.CBANKUPD = null;
                                     mBankStatementSC1.CCHECK = "UnReco";
 
-                                    mCashBankDetails.NENTRYNUMBER = null;
-                                    mCashBankDetails.NCASHBANKRECO = 0;
-                                    mCashBankDetails.CCASHUPD = null;
-                                    mCashBankDetails.Metadata = false;
-                                    mCashBankDetails.CCASHCHECK = "UnReco";
+                                    mCurCashRow.NENTRYNUMBER = null;
+                                    mCurCashRow.NCASHBANKRECO = 0;
+                                    mCurCashRow.CCASHUPD = null;
+                                    mCurCashRow.Metadata = false;
+                                    mCurCashRow.CCASHCHECK = "UnReco";
                                 }
                             }
                             // With exactly one cash row, it is paired with the line directly. The
@@ -182,7 +182,7 @@ namespace BelmeRa.Transactions {
                                         mBankStatementSC1.CBANKUPD = mObserCollCash.FirstOrDefault().CVOUCHERNUMBER;
                                         mBankStatementSC1.CCHECK = "Reco";
 
-                                        BankReconcillation.Columns["CBANKVOUCHERNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                                        DgViewBankStatementReco.Columns["CBANKVOUCHERNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                                     }
                                     if (mBankStatementSC1.CCHECK == "UnReco") {
                                         mBankStatementSC1.CBANKVOUCHERNO = null;
@@ -203,7 +203,7 @@ namespace BelmeRa.Transactions {
                 }
             } else {
                 if (mBankStatementSC1 == null) {
-                    BankReconcillation.Columns["CBANKVOUCHERNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    DgViewBankStatementReco.Columns["CBANKVOUCHERNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                 }
             }
             // In this view, unmatched lines and cash rows of payment type 0 get a null Metadata
@@ -275,10 +275,10 @@ namespace BelmeRa.Transactions {
             if (cmboAutoReco.Text == "Bank Statement(s)") {
                 // In the bank view, editing is blocked when the selected cash entry is already
                 // linked to an entry present in the loaded statement lines.
-                if (mCashBankDetails != null) {
-                    if (mCashBankDetails.NENTRYNUMBER != null) {
+                if (mCurCashRow != null) {
+                    if (mCurCashRow.NENTRYNUMBER != null) {
                         if (mObserBankStmt.ToObservableCollection().ToList().Where(
-                            x => x.NBANKENTRYNO == mCashBankDetails.NENTRYNUMBER).ToObservableCollection().Count > 0) {
+                            x => x.NBANKENTRYNO == mCurCashRow.NENTRYNUMBER).ToObservableCollection().Count > 0) {
                             e.Cancel = true;
                             e.Handled = true;
                         }

@@ -32,7 +32,7 @@ namespace BelmeRa.Transactions
         private void DgViewCashBankStatement_ShowingEditor(object sender, ShowingEditorEventArgs e)
         {
 
-            _currentItemCash = e.Row as CashBankDetailsParamSC;
+            mCurCashRow = e.Row as CashBankDetailsParamSC;
 
             // Filters are matched on the combo's display text, so renaming "Not Mapped" or
             // "Amended" silently disables these branches.
@@ -47,13 +47,13 @@ namespace BelmeRa.Transactions
                     }
                     // With no bank entry selected, no link check is made and editing is not
                     // blocked here.
-                    if (_currentItemBank != null)
+                    if (mCurBankRow != null)
                     {
                         // In Not Mapped view, the flag cannot be edited once any cash entry
                         // already carries the selected bank entry's NMIRROR_ID. This check runs
                         // after the NMAPPED_TYPE branch, so it overrides that branch's Cancel =
                         // false.
-                        var nObserCollCash = mObserCollCash.Where(x => x.NMIRROR_ID == _currentItemBank.NMIRROR_ID).ToList().ToObservableCollection();
+                        var nObserCollCash = mObserCollCash.Where(x => x.NMIRROR_ID == mCurBankRow.NMIRROR_ID).ToList().ToObservableCollection();
                         if (nObserCollCash != null)
                         {
                             if (nObserCollCash.Count > 0)
@@ -79,7 +79,7 @@ namespace BelmeRa.Transactions
             {
                 // Not Mapped hides rows whose flag equals AmendedMapped. The enum is cast to Int16
                 // to compare against the flag.
-                dgCCashBankReco.ItemsSource = mCashBankDetailsParamSC.Where(X => X.NCASHBANKRECO_FLAG != Convert.ToInt16(Transactions.GeneralTransacationType.AmendedMapped)).ToList();
+                dgCCashBankReco.ItemsSource = mBankPostPreparationdSCBackUp.Where(X => X.NCASHBANKRECO_FLAG != Convert.ToInt16(Transactions.GeneralTransacationType.AmendedMapped)).ToList();
                 dgCCashBankReco.RefreshData();
             }
             else
@@ -87,8 +87,8 @@ namespace BelmeRa.Transactions
             {
                 // mObserCollCash, which the editor link check reads, is reloaded only under the
                 // Amended filter.
-                mObserCollCash = mCashBankDetailsParamSC.ToObservableCollection();
-                dgCCashBankReco.ItemsSource = mCashBankDetailsParamSC.ToObservableCollection();
+                mObserCollCash = mBankPostPreparationdSCBackUp.ToObservableCollection();
+                dgCCashBankReco.ItemsSource = mBankPostPreparationdSCBackUp.ToObservableCollection();
                 dgCCashBankReco.Columns["NCASHBANKRECO_FLAG"].AllowEditing = DefaultBoolean.True;
 
             }
@@ -107,10 +107,10 @@ namespace BelmeRa.Transactions
         {
             dgCCashBankReco.CurrentColumn = dgCCashBankReco.Columns["NCASHBANKRECO_FLAG"];
              
-            // A null NewItem keeps the previous _currentItemCash.
+            // A null NewItem keeps the previous mCurCashRow.
             if (e.NewItem != null)
             {
-                _currentItemCash = e.NewItem as CashBankDetailsParamSC;
+                mCurCashRow = e.NewItem as CashBankDetailsParamSC;
             }
         }
         #endregion

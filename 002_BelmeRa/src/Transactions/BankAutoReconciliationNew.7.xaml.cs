@@ -33,18 +33,18 @@ namespace BelmeRa.Transactions
                     // A zero total counts as a mismatch even when the statement amount is zero.
                     if (totamt == 0 || totamt != ocurrentRow.NDEBITAMOUNT)
                     {
-                        WriteLog("Selected total " + string.Format("{0:0.00}", totamt) + " differs from statement amount "
+                        App.WriteLog("Selected total " + string.Format("{0:0.00}", totamt) + " differs from statement amount "
                                  + string.Format("{0:0.00}", ocurrentRow.NDEBITAMOUNT) + " (debit), entry " + ocurrentRow.NENTRYNO);
 
                         // The statement row is reset only while it is still checked and tied to
                         // the entry being left.
-                        if (oBankStatementRow.CCHECK == "Y" && oBankStatementRow.NBANKENTRYNO == ocurrentRow.NENTRYNO)
+                        if (mCurBankRow.CCHECK == "Y" && mCurBankRow.NBANKENTRYNO == ocurrentRow.NENTRYNO)
                         {
-                            oBankStatementRow.CBANKVOUCHERNO = null;
-                            oBankStatementRow.NBANKRECO = 0;
-                            oBankStatementRow.CBANKUPD = null;
-                            oBankStatementRow.CCHECK = "N";
-                            oBankStatementRow.Metadata = false;
+                            mCurBankRow.CBANKVOUCHERNO = null;
+                            mCurBankRow.NBANKRECO = 0;
+                            mCurBankRow.CBANKUPD = null;
+                            mCurBankRow.CCHECK = "N";
+                            mCurBankRow.Metadata = false;
                         }
 
                         // With no checked cash amount there is no cash match to undo.
@@ -82,16 +82,16 @@ namespace BelmeRa.Transactions
                     // Same test as the debit branch, against the credit amount.
                     if (totamt == 0 || totamt != ocurrentRow.NCREDITAMOUNT)
                     {
-                        WriteLog("Selected total " + string.Format("{0:0.00}", totamt) + " differs from statement amount "
+                        App.WriteLog("Selected total " + string.Format("{0:0.00}", totamt) + " differs from statement amount "
                                  + string.Format("{0:0.00}", ocurrentRow.NCREDITAMOUNT) + " (credit), entry " + ocurrentRow.NENTRYNO);
 
-                        if (oBankStatementRow.CCHECK == "Y" && oBankStatementRow.NBANKENTRYNO == ocurrentRow.NENTRYNO)
+                        if (mCurBankRow.CCHECK == "Y" && mCurBankRow.NBANKENTRYNO == ocurrentRow.NENTRYNO)
                         {
-                            oBankStatementRow.CBANKVOUCHERNO = null;
-                            oBankStatementRow.NBANKRECO = 0;
-                            oBankStatementRow.CBANKUPD = null;
-                            oBankStatementRow.CCHECK = "N";
-                            oBankStatementRow.Metadata = false;
+                            mCurBankRow.CBANKVOUCHERNO = null;
+                            mCurBankRow.NBANKRECO = 0;
+                            mCurBankRow.CBANKUPD = null;
+                            mCurBankRow.CCHECK = "N";
+                            mCurBankRow.Metadata = false;
                         }
 
                         if (totamt != 0)

@@ -37,13 +37,13 @@ namespace BelmeRa.Transactions
             vTransactionsSrvClient.GetListForBankRecoCompleted -= new EventHandler<GetListForBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetListForBankRecoCompleted);
             // This container field is replaced by each load, so it always holds the latest service
             // result rather than the first one.
-            c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
-            (c7a5e048115597cb4b011bf4579fd344f).ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(0);
-            (cboFilter).ItemsSource = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<ComboBoxSource>(1);
-            (c7a5e048115597cb4b011bf4579fd344f).SelectedIndex = 0;
+            mListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
+            (cboBankName).ItemsSource = mListContainer.GetSourceOfType<ComboBoxSource>(0);
+            (cboFilter).ItemsSource = mListContainer.GetSourceOfType<ComboBoxSource>(1);
+            (cboBankName).SelectedIndex = 0;
             (cboFilter).SelectedIndex = 1;
             // Runs after the selection above, so the copied text is that of the first entry.
-            c9ea18d936db2122d134b38c2a166a3bc.Text = c7a5e048115597cb4b011bf4579fd344f.Text;
+            txtBankName.Text = cboBankName.Text;
         }
         void vTransactionsSrvClient_GetDataForAutoBankRecoCompleted(object sender, GetDataForAutoBankRecoCompletedEventArgs e)
         {
@@ -53,34 +53,34 @@ namespace BelmeRa.Transactions
             if (e.Error != null)
             {
                 ShowInformation("Please check the service is up and running, If you have recently updated the software then please log out and log into the software again due to which the service will get updated");
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.View, true);
-                c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled = true;
-                c7a5e048115597cb4b011bf4579fd344f.IsEnabled = true;
+                operation.SetEnable(ButtonType.Save, true);
+                operation.SetEnable(ButtonType.View, true);
+                cboDPID.IsEnabled = true;
+                cboBankName.IsEnabled = true;
                 cboFilter.IsEnabled = true;
-                c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = true;
-                cb973dfa69c1b79122c4feee03c51647c.IsEnabled = true;
+                chkDDate.IsEnabled = true;
+                chkChqNo.IsEnabled = true;
                 return;
             }
             // Detaching here, after the error check, means a failed call leaves the subscription
             // in place.
             vTransactionsSrvClient.GetDataForAutoBankRecoCompleted -= new EventHandler<GetDataForAutoBankRecoCompletedEventArgs>(vTransactionsSrvClient_GetDataForAutoBankRecoCompleted);
-            c7cef2fdc566a21d29889c48bef644018 = Decompressor.DeSerialize<ListContainer>(e.Result);
+            mListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
             // Both the plain lists and the observable collections are taken from index 0 of their
             // type in the same container.
-            c9c87b9187a83cbf3b5feb341557afe60 = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<BankStatementDetailsParamSC>>(0);
-            c3c714ccf2af28728846b99d4a94d0a86 = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<CashBankDetailsParamSC>>(0);
-            mObserBankStmt = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<BankStatementDetailsParamSC>>(0).ToObservableCollection();
-            mObserCollCash = c7cef2fdc566a21d29889c48bef644018.GetSourceOfType<List<CashBankDetailsParamSC>>(0).ToObservableCollection();
+            mBankStatementDetailsParamSCBackUp = mListContainer.GetSourceOfType<List<BankStatementDetailsParamSC>>(0);
+            mBankPostPreparationdSCBackUp = mListContainer.GetSourceOfType<List<CashBankDetailsParamSC>>(0);
+            mObserBankStmt = mListContainer.GetSourceOfType<List<BankStatementDetailsParamSC>>(0).ToObservableCollection();
+            mObserCollCash = mListContainer.GetSourceOfType<List<CashBankDetailsParamSC>>(0).ToObservableCollection();
 
             ModifyColumns();
             ComputeCOLS();
 
             // An exact text match picks the filtered path. Only JV, CN and DN vouchers are kept,
             // built from the unfiltered list above, not from mObserCollCash.
-            if (cf305e6ebdacb7352643c4870a70928fd.Text == "HDFC CC")
+            if (cbCriteria.Text == "HDFC CC")
             {
-                mObserCollCash = (from n in c3c714ccf2af28728846b99d4a94d0a86
+                mObserCollCash = (from n in mBankPostPreparationdSCBackUp
                                   where n.CVOUCHERTYPE.In("JV", "CN", "DN")
                                   select n).ToList().ToObservableCollection();
             }
@@ -92,11 +92,11 @@ namespace BelmeRa.Transactions
             }
             // The selection controls stay locked after a successful load. In this file only the
             // error path above turns them back on.
-            c7a5e048115597cb4b011bf4579fd344f.IsEnabled = false;
+            cboBankName.IsEnabled = false;
             cboFilter.IsEnabled = false;
-            c23329f0f2eff0f03ae8e2ff14d734101.IsEnabled = false;
-            cb973dfa69c1b79122c4feee03c51647c.IsEnabled = false;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.View, true);
+            chkDDate.IsEnabled = false;
+            chkChqNo.IsEnabled = false;
+            operation.SetEnable(ButtonType.View, true);
 
             // ColEDIT becomes editable only once data has loaded. A failed save re-enables it
             // below.
@@ -111,7 +111,7 @@ namespace BelmeRa.Transactions
             if (e.Error == null)
             {
                 ShowSavedSuccessfully(e.Result);
-                var flag = ResetAllControls();
+                var flag = Clear();
             }
             else
             {
@@ -148,31 +148,31 @@ namespace BelmeRa.Transactions
             // Grid and combo handlers are detached while the fields still point at the controls.
             // After the fields are nulled below there is no reference left to detach them through.
             dgCBankStatementReco.CurrentItemChanged -= new CurrentItemChangedEventHandler(DgCBankStatementReco_CurrentItemChanged);
-            c0651f08eb7d1b2948cd8634da3e5d050.CellValueChanged -= new CellValueChangedEventHandler(DgViewBankStatementReco_CellValueChanged);
-            c0bf3767bffda6c922e4a3ef50767932e.CellValueChanged -= new CellValueChangedEventHandler(DgViewCashBankStatement_CellValueChanged);
-            c0651f08eb7d1b2948cd8634da3e5d050.ShowingEditor -= new ShowingEditorEventHandler(DgViewBankStatementReco_ShowingEditor);
-            c0bf3767bffda6c922e4a3ef50767932e.ShowingEditor -= new ShowingEditorEventHandler(DgViewCashBankStatement_ShowingEditor);
+            DgViewBankStatementReco.CellValueChanged -= new CellValueChangedEventHandler(DgViewBankStatementReco_CellValueChanged);
+            DgViewCashBankStatement.CellValueChanged -= new CellValueChangedEventHandler(DgViewCashBankStatement_CellValueChanged);
+            DgViewBankStatementReco.ShowingEditor -= new ShowingEditorEventHandler(DgViewBankStatementReco_ShowingEditor);
+            DgViewCashBankStatement.ShowingEditor -= new ShowingEditorEventHandler(DgViewCashBankStatement_ShowingEditor);
             dgCCashBankReco.CurrentItemChanged -= new CurrentItemChangedEventHandler(DgCCashBankReco_CurrentItemChanged);
-            c7a5e048115597cb4b011bf4579fd344f.SelectedIndexChanged -= new RoutedEventHandler(cboBankName_SelectedIndexChanged);
+            cboBankName.SelectedIndexChanged -= new RoutedEventHandler(cboBankName_SelectedIndexChanged);
             cboFilter.SelectedIndexChanged -= new RoutedEventHandler(cboFilter_SelectedIndexChanged);
             Unloaded -= new RoutedEventHandler(BankAutoReconciliationNew_Unloaded);
-            c8d84bc8dd03ce82b05cd067c2293b67e.SelectedIndexChanged -= new RoutedEventHandler(cboDPID_SelectedIndexChanged);
-            c0bf3767bffda6c922e4a3ef50767932e.ValidateCell -= new GridCellValidationEventHandler(DgViewCashBankStatement_ValidateCell);
-            c0651f08eb7d1b2948cd8634da3e5d050.ValidateRow -= new GridRowValidationEventHandler(DgViewBankStatementReco_ValidateRow);
-            c0651f08eb7d1b2948cd8634da3e5d050.FocusedRowChanged -= new FocusedRowChangedEventHandler(DgViewBankStatementReco_FocusedRowChanged);
+            cboDPID.SelectedIndexChanged -= new RoutedEventHandler(cboDPID_SelectedIndexChanged);
+            DgViewCashBankStatement.ValidateCell -= new GridCellValidationEventHandler(DgViewCashBankStatement_ValidateCell);
+            DgViewBankStatementReco.ValidateRow -= new GridRowValidationEventHandler(DgViewBankStatementReco_ValidateRow);
+            DgViewBankStatementReco.FocusedRowChanged -= new FocusedRowChangedEventHandler(DgViewBankStatementReco_FocusedRowChanged);
             // Sources are cleared before the fields are nulled, so the controls drop their
             // collections too, not just this object.
-            c8d84bc8dd03ce82b05cd067c2293b67e.ItemsSource = null;
-            c7a5e048115597cb4b011bf4579fd344f.ItemsSource = null;
+            cboDPID.ItemsSource = null;
+            cboBankName.ItemsSource = null;
             cboFilter.ItemsSource = null;
-            cf305e6ebdacb7352643c4870a70928fd.ItemsSource = null;
+            cbCriteria.ItemsSource = null;
             dgCBankStatementReco.ItemsSource = null;
             dgCCashBankReco.ItemsSource = null;
-            c0651f08eb7d1b2948cd8634da3e5d050 = null;
-            c0bf3767bffda6c922e4a3ef50767932e = null;
-            cbe158fedafcb7b3a3cb89cedadb025b5 = null;
-            ceeb8bc3e1439eabf983f629d81c261b8 = null;
-            c0228fb925dde088a9b48df386a3b18e7 = null;
+            DgViewBankStatementReco = null;
+            DgViewCashBankStatement = null;
+            txtBalAmountBook = null;
+            txtBalAmountBank = null;
+            txtReconBalance = null;
             mBankRecoParamSC = null;
             mObserBankStmt = null;
             mObserCollCash = null;
@@ -185,10 +185,10 @@ namespace BelmeRa.Transactions
             cd81da8f1725b28673daa18e3bbe84fbb = null;
             c80dea5a65640f15e0c6a60ea4853acad = null;
             cd567a7cb02c49bc5ab8347b5465300d6 = null;
-            c7a5e048115597cb4b011bf4579fd344f = null;
-            c8d84bc8dd03ce82b05cd067c2293b67e = null;
+            cboBankName = null;
+            cboDPID = null;
             cboFilter = null;
-            cf305e6ebdacb7352643c4870a70928fd = null;
+            cbCriteria = null;
             cd696e2d1de2c064267a9aa150af14149 = null;
             c8bf81c6ea5e368b0c0bb8e651b1fd215 = null;
             c2362131496fa73c489cae60daaf22b00 = null;
@@ -199,15 +199,15 @@ namespace BelmeRa.Transactions
             cd98a210877e41f8f0942030c2676befc = null;
             ce486d206574367c36b045961087dff61 = null;
             cc33ff7eb824fc846ef3e574151516a12 = null;
-            c23329f0f2eff0f03ae8e2ff14d734101 = null;
-            cb973dfa69c1b79122c4feee03c51647c = null;
+            chkDDate = null;
+            chkChqNo = null;
             ceff81c50461c57750bbffbafa724e4f7 = null;
             c25a9c3ce31c6bfd5f5e25e3d0e8e8694 = null;
             c7ba79efea114f6acb0f74d15a9246174 = null;
             dgCBankStatementReco = null;
             dgCCashBankReco = null;
             cf1759dbc19374f271a749877cd08e4de = null;
-            c7cef2fdc566a21d29889c48bef644018 = null;
+            mListContainer = null;
             c52acfcf98635d27a935c11f82fe0ce73 = null;
             c2491c33ebd746e4abf5131d475dec3f4 = null;
             c31ef3ebb455021452e6f251fdef2cf60 = null;
@@ -222,10 +222,10 @@ namespace BelmeRa.Transactions
             cbc1dd6aa0b08bec9429e10036cb75e6f = null;
             c34f418d5b8e22d4c290e62cf63591509 = null;
             cd1196bb85a14552de6bc0d9ab9c112ef = null;
-            c9ea18d936db2122d134b38c2a166a3bc = null;
-            c890b20f6cf75b113e96d560388b87a87 = null;
+            txtBankName = null;
+            txtFilterName = null;
             ca0479056fe73226ba9860ad39c1fc748 = null;
-            c0b3790dbc70f59f5abe6f7bbc194f46e = null;
+            operation = null;
         }
         
         public string GetTitle()
@@ -235,17 +235,17 @@ namespace BelmeRa.Transactions
 
         public AppControls.Operations GetCRUDControl()
         {
-            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+            return operation;
         }
 
         public void IntializeCRUD()
         {
             // Maps the toolbar actions to this screen: refresh fills the grids, save uploads,
             // clear resets, and validate checks required fields.
-            c0b3790dbc70f59f5abe6f7bbc194f46e.RefreshFunc = FillGrid;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = btnSave;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ClearFunc = ResetAllControls;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = CheckAllRequiredFields;
+            operation.RefreshFunc = Validate;
+            operation.SaveFunc = Save;
+            operation.ClearFunc = Clear;
+            operation.ValidateFunc = BankInBalance;
         }
 
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
@@ -257,7 +257,7 @@ namespace BelmeRa.Transactions
             if (cd66ed469ceb40099b9ffb92fc0a3f833 == cbd6560fbb5b2f8488666d4b2f0a47a39)
             {
                 vTransactionsSrvClient.SaveBankAutoRecoCompleted += new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
-                vTransactionsSrvClient.SaveBankAutoRecoAsync(c8d84bc8dd03ce82b05cd067c2293b67e.SelectedFirmNumber, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), c417d73ab663b8acc9c03d310fac7b794, cbee273067d3a9ceb902ccceb582c839c, "", Company.Current.CFINANCIALYEAR, null);
+                vTransactionsSrvClient.SaveBankAutoRecoAsync(cboDPID.SelectedFirmNumber, operation.GetCurrentFormState(), vBankStmtDetail, vBankDetail, "", Company.Current.CFINANCIALYEAR, null);
             }
             // Counts every completion, including the one that started the save.
             cd66ed469ceb40099b9ffb92fc0a3f833++;
@@ -269,10 +269,10 @@ namespace BelmeRa.Transactions
             {
                 // The firm combo gets focus only when it is enabled and the company is multi-DP.
                 // Otherwise focus goes to the bank combo.
-                if (c8d84bc8dd03ce82b05cd067c2293b67e.IsEnabled && Company.IsMultiDP)
-                    return c8d84bc8dd03ce82b05cd067c2293b67e;
+                if (cboDPID.IsEnabled && Company.IsMultiDP)
+                    return cboDPID;
 
-                return c7a5e048115597cb4b011bf4579fd344f;
+                return cboBankName;
             }
         }
     }

@@ -34,34 +34,34 @@ namespace BelmeRa.Transactions
 		#region Page Events
 		/// <summary>
 		/// Keeps statement lines whose Metadata converts to true, leaving out the entry equal to
-		/// lngNarray. A null Metadata converts to false.
+		/// mEntryNo. A null Metadata converts to false.
 		/// </summary>
 		private bool ValidateRecoTranInWrite(BelmeRa.Model.Transactions.BankStatementDetailsParamSC x)
 		{
-			return Convert.ToBoolean(x.Metadata) && (x.NBANKENTRYNO != lngNarray);
+			return Convert.ToBoolean(x.Metadata) && (x.NBANKENTRYNO != mEntryNo);
 		}
 
 		private bool ValidateBankTrans(BelmeRa.Model.Transactions.BankStatementDetailsParamSC x)
 		{
-			return Convert.ToBoolean(x.Metadata) && (x.NBANKENTRYNO != lngNarray);
+			return Convert.ToBoolean(x.Metadata) && (x.NBANKENTRYNO != mEntryNo);
 		}
 
 
 		/// <summary>
-		/// Book-side test: Metadata must be true and the entry number must differ from lngNarray.
+		/// Book-side test: Metadata must be true and the entry number must differ from mEntryNo.
 		/// </summary>
 		private bool ValidateCashTranInWrite(CashBankDetailsParamSC x)
 		{
-			return Convert.ToBoolean(x.Metadata) && (x.NENTRYNUMBER != lngNarray);
+			return Convert.ToBoolean(x.Metadata) && (x.NENTRYNUMBER != mEntryNo);
 		}
 		private bool ValidateCashTran(CashBankDetailsParamSC x)
 		{
-			return Convert.ToBoolean(x.Metadata) && (x.NENTRYNUMBER != lngNarray);
+			return Convert.ToBoolean(x.Metadata) && (x.NENTRYNUMBER != mEntryNo);
 		}
 		private bool ValidateEntryNum(CashBankDetailsParamSC x)
 		{
-			// Pairs a book entry with the statement line getBankTrans by entry number.
-			return (x.NENTRYNUMBER == getBankTrans.NBANKENTRYNO);
+			// Pairs a book entry with the statement line mBankStatementSC by entry number.
+			return (x.NENTRYNUMBER == mBankStatementSC.NBANKENTRYNO);
 		}
 		private bool CheckBalance(CashBankDetailsParamSC x)
 		{

@@ -28,20 +28,20 @@ namespace BelmeRa.Transactions
             // current statement line is ticked. The selected bank row's Metadata is cleared.
             if (CboMatchingOption.Text != MsgTransactionCaption.MSG_ALREADY_RECONCILED)
             {
-                if ((mBankStatementDetailSC != null && mBankStatementDetailSC.CCHECK != MsgTransactionCaption.MSG_TRUE) || mBankStatementDetailSC == null)
+                if ((mCurBankRow != null && mCurBankRow.CCHECK != MsgTransactionCaption.MSG_TRUE) || mCurBankRow == null)
                 {
                     e.IsValid = true;
                     e.Handled = false;
                     IsValidationTrue = false;
-                    mSelectedBankRow.Metadata = false;
+                    mBankStatementSC1.Metadata = false;
                     return;
                 }
             }
             // With no statement line in focus, a cash entry that is not yet linked (NENTRYNUMBER
             // is null) is paired one-to-one with the selected bank row.
-            if (mBankStatementDetailSC == null)
+            if (mCurBankRow == null)
             {
-                if (mCashBankDetailSC.NENTRYNUMBER == null)
+                if (mCurCashRow.NENTRYNUMBER == null)
                 {
                     // In already-reconciled mode, existing ticks on both the statement list and
                     // the cash list are cleared first, so only the new pair stays ticked.
@@ -61,24 +61,24 @@ namespace BelmeRa.Transactions
                             }
                         }
                     }
-                    mSelectedBankRow.CBANKVOUCHERNO = mCashBankDetailSC.CVOUCHERNUMBER;
+                    mBankStatementSC1.CBANKVOUCHERNO = mCurCashRow.CVOUCHERNUMBER;
                     // The reconciliation stamp is the current time formatted with MSG_DATETIME12
                     // and parsed as Int64. The format must yield digits only, or Convert.ToInt64
                     // throws FormatException.
-                    mSelectedBankRow.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
+                    mBankStatementSC1.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
 
-                    mSelectedBankRow.CBANKUPD = mCashBankDetailSC.CVOUCHERNUMBER;
-                    mSelectedBankRow.Metadata = true;
-                    mSelectedBankRow.CCHECK = MsgTransactionCaption.MSG_TRUE;
+                    mBankStatementSC1.CBANKUPD = mCurCashRow.CVOUCHERNUMBER;
+                    mBankStatementSC1.Metadata = true;
+                    mBankStatementSC1.CCHECK = MsgTransactionCaption.MSG_TRUE;
 
                     // The link is kept on both sides. The cash entry stores the bank entry number,
                     // and CCASHUPD holds the bank row's NBANKCOL1 as text. CCASHUPD is parsed back
                     // to Int64 further down, so it must stay numeric.
-                    mCashBankDetailSC.NENTRYNUMBER = mSelectedBankRow.NBANKENTRYNO;
-                    mCashBankDetailSC.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
-                    mCashBankDetailSC.CCASHUPD = Convert.ToString(mSelectedBankRow.NBANKCOL1);
-                    mCashBankDetailSC.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
-                    mCashBankDetailSC.Metadata = true;
+                    mCurCashRow.NENTRYNUMBER = mBankStatementSC1.NBANKENTRYNO;
+                    mCurCashRow.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
+                    mCurCashRow.CCASHUPD = Convert.ToString(mBankStatementSC1.NBANKCOL1);
+                    mCurCashRow.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
+                    mCurCashRow.Metadata = true;
 
                     // The tick column is locked once a pair is made. It is opened again only when
                     // a mismatched pair is undone.
@@ -89,15 +89,15 @@ namespace BelmeRa.Transactions
                 }
             }
 
-            if (mBankStatementDetailSC != null && mCashBankDetailSC != null)
+            if (mCurBankRow != null && mCurCashRow != null)
             {
                 // Branch and client are copied to the summary only when both fields are blank.
-                if (string.IsNullOrWhiteSpace(mCashBankDetailSC.CBRANCHCODE))
+                if (string.IsNullOrWhiteSpace(mCurCashRow.CBRANCHCODE))
                 {
-                    if (string.IsNullOrWhiteSpace(mCashBankDetailSC.CACCOUNTNAME))
+                    if (string.IsNullOrWhiteSpace(mCurCashRow.CACCOUNTNAME))
                     {
-                        mBankRecoParamSC.BRANCH = mCashBankDetailSC.CBRANCHCODE;
-                        mBankRecoParamSC.CLIENTNAME = mCashBankDetailSC.CACCOUNTNAME;
+                        mBankRecoParamSC.BRANCH = mCurCashRow.CBRANCHCODE;
+                        mBankRecoParamSC.CLIENTNAME = mCurCashRow.CACCOUNTNAME;
                     }
                 }
                 if (CboMatchingOption.Text == MsgTransactionCaption.MSG_ALREADY_RECONCILED)
@@ -107,17 +107,17 @@ namespace BelmeRa.Transactions
                     // columns fall through with no result set here.
                     if (e.Column.FieldName == MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK)
                     {
-                        mCashBankDetailSC.CCASHCHECK = (bool)e.Value ? MsgTransactionCaption.MSG_TRUE : MsgTransactionCaption.MSG_FALSE;
-                        mCashBankDetailSC.Metadata = (bool)e.Value;
-                        if (mCashBankDetailSC.NENTRYNUMBER != null)
+                        mCurCashRow.CCASHCHECK = (bool)e.Value ? MsgTransactionCaption.MSG_TRUE : MsgTransactionCaption.MSG_FALSE;
+                        mCurCashRow.Metadata = (bool)e.Value;
+                        if (mCurCashRow.NENTRYNUMBER != null)
                         {
                             // The cash entry is linked to a different statement line while the
                             // current one is marked. The tick is reverted, and NENTRYNUMBER is
                             // restored from CCASHUPD.
-                            if (mCashBankDetailSC.NENTRYNUMBER != mBankStatementDetailSC.NBANKENTRYNO && (bool)mBankStatementDetailSC.Metadata)
+                            if (mCurCashRow.NENTRYNUMBER != mCurBankRow.NBANKENTRYNO && (bool)mCurBankRow.Metadata)
                             {
                                 DgViewCashBankStatement.SetCellValue(e.RowHandle, MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK, false);
-                                mCashBankDetailSC.NENTRYNUMBER = Convert.ToInt64(mCashBankDetailSC.CCASHUPD);
+                                mCurCashRow.NENTRYNUMBER = Convert.ToInt64(mCurCashRow.CCASHUPD);
                                 DgViewCashBankStatement.RefreshRow(e.RowHandle);
                                 DgViewCashBankStatement.Columns[MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK].AllowEditing = DefaultBoolean.True;
                             }
@@ -129,20 +129,20 @@ namespace BelmeRa.Transactions
                         // The edited line is the statement header's own entry. UpdateToBankReco
                         // runs before either side is stamped, and then both sides get the same
                         // voucher and time.
-                        if (mBankStatementSC.NBANKENTRYNO == mSelectedBankRow.NBANKENTRYNO)
+                        if (mBankStatementSC.NBANKENTRYNO == mBankStatementSC1.NBANKENTRYNO)
                         {
                             UpdateToBankReco();
-                            mBankStatementDetailSC.CBANKVOUCHERNO = mCashBankDetailSC.CVOUCHERNUMBER;
-                            mBankStatementDetailSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
-                            mBankStatementDetailSC.CBANKUPD = mCashBankDetailSC.CVOUCHERNUMBER;
-                            mBankStatementDetailSC.CCHECK = MsgTransactionCaption.MSG_TRUE;
-                            mBankStatementDetailSC.Metadata = true;
+                            mCurBankRow.CBANKVOUCHERNO = mCurCashRow.CVOUCHERNUMBER;
+                            mCurBankRow.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
+                            mCurBankRow.CBANKUPD = mCurCashRow.CVOUCHERNUMBER;
+                            mCurBankRow.CCHECK = MsgTransactionCaption.MSG_TRUE;
+                            mCurBankRow.Metadata = true;
 
-                            mCashBankDetailSC.NENTRYNUMBER = mBankStatementDetailSC.NBANKENTRYNO;
-                            mCashBankDetailSC.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
-                            mCashBankDetailSC.CCASHUPD = Convert.ToString(mBankStatementDetailSC.NBANKCOL1);
-                            mCashBankDetailSC.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
-                            mCashBankDetailSC.Metadata = true;
+                            mCurCashRow.NENTRYNUMBER = mCurBankRow.NBANKENTRYNO;
+                            mCurCashRow.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
+                            mCurCashRow.CCASHUPD = Convert.ToString(mCurBankRow.NBANKCOL1);
+                            mCurCashRow.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
+                            mCurCashRow.Metadata = true;
 
                             DgViewCashBankStatement.Columns[MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK].AllowEditing = DefaultBoolean.False;
                             e.IsValid = true;
@@ -152,7 +152,7 @@ namespace BelmeRa.Transactions
 
                         // The edited line differs from the statement header's entry. The pair is
                         // formed against the selected bank row, not the statement detail line.
-                        if (mBankStatementSC.NBANKENTRYNO != mSelectedBankRow.NBANKENTRYNO)
+                        if (mBankStatementSC.NBANKENTRYNO != mBankStatementSC1.NBANKENTRYNO)
                         {
                             if (CboMatchingOption.Text == MsgTransactionCaption.MSG_ALREADY_RECONCILED)
                             {
@@ -170,17 +170,17 @@ namespace BelmeRa.Transactions
                                 }
                             }
 
-                            mSelectedBankRow.CBANKVOUCHERNO = mCashBankDetailSC.CVOUCHERNUMBER;
-                            mSelectedBankRow.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
-                            mSelectedBankRow.CBANKUPD = mCashBankDetailSC.CVOUCHERNUMBER;
-                            mSelectedBankRow.Metadata = true;
-                            mSelectedBankRow.CCHECK = MsgTransactionCaption.MSG_TRUE;
+                            mBankStatementSC1.CBANKVOUCHERNO = mCurCashRow.CVOUCHERNUMBER;
+                            mBankStatementSC1.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
+                            mBankStatementSC1.CBANKUPD = mCurCashRow.CVOUCHERNUMBER;
+                            mBankStatementSC1.Metadata = true;
+                            mBankStatementSC1.CCHECK = MsgTransactionCaption.MSG_TRUE;
 
-                            mCashBankDetailSC.NENTRYNUMBER = mSelectedBankRow.NBANKENTRYNO;
-                            mCashBankDetailSC.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
-                            mCashBankDetailSC.CCASHUPD = Convert.ToString(mSelectedBankRow.NBANKCOL1);
-                            mCashBankDetailSC.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
-                            mCashBankDetailSC.Metadata = true;
+                            mCurCashRow.NENTRYNUMBER = mBankStatementSC1.NBANKENTRYNO;
+                            mCurCashRow.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
+                            mCurCashRow.CCASHUPD = Convert.ToString(mBankStatementSC1.NBANKCOL1);
+                            mCurCashRow.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
+                            mCurCashRow.Metadata = true;
 
                             DgViewCashBankStatement.Columns[MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK].AllowEditing = DefaultBoolean.False;
                             e.IsValid = true;
@@ -190,7 +190,7 @@ namespace BelmeRa.Transactions
                     }
                 }
 
-                else if (CboMatchingOption.Text == MsgTransactionCaption.MSG_DATEWISE && mCashBankDetailSC != null)
+                else if (CboMatchingOption.Text == MsgTransactionCaption.MSG_DATEWISE && mCurCashRow != null)
                 {
                     // In date-wise mode, several cash entries may be ticked against one statement
                     // line. Their total must not go above the statement amount.
@@ -201,7 +201,7 @@ namespace BelmeRa.Transactions
                             // A statement debit of exactly zero marks a credit line, so the credit
                             // amounts of the ticked cash entries are summed. Otherwise the debit
                             // amounts are summed.
-                            if (mBankStatementDetailSC.NBANKDEBITAMT.Equals(0d))
+                            if (mCurBankRow.NBANKDEBITAMT.Equals(0d))
                             {
                                 TotalSum = mObserCollCash.Where(w => w.CCASHCHECK == MsgTransactionCaption.MSG_TRUE).Sum(i => i.NCREDITAMOUNT);
                             }
@@ -216,7 +216,7 @@ namespace BelmeRa.Transactions
                         }
 
                         bool YesorNo = (bool)e.Value;
-                        if (mBankStatementDetailSC.NBANKDEBITAMT.Equals(0d))
+                        if (mCurBankRow.NBANKDEBITAMT.Equals(0d))
                         {
                             if (YesorNo == false)
                             {
@@ -232,15 +232,15 @@ namespace BelmeRa.Transactions
                                         TotalSum -= ((CashBankDetailsParamSC)e.Row).NCREDITAMOUNT;
                                     }
                                     TotalSum = Math.Round(TotalSum, 2);
-                                    mCashBankDetailSC.NENTRYNUMBER = null;
-                                    mCashBankDetailSC.NCASHBANKRECO = 0;
-                                    mCashBankDetailSC.CCASHCHECK = MsgTransactionCaption.MSG_FALSE;
-                                    mCashBankDetailSC.CCASHUPD = null;
-                                    mCashBankDetailSC.Metadata = false;
+                                    mCurCashRow.NENTRYNUMBER = null;
+                                    mCurCashRow.NCASHBANKRECO = 0;
+                                    mCurCashRow.CCASHCHECK = MsgTransactionCaption.MSG_FALSE;
+                                    mCurCashRow.CCASHUPD = null;
+                                    mCurCashRow.Metadata = false;
 
                                     mBankRecoParamSC.TOTALRECO = TotalSum;
-                                    mBankRecoParamSC.BRANCH = mCashBankDetailSC.CBRANCHCODE;
-                                    mBankRecoParamSC.CLIENTNAME = mCashBankDetailSC.CACCOUNTNAME;
+                                    mBankRecoParamSC.BRANCH = mCurCashRow.CBRANCHCODE;
+                                    mBankRecoParamSC.CLIENTNAME = mCurCashRow.CACCOUNTNAME;
 
                                     // Once every ticked amount has been removed, the statement
                                     // header's Metadata is set.
@@ -261,31 +261,31 @@ namespace BelmeRa.Transactions
                                     // the statement credit. For example, a total of 400.00 plus a
                                     // row of 150.00 gives 550.00. Against a credit of 500.00, that
                                     // is rejected.
-                                    if (Math.Round(TotalSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NBANKCOL1")), 2) <= mBankStatementDetailSC.NBANKCREDITAMT)
+                                    if (Math.Round(TotalSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NBANKCOL1")), 2) <= mCurBankRow.NBANKCREDITAMT)
                                     {
-                                        if (mCashBankDetailSC.NCREDITAMOUNT != 0)
+                                        if (mCurCashRow.NCREDITAMOUNT != 0)
                                         {
                                             // On a date-wise link, the statement line's voucher
                                             // number is set to MSG_J rather than a cash voucher
                                             // number.
-                                            mBankStatementDetailSC.CBANKVOUCHERNO = MsgTransactionCaption.MSG_J;
+                                            mCurBankRow.CBANKVOUCHERNO = MsgTransactionCaption.MSG_J;
                                             mBankStatementSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
-                                            mBankStatementSC.CBANKUPD = mCashBankDetailSC.CVOUCHERNUMBER;
+                                            mBankStatementSC.CBANKUPD = mCurCashRow.CVOUCHERNUMBER;
 
-                                            mCashBankDetailSC.NENTRYNUMBER = mBankStatementDetailSC.NBANKENTRYNO;
-                                            mCashBankDetailSC.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
-                                            mCashBankDetailSC.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
+                                            mCurCashRow.NENTRYNUMBER = mCurBankRow.NBANKENTRYNO;
+                                            mCurCashRow.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
+                                            mCurCashRow.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
                                             // TotalSum grows only after the limit check passes.
                                             // The summary then shows the new total with the branch
                                             // and client of the entry just ticked.
                                             TotalSum = Math.Round(TotalSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NBANKCOL1")), 2);
-                                            DgViewCashBankStatement.SetCellValue(e.RowHandle, "NBANKDEBITAMT", mBankStatementDetailSC.NBANKCOL1);
+                                            DgViewCashBankStatement.SetCellValue(e.RowHandle, "NBANKDEBITAMT", mCurBankRow.NBANKCOL1);
 
                                             mBankRecoParamSC.TOTALRECO = TotalSum;
-                                            mBankRecoParamSC.BRANCH = mCashBankDetailSC.CBRANCHCODE;
-                                            mBankRecoParamSC.CLIENTNAME = mCashBankDetailSC.CACCOUNTNAME;
+                                            mBankRecoParamSC.BRANCH = mCurCashRow.CBRANCHCODE;
+                                            mBankRecoParamSC.CLIENTNAME = mCurCashRow.CACCOUNTNAME;
 
-                                            mCashBankDetailSC.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
+                                            mCurCashRow.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
                                             e.IsValid = true;
                                             IsValidationTrue = true;
                                             return;
@@ -295,7 +295,7 @@ namespace BelmeRa.Transactions
                                     // error is raised, so the cell does not stay ticked. A cash
                                     // entry with no credit amount gets its own message. Any other
                                     // rejection reports MSG_NO_AMOUNT.
-                                    if (mCashBankDetailSC.NCREDITAMOUNT == 0)
+                                    if (mCurCashRow.NCREDITAMOUNT == 0)
                                     {
                                         DgViewCashBankStatement.SetCellValue(e.RowHandle, MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK, false);
                                         e.ErrorContent = MsgTransactionCaption.MSG_NO_CREDITAMOUNT;
@@ -312,7 +312,7 @@ namespace BelmeRa.Transactions
                             }
                         }
 
-                        else if (mBankStatementDetailSC.NBANKCREDITAMT.Equals(0d))
+                        else if (mCurBankRow.NBANKCREDITAMT.Equals(0d))
                         {
                             // This branch handles a debit statement line and follows the credit
                             // branch, using debit amounts.
@@ -328,11 +328,11 @@ namespace BelmeRa.Transactions
                                     }
 
                                     TotalSum = Math.Round(TotalSum, 2);
-                                    mCashBankDetailSC.NENTRYNUMBER = null;
+                                    mCurCashRow.NENTRYNUMBER = null;
 
                                     mBankRecoParamSC.TOTALRECO = TotalSum;
-                                    mBankRecoParamSC.BRANCH = mCashBankDetailSC.CBRANCHCODE;
-                                    mBankRecoParamSC.CLIENTNAME = mCashBankDetailSC.CACCOUNTNAME;
+                                    mBankRecoParamSC.BRANCH = mCurCashRow.CBRANCHCODE;
+                                    mBankRecoParamSC.CLIENTNAME = mCurCashRow.CACCOUNTNAME;
 
                                     // When the total returns to zero, the statement header's
                                     // voucher number is cleared.
@@ -354,25 +354,25 @@ namespace BelmeRa.Transactions
                                     // The running total plus the row amount must not exceed the
                                     // statement debit. The total is rounded to two places first,
                                     // as on the credit side.
-                                    if ((Math.Round(TotalSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NBANKDEBITAMT")), 2)) <= mBankStatementDetailSC.NBANKDEBITAMT)
+                                    if ((Math.Round(TotalSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NBANKDEBITAMT")), 2)) <= mCurBankRow.NBANKDEBITAMT)
                                     {
-                                        if (mCashBankDetailSC.NDEBITAMOUNT != 0)
+                                        if (mCurCashRow.NDEBITAMOUNT != 0)
                                         {
-                                            mBankStatementDetailSC.CBANKVOUCHERNO = MsgTransactionCaption.MSG_J;
+                                            mCurBankRow.CBANKVOUCHERNO = MsgTransactionCaption.MSG_J;
                                             mBankStatementSC.NBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
-                                            mBankStatementSC.CBANKUPD = mCashBankDetailSC.CVOUCHERNUMBER;
+                                            mBankStatementSC.CBANKUPD = mCurCashRow.CVOUCHERNUMBER;
 
-                                            mCashBankDetailSC.NENTRYNUMBER = mBankStatementDetailSC.NBANKENTRYNO;
-                                            mCashBankDetailSC.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
-                                            mCashBankDetailSC.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
+                                            mCurCashRow.NENTRYNUMBER = mCurBankRow.NBANKENTRYNO;
+                                            mCurCashRow.NCASHBANKRECO = Convert.ToInt64(DateTime.Now.ToString(MsgTransactionCaption.MSG_DATETIME12));
+                                            mCurCashRow.CCASHUPD = Convert.ToString(mBankStatementSC.NBANKENTRYNO);
                                             TotalSum = Math.Round(TotalSum + Convert.ToDouble(DgViewCashBankStatement.GetCellValue(e.RowHandle, "NBANKDEBITAMT")), 2);
-                                            DgViewCashBankStatement.SetCellValue(e.RowHandle, "NBANKDEBITAMT", mBankStatementDetailSC.NBANKCOL1);
+                                            DgViewCashBankStatement.SetCellValue(e.RowHandle, "NBANKDEBITAMT", mCurBankRow.NBANKCOL1);
 
                                             mBankRecoParamSC.TOTALRECO = TotalSum;
-                                            mBankRecoParamSC.BRANCH = mCashBankDetailSC.CBRANCHCODE;
-                                            mBankRecoParamSC.CLIENTNAME = mCashBankDetailSC.CACCOUNTNAME;
+                                            mBankRecoParamSC.BRANCH = mCurCashRow.CBRANCHCODE;
+                                            mBankRecoParamSC.CLIENTNAME = mCurCashRow.CACCOUNTNAME;
 
-                                            mCashBankDetailSC.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
+                                            mCurCashRow.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
                                             e.IsValid = true;
                                             IsValidationTrue = true;
                                             return;
@@ -381,7 +381,7 @@ namespace BelmeRa.Transactions
 
                                     // A cash entry with no debit amount is rejected with its own
                                     // message, and the tick is reset.
-                                    if (mCashBankDetailSC.NDEBITAMOUNT == 0)
+                                    if (mCurCashRow.NDEBITAMOUNT == 0)
                                     {
                                         DgViewCashBankStatement.SetCellValue(e.RowHandle, MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK, false);
                                         e.ErrorContent = MsgTransactionCaption.MSG_NO_DEBITAMOUNT;
@@ -390,8 +390,8 @@ namespace BelmeRa.Transactions
                                     }
                                     // On this rejection the cash entry's check and Metadata are
                                     // also cleared, not only the grid cell.
-                                    mCashBankDetailSC.CCASHCHECK = MsgTransactionCaption.MSG_FALSE;
-                                    mCashBankDetailSC.Metadata = false;
+                                    mCurCashRow.CCASHCHECK = MsgTransactionCaption.MSG_FALSE;
+                                    mCurCashRow.Metadata = false;
                                     DgViewCashBankStatement.SetCellValue(e.RowHandle, MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK, false);
                                     e.ErrorContent = MsgTransactionCaption.MSG_NO_AMOUNT;
                                     e.IsValid = false; IsValidationTrue = false;

@@ -60,6 +60,7 @@ namespace BelmeRa.Transactions
             mObserCollCash = new ObservableCollection<CashBankDetailsParamSC>();
             operation.SetEnable(ButtonType.Save, false);
             this.Unloaded += BankAutoReconciliationNew_Unloaded;
+            fillBankRecoDetails();
         }
 
         /// <summary>
@@ -83,11 +84,11 @@ namespace BelmeRa.Transactions
         {
             get
             {
-                return this.gridBank.ItemsSource as ObservableCollection<BankStatementDetailsParamSC>;
+                return this.dgCBankStatementReco.ItemsSource as ObservableCollection<BankStatementDetailsParamSC>;
             }
             set
             {
-                this.gridBank.ItemsSource = value;
+                this.dgCBankStatementReco.ItemsSource = value;
             }
         }
 
@@ -95,11 +96,11 @@ namespace BelmeRa.Transactions
         {
             get
             {
-                return this.grdCash.ItemsSource as ObservableCollection<CashBankDetailsParamSC>;
+                return this.dgCCashBankReco.ItemsSource as ObservableCollection<CashBankDetailsParamSC>;
             }
             set
             {
-                this.grdCash.ItemsSource = value;
+                this.dgCCashBankReco.ItemsSource = value;
             }
         }
         private void fillBankRecoDetails()
@@ -279,7 +280,7 @@ namespace BelmeRa.Transactions
                             if ((mObserBankStmt.ElementAt(i).CBANKUPD) == "0")
                             {
                                 k = j + 1;
-                                while (k < grdCash.VisibleRowCount)
+                                while (k < dgCCashBankReco.VisibleRowCount)
                                 {
                                     if (mObserCollCash.ElementAt(j).NENTRYNUMBER == mObserBankStmt.ElementAt(i).NBANKENTRYNO)
                                     {

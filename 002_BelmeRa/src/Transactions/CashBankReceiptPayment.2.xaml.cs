@@ -27,16 +27,16 @@ namespace BelmeRa.Transactions
     {
         private CashBankReceiptParam SetParamCashBank()
         {
-            cashBankReceiptParam = new CashBankReceiptParam()
+            ufileparam = new CashBankReceiptParam()
             {
                 NFIRMNUMBER = cboDP.SelectedFirmNumber,
                 CFINANCIALYEAR = Company.Current.CFINANCIALYEAR,
                 TYPE = (CurrSeriesTag == (int)Series.CashBankReceipt) ? "Receipt" : "Payment",
-                UACT = this.GetCurrentFormState(),
-                FILENAME = this.GetCurrentFormState() == "Cancel" ? "" : Validation_Acc(),
+                UACT = crudControl.GetCurrentFormState(),
+                FILENAME = crudControl.GetCurrentFormState() == "Cancel" ? "" : Validation_Acc(),
                 VOUCHERNUMBER = this.Data.CDOCNUMBER
             };
-            return cashBankReceiptParam;
+            return ufileparam;
         }
 
         private string Validation_Acc()
@@ -47,7 +47,7 @@ namespace BelmeRa.Transactions
             {
                 // While typing, every row in the list is checked. Otherwise only added, modified
                 // or deleted rows are checked.
-                rowstate = DgvCashBankList.ToDictionary(x => x, y => y.RowState);
+                rowstate = DgvCashBankList.ToDictionary(x => x, y => (RowState)Enum.Parse(typeof(RowState), y.RowState));
             }
             else
             {

@@ -45,7 +45,7 @@ namespace BelmeRa.Transactions
                             // custodian. A CBENEFCODE match still skips both the custodian and
                             // NCLOSE checks.
                             if (selectedouter == null)
-                                selectedouter = CurrAccountList.Where(c => c.CCUSTODIANCODE == cmbChellanCDSLCode.SelectedCustodian && c.CDPACCOUNT.ToUpper().Equals(rawInput.ToUpper()) && c.NCLOSE == 0 || c.CBENEFCODE == rawInput).FirstOrDefault(); //input can be boid/bicode/benefcode 
+                                selectedouter = CurrAccountList.Where(c => c.CCUSTODIANCODE == cboDP.SelectedCustodian && c.CDPACCOUNT.ToUpper().Equals(rawInput.ToUpper()) && c.NCLOSE == 0 || c.CBENEFCODE == rawInput).FirstOrDefault(); //input can be boid/bicode/benefcode 
 
                             if (selectedouter != null)
                             {
@@ -60,7 +60,7 @@ namespace BelmeRa.Transactions
                                         {
                                             ShowInformation("You can't enter Accounts from Different Branch in same. Record", () =>
                                             {
-                                                dgvCashBankView.CancelEditor();
+                                                dgvCashBankView.HideEditor();
                                             });
                                             return;
                                         }
@@ -77,7 +77,7 @@ namespace BelmeRa.Transactions
                                         {
                                             ShowInformation("You can't enter Accounts from Different Branch in same. Record", () =>
                                             {
-                                                dgvCashBankView.CancelEditor();
+                                                dgvCashBankView.HideEditor();
                                             });
                                             return;
                                         }
@@ -95,17 +95,17 @@ namespace BelmeRa.Transactions
 
                                 if (selectedouter.CDPACCOUNT == "13")
                                 {
-                                    SetBankLedger(rowItem.CBRANCHCODE, rowItem.CBRANCHNAME);
+                                    SetBranch(rowItem.CBRANCHCODE, rowItem.CBRANCHNAME);
                                 }
 
-                                GetLedgerName(rowItem.CACCOUNTCODE, "C");
+                                GetCashBankBalance(rowItem.CACCOUNTCODE, "C");
 
                                 SetNtgGroup(selectedouter.CGROUPCODE);
-                                SetNtgLedger(selectedouter);
+                                SetAccountValues(selectedouter);
 
                                 // Focus moves to the amount column the voucher type uses: credit
                                 // for receipts, debit for payments.
-                                if (formType == WindowType.CashBankReceipt) //Shifting Cell in Receipt case
+                                if (_windowType == WindowType.CashBankReceipt) //Shifting Cell in Receipt case
                                 {
                                     dgvCashBankView.ShowEditor("NCREDITAMOUNT");
                                 }
@@ -118,7 +118,7 @@ namespace BelmeRa.Transactions
                             {
                                 ShowInformation("Invalid A/C Code!", () =>
                                 {
-                                    dgvCashBankView.CancelEditor();
+                                    dgvCashBankView.HideEditor();
                                 });
                             }
                         }
@@ -127,7 +127,7 @@ namespace BelmeRa.Transactions
                             // With no account list loaded, the lookup goes to the service
                             // asynchronously, and this handler leaves the row unfilled.
                             IsLoading = true;
-                            serviceclient.GetCashBankBOIDAsync(cmbChellanCDSLCode.SelectedFirmNumber, rawInput, null);
+                            _TransactionsSrvClient.GetCashBankBOIDAsync(cboDP.SelectedFirmNumber, rawInput, null);
                         }
                     }
                 }
@@ -142,7 +142,7 @@ namespace BelmeRa.Transactions
                         // A zero amount leaves the total untouched.
                         if (rowItem.NCREDITAMOUNT != 0)
                         {
-                            if (formType == WindowType.CashBankPayment)
+                            if (_windowType == WindowType.CashBankPayment)
                             {
                                 // On payments, Data.NAMOUNT is counted on the credit side; on
                                 // receipts it goes to the debit side instead.
@@ -173,7 +173,7 @@ namespace BelmeRa.Transactions
                     {
                         if (rowItem.NDEBITAMOUNT != 0)
                         {
-                            if (formType == WindowType.CashBankReceipt)
+                            if (_windowType == WindowType.CashBankReceipt)
                             {
                                 Data.NDEBIT = DgvCashBankList.Sum(p => p.NDEBITAMOUNT) + Data.NAMOUNT;
                             }
@@ -237,7 +237,7 @@ namespace BelmeRa.Transactions
                         var newRow = e.NewItem as CashBankReceiptPaymentAccDetailsSC;
                         if (newRow != null)
                             newRow.NROWNUMBER = DgvCashBankList.Count + 1;
-                        if (formType == WindowType.CashBankPayment)
+                        if (_windowType == WindowType.CashBankPayment)
                             (e.NewItem as CashBankReceiptPaymentAccDetailsSC).CDEBITCREDIT = "D";
                         else
                             (e.NewItem as CashBankReceiptPaymentAccDetailsSC).CDEBITCREDIT = "C";

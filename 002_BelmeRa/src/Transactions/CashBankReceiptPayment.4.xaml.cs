@@ -152,7 +152,7 @@ namespace BelmeRa.Transactions
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
-                            if (!ChkCompanyBlockDate(Convert.ToDateTime(e.Value)))
+                            if (!CheckLockedDate(Convert.ToDateTime(e.Value)))
                             {
                                 e.IsValid = false;
                                 e.ErrorContent = "Voucher has Entered on the Blocked Date.\nDates must be after the Block Date !";
@@ -254,7 +254,7 @@ namespace BelmeRa.Transactions
                             {
                                 // Comparing the two formatted strings compares only the calendar
                                 // day, so any time part of either value is ignored.
-                                if (Convert.ToDateTime(e.Value).ToString("dd/MM/yyyy") != Data.DSERIESDATE.ToString("dd/MM/yyyy"))
+                                if (Convert.ToDateTime(e.Value).ToString("dd/MM/yyyy") != Data.DSERIESDATE?.ToString("dd/MM/yyyy"))
                                 {
                                     e.IsValid = false;
                                     e.ErrorContent = "Voucher date and Selected Series date not match!";
@@ -282,7 +282,7 @@ namespace BelmeRa.Transactions
                 // The cash account list is rebound for the newly current row before the panel is
                 // bound to that row.
                 BindCashAccountList(data.CACCOUNTCODE, "PartyCashSundry_CMB");
-                PnlAccPartyCashSundry.DataContext = data;
+                layDetail.DataContext = data;
             }
         }
 
@@ -432,12 +432,12 @@ namespace BelmeRa.Transactions
 
             currentSeries = container.GetSourceOfType<List<SeriesSC>>(0);
             narrationMaster = container.GetSourceOfType<List<NarrationMasterSC>>(0);
-            mLstCashBankVoucherList = container.GetSourceOfType<List<CashBankSC>>(0);
+            currentCashBank = container.GetSourceOfType<List<CashBankSC>>(0);
             IsMasterDateBlocked = container.GetSourceOfType<List<BlockDateSC>>(0);
 
             // Access mode is set only after the series, narration, voucher and block date lists
             // are loaded.
-            SetAccessMode();
+            PopulateOthers();
 
             // The current firm number is stamped on the voucher after every successful load.
             Data.NFIRMNUMBER = Company.CurrentFirmNumber;
@@ -511,11 +511,11 @@ namespace BelmeRa.Transactions
                 // edited.
                 if (!string.IsNullOrWhiteSpace(this.Data.CBANKCODE))
                 {
-                    PnlBank.IsEnabled = false;
+                    cboCashBank.IsEnabled = false;
                 }
                 else
                 {
-                    PnlBank.IsEnabled = true;
+                    cboCashBank.IsEnabled = true;
                 }
             }
             else

@@ -77,7 +77,7 @@ namespace BelmeRa.Transactions
 				Data.NAMOUNT = retVal[0].NAMOUNT;
 				Data.CLASTMODIFIEDBY = retVal[0].CLASTMODIFIEDBY;
 
-				if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
+				if (_windowType == WindowType.CashReceipt)
 				{
 					// For a cash receipt, debit is the header amount plus all detail debits, and
 					// credit is the sum of detail credits. For example, amount 500 with detail
@@ -85,7 +85,7 @@ namespace BelmeRa.Transactions
 					Data.NDEBIT = Data.NAMOUNT + retVal.Sum(c=>c.NDEBITVALUE);
 					Data.NCREDIT = retVal.Sum(c => c.NCREDITVALUE);
 				}
-				else if (c0cbc1d481e74d18954756a416ba2830b == WindowType.BankReceipt)
+				else if (_windowType == WindowType.BankReceipt)
 				{
                     // A bank receipt mirrors this: the header amount goes to the credit side.
                     // Other window types leave both totals unchanged.
@@ -101,10 +101,10 @@ namespace BelmeRa.Transactions
                 {
                     Data.CDOCNUMBER = retVal[0].CDOCNUMBER;
                     
-                    c3a77c7ff07636c93ad0159c2aa1a82a7.IsEnabled = false;
+                    cboSeries.IsEnabled = false;
                     txtVoucherNo.IsEnabled = false;
 
-                    c34adeda94694b724602ae3a80b94c814.IsEnabled = true;
+                    dtpVoucherDate.IsEnabled = true;
                     
                 }
 
@@ -119,7 +119,7 @@ namespace BelmeRa.Transactions
 			{
                 // A null result re-enables the controls and clears the loaded fields. The
                 // last-modified user becomes the current login.
-                c3a77c7ff07636c93ad0159c2aa1a82a7.IsEnabled = true;
+                cboSeries.IsEnabled = true;
                 txtVoucherNo.IsEnabled = true;
 
                 // The message is shown only in Edit or Delete mode when a voucher number was
@@ -157,7 +157,7 @@ namespace BelmeRa.Transactions
 			// No match clears the account entry before the message is shown.
 			if (retVal == null || retVal.Count == 0)
 			{
-                CancelAccountDetails(null);
+                SetAccountValues(null);
                 ShowInformation(A.cfe94212e3(70532));
             }
 			else
@@ -165,7 +165,7 @@ namespace BelmeRa.Transactions
                 // Several matches open the selection popup and return before any row is added.
                 if (retVal != null && retVal.Count > 1)
                 {
-                    popupClients(retVal, A.cfe94212e3(69087));
+                    InitializeSearchPanel(retVal, A.cfe94212e3(69087));
                     return;
                 }
 
@@ -202,7 +202,7 @@ namespace BelmeRa.Transactions
                             ShowInformation(A.cfe94212e3(69427), delegate
                             {
                                 dgvCashBank.BeginDataUpdate();
-                                dgvCashBank.DataController.EndCurrentEdit();
+                                dgvCashBankView.CommitEditing();
                                 dgvCashBank.RefreshData();
                                 dgvCashBank.UpdateLayout();
                                 dgvCashBank.EndDataUpdate();
@@ -222,7 +222,7 @@ namespace BelmeRa.Transactions
                         {
                             ShowInformation(A.cfe94212e3(69427), delegate
                             {
-                                CancelAccountDetails(null);
+                                SetAccountValues(null);
                             });
                             return;
                         }
@@ -234,10 +234,10 @@ namespace BelmeRa.Transactions
                 // details are filled last, only for bank accounts.
                 AddNewAccDetailsRow(retVal[0].CCLIENTBOID, A.cfe94212e3(69522));
                 AddNewAccDetailsRow(retVal[0].CGROUPCODE);
-                CancelAccountDetails(retVal[0]);
+                SetAccountValues(retVal[0]);
                 if(retVal[0].CDPACCOUNT == A.cfe94212e3(4407))
                 {
-                    AutoFillBankDetails(retVal[0].CBRANCHCODE, retVal[0].CBRANCHNAME);
+                    SetBranch(retVal[0].CBRANCHCODE, retVal[0].CBRANCHNAME);
                 }
             }
 		}
@@ -262,13 +262,13 @@ namespace BelmeRa.Transactions
 			AddNew(false);
             Data = new CashBankReceiptPaymentSC
             {
-                CSERIESTAG = c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt ? A.cfe94212e3(36236) : A.cfe94212e3(68727),
+                CSERIESTAG = _windowType == WindowType.CashReceipt ? A.cfe94212e3(36236) : A.cfe94212e3(68727),
                 CFINANCIALYEAR = Company.Current.CFINANCIALYEAR
             };
             DgvCashBankList = new ObservableCollection<Model.Transactions.CashBankReceiptPaymentAccDetailsSC>();
             dgvCashBankView.CancelEdit();
             crudControl.SetEnable(ButtonType.Print, false);
-            this.c00d0996d1e42ef67f7f1aa720b4e21e6.DataContext = null;
+            this.layDetail.DataContext = null;
             // The print confirmation is offered only when this field differs from the compared
             // value. Otherwise only the result message is shown.
             if (c5032b631685fb76b66c694d68b8464ad != A.cfe94212e3(8476))
@@ -277,12 +277,12 @@ namespace BelmeRa.Transactions
                 ShowInformation(e.Result);
                 // The print handler is kept in a field and attached to the message helper's Closed
                 // event before the confirmation is shown.
-                c926ef803bb407bc08f539ed2acdf2449 = (o,arg) =>
+                _printPromptClosed = (o,arg) =>
                 {
                     PrintCashBankReceiptPayment();
                     
                 };
-                MyMessageHelper.Closed += c926ef803bb407bc08f539ed2acdf2449;
+                MyMessageHelper.Closed += _printPromptClosed;
                 MyMessageHelper.ShowConfirmation("Do you want to Print the Voucher?");
                 
             }
@@ -315,28 +315,28 @@ namespace BelmeRa.Transactions
 			// though without a group row.
 			if (Convert.ToBoolean(e.UserState))
 			{
-				cca6cb6cba6688a0e32d9dd737a8f8160 = retVal;
-				if (cca6cb6cba6688a0e32d9dd737a8f8160 == null || cca6cb6cba6688a0e32d9dd737a8f8160.Count < 1)
+				CurrAccountList = retVal;
+				if (CurrAccountList == null || CurrAccountList.Count < 1)
 				{
 					ShowInformation(A.cfe94212e3(70505));
 				}
 				else
 				{
-					popupClients(cca6cb6cba6688a0e32d9dd737a8f8160, A.cfe94212e3(69087));
+					InitializeSearchPanel(CurrAccountList, A.cfe94212e3(69087));
 				}
 			}
 			else
 			{
 				if (retVal == null || retVal.Count == 0)
 				{
-                    CancelAccountDetails(null);
+                    SetAccountValues(null);
                     ShowInformation(A.cfe94212e3(70532));
                 }
 				else
 				{
                     if(retVal != null && retVal.Count > 1)
                     {
-                        popupClients(retVal, A.cfe94212e3(69087));
+                        InitializeSearchPanel(retVal, A.cfe94212e3(69087));
                         return;
                     }
                     if (dgvCashBankView.FocusedRowHandle > 0)
@@ -351,11 +351,11 @@ namespace BelmeRa.Transactions
                                     {
                                         // The editor is closed and the grid refreshed only when a
                                         // row has focus.
-                                        if (dgvCashBankView.GetFocusedRow() != null)
+                                        if (dgvCashBankView.FocusedRow != null)
                                         {                                      
                                             dgvCashBankView.CloseEditor();
                                             dgvCashBank.BeginDataUpdate();
-                                            dgvCashBank.DataController.EndCurrentEdit();
+                                            dgvCashBankView.CommitEditing();
                                             dgvCashBank.RefreshData();
                                             dgvCashBank.UpdateLayout();
                                             dgvCashBank.EndDataUpdate();
@@ -377,7 +377,7 @@ namespace BelmeRa.Transactions
                                 ShowInformation(A.cfe94212e3(69427), delegate
                                 {
                                     dgvCashBank.BeginDataUpdate();
-                                    dgvCashBank.DataController.EndCurrentEdit();
+                                    dgvCashBankView.CommitEditing();
                                     dgvCashBank.RefreshData();
                                     dgvCashBank.UpdateLayout();
                                     dgvCashBank.EndDataUpdate();
@@ -389,10 +389,10 @@ namespace BelmeRa.Transactions
                     }
 
                     AddNewAccDetailsRow(retVal[0].CCLIENTBOID, A.cfe94212e3(69522));
-                    CancelAccountDetails(retVal[0]);
+                    SetAccountValues(retVal[0]);
                     if (retVal[0].CDPACCOUNT == A.cfe94212e3(4407))
                     {
-                        AutoFillBankDetails(retVal[0].CBRANCHCODE, retVal[0].CBRANCHNAME);
+                        SetBranch(retVal[0].CBRANCHCODE, retVal[0].CBRANCHNAME);
                     }
                 }
 			}
@@ -429,7 +429,7 @@ namespace BelmeRa.Transactions
 				else
 				{
 					var ledgerBalance = Convert.ToDouble(e.Result);
-					(this.c00d0996d1e42ef67f7f1aa720b4e21e6.DataContext as CashBankReceiptPaymentAccDetailsSC).CBALANCEAMOUNT = string.Format(A.cfe94212e3(70573), Math.Abs(ledgerBalance));
+					(this.layDetail.DataContext as CashBankReceiptPaymentAccDetailsSC).CBALANCEAMOUNT = string.Format(A.cfe94212e3(70573), Math.Abs(ledgerBalance));
 
 					// A positive balance is shown in red, and zero or negative in blue. Both
 					// branches open the same column editor for the window type.
@@ -437,7 +437,7 @@ namespace BelmeRa.Transactions
 					{
 						this.cfafc0f7cbcad1337a24b68d93ef8d637.Foreground = new SolidColorBrush(Colors.Red);
                         this.c9c8d5792080949fff59e5b457963897b.Text = A.cfe94212e3(62708);
-                        if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
+                        if (_windowType == WindowType.CashReceipt)
                         {
                             dgvCashBankView.ShowEditor(A.cfe94212e3(31494));
                         }
@@ -450,7 +450,7 @@ namespace BelmeRa.Transactions
 					{
 						this.cfafc0f7cbcad1337a24b68d93ef8d637.Foreground = new SolidColorBrush(Colors.Blue);
                         this.c9c8d5792080949fff59e5b457963897b.Text = A.cfe94212e3(62703);
-                        if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
+                        if (_windowType == WindowType.CashReceipt)
                         {
                             dgvCashBankView.ShowEditor(A.cfe94212e3(31494));
                         }
@@ -469,7 +469,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         public string GetTitle()
         {
-            if (c0cbc1d481e74d18954756a416ba2830b == WindowType.CashReceipt)
+            if (_windowType == WindowType.CashReceipt)
             {
                 ceaef5debcdf7e9127ba5452616704599.Visibility = Visibility.Collapsed;
                 return A.cfe94212e3(70590);

@@ -221,9 +221,9 @@ namespace BelmeRa.Transactions
             dgvCashBankView = null;
             dgvCashBank = null;
             currentSeries = null;
-            _cashBankList = null;
-            _accountList = null;
-            _blockDates = null;
+            currentCashBank = null;
+            CurrAccountList = null;
+            IsMasterDateBlocked = null;
             _bankBranchList = null;
             _accountDetails = null;
             _rowStates = null;
@@ -248,12 +248,12 @@ namespace BelmeRa.Transactions
         /// </summary>
         public void IntializeCRUD()
         {
-            crudControl.AddFunc = new Func<bool>(OnAdd);
-            crudControl.EditFunc = new Func<bool>(OnEdit);
-            crudControl.DeleteFunc = new Func<bool>(OnDelete);
-            crudControl.SaveFunc = new Func<bool>(OnSave);
-            crudControl.CancelFunc = new Func<bool>(OnCancel);
-            crudControl.ValidateFunc = new Func<bool>(OnValidate);
+            crudControl.AddFunc = new Func<bool>(OnNewClick);
+            crudControl.EditFunc = new Func<bool>(OnEditClick);
+            crudControl.DeleteFunc = new Func<bool>(OnUndoClick);
+            crudControl.SaveFunc = new Func<bool>(OnRefreshClick);
+            crudControl.CancelFunc = new Func<bool>(OnCancelClick);
+            crudControl.ValidateFunc = new Func<bool>(OnSaveClick);
         }
 
         /// <summary>

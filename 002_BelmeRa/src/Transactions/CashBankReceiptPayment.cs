@@ -35,7 +35,7 @@ namespace BelmeRa.Transactions {
                         this.txtVoucherNo.Validate += this.TxtVoucherNo_Validate;
                     }
                     else {
-                        this.GetCashBankByCode();
+                        this.InitializeData();
                     }
                 }
             }
@@ -55,8 +55,8 @@ namespace BelmeRa.Transactions {
                     if ((this.dgvCashBankView.FocusedRowHandle > 0)) {
                         if ((o.CDPACCOUNT == "N")) {
                             if ((o.CBRANCHCODE != this.Data.CBRANCHCODE)) {
-                                if (this.dgvCashBankView.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(((System.Func<System.Collections.Generic.KeyValuePair<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, AppControls.RowState>, bool>)((x => (x.Value == AppControls.RowState.New || x.Value == AppControls.RowState.Modified || x.Value == AppControls.RowState.None))))).Select(((System.Func<System.Collections.Generic.KeyValuePair<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, AppControls.RowState>, BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>)((x => x.Key)))).ToList().Any(((System.Func<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, bool>)((x => (o.CBRANCHCODE != x.CCONTRABRANCH)))))) {
-                                    this.ShowInformation("Since this is first row, your branch and selected Contra Account branch must be same", new Action(this.DgvCashBankView_Clicked));
+                                if (this.dgvCashBankView.GetRowStates<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>().Where(((System.Func<System.Collections.Generic.KeyValuePair<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, AppControls.RowState>, bool>)((x => (x.Value == AppControls.RowState.I || x.Value == AppControls.RowState.U || x.Value == AppControls.RowState.None))))).Select(((System.Func<System.Collections.Generic.KeyValuePair<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, AppControls.RowState>, BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC>)((x => x.Key)))).ToList().Any(((System.Func<BelmeRa.Model.Transactions.CashBankReceiptPaymentAccDetailsSC, bool>)((x => (o.CBRANCHCODE != x.CCONTRABRANCH)))))) {
+                                    this.ShowInformation("Since this is first row, your branch and selected Contra Account branch must be same", new Action(this.ResetAndEditFocusedCell));
                                     return;
                                 }
                             }
@@ -67,7 +67,7 @@ namespace BelmeRa.Transactions {
                     if ((this.dgvCashBank.VisibleRowCount > 1)) {
                         if ((this.dgvCashBankView.FocusedRowHandle == 0)) {
                             if ((o.CBRANCHCODE != this.Data.CBRANCHCODE)) {
-                                this.ShowInformation("Since this is first row, your branch and selected Contra Account branch must be same", new Action(this.DgvCashBankView_lest));
+                                this.ShowInformation("Since this is first row, your branch and selected Contra Account branch must be same", new Action(this.ReopenFocusedCellEditor));
                                 return;
                             }
                         }
@@ -77,7 +77,7 @@ namespace BelmeRa.Transactions {
                     if ((o.CGROUPCODE == "B06") || (o.CGROUPCODE == "B01")) {
                         this.Data.CCONTRAENTRY = "N";
                         this.dgvCashBank.SetCellValue(this.dgvCashBankView.FocusedRowHandle, "CCONTRAENTRY", "N");
-                        AppControls.MyMessageHelper.ShowMessage("Contra entry not possible since contra account type is Bank", AppControls.LdMessageType.Warning);
+                        AppControls.MyMessageHelper.ShowMessage("Contra entry not possible since contra account type is Bank", AppControls.LdMessageType.IsAlert);
                     }
                     else {
                         this.Data.CCONTRAENTRY = "Y";
@@ -86,14 +86,14 @@ namespace BelmeRa.Transactions {
                     // The contra branch is filled only for non-DP accounts. The contra client is
                     // looked up for every account.
                     if ((o.CDPACCOUNT == "N")) {
-                        this.GetContraBranchBasedOnBranch(o.CBRANCHCODE, o.CBRANCHNAME);
+                        this.SetBranch(o.CBRANCHCODE, o.CBRANCHNAME);
                     }
                     this.GetContraClientBasedOnClient(o.CCLIENTBOID, "TxtBOID");
-                    this.GetReceiptPaymentSub(o);
+                    this.SetAccountValues(o);
                     // In the CashBankJournalSales window, the group code is kept and focus moves
                     // to the credit column instead of the party narration.
-                    if ((this.c0cbc1d481e74d18954756a416ba2830b == BelmeRa.Model.WindowType.CashBankJournalSales)) {
-                        this.cdc8d07c3f5dbaaee295493c95cc78fe3 = o.CGROUPCODE;
+                    if ((this._windowType == BelmeRa.Model.WindowType.CashBankJournalSales)) {
+                        this.borowGroup = o.CGROUPCODE;
                         this.dgvCashBankView.ShowEditor("ColCREDIT");
                         return;
                     }
@@ -120,23 +120,23 @@ namespace BelmeRa.Transactions {
                     // With no cached account list, the list is requested asynchronously for the
                     // selected firm. The search panel opens from the cache only once the list is
                     // set.
-                    if ((this.cca6cb6cba6688a0e32d9dd737a8f8160 == null)) {
+                    if ((this.CurrAccountList == null)) {
                         this.IsLoading = true;
                         this._HelpersSrvClient.GetClientListForCashBankCompleted += new System.EventHandler<BelmeRa.HelpersRef.GetClientListForCashBankCompletedEventArgs>(this._HelpersSrvClient_GetClientListForCashBankCompleted);
-                        this._HelpersSrvClient.GetClientListForCashBankAsync(this.c236e795136b86ab46a2c26aedf2241e1.SelectedFirmNumber, string.Empty, ((object)(true)));
+                        this._HelpersSrvClient.GetClientListForCashBankAsync(this.cboDP.SelectedFirmNumber, string.Empty, ((object)(true)));
                     }
                     else {
-                        this.ShowSearchPanel(this.cca6cb6cba6688a0e32d9dd737a8f8160, "ACCOUNTSEARCH");
+                        this.InitializeSearchPanel(this.CurrAccountList, "ACCOUNTSEARCH");
                     }
                 }
                 if (((this.dgvCashBank.CurrentColumn.FieldName == "COLPARTYNARR") 
                             || (this.dgvCashBank.CurrentColumn.FieldName == "CCONTRANARRATION"))) {
                     // F2 on either narration column needs the narration list to be loaded already.
-                    if ((this.c73e326bf97338d9e5cdacbce37b65139 == null)) {
+                    if ((this.narrationMaster == null)) {
                         this.ShowInformation("Please select Narration Masters");
                     }
                     else {
-                        this.ShowSearchPanel(this.c73e326bf97338d9e5cdacbce37b65139, "NARRATIONSEARCH");
+                        this.InitializeSearchPanel(this.narrationMaster, "NARRATIONSEARCH");
                     }
                 }
             }

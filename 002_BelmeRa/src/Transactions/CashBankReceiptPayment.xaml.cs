@@ -68,7 +68,7 @@ namespace BelmeRa.Transactions
             this.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             this._windowType = vWindowType;
             TabHeader = _windowType == WindowType.CashReceiptVoucher ? "Cash Receipt" : "Cash Payment";
-            InitializeForm();
+            GetOthers();
             this.HaveAction(false);
             ((UIElement)dgvCashBank).IsEnabled = false;
             crudControl.SetEnable(ButtonType.Export, false);
@@ -98,8 +98,8 @@ namespace BelmeRa.Transactions
         }
         public ObservableCollection<CashBankReceiptPaymentFilterSC> CurrCBSeiresSearch
         {
-            get { return SeriesSearchGrid.ItemsSource as ObservableCollection<CashBankReceiptPaymentFilterSC>; }
-            set { SeriesSearchGrid.ItemsSource = value; }
+            get { return gridVoucherList.ItemsSource as ObservableCollection<CashBankReceiptPaymentFilterSC>; }
+            set { gridVoucherList.ItemsSource = value; }
         }
         #endregion
         /// <summary>
@@ -111,11 +111,11 @@ namespace BelmeRa.Transactions
             currentButton = "New";
             HaveAction(true);
             dgvCashBankView.BeginEdit();
-            NewValue();
+            InitializeData();
             // The series combo gets focus only when the company is not multi-DP.
             if (Company.IsMultiDP == false)
             {
-                SetFocus(SeriesComboBox);
+                SetFocus(cboSeries);
             }
             return true;
         }
@@ -127,10 +127,10 @@ namespace BelmeRa.Transactions
             // Export is enabled only for Edit. New leaves it off.
             crudControl.SetEnable(ButtonType.Export, true);
             dgvCashBankView.BeginEdit();
-            NewValue();
+            InitializeData();
             if (Company.IsMultiDP == false)
             {
-                SetFocus(SeriesComboBox);
+                SetFocus(cboSeries);
             }
             return true;
         }
@@ -159,7 +159,7 @@ namespace BelmeRa.Transactions
             DgvCashBankList = new ObservableCollection<CashBankReceiptPaymentAccDetailsSC>();
             CurrCBSeiresSearch = new ObservableCollection<CashBankReceiptPaymentFilterSC>();
             dgvCashBankView.CancelEdit();
-            ((FrameworkElement)OtherDetailsGroup).DataContext = null;
+            ((FrameworkElement)layDetail).DataContext = null;
             return true;
         }
         /// <summary>
@@ -311,11 +311,11 @@ namespace BelmeRa.Transactions
                 // GetAttachementFileLocation makes a new GUID on every call, so the path is kept
                 // in a field. The upload and the later save then use the same path.
                 strFileLocation = GetAttachementFileLocation();
-                uploadControl.AddItem(GetCashReceiptPaymentParam().FILENAME, strFileLocation, true);
+                uploadControl.AddItem(SetParamCashBank().FILENAME, strFileLocation, true);
             }
             else
             {
-                _TransactionsSrvClient.SaveCashBankReceiptPaymentAsync(GetCashReceiptPaymentParam(), crudControl.GetCurrentFormState());
+                _TransactionsSrvClient.SaveCashBankReceiptPaymentAsync(SetParamCashBank(), crudControl.GetCurrentFormState());
             }
         }
         /// <summary>
@@ -327,7 +327,7 @@ namespace BelmeRa.Transactions
             // IsLoading is set before the asynchronous save, and the upload control is then hidden
             // again.
             IsLoading = true;
-            ufileparam = GetCashReceiptPaymentParam();
+            ufileparam = SetParamCashBank();
             ufileparam.FILENAME = strFileLocation;
             _TransactionsSrvClient.SaveCashBankReceiptPaymentAsync(ufileparam, crudControl.GetCurrentFormState());
             uploadControl.Visibility = Visibility.Collapsed;

@@ -67,12 +67,12 @@ namespace BelmeRa.Transactions
 					ShowInformation(Strings.c837270baa5ad10f2cf2d629f68f1d7ea(40998));
 					return false;
 				}
-				return ValidateDetails();
+				return ValidateCertificateTotals();
 			}
 
 			// The non-short-circuit | makes both validators run, so both controls mark their
 			// errors in one pass.
-			if (!MyValidationHelper.IsValid(c0fe2be5da43b88a12981a2090aa8188d) | !MyValidationHelper.IsValid(dgvCertDetailsView, this))
+			if (!MyValidationHelper.IsValid(layoutDemat) | !MyValidationHelper.IsValid(dgvCertDetailsView, this))
 				return false;
 
 			if (c0877e6204921fc96d833791192c2ee5a)
@@ -80,7 +80,7 @@ namespace BelmeRa.Transactions
 				ShowInformation(c496a1fabc7c063c7fa8b0ec4e21141b7);
 				return false;
 			}
-			return ValidateDetails();
+			return ValidateCertificateTotals();
 		}
 
 		private void WriteLog(string source, string fileName, string message)
@@ -114,8 +114,8 @@ namespace BelmeRa.Transactions
 		{
 			// The GUID keeps the name unique when two calls fall on the same timestamp. The result
 			// is also kept in the field.
-			c937de2cc28285248bf03c524b443a5a8 = string.Format(Strings.c837270baa5ad10f2cf2d629f68f1d7ea(9936), DateTime.Now, Guid.NewGuid().ToString() + Strings.c837270baa5ad10f2cf2d629f68f1d7ea(9997));
-			return c937de2cc28285248bf03c524b443a5a8;
+			importFileName = string.Format(Strings.c837270baa5ad10f2cf2d629f68f1d7ea(9936), DateTime.Now, Guid.NewGuid().ToString() + Strings.c837270baa5ad10f2cf2d629f68f1d7ea(9997));
+			return importFileName;
 		}
 
 		private void FillOptionCombo()
@@ -127,22 +127,22 @@ namespace BelmeRa.Transactions
 			options.Add(new ComboBoxData() { DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41392), CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41499) });
 			options.Add(new ComboBoxData() { DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41504), CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41543) });
 			options.Add(new ComboBoxData() { DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41548), CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41625) });
-			ca601d96561b82cfc8b38fb6300be2666.ItemsSource = options;
+			cmbTransType.ItemsSource = options;
 			// The first option is always preselected. Its display text and value are the same
 			// string.
-			ca601d96561b82cfc8b38fb6300be2666.SelectedIndex = 0;
+			cmbTransType.SelectedIndex = 0;
 		}
 
 		private void FillStatusCombo()
 		{
 			// This list is kept in a field rather than a local, so it outlives this call.
-			c3d0bc405bb7fd46f0a8cfa4beb419c23 = new ComboBoxSource();
-			c3d0bc405bb7fd46f0a8cfa4beb419c23.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(23172), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41630) });
-			c3d0bc405bb7fd46f0a8cfa4beb419c23.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(20568), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41643) });
-			c3d0bc405bb7fd46f0a8cfa4beb419c23.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41664), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41667) });
-			c3d0bc405bb7fd46f0a8cfa4beb419c23.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41678), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41681) });
-			c3d0bc405bb7fd46f0a8cfa4beb419c23.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41692), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41695) });
-			ca377e18dddb8416695f349567cb9c6ab.ItemsSource = c3d0bc405bb7fd46f0a8cfa4beb419c23;
+			cmbSource = new ComboBoxSource();
+			cmbSource.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(23172), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41630) });
+			cmbSource.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(20568), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41643) });
+			cmbSource.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41664), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41667) });
+			cmbSource.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41678), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41681) });
+			cmbSource.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41692), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41695) });
+			ca377e18dddb8416695f349567cb9c6ab.ItemsSource = cmbSource;
 		}
 
 		/// <summary>
@@ -196,8 +196,8 @@ namespace BelmeRa.Transactions
 
 		private void LoadDemat()
 		{
-			SetLoading(true);
-			client.GetDematAsync(cboDP.SelectedFirmNumber, c1833bf90904c81f9a8ef80acff3cad7a.Text.Trim(), Strings.c837270baa5ad10f2cf2d629f68f1d7ea(10297), null);
+			SetIsLoading(true);
+			client.GetDematAsync(DematType.SelectedFirmNumber, txtDRFNo.Text.Trim(), Strings.c837270baa5ad10f2cf2d629f68f1d7ea(10297), null);
 		}
 
 		private void LoadLockInDetails()
@@ -208,10 +208,10 @@ namespace BelmeRa.Transactions
 			if (_LockIn is null)
 			{
 				clientHelper.GetLockInDetailsCompleted += Helpers_GetLockInDetailsCompleted;
-				clientHelper.GetLockInDetailsAsync(cboDP.SelectedFirmNumber, false);
+				clientHelper.GetLockInDetailsAsync(DematType.SelectedFirmNumber, false);
 				return;
 			}
-			ShowLookup(_LockIn, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41979));
+			ShowSearch(_LockIn, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41979));
 			IsLoading = false;
 		}
 
@@ -221,10 +221,10 @@ namespace BelmeRa.Transactions
 			if (_Clients == null)
 			{
 				clientHelper.GetClientListCompleted += Helpers_GetClientListCompleted;
-				clientHelper.GetClientListAsync(cboDP.SelectedFirmNumber, null, true, false);
+				clientHelper.GetClientListAsync(DematType.SelectedFirmNumber, null, true, false);
 				return;
 			}
-			ShowLookup(_Clients, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(40086));
+			ShowSearch(_Clients, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(40086));
 			IsLoading = false;
 		}
 
@@ -234,10 +234,10 @@ namespace BelmeRa.Transactions
 			if (_ISIN == null)
 			{
 				clientHelper.GetAllISINDetailsCompleted += Helpers_GetAllISINDetailsCompleted;
-				clientHelper.GetAllISINDetailsAsync(cboDP.SelectedFirmNumber, null, SearchType.All, false);
+				clientHelper.GetAllISINDetailsAsync(DematType.SelectedFirmNumber, null, SearchType.All, false);
 				return;
 			}
-			ShowLookup(_ISIN, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41992));
+			ShowSearch(_ISIN, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41992));
 			IsLoading = false;
 		}
 
@@ -247,17 +247,17 @@ namespace BelmeRa.Transactions
 			if (_Courier is null)
 			{
 				clientHelper.GetCourierDetailsCompleted += Helpers_GetCourierDetailsCompleted;
-				clientHelper.GetCourierDetailsAsync(cboDP.SelectedFirmNumber, null, false);
+				clientHelper.GetCourierDetailsAsync(DematType.SelectedFirmNumber, null, false);
 				return;
 			}
-			ShowLookup(_Courier, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(42001));
+			ShowSearch(_Courier, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(42001));
 			IsLoading = false;
 		}
 
 		private void SetControlsEnabled(bool enabled)
 		{
 			MyControlManager.IsEnabled(this, Strings.c837270baa5ad10f2cf2d629f68f1d7ea(22440), enabled);
-			c2806c148835a02b4dd1cdf9e1f1b8a71.c2806c148835a02b4dd1cdf9e1f1b8a71.IsEnabled = enabled;
+			txtBenAccountNo.BOIDSearchEdit.IsEnabled = enabled;
 			cc09b861215a633c5e29da36621167728.IsEnabled = enabled;
 			c61f8ec524d9382202ecfecd4a606f958.IsEnabled = enabled;
 			// Disabling also turns these two off, but enabling leaves them as they are.
@@ -270,23 +270,23 @@ namespace BelmeRa.Transactions
 			// With no form state, both tabs are disabled and the selection is left unchanged.
 			if (operations.CurrFormState == FormStates.IsIdeal)
 			{
-				c183c87a0254564c4c293cd9334351d25.IsEnabled = false;
-				cf44aac63daf544677f70b6c7269363f9.IsEnabled = false;
+				lineTargetAddress.IsEnabled = false;
+				lineSourceAddress.IsEnabled = false;
 				return;
 			}
 
-			c183c87a0254564c4c293cd9334351d25.IsEnabled = true;
-			cf44aac63daf544677f70b6c7269363f9.IsEnabled = true;
+			lineTargetAddress.IsEnabled = true;
+			lineSourceAddress.IsEnabled = true;
 			// One lock-in status value selects the first tab. Any other value, or no DematData,
 			// selects the second.
 			if (!(DematData is null) && DematData.CLOCKINSTATUS == Strings.c837270baa5ad10f2cf2d629f68f1d7ea(4407))
 			{
-				cf44aac63daf544677f70b6c7269363f9.IsSelected = false;
-				c183c87a0254564c4c293cd9334351d25.IsSelected = true;
+				lineSourceAddress.IsSelected = false;
+				lineTargetAddress.IsSelected = true;
 				return;
 			}
-			cf44aac63daf544677f70b6c7269363f9.IsSelected = true;
-			c183c87a0254564c4c293cd9334351d25.IsSelected = false;
+			lineSourceAddress.IsSelected = true;
+			lineTargetAddress.IsSelected = false;
 		}
 	}
 }

@@ -27,9 +27,9 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void RefreshDgv()
         {
-            if (selectedDgvCertDetailsRow != null)
+            if (DgvCertDetailsData != null)
             {
-                var result = selectedDgvCertDetailsRow.Where(a => a.CCERTIFICATENO != null).ToList();
+                var result = DgvCertDetailsData.Where(a => a.CCERTIFICATENO != null).ToList();
                 var SortedResult = result.OrderBy(a => a.CCERTIFICATENO).ToList();
                 // A mix of selected and unselected rows checks the box; all unselected or all
                 // selected unchecks it. With no numbered rows the box keeps its current state.
@@ -115,9 +115,9 @@ namespace BelmeRa.Transactions
                 {
                     // Clearing the security resets the name, paid-up value, type description and
                     // listing status.
-                    lueIsinGroupBox.Header = "ISIN Details";
+                    grpRescFields.Header = "ISIN Details";
                     DematData.CISINSHORTNAME = null;
-                    DematData.NISINPAIDUPVAL = 0;
+                    DematData.NISINPAIDUPVAL = "0";
                     DematData.CSECURITYTYPEDESCRIPTION = null;
                     DematData.CISINLISTED = null;
                 }
@@ -229,7 +229,7 @@ namespace BelmeRa.Transactions
         private void CheckPanFromBillingSystem(string pan)
         {
             // DematData must be set before this is called, because its BOID is read directly.
-            client.CheckPanStatusAsync(lueFirmName.SelectedFirmNumber, DematData.CCLIENTBOID, pan);
+            client.CheckPanStatusAsync(DematType.SelectedFirmNumber, DematData.CCLIENTBOID, pan);
         }
 
         private bool ValidateBeforeSave()
@@ -311,7 +311,7 @@ namespace BelmeRa.Transactions
                 oParams.ImportFileName = importFileName;
                 client.SaveDematAsync(operations.GetCurrentFormState(), oParams, DematData);
             }
-            UploadControl.Visibility = Visibility.Collapsed;
+            uploadControl.Visibility = Visibility.Collapsed;
         }
 
         private void ChkRescFields_EditValueChanged(object sender, DevExpress.Xpf.Editors.EditValueChangedEventArgs e)

@@ -187,7 +187,7 @@ namespace BelmeRa.Transactions
                                             // Re-attached before the message, because this return
                                             // skips the re-attach at the end of the method.
                                             dgvCertDetailsView.CellValueChanged += DgvCertDetailsView_CellValueChanged;
-                                            ShowInformation("Starting Distinctive No Already Exists Within Range in the Grid", OnStartDistinctiveNoExistsAcknowledged);
+                                            ShowInformation("Starting Distinctive No Already Exists Within Range in the Grid", ShowCertificateEditor);
                                             return;
                                         }
                                     }
@@ -200,7 +200,7 @@ namespace BelmeRa.Transactions
                                             // in the row.
                                             gridEdit.SetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_CENDDISTINCTIVENO], null);
                                             dgvCertDetailsView.CellValueChanged += DgvCertDetailsView_CellValueChanged;
-                                            ShowInformation("Certificate Number Already Exists Within Range in the Grid", OnDistinctiveNoRangeExistsAcknowledged);
+                                            ShowInformation("Certificate Number Already Exists Within Range in the Grid", ShowCertificateEditor);
                                             return;
                                         }
                                     }
@@ -256,7 +256,7 @@ namespace BelmeRa.Transactions
                     {
                         ShowInformation("Client Account Status is \"" + e.ClientDetailsSC.CDPSTATUSDESCRIPTION);
                         DematData.CCLIENTBOID = null;
-                        BOEditControl.BOID = null;
+                        txtBenAccountNo.BOID = null;
                         DematData.CCLIENTNAME = null;
                         DematData.CSHFULLNAME = null;
                         DematData.CTHFULLNAME = null;
@@ -276,7 +276,7 @@ namespace BelmeRa.Transactions
                         ShowInformation("Client is under DP Freeze" +
                             " by Reason " + e.ClientDetailsSC.CBACKOFFREEZREASON);
                         DematData.CCLIENTBOID = null;
-                        BOEditControl.BOID = null;
+                        txtBenAccountNo.BOID = null;
                         DematData.CCLIENTNAME = null;
                         DematData.CSHFULLNAME = null;
                         DematData.CTHFULLNAME = null;
@@ -395,7 +395,7 @@ namespace BelmeRa.Transactions
                 {
                     // The date window applies only when adding a record. Edits keep whatever date
                     // was saved.
-                    if (OkCancelOperation.CurrFormState == FormStates.AddingNew)
+                    if (operations.CurrFormState == FormStates.AddingNew)
                     {
                         // With DefaultValue.Date as day D, dates from D to D + 3 are accepted.
                         // Anything earlier or later is rejected.

@@ -64,17 +64,17 @@ namespace BelmeRa.Transactions
         }
         private void TxtISINCode_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            txtISINCode();
+            LoadISINDetails();
         }
 
         private void TxtCourier_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            txtCourier();
+            LoadCourierDetails();
         }
 
         private void TxtLockinCode_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            txtLockinCode();
+            LoadLockInDetails();
         }
         #region Functions
         private void TxtDRFNo_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
@@ -98,10 +98,10 @@ namespace BelmeRa.Transactions
                 {
                     if ((int)e.UpdateSource == 5 || (int)e.UpdateSource == 4)
                     {
-                        CommonPopUp(true);
+                        SetIsLoading(true);
                         // The lookup is asynchronous, so nothing is filled in when this method
                         // returns.
-                        _TransactionsSrvClient.GetDematAsync(cboDP.SelectedFirmNumber, txtDRFNo.Text.Trim(), "0", null);
+                        client.GetDematAsync(DematType.SelectedFirmNumber, txtDRFNo.Text.Trim(), "0", null);
                     }
                 }
             }
@@ -122,15 +122,15 @@ namespace BelmeRa.Transactions
                         {
                             e.IsValid = false;
                             e.ErrorContent = "Invalid ISIN";
-                            CheckISINStatus(null);
-                            SetFocus(txtIssueCode);
+                            lueISIN_EditValueChanged(null);
+                            SetFocus(txtISINCode);
                             return;
                         }
                         // SingleOrDefault cannot return null here because Any above found a match,
                         // but it throws if the cached list holds the same CISIN twice.
                         ISINDetailsSC q = _ISIN.Where(k => k.CISIN == Convert.ToString(e.Value)).SingleOrDefault();
-                        grpISINDetails.Header = "ISIN DESCRIPTION " + ": " + q.CISINNAME;
-                        CheckISINStatus(q);
+                        grpRescFields.Header = "ISIN DESCRIPTION " + ": " + q.CISINNAME;
+                        lueISIN_EditValueChanged(q);
                         // CISBANNED "Y" rejects the code and clears the field, "P" asks for
                         // confirmation, and any other non-"N" value is accepted without a prompt.
                         if (q.CISBANNED != "N")
@@ -140,9 +140,9 @@ namespace BelmeRa.Transactions
                                 e.IsValid = false;
                                 e.ErrorContent = "ISIN is Banned";
                                 ShowInformation(q.CISIN + " is Banned for Selected Transactions");
-                                CheckISINStatus(null);
-                                txtIssueCode.Text = "";
-                                SetFocus(txtIssueCode);
+                                lueISIN_EditValueChanged(null);
+                                txtISINCode.Text = "";
+                                SetFocus(txtISINCode);
                             }
                             if (q.CISBANNED == "P")
                             {
@@ -151,14 +151,14 @@ namespace BelmeRa.Transactions
                                 // before opening the certificate number editor.
                                 MyMessageHelper.Closed += (o, a) =>
                                 {
-                                    if (MyMessageHelper.Confirmation == DialogResult.OK)
+                                    if (MyMessageHelper.DialogResult == true)
                                     {
                                         SetFocus(gridEdit);
                                         dgvCertDetailsView.ShowEditor("CERTNUMBER");
                                     }
                                     else
                                     {
-                                        if (MyMessageHelper.Confirmation == DialogResult.No)
+                                        if (MyMessageHelper.DialogResult == false)
                                         {
                                             SetFocus(gridEdit);
                                             dgvCertDetailsView.AddNewRow();
@@ -179,7 +179,7 @@ namespace BelmeRa.Transactions
                         // The ISIN list is not loaded yet, so it is requested with this value and
                         // the entry is accepted for now.
                         clientHelper.GetAllISINDetailsCompleted += Helpers_GetAllISINDetailsCompleted;
-                        clientHelper.GetAllISINDetailsAsync(cboDP.SelectedFirmNumber, Convert.ToString(e.Value), SearchType.ISIN, true);
+                        clientHelper.GetAllISINDetailsAsync(DematType.SelectedFirmNumber, Convert.ToString(e.Value), SearchType.ISIN, true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -201,15 +201,15 @@ namespace BelmeRa.Transactions
                     {
                         e.IsValid = false;
                         e.ErrorContent = "Invalid Courier";
-                        CheckCourierStatus(null);
-                        SetFocus(txtChequeNo);
+                        cmbCourier_EditValueChanged(null);
+                        SetFocus(txtCourier);
                         return;
                     }
                     // Same rule as the ISIN lookup: a match is known to exist, and duplicate
                     // CValueMember entries would throw.
                     ComboBoxData q = _Courier.Where(k => k.CValueMember == Convert.ToString(e.Value)).SingleOrDefault();
 
-                    CheckCourierStatus(q);
+                    cmbCourier_EditValueChanged(q);
                     e.IsValid = true;
                     e.ErrorContent = null;
                     return;
@@ -218,11 +218,11 @@ namespace BelmeRa.Transactions
 
             if ((int)e.UpdateSource == 1)
             {
-                grpISINDetails.Header = "COURIER DESCRIPTION";
-                CheckCourierStatus(null);
+                grpRescFields.Header = "COURIER DESCRIPTION";
+                cmbCourier_EditValueChanged(null);
                 e.IsValid = false;
                 e.ErrorContent = "Invalid ISIN";
-                SetFocus(txtChequeNo);
+                SetFocus(txtCourier);
             }
         }
 
@@ -348,12 +348,12 @@ namespace BelmeRa.Transactions
                             ShowInformation("SELECTED CLIENT IS IN INACTIVE MODE.......");
                             break;
                         }
-                        this.FillClientsData(c);
+                        this.lblBoDetails_EditValueChanged(c);
                         break;
 
                     case "ISIN":
                         ISINDetailsSC q = (ISINDetailsSC)e.GridSelectedItem;
-                        CheckISINStatus(q);
+                        lueISIN_EditValueChanged(q);
                         break;
 
                     case "Courier":
@@ -374,7 +374,7 @@ namespace BelmeRa.Transactions
                         DematSCList t = (DematSCList)e.GridSelectedItem;
                         DematData.CDRFNUMBER = t.CDRFNUMBER;
                         DematData.NFIRMNUMBER = t.NFIRMNUMBER;
-                        cboDP.IsEnabled = txtDRFNo.IsEnabled = false;
+                        DematType.IsEnabled = txtDRFNo.IsEnabled = false;
                         ValidateDRFNoPopup();
                         break;
                 }
@@ -385,17 +385,17 @@ namespace BelmeRa.Transactions
         {
             if (hasdata && operations.CurrFormState == FormStates.AddingNew || operations.CurrFormState == FormStates.UpdatingPrevious)
             {
-                txtCDSLConcent.IsEnabled = false;
-                txtCDSLConcent.IsEnabled = false;
+                txtLockinCode.IsEnabled = false;
+                txtLockinCode.IsEnabled = false;
                 // Lock-in details are cleared and the expiry date is made optional so an empty
                 // date does not block saving.
                 DematData.CLOCKINCODE = null;
                 DematData.CLOCKINREMARKS = null;
                 DematData.DLOCKINEXPIRYDATE = null;
-                dtpLockInExpiryDate.IsEnabled = false;
-                MyControlManager.SetIsRequired(dtpLockInExpiryDate, false);
+                dtpLockLiftingDate.IsEnabled = false;
+                MyControlManager.SetIsRequired(dtpLockLiftingDate, false);
                 // Re-validates the consent field after its enabled state has changed.
-                var test = txtCDSLConcent.DoValidate();
+                var test = txtLockinCode.DoValidate();
             }
         }
 
@@ -405,11 +405,11 @@ namespace BelmeRa.Transactions
             {
                 // Focus is queued on the dispatcher so it is applied after the current event
                 // finishes.
-                MyExtendedMethods.BeginInvoke(Dispatcher, () => cboDP.Focus());
-                txtCDSLConcent.IsEnabled = true;
-                txtCDSLConcent.IsEnabled = true;
-                dtpLockInExpiryDate.IsEnabled = true;
-                MyControlManager.SetIsRequired(dtpLockInExpiryDate, true);
+                MyExtendedMethods.BeginInvoke(Dispatcher, () => DematType.Focus());
+                txtLockinCode.IsEnabled = true;
+                txtLockinCode.IsEnabled = true;
+                dtpLockLiftingDate.IsEnabled = true;
+                MyControlManager.SetIsRequired(dtpLockLiftingDate, true);
             }
         }
 
@@ -452,7 +452,7 @@ namespace BelmeRa.Transactions
             {
                 // A blank ISIN opens nothing and sends the user back to the issue code.
                 ShowInformation("ISIN MAY NOT BE BLANK");
-                SetFocus(txtIssueCode);
+                SetFocus(txtISINCode);
             }
         }
 
@@ -465,7 +465,7 @@ namespace BelmeRa.Transactions
                     // The date check is asynchronous; the result comes back through the completion
                     // handler.
                     clientHelper.GetValidDateCompleted += _HelpersSrvClient_GetValidDateCompleted;
-                    clientHelper.GetValidDateAsync(cboDP.SelectedFirmNumber, DematData.DENTRYDATE, 7, "DEMAT", User.Current, null);
+                    clientHelper.GetValidDateAsync(DematType.SelectedFirmNumber, DematData.DENTRYDATE, 7, "DEMAT", User.Current, null);
                 }
             }
         }
@@ -475,11 +475,11 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void TxtBOID_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (txtBOID.BOID != null)
+            if (txtBenAccountNo.BOID != null)
             {
-                if (txtBOID.BOID.ToString().Trim() != "")
+                if (txtBenAccountNo.BOID.ToString().Trim() != "")
                 {
-                    SetFocus(txtIssueCode);
+                    SetFocus(txtISINCode);
                 }
             }
         }

@@ -139,14 +139,14 @@ namespace BelmeRa.Transactions
 				SetButtonStates(true);
 				txtDRFNo.IsEnabled = false;
 			}
-			bool Check = dtExpiryDate.DoValidate();
+			bool Check = dtpLockLiftingDate.DoValidate();
 			dgvCertDetailsView.BeginEdit();
 			// When checked, every column is editable except NSTOCK and CMARKETTYPE. When
 			// unchecked, only NSTOCKINTRANSIT and NSTOCK are editable. An indeterminate (null)
 			// check leaves the columns as they are.
-			foreach (GridColumn col in GridMain.Columns)
+			foreach (GridColumn col in gridEdit.Columns)
 			{
-				if (ChkColSetting.IsChecked == true)
+				if (chkRescFields.IsChecked == true)
 				{
 					col.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
 					if (col.FieldName == "NSTOCK" || col.FieldName == "CMARKETTYPE")
@@ -154,7 +154,7 @@ namespace BelmeRa.Transactions
 						col.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
 					}
 				}
-				else if (ChkColSetting.IsChecked == false)
+				else if (chkRescFields.IsChecked == false)
 				{
 					col.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
 					if (col.FieldName == "NSTOCKINTRANSIT" || col.FieldName == "NSTOCK")
@@ -288,11 +288,11 @@ namespace BelmeRa.Transactions
 						// An empty result does nothing.
 						if (x.Count > 1)
 						{
-							ShowClientSearch(x, "LONG_NAME");
+							ShowSearch(x, "LONG_NAME");
 						}
 						else
 						{
-							ClientSelected(x[0]);
+							lblBoDetails_EditValueChanged(x[0]);
 						}
 					}
 				}
@@ -313,7 +313,7 @@ namespace BelmeRa.Transactions
 					_ISIN = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
 					if (_ISIN == null)
 					{
-						grbISINDetails.Header = "[Available Balance Details]";
+						grpRescFields.Header = "[Available Balance Details]";
 						ShowInformation("No ISIN Could Be Found...");
 					}
 					else
@@ -332,21 +332,21 @@ namespace BelmeRa.Transactions
 					else
 					{
 
-						ISINSelected(x[0]);
-						grbISINDetails.Header = "[Isin Details - " + x[0].CISINNAME;
+						lueISIN_EditValueChanged(x[0]);
+						grpRescFields.Header = "[Isin Details - " + x[0].CISINNAME;
 						// The ISIN is selected and the header set before the ban check, so the
 						// header keeps the banned ISIN's name after the selection is cleared.
 						if (x[0].CISBANNED == "1")
 						{
 							ShowInformation(x[0].CISIN + " ISIN Has Been Banned! You Cannot Make Any Transactions On It");
-							ISINSelected(null);
+							lueISIN_EditValueChanged(null);
 							txtISINCode.Text = "";
 						}
 						if (x[0].CISBANNED == "5")
 						{
 							// The Closed handler is attached before the dialog is shown so that
 							// closing it runs the lock-in step.
-							MyMessageHelper.Closed += new EventHandler(DialogueBox_ClosedLockIn);
+							MyMessageHelper.Closed += new EventHandler(IsinSearchClosed);
 							MyMessageBox msg = MyMessageHelper.ShowConfirmation("Isin has Lock In Please Select Lock In Details");
 						}
 					}

@@ -68,7 +68,7 @@ namespace BelmeRa.Transactions
                     {
                         // When several couriers match the typed text, only the first row is mapped
                         // to the controls.
-                        MapCourierFromResultToControls(MatchingCourier[0]);
+                        cmbCourier_EditValueChanged(MatchingCourier[0]);
                     }
                 }                          
             }
@@ -146,9 +146,9 @@ namespace BelmeRa.Transactions
             this.txtThirdHolderName.EditValueChanged -= new DevExpress.Xpf.Editors.EditValueChangedEventHandler(this.TxtThirdHolderName_EditValueChanged);
             this.txtLockinCode.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(this.TxtLockinCode_Validate);
             this.txtLockinCode.SearchClicked -= new System.EventHandler<SimpleSearchEditArgs>(this.TxtLockinCode_SearchClicked);
-            this.cf44aac63daf544677f70b6c7269363f9.CheckChanged -= new System.Action<MyLine, bool>(this.HasClosingDetails_LayoutItemsCheckValueChanged);
-            this.c183c87a0254564c4c293cd9334351d25.CheckChanged -= new System.Action<MyLine, bool>(this.HasRejectionDetails_LayoutItemsCheckValueChanged);
-            this.cboDP.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
+            this.lineSourceAddress.CheckChanged -= new System.Action<MyLine, bool>(this.SetCascadePanel);
+            this.lineTargetAddress.CheckChanged -= new System.Action<MyLine, bool>(this.EnableDisablePanel);
+            this.DematType.SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
 
             // GetExcelParameters reads DematData, so it cannot be used after this point.
             DgvCertDetailsData = null;
@@ -158,13 +158,13 @@ namespace BelmeRa.Transactions
             // its bound collection.
             this.c4790a873740a639b34366c5c08b3ac33.ItemsSource = null;
             this.c4790a873740a639b34366c5c08b3ac33 = null;
-            this.cboDP.ItemsSource = null;
-            this.cboDP = null;           
+            this.DematType.ItemsSource = null;
+            this.DematType = null;           
 
             this.ca377e18dddb8416695f349567cb9c6ab.ItemsSource = null;
             this.ca377e18dddb8416695f349567cb9c6ab = null;
             cdca29265ef6bbbbfca69ccd1a627a5b0 = null;
-            c3d0bc405bb7fd46f0a8cfa4beb419c23 = null;
+            cmbSource = null;
 
             cd6bbfff25715990bc025cc5d08faabda = null;
             _Clients = null;
@@ -172,7 +172,7 @@ namespace BelmeRa.Transactions
             _Courier = null;
             _LockIn = null;
             operations = null;
-            ca601d96561b82cfc8b38fb6300be2666 = null;
+            cmbTransType = null;
             chkRescFields = null;
             c032d5106e5623f5972bea76da3697af9 = null;
             ccf62890aadb585dc2fbd986fa9c00f0b = null;
@@ -198,9 +198,9 @@ namespace BelmeRa.Transactions
             c8b1884de97e5521a6ad0b3fc96183d4a = null;
             cded7885fc58466735c779bbd809f5a99 = null;
             c53886f829468127ed9d99b12462a15a3 = null;
-            cf44aac63daf544677f70b6c7269363f9 = null;
-            c183c87a0254564c4c293cd9334351d25 = null;
-            c0fe2be5da43b88a12981a2090aa8188d = null;
+            lineSourceAddress = null;
+            lineTargetAddress = null;
+            layoutDemat = null;
             c64ad59a994b2cf8d76c5feca620edc80 = null;
             c0e645106dc482605e5157bbdf3ede361 = null;
             c9f531c8cd8e5203c044758d5dcb5297f = null;
@@ -210,9 +210,9 @@ namespace BelmeRa.Transactions
             c2f613149401b2c20e6fad649597caa13 = null;
             cc8ac145f16b83a451b26256f4b33c15a = null;
             cde8948a00427064d2deaf70ca329b77a = null;
-            c2806c148835a02b4dd1cdf9e1f1b8a71 = null;
+            txtBenAccountNo = null;
             txtCourier = null;
-            c1833bf90904c81f9a8ef80acff3cad7a = null;
+            txtDRFNo = null;
             txtDRFNo = null;
             c2cf6b7e246c2ffd99bdb1782ba43821b = null;
             cc09b861215a633c5e29da36621167728 = null;
@@ -250,12 +250,12 @@ namespace BelmeRa.Transactions
         {
             // Each toolbar action of the shared Operations control is routed to this screen's
             // method. Until this runs, those actions have no delegate to call.
-            this.operations.SaveFunc = new Func<bool>(Save_Method);
+            this.operations.SaveFunc = new Func<bool>(Save);
             this.operations.AddFunc = new Func<bool>(Add);
             this.operations.EditFunc = new Func<bool>(Edit);
             this.operations.DeleteFunc = new Func<bool>(Delete);
             this.operations.CancelFunc = new Func<bool>(Cancel);
-            this.operations.ValidateFunc = new Func<bool>(ValidateFields);
+            this.operations.ValidateFunc = new Func<bool>(IsValidData);
             this.operations.SearchFunc = new Func<bool>(Search);
         }
 
@@ -270,11 +270,11 @@ namespace BelmeRa.Transactions
                 // focus; otherwise the other control does.
                 if (Company.IsMultiDP)
                 {
-                    return this.cboDP;
+                    return this.DematType;
                 }
                 else
                 {
-                    return this.c1833bf90904c81f9a8ef80acff3cad7a;
+                    return this.txtDRFNo;
                 }                
             }
         }

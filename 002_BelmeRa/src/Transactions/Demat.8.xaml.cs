@@ -55,7 +55,7 @@ namespace BelmeRa.Transactions
                 return;
             }
 
-            FillISINDetails(null);
+            lueISIN_EditValueChanged(null);
             txtISINCode.Text = string.Empty;
         }
 

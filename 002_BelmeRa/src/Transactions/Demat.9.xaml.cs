@@ -94,7 +94,7 @@ namespace BelmeRa.Transactions
             // On decline the ISIN details and text are cleared so no stale details remain.
             e.IsValid = false;
             e.ErrorContent = "";
-            SetIsinDetails(null);
+            lueISIN_EditValueChanged(null);
             txtISINCode.Text = "";
             SetFocus(txtISINCode);
         }
@@ -107,7 +107,7 @@ namespace BelmeRa.Transactions
         {
             // The account box stays read-only while the modal result window is open.
             txtBenAccountNo.IsReadOnly = true;
-            GrpBxCertDetails.Header = "Result";
+            grpRescFields.Header = "Result";
 
             var lstCommonResult = container.GetSourceOfType<List<CommonResultSC>>(0);
             if (lstCommonResult != null)
@@ -124,7 +124,7 @@ namespace BelmeRa.Transactions
                 win = new CommonResultWindow(CommonResultWindowType.Transaction)
                 {
                     DataContext = e.UserState as DematSC,
-                    DgvResult = { ItemsSource = lstCommonResult }
+                    DgvDetails = { ItemsSource = lstCommonResult }
                 };
                 win.Focus();
                 win.ShowDialog();

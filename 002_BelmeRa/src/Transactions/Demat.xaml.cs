@@ -45,8 +45,8 @@ namespace BelmeRa.Transactions
         {
 			// This returns null until the panel exists; the setter assumes pnlDemat is already
 			// created.
-			get { return pnlDemat != null ? pnlDemat.DataContext as DematSC : null; }
-			set { pnlDemat.DataContext = value; }
+			get { return layoutDemat != null ? layoutDemat.DataContext as DematSC : null; }
+			set { layoutDemat.DataContext = value; }
 		}
 
         List<ClientDetailsSC> clients;
@@ -97,14 +97,14 @@ namespace BelmeRa.Transactions
             operations.IsEnabled = true;
             IsEnabled = true;
             operations.AllowDeleting = false;
-            EnableControls(false);
+            SetControlsEnabled(false);
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
             _contPan.BaseParent = this;
             _contPan.Scanner.HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
             _contPan.Scanner.MinWidth = 240;
-            gfReqForm.Header = Translater.GetMessage(40965);
+            grpDemat.Header = A.cfe94212e3(40965);
             // Entry time uses the same format string as CENTRYTIME in Add, so both show alike.
-            txtEntryTime.Text = DateTime.Now.ToString(TransactionsRef.Constants.DateTimeFormatString);
+            txtEntryTime.Text = DateTime.Now.ToString(Properties.Resources.DateTimeFormatString);
             PopulateCertificates();
             cmbTempFolio.SelectedIndex = 0;
             
@@ -112,7 +112,7 @@ namespace BelmeRa.Transactions
 
         private bool MyInitializer()
         {
-            EnablePageControls(true);
+            SetControlsEnabled(true);
             // The PAN box is cleared first, so the fetch below is sent with an empty PAN.
             PanTextBox.Text = "";
 
@@ -145,13 +145,13 @@ namespace BelmeRa.Transactions
                 DBOperation = GetDBOperation();
                 // No SaveDematAsync call is made on this path; the request goes out as the import
                 // file together with the current operation.
-                uploadControl.AddItem(GetBOSearchKeyValue().ImportFileName, DBOperation, true);
+                uploadControl.AddItem(DematParams().ImportFileName, DBOperation, true);
             }
             else
             {
                 // The call is asynchronous, and the outcome arrives in
                 // Transaction_SaveDematCompleted, which the constructor wires up.
-                client.SaveDematAsync(operations.GetCurrentFormState(), GetBOSearchKeyValue(), DematData);
+                client.SaveDematAsync(operations.GetCurrentFormState(), DematParams(), DematData);
             }
 
             // True is returned as soon as the request is sent, before the save has finished.
@@ -167,10 +167,10 @@ namespace BelmeRa.Transactions
                 CMAKER = User.Current.LoginName,
                 CLOCKINSTATUS = "C",
                 cstatusflag = "E",
-                CENTRYTIME = DateTime.Now.ToString(TransactionsRef.Constants.DateTimeFormatString),
+                CENTRYTIME = DateTime.Now.ToString(Properties.Resources.DateTimeFormatString),
             };
             DematData = dcs;
-            EnableControls(true);
+            SetControlsEnabled(true);
             DgvCertDetailsData = new ObservableCollection<CertificateSC>();
 
             // The grid is put into edit mode with one empty row, so the first certificate range
@@ -183,7 +183,7 @@ namespace BelmeRa.Transactions
             // leaves the columns as they were.
             foreach (GridColumn g in this.gridEdit.Columns)
             {
-                if (ChkEnableSummary.IsChecked == true)
+                if (chkRescFields.IsChecked == true)
                 {
                     g.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                     if (g.FieldName == "DistNumFrom" || g.FieldName == "DistNumTo")
@@ -191,7 +191,7 @@ namespace BelmeRa.Transactions
                         g.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                     }
                 }
-                else if (ChkEnableSummary.IsChecked == false)
+                else if (chkRescFields.IsChecked == false)
                 {
                     g.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                     if (g.FieldName == "DistNos" || g.FieldName == "DistNumFrom")
@@ -213,7 +213,7 @@ namespace BelmeRa.Transactions
             // date stay locked.
             if (DematData.cstatusflag != "E" || DematData.NDRNNUMBER>0)
             {
-                EnableControls(false);
+                SetControlsEnabled(false);
                 gfDetails.IsEnabled = false;
                 SelectScript.IsEnabled = true;
                 trdate.IsEnabled = true;
@@ -236,7 +236,7 @@ namespace BelmeRa.Transactions
             // a PAN exists, the rest opens and PAN is locked.
             if (PanTextBox.Text == null || PanTextBox.Text.Trim() == "")
             { NRINot.IsEnabled = true; PanTextBox.IsEnabled = true; }
-            else { EnableControls(true); PanTextBox.IsEnabled = false; NRINot.IsEnabled = false; }
+            else { SetControlsEnabled(true); PanTextBox.IsEnabled = false; NRINot.IsEnabled = false; }
             return true;
 		}
 
@@ -244,7 +244,7 @@ namespace BelmeRa.Transactions
 		{
             // Only requests with status flag "E" can be deleted. Every early exit calls
             // operations.CommitTransaction() so the header does not stay in delete mode.
-            if(DematData.cstatusflag!="E"){ShowInformation(AppControls.Translater.GetMessage(40678));operations.CommitTransaction();return false;}
+            if(DematData.cstatusflag!="E"){ShowInformation(A.cfe94212e3(40678));operations.CommitTransaction();return false;}
             bool isDelete = false;
 			// A confirmation and a remark are asked for only when creject is "NA"; in every other
 			// case deletion goes ahead without a remark.
@@ -253,14 +253,14 @@ namespace BelmeRa.Transactions
 				messageClosedHandler = new EventHandler((sender, e) =>
 				{
 					DematData.cRemarks = "";
-					if (MyMessageHelper.result == MessageBoxResult.Yes)
+					if (MyMessageHelper.DialogResult == true)
 					{
 						CDSLTransactionRemark tr = new CDSLTransactionRemark();
 						tr.ShowRemark(DematData.cRemarks.ToString(), true);
 						// An empty remark cancels the delete even after the user confirmed.
 						if (tr.Remarks.Length == 0)
 						{
-							ShowInformation(AppControls.Translater.GetMessage(40786));
+							ShowInformation(A.cfe94212e3(40786));
 							isDelete = false;
 							operations.CommitTransaction();
 							return;
@@ -274,7 +274,7 @@ namespace BelmeRa.Transactions
 					}
 				});
 				AppControls.MyMessageHelper.Closed += messageClosedHandler;
-				MyMessageBox m = AppControls.MyMessageHelper.ShowMessage(AppControls.Translater.GetMessage(40773), LdMessageType.IsConfirmation);
+				MyMessageBox m = AppControls.MyMessageHelper.ShowMessage(A.cfe94212e3(40773), LdMessageType.IsConfirmation);
 			}
 			else
 			{
@@ -283,7 +283,7 @@ namespace BelmeRa.Transactions
 			// A request that already has a DRN number is never deleted, whatever was confirmed.
 			if (DematData.NDRNNUMBER != 0)
 			{
-				ShowInformation(Translater.GetMessage(40890));
+				ShowInformation(A.cfe94212e3(40890));
 				operations.CommitTransaction();
 				return false;
 			}
@@ -297,12 +297,12 @@ namespace BelmeRa.Transactions
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(@"~/Server/CdslDematHandler.ashx");
                 uploadControl.Visibility = System.Windows.Visibility.Visible;
                 DBOperation = GetDBOperation();
-                uploadControl.AddItem(GetBOSearchKeyValue().ImportFileName, DBOperation, true);
+                uploadControl.AddItem(DematParams().ImportFileName, DBOperation, true);
             }
             else
             {
                 IsLoading = true;
-                client.SaveDematAsync(operations.GetCurrentFormState(), GetBOSearchKeyValue(), DematData);
+                client.SaveDematAsync(operations.GetCurrentFormState(), DematParams(), DematData);
 
             }
             return true;
@@ -315,8 +315,8 @@ namespace BelmeRa.Transactions
             // The pending edit is rolled back before the object is dropped. After Cancel, the form
             // holds an empty DematSC and the grid has no items.
             DematData.CancelEdit(); dgvCertDetailsView.CancelEditExtended(); DematData = null; DematData = new DematSC();
-            gfReqForm.Header = Translater.GetMessage(40965); gridEdit.ItemsSource = null;
-            cmbTransType.SelectedIndex = 0; EnableControls(false); PanTextBox.IsEnabled = false; NRINot.IsEnabled = false; GroupNumber.IsEnabled = false; GroupForm.IsEnabled = false; gfDetails.IsEnabled = false;
+            grpDemat.Header = A.cfe94212e3(40965); gridEdit.ItemsSource = null;
+            cmbTransType.SelectedIndex = 0; SetControlsEnabled(false); PanTextBox.IsEnabled = false; NRINot.IsEnabled = false; GroupNumber.IsEnabled = false; GroupForm.IsEnabled = false; gfDetails.IsEnabled = false;
             SelectScript.IsEnabled = false;
             trdate.IsEnabled = false;
             gfDemDate.IsEnabled = false;

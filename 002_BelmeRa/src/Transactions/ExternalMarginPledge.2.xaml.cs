@@ -143,7 +143,7 @@ namespace BelmeRa.Transactions
             if (_Clients == null)
             {
                 mHelpersSrvClient.GetClientListForExternalMPCompleted += new EventHandler<BelmeRa.HelpersRef.GetClientListForExternalMPCompletedEventArgs>(_HelpersSrvClient_GetClientListForExternalMPCompleted);
-                mHelpersSrvClient.GetClientListForExternalMPAsync(SearchType.Partial, cmbFirmNo.SelectedFirmNumber);
+                mHelpersSrvClient.GetClientListForExternalMPAsync(SearchType.Partial, cmbFirmNo.SelectedFirmNumber, null);
             }
             else
             {
@@ -157,7 +157,7 @@ namespace BelmeRa.Transactions
             if (_ClientsForPledgee == null)
             {
                 mHelpersSrvClient.GetClientListCompleted += new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
-                mHelpersSrvClient.GetClientListAsync(cmbFirmNo.SelectedFirmNumber);
+                mHelpersSrvClient.GetClientListAsync(cmbFirmNo.SelectedFirmNumber, null);
             }
             else
             {
@@ -178,20 +178,20 @@ namespace BelmeRa.Transactions
                 dgvPledgeDetail.AllowDeleteButton = IsEnable;
                 if (IsEnable)
                 {
-                    dgvColDmatQty.Columns[colCISIN.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-                    dgvColDmatQty.Columns[colNPLEDGERQTY.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-                    dgvColDmatQty.Columns["CEDISLOCKINFLAG"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[colCISIN.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[colNPLEDGERQTY.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    c12f11dada6f697213c54e80e8d98479a.Columns["CEDISLOCKINFLAG"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                 }
                 else
                 {
-                    dgvColDmatQty.Columns[colCISIN.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                    dgvColDmatQty.Columns[colNPLEDGERQTY.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                    dgvColDmatQty.Columns["CEDISLOCKINFLAG"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[colCISIN.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    c12f11dada6f697213c54e80e8d98479a.Columns[colNPLEDGERQTY.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    c12f11dada6f697213c54e80e8d98479a.Columns["CEDISLOCKINFLAG"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                 }
             }
             else
             {
-                gridControl2.IsEnabled = IsEnable;
+                gridControlDemat.IsEnabled = IsEnable;
                 TxtProcessCode.IsEnabled = IsEnable;
                 dtpPledgeOn.IsEnabled = IsEnable;
                 cboPledgeSubType.IsEnabled = IsEnable;
@@ -287,7 +287,7 @@ namespace BelmeRa.Transactions
         }
         private void Initialize_SearchPanelForPledgeIQ()
         {
-            SearchPanel.Initialize(PledgeIsinCollection, Common.CDSL2108);
+            SearchPanel.Initialize(_ISINDetails, Common.CDSL2108);
             SearchPanel.ShowSearchPanel();
         }
         private void GetHoldingDetails()
@@ -346,7 +346,7 @@ namespace BelmeRa.Transactions
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
             Param = GetSaveParams();
-            Param.IFileName = UploadedAgreementFileName;
+            Param.IFileName = PdfAgreementFilePath;
             mTransactionsSrvClient.SaveExternalMarginPledgeDetailsCompleted += new EventHandler<SaveExternalMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveExternalMarginPledgeDetailsCompleted);
             mTransactionsSrvClient.SaveExternalMarginPledgeDetailsAsync(GetSaveParams(), null);
             uploadAgreement.Visibility = Visibility.Collapsed;
@@ -393,8 +393,8 @@ namespace BelmeRa.Transactions
         }
         private void OptFree_Checked(object sender, RoutedEventArgs e)
         {
-            ddlPledgeSubType.IsEnabled = false;
-            MyControlManager.SetIsRequired(ddlPledgeSubType, false);
+            cboPledgeSubType.IsEnabled = false;
+            MyControlManager.SetIsRequired(cboPledgeSubType, false);
             // The two options are kept exclusive by hand. Free disables the subtype and makes it
             // not required.
             optLockIn.IsChecked = false;                   
@@ -403,8 +403,8 @@ namespace BelmeRa.Transactions
         {
             // In View state the subtype stays disabled and the other option unchanged.
             if (Operation.CurrFormState == FormStates.View) return;
-            ddlPledgeSubType.IsEnabled = true;
-            MyControlManager.SetIsRequired(ddlPledgeSubType, true);
+            cboPledgeSubType.IsEnabled = true;
+            MyControlManager.SetIsRequired(cboPledgeSubType, true);
             optFree.IsChecked = false;
         }
 

@@ -104,12 +104,12 @@ namespace BelmeRa.Transactions
                     PledgeData.NPLEDGESEQUENCENO = System.Convert.ToInt64(NLEDGERSEQNO);
                     // The serial number is stored before GetRecord so the record loaded in View
                     // mode refers to this pledge.
-                    cc51dc6a1dbf1c74fef4c6aa404d64888 = Bank.NSERIALNO;
-                    GetRecord(Bank, "View", null);
+                    _prfNo = Bank.NSERIALNO;
+                    SetValues(Bank, "View", null);
                     break;
                 case "SearchPanel_SetupClient":
                     ClientDetailsSC od = (ClientDetailsSC)e.GridSelectedItem;
-                    _ClickMethod(od);
+                    Set_Client_Pledgor_TextBox(od);
                     break;
                 case "SearchPanel_ClientDP":
                     ClientDetailsSC od1 = (ClientDetailsSC)e.GridSelectedItem;
@@ -119,7 +119,7 @@ namespace BelmeRa.Transactions
                         base.ShowInformation("Can't reference Disable Beneficiary");
                         break;
                     }
-                    _ClickMethodDp(od1);
+                    Set_Client_Pledgee_TextBox(od1);
                     break;
 
             }
@@ -213,7 +213,7 @@ namespace BelmeRa.Transactions
                     double settPrice = Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "CLRATE"));
 
                     double pldSettPrice = Convert.ToDouble(e.Value);
-                    ChangePledgeValue(ClrItem, pldSettPrice);
+                    ValidateHolding(ClrItem, pldSettPrice);
                     // The pledge value is rate times quantity. For example, a rate of 10 and a
                     // quantity of 250 give 2500, which overwrites any value typed before.
                     double amount = settPrice * pldSettPrice;
@@ -246,15 +246,15 @@ namespace BelmeRa.Transactions
                     ExternalMarginPledgeISINSC ClrItem = e.Row as ExternalMarginPledgeISINSC;
                     // When a previous UCC lookup is held, its clearing, member, client, segment,
                     // exchange, and identifier values overwrite the row's own.
-                    if (c213d4abfd37b0639b7415280d6a7aadb != null)
+                    if (_NCCID != null)
                     {
-                        ClrItem.NCCID = c213d4abfd37b0639b7415280d6a7aadb.NCCID;
-                        ClrItem.CCMID = c213d4abfd37b0639b7415280d6a7aadb.CCMID;
-                        ClrItem.CTMID = c213d4abfd37b0639b7415280d6a7aadb.CTMID;
-                        ClrItem.CUCC = c213d4abfd37b0639b7415280d6a7aadb.CUCC;
-                        ClrItem.CSEGMENTCODE = c213d4abfd37b0639b7415280d6a7aadb.CSEGMENTCODE;
-                        ClrItem.CEXCHANGEDID = c213d4abfd37b0639b7415280d6a7aadb.CEXCHANGEDID;
-                        ClrItem.CIdentifier = c213d4abfd37b0639b7415280d6a7aadb.CIdentifier;
+                        ClrItem.NCCID = _NCCID.NCCID;
+                        ClrItem.CCMID = _NCCID.CCMID;
+                        ClrItem.CTMID = _NCCID.CTMID;
+                        ClrItem.CUCC = _NCCID.CUCC;
+                        ClrItem.CSEGMENTCODE = _NCCID.CSEGMENTCODE;
+                        ClrItem.CEXCHANGEDID = _NCCID.CEXCHANGEDID;
+                        ClrItem.CIdentifier = _NCCID.CIdentifier;
                     }
                     // The focused row's CCMID is sent in the CEXCHANGEDID field of the request.
                     string oCCID = Convert.ToString(c12f11dada6f697213c54e80e8d98479a.GetCellValue(dgvISINView.FocusedRowHandle, "CCMID"));

@@ -36,7 +36,7 @@ namespace BelmeRa.Transactions
                 {
                     // Holdings are loaded only after the ISIN details list has arrived. Until then
                     // F2 on the quantity column requests that list first.
-                    if (_Exchanges == null)
+                    if (_ISINDetails == null)
                     {
                         IsLoading = true;
                         mHelpersSrvClient.GetISINDetailsCompleted += new EventHandler<GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
@@ -44,7 +44,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        GetHoldingsAsync();
+                        GetHoldingDetails();
                     }
 
                     // F2 is marked handled only for the quantity column. On the other columns the
@@ -435,7 +435,7 @@ namespace BelmeRa.Transactions
                 {
                     e.IsValid = true;
                     e.ErrorContent = null;
-                    _CheckivalidPRFno = Convert.ToInt32(e.Value);
+                    _prfNo = Convert.ToInt32(e.Value);
                     mTransactionsSrvClient.CheckPRFNoForExternalMarginCompleted += new EventHandler<CheckPRFNoForExternalMarginCompletedEventArgs>(Transaction_CheckPRFNoForExternalMarginCompleted);
                     mTransactionsSrvClient.CheckPRFNoForExternalMarginAsync(Convert.ToInt32(e.Value), cboFirm.SelectedFirmNumber);
                 }
@@ -470,12 +470,12 @@ namespace BelmeRa.Transactions
 
         private void TxtPledgerBOID_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            TxtPledgerBOID_SearchClickedHandle();
+            FillClients();
         }
 
         private void TxtPledgeeBOID_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            TxtPledgeeBOID_SearchClickedHandle();
+            FillClientsForPledgee();
         }
 
         /// <summary>
@@ -504,14 +504,14 @@ namespace BelmeRa.Transactions
                         {
                             e.IsValid = false;
                             e.ErrorContent = "Invalid Pledgor BOID.";
-                            TxtPRFName_EditValueChanged(null);
+                            Set_Client_Pledgor_TextBox(null);
                             SetFocus(TxtPledgerBOID);
                             return;
                         }
                         else
                         {
                             var drow = _Clients.Where(x => x.CBOID == boid).SingleOrDefault();
-                            TxtPRFName_EditValueChanged(drow);
+                            Set_Client_Pledgor_TextBox(drow);
                             e.IsValid = true;
                             e.ErrorContent = null;
                             IsLoading = true;

@@ -61,7 +61,7 @@ namespace BelmeRa.Transactions
                         // server is not asked.
                         if (MarginPledgeList == null || MarginPledgeList.Count == 0)
                         {
-                            ShowPledgeDetails(new ExternalMarginPledgeSC
+                            SetValues(new ExternalMarginPledgeSC
                             {
                                 NFIRMNUMBER = Company.IsMultiDP ? 0 : Company.CurrentFirmNumber,
                                 NSERIALNO = 0,
@@ -75,7 +75,7 @@ namespace BelmeRa.Transactions
                                 // If the cached list holds the same sequence number more than
                                 // once, only the first match is shown.
                                 ExternalMarginPledgeSC mPledgeSC = MarginPledgeList.Where(d => d.NPLEDGESEQUENCENO == CopySequenceNo).ToList().FirstOrDefault();
-                                ShowPledgeDetails(mPledgeSC, "I", null);
+                                SetValues(mPledgeSC, "I", null);
                             }
                             else
                             {
@@ -275,12 +275,12 @@ namespace BelmeRa.Transactions
                     if (mClientDetailsSC == null || !(mClientDetailsSC.HasRows()))
                     {
                        var obj = MyMessageHelper.ShowAlertMessage("No Client list found.",null);
-                        UpdatePledgeData(null);
+                        Set_Client_Pledgor_TextBox(null);
                         BaseControl.SetFocus(txtPledgeeBOId);
                     }
                     else
                     {
-                        UpdatePledgeData(mClientDetailsSC[0]);
+                        Set_Client_Pledgor_TextBox(mClientDetailsSC[0]);
                         // The BO name lookup uses the pledgor id that UpdatePledgeData has just
                         // written. If that id is blank, no lookup is made and the loading flag
                         // stays off.

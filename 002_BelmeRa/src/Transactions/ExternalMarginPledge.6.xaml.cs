@@ -58,7 +58,7 @@ namespace BelmeRa.Transactions
                 if (e.UserState != null && Convert.ToString(e.UserState) == "FetchMarginPledgeDetails")
                 {
                     MarginPledgeList = listContainer.GetSourceOfType<List<ExternalMarginPledgeSC>>(0);
-                    cboDisplayType.ItemsSource = this._ExternalMarginPledgeType;
+                    cboDisplayType.ItemsSource = this.Pledge_TypeList;
                     if (MarginPledgeList == null || MarginPledgeList.Count == 0)
                     {
                         Operation.AllowEditing = false;
@@ -68,7 +68,7 @@ namespace BelmeRa.Transactions
                     {
                         Operation.AllowEditing = true;
                         Operation.AllowDeleting = true;
-                        LoadMarginPledgeDetails(MarginPledgeList, "New");
+                        ShowSearchPanel(MarginPledgeList, "New");
                     }
 
                     // For "D" the list is loaded again even when it is null or empty. For "V" the
@@ -78,7 +78,7 @@ namespace BelmeRa.Transactions
                     {
                         if (_ActionType == "D")
                         {
-                            LoadMarginPledgeDetails(MarginPledgeList, "New");
+                            ShowSearchPanel(MarginPledgeList, "New");
                         }
                         else
                         {
@@ -86,7 +86,7 @@ namespace BelmeRa.Transactions
                             {
                                 // Any() above ensures a match exists, so data is never null here.
                                 ExternalMarginPledgeSC data = MarginPledgeList.Where(o => o.NSTATUS == 2).ToList().FirstOrDefault();
-                                FetchDetails(data, "Fetch", null);
+                                SetValues(data, "Fetch", null);
                             }
                             else
                             {
@@ -125,11 +125,11 @@ namespace BelmeRa.Transactions
                         // When the form is not in New state, the PRF number is always locked. An
                         // editable pledge opens the quantity editor, and a non-editable one
                         // commits the form and disables Save.
-                        if (Operation.CurrFormState != AppControls.FormStates.New)
+                        if (Operation.CurrFormState != AppControls.FormStates.AddingNew)
                         {
                             if (IsEditable())
                             {
-                                EnableDisableControls(true, false);
+                                ValidateDemat(true, false);
                                 Operation.SetEnable(AppControls.ButtonType.Save, true);
                                 gridViewAllotment.ShowEditor("OTOTALISINQTY");
                             }
@@ -171,7 +171,7 @@ namespace BelmeRa.Transactions
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
-            EnableDisableControls(false, false);
+            ValidateDemat(false, false);
             // After an edit is saved, the saved pledge is dropped from the cached list by firm and
             // serial number, and the list is then fetched again.
             if (Operation.CurrFormState == FormStates.UpdatingPrevious)
@@ -212,7 +212,7 @@ namespace BelmeRa.Transactions
             gridViewAllotment.CommitEditing();
             FetchPledgeDetails();
             // "1" is the same UserState value the details handler sends to the summary report.
-            FetchDetails(null, "Fetch", "1");
+            SetValues(null, "Fetch", "1");
         }
 
         private void Transaction_CheckISINDetailsCompleted(object sender, CheckISINDetailsCompletedEventArgs e)
@@ -283,12 +283,12 @@ namespace BelmeRa.Transactions
                 if (lst == null || !lst.HasRows())
                 {
                     MyMessageBox msgBox = MyMessageHelper.ShowAlertMessage("Invalid BOID!", null);
-                    SetBenInfo(null);
+                    Set_Client_Pledgee_TextBox(null);
                     BaseControl.SetFocus(TxtPledgeeBOID);
                 }
                 else
                 {
-                    SetBenInfo(lst[0]);
+                    Set_Client_Pledgee_TextBox(lst[0]);
                     // The pledgee name is requested only when the pledge already holds a pledgee
                     // BOID. Its handler is attached just before the call.
                     if (!string.IsNullOrWhiteSpace(PledgeData.CPLEDGEEBOID))
@@ -311,7 +311,7 @@ namespace BelmeRa.Transactions
             {
                 this._ISINDetails = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
                 // The fetched ISIN list is stored before the search runs against it.
-                SearchISINCode();
+                GetHoldingDetails();
             }
         }
 
@@ -324,7 +324,7 @@ namespace BelmeRa.Transactions
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 // If the holding load fails, beneficiary info is cleared and focus goes back to
                 // the pledger BOID.
-                SetBenInfo(null);
+                Set_Client_Pledgee_TextBox(null);
                 SetFocus(this.TxtPledgerBOID);
             }
             else
@@ -345,7 +345,7 @@ namespace BelmeRa.Transactions
             }
             else if (Operation.CurrFormState == FormStates.Verify)
             {
-                FetchDetails(new ExternalMarginPledgeSC
+                SetValues(new ExternalMarginPledgeSC
                 {
                     NFIRMNUMBER = this.cboFirms.SelectedFirmNumber,
                     NSERIALNO = this.PledgeData.PRFNO

@@ -66,12 +66,12 @@ namespace BelmeRa.Transactions
             txtPledgeeBOId.Validate -= TxtPledgeeBOID_Validate;
             c880f652c7190b9b1ee0c3a81fd998eb4.Validate -= TxtPledgerBOID_Validate;
             c880f652c7190b9b1ee0c3a81fd998eb4.SearchClicked -= TxtPledgerBOID_SearchClicked;
-            c8520f3c8ea2430d79d99cffc1402296f.Validate -= TxtPRFNo_Validate;
+            TxtPRFNo.Validate -= TxtPRFNo_Validate;
 
             // ItemsSource is cleared before each reference is dropped so the bound lists are
             // released along with the control.
-            c8c763a7e9d629bf5d43d4f88dcf44b90.ItemsSource = null;
-            c8c763a7e9d629bf5d43d4f88dcf44b90 = null;
+            cmbFirmNo.ItemsSource = null;
+            cmbFirmNo = null;
             cea3ba90965f82cba2b1f48af27d5e0ee.ItemsSource = null;
             cea3ba90965f82cba2b1f48af27d5e0ee = null;
             ce2b665e70db71510f80ae552125b3dfd.ItemsSource = null;
@@ -79,9 +79,9 @@ namespace BelmeRa.Transactions
             c12f11dada6f697213c54e80e8d98479a.ItemsSource = null;
             dgvISINView = null;
             c12f11dada6f697213c54e80e8d98479a = null;
-            cb5ec02d86eaf44ea3df867f5ea9a3205.ItemsSource = null;
+            dgvHoldingDetails1.ItemsSource = null;
             c6e4af83420e9544828e4335974ec6eea = null;
-            cb5ec02d86eaf44ea3df867f5ea9a3205 = null;
+            dgvHoldingDetails1 = null;
             cc1ee9574a9c5499f7c2149aace23af3c = null;
             cb6425db9454569c32ef6b2b273dee309 = null;
             c19eb0b1dbfa9b3d37cbe5b8bdb7170e9 = null;
@@ -91,7 +91,7 @@ namespace BelmeRa.Transactions
             txtPledgeeBOId = null;
             c077b66d4c1b5249038d32a46b41cb946 = null;
             c880f652c7190b9b1ee0c3a81fd998eb4 = null;
-            c8520f3c8ea2430d79d99cffc1402296f = null;
+            TxtPRFNo = null;
             c4652e8992bbcd592477b0a533d4e2292 = null;
             cc4d20056d537be96d26875a6ec2e4fa3 = null;
         }
@@ -123,12 +123,12 @@ namespace BelmeRa.Transactions
             // The toolbar calls back into these methods, so each Operation action on the screen runs
             // through the delegates set here.
             Operation.SaveFunc = this.SaveData;
-            Operation.AddFunc = this.AddData;
+            Operation.AddFunc = this.AddNew;
             Operation.EditFunc = this.EditData;
             Operation.DeleteFunc = this.DeleteData;
-            Operation.CancelFunc = this.CancelData;
+            Operation.CancelFunc = this.CancelAdd;
             Operation.ValidateFunc = this.ValidateData;
-            Operation.SearchFunc = this.SearchData;
+            Operation.SearchFunc = this.RefreshData;
             Operation.ClearFunc = this.ClearData;
         }
 
@@ -145,14 +145,14 @@ namespace BelmeRa.Transactions
                     // Multi-DP companies start a search on c8c763a7e9d629bf5d43d4f88dcf44b90 and
                     // skip the check below.
                     if (Operation.CurrFormState == FormStates.Searching)
-                        return c8c763a7e9d629bf5d43d4f88dcf44b90;
+                        return cmbFirmNo;
                 }
                 // Search and New both focus the box whose Validate runs TxtPRFNo_Validate; any
                 // other state, such as Edit, returns null.
                 if (Operation.CurrFormState == FormStates.Searching)
-                    return c8520f3c8ea2430d79d99cffc1402296f;
+                    return TxtPRFNo;
                 else if (Operation.CurrFormState == FormStates.AddingNew)
-                    return c8520f3c8ea2430d79d99cffc1402296f;
+                    return TxtPRFNo;
                 else
                     return null;
             }

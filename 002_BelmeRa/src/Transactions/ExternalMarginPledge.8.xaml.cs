@@ -26,22 +26,22 @@ namespace BelmeRa.Transactions
 
         private bool Filter(ExternalMarginPledgeSC sc)
         {
-            return sc.NPLEDGESEQUENCENO == pledgeSequenceNo;
+            return sc.NPLEDGESEQUENCENO == CopySequenceNo;
         }
 
         private bool FilterBySequenceNo(ExternalMarginPledgeSC sc)
         {
-            return sc.NPLEDGESEQUENCENO == pledgeSequenceNo;
+            return sc.NPLEDGESEQUENCENO == CopySequenceNo;
         }
 
         private bool FilterSequenceNo(ExternalMarginPledgeSC sc)
         {
-            return sc.NPLEDGESEQUENCENO == pledgeSequenceNo;
+            return sc.NPLEDGESEQUENCENO == CopySequenceNo;
         }
 
         private bool MatchesSequenceNo(ExternalMarginPledgeSC sc)
         {
-            return sc.NPLEDGESEQUENCENO == pledgeSequenceNo;
+            return sc.NPLEDGESEQUENCENO == CopySequenceNo;
         }
 
         private bool FilterByPRFNo(ExternalMarginPledgeSC sc)
@@ -51,7 +51,7 @@ namespace BelmeRa.Transactions
 
         private void ShowSetupExecutionVolumeEditor()
         {
-            dgvISINView.ShowEditor(ClientString.Get(31573));
+            dgvISINView.ShowEditor(A.cfe94212e3(31573));
         }
     }
 }

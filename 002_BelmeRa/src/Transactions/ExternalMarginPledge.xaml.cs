@@ -118,7 +118,7 @@ namespace BelmeRa.Transactions
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             Operation.FormStateChanged += new EventHandler<FormStateChangedArgs>(CRUD_FormStateChanged);
             this.mTransactionsSrvClient.GetExternalMarginPledgeDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.GetExternalMarginPledgeDetailsCompletedEventArgs>(Transaction_GetExternalMarginPledgeDetailsCompleted);
-            Settings();
+            Set_BO_TransactionTypeDropdown_ThroughConstants();
         }
 
         #endregion
@@ -135,11 +135,11 @@ namespace BelmeRa.Transactions
                 Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 WriteForMyLogsForCDSLDPI("ERROR-ExternamPledgeLog-New", "Upload-New-Log_ExternalMarginPledge", " Module Level-UploadStarted-1-SaveData-1");
-                MyUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Company.CurrentCode);
+                MyUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
                 MyUploadControl.Visibility = Visibility.Visible;
                 mAttachmentFile = string.Empty;
-                mAttachmentFile = GetNewAttachmentFileName();
-                MyUploadControl.AddItem(GetModelObject().IFileName, mAttachmentFile, true);
+                mAttachmentFile = GenFilenameOfPledgeAgreement();
+                MyUploadControl.AddItem(GetSaveParams().IFileName, mAttachmentFile, true);
             }
             else
             {
@@ -149,7 +149,7 @@ namespace BelmeRa.Transactions
                 // nothing.
                 mTransactionsSrvClient.SaveExternalMarginPledgeDetailsCompleted -= new EventHandler<BelmeRa.TransactionsRef.SaveExternalMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveExternalMarginPledgeDetailsCompleted);
                 mTransactionsSrvClient.SaveExternalMarginPledgeDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveExternalMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveExternalMarginPledgeDetailsCompleted);
-                mTransactionsSrvClient.SaveExternalMarginPledgeDetailsAsync(GetModelObject(), null);
+                mTransactionsSrvClient.SaveExternalMarginPledgeDetailsAsync(GetSaveParams(), null);
             }
 
 
@@ -187,7 +187,7 @@ namespace BelmeRa.Transactions
             // single-subscription handling.
             mTransactionsSrvClient.SaveExternalMarginPledgeDetailsCompleted -= new EventHandler<BelmeRa.TransactionsRef.SaveExternalMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveExternalMarginPledgeDetailsCompleted);
             mTransactionsSrvClient.SaveExternalMarginPledgeDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveExternalMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveExternalMarginPledgeDetailsCompleted);
-            mTransactionsSrvClient.SaveExternalMarginPledgeDetailsAsync(GetModelObject(), null);
+            mTransactionsSrvClient.SaveExternalMarginPledgeDetailsAsync(GetSaveParams(), null);
             return true;
         }
 
@@ -249,7 +249,7 @@ namespace BelmeRa.Transactions
             if (MarginPledgeList == null || MarginPledgeList.Count == 0)
                 SetSummaryQuery(null, "SummaryColumn", null);
             else
-                SetSummaryData(MarginPledgeList, "SummaryListColumn");
+                ShowSearchPanel(MarginPledgeList, "SummaryListColumn");
             return true;
         }
 

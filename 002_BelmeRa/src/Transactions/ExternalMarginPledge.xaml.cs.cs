@@ -10,7 +10,7 @@ namespace BelmeRa.Transactions
         private void BtnCSVClick(object sender, RoutedEventArgs e)
         {
             // Stop here if validation fails, so no CSV is built and no tab opens.
-            if (InputValidations() == false) return;
+            if (ValidateData() == false) return;
             var sb = new System.Text.StringBuilder();
             string sftype = COFType.Text;
             // An empty rowstate still opens the editor, with empty text.
@@ -18,7 +18,7 @@ namespace BelmeRa.Transactions
             {
                 // Only a viewed record keeps each security's stored state; in any other form state
                 // every line goes out as Inserted.
-                string rowState = this.GetCurrentFormState() == FormState.Viewing ?
+                string rowState = Operation.GetCurrentFormState() == FormState.Viewing ?
                     sc.Value.ToString() : RowState.I.ToString();
                 // Column order follows this array; dates are written as yyyy-MM-dd.
                 sb.AppendLine(MyMethods.GetCSV(new object[] { rowState,
@@ -33,13 +33,13 @@ namespace BelmeRa.Transactions
                 }));
             }
 
-            WinformCSVShower winformCSVShower = new WinformCSVShower(Navigator, sb.ToString())
+            WinformCSVShower winformCSVShower = new WinformCSVShower(navigator, sb.ToString())
             {
                 FormNature = FormNatureType.Delete,
                 IsNew = false,
                 Title = this.FormName
             };
-            navigator.OpenInTab("Shower", "CSV Editor", typeof(Templates.frmCSVShower), winformCSVShower, FormState.Viewing);
+            navigator.OpenInTab("Shower", "CSV Editor", typeof(WinformCSVShower), winformCSVShower, FormState.Viewing);
         }
 
         // The table behind these names is not in the source: each constant is its own name as a key.

@@ -233,10 +233,10 @@ namespace BelmeRa.Transactions
             // Deleted rows are dropped here, so they never reach the file lines below.
             Dictionary<MarginPledgeISINSC, RowState> PledgeRows = RowStates.Where(t => t.Value != RowState.D).ToDictionary(t => t.Key, t => t.Value);
 
-            objPledgeParam = new MarginPledgeParam
+            mMarginPledgeParam = new MarginPledgeParam
             {
                 SerialNo = PledgeData.PRFNO,
-                FirmNumber = objMarginPledgeClientSelection.SelectedFirmNumber,
+                FirmNumber = cboDpId.SelectedFirmNumber,
                 ClientBoid = PledgeData.CPLEDGORBOID
             };
 
@@ -250,7 +250,7 @@ namespace BelmeRa.Transactions
             // Inserted rows contribute only CFEESCODE; every other kept row becomes 11
             // pipe-separated fields. The last two fields, expiry date and agreement number, are
             // the same on every line. Lines are joined with Environment.NewLine.
-            objPledgeParam.IFileName =
+            mMarginPledgeParam.IFileName =
                 string.Join(Environment.NewLine,
                     PledgeRows.Select(item =>
                                             item.Value == RowState.I
@@ -269,7 +269,7 @@ namespace BelmeRa.Transactions
                     ).ToArray()
                 );
 
-            return objPledgeParam;
+            return mMarginPledgeParam;
         }
 
         private void ClientSelected(ClientDetailsSC SelectedClient)
@@ -309,7 +309,7 @@ namespace BelmeRa.Transactions
             if (_Clients == null)
             {
                 HelpersSrv.GetClientListCompleted += new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
-                HelpersSrv.GetClientListAsync(objMarginPledgeClientSelection.SelectedFirmNumber, null, true, false);
+                HelpersSrv.GetClientListAsync(cboDpId.SelectedFirmNumber, null, true, false);
             }
             else
             {
@@ -386,7 +386,7 @@ namespace BelmeRa.Transactions
 
             }
             // The second argument is conformload when one is given, otherwise PagerOption.
-            objPledgeServicesClient.GetMarginPledgeDetailsAsync(objParam, string.IsNullOrEmpty(conformload) ? PagerOption : conformload);
+            TransactionsSrv.GetMarginPledgeDetailsAsync(objParam, string.IsNullOrEmpty(conformload) ? PagerOption : conformload);
 
         }
 
@@ -394,16 +394,16 @@ namespace BelmeRa.Transactions
         {
             // All three lists are read from position 0 of their own type in the container.
             MarginPledgeList = ListData.GetSourceOfType<List<MarginPledgeSC>>(0);
-            PledgeTypeData = ListData.GetSourceOfType<List<MarginPledgeTypeSC>>(0);
-            PledgeSubTypeData = ListData.GetSourceOfType<List<MarginPledgeSubTypeSC>>(0);
-            if(PledgeSubTypeData != null)
+            mPledgeType = ListData.GetSourceOfType<List<MarginPledgeTypeSC>>(0);
+            mPledgeSubType = ListData.GetSourceOfType<List<MarginPledgeSubTypeSC>>(0);
+            if(mPledgeSubType != null)
             {
                 // Holds the first subtype whose type code is 1, or null when there is none.
-                PledgeSubTypeDataFirst = PledgeSubTypeData.Where(t => t.NMARGINPLEDGETYPECODE == 1).FirstOrDefault();
+                mSelectedPledgeSubType = mPledgeSubType.Where(t => t.NMARGINPLEDGETYPECODE == 1).FirstOrDefault();
             }
             
 
-            dgvPledgeType.ItemsSource = PledgeTypeData;
+            dgvPledgeType.ItemsSource = mPledgeType;
             
         }
 
@@ -418,7 +418,7 @@ namespace BelmeRa.Transactions
                 if (NqtyExcel > objCMSS.NHOLDINGQTY)
                 {
                     Pledge.Metadata = true;
-                    ShowInformation(GeneralMessages.PledgeExceed, OkAction: () => { ClearDgvISINData(); });
+                    ShowInformation(GeneralMessages.PledgeExceed, vOnClosingAction: () => { ClearDgvISINData(); });
                 }
                 else
                 {

@@ -40,7 +40,7 @@ namespace BelmeRa.Transactions
         }
         private void SearchPanel_Load()
         {
-            SearchPanel.Initialize(this.grdHolding, "SearchScrList");
+            SearchPanel.Initialize(this.mISINDetailsData, "SearchScrList");
             SearchPanel.ShowSearchPanel();
            
         }
@@ -56,7 +56,7 @@ namespace BelmeRa.Transactions
             // Holdings are requested as of the day before the transaction date, e.g. a transaction
             // on the 10th reads holdings of the 9th. The result arrives later in
             // Transaction_GetHoldingDetailsCompleted, and IsLoading is raised first for that wait.
-            TransactionsSrv.GetHoldingDetailsAsync(ApplicationMaster.SelectedFirmNumber, AppHelpers.ConvertToBOID(PledgeData.CPLEDGORBOID, ApplicationMaster.SelectedCompany), Company.Current.CFINANCIALYEAR, PledgeData.DTRANSACTIONDATE.AddDays(-1), null);
+            TransactionsSrv.GetHoldingDetailsAsync(cboDpId.SelectedFirmNumber, AppHelpers.ConvertToBOID(PledgeData.CPLEDGORBOID, cboDpId.SelectedCompany), Company.Current.CFINANCIALYEAR, PledgeData.DTRANSACTIONDATE.AddDays(-1), null);
 
         }
         #endregion
@@ -198,7 +198,7 @@ namespace BelmeRa.Transactions
                         this.ShowInformation("Client account is in Inoperative, so modification not allowed");
                         return;
                     }
-                    GetAccordionData(currentRowClient);
+                    ClientSelected(currentRowClient);
                     break;
                 case "SearchScrList":
                     MarginPledgeISINSC pledge = (MarginPledgeISINSC)dgvISIN.CurrentItem;
@@ -260,7 +260,7 @@ namespace BelmeRa.Transactions
                     break;
                 case "POACODE":
                     POAReasonCodeSC gridCurrentItem = (POAReasonCodeSC)e.GridSelectedItem;
-                    POAReasonCodeChanged(gridCurrentItem);
+                    SetPoaReasonCode(gridCurrentItem);
                     break;
             }
         }

@@ -147,7 +147,7 @@ namespace BelmeRa.Transactions
         {
             int rowHandle = e.RowHandle;
             MarginPledgeISINSC rowUpdated = e.Row as MarginPledgeISINSC;
-            _SelectedPledgeeISIN = e.Row as MarginPledgeISINSC;
+            mSelectedISIN = e.Row as MarginPledgeISINSC;
             if (rowUpdated == null)
                 return;
             if (SearchPanel.IsOpen)
@@ -238,9 +238,9 @@ namespace BelmeRa.Transactions
                 {
                     e.IsValid = true;
                     e.ErrorContent = null;
-                    processID = Convert.ToInt32(e.Value);
+                    ProfileID = Convert.ToInt32(e.Value);
                     TransactionsSrv.CheckPRFNoForMarginCompleted += Transaction_CheckPRFNoForMarginCompleted;
-                    TransactionsSrv.CheckPRFNoForMarginAsync(Convert.ToInt32(e.Value), Company.SelectedFirmNumber);
+                    TransactionsSrv.CheckPRFNoForMarginAsync(Convert.ToInt32(e.Value), cboDpId.SelectedFirmNumber);
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace BelmeRa.Transactions
                     }
                     IsLoading = true;
                     TransactionsSrv.MPGetPledgeeNameCompleted += _TransactionsSrvClient_MPGetPledgeeNameCompleted;
-                    TransactionsSrv.MPGetPledgeeNameAsync(Company.SelectedFirmNumber, Convert.ToString(e.Value));
+                    TransactionsSrv.MPGetPledgeeNameAsync(cboDpId.SelectedFirmNumber, Convert.ToString(e.Value));
                 }
             }
         }
@@ -277,7 +277,7 @@ namespace BelmeRa.Transactions
                 {
                     // The entered account is normalised before any match, so the cached list and
                     // the service both see the same form.
-                    var bofilter = AppHelpers.ConvertToBOID(e.Value, Company.SelectedCompany);
+                    var bofilter = AppHelpers.ConvertToBOID(e.Value, cboDpId.SelectedCompany);
                     e.IsValid = true;
                     e.ErrorContent = null;
 
@@ -290,22 +290,22 @@ namespace BelmeRa.Transactions
                         {
                             e.IsValid = false;
                             e.ErrorContent = AppErrors.INVALID_DPID;
-                            SetSelectedClient(null);
+                            ClientSelected(null);
                             SetFocus(TxtPledgerBOID);
                             return;
                         }
                         // SingleOrDefault throws if the cached list holds the same account twice.
                         var client = _Clients.Where(x => x.CBOID == bofilter).SingleOrDefault();
-                        SetSelectedClient(client);
+                        ClientSelected(client);
                         e.IsValid = true;
                         e.ErrorContent = null;
                         IsLoading = true;
                         TransactionsSrv.MPGetBONameCompleted += Transaction_MPGetBONameCompleted;
-                        TransactionsSrv.MPGetBONameAsync(Company.SelectedFirmNumber, bofilter);
+                        TransactionsSrv.MPGetBONameAsync(cboDpId.SelectedFirmNumber, bofilter);
                         return;
                     }
                     HelpersSrv.GetClientListCompleted += Helpers_GetClientListCompleted;
-                    HelpersSrv.GetClientListAsync(Company.SelectedFirmNumber, bofilter, true, true);
+                    HelpersSrv.GetClientListAsync(cboDpId.SelectedFirmNumber, bofilter, true, true);
                     e.IsValid = true;
                     e.ErrorContent = null;
                 }
@@ -355,14 +355,14 @@ namespace BelmeRa.Transactions
                         // 0 is used in multi-DP mode, otherwise the current firm.
                         if (MarginPledgeList == null || MarginPledgeList.Count == 0)
                         {
-                            OpenPledge(new MarginPledgeSC() { NFIRMNUMBER = Company.IsMultiDP ? 0 : Company.CurrentFirmNumber, NSERIALNO = 0, NPLEDGESEQUENCENO = _CurrApplyFilter }, AppConstants.FLD_NOP, null);
+                            PledgeSeries(new MarginPledgeSC() { NFIRMNUMBER = Company.IsMultiDP ? 0 : Company.CurrentFirmNumber, NSERIALNO = 0, NPLEDGESEQUENCENO = _CurrApplyFilter }, AppConstants.FLD_NOP, null);
                             return;
                         }
                         if (MarginPledgeList.Any(pledge => pledge.NPLEDGESEQUENCENO == _CurrApplyFilter))
                         {
                             // If several pledges share the number, the first is opened.
                             MarginPledgeSC pledgeDetail = MarginPledgeList.Where(pledge => pledge.NPLEDGESEQUENCENO == _CurrApplyFilter).ToList().FirstOrDefault();
-                            OpenPledge(pledgeDetail, AppConstants.FLD_NOP, null);
+                            PledgeSeries(pledgeDetail, AppConstants.FLD_NOP, null);
                             return;
                         }
                         ShowInformation(AppErrors.WRONG_PLEDGE_SEQ_NO);
@@ -383,7 +383,7 @@ namespace BelmeRa.Transactions
                 TransactionsSrv.GetPledgeDetailsAsync(pledgeParam, AppConstants.FLD_NOR);
                 return;
             }
-            ViewPledgeWindow(MarginPledgeList, AppConstants.FLD_NOD);
+            SearchDataNew(MarginPledgeList, AppConstants.FLD_NOD);
         }
         #endregion
 

@@ -42,7 +42,7 @@ namespace BelmeRa.Transactions
             // already taken.
             if (ctlFormOperation.CurrFormState == FormStates.LookupEdit)
             {
-                CreateLookupWithConfiguration(new MarginPledgeSC
+                PledgeSeries(new MarginPledgeSC
                 {
                     NFIRMNUMBER = cboDpId.SelectedFirmNumber,
                     NSERIALNO = PledgeData.PRFNO
@@ -83,7 +83,7 @@ namespace BelmeRa.Transactions
                     if (mCurrentCCMIDSC == null)
                     {
                         ShowInformation(Resources.CCMId_Info);
-                        SetPledgerName(null);
+                        SetSelectedCMID(null);
                         dgvISINView.ShowEditor(Resources.POAPledge);
                     }
                     else
@@ -94,12 +94,12 @@ namespace BelmeRa.Transactions
                             if (mCurrentCCMIDSC.Count > 0)
                             {
                                 UCCCMID obj = mCurrentCCMIDSC.FirstOrDefault();
-                                SetPledgerName(obj);
+                                SetSelectedCMID(obj);
                             }
                             else
                             {
                                 ShowInformation(Resources.CCMId_Info);
-                                SetPledgerName(null);
+                                SetSelectedCMID(null);
                                 dgvISINView.ShowEditor(Resources.POAPledge);
                             }
                         }
@@ -119,7 +119,7 @@ namespace BelmeRa.Transactions
                     if (mCurrentCCCEXCHSC == null)
                     {
                         ShowInformation(Resources.CCCEXCHID_Info);
-                        ShowExchangeCode(null, mUccParams);
+                        SetSelectedExchange(null, mUccParams);
                         dgvISINView.ShowEditor(Resources.POAExchagePledge);
                     }
                     else if (mUccParams.CCALLFROM == Resources.POAExchagePledge)
@@ -127,12 +127,12 @@ namespace BelmeRa.Transactions
                         if (mCurrentCCCEXCHSC.Count > 0)
                         {
                             UCCCEXCH obj = mCurrentCCCEXCHSC.FirstOrDefault();
-                            ShowExchangeCode(obj, mUccParams);
+                            SetSelectedExchange(obj, mUccParams);
                         }
                         else
                         {
                             ShowInformation(Resources.CCCEXCHID_Info);
-                            ShowExchangeCode(null, mUccParams);
+                            SetSelectedExchange(null, mUccParams);
                             dgvISINView.ShowEditor(Resources.POAExchagePledge);
                         }
                     }
@@ -149,7 +149,7 @@ namespace BelmeRa.Transactions
                     if (mCurrentCcId == null)
                     {
                         ShowInformation(Resources.CommodityId_Info);
-                        ShowCommodityCode(null, mUccParams);
+                        SetSelectedClearingId(null, mUccParams);
                         dgvISINView.ShowEditor(Resources.CommodityCode);
                     }
                     else if (mUccParams.CCALLFROM == Resources.CommodityCode)
@@ -157,12 +157,12 @@ namespace BelmeRa.Transactions
                         if (mCurrentCcId.Count > 0)
                         {
                             UCCCCCID obj = mCurrentCcId.FirstOrDefault();
-                            ShowCommodityCode(obj, mUccParams);
+                            SetSelectedClearingId(obj, mUccParams);
                         }
                         else
                         {
                             ShowInformation(Resources.CommodityId_Info);
-                            ShowCommodityCode(null, mUccParams);
+                            SetSelectedClearingId(null, mUccParams);
                             dgvISINView.ShowEditor(Resources.CommodityCode);
                         }
                     }
@@ -181,7 +181,7 @@ namespace BelmeRa.Transactions
                     if (mCurrentCCSEGMENT == null)
                     {
                         ShowInformation(Resources.CCSEGMENT_Info);
-                        SetClientCategoryName(null);
+                        SetSelectedSegment(null);
                         dgvISINView.ShowEditor(Resources.POAClientCategory);
                     }
                     else if (mUccParams.CCALLFROM == Resources.POAClientCategory)
@@ -189,12 +189,12 @@ namespace BelmeRa.Transactions
                         if (mCurrentCCSEGMENT.Count > 0)
                         {
                             UCCSEGMENT obj = mCurrentCCSEGMENT.FirstOrDefault();
-                            SetClientCategoryName(obj);
+                            SetSelectedSegment(obj);
                         }
                         else
                         {
                             ShowInformation(Resources.CCSEGMENT_Info);
-                            SetClientCategoryName(null);
+                            SetSelectedSegment(null);
                             dgvISINView.ShowEditor(Resources.POAClientCategory);
                         }
                     }
@@ -212,7 +212,7 @@ namespace BelmeRa.Transactions
                     if (mCurrentCCCTMID == null)
                     {
                         ShowInformation(Resources.CCTMID_Info);
-                        SetClientTypeName(null);
+                        SetSelectedTMID(null);
                         dgvISINView.ShowEditor(Resources.POAClientType);
                     }
                     else
@@ -222,12 +222,12 @@ namespace BelmeRa.Transactions
                             if (mCurrentCCCTMID.Count > 0)
                             {
                                 UCCTMID obj = mCurrentCCCTMID.FirstOrDefault();
-                                SetClientTypeName(obj);
+                                SetSelectedTMID(obj);
                             }
                             else
                             {
                                 ShowInformation(Resources.CCTMID_Info);
-                                SetClientTypeName(null);
+                                SetSelectedTMID(null);
                                 dgvISINView.ShowEditor(Resources.POAClientType);
                             }
 
@@ -279,14 +279,14 @@ namespace BelmeRa.Transactions
                     if (reasonCodeSCs == null || !reasonCodeSCs.HasRows())
                     {
                         MyMessageBox mymessagebox = MyMessageHelper.ShowAlertMessage(Resources.InvalidCodeValidMessage);
-                        SetReasonCodeName(null);
+                        SetPoaReasonCode(null);
                         SetFocus(txtReasonCode);
                         return;
                     }
                     else
                     {
                         // Only the first match is used when the service returns several rows.
-                        SetReasonCodeName(reasonCodeSCs[0]);
+                        SetPoaReasonCode(reasonCodeSCs[0]);
                     }
                 }
             }

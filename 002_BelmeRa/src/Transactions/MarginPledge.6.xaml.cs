@@ -40,14 +40,14 @@ namespace BelmeRa.Transactions
         {
             // The ctlFormOperation control calls back into these methods, so this wiring must run before its
             // buttons are used.
-            ctlFormOperation.SaveFunc = Save;
-            ctlFormOperation.AddFunc = Add;
+            ctlFormOperation.SaveFunc = IsMarginPledgeRequestAllowed;
+            ctlFormOperation.AddFunc = CrudReadMethod;
             ctlFormOperation.EditFunc = Edit;
-            ctlFormOperation.DeleteFunc = Delete;
-            ctlFormOperation.CancelFunc = Cancel;
-            ctlFormOperation.ValidateFunc = Validate;
+            ctlFormOperation.DeleteFunc = UploadDataofPledgeandReversing;
+            ctlFormOperation.CancelFunc = CrudCancelMethod;
+            ctlFormOperation.ValidateFunc = ValidateEntry;
             ctlFormOperation.SearchFunc = Search;
-            ctlFormOperation.ClearFunc = Clear;
+            ctlFormOperation.ClearFunc = ClearForm;
         }
         public Control DefaultFocusableControl
         {
@@ -62,15 +62,15 @@ namespace BelmeRa.Transactions
                 }
                 else if (Company.IsMultiDP == true && ctlFormOperation.CurrFormState == FormStates.AddingNew)
                 {
-                    return c8c763a7e9d629bf5d43d4f88dcf44b90;
+                    return cboDpId;
                 }
                 else if (ctlFormOperation.CurrFormState == FormStates.AddingNew)
                 {
-                    return c8520f3c8ea2430d79d99cffc1402296f;
+                    return txtPRFNo;
                 }
                 else if (ctlFormOperation.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    return c8520f3c8ea2430d79d99cffc1402296f;
+                    return txtPRFNo;
                 }
                 return null;
             }
@@ -78,7 +78,7 @@ namespace BelmeRa.Transactions
         public object GetExcelParameters()
         {
             // The Excel export takes its firm number from the current pledge data.
-            return new ExcelOptionSC(cdc08d33b6478dc7f7d7d6552c7a5e7c3, PledgeData.NFIRMNUMBER);
+            return new ExcelOptionSC(_WindowType, PledgeData.NFIRMNUMBER);
         }
         #endregion
 
@@ -102,7 +102,7 @@ namespace BelmeRa.Transactions
                     // handler, so one reply runs it once. Removing with a new delegate works
                     // because delegates compare equal by target and method.
                     HelpersSrv.GetValidDateCompleted += new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
-                    HelpersSrv.GetValidDateAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "Date of Receipt", User.Current, null);
+                    HelpersSrv.GetValidDateAsync(cboDpId.SelectedFirmNumber, PledgeData.DTRANSACTIONDATE, 7, "Date of Receipt", User.Current, null);
                 }
             }
         }

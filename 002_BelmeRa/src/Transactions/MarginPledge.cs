@@ -42,11 +42,11 @@ namespace BelmeRa.Transactions
             if (_ReasonCode == null)
             {
                 HelpersSrv.GetPOAReasonCodeListCompleted += new EventHandler<GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
-                HelpersSrv.GetPOAReasonCodeListAsync(ShellVM.SelectedFirmNumber, null, DEFAULT_REASON_CODE, false);
+                HelpersSrv.GetPOAReasonCodeListAsync(cboDpId.SelectedFirmNumber, null, DEFAULT_REASON_CODE, false);
             }
             else
             {
-                ProcessReasonCode(_ReasonCode, DEFAULT_REASON_CODE);
+                SearchDataNew(_ReasonCode, DEFAULT_REASON_CODE);
                 IsLoading = false;
             }
         }
@@ -85,7 +85,7 @@ namespace BelmeRa.Transactions
                             e.IsValid = false;
                             e.ErrorContent = "Please Enter Valid Reason.";
                             SetPoaReasonCode(null);
-                            SetFocus(seReasonCode);
+                            SetFocus(txtReasonCode);
                             return;
                         }
                         else
@@ -106,7 +106,7 @@ namespace BelmeRa.Transactions
                         // is started. Each request adds another subscription, so the completion
                         // handler has to detach it or it runs once per stacked subscription.
                         HelpersSrv.GetPOAReasonCodeListCompleted += new EventHandler<GetPOAReasonCodeListCompletedEventArgs>(_HelpersSrvClient_GetPOAReasonCodeListCompleted);
-                        HelpersSrv.GetPOAReasonCodeListAsync(ShellVM.SelectedFirmNumber, null, DEFAULT_REASON_CODE, false);
+                        HelpersSrv.GetPOAReasonCodeListAsync(cboDpId.SelectedFirmNumber, null, DEFAULT_REASON_CODE, false);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -187,7 +187,7 @@ namespace BelmeRa.Transactions
             if (e.UserState != null && Convert.ToString(e.UserState) == "filter")
             {
                 MarginPledgeList = ds.GetSourceOfType<List<MarginPledgeSC>>();
-                cbBORefNo.ItemsSource = MarginPledgeList;
+                GrdVwMasterSearchPanel.ItemsSource = MarginPledgeList;
 
                 if (MarginPledgeList == null || MarginPledgeList.Count == 0)
                 {
@@ -198,22 +198,22 @@ namespace BelmeRa.Transactions
                 {
                     ctlFormOperation.AllowEditing = true;
                     ctlFormOperation.AllowDeleting = true;
-                    ProcessBoRefNo(MarginPledgeList, "SEARCH");
+                    SearchDataNew(MarginPledgeList, "SEARCH");
                 }
 
-                if (UniqueKey == "Refresh")
+                if (CallFrom == "Refresh")
                 {
-                    ProcessBoRefNo(MarginPledgeList, "SEARCH");
+                    SearchDataNew(MarginPledgeList, "SEARCH");
                     return;
                 }
-                else if (UniqueKey == "DELETE")
+                else if (CallFrom == "DELETE")
                 {
                     // After a delete, the record whose reference number matches PledgeRefNo is
                     // reselected. If it is no longer in the list, only a notice is shown.
                     if (MarginPledgeList.Any(c => c.CREFERENCENO == PledgeRefNo))
                     {
                         var po = MarginPledgeList.Where(c => c.CREFERENCENO == PledgeRefNo).ToList().FirstOrDefault();
-                        OnSelectedValueChanged(po, "AUTOSELECT", null);
+                        PledgeSeries(po, "AUTOSELECT", null);
 
                     }
                     else
@@ -226,7 +226,7 @@ namespace BelmeRa.Transactions
             }
             else if (e.UserState != null && Convert.ToString(e.UserState) == "SEARCH")
             {
-                ProcessSearchData(ds);
+                MarginPledgeGridDataProcessing(ds);
 
                 return;
             }
@@ -263,9 +263,9 @@ namespace BelmeRa.Transactions
                 // committed and Refresh stays off.
                 if (ctlFormOperation.CurrFormState != FormStates.Undefined)
                 {
-                    if (isFirmSegmentPresent())
+                    if (CheckCurrentCurrentScreenCondition())
                     {
-                        SetLogFieldsStatus(true, false);
+                        SetControlStatus(true, false);
                         ctlFormOperation.SetEnable(ButtonType.Refresh, true);
 
                         dgvISINView.ShowEditor(colISINCode.FieldName);
@@ -275,11 +275,11 @@ namespace BelmeRa.Transactions
                         ctlFormOperation.CommitTransaction();
                         ctlFormOperation.SetEnable(ButtonType.Refresh, false);
                     }
-                    mpCB.IsEnabled = false;
+                    txtSequenceNo.IsEnabled = false;
                 }
                 else if (selectedFirmSegment != ExchCDSL.CDSLNsdlCombined)
                 {
-                    if (isFirmSegmentPresent())
+                    if (CheckCurrentCurrentScreenCondition())
                     {
                         ctlFormOperation.SetEnable(ButtonType.Save, true);
                         // Refresh is enabled only for the CDSL-only segment.
@@ -315,7 +315,7 @@ namespace BelmeRa.Transactions
                 return;
             }
 
-            SetLogFieldsStatus(false, false);
+            SetControlStatus(false, false);
 
             if (ctlFormOperation.CurrFormState == FormStates.AddingNew)
             {
@@ -328,7 +328,7 @@ namespace BelmeRa.Transactions
                         MarginPledgeList.RemoveAll(c => c.CREFERENCENO == null);
                     }
                 }
-                var r = RefreshPledgeDetails();
+                var r = CrudReadMethod();
             }
 
             if (ctlFormOperation.CurrFormState == FormStates.UpdatingPrevious)
@@ -352,11 +352,11 @@ namespace BelmeRa.Transactions
 
             var r2 = dgvISINView.CommitEditing();
 
-            var r3 = RefreshPledgeDetails();
+            var r3 = CrudReadMethod();
 
             // The "filter" state reloads the reference-number list, so the saved record appears in
             // the selector.
-            OnSelectedValueChanged(null, "filter", "SAVE");
+            PledgeSeries(null, "filter", "SAVE");
         }
 
         private void Transaction_CheckISINDetailsCompleted(object sender, CheckISINDetailsCompletedEventArgs e)
@@ -394,9 +394,9 @@ namespace BelmeRa.Transactions
             dgvISIN.SetCellValue(ss, colISIN, ds[0].CISINNAME);
             dgvISIN.SetCellValue(ss, colISINClosingRate, ds[0].NCLOSINGRATE);
 
-            if (CurrentBozoid != null)
+            if (mUccDetails != null)
             {
-                dgvISIN.SetCellValue(ss, colNCCID, CurrentBozoid.NCCID);
+                dgvISIN.SetCellValue(ss, colNCCID, mUccDetails.NCCID);
             }
 
             if (DgvHoldingData != null && DgvHoldingData.Count > 0)
@@ -408,7 +408,7 @@ namespace BelmeRa.Transactions
                     // The matching holding row is flagged and made current, so the grid shows
                     // which holding the ISIN came from.
                     row.Metadata = true;
-                    dataGridControl.CurrentItem = row;
+                    dgvHolding.CurrentItem = row;
                 }
             }
         }
@@ -448,12 +448,12 @@ namespace BelmeRa.Transactions
                 if (ds == null || !ds.HasRows())
                 {
                     var msg = MyMessageHelper.ShowAlertMessage("Client details not found.");
-                    SetSelectedClient(null);
+                    ClientSelected(null);
                     BaseControl.SetFocus(txtPledgeeBOID);
                     return;
                 }
 
-                SetSelectedClient(ds[0]);
+                ClientSelected(ds[0]);
 
                 // Holdings and client details are requested only when a pledger BOID is already
                 // filled in.
@@ -462,7 +462,7 @@ namespace BelmeRa.Transactions
                     IsLoading = true;
 
                     TransactionsSrv.MPGetBONameCompleted += new EventHandler<MPGetBONameCompletedEventArgs>(Transaction_MPGetBONameCompleted);
-                    TransactionsSrv.MPGetBONameAsync(ShellVM.SelectedFirmNumber, PledgeData.CPLEDGORBOID, null);
+                    TransactionsSrv.MPGetBONameAsync(cboDpId.SelectedFirmNumber, PledgeData.CPLEDGORBOID, null);
                 }
 
             }
@@ -478,9 +478,9 @@ namespace BelmeRa.Transactions
                 var exType = MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
-            _ISINList = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
+            mISINDetailsData = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
 
-            dgvHoldingsGetRow();
+            GetHoldingDetails();
         }
 
         private void Transaction_GetHoldingDetailsCompleted(object sender, GetHoldingDetailsCompletedEventArgs e)
@@ -494,7 +494,7 @@ namespace BelmeRa.Transactions
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 // On failure the selected client is cleared and focus goes back to the pledger
                 // BOID, so a new value can be entered.
-                SetSelectedClient(null);
+                ClientSelected(null);
                 BaseControl.SetFocus(txtPledgerBOID);
                 return;
             }

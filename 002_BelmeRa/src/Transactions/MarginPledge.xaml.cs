@@ -65,7 +65,7 @@ namespace BelmeRa.Transactions
       this.HelpersSrv = ServiceFactory.GetHelpersSrvClient();
       this.PledgeData = new MarginPledgeDetailsSC();
       this.MemberTabActivatedHandler((object) null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(55477));
-      this.LoadData(false, false);
+      this.SetControlStatus(false, false);
       this.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(this.SearchPanel_RowSearchedClicked);
       this.ctlFormOperation.FormStateChanged += new EventHandler<FormStateChangedArgs>(this.CRUD_FormStateChanged);
       this.TransactionsSrv.GetMarginPledgeDetailsCompleted += new EventHandler<GetMarginPledgeDetailsCompletedEventArgs>(this.Transaction_GetMarginPledgeDetailsCompleted);
@@ -162,7 +162,7 @@ namespace BelmeRa.Transactions
       this.strList.Add(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(54332));
       this.strList.Add(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(54339));
       this.strList.Add(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(54346));
-      this.cmbPledgeTypeUpload.ItemsSource = (object) this.strList;
+      this.cmbPledgeTypeUpload.ItemsSource = this.strList;
     }
 
     private bool IsMarginPledgeRequestAllowed()
@@ -173,21 +173,21 @@ namespace BelmeRa.Transactions
       // the two must be changed together.
       if (Company.Current.NDPID == 13300L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 25100L)
       {
-        this.InitializeUploadControl(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3611), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3618), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(63876));
+        this.CreateLog(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3611), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3618), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(63876));
         this.ucPDFUpload.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(35693));
         this.ucPDFUpload.Visibility = Visibility.Visible;
         this.mPanNo = string.Empty;
         // The PAN is read from the dropdown on every call and sent alongside the file name that
         // FillDetailsMarginPledge builds.
-        this.mPanNo = this.GetPanNoDropdbValue();
-        this.ucPDFUpload.AddItem(this.FillDetailsMarginPledge().IFileName, this.mPanNo, true);
+        this.mPanNo = this.webpledgeparam();
+        this.ucPDFUpload.AddItem(this.GetPledgeParam().IFileName, this.mPanNo, true);
       }
       else
       {
         this.TransactionsSrv.SaveMarginPledgeDetailsCompleted += new EventHandler<SaveMarginPledgeDetailsCompletedEventArgs>(this.Transaction_SaveMarginPledgeDetailsCompleted);
         // The save is asynchronous, and its result arrives in
         // Transaction_SaveMarginPledgeDetailsCompleted.
-        this.TransactionsSrv.SaveMarginPledgeDetailsAsync(this.FillDetailsMarginPledge(), (string) null);
+        this.TransactionsSrv.SaveMarginPledgeDetailsAsync(this.GetPledgeParam(), (string) null);
       }
       // A true result means only that the upload or save was started, not that it succeeded.
       return true;
@@ -211,18 +211,18 @@ namespace BelmeRa.Transactions
       this.DgvISINData = new ObservableCollection<MarginPledgeISINSC>();
       this.tvMPledge.AddNewEmptyRow((object) null);
       this.DgvHoldingData = new ObservableCollection<MarginPledgeHoldingSC>();
-      this.LoadData(true, false);
+      this.SetControlStatus(true, false);
       // The pledge value cannot be edited on a new entry.
-      this.mPledgeValue.IsEnabled = false;
+      this.txtPledgeValue.IsEnabled = false;
       return true;
     }
 
     private bool CrudCancelMethod()
     {
       // Cancel reloads the screen in its non-edit state and re-enables the DP id field.
-      this.LoadData(false, false);
+      this.SetControlStatus(false, false);
       this.tvMPledge.BeginEditExtended();
-      this.meDpSBIDNo.IsEnabled = true;
+      this.cboDpId.IsEnabled = true;
       return true;
     }
 
@@ -235,17 +235,17 @@ namespace BelmeRa.Transactions
       this.IsLoading = true;
       if (Company.Current.NDPID == 13300L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 25100L)
       {
-        this.InitializeUploadControl(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3611), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3618), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(63937));
+        this.CreateLog(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3611), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(3618), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(63937));
         this.ucPDFUpload.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(35693));
         this.ucPDFUpload.Visibility = Visibility.Visible;
         this.mPanNo = string.Empty;
-        this.mPanNo = this.GetPanNoDropdbValue();
-        this.ucPDFUpload.AddItem(this.FillDetailsMarginPledge().IFileName, this.mPanNo, true);
+        this.mPanNo = this.webpledgeparam();
+        this.ucPDFUpload.AddItem(this.GetPledgeParam().IFileName, this.mPanNo, true);
       }
       else
       {
         this.TransactionsSrv.SaveMarginPledgeDetailsCompleted += new EventHandler<SaveMarginPledgeDetailsCompletedEventArgs>(this.Transaction_SaveMarginPledgeDetailsCompleted);
-        this.TransactionsSrv.SaveMarginPledgeDetailsAsync(this.FillDetailsMarginPledge(), (string) null);
+        this.TransactionsSrv.SaveMarginPledgeDetailsAsync(this.GetPledgeParam(), (string) null);
       }
       return true;
     }
@@ -267,7 +267,7 @@ namespace BelmeRa.Transactions
         return false;
       }
       // Row-level checks run last, only after the client panel and the row count have passed.
-      if (!this.ValidateSelectedDetails())
+      if (!this.ValidateMandatoryFields())
         return false;
       return true;
     }

@@ -157,18 +157,18 @@ namespace BelmeRa.Transactions
             var SelType = cboType.SelectedItem as PledgeTypeSC;
             if (SelType != null)
             {
-                if (LstSubType != null)
+                if (mPledgeSubType != null)
                 {
                     // Report windows always offer subtypes 0, 1 and 5, whatever type is selected.
-                    if (Wnd_Type == WindowType.Report)
+                    if (curWindowType == WindowType.Report)
                     {
-                        cboSubType.ItemsSource = LstSubType.Where(a => (a.nsubtypeid == 0 || a.nsubtypeid == 1 || a.nsubtypeid == 5)).ToList();
+                        cboSubType.ItemsSource = mPledgeSubType.Where(a => (a.nsubtypeid == 0 || a.nsubtypeid == 1 || a.nsubtypeid == 5)).ToList();
 
                         return;
                     }
                     // Otherwise only the selected type's subtypes are offered, and of those just
                     // RLG and the type's default subtype.
-                    var ls = LstSubType.Where(a => a.CTYPECODE == SelType.CTYPECODE).ToList();
+                    var ls = mPledgeSubType.Where(a => a.CTYPECODE == SelType.CTYPECODE).ToList();
                     cboSubType.ItemsSource = ls.Where(a => (a.CSUBTYPECODE == "RLG" | a.CSUBTYPECODE == SelType.CDEFAULFORSUBTYPE)).ToList();
                 }
             }
@@ -208,7 +208,7 @@ namespace BelmeRa.Transactions
                         ShowInformation("Client is suspended can't do any transaction.");
                         return;
                     }
-                    FillWithClientDetails(objClient);
+                    SetPledgorDetails(objClient);
                     FillDefaultData();
                     break;
                 case "CISIN":
@@ -257,7 +257,7 @@ namespace BelmeRa.Transactions
                     break;
                 case "CPOAReason":
                     var obPOAReason = (POAReasonCodeSC)e.GridSelectedItem;
-                    FillPOAReason(obPOAReason);
+                    SetReasonCode(obPOAReason);
                     break;
                 case "CO_PLEDGEID":
                     var vm1 = (PledgeSC)e.GridSelectedItem;
@@ -265,7 +265,7 @@ namespace BelmeRa.Transactions
                     // A null sequence number converts to 0.
                     PledgeData.NPLEDGESEQUENCENO = Convert.ToInt64(nPledgeSeqNo);
                     nremarkSerialno = vm1.NSERIALNO;
-                    SetPledgeDetails(vm1, "PLEDGE_SEARCH", null);
+                    PopulateGridControl(vm1, "PLEDGE_SEARCH", null);
                     break;
                 default:
                     break;

@@ -33,8 +33,8 @@ namespace BelmeRa.Transactions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    string isinNo = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
-                    bool findISIN = LoadISINDetails(isinNo);
+                    string isinNo = dgcOpeningBalance.GetCellDisplayText(e.RowHandle, e.Column);
+                    bool findISIN = ISINExistsInHolding(isinNo);
                     IsLoading = true;
 
                     transactionsClient.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
@@ -48,7 +48,7 @@ namespace BelmeRa.Transactions
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     PledgeISINSC objPledgeRow = e.Row as PledgeISINSC;
-                    double quantiy = Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "CLRATE"));
+                    double quantiy = Convert.ToDouble(dgcOpeningBalance.GetCellValue(e.RowHandle, "CLRATE"));
                     double border = Convert.ToDouble(e.Value);
 
                     CalculatePledgeValue(objPledgeRow, border);
@@ -70,8 +70,8 @@ namespace BelmeRa.Transactions
                     // This divides the rate just entered by the current NPLEDGEVALUE cell, e.g. 50
                     // / 1000 = 0.05. An empty cell converts to 0, and double division then gives
                     // infinity, or NaN when the rate is also 0.
-                    double border = Convert.ToDouble(e.Value) / Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "NPLEDGEVALUE"));
-                    c12f11dada6f697213c54e80e8d98479a.SetCellValue(e.RowHandle, "NPLEDGEVALUE", border);
+                    double border = Convert.ToDouble(e.Value) / Convert.ToDouble(dgcOpeningBalance.GetCellValue(e.RowHandle, "NPLEDGEVALUE"));
+                    dgcOpeningBalance.SetCellValue(e.RowHandle, "NPLEDGEVALUE", border);
 
                     dgvISINView.CellValueChanged += new CellValueChangedEventHandler(DgvISINView_CellValueChanged);
                     return;
@@ -84,20 +84,20 @@ namespace BelmeRa.Transactions
                     PledgeISINSC _Mapped = e.Row as PledgeISINSC;
                     // The ids from the last selected UCC record are copied into the row before the
                     // lookup. When there is none, the row keeps its current ids.
-                    if (cb4408a28e1adfd369d60ba34b6bab122 != null)
+                    if (mCurrentUCC != null)
                     {
-                        _Mapped.NCCID = cb4408a28e1adfd369d60ba34b6bab122.NCCID;
-                        _Mapped.CCMID = cb4408a28e1adfd369d60ba34b6bab122.CCMID;
-                        _Mapped.CTMID = cb4408a28e1adfd369d60ba34b6bab122.CTMID;
-                        _Mapped.CUCC = cb4408a28e1adfd369d60ba34b6bab122.CUCC;
-                        _Mapped.CSEGMENTCODE = cb4408a28e1adfd369d60ba34b6bab122.CSEGMENTCODE;
-                        _Mapped.CEXCHANGEDID = cb4408a28e1adfd369d60ba34b6bab122.CEXCHANGEDID;
-                        _Mapped.CIdentifier = cb4408a28e1adfd369d60ba34b6bab122.CIdentifier;
+                        _Mapped.NCCID = mCurrentUCC.NCCID;
+                        _Mapped.CCMID = mCurrentUCC.CCMID;
+                        _Mapped.CTMID = mCurrentUCC.CTMID;
+                        _Mapped.CUCC = mCurrentUCC.CUCC;
+                        _Mapped.CSEGMENTCODE = mCurrentUCC.CSEGMENTCODE;
+                        _Mapped.CEXCHANGEDID = mCurrentUCC.CEXCHANGEDID;
+                        _Mapped.CIdentifier = mCurrentUCC.CIdentifier;
                     }
 
 
                     // The exchange is read from the focused row, not from e.RowHandle.
-                    string exchnagedid = Convert.ToString(c12f11dada6f697213c54e80e8d98479a.GetCellValue(dgvISINView.FocusedRowHandle, "CEXCHANGEDID"));
+                    string exchnagedid = Convert.ToString(dgcOpeningBalance.GetCellValue(dgvISINView.FocusedRowHandle, "CEXCHANGEDID"));
                     // Every lookup overwrites this shared parameter object and uses the same
                     // completion handler. CCALLFROM tells the handler which column started the
                     // request, and the latest request's parameters win.
@@ -111,7 +111,7 @@ namespace BelmeRa.Transactions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    string uccId = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
+                    string uccId = dgcOpeningBalance.GetCellDisplayText(e.RowHandle, e.Column);
                     // On a first entry, OldValue is null and Convert.ToString turns it into an
                     // empty string.
                     SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetTMIDHelpText, CCHKDATA = uccId, CCALLFROM = "CTMID", COLDVALUE = Convert.ToString(e.OldValue), CNEWVALUE = e.Value.ToString() };
@@ -150,26 +150,26 @@ namespace BelmeRa.Transactions
 
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CISINCODE")
+                if (dgcOpeningBalance.CurrentColumn.FieldName == "CISINCODE")
                 {
                     // While this is null, the ISIN list is fetched from the service first.
                     // Otherwise the search form opens directly.
-                    if (c28d7f3ee79ebc23c2c9580b4b44ade06 == null)
+                    if (mISINDetails == null)
                     {
                         IsLoading = true;
 
                         LoginClient.GetISINDetailsCompleted += new EventHandler<GetISINDetailsCompletedEventArgs>(Helpers_GetISINDetailsCompleted);
-                        LoginClient.GetISINDetailsAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, string.Empty);
+                        LoginClient.GetISINDetailsAsync(dpFirmNo.SelectedFirmNumber, string.Empty);
                     }
                     else
                     {
-                        NavigatetoISINSearchForm();
+                        ApplyISINSearch();
                     }
                     // This stops F2 from also reaching the grid's default handling.
                     e.KeyEventArgs.Handled = true;
                 }
 
-                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CTMID")
+                if (dgcOpeningBalance.CurrentColumn.FieldName == "CTMID")
                 {
                     if (mCurrentCCCTMID == null)
                     {
@@ -184,12 +184,12 @@ namespace BelmeRa.Transactions
 
                 }
 
-                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CPLEDGEECMUCC")
+                if (dgcOpeningBalance.CurrentColumn.FieldName == "CPLEDGEECMUCC")
                 {
                     if (mCurrentCCCTMID == null)
                     {
                         LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                        PledgeISINSC objCurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem as PledgeISINSC;
+                        PledgeISINSC objCurrentItem = dgcOpeningBalance.CurrentItem as PledgeISINSC;
                         // These lookups are filtered by the row's exchange. Without one, the user
                         // is prompted and no request is sent.
                         if (objCurrentItem.CEXCHANGEDID != null)
@@ -209,12 +209,12 @@ namespace BelmeRa.Transactions
 
                 }
 
-                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CCMID")
+                if (dgcOpeningBalance.CurrentColumn.FieldName == "CCMID")
                 {
                     if (mCurrentCCCTMID == null)
                     {
                         LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                        PledgeISINSC objCurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem as PledgeISINSC;
+                        PledgeISINSC objCurrentItem = dgcOpeningBalance.CurrentItem as PledgeISINSC;
                         if (objCurrentItem.CEXCHANGEDID != null)
                         {
                             SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetCCMIDHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
@@ -231,12 +231,12 @@ namespace BelmeRa.Transactions
                     }
                 }
 
-                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "NCCID")
+                if (dgcOpeningBalance.CurrentColumn.FieldName == "NCCID")
                 {
                     if (mCurrentCCCTMID == null)
                     {
                         LoginClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
-                        PledgeISINSC objCurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem as PledgeISINSC;
+                        PledgeISINSC objCurrentItem = dgcOpeningBalance.CurrentItem as PledgeISINSC;
                         if (objCurrentItem.CEXCHANGEDID != null)
                         {
                             SearchClientCode = new UCCPARAMSC { COPTION = CommonData.GetCCIDHelpText, CEXCHANGEDID = objCurrentItem.CEXCHANGEDID };
@@ -254,7 +254,7 @@ namespace BelmeRa.Transactions
 
                 }
 
-                if (c12f11dada6f697213c54e80e8d98479a.CurrentColumn.FieldName == "CPLEDGEECMUCC")
+                if (dgcOpeningBalance.CurrentColumn.FieldName == "CPLEDGEECMUCC")
                 {
                     if (mCurrentCCCTMID == null)
                     {
@@ -306,12 +306,12 @@ namespace BelmeRa.Transactions
                 e.ErrorContent = null;
             }
 
-            if (c12f11dada6f697213c54e80e8d98479a.Columns["CISINCODE"].Visible && string.IsNullOrWhiteSpace(Convert.ToString(objData.NQUANTITY)))
+            if (dgcOpeningBalance.Columns["CISINCODE"].Visible && string.IsNullOrWhiteSpace(Convert.ToString(objData.NQUANTITY)))
             {
                 e.IsValid = false;
                 e.ErrorContent = "Please Enter Joint Holder Name...";
             }
-            else if (c12f11dada6f697213c54e80e8d98479a.Columns["NPLEDGEVALUE"].Visible && string.IsNullOrWhiteSpace(Convert.ToString(objData.NQUANTITY)))
+            else if (dgcOpeningBalance.Columns["NPLEDGEVALUE"].Visible && string.IsNullOrWhiteSpace(Convert.ToString(objData.NQUANTITY)))
             {
                 e.IsValid = false;
                 e.ErrorContent = "Please Select Joint Holder PAN...";
@@ -355,7 +355,7 @@ namespace BelmeRa.Transactions
             c63046b834d3a301f4ba41c2f756a15ad = null;
             if (formOperations.CurrFormState == FormStates.UpdatingPrevious || formOperations.CurrFormState == FormStates.AddingNew)
             {
-                PledgeHoldingSC objHoldingISC = cb5ec02d86eaf44ea3df867f5ea9a3205.CurrentItem as PledgeHoldingSC;
+                PledgeHoldingSC objHoldingISC = dtvHolding.CurrentItem as PledgeHoldingSC;
                 if (objHoldingISC != null)
                 {
                     int rowHandle = dgvISINView.FocusedRowHandle;
@@ -420,10 +420,10 @@ namespace BelmeRa.Transactions
                     e.ErrorContent = null;
                     // The text must be numeric and within Int32 range, otherwise Convert.ToInt32
                     // throws.
-                    cc51dc6a1dbf1c74fef4c6aa404d64888 = Convert.ToInt32(e.Value);
+                    PrfNo = Convert.ToInt32(e.Value);
 
                     transactionsClient.CheckPRFNoCompleted += new EventHandler<CheckPRFNoCompletedEventArgs>(Transaction_CheckPRFNoCompleted);
-                    transactionsClient.CheckPRFNoAsync(Convert.ToInt32(e.Value), c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber);
+                    transactionsClient.CheckPRFNoAsync(Convert.ToInt32(e.Value), dpFirmNo.SelectedFirmNumber);
                 }
             }
         }
@@ -442,7 +442,7 @@ namespace BelmeRa.Transactions
                     e.ErrorContent = null;
 
                     transactionsClient.GetBONameCompleted += new EventHandler<GetBONameCompletedEventArgs>(Transaction_GetBONameCompleted);
-                    transactionsClient.GetBONameAsync(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber, Convert.ToString(e.Value));
+                    transactionsClient.GetBONameAsync(dpFirmNo.SelectedFirmNumber, Convert.ToString(e.Value));
                 }
             }
         }
@@ -451,7 +451,7 @@ namespace BelmeRa.Transactions
         private void TxtPledgerBOID_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
 
-            NavigatetoHelpSearchForm();
+            PopulateClientList();
 
         }
         #endregion
@@ -460,7 +460,7 @@ namespace BelmeRa.Transactions
 
         private void seReasonCode_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            NavigatetoReasonCodeSearchForm();
+            PopulateReasonCode();
         }
         #endregion
         #endregion

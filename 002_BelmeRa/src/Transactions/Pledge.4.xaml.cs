@@ -37,7 +37,7 @@ namespace BelmeRa.Transactions
                         {
                             e.IsValid = false;
                             e.ErrorContent = "alert.clientnotexist.id";
-                            SetOtherDetails(null);
+                            SetPledgorDetails(null);
                             SetFocus(txtPledgerBOID);
                             return;
                         }
@@ -47,7 +47,7 @@ namespace BelmeRa.Transactions
                             // CBOID.
                             var oClient = _Clients.Where(c => c.CBOID == iBOID).SingleOrDefault();
                             ResetDetails();
-                            SetOtherDetails(oClient);
+                            SetPledgorDetails(oClient);
                             e.IsValid = true;
                             e.ErrorContent = null;
                             return;
@@ -79,7 +79,7 @@ namespace BelmeRa.Transactions
                         {
                             e.IsValid = false;
                             e.ErrorContent = "alert.reasonnotexist.code";
-                            FillReasonInfo(null);
+                            SetReasonCode(null);
                             SetFocus(seReasonCode);
                             return;
                         }
@@ -88,7 +88,7 @@ namespace BelmeRa.Transactions
                             // SingleOrDefault throws if two reason codes share the same short
                             // code.
                             var oReas = _ReasonCode.Where(c => c.CSHORTCODE == sCode).SingleOrDefault();
-                            FillReasonInfo(oReas);
+                            SetReasonCode(oReas);
                             e.IsValid = true;
                             e.ErrorContent = null;
                             return;
@@ -166,7 +166,7 @@ namespace BelmeRa.Transactions
                         {
                             // With no list loaded, the entry is loaded from the service. Firm
                             // number 0 is used when several DPs are handled.
-                            SetTransValues(new PledgeSC { NFIRMNUMBER = Company.IsMultiDP ? 0 : Company.CurrentFirmNumber, NSERIALNO = 0, NPLEDGESEQUENCENO = prevSequenceNo }, "All", null);
+                            PopulateGridControl(new PledgeSC { NFIRMNUMBER = Company.IsMultiDP ? 0 : Company.CurrentFirmNumber, NSERIALNO = 0, NPLEDGESEQUENCENO = prevSequenceNo }, "All", null);
                         }
                         else
                         {
@@ -175,7 +175,7 @@ namespace BelmeRa.Transactions
                                 // If several entries share the sequence number, the first one is
                                 // used.
                                 var oReg = PledgeList.Where(c => c.NPLEDGESEQUENCENO == prevSequenceNo).ToList().FirstOrDefault();
-                                SetTransValues(oReg, "All", null);
+                                PopulateGridControl(oReg, "All", null);
                             }
                             else
                             {
@@ -197,7 +197,7 @@ namespace BelmeRa.Transactions
                 SequenceNo = 0
             };
             // For other window types WindowType stays unset in the request.
-            switch (CurrentWindowType)
+            switch (curWindowType)
             {
                 case WindowType.PLEDGE_ORDERING:
                     param.WindowType = "FromOrder";
@@ -218,7 +218,7 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                txtSequenceNo_SearchClick(PledgeList, "SequenceNo");
+                ApplySearch(PledgeList, "SequenceNo");
             }
         }
 

@@ -47,7 +47,7 @@ namespace BelmeRa.Transactions
                     if (mCurrentCCMIDSC == null)
                     {
                         ShowInformation("No Records(s) found.");
-                        CmbPledgeMid_EditValueChanged(null);
+                        SetCMID(null);
                         dgvPledgedView.ShowEditor("TxtPledgeMidCode");
                     }
                     else if (SearchClientCode.CCALLFROM == "TxtPledgeMidCode")
@@ -55,12 +55,12 @@ namespace BelmeRa.Transactions
                         if (mCurrentCCMIDSC.Count > 0)
                         {
                             UCCCMID mCurrentCCMIDSCGetFirst = mCurrentCCMIDSC.FirstOrDefault();
-                            CmbPledgeMid_EditValueChanged(mCurrentCCMIDSCGetFirst);
+                            SetCMID(mCurrentCCMIDSCGetFirst);
                         }
                         else
                         {
                             ShowInformation("No Records(s) found.");
-                            CmbPledgeMid_EditValueChanged(null);
+                            SetCMID(null);
                             dgvPledgedView.ShowEditor("TxtPledgeMidCode");
                         }
                     }
@@ -79,7 +79,7 @@ namespace BelmeRa.Transactions
                     if (mCurrentCCCEXCHSC == null)
                     {
                         ShowInformation("No Records(s) found.");
-                        CmbExchnage_EditValueChanged(null, SearchClientCode);
+                        SetExchange(null, SearchClientCode);
                         dgvPledgedView.ShowEditor("TxtExDMCode");
                     }
                     else if (SearchClientCode.CCALLFROM == "TxtExDMCode")
@@ -87,12 +87,12 @@ namespace BelmeRa.Transactions
                         if (mCurrentCCCEXCHSC.Count > 0)
                         {
                             UCCCEXCH mCurrentCCCEXCHSCGetFirst = mCurrentCCCEXCHSC.FirstOrDefault();
-                            CmbExchnage_EditValueChanged(mCurrentCCCEXCHSCGetFirst, SearchClientCode);
+                            SetExchange(mCurrentCCCEXCHSCGetFirst, SearchClientCode);
                         }
                         else
                         {
                             ShowInformation("No Records(s) found.");
-                            CmbExchnage_EditValueChanged(null, SearchClientCode);
+                            SetExchange(null, SearchClientCode);
                             dgvPledgedView.ShowEditor("TxtExDMCode");
                         }
                     }
@@ -110,7 +110,7 @@ namespace BelmeRa.Transactions
                     if (mCurrentCcId == null)
                     {
                         ShowInformation("No Records(s) found.");
-                        CmbPledgeCc_EditValueChanged(null, SearchClientCode);
+                        SetClearingHouse(null, SearchClientCode);
                         dgvPledgedView.ShowEditor("TxtPledgeCCCode");
                     }
                     else if (SearchClientCode.CCALLFROM == "TxtPledgeCCCode")
@@ -119,12 +119,12 @@ namespace BelmeRa.Transactions
                         if (mCurrentCcId.Count > 0)
                         {
                             UCCCCCID mCurrentCCMIDSCGetFirst = mCurrentCcId.FirstOrDefault();
-                            CmbPledgeCc_EditValueChanged(mCurrentCCMIDSCGetFirst, SearchClientCode);
+                            SetClearingHouse(mCurrentCCMIDSCGetFirst, SearchClientCode);
                         }
                         else
                         {
                             ShowInformation("No Records(s) found.");
-                            CmbPledgeCc_EditValueChanged(null, SearchClientCode);
+                            SetClearingHouse(null, SearchClientCode);
                             dgvPledgedView.ShowEditor("TxtPledgeCCCode");
                         }
 
@@ -143,7 +143,7 @@ namespace BelmeRa.Transactions
                     if (mCurrentCCSEGMENT == null)
                     {
                         ShowInformation("No Records(s) found.");
-                        CmbPledgeSegment_EditValueChanged(null);
+                        SetSegment(null);
                         dgvPledgedView.ShowEditor("TxtPledgeSegCode");
 
                     }
@@ -152,12 +152,12 @@ namespace BelmeRa.Transactions
                         if (mCurrentCCSEGMENT.Count > 0)
                         {
                             UCCSEGMENT mCurrentCCSEGMENTGetFirst = mCurrentCCSEGMENT.FirstOrDefault();
-                            CmbPledgeSegment_EditValueChanged(mCurrentCCSEGMENTGetFirst);
+                            SetSegment(mCurrentCCSEGMENTGetFirst);
                         }
                         else
                         {
                             ShowInformation("No Records(s) found.");
-                            CmbPledgeSegment_EditValueChanged(null);
+                            SetSegment(null);
                             dgvPledgedView.ShowEditor("TxtPledgeSegCode");
                         }
                     }
@@ -175,7 +175,7 @@ namespace BelmeRa.Transactions
                     if (mCurrentCCCTMID == null)
                     {
                         ShowInformation("No Records(s) found.");
-                        CmbPledgeType_EditValueChanged(null);
+                        SetTMID(null);
                         dgvPledgedView.ShowEditor("TxtPledgeTypeCode");
                     }
                     else if (SearchClientCode.CCALLFROM == "TxtPledgeTypeCode")
@@ -183,12 +183,12 @@ namespace BelmeRa.Transactions
                         if (mCurrentCCCTMID.Count > 0)
                         {
                             UCCTMID mCurrentCCCTMIDGetFirst = mCurrentCCCTMID.FirstOrDefault();
-                            CmbPledgeType_EditValueChanged(mCurrentCCCTMIDGetFirst);
+                            SetTMID(mCurrentCCCTMIDGetFirst);
                         }
                         else
                         {
                             ShowInformation("No Records(s) found.");
-                            CmbPledgeType_EditValueChanged(null);
+                            SetTMID(null);
                             dgvPledgedView.ShowEditor("TxtPledgeTypeCode");
                         }
                     }
@@ -254,7 +254,7 @@ namespace BelmeRa.Transactions
                             formOperations.AllowEditing = true;
                             if (New_Edit_Delete != NewEditDeleteMode.New)
                                 formOperations.AllowDeleting = true;
-                            SearchProcess(PledgeList, "Search_MainListMaster"); // Default Search Clause Search.
+                            ApplySearch(PledgeList, "Search_MainListMaster"); // Default Search Clause Search.
                         }
                         if ((CallFrom == "PledgeSocialShareApprovalBLL") || (CallFrom == "ApprovalMakerCheckerBLL"))
                         {
@@ -263,7 +263,7 @@ namespace BelmeRa.Transactions
                             // opened.
                             if (CallFrom == "PledgeSocialShareApprovalBLL")
                             {
-                                SearchProcess(PledgeList, "Search_MainListMaster");
+                                ApplySearch(PledgeList, "Search_MainListMaster");
                                 return;
                             }
 
@@ -272,7 +272,7 @@ namespace BelmeRa.Transactions
                             if (PledgeList.Any(_obj => _obj.CDEFQTY != 0))
                             {
                                 var filter = PledgeList.Where(_obj => _obj.CDEFQTY != null).ToList().FirstOrDefault();
-                                CurrentPledgeSC_Update(filter, "New", null);
+                                PopulateGridControl(filter, "New", null);
                             }
                             else
                                 ShowInformation("A Pledge with Balance Quantity");
@@ -288,7 +288,7 @@ namespace BelmeRa.Transactions
                     // detail binding below runs.
                     if (Convert.ToString(e.UserState) == "XsSsAp")
                     {
-                        PledgeXref(_gLC);
+                        GetCollection(_gLC);
                         return;
                     }
                 }
@@ -326,9 +326,9 @@ namespace BelmeRa.Transactions
                     // pledge number is never editable here.
                     if (formOperations.CurrFormState != FormStates.View)
                     {
-                        if (IsEditAllowed())
+                        if (AllowApproveReject())
                         {
-                            setRelatesFieldEditable(true, false);
+                            SetControlAccess(true, false);
                             formOperations.SetEnable(ButtonType.Save, true);
                         }
                         else
@@ -337,11 +337,11 @@ namespace BelmeRa.Transactions
                             formOperations.CommitTransaction();
                             formOperations.SetEnable(ButtonType.Save, false);
                         }
-                        TxtPledgeNo.IsEnabled = false;
+                        txtSequenceNo.IsEnabled = false;
                     }
                     else if (New_Edit_Delete != NewEditDeleteMode.Delete)
                     {
-                        if (IsEditAllowed())
+                        if (AllowApproveReject())
                         {
                             formOperations.SetEnable(ButtonType.Edit, true);
                             formOperations.SetEnable(ButtonType.Save, (New_Edit_Delete == NewEditDeleteMode.Edit));
@@ -375,7 +375,7 @@ namespace BelmeRa.Transactions
             {
                 // After saving, the related fields become read-only. The second flag is false only
                 // in delete mode.
-                setRelatesFieldEditable(false, !(New_Edit_Delete == NewEditDeleteMode.Delete));
+                SetControlAccess(false, !(New_Edit_Delete == NewEditDeleteMode.Delete));
 
                 if (formOperations.CurrFormState == FormStates.AddingNew)
                 {
@@ -386,7 +386,7 @@ namespace BelmeRa.Transactions
                         {
                             int i = PledgeList.RemoveAll(_obj => _obj.CPRFNO == "#");
                         }
-                    AddNewClick();
+                    SetUIForAdd();
                 }
 
 
@@ -400,12 +400,12 @@ namespace BelmeRa.Transactions
                     }
                 }
                 base.ShowSavedSuccessfully(e.Result);
-                TxtPledgeNo.IsEnabled = false;
-                DtPledgeDate.IsEnabled = false;
+                txtSequenceNo.IsEnabled = false;
+                dtpSetup.IsEnabled = false;
                 formOperations.SetEnable(ButtonType.Save, false);
                 bool _retVal = dgvPledgedView.CommitEditing();
 
-                _retVal = AddNewClick();
+                _retVal = SetUIForAdd();
                 // In Edit mode Edit and Save are switched back on after the reset, overriding the
                 // Save disable above.
                 if (New_Edit_Delete == NewEditDeleteMode.Edit)
@@ -439,7 +439,7 @@ namespace BelmeRa.Transactions
                     return;
                 }
 
-                List<ToCheckISINDetails> _gTempObj = e.Result;
+                List<ISINDetailsSC> _gTempObj = e.Result;
 
                 // Only the first returned entry fills the name and closing rate.
                 dgcPledgedSecurities.SetCellValue(i, dgcPledgedSecurities.Columns["CISINNAME"], _gTempObj[0].CISINNAME);

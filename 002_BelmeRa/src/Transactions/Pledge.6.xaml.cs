@@ -137,7 +137,7 @@ namespace BelmeRa.Transactions
             {
                 // The valid-date request goes out only after the ISIN list has been stored. It is
                 // skipped when the ISIN call fails.
-                _Isins = e.Result.DeSerialize<List<ISINDetailsSC>>();
+                mISINDetails = e.Result.DeSerialize<List<ISINDetailsSC>>();
                 GetValidDate();
             }
         }
@@ -203,13 +203,13 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
-            _PledgeData = this.SavePledgeRec();
-            _PledgeData.IFileName = _FileName;
+            mPledgeParam = this.GetModelParam();
+            mPledgeParam.IFileName = FileName;
 
             // The handler is attached before the async call so the completion cannot fire with
             // nobody listening.
             transactionsClient.SavePledgeDetailsCompleted += new EventHandler<TransactionsSvc.SavePledgeDetailsCompletedEventArgs>(Transaction_SavePledgeDetailsCompleted);
-            transactionsClient.SavePledgeDetailsAsync(_PledgeData, Extensions.GetCurrentFormState(formOperations), null);
+            transactionsClient.SavePledgeDetailsAsync(mPledgeParam, Extensions.GetCurrentFormState(formOperations), null);
         }
         #region Dispose
         /// <summary>
@@ -413,14 +413,14 @@ namespace BelmeRa.Transactions
         /// </summary>
         public void IntializeCRUD()
         {
-            formOperations.SaveFunc = OnSave;
-            formOperations.AddFunc = OnAdd;
-            formOperations.EditFunc = OnEdit;
-            formOperations.DeleteFunc = OnDelete;
-            formOperations.CancelFunc = OnCancel;
-            formOperations.ValidateFunc = OnValidate;
-            formOperations.SearchFunc = OnSearch;
-            formOperations.ClearFunc = OnClear;
+            formOperations.SaveFunc = DoSave;
+            formOperations.AddFunc = SetUIForAdd;
+            formOperations.EditFunc = SetUIForModifyCancel;
+            formOperations.DeleteFunc = DoUpdate;
+            formOperations.CancelFunc = SetBlank;
+            formOperations.ValidateFunc = ValidateData;
+            formOperations.SearchFunc = DoFind;
+            formOperations.ClearFunc = SetBlank;
         }
         /// <summary>
         /// View state focuses the toolbar. Add focuses the branch first for multi-DP companies,

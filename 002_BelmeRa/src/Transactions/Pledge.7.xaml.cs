@@ -76,21 +76,21 @@ namespace BelmeRa.Transactions
         /// either side throws.
         /// </summary>
         bool PredicateRepositoryLine(PledgeISINSC line) => line.CISINCODE.Trim() == prevISIN.Trim();
-        bool PredicatePledgeSeqNo(PledgeSC line) => line.NPLEDGESEQUENCENO == prevPledgeSeqNo;
+        bool PredicatePledgeSeqNo(PledgeSC line) => line.NPLEDGESEQUENCENO == prevSequenceNo;
 
         private bool IsExistingData(PledgeSC obj)
         {
-            return obj.NPLEDGESEQUENCENO == prevPledgeSeqNo;
+            return obj.NPLEDGESEQUENCENO == prevSequenceNo;
         }
 
         bool IsExisitingDataMaster(PledgeSC obj)
         {
-            return obj.NPLEDGESEQUENCENO == prevPledgeSeqNo;
+            return obj.NPLEDGESEQUENCENO == prevSequenceNo;
         }
 
         bool IsExistdata(PledgeSC obj)
         {
-            return obj.NPLEDGESEQUENCENO == prevPledgeSeqNo;
+            return obj.NPLEDGESEQUENCENO == prevSequenceNo;
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace BelmeRa.Transactions
 
         private void ShowISINPopup()
         {
-            this.tableViewNSDLAccMapping.ShowEditor("CISINCODE"); 
+            this.dgvISINView.ShowEditor("CISINCODE"); 
         }
     }
 }

@@ -38,7 +38,7 @@ namespace BelmeRa.Transactions
             // Only the entry window can add new pledges.
             if (curWindowType != BelmeRa.Model.WindowType.PledgeCreationEntry)
             {
-                ucMasterControl.SetEnable(AppControls.ButtonType.Add, false);
+                formOperations.SetEnable(AppControls.ButtonType.Add, false);
             }
             return true;
         }
@@ -99,7 +99,7 @@ namespace BelmeRa.Transactions
 
         BelmeRa.Model.Transactions.PledgeParam GetModelParam()
         {
-            System.Collections.Generic.Dictionary<BelmeRa.Model.Transactions.PledgeISINSC, AppControls.RowState> ChangedISIN = cpiCFEData.GetRowStates<BelmeRa.Model.Transactions.PledgeISINSC>(true);
+            System.Collections.Generic.Dictionary<BelmeRa.Model.Transactions.PledgeISINSC, AppControls.RowState> ChangedISIN = dgvISINView.GetRowStates<BelmeRa.Model.Transactions.PledgeISINSC>(true);
             // Only added or modified rows are sent. Deleted and unchanged rows are dropped.
             IEnumerable<KeyValuePair<BelmeRa.Model.Transactions.PledgeISINSC, RowState>> objChISIN = ChangedISIN.Where(a => a.Value == RowState.I || a.Value == RowState.U).ToDictionary(a => a.Key, a => a.Value);
 
@@ -200,8 +200,8 @@ namespace BelmeRa.Transactions
             if (!useControl)
             {
                 MyControlManager.IsEnabled(this, ModelConstants.CISINNAME, option);
-                cpiCFEData.AllowAddButton = option;
-                cpiCFEData.AllowDeleteButton = option;
+                dgvISINView.AllowAddButton = option;
+                dgvISINView.AllowDeleteButton = option;
 
                 if (option)
                 {
@@ -276,16 +276,16 @@ namespace BelmeRa.Transactions
             // Each list is taken as the first source of its type in the container.
             PledgeList = lstCont.GetSourceOfType<List<BelmeRa.Model.Transactions.PledgeSC>>(0);
 
-            lst_Type = lstCont.GetSourceOfType<List<PledgeTypeSC>>(0);
+            mPledgeType = lstCont.GetSourceOfType<List<PledgeTypeSC>>(0);
 
-            objSubType = lstCont.GetSourceOfType<List<PledgeSubTypeSC>>(0);
+            mPledgeSubType = lstCont.GetSourceOfType<List<PledgeSubTypeSC>>(0);
 
-            if (objSubType != null)
+            if (mPledgeSubType != null)
             {
                 // This is the first subtype with pledge type 2, or null if there is none.
-                objChildSubType = objSubType.Where(w => w.NPLEDGETYPE == 2).FirstOrDefault();
+                mSelectedSubType = mPledgeSubType.Where(w => w.NPLEDGETYPE == 2).FirstOrDefault();
             }
-            ce_cmbType.ItemsSource = lst_Type;
+            cboType.ItemsSource = mPledgeType;
         }
         #endregion
 
@@ -317,14 +317,14 @@ namespace BelmeRa.Transactions
 
             if (!result)
             {
-                ShowInformation(ModelConstants.MSG_ISIN_NOT_EXISTS, () => { cpiCFEData.SetFocusedColumn(AppConstants.DDLISIN); });
+                ShowInformation(ModelConstants.MSG_ISIN_NOT_EXISTS, () => { dgvISINView.SetFocusedColumn(AppConstants.DDLISIN); });
             }
             return result;
         }
 
         void ApplyISINSearch()
         {
-            SearchPanel.Initialize(ISINList, AppConstants.DDLISIN);
+            SearchPanel.Initialize(mISINDetails, AppConstants.DDLISIN);
             SearchPanel.ShowSearchPanel();
         }
 

@@ -162,11 +162,11 @@ namespace BelmeRa.Transactions
             {
                 // This returns null when the grid source is not an ObservableCollection, for
                 // example after SetBlank clears it.
-                return this.DgvPledgeISINDetails.ItemsSource as ObservableCollection<PledgeISINSC>;
+                return this.dgcOpeningBalance.ItemsSource as ObservableCollection<PledgeISINSC>;
             }
             set
             {
-                this.DgvPledgeISINDetails.ItemsSource = value;
+                this.dgcOpeningBalance.ItemsSource = value;
             }
         }
 
@@ -208,12 +208,12 @@ namespace BelmeRa.Transactions
                 // The token from GetToken is passed with the file name to the uploader and also
                 // kept in _FilePath.
                 _FilePath = GetToken();
-                uploadControl.AddItem(GetParam().IFileName, _FilePath, true);
+                uploadControl.AddItem(GetModelParam().IFileName, _FilePath, true);
             }
             else
             {
                 transactionsClient.SavePledgeDetailsCompleted += Transaction_SavePledgeDetailsCompleted;
-                transactionsClient.SavePledgeDetailsAsync(GetParam(), formOperations.GetCurrentFormState(), null);
+                transactionsClient.SavePledgeDetailsAsync(GetModelParam(), formOperations.GetCurrentFormState(), null);
             }
             // This returns true once the upload or save has only been started. The real outcome
             // arrives later, asynchronously.
@@ -226,7 +226,7 @@ namespace BelmeRa.Transactions
             // codes.
             PledgeData = new PledgeDetailsSC { CMAKER = User.Current.LoginName, CSECURITYTYPE = "0", CPLEDGECODE = "1", CPLEDGESUBCODE = "3" };
 
-            BOTable.BeginEditExtended();
+            dgvISINView.BeginEditExtended();
 
             DgvISINData = new ObservableCollection<PledgeISINSC>();
 
@@ -234,7 +234,7 @@ namespace BelmeRa.Transactions
 
 
             // This starts the ISIN grid with one empty row to fill in.
-            this.BOTable.AddNewEmptyRow(null);
+            this.dgvISINView.AddNewEmptyRow(null);
             #endregion
 
 
@@ -242,7 +242,7 @@ namespace BelmeRa.Transactions
             SetControlAccess(true, false);
 
             if (curWindowType == WindowType.AddModify)
-                this.txtHolderBOID.IsEnabled = false;
+                this.txtPledgerBOID.IsEnabled = false;
 
             return true;
         }
@@ -260,10 +260,10 @@ namespace BelmeRa.Transactions
                     return false;
 
 
-                formOperations.SetEnable(ButtonType.PrintPreview, curWindowType != WindowType.Cancel);
+                formOperations.SetEnable(ButtonType.Preview, curWindowType != WindowType.Cancel);
                 SetControlAccess(true, curWindowType != WindowType.AddModify);
-                BOTable.BeginEditExtended();
-                this.txtClientCode.IsEnabled = false;
+                dgvISINView.BeginEditExtended();
+                this.txtPledgerBOID.IsEnabled = false;
 
                 // For Approve and Cancel, the receipt date is reset to the default date, not kept
                 // from the loaded record.
@@ -276,15 +276,15 @@ namespace BelmeRa.Transactions
                     // SHAREPLEDGEONLINE is then preselected, and the selection is null if no entry
                     // has that mode.
                     mPledgeSubType.Remove(mSelectedSubType);
-                    this.cmbJurisdiction.ItemsSource = mPledgeSubType;
-                    this.cmbJurisdiction.SelectedItem = mPledgeSubType.Where(x => x.CPLEDGEMODE == "SHAREPLEDGEONLINE").FirstOrDefault();
+                    this.cboSubType.ItemsSource = mPledgeSubType;
+                    this.cboSubType.SelectedItem = mPledgeSubType.Where(x => x.CPLEDGEMODE == "SHAREPLEDGEONLINE").FirstOrDefault();
                 }
             }
             else
             {
 
-                BOTable.BeginEditExtended();
-                this.txtClientCode.IsEnabled = true;
+                dgvISINView.BeginEditExtended();
+                this.txtPledgerBOID.IsEnabled = true;
             }
 
             return true;
@@ -302,13 +302,13 @@ namespace BelmeRa.Transactions
 
                 _FilePath = string.Empty;
                 _FilePath = GetToken();
-                PledgeParam param = GetParam();
+                PledgeParam param = GetModelParam();
                 uploadControl.AddItem(param.IFileName, _FilePath, true);
             }
             else
             {
                 transactionsClient.SavePledgeDetailsCompleted += Transaction_SavePledgeDetailsCompleted;
-                transactionsClient.SavePledgeDetailsAsync(GetParam(), formOperations.GetCurrentFormState(), null);
+                transactionsClient.SavePledgeDetailsAsync(GetModelParam(), formOperations.GetCurrentFormState(), null);
             }
             return true;
         }
@@ -320,11 +320,11 @@ namespace BelmeRa.Transactions
                 // The single "|" makes both checks run even when the first fails, so layout and
                 // grid errors show together. This applies only when the grid holds exactly one
                 // row, such as the blank row added for a new entry.
-                if (!MyValidationHelper.IsValid(LayoutRoot) | !MyValidationHelper.IsValid(BOTable, this))
+                if (!MyValidationHelper.IsValid(layoutControl) | !MyValidationHelper.IsValid(dgvISINView, this))
                     return false;
             }
 
-            if (!MyValidationHelper.IsValid(LayoutRoot))
+            if (!MyValidationHelper.IsValid(layoutControl))
                 return false;
 
             // A request with no ISIN rows is rejected.
@@ -344,7 +344,7 @@ namespace BelmeRa.Transactions
             if (PledgeData.PRFNO.HasValue && PledgeData.PRFNO != 0)
             {
                 PledgeData.CancelEdit();
-                BOTable.CancelEditExtended();
+                dgvISINView.CancelEditExtended();
             }
 
             // In Approve mode the kept search result is dropped, so the next Find starts a fresh
@@ -353,9 +353,9 @@ namespace BelmeRa.Transactions
                 PledgeList = null;
 
             SetControlAccess(false, curWindowType != WindowType.AddModify);
-            this.txtClientCode.IsEnabled = false;
+            this.txtPledgerBOID.IsEnabled = false;
             PledgeData = new PledgeDetailsSC();
-            this.DgvPledgeISINDetails.ItemsSource = null;
+            this.dgcOpeningBalance.ItemsSource = null;
             return true;
         }
 
@@ -366,7 +366,7 @@ namespace BelmeRa.Transactions
             if (PledgeList == null || PledgeList.Count == 0)
                 CheckAccess(null, "Find", null);
             else
-                ShowSearchResult(PledgeList, "Pledge");
+                ApplySearch(PledgeList, "Pledge");
 
             return true;
         }

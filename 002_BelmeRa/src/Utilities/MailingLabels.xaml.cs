@@ -420,7 +420,7 @@ namespace BelmeRa.Utilities
 
         private void Generatepath(List<MailingLabelsSC> psetMailingLabelSC, List<MeasurementSC> lstMeasureSC, string sPath = null)
         {
-            Populate(psetMailingLabelSC, lstMeasureSC, sPath, AppControls.Constants.GENERATEREPORT);
+            Populate(psetMailingLabelSC, lstMeasureSC, sPath, Constants.GENERATEREPORT);
         }
 
 

@@ -8,6 +8,21 @@ using System.Windows.Media;
 
 namespace DevExpress.Xpf.Core.Native
 {
+    /// <summary>Walks the visual tree below a root, depth first; Current is the element reached.</summary>
+    public class VisualTreeEnumerator
+    {
+        private readonly Stack<DependencyObject> _pending = new Stack<DependencyObject>();
+        public VisualTreeEnumerator(DependencyObject root) { if (root != null) _pending.Push(root); }
+        public DependencyObject Current { get; private set; }
+        public bool MoveNext()
+        {
+            if (_pending.Count == 0) { Current = null; return false; }
+            Current = _pending.Pop();
+            int count = VisualTreeHelper.GetChildrenCount(Current);
+            for (int i = count - 1; i >= 0; i--) _pending.Push(VisualTreeHelper.GetChild(Current, i));
+            return true;
+        }
+    }
     public static class LayoutHelper
     {
         private static DependencyObject GetParent(DependencyObject element)
@@ -64,6 +79,12 @@ namespace DevExpress.Xpf.Core.Native
         public static FrameworkElement FindElementByType(FrameworkElement treeRoot, Type type)
         {
             return FindElement(treeRoot, element => type.IsInstanceOfType(element));
+        }
+
+        /// <summary>The first element of that type that also meets the predicate (any, when null).</summary>
+        public static FrameworkElement FindElementByType(FrameworkElement treeRoot, Type type, Func<FrameworkElement, bool> predicate)
+        {
+            return FindElement(treeRoot, element => type.IsInstanceOfType(element) && (predicate == null || predicate(element)));
         }
 
         public static void ForEachElement(FrameworkElement treeRoot, Action<FrameworkElement> action)

@@ -178,6 +178,9 @@ namespace DevExpress.Xpf.Editors
         public DateTime DateTime { get { return (DateTime)GetValue(DateTimeProperty); } set { SetValue(DateTimeProperty, value); } }
         public static readonly DependencyProperty NullValueButtonPlacementProperty = DependencyProperty.Register("NullValueButtonPlacement", typeof(NullValueButtonPlacement?), typeof(DateEdit));
         public NullValueButtonPlacement? NullValueButtonPlacement { get { return (NullValueButtonPlacement?)GetValue(NullValueButtonPlacementProperty); } set { SetValue(NullValueButtonPlacementProperty, value); } }
+        // The range of dates the picker offers, as SpecificCharges reads it for a new row.
+        public DateTime? MinimumDate { get; set; }
+        public DateTime? MaximumDate { get; set; }
     }
     public class SpinEdit : TextEdit
     {

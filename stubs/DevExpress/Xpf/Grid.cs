@@ -97,6 +97,8 @@ namespace DevExpress.Xpf.Grid
         public string GetCellDisplayTextByListIndex(int listSourceRowIndex, string fieldName) { return GetCellDisplayText(listSourceRowIndex, fieldName); }
         private int FocusedHandle { get { DataViewBase view = View; return view == null ? 0 : view.FocusedRowHandle; } }
         public object GetFocusedRow() { return GetRow(FocusedHandle); }
+        public void BeginDataUpdate() { }
+        public void EndDataUpdate() { }
         public object GetFocusedRowCellValue(string fieldName) { return GetCellValue(FocusedHandle, fieldName); }
         public object GetFocusedRowCellValue(GridColumn column) { return GetCellValue(FocusedHandle, column); }
         public string GetFocusedRowCellDisplayText(string fieldName) { return GetCellDisplayText(FocusedHandle, fieldName); }
@@ -208,10 +210,13 @@ namespace DevExpress.Xpf.Grid
             return new GridColumnWidth(text.Length == 1 ? 1 : double.Parse(text.TrimEnd('*'), System.Globalization.CultureInfo.InvariantCulture), GridColumnUnitType.Star);
         }
     }
-    public class GridColumnCollection : ObservableCollection<GridColumn>
+    public class ColumnCollectionBase<TColumn> : ObservableCollection<TColumn> where TColumn : ColumnBase
+    {
+        public TColumn this[string fieldName] { get { foreach (TColumn column in this) if (column.FieldName == fieldName) return column; return null; } }
+    }
+    public class GridColumnCollection : ColumnCollectionBase<GridColumn>
     {
         public GridColumn GetColumnByName(string name) { foreach (GridColumn column in this) if (column.Name == name) return column; return null; }
-        public GridColumn this[string fieldName] { get { foreach (GridColumn column in this) if (column.FieldName == fieldName) return column; return null; } }
     }
     public class SummaryItemBase : DependencyObject
     {
@@ -231,12 +236,25 @@ namespace DevExpress.Xpf.Grid
         public static readonly DependencyProperty ShowInColumnProperty = DependencyProperty.Register("ShowInColumn", typeof(string), typeof(GridSummaryItem));
         public string ShowInColumn { get { return (string)GetValue(ShowInColumnProperty); } set { SetValue(ShowInColumnProperty, value); } }
     }
+    /// <summary>The element of a grid view that presents (and scrolls) its rows.</summary>
+    public class DataPresenter : ContentControl
+    {
+    }
     public class GridSummaryItemCollection : ObservableCollection<GridSummaryItem>
     {
+        /// <summary>Adds a summary of the given type over the given field and returns it.</summary>
+        public GridSummaryItem Add(SummaryItemType summaryType, string fieldName)
+        {
+            GridSummaryItem item = new GridSummaryItem { SummaryType = summaryType, FieldName = fieldName };
+            Add(item);
+            return item;
+        }
     }
     public class DataViewBase : Control, DevExpress.Xpf.Printing.IPrintableControl
     {
         public virtual void ShowUnboundExpressionEditor(ColumnBase column) { }
+        // The stand-in keeps no filters, so there is nothing to clear.
+        public void ClearAllFilters() { }
         public static readonly DependencyProperty FocusedRowHandleProperty = DependencyProperty.Register("FocusedRowHandle", typeof(int), typeof(DataViewBase));
         public int FocusedRowHandle { get { return (int)GetValue(FocusedRowHandleProperty); } set { SetValue(FocusedRowHandleProperty, value); } }
         public static readonly DependencyProperty FocusedRowProperty = DependencyProperty.Register("FocusedRow", typeof(object), typeof(DataViewBase));
@@ -286,8 +304,11 @@ namespace DevExpress.Xpf.Grid
         /// <summary>The handle of the row whose element holds vElement: the row object is the element's data context.</summary>
         public int GetRowHandleByTreeElement(DependencyObject vElement) { FrameworkElement element = vElement as FrameworkElement; int index = DataControl == null || element == null ? -1 : DataControl.Rows.IndexOf(element.DataContext); return index < 0 ? DataControlBase.InvalidRowHandle : index; }
         public void ShowColumnChooser() { IsColumnChooserVisible = true; }
+        public void MoveFocusedRow(int rowHandle) { FocusedRowHandle = rowHandle; }
         public void HideColumnChooser() { IsColumnChooserVisible = false; }
         public void ShowEditor() { }
+        public void HideEditor() { }
+        public void CloseEditor() { CommitEditing(); }
         public void PostEditor() { }
         public bool CommitEditing() { return !HasValidationError; }
         public bool CommitEditing(bool forceCommit, bool focusEditor) { return CommitEditing(); }
@@ -310,6 +331,10 @@ namespace DevExpress.Xpf.Grid
     public class GridViewBase : DataViewBase
     {
         public GridControl Grid { get { return DataControl as GridControl; } }
+        /// <summary>Cell access through the view: the grid's rows, as GridControl gives them.</summary>
+        public object GetCellValue(int rowHandle, string fieldName) { return Grid == null ? null : Grid.GetCellValue(rowHandle, fieldName); }
+        public void SetCellValue(int rowHandle, string fieldName, object value) { if (Grid != null) Grid.SetCellValue(rowHandle, fieldName, value); }
+        public void RefreshRow(int rowHandle) { if (Grid != null) Grid.RefreshRow(rowHandle); }
         public GridColumnCollection Columns { get { return Grid == null ? new GridColumnCollection() : Grid.Columns; } }
         public System.Collections.Generic.IList<GridColumn> VisibleColumns { get { return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(Columns, c => c.Visible)); } }
         public System.Collections.Generic.IList<GridColumn> GroupedColumns { get { return System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(Columns, c => c.GroupIndex >= 0)); } }
@@ -393,6 +418,8 @@ namespace DevExpress.Xpf.Grid
         public string KeyFieldName { get { return (string)GetValue(KeyFieldNameProperty); } set { SetValue(KeyFieldNameProperty, value); } }
         public static readonly DependencyProperty ParentFieldNameProperty = DependencyProperty.Register("ParentFieldName", typeof(string), typeof(TreeListView));
         public string ParentFieldName { get { return (string)GetValue(ParentFieldNameProperty); } set { SetValue(ParentFieldNameProperty, value); } }
+        public void ExpandNode(int rowHandle) { }
+        public TreeListNode GetNodeByContent(object content) { return new TreeListNode { Content = content }; }
     }
     public class FormatConditionCollection : ObservableCollection<FormatConditionBase>
     {
@@ -543,6 +570,17 @@ namespace DevExpress.Xpf.Grid.LookUp
 {
     public class LookUpEdit : DevExpress.Xpf.Editors.LookUpEditBase
     {
+        public LookUpEdit() { ShowPopupCommand = new OpenPopupCommand(this); }
+        /// <summary>Opens the editor's popup.</summary>
+        public System.Windows.Input.ICommand ShowPopupCommand { get; private set; }
+        private sealed class OpenPopupCommand : System.Windows.Input.ICommand
+        {
+            private readonly LookUpEdit mEdit;
+            public OpenPopupCommand(LookUpEdit edit) { mEdit = edit; }
+            public event System.EventHandler CanExecuteChanged { add { } remove { } }
+            public bool CanExecute(object parameter) { return true; }
+            public void Execute(object parameter) { mEdit.IsPopupOpen = true; }
+        }
     }
 }
 
@@ -559,6 +597,7 @@ namespace DevExpress.Xpf.Grid
     public class FocusedRowChangedEventArgs : RoutedEventArgs
     {
         public FocusedRowChangedEventArgs(object oldRow, object newRow) { OldRow = oldRow; NewRow = newRow; }
+        public new DataViewBase Source { get { return base.Source as DataViewBase; } }
         public object OldRow { get; }
         public object NewRow { get; }
     }
@@ -640,6 +679,11 @@ namespace DevExpress.Xpf.Grid
         public object Row { get; set; }
         public object Value { get; set; }
         public RowData RowData { get; set; }
+    }
+    public class GridGroupSummaryData
+    {
+        public ColumnBase Column { get; set; }
+        public object Value { get; set; }
     }
     public delegate void ShowingEditorEventHandler(object sender, ShowingEditorEventArgs e);
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);

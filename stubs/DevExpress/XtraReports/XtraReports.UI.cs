@@ -303,6 +303,9 @@ namespace DevExpress.XtraReports.UI
         public XtraReportExportOptions ExportOptions { get { return PrintingSystem.ExportOptions; } }
         public object UserData { get; set; }
         public bool RequestParameters { get; set; } = true;
+        public string DocumentName { get; set; }
+        public bool ShowPrintMarginsWarning { get; set; } = true;
+        public bool IsUnsafeComponentRetrievingEnabled { get; set; }
         public float SnapGridSize { get; set; }
         /// <summary>The documents that export calls were asked for, in order; no file is written.</summary>
         public IList<string> RequestedExports { get { return exports; } }

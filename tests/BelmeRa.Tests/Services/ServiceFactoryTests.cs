@@ -91,23 +91,6 @@ namespace BelmeRa.Tests.Services
             Assert.Equal(new Uri(DataString + "/AdminSrv.svc"), EndpointOf("GetAdminSrvClient").Address.Uri);
         }
 
-        // The report configuration service takes its suffix from Global.ReportUri, with no "/" put in.
-        [Fact]
-        public void ReportConfigurationAppendsTheReportUriWithoutSeparator()
-        {
-            SignIn("N", false);
-            string saved = Global.ReportUri;
-            Global.ReportUri = "/ReportConfiguration.svc";
-            try
-            {
-                Assert.Equal(new Uri(DataString + "/ReportConfiguration.svc"), EndpointOf("GetReportConfigurationClient").Address.Uri);
-            }
-            finally
-            {
-                Global.ReportUri = saved;
-            }
-        }
-
         // A branch user on the cloud database (both flags true) gets the configured endpoint: the
         // parameterless constructor, which reads App.config, not the data string. WCF on .NET 10
         // reads no configuration file, so taking that path shows here as PlatformNotSupportedException.

@@ -257,7 +257,7 @@ namespace BelmeRa.Admin.Controls
             // Rows with no state or in Added state are new. On those, only client code and
             // imagefreezetrans are blocked, and every other column is editable. Existing rows are
             // read-only.
-            var _State = dgvMTFBOID.GetRowState(e.RowHandle, true).GetRowState();
+            var _State = MyControlManager.GetRowState(dgvMTFBOID.GetRowState(e.RowHandle, true));
             if (!_State.HasValue || _State == AppControls.RowState.I)
             {
                 if (e.Row != null)

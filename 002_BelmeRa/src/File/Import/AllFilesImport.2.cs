@@ -78,7 +78,7 @@ namespace BelmeRa.File.Import
 
             // The rows are bound before ShowDialog, so they are already there when the window
             // opens. ShowDialog blocks until the dialog closes.
-            oZoomInWindow.grdErrors.ItemsSource = errors;
+            oZoomInWindow.gridControl.ItemsSource = errors;
             oZoomInWindow.ShowDialog();
         }
     }

@@ -98,7 +98,7 @@ namespace BelmeRa.File.Import
                 {
                     infirmnumber = Company.Current.NFIRMNUMBER,
                     icCurFinYear = Company.Current.CFINANCIALYEAR,
-                    icimportfilename = c1b616d8580e4c20c30b699d92e30ff9a,
+                    icimportfilename = CsvFileName,
                     ImportType = this.CurrImportType,
                     DCLOSINGRATEDATE = null,
                     icusingCCM = Company.Parameters.CUsingCcmSoftware,
@@ -111,7 +111,7 @@ namespace BelmeRa.File.Import
                 {
                     infirmnumber = Company.Current.NFIRMNUMBER,
                     icCurFinYear = Company.Current.CFINANCIALYEAR,
-                    icimportfilename = c1b616d8580e4c20c30b699d92e30ff9a,
+                    icimportfilename = CsvFileName,
                     ImportType = this.CurrImportType,
                     DCLOSINGRATEDATE = mClosingDate.Value,
                     icusingCCM = Company.Parameters.CUsingCcmSoftware,
@@ -134,7 +134,7 @@ namespace BelmeRa.File.Import
             {
                 // This runs for every grid choice before the DPS checks, so it also runs when the
                 // choice ends in the information message.
-                c7c796ad8ab0c16caac2bbc54dfcd8a8d(MyChoice);
+                CheckUploadedFiles(MyChoice);
 
                 // The first two grid choices show their panel only for these DPS8/DPS9
                 // combinations. Any other combination falls through to the information message.
@@ -145,9 +145,9 @@ namespace BelmeRa.File.Import
                     // FirstOrDefault yields null when no row has this code, and the cast then
                     // yields null as well.
                     gridBulk.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)gridBulk.CurrentItem;
+                    MultiBulkImpormSC = (AllFilesImportSC2)gridBulk.CurrentItem;
 
-                    c637424fc4191998ba1684cc9a5784986 = MyChoice;
+                    cdsl_dp_cm_MTM_folio = MyChoice;
 
                     // Exactly one of the four panels is left visible for each grid choice.
                     gridImport.Visibility = Visibility.Visible;
@@ -161,9 +161,9 @@ namespace BelmeRa.File.Import
                     && (DPS9 == 0 || DPS9 == 1))
                 {
                     gridBulk.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)gridBulk.CurrentItem;
+                    MultiBulkImpormSC = (AllFilesImportSC2)gridBulk.CurrentItem;
 
-                    c637424fc4191998ba1684cc9a5784986 = MyChoice;
+                    cdsl_dp_cm_MTM_folio = MyChoice;
 
                     gridImport.Visibility = Visibility.Visible;
                     this.gridImportDPB9.Visibility = Visibility.Collapsed;
@@ -174,9 +174,9 @@ namespace BelmeRa.File.Import
                 else if (MyChoice == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548197))
                 {
                     gridBulk.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)gridBulk.CurrentItem;
+                    MultiBulkImpormSC = (AllFilesImportSC2)gridBulk.CurrentItem;
 
-                    c637424fc4191998ba1684cc9a5784986 = MyChoice;
+                    cdsl_dp_cm_MTM_folio = MyChoice;
 
                     gridImport.Visibility = Visibility.Collapsed;
                     this.gridImportDPB9.Visibility = Visibility.Visible;
@@ -187,9 +187,9 @@ namespace BelmeRa.File.Import
                 else if (MyChoice == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548271))
                 {
                     gridBulk.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)gridBulk.CurrentItem;
+                    MultiBulkImpormSC = (AllFilesImportSC2)gridBulk.CurrentItem;
 
-                    c637424fc4191998ba1684cc9a5784986 = MyChoice;
+                    cdsl_dp_cm_MTM_folio = MyChoice;
 
                     gridImport.Visibility = Visibility.Collapsed;
                     this.gridImportDPB9.Visibility = Visibility.Collapsed;
@@ -200,9 +200,9 @@ namespace BelmeRa.File.Import
                 else if (MyChoice == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(548305))
                 {
                     gridBulk.CurrentItem = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                    c7a1632f602f5a037da82717b609e978e = (AllFilesImportSC2)gridBulk.CurrentItem;
+                    MultiBulkImpormSC = (AllFilesImportSC2)gridBulk.CurrentItem;
 
-                    c637424fc4191998ba1684cc9a5784986 = MyChoice;
+                    cdsl_dp_cm_MTM_folio = MyChoice;
 
                     gridImport.Visibility = Visibility.Collapsed;
                     this.gridImportDPB9.Visibility = Visibility.Collapsed;
@@ -221,8 +221,8 @@ namespace BelmeRa.File.Import
                 // with that code must exist, because currentImport is dereferenced without a null
                 // check.
                 gridImport.Visibility = Visibility.Collapsed;
-                c8840ecf13ff48b3f7f24e801e043c94a = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
-                gridBulk.CurrentItem = c8840ecf13ff48b3f7f24e801e043c94a;
+                CurrentSelectedBulkImport = CurrBulkImportSC.Where(x => x.FileCode == MyChoice).FirstOrDefault();
+                gridBulk.CurrentItem = CurrentSelectedBulkImport;
                 AllFilesImportSC2 currentImport = (AllFilesImportSC2)gridBulk.CurrentItem;
                 // A null result is handled below as clearing the slot.
                 FileInfo selectedFile = SelectFile(currentImport.FileCode, null);

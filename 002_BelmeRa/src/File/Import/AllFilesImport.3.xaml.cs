@@ -85,7 +85,7 @@ namespace BelmeRa.File.Import
 
                     // DPUin and MultiBulkImpormSC keep only the most recent pick across all
                     // categories, not one per row.
-                    DPUin = itemInfoDP;
+                    mItemInfo = itemInfoDP;
 
                     // The new name is appended to the category's combined list, which is otherwise
                     // shortened only in the clearing branch. For example, picking "a.csv" and then
@@ -246,7 +246,7 @@ namespace BelmeRa.File.Import
                     Item.MyDPUploadItem = itemInfoDP;
                     Item.DPFileStreamInfo = LoadsFile;
 
-                    DPUin = itemInfoDP;
+                    mItemInfo = itemInfoDP;
 
                     if (string.IsNullOrWhiteSpace(DPFilesNameValue))
                     {
@@ -374,7 +374,7 @@ namespace BelmeRa.File.Import
                     Item.MyDPUploadItem = itemInfoDP;
                     Item.DPFileStreamInfo = LoadsFile;
 
-                    DPUin = itemInfoDP;
+                    mItemInfo = itemInfoDP;
 
                     if (string.IsNullOrWhiteSpace(DPDPB9FilesNameValue))
                     {
@@ -503,7 +503,7 @@ namespace BelmeRa.File.Import
                     Item.MyDPUploadItem = itemInfoDP;
                     Item.DPFileStreamInfo = LoadsFile;
 
-                    DPUin = itemInfoDP;
+                    mItemInfo = itemInfoDP;
 
                     if (string.IsNullOrWhiteSpace(DPDPK3FilesNameValue))
                     {
@@ -630,7 +630,7 @@ namespace BelmeRa.File.Import
                     Item.MyDPUploadItem = itemInfoDP;
                     Item.DPFileStreamInfo = LoadsFile;
 
-                    DPUin = itemInfoDP;
+                    mItemInfo = itemInfoDP;
 
                     if (string.IsNullOrWhiteSpace(POALFilesNameValue))
                     {

@@ -38,7 +38,7 @@ namespace BelmeRa.File.Import
             // EOD_UPLOAD and EOD_DOWNLOAD share one branch, as do UCC and UCCC.
             foreach (AllFilesImportSC2 row in fFiles)
             {
-                if (row.FileCode == (int)FileCode.FDT)
+                if (row.FileCode == ((int)FileCode.FDT).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -52,7 +52,7 @@ namespace BelmeRa.File.Import
                         Body = string.Join(Environment.NewLine, Msg);
                     }
                 }
-                if (row.FileCode == (int)FileCode.DDPI)
+                if (row.FileCode == ((int)FileCode.DDPI).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -67,7 +67,7 @@ namespace BelmeRa.File.Import
                             Body = string.Join(Environment.NewLine, Body, Msg);
                     }
                 }
-                if (row.FileCode == (int)FileCode.SME)
+                if (row.FileCode == ((int)FileCode.SME).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -79,7 +79,7 @@ namespace BelmeRa.File.Import
                             Body = string.Join(Environment.NewLine, Body, Msg);
                     }
                 }
-                if (row.FileCode == (int)FileCode.DRC)
+                if (row.FileCode == ((int)FileCode.DRC).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -91,7 +91,7 @@ namespace BelmeRa.File.Import
                             Body = string.Join(Environment.NewLine, Body, Msg);
                     }
                 }
-                if (row.FileCode == (int)FileCode.DDT)
+                if (row.FileCode == ((int)FileCode.DDT).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -103,7 +103,7 @@ namespace BelmeRa.File.Import
                             Body = string.Join(Environment.NewLine, Body, Msg);
                     }
                 }
-                if (row.FileCode == (int)FileCode.CDDT)
+                if (row.FileCode == ((int)FileCode.CDDT).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -115,7 +115,7 @@ namespace BelmeRa.File.Import
                             Body = string.Join(Environment.NewLine, Body, Msg);
                     }
                 }
-                if (row.FileCode == (int)FileCode.DPD)
+                if (row.FileCode == ((int)FileCode.DPD).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -127,7 +127,7 @@ namespace BelmeRa.File.Import
                             Body = string.Join(Environment.NewLine, Body, Msg);
                     }
                 }
-                if (row.FileCode == (int)FileCode.CDPD)
+                if (row.FileCode == ((int)FileCode.CDPD).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -139,7 +139,7 @@ namespace BelmeRa.File.Import
                             Body = string.Join(Environment.NewLine, Body, Msg);
                     }
                 }
-                if (row.FileCode == (int)FileCode.STT)
+                if (row.FileCode == ((int)FileCode.STT).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -153,7 +153,7 @@ namespace BelmeRa.File.Import
                 }
                 // UCC and UCCC produce the same line format, so they are tested in a single
                 // condition.
-                if ((row.FileCode == (int)FileCode.UCC || row.FileCode == (int)FileCode.UCCC) && row.FileStreamInfo != null)
+                if ((row.FileCode == ((int)FileCode.UCC).ToString() || row.FileCode == ((int)FileCode.UCCC).ToString()) && row.FileStreamInfo != null)
                 {
                     string Msg = string.Join(" | ", Company.Current.NDPID, row.FileCode, row.FileName,
                             DateTime.Now.ToString("yyyy MM dd HH:mm"), DateTime.Now.ToString("ddd, MMM dd, yyyy"), "");
@@ -162,7 +162,7 @@ namespace BelmeRa.File.Import
                     else
                         Body = string.Join(Environment.NewLine, Body, Msg);
                 }
-                if (row.FileCode == (int)FileCode.SWITCHINFO)
+                if (row.FileCode == ((int)FileCode.SWITCHINFO).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -176,7 +176,7 @@ namespace BelmeRa.File.Import
                 }
                 // This row only triggers the listing. The lines come from cFiles, not from the row
                 // itself. The whole of cFiles is appended once for each row that matches here.
-                if ((row.FileCode == (int)FileCode.EOD_UPLOAD || row.FileCode == (int)FileCode.EOD_DOWNLOAD) && row.FileStreamInfo != null)
+                if ((row.FileCode == ((int)FileCode.EOD_UPLOAD).ToString() || row.FileCode == ((int)FileCode.EOD_DOWNLOAD).ToString()) && row.FileStreamInfo != null)
                 {
                     foreach (AllFilesImportSC2 dpFiles in cFiles)
                     {
@@ -195,7 +195,7 @@ namespace BelmeRa.File.Import
                     }
                 }
                 // Works the same way as the EOD branch, but lists dvpFiles.
-                if (row.FileCode == (int)FileCode.DVP && row.FileStreamInfo != null)
+                if (row.FileCode == ((int)FileCode.DVP).ToString() && row.FileStreamInfo != null)
                 {
                     foreach (AllFilesImportSC2 dpFiles in dvpFiles)
                     {
@@ -211,7 +211,7 @@ namespace BelmeRa.File.Import
                     }
                 }
                 // Works the same way as the EOD branch, but lists regeFiles.
-                if (row.FileCode == (int)FileCode.RSR && row.FileStreamInfo != null)
+                if (row.FileCode == ((int)FileCode.RSR).ToString() && row.FileStreamInfo != null)
                 {
                     foreach (AllFilesImportSC2 dpFiles in regeFiles)
                     {
@@ -227,7 +227,7 @@ namespace BelmeRa.File.Import
                     }
                 }
                 // Works the same way as the EOD branch, but lists blkFiles.
-                if (row.FileCode == (int)FileCode.DIS && row.FileStreamInfo != null)
+                if (row.FileCode == ((int)FileCode.DIS).ToString() && row.FileStreamInfo != null)
                 {
                     foreach (AllFilesImportSC2 dpFiles in blkFiles)
                     {
@@ -242,7 +242,7 @@ namespace BelmeRa.File.Import
                         }
                     }
                 }
-                if (row.FileCode == (int)FileCode.AST)
+                if (row.FileCode == ((int)FileCode.AST).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -254,7 +254,7 @@ namespace BelmeRa.File.Import
                             Body = string.Join(Environment.NewLine, Body, Msg);
                     }
                 }
-                if (row.FileCode == (int)FileCode.AllTransaction)
+                if (row.FileCode == ((int)FileCode.AllTransaction).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {
@@ -270,7 +270,7 @@ namespace BelmeRa.File.Import
                             Body = string.Join(Environment.NewLine, Body, Msg);
                     }
                 }
-                if (row.FileCode == (int)FileCode.HoldingData)
+                if (row.FileCode == ((int)FileCode.HoldingData).ToString())
                 {
                     if (row.FileStreamInfo != null)
                     {

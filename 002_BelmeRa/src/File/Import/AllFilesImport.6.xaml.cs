@@ -74,7 +74,7 @@ namespace BelmeRa.File.Import
         private void ImportRecords()
         {
             SetGridState(GridStates.Importing);
-            fileClient.ImportDataAsync(CreateImportContainer(), null);
+            mFileSrvClient.ImportDataAsync(GetCurrentImportParamSC(), null);
         }
         private void CheckUploadedFiles(string FileType)
         {
@@ -106,12 +106,12 @@ namespace BelmeRa.File.Import
         private void btnBrowse_Click(object sender, RoutedEventArgs e)
         {
             Button button = (Button)e.OriginalSource;
-            ChooseFile(button);
+            OpenDownloadWindow(button);
         }
         private void btnDPBrowse_Click(object sender, RoutedEventArgs e)
         {
             Button button = (Button)e.OriginalSource;
-            ChooseMultiDPFile(button, ref cdsl_dp_cm_MTM_folio);
+            BrowseMultiDPFile(button, ref cdsl_dp_cm_MTM_folio);
         }
 
         private void btnImport_Click(object sender, MouseButtonEventArgs e)
@@ -230,7 +230,7 @@ namespace BelmeRa.File.Import
             mClosingDate = null;
             mAllTransactionDate = null;
             mHoldingDate = null;
-            ListContainer = null;
+            mListContainer = null;
             cdsl_dp_cm_MTM_folio = string.Empty;
             cdsl_dp_cm_sh_MTM = string.Empty;
             DPFileName = string.Empty;
@@ -247,8 +247,8 @@ namespace BelmeRa.File.Import
             DPK3 = 0;
             POAL = 0;
 
-            RefreshMultiDPGrid();
-            RefreshBulkImportGrid();
+            SetPeriodContent();
+            GridControlList();
 
             SetGridState(GridStates.Ideal);
 
@@ -257,7 +257,7 @@ namespace BelmeRa.File.Import
             IsResetEnabled = false;
 
             // The list is replaced with an empty one rather than set to null.
-            mFilfilledDPs = new List<ItemInfo>();
+            mLstItemInfo = new List<ItemInfo>();
 
             #endregion
         }

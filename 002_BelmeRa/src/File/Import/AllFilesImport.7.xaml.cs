@@ -37,40 +37,40 @@ namespace BelmeRa.File.Import
                     case SysFileExtn.DPS:
                         // Index 0 takes the first list of that element type in the last parsed
                         // import result.
-                        Export_Templates<TempDpDetailsSC>(Parsedlst.GetSourceOfType<List<TempDpDetailsSC>>(0), "DpDetailsError");
+                        ShowErrorFile<TempDpDetailsSC>(mListContainer.GetSourceOfType<List<TempDpDetailsSC>>(0), "DpDetailsError");
                         break;
                     case SysFileExtn.BOB:
-                        Export_Templates<TempBankSC>(Parsedlst.GetSourceOfType<List<TempBankSC>>(0), "BankError");
+                        ShowErrorFile<TempBankSC>(mListContainer.GetSourceOfType<List<TempBankSC>>(0), "BankError");
                         break;
                     case SysFileExtn.DPB:
-                        Export_Templates<TempNsdlDpSC>(Parsedlst.GetSourceOfType<List<TempNsdlDpSC>>(0), "NsdlDPError");
+                        ShowErrorFile<TempNsdlDpSC>(mListContainer.GetSourceOfType<List<TempNsdlDpSC>>(0), "NsdlDPError");
                         break;
                     case SysFileExtn.RTA:
-                        Export_Templates<TempRTASC>(Parsedlst.GetSourceOfType<List<TempRTASC>>(0), "RTAError");
+                        ShowErrorFile<TempRTASC>(mListContainer.GetSourceOfType<List<TempRTASC>>(0), "RTAError");
                         break;
                     case SysFileExtn.ISS:
-                        Export_Templates<TempIssuerSC>(Parsedlst.GetSourceOfType<List<TempIssuerSC>>(0), "IssuerError");
+                        ShowErrorFile<TempIssuerSC>(mListContainer.GetSourceOfType<List<TempIssuerSC>>(0), "IssuerError");
                         break;
                     case SysFileExtn.SEC:
-                        Export_Templates<TempISINSC>(Parsedlst.GetSourceOfType<List<TempISINSC>>(0), "ISINError");
+                        ShowErrorFile<TempISINSC>(mListContainer.GetSourceOfType<List<TempISINSC>>(0), "ISINError");
                         break;
                     case SysFileExtn.SEC1:
-                        Export_Templates<TempExchangeSC>(Parsedlst.GetSourceOfType<List<TempExchangeSC>>(0), "ExchangeError");
+                        ShowErrorFile<TempExchangeSC>(mListContainer.GetSourceOfType<List<TempExchangeSC>>(0), "ExchangeError");
                         break;
                     case SysFileExtn.COL:
-                        Export_Templates<TempSettlementSC>(Parsedlst.GetSourceOfType<List<TempSettlementSC>>(0), "SettlementError");
+                        ShowErrorFile<TempSettlementSC>(mListContainer.GetSourceOfType<List<TempSettlementSC>>(0), "SettlementError");
                         break;
                     case SysFileExtn.CM1:
-                        Export_Templates<TempCMIDSC>(Parsedlst.GetSourceOfType<List<TempCMIDSC>>(0), "CMIDError");
+                        ShowErrorFile<TempCMIDSC>(mListContainer.GetSourceOfType<List<TempCMIDSC>>(0), "CMIDError");
                         break;
                     case SysFileExtn.HLP:
-                        Export_Templates<TempCMIDdpa7SC>(Parsedlst.GetSourceOfType<List<TempCMIDdpa7SC>>(0), "CMIDError");
+                        ShowErrorFile<TempCMIDdpa7SC>(mListContainer.GetSourceOfType<List<TempCMIDdpa7SC>>(0), "CMIDError");
                         break;
                     case SysFileExtn.CLS:
-                        Export_Templates<TempClosingRatesSC>(Parsedlst.GetSourceOfType<List<TempClosingRatesSC>>(0), "ClosingRateError");
+                        ShowErrorFile<TempClosingRatesSC>(mListContainer.GetSourceOfType<List<TempClosingRatesSC>>(0), "ClosingRateError");
                         break;
                     case SysFileExtn.POS:
-                        Export_Templates<TempPinCodesSC>(Parsedlst.GetSourceOfType<List<TempPinCodesSC>>(0), "PinCodeError");
+                        ShowErrorFile<TempPinCodesSC>(mListContainer.GetSourceOfType<List<TempPinCodesSC>>(0), "PinCodeError");
                         break;
                     case SysFileExtn.EMS:
                         // For the multi-part account-opening types, a click in the main grid only
@@ -111,13 +111,13 @@ namespace BelmeRa.File.Import
                         ShowInformation("Data Exported at current location with name 'Data'.");
                         break;
                     case SysFileExtn.EMS5:
-                        Export_Templates<TempSMSAlertSC>(Parsedlst.GetSourceOfType<List<TempSMSAlertSC>>(0), "SMSAlertError");
+                        ShowErrorFile<TempSMSAlertSC>(mListContainer.GetSourceOfType<List<TempSMSAlertSC>>(0), "SMSAlertError");
                         break;
                     case SysFileExtn.STR:
-                        Export_Templates<TempTransactionsSC>(Parsedlst.GetSourceOfType<List<TempTransactionsSC>>(0), "TransactionError");
+                        ShowErrorFile<TempTransactionsSC>(mListContainer.GetSourceOfType<List<TempTransactionsSC>>(0), "TransactionError");
                         break;
                     case SysFileExtn.SHM:
-                        Export_Templates<TempHoldingsSC>(Parsedlst.GetSourceOfType<List<TempHoldingsSC>>(0), "HoldingError");
+                        ShowErrorFile<TempHoldingsSC>(mListContainer.GetSourceOfType<List<TempHoldingsSC>>(0), "HoldingError");
                         break;
                 }
             }
@@ -133,19 +133,19 @@ namespace BelmeRa.File.Import
                     case SysFileExtn.EMS:
                         // EMS, EMS1 and EMS2 all produce TempAcctOpeningSC lists, so the right
                         // list is found by file-type key rather than by type position.
-                        Export_Templates<TempAcctOpeningSC>(Parsedlst.GetSourceOfKey<List<TempAcctOpeningSC>>(SysFileExtn.EMS), $@"AcctOpeningError{SysFileExtn.EMS}{errTag}");
+                        ShowErrorFile<TempAcctOpeningSC>(mListContainer.GetSourceOfKey<List<TempAcctOpeningSC>>(SysFileExtn.EMS), $@"AcctOpeningError{SysFileExtn.EMS}{errTag}");
                         break;
                     case SysFileExtn.EMS1:
-                        Export_Templates<TempAcctOpeningSC>(Parsedlst.GetSourceOfKey<List<TempAcctOpeningSC>>(SysFileExtn.EMS1), $@"AcctOpeningError{SysFileExtn.EMS1}{errTag}");
+                        ShowErrorFile<TempAcctOpeningSC>(mListContainer.GetSourceOfKey<List<TempAcctOpeningSC>>(SysFileExtn.EMS1), $@"AcctOpeningError{SysFileExtn.EMS1}{errTag}");
                         break;
                     case SysFileExtn.EMS2:
-                        Export_Templates<TempAcctOpeningSC>(Parsedlst.GetSourceOfKey<List<TempAcctOpeningSC>>(SysFileExtn.EMS2), $@"AcctOpeningError{SysFileExtn.EMS2}{errTag}");
+                        ShowErrorFile<TempAcctOpeningSC>(mListContainer.GetSourceOfKey<List<TempAcctOpeningSC>>(SysFileExtn.EMS2), $@"AcctOpeningError{SysFileExtn.EMS2}{errTag}");
                         break;
                     case SysFileExtn.EMS4:
-                        Export_Templates<TempBsdaSC>(Parsedlst.GetSourceOfType<List<TempBsdaSC>>(0), $@"BSDAError{errTag}");
+                        ShowErrorFile<TempBsdaSC>(mListContainer.GetSourceOfType<List<TempBsdaSC>>(0), $@"BSDAError{errTag}");
                         break;
                     case SysFileExtn.EMS3:
-                        Export_Templates<TempPOALinkSC>(Parsedlst.GetSourceOfType<List<TempPOALinkSC>>(0), $@"POALinkError{errTag}");
+                        ShowErrorFile<TempPOALinkSC>(mListContainer.GetSourceOfType<List<TempPOALinkSC>>(0), $@"POALinkError{errTag}");
                         break;
                 }
 
@@ -168,7 +168,7 @@ namespace BelmeRa.File.Import
             {
                 var btn = viewBulk.FindControlByType<System.Windows.Controls.Button>("btnErrMain");
                 btn.Tag = gridBulk.GetCellValue(viewBulk.FocusedRowHandle, "ErrorTag").ToString();
-                btnShowError_Click(btn);
+                btnShowError_Click(btn, null);
             }
         }
 
@@ -183,7 +183,7 @@ namespace BelmeRa.File.Import
             {
                 var btn = viewImport.FindControlByType<System.Windows.Controls.Button>("btnShowError");
                 btn.Tag = gridImport.GetCellValue(viewImport.FocusedRowHandle, "ErrorTag").ToString();
-                btnShowError_Click(btn, ref ColName);
+                btnShowError_Click(btn, null);
             }
         }
 
@@ -198,7 +198,7 @@ namespace BelmeRa.File.Import
             {
                 var btn = viewImportDPB9.FindControlByType<System.Windows.Controls.Button>("btnShowError");
                 btn.Tag = gridImportDPB9.GetCellValue(viewImportDPB9.FocusedRowHandle, "ErrorTag").ToString();
-                btnShowError_Click(btn, ref ColName);
+                btnShowError_Click(btn, null);
             }
         }
 
@@ -213,7 +213,7 @@ namespace BelmeRa.File.Import
             {
                 var btn = viewImportDPK3.FindControlByType<System.Windows.Controls.Button>("btnShowError");
                 btn.Tag = gridImportDPK3.GetCellValue(viewImportDPK3.FocusedRowHandle, "ErrorTag").ToString();
-                btnShowError_Click(btn, ref ColName);
+                btnShowError_Click(btn, null);
             }
         }
 
@@ -228,7 +228,7 @@ namespace BelmeRa.File.Import
             {
                 var btn = viewImportPOAL.FindControlByType<System.Windows.Controls.Button>("btnShowError");
                 btn.Tag = gridImportPOAL.GetCellValue(viewImportPOAL.FocusedRowHandle, "ErrorTag").ToString();
-                btnShowError_Click(btn, ref ColName);
+                btnShowError_Click(btn, null);
             }
         }
 
@@ -250,13 +250,13 @@ namespace BelmeRa.File.Import
                 // A null result with no error leaves the screen unchanged.
                 if (e.Result != null)
                 {
-                    // Parsedlst is replaced here, and every later error export reads from it. It
+                    // mListContainer is replaced here, and every later error export reads from it. It
                     // must therefore be set before the stats and the recent-import grid are filled
                     // from it.
-                    Parsedlst = Decompressor.DeSerialize(e.Result);
-                    FillStats(Parsedlst.GetSourceOfType<List<ImportStatsSC>>(0));
-                    importDetails.dgvRecentImportFiles.ItemsSource = Parsedlst.GetSourceOfType<List<RecentImportSC>>(0);
-                    FileName = string.Empty;
+                    mListContainer = Decompressor.DeSerialize(e.Result);
+                    UpdateImpFileStats(mListContainer.GetSourceOfType<List<ImportStatsSC>>(0));
+                    importDetails.dgvRecentImportFiles.ItemsSource = mListContainer.GetSourceOfType<List<RecentImportSC>>(0);
+                    CsvFileName = string.Empty;
                     SetGridState(GridStates.FillResult);
                     // After a successful import, the uploaded files are cleared and import is
                     // disabled, so the same batch is not submitted again from this state.

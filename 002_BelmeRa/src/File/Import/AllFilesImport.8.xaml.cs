@@ -11,11 +11,11 @@ namespace BelmeRa.File.Import {
     public partial class AllFilesImport : BaseControl,IBaseControl, System.Windows.Markup.IComponentConnector,System.Windows.Markup.IStyleConnector {
         public void Dispose()
         {
-            if (bgw != null)
+            if (mFileSrvClient != null)
             {
-                bgw.Abort();
-                bgw.ImportDataCompleted -= new EventHandler<ImportDataCompletedEventArgs>(File_ImportDataCompleted);
-                bgw = null;
+                mFileSrvClient.Abort();
+                mFileSrvClient.ImportDataCompleted -= new EventHandler<ImportDataCompletedEventArgs>(File_ImportDataCompleted);
+                mFileSrvClient = null;
             }
             btnImport.Click -= new System.Windows.Input.MouseButtonEventHandler(btnImport_Click);
             btnReset.Click -= new System.Windows.Input.MouseButtonEventHandler(btnReset_Click);
@@ -142,7 +142,7 @@ namespace BelmeRa.File.Import {
 
         private void MyContentControl_Loaded(object sender, RoutedEventArgs e)
         {
-            myContentControl = (MyContentControl)sender;
+            mixStatus = (MyContentControl)sender;
         }
 
         private void ProgressBar_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e) {}
@@ -467,6 +467,11 @@ namespace BelmeRa.File.Import {
                         return string.Empty;
                     }
                     return this.FileStreamInfo.Name;
+                }
+                set {
+                    if (string.IsNullOrEmpty(value)) {
+                        this.FileStreamInfo = null;
+                    }
                 }
             }
             

@@ -124,7 +124,7 @@ namespace BelmeRa.File.Import
             // the window opens with the grids in their idle state and the bulk grid filled.
             SetGridState(GridStates.Ideal);
 
-            CompanyInfo();
+            SetPeriodContent();
             GridControlList();
 
             // Reset starts disabled and only its setter changes the button, so it stays disabled

@@ -383,7 +383,7 @@ namespace BelmeRa.File.Import
 
                 HandleClientState(true, A.GetString(A.K.ALLIMPORT_CONTROL_UPLOADING_FILE));
 
-                UploadHelper.SetChartData();
+                UploadHelper.SetChartData(null, 0);
 
                 string strFileName = openFileDialog.FileName;
 

@@ -89,7 +89,7 @@ namespace BelmeRa.File.Import
                 icbankcode = curr_fileType?.CValueMember,
                 icfiletype = curr_TemplateType == null ? null : curr_TemplateType.CValueMember,
                 icimportfile = _currentUploadedBSFileName,
-                icuact = Company.User.Code,
+                icuact = User.Current.LoginName,
                 infirmnumber = cboDPIDMultiControl.SelectedFirmNumber
             };
             return recordParam;

@@ -13,7 +13,7 @@ using System.Windows;
 namespace BelmeRa.MISReports.DOSFile
 {
 
-    public class ClientStatusOpenCloseDOS : BaseDOSFile
+    public partial class ClientStatusOpenCloseDOS : BaseDOSFile
     {
         int totalRecord;
         double NETXLFEE;
@@ -126,7 +126,7 @@ namespace BelmeRa.MISReports.DOSFile
                 // run, before the first record.
                 if (headerFlag == -1)
                 {
-                    PrintHeaderString(true, null, null);
+                    PrintReportHeader(true, null, null);
                     PrintColumnHeadingString();
                     headerFlag = 0;
                 }
@@ -134,7 +134,7 @@ namespace BelmeRa.MISReports.DOSFile
                 if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    PrintHeaderString(false, null, null);
+                    PrintReportHeader(false, null, null);
                     PrintColumnHeadingString();
                 }
 

@@ -9,7 +9,7 @@ using System.Text;
 
 namespace BelmeRa.MISReports.DOSFile
 {
-    public class CourierReportDOSFile : BaseDOSFile
+    public partial class CourierReportDOSFile : BaseDOSFile
     {
         int intRecCount1;
         int intRecCount2;
@@ -27,7 +27,7 @@ namespace BelmeRa.MISReports.DOSFile
             : base(vMaxProgressCount)
         {
             DevExpress.Xpf.Core.DXTabItem vDxTabItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
-            this.bgwWritefile.DoWork += new DoWorkEventHandler(bgwWritefile_DoWork);
+            this.bw.DoWork += new DoWorkEventHandler(bgwWritefile_DoWork);
         }
 
         void bgwWritefile_DoWork(object sender, DoWorkEventArgs e)
@@ -90,7 +90,7 @@ namespace BelmeRa.MISReports.DOSFile
         }
         string PrintPageString(List<ReportCourierSC> vRptCourierSC, List<ReportCourierSC> vCourierSC, ReportCourierParamSC vReportCourierParamSC, int intCurrCount)
         {
-            PrintPageTopPara(vReportCourierParamSC);
+            PrintHeader(vReportCourierParamSC);
             string strData = string.Empty;
             foreach (ReportCourierSC item in vRptCourierSC)
             {

@@ -7,7 +7,7 @@ namespace BelmeRa.MISReports.DOSFile
     /// <summary>
     /// Writes the DPF7 transaction report as a text file.
     /// </summary>
-    public class DPF7ReportDOS : BelmeRa.Report.BaseDOSFile
+    public partial class DPF7ReportDOS : BelmeRa.Report.BaseDOSFile
     {
         int mTotalCount;
         double mTotalHoldings;
@@ -103,13 +103,13 @@ namespace BelmeRa.MISReports.DOSFile
             // This is the number of rows in this chunk, taken off the remaining count reported as
             // progress.
             mCompletedCount = vListReportDPF7SC.Count;
-            ReportHead(vReportDPF7ParamSC);
+            PrintHeader(vReportDPF7ParamSC);
 
             foreach (var lData in vListReportDPF7SC)
             {
                 if (intPageo == -1)
                 {
-                    PrintPageHead(true, null, null);
+                    PrintReportHeader(true, null, null);
 
                     ReportSubHead();
 
@@ -121,7 +121,7 @@ namespace BelmeRa.MISReports.DOSFile
                 {
                     PrintPageEndPara(0, 0);
 
-                    PrintPageHead(false, null, null);
+                    PrintReportHeader(false, null, null);
 
                     ReportSubHead();
                 }

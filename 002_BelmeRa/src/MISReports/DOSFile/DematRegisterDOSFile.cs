@@ -61,7 +61,7 @@ namespace BelmeRa.MISReports.DOSFile
             l.Add(vReportDematRegisterSC);
             l.Add(vReportDematRegParamSC);
             l.Add(vStream);
-            MaxProgressCount = ReportUIFactory.GetMaximumProgressCount(new ProgressCount.SaveItemReport());
+            vLoader.ProgressMaximum = vReportDematRegisterSC.Count;
             bw.RunWorkerAsync(l);
 
            
@@ -132,7 +132,7 @@ namespace BelmeRa.MISReports.DOSFile
 
            
             //Print Header at the Top
-            PrintHeadder(vReportDematRegParamSC);
+            PrintHeader(vReportDematRegParamSC);
             List<ReportDematRegisterSC> xReportDematRegisterSC = null;
             foreach (ReportDematRegisterSC obj in vReportDematRegisterSC)
             {

@@ -12,7 +12,7 @@ using System.Windows;
 
 namespace BelmeRa.MISReports.DOSFile
 {
-    public class DirectCDSLInstructionsReportDOS : BaseDOSFile
+    public partial class DirectCDSLInstructionsReportDOS : BaseDOSFile
     {
         double? dtotalQunty = 0;
         double? dTotalbillAMt = 0;
@@ -121,7 +121,7 @@ namespace BelmeRa.MISReports.DOSFile
                 // only once, before the first entry.
                 if (FILECOUNTER == -1)
                 {
-                    WriteHeaderBatchDetails(true);
+                    PrintReportHeader(true);
                     WriteHeaderTransDetails();
                     FILECOUNTER = 0;
                 }
@@ -141,7 +141,7 @@ namespace BelmeRa.MISReports.DOSFile
                         if (intPageo + 3 > 66)
                         {
                             PrintPageEndPara();
-                            WriteHeaderBatchDetails();
+                            PrintReportHeader(false);
                             WriteHeaderTransDetails();
                         }
 
@@ -173,7 +173,7 @@ namespace BelmeRa.MISReports.DOSFile
                     if (intPageo + 1 > 66)
                     {
                         PrintPageEndPara();
-                        WriteHeaderBatchDetails();
+                        PrintReportHeader(false);
                         WriteHeaderTransDetails();
                     }
                     rptStr = vDetails.CFLAGDESC + stringRepository.CDSLNDESCSPLITTER + vDetails.CSUBFLAGNAME;
@@ -188,7 +188,7 @@ namespace BelmeRa.MISReports.DOSFile
                 if (intPageo + 1 > 66)
                 {
                     PrintPageEndPara();
-                    WriteHeaderBatchDetails();
+                    PrintReportHeader(false);
                     WriteHeaderTransDetails();
                 }
 
@@ -226,7 +226,7 @@ namespace BelmeRa.MISReports.DOSFile
                     if (intPageo + 3 > 66)
                     {
                         PrintPageEndPara();
-                        WriteHeaderBatchDetails();
+                        PrintReportHeader(false);
                         WriteHeaderTransDetails();
                     }
                     sbl.AppendLine(new string('-', 135));
@@ -251,7 +251,7 @@ namespace BelmeRa.MISReports.DOSFile
                     if (intPageo + 3 > 66)
                     {
                         PrintPageEndPara();
-                        WriteHeaderBatchDetails();
+                        PrintReportHeader(false);
                         WriteHeaderTransDetails();
                     }
 

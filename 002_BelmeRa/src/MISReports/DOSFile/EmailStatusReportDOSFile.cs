@@ -17,7 +17,7 @@ namespace BelmeRa.MISReports.DOSFile
     /// Writes the e-mail status report for clients, branches or families as fixed-width pages. The
     /// work runs on the base class's BackgroundWorker, one slot of records at a time.
     /// </summary>
-    public class EmailStatusReportDOSFile : BaseDOSFile
+    public partial class EmailStatusReportDOSFile : BaseDOSFile
     {
         #region Variables
         private int ctotrecord = 0;
@@ -34,7 +34,7 @@ namespace BelmeRa.MISReports.DOSFile
             // The report's tab is registered on the parent control when this object is built.
             vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
             //bw is received inside BaseDOSFile
-            this.BG_PrintReport.DoWork += Bg_PrintReport_DoWork;
+            this.bw.DoWork += Bg_PrintReport_DoWork;
         }
 
         #region Background Process
@@ -164,7 +164,7 @@ namespace BelmeRa.MISReports.DOSFile
             // Set here and read by the caller after this returns, to count down progress.
             nrCount = vReportClientEmailStatusSC.Count;
             #region Constants
-            RightSpacing(vReportSMSEmailStatusParamSC);
+            PrintHeader(vReportSMSEmailStatusParamSC);
             #endregion
 
             #region Client Detail Print
@@ -261,7 +261,7 @@ namespace BelmeRa.MISReports.DOSFile
         {
             nrCount = vReportBranchEmailStatusSC.Count;
             #region Constants
-            RightSpacing(vReportSMSEmailStatusParamSC);
+            PrintHeader(vReportSMSEmailStatusParamSC);
             #endregion
 
             #region Branch Detail Print
@@ -349,7 +349,7 @@ namespace BelmeRa.MISReports.DOSFile
         {
             nrCount = vReportFamilyEmailStatusSC.Count;
             #region Constants
-            RightSpacing(vReportSMSEmailStatusParamSC);
+            PrintHeader(vReportSMSEmailStatusParamSC);
             #endregion
 
             #region Family Detail Print

@@ -11,7 +11,7 @@ using BelmeRa.Model.Reports;
 
 namespace BelmeRa.MISReports.DOSFile
 {
-    public class  HighValueTransactionReportDOS : BaseDOSFile
+    public partial class HighValueTransactionReportDOS : BaseDOSFile
     {
         private int m_TotalRows;
         private int m_Ssid194ChunkCount;
@@ -87,7 +87,7 @@ namespace BelmeRa.MISReports.DOSFile
         private string MakeDOSStr(List<ReportHighValueSC> vBoxData, ReportHighValueParamSC vReportParamSC, int vMaxLength)
         {
             m_ChunkSize = vBoxData.Count;
-            PrintHeaderFooter(vReportParamSC);
+            PrintHeader(vReportParamSC);
             string lHolderStr = string.Empty;
             foreach (ReportHighValueSC lvDataHVR in vBoxData)
             {
@@ -95,16 +95,16 @@ namespace BelmeRa.MISReports.DOSFile
                 // opens the first block.
                 if (m_BlockStartFlag == -1)
                 {
-                    PrintBlockStartPara(true);
+                    PrintReportHeader(true);
                     PrintPageHeaderPara();
                     m_BlockStartFlag = 0;
                 }
                 // A page holds at most 66 lines, counting the 5 heading lines and every row; the
                 // next row starts a new page.
-                if ((m_Ssid190BlockLength + 1) > 66)
+                if ((intLineno + 1) > 66)
                 {
                     PrintPageEndPara();
-                    PrintBlockStartPara();
+                    PrintReportHeader(false);
                     PrintPageHeaderPara();
                 }
 
@@ -124,7 +124,7 @@ namespace BelmeRa.MISReports.DOSFile
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CRECHECKER.PadRight(9).Substring(0, 9));
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CFILETYPE.PadRight(15).Substring(0, 15));
                 sbl.AppendLine(lHolderStr);
-                m_Ssid190BlockLength++;
+                intLineno++;
             }
             // m_TotalRows still includes this chunk here, so this is true only for the last chunk,
             // which closes the final page.
@@ -155,7 +155,7 @@ namespace BelmeRa.MISReports.DOSFile
             sbl.AppendLine(new string('-', 164));
             // Two rule lines, the heading, the column line and one more line are counted toward
             // the 66-line page.
-            m_Ssid190BlockLength += 5;
+            intLineno += 5;
 
         }
 

@@ -23,7 +23,7 @@ using BelmeRa.Report;
 
 namespace BelmeRa.MISReports.DOSFile
 {
-    public class ReportAmcRefundDOS : BaseDOSFile
+    public partial class ReportAmcRefundDOS : BaseDOSFile
     {
         #region Variables
         int ListCount = 0; double? TotAmt; double TotRefund;

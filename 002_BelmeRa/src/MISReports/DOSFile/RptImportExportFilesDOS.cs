@@ -13,7 +13,7 @@ using System.Text;
 
 namespace BelmeRa.MISReports.DOSFile
 {
-    public class RptImportExportFilesDOS : BaseDOSFile
+    public partial class RptImportExportFilesDOS : BaseDOSFile
     {
         
         #region properties
@@ -100,7 +100,7 @@ namespace BelmeRa.MISReports.DOSFile
         private string FormatDOSFile(List<ReportImportExportSC> vReportImportExportSC, ReportImpExpParam vReportImpExpParam, int currRecordCount)
         {
             NoOfRecords = vReportImportExportSC.Count;
-            CreateHardCodedPara(vReportImpExpParam);
+            PrintHeader(vReportImpExpParam);
 
             foreach (var curItem in vReportImportExportSC)
             {
@@ -108,7 +108,7 @@ namespace BelmeRa.MISReports.DOSFile
                 // heading.
                 if (NSeqNo == -1 )
                 {
-                    PrintFirstpage(true, null, null);
+                    PrintReportHeader(true, null, null);
                     ReportPropertyBinding();
                     NSeqNo = 0;
                 }
@@ -116,8 +116,8 @@ namespace BelmeRa.MISReports.DOSFile
                 // heading printed.
                 if (intPageo + 1 > 66 )
                 {
-                    PrintPageEndPara(NStartingSeqNo: 0, NLinesPerPage: 0);
-                    PrintFirstpage(false, null, null);
+                    PrintPageEndPara(0, 0);
+                    PrintReportHeader(false, null, null);
                     ReportPropertyBinding();
                 }
 
@@ -157,7 +157,7 @@ namespace BelmeRa.MISReports.DOSFile
                 if(intPageo >= 0 & intPageo < 70)
                 sbl.AppendLine(new string('-', 135)); 
                 
-                PrintPageEndPara(NStartingSeqNo: 0, NLinesPerPage: 0);
+                PrintPageEndPara(0, 0);
             }
 
             return sbl.ToString();

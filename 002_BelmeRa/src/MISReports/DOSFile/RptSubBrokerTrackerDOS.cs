@@ -11,13 +11,13 @@ using AppControls;
 
 namespace BelmeRa.MISReports.DOSFile
 {
-    public class RptSubBrokerTrackerDOS : BelmeRa.Report.BaseDOSFile
+    public partial class RptSubBrokerTrackerDOS : BelmeRa.Report.BaseDOSFile
     {
         public RptSubBrokerTrackerDOS(int vMaxProgressCount, BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
 
-            DXTabItem CurrTabItem = vCurrParrent.AddTabItem(this.ReportProgress, vLoader.ReportTabHeader);
+            DXTabItem CurrTabItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
 
             bw.DoWork += bgWorkerReport_DoWork;
 
@@ -109,7 +109,7 @@ namespace BelmeRa.MISReports.DOSFile
         private string WriteBody(List<ReportSubbrokertrackerSC> vReportSubbrokertrackerSC, ReportSubbrokertrackerParam mReportSubbrokertrackerParam, int vrangesize)
         {
             _ProgressRowCount = vReportSubbrokertrackerSC.Count;
-            InitiatePrint(mReportSubbrokertrackerParam);
+            PrintHeader(mReportSubbrokertrackerParam);
             string strData = string.Empty;
             foreach (ReportSubbrokertrackerSC objExp in vReportSubbrokertrackerSC)
             {

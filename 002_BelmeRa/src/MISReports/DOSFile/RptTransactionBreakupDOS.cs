@@ -17,7 +17,7 @@ using BelmeRa.Report;
 
 namespace BelmeRa.MISReports.DOSFile
 {
-    public class RptTransactionBreakupDOS : BaseDOSFile
+    public partial class RptTransactionBreakupDOS : BaseDOSFile
     {
         #region Variable Declaration
         int TOTALSTRECORDS = 0, TotalrecordsInStr, PgNo = 0, Count = 0;
@@ -121,7 +121,7 @@ namespace BelmeRa.MISReports.DOSFile
         private string CreateRecords(List<ReportTransactionBreakupSC> vListReportTransactionBreakupSC, ReportTransactionBreakupParam ReportTransactionBreakupParam, int vMaxRecCreated)
         {
             PgNo = vListReportTransactionBreakupSC.Count;
-            SetReportParam(ReportTransactionBreakupParam);
+            PrintHeader(ReportTransactionBreakupParam);
             foreach (ReportTransactionBreakupSC sd in vListReportTransactionBreakupSC)
             {
                 if (intLineno == -1)

@@ -16,7 +16,7 @@ using BelmeRa.Report;
 
 namespace BelmeRa.MISReports.DOSFile
 {
-   public class SMSEmailStatusReportDOSFile : BaseDOSFile
+   public partial class SMSEmailStatusReportDOSFile : BaseDOSFile
     {
         private int mStartCount;
         private int mCountTotal;
@@ -119,14 +119,14 @@ namespace BelmeRa.MISReports.DOSFile
         private string GetData(List<ReportSMSStatusSC> vReportSMSStatusSCList, ReportSMSEmailStatusParamSC vReportSMSEmailStatusParamSC, int vPageLimit)
         {
             this.mCurrentPageCount = vReportSMSStatusSCList.Count;
-            SetReportHeader(vReportSMSEmailStatusParamSC);
+            PrintHeader(vReportSMSEmailStatusParamSC);
             string vCompositeResultString = string.Empty;
 
             foreach (ReportSMSStatusSC vReportSMSStatusSC in vReportSMSStatusSCList)
             {
                 if (mCurrSourceNumber == -1)
                 {
-                    PrintPageBeginPara(true);
+                    PrintReportHeader(true);
                     PrintSMSEmailHeader();
                     mCurrSourceNumber = 0;
                 }
@@ -136,7 +136,7 @@ namespace BelmeRa.MISReports.DOSFile
                 if ((this.intLineno + 4) > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    PrintPageBeginPara(false);
+                    PrintReportHeader(false);
                     PrintSMSEmailHeader();
                 }
 

@@ -882,7 +882,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (NSDLDpMasters != null)
                     {
-                        if (!NSDLDpMasters.Any(x => x.CDPID == Convert.ToString(e.Value)))
+                        if (!NSDLDpMasters.Any(x => Convert.ToString(x.CDPID) == Convert.ToString(e.Value)))
                         {
                             e.IsValid = false;
                             e.ErrorContent = "Invalid DP Id";
@@ -893,7 +893,7 @@ namespace BelmeRa.Masters.Client
                         }
                         // SingleOrDefault likewise requires DP ids to be unique in the cached
                         // list.
-                        NSDLDetailsSC dp = NSDLDpMasters.Where(x => x.CDPID == Convert.ToString(e.Value)).SingleOrDefault();
+                        NSDLDetailsSC dp = NSDLDpMasters.Where(x => Convert.ToString(x.CDPID) == Convert.ToString(e.Value)).SingleOrDefault();
                         AccountData.CDPID = dp.CDPID;
                         AccountData.CDPNAME = dp.CDPNAME;
                         e.IsValid = true;
@@ -1175,7 +1175,7 @@ namespace BelmeRa.Masters.Client
                     {
                         if (NSDLDpMasters != null)
                         {
-                            if (!NSDLDpMasters.Any(x => x.CDPID == value))
+                            if (!NSDLDpMasters.Any(x => Convert.ToString(x.CDPID) == value))
                             {
                                 base.ShowInformation("Invalid DP Id");
                                 dgvIsinView.SetCellValue(tvIsin.FocusedRowHandle, "CCOUNTERDPID", null);

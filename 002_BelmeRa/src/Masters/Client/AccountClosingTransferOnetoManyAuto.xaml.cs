@@ -43,7 +43,7 @@ namespace BelmeRa.Masters.Client
             cmbInstructionTypeC.ItemsSource = list.GetSourceOfKey<ComboBoxSource>(ComboArryConstants.INSTRUCTIONTYPE);
             // The reason list is read by type at index 0, unlike the combo sources, which are read
             // by key.
-            _ReasonList = list.GetSourceOfType<List<AcTransferReasonSC>>(0);
+            _AcTransferReasonSC = list.GetSourceOfType<List<AcTransferReasonSC>>(0);
         }
 
         void _HelpersSrvClient_GetNSDLDPDetailsCompleted(object sender, BelmeRa.HelpersRef.GetNSDLDPDetailsCompletedEventArgs e)
@@ -60,8 +60,8 @@ namespace BelmeRa.Masters.Client
             // checks a typed DPID and fills the transfer-to fields only on a single match.
             if (!(bool)e.UserState)
             {
-                _DpList = list;
-                if (_DpList == null)
+                _NSDLDetailsCollection = list;
+                if (_NSDLDetailsCollection == null)
                 {
                     this.ShowInformation("No Records Found.");
                     return;
@@ -69,11 +69,11 @@ namespace BelmeRa.Masters.Client
 
                 if (type == WindowType.AccountClosingTRFOnetoManyAuto)
                 {
-                    ShowSearchList(_DpList, "NSDL DP Details");
+                    ShowSearchControls(_NSDLDetailsCollection, "NSDL DP Details");
                 }
                 else
                 {
-                    ShowSearchList(_DpList, "NSDL DP Details");
+                    ShowSearchControls(_NSDLDetailsCollection, "NSDL DP Details");
                 }
             }
             else
@@ -84,7 +84,7 @@ namespace BelmeRa.Masters.Client
                     // participant stays on the form.
                     this.ShowInformation("DPID Not Found / Inactive");
 
-                    SetTransferToDetails(null);
+                    SetCounterDPDetails(null);
                     return;
                 }
 
@@ -94,16 +94,16 @@ namespace BelmeRa.Masters.Client
                 {
                     if (type == WindowType.AccountClosingTRFOnetoManyAuto)
                     {
-                        ShowSearchList(_DpList, "NSDL DP Details");
+                        ShowSearchControls(_NSDLDetailsCollection, "NSDL DP Details");
                     }
                     else
                     {
-                        ShowSearchList(_DpList, "NSDL DP Details");
+                        ShowSearchControls(_NSDLDetailsCollection, "NSDL DP Details");
                     }
 
                     return;
                 }
-                SetTransferToDetails(list[0]);
+                SetCounterDPDetails(list[0]);
             }
         }
         void _HelpersSrvClient_GetClientListCompleted(object sender, BelmeRa.HelpersRef.GetClientListCompletedEventArgs e)
@@ -116,20 +116,20 @@ namespace BelmeRa.Masters.Client
             }
             List<ClientDetailsSC> list = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
 
-            _TransClientList = list;
+            _ClientDetailsCollection = list;
             // Only a null result reports no records. An empty list still opens the picker.
-            if (_TransClientList == null)
+            if (_ClientDetailsCollection == null)
             {
                 this.ShowInformation("No Records Found.");
                 return;
             }
             if (type == WindowType.AccountClosingTRFOnetoManyAuto)
             {
-                ShowSearchList(_TransClientList, "Client List");
+                ShowSearchControls(_ClientDetailsCollection, "Client List");
             }
             else
             {
-                ShowSearchList(_TransClientList, "BO List");
+                ShowSearchControls(_ClientDetailsCollection, "BO List");
             }
         }
 
@@ -197,14 +197,14 @@ namespace BelmeRa.Masters.Client
                 }
                 else
                 {
-                    _ClientList = list;
-                    ShowSearchList(_ClientList, "BENEFICIARY LIST");
+                    _ClientDetailsList = list;
+                    ShowSearchControls(_ClientDetailsList, "BENEFICIARY LIST");
                 }
             }
             else
             {
-                _ClientList = list;
-                ShowSearchList(_ClientList, "BENEFICIARY LIST");
+                _ClientDetailsList = list;
+                ShowSearchControls(_ClientDetailsList, "BENEFICIARY LIST");
             }
         }
 
@@ -239,7 +239,7 @@ namespace BelmeRa.Masters.Client
             IsLoading = true;
             // The fetch type follows the chosen confirmation mode.
             string FetchType = GetConfirmationMode();
-            _MastersSrvClient.GetAccountClosingTransferDetailsAutoAsync(FetchType, null);
+            _MastersSrvClient.GetAccountClosingTransferDetailsAutoAsync(GetAcCloseOneToManyFlag(FetchType), null);
         }
 
         void Transaction_GetNSDLDPNameCompleted(object sender, BelmeRa.TransactionsRef.GetNSDLDPNameCompletedEventArgs e)
@@ -272,7 +272,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public string GetTitle()
         {
-            if (this.ParentWindowType == WindowType.AccountClosingTRFOnetoManyAuto)
+            if (this._CurrentWindow == WindowType.AccountClosingTRFOnetoManyAuto)
             {
                 colQuantity.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                 TitleHint = MessageConstants.ACCOUNT_CLOSING_TRF_ONE_TO_MANY_AUTO + "Transfer To Client";
@@ -298,13 +298,13 @@ namespace BelmeRa.Masters.Client
 
         public void IntializeCRUD()
         {
-            operations.AddFunc = AddFunc;
-            operations.EditFunc = EditFunc;
-            operations.SaveFunc = SaveFunc;
+            operations.AddFunc = CurrCRUDControl_ControlClickAdd;
+            operations.EditFunc = CurrCRUDControl_ControlClickEdit;
+            operations.SaveFunc = ConfirmAndSaveAccountData;
             operations.DeleteFunc = DeleteFunc;
-            operations.ValidateFunc = ValidateFunc;
-            operations.CancelFunc = CancelFunc;
-            operations.SearchFunc = SearchFunc;
+            operations.ValidateFunc = CurrCRUDControl_ControlClickSave;
+            operations.CancelFunc = CurrCRUDControl_ControlClickCancel;
+            operations.SearchFunc = CurrCRUDControl_ControlClickReview;
         }
 
         public void Dispose()
@@ -329,19 +329,19 @@ namespace BelmeRa.Masters.Client
             _MastersSrvClient.GetBoDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetBoDetailsCompletedEventArgs>(_MastersSrvClient_GetBoDetailsCompleted);
             _MastersSrvClient.GetBOFreezeLederBalCompleted -= new EventHandler<BelmeRa.MastersRef.GetBOFreezeLederBalCompletedEventArgs>(_MastersSrvClient_GetBOFreezeLederBalCompleted);
 
-            Transaction.GetNSDLDPNameCompleted -= new EventHandler<BelmeRa.TransactionsRef.GetNSDLDPNameCompletedEventArgs>(Transaction_GetNSDLDPNameCompleted);
+            _TransactionSrvClient.GetNSDLDPNameCompleted -= new EventHandler<BelmeRa.TransactionsRef.GetNSDLDPNameCompletedEventArgs>(Transaction_GetNSDLDPNameCompleted);
             _HelpersSrvClient.GetNSDLDPDetailsCompleted -= new EventHandler<BelmeRa.HelpersRef.GetNSDLDPDetailsCompletedEventArgs>(_HelpersSrvClient_GetNSDLDPDetailsCompleted);
             _HelpersSrvClient.GetClientListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(_HelpersSrvClient_GetClientListCompleted);
 
             SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
 
-            dgvISINView.FocusedColumnChanged -= new FocusedColumnChangedEventHandler(DgvIsinView_FocusedColumnChanged);
-            dgvISINView.ValidateRow -= new GridRowValidationEventHandler(DgvIsinView_ValidateRow);
-            dgvPickupHoldingListView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvHoldingListView_PreviewKeyPressed);
-            dgvPickupHoldingListView.RowDoubleClick -= new RowDoubleClickEventHandler(DgvHoldingListView_RowDoubleClick);
-            dgvISINView.CellValueChanged -= new CellValueChangedEventHandler(DgvIsinView_CellValueChanged);
+            dgvIsinView.FocusedColumnChanged -= new FocusedColumnChangedEventHandler(DgvIsinView_FocusedColumnChanged);
+            dgvIsinView.ValidateRow -= new GridRowValidationEventHandler(DgvIsinView_ValidateRow);
+            dgvHoldingListView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvHoldingListView_PreviewKeyPressed);
+            dgvHoldingListView.RowDoubleClick -= new RowDoubleClickEventHandler(DgvHoldingListView_RowDoubleClick);
+            dgvIsinView.CellValueChanged -= new CellValueChangedEventHandler(DgvIsinView_CellValueChanged);
 
-            tileSelectHoldingDetails.Click -= new EventHandler(Tile_Click);
+            tile.Click -= new EventHandler(Tile_Click);
             optOffMrkt.Checked -= new RoutedEventHandler(OptOffMrkt_Checked);
             optIntDp.Checked -= new RoutedEventHandler(OptIntDp_Checked);
             txtTransferTo.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(TxtTransferTo_SearchClicked);
@@ -354,9 +354,9 @@ namespace BelmeRa.Masters.Client
             AccountData = null;
             HoldingList = null;
             InstructionISIN = null;
-            _ReasonList = null;
-            _TransClientList = null;
-            _DpList = null;
+            _AcTransferReasonSC = null;
+            _ClientDetailsCollection = null;
+            _NSDLDetailsCollection = null;
         }
 
         public Control DefaultFocusableControl
@@ -365,10 +365,10 @@ namespace BelmeRa.Masters.Client
             {
                 // Focus starts on the participant combo while it is enabled, otherwise on the BOID
                 // box.
-                if (cmbDp.IsEnabled)
-                    return cmbDp;
+                if (cmbFirm.IsEnabled)
+                    return cmbFirm;
                 else
-                    return txtClientBOID;
+                    return txtBoid;
             }
         }
 

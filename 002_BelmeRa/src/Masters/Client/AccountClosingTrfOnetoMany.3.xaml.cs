@@ -27,14 +27,14 @@ namespace BelmeRa.Masters.Client
                 // the stored DP details unchanged.
                 if (e.UpdateSource == Editors.Validation.Native.UpdateEditorSource.EditValueChanging)
                 {
-                    if (ce99f9c77a1e283ca5768691a9c2b5484 != null)
+                    if (_NSDLDetails != null)
                     {
-                        if (ce99f9c77a1e283ca5768691a9c2b5484.Any(a => a.DECODE == Convert.ToString(e.Value)))
+                        if (_NSDLDetails.Any(a => a.DECODE == Convert.ToString(e.Value)))
                         {
                             // Any() above guarantees at least one match. If more than one entry
                             // shares the same DECODE, SingleOrDefault throws
                             // InvalidOperationException.
-                            var Data = ce99f9c77a1e283ca5768691a9c2b5484.Where(w => w.DECODE == Convert.ToString(e.Value)).SingleOrDefault();
+                            var Data = _NSDLDetails.Where(w => w.DECODE == Convert.ToString(e.Value)).SingleOrDefault();
                             AccountData.CDPID = Data.CDPID;
                             AccountData.CDPNAME = Data.CDPNAME;
                             e.IsValid = true;
@@ -56,7 +56,7 @@ namespace BelmeRa.Masters.Client
                         // The DP lookup runs asynchronously and validation cannot wait for it. The
                         // value is accepted for now while IsLoading shows the busy state.
                         IsLoading = true;
-                        cd7c77f477042b040d2c7fa6619406b95.GetNSDLDPNameAsync(Convert.ToString(e.Value));
+                        _TransactionService.GetNSDLDPNameAsync(Convert.ToString(e.Value));
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -194,23 +194,23 @@ namespace BelmeRa.Masters.Client
             // from the reason list.
             if (Convert.ToString(e.NewValue) == "Transmission")
             {
-                c76abbc915370f36a108fec1718a6b234 = cbf39a2db08ebbcb2468cf98498c7d68e;
-                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = c598c48253536c5d3868002928dacc59e;
+                tempbatch = batchgrid;
+                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = _ComboBoxSource;
             }
             else if (Convert.ToString(e.NewValue) == "Sale" || Convert.ToString(e.NewValue) == "Buy")
             {
-                c76abbc915370f36a108fec1718a6b234 = (cbf39a2db08ebbcb2468cf98498c7d68e.Where(W => W.CSCREENMASTERSHORT == "AccountClosingTransfer" && W.CTRANSFERCODE == "33").ToList());
-                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = c598c48253536c5d3868002928dacc59e.Where(a => a.CODE == "33").ToList();
+                tempbatch = (batchgrid.Where(W => W.CSCREENMASTERSHORT == "AccountClosingTransfer" && W.CTRANSFERCODE == "33").ToList());
+                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = _ComboBoxSource.Where(a => a.Code == "33").ToList();
             }
             else if (Convert.ToString(e.NewValue) == "Gift")
             {
-                c76abbc915370f36a108fec1718a6b234 = (cbf39a2db08ebbcb2468cf98498c7d68e.Where(W => W.CSCREENMASTERSHORT == "AccountClosingTransfer" && W.CTRANSFERCODE == "32").ToList());
-                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = c598c48253536c5d3868002928dacc59e.Where(a => a.CODE == "32").ToList();
+                tempbatch = (batchgrid.Where(W => W.CSCREENMASTERSHORT == "AccountClosingTransfer" && W.CTRANSFERCODE == "32").ToList());
+                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = _ComboBoxSource.Where(a => a.Code == "32").ToList();
             }
             else
             {
-                c76abbc915370f36a108fec1718a6b234 = cbf39a2db08ebbcb2468cf98498c7d68e;
-                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = c598c48253536c5d3868002928dacc59e.Where(a => a.CODE != "32" && a.CODE != "33").ToList();
+                tempbatch = batchgrid;
+                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = _ComboBoxSource.Where(a => a.Code != "32" && a.Code != "33").ToList();
             }
         }
 
@@ -251,9 +251,9 @@ namespace BelmeRa.Masters.Client
             {
                 // A client list that is already loaded is shown from memory. Otherwise it is
                 // fetched, which also fills the cache used by validation.
-                if (cd20da7a01901116bd21b9deb287c9565 != null && cd20da7a01901116bd21b9deb287c9565.Count > 0)
+                if (_ClientDet != null && _ClientDet.Count > 0)
                 {
-                    PopUp(cd20da7a01901116bd21b9deb287c9565, Languages.FunctionResourceMessage.Message("408547"));
+                    PopUp(_ClientDet, Languages.FunctionResourceMessage.Message("408547"));
                 }
                 else
                 {
@@ -286,7 +286,7 @@ namespace BelmeRa.Masters.Client
                     {
                         // No cached client list is available, so the service is asked for this
                         // client instead of the input being rejected.
-                        if (cd20da7a01901116bd21b9deb287c9565 == null || cd20da7a01901116bd21b9deb287c9565.Count == 0)
+                        if (_ClientDet == null || _ClientDet.Count == 0)
                         {
                             IsLoading = true;
                             // IDs shorter than 16 characters go through ConvertToBOID before being
@@ -321,7 +321,7 @@ namespace BelmeRa.Masters.Client
                         {
                             clientid = clientid.ConvertToBOID(null);
                         }
-                        var BoIdList = cd20da7a01901116bd21b9deb287c9565.Where(w => w.CBOIDS == clientid).ToList();
+                        var BoIdList = _ClientDet.Where(w => w.CBOIDS == clientid).ToList();
                         // When several cached entries share this BOID and it is not the one
                         // already chosen, the user picks one in the popup. The early return skips
                         // the balance fetch until that choice is made.
@@ -365,7 +365,7 @@ namespace BelmeRa.Masters.Client
                 // value reaches it are marked. For example, with a threshold of 1,000,000 and
                 // holdings of 400,000 and 700,000, the total is 1,100,000, so both rows are marked
                 // even though neither reaches the threshold alone.
-                var NoteIsv = AccountData.NVALUE >= cb530af61f012df25bd7966858e85afdd ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("7757");
+                var NoteIsv = AccountData.NVALUE >= chargeamt ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("7757");
                 var VerifyRemark = Languages.FunctionResourceMessage.Message("10297");
                 // The row counter is reset so row numbers start at 1 on each build.
                 cc6d0c8cf1d15af504fc4902b0bd07d8a = 0;
@@ -373,13 +373,13 @@ namespace BelmeRa.Masters.Client
                 {
                     foreach (var item in HoldingList)
                     {
-                        var IsAdd = c0476a634191eec1390f377d313c1e461.GetRowStates<AcClsISINDetails>(RowState.D);
+                        var IsAdd = dgvIsinView.GetRowStates<AcClsISINDetails>(RowState.D);
                         AcClsISINDetails row = null;
                         if (row == null)
                         {
                             ccbc0d1c6c2def84b10aed28beda57aff = true;
                             row = new AcClsISINDetails();
-                            c0476a634191eec1390f377d313c1e461.AddNewEmptyRow(row);
+                            dgvIsinView.AddNewEmptyRow(row);
                             ccbc0d1c6c2def84b10aed28beda57aff = false;
                         }
                         cc6d0c8cf1d15af504fc4902b0bd07d8a++;
@@ -391,9 +391,9 @@ namespace BelmeRa.Masters.Client
                         // This compares localized message text, so it depends on messages "4407"
                         // and "7757" returning different strings. If they matched, every row would
                         // be marked.
-                        row.CREVERIFY = NoteIsv == Languages.FunctionResourceMessage.Message("4407") ? Languages.FunctionResourceMessage.Message("4407") : item.NVALUE >= cb530af61f012df25bd7966858e85afdd ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("10297");
+                        row.CREVERIFY = NoteIsv == Languages.FunctionResourceMessage.Message("4407") ? Languages.FunctionResourceMessage.Message("4407") : item.NVALUE >= chargeamt ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("10297");
                         row.CHOLDINGTYPEDESCRIPTION = item.CHOLDINGTYPEDESCRIPTION;
-                        if (NoteIsv == Languages.FunctionResourceMessage.Message("4407") || item.NVALUE >= cb530af61f012df25bd7966858e85afdd)
+                        if (NoteIsv == Languages.FunctionResourceMessage.Message("4407") || item.NVALUE >= chargeamt)
                         {
                             VerifyRemark = Languages.FunctionResourceMessage.Message("4407");
                         }
@@ -403,13 +403,13 @@ namespace BelmeRa.Masters.Client
                 {
                     foreach (var item in HoldingList)
                     {
-                        var IsAdd = c0476a634191eec1390f377d313c1e461.GetRowStates<AcClsISINDetails>(RowState.D);
+                        var IsAdd = dgvIsinView.GetRowStates<AcClsISINDetails>(RowState.D);
                         AcClsISINDetails row = null;
                         if (row == null)
                         {
                             ccbc0d1c6c2def84b10aed28beda57aff = true;
                             row = new AcClsISINDetails();
-                            c0476a634191eec1390f377d313c1e461.AddNewEmptyRow(row);
+                            dgvIsinView.AddNewEmptyRow(row);
                             ccbc0d1c6c2def84b10aed28beda57aff = false;
                         }
                         cc6d0c8cf1d15af504fc4902b0bd07d8a++;
@@ -418,9 +418,9 @@ namespace BelmeRa.Masters.Client
                         row.CISINSHORTNAME = item.CISINSHORTNAME;
                         row.NQUANTITY = item.NHOLDINGQTY;
                         row.NCLVALUE = item.NVALUE;
-                        row.CREVERIFY = NoteIsv == Languages.FunctionResourceMessage.Message("4407") ? Languages.FunctionResourceMessage.Message("4407") : item.NVALUE >= cb530af61f012df25bd7966858e85afdd ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("10297");
+                        row.CREVERIFY = NoteIsv == Languages.FunctionResourceMessage.Message("4407") ? Languages.FunctionResourceMessage.Message("4407") : item.NVALUE >= chargeamt ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("10297");
                         row.CHOLDINGTYPEDESCRIPTION = item.CHOLDINGTYPEDESCRIPTION;
-                        if (NoteIsv == Languages.FunctionResourceMessage.Message("4407") || item.NVALUE >= cb530af61f012df25bd7966858e85afdd)
+                        if (NoteIsv == Languages.FunctionResourceMessage.Message("4407") || item.NVALUE >= chargeamt)
                         {
                             VerifyRemark = Languages.FunctionResourceMessage.Message("4407");
                         }

@@ -54,7 +54,7 @@ namespace BelmeRa.Masters.Client
                     case CConstantsSC.ExecutingDPHD:
                         {
                             Model.NSDLDetailsSC selectedDPRow = (Model.NSDLDetailsSC)e.GridSelectedItem;
-                            ApplyExecutingDPValues(selectedDPRow);
+                            cdFaDPID_CustomEventOnDPIDChanged(selectedDPRow);
                             break;
                         }
                     case nameof(AccountData.CCLIENTBOID):
@@ -69,8 +69,8 @@ namespace BelmeRa.Masters.Client
                         {
                             Model.ClientDetailsSC selectedBORow = (Model.ClientDetailsSC)e.GridSelectedItem;
 
-                            c1a53c22da0fe5dcf8ee21c70bda6a987.SetCellValue(c0476a634191eec1390f377d313c1e461.FocusedRowHandle, nameof(AccInstructionSourceDetailsSC.CCLTDPID), selectedBORow.CCLIENTBOID);
-                            c1a53c22da0fe5dcf8ee21c70bda6a987.SetCellValue(c0476a634191eec1390f377d313c1e461.FocusedRowHandle, nameof(AccInstructionSourceDetailsSC.CCLTACCTNAME), selectedBORow.CCLIENTNAME);
+                            dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, nameof(AccInstructionSourceDetailsSC.CCLTDPID), selectedBORow.CCLIENTBOID);
+                            dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, nameof(AccInstructionSourceDetailsSC.CCLTACCTNAME), selectedBORow.CCLIENTNAME);
                             break;
                         }
                     // Result of the F2 help on the CCLTDPID column. The DP ID and DP name are
@@ -79,8 +79,8 @@ namespace BelmeRa.Masters.Client
                         {
                             Model.NSDLDetailsSC selectedBORow = (Model.NSDLDetailsSC)e.GridSelectedItem;
 
-                            c1a53c22da0fe5dcf8ee21c70bda6a987.SetCellValue(c0476a634191eec1390f377d313c1e461.FocusedRowHandle, nameof(AccInstructionSourceDetailsSC.CCLTDPID), selectedBORow.CDPID);
-                            c1a53c22da0fe5dcf8ee21c70bda6a987.SetCellValue(c0476a634191eec1390f377d313c1e461.FocusedRowHandle, nameof(AccInstructionSourceDetailsSC.CCLTACCTNAME), selectedBORow.CDPNAME);
+                            dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, nameof(AccInstructionSourceDetailsSC.CCLTDPID), selectedBORow.CDPID);
+                            dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, nameof(AccInstructionSourceDetailsSC.CCLTACCTNAME), selectedBORow.CDPNAME);
                             break;
                         }
                     case CConstantsSC.SearchClientBO:
@@ -100,7 +100,7 @@ namespace BelmeRa.Masters.Client
                                     // With no loaded client list there is nothing to check
                                     // against, so the BO details are fetched from the service
                                     // instead.
-                                    if (cd20da7a01901116bd21b9deb287c9565 == null || cd20da7a01901116bd21b9deb287c9565.Count == 0)
+                                    if (_ClientDet == null || _ClientDet.Count == 0)
                                     {
                                         IsLoading = true;
 
@@ -127,7 +127,7 @@ namespace BelmeRa.Masters.Client
                                 }
                                 else
                                 {
-                                    List<Model.Masters.Client.ACTranfClientDetailsSC> clientDetails = cd20da7a01901116bd21b9deb287c9565.Where(x => x.CCLIENTBOID == AccountData.CCLIENTBOID).ToList();
+                                    List<Model.Masters.Client.ACTranfClientDetailsSC> clientDetails = _ClientDet.Where(x => x.CCLIENTBOID == AccountData.CCLIENTBOID).ToList();
 
                                     // The same BO ID appears on several entries, so the help is
                                     // shown again over just those entries to pick one.
@@ -168,7 +168,7 @@ namespace BelmeRa.Masters.Client
         {
             if (WindowType == WindowType.Add)
             {
-                InstructionBOHoldingSC currentRow = c3517e5c2a5cc2855bbc0c4d5cf9ce377.CurrentItem as InstructionBOHoldingSC;
+                InstructionBOHoldingSC currentRow = dgvHoldingList.CurrentItem as InstructionBOHoldingSC;
 
                 // Once holdings are loaded, one of the two transfer modes must be ticked before
                 // anything can be added.
@@ -188,7 +188,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (InstructionISIN.Count > 0)
                     {
-                        AcClsISINDetails currentIsinRow = c1a53c22da0fe5dcf8ee21c70bda6a987.CurrentItem as AcClsISINDetails;
+                        AcClsISINDetails currentIsinRow = dgvIsin.CurrentItem as AcClsISINDetails;
 
                         if (currentIsinRow != null)
                         {
@@ -242,7 +242,7 @@ namespace BelmeRa.Masters.Client
                         // The flag is raised only while the empty row is inserted, and cleared
                         // right after.
                         ccbc0d1c6c2def84b10aed28beda57aff = true;
-                        c0476a634191eec1390f377d313c1e461.AddNewEmptyRow(existingRow);
+                        dgvIsinView.AddNewEmptyRow(existingRow);
                         ccbc0d1c6c2def84b10aed28beda57aff = false;
                     }
 
@@ -256,25 +256,25 @@ namespace BelmeRa.Masters.Client
                     existingRow.NCLVALUE = (quantity * currentRow.NCLOSINGRATE);
                     existingRow.NPENDQUANTITY = 0;
 
-                    c1a53c22da0fe5dcf8ee21c70bda6a987.RefreshData();
+                    dgvIsin.RefreshData();
                 }
             }
         }
         private void DgvHoldingListView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
             // No key handling without a focused data row.
-            if (c0476a634191eec1390f377d313c1e461.FocusedRowHandle < 0)
+            if (dgvIsinView.FocusedRowHandle < 0)
                 return;
 
             // F2 opens a help whose identity sends its result back to
             // SearchPanel_RowSearchedClicked, writing into this focused row.
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (c1a53c22da0fe5dcf8ee21c70bda6a987.CurrentColumn.FieldName == CConstantsSC.SearchISIN)
+                if (dgvIsin.CurrentColumn.FieldName == CConstantsSC.SearchISIN)
                 {
                     ShowISINHelp(CConstantsSC.ContBoSearch);
                 }
-                if (c1a53c22da0fe5dcf8ee21c70bda6a987.CurrentColumn.FieldName == nameof(AccInstructionSourceDetailsSC.CCLTDPID))
+                if (dgvIsin.CurrentColumn.FieldName == nameof(AccInstructionSourceDetailsSC.CCLTDPID))
                 {
                     ShowContraDpHelp(CConstantsSC.ContDpSearch);
                 }

@@ -106,7 +106,7 @@ namespace BelmeRa.Masters.Client
 						this.IsLoading = true;
 						// The BO name arrives asynchronously. IsLoading stays set until the
 						// completion handler runs.
-						objClient.GettransfertoBoNameAsync(cmbFirm.SelectedFirmNumber, Convert.ToString(e.Value));
+						_MastersSrvClient.GettransfertoBoNameAsync(cboDP.SelectedFirmNumber, Convert.ToString(e.Value));
 					}
 					else
 					{
@@ -129,9 +129,9 @@ namespace BelmeRa.Masters.Client
 						// The branch ID is checked against the loaded depository list. If that
 						// list is not loaded, it is looked up on the service, with validation
 						// detached meanwhile.
-						if (lstDepositories != null)
+						if (_NSDLDetails != null)
 						{
-							if (!lstDepositories.Any(val => val.CBRANCHID == Convert.ToString(e.Value)))
+							if (!_NSDLDetails.Any(val => Convert.ToString(val.CDPID) == Convert.ToString(e.Value)))
 							{
 								ShowInformation("Invalid Branch ID.");
 								dgvIsin.SetCellValue(dgvIsinView.FocusedRowHandle, "CTOBONSDLDPID", null);
@@ -143,7 +143,7 @@ namespace BelmeRa.Masters.Client
 						{
 							this.IsLoading = true;
 							dgvIsinView.ValidateRow -= new GridRowValidationEventHandler(DgvIsinView_ValidateRow);
-							objTranClient.GetNSDLDPNameAsync(Convert.ToString(e.Value));
+							_TransactionService.GetNSDLDPNameAsync(Convert.ToString(e.Value));
 						}
 					}
 				}

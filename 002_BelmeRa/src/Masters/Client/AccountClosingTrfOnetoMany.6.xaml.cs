@@ -38,7 +38,7 @@ namespace BelmeRa.Masters.Client
             {
                 CurrentISINRow = (AcClsISINDetails)dgvIsin.CurrentItem;
                 var Row = dgvIsin.CurrentItem as AcClsISINDetails;
-                var value = CdgvTranferDetailsLst.CurrentItem as InstructionBOHoldingSC;
+                var value = dgvHoldingList.CurrentItem as InstructionBOHoldingSC;
                 // Pending is filled only when the grid row matches both the ISIN and the holding
                 // type of the selected transfer row.
                 if (value.CISINCODE == (e.Row as AcClsISINDetails).CISINCODE)
@@ -123,7 +123,7 @@ namespace BelmeRa.Masters.Client
             if (e.Column.FieldName == nameof(AcClsISINDetails.CADDRESS2))
             {
                 CurrentISINRow = (AcClsISINDetails)dgvIsin.CurrentItem;
-                var value = CdgvTranferDetailsLst.CurrentItem;
+                var value = dgvHoldingList.CurrentItem;
             }
         }
 
@@ -138,13 +138,13 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         void DgvIsinView_FocusedColumnChanged(object sender, FocusedColumnChangedEventArgs e)
         {
-            if (DgvIsinView != null)
+            if (dgvIsinView != null)
             {
                 if (e.OldColumn != null)
                 {
                     if (e.OldColumn.FieldName == "NQUANTITY")
                     {
-                        var source = CdgvTranferDetailsLst.CurrentItem as InstructionBOHoldingSC;
+                        var source = dgvHoldingList.CurrentItem as InstructionBOHoldingSC;
                         CurCISINCODE = dgvIsin.GetCellValue(dgvIsinView.FocusedRowHandle, "CISINCODE").ToString();
                         CurCHOLDINGTYPEDESCRIPTION = dgvIsin.GetCellValue(dgvIsinView.FocusedRowHandle, "CHOLDINGTYPEDESCRIPTION").ToString();
                         if (source.CISINCODE == CurCISINCODE)
@@ -182,7 +182,7 @@ namespace BelmeRa.Masters.Client
             // below unless the handler is attached again.
             dgvIsinView.ValidateRow -= new DevExpress.Xpf.Grid.GridRowValidationEventHandler(DgvIsinView_ValidateRow);
             var CurrentRow = e.Row as AcClsISINDetails;
-            var source = CdgvTranferDetailsLst.CurrentItem as InstructionBOHoldingSC;
+            var source = dgvHoldingList.CurrentItem as InstructionBOHoldingSC;
             // A row for any ISIN or holding type other than the selected transfer row must be
             // fully allocated. Its instructed total has to equal its holding total, or the row is
             // rejected.
@@ -277,10 +277,10 @@ namespace BelmeRa.Masters.Client
             TransferClientDetails = null;
 
             // The form stays read-only with Save disabled until it is enabled again.
-            SetEditable(false);
+            fnSetGridProp(false);
             txtFromAccountNo.Foreground = new SolidColorBrush(Colors.Black);
             txtToAccountNo.Foreground = new SolidColorBrush(Colors.Black);
-            CothersOperations.SetEnable(ButtonType.Save, false);
+            operations.SetEnable(ButtonType.Save, false);
             accBetweenBenf.IsEnabled = false;
         }
     }

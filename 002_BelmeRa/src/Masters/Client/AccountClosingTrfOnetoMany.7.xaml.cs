@@ -245,10 +245,10 @@ namespace BelmeRa.Masters.Client
             var list = Decompressor.DeSerialize(e.Result);
 
             ce5278aaba84412ab6ce2af3f3e488930.ItemsSource = list.GetSourceOfKey<ComboBoxSource>("TRANFILTER");
-            c598c48253536c5d3868002928dacc59e = list.GetSourceOfKey<ComboBoxSource>("PRODUCTTYPE");
+            _ComboBoxSource = list.GetSourceOfKey<ComboBoxSource>("PRODUCTTYPE");
 
             c3bb012d9db37fcf5887a6f9c76fd6c4f.ItemsSource = list.GetSourceOfKey<ComboBoxSource>("REASON");
-            cbf39a2db08ebbcb2468cf98498c7d68e = list.GetSourceOfType<List<AcTransferReasonSC>>(0);
+            batchgrid = list.GetSourceOfType<List<AcTransferReasonSC>>(0);
         }
 
         /// <summary>
@@ -269,8 +269,8 @@ namespace BelmeRa.Masters.Client
             // A null result only shows the message here. An empty list still reaches the picker.
             if ((bool)e.UserState == false)
             {
-                ce99f9c77a1e283ca5768691a9c2b5484 = res;
-                if (ce99f9c77a1e283ca5768691a9c2b5484 == null)
+                _NSDLDetails = res;
+                if (_NSDLDetails == null)
                 {
                     ShowInformation("No matching details found..!");
                 }
@@ -278,11 +278,11 @@ namespace BelmeRa.Masters.Client
                 {
                     if (WindowType == WindowType.Search)
                     {
-                        ShowSearch(ce99f9c77a1e283ca5768691a9c2b5484, "CHECK THE SELECTION AND CLICK OK");
+                        ShowSearch(_NSDLDetails, "CHECK THE SELECTION AND CLICK OK");
                     }
                     else
                     {
-                        ShowSearch(ce99f9c77a1e283ca5768691a9c2b5484);
+                        ShowSearch(_NSDLDetails);
                     }
                 }
             }
@@ -293,23 +293,23 @@ namespace BelmeRa.Masters.Client
                     ShowInformation("No matching details found..!");
                     // Passing null clears the counter-DP fields that an earlier lookup may have
                     // filled.
-                    GetFromDetails(null);
+                    cdFaDPID_CustomEventOnDPIDChanged(null);
                 }
                 else if(res.Count > 1)
                 {
-                    ce99f9c77a1e283ca5768691a9c2b5484 = res;
+                    _NSDLDetails = res;
                     if (WindowType == WindowType.Search)
                     {
-                        ShowSearch(ce99f9c77a1e283ca5768691a9c2b5484, "CHECK THE SELECTION AND CLICK OK");
+                        ShowSearch(_NSDLDetails, "CHECK THE SELECTION AND CLICK OK");
                     }
                     else
                     {
-                        ShowSearch(ce99f9c77a1e283ca5768691a9c2b5484);
+                        ShowSearch(_NSDLDetails);
                     }
                 }
                 else
                 {
-                    GetFromDetails(res[0]);
+                    cdFaDPID_CustomEventOnDPIDChanged(res[0]);
                 }
             }
         }
@@ -326,8 +326,8 @@ namespace BelmeRa.Masters.Client
                 return;
             }
             var res = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
-            cf552c9bd81b478bde0497750cf38dada = res;
-            if (cf552c9bd81b478bde0497750cf38dada == null)
+            _ClientList = res;
+            if (_ClientList == null)
             {
                 ShowInformation("No matching details found..!");
             }
@@ -335,11 +335,11 @@ namespace BelmeRa.Masters.Client
             {
                 if (WindowType == WindowType.Search)
                 {
-                    ShowSearch(cf552c9bd81b478bde0497750cf38dada, "CHECK THE SELECTION AND CLICK OK");
+                    ShowSearch(_ClientList, "CHECK THE SELECTION AND CLICK OK");
                 }
                 else
                 {
-                    ShowSearch(cf552c9bd81b478bde0497750cf38dada);
+                    ShowSearch(_ClientList);
                 }
             }
         }
@@ -406,14 +406,14 @@ namespace BelmeRa.Masters.Client
                 }
                 else
                 {
-                    cd20da7a01901116bd21b9deb287c9565 = res;
-                    ShowSearch(cd20da7a01901116bd21b9deb287c9565, "Please Select Account/Sub-Account Number For Client Account");
+                    _ClientDet = res;
+                    ShowSearch(_ClientDet, "Please Select Account/Sub-Account Number For Client Account");
                 }
             }
             else
             {
-                cd20da7a01901116bd21b9deb287c9565 = res;
-                ShowSearch(cd20da7a01901116bd21b9deb287c9565, "Please Select Account/Sub-Account Number For Client Account");
+                _ClientDet = res;
+                ShowSearch(_ClientDet, "Please Select Account/Sub-Account Number For Client Account");
             }
         }
 
@@ -518,13 +518,13 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public void IntializeCRUD()
         {
-            operations.AddFunc = DoAdd;
-            operations.EditFunc = DoEdit;
-            operations.SaveFunc = DoSave;
+            operations.AddFunc = IUC_Add;
+            operations.EditFunc = IUC_Edit;
+            operations.SaveFunc = Save;
             operations.DeleteFunc = DoDelete;
             operations.ValidateFunc = DoValidate;
-            operations.CancelFunc = DoCancel;
-            operations.SearchFunc = DoSearch;
+            operations.CancelFunc = IUC_Cancel;
+            operations.SearchFunc = fnGetBODetails;
         }
 
         #endregion CRUD

@@ -241,7 +241,7 @@ namespace BelmeRa.Masters.Client
             _MastersSrvClient.GetBoDetailsCompleted -= new EventHandler<GetBoDetailsCompletedEventArgs>(_MastersSrvClient_GetBoDetailsCompleted);
             _MastersSrvClient.GetBOFreezeLederBalCompleted -= new EventHandler<GetBOFreezeLederBalCompletedEventArgs>(_MastersSrvClient_GetBOFreezeLederBalCompleted);
 
-            Transaction.GetNSDLDPNameCompleted -= new EventHandler<TransactionsRef.GetNSDLDPNameCompletedEventArgs>(Transaction_GetNSDLDPNameCompleted);
+            _TransactionService.GetNSDLDPNameCompleted -= new EventHandler<TransactionsRef.GetNSDLDPNameCompletedEventArgs>(Transaction_GetNSDLDPNameCompleted);
 
             _HelpersSrvClient.GetNSDLDPDetailsCompleted -= new EventHandler<GetNSDLDPDetailsCompletedEventArgs>(_HelpersSrvClient_GetNSDLDPDetailsCompleted);
             _HelpersSrvClient.GetClientListCompleted -= new EventHandler<GetClientListCompletedEventArgs>(_HelpersSrvClient_GetClientListCompleted);
@@ -383,9 +383,9 @@ namespace BelmeRa.Masters.Client
         private bool BOListRow(InstructionBOHoldingSC BOListRow)
         {
             // Search predicate: ISIN plus holding type is the key, so one ISIN held under two
-            // holding types gives two distinct rows. strISIN and strHoldingType must be set before
+            // holding types gives two distinct rows. CurCISINCODE and CurCHOLDINGTYPEDESCRIPTION must be set before
             // the predicate is passed to a search.
-            return BOListRow.CISINCODE == strISIN && BOListRow.CHOLDINGTYPEDESCRIPTION == strHoldingType;
+            return BOListRow.CISINCODE == CurCISINCODE && BOListRow.CHOLDINGTYPEDESCRIPTION == CurCHOLDINGTYPEDESCRIPTION;
         }
 
         // To Get Isin Details
@@ -393,9 +393,9 @@ namespace BelmeRa.Masters.Client
         {
             // Same ISIN plus holding type key as BOListRow, applied to the ISIN grid rows; both
             // fields must be set first.
-            if (ISINListRow.CISINCODE == strISIN)
+            if (ISINListRow.CISINCODE == CurCISINCODE)
             {
-                return ISINListRow.CHOLDINGTYPEDESCRIPTION == strHoldingType;
+                return ISINListRow.CHOLDINGTYPEDESCRIPTION == CurCHOLDINGTYPEDESCRIPTION;
             }
             return false;
         }

@@ -82,8 +82,8 @@ namespace BelmeRa.Masters.Client
             // Input stays disabled until Add enables the BO id and both grids.
             TxtBOID.IsEnabled = false;
             StackPanelBOandNSDL_Info(false);
-            gridBoHolding.IsEnabled = false;
-            grdISINDet.IsEnabled = false;
+            dgvHoldingList.IsEnabled = false;
+            dgvIsin.IsEnabled = false;
             CurrCRUDControl.SetEnable(ButtonType.Save, false);
             LoadNSDLComboEdit();
             SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
@@ -110,14 +110,14 @@ namespace BelmeRa.Masters.Client
         public List<InstructionBOHoldingSC> HoldingList
         {
             // Returns null when ItemsSource is not a List<InstructionBOHoldingSC>.
-            get { return gridBoHolding.ItemsSource as List<InstructionBOHoldingSC>; }
-            set { gridBoHolding.ItemsSource = value; }
+            get { return dgvHoldingList.ItemsSource as List<InstructionBOHoldingSC>; }
+            set { dgvHoldingList.ItemsSource = value; }
         }
         public ObservableCollection<AcClsISINDetails> InstructionISIN
         {
             // A direct cast, so an ItemsSource of any other type throws, while null stays null.
-            get { return (ObservableCollection<AcClsISINDetails>)grdISINDet.ItemsSource; }
-            set { grdISINDet.ItemsSource = value; }
+            get { return (ObservableCollection<AcClsISINDetails>)dgvIsin.ItemsSource; }
+            set { dgvIsin.ItemsSource = value; }
         }
 
         #endregion
@@ -143,8 +143,8 @@ namespace BelmeRa.Masters.Client
             TxtBOID.Text = "";
             TxtBOID.Validate += TxtBoid_Validate;
             TxtBOID.IsEnabled = true;
-            gridBoHolding.IsEnabled = true;
-            grdISINDet.IsEnabled = true;
+            dgvHoldingList.IsEnabled = true;
+            dgvIsin.IsEnabled = true;
             txtDflBalType.Foreground = new SolidColorBrush(Colors.Black);
             txtDflClsRule.Foreground = new SolidColorBrush(Colors.Black);
 
@@ -156,8 +156,8 @@ namespace BelmeRa.Masters.Client
             // Grids, mode choice and transaction date are locked during edit, so only the BO id
             // can change.
             AccountData.BeginEdit();
-            gridBoHolding.IsEnabled = false;
-            grdISINDet.IsEnabled = false;
+            dgvHoldingList.IsEnabled = false;
+            dgvIsin.IsEnabled = false;
             TxtBOID.IsEnabled = true;
             radBal.IsEnabled = false;
             radTrxn.IsEnabled = false;
@@ -193,7 +193,7 @@ namespace BelmeRa.Masters.Client
         {
             vMessage = C2Resources.WC.GetString("L_WC_ACClousreOSingleToMultiple_9");
             // The closing message is set before UpdateBatch runs.
-            UpdateBatch();
+            FngetAccountClosingTransferDetails();
             return true;
         }
 
@@ -210,7 +210,7 @@ namespace BelmeRa.Masters.Client
             if ((WindowType == WindowType.AccountClosingTransferINS))
             {
 
-                if (Extensions.GetCurrentFormState(CurrCRUDControl) == System.Convert.ToInt32(ScreenType.View))
+                if ((int)CurrCRUDControl.CurrFormState == System.Convert.ToInt32(ScreenType.View))
                 {
                     if ((HoldingList != null))
                     {
@@ -301,7 +301,7 @@ namespace BelmeRa.Masters.Client
                     // call.
                     MyMessageHelper.Closed += delegate
                     {
-                        UpdateBatch();
+                        FngetAccountClosingTransferDetails();
 
                     };
                     MyMessageHelper.ShowConfirmation(C2Resources.WC.GetString("L_WC_CLOSUREC2MSGTEXT1"));
@@ -309,7 +309,7 @@ namespace BelmeRa.Masters.Client
                 }
             }
 
-            UpdateBatch();
+            FngetAccountClosingTransferDetails();
             return true;
         }
 

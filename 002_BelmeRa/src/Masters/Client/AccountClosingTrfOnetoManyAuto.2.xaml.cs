@@ -33,11 +33,11 @@ namespace BelmeRa.Masters.Client
 			this.AccountData.BeginEdit();
 			this.AccountData.NINITIATEDBYDP = 1;
 			this.AccountData.NTRANNO = 1;
-			this.cboFirm.IsEnabled = true;
+			this.cmbFirm.IsEnabled = true;
 			this.HoldingList = new List<InstructionBOHoldingSC>();
 			this.InstructionISIN = new ObservableCollection<AcClsISINDetails>();
 			this.CurrCRUDControl.SetEnable(ButtonType.Print, false);
-			this.ucBoInformation = null;
+			this._ClientDetailsList = null;
 			// The Validate handler is detached while the text is cleared so that clearing does not
 			// run BO validation, and it is reattached afterwards.
 			this.txtBoid.Validate -= this.TxtBoid_Validate;
@@ -83,7 +83,7 @@ namespace BelmeRa.Masters.Client
 			this.ChkAll_Change(false);
 			this.chkSelectAll.IsEnabled = false;
 			this.txtBoid.IsEnabled = false;
-			this.ucBoInformation = null;
+			this._ClientDetailsList = null;
 			this.txtBoid.Foreground = new SolidColorBrush(Colors.Black);
 			this.lbeToClientName.Foreground = new SolidColorBrush(Colors.Black);
 			return true;
@@ -101,7 +101,7 @@ namespace BelmeRa.Masters.Client
 			isValidForm = true;
 			// These checks run only for form type 325 in the matching form state. For anything
 			// else the method returns true without checking.
-			if ((int)this.intFormType == 325 && this.formMode.GetCurrentFormState() == A.cfe94212e3(8473))
+			if ((int)this.intFormType == 325 && this.operations.GetCurrentFormState() == A.cfe94212e3(8473))
 			{
 				if (this.HoldingList != null && this.HoldingList.Count > 0 && this.InstructionISIN != null && this.InstructionISIN.Count > 0)
 				{
@@ -151,7 +151,7 @@ namespace BelmeRa.Masters.Client
 			isValidForm = false;
 			// The form state is read before the dialog opens, so the confirmation callback
 			// receives the state from when the save was requested.
-			string formState = this.formMode.GetCurrentFormState();
+			string formState = this.operations.GetCurrentFormState();
 			if (this.HoldingList == null)
 			{
 				isValidForm = true;
@@ -187,7 +187,7 @@ namespace BelmeRa.Masters.Client
 					}
 				}
 			}
-			if ((int)this.intFormType == 325 && this.formMode.GetCurrentFormState() == A.cfe94212e3(8473))
+			if ((int)this.intFormType == 325 && this.operations.GetCurrentFormState() == A.cfe94212e3(8473))
 			{
 				// Zero-quantity rows are dropped before the totals are checked. A security whose
 				// rows were all zero therefore has a total of 0 and gets the not-distributed
@@ -266,13 +266,13 @@ namespace BelmeRa.Masters.Client
 			{
 				// Cached BO details are reused when present. Add and Cancel set the cache to null,
 				// so the next call fetches them again from the service.
-				if (this.ucBoInformation != null && this.ucBoInformation.Count > 0)
+				if (this._ClientDetailsList != null && this._ClientDetailsList.Count > 0)
 				{
-					this.ShowSearchControls(this.ucBoInformation, A.cfe94212e3(408547));
+					this.ShowSearchControls(this._ClientDetailsList, A.cfe94212e3(408547));
 					return true;
 				}
 				this.IsLoading = true;
-				this.iPhApiClient.GetBoDetailsAsync(this.cboFirm.SelectedFirmNumber, "", A.cfe94212e3(463451), null);
+				this._MastersSrvClient.GetBoDetailsAsync(this.cmbFirm.SelectedFirmNumber, "", A.cfe94212e3(463451), null);
 			}
 			return true;
 		}
@@ -285,7 +285,7 @@ namespace BelmeRa.Masters.Client
 				this.Validation_ControlClickSave();
 				this.AccountData.CFILENAME = this.GetAllBoMessages();
 				this.IsLoading = true;
-				this.iPhApiClient.SaveAcClosingTrnsfOneToOneAsync(this.AccountData, this.formMode.GetCurrentFormState(), null);
+				this._MastersSrvClient.SaveAcClosingTrnsfOneToOneAsync(this.AccountData, this.operations.GetCurrentFormState(), null);
 			}
 			return true;
 		}
@@ -295,14 +295,14 @@ namespace BelmeRa.Masters.Client
 			this.IsLoading = true;
 			// The option sent for the default details depends on the form type: 323 sends one
 			// value, and every other type sends the other.
-			this.iPhApiClient.GetAccountClosingDefaultDetailsAsync(((int)this.intFormType == 323) ? A.cfe94212e3(463548) : A.cfe94212e3(463529), null);
+			this._MastersSrvClient.GetAccountClosingDefaultDetailsAsync(((int)this.intFormType == 323) ? A.cfe94212e3(463548) : A.cfe94212e3(463529), null);
 		}
 
 		private void ChkAll_Change(bool isCheck)
 		{
 			// The named control group and the holdings grid are enabled or disabled together.
 			MyControlManager.IsEnabled(this, A.cfe94212e3(22440), isCheck);
-			this.gridControl1.IsEnabled = isCheck;
+			this.dgvHoldingList.IsEnabled = isCheck;
 		}
 
 		private AcClsTranfOnetoOneParam GetAcCloseOneToManyFlag()
@@ -312,15 +312,15 @@ namespace BelmeRa.Masters.Client
 				ICOPTION = A.cfe94212e3(463548),
 				CCLIENTBOID = this.AccountData.CCLIENTBOID,
 				CFINANCIALYEAR = Company.Current.CFINANCIALYEAR,
-				NFIRMNUMBER = this.cboFirm.SelectedFirmNumber,
-				UACT = this.formMode.GetCurrentFormState(),
+				NFIRMNUMBER = this.cmbFirm.SelectedFirmNumber,
+				UACT = this.operations.GetCurrentFormState(),
 				NTRANNO = this.AccountData.NTRANNO
 			};
 		}
 
 		private AccloseOnetoManyNommineeGridDetailsSC GetAccountDetailsMessage()
 		{
-			Dictionary<AccloseOnetoManyNommineeGridDetailsSC, RowState> rowStates = this.gridControl2.GetRowStates<AccloseOnetoManyNommineeGridDetailsSC>(true);
+			Dictionary<AccloseOnetoManyNommineeGridDetailsSC, RowState> rowStates = this.dgvNomineeDetailsView.GetRowStates<AccloseOnetoManyNommineeGridDetailsSC>(true);
 			// Resigned rows are excluded. Each remaining row is serialized as one JSON line, and
 			// the lines are joined with newlines into CFILENAME.
 			Dictionary<AccloseOnetoManyNommineeGridDetailsSC, RowState> dictionary = rowStates.Where((KeyValuePair<AccloseOnetoManyNommineeGridDetailsSC, RowState> a) => a.Value != RowState.Resigned).ToDictionary((KeyValuePair<AccloseOnetoManyNommineeGridDetailsSC, RowState> a) => a.Key, (KeyValuePair<AccloseOnetoManyNommineeGridDetailsSC, RowState> a) => a.Value);

@@ -78,7 +78,7 @@ namespace BelmeRa.Masters.Client
         private string GetPopupData()
         {
             string Message = string.Empty;
-            string currState = Extensions.GetCurrentFormState(myFormControlComponents);
+            string currState = Extensions.GetCurrentFormState(operations);
             // Outside Edit state the popup text is empty.
             if (currState == FormStates.UpdatingPrevious.ToString())
             {
@@ -103,27 +103,27 @@ namespace BelmeRa.Masters.Client
             // once, otherwise it is loaded asynchronously.
             if (cboInstruction.IsChecked.GetValueOrDefault())
             {
-                if (_clientDetailsList != null)
+                if (_ClientDetailsList != null)
                 {
-                    ShowSearchDetails(_clientDetailsList, controlName);
+                    ShowSearchControls(_ClientDetailsList, controlName);
                     return;
                 }
                 IsLoading = true;
-                _HelpersSrvClient.GetClientListAsync(FirmNo.SelectedFirmNumber, string.Empty, false, null);
+                _HelpersSrvClient.GetClientListAsync(cmbFirm.SelectedFirmNumber, string.Empty, false, null);
             }
         }
 
         private void GetNSDLDetails(string controlName)
         {
             // The DP list is fetched once and reused from the cache after that.
-            if (_nsdlDetailsSC != null)
+            if (_NSDLDetailsCollection != null)
             {
-                ShowSearchDetails(_nsdlDetailsSC, controlName);
+                ShowSearchControls(_NSDLDetailsCollection, controlName);
                 return;
             }
             IsLoading = true;
             _HelpersSrvClient.GetNSDLDPDetailsCompleted += _HelpersSrvClient_GetNSDLDPDetailsCompleted;
-            _HelpersSrvClient.GetNSDLDPDetailsAsync(FirmNo.SelectedFirmNumber, string.Empty, false);
+            _HelpersSrvClient.GetNSDLDPDetailsAsync(cmbFirm.SelectedFirmNumber, string.Empty, false);
         }
 
         private void SetIsinGridVisibility()
@@ -145,13 +145,13 @@ namespace BelmeRa.Masters.Client
         public bool IsValidClient(string vClientBOID)
         {
             // A null or empty target list always rejects the ID.
-            if (_transferClientDetails != null && _transferClientDetails.Count > 0)
+            if (_ClientDetailsList != null && _ClientDetailsList.Count > 0)
             {
                 // For a saved record (NTRANNO above zero), the account's own BOID is matched
                 // exactly as given, with no conversion.
                 if (AccountData.CCLIENTBOID == vClientBOID && AccountData.NTRANNO > 0)
                 {
-                    return _transferClientDetails.Any(a => a.CCLIENTBOID == vClientBOID);
+                    return _ClientDetailsList.Any(a => a.CCLIENTBOID == vClientBOID);
                 }
                 // Shorter IDs are expanded to the full 16-character BOID before matching, so a
                 // short and a full entry of the same client both match.
@@ -159,7 +159,7 @@ namespace BelmeRa.Masters.Client
                 {
                     vClientBOID = AppHelpers.ConvertToBOID(vClientBOID, null);
                 }
-                return _transferClientDetails.Any(a => a.CCLIENTBOID == vClientBOID);
+                return _ClientDetailsList.Any(a => a.CCLIENTBOID == vClientBOID);
             }
             return false;
         }
@@ -186,7 +186,7 @@ namespace BelmeRa.Masters.Client
             if (e.ClientDetailsSC != null)
             {
                 IsLoading = true;
-                _ClientSrvClient.GetAccountClosingTransferDetailsAsync(GetSearchCriteria(), null);
+                _MastersSrvClient.GetAccountClosingTransferDetailsAsync(GetAcCloseOneToManyFlag(), null);
             }
             else
             {
@@ -205,13 +205,13 @@ namespace BelmeRa.Masters.Client
                 if (DPTYPE == DPTypes.CDSL)
                 {
                     // F2 lookups differ by form state: "A" in New state and "AE" in Edit state.
-                    if (myFormControlComponents.CurrFormState == FormStates.AddingNew)
+                    if (operations.CurrFormState == FormStates.AddingNew)
                     {
-                        _ClientSrvClient.GetBoDetailsAsync(FirmNo.SelectedFirmNumber, "", "A");
+                        _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, "", "A");
                     }
-                    else if (myFormControlComponents.CurrFormState == FormStates.UpdatingPrevious)
+                    else if (operations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        _ClientSrvClient.GetBoDetailsAsync(FirmNo.SelectedFirmNumber, "", "AE");
+                        _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, "", "AE");
                     }
                 }
             }
@@ -228,30 +228,30 @@ namespace BelmeRa.Masters.Client
             AccountData.CCLOSUREBALANCE = null;
             if (Convert.ToString(e.NewValue) == "NA")
             {
-                filteredReasonCodes = cbTransferReason;
-                cboReasonCode.ItemsSource = cbCloseReason;
+                filteredReasonCodes = _AcTransferReasonSC;
+                cboReasonCode.ItemsSource = _AcTransferCDSLReasonSC;
                 return;
             }
             else if (Convert.ToString(e.NewValue) == "WI" || Convert.ToString(e.NewValue) == "DR")
             {
                 // "WI" and "DR" limit the codes to reason type 'D' and the closure reasons to
                 // "Debit".
-                filteredReasonCodes = cbTransferReason.Where(a => a.CREASONTYPE == 'D').ToList();
-                cboReasonCode.ItemsSource = cbCloseReason.Where(a => a.CCODEDESC == "Debit").ToList();
+                filteredReasonCodes = _AcTransferReasonSC.Where(a => a.CREASONTYPE == 'D').ToList();
+                cboReasonCode.ItemsSource = _AcTransferCDSLReasonSC.Where(a => a.CCODEDESC == "Debit").ToList();
                 return;
             }
             else if (Convert.ToString(e.NewValue) == "01")
             {
                 // "01" limits the codes to reason type 'K' and the closure reasons to "Kyc".
-                filteredReasonCodes = cbTransferReason.Where(a => a.CREASONTYPE == 'K').ToList();
-                cboReasonCode.ItemsSource = cbCloseReason.Where(a => a.CCODEDESC == "Kyc").ToList();
+                filteredReasonCodes = _AcTransferReasonSC.Where(a => a.CREASONTYPE == 'K').ToList();
+                cboReasonCode.ItemsSource = _AcTransferCDSLReasonSC.Where(a => a.CCODEDESC == "Kyc").ToList();
                 return;
             }
             else
             {
                 // Any other value keeps every reason code but shows only "Credit" closure reasons.
-                filteredReasonCodes = cbTransferReason;
-                cboReasonCode.ItemsSource = cbCloseReason.Where(a => a.CCODEDESC == "Credit").ToList();
+                filteredReasonCodes = _AcTransferReasonSC;
+                cboReasonCode.ItemsSource = _AcTransferCDSLReasonSC.Where(a => a.CCODEDESC == "Credit").ToList();
             }
 
 
@@ -328,11 +328,11 @@ namespace BelmeRa.Masters.Client
             // trigger the lookup.
             if (!String.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && e.UpdateSource == UpdateEditorSource.DataSourceChanged)
             {
-                if (_nsdlDetailsSC != null)
+                if (_NSDLDetailsCollection != null)
                 {
                     // Once the DP list is cached, the ID must appear in it. On failure the DP ID
                     // and name are cleared and focus moves to cboToBOType.
-                    if (!_nsdlDetailsSC.Any(a => a.CDPID == Convert.ToString(e.Value)))
+                    if (!_NSDLDetailsCollection.Any(a => Convert.ToString(a.CDPID) == Convert.ToString(e.Value)))
                     {
                         e.IsValid = false;
                         e.ErrorContent = "Correct DP Id not selected";
@@ -345,7 +345,7 @@ namespace BelmeRa.Masters.Client
                     {
                         // DP IDs must be unique in the cache, because SingleOrDefault throws on
                         // duplicates.
-                        var data = _nsdlDetailsSC.Where(a => a.CDPID == Convert.ToString(e.Value)).SingleOrDefault();
+                        var data = _NSDLDetailsCollection.Where(a => Convert.ToString(a.CDPID) == Convert.ToString(e.Value)).SingleOrDefault();
                         AccountData.CDPID = data.CDPID;
                         AccountData.CDPNAME = data.CDPNAME;
                         e.IsValid = true;
@@ -357,7 +357,7 @@ namespace BelmeRa.Masters.Client
                     // With no cache yet, the value is accepted for now and the DP name is fetched
                     // from the server asynchronously.
                     IsLoading = true;
-                    _RepSrvClient.GetNSDLDPNameAsync(Convert.ToString(e.Value));
+                    _TransactionSrvClient.GetNSDLDPNameAsync(Convert.ToString(e.Value));
                     e.IsValid = true;
                     e.ErrorContent = null;
                 }
@@ -376,11 +376,11 @@ namespace BelmeRa.Masters.Client
             {
                 if (e.UpdateSource == UpdateEditorSource.DataSourceChanged)
                 {
-                    if (cbTransferReason != null)
+                    if (_AcTransferReasonSC != null)
                     {
                         // A code is checked against the full reason list. A code that is not there
                         // is rejected, and both code and description are cleared.
-                        if (!cbTransferReason.Any(a => a.CCLOSURECODE == Convert.ToString(e.Value)))
+                        if (!_AcTransferReasonSC.Any(a => a.CCLOSURECODE == Convert.ToString(e.Value)))
                         {
                             e.IsValid = false;
                             e.ErrorContent = "Correct Reason Code not selected";
@@ -407,9 +407,9 @@ namespace BelmeRa.Masters.Client
 
         private void TxtReasonCode_SearchClicked(object sender, AppControls.SimpleSearchEditArgs e)
         {
-            if (cbTransferReason != null)
+            if (_AcTransferReasonSC != null)
             {
-                ShowSearchDetails(filteredReasonCodes, "txtReasonCode");
+                ShowSearchControls(filteredReasonCodes, "txtReasonCode");
             }
         }
 
@@ -434,7 +434,7 @@ namespace BelmeRa.Masters.Client
                         // A different BOID is accepted for now while its name is fetched
                         // asynchronously.
                         IsLoading = true;
-                        _ClientSrvClient.GettransfertoBoNameAsync(FirmNo.SelectedFirmNumber, Convert.ToString(e.Value));
+                        _MastersSrvClient.GettransfertoBoNameAsync(cmbFirm.SelectedFirmNumber, Convert.ToString(e.Value));
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }

@@ -27,14 +27,14 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void TxtBoid_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            if (_CurrentWindowTypes == WindowType.INSTCLSTRF || _CurrentWindowTypes == WindowType.INSTCLSTRF_VER)
+            if (_CurrentWindow == WindowType.INSTCLSTRF || _CurrentWindow == WindowType.INSTCLSTRF_VER)
             {
               
             if (_ClientDetailsList != null)
             {
                 if (_ClientDetailsList.Count > 0)
                 {
-                    ShowClientsForSelection(_ClientDetailsList, "ACTranfClientDetailSC");
+                    ShowSearchControls(_ClientDetailsList, "ACTranfClientDetailSC");
                     return;
                 }
             }
@@ -113,7 +113,7 @@ namespace BelmeRa.Masters.Client
                             {
                                 if (AccountData.CCLIENTBOID != enteredClient) // if prev client is not cuurent selected client
                                 {
-                                    ShowClientsForSelection(clientList, "ACTranfClientDetailSC");
+                                    ShowSearchControls(clientList, "ACTranfClientDetailSC");
                                     isSelectionShown = true;
                                 }
                             }
@@ -143,7 +143,7 @@ namespace BelmeRa.Masters.Client
             if (_NomineeGridDetailsList != null)
             {
                 _MastersSrvClient.GetACCLSISINDETCompleted += _MastersSrvClient_GetACCLSISINDETCompleted;
-                _MastersSrvClient.GetACCLSISINDETAsync(GetACCLSISINDET(), null);
+                _MastersSrvClient.GetACCLSISINDETAsync(GetAccountDetailsMessage(), null);
             }
         }
         #region << Events >>
@@ -178,12 +178,12 @@ namespace BelmeRa.Masters.Client
                 else if (identity == "BranchNsdlWin")
                 {
                     var nsdlDetailsSC = (NSDLDetailsSC)e.GridSelectedItem;
-                    grdEditGrid_NsdlSelection(nsdlDetailsSC);
+                    SetCounterDPDetails(nsdlDetailsSC);
                 }
                 else if (identity == "ClientDetailsWin")
                 {
                     var selectedClient = (ClientDetailsSC)e.GridSelectedItem;
-                    grdEditGrid_ClientSelection(selectedClient);
+                    SetTransferToClientDetails(selectedClient);
                 }
                 else if (identity == "ClientSearchWin")
                 {
@@ -195,8 +195,8 @@ namespace BelmeRa.Masters.Client
                 else if (identity == "CDPID")
                 {
                     var nsdlDetailsSC = (NSDLDetailsSC)e.GridSelectedItem;
-                    gdNomineeGrid.SetCellValue(gdNomineeGridView.FocusedRowHandle, "NDPID", nsdlDetailsSC.CDPID);
-                    gdNomineeGrid.SetCellValue(gdNomineeGridView.FocusedRowHandle, "CCLIENTNAME", nsdlDetailsSC.CDPNAME);
+                    dgvNomineeDetails.SetCellValue(dgvNomineeDetailsView.FocusedRowHandle, "NDPID", nsdlDetailsSC.CDPID);
+                    dgvNomineeDetails.SetCellValue(dgvNomineeDetailsView.FocusedRowHandle, "CCLIENTNAME", nsdlDetailsSC.CDPNAME);
                 }
                 else if (identity == "ACTranfClientDetailSC")
                 {
@@ -242,7 +242,7 @@ namespace BelmeRa.Masters.Client
 
                         if (clientList.Count > 1)
                         {
-                            ShowClientsForSelection(clientList, "ACTranfClientDetailSC");
+                            ShowSearchControls(clientList, "ACTranfClientDetailSC");
                             return;
                         }
 
@@ -259,7 +259,7 @@ namespace BelmeRa.Masters.Client
         private void DgvHoldingListView_RowDoubleClick(object sender, RowDoubleClickEventArgs e)
         {
             {
-                if (_CurrentWindowTypes == WindowType.INSTCLSTRF_VER)
+                if (_CurrentWindow == WindowType.INSTCLSTRF_VER)
                 {
                     // On the verification screen, the user must choose DP ID or Physical before
                     // holdings can be moved, but only if any holdings are loaded.
@@ -349,14 +349,14 @@ namespace BelmeRa.Masters.Client
         private void DgvHoldingListView_PreviewKeyPressed(object sender, AppControls.PreviewKeyPressedArgs e)
         {
             // Keys are ignored when no nominee row has focus.
-            if (gdNomineeGridView.FocusedRowHandle < 0)
+            if (dgvNomineeDetailsView.FocusedRowHandle < 0)
                 return;
 
             if (e.KeyEventArgs.Key == Key.F2)
             {
                 // F2 on the DP ID column opens the DP lookup, and its result is handled under
                 // identity "CDPID".
-                if (gdNomineeGrid.CurrentColumn.FieldName == "NDPID")
+                if (dgvNomineeDetails.CurrentColumn.FieldName == "NDPID")
                 {
                     grdEditGrid_CBO_IDSelection("CDPID");
                 }

@@ -12,13 +12,13 @@ namespace BelmeRa.Masters.Client
     public partial class AccountClosingTrfOnetoManyAuto : BaseControl, IBaseControl
     {
         /// <summary>
-        /// Acts only when _WindowType is View. Each column branch checks one field and may roll
+        /// Acts only when _CurrentWindow is View. Each column branch checks one field and may roll
         /// back the edit, look up a name asynchronously, or move focus to the next beneficiary
         /// column.
         /// </summary>
         private void DgvIsinView_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            if (_WindowType == Model.WindowType.View)
+            if (_CurrentWindow == Model.WindowType.View)
             {
                 if (e.Column.FieldName == "CISINCODE")
                 {
@@ -135,7 +135,7 @@ namespace BelmeRa.Masters.Client
                         // Set before the asynchronous name lookup starts.
                         IsLoading = true;
 
-                        _ServiceMaster.GettransfertoBoNameAsync(cmbBOFirmNo.SelectedFirmNumber, Convert.ToString(e.Value));
+                        _MastersSrvClient.GettransfertoBoNameAsync(cmbFirm.SelectedFirmNumber, Convert.ToString(e.Value));
                     }
                     else
                     {
@@ -160,11 +160,11 @@ namespace BelmeRa.Masters.Client
                 {
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                     {
-                        // When NSDLDetails is loaded, the DP ID is checked against it locally.
+                        // When _NSDLDetailsCollection is loaded, the DP ID is checked against it locally.
                         // Otherwise it is resolved through the service, with ValidateRow detached.
-                        if (NSDLDetails != null)
+                        if (_NSDLDetailsCollection != null)
                         {
-                            if (!NSDLDetails.Any(a => a.DPID == Convert.ToString(e.Value)))
+                            if (!_NSDLDetailsCollection.Any(a => Convert.ToString(a.CDPID) == Convert.ToString(e.Value)))
                             {
                                 ShowInformation("Enter Valid DP ID !");
 
@@ -181,7 +181,7 @@ namespace BelmeRa.Masters.Client
                         {
                             IsLoading = true;
                             dgvIsinView.ValidateRow -= DgvIsinView_ValidateRow;
-                            _ServiceTransaction.GetNSDLDPNameAsync(Convert.ToString(e.Value));
+                            _TransactionSrvClient.GetNSDLDPNameAsync(Convert.ToString(e.Value));
                         }
                     }
                 }
@@ -220,7 +220,7 @@ namespace BelmeRa.Masters.Client
                 if (e.OldValue == e.Value)
                 {
                     // Remembers the focused transfer row and attaches ValidateRow.
-                    CClsISINDetails = dgvIsin.CurrentItem as AcClsISINDetails;
+                    _SelectedRow = dgvIsin.CurrentItem as AcClsISINDetails;
 
                     dgvIsinView.ValidateRow += DgvIsinView_ValidateRow;
 
@@ -237,7 +237,7 @@ namespace BelmeRa.Masters.Client
         {
             if (e.Column.FieldName == "CISINCODE")
             {
-                CClsISINDetails = dgvIsin.CurrentItem as AcClsISINDetails;
+                _SelectedRow = dgvIsin.CurrentItem as AcClsISINDetails;
                 var cairCClsISINDetails = dgvIsin.CurrentItem as AcClsISINDetails;
                 var cClsISINDetails = dgvIsin.CurrentItem as InstructionBOHoldingSC;
 
@@ -308,7 +308,7 @@ namespace BelmeRa.Masters.Client
             }
             if (e.Column.FieldName == "NAMOUNT")
             {
-                CClsISINDetails = dgvIsin.CurrentItem as AcClsISINDetails;
+                _SelectedRow = dgvIsin.CurrentItem as AcClsISINDetails;
                 var dsdf = dgvIsin.CurrentItem;
             }
         }

@@ -26,7 +26,7 @@ namespace BelmeRa.Masters.Client
             {
                 if ((e.OldColumn.FieldName == "NQUANTITY"))
                 {
-                    InstructionBOHoldingSC oInstructionBO = gvHoldingView.CurrentItem as InstructionBOHoldingSC;
+                    InstructionBOHoldingSC oInstructionBO = dgvHoldingList.CurrentItem as InstructionBOHoldingSC;
                     CISINCODE = dgvIsin.GetCellValue(dgvIsinView.FocusedRowHandle, "CISINCODE").ToString();
                     CHOLDINGTYPEDESCRIPTION = dgvIsin.GetCellValue(dgvIsinView.FocusedRowHandle, "CHOLDINGTYPEDESCRIPTION").ToString();
                     // Only rows for the security and holding type focused in the holdings grid are
@@ -62,7 +62,7 @@ namespace BelmeRa.Masters.Client
             // subscription. Any path that needs this validation again must attach it again.
             dgvIsinView.ValidateRow -= DgvIsinView_ValidateRow;
             AcClsISINDetails oAcClsISINDetails = e.Row as AcClsISINDetails;
-            InstructionBOHoldingSC oInstructionBO = gvHoldingView.CurrentItem as InstructionBOHoldingSC;
+            InstructionBOHoldingSC oInstructionBO = dgvHoldingList.CurrentItem as InstructionBOHoldingSC;
 
 
             // Leaving one security and holding type for another is blocked until the earlier one
@@ -290,7 +290,7 @@ namespace BelmeRa.Masters.Client
                         HoldingList = new List<InstructionBOHoldingSC>();
                         InstructionISIN = new ObservableCollection<AcClsISINDetails>();
 
-                        clkBoDtls.BOID = null;
+                        ucSignatures.BOID = null;
                     }
                 }
                 if (AccountData != null)
@@ -302,7 +302,7 @@ namespace BelmeRa.Masters.Client
                         HoldingList = new List<InstructionBOHoldingSC>();
                         InstructionISIN = new ObservableCollection<AcClsISINDetails>();
 
-                        clkBoDtls.BOID = null;
+                        ucSignatures.BOID = null;
                     }
                 }
 

@@ -305,7 +305,7 @@ namespace BelmeRa.Masters.Client
                 // and account-level. At 500000 exactly the second string is used, at 500000.01 the
                 // first, and every row of the account gets the same choice. When the mode string
                 // equals the 8473 value, the exchange id column is forced to 0. When
-                // c0cbc1d481e74d18954756a416ba2830b is 323, the counterparty id and the second
+                // intFormType is 323, the counterparty id and the second
                 // transfer code come from AccountData, so all rows point at one target. Otherwise
                 // the counterparty comes from each item.
                 values = new object[]
@@ -325,7 +325,7 @@ namespace BelmeRa.Masters.Client
                     item.ROWNO,
                     item.CISINCODE,
                     item.NQUANTITY,
-                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.c0cbc1d481e74d18954756a416ba2830b == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.TRANSFERTOCLIENTID : item.CCOUNTERCDSLBOID,
+                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.intFormType == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.TRANSFERTOCLIENTID : item.CCOUNTERCDSLBOID,
                     c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NVALUE > 500000d ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297),
                     0,
                     0,
@@ -336,7 +336,7 @@ namespace BelmeRa.Masters.Client
                     A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757),
                     0,
                     c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CTRANSFERCODE,
-                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.c0cbc1d481e74d18954756a416ba2830b == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CTRANSFERCODE : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119841),
+                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.intFormType == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CTRANSFERCODE : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119841),
                     c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NINITIATEDBYDP,
                     c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CCLOSUREREASONCODE,
                     c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CREQUESTEDCLOSUREDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
@@ -356,7 +356,7 @@ namespace BelmeRa.Masters.Client
             internal string c8ca814aecfe465650a754a45efb632f4(AcClsISINDetails item)
             {
                 object[] values;
-                // When c0cbc1d481e74d18954756a416ba2830b is 323, both the DP id and the BO id come
+                // When intFormType is 323, both the DP id and the BO id come
                 // from AccountData, so every row in the batch shares one target. Otherwise each
                 // item supplies its own counterparty. The same null rules for the dates apply as
                 // in the other row builder.
@@ -377,8 +377,8 @@ namespace BelmeRa.Masters.Client
                     item.CISINCODE,
                     item.NQUANTITY,
                     c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NVALUE > 500000d ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297),
-                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.c0cbc1d481e74d18954756a416ba2830b == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CDPID : item.CCOUNTERDPID,
-                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.c0cbc1d481e74d18954756a416ba2830b == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.TRANSFERTOCLIENTID : item.CCOUNTERBOID,
+                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.intFormType == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CDPID : item.CCOUNTERDPID,
+                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.intFormType == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.TRANSFERTOCLIENTID : item.CCOUNTERBOID,
                     0,
                     0,
                     0,
@@ -471,12 +471,12 @@ namespace BelmeRa.Masters.Client
             {
                 // Convert.ToString accepts a null Value without throwing, unlike the closure-code
                 // match above.
-                return item.CDPID == Convert.ToString(c5e7e0dc389d0385b2a25159a6f691e73.Value);
+                return Convert.ToString(item.CDPID) == Convert.ToString(c5e7e0dc389d0385b2a25159a6f691e73.Value);
             }
 
             internal bool c6aa9d6b147964889769455a0c684561a(NSDLDetailsSC item)
             {
-                return item.CDPID == Convert.ToString(c5e7e0dc389d0385b2a25159a6f691e73.Value);
+                return Convert.ToString(item.CDPID) == Convert.ToString(c5e7e0dc389d0385b2a25159a6f691e73.Value);
             }
         }
 

@@ -106,9 +106,9 @@ namespace BelmeRa.Masters.Client
             // Editing stays off until a record is loaded.
             cmbConsulatCM.IsEnabled = false;
             ToggleEnable(false);
-            grdHoldingDetails.IsEnabled = false;
-            grdInstructions1.IsEnabled = false;
-            Operations.SetEnable(ButtonType.Details, false);
+            dgvHoldingList.IsEnabled = false;
+            dgvIsin.IsEnabled = false;
+            operations.SetEnable(ButtonType.Details, false);
             rdSetInstHolding();
 
             // Completion handlers are attached here in the constructor, before any service call is
@@ -141,16 +141,16 @@ namespace BelmeRa.Masters.Client
 
         public List<InstructionBOHoldingSC> HoldingList
         {
-            get { return this.grdHoldingDetails.ItemsSource as List<InstructionBOHoldingSC>; }
-            set { this.grdHoldingDetails.ItemsSource = value; }
+            get { return this.dgvHoldingList.ItemsSource as List<InstructionBOHoldingSC>; }
+            set { this.dgvHoldingList.ItemsSource = value; }
         }
 
         public ObservableCollection<AcClsISINDetails> InstructionISIN
         {
             // This is a hard cast, so it throws if ItemsSource holds a non-null collection of
             // another type.
-            get { return (ObservableCollection<AcClsISINDetails>)this.grdInstructions1.ItemsSource; }
-            set { this.grdInstructions1.ItemsSource = value; }
+            get { return (ObservableCollection<AcClsISINDetails>)this.dgvIsin.ItemsSource; }
+            set { this.dgvIsin.ItemsSource = value; }
         }
         #endregion
         #region Methods
@@ -188,7 +188,7 @@ namespace BelmeRa.Masters.Client
 
             // Fields stay disabled only when _CDSLPhysicalDPID equals this exact value and the
             // form is not in Edit; any other ID, or Edit mode, enables them.
-            if (_CDSLPhysicalDPID != "12000200" || (_CDSLPhysicalDPID == "12000200" && Operations.GetCurrentFormState() == FormState.Edit))
+            if (_CDSLPhysicalDPID != "12000200" || (_CDSLPhysicalDPID == "12000200" && operations.GetCurrentFormState() == FormState.Edit))
             {
                 ToggleEnable(true);
             }
@@ -212,7 +212,7 @@ namespace BelmeRa.Masters.Client
 
             // AccountData is never null by this point because it was replaced above, so the else
             // branch runs whenever holdings exist and the form is not in Edit.
-            if ((HoldingList == null) || Operations.GetCurrentFormState() == FormState.Edit)
+            if ((HoldingList == null) || operations.GetCurrentFormState() == FormState.Edit)
             {
                 cmbTrnFlag.IsEnabled = btnPOABoFetch.IsEnabled = txtPOABOID.IsEnabled = false;
             } 
@@ -239,7 +239,7 @@ namespace BelmeRa.Masters.Client
 
             // A new instruction starts with an empty security-line grid. Otherwise the first saved
             // line supplies the execution date and the counterparty.
-            if (Operations.GetCurrentFormState() == "N")
+            if (operations.GetCurrentFormState() == "N")
             {
                 InstructionISIN = new ObservableCollection<AcClsISINDetails>();
                 if (AccountData != null)
@@ -271,10 +271,10 @@ namespace BelmeRa.Masters.Client
 
             // Details mode locks the market radios and execution date after the load re-enabled
             // them.
-            if (Operations.CurrFormState == FormStates.Details)
+            if (operations.CurrFormState == FormStates.Details)
             {
-                Operations.SetEnable(ButtonType.Details, true);
-                Operations.SetEnable(ButtonType.Delete, true);
+                operations.SetEnable(ButtonType.Details, true);
+                operations.SetEnable(ButtonType.Delete, true);
                 rdHLDGNSECM.IsEnabled = false;
                 rdHLDGBSECM.IsEnabled = false;
                 dtExecDate.IsEnabled = false;
@@ -291,7 +291,7 @@ namespace BelmeRa.Masters.Client
                     AccountData = new AccClsTransferOneToOneSC { CMAKER = User.Current.LoginName };
                     HoldingList = new List<InstructionBOHoldingSC>();
                     InstructionISIN = new ObservableCollection<AcClsISINDetails>();
-                    ucNewAccountOptionAndAccountHoldingSignatures.BOID = null;
+                    ucSignatures.BOID = null;
                 }
                 if (AccountData.CSTATUSFLAG == "A")
                 {
@@ -299,7 +299,7 @@ namespace BelmeRa.Masters.Client
                     AccountData = new AccClsTransferOneToOneSC { CMAKER = User.Current.LoginName };
                     HoldingList = new List<InstructionBOHoldingSC>();
                     InstructionISIN = new ObservableCollection<AcClsISINDetails>();
-                    ucNewAccountOptionAndAccountHoldingSignatures.BOID = null;
+                    ucSignatures.BOID = null;
                 }
             }
 

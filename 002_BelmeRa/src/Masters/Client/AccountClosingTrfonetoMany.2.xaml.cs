@@ -51,7 +51,7 @@ namespace BelmeRa.Masters.Client
                 {
                     // Only rows whose NQUANTITY is exactly the text "0" are dropped. The removal
                     // stays in the collection even if a later check fails.
-                    InstructionISIN.RemoveAll(c => c.NQUANTITY == "0");
+                    InstructionISIN.RemoveAll(c => c.NQUANTITY == 0);
                     if (HoldingList != null && HoldingList.Count > 0)
                     {
                         if (InstructionISIN != null && InstructionISIN.Count > 0)
@@ -121,9 +121,9 @@ namespace BelmeRa.Masters.Client
             {
                 // A loaded BO list is reused. Otherwise the list is requested asynchronously and
                 // no search panel is opened here.
-                if ((cd20da7a01901116bd21b9deb287c9565 != null) && (cd20da7a01901116bd21b9deb287c9565.Count > 0))
+                if ((_ClientDet != null) && (_ClientDet.Count > 0))
                 {
-                    fnSearch(cd20da7a01901116bd21b9deb287c9565, "BoSearch");
+                    fnSearch(_ClientDet, "BoSearch");
                 }
                 else
                 {
@@ -186,13 +186,13 @@ namespace BelmeRa.Masters.Client
                 {
                     AccountData.CFILENAME = ValidateContract();
                     fnDigitalProcessRecord("MA", "AccClsTrfOneToMany", "AccountClosingTransferOneToMany");
-                    c23d01b31f65946b7862a054e5af40526.WebHandlerUri = ServiceFactory.GetWebHandlerUri("/Handler/ClientMasterOpeningHandler.ashx");
-                    c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Visible;
+                    UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("/Handler/ClientMasterOpeningHandler.ashx");
+                    UploadControl.Visibility = Visibility.Visible;
                     // A fresh name is built on every save, so repeated uploads get distinct file
                     // names.
-                    cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
-                    cb967e823f4891251c74d8cfb1cc87874 = fnNewFileName();
-                    this.c23d01b31f65946b7862a054e5af40526.AddItem(AccountData.CFILENAME, cb967e823f4891251c74d8cfb1cc87874, true);
+                    strFileName = string.Empty;
+                    strFileName = fnNewFileName();
+                    this.UploadControl.AddItem(AccountData.CFILENAME, strFileName, true);
                 }
                 else
                 {
@@ -335,9 +335,9 @@ namespace BelmeRa.Masters.Client
             // The client search runs only while this box is checked.
             if (c51ad02796433b6a66c7cb815dec6516e.IsChecked == true)
             {
-                if (cf552c9bd81b478bde0497750cf38dada != null)
+                if (_ClientList != null)
                 {
-                    fnSearch(cf552c9bd81b478bde0497750cf38dada, vSearchType);
+                    fnSearch(_ClientList, vSearchType);
                 }
                 else
                 {
@@ -352,9 +352,9 @@ namespace BelmeRa.Masters.Client
         /// <param name="vSearchType"></param>
         private void fnGetNSDLDetails(string vSearchType)
         {
-            if (ce99f9c77a1e283ca5768691a9c2b5484 != null)
+            if (_NSDLDetails != null)
             {
-                fnSearch(ce99f9c77a1e283ca5768691a9c2b5484, vSearchType);
+                fnSearch(_NSDLDetails, vSearchType);
             }
             else
             {
@@ -389,13 +389,13 @@ namespace BelmeRa.Masters.Client
         public bool IsValidClient(string vClientBOID)
         {
             // With no BO list loaded, every client is reported invalid.
-            if ((cd20da7a01901116bd21b9deb287c9565 != null) && (cd20da7a01901116bd21b9deb287c9565.Count > 0))
+            if ((_ClientDet != null) && (_ClientDet.Count > 0))
             {
                 // When the entered client is the one already loaded with an existing transaction,
                 // only its presence in the list is checked. The ACTIVE status checks are skipped.
                 if (AccountData.CCLIENTBOID == vClientBOID && AccountData.NTRANNO > 0)
                 {
-                    return cd20da7a01901116bd21b9deb287c9565.Any(c => (c.CCLIENTBOID == vClientBOID));
+                    return _ClientDet.Any(c => (c.CCLIENTBOID == vClientBOID));
                 }
                 else
                 {
@@ -408,7 +408,7 @@ namespace BelmeRa.Masters.Client
 
                     // New selections need both the client status and the equity brokerage status
                     // to be "ACTIVE".
-                    return cd20da7a01901116bd21b9deb287c9565.Any(c => (c.CCLIENTBOID == vClientBOID) && c.CCLIENTSTATUS == "ACTIVE" && c.CEQUITYBROKERAGESTATUS == "ACTIVE");
+                    return _ClientDet.Any(c => (c.CCLIENTBOID == vClientBOID) && c.CCLIENTSTATUS == "ACTIVE" && c.CEQUITYBROKERAGESTATUS == "ACTIVE");
                 }
             }
             return false;
@@ -443,9 +443,9 @@ namespace BelmeRa.Masters.Client
         /// <param name="e"></param>
         private void TxtReasonCode_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            if (cbf39a2db08ebbcb2468cf98498c7d68e != null)
+            if (batchgrid != null)
             {
-                fnSearch(c76abbc915370f36a108fec1718a6b234, "StatusWiseSearch");
+                fnSearch(tempbatch, "StatusWiseSearch");
             }
         }
         /// <summary>
@@ -458,11 +458,11 @@ namespace BelmeRa.Masters.Client
             // Checking runs only on key-up with a non-blank value. Matching ignores case.
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EditorKeyUp)
             {
-                if (cbf39a2db08ebbcb2468cf98498c7d68e != null)
+                if (batchgrid != null)
                 {
                     // On a mismatch the reason code and description are cleared so no earlier
                     // reason is kept, and focus goes back to the reason field.
-                    if (!cbf39a2db08ebbcb2468cf98498c7d68e.Any(c=> c.CCLOSUREDESC.ToUpper() == e.Value.ToString().ToUpper()))
+                    if (!batchgrid.Any(c=> c.CCLOSUREDESC.ToUpper() == e.Value.ToString().ToUpper()))
                     {
                         e.IsValid = false;
                         e.ErrorContent = "Please select a valid reason desc";
@@ -476,7 +476,7 @@ namespace BelmeRa.Masters.Client
                     {
                         // Closure descriptions must be unique ignoring case, because
                         // SingleOrDefault throws when more than one reason matches.
-                        AcTransferReasonSC reasonCode = c76abbc915370f36a108fec1718a6b234.Where(c => c.CCLOSUREDESC.ToUpper() == e.Value.ToString().ToUpper()).SingleOrDefault();
+                        AcTransferReasonSC reasonCode = tempbatch.Where(c => c.CCLOSUREDESC.ToUpper() == e.Value.ToString().ToUpper()).SingleOrDefault();
                         if (reasonCode != null)
                         {
                             AccountData.CCLOSUREREASONCODE = reasonCode.CCLOSURECODE;

@@ -72,7 +72,7 @@ namespace BelmeRa.Masters.Client
             this.MainReportService = ServiceFactory.GetMainReportSrvClient();
             this.MastersService = ServiceFactory.GetMastersSrvClient();
 
-            this._CompanySC = Data.Companies.Single(c => c.NFIRMNUMBER == this._CDSLChargesVariationSC.NFIRMNUMBER);
+            this._CompanySC = BelmeRa.Data.Companies.Single(c => c.NFIRMNUMBER == this._CDSLChargesVariationSC.NFIRMNUMBER);
 
             this._CDSLChargesVariationSC.SetCompany(this._CompanySC);
             BranchFamily.EditValueChanged += new EventHandler<ReportCriteriaChangedArg>(this.BranchFamily_EditValueChanged);

@@ -42,7 +42,7 @@ namespace BelmeRa.Masters.Client
 
 			// The flag is set on Data before Data is handed to ClientBaseSC further down, so the
 			// client base section carries it. It is "Y" only for the C1 window type.
-			Data.CINSTABOFLAG = CurrWindowType == WindowTypes.C1 ? "Y" : "N";
+			Data.CINSTABOFLAG = CurrWindowType == Model.WindowType.C1 ? "Y" : "N";
 
 			// One scratch string is reused for summaries 1 to 10. It is copied into the numbered
 			// field right after each section sets it.

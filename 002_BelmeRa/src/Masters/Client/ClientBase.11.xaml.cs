@@ -68,7 +68,7 @@ namespace BelmeRa.Masters.Client
             // The service takes the firm number before the BOID, the reverse of this method's own
             // parameters. vOption is passed twice, third and last, and the login ID comes from a
             // new BaseSettings instance.
-            _MastersSrvClient.GetClientDetailsAsync(vFirmNumber, vBOID, vOption, vCalledOption, new BaseSettings().LoginID, vCONFORMLOAD, vCSEARCHONISTREF, CurrWindowType, vOption);
+            _MastersSrvClient.GetClientDetailsAsync(vFirmNumber, vBOID, vOption, vCalledOption, User.Current.LoginName, vCONFORMLOAD, vCSEARCHONISTREF, CurrWindowType, vOption);
         }
 
         /// <summary>

@@ -38,9 +38,9 @@ namespace BelmeRa.Masters.Client
         {
             if (itemOperations.CurrFormState == FormStates.AddingNew || itemOperations.CurrFormState == FormStates.UpdatingPrevious)
             {
-                ProductSC selectedProduct = (ProductSC)cf531098334d706d8f2cdff32986ed195.SelectedItem;
-                StatusSC selectedStatus = (StatusSC)c607a1a0d614db9a377c9042ddbb70ad7.SelectedItem;
-                SubStatusSC selectedSubStatus = (SubStatusSC)ca206f6cfaa9d5801d265271126d13d32.SelectedItem;
+                ProductSC selectedProduct = (ProductSC)leProduct.SelectedItem;
+                StatusSC selectedStatus = (StatusSC)leStatus.SelectedItem;
+                SubStatusSC selectedSubStatus = (SubStatusSC)leSubStatus.SelectedItem;
 
                 // A missing selection is replaced by an empty instance so the checks below can
                 // read its properties without null checks.

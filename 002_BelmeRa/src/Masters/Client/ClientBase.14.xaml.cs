@@ -165,7 +165,7 @@ namespace BelmeRa.Masters.Client
                 // every form state, not only when adding.
                 if ((prod).CCUSTOMERPRODUCTNO.ToString() == "008" || (prod).CCUSTOMERPRODUCTNO.ToString() == "404" || (prod).CCUSTOMERPRODUCTNO.ToString() == "022" || (prod).CCUSTOMERPRODUCTNO.ToString() == "030" || (prod).CCUSTOMERPRODUCTNO.ToString() == "050" || (prod).CCUSTOMERPRODUCTNO.ToString() == "046")
                 {
-                    clientSignatureInstruction.ctrlAAcode.IsEnabled = true;
+                    oclientbaseBackofficeThird.ctrlAAcode.IsEnabled = true;
                     PrimaryDetail.Data.CAICODE = "AA";
                 }
             }
@@ -283,28 +283,28 @@ namespace BelmeRa.Masters.Client
             {
                 // Each holder tab refreshes its enabled state before focus is set, so the focus
                 // target's state matches the current data.
-                ckBSecSameAddress.SetSecondHolderEnableDisable();
-                SetFocus(ckBSecSameAddress.ctrlTxtSearchPinSec);
+                mdlCLFGSHSJOINT.SetSecondHolderEnableDisable();
+                SetFocus(mdlCLFGSHSJOINT.ctrlTxtSearchPinSec);
             }
             else if (e.NewValue == tabForHol)
             {
-                ckBForthSameAddress.SetFourthHolderEnableDisable();
-                SetFocus(ckBForthSameAddress.cTxtForthAccountHolderName);
+                mdlCLFGLHLJHOINT.SetFourthHolderEnableDisable();
+                SetFocus(mdlCLFGLHLJHOINT.cTxtForthAccountHolderName);
             }
             else if (e.NewValue == tabSixhHol)
             {
-                ckBSixthSameAddress.SetSixthHolderEnableDisable();
-                SetFocus(ckBSixthSameAddress.ckBSixthSameAddr);
+                mdlCLFGLHLJHOINT2.SetSixthHolderEnableDisable();
+                SetFocus(mdlCLFGLHLJHOINT2.ckBSixthSameAddr);
             }
             else if (e.NewValue == tabTenthHol)
             {
-                ckBTenthSameAddress.SetEighthHolderEnableDisable();
-                SetFocus(ckBTenthSameAddress.ctrlTxtSearchPinTen);
+                mdlCLFGLHLJHOINT3.SetEighthHolderEnableDisable();
+                SetFocus(mdlCLFGLHLJHOINT3.ctrlTxtSearchPinTen);
             }
             else if (e.NewValue == tabNomineetwelve)
             {
-                ckBTenthNominee.SetTenthHolderEnableDisable();
-                SetFocus(ckBTenthNominee.ckNomineesame1);
+                mdlCLFGLHLJHOINT4.SetTenthHolderEnableDisable();
+                SetFocus(mdlCLFGLHLJHOINT4.ckNomineesame1);
             }
             else if (e.NewValue == tabPowerDetails)
             {
@@ -317,18 +317,18 @@ namespace BelmeRa.Masters.Client
             }
             else if (e.NewValue == tabOthDetNonInd)
             {
-                SetFocus(ClientContactCommunication.cTxtContactFirst);
+                SetFocus(ucBackOfficeII.cTxtContactFirst);
                 // While adding, the SMS email is copied from the main email every time this tab
                 // opens, replacing anything typed here earlier.
                 if (itemOperations.CurrFormState == FormStates.AddingNew)
                 {
-                    ClientContactCommunication.Data.CEMAILFORSMS = PrimaryDetail.Data.CEMAILADDRESS;
+                    ucBackOfficeII.Data.CEMAILFORSMS = PrimaryDetail.Data.CEMAILADDRESS;
                 }
             }
             else if (e.NewValue == tabSignInst)
             {
-                clientSignatureInstruction.ShowInstrcutionGrid();
-                SetFocus(clientSignatureInstruction.ctrlBtnAddSignInst);
+                oclientbaseBackofficeThird.ShowInstrcutionGrid();
+                SetFocus(oclientbaseBackofficeThird.ctrlBtnAddSignInst);
             }
             else if (e.NewValue == tabGeneralDetails)
             {
@@ -337,24 +337,24 @@ namespace BelmeRa.Masters.Client
             }
             else if (e.NewValue == tabAnnualIncome)
             {
-                SetFocus(ClientUpdateExitImageAndSignView.cSet1Create);
+                SetFocus(oclientbaseBackofficeFourth.cSet1Create);
             }
             else if (e.NewValue == tabVerification)
             {
-                SetFocus(clientVerification.ckBIDVerification);
-                clientVerification.GetNames();
+                SetFocus(oclientbaseBackofficeFirst.ckBIDVerification);
+                oclientbaseBackofficeFirst.GetNames();
             }
             else if (e.NewValue == tabAccountDetails)
             {
-                SetFocus(ClientBankDetails.cBSHyderabad);
+                SetFocus(ucBackOfficeII.cBSHyderabad);
             }
             else if (e.NewValue == tabThirteenth)
             {
-                SetFocus(ClientHoldSharingDetails.ckBInclueWithCrtOfTamilNadu);
+                SetFocus(ucUCCDetails.ckBInclueWithCrtOfTamilNadu);
             }
             else if (e.NewValue == tabFourteenth)
             {
-                SetFocus(ClientFourteenthDetails.ctrlFirstControl);
+                SetFocus(ucAdditionalKYC.ctrlFirstControl);
             }
         }
 
@@ -368,18 +368,18 @@ namespace BelmeRa.Masters.Client
         {
             if (ucPOADetails.MasterPoaID != null)
             {
-                var tempList = ucPOADetails.MasterPoaID.Where(w => w.CTYPEOFDPCODE == cboDP.SelectedItem.CCODE).ToList();
+                var tempList = ucPOADetails.MasterPoaID.Where(w => w.CTYPEOFDPCODE == ((dynamic)cboDP.SelectedItem).CCODE).ToList();
                 AppHelpers.SetComboSource(ucPOADetails.ctrlHolder, PropertyNames.MasterPoaID, tempList);
 
-                if (ClientContactCommunication.RemisserCode != null)
+                if (ucBackOfficeII.RemisserCode != null)
                 {
-                    var tempList1 = ClientContactCommunication.RemisserCode.Where(x => x.CTYPEOFDPCODE == (cboDP.SelectedItem).CCODE).ToList();
-                    AppHelpers.SetComboSource(ClientContactCommunication.ctrlRemName, PropertyNames.RemissierCode, tempList1);
+                    var tempList1 = ucBackOfficeII.RemisserCode.Where(x => x.CTYPEOFDPCODE == ((dynamic)cboDP.SelectedItem).CCODE).ToList();
+                    AppHelpers.SetComboSource(ucBackOfficeII.ctrlRemName, PropertyNames.RemissierCode, tempList1);
                 }
             }
             if (ucPOADetails.FeesCodeMaster != null)
             {
-                var tempList1 = ucPOADetails.FeesCodeMaster.Where(x => x.CHOLDERCATEGORY == (cboDP.SelectedItem).CCODE).ToList();
+                var tempList1 = ucPOADetails.FeesCodeMaster.Where(x => x.CHOLDERCATEGORY == ((dynamic)cboDP.SelectedItem).CCODE).ToList();
                 AppHelpers.SetComboSource(ucPOADetails.cLookupMostFrCharArrangFeescode, PropertyNames.FeesCodeMaster, tempList1);
             }
             // The DP reference number is revalidated so its check reruns after the depository

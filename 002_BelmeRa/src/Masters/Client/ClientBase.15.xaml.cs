@@ -195,7 +195,7 @@ namespace BelmeRa.Masters.Client
                     // account.
                     if (CurrWindowType == WindowType.AddClientDetails)
                     {
-                        (c8badffa73603ac4d8afe9c7c7cfac639.ItemsSource as List<string>).Remove(objClientDet.CCLIENTBOID);
+                        (cboInstaBOID.ItemsSource as List<string>).Remove(objClientDet.CCLIENTBOID);
                     }
 
                 }
@@ -219,7 +219,7 @@ namespace BelmeRa.Masters.Client
                 ucUCCDetails.MasterList.Columns["CAMCCORPORATECODE"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                 ucUCCDetails.MasterList.Columns["CAMCEXEMPTED"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                 ucUCCDetails.MasterList.Columns["CAMCWAIVER"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                cc8dbf66907889097764b0c569354da2c.SelectedTabIndex = 0;
+                bckStage.SelectedTabIndex = 0;
                 ucAMCFeesDetails.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
                 ucAdditionalKYC.SetGridColumns(DevExpress.Utils.DefaultBoolean.False);
             }
@@ -277,7 +277,7 @@ namespace BelmeRa.Masters.Client
                             AppHelpers.SetComboSource(ucBackOfficeII.dbRemCode, "NREMCODE", remlst);
                         }
                     }
-                    setvalueGetClientDetails(objMainContainer);
+                    LoadClientData(objMainContainer);
                 }
                 else if (ClientDetails == null && c6f77766fd0318ab51a15a3394774e567)
                 {
@@ -294,7 +294,7 @@ namespace BelmeRa.Masters.Client
                     else
                     {
                         setvaluesClientHistory(objMainContainer);
-                        setvalueGetClientDetails(objMainContainer);
+                        LoadClientData(objMainContainer);
                     }
                 }
                 else if (!c6f77766fd0318ab51a15a3394774e567)
@@ -305,7 +305,7 @@ namespace BelmeRa.Masters.Client
                     }
                     else
                     {
-                        setvalueGetClientDetails(objMainContainer);
+                        LoadClientData(objMainContainer);
                     }
                 }
 
@@ -394,8 +394,8 @@ namespace BelmeRa.Masters.Client
                 {
                     // The handler is removed before it is added, so it stays attached once no
                     // matter how often the check succeeds.
-                    c8badffa73603ac4d8afe9c7c7cfac639.SelectedIndexChanged -= cboInstaBOID_SelectedIndexChanged;
-                    c8badffa73603ac4d8afe9c7c7cfac639.SelectedIndexChanged += cboInstaBOID_SelectedIndexChanged;
+                    cboInstaBOID.SelectedIndexChanged -= cboInstaBOID_SelectedIndexChanged;
+                    cboInstaBOID.SelectedIndexChanged += cboInstaBOID_SelectedIndexChanged;
                     // In this window the BOID is left empty until a dropdown choice copies
                     // CINSTABOID into it. Elsewhere the reference number doubles as the BOID.
                     this.Data.CCLIENTBOID = null;
@@ -408,8 +408,8 @@ namespace BelmeRa.Masters.Client
 
             IsLoading = false;
             // Focus moves to the BOID dropdown in the add-details window and to
-            // cf531098334d706d8f2cdff32986ed195 otherwise.
-            SetFocus(CurrWindowType == WindowType.AddClientDetails ? c8badffa73603ac4d8afe9c7c7cfac639 : cf531098334d706d8f2cdff32986ed195);
+            // leProduct otherwise.
+            SetFocus(CurrWindowType == WindowType.AddClientDetails ? cboInstaBOID : leProduct);
         }
 
         private void _MastersSrvClient_ExportToExcelForClientMasterSetupCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
@@ -487,7 +487,7 @@ namespace BelmeRa.Masters.Client
 
         public MyBackStage GetBackStageControl()
         {
-            return this.cc8dbf66907889097764b0c569354da2c;
+            return this.bckStage;
         }
 
         public object GetExcelParameters()

@@ -68,45 +68,45 @@ namespace BelmeRa.Masters.Client
             // The null checks skip lists that were never loaded. Each list is emptied before its
             // field is released.
             if (ClientDetails != null) { ClientDetails.Clear(); ClientDetails = null; }
-            if (_lstAICODESC != null) { _AICODESC.Clear(); _AICODESC = null; }
-            if (_lstProductSC != null) { _ProductSC.Clear(); _ProductSC = null; }
-            if (_lstStatusSC != null) { _StatusSC.Clear(); _StatusSC = null; }
-            if (_lstSubStatusSC != null) { _SubStatusSC.Clear(); _SubStatusSC = null; }
-            if (_lstACOPERATIONMODESC != null) { _OPERATIONMODESC.Clear(); _OPERATIONMODESC = null; }
+            if (_AICODESC != null) { _AICODESC.Clear(); _AICODESC = null; }
+            if (_ProductSC != null) { _ProductSC.Clear(); _ProductSC = null; }
+            if (_StatusSC != null) { _StatusSC.Clear(); _StatusSC = null; }
+            if (_SubStatusSC != null) { _SubStatusSC.Clear(); _SubStatusSC = null; }
+            if (_OPERATIONMODESC != null) { _OPERATIONMODESC.Clear(); _OPERATIONMODESC = null; }
 
             if (_lstActiveCustCategory  != null) { _lstActiveCustCategory.Clear(); _lstActiveCustCategory = null; }
 
             // The holder panels have no null check, so all of them must exist when Dispose runs.
-            hldFirstHolder.Dispose();  hldFirstHolder = null;
-            hldNomineeHolder.Dispose();  hldNomineeHolder = null;
-            hldPOADetailsHolder.Dispose(); hldPOADetailsHolder = null;
+            PrimaryDetail.Dispose();  PrimaryDetail = null;
+            mdlCLFGNOMINATION.Dispose();  mdlCLFGNOMINATION = null;
+            ucPOADetails.Dispose(); ucPOADetails = null;
 
-            hldSecondThirdHolder.Dispose(); hldSecondThirdHolder = null;
-            hldFourthFifthHolder.Dispose(); hldFourthFifthHolder = null;
-            hldSixthSeventhHolder.Dispose();hldSixthSeventhHolder = null;
-            hldEighthNinethHolder.Dispose(); hldEighthNinethHolder = null;
-            hldTenthHolder.Dispose(); hldTenthHolder = null;
-            hldBOI.Dispose(); hldBOI = null;
-            hldBOII.Dispose(); hldBOII = null;
-            hldBOIII.Dispose(); hldBOIII = null;
-            hldBOIV.Dispose(); hldBOIV = null;
+            mdlCLFGSHSJOINT.Dispose(); mdlCLFGSHSJOINT = null;
+            mdlCLFGLHLJHOINT.Dispose(); mdlCLFGLHLJHOINT = null;
+            mdlCLFGLHLJHOINT2.Dispose();mdlCLFGLHLJHOINT2 = null;
+            mdlCLFGLHLJHOINT3.Dispose(); mdlCLFGLHLJHOINT3 = null;
+            mdlCLFGLHLJHOINT4.Dispose(); mdlCLFGLHLJHOINT4 = null;
+            oclientbaseBackofficeFirst.Dispose(); oclientbaseBackofficeFirst = null;
+            ucBackOfficeII.Dispose(); ucBackOfficeII = null;
+            oclientbaseBackofficeThird.Dispose(); oclientbaseBackofficeThird = null;
+            oclientbaseBackofficeFourth.Dispose(); oclientbaseBackofficeFourth = null;
 
 
 
-            hldAdditionalKYC.Dispose();
-            hldAdditionalKYC = null;
+            ucAdditionalKYC.Dispose();
+            ucAdditionalKYC = null;
 
-            hldUCCDetails.Dispose();
-            hldUCCDetails = null;
+            ucUCCDetails.Dispose();
+            ucUCCDetails = null;
 
-            hldAMCFeesDetails.Dispose();
-            hldAMCFeesDetails = null;
+            ucAMCFeesDetails.Dispose();
+            ucAMCFeesDetails = null;
 
-            hldPMSDetails.Dispose();
-            hldPMSDetails = null;
+            oclientBasePMSDetails.Dispose();
+            oclientBasePMSDetails = null;
 
-            hldMarkForIncapacitationDetails.Dispose();
-            hldMarkForIncapacitationDetails = null;
+            oclientbaseMarkForIncapaciication.Dispose();
+            oclientbaseMarkForIncapaciication = null;
 
             // Setting the control fields to null releases this screen's references to them.
             cboDP = null;
@@ -135,22 +135,22 @@ namespace BelmeRa.Masters.Client
 
             bckStage = null;
 
-            tiGeneral = null;
-            tiSecondHolder = null;
-            tiFourthHolder = null;
-            tiSixthHolder = null;
-            tiEighthHolder = null;
-            tiTenthHolder = null;
+            tabMainDetails = null;
+            tabSecHold = null;
+            tabForHol = null;
+            tabSixhHol = null;
+            tabEighthHol = null;
+            tabTenthHol = null;
 
-            tiBOI = null;
-            tiBOII = null;
-            tiBOIII = null;
-            tiBOIV = null;
-            tiUCCal = null;
-            tiAMCFeesDetails = null;
-            tiAdditionalDetails = null;
-            tiPMSal = null;
-            tiMarkForIncapacitationDetails = null;
+            tabGeneralDetails = null;
+            tabAccountDetails = null;
+            tabSignInst = null;
+            tabAnnualIncome = null;
+            tabThirteenth = null;
+            tabAmcFees = null;
+            tabFourteenth = null;
+            tabPmsDetails = null;
+            tabOthDetNonInd = null;
 
             Data = null;
 
@@ -188,13 +188,13 @@ namespace BelmeRa.Masters.Client
         public void IntializeCRUD()
         {
             itemOperations.AddFunc = new System.Func<bool>(Controller_OnAddNew);
-            itemOperations.SaveFunc = new System.Func<bool>(Controller_OnSaveData);
-            itemOperations.EditFunc = new System.Func<bool>(Controller_OnEditData);
-            itemOperations.CancelFunc = new System.Func<bool>(Controller_OnCancelClick);
+            itemOperations.SaveFunc = new System.Func<bool>(SaveClient);
+            itemOperations.EditFunc = new System.Func<bool>(Edit);
+            itemOperations.CancelFunc = new System.Func<bool>(CancelEdit);
             itemOperations.DeleteFunc = new System.Func<bool>(Controller_OnDeletePress);
-            itemOperations.ValidateFunc = new System.Func<bool>(Controller_OnValidateData);
-            itemOperations.SearchFunc = new System.Func<bool>(Controller_OnSearchPress);
-            itemOperations.ExcelFunc = new System.Func<bool>(Controller_ExcelClick);
+            itemOperations.ValidateFunc = new System.Func<bool>(ValidationSave);
+            itemOperations.SearchFunc = new System.Func<bool>(GetDetails);
+            itemOperations.ExcelFunc = new System.Func<bool>(ExportClientMasterSetupExcel);
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace BelmeRa.Masters.Client
 
             // The upload area is hidden as soon as the save is sent, without waiting for its
             // result.
-            upCommonDocs.Visibility = Visibility.Collapsed;
+            ucUploadControl1.Visibility = Visibility.Collapsed;
         }
 
         #endregion

@@ -25,8 +25,8 @@ namespace BelmeRa.Masters.Client
 		/// </summary>
 		bool SetAdd()
 		{
-			cc8dbf66907889097764b0c569354da2c.SelectedTab = c05cddfad3e8c04b59200bf5e9e497e67;
-			cc8dbf66907889097764b0c569354da2c.SelectedTabIndex = 0;
+			bckStage.SelectedTab = tabMainDetails;
+			bckStage.SelectedTabIndex = 0;
 			c4c43cd7468ddc937eecbb0d2b782b225.IsEnabled = true;
 			cmbFirm.IsEnabled = true;
 			c1d3c17487a1ce7b031e4a221811376d1.IsEnabled = false;

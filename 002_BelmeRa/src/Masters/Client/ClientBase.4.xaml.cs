@@ -142,20 +142,20 @@ namespace BelmeRa.Masters.Client
             // unchanged.
             if (CurrWindowType == WindowType.Amend)
             {
-                c8badffa73603ac4d8afe9c7c7cfac639.IsEnabled = false;
+                cboInstaBOID.IsEnabled = false;
             }
             if (CurrWindowType == WindowType.Create)
             {
-                c8badffa73603ac4d8afe9c7c7cfac639.IsEnabled = false;
+                cboInstaBOID.IsEnabled = false;
             }
-            cf531098334d706d8f2cdff32986ed195.IsEnabled = false;
+            leProduct.IsEnabled = false;
             // This control is enabled only when the BO ID and the internal reference number match
             // after trimming.
             if (Data.CCLIENTBOID.Trim() == Data.CDPINTERNALREFERENCENO.Trim())
             {
-                cf531098334d706d8f2cdff32986ed195.IsEnabled = true;
+                leProduct.IsEnabled = true;
             }
-            cc8dbf66907889097764b0c569354da2c.SelectedTabIndex = 0;
+            bckStage.SelectedTabIndex = 0;
             AllowAmendments(false);
             //----------------------------------------- Call Individual Gridview Controls -------------------//
             ucPOADetails.SetGridColumns(DefaultBoolean.True,CurrWindowType == WindowType.Create ? "" : Data.CCLIENTSTATUS.ToUpper());

@@ -30,7 +30,7 @@ namespace BelmeRa.Masters.Client
             _MastersSrvClient.ExportToExcelForClientMasterSetupCompleted += _MastersSrvClient_ExportToExcelForClientMasterSetupCompleted;
             // The final null is the async user state; the handler gets no per-call context back
             // from it.
-            _MastersSrvClient.ExportToExcelForClientMasterSetupAsync(W.clsAppControl.CurrentUser.UserID,
+            _MastersSrvClient.ExportToExcelForClientMasterSetupAsync(User.Current.LoginName,
                 ExcelFileName, Data.NFIRMNUMBER, CurrWindowType.ToString(), null);
             return true;
         }

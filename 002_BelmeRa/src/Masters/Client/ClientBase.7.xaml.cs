@@ -34,7 +34,7 @@ namespace BelmeRa.Masters.Client
             // while a BO id of "1234 " does equal a reference number of "1234". In any other case
             // no copy is touched. A copy made earlier then survives even if its field has since
             // been emptied.
-            if (Data.CCLIENTBOID.Trim() == Data.CDPINTERNALREFERENCENO.Trim() || Data.CINSTABOFLAG == "1" || CurrWindowType == MetaData.WindowType.OpenAccountInstant)
+            if (Data.CCLIENTBOID.Trim() == Data.CDPINTERNALREFERENCENO.Trim() || Data.CINSTABOFLAG == "1" || CurrWindowType == Model.WindowType.OpenAccountInstant)
             {
                 // Pattern used for every field below. A value that is not blank and has no run of
                 // eight asterisks is taken as freshly entered and overwrites the copy, so the copy

@@ -1,4 +1,5 @@
 using AppControls;
+using BelmeRa.Model;
 
 namespace BelmeRa.Masters.Client
 {

@@ -73,7 +73,7 @@ namespace BelmeRa.Masters.Client
 
             if (Company.IsMultiDP)
             {
-                ShowProgressIndicator(true);
+                SetLoading(true);
                 _HelpersSrvClient.GetClientListCompleted += new EventHandler<GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
                 // The "BOID," prefix tells the server the entry is an account number rather than a
                 // client ID.

@@ -396,7 +396,7 @@ namespace BelmeRa.Masters.Client
                     UCCChecking = item.CUCC + item.CEXCHANGEDID + item.CSEGMENTCODE + item.CCMID + item.CTMID;
                 }
             }
-            ProductSC p = (ProductSC)productnoedit.SelectedItem;
+            ProductSC p = (ProductSC)leProduct.SelectedItem;
 
             // When the signatory section is enabled, at least one signatory row must remain and
             // every listed field must be non-empty in every row.
@@ -411,7 +411,7 @@ namespace BelmeRa.Masters.Client
             // With communication preference "07", each holder from the second to the tenth whose
             // first name is filled must also have a mobile number and an email. A holder whose
             // first name is blank is not checked.
-            if (ccommunication.Data.CCOMMUNICATIONPREF == "07")
+            if (PrimaryDetail.Data.CCOMMUNICATIONPREF == "07")
             {
                 if (!string.IsNullOrWhiteSpace(mdlCLFGSHSJOINT.Data.CSHFIRSTNAME))
                 {

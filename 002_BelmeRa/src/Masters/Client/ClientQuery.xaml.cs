@@ -661,7 +661,7 @@ namespace BelmeRa.Masters.Client
                             ColumnIndexInGrid = column.VisibleIndex,
                             IsAutoWidth = true,
                             FieldName = column.FieldName,
-                            IsColumnType = ExcelColumnSettings.ColumnType.TEXT,
+                            IsColumnType = ExcelColumnSettings.ColumnType.String,
                             HeaderText = Convert.ToString(column.HeaderCaption),
                             ColumnWidth = column.ActualDataWidth,
                         };

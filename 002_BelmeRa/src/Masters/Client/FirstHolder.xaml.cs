@@ -296,7 +296,7 @@ namespace BelmeRa.Masters.Client
         public void CheckPanType(string vPanNo, int ProductType = 0)
         {
             Regex vRegexForIndOrHUFPAN = null;
-            ProductSC product = (ProductSC)CurrParent.cTxtBoAccountType.SelectedItem;
+            ProductSC product = (ProductSC)CurrParent.leProduct.SelectedItem;
             // With no account type selected, no PAN format check is made.
             if (product == null) return;
             if (product.CCUSTOMERPRODUCTNO == "1" || ProductType == 1)
@@ -1234,7 +1234,7 @@ namespace BelmeRa.Masters.Client
             }
             if (this.CurrParent == null || this.CurrParent.CurrCRUDControl == null || (this.CurrParent.CurrCRUDControl.CurrFormState != FormStates.AddingNew && this.CurrParent.CurrCRUDControl.CurrFormState != FormStates.UpdatingPrevious) || !AppControls.MyValidationHelper.IsValidDate(e))
                 return;
-            ProductSC selectedItem = (ProductSC)this.CurrParent.cTxtBoAccountType.SelectedItem;
+            ProductSC selectedItem = (ProductSC)this.CurrParent.leProduct.SelectedItem;
             // Product "4" rejects any holder under 18 rather than marking a minor. AddYears keeps
             // the day where it can: 29 Feb 2008 + 18 gives 28 Feb 2026.
             if (selectedItem != null && selectedItem.CCUSTOMERPRODUCTNO == "4")
@@ -1378,7 +1378,7 @@ namespace BelmeRa.Masters.Client
             {
                 this._MastersSrvClient.CheckDuplicateMobileNoAndEmailIDAsync(this.CurrParent.Data.NFIRMNUMBER, "MobNo", this.Data.CCLIENTTELEPHONENO, this.CurrParent.Data.CDPINTERNALREFERENCENO, null);
             }
-            CurrParent.CurrThirdHolder.SetFirst_SecondHolderAddress();
+            CurrParent.mdlCLFGSHSJOINT.SetFirst_SecondHolderAddress();
             this.chkSmsFacility.IsChecked = new bool?(true);
         }
 
@@ -1423,7 +1423,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void FirstHolderDetails_LostFocus(object sender, RoutedEventArgs e)
         {
-            CurrParent.CurrThirdHolder.SetFirst_SecondHolderAddress();
+            CurrParent.mdlCLFGSHSJOINT.SetFirst_SecondHolderAddress();
             if (!string.IsNullOrWhiteSpace(this.Data.CCLIENTTELEPHONENO))
             {
                 MyControlManager.SetStringLength(cTxtPhone, "10");

@@ -79,7 +79,7 @@ namespace BelmeRa.Masters.Client
         private void ActivateControls(bool switches)
         {
             // The permission tag decides which controls this call toggles.
-            MyControlManager.IsEnabled(this, (int)PermissionControlTags.FreezeAccounts, switches);
+            MyControlManager.IsEnabled(this, ((int)PermissionControlTags.FreezeAccounts).ToString(), switches);
         }
 
         /// <summary>

@@ -189,7 +189,7 @@ namespace BelmeRa.Masters.Client
         private void SetControlStatus(bool pbStatus)
         {
             MyControlManager.IsEnabled(this, "layoutControl", pbStatus);
-            txtBOID.BOIDTextEdit.IsEnabled = pbStatus;
+            txtBOID.BOIDSearchEdit.IsEnabled = pbStatus;
 
             if (pbStatus)
             {
@@ -612,7 +612,7 @@ namespace BelmeRa.Masters.Client
 
             SetControlStatus(true);
             // Key fields are locked after SetControlStatus(true), which had just enabled them.
-            txtBOID.BOIDTextEdit.IsEnabled = false;
+            txtBOID.BOIDSearchEdit.IsEnabled = false;
             cboDpName.IsEnabled = false;
             txtIntRefNo.IsEnabled = false;
             txtFrom.IsEnabled = false;
@@ -843,7 +843,7 @@ namespace BelmeRa.Masters.Client
                 }
                 else
                 {
-                    return txtBOID.BOIDTextEdit;
+                    return txtBOID.BOIDSearchEdit;
                 }
             }
         }

@@ -239,7 +239,7 @@ namespace BelmeRa.Masters.Client
             }
             else
             {
-                ListContainer oListContainer = BelmeRa.Model.Decompressor.DeSerialize<ListContainer>(e.Result);
+                ListContainer oListContainer = BelmeRa.Decompressor.DeSerialize<ListContainer>(e.Result);
 
                 // The record list is at index 0 of the container.
                 _FreezeUnFreezeVerifyUnverifySCList = oListContainer.GetSourceOfType<List<FreezeUnFreezeVerifyUnverifySC>>(0).ToObservableCollection();

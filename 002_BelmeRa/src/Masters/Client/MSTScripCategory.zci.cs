@@ -20,7 +20,7 @@ namespace BelmeRa.Masters.Client
             // CINSTABOID takes the client BOID only when the window is a new-client window. Every
             // other window type sets it to null, so a value loaded from the container never
             // survives this line.
-            this.Data.CINSTABOID = (CurrWindowType == WINsideParameters.NEWCLIENT ? this.Data.CCLIENTBOID : null);
+            this.Data.CINSTABOID = (CurrWindowType == Model.WindowType.NEWCLIENT ? this.Data.CCLIENTBOID : null);
             // The flag records whether save and cancel were both disabled for a deleted or
             // deactivated client. When it is set, the block below leaves those buttons alone.
             bool buttonsLocked = false;
@@ -52,7 +52,7 @@ namespace BelmeRa.Masters.Client
             if (!buttonsLocked)
             {
                 //_Close
-                if (CurrWindowType !=  WINsideParameters.RELAXDELETE)
+                if (CurrWindowType !=  Model.WindowType.RELAXDELETE)
                 {
                     // In a RELAXDELETE window cancel is not touched here and keeps the enabled
                     // state it had before this load.
@@ -101,7 +101,7 @@ namespace BelmeRa.Masters.Client
             //Minor
             this.mdlCLFGNOMINATION.Data11 = ListContainer.GetSourceOfKey<BelmeRa.Model.Masters.Client.MinorSC>(@"MinorSC");
             //BackOfficeFirst
-            this.BackOfficeFirstControl.Data = ListContainer.GetSourceOfKey<BelmeRa.Model.Masters.Client.BackOfficeFirstSC>(@"BackOfficeFirstSC");
+            this.oclientbaseBackofficeFirst.Data = ListContainer.GetSourceOfKey<BelmeRa.Model.Masters.Client.BackOfficeFirstSC>(@"BackOfficeFirstSC");
             //BackOfficeSecond
             this.ucBackOfficeII.Data = ListContainer.GetSourceOfKey<BelmeRa.Model.Masters.Client.BackOfficeSecondSC>(@"BackOfficeSecondSC");
             //BackOfficeThird
@@ -146,7 +146,7 @@ namespace BelmeRa.Masters.Client
             this.oclientbaseBackofficeFourth.TrustSCList = ListContainer.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.TrustSC>>(@"TrustSCList").ToObservableCollection();
 
             //UCCSC 
-            this.UCCControl.UCCSCList = ListContainer.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.UCCSC>>(@"UCCSCList").ToObservableCollection();
+            this.ucUCCDetails.UCCSCList = ListContainer.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.UCCSC>>(@"UCCSCList").ToObservableCollection();
 
             #region AddressCheckBox
             //Permanent Temporary Address
@@ -418,15 +418,15 @@ namespace BelmeRa.Masters.Client
             }
 
             //ClientAMCFees
-            this.ClientAMCFeesControl.ClientAMCFees = ListContainer.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.CLIENTAMCFEESSC>>(@"CLIENTAMCFEESSCList").ToObservableCollection();
+            this.ucAMCFeesDetails.ClientAMCFees = ListContainer.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.CLIENTAMCFEESSC>>(@"CLIENTAMCFEESSCList").ToObservableCollection();
 
 
             // Additional KYC
-            this.AdditionalKYCControl.ocAdditionalKYCSC = ListContainer.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.AdditionalKYCSC>>(@"AdditionalKYCSCList").ToObservableCollection();
+            this.ucAdditionalKYC.ocAdditionalKYCSC = ListContainer.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.AdditionalKYCSC>>(@"AdditionalKYCSCList").ToObservableCollection();
 
 
             // PMS Details
-            this.PMSDetailsControl.Data = ListContainer.GetSourceOfKey<BelmeRa.Model.Masters.Client.PMSDetailsSC>(@"PMSDetailsSC");
+            this.oclientBasePMSDetails.Data = ListContainer.GetSourceOfKey<BelmeRa.Model.Masters.Client.PMSDetailsSC>(@"PMSDetailsSC");
             // The incapacitation data is assigned before its combo gets its items further down.
             this.oclientbaseMarkForIncapaciication.Data = ListContainer.GetSourceOfKey<BelmeRa.Model.Masters.Client.MarkForIncapacitationSC>(@"MarkForIncapacitationSC");
 

@@ -478,7 +478,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void chkAddress_Checked(object sender, System.Windows.RoutedEventArgs e)
         {
-            CopyNomineesWithClientAddress((CheckEdit)sender);
+            CopyAddress((CheckEdit)sender);
         }
 
         #endregion

@@ -831,7 +831,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        if (CurrParent.rwPAN != null)
+                        if (CurrParent.Data != null)
                         {
                             // st is already non-empty here, so only a whitespace-only value fails
                             // this test, and that value falls through to CheckPanType.
@@ -845,7 +845,7 @@ namespace BelmeRa.Masters.Client
             }
             // Also reached when ParentForm is null, because only the skip above depends on the
             // form.
-            CurrParent.FV.CheckPanType(st, 0);
+            CurrParent.PrimaryDetail.CheckPanType(st, 0);
         }
 
 

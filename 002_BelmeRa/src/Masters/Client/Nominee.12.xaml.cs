@@ -34,7 +34,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.mClientBasePref != null)
+                    if (CurrParent.Data != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
@@ -52,7 +52,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.mClientBasePref != null)
+                    if (CurrParent.Data != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
@@ -68,7 +68,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.mClientBasePref != null)
+                    if (CurrParent.Data != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
@@ -84,7 +84,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.mClientBasePref != null)
+                    if (CurrParent.Data != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
@@ -100,7 +100,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.mClientBasePref != null)
+                    if (CurrParent.Data != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
@@ -116,7 +116,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.mClientBasePref != null)
+                    if (CurrParent.Data != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
@@ -132,7 +132,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.mClientBasePref != null)
+                    if (CurrParent.Data != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
@@ -148,7 +148,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.mClientBasePref != null)
+                    if (CurrParent.Data != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }
@@ -164,7 +164,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.mClientBasePref != null)
+                    if (CurrParent.Data != null)
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                 }

@@ -49,7 +49,7 @@ namespace BelmeRa.Masters.Client {
                 // Reached only when the clicked editor's own record carries the required country.
                 // For any other editor name or country the click does nothing and shows no
                 // message.
-                ShowPincodeLookup();
+                btnGuadianPin_Click();
             }
         }
 
@@ -58,7 +58,7 @@ namespace BelmeRa.Masters.Client {
             // condition. The sender is stored the same way and must also be a Control.
             mCountryPinOption = sender as Control;
             var Name = mCountryPinOption.Name;
-            ShowCountryLookup();
+            btnCountry_Click();
         }
         /// <summary>
         /// Runs only for individual clients while the form is in New or Edit state. The check is
@@ -371,7 +371,7 @@ namespace BelmeRa.Masters.Client {
                         // A whitespace-only value gets past the IsNullOrEmpty check but fails this
                         // test. It is therefore not skipped and reaches CheckPanType. When there
                         // is no current record, typed input is checked as well.
-                        if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                        if (CurrParent.Data != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                     }
                 }
@@ -398,7 +398,7 @@ namespace BelmeRa.Masters.Client {
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                    if (CurrParent.Data != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         return;
                 }
             }
@@ -422,7 +422,7 @@ namespace BelmeRa.Masters.Client {
                 {
                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                        if (CurrParent.Data != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                     }
                 }
@@ -447,7 +447,7 @@ namespace BelmeRa.Masters.Client {
                 {
                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                        if (CurrParent.Data != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                     }
                 }
@@ -472,7 +472,7 @@ namespace BelmeRa.Masters.Client {
                 {
                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                        if (CurrParent.Data != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                     }
                 }
@@ -497,7 +497,7 @@ namespace BelmeRa.Masters.Client {
                 {
                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                        if (CurrParent.Data != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                     }
                 }
@@ -522,7 +522,7 @@ namespace BelmeRa.Masters.Client {
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                    if (CurrParent.Data != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         return;
                 }
             }
@@ -546,7 +546,7 @@ namespace BelmeRa.Masters.Client {
                 {
                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                        if (CurrParent.Data != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                     }
                 }
@@ -571,7 +571,7 @@ namespace BelmeRa.Masters.Client {
                 {
                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                        if (CurrParent.Data != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                     }
                 }
@@ -596,7 +596,7 @@ namespace BelmeRa.Masters.Client {
                 {
                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
-                        if (CurrParent.CurrentRecord != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                        if (CurrParent.Data != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             return;
                     }
                 }

@@ -14,7 +14,7 @@ namespace BelmeRa.Masters.Client
             // Only on disabling, and only while a record is loaded, the minor checkbox is
             // re-enabled; enabling leaves it as it was.
             if (!vValue) {
-                if (CurrParent.txtActivation.CurrFormState != FormStates.IsIdeal) { chkIsMinorValue.IsEnabled = true; }
+                if (CurrParent.itemOperations.CurrFormState != FormStates.IsIdeal) { chkIsMinorValue.IsEnabled = true; }
             }
 
             txtName.IsEnabled = vValue;

@@ -19,7 +19,7 @@ namespace BelmeRa.Masters.Client {
         internal void ReleaseResources() {
             // The guard makes this block alone safe to repeat, because after the first pass the
             // field is null and the block is skipped.
-            if (helpersClient != null) {
+            if (serviceClient != null) {
                 // Abort ends the channel at once, without waiting for pending country or pin-code
                 // lookups to finish. Close could block on those calls or throw if the channel has
                 // faulted.

@@ -27,7 +27,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.AddingNew)
                     {
-                        if (CurrParent.ExistingRecord != null)
+                        if (CurrParent.Data != null)
                         {
                             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                             {
@@ -37,7 +37,7 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             }
-            CurrParent.PanHelper.CheckPanType(PanNo, 0);
+            CurrParent.PrimaryDetail.CheckPanType(PanNo, 0);
         }
 
         private void TxtMinorUID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)

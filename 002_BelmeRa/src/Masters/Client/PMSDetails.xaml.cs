@@ -125,7 +125,7 @@ namespace BelmeRa.Masters.Client
         {
             var _panregex = (Regex)null;
 
-            var vProduct = (ProductSC)_currParent.cCustomerProduct.SelectedItem;
+            var vProduct = (ProductSC)_currParent.leProduct.SelectedItem;
 
             if (vProduct == null)
                 return;

@@ -334,7 +334,7 @@ namespace BelmeRa.Masters.Client
                     // and a message is shown instead.
                     if (DgvMaster.VisibleRowCount == 1)
                     {
-                        if (CurrParent.clsDemat.TogPOA.IsChecked.GetValueOrDefault())
+                        if (CurrParent.DematEdit.TogPOA.IsChecked.GetValueOrDefault())
                         {
                             e.Handled = true;
                             CurrParent.ShowInformation("At least one POA Holder is required");
@@ -523,7 +523,7 @@ namespace BelmeRa.Masters.Client
                 Height = 400
             };
             FeesMainCodeSC currentRow = this.DgvFeesDetails.CurrentItem as FeesMainCodeSC;
-            FeeCharges feeZoomMaster = new FeeCharges(CurrParent.headerWindow.SelectedFirmNumber, currentRow.CFEESMAINCODE);
+            FeeCharges feeZoomMaster = new FeeCharges(CurrParent.cmbFirm.SelectedFirmNumber, currentRow.CFEESMAINCODE);
             feeZoomMaster.GetFeesMaster();
             feesCodeMaster.Content = feeZoomMaster;
             bool focus = feesCodeMaster.Focus();

@@ -39,7 +39,7 @@ namespace BelmeRa.Masters.Client
             // The form binds to this object, so the company, dates and query option picked on
             // screen are written straight into it. ICOPTION starts as the first combo entry so
             // that the option and the selection agree before anything is chosen.
-            mQueryFinderDetailSC = new QueryFinderSC { ICOPTION = Constants.DPCODEOFGROUP, CALLEDFROMBRANCH = User.Current.IsBranchLogin };
+            mQueryFinderDetailSC = new QueryFinderSC { ICOPTION = Constants.DPCODEOFGROUP, CALLEDFROMBRANCH = User.Current.IsBranchLogin == "Y" };
             crudOperations.SetEnable(ButtonType.View, true);
             crudOperations.SetEnable(ButtonType.BackStage, false);
             crudOperations.SetEnable(ButtonType.Add, false);
@@ -299,7 +299,7 @@ namespace BelmeRa.Masters.Client
             // before the request.
             if (e.Error == null)
             {
-                ListContainer loListContainer = BelmeRa.Model.Decompressor.DeSerialize<ListContainer>(e.Result);
+                ListContainer loListContainer = BelmeRa.Decompressor.DeSerialize<ListContainer>(e.Result);
                 // A null first element in the container means the query matched no clients.
                 if (loListContainer[0] == null)
                 {

@@ -191,6 +191,11 @@ namespace BelmeRa.Masters.Client
         {
             return vKey;
         }
+
+        public static string GetDataForKey(BelmeRa.Model.ClientStatus vKey)
+        {
+            return GetDataForKey(vKey.ToString());
+        }
     }
 
     /// <summary>Display values of SixthSeventHolder; a value's display text is its name.</summary>

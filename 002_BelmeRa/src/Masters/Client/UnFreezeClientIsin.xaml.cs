@@ -529,11 +529,11 @@ namespace BelmeRa.Masters.Client
                 }
                 _FreezeClientISINDetailsSCList = (((List<object>)listContainer)[1] as List<FreezeClientISINDetailsSC>)
                .ToObservableCollection<FreezeClientISINDetailsSC>();
-                cmbFCurrency.ItemsSource = ((List<object>)listContainer)[2];
-                cmbFValue.ItemsSource = ((List<object>)listContainer)[3];
-                cmbFNumaerataor.ItemsSource = ((List<object>)listContainer)[4];
-                cmbFDenominator.ItemsSource = ((List<object>)listContainer)[5];
-                cmbFFrequency.ItemsSource = ((List<object>)listContainer)[6];
+                cmbFCurrency.ItemsSource = (System.Collections.IEnumerable)((List<object>)listContainer)[2];
+                cmbFValue.ItemsSource = (System.Collections.IEnumerable)((List<object>)listContainer)[3];
+                cmbFNumaerataor.ItemsSource = (System.Collections.IEnumerable)((List<object>)listContainer)[4];
+                cmbFDenominator.ItemsSource = (System.Collections.IEnumerable)((List<object>)listContainer)[5];
+                cmbFFrequency.ItemsSource = (System.Collections.IEnumerable)((List<object>)listContainer)[6];
                 SetEditableProperties(false);
                 CRUDHandle.AllowEditing = true;
             }

@@ -55,7 +55,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 // When this returns true for the account's status, the lookup
                                 // stops here.
-                                if (openPartiallyCloseClientTab(clients[0].CDPSTATUSDESCRIPTION)) { return; }
+                                if (ShowReactivateStatus(clients[0].CDPSTATUSDESCRIPTION)) { return; }
 
                                 // The firm number is recorded before the client load starts.
                                 _nFirmNumber = clients[0].NFIRMNUMBER;
@@ -77,7 +77,7 @@ namespace BelmeRa.Masters.ClientModify
 
                             if (client != null)
                             {
-                                if (openPartiallyCloseClientTab(client.CDPSTATUSDESCRIPTION)) { return; }
+                                if (ShowReactivateStatus(client.CDPSTATUSDESCRIPTION)) { return; }
 
                                 _nFirmNumber = client.NFIRMNUMBER;
 
@@ -165,7 +165,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else if (_mMainList.Count == 1)
             {
-                if (openPartiallyCloseClientTab(_mMainList[0].CDPSTATUSDESCRIPTION))
+                if (ShowReactivateStatus(_mMainList[0].CDPSTATUSDESCRIPTION))
                 {
                     return;
                 }
@@ -443,9 +443,9 @@ namespace BelmeRa.Masters.ClientModify
 
             // The shared toolbar calls back into this screen through these delegates.
             ucOperations.SaveFunc = YyPreSave;
-            ucOperations.CancelFunc = Undo;
+            ucOperations.CancelFunc = ExecuteUndoDetail;
             ucOperations.EditFunc = YyPreModify;
-            ucOperations.ValidateFunc = Validate;
+            ucOperations.ValidateFunc = ClientDetailCheckedChanged;
         }
         public Control DefaultFocusableControl
         {

@@ -217,7 +217,7 @@ namespace BelmeRa.Masters.ClientModify
 			// IsLoading is set before the request goes out, so the loading state is already on
 			// while the call is pending.
 			this.IsLoading = true;
-			this._MService.GetClientDetailsAsync(_CurrentUserId, profid, "", "", "0", clientid, "", WindowType.Main, clientid);
+			this._MService.GetClientDetailsAsync(_nFirmNumber, profid, "", "", "0", clientid, "", WindowType.Main, clientid);
 		}
 	}
 }

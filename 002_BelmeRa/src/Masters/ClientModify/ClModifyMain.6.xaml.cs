@@ -112,7 +112,7 @@ namespace BelmeRa.Masters.ClientModify
             Bind(478840, StatusSection.LookUp149, StatusSection.LookUp150);
             Bind(479033, StatusSection.LookUp151, StatusSection.LookUp152);
             // This list goes to a field, not to an editor, so it fills no dropdown here.
-            aiCodeList = lists.GetSourceOfKey<List<AICODESC>>(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(478395));
+            _mAICODEDetails = lists.GetSourceOfKey<List<AICODESC>>(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(478395));
             Bind(478760, StatusSection.LookUp153, StatusSection.LookUp154);
             // StatusSection receives its sub-status and status lists as typed lists rather than as
             // ItemsSource on an editor.

@@ -208,14 +208,14 @@ namespace BelmeRa.Masters.ClientModify
         {
             // With no cached client list, the box is cleared and the search pane opens instead of
             // searching.
-            if (clientList == null)
+            if (_mMainList == null)
             {
                 cTxtBoSearch.Text = null;
                 ShowSearchPane(null, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
                 return;
             }
             // The cached list is reused rather than fetched again.
-            SearchCallback(clientList);
+            SearchCallback(_mMainList);
         }
 
         private void SearchPane_RowSearchedClicked(object sender, RowSearchedArgs e)

@@ -380,7 +380,7 @@ namespace BelmeRa.Masters.ClientModify
             mReasonCodeOption = sender as Control;
             var controlName = mReasonCodeOption.Name;
 
-            ReasonCodeOption();
+            ShowCountryData();
         }
     }
 }

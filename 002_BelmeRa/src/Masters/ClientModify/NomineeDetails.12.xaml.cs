@@ -59,7 +59,7 @@ namespace BelmeRa.Masters.ClientModify
             // value, including empty, skips the search without a message.
             if (NomCountryForPinValidation == "00002059")
             {
-                SearchExecute();
+                ShowPincodeData();
             }
         }
     }

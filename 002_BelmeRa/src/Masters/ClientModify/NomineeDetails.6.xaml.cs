@@ -45,7 +45,7 @@ namespace BelmeRa.Masters.ClientModify
                                 // not return null here. If the list holds the same code twice, the
                                 // first entry wins. Returning skips the CRUD check and the
                                 // blank-value clearing below.
-                                Populate_ReasonSupporting(ReasonCodeData.Where(x => x.DocTypeCode == e.Value.ToString()).FirstOrDefault());
+                                ChooseReasonCodefun(ReasonCodeData.Where(x => x.DocTypeCode == e.Value.ToString()).FirstOrDefault());
                                 return;
                             }
                             else
@@ -266,7 +266,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (ReasonCodeData.Any(x => x.DocTypeCode == e.Value.ToString()))
                     {
-                        Populate_ReasonSupporting(ReasonCodeData.Where(x => x.DocTypeCode == e.Value.ToString()).FirstOrDefault());
+                        ChooseReasonCodefun(ReasonCodeData.Where(x => x.DocTypeCode == e.Value.ToString()).FirstOrDefault());
                     }
                     else
                     {
@@ -366,7 +366,7 @@ namespace BelmeRa.Masters.ClientModify
                     {
                         if (ReasonCodeData.Any(x => x.DocTypeCode == e.Value.ToString()))
                         {
-                            Populate_ReasonSupporting(ReasonCodeData.Where(x => x.DocTypeCode == e.Value.ToString()).FirstOrDefault());
+                            ChooseReasonCodefun(ReasonCodeData.Where(x => x.DocTypeCode == e.Value.ToString()).FirstOrDefault());
                         }
                         else
                         {

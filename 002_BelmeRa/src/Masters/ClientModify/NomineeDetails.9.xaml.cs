@@ -37,7 +37,7 @@ namespace BelmeRa.Masters.ClientModify
         /// <summary>
         /// Shared Validate handler for all ten nominee status combos, told apart by the sender's
         /// Name. It never sets e.IsValid or any error content, so a chosen flag is never rejected
-        /// here. Its only effects are opening entry forms, showing messages, calling CallFunction
+        /// here. Its only effects are opening entry forms, showing messages, calling ClearNominee
         /// and writing a guardian status.
         /// </summary>
         private void cboNMStatusNew_Validate(object sender, ValidationEventArgs e)
@@ -116,11 +116,11 @@ namespace BelmeRa.Masters.ClientModify
                               && string.IsNullOrWhiteSpace(this.txtMGAddress31.Text) && string.IsNullOrWhiteSpace(this.txtMGCity1.Text) && string.IsNullOrWhiteSpace(this.cboMGState1.Text) && string.IsNullOrWhiteSpace(this.txtMGPinCode1.Text) && string.IsNullOrWhiteSpace(this.txtMGMobile1.Text) && string.IsNullOrWhiteSpace(this.txtMGEmailID1.Text))
                             {
                                 // The message tells the user the flag changes to cancel. The form
-                                // is then re-enabled and CallFunction(1) is run, and the return
+                                // is then re-enabled and ClearNominee(1) is run, and the return
                                 // skips the mandatory reminder below.
                                 base.ShowInformation("All Blank Nominee And Guardian Details Changing Flag to Cancel !!");
                                 EnableNomineeDetails(true);
-                                CallFunction(1);
+                                ClearNominee(1);
                                 return;
                             }
                             // Shown when at least one of the fourteen boxes has content. The flag
@@ -140,11 +140,11 @@ namespace BelmeRa.Masters.ClientModify
                         if (Status == "A")
                         {
                             // Same add-new path as nominee 1, checked against CNOMINEE2NAME. Here
-                            // CallFunction(2) runs after the form is opened.
+                            // ClearNominee(2) runs after the form is opened.
                             if (string.IsNullOrWhiteSpace(CurrParent.mMainNomineeDetails.CNOMINEE2NAME))
                             {
                                 EnableNomineeDetails2(true);
-                                CallFunction(2);
+                                ClearNominee(2);
                                 return;
                             }
                         }
@@ -179,9 +179,9 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 base.ShowInformation("All Blank Nominee And Guardian Details Changing Flag to Cancel !!");
                                 // Blank-field revert for nominee 2: the form is re-enabled and
-                                // CallFunction(2) runs before returning.
+                                // ClearNominee(2) runs before returning.
                                 EnableNomineeDetails2(true);
-                                CallFunction(2);
+                                ClearNominee(2);
                                 return;
                             }
                             base.ShowInformation("All Fields with * are Mandatory !!");
@@ -197,7 +197,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (string.IsNullOrWhiteSpace(CurrParent.mMainNomineeDetails.CNOMINEE3NAME))
                             {
                                 EnableNomineeDetails3(true);
-                                CallFunction(3);
+                                ClearNominee(3);
                                 return;
                             }
                         }
@@ -229,7 +229,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 base.ShowInformation("All Blank Nominee And Guardian Details Changing Flag to Cancel !!");
                                 EnableNomineeDetails3(true);
-                                CallFunction(3);
+                                ClearNominee(3);
                                 return;
                             }
                             base.ShowInformation("All Fields with * are Mandatory !!");
@@ -242,7 +242,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (string.IsNullOrWhiteSpace(CurrParent.mMainNomineeDetails.CNOMINEE4NAME))
                             {
                                 EnableNomineeDetails4(true);
-                                CallFunction(4);
+                                ClearNominee(4);
                                 return;
                             }
                         }
@@ -279,7 +279,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 base.ShowInformation("All Blank Nominee And Guardian Details Changing Flag to Cancel !!");
                                 EnableNomineeDetails4(true);
-                                CallFunction(4);
+                                ClearNominee(4);
                                 return;
                             }
                             base.ShowInformation("All Fields with * are Mandatory !!");
@@ -292,7 +292,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (string.IsNullOrWhiteSpace(CurrParent.mMainNomineeDetails.CNOMINEE5NAME))
                             {
                                 EnableNomineeDetails5(true);
-                                CallFunction(5);
+                                ClearNominee(5);
                                 return;
                             }
                         }
@@ -324,7 +324,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 base.ShowInformation("All Blank Nominee And Guardian Details Changing Flag to Cancel !!");
                                 EnableNomineeDetails5(true);
-                                CallFunction(5);
+                                ClearNominee(5);
                                 return;
                             }
                             base.ShowInformation("All Fields with * are Mandatory !!");
@@ -337,7 +337,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (string.IsNullOrWhiteSpace(CurrParent.mMainNomineeDetails.CNOMINEE6NAME))
                             {
                                 EnableNomineeDetails6(true);
-                                CallFunction(6);
+                                ClearNominee(6);
                                 return;
                             }
                         }
@@ -369,7 +369,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 base.ShowInformation("All Blank Nominee And Guardian Details Changing Flag to Cancel !!");
                                 EnableNomineeDetails6(true);
-                                CallFunction(6);
+                                ClearNominee(6);
                                 return;
                             }
                             base.ShowInformation("All Fields with * are Mandatory !!");
@@ -382,7 +382,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (string.IsNullOrWhiteSpace(CurrParent.mMainNomineeDetails.CNOMINEE7NAME))
                             {
                                 EnableNomineeDetails7(true);
-                                CallFunction(7);
+                                ClearNominee(7);
                                 return;
                             }
                         }
@@ -415,7 +415,7 @@ namespace BelmeRa.Masters.ClientModify
                                 base.ShowInformation("All Blank Nominee And Guardian Details Changing Flag to Cancel !!");
 
                                 EnableNomineeDetails7(true);
-                                CallFunction(7);
+                                ClearNominee(7);
                                 return;
                             }
                             base.ShowInformation("All Fields with * are Mandatory !!");
@@ -428,7 +428,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (string.IsNullOrWhiteSpace(CurrParent.mMainNomineeDetails.CNOMINEE8NAME))
                             {
                                 EnableNomineeDetails8(true);
-                                CallFunction(8);
+                                ClearNominee(8);
                                 return;
                             }
                         }
@@ -460,7 +460,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 base.ShowInformation("All Blank Nominee And Guardian Details Changing Flag to Cancel !!");
                                 EnableNomineeDetails8(true);
-                                CallFunction(8);
+                                ClearNominee(8);
                                 return;
                             }
                             base.ShowInformation("All Fields with * are Mandatory !!");
@@ -473,7 +473,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (string.IsNullOrWhiteSpace(CurrParent.mMainNomineeDetails.CNOMINEE9NAME))
                             {
                                 EnableNomineeDetails9(true);
-                                CallFunction(9);
+                                ClearNominee(9);
                                 return;
                             }
                         }
@@ -505,7 +505,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 base.ShowInformation("All Blank Nominee And Guardian Details Changing Flag to Cancel !!");
                                 EnableNomineeDetails9(true);
-                                CallFunction(9);
+                                ClearNominee(9);
                                 return;
                             }
                             base.ShowInformation("All Fields with * are Mandatory !!");
@@ -516,11 +516,11 @@ namespace BelmeRa.Masters.ClientModify
                         if (Status == "A")
                         {
                             // The last slot checks CNOMINEE10NAME and drives
-                            // EnableNomineeDetails10 and CallFunction(10).
+                            // EnableNomineeDetails10 and ClearNominee(10).
                             if (string.IsNullOrWhiteSpace(CurrParent.mMainNomineeDetails.CNOMINEE10NAME))
                             {
                                 EnableNomineeDetails10(true);
-                                CallFunction(10);
+                                ClearNominee(10);
                                 return;
                             }
                         }
@@ -553,7 +553,7 @@ namespace BelmeRa.Masters.ClientModify
                                 {
                                     base.ShowInformation("All Blank Nominee And Guardian Details Changing Flag to Cancel !!");
                                     EnableNomineeDetails10(true);
-                                    CallFunction(10);
+                                    ClearNominee(10);
                                     return;
                                 }
                                 base.ShowInformation("All Fields with * are Mandatory !!");

@@ -91,5 +91,6 @@ namespace BelmeRa.Masters.ClientModify
         public const string FiniteUnit = nameof(FiniteUnit);
         public const string OtherUnit = nameof(OtherUnit);
         public const string FfiUnit = nameof(FfiUnit);
+        public const string PANRequired = nameof(PANRequired);
     }
 }

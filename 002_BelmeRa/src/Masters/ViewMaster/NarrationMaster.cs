@@ -252,7 +252,7 @@ namespace BelmeRa.Masters.ViewMaster
 
         public string GetTitle()
         {
-            return Resources.MessageResource.NarrationMaster;
+            return Properties.Resources.MessageResource.NarrationMaster;
         }
 
         public Operations GetCRUDControl()

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Admin
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private string _PCOMPANYLOGO;
+        private byte[] _PCOMPANYLOGO;
         [DataMember]
-        public string PCOMPANYLOGO
+        public byte[] PCOMPANYLOGO
         {
             get { return _PCOMPANYLOGO; }
             set { SetValue(ref _PCOMPANYLOGO, value, "PCOMPANYLOGO"); }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Authentication
             set { SetValue(ref _ALLOWISSUBHO, value, "ALLOWISSUBHO"); }
         }
 
-        private string _ApplicationValues;
+        private ApplicationValuesSC _ApplicationValues;
         [DataMember]
-        public string ApplicationValues
+        public ApplicationValuesSC ApplicationValues
         {
             get { return _ApplicationValues; }
             set { SetValue(ref _ApplicationValues, value, "ApplicationValues"); }
@@ -136,9 +136,9 @@ namespace BelmeRa.Model.Authentication
             set { SetValue(ref _FirmNumber, value, "FirmNumber"); }
         }
 
-        private DateTime? _FutureDate;
+        private DateTime _FutureDate;
         [DataMember]
-        public DateTime? FutureDate
+        public DateTime FutureDate
         {
             get { return _FutureDate; }
             set { SetValue(ref _FutureDate, value, "FutureDate"); }

@@ -12,5 +12,11 @@ namespace BelmeRa.Model
         {
             Add(new ComboBoxData { DisplayMember = vDisplayMember, CValueMember = vValueMember });
         }
+
+        /// <summary>Adds one item from its value, text and further details (the form the instruction screens fill it with).</summary>
+        public void Add(string vValueMember, string vDisplayMember, string vOtherDetails)
+        {
+            Add(new ComboBoxData { CValueMember = vValueMember, DisplayMember = vDisplayMember, COtherDetails = vOtherDetails });
+        }
     }
 }

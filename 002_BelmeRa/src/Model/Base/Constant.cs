@@ -17,5 +17,19 @@ namespace BelmeRa.Model
         public const string TxnStatus_ManualExecuted = nameof(TxnStatus_ManualExecuted);
         public const string TxnStatus_ManualRejected = nameof(TxnStatus_ManualRejected);
         public const string TxnStatus_HOPendingApproval = nameof(TxnStatus_HOPendingApproval);
+        public const string CV = nameof(CV);
+        public const string Code = nameof(Code);
+        public const string AccountCode = nameof(AccountCode);
+        public const string AccountName = nameof(AccountName);
+        public const string ChequeNo = nameof(ChequeNo);
+        public const string Debit = nameof(Debit);
+        public const string Credit = nameof(Credit);
+        public const string Total = nameof(Total);
+        public const string AmtInWord = nameof(AmtInWord);
+        public const string Words = nameof(Words);
+        public const string Prepared = nameof(Prepared);
+        public const string Company = nameof(Company);
+        public const string Signatory = nameof(Signatory);
+        public const string ReportPdfClientBillTransactionLetterFileName = nameof(ReportPdfClientBillTransactionLetterFileName);
     }
 }

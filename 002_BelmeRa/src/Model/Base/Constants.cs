@@ -201,6 +201,11 @@ namespace BelmeRa.Model
         public const string SCREEN = nameof(SCREEN);
         public const string SYS_DATETIME_FORMAT = nameof(SYS_DATETIME_FORMAT);
 
+        // Keys that AccountSubGroup (the group of its entry controls) and MailingLabels (the process name of its report) use.
+        public const string ActivateWhenAnyOfTheChildStateChanges = nameof(ActivateWhenAnyOfTheChildStateChanges);
+        public const string GENERATEREPORT = nameof(GENERATEREPORT);
+
+
         public static class Format
         {
             public const string Date = nameof(Date);

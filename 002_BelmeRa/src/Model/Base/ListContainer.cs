@@ -42,6 +42,12 @@ namespace BelmeRa.Model
             set { Items[vIndex] = value; }
         }
 
+        /// <summary>The entry at vIndex, for callers that take it by position.</summary>
+        public object ElementAt(int vIndex)
+        {
+            return Items[vIndex];
+        }
+
         /// <summary>The entries themselves, for callers that take the container as a list.</summary>
         public static explicit operator List<object>(ListContainer vContainer)
         {
@@ -82,8 +88,8 @@ namespace BelmeRa.Model
             return default(T);
         }
 
-        /// <summary>The item the server handed under vKey; null when missing.</summary>
-        public object GetSourceOfKey(string vKey)
+        /// <summary>The item the server handed under vKey; null when missing (dynamic, as the indexer: screens bind it straight to ItemsSource).</summary>
+        public dynamic GetSourceOfKey(string vKey)
         {
             return GetSourceOfKey<object>(vKey);
         }

@@ -10,5 +10,11 @@ namespace BelmeRa.Model
     {
         [DataMember]
         public byte[] Data { get; set; }
+
+        /// <summary>The packed payload, for callers that cast a result to its bytes.</summary>
+        public static explicit operator byte[](ServiceResponse vResponse)
+        {
+            return vResponse == null ? null : vResponse.Data;
+        }
     }
 }

@@ -56,17 +56,17 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CINTERNALDOCUMENTID, value, "CINTERNALDOCUMENTID"); }
         }
 
-        private DateTime? _DDISPATCHDATE;
+        private DateTime _DDISPATCHDATE;
         [DataMember]
-        public DateTime? DDISPATCHDATE
+        public DateTime DDISPATCHDATE
         {
             get { return _DDISPATCHDATE; }
             set { SetValue(ref _DDISPATCHDATE, value, "DDISPATCHDATE"); }
         }
 
-        private DateTime? _DENTRYDATE;
+        private DateTime _DENTRYDATE;
         [DataMember]
-        public DateTime? DENTRYDATE
+        public DateTime DENTRYDATE
         {
             get { return _DENTRYDATE; }
             set { SetValue(ref _DENTRYDATE, value, "DENTRYDATE"); }

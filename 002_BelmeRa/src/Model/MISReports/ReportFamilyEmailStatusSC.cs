@@ -56,17 +56,17 @@ namespace BelmeRa.Model.MISReports
             set { SetValue(ref _CSENDER, value, "CSENDER"); }
         }
 
-        private DateTime? _DMAILERDATE;
+        private DateTime _DMAILERDATE;
         [DataMember]
-        public DateTime? DMAILERDATE
+        public DateTime DMAILERDATE
         {
             get { return _DMAILERDATE; }
             set { SetValue(ref _DMAILERDATE, value, "DMAILERDATE"); }
         }
 
-        private DateTime? _DTRANSACTIONDATE;
+        private DateTime _DTRANSACTIONDATE;
         [DataMember]
-        public DateTime? DTRANSACTIONDATE
+        public DateTime DTRANSACTIONDATE
         {
             get { return _DTRANSACTIONDATE; }
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }

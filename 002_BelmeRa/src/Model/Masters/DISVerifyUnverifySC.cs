@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters
     [DataContract]
     public class DISVerifyUnverifySC : ModelBase<DISVerifyUnverifySC>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
         }
 
-        private DateTime? _DISSUEDATE;
+        private DateTime _DISSUEDATE;
         [DataMember]
-        public DateTime? DISSUEDATE
+        public DateTime DISSUEDATE
         {
             get { return _DISSUEDATE; }
             set { SetValue(ref _DISSUEDATE, value, "DISSUEDATE"); }

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _NDPID, value, "NDPID"); }
         }
 
-        private int? _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public int? NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _FromBillAmt, value, "FromBillAmt"); }
         }
 
-        private DateTime? _FromDate;
+        private DateTime _FromDate;
         [DataMember]
-        public DateTime? FromDate
+        public DateTime FromDate
         {
             get { return _FromDate; }
             set { SetValue(ref _FromDate, value, "FromDate"); }
@@ -48,17 +48,17 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _ToBillAmt, value, "ToBillAmt"); }
         }
 
-        private DateTime? _ToDate;
+        private DateTime _ToDate;
         [DataMember]
-        public DateTime? ToDate
+        public DateTime ToDate
         {
             get { return _ToDate; }
             set { SetValue(ref _ToDate, value, "ToDate"); }
         }
 
-        private string _TransactionNo;
+        private int _TransactionNo;
         [DataMember]
-        public string TransactionNo
+        public int TransactionNo
         {
             get { return _TransactionNo; }
             set { SetValue(ref _TransactionNo, value, "TransactionNo"); }

@@ -120,9 +120,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CRESTRICTDISISSUE, value, "CRESTRICTDISISSUE"); }
         }
 
-        private string _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public string NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -32,25 +32,25 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CDEBITCREDIT, value, "CDEBITCREDIT"); }
         }
 
-        private int _NCREDITAMOUNT;
+        private double _NCREDITAMOUNT;
         [DataMember]
-        public int NCREDITAMOUNT
+        public double NCREDITAMOUNT
         {
             get { return _NCREDITAMOUNT; }
             set { SetValue(ref _NCREDITAMOUNT, value, "NCREDITAMOUNT"); }
         }
 
-        private int _NDEBITAMOUNT;
+        private double _NDEBITAMOUNT;
         [DataMember]
-        public int NDEBITAMOUNT
+        public double NDEBITAMOUNT
         {
             get { return _NDEBITAMOUNT; }
             set { SetValue(ref _NDEBITAMOUNT, value, "NDEBITAMOUNT"); }
         }
 
-        private int _NOpeningBal;
+        private double _NOpeningBal;
         [DataMember]
-        public int NOpeningBal
+        public double NOpeningBal
         {
             get { return _NOpeningBal; }
             set { SetValue(ref _NOpeningBal, value, "NOpeningBal"); }

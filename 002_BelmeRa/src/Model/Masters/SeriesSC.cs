@@ -39,5 +39,13 @@ namespace BelmeRa.Model.Masters
             get { return _NLASTSERIESNO; }
             set { SetValue(ref _NLASTSERIESNO, value, "NLASTSERIESNO"); }
         }
+
+        private string _CBNAME;
+        [DataMember]
+        public string CBNAME
+        {
+            get { return _CBNAME; }
+            set { SetValue(ref _CBNAME, value, "CBNAME"); }
+        }
     }
 }

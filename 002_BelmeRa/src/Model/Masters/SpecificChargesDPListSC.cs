@@ -23,5 +23,21 @@ namespace BelmeRa.Model.Masters
             get { return _CDPNAME; }
             set { SetValue(ref _CDPNAME, value, "CDPNAME"); }
         }
+
+        private string _CDPVALUE;
+        [DataMember]
+        public string CDPVALUE
+        {
+            get { return _CDPVALUE; }
+            set { SetValue(ref _CDPVALUE, value, "CDPVALUE"); }
+        }
+
+        private string _DPCodeDPName;
+        [DataMember]
+        public string DPCodeDPName
+        {
+            get { return _DPCodeDPName; }
+            set { SetValue(ref _DPCodeDPName, value, "DPCodeDPName"); }
+        }
     }
 }

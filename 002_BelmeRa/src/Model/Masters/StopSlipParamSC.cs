@@ -56,17 +56,17 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int _NFROMSLIPNO;
+        private long? _NFROMSLIPNO;
         [DataMember]
-        public int NFROMSLIPNO
+        public long? NFROMSLIPNO
         {
             get { return _NFROMSLIPNO; }
             set { SetValue(ref _NFROMSLIPNO, value, "NFROMSLIPNO"); }
         }
 
-        private int _NTOSLIPNO;
+        private long? _NTOSLIPNO;
         [DataMember]
-        public int NTOSLIPNO
+        public long? NTOSLIPNO
         {
             get { return _NTOSLIPNO; }
             set { SetValue(ref _NTOSLIPNO, value, "NTOSLIPNO"); }

@@ -32,12 +32,11 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NJVFILTERCODE, value, "NJVFILTERCODE"); }
         }
 
-        private string _Property;
-        [DataMember]
-        public string Property
+        /// <summary>The names of this class's option properties, as the screens pass them to the controls.</summary>
+        public enum Property
         {
-            get { return _Property; }
-            set { SetValue(ref _Property, value, "Property"); }
+            CBANKOPTION,
+            CGROUPOPTION
         }
 
         private int _chkAllDp;

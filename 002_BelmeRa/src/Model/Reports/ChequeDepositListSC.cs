@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CVOUCHERNUMBER, value, "CVOUCHERNUMBER"); }
         }
 
-        private DateTime? _DCASHBANKDATE;
+        private DateTime _DCASHBANKDATE;
         [DataMember]
-        public DateTime? DCASHBANKDATE
+        public DateTime DCASHBANKDATE
         {
             get { return _DCASHBANKDATE; }
             set { SetValue(ref _DCASHBANKDATE, value, "DCASHBANKDATE"); }

@@ -152,9 +152,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CPRINTTRNNOINBILL, value, "CPRINTTRNNOINBILL"); }
         }
 
-        private string _Count;
+        private System.Collections.Generic.List<ReportGlobalBillFirstPageSC> _ReportGlobalBillFirstPageSC;
         [DataMember]
-        public string Count
+        public System.Collections.Generic.List<ReportGlobalBillFirstPageSC> ReportGlobalBillFirstPageSC
+        {
+            get { return _ReportGlobalBillFirstPageSC; }
+            set { SetValue(ref _ReportGlobalBillFirstPageSC, value, "ReportGlobalBillFirstPageSC"); }
+        }
+
+        private int _Count;
+        [DataMember]
+        public int Count
         {
             get { return _Count; }
             set { SetValue(ref _Count, value, "Count"); }

@@ -160,9 +160,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _dSetupdateFrom, value, "dSetupdateFrom"); }
         }
 
-        private string _dSetupdatePeriod;
+        private DateTime _dSetupdatePeriod;
         [DataMember]
-        public string dSetupdatePeriod
+        public DateTime dSetupdatePeriod
         {
             get { return _dSetupdatePeriod; }
             set { SetValue(ref _dSetupdatePeriod, value, "dSetupdatePeriod"); }

@@ -476,7 +476,6 @@ namespace BelmeRa.Model.Reports
             NFIRMNUMBER = vCompany.NFIRMNUMBER;
             NREPORTTOP = vCompany.NREPORTTOP;
             PCOMPANYLOGO = vCompany.PCOMPANYLOGO;
-            PreprintCompany = vCompany.PreprintCompany;
             SelectedCompany = vCompany.SelectedCompany;
             bPreprinted = vCompany.bPreprinted;
             cimpholdingusingdpm4 = vCompany.cimpholdingusingdpm4;

@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DACCOUNTCLOSINGDATE, value, "DACCOUNTCLOSINGDATE"); }
         }
 
-        private DateTime? _DACCOUNTOPENINGDATE;
+        private DateTime _DACCOUNTOPENINGDATE;
         [DataMember]
-        public DateTime? DACCOUNTOPENINGDATE
+        public DateTime DACCOUNTOPENINGDATE
         {
             get { return _DACCOUNTOPENINGDATE; }
             set { SetValue(ref _DACCOUNTOPENINGDATE, value, "DACCOUNTOPENINGDATE"); }

@@ -8,6 +8,25 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class ReportClientListSC : ModelBase<ReportClientListSC>
     {
+        public ReportClientListSC()
+        {
+        }
+
+        /// <summary>
+        /// A client-list row from a letter's client: id, name and the address lines as the client
+        /// list prints them (city/pin with state on line 4, telephone and fax on line 5).
+        /// </summary>
+        public ReportClientListSC(string vBoId, string vName, string vAddress1, string vAddress2, string vAddress3, string vCityPin, string vState, string vTelephone, string vFax)
+        {
+            BOID = vBoId;
+            CLIENTNAME = vName;
+            PRINTADDRESS1 = vAddress1;
+            PRINTADDRESS2 = vAddress2;
+            PRINTADDRESS3 = vAddress3;
+            PRINTADDRESS4 = (vCityPin ?? string.Empty).Trim() + ", " + vState;
+            PRINTADDRESS5 = string.IsNullOrWhiteSpace(vFax) ? vTelephone : vTelephone + "  Fax: " + vFax;
+        }
+
         private string _ADDRESS;
         [DataMember]
         public string ADDRESS
@@ -72,9 +91,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _BRANCHNAME, value, "BRANCHNAME"); }
         }
 
-        private int _CAREAID;
+        private string _CAREAID;
         [DataMember]
-        public int CAREAID
+        public string CAREAID
         {
             get { return _CAREAID; }
             set { SetValue(ref _CAREAID, value, "CAREAID"); }
@@ -176,9 +195,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CITY, value, "CITY"); }
         }
 
-        private int _CLIENTID;
+        private string _CLIENTID;
         [DataMember]
-        public int CLIENTID
+        public string CLIENTID
         {
             get { return _CLIENTID; }
             set { SetValue(ref _CLIENTID, value, "CLIENTID"); }
@@ -432,9 +451,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NLOOPCNT, value, "NLOOPCNT"); }
         }
 
-        private int _NOMINEENAME;
+        private string _NOMINEENAME;
         [DataMember]
-        public int NOMINEENAME
+        public string NOMINEENAME
         {
             get { return _NOMINEENAME; }
             set { SetValue(ref _NOMINEENAME, value, "NOMINEENAME"); }
@@ -544,9 +563,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _RTANAME, value, "RTANAME"); }
         }
 
-        private string _SINo;
+        private int _SINo;
         [DataMember]
-        public string SINo
+        public int SINo
         {
             get { return _SINo; }
             set { SetValue(ref _SINo, value, "SINo"); }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class ReportCombBillFirstSC : ModelBase<ReportCombBillFirstSC>
     {
-        private int _CBOID;
+        private string _CBOID;
         [DataMember]
-        public int CBOID
+        public string CBOID
         {
             get { return _CBOID; }
             set { SetValue(ref _CBOID, value, "CBOID"); }

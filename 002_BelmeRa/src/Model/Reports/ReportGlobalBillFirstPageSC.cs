@@ -9,6 +9,38 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class ReportGlobalBillFirstPageSC : ModelBase<ReportGlobalBillFirstPageSC>
     {
+        private bool _SHOWBALANCECARRIEDOVER;
+        [DataMember]
+        public bool SHOWBALANCECARRIEDOVER
+        {
+            get { return _SHOWBALANCECARRIEDOVER; }
+            set { SetValue(ref _SHOWBALANCECARRIEDOVER, value, "SHOWBALANCECARRIEDOVER"); }
+        }
+
+        private double _QUANTITYTOTAL;
+        [DataMember]
+        public double QUANTITYTOTAL
+        {
+            get { return _QUANTITYTOTAL; }
+            set { SetValue(ref _QUANTITYTOTAL, value, "QUANTITYTOTAL"); }
+        }
+
+        private double _BILLOPENBALANCE;
+        [DataMember]
+        public double BILLOPENBALANCE
+        {
+            get { return _BILLOPENBALANCE; }
+            set { SetValue(ref _BILLOPENBALANCE, value, "BILLOPENBALANCE"); }
+        }
+
+        private double _BILLNETAMOUNT;
+        [DataMember]
+        public double BILLNETAMOUNT
+        {
+            get { return _BILLNETAMOUNT; }
+            set { SetValue(ref _BILLNETAMOUNT, value, "BILLNETAMOUNT"); }
+        }
+
         private double _NOTHERCHRGS;
         [DataMember]
         public double NOTHERCHRGS

@@ -736,9 +736,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NMGR3CNMGRNAME, value, "NMGR3CNMGRNAME"); }
         }
 
-        private string _ReportAthoriseSignSC;
+        private List<ReportAthoriseSignSC> _ReportAthoriseSignSC;
         [DataMember]
-        public string ReportAthoriseSignSC
+        public List<ReportAthoriseSignSC> ReportAthoriseSignSC
         {
             get { return _ReportAthoriseSignSC; }
             set { SetValue(ref _ReportAthoriseSignSC, value, "ReportAthoriseSignSC"); }

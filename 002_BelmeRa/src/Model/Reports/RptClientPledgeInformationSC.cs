@@ -64,17 +64,17 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CPLEDGORBOID, value, "CPLEDGORBOID"); }
         }
 
-        private DateTime? _DDATEOFPLEDGE;
+        private DateTime _DDATEOFPLEDGE;
         [DataMember]
-        public DateTime? DDATEOFPLEDGE
+        public DateTime DDATEOFPLEDGE
         {
             get { return _DDATEOFPLEDGE; }
             set { SetValue(ref _DDATEOFPLEDGE, value, "DDATEOFPLEDGE"); }
         }
 
-        private DateTime? _DPLEDGEEXPDATE;
+        private DateTime _DPLEDGEEXPDATE;
         [DataMember]
-        public DateTime? DPLEDGEEXPDATE
+        public DateTime DPLEDGEEXPDATE
         {
             get { return _DPLEDGEEXPDATE; }
             set { SetValue(ref _DPLEDGEEXPDATE, value, "DPLEDGEEXPDATE"); }

@@ -224,9 +224,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _CRTAFIRSTNAME, value, "CRTAFIRSTNAME"); }
         }
 
-        private DateTime? _DCLOSEDATE;
+        private DateTime _DCLOSEDATE;
         [DataMember]
-        public DateTime? DCLOSEDATE
+        public DateTime DCLOSEDATE
         {
             get { return _DCLOSEDATE; }
             set { SetValue(ref _DCLOSEDATE, value, "DCLOSEDATE"); }

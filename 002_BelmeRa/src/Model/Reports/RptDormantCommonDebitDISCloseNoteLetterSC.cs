@@ -320,9 +320,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _SRNO, value, "SRNO"); }
         }
 
-        private string _UNUSEDSLIPSC;
+        private List<UNUSEDSLIPSC> _UNUSEDSLIPSC;
         [DataMember]
-        public string UNUSEDSLIPSC
+        public List<UNUSEDSLIPSC> UNUSEDSLIPSC
         {
             get { return _UNUSEDSLIPSC; }
             set { SetValue(ref _UNUSEDSLIPSC, value, "UNUSEDSLIPSC"); }

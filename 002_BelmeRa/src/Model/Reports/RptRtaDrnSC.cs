@@ -16,6 +16,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NDEMATREQUESTNUMBER, value, "NDEMATREQUESTNUMBER"); }
         }
 
+        private string _CRTACODE;
+        [DataMember]
+        public string CRTACODE
+        {
+            get { return _CRTACODE; }
+            set { SetValue(ref _CRTACODE, value, "CRTACODE"); }
+        }
+
         private int _NFIRMNUMBER;
         [DataMember]
         public int NFIRMNUMBER

@@ -324,5 +324,93 @@ namespace BelmeRa.Model.Reports
                 cClientName = cClientName.Trim();
             return this;
         }
+
+        private string _CCLIENTCODE;
+        [DataMember]
+        public string CCLIENTCODE
+        {
+            get { return _CCLIENTCODE; }
+            set { SetValue(ref _CCLIENTCODE, value, "CCLIENTCODE"); }
+        }
+
+        private string _CLIENTCODE;
+        [DataMember]
+        public string CLIENTCODE
+        {
+            get { return _CLIENTCODE; }
+            set { SetValue(ref _CLIENTCODE, value, "CLIENTCODE"); }
+        }
+
+        private string _DELETED;
+        [DataMember]
+        public string DELETED
+        {
+            get { return _DELETED; }
+            set { SetValue(ref _DELETED, value, "DELETED"); }
+        }
+
+        private string _CBENPOSBACCCLICODE;
+        [DataMember]
+        public string CBENPOSBACCCLICODE
+        {
+            get { return _CBENPOSBACCCLICODE; }
+            set { SetValue(ref _CBENPOSBACCCLICODE, value, "CBENPOSBACCCLICODE"); }
+        }
+
+        private string _SELECTIONFROM;
+        [DataMember]
+        public string SELECTIONFROM
+        {
+            get { return _SELECTIONFROM; }
+            set { SetValue(ref _SELECTIONFROM, value, "SELECTIONFROM"); }
+        }
+
+        private bool _IsChecked;
+        [DataMember]
+        public bool IsChecked
+        {
+            get { return _IsChecked; }
+            set { SetValue(ref _IsChecked, value, "IsChecked"); }
+        }
+
+        private string _FULLNAME;
+        [DataMember]
+        public string FULLNAME
+        {
+            get { return _FULLNAME; }
+            set { SetValue(ref _FULLNAME, value, "FULLNAME"); }
+        }
+
+        private string _ServiceCode;
+        [DataMember]
+        public string ServiceCode
+        {
+            get { return _ServiceCode; }
+            set { SetValue(ref _ServiceCode, value, "ServiceCode"); }
+        }
+
+        private string _BoolAccopIntroducerText;
+        [DataMember]
+        public string BoolAccopIntroducerText
+        {
+            get { return _BoolAccopIntroducerText; }
+            set { SetValue(ref _BoolAccopIntroducerText, value, "BoolAccopIntroducerText"); }
+        }
+
+        private long _NACCOPININTRODUCERCODE;
+        [DataMember]
+        public long NACCOPININTRODUCERCODE
+        {
+            get { return _NACCOPININTRODUCERCODE; }
+            set { SetValue(ref _NACCOPININTRODUCERCODE, value, "NACCOPININTRODUCERCODE"); }
+        }
+
+        private string _CCRN;
+        [DataMember]
+        public string CCRN
+        {
+            get { return _CCRN; }
+            set { SetValue(ref _CCRN, value, "CCRN"); }
+        }
     }
 }

@@ -39,5 +39,21 @@ namespace BelmeRa.Model.Reports
             get { return _NRTACODE; }
             set { SetValue(ref _NRTACODE, value, "NRTACODE"); }
         }
+
+        private long _LONG_DUMMY_ID;
+        [DataMember]
+        public long LONG_DUMMY_ID
+        {
+            get { return _LONG_DUMMY_ID; }
+            set { SetValue(ref _LONG_DUMMY_ID, value, "LONG_DUMMY_ID"); }
+        }
+
+        private bool _ChkBoxEnable;
+        [DataMember]
+        public bool ChkBoxEnable
+        {
+            get { return _ChkBoxEnable; }
+            set { SetValue(ref _ChkBoxEnable, value, "ChkBoxEnable"); }
+        }
     }
 }

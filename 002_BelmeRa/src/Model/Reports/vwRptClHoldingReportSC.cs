@@ -48,6 +48,14 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cIsin, value, "cIsin"); }
         }
 
+        private string _cNSDLISIN;
+        [DataMember]
+        public string cNSDLISIN
+        {
+            get { return _cNSDLISIN; }
+            set { SetValue(ref _cNSDLISIN, value, "cNSDLISIN"); }
+        }
+
         private string _cIsincode;
         [DataMember]
         public string cIsincode

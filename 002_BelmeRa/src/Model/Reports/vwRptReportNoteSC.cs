@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private bool _bIsPrUser;
+        private string _bIsPrUser;
         [DataMember]
-        public bool bIsPrUser
+        public string bIsPrUser
         {
             get { return _bIsPrUser; }
             set { SetValue(ref _bIsPrUser, value, "bIsPrUser"); }

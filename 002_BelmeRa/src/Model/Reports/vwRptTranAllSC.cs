@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Reports
     [DataContract]
     public class vwRptTranAllSC : ModelBase<vwRptTranAllSC>
     {
-        private int _CCOUNTERSETTLEMENTID;
+        private string _CCOUNTERSETTLEMENTID;
         [DataMember]
-        public int CCOUNTERSETTLEMENTID
+        public string CCOUNTERSETTLEMENTID
         {
             get { return _CCOUNTERSETTLEMENTID; }
             set { SetValue(ref _CCOUNTERSETTLEMENTID, value, "CCOUNTERSETTLEMENTID"); }
@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cCdslDescription, value, "cCdslDescription"); }
         }
 
-        private int _cClientBoId;
+        private string _cClientBoId;
         [DataMember]
-        public int cClientBoId
+        public string cClientBoId
         {
             get { return _cClientBoId; }
             set { SetValue(ref _cClientBoId, value, "cClientBoId"); }

@@ -127,5 +127,29 @@ namespace BelmeRa.Model.Transactions
             get { return _NUGSTPERCENT; }
             set { SetValue(ref _NUGSTPERCENT, value, "NUGSTPERCENT"); }
         }
+
+        private int _NCLOSE;
+        [DataMember]
+        public int NCLOSE
+        {
+            get { return _NCLOSE; }
+            set { SetValue(ref _NCLOSE, value, "NCLOSE"); }
+        }
+
+        private string _CBENEFCODE;
+        [DataMember]
+        public string CBENEFCODE
+        {
+            get { return _CBENEFCODE; }
+            set { SetValue(ref _CBENEFCODE, value, "CBENEFCODE"); }
+        }
+
+        private string _CCUSTODIANCODE;
+        [DataMember]
+        public string CCUSTODIANCODE
+        {
+            get { return _CCUSTODIANCODE; }
+            set { SetValue(ref _CCUSTODIANCODE, value, "CCUSTODIANCODE"); }
+        }
     }
 }

@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _RECOSTATUS, value, "RECOSTATUS"); }
         }
 
-        private string _TOTALRECO;
+        private double _TOTALRECO;
         [DataMember]
-        public string TOTALRECO
+        public double TOTALRECO
         {
             get { return _TOTALRECO; }
             set { SetValue(ref _TOTALRECO, value, "TOTALRECO"); }

@@ -112,9 +112,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NBANKCOL1, value, "NBANKCOL1"); }
         }
 
-        private int? _NBANKCREDITAMT;
+        private double? _NBANKCREDITAMT;
         [DataMember]
-        public int? NBANKCREDITAMT
+        public double? NBANKCREDITAMT
         {
             get { return _NBANKCREDITAMT; }
             set { SetValue(ref _NBANKCREDITAMT, value, "NBANKCREDITAMT"); }
@@ -182,6 +182,95 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _NSRNO; }
             set { SetValue(ref _NSRNO, value, "NSRNO"); }
+        }
+    
+
+        private string _CSELECT;
+        [DataMember]
+        public string CSELECT
+        {
+            get { return _CSELECT; }
+            set { SetValue(ref _CSELECT, value, "CSELECT"); }
+        }
+
+        private double _AmountRelease;
+        [DataMember]
+        public double AmountRelease
+        {
+            get { return _AmountRelease; }
+            set { SetValue(ref _AmountRelease, value, "AmountRelease"); }
+        }
+
+        private long _CashBankMasterID;
+        [DataMember]
+        public long CashBankMasterID
+        {
+            get { return _CashBankMasterID; }
+            set { SetValue(ref _CashBankMasterID, value, "CashBankMasterID"); }
+        }
+
+        private string _RECONO;
+        [DataMember]
+        public string RECONO
+        {
+            get { return _RECONO; }
+            set { SetValue(ref _RECONO, value, "RECONO"); }
+        }
+
+        private string _CRECOSTATUS;
+        [DataMember]
+        public string CRECOSTATUS
+        {
+            get { return _CRECOSTATUS; }
+            set { SetValue(ref _CRECOSTATUS, value, "CRECOSTATUS"); }
+        }
+
+        private long _BookAutoNo;
+        [DataMember]
+        public long BookAutoNo
+        {
+            get { return _BookAutoNo; }
+            set { SetValue(ref _BookAutoNo, value, "BookAutoNo"); }
+        }
+
+        private string _TrancType;
+        [DataMember]
+        public string TrancType
+        {
+            get { return _TrancType; }
+            set { SetValue(ref _TrancType, value, "TrancType"); }
+        }
+
+        private double _DepositAmt;
+        [DataMember]
+        public double DepositAmt
+        {
+            get { return _DepositAmt; }
+            set { SetValue(ref _DepositAmt, value, "DepositAmt"); }
+        }
+
+        private double _WithdrawalAmt;
+        [DataMember]
+        public double WithdrawalAmt
+        {
+            get { return _WithdrawalAmt; }
+            set { SetValue(ref _WithdrawalAmt, value, "WithdrawalAmt"); }
+        }
+
+        private int _NMIRROR_ID;
+        [DataMember]
+        public int NMIRROR_ID
+        {
+            get { return _NMIRROR_ID; }
+            set { SetValue(ref _NMIRROR_ID, value, "NMIRROR_ID"); }
+        }
+
+        private int _NPAYMENTTYPE;
+        [DataMember]
+        public int NPAYMENTTYPE
+        {
+            get { return _NPAYMENTTYPE; }
+            set { SetValue(ref _NPAYMENTTYPE, value, "NPAYMENTTYPE"); }
         }
     }
 }

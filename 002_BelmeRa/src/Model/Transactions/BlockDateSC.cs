@@ -23,5 +23,21 @@ namespace BelmeRa.Model.Transactions
             get { return _DCBRECDATE; }
             set { SetValue(ref _DCBRECDATE, value, "DCBRECDATE"); }
         }
+
+        private string _CTYPE;
+        [DataMember]
+        public string CTYPE
+        {
+            get { return _CTYPE; }
+            set { SetValue(ref _CTYPE, value, "CTYPE"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
     }
 }

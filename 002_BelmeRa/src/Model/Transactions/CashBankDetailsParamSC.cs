@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class CashBankDetailsParamSC : ModelBase<CashBankDetailsParamSC>
     {
-        private string _Amount;
+        private double _Amount;
         [DataMember]
-        public string Amount
+        public double Amount
         {
             get { return _Amount; }
             set { SetValue(ref _Amount, value, "Amount"); }
@@ -144,25 +144,25 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NCHEQUENO, value, "NCHEQUENO"); }
         }
 
-        private int? _NCREDITAMOUNT;
+        private double _NCREDITAMOUNT;
         [DataMember]
-        public int? NCREDITAMOUNT
+        public double NCREDITAMOUNT
         {
             get { return _NCREDITAMOUNT; }
             set { SetValue(ref _NCREDITAMOUNT, value, "NCREDITAMOUNT"); }
         }
 
-        private double? _NDEBITAMOUNT;
+        private double _NDEBITAMOUNT;
         [DataMember]
-        public double? NDEBITAMOUNT
+        public double NDEBITAMOUNT
         {
             get { return _NDEBITAMOUNT; }
             set { SetValue(ref _NDEBITAMOUNT, value, "NDEBITAMOUNT"); }
         }
 
-        private int? _NENTRYNUMBER;
+        private long? _NENTRYNUMBER;
         [DataMember]
-        public int? NENTRYNUMBER
+        public long? NENTRYNUMBER
         {
             get { return _NENTRYNUMBER; }
             set { SetValue(ref _NENTRYNUMBER, value, "NENTRYNUMBER"); }
@@ -230,6 +230,103 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _metadata; }
             set { SetValue(ref _metadata, value, "metadata"); }
+        }
+    
+
+        private string _CSELECT;
+        [DataMember]
+        public string CSELECT
+        {
+            get { return _CSELECT; }
+            set { SetValue(ref _CSELECT, value, "CSELECT"); }
+        }
+
+        private string _AmountType;
+        [DataMember]
+        public string AmountType
+        {
+            get { return _AmountType; }
+            set { SetValue(ref _AmountType, value, "AmountType"); }
+        }
+
+        private long _CashBankMasterID;
+        [DataMember]
+        public long CashBankMasterID
+        {
+            get { return _CashBankMasterID; }
+            set { SetValue(ref _CashBankMasterID, value, "CashBankMasterID"); }
+        }
+
+        private string _CBRANCHCODE;
+        [DataMember]
+        public string CBRANCHCODE
+        {
+            get { return _CBRANCHCODE; }
+            set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
+        }
+
+        private string _CACCOUNTNAME;
+        [DataMember]
+        public string CACCOUNTNAME
+        {
+            get { return _CACCOUNTNAME; }
+            set { SetValue(ref _CACCOUNTNAME, value, "CACCOUNTNAME"); }
+        }
+
+        private string _CNARRATION;
+        [DataMember]
+        public string CNARRATION
+        {
+            get { return _CNARRATION; }
+            set { SetValue(ref _CNARRATION, value, "CNARRATION"); }
+        }
+
+        private int _AccountsCode;
+        [DataMember]
+        public int AccountsCode
+        {
+            get { return _AccountsCode; }
+            set { SetValue(ref _AccountsCode, value, "AccountsCode"); }
+        }
+
+        private double _CrAmt;
+        [DataMember]
+        public double CrAmt
+        {
+            get { return _CrAmt; }
+            set { SetValue(ref _CrAmt, value, "CrAmt"); }
+        }
+
+        private double _DrAmt;
+        [DataMember]
+        public double DrAmt
+        {
+            get { return _DrAmt; }
+            set { SetValue(ref _DrAmt, value, "DrAmt"); }
+        }
+
+        private int _NCASHBANKRECO_FLAG;
+        [DataMember]
+        public int NCASHBANKRECO_FLAG
+        {
+            get { return _NCASHBANKRECO_FLAG; }
+            set { SetValue(ref _NCASHBANKRECO_FLAG, value, "NCASHBANKRECO_FLAG"); }
+        }
+
+        private string _CVOUCHERTYPE;
+        [DataMember]
+        public string CVOUCHERTYPE
+        {
+            get { return _CVOUCHERTYPE; }
+            set { SetValue(ref _CVOUCHERTYPE, value, "CVOUCHERTYPE"); }
+        }
+
+        private int _NPAYMENTTYPE;
+        [DataMember]
+        public int NPAYMENTTYPE
+        {
+            get { return _NPAYMENTTYPE; }
+            set { SetValue(ref _NPAYMENTTYPE, value, "NPAYMENTTYPE"); }
         }
     }
 }

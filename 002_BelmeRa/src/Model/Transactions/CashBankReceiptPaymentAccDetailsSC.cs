@@ -215,5 +215,13 @@ namespace BelmeRa.Model.Transactions
             get { return _RowState; }
             set { SetValue(ref _RowState, value, "RowState"); }
         }
+
+        private string _CDPACCOUNT;
+        [DataMember]
+        public string CDPACCOUNT
+        {
+            get { return _CDPACCOUNT; }
+            set { SetValue(ref _CDPACCOUNT, value, "CDPACCOUNT"); }
+        }
     }
 }

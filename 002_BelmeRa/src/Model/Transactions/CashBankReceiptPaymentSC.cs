@@ -200,17 +200,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NBANKRECO, value, "NBANKRECO"); }
         }
 
-        private int? _NCREDIT;
+        private double? _NCREDIT;
         [DataMember]
-        public int? NCREDIT
+        public double? NCREDIT
         {
             get { return _NCREDIT; }
             set { SetValue(ref _NCREDIT, value, "NCREDIT"); }
         }
 
-        private int? _NDEBIT;
+        private double? _NDEBIT;
         [DataMember]
-        public int? NDEBIT
+        public double? NDEBIT
         {
             get { return _NDEBIT; }
             set { SetValue(ref _NDEBIT, value, "NDEBIT"); }

@@ -23,5 +23,21 @@ namespace BelmeRa.Model.Transactions
             get { return _CBANKNAME; }
             set { SetValue(ref _CBANKNAME, value, "CBANKNAME"); }
         }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private string _CGROUPCODE;
+        [DataMember]
+        public string CGROUPCODE
+        {
+            get { return _CGROUPCODE; }
+            set { SetValue(ref _CGROUPCODE, value, "CGROUPCODE"); }
+        }
     }
 }

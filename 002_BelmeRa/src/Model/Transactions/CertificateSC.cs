@@ -111,5 +111,21 @@ namespace BelmeRa.Model.Transactions
             get { return _NTRANSACTION; }
             set { SetValue(ref _NTRANSACTION, value, "NTRANSACTION"); }
         }
+
+        private int _NSTOCK;
+        [DataMember]
+        public int NSTOCK
+        {
+            get { return _NSTOCK; }
+            set { SetValue(ref _NSTOCK, value, "NSTOCK"); }
+        }
+
+        private string _CCERTIFICATENO;
+        [DataMember]
+        public string CCERTIFICATENO
+        {
+            get { return _CCERTIFICATENO; }
+            set { SetValue(ref _CCERTIFICATENO, value, "CCERTIFICATENO"); }
+        }
     }
 }

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CDOCUMENTTYPE, value, "CDOCUMENTTYPE"); }
         }
 
-        private object _CDRFNUMBER;
+        private string _CDRFNUMBER;
         [DataMember]
-        public object CDRFNUMBER
+        public string CDRFNUMBER
         {
             get { return _CDRFNUMBER; }
             set { SetValue(ref _CDRFNUMBER, value, "CDRFNUMBER"); }

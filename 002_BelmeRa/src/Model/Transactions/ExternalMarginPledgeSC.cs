@@ -24,9 +24,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
 
-        private int? _NPLEDGESEQUENCENO;
+        private long? _NPLEDGESEQUENCENO;
         [DataMember]
-        public int? NPLEDGESEQUENCENO
+        public long? NPLEDGESEQUENCENO
         {
             get { return _NPLEDGESEQUENCENO; }
             set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }

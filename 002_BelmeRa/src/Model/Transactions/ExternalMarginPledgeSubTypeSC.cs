@@ -8,5 +8,8 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class ExternalMarginPledgeSubTypeSC : ModelBase<ExternalMarginPledgeSubTypeSC>
     {
+
+        [DataMember]
+        public int NPLEDGETYPECODE { get; set; }
     }
 }

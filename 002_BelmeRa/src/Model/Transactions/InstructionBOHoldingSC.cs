@@ -128,6 +128,14 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NCLOSINGQUANTITY, value, "NCLOSINGQUANTITY"); }
         }
 
+        private int _NCCID;
+        [DataMember]
+        public int NCCID
+        {
+            get { return _NCCID; }
+            set { SetValue(ref _NCCID, value, "NCCID"); }
+        }
+
         private double _NCLOSINGRATE;
         [DataMember]
         public double NCLOSINGRATE

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCMIDBOID, value, "CCMIDBOID"); }
         }
 
-        private int? _CCMIDNAME;
+        private string _CCMIDNAME;
         [DataMember]
-        public int? CCMIDNAME
+        public string CCMIDNAME
         {
             get { return _CCMIDNAME; }
             set { SetValue(ref _CCMIDNAME, value, "CCMIDNAME"); }
@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCOUNTEREXCHANGE, value, "CCOUNTEREXCHANGE"); }
         }
 
-        private int _CCOUNTEREXCHANGEID;
+        private string _CCOUNTEREXCHANGEID;
         [DataMember]
-        public int CCOUNTEREXCHANGEID
+        public string CCOUNTEREXCHANGEID
         {
             get { return _CCOUNTEREXCHANGEID; }
             set { SetValue(ref _CCOUNTEREXCHANGEID, value, "CCOUNTEREXCHANGEID"); }
@@ -104,17 +104,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCOUNTERMARKETTYPE, value, "CCOUNTERMARKETTYPE"); }
         }
 
-        private int? _CCUSPABOID;
+        private string _CCUSPABOID;
         [DataMember]
-        public int? CCUSPABOID
+        public string CCUSPABOID
         {
             get { return _CCUSPABOID; }
             set { SetValue(ref _CCUSPABOID, value, "CCUSPABOID"); }
         }
 
-        private string _CCUSPADPID;
+        private int _CCUSPADPID;
         [DataMember]
-        public string CCUSPADPID
+        public int CCUSPADPID
         {
             get { return _CCUSPADPID; }
             set { SetValue(ref _CCUSPADPID, value, "CCUSPADPID"); }
@@ -240,9 +240,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CNSDLCLIENTID, value, "CNSDLCLIENTID"); }
         }
 
-        private string _CNSDLDPID;
+        private int _CNSDLDPID;
         [DataMember]
-        public string CNSDLDPID
+        public int CNSDLDPID
         {
             get { return _CNSDLDPID; }
             set { SetValue(ref _CNSDLDPID, value, "CNSDLDPID"); }
@@ -448,9 +448,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NCONQTY, value, "NCONQTY"); }
         }
 
-        private string _NEXECUTIONPRICE;
+        private double _NEXECUTIONPRICE;
         [DataMember]
-        public string NEXECUTIONPRICE
+        public double NEXECUTIONPRICE
         {
             get { return _NEXECUTIONPRICE; }
             set { SetValue(ref _NEXECUTIONPRICE, value, "NEXECUTIONPRICE"); }
@@ -480,9 +480,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NORGQTY, value, "NORGQTY"); }
         }
 
-        private string _NQUANTITY;
+        private double _NQUANTITY;
         [DataMember]
-        public string NQUANTITY
+        public double NQUANTITY
         {
             get { return _NQUANTITY; }
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }

@@ -56,17 +56,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCHECKINSTWISE, value, "CCHECKINSTWISE"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
 
-        private int? _CCLIENTNAME;
+        private string _CCLIENTNAME;
         [DataMember]
-        public int? CCLIENTNAME
+        public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
@@ -96,17 +96,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCURRENTYEAR, value, "CCURRENTYEAR"); }
         }
 
-        private int _CCUSPABOID;
+        private string _CCUSPABOID;
         [DataMember]
-        public int CCUSPABOID
+        public string CCUSPABOID
         {
             get { return _CCUSPABOID; }
             set { SetValue(ref _CCUSPABOID, value, "CCUSPABOID"); }
         }
 
-        private string _CCUSPADPID;
+        private int _CCUSPADPID;
         [DataMember]
-        public string CCUSPADPID
+        public int CCUSPADPID
         {
             get { return _CCUSPADPID; }
             set { SetValue(ref _CCUSPADPID, value, "CCUSPADPID"); }
@@ -368,9 +368,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DEXECUTIONDATE, value, "DEXECUTIONDATE"); }
         }
 
-        private DateTime? _DHOLDINGDATE;
+        private DateTime _DHOLDINGDATE;
         [DataMember]
-        public DateTime? DHOLDINGDATE
+        public DateTime DHOLDINGDATE
         {
             get { return _DHOLDINGDATE; }
             set { SetValue(ref _DHOLDINGDATE, value, "DHOLDINGDATE"); }
@@ -472,9 +472,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NFILETYPE, value, "NFILETYPE"); }
         }
 
-        private int? _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public int? NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

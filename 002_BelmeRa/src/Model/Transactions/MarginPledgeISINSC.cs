@@ -280,9 +280,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
         }
 
-        private int _NREQQTY;
+        private double _NREQQTY;
         [DataMember]
-        public int NREQQTY
+        public double NREQQTY
         {
             get { return _NREQQTY; }
             set { SetValue(ref _NREQQTY, value, "NREQQTY"); }

@@ -40,9 +40,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _PagerOption, value, "PagerOption"); }
         }
 
-        private int? _SequenceNo;
+        private long? _SequenceNo;
         [DataMember]
-        public int? SequenceNo
+        public long? SequenceNo
         {
             get { return _SequenceNo; }
             set { SetValue(ref _SequenceNo, value, "SequenceNo"); }
@@ -54,6 +54,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _SerialNo; }
             set { SetValue(ref _SerialNo, value, "SerialNo"); }
+        }
+
+        private string _IFileName;
+        [DataMember]
+        public string IFileName
+        {
+            get { return _IFileName; }
+            set { SetValue(ref _IFileName, value, "IFileName"); }
         }
     }
 }

@@ -8,5 +8,8 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class MarginPledgeSubTypeSC : ModelBase<MarginPledgeSubTypeSC>
     {
+
+        [DataMember]
+        public int NMARGINPLEDGETYPECODE { get; set; }
     }
 }

@@ -32,9 +32,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CISINSHORTNAME, value, "CISINSHORTNAME"); }
         }
 
-        private int _NCLOSINGRATE;
+        private string _NCLOSINGRATE;
         [DataMember]
-        public int NCLOSINGRATE
+        public string NCLOSINGRATE
         {
             get { return _NCLOSINGRATE; }
             set { SetValue(ref _NCLOSINGRATE, value, "NCLOSINGRATE"); }

@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _PagerOption, value, "PagerOption"); }
         }
 
-        private int? _SequenceNo;
+        private long? _SequenceNo;
         [DataMember]
-        public int? SequenceNo
+        public long? SequenceNo
         {
             get { return _SequenceNo; }
             set { SetValue(ref _SequenceNo, value, "SequenceNo"); }

@@ -31,5 +31,37 @@ namespace BelmeRa.Model.Transactions
             get { return _CPLEDGESUBCODE; }
             set { SetValue(ref _CPLEDGESUBCODE, value, "CPLEDGESUBCODE"); }
         }
+
+        private int _nsubtypeid;
+        [DataMember]
+        public int nsubtypeid
+        {
+            get { return _nsubtypeid; }
+            set { SetValue(ref _nsubtypeid, value, "nsubtypeid"); }
+        }
+
+        private string _CTYPECODE;
+        [DataMember]
+        public string CTYPECODE
+        {
+            get { return _CTYPECODE; }
+            set { SetValue(ref _CTYPECODE, value, "CTYPECODE"); }
+        }
+
+        private int _NPLEDGETYPE;
+        [DataMember]
+        public int NPLEDGETYPE
+        {
+            get { return _NPLEDGETYPE; }
+            set { SetValue(ref _NPLEDGETYPE, value, "NPLEDGETYPE"); }
+        }
+
+        private string _CSUBTYPECODE;
+        [DataMember]
+        public string CSUBTYPECODE
+        {
+            get { return _CSUBTYPECODE; }
+            set { SetValue(ref _CSUBTYPECODE, value, "CSUBTYPECODE"); }
+        }
     }
 }

@@ -64,9 +64,10 @@ namespace BelmeRa.Model.Utilities
             set { SetValue(ref _INFirmNumber, value, "INFirmNumber"); }
         }
 
-        private int _UAct;
+        // The action sent to the server: BranchChange sends a letter ("S", "I"), MultiBranchChange a number.
+        private object _UAct;
         [DataMember]
-        public int UAct
+        public object UAct
         {
             get { return _UAct; }
             set { SetValue(ref _UAct, value, "UAct"); }

@@ -48,7 +48,7 @@ namespace BelmeRa.Report.Controls
         public object GetExcelParameters() { return null; }
 
 
-        public delegate void PrintCompletedHandler(object sender, RoutedEventArgs e);
+        public delegate void PrintCompletedHandler(object sender, PrintCompletedArgs e);
         public event PrintCompletedHandler PrintCompleted;
 
 
@@ -89,7 +89,7 @@ namespace BelmeRa.Report.Controls
                 {
                     // Handlers get the storyboard's Completed sender, not this control.
                     if (printLoader.PrintCompleted != null)
-                        printLoader.PrintCompleted(sb, new RoutedEventArgs());
+                        printLoader.PrintCompleted(sb, new PrintCompletedArgs());
                 };
             }));
 

@@ -78,7 +78,7 @@ namespace BelmeRa.Report.PrintFile
                 rcllist = data.Cast<RptClientDematLettersSC>().Select(item => new ReportClientListSC
                 {
                     SiNo = ClientCount++,
-                    NCLIENTID = item.CCLIENTBOID,
+                    NCLIENTID = Convert.ToInt64(item.CCLIENTBOID),
                     CCLIENTNAME = item.CCLIENTNAME,
                     CCLIENTADDRESS = item.CCLIENTADDRESS1 + item.CCLIENTADDRESS2 + item.CCLIENTADDRESS3,
                     CCLIENTCITYPIN = item.CCLIENTCITYPIN,

@@ -207,13 +207,13 @@ namespace BelmeRa.Report.Type
                     // never required while disabled.
                     if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Excel)
                     {
-                        MyControlManager.SetIsRequired(OtherListControl.ucOtherList, false);
+                        MyControlManager.SetIsRequired(OtherListControl.TxtFromCODE, false);
                         EnableDisableControls(false);
                     }
                     else
                     {
                         EnableDisableControls(true);
-                        MyControlManager.SetIsRequired(OtherListControl.ucOtherList, true);
+                        MyControlManager.SetIsRequired(OtherListControl.TxtFromCODE, true);
                     }
                 }
             }
@@ -392,7 +392,7 @@ namespace BelmeRa.Report.Type
         public System.Windows.Controls.Control DefaultFocusableControl
         {
             // Focus starts on the DP name when several DPs exist, and on the firm name otherwise.
-            get { return Company.IsMultiDP ? ReportSelectionCriteria.ucDPName : ReportSelectionCriteria.ucFirmName; }
+            get { return Company.IsMultiDP ? ReportSelectionCriteria.dpComboEdit : ReportSelectionCriteria.ucFirmName; }
         }
         #endregion
 

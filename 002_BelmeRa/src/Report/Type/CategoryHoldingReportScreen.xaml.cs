@@ -157,7 +157,7 @@ namespace BelmeRa.Report.Type
             // Keeps only clients of the selected firm whose cNoHolding is NO. If none are left, a
             // message is shown and the edit is not repopulated.
             FilteredClients = ClientDetails.ActualClients.Where(x => x.nFirmnumber == ReportData.NFIRMNUMBER).ToList();
-            FilteredClients = FilteredClients.Where(x => x.cNoHolding == YesNo.NO).ToList();
+            FilteredClients = FilteredClients.Where(x => x.cNoHolding == YesNo.NO.DisplayText).ToList();
             if (FilteredClients != null)
             {
                 if (FilteredClients.Count == 0)

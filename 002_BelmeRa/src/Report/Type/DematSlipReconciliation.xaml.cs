@@ -59,7 +59,7 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
         {
             // The mass-print options apply only to the summary view.
             MassPrintGrid.Visibility = Visibility.Collapsed;
-            BranchFamily.VerticalAlignment = VerticalAlignment.Stretch;
+            BranchFamily.VerticalAlignment = System.Windows.VerticalAlignment.Stretch;
         }
         else
             MassPrintGrid.Visibility = Visibility.Visible;

@@ -92,9 +92,26 @@ namespace BelmeRa.Report.Type
     /// Another form of the program's string table, read by key (TrialBalanceReportScreen): the table
     /// is not in the source, DisplayText returns the key it is given.
     /// </summary>
+    /// <summary>
+    /// The display name of a report, read from the string table, which is not in the source: each
+    /// report returns its own name as its key.
+    /// </summary>
+    internal static class ReportNamesText
+    {
+        public static string GetStringValue(this BelmeRa.Model.ReportNames vReport)
+        {
+            return vReport.ToString();
+        }
+    }
+
     internal static class MySession
     {
         public static string DisplayText(string key)
+        {
+            return key;
+        }
+
+        public static string DisplayText(string key, string vArgument)
         {
             return key;
         }
@@ -302,6 +319,56 @@ namespace BelmeRa.Report.Type
     /// Texts read as BOMASTER.Member. The string table is not in the source: each member returns its
     /// own name as its key, never the text behind it.
     /// </summary>
+    /// <summary>
+    /// Texts read as ConstClient.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class ConstClient
+    {
+        public const string NcPrePrinted = nameof(NcPrePrinted);
+    }
+
+    /// <summary>
+    /// Texts read as Dictionary.Message.Member. The string table is not in the source: each member
+    /// returns its own name as its key, never the text behind it.
+    /// </summary>
+    internal static class Dictionary
+    {
+        internal static class Message
+        {
+            public const string Msg_NO_RECORDS_FOUND = nameof(Msg_NO_RECORDS_FOUND);
+        }
+    }
+
+    /// <summary>
+    /// Texts read as LocationManager.Instance.LangRes.Member. The string table is not in the
+    /// source: each member returns its own name as its key, never the text behind it.
+    /// </summary>
+    internal sealed class LocationManager
+    {
+        public static LocationManager Instance { get; } = new LocationManager();
+        public LanguageResources LangRes { get; } = new LanguageResources();
+
+        internal sealed class LanguageResources
+        {
+            public string NoDataError => nameof(NoDataError);
+            public string ClientMinorToMajorScreen => nameof(ClientMinorToMajorScreen);
+        }
+    }
+
+    /// <summary>
+    /// Field names read as nameof(UDSSC.Member): each member stands for the field of its own name.
+    /// </summary>
+    internal static class UDSSC
+    {
+        public const string CITY = nameof(CITY);
+        internal static class BOMASTER
+        {
+            public const string CCLIENTID = nameof(CCLIENTID);
+            public const string CCLIENTNAME = nameof(CCLIENTNAME);
+        }
+    }
+
     internal static class BOMASTER
     {
         public const string CCLIENTID = nameof(CCLIENTID);
@@ -457,6 +524,15 @@ namespace BelmeRa.Report.Type
     {
         public const string RematRejectionLetter = nameof(RematRejectionLetter);
         public const string RematSetupLetter = nameof(RematSetupLetter);
+    }
+
+    /// <summary>
+    /// Texts read as HoldingType.Member. The string table is not in the source: each member returns its
+    /// own name as its key, never the text behind it.
+    /// </summary>
+    internal static class HoldingType
+    {
+        public const string ALL = nameof(ALL);
     }
 
     /// <summary>
@@ -619,5 +695,24 @@ namespace BelmeRa.Report
         public const string ISINCodeCannotBeNull = nameof(ISINCodeCannotBeNull);
         public const string IsinCode = nameof(IsinCode);
         public const string UptoToday = nameof(UptoToday);
+    }
+}
+
+namespace c007
+{
+    /// <summary>
+    /// The string table that BillSummaryScreen reads as one block is not in the source: c005 hands
+    /// back keys of their own form ("#" + the first number + "." + position), one per position the
+    /// screen reads, never the texts behind them.
+    /// </summary>
+    internal static class c007
+    {
+        public static T[] c005<T>(int n, int m)
+        {
+            var keys = new T[64];
+            for (int i = 0; i < keys.Length; i++)
+                keys[i] = (T)(object)("#" + n + "." + i);
+            return keys;
+        }
     }
 }

@@ -253,7 +253,7 @@ namespace BelmeRa.Report.Type
         private void DpControlVisible()
         {
             var col = new string[] { "Jv No", "Journal No", "Receipt No" };
-            this.orlFrom.InitializeComponent(col);
+            this.orlFrom.SetColumnAlias(col);
             this.orlFrom.GridColumnFieldNames = new string[] { "NJVREFNO", "NJVOUCHERNO", "NRECEIPTNO" };
         }
 

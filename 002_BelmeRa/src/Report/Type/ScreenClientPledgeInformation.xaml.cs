@@ -75,7 +75,7 @@ namespace BelmeRa.Report.Type
             header.Append(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119502), fromClientId, fromClientName, Environment.NewLine));
             // The selected firm number must be present in the loaded companies, since
             // FirstOrDefault gives null when none matches.
-            CompanySC company = ((IEnumerable<CompanySC>)Program.Company.Data.Companies).FirstOrDefault(this.IsSelectedFirm);
+            CompanySC company = ((IEnumerable<CompanySC>)Data.Companies).FirstOrDefault(this.IsSelectedFirm);
             header.Append(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(115462), company.NDPID));
             this.TvClientPledgeInformation.CustomReportHeader = header.ToString();
         }
@@ -143,7 +143,7 @@ namespace BelmeRa.Report.Type
                 return;
             }
             ListContainer listContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
-            this.ClientPledgeInfromationList = listContainer.GetSourceOfType<List<RptClientPledgeInformationSC>>(0U);
+            this.ClientPledgeInfromationList = listContainer.GetSourceOfType<List<RptClientPledgeInformationSC>>(0);
             // Criteria stay locked only while rows are shown; an empty result leaves them editable
             // for another try, and Clear unlocks them.
             if (this.ClientPledgeInfromationList == null || this.ClientPledgeInfromationList.Count == 0)
@@ -209,7 +209,7 @@ namespace BelmeRa.Report.Type
             {
                 // Multi-depository companies start on the depository selector, others on the
                 // from-date.
-                if (Program.Company.IsMultiDP)
+                if (Company.IsMultiDP)
                 {
                     return this.ReportCriteria.dpComboEdit;
                 }

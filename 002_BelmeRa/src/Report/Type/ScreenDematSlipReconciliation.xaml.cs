@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Collections.Generic;
 using BelmeRa.Model;
+using BelmeRa.Model.Reports;
 using BelmeRa.Model.Masters;
 using BelmeRa.Report.Controls;
 using BelmeRa.Model.Reports.Main_Reports.ClientDet;

@@ -479,11 +479,11 @@ namespace BelmeRa.Report.Type
             {
                 if (e.Identity.ToString() == "FromDate")
                 {
-                    ScreenData.DFROMDATE = ((global::ReportDateSC)e.GridSelectedItem).DDATE;
+                    ScreenData.DFROMDATE = ((BelmeRa.Model.Reports.ReportDateSC)e.GridSelectedItem).DDATE;
                 }
                 else
                 {
-                    ScreenData.DTODATE = ((global::ReportDateSC)e.GridSelectedItem).DDATE;
+                    ScreenData.DTODATE = ((BelmeRa.Model.Reports.ReportDateSC)e.GridSelectedItem).DDATE;
                 }
                 // Focus moves to the to date after either date is picked.
                 dteToDate.Focus();

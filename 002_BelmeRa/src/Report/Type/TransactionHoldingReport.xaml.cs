@@ -66,7 +66,7 @@ namespace BelmeRa.Report.Type
             this.proxyGetData.GetListForTranHoldReportCompleted += new EventHandler<GetListForTranHoldReportCompletedEventArgs>(_MainReportSrvClient_GetListForTranHoldReportCompleted);
             this.proxyGetData.GetDataForClientTranStReportCompleted += new EventHandler<GetDataForClientTranStReportCompletedEventArgs>(_MainReportSrvClient_GetDataForClientTranStReportCompleted);
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
-            UDSClientSelection.chkSelectAll.Visibility = Visibility.Visible;
+            UDSClientSelection.chkUDS.Visibility = Visibility.Visible;
             // InitializeReport creates _ReportData, which is the DataContext for every XAML
             // binding. The combo setup that follows, and every handler that reads _ReportData,
             // depends on it having run first.
@@ -118,11 +118,11 @@ namespace BelmeRa.Report.Type
         {
             get
             {
-                return UDSClientSelection.Data.ItemsSource as ObservableCollection<SelectedClientSC>;
+                return UDSClientSelection.dgUDSSearchView.ItemsSource as ObservableCollection<SelectedClientSC>;
             }
             set
             {
-                UDSClientSelection.Data.ItemsSource = value;
+                UDSClientSelection.dgUDSSearchView.ItemsSource = value;
             }
         }
 
@@ -314,7 +314,7 @@ namespace BelmeRa.Report.Type
                 if (key == AppMessages.SEARCHING_UDS_DATA)
                 {
                     SelectedClients = GetUDSFromDate();
-                    UDSClientSelection.SearchAndShowCilentCorrespondingToFrom(SelectedClients, key);
+                    UDSClientSelection.SetUDSClientCollection(SelectedClients, key);
                     return;
                 }
             }
@@ -348,12 +348,12 @@ namespace BelmeRa.Report.Type
         /// </summary>
         private void InitializeUDS()
         {
-            UDSClientSelection.PART_UDSEdit.EditValueChanged += new EditValueChangedEventHandler(chkUDS_EditValueChanged);
-            UDSClientSelection.BandedView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
+            UDSClientSelection.chkUDS.EditValueChanged += new EditValueChangedEventHandler(chkUDS_EditValueChanged);
+            UDSClientSelection.dgvUDSSearchView.PreviewKeyPressed += new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
             UDSClientSelection.OnRowDelete += UDSControl_OnRowDelete;
             UDSClientSelection.SetFieldNames(MyFieldConstant.BOID, MyFieldConstant.NAME, MyFieldConstant.BALANCE);
             UDSClientSelection.SetColumnHeaders("BOID", "NAME", "BALANCE");
-            UDSClientSelection.BoidColumn.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            UDSClientSelection.colClientBoid.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
         }
         /// <summary>
         /// Each window type builds a fresh parameter object with its own client status and option
@@ -1139,10 +1139,10 @@ namespace BelmeRa.Report.Type
         /// </summary>
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
-            if (UDSClientSelection.BandedView.FocusedRowHandle < 0) return;
+            if (UDSClientSelection.dgvUDSSearchView.FocusedRowHandle < 0) return;
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (UDSClientSelection.Data.CurrentColumn.FieldName == MyFieldConstant.BOID)
+                if (UDSClientSelection.dgUDSSearchView.CurrentColumn.FieldName == MyFieldConstant.BOID)
                 {
                     ClientDetails_FromSearchClicked(AppMessages.SEARCHING_UDS_DATA);
                 }
@@ -1166,7 +1166,7 @@ namespace BelmeRa.Report.Type
                 _ReportData.NONE = true;
                 _ReportData.CODE = false;
                 _ReportData.ALPHA = false;
-                UDSClientSelection.BandedView.CancelEditExtended();
+                UDSClientSelection.dgvUDSSearchView.CancelEditExtended();
                 (Resources["HideUDS"] as Storyboard).Begin();
                 return;
             }
@@ -1175,7 +1175,7 @@ namespace BelmeRa.Report.Type
             _ReportData.CODE = false;
             _ReportData.ALPHA = false;
             UDSClientSelection.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-            UDSClientSelection.BandedView.BeginEditExtended();
+            UDSClientSelection.dgvUDSSearchView.BeginEditExtended();
             (Resources["ShowUDS"] as Storyboard).Begin();
         }
 
@@ -1650,9 +1650,9 @@ namespace BelmeRa.Report.Type
                 proxyGetData.GetDataForClientTranStReportCompleted -= new EventHandler<GetDataForClientTranStReportCompletedEventArgs>(_MainReportSrvClient_GetDataForClientTranStReportCompleted);
                 this.proxyGetData = null;
             }
-            UDSClientSelection.PART_UDSEdit.EditValueChanged -= new EditValueChangedEventHandler(chkUDS_EditValueChanged);
+            UDSClientSelection.chkUDS.EditValueChanged -= new EditValueChangedEventHandler(chkUDS_EditValueChanged);
             UDSClientSelection.OnRowDelete -= UDSControl_OnRowDelete;
-            UDSClientSelection.BandedView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
+            UDSClientSelection.dgvUDSSearchView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvUDSSearchView_PreviewKeyPressed);
             ClientDetails.SearchClicked -= new NewClientDetails.SearchClickHandler(ClientDetails_SearchClicked);
             UDSClientSelection.ClientSearchClicked -= new UDSControl.SearchClickedHandler(UDSControl_ClientSearchClicked);
             SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);

@@ -86,7 +86,7 @@ namespace BelmeRa.Report.Type
                 // Single throws unless exactly one company has this firm number. _CompanyDetails
                 // is set here, before the async call, because LoadReport reads it when the result
                 // comes back.
-                this._CompanyDetails = this.Data.Companies.Single(c => c.NFIRMNUMBER == ReportData.NFIRMNUMBER);
+                this._CompanyDetails = Data.Companies.Single(c => c.NFIRMNUMBER == ReportData.NFIRMNUMBER);
                 this.ReportData.SetCompany(this._CompanyDetails);
                 this.ReportData.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
                 this.ReportData.FinancialYear = Company.Current.CFINANCIALYEAR;
@@ -168,7 +168,7 @@ namespace BelmeRa.Report.Type
                     // prefix "w.e.f " and no "Date:".
                     Rpt_StatusofTransactions.Parameters["GSTDate"].Value = Extensions.GetString(this._CompanyDetails.DSTREGDDATE.Date).Trim() == string.Empty || Extensions.GetString(this._CompanyDetails.DSTREGDDATE.Date).Trim() == "01-Jan-0001" ? string.Empty : "w.e.f " + Extensions.GetString(this._CompanyDetails.DSTREGDDATE.Date).Trim();
                     Rpt_StatusofTransactions.Parameters["StatementPeriodTo"].Value = ReportData.DTODATE.ToString("dd-MMM-yyyy");
-                    Rpt_StatusofTransactions.Parameters["ReportType"].Value = BelmeRa.Report.Helper.Company.Parameters.NReportTop;
+                    Rpt_StatusofTransactions.Parameters["ReportType"].Value = Company.Parameters.NReportTop;
                     Rpt_StatusofTransactions.Parameters["SortBy"].Value = ReportData.NSORTORDER;
                     // The whole criteria object is passed to the report as a single parameter.
                     Rpt_StatusofTransactions.Parameters["FilterBy"].Value = ReportData;
@@ -205,7 +205,7 @@ namespace BelmeRa.Report.Type
                                                             + (Extensions.GetString(this._CompanyDetails.DSTREGDDATE.Date).Trim() == string.Empty || Extensions.GetString(this._CompanyDetails.DSTREGDDATE.Date).Trim() == "01-Jan-0001" ? string.Empty : "w.e.f Date: " + Extensions.GetString(this._CompanyDetails.DSTREGDDATE.Date).Trim());
                     Rpt_SubTransactionStatusReport.Parameters["GSTDate"].Value = Extensions.GetString(this._CompanyDetails.DSTREGDDATE.Date).Trim() == string.Empty || Extensions.GetString(this._CompanyDetails.DSTREGDDATE.Date).Trim() == "01-Jan-0001" ? string.Empty : "w.e.f " + Extensions.GetString(this._CompanyDetails.DSTREGDDATE.Date).Trim();
                     Rpt_SubTransactionStatusReport.Parameters["StatementPeriodTo"].Value = ReportData.DTODATE.ToString("dd-MMM-yyyy");
-                    Rpt_SubTransactionStatusReport.Parameters["ReportType"].Value = BelmeRa.Report.Helper.Company.Parameters.NReportTop;
+                    Rpt_SubTransactionStatusReport.Parameters["ReportType"].Value = Company.Parameters.NReportTop;
                     Rpt_SubTransactionStatusReport.Parameters["SortBy"].Value = ReportData.NSORTORDER;
                     Rpt_SubTransactionStatusReport.Parameters["FilterBy"].Value = ReportData;
 

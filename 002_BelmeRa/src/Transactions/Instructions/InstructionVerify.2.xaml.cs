@@ -54,8 +54,8 @@ namespace BelmeRa.Transactions.Instructions
             // The checker flags are copied from the current user here, and InstructionVerifyParam
             // repeats this on every query.
             CurrInstructionVerifyParam = new InstructionVerifyParamSC();
-            CurrInstructionVerifyParam.CRECHECKER = CurrentUserCRECHECKER;
-            CurrInstructionVerifyParam.CDORMANTCHECKER = CurrentUserCDORMANTCHECKER;
+            CurrInstructionVerifyParam.CRECHECKER = cCRECHECKER;
+            CurrInstructionVerifyParam.CDORMANTCHECKER = cDORMANTCHECKER;
             CurrInstructionVerify = new ObservableCollection<InstructionVerifySC>();
             dgvVerifyInstructionView.CellValueChanged += DgvVerifyInstructionView_CellValueChanged;
         }
@@ -112,8 +112,8 @@ namespace BelmeRa.Transactions.Instructions
             CurrInstructionVerifyParam.CSELECTSLIPCRITERIA = (CurrInstructionVerifyParam.NSLIPTO == 0 && CurrInstructionVerifyParam.NSLIPFROM == 0) ? BelmeRa.Model.YesNo.No.DisplayText : BelmeRa.Model.YesNo.Yes.DisplayText;
             // The checker flags are refreshed from the current user on every query, not only in
             // the init method.
-            CurrInstructionVerifyParam.CRECHECKER = CurrentUserCRECHECKER;
-            CurrInstructionVerifyParam.CDORMANTCHECKER = CurrentUserCDORMANTCHECKER;
+            CurrInstructionVerifyParam.CRECHECKER = cCRECHECKER;
+            CurrInstructionVerifyParam.CDORMANTCHECKER = cDORMANTCHECKER;
             return CurrInstructionVerifyParam;
         }
 

@@ -198,7 +198,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 // The panels and columns are set before loading, so the data arrives in the layout
                 // for the new type. Any type not listed here only clears the list and reloads it.
-                Get_Data();
+                Refresh();
                 FillGridProperties();
             }
         }

@@ -85,7 +85,7 @@ namespace BelmeRa.Transactions.Instructions
                 (sender as DataViewBase).PostEditor();
             }
             CalculateSelectedCount();
-            CalculateVerifyInstructions();
+            CalculateVerifyCount();
         }
 
         private void DgvVerifyInstruction_CurrentItemChanged(object sender, CurrentItemChangedEventArgs e)
@@ -439,7 +439,7 @@ namespace BelmeRa.Transactions.Instructions
             // Set before the reload request, so the loading state covers the whole time the call
             // is pending.
             IsLoading = true;
-            mClient.GetInstructionVerifyAsync(GetWindowDictionary());
+            mClient.GetInstructionVerifyAsync(InstructionVerifyParam());
         }
 
         private void Transaction_GetInstructionCMIDDetailsCompleted(object sender, GetInstructionCMIDDetailsCompletedEventArgs e)

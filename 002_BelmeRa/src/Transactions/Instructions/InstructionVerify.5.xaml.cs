@@ -359,7 +359,7 @@ namespace BelmeRa.Transactions.Instructions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
                 SaveInstVerifyParamSC mSaveInstVerifyParamSC = new SaveInstVerifyParamSC();
-                mSaveInstVerifyParamSC = GetInstructionVerifySC();
+                mSaveInstVerifyParamSC = InstructionVerifyUpload();
 
                 // Uses cFilename as it stands when the upload completes.
                 mSaveInstVerifyParamSC.CFILENAME = cFilename;

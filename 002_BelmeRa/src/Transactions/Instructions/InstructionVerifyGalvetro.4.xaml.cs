@@ -272,8 +272,8 @@ namespace BelmeRa.Transactions.Instructions
             if ((Company.Current.NDPID == 25100) || (Company.Current.NDPID == 56600) || (Company.Current.NDPID == 101500) || (Company.Current.NDPID == 13300))
             {
                 SaveInstVerifyParamSC currInstVerifyParam = new SaveInstVerifyParamSC();
-                currInstVerifyParam = CreateSaveInstVerifyParam();
-                currInstVerifyParam.CFILENAME = fileName;
+                currInstVerifyParam = GetSaveVerifyInstructionsParam();
+                currInstVerifyParam.CFILENAME = currCSVData;
                 UploadControl.Visibility = Visibility.Collapsed;
                 WriteLines("processs", "uploadfilePath", "Transaction_SaveInstructionVerifyAsync started" + currInstVerifyParam.CFILENAME);
                 // The handler is attached before the async call so the completion cannot be

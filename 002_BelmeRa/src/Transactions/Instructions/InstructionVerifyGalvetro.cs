@@ -49,8 +49,8 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
     private void InitForm()
     {
         CurrInstructionVerifyParam = new InstructionVerifyParamSC();
-        CurrInstructionVerifyParam.CRECHECKER = ReChecker;
-        CurrInstructionVerifyParam.CDORMANTCHECKER = DormantChecker;
+        CurrInstructionVerifyParam.CRECHECKER = strRecChecker;
+        CurrInstructionVerifyParam.CDORMANTCHECKER = strAutoPassIndiCheck;
         CurrInstructionVerify = new ObservableCollection<InstructionVerifySC> { };
         dgvVerifyInstructionView.CellValueChanged += DgvVerifyInstructionView_CellValueChanged;
 
@@ -105,8 +105,8 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
         x.NSLIPTO = CurrInstructionVerifyParam.NSLIPTO ?? 0;
         x.NSLIPFROM = CurrInstructionVerifyParam.NSLIPFROM ?? 0;
         x.CSELECTSLIPCRITERIA = (CurrInstructionVerifyParam.NSLIPTO == 0 && CurrInstructionVerifyParam.NSLIPFROM == 0) ? "N" : "Y";
-        CurrInstructionVerifyParam.CRECHECKER = ReChecker;
-        CurrInstructionVerifyParam.CDORMANTCHECKER = DormantChecker;
+        CurrInstructionVerifyParam.CRECHECKER = strRecChecker;
+        CurrInstructionVerifyParam.CDORMANTCHECKER = strAutoPassIndiCheck;
         return CurrInstructionVerifyParam;
     }
 
@@ -348,7 +348,7 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
 
     private void TxtBranch_SearchClicked(object sender, SimpleSearchEditArgs e)
     {
-        this.SearchPanel.Initialize(this.Data.Branches);
+        this.SearchPanel.Initialize(Data.Branches);
         this.SearchPanel.ShowSearchPanel();
     }
 

@@ -247,7 +247,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // The settlement number is copied only for a single row being created. With
                 // several rows, each keeps its own value.
-                if (InstructionISIN != null && operations.CurrFormState == AppControls.FormStates.Create && InstructionISIN.Count == 1 && dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.NSETTLEMENTNUMBER)].Visible)
+                if (InstructionISIN != null && operations.CurrFormState == AppControls.FormStates.AddingNew && InstructionISIN.Count == 1 && dgvInstructionsDetailsView.Columns[nameof(InstructionISINSC.NSETTLEMENTNUMBER)].Visible)
                 {
                     InstructionISIN[0].NSETTLEMENTNUMBER = Convert.ToString(e.Value);
                 }
@@ -327,7 +327,7 @@ namespace BelmeRa.Transactions.Instructions
             // nothing below runs.
             if (ISINGeneration)
             {
-                cboExchange_SelectedIndexChanged();
+                cboExchange_SelectedIndexChanged(null, null);
             }
             else
             {
@@ -353,7 +353,7 @@ namespace BelmeRa.Transactions.Instructions
                     // details are fetched for the exchange ID.
                     CurrInstructions.CMARKETCODE = "CA";
                     IsLoading = true;
-                    Helper.GetCMIDDetailsAsync(selectedValue[0], false);
+                    Helper.GetCMIDDetailsAsync(_exchangeId, false);
                 }
                 if (selectedItem != null)
                 {

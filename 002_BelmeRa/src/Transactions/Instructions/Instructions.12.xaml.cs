@@ -449,11 +449,11 @@ namespace BelmeRa.Transactions.Instructions
                 newRow.CISINSHORTNAME = bo.CISINSHORTNAME;
                 // When this box is checked, the quantity is left for the user to enter. Otherwise
                 // the full holding quantity is proposed.
-                if (!c7c3b3d9658da52fb5df2a2ee0b6491ee.IsChecked)
+                if (!BOHoldingGroupBox.IsChecked)
                 {
                     newRow.NQUANTITY = bo.NHOLDINGQTY;
                 }
-                newRow.NCLOSINGVALUE = bo.NCLOSINGRATE;
+                newRow.NCLOSINGVALUE = Convert.ToString(bo.NCLOSINGRATE);
 
                 ShowCurrentBalanceTransfer();
 

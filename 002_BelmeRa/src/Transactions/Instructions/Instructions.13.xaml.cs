@@ -130,7 +130,7 @@ namespace BelmeRa.Transactions.Instructions
 
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ImmediateUpdate)
                 {
-                    var BOID = AppHelpers.ConvertToBOID(e.Value, Data.Companies.Where(s => s.NFIRMNO == Data.CompanyClient.NFIRMNO).FirstOrDefault());
+                    var BOID = AppHelpers.ConvertToBOID(e.Value, Data.Companies.Where(s => s.NFIRMNO == Company.Current.NFIRMNO).FirstOrDefault());
                     if (mEarlyPayInClients != null)
                     {
                         // Throws if BOIDList holds the same BOID twice.

@@ -87,7 +87,7 @@ namespace BelmeRa.Transactions.Instructions
             InstructionISIN = retList.GetSourceOfType<List<InstructionISINSC>>(0).ToObservableCollection();
             PaymentModelist = retList.GetSourceOfType<List<InstructionPaymentModeSC>>(0);
 
-            this.cboPaymode.ItemsSource = PaymentModelist;
+            this.cboPaymentMode.ItemsSource = PaymentModelist;
             foreach (var item in InstructionISIN)
             {
                 // The settlement year of each row is worked out from that row's counter exchange.
@@ -441,7 +441,7 @@ namespace BelmeRa.Transactions.Instructions
             cboExchange.ItemsSource = null;
             MarketTypeCodeCbo.ItemsSource = null;
             txtBenMobileno.Text = null;
-            cboPaymode.Text = null;
+            cboPaymentMode.Text = null;
             grdNEWBOName.Text = null;
             txtOrigBenEmail.Text = null;
             varCorpHolding = null;

@@ -293,7 +293,7 @@ namespace BelmeRa.Transactions.Instructions
 
             bool r = this.dtSlipDate.DoValidate();
             // The purchase date is not required on the qualifying info windows.
-            if (CurrWindowType == WindowTypes.eQualifyingPersonalInfo || CurrWindowType == WindowTypes.eQualifyingNonPersonalInfo)
+            if (CurrWindowType == WindowType.eQualifyingPersonalInfo || CurrWindowType == WindowType.eQualifyingNonPersonalInfo)
             {
                 MyControlManager.SetIsRequired(dtPurchaseDate, false);
             }

@@ -34,20 +34,20 @@ namespace BelmeRa.Transactions.Instructions
             InstructionsParam param = new InstructionsParam();
             if (CopyClientDetails)
             {
-                param.iclooseslip = MyMethods.GetClientSegments(4407);
+                param.iclooseslip = global::A.cfe94212e3(4407);
             }
             else
             {
-                param.iclooseslip = MyMethods.GetClientSegments(10297);
+                param.iclooseslip = global::A.cfe94212e3(10297);
             }
             param.CEDISSLIP = this.CurrInstructions.CEDISSLIP;
             param.CSTAMPDUTYPAID = CurrInstructions.CSTAMPDUTYPAID;
-            param.CalledFrom = MyMethods.GetClientSegments(79680);
+            param.CalledFrom = global::A.cfe94212e3(79680);
             param.CEPFLAG = this.CurrInstructions.CEPFLAG;
             param.WindowType = CurrWindowType;
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                this.ValidateInstructions(MyMethods.GetClientSegments(3611), MyMethods.GetClientSegments(3618), MyMethods.GetClientSegments(79633));
+                this.ValidateInstructions(global::A.cfe94212e3(3611), global::A.cfe94212e3(3618), global::A.cfe94212e3(79633));
 
                 this.UploadInstruction.WebHandlerUri = ServiceFactory.GetWebHandlerUri("CDSLService.UploadHandler.BankSignedProof");
                 this.UploadInstruction.Visibility = Visibility.Visible;
@@ -56,8 +56,8 @@ namespace BelmeRa.Transactions.Instructions
                 this.UploadInstruction.AddItem(GetCurrentInstructions(), this.Files, true);
                 return;
             }
-            transClient.SaveInstructionCompleted += new System.EventHandler<SaveInstructionCompletedEventArgs>(this.Transaction_SaveInstructionCompleted);
-            transClient.SaveInstructionAsync(param,
+            Transac.SaveInstructionCompleted += new System.EventHandler<SaveInstructionCompletedEventArgs>(this.Transaction_SaveInstructionCompleted);
+            Transac.SaveInstructionAsync(param,
                     operations.GetCurrentFormState(),
                     BelmeRa.Model.SerializationHelper.Serialize(GetCurrentInstructions()), CurrInstructions.Clone());
             this.CsvHelper = string.Empty;
@@ -108,12 +108,12 @@ namespace BelmeRa.Transactions.Instructions
 
         void FocusToDetailsGridEditor()
         {
-            dgvInstructionsDetailsView.ShowEditor(MyMethods.GetClientSegments(31573));
+            dgvInstructionsDetailsView.ShowEditor(global::A.cfe94212e3(31573));
         }
 
         void RefocusDetailsGridEditor()
         {
-            dgvInstructionsDetailsView.ShowEditor(MyMethods.GetClientSegments(31573));
+            dgvInstructionsDetailsView.ShowEditor(global::A.cfe94212e3(31573));
         }
 
         void FocusAfterClientId()

@@ -42,7 +42,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // In view mode every bound row is used, with its own row state. ToDictionary
                 // throws ArgumentException if the same key appears twice.
-                ISinRows = InstructionISIN.ToDictionary(m => m, m => m.CurrentRowState);
+                ISinRows = InstructionISIN.ToDictionary(m => m, m => (RowState)Enum.Parse(typeof(RowState), m.CurrentRowState));
             }
             else
             {

@@ -320,7 +320,7 @@ namespace BelmeRa.Transactions.Instructions
                     // NFIRMNUMBER, and the first company that matches wins. A null NFIRMNUMBER
                     // matches nothing, so no check is made.
                     string XYS = Data.Companies.Where(x => CurrInstructions.NFIRMNUMBER != null &&
-                                            CurrInstructions.NFIRMNUMBER.ToLower().Trim().Contains(x.CFIRMID.ToLower().Trim()))
+                                            Convert.ToString(CurrInstructions.NFIRMNUMBER).ToLower().Trim().Contains(x.CFIRMID.ToLower().Trim()))
                                             .Select(s => s.CFIRMDPID).FirstOrDefault();
 
                     if (!string.IsNullOrWhiteSpace(XYS))
@@ -332,7 +332,7 @@ namespace BelmeRa.Transactions.Instructions
                             if (CurrInstructions.NFILETYPE == 4)
                             {
                                 Transac.CheckInstructionEntryDateAsync(CurrInstructions.NFIRMNUMBER, Convert.ToDateTime(e.Value), XYS,
-                                    Convert.ToInt64(CurrInstructions.NFILETYPE));
+                                    Convert.ToInt32(CurrInstructions.NFILETYPE));
                             }
                         }
                     }

@@ -50,7 +50,7 @@ namespace BelmeRa.Transactions.Instructions
                 // before the check in step with the header. With no rows the loop does nothing.
                 if (CurrWindowType == WindowType.Inst_Settlement || CurrWindowType == WindowType.Inst_NsdlOnlyFile)
                 {
-                    if (this.Operation.CurrFormState == FormStates.AddingNew)
+                    if (this.operations.CurrFormState == FormStates.AddingNew)
                     {
                         if (this.InstructionISIN.Count> 0)
                         {
@@ -303,7 +303,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (mCurrentCCMIDSC == null)
                 {
                     ShowInformation(MyMessages.M38510);
-                    SetClientMaster(null);
+                    FillCMID(null);
                     dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMCLTCODE);
                 }
                 else if (mUCCParam.CCALLFROM == CONSTANTS.CMCLTCODE)
@@ -313,12 +313,12 @@ namespace BelmeRa.Transactions.Instructions
                         // Count > 0 already holds, so this applies the first match. Any further
                         // matches are ignored.
                         var _selectclient = mCurrentCCMIDSC.FirstOrDefault();
-                        SetClientMaster(_selectclient);
+                        FillCMID(_selectclient);
                     }
                     else
                     {
                         ShowInformation(MyMessages.M38543);
-                        SetClientMaster(null);
+                        FillCMID(null);
                         dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMCLTCODE);
                     }
                 }
@@ -343,7 +343,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (mCurrentCCCEXCHSC == null)
                 {
                     ShowInformation(MyMessages.M38613);
-                    SetExchangeMaster(null, mUCCParam);
+                    FillExchange(null, mUCCParam);
                     dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMEXAC05);
                 }
                 else if (mUCCParam.CCALLFROM == CONSTANTS.CMEXAC03)
@@ -351,12 +351,12 @@ namespace BelmeRa.Transactions.Instructions
                     if (mCurrentCCCEXCHSC.Count > 0)
                     {
                         var _selectclient = mCurrentCCCEXCHSC.FirstOrDefault();
-                        SetExchangeMaster(_selectclient, mUCCParam);
+                        FillExchange(_selectclient, mUCCParam);
                     }
                     else
                     {
                         ShowInformation(MyMessages.M38613);
-                        SetExchangeMaster(null, mUCCParam);
+                        FillExchange(null, mUCCParam);
                         dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMEXAC05);
                     }
 
@@ -379,7 +379,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (mCurrentCcId == null)
                 {
                     ShowInformation(MyMessages.M38654);
-                    SetCCCCCID(null, mUCCParam);
+                    FillClearingHouse(null, mUCCParam);
                     dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMCCAC01);
                 }
                 else if (mUCCParam.CCALLFROM == CONSTANTS.CMCCAC01)
@@ -387,12 +387,12 @@ namespace BelmeRa.Transactions.Instructions
                     if (mCurrentCcId.Count > 0)
                     {
                         var _selectclient = mCurrentCcId.FirstOrDefault();
-                        SetCCCCCID(_selectclient, mUCCParam);
+                        FillClearingHouse(_selectclient, mUCCParam);
                     }
                     else
                     {
                         ShowInformation(MyMessages.M38681);
-                        SetCCCCCID(null, mUCCParam);
+                        FillClearingHouse(null, mUCCParam);
                         dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMCCAC01);
                     }
                 }
@@ -414,7 +414,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (mCurrentCCSEGMENT == null)
                 {
                     ShowInformation(MyMessages.M38706);
-                    SetSegmentMaster(null);
+                    FillSEGMENT(null);
                     dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMSEGMENT);
                 }
                 else if (mUCCParam.CCALLFROM == CONSTANTS.CMSEGMENT)
@@ -422,12 +422,12 @@ namespace BelmeRa.Transactions.Instructions
                     if (mCurrentCCSEGMENT.Count > 0)
                     {
                         var _selectclient = mCurrentCCSEGMENT.FirstOrDefault();
-                        SetSegmentMaster(_selectclient);
+                        FillSEGMENT(_selectclient);
                     }
                     else
                     {
                         ShowInformation(MyMessages.M38745);
-                        SetSegmentMaster(null);
+                        FillSEGMENT(null);
                         dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMSEGMENT);
                     }
                 }
@@ -449,7 +449,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (mCurrentCCCTMID == null)
                 {
                     ShowInformation(MyMessages.M38794);
-                    SetTradingMaster(null);
+                    FillTrm(null);
                     dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMTMCODE);
                 }
                 else if (mUCCParam.CCALLFROM == CONSTANTS.CMTMCODE)
@@ -457,12 +457,12 @@ namespace BelmeRa.Transactions.Instructions
                     if (mCurrentCCCTMID.Count > 0)
                     {
                         var _selectclient = mCurrentCCCTMID.FirstOrDefault();
-                        SetTradingMaster(_selectclient);
+                        FillTrm(_selectclient);
                     }
                     else
                     {
                         ShowInformation(MyMessages.M38827);
-                        SetTradingMaster(null);
+                        FillTrm(null);
                         dgvInstructionsDetailsView.ShowEditor(CONSTANTS.CMTMCODE);
 
                     }
@@ -499,7 +499,7 @@ namespace BelmeRa.Transactions.Instructions
             _ListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
 
 
-            if (Operation.OldFormState != AppControls.FormStates.Edit)
+            if (operations.OldFormState != AppControls.FormStates.UpdatingPrevious)
             {
                 this.InstructionISINFail = new List<FailedInstructionISINSC>();
                 this.InstructionISINFail = _ListContainer.GetSourceOfType<List<FailedInstructionISINSC>>(0);
@@ -510,7 +510,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     mImportFileWindow = new ImpFileInst(this.CurrWindowType);
 
-                    mImportFileWindow.MainGrid.ItemsSource = this.InstructionISINFail;
+                    mImportFileWindow.dgvDetails.ItemsSource = this.InstructionISINFail;
                     var _Focus = mImportFileWindow.Focus();
                     var _okispressed = mImportFileWindow.ShowDialog();
                     mImportFileWindow.Closed += new EventHandler(importwindow_Closed);

@@ -36,7 +36,7 @@ namespace BelmeRa.Transactions.Instructions
                         e.ErrorContent = A.Messages.c_09099;
                         CurrInstructions.CCLIENTNAME = null;
                         CurrInstructions.CBRANCHCODE = null;
-                        SetFocus(c2806c148835a02b4dd1cdf9e1f1b8a71);
+                        SetFocus(txtBOID);
                     }
                     else
                     {
@@ -72,7 +72,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (CurrInstructions != null)
                 {
                     CurrInstructions.CCLIENTNAME = null;
-                    SetFocus(c2806c148835a02b4dd1cdf9e1f1b8a71);
+                    SetFocus(txtBOID);
                 }
             }
         }
@@ -108,7 +108,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (dgvInstructionsDetails.CurrentColumn.FieldName == Model.A.CInstructionISIN.Isinno)
                 {
-                    if (c28d7f3ee79ebc23c2c9580b4b44ade06 == null)
+                    if (ISINSCS == null)
                     {
                         IsLoading = true;
                         // The completion handler is attached on every press made while the cache
@@ -124,14 +124,14 @@ namespace BelmeRa.Transactions.Instructions
                 else if (dgvInstructionsDetails.CurrentColumn.FieldName == Model.A.CInstructionISIN.Cbeneficiarycd)
                 {
                     e.KeyEventArgs.Handled = true;
-                    if (ce99f9c77a1e283ca5768691a9c2b5484 == null)
+                    if (NSDLDetails == null)
                     {
                         IsLoading = true;
                         Helper.GetNSDLDPDetailsCompleted += Helpers_GetNSDLDPDetailsCompleted;
                         Helper.GetNSDLDPDetailsAsync(cmbCMMailbackFormatCode.SelectedFirmNumber, string.Empty);
                     }
                     else
-                        ShowPopupSearchResult(ce99f9c77a1e283ca5768691a9c2b5484, Model.A.CInstructionISIN.Cbeneficiarycd);
+                        ShowSearchPanel(NSDLDetails, Model.A.CInstructionISIN.Cbeneficiarycd);
                     e.KeyEventArgs.Handled = true;
                     return;
                 }
@@ -148,7 +148,7 @@ namespace BelmeRa.Transactions.Instructions
                             RetriveClientData(null, false, Model.A.CInstructionISIN.Cdpstatus);
                         }
                         else
-                            ShowPopupSearchResult(CurrClientDetails, Model.A.CInstructionISIN.Cdpstatus);
+                            ShowSearchPanel(CurrClientDetails, Model.A.CInstructionISIN.Cdpstatus);
 
                         e.KeyEventArgs.Handled = true;
                         return;
@@ -278,7 +278,7 @@ namespace BelmeRa.Transactions.Instructions
                             RetriveClientData(null, false, "CSTAMPDUTYCDWISE");
                         }
                         else
-                            ShowPopupSearchResult(CurrClientDetails, "CSTAMPDUTYCDWISE");
+                            ShowSearchPanel(CurrClientDetails, "CSTAMPDUTYCDWISE");
 
                         e.KeyEventArgs.Handled = true;
                         return;
@@ -287,14 +287,14 @@ namespace BelmeRa.Transactions.Instructions
                 else if (dgvInstructionsDetails.CurrentColumn.FieldName == "NSDLDPFIELD")
                 {
                     e.KeyEventArgs.Handled = true;
-                    if (ce99f9c77a1e283ca5768691a9c2b5484 == null)
+                    if (NSDLDetails == null)
                     {
                         IsLoading = true;
                         Helper.GetNSDLDPDetailsCompleted += Helpers_GetNSDLDPDetailsCompleted;
                         Helper.GetNSDLDPDetailsAsync(cmbCMMailbackFormatCode.SelectedFirmNumber, string.Empty);
                     }
                     else
-                        ShowPopupSearchResult(ce99f9c77a1e283ca5768691a9c2b5484, "NSDLDPFIELD");
+                        ShowSearchPanel(NSDLDetails, "NSDLDPFIELD");
                     e.KeyEventArgs.Handled = true;
                 }
             }

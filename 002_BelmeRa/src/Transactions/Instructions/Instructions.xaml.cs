@@ -200,7 +200,7 @@ namespace BelmeRa.Transactions.Instructions
         }
         public BelmeRa.Model.Masters.InstructionPaymentModeSC mInstructionPaymentModeSC
         {
-            get { return this.DataContext as BelmeRa.Model.Transactions.InstructionPaymentModeSC; }
+            get { return this.DataContext as BelmeRa.Model.Masters.InstructionPaymentModeSC; }
             set { this.DataContext = value; }
         }
         public ObservableCollection<InstructionISINSC> InstructionISIN
@@ -241,7 +241,7 @@ namespace BelmeRa.Transactions.Instructions
             bool dt = txtDpQty.DoValidate();
             ClearControlValidation(true);
             // Unlike Edit, this sets the index without checking ItemsSource first.
-            cboPaymentmode.SelectedIndex = 0;
+            cboPaymentMode.SelectedIndex = 0;
             dpId.IsEnabled = true;
             // A fresh record starts with Save and Branch disabled.
             operations.SetEnable(ButtonType.Save, false);
@@ -269,9 +269,9 @@ namespace BelmeRa.Transactions.Instructions
             ClearControlValidation(true);
             // The first payment mode is selected only once the combo has a source, so this runs
             // before the payment modes are loaded without touching the index.
-            if (cboPaymentmode.ItemsSource != null)
+            if (cboPaymentMode.ItemsSource != null)
             {
-                cboPaymentmode.SelectedIndex = 0;
+                cboPaymentMode.SelectedIndex = 0;
             }
             operations.SetEnable(ButtonType.Save, false);
             operations.SetEnable(ButtonType.Branch, false);

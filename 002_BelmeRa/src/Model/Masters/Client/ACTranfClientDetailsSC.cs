@@ -39,5 +39,29 @@ namespace BelmeRa.Model.Masters.Client
             get { return _NTRANNO; }
             set { SetValue(ref _NTRANNO, value, "NTRANNO"); }
         }
+
+        private string _CBOIDS;
+        [DataMember]
+        public string CBOIDS
+        {
+            get { return _CBOIDS; }
+            set { SetValue(ref _CBOIDS, value, "CBOIDS"); }
+        }
+
+        private string _CEQUITYBROKERAGESTATUS;
+        [DataMember]
+        public string CEQUITYBROKERAGESTATUS
+        {
+            get { return _CEQUITYBROKERAGESTATUS; }
+            set { SetValue(ref _CEQUITYBROKERAGESTATUS, value, "CEQUITYBROKERAGESTATUS"); }
+        }
+
+        private string _CCLIENTSTATUS;
+        [DataMember]
+        public string CCLIENTSTATUS
+        {
+            get { return _CCLIENTSTATUS; }
+            set { SetValue(ref _CCLIENTSTATUS, value, "CCLIENTSTATUS"); }
+        }
     }
 }

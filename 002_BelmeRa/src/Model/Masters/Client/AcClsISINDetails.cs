@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CCOUNTERCDSLBOID, value, "CCOUNTERCDSLBOID"); }
         }
 
-        private string _CCOUNTERDPID;
+        private int? _CCOUNTERDPID;
         [DataMember]
-        public string CCOUNTERDPID
+        public int? CCOUNTERDPID
         {
             get { return _CCOUNTERDPID; }
             set { SetValue(ref _CCOUNTERDPID, value, "CCOUNTERDPID"); }

@@ -31,5 +31,37 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CSTATUS; }
             set { SetValue(ref _CSTATUS, value, "CSTATUS"); }
         }
+
+        private string _CTRANSFERCODE;
+        [DataMember]
+        public string CTRANSFERCODE
+        {
+            get { return _CTRANSFERCODE; }
+            set { SetValue(ref _CTRANSFERCODE, value, "CTRANSFERCODE"); }
+        }
+
+        private string _CSCREENMASTERSHORT;
+        [DataMember]
+        public string CSCREENMASTERSHORT
+        {
+            get { return _CSCREENMASTERSHORT; }
+            set { SetValue(ref _CSCREENMASTERSHORT, value, "CSCREENMASTERSHORT"); }
+        }
+
+        private char _CREASONTYPE;
+        [DataMember]
+        public char CREASONTYPE
+        {
+            get { return _CREASONTYPE; }
+            set { SetValue(ref _CREASONTYPE, value, "CREASONTYPE"); }
+        }
+
+        private string _CCODEDESC;
+        [DataMember]
+        public string CCODEDESC
+        {
+            get { return _CCODEDESC; }
+            set { SetValue(ref _CCODEDESC, value, "CCODEDESC"); }
+        }
     }
 }

@@ -55,5 +55,45 @@ namespace BelmeRa.Model.Masters.Client
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
+
+        private string _CFILENAME;
+        [DataMember]
+        public string CFILENAME
+        {
+            get { return _CFILENAME; }
+            set { SetValue(ref _CFILENAME, value, "CFILENAME"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
+
+        private string _CCLIENTBOID;
+        [DataMember]
+        public string CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CFILEDIRECTORY;
+        [DataMember]
+        public string CFILEDIRECTORY
+        {
+            get { return _CFILEDIRECTORY; }
+            set { SetValue(ref _CFILEDIRECTORY, value, "CFILEDIRECTORY"); }
+        }
+
+        private DateTime? _DHOLDINGDATE;
+        [DataMember]
+        public DateTime? DHOLDINGDATE
+        {
+            get { return _DHOLDINGDATE; }
+            set { SetValue(ref _DHOLDINGDATE, value, "DHOLDINGDATE"); }
+        }
     }
 }

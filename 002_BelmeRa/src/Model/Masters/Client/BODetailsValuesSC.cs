@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CCAPTION, value, "CCAPTION"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }

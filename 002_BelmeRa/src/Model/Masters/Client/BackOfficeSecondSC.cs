@@ -159,5 +159,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CFINANCETRANSFER; }
             set { SetValue(ref _CFINANCETRANSFER, value, "CFINANCETRANSFER"); }
         }
+
+        private string _CEMAILFORSMS;
+        [DataMember]
+        public string CEMAILFORSMS
+        {
+            get { return _CEMAILFORSMS; }
+            set { SetValue(ref _CEMAILFORSMS, value, "CEMAILFORSMS"); }
+        }
     }
 }

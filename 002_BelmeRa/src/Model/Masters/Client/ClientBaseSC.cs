@@ -1291,5 +1291,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CSETEMAILSTATEMENT; }
             set { SetValue(ref _CSETEMAILSTATEMENT, value, "CSETEMAILSTATEMENT"); }
         }
+
+        private string _CCOMMUNICATIONPREF;
+        [DataMember]
+        public string CCOMMUNICATIONPREF
+        {
+            get { return _CCOMMUNICATIONPREF; }
+            set { SetValue(ref _CCOMMUNICATIONPREF, value, "CCOMMUNICATIONPREF"); }
+        }
     }
 }

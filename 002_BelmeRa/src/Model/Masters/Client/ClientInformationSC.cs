@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class ClientInformationSC : ModelBase<ClientInformationSC>
     {
-        private object _CCLIENTNAME;
+        private string _CCLIENTNAME;
         [DataMember]
-        public object CCLIENTNAME
+        public string CCLIENTNAME
         {
             get { return _CCLIENTNAME; }
             set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }

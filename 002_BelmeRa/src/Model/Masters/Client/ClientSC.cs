@@ -8,12 +8,10 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class ClientSC : ModelBase<ClientSC>
     {
-        private string _Identity;
-        [DataMember]
-        public string Identity
+        /// <summary>Search identity of the client list; its value is not in the source (the member's name).</summary>
+        public static string Identity
         {
-            get { return _Identity; }
-            set { SetValue(ref _Identity, value, "Identity"); }
+            get { return nameof(Identity); }
         }
     }
 }

@@ -120,9 +120,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CVERIFY, value, "CVERIFY"); }
         }
 
-        private DateTime? _DEXPIRYDATE;
+        private DateTime _DEXPIRYDATE;
         [DataMember]
-        public DateTime? DEXPIRYDATE
+        public DateTime DEXPIRYDATE
         {
             get { return _DEXPIRYDATE; }
             set { SetValue(ref _DEXPIRYDATE, value, "DEXPIRYDATE"); }
@@ -136,9 +136,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _DFREEZEACTDATE, value, "DFREEZEACTDATE"); }
         }
 
-        private DateTime? _DFREEZEINITDATE;
+        private DateTime _DFREEZEINITDATE;
         [DataMember]
-        public DateTime? DFREEZEINITDATE
+        public DateTime DFREEZEINITDATE
         {
             get { return _DFREEZEINITDATE; }
             set { SetValue(ref _DFREEZEINITDATE, value, "DFREEZEINITDATE"); }

@@ -503,5 +503,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CN1CINCAPINDICATOR; }
             set { SetValue(ref _CN1CINCAPINDICATOR, value, "CN1CINCAPINDICATOR"); }
         }
+
+        private string _Action;
+        [DataMember]
+        public string Action
+        {
+            get { return _Action; }
+            set { SetValue(ref _Action, value, "Action"); }
+        }
     }
 }

@@ -360,9 +360,9 @@ namespace BelmeRa.Model.Masters.Client
             set { SetValue(ref _CREASONDESCRIPTION, value, "CREASONDESCRIPTION"); }
         }
 
-        private decimal? _CTRANNO;
+        private decimal _CTRANNO;
         [DataMember]
-        public decimal? CTRANNO
+        public decimal CTRANNO
         {
             get { return _CTRANNO; }
             set { SetValue(ref _CTRANNO, value, "CTRANNO"); }
@@ -486,6 +486,14 @@ namespace BelmeRa.Model.Masters.Client
         {
             get { return _CN3CINCAPINDICATOR; }
             set { SetValue(ref _CN3CINCAPINDICATOR, value, "CN3CINCAPINDICATOR"); }
+        }
+
+        private string _Action;
+        [DataMember]
+        public string Action
+        {
+            get { return _Action; }
+            set { SetValue(ref _Action, value, "Action"); }
         }
     }
 }

@@ -487,5 +487,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CN4CINCAPINDICATOR; }
             set { SetValue(ref _CN4CINCAPINDICATOR, value, "CN4CINCAPINDICATOR"); }
         }
+
+        private string _Action;
+        [DataMember]
+        public string Action
+        {
+            get { return _Action; }
+            set { SetValue(ref _Action, value, "Action"); }
+        }
     }
 }

@@ -487,5 +487,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CN6CINCAPINDICATOR; }
             set { SetValue(ref _CN6CINCAPINDICATOR, value, "CN6CINCAPINDICATOR"); }
         }
+
+        private string _Action;
+        [DataMember]
+        public string Action
+        {
+            get { return _Action; }
+            set { SetValue(ref _Action, value, "Action"); }
+        }
     }
 }

@@ -487,5 +487,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CN8CINCAPINDICATOR; }
             set { SetValue(ref _CN8CINCAPINDICATOR, value, "CN8CINCAPINDICATOR"); }
         }
+
+        private string _Action;
+        [DataMember]
+        public string Action
+        {
+            get { return _Action; }
+            set { SetValue(ref _Action, value, "Action"); }
+        }
     }
 }

@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Masters.Client
     [DataContract]
     public class POADetailsValuesSC : ModelBase<POADetailsValuesSC>
     {
-        private int _CMASTERPOAID;
+        private string _CMASTERPOAID;
         [DataMember]
-        public int CMASTERPOAID
+        public string CMASTERPOAID
         {
             get { return _CMASTERPOAID; }
             set { SetValue(ref _CMASTERPOAID, value, "CMASTERPOAID"); }

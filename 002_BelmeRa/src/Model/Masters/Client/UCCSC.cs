@@ -175,5 +175,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _SinceWhen; }
             set { SetValue(ref _SinceWhen, value, "SinceWhen"); }
         }
+
+        private string _CIdentifier;
+        [DataMember]
+        public string CIdentifier
+        {
+            get { return _CIdentifier; }
+            set { SetValue(ref _CIdentifier, value, "CIdentifier"); }
+        }
     }
 }

@@ -15,5 +15,13 @@ namespace BelmeRa.Model.Reports.Cheque_Book
             get { return _NTOTDISTROY; }
             set { SetValue(ref _NTOTDISTROY, value, "NTOTDISTROY"); }
         }
+
+        private double _NBALANCE;
+        [DataMember]
+        public double NBALANCE
+        {
+            get { return _NBALANCE; }
+            set { SetValue(ref _NBALANCE, value, "NBALANCE"); }
+        }
     }
 }

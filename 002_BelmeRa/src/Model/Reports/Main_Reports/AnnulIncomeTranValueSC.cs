@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
     [DataContract]
     public class AnnulIncomeTranValueSC : ModelBase<AnnulIncomeTranValueSC>
     {
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }

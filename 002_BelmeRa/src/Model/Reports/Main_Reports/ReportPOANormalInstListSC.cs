@@ -136,9 +136,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _NVALUE, value, "NVALUE"); }
         }
 
-        private object _SuccessResponceList;
+        private List<SuccessResponseSC> _SuccessResponceList;
         [DataMember]
-        public object SuccessResponceList
+        public List<SuccessResponseSC> SuccessResponceList
         {
             get { return _SuccessResponceList; }
             set { SetValue(ref _SuccessResponceList, value, "SuccessResponceList"); }

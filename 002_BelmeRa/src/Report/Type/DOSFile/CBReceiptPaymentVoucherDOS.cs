@@ -16,7 +16,7 @@ namespace BelmeRa.Report.Type.DOSFile
     /// Writes cash and bank vouchers as fixed-width text on 66-row pages, two vouchers per batch,
     /// with each batch's text flushed to the stream before the next batch starts.
     /// </summary>
-    public class CBReceiptPaymentVoucherDOS : BaseDOSFile
+    public partial class CBReceiptPaymentVoucherDOS : BaseDOSFile
     {
         #region variable
         private int Progressstatus = 0;

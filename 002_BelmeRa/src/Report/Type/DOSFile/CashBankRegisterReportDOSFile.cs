@@ -28,7 +28,7 @@ namespace BelmeRa.Report.Type.DOSFile
         public CashBankRegisterReportDOSFile(int vMaxProgressCount, BaseControl vCurrParrent)
             : base(vMaxProgressCount)
         {
-            DXTabItem currentTabItem = vCurrParrent.AddTabItem(this, ReportTabHeader);
+            DXTabItem currentTabItem = vCurrParrent.AddTabItem(vLoader, vLoader.ReportTabHeader);
             bw.DoWork += backgroundWorker_DoWork;
         }       
 

@@ -13,7 +13,7 @@ using System.IO;
 
 namespace BelmeRa.Report.Type.DOSFile
 {
-    public class ChequeDepositlistReportDOSFile : BaseDOSFile
+    public partial class ChequeDepositlistReportDOSFile : BaseDOSFile
     {
         private int cRemainingCount;
         private long pageNumber = -1;

@@ -10,7 +10,7 @@ using System.Text;
 
 namespace BelmeRa.Report.Type.DOSFile
 {
-    public class ClientPledgeInformationDOSFile : BaseDOSFile
+    public partial class ClientPledgeInformationDOSFile : BaseDOSFile
     {
         private int mBufferLength = 0;
         private long mProgressCount = -1;

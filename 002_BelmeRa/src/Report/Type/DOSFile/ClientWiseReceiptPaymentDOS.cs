@@ -11,7 +11,7 @@ using BelmeRa.Model.Reports;
 
 namespace BelmeRa.Report.Type.DOSFile
 {
-    public class ClientWiseReceiptPaymentDOS : BaseDOSFile
+    public partial class ClientWiseReceiptPaymentDOS : BaseDOSFile
     {
         int _iRowCount;
         int _iMaxRowCount;

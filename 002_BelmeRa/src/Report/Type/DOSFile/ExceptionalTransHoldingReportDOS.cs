@@ -19,7 +19,7 @@ namespace BelmeRa.Report.Type.DOSFile
     /// section, written to the stream client by client. All layout state is kept in fields, so an
     /// instance serves one report run at a time.
     /// </summary>
-    public class ExceptionalTransHoldingReportDOS : BaseDOSFile
+    public partial class ExceptionalTransHoldingReportDOS : BaseDOSFile
     {
         /// <summary>
         /// Rows per printed page. Before writing n lines, the code breaks the page when _currCount

@@ -154,7 +154,7 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 if (intPageo == -1)
                 {
-                    CommonColumnHeaders(true, mReportSubHeader, null);
+                    PrintReportHeader(true, mReportSubHeader, null);
                     PrintPageHeader();
                     intPageo = 0;
                 }
@@ -162,7 +162,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (intLineno + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    CommonColumnHeaders(false, mReportSubHeader, null);
+                    PrintReportHeader(false, mReportSubHeader, null);
                     PrintPageHeader();
                 }
 

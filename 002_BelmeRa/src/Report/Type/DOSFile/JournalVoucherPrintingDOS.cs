@@ -20,7 +20,7 @@ namespace BelmeRa.Report.Type.DOSFile
     /// <summary>
     /// Class Representing Journal Voucher Lapser Report
     /// </summary>
-    public class JournalVoucherPrintingDOS : BaseDOSFile
+    public partial class JournalVoucherPrintingDOS : BaseDOSFile
     {
         private int vCurrentRecCount = 0;
         private int vNoOfRecords = 0;

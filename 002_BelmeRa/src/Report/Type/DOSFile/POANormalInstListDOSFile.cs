@@ -11,7 +11,7 @@ using System.Windows.Documents;
 
 namespace BelmeRa.Report.Type.DOSFile
 {
-    public class POANormalInstListDOSFile : BaseDOSFile
+    public partial class POANormalInstListDOSFile : BaseDOSFile
     {
         private int _CurrentRecordProCount;
         private int _MaxRecordCount;
@@ -42,7 +42,7 @@ namespace BelmeRa.Report.Type.DOSFile
             List<object> passData = new List<object>();
             // The window type decides the element type of the list. bwDOSFileWork_DoWork repeats
             // the same test to cast it back, so the two checks must stay in step.
-            if (vRPOANormalInstListSC.CurrWindowType == EPage.PhysicalWithoutHolding)
+            if (vRPOANormalInstListSC.CurrWindowType == BelmeRa.Model.WindowType.POANORMALINSTLIST)
             {
                 passData.Add(vReportPOANormalInstListSC);
             }
@@ -55,7 +55,7 @@ namespace BelmeRa.Report.Type.DOSFile
             // DoWork reads these by position: 0 is the rows, 1 the criteria, 2 the stream.
             passData.Add(vRPOANormalInstListSC);
             passData.Add(vStream);
-            _ReportTitle = (vRPOANormalInstListSC.CurrWindowType == EPage.PhysicalWithoutHolding ? "<report title 1>" : "<report title 2>");
+            _ReportTitle = (vRPOANormalInstListSC.CurrWindowType == BelmeRa.Model.WindowType.POANORMALINSTLIST ? "<report title 1>" : "<report title 2>");
             bw.RunWorkerAsync(passData);
         }
 
@@ -564,7 +564,7 @@ namespace BelmeRa.Report.Type.DOSFile
         void bwDOSFileWork_DoWork(object sender, DoWorkEventArgs e)
         {
             List<object> passData = (List<object>)e.Argument;
-            if ((passData[1] as RPOANormalInstListSC).CurrWindowType == EPage.PhysicalWithoutHolding)
+            if ((passData[1] as RPOANormalInstListSC).CurrWindowType == BelmeRa.Model.WindowType.POANORMALINSTLIST)
             {
                 StartWriting(passData[2] as Stream, passData[0] as List<ReportPOANormalInstListSC>, passData[1] as RPOANormalInstListSC);
             }

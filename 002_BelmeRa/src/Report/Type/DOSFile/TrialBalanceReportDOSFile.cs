@@ -36,7 +36,7 @@ namespace BelmeRa.Report.Type.DOSFile
         public TrialBalanceReportDOSFile(int vMaxProgressCount, BaseControl vCurrParrent) : base(vMaxProgressCount)
         {
             var vNewTabItem = vCurrParrent.AddTabItem
-                                (new UCReportViewer(), BelmeRa.Common.Variables.ReportTabHeader);
+                                (vLoader, vLoader.ReportTabHeader);
 
             bw.DoWork += (vSender, vDoWorkEventArgs) =>
             {
@@ -156,14 +156,14 @@ namespace BelmeRa.Report.Type.DOSFile
                 // header (true) and later pages get the short one.
                 if (LineNo == -1)
                 {
-                    GetHeader(true, vDate, null);
+                    PrintReportHeader(true, vDate, null);
                     PrintReportTitle(vTrialBalanceReportParamSC.CurrWindowType);
                     LineNo = 0;
                 }
                 if (LineNo + 1 > 66)
                 {
                     PrintPageEndPara(0, 0);
-                    GetHeader(false, vDate, null);
+                    PrintReportHeader(false, vDate, null);
                     PrintReportTitle(vTrialBalanceReportParamSC.CurrWindowType);
                 }
 

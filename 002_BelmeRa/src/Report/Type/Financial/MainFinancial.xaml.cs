@@ -80,7 +80,7 @@ namespace BelmeRa.Report.Type.Financial
             this.SetDgvUDS();
             // For DP logins with these two DP ids the general account option is hidden and forced
             // off.
-            if(User.Current.IsBranchLogin==UserType.DP)
+            if(User.Current.IsBranchLogin==UserType.DP.ToString())
             {
                 if(User.Current.NDPID==19800 || User.Current.NDPID==19801)
                 {
@@ -223,7 +223,7 @@ namespace BelmeRa.Report.Type.Financial
         {
             // Any sort-order change resets client selection to family mode.
             if (this.clientDetails != null)
-                this.clientDetails.cboFamily.IsChecked = true;
+                this.clientDetails.rdbAllClients.IsChecked = true;
         }
 
         /// <summary>
@@ -265,7 +265,7 @@ namespace BelmeRa.Report.Type.Financial
                 }
                 else
                 {
-                    this.clientDetails.cboFamily.IsChecked = true;
+                    this.clientDetails.rdbAllClients.IsChecked = true;
                 }
             }
         }
@@ -328,7 +328,7 @@ namespace BelmeRa.Report.Type.Financial
             if (e.KeyEventArgs.Key == System.Windows.Input.Key.F2)
             {
                 // F2 opens the client lookup only from the client id column.
-                if (this.UDSControl.dgvUDS.CurrentColumn.FieldName == "cClientBoId")
+                if (this.UDSControl.dgUDSSearchView.CurrentColumn.FieldName == "cClientBoId")
                 {
                     this.GetClientList(AA.LD);
                 }
@@ -696,7 +696,7 @@ namespace BelmeRa.Report.Type.Financial
                 // The file must be written before the collection is set to null on the next line.
                 this.WriteClientFile(udsFileName, this.UDSControl.UDSClientCollection);
                 this.UDSControl.UDSClientCollection = null;
-                this.UDSControl.ResetControl();
+                this.UDSControl.Reset();
                 this.UDSControl.Dispose();
                 this.grpUDS.Children.Clear();
                 this.grpUDS.Children.Remove(this.UDSControl);
@@ -823,7 +823,7 @@ namespace BelmeRa.Report.Type.Financial
         private void SetDgvUDS()
         {
             this.UDSControl.UDSReportType = ReportListType.Financial;
-            this.UDSControl.chkAllClients.EditValueChanged += this.chkUDS_EditValueChanged;
+            this.UDSControl.chkUDS.EditValueChanged += this.chkUDS_EditValueChanged;
             this.UDSControl.dgvUDSSearchView.PreviewKeyPressed += this.DgvUDSSearchView_PreviewKeyPressed;
             this.UDSControl.OnRowDelete += this.UDSControl_OnRowDelete;
             // Field names and column headers pair by position, so both arrays must keep the same
@@ -1055,7 +1055,7 @@ namespace BelmeRa.Report.Type.Financial
             if (this.chkUDS.IsChecked.Value && criteria == AA.LD)
             {
                 this.dsSelClient = this.GetFilteredClients();
-                this.UDSControl.SetSelectedClients(this.dsSelClient, criteria);
+                this.UDSControl.SetUDSClientCollection(this.dsSelClient, criteria);
                 return;
             }
 
@@ -1106,7 +1106,7 @@ namespace BelmeRa.Report.Type.Financial
             }
             this.chkUDS.EditValueChanged -= this._ChkNormalAdvancedSlider_EditValueChanged;
             this.rptCriteria.EditValueChanged -= this.ReportCriteria_EditValueChanged;
-            this.UDSControl.chkAllClients.EditValueChanged -= this.chkUDS_EditValueChanged;
+            this.UDSControl.chkUDS.EditValueChanged -= this.chkUDS_EditValueChanged;
             this.UDSControl.dgvUDSSearchView.PreviewKeyPressed -= this.DgvUDSSearchView_PreviewKeyPressed;
             ((DevExpress.Xpf.Editors.LookUpEditBase)this.rptCriteria.cboBranch).SelectedIndexChanged -= new System.Windows.RoutedEventHandler(this.cboDP_SelectedIndexChanged);
             this.UDSControl.OnRowDelete -= this.UDSControl_OnRowDelete;

@@ -158,7 +158,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             GlobalBillSC.SetCompany(_Company);
             IsLoading = true;
             GlobalBillSC.FinancialYear = Company.Current.CFINANCIALYEAR;
-            GlobalBillSC.cSortOrder = this.ReportCriteria.tbxSortOrder.Text;
+            GlobalBillSC.cSortOrder = this.ReportCriteria.cmbSortOrder.Text;
             GlobalBillSC.dFromFinDate = GlobalBillSC.DLDSTARTDATE;
             // This is true only when the parameter is exactly "01".
             GlobalBillSC.bRunDateRunTime = (Company.Parameters.CPrintRunDate == "01" ? true : false);
@@ -354,7 +354,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 if (indicator == ClientSettings.UDSClientSearch)
                 {
                     cb98afcfa4288fbafe3856a0a7c891f51 = this.FilterClients();
-                    uDSControl1.SetAppliedClients(cb98afcfa4288fbafe3856a0a7c891f51, indicator);
+                    uDSControl1.SetUDSClientCollection(cb98afcfa4288fbafe3856a0a7c891f51, indicator);
                     return;
                 }
             }

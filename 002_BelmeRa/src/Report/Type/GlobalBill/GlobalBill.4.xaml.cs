@@ -443,9 +443,9 @@ namespace BelmeRa.Report.Type.GlobalBill
         private void SearchBOClient(string searchControlName)
         {
             // The client list is fetched from the service once and cached in
-            // ClientDetails.ActualClients; later searches use the cache. IsLoading stays set until
+            // NewClientDetails.ActualClients; later searches use the cache. IsLoading stays set until
             // the completed handler runs.
-            if (ClientDetails.ActualClients == null)
+            if (NewClientDetails.ActualClients == null)
             {
                 IsLoading = true;
                 // The search control name is passed as the call's user state, and the completed
@@ -473,10 +473,10 @@ namespace BelmeRa.Report.Type.GlobalBill
 
             string searchControlName = e.UserState as string;
 
-            ClientDetails.ActualClients = Decompressor.DeSerialize<List<SelectedClientSC>>(e.Result);
+            NewClientDetails.ActualClients = Decompressor.DeSerialize<List<SelectedClientSC>>(e.Result);
             // The list is passed by ref so the UDS control works on the same cached list.
-            UDSControl.SetClientList(ref ClientDetails.ActualClients);
-            if (ClientDetails.ActualClients != null)
+            UDSControl.SetClientList(ref NewClientDetails.ActualClients);
+            if (NewClientDetails.ActualClients != null)
             {
                 SearchClient(searchControlName);
             }

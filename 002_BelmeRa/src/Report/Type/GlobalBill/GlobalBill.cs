@@ -112,7 +112,7 @@ namespace BelmeRa.Report.Type.GlobalBill
 
         private void BooleanCheckChanged(object sender, RoutedEventArgs e)
         {
-            this.NewClientDetails.cba06f59f84f815b929760464b21f46d1.IsChecked = new bool?(true);
+            this.NewClientDetails.rdbAllClients.IsChecked = new bool?(true);
         }
         // GlobalBill.xaml hooks these Checked handlers; no piece holds a body for them (the boxes bind IsChecked TwoWay).
         private void chkDormant_Checked(object sender, RoutedEventArgs e) { }
@@ -181,7 +181,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                     }
                     return;
                 }
-                this.NewClientDetails.cba06f59f84f815b929760464b21f46d1.IsChecked = new bool?(true);
+                this.NewClientDetails.rdbAllClients.IsChecked = new bool?(true);
             }
         }
 
@@ -264,12 +264,12 @@ namespace BelmeRa.Report.Type.GlobalBill
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, AppControls.PreviewKeyPressedArgs e)
         {
             // With no focused row (a negative handle) key presses are ignored.
-            if (this.uDSControl1.ccaaa7d774d8a5831b39c1dc299e3f6cc.FocusedRowHandle < 0)
+            if (this.uDSControl1.dgvUDSSearchView.FocusedRowHandle < 0)
             {
                 return;
             }
             // F2 refetches only while the current column is Select.
-            if (e.KeyEventArgs.Key == Key.F2 && this.uDSControl1.cae3a211a354af2b16b6629335d4da971.CurrentColumn.FieldName == "Select")
+            if (e.KeyEventArgs.Key == Key.F2 && this.uDSControl1.dgUDSSearchView.CurrentColumn.FieldName == "Select")
             {
                 this.GetUDSData("DPID");
             }

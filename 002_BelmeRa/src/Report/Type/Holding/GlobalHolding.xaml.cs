@@ -185,7 +185,7 @@ namespace BelmeRa.Report.Type.Holding
                 (0,
                 Company.Current.DSTARTDATE.GetString(),
                 Company.Current.DENDDATE.GetString(),
-                ReportNames.MonthEndReport, 0);
+                ReportNames.MonthEndReport, 0, null);
         }
         /// <summary>
         /// isUserState travels as the call's user state. The completion handler opens the search

@@ -160,7 +160,7 @@ namespace BelmeRa.Report.Type.Holding
             _MainReportSrvClient.GetCompanyAddrDataCompleted += new EventHandler<BelmeRa.MainReportRef.GetCompanyAddrDataCompletedEventArgs>(MainReport_GetCompanyAddrDataCompleted);
             // The result arrives in MainReport_GetCompanyAddrDataCompleted and fills
             // _ClosingDates.
-            _MainReportSrvClient.GetCompanyAddrDataAsync(0, Company.Current.DSTARTDATE.GetString(), Company.Current.DENDDATE.GetString(), ReportNames.Holding, 0);
+            _MainReportSrvClient.GetCompanyAddrDataAsync(0, Company.Current.DSTARTDATE.GetString(), Company.Current.DENDDATE.GetString(), ReportNames.Holding, 0, null);
 
         }
       

@@ -22,6 +22,7 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Controls;
+using BelmeRa.BLL;
 
 namespace BelmeRa.Report.Type.Holding
 {

@@ -193,13 +193,13 @@ namespace BelmeRa.Report.Type.Letters
                             {
                                 FilePath = dlg.FileName;
                             }
-                            ReportGenerationOutputType(FilePath);
+                            Generate(FilePath);
                         }
                     }
                     else
                     {
                         // Single-file and viewer outputs need no folder, so null is passed.
-                        ReportGenerationOutputType(null);
+                        Generate(null);
                     }
                 }
             }
@@ -220,11 +220,11 @@ namespace BelmeRa.Report.Type.Letters
             }
             else
             {
-                ca84f428015029d6fd27f973dc2a1776e = Decompressor.DeSerialize<List<LetterReportMessageSC>>(e.Result);
+                ReportMsg = Decompressor.DeSerialize<List<LetterReportMessageSC>>(e.Result);
             }
             // After an error the list from an earlier successful call, if any, is still applied
             // below. With no list at all, the parameters keep their current messages.
-            if (ca84f428015029d6fd27f973dc2a1776e == null)
+            if (ReportMsg == null)
             {
                 return;
             }
@@ -232,9 +232,9 @@ namespace BelmeRa.Report.Type.Letters
             LetterReportMessageSC matchList;
             // Only the first message of each type is used. A missing type sets the matching
             // parameter to null.
-            matchList = ca84f428015029d6fd27f973dc2a1776e.Where(s => s.CMESSAGETYPE == Var.DETAILS_MESSAGE).FirstOrDefault();
+            matchList = ReportMsg.Where(s => s.CMESSAGETYPE == Var.DETAILS_MESSAGE).FirstOrDefault();
             _RptInternalRejectionAndClientModifyLetterParamSC.CDetailsMsg = matchList?.CCODEDATA;
-            matchList = ca84f428015029d6fd27f973dc2a1776e.Where(s => s.CMESSAGETYPE == Var.FOOTER_MESSAGE).FirstOrDefault();
+            matchList = ReportMsg.Where(s => s.CMESSAGETYPE == Var.FOOTER_MESSAGE).FirstOrDefault();
             _RptInternalRejectionAndClientModifyLetterParamSC.CFooterMsg = matchList?.CCODEDATA;
         }
         #endregion
@@ -269,7 +269,7 @@ namespace BelmeRa.Report.Type.Letters
             c8cc55b465fff4ebb1cbcb87550797615 = null;
             _mySelectedCompanySC = null;
             ca95c0a34badd6fb1c245391b77193bee = null;
-            cb98afcfa4288fbafe3856a0a7c891f51 = null;
+            _mySelectedClientsCollection = null;
             c3328859b62df20bdb6ad7e58dc2f7346 = null;
             c0ac9d321bcf091018eef8c52911b5f7b = null;
             _staticReportMessage = null;

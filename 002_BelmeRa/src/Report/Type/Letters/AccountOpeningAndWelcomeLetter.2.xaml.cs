@@ -89,7 +89,7 @@ namespace BelmeRa.Report.Type.Letters
 
         private bool ValidateData()
         {
-            if (CbUDSClient.IsChecked.Value)
+            if (chkUDS.IsChecked.Value)
             {
                 if (GetUDSClientsCount() <= 0)
                 {
@@ -162,7 +162,7 @@ namespace BelmeRa.Report.Type.Letters
 
             // In UDS mode, a "Process" run hands the filtered clients to the UDS control and
             // stops. It skips the empty-result message and leaves ClientsControl untouched.
-            if (CbUDSClient.IsChecked.Value)
+            if (chkUDS.IsChecked.Value)
             {
                 if (processCase == "Process")
                 {
@@ -192,7 +192,7 @@ namespace BelmeRa.Report.Type.Letters
 
         private void GenerateReport(string filterText = null)
         {
-            foreach (ReportServiceResponse data in SelectedReport)
+            foreach (ReportServiceResponse data in reportResponses)
             {
                 if (data.Identity == ReportIdentity.ClientList)
                 {
@@ -200,7 +200,7 @@ namespace BelmeRa.Report.Type.Letters
                     // The title dates use the "dd-MMM-yyyy" pattern, and the month abbreviation
                     // follows the current culture.
                     rg.CallXtraReportClientlist(data.DataList as List<ReportClientListSC>, filterText, data.FileName,
-                       RptAccountOpeningAndWelComeLetterParamSC, companyData, this, SelectedReport, RptAccountOpeningAndWelComeLetterParamSC.ReportName,
+                       RptAccountOpeningAndWelComeLetterParamSC, companyData, this, reportResponses, RptAccountOpeningAndWelComeLetterParamSC.ReportName,
                        "Client List Letter from " + RptAccountOpeningAndWelComeLetterParamSC.DFROMDATE.ToString("dd-MMM-yyyy") +
                        " To " + RptAccountOpeningAndWelComeLetterParamSC.DTODATE.ToString("dd-MMM-yyyy"));
                 }

@@ -74,7 +74,7 @@ namespace BelmeRa.Report.Type.Letters
             }
             else
             {
-                GetReport(querytype);
+                ProceedForReport(querytype);
             }
         }
 
@@ -167,7 +167,7 @@ namespace BelmeRa.Report.Type.Letters
                 }
                 else
                 {
-                    GetReport("UDSClient");
+                    ProceedForReport("UDSClient");
                 }
             }
             else
@@ -262,9 +262,9 @@ namespace BelmeRa.Report.Type.Letters
             }
             // A non-empty exclusion list also needs confirmation. Closing the message clears the
             // excluded clients instead of switching here.
-            if (cb98afcfa4288fbafe3856a0a7c891f51 != null)
+            if (selectedClients != null)
             {
-                if (cb98afcfa4288fbafe3856a0a7c891f51.Count > 0)
+                if (selectedClients.Count > 0)
                 {
                     reportLoadedHandler = (obj, ags) =>
                     {
@@ -277,7 +277,7 @@ namespace BelmeRa.Report.Type.Letters
             }
             // The switch happens directly only when no range values and no excluded clients are
             // set.
-            SwitchNormalAdvanced();
+            chkUDSFolder_Checked();
         }
 
         #endregion ChkNormalAdvancedSliderEventHandler
@@ -290,12 +290,12 @@ namespace BelmeRa.Report.Type.Letters
             {
                 SelectedClientSC _row = e.Row as SelectedClientSC;
 
-                if (cb98afcfa4288fbafe3856a0a7c891f51 != null)
+                if (selectedClients != null)
                 {
                     // The matches are copied with ToList before removal starts, so rows leave
                     // ItemSource only after the Where query has finished enumerating. A row is
                     // removed only when both CNAME and CLIENTID equal the deleted row's values.
-                    cb98afcfa4288fbafe3856a0a7c891f51.Where(p => p.CNAME == _row.CNAME && p.CLIENTID == _row.CLIENTID).ToList().ForEach(p => UDSClientControl.ItemSource.Remove(p));
+                    selectedClients.Where(p => p.CNAME == _row.CNAME && p.CLIENTID == _row.CLIENTID).ToList().ForEach(p => UDSClientControl.ItemSource.Remove(p));
                 }
             }
         }

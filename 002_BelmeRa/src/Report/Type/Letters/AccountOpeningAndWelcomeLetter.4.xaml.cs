@@ -171,7 +171,7 @@ namespace BelmeRa.Report.Type.Letters
             // step.
             if (ctlNewClientDetails.ActualClients != null)
             {
-                _MainReportSrvClient_GetMasterDataForPrintSlipCompleted(UserState);
+                ProceedForReport(UserState);
             }
             else ShowInformation("No record found");
         }

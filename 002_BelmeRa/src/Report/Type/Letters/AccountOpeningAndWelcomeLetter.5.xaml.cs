@@ -106,7 +106,7 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 ListContainer lst = Decompressor.DeSerialize<ListContainer>(e.Result);
-                objPrintAuthoriseSignNameSC = lst.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                PrintAuthoriseSignNameSC = lst.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
                 List<RptAccountOpeningAndWelComeLetterSC> lstFile = lst.GetSourceOfType<List<RptAccountOpeningAndWelComeLetterSC>>(0);
 
                 if (lst != null)
@@ -126,16 +126,16 @@ namespace BelmeRa.Report.Type.Letters
                         // message boxes don't rerun it. Only rows with a non-empty CEMAIL are
                         // e-mailed as PDFs; every row in lstFile then goes to the default printer,
                         // and the mail result is logged afterwards.
-                        handler = new EventHandler((s, args) =>
+                        reportLoadedHandler = new EventHandler((s, args) =>
                         {
-                            MyMessageHelper.Closed -= handler;
-                            var lstEmailReport = lstFile.Where(x => !x.CEMAIL.IsNullOrEmpty()).ToList<RptAccountOpeningAndWelComeLetterSC>();
+                            MyMessageHelper.Closed -= reportLoadedHandler;
+                            var lstEmailReport = lstFile.Where(x => !string.IsNullOrEmpty(x.CEMAIL)).ToList<RptAccountOpeningAndWelComeLetterSC>();
                             Dictionary<string, Tuple<string, string>> dctCdslTransactionHistoryMail = GetLetterPDFForSelectedEmail(lstEmailReport,
                                 ReportOutputType.Pdf, RptAccountOpeningAndWelComeLetterParamSC.CLETTERLIST);
                             SingleReportLetterPrint_DefaultClick(lstFile);
                             LogReportEmailCommunicationProvider.CreateLogForReportEmail(dctCdslTransactionHistoryMail);
                         });
-                        MyMessageHelper.Closed += handler;
+                        MyMessageHelper.Closed += reportLoadedHandler;
                         MyMessageBox _MessageBox = MyMessageHelper.ShowConfirmation("Click 'OK' to Continue 'Annexure' to Printer.");
                     }
                     else if (RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Email)
@@ -146,7 +146,7 @@ namespace BelmeRa.Report.Type.Letters
                     {
                         BelmeRa.Report.ReportConfiguration.Letters.AccountOpeningAndWelcomLetterConfig obj = new AccountOpeningAndWelcomLetterConfig();
                         // inputLstfile is set here, before either PrintLetters call below.
-                        inputLstfile = obj.AccountOpeningAndWelcomLetterConfiguration(lstFile, RptAccountOpeningAndWelComeLetterParamSC);
+                        reportResponses = obj.AccountOpeningAndWelcomLetterConfiguration(lstFile, RptAccountOpeningAndWelComeLetterParamSC);
                         string strPath = string.Empty;
                         if (RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Pdf || RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.FolderWise)
                         {
@@ -168,13 +168,13 @@ namespace BelmeRa.Report.Type.Letters
                                 {
                                     strPath = dlg.FileName;
                                 }
-                                PrintLetters(strPath);
+                                GenerateReport(strPath);
                             }
                         }
                         else
                         {
                             // Outputs other than Pdf and FolderWise pass no folder path.
-                            PrintLetters(null);
+                            GenerateReport(null);
                         }
                     }
                 }

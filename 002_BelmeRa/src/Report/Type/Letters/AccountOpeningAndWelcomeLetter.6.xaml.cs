@@ -56,7 +56,7 @@ namespace BelmeRa.Report.Type.Letters
             c8cc55b465fff4ebb1cbcb87550797615 = null;
             companyData = null;
             ca95c0a34badd6fb1c245391b77193bee = null;
-            cb98afcfa4288fbafe3856a0a7c891f51 = null;
+            selectedClients = null;
             BranchFamily = null;
             ReportCriteria = null;
             c0ac9d321bcf091018eef8c52911b5f7b = null;

@@ -140,7 +140,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             if (MyValidationHelper.IsValid(this))
             {
-                if (Validation_OnSaveClick())
+                if (ValidateData())
                 {
                     if (chkUDS.IsChecked.Value)
                     {
@@ -167,7 +167,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             if (MyValidationHelper.IsValid(this))
             {
-                if (Validation_OnSaveClick())
+                if (ValidateData())
                 {
                     if (chkUDS.IsChecked.Value)
                     {
@@ -198,7 +198,7 @@ namespace BelmeRa.Report.Type.Letters
             if (!MyValidationHelper.IsValid(this) | !MyValidationHelper.IsValid(grdUDSClientList.dgvUDSSearchView, this)) { return false; }
             if (MyValidationHelper.IsValid(this))
             {
-                if (Validation_OnSaveClick())
+                if (ValidateData())
                 {
                     if (chkUDS.IsChecked.Value)
                     {

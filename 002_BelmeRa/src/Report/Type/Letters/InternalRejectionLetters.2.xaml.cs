@@ -48,7 +48,7 @@ namespace BelmeRa.Report.Type.Letters
                 cfd478acc6580bbc02f03d15f9c29aaff.Visibility = Visibility.Collapsed;
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
                 c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.ItemsSource = new ComboBoxData() { DisplayMember = "A4(Potrait)", IntValueMember = 10 };
+                c26d8af9580b6c8153bf24bc6fd7d2e5f.ItemsSource = new[] { new ComboBoxData() { DisplayMember = "A4(Potrait)", IntValueMember = 10 } };
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
@@ -159,7 +159,7 @@ namespace BelmeRa.Report.Type.Letters
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat Credit Inst No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "Demat Debit Inst No.";
                 c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Off Market Outward Letter 2030 to Client";
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.ItemsSource = new ComboBoxData();
+                c26d8af9580b6c8153bf24bc6fd7d2e5f.ItemsSource = new[] { new ComboBoxData() };
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
                 c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;

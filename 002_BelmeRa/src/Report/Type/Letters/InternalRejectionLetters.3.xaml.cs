@@ -97,9 +97,9 @@ namespace BelmeRa.Report.Type.Letters
                 // Deleting a row from the UDS grid unticks every client with the same nClientId in
                 // the client list, duplicates included. This keeps the grid and the list in step.
                 SelectedClientSC toRmv = e.Row as SelectedClientSC;
-                if (cb98afcfa4288fbafe3856a0a7c891f51 != null)
+                if (_mySelectedClientsCollection != null)
                 {
-                    cb98afcfa4288fbafe3856a0a7c891f51.Where(t => t.nClientId == toRmv.nClientId).ToList()
+                    _mySelectedClientsCollection.Where(t => t.nClientId == toRmv.nClientId).ToList()
                         .ForEach(t => t.IsChecked = false);
                 }
             }
@@ -114,7 +114,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (c71eaf3ea2b51795ee24227a5642caed1.dgvUDSSearch.CurrentColumn.FieldName == "BOID")
                 {
-                    LoaderClientDetails_SearchClicked(Constants.FromClientFolioNo);
+                    LoadSelectedClients(Constants.FromClientFolioNo);
                 }
             }
         }
@@ -132,11 +132,11 @@ namespace BelmeRa.Report.Type.Letters
                     // stored, ticking again reuses it.
                     if (c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients == null)
                     {
-                        LoaderClientDetails_SearchClicked(Constants.FromClientFolioNo);
+                        LoadSelectedClients(Constants.FromClientFolioNo);
                     }
                     else
                     {
-                        _GetClientDetailsListForInternalRejectionLettersCompleted(Constants.FromClientFolioNo);
+                        GetClientListForInternalRejection(Constants.FromClientFolioNo);
                     }
                 }
                 else
@@ -456,7 +456,7 @@ namespace BelmeRa.Report.Type.Letters
             }
             else
             {
-                if (cb98afcfa4288fbafe3856a0a7c891f51 != null && cb98afcfa4288fbafe3856a0a7c891f51.Count > 0)
+                if (_mySelectedClientsCollection != null && _mySelectedClientsCollection.Count > 0)
                 {
                     _handler = new EventHandler(rn);
                     MyMessageHelper.Closed += _handler;
@@ -471,12 +471,12 @@ namespace BelmeRa.Report.Type.Letters
 
         private void UDSControl_ClientSearchClicked(object sender, BOIDSearchedArg e)
         {
-            LoaderClientDetails_SearchClicked(Constants.FromClientFolioNo);
+            LoadSelectedClients(Constants.FromClientFolioNo);
         }
         #endregion
         void ClientDetails_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            LoaderClientDetails_SearchClicked((sender as MySimpleSearchEdit).Name);
+            LoadSelectedClients((sender as MySimpleSearchEdit).Name);
         }
 
 
@@ -502,7 +502,7 @@ namespace BelmeRa.Report.Type.Letters
             c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients = Decompressor.DeSerialize<List<SelectedClientSC>>(e.Result);
             if (c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients != null)
             {
-                _GetClientDetailsListForInternalRejectionLettersCompleted(ss);
+                GetClientListForInternalRejection(ss);
                 return;
             }
 

@@ -17,7 +17,7 @@ namespace BelmeRa.Report.Type.Letters
             // A null result, from a dialog closed without an answer, counts as No.
             if (MyMessageHelper.DialogResult.GetValueOrDefault())
             {
-                _chkSelected();
+                _ChkUDS_Changed();
 
                 c2cf7fc07b903bbce8f1211e62a7c2251.ClearAll();
                 c2cf7fc07b903bbce8f1211e62a7c2251.IsActive(false);
@@ -44,7 +44,7 @@ namespace BelmeRa.Report.Type.Letters
                 // Clear the stored client list before the selection is reapplied.
                 _RptInternalRejectionAndClientModifyLetterParamSC.UDSClients = string.Empty;
 
-                _chkSelected();
+                _ChkUDS_Changed();
             }
             else
             {

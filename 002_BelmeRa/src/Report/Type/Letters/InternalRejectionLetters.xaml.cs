@@ -161,7 +161,7 @@ namespace BelmeRa.Report.Type.Letters
             };
             SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
             UdsRemarkGroup_CollapsedChanged();
-            SetDefaultValues();
+            SetWindowType();
         }
         #endregion
 

@@ -405,7 +405,7 @@ public partial class RptClientDestatLetters : IBaseControl
     {
         // Exactly one company in Data.Companies must carry the firm number; Single throws on none
         // or several.
-        _CompanySC = Data.Companies.Single(m => m.NFIRMNUMBER== _RptClientDestatLettersParamSC.NFIRMNUMBER);
+        _CompanySC = BelmeRa.Data.Companies.Single(m => m.NFIRMNUMBER== _RptClientDestatLettersParamSC.NFIRMNUMBER);
         _RptClientDestatLettersParamSC.SetCompany(_CompanySC);
         _RptClientDestatLettersParamSC.CCOMPANYNAME = Company.Current.CCOMPANYNAME;
         _RptClientDestatLettersParamSC.FinancialYear = Company.Current.CFINANCIALYEAR;

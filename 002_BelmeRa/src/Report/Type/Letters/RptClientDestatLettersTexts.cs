@@ -21,5 +21,14 @@ namespace BelmeRa.Report.Type.Letters
         public const string RCLIENTREJECTIONLETTERFILENAME = nameof(RCLIENTREJECTIONLETTERFILENAME);
         public const string RCLIENTDESTATCONFIRMATIONLETTERFILENAME = nameof(RCLIENTDESTATCONFIRMATIONLETTERFILENAME);
         public const string RCLIENTREMATCONFIRMATIONLETTERFILENAME = nameof(RCLIENTREMATCONFIRMATIONLETTERFILENAME);
+        public const string CLIENTLIST = nameof(CLIENTLIST);
+    }
+
+    /// <summary>
+    /// The flag text read as Yes.No; not in the source, it returns its own name.
+    /// </summary>
+    internal static class Yes
+    {
+        public const string No = nameof(No);
     }
 }

@@ -421,7 +421,7 @@ namespace BelmeRa.Report.Type.Letters
 
             ucAllocation.ShowClientList = _RptPledgeLettersParamSC.IsClientList;
 
-            ucAllocation.SetItemSource(clientPledgeList, isWordDoc: true);
+            ucAllocation.SetItemSource(clientPledgeList, IsDetailsItemSourceSame: true);
             // The client list shows one row per INDEX, keeping the first letter of each group in
             // list order.
             ucAllocation.SetItemSourceClientList((from d in clientPledgeList group d by d.INDEX into g select g.First()).ToList());

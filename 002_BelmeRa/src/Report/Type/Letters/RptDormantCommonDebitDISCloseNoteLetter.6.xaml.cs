@@ -278,7 +278,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 // Focus starts on the DP combo for multi-DP companies, otherwise on the company
                 // combo.
-                if (AppControls.Company.IsMultiDP) return ReportSelectionCriteria.CmbDP;
+                if (AppControls.Company.IsMultiDP) return ReportSelectionCriteria.dpComboEdit;
                 return ReportSelectionCriteria.CmbCompany;
             }
         }

@@ -190,11 +190,11 @@ namespace BelmeRa.Report.Type.Letters
                 {
                     if (_newRTADetails.ActualRTAs == null)
                     {
-                        OnRTASearchClicked(nameof(_newRTADetails));
+                        MasterCheckBox(nameof(_newRTADetails));
                     }
                     else
                     {
-                        OnRTAGridRefreshNeeded(nameof(_newRTADetails));
+                        GetList(nameof(_newRTADetails));
                     }
                 }
                 else
@@ -239,7 +239,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (_dgvRTAEntryView.DgvUDSSearchView.DataControl.CurrentColumn.FieldName == nameof(RRptRTADematLetterSC.CDRNNO))
                 {
-                    OnRTASearchClicked(nameof(_newRTADetails));
+                    MasterCheckBox(nameof(_newRTADetails));
                 }
             }
         }
@@ -254,7 +254,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             if (e.NewValue == null) return;
 
-            ctrlChek = (CheckEdit)sender;
+            _chkNormalAdvancedSlider = (CheckEdit)sender;
 
             if (!string.IsNullOrWhiteSpace(this.RRptRTADematLetterSC.CTOCLIENTID)
                 || !string.IsNullOrWhiteSpace(this.RRptRTADematLetterSC.CFROMCLIENTID)
@@ -393,12 +393,12 @@ namespace BelmeRa.Report.Type.Letters
 
         private void UDSControl_RTASearchClicked(object sender, BelmeRa.DataControls.RTAIDSearchedArg e)
         {
-            OnRTASearchClicked(nameof(_newRTADetails));
+            MasterCheckBox(nameof(_newRTADetails));
         }
 
         private void RTADetails_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            OnRTASearchClicked(((MySimpleSearchEdit)sender).Name);
+            MasterCheckBox(((MySimpleSearchEdit)sender).Name);
         }
 
         /// <summary>
@@ -416,7 +416,7 @@ namespace BelmeRa.Report.Type.Letters
             }
 
             var dataSrcTag = e.UserState as Tuple<SearchEditArgs, string>;
-            var listContainer = BelmeRa.Helper.Decompressor.DeSerialize<ListContainer>(e.Result);
+            var listContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
             _rtaDrnList = listContainer.GetSourceOfType<List<RptRtaDrnSC>>(0);
 
             if (_rtaDrnList == null)
@@ -487,7 +487,7 @@ namespace BelmeRa.Report.Type.Letters
             }
             else
             {
-                var lstcontain = BelmeRa.Helper.Decompressor.DeSerialize<ListContainer>(e.Result);
+                var lstcontain = Decompressor.DeSerialize<ListContainer>(e.Result);
                 var _rtaDrnList = lstcontain.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
                 //authorise person name
                 _printAuthoriseSignName = lstcontain.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
@@ -539,14 +539,14 @@ namespace BelmeRa.Report.Type.Letters
                                 {
                                     pdfpath = mSFD.FileName;
                                 }
-                                PdfDocuments(pdfpath);
+                                DisplayReport(pdfpath);
                             }
                         }
                         else
                         {
                             // Output types other than PDF and Email pass a null path to
                             // PdfDocuments.
-                            PdfDocuments(null);
+                            DisplayReport(null);
                         }
                     }
                 }
@@ -567,7 +567,7 @@ namespace BelmeRa.Report.Type.Letters
             }
             else
             {
-                var lstcontain = BelmeRa.Helper.Decompressor.DeSerialize<ListContainer>(e.Result);
+                var lstcontain = Decompressor.DeSerialize<ListContainer>(e.Result);
                 var _rtaDrnList = lstcontain.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
                 //authorise person name
                 _printAuthoriseSignName = lstcontain.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
@@ -613,12 +613,12 @@ namespace BelmeRa.Report.Type.Letters
                                 {
                                     pdfpath = mSFD.FileName;
                                 }
-                                PdfDocuments(pdfpath);
+                                DisplayReport(pdfpath);
                             }
                         }
                         else
                         {
-                            PdfDocuments(null);
+                            DisplayReport(null);
                         }
                     }
                 }

@@ -96,13 +96,13 @@ public partial class RptRTADematSetupAndPendingandRejLetter : BaseControl, IBase
   {
     // Every response is rendered. A response whose identity is the RTA list file always goes to
     // the RTA list report, whatever the window type.
-    foreach (ReportServiceResponse reportResponses in this._reportResponsesList)
+    foreach (ReportServiceResponse reportResponses in this._serviceResponses)
     {
       if (reportResponses.Identity == ReportIdentity.Report_rtaDematRejFIle)
       {
         // The title reads "Report", then the trimmed tab header, then the from and to dates as
         // dd/MM/yyyy.
-        new ReportModel().CallXtraReportRTAlist(reportResponses.DataList as List<ReportRTAListSC>, pdfFolderPath, reportResponses.FileName, (ReportBaseSC) this.RRptRTADematLetterSC, this._company, (BaseControl) this, this._reportResponsesList, this.RRptRTADematLetterSC.REPORTOUTPUTTYPE, "Report" + this.TabHeader.Trim() + " From Date: " + this.RRptRTADematLetterSC.DFROMDATE.ToString("dd/MM/yyyy") + " To Date: " + this.RRptRTADematLetterSC.DTODATE.ToString("dd/MM/yyyy"));
+        new ReportModel().CallXtraReportRTAlist(reportResponses.DataList as List<ReportRTAListSC>, pdfFolderPath, reportResponses.FileName, (ReportBaseSC) this.RRptRTADematLetterSC, this._company, (BaseControl) this, this._serviceResponses, this.RRptRTADematLetterSC.REPORTOUTPUTTYPE, "Report" + this.TabHeader.Trim() + " From Date: " + this.RRptRTADematLetterSC.DFROMDATE.ToString("dd/MM/yyyy") + " To Date: " + this.RRptRTADematLetterSC.DTODATE.ToString("dd/MM/yyyy"));
         // The continue keeps the RTA list response from also being rendered as a letter by the
         // window-type branches below.
         continue;
@@ -169,12 +169,12 @@ public partial class RptRTADematSetupAndPendingandRejLetter : BaseControl, IBase
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["CFINANCIALYEAR"]).Value = (object) Company.Current.CFINANCIALYEAR;
     // With no signatory record, AuthorisedSignatory and cPrintSignature keep the report's own
     // defaults.
-    if (this._authoriseSignNameSC != null)
+    if (this._printAuthoriseSignName != null)
     {
-      ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["AuthorisedSignatory"]).Value = (object) this._authoriseSignNameSC.CAUTHORISEDSIGNATORY;
-      ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["cPrintSignature"]).Value = (object) this._authoriseSignNameSC.CPRINTSIGNATURE;
+      ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["AuthorisedSignatory"]).Value = (object) this._printAuthoriseSignName.CAUTHORISEDSIGNATORY;
+      ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["cPrintSignature"]).Value = (object) this._printAuthoriseSignName.CPRINTSIGNATURE;
     }
-    ReportModel reportModel = new ReportModel((XtraReport) dematRejFollowupLetter1, this.RRptRTADematLetterSC.REPORTOUTPUTTYPE, (object) dataList, (BaseControl) this, this._reportResponsesList, (EmailSC) null);
+    ReportModel reportModel = new ReportModel((XtraReport) dematRejFollowupLetter1, this.RRptRTADematLetterSC.REPORTOUTPUTTYPE, (object) dataList, (BaseControl) this, this._serviceResponses, (EmailSC) null);
     // Only Window output opens a tab here and clears IsLoading. Other output types add no tab in
     // this method.
     if (this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Window)

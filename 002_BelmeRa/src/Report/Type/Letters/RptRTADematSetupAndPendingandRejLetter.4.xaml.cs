@@ -65,13 +65,13 @@ namespace BelmeRa.Report.Type.Letters
 
             // The signatory parameters are set only when a signatory record exists; otherwise they
             // keep whatever values the report already holds.
-            if (PrintAuthoriseSignNameSC != null)
+            if (_printAuthoriseSignName != null)
             {
-                xtraReport1.Parameters["PrintAuthorisedSignName"].Value = PrintAuthoriseSignNameSC.CAUTHORISEDSIGNATORY;
-                xtraReport1.Parameters["PrintSign"].Value = PrintAuthoriseSignNameSC.CPRINTSIGNATURE;
+                xtraReport1.Parameters["PrintAuthorisedSignName"].Value = _printAuthoriseSignName.CAUTHORISEDSIGNATORY;
+                xtraReport1.Parameters["PrintSign"].Value = _printAuthoriseSignName.CPRINTSIGNATURE;
             }
 
-            ReportModel vm = new ReportModel(xtraReport1, RRptRTADematLetterSC.REPORTOUTPUTTYPE, SelectedItems, this, CurrentObjects);
+            ReportModel vm = new ReportModel(xtraReport1, RRptRTADematLetterSC.REPORTOUTPUTTYPE, SelectedItems, this, _serviceResponses);
 
             if (RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Preview)
             {
@@ -121,13 +121,13 @@ namespace BelmeRa.Report.Type.Letters
             xtraReport1.Parameters["PdfPassword"].Value = global::BelmeRa.Company.Parameters.NHTMLPASSWORD;
             xtraReport1.Parameters["FinYear"].Value = global::BelmeRa.Company.Current.CFINANCIALYEAR;
 
-            if (PrintAuthoriseSignNameSC != null)
+            if (_printAuthoriseSignName != null)
             {
-                xtraReport1.Parameters["PrintAuthorisedSignName"].Value = PrintAuthoriseSignNameSC.CAUTHORISEDSIGNATORY;
-                xtraReport1.Parameters["PrintSign"].Value = PrintAuthoriseSignNameSC.CPRINTSIGNATURE;
+                xtraReport1.Parameters["PrintAuthorisedSignName"].Value = _printAuthoriseSignName.CAUTHORISEDSIGNATORY;
+                xtraReport1.Parameters["PrintSign"].Value = _printAuthoriseSignName.CPRINTSIGNATURE;
             }
 
-            ReportModel vm = new ReportModel(xtraReport1, RRptRTADematLetterSC.REPORTOUTPUTTYPE, SelectedItems, this, CurrentObjects);
+            ReportModel vm = new ReportModel(xtraReport1, RRptRTADematLetterSC.REPORTOUTPUTTYPE, SelectedItems, this, _serviceResponses);
 
             if (RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Preview)
             {
@@ -145,7 +145,7 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         private void IsEnabledPanelControls(bool Value)
         {
-            NewRTADetails.DisableRTAs(Value);
+            _newRTADetails.DisableRTAs(Value);
             MyControlManager.IsEnabled(this,"panel", Value);
         }
 

@@ -201,9 +201,9 @@ namespace BelmeRa.Report.Type.Letters
                 
                     RTADematPendConfig objDmatRTAConfig = new RTADematPendConfig();
                     // The report is built before the save dialog opens. It is assigned to
-                    // _xtraReport before any CreateDOCReport call in this branch, even if the user
+                    // _serviceResponses before any CreateDOCReport call in this branch, even if the user
                     // later cancels.
-                    _xtraReport = objDmatRTAConfig.RTADematPendConfiguration(_lstRTAPendingLetterData, RRptRTADematLetterSC);
+                    _serviceResponses = objDmatRTAConfig.RTADematPendConfiguration(_lstRTAPendingLetterData, RRptRTADematLetterSC);
                     string strCDSLDataPath = string.Empty;
 
                     if (RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.DOC ||
@@ -233,14 +233,14 @@ namespace BelmeRa.Report.Type.Letters
                                 strCDSLDataPath = objSaveFileDialog.FileName;
                             }
 
-                            CreateDOCReport(strCDSLDataPath);
+                            DisplayReport(strCDSLDataPath);
                         }
                     }
                     else
                     {
                         // Output types other than PDF, DISK, DOC and XLS get no dialog and are
                         // passed a null path.
-                        CreateDOCReport(null);
+                        DisplayReport(null);
                     }
                 }
             }
@@ -289,7 +289,7 @@ namespace BelmeRa.Report.Type.Letters
                     else
                     {
                         RTADematSetupLetConfig objDmatSetupLetterConfig = new RTADematSetupLetConfig();
-                        _xtraReport = objDmatSetupLetterConfig.RTADematSetupLetConfiguration(_lstRTASetupLetterData, RRptRTADematLetterSC);
+                        _serviceResponses = objDmatSetupLetterConfig.RTADematSetupLetConfiguration(_lstRTASetupLetterData, RRptRTADematLetterSC);
 
                         string strCDSLDataPath = string.Empty;
 
@@ -320,12 +320,12 @@ namespace BelmeRa.Report.Type.Letters
                                     
                                 }
 
-                                CreateDOCReport(strCDSLDataPath);
+                                DisplayReport(strCDSLDataPath);
                             }
                         }
                         else
                         {
-                            CreateDOCReport(null);
+                            DisplayReport(null);
                         }
                     }
                 }
@@ -361,7 +361,7 @@ namespace BelmeRa.Report.Type.Letters
             if (_newRTADetails.ActualRTAs != null)
             {
 
-                pbiSingleDRNRemarks_Click(strGenerateType);
+                GetList(strGenerateType);
              
             }
             else
@@ -412,7 +412,7 @@ namespace BelmeRa.Report.Type.Letters
                     {
 
                         RTADematPendConfig objDmatRTAConfig = new RTADematPendConfig();
-                        _xtraReport = objDmatRTAConfig.RTADematPendConfiguration(_lstRTAPendingLetterData, RRptRTADematLetterSC);
+                        _serviceResponses = objDmatRTAConfig.RTADematPendConfiguration(_lstRTAPendingLetterData, RRptRTADematLetterSC);
                         string strCDSLDataPath = string.Empty;
 
                         if (RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.DOC ||
@@ -437,12 +437,12 @@ namespace BelmeRa.Report.Type.Letters
                                     strCDSLDataPath = objSaveFileDialog.FileName;
                                 }
 
-                                CreateDOCReport(strCDSLDataPath);
+                                DisplayReport(strCDSLDataPath);
                             }
                         }
                         else
                         {
-                            CreateDOCReport(null);
+                            DisplayReport(null);
                         }
                     }
                 }
@@ -537,7 +537,7 @@ namespace BelmeRa.Report.Type.Letters
             _lstCompanyData = null;
             _lstDPData = null;
             _chkNormalAdvancedSlider = null;
-            _xtraReport = null;
+            _serviceResponses = null;
             _dgvRTAEntryView = null;
             ucReportCriteria = null;
             ctlImport = null;

@@ -26,9 +26,9 @@ namespace BelmeRa.Report.Type.Letters
             // Only an explicit true confirms. A null or false result takes the revert branch.
             if (MyMessageHelper.DialogResult == true)
             {
-                c69be05f665b1f389e9b0bf9b16732d6f();
-                cddd43b3ba8b21d1368cdfd14a47cebce.ClearAll();
-                cddd43b3ba8b21d1368cdfd14a47cebce.IsActive(false);
+                UpdateUDSSelection();
+                _newRTADetails.ClearAll();
+                _newRTADetails.IsActive(false);
             }
             else
             {
@@ -51,7 +51,7 @@ namespace BelmeRa.Report.Type.Letters
                 // UDSRTAs is cleared before the following call runs, so that call sees the empty
                 // value.
                 RRptRTADematLetterSC.UDSRTAs = string.Empty;
-                c69be05f665b1f389e9b0bf9b16732d6f();
+                UpdateUDSSelection();
             }
             else
             {
@@ -324,7 +324,7 @@ namespace BelmeRa.Report.Type.Letters
                             progress.loader.PrintCompleted += RptRTADematSetupAndPendingandRejLetter.CachedHandlers.RejLetterPrintCompleted ?? (RptRTADematSetupAndPendingandRejLetter.CachedHandlers.RejLetterPrintCompleted = new BelmeRa.Report.Controls.PrintLoader.PrintCompletedHandler(RptRTADematSetupAndPendingandRejLetter.CachedHandlers.Instance.OnRejLetterPrintCompleted));
                             // The same criteria object supplies both the file name and the letter
                             // data.
-                            string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox(this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner._windowType.ToString());
+                            string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox((List<object>)this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner._windowType.ToString());
                         }
                         else {
                             this.stream = null;
@@ -404,7 +404,7 @@ namespace BelmeRa.Report.Type.Letters
                         this.printingLetters.WritingProgress += progress.OnWritingProgress;
                         this.printingLetters.backgroundworker.RunWorkerCompleted += progress.OnWorkCompleted;
                         progress.loader.PrintCompleted += RptRTADematSetupAndPendingandRejLetter.CachedHandlers.RejLetterCombinedPrintCompleted ?? (RptRTADematSetupAndPendingandRejLetter.CachedHandlers.RejLetterCombinedPrintCompleted = new BelmeRa.Report.Controls.PrintLoader.PrintCompletedHandler(RptRTADematSetupAndPendingandRejLetter.CachedHandlers.Instance.OnRejLetterCombinedPrintCompleted));
-                        string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox(this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner._windowType.ToString());
+                        string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox((List<object>)this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner._windowType.ToString());
                     }
                     else {
                         this.stream = null;
@@ -473,7 +473,7 @@ namespace BelmeRa.Report.Type.Letters
                             this.printingLetters.WritingProgress += progress.OnWritingProgress;
                             this.printingLetters.backgroundworker.RunWorkerCompleted += progress.OnWorkCompleted;
                             progress.loader.PrintCompleted += RptRTADematSetupAndPendingandRejLetter.CachedHandlers.PendingLetterPrintCompleted ?? (RptRTADematSetupAndPendingandRejLetter.CachedHandlers.PendingLetterPrintCompleted = new BelmeRa.Report.Controls.PrintLoader.PrintCompletedHandler(RptRTADematSetupAndPendingandRejLetter.CachedHandlers.Instance.OnPendingLetterPrintCompleted));
-                            string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox(this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner._windowType.ToString());
+                            string saveResult = this.printingLetters.ShowRTADematPendRejSetupLetSaveBox((List<object>)this.container, this.stream, this.owner.RRptRTADematLetterSC.CFILENAME, this.owner.RRptRTADematLetterSC, this.owner._windowType.ToString());
                         }
                         else {
                             this.stream = null;

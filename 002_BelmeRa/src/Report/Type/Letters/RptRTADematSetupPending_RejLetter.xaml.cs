@@ -157,7 +157,7 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         private bool ValidateDrns(long RTACode)
         {
-            if (((ObservableCollection<SelectedRTASC>)_dgvRTAEntryView.DgvUDS.ItemsSource).Count(x => x.NRTACODE == RTACode) > (int)MagicNumbers.One)
+            if (((ObservableCollection<SelectedRTASC>)_dgvRTAEntryView.dgUDSSearchView.ItemsSource).Count(x => x.NRTACODE == RTACode) > (int)MagicNumbers.One)
             {
 
                 base.ShowInformation(A.cfe94212e3(168537));
@@ -339,7 +339,7 @@ namespace BelmeRa.Report.Type.Letters
                 if (FieldName == A.cfe94212e3(135434))
                 {
                     _actualRTAs = _newRTADetails.ActualRTAs;
-                    _dgvRTAEntryView.SetItemsource(_actualRTAs, FieldName);
+                    _dgvRTAEntryView.SetRTACollection(_actualRTAs, FieldName);
                     return;
                 }
             }

@@ -370,7 +370,7 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 // On leaving UDS, any pending grid edit is cancelled before the grid is hidden,
                 // and the mode returns to All families.
-                UDSReportBasedOnUDS.dgUDSSearchView.CancelEditExtended();
+                UDSReportBasedOnUDS.dgvUDSSearchView.CancelEditExtended();
                 Storyboard storyBoard = this.Resources["ClassicSelectionSetting"] as Storyboard;
                 storyBoard.Begin();
 
@@ -386,7 +386,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 // Entering UDS always starts from an empty selection list. NONE is set true in
                 // both modes.
                 UDSReportBasedOnUDS.UDSOtherDetailsCollection = new System.Collections.ObjectModel.ObservableCollection<OtherDetailsSelectionSC>();
-                UDSReportBasedOnUDS.dgUDSSearchView.BeginEditExtended();
+                UDSReportBasedOnUDS.dgvUDSSearchView.BeginEditExtended();
 
                 ReportData.UDS = true;
                 ReportData.NONE = true;

@@ -268,7 +268,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     // NONE is set true in both modes, with CODE and ALPHA false. The unchecked
                     // state shows the range panel and hides the list.
                     ReportData.UDS = false; ReportData.NONE = true; ReportData.CODE = false; ReportData.ALPHA = false;
-                    this.UDSControl1.dgUDSSearchView.CancelEditExtended();
+                    this.UDSControl1.dgvUDSSearchView.CancelEditExtended();
                     this.UDSControl1.ClearUDSDetails();
                     (this.Resources["myFastSliderStoryBoard"] as Storyboard).Begin();
                 }
@@ -278,7 +278,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     // panel.
                     ReportData.UDS = true; ReportData.NONE = true; ReportData.CODE = false; ReportData.ALPHA = false;
                     this.UDSControl1.UDSOtherDetailsCollection = new ObservableCollection<OtherDetailsSelectionSC>();
-                    this.UDSControl1.dgUDSSearchView.BeginEditExtended();
+                    this.UDSControl1.dgvUDSSearchView.BeginEditExtended();
                     this.OtherSelection.UpdateOtherDetails();
                     (this.Resources["myFastSliderStoryBoardReverse"] as Storyboard).Begin();
                 }

@@ -894,7 +894,7 @@ namespace BelmeRa.Report.Type.MasterReports
                                                                     progressArgs.
                                                                         ProgressPercentage;
                                                             };
-                        cPrintMaster.BackGround.RunWorkerCompleted += (workerSender, workerArgs) => cPrintLoader.ProgressVisibility = false;
+                        cPrintMaster.bw.RunWorkerCompleted += (workerSender, workerArgs) => cPrintLoader.ProgressVisibility = false;
 
                         cPrintLoader.PrintCompleted +=
                             (printSender, printArgs) => { };

@@ -493,7 +493,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     _ReportCheckBookMasterParam.ALPHA = false;
                     // Turning UDS on starts from a new, empty collection.
                     UDSControl1.UDSOtherDetailsCollection = new ObservableCollection<OtherDetailsSelectionSC>();
-                    UDSControl1.dgUDSSearchView.BeginEdit();
+                    UDSControl1.dgvUDSSearchView.BeginEdit();
                     (Resources["UDSStoryboard"] as Storyboard).Begin();
                 }
                 else
@@ -503,7 +503,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     _ReportCheckBookMasterParam.CODE = false;
                     _ReportCheckBookMasterParam.ALPHA = false;
                     // Turning UDS off cancels any open edit in the UDS grid.
-                    UDSControl1.dgUDSSearchView.CancelEdit();
+                    UDSControl1.dgvUDSSearchView.CancelEdit();
                     (Resources["NonUDSStoryboard"] as Storyboard).Begin();
                 }
             }

@@ -136,7 +136,7 @@ namespace BelmeRa.Report.Type.MasterReports
                         {
                             _LstPoa1 = new List<POAClientDetailsSC>() { };
                             string strSlNo = string.Empty;
-                            _LstPoa1 = _LstPoa.Where(s => s.Metadata == true).ToList<POAClientDetailsSC>();
+                            _LstPoa1 = _LstPoa.Where(s => s.Metadata is true).ToList<POAClientDetailsSC>();
                             foreach (var lst1 in _LstPoa1)
                             {
                                 POAClientDetailsSC objvalue = lst1;

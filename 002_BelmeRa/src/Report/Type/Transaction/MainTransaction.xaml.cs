@@ -88,7 +88,7 @@ namespace BelmeRa.Report.Type.Transaction
                 branchFamily.EditValueChanged += new EventHandler<ReportCriteriaChangedArg>(BranchFamily_EditValueChanged);
                 reportSelectionCriteria.EditValueChanged += new EventHandler<ReportCriteriaChangedArg>(ReportCriteria_EditValueChanged);
 
-                uds.rwChkUDS.Visibility = System.Windows.Visibility.Visible;
+                uds.chkUDS.Visibility = System.Windows.Visibility.Visible;
 
                 ((DevExpress.Xpf.Editors.LookUpEditBase)reportSelectionCriteria.dpComboEdit)
                  .SelectedIndexChanged += new RoutedEventHandler(cboDP_SelectedIndexChanged);
@@ -501,7 +501,7 @@ namespace BelmeRa.Report.Type.Transaction
             if (ChkUDS.IsChecked.Value && identity == nameof(ChkUDS))
             {
                 _clientInformation = GetFilteredClients();
-                uds.LoadClients(_clientInformation, identity);
+                uds.SetUDSClientCollection(_clientInformation, identity);
                 return;
             }
 
@@ -664,7 +664,7 @@ namespace BelmeRa.Report.Type.Transaction
                 WriteClientList(clientListPath, uds.UDSClientCollection);
 
                 uds.UDSClientCollection = null;
-                uds.ResetGrid();
+                uds.Reset();
                 uds.Dispose();
                 udsPanel.Children.Clear();
                 udsPanel.Children.Remove(uds);
@@ -796,7 +796,7 @@ namespace BelmeRa.Report.Type.Transaction
         /// </summary>
         private void BooleanCheckChanged(object sender, RoutedEventArgs e)
         {
-            ucClientDetails.rbNone.IsChecked = true;
+            ucClientDetails.rdbAllClients.IsChecked = true;
         }
 
         #endregion
@@ -963,7 +963,7 @@ namespace BelmeRa.Report.Type.Transaction
                 }
                 else
                 {
-                    ucClientDetails.rbNone.IsChecked = true;
+                    ucClientDetails.rdbAllClients.IsChecked = true;
                 }
             }
         }
@@ -1003,7 +1003,7 @@ namespace BelmeRa.Report.Type.Transaction
 
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (uds.Grid.CurrentColumn.FieldName == "cClientBoId")
+                if (uds.dgUDSSearchView.CurrentColumn.FieldName == "cClientBoId")
                     GetClientsFromService(nameof(ChkUDS));
             }
         }

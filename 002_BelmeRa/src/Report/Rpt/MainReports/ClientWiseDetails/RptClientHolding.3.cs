@@ -118,7 +118,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             bool WriteFile = ReportFileHelper.WriteFileForDigital(sb, key, FileName + ".txt", null);
 
                             // The postal record is written under Ukey only when IsUPC is set.
-                            if (objHoldingSC.IsUPC)
+                            if (loComp.IsUPC)
                             {
                                 sb = string.Empty;
                                 sb = string.Format("{0}~{1}~{2}", objreptholding.CCLIENTBOID, objreptholding.CCLIENTNAME.Trim(), objreptholding.CEMAILADDRESSORIGINAL.Trim());

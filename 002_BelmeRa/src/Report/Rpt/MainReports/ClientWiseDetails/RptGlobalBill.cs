@@ -22,7 +22,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRTableCell xxTotalAmountReportFooterSC;
         private DevExpress.XtraReports.UI.XRLabel xrLblDIFFAmountSC;
         private DevExpress.XtraReports.UI.XRLabel xrLblDIFFAmount2SC;
-        private string globalPageCount;
+        private int globalPageCount;
         private BelmeRa.Model.Reports.GlobalBillMainSC globalBillDataSC;
         private DevExpress.XtraReports.Parameters.Parameter ChkPrintingMode;
         private DevExpress.XtraReports.Parameters.Parameter ChkReportHeaderVisibility;

@@ -14,7 +14,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRTable xrt_ContractNoteHeader;
         private DevExpress.XtraReports.UI.XRTable xrt_DPHeaderTable;
         private BelmeRa.Model.Reports.GlobalBillMainSC objBillData;
-        private string Count;
+        private int Count;
         private string vPrintNameValue;
         private DevExpress.XtraReports.Parameters.Parameter billClient_cp;
         private DevExpress.XtraReports.UI.DetailReportBand billDetailBand;

@@ -51,7 +51,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 #region "  Local Variables "
 
                 //store values into model object.
-                GlobalBillSC objreport =
+                objreport =
                     Parameters["DynamicReportData"].Value as GlobalBillSC;
                 _currentReport = this;
                 _count = objreport.Count;

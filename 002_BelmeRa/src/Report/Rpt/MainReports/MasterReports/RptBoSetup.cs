@@ -164,7 +164,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             if (rpt.REPORTOUTPUTTYPE == ReportOutputType.PDF)
             {
                 // Placeholder {0} takes the user code and {1} the printer code.
-                string filePath = string.Format(RPT_PDF_FILE_PATH.Value, pUserCd.Value, pPrinterCd.Value);
+                string filePath = string.Format(Convert.ToString(RPT_PDF_FILE_PATH.Value), pUserCd.Value, pPrinterCd.Value);
                 this.ExportToPdf(filePath);
             }
 

@@ -1,0 +1,205 @@
+using System.Collections.Generic;
+using System.Windows.Controls;
+using System.Windows.Media;
+using AppControls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+using BelmeRa.Model;
+
+namespace BelmeRa.Masters.Client
+{
+    // Members of ClientBase's tab controls that ClientBase's pieces use and that no piece of the
+    // control declares: the grids, combos and focus targets the screen reaches into, and the
+    // Dispose that ClientBase calls when it closes (it drops the control's data).
+
+    public partial class FirstHolder
+    {
+        internal ComboBoxEdit cbollcentercode = new ComboBoxEdit();
+        internal ComboBoxEdit cbosalesperson = new ComboBoxEdit();
+        internal ComboBoxEdit cboreferenceperson = new ComboBoxEdit();
+        internal TextEdit ctrlcCpAdharNo = new TextEdit();
+        internal TextEdit ctrlTxtSurname = new TextEdit();
+        internal CheckBox ckBHolder = new CheckBox();
+        internal TextEdit ctrlTxtDpRefNo = new TextEdit();
+        internal TextEdit c0223f0f3a9681104905181a613797097 = new TextEdit();
+
+        public void SetHolderCheckBox() { }
+
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class PMSDetails
+    {
+        internal TextEdit c0223f0f3a9681104905181a613797097 = new TextEdit();
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class POADetails
+    {
+        internal MyTableView ogridboBackofficeSecond = new MyTableView();
+        internal ImageHolder boPoaControl = new ImageHolder();
+        internal ImageHolder PersonImage = new ImageHolder();
+        internal Button ctrlBtnSubmit = new Button();
+        internal GridControl ctrlHolder = new GridControl();
+        internal GridControl cLookupMostFrCharArrangFeescode = new GridControl();
+        internal GridControl dbFeescode = new GridControl();
+        internal GridControl dbPOAID = new GridControl();
+        internal MyTableView grdMaintFees = new MyTableView();
+        internal MyTableView grdPOAUploadDetail = new MyTableView();
+        internal MyTableView tableView = new MyTableView();
+        internal MyTableView detailView = new MyTableView();
+        internal MyTableView BANKDetails1 = new MyTableView();
+        internal MyTableView BANKDetails2 = new MyTableView();
+        internal MyTableView BANKDetails3 = new MyTableView();
+        internal MyTableView cTgPOA = new MyTableView();
+        internal Button cBtnAddPOA = new Button();
+        internal MyTableView BOPOAHolderGrid = new MyTableView();
+        internal SignatureHolder POASignatureControl = new SignatureHolder();
+
+        /// <summary>An image shown through a brush (photo, POA image).</summary>
+        internal sealed class ImageHolder
+        {
+            internal ImageBrush image1 = new ImageBrush();
+            internal ImageBrush imgGlimpse = new ImageBrush();
+        }
+
+        /// <summary>The POA signature: its image brush and its list of signatures.</summary>
+        internal sealed class SignatureHolder
+        {
+            internal ImageBrush POASignatureBrush = new ImageBrush();
+            internal List<POASignatureSC> POASignatures;
+            internal void SetPOASignature(List<POASignatureSC> vSignatures) { POASignatures = vSignatures; }
+        }
+
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class BackOfficeI
+    {
+        internal CheckBox ckBIDVerification = new CheckBox();
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class BackOfficeII
+    {
+        internal GridControl dbRemCode = new GridControl();
+        internal GridControl ctrlRemName = new GridControl();
+        internal MyTableView grdViewFirst = new MyTableView();
+        internal MyTableView grdViewSecond = new MyTableView();
+        internal MyTableView grdViewThird = new MyTableView();
+        internal MyTableView BOIIngrp2 = new MyTableView();
+        internal MyTableView BOIIbankgrp3 = new MyTableView();
+        internal MyTableView BOIIDemographicgrp1 = new MyTableView();
+        internal TextEdit cBSHyderabad = new TextEdit();
+        internal TextEdit cTxtContactFirst = new TextEdit();
+
+        public void SetGuardianDetailsEnableDisable(bool vValue)
+        {
+            BOIIDemographicgrp1.IsEnabled = vValue;
+        }
+
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class BackOfficeIII
+    {
+        internal MyTableView grdAutorisedSignatory = new MyTableView();
+        internal MyTableView BOIIIAddressSameAsPermenantAddress = new MyTableView();
+        internal TextEdit ctrlAAcode = new TextEdit();
+        internal Button ctrlBtnAddSignInst = new Button();
+
+        public void ShowInstrcutionGrid()
+        {
+            grdAutorisedSignatory.Visibility = System.Windows.Visibility.Visible;
+        }
+
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class BackOfficeIV
+    {
+        internal MyTableView dgridclientHolding1 = new MyTableView();
+        internal ComboBoxEdit cboFinanceModeBaseKYC = new ComboBoxEdit();
+        internal ComboBoxEdit ddcMode = new ComboBoxEdit();
+        internal ComboBoxEdit cboFrequencyViseCash = new ComboBoxEdit();
+        internal ComboBoxEdit comPreferDP = new ComboBoxEdit();
+        internal TextEdit cSet1Create = new TextEdit();
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class UCCDetails
+    {
+        internal MyTableView dgriducclient = new MyTableView();
+        internal MyTableView uccView = new MyTableView();
+        internal CheckBox ckBInclueWithCrtOfTamilNadu = new CheckBox();
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class AdditionalKYC
+    {
+        internal MyTableView grdAdditionalKYC = new MyTableView();
+        internal MyTableView grdDetail = new MyTableView();
+        internal MyTableView Details = new MyTableView();
+        internal MyTableView addkycgrid = new MyTableView();
+        internal TextEdit ctrlFirstControl = new TextEdit();
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class AMCFeesDetails
+    {
+        internal MyTableView grdAMCDetails = new MyTableView();
+        internal MyTableView grdFeesDetail = new MyTableView();
+        internal MyTableView Details = new MyTableView();
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class SecondThirdHolder
+    {
+        internal TextEdit cf849b632ff584b10cd1a3876136e58f3 = new TextEdit();
+        internal TextEdit c722ececec09ef87da2bf32c335f19185 = new TextEdit();
+        internal TextEdit ctrlTxtSearchPinSec = new TextEdit();
+        public void SetFirst_SecondHolderAddress() { }
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class FourthFifthHolder
+    {
+        internal TextEdit c8980bf9747849efe20771112414dd998 = new TextEdit();
+        internal TextEdit c98daf71c0e99d43dddd862b86ee66822 = new TextEdit();
+        internal TextEdit cTxtForthAccountHolderName = new TextEdit();
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class SixthSeventhHolder
+    {
+        internal TextEdit c8f41230eda9acb07716dd4033910a0d6 = new TextEdit();
+        internal TextEdit cb8c4c48d9c585272dd7b95e5dfd131d2 = new TextEdit();
+        internal CheckBox ckBSixthSameAddr = new CheckBox();
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class EighthNinethHolder
+    {
+        internal TextEdit ca0b1d57eeff87a66c00d5075bca85b7c = new TextEdit();
+        internal TextEdit c80e43ea16bc129f6bafbeb56cd530994 = new TextEdit();
+        internal TextEdit ctrlTxtSearchPinTen = new TextEdit();
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class TenthHolder
+    {
+        internal TextEdit ca9529f7c260166ac3e669e42ed2c09b2 = new TextEdit();
+        internal CheckBox ckNomineesame1 = new CheckBox();
+        public void Dispose() { DataContext = null; }
+    }
+
+    public partial class DematEditPanel
+    {
+        internal CheckBox TogPOA = new CheckBox();
+    }
+
+    public partial class MarkForIncapacitation
+    {
+        public void Dispose() { DataContext = null; }
+    }
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Linq;
+using System.Windows.Controls;
+using BelmeRa.Model.Transactions;
+
+namespace BelmeRa.Transactions
+{
+    /// <summary>
+    /// Members that the pieces of BankAutoReconciliation call and that no first-commit file declares
+    /// under any name, written from their callers.
+    /// </summary>
+    public partial class BankAutoReconciliation
+    {
+        // The statement line whose tick changed last (set in DgViewBankStatementReco_CellValueChanged);
+        // the book-entry validation pairs with it when no statement line is current.
+        private BankStatementDetailsParamSC mDataSCBank;
+
+        // Amount of the selected statement line; the tick handler resets it, the editor check reads it.
+        private double mSelectedBankStatementAmount;
+
+        // Running total of the ticked book entries (DgViewCashBankStatement_ValidateCell).
+        private double dReconciliationSum;
+
+        // Whether the last book-entry validation passed; an untick subtracts only then.
+        private bool isValidC;
+
+        // Texts that the screen reads and sets and that its view (InitializeComponent) does not lay
+        // out: the pairing mode ("T"/"F"), the status shown for the filter, the bank's name (the
+        // names BankAutoReconciliationNew gives the last two: txtFilterName, txtBankName).
+        internal TextBlock txtUnpaired = new TextBlock();
+        internal TextBlock TxtStatus = new TextBlock();
+        internal TextBlock txtBankName = new TextBlock();
+
+        // Upload counters of SaveReconciliation: files completed and files queued.
+        private int cd66ed469ceb40099b9ffb92fc0a3f833;
+        private int cbd6560fbb5b2f8488666d4b2f0a47a39;
+
+        // The statement and book-entry texts sent to the save (or the names of their upload files),
+        // and the upload file name being generated.
+        private string c417d73ab663b8acc9c03d310fac7b794;
+        private string cbee273067d3a9ceb902ccceb582c839c;
+        private string cb967e823f4891251c74d8cfb1cc87874;
+
+        // The item that the matching predicates of piece 8/9 compare with (NAMOUNT, DDOCDATE, NENTRYNUMBER);
+        // BankAutoReconciliationNew names it dynSelectedTrans.
+        private dynamic dynSelectedTrans;
+
+        /// <summary>
+        /// The book entries that count as selected for ResetEntryNumberOnMultipleSelection: those with a
+        /// status, as BankAutoReconciliationNew.chkMatch_Unchecked selects them.
+        /// </summary>
+        private bool c38bc7ed3449b4cc0fe21fdcc925a594a(CashBankDetailsParamSC a)
+        {
+            return a.CRECOSTATUS != "";
+        }
+
+        /// <summary>Counts the loaded statement lines and shows the count.</summary>
+        private void ObjReadStatementdetCount()
+        {
+            bankRecoCount = mObserBankStmt == null ? 0 : mObserBankStmt.Count;
+            txtBankAmount.Text = Convert.ToString(bankRecoCount);
+        }
+
+        /// <summary>Counts the loaded book entries and shows the count.</summary>
+        private void ObjReadCashBankdetCount()
+        {
+            cashBankRecoCount = mObserCollCash == null ? 0 : mObserCollCash.Count;
+            txtBookAmount.Text = Convert.ToString(cashBankRecoCount);
+        }
+
+        /// <summary>
+        /// Called before a statement tick is handled; nothing in its callers says what it changes,
+        /// so it leaves the rows as they are.
+        /// </summary>
+        private void ChangeWhiteSpace()
+        {
+        }
+
+        /// <summary>
+        /// Unlinks the book entries paired with the current statement line before it is paired again,
+        /// clearing them as the unlink in DgViewBankStatementReco_CellValueChanged does.
+        /// </summary>
+        private void ClearPreviousPairing()
+        {
+            if (mObserCollCash == null || _bankStatementDetails == null)
+            {
+                return;
+            }
+            foreach (CashBankDetailsParamSC item in mObserCollCash.Where(x => x.NENTRYNUMBER == _bankStatementDetails.NBANKENTRYNO).ToList())
+            {
+                item.NENTRYNUMBER = null;
+                item.NCASHBANKRECO = 0;
+                item.CCASHUPD = null;
+                item.CCASHCHECK = "F";
+                item.Metadata = false;
+            }
+        }
+    }
+}
