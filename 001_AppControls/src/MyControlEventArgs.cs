@@ -269,6 +269,14 @@ namespace AppControls
         }
 
         public KeyEventArgs KeyEventArgs { get; set; }
+
+        public Key Key { get { return KeyEventArgs.Key; } }
+
+        public bool Handled
+        {
+            get { return KeyEventArgs.Handled; }
+            set { KeyEventArgs.Handled = value; }
+        }
     }
 
     /// <summary>
@@ -401,10 +409,29 @@ namespace AppControls
         /// <summary>True: the search was started by the user's click on the button (the only way the edit raises it).</summary>
         public bool IsUserAction { get; set; } = true;
 
+        /// <summary>The search's filter: the expression and the controls whose values fill its parameters.</summary>
+        public MySimpleSearchArgs SearchArgs { get; } = new MySimpleSearchArgs();
+
         public SimpleSearchEditArgs(ButtonInfo vButtonInfo, string vValue)
         {
             this.ButtonInfo = vButtonInfo;
             this.Value = vValue;
+        }
+    }
+
+    /// <summary>
+    /// The filter a search edit applies to its list: an expression whose parameters (written as
+    /// @NAME) take the values of the controls added for them.
+    /// </summary>
+    public class MySimpleSearchArgs
+    {
+        public string FilterExpression { get; set; }
+
+        public Dictionary<string, Control> FilterControls { get; } = new Dictionary<string, Control>();
+
+        public void AddFilterControl(string vParameter, Control vControl)
+        {
+            FilterControls[vParameter] = vControl;
         }
     }
 }

@@ -21,6 +21,9 @@ namespace BelmeRa
         public static readonly StringTableIndex Message = new StringTableIndex();
         public static readonly StringTableIndex LanguageDictionary = new StringTableIndex();
 
+        /// <summary>Format of a module's failure message: the module, then the error.</summary>
+        public const string MODULE_ERROR = "{0}: {1}";
+
         // The window the user works in, whose type name AppHelpers' Galvetro downloads send along.
         public static Window CurWindow
         {

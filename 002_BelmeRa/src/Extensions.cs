@@ -14,6 +14,12 @@ namespace BelmeRa
 {
     public static class Extensions
     {
+        /// <summary>True when the value is null.</summary>
+        public static bool IsNull(this object vObject)
+        {
+            return vObject == null;
+        }
+
         /// <summary>AppHelpers.ConvertToBOID in the form the screens call it (value.ConvertToBOID(company)).</summary>
         public static string ConvertToBOID(this object vValue, CompanySC vCompanySC = null)
         {
@@ -72,6 +78,12 @@ namespace BelmeRa
         public static string GetString(int n)
         {
             return A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(n);
+        }
+
+        /// <summary>True when the text has something other than white space.</summary>
+        public static bool IsNotBlank(this string vValue)
+        {
+            return !string.IsNullOrWhiteSpace(vValue);
         }
 
         /// <summary>

@@ -23,6 +23,12 @@ namespace BelmeRa.DataControls
         private HelpersSrvClient Helpers;
         private List<ClientDetailsSC> clientsField;
 
+        // Width in characters and digit count that views set on the editor.
+        public static readonly DependencyProperty ColumnsProperty = DependencyProperty.Register("Columns", typeof(int), typeof(BOEditControl));
+        public int Columns { get { return (int)GetValue(ColumnsProperty); } set { SetValue(ColumnsProperty, value); } }
+        public static readonly DependencyProperty TotalDigitsProperty = DependencyProperty.Register("TotalDigits", typeof(int), typeof(BOEditControl));
+        public int TotalDigits { get { return (int)GetValue(TotalDigitsProperty); } set { SetValue(TotalDigitsProperty, value); } }
+
         public static readonly DependencyProperty FirmNumberProperty = DependencyProperty.Register(
              "FirmNumber", typeof(int?), typeof(BOEditControl), new FrameworkPropertyMetadata((int?)null, (obj, args) =>
              {

@@ -43,6 +43,29 @@ namespace BelmeRa.DataControls
         /// </summary>
         public static readonly DependencyProperty EnableOnEditProperty = DependencyProperty.Register("EnableOnEdit", typeof(bool), typeof(DpComboEdit), new PropertyMetadata(false));
 
+        /// <summary>
+        /// Identifies the SelectedFirmNumber dependency property: a firm number set on it selects that company.
+        /// </summary>
+        public static readonly DependencyProperty SelectedFirmNumberProperty = DependencyProperty.Register("SelectedFirmNumber", typeof(int), typeof(DpComboEdit), new PropertyMetadata(0, (o, e) =>
+        {
+            var editor = (DpComboEdit)o;
+            var company = Data.Companies.FirstOrDefault(c => Equals(c.NFIRMNUMBER, e.NewValue));
+            if (company != null) editor.SelectedItem = company;
+        }));
+
+        /// <summary>
+        /// Identifies the PlaceholderText dependency property: the text shown while nothing is picked.
+        /// </summary>
+        public static readonly DependencyProperty PlaceholderTextProperty = DependencyProperty.Register("PlaceholderText", typeof(string), typeof(DpComboEdit), new PropertyMetadata(null, (o, e) => ((DpComboEdit)o).NullText = e.NewValue));
+
+        /// <summary>
+        /// Identifies the AutoFilter dependency property: typing filters the items.
+        /// </summary>
+        public static readonly DependencyProperty AutoFilterProperty = DependencyProperty.Register("AutoFilter", typeof(bool), typeof(DpComboEdit), new PropertyMetadata(false, (o, e) => ((DpComboEdit)o).IncrementalFiltering = (bool)e.NewValue));
+
+        public string PlaceholderText { get => (string)GetValue(PlaceholderTextProperty); set => SetValue(PlaceholderTextProperty, value); }
+        public bool AutoFilter { get => (bool)GetValue(AutoFilterProperty); set => SetValue(AutoFilterProperty, value); }
+
         private BaseControl mBaseControl;
         #endregion
 
@@ -91,6 +114,7 @@ namespace BelmeRa.DataControls
         public int SelectedFirmNumber
         {
             get => SelectedCompany?.NFIRMNUMBER ?? Company.CurrentFirmNumber;
+            set => SetValue(SelectedFirmNumberProperty, value);
         }
         public long SelectedDPID
         {

@@ -255,6 +255,10 @@ namespace BelmeRa.Dispatch.Utils
         public const string PadDataLeft = nameof(PadDataLeft);
     }
 
+}
+
+namespace BelmeRa.MISReports
+{
     /// <summary>Messages of the MIS screens; their texts are not in the source.</summary>
     public static class Message
     {

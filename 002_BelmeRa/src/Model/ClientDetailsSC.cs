@@ -239,5 +239,21 @@ namespace BelmeRa.Model
             get { return _NTRANSACTIONNO; }
             set { SetValue(ref _NTRANSACTIONNO, value, "NTRANSACTIONNO"); }
         }
+
+        private long? _NLASTTRANSNO;
+        [DataMember]
+        public long? NLASTTRANSNO
+        {
+            get { return _NLASTTRANSNO; }
+            set { SetValue(ref _NLASTTRANSNO, value, "NLASTTRANSNO"); }
+        }
+
+        private string _CCLIENTNAME1;
+        [DataMember]
+        public string CCLIENTNAME1
+        {
+            get { return _CCLIENTNAME1; }
+            set { SetValue(ref _CCLIENTNAME1, value, "CCLIENTNAME1"); }
+        }
     }
 }

@@ -95,5 +95,29 @@ namespace BelmeRa.Model
             get { return _NISINPAIDUPVAL; }
             set { SetValue(ref _NISINPAIDUPVAL, value, "NISINPAIDUPVAL"); }
         }
+
+        private bool _ISMFCDSLISIN;
+        [DataMember]
+        public bool ISMFCDSLISIN
+        {
+            get { return _ISMFCDSLISIN; }
+            set { SetValue(ref _ISMFCDSLISIN, value, "ISMFCDSLISIN"); }
+        }
+
+        private string _CSERIESTYPE;
+        [DataMember]
+        public string CSERIESTYPE
+        {
+            get { return _CSERIESTYPE; }
+            set { SetValue(ref _CSERIESTYPE, value, "CSERIESTYPE"); }
+        }
+
+        private int? _IDPID;
+        [DataMember]
+        public int? IDPID
+        {
+            get { return _IDPID; }
+            set { SetValue(ref _IDPID, value, "IDPID"); }
+        }
     }
 }

@@ -24,9 +24,9 @@ namespace BelmeRa.Model
             set { SetValue(ref _IMPORTCDSLDATA, value, "IMPORTCDSLDATA"); }
         }
 
-        private string _IMPORTDATE;
+        private object _IMPORTDATE;
         [DataMember]
-        public string IMPORTDATE
+        public object IMPORTDATE
         {
             get { return _IMPORTDATE; }
             set { SetValue(ref _IMPORTDATE, value, "IMPORTDATE"); }

@@ -117,6 +117,12 @@ namespace BelmeRa.Transactions
             dgvCashBank.SetCellValue(dgvCashBankView.FocusedRowHandle, "CCONTRAACCOUNT", vBOID);
         }
 
+        /// <summary>Runs the voucher print that the prompt after a save offers.</summary>
+        private void PrintCashBankReceiptPayment()
+        {
+            VoucherPrintPrompt_Closed(this, System.EventArgs.Empty);
+        }
+
         private void CashBankAccountDetails()
         {
             SetFocus(cboCashBank);

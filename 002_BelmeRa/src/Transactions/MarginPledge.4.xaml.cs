@@ -187,8 +187,8 @@ namespace BelmeRa.Transactions
                 PledgeHoldingSC holdingDetails = dgvHolding.CurrentItem as PledgeHoldingSC;
                 if (holdingDetails != null)
                 {
-                    int rowHandle = DgvISINView.FocusedRowHandle;
-                    List<PledgeISINSC> emptyRow = DgvISINView.GetRowStates<PledgeISINSC>(RowState.None);
+                    int rowHandle = dgvISINView.FocusedRowHandle;
+                    List<PledgeISINSC> emptyRow = dgvISINView.GetRowStates<PledgeISINSC>(RowState.None);
                     PledgeISINSC item = null;
                     // The first row with a blank ISIN is filled before a new row is appended. Only
                     // an appended row sets the duplicate marker.
@@ -205,7 +205,7 @@ namespace BelmeRa.Transactions
                     {
                         item = new PledgeISINSC();
                         _IsinSelectedRow = holdingDetails.CISINCODE;
-                        DgvISINView.AddNewEmptyRow(item);
+                        dgvISINView.AddNewEmptyRow(item);
                     }
 
                     item.CISINCODE = holdingDetails.CISINCODE;
@@ -217,9 +217,9 @@ namespace BelmeRa.Transactions
                     double _CLRate = Convert.ToDouble(item.CLRATE);
                     double _NQuant = Convert.ToDouble(item.NQUANTITY);
                     item.NPLEDGEVALUE = _CLRate * _NQuant;
-                    DgvISINView.ShowEditor(AppConstants.CISINCODE_PROPERTY);
+                    dgvISINView.ShowEditor(AppConstants.CISINCODE_PROPERTY);
 
-                    DgvISINView.ValidateEditor();
+                    dgvISINView.ValidateEditor();
                 }
             }
 
@@ -258,7 +258,7 @@ namespace BelmeRa.Transactions
                     if (PledgeData.CPLEDGORBOID == PledgeData.CPLEDGEEBOID)
                     {
                         ShowInformation(AppErrors.DPID_SAME);
-                        SetFocus(TxtPledgeeBOID);
+                        SetFocus(txtPledgeeBOID);
                         return;
                     }
                     IsLoading = true;
@@ -291,7 +291,7 @@ namespace BelmeRa.Transactions
                             e.IsValid = false;
                             e.ErrorContent = AppErrors.INVALID_DPID;
                             ClientSelected(null);
-                            SetFocus(TxtPledgerBOID);
+                            SetFocus(txtPledgerBOID);
                             return;
                         }
                         // SingleOrDefault throws if the cached list holds the same account twice.

@@ -32,7 +32,7 @@ namespace BelmeRa.Transactions
                     {
                         NPLEDGESEQUENCENO = Convert.ToInt64(txtSequenceNo.EditValue.ToString()),
                         IMPORTCDSLDATA = false,
-                        ISBACKEND = App.IsForLoad == true,
+                        ISBACKEND = IsForLoad == true,
                         IMPORTDATE = dteFrom.EditValue
                     });
                 }
@@ -41,9 +41,9 @@ namespace BelmeRa.Transactions
 
         private void TxtPRFNo_Validate(object sender, DevExpress.Xpf.Editors.Validation.ValidateEventArgs e)
         {
-            if (TxtPRFNo.EditValue == null || TxtPRFNo.IsNewItem == true) return;
+            if (txtPRFNo.EditValue == null || txtPRFNo.IsNewItem == true) return;
             {
-                if (string.IsNullOrEmpty(TxtPRFNo.EditValue.ToString())) return;
+                if (string.IsNullOrEmpty(txtPRFNo.EditValue.ToString())) return;
                 {
                     FillPledgeDetails();
                 }
@@ -58,18 +58,18 @@ namespace BelmeRa.Transactions
             // date and IDCID zero.
             arg.FilterExpression = "CCLIENTBOID.Contains(@CCLIENTBOID) AND DLASTMODIFIEDDATE != null AND IDCID == 0";
 
-            arg.AddFilterControl("CCLIENTBOID.Contains", TxtPledgerBOID);
+            arg.AddFilterControl("CCLIENTBOID.Contains", txtPledgerBOID);
         }
 
         private void TxtPledgerBOID_Validate(object sender, DevExpress.Xpf.Editors.Validation.ValidateEventArgs e)
         {
-            if (TxtPledgerBOID.EditValue == null || TxtPledgerBOID.IsNewItem == true) return;
+            if (txtPledgerBOID.EditValue == null || txtPledgerBOID.IsNewItem == true) return;
             {
-                if (string.IsNullOrEmpty(TxtPledgerBOID.EditValue.ToString())) return;
+                if (string.IsNullOrEmpty(txtPledgerBOID.EditValue.ToString())) return;
                 {
-                    string CCLIENTBOID = TxtPledgerBOID.EditValue.ToString();
+                    string CCLIENTBOID = txtPledgerBOID.EditValue.ToString();
 
-                    var CDSLData = App.CDSLClientData;
+                    var CDSLData = _Clients;
 
                     // Both depository paths accept only BOIDs found in App.CDSLClientData. They
                     // differ in the hold-to-pledge rule and in how a missing BOID is handled.
@@ -93,13 +93,13 @@ namespace BelmeRa.Transactions
 
                             PledgerData = ClientData;
 
-                            var d = ClientDetails.GroupClients(new ClientDetailsSC { CPANNO = PledgeData.CPLEDGERPAN, IEXACTMATCH = false, ISHOLDINGOFFICIAL = true });
+                            var d = ClientBLL.GroupClients(new ClientDetailsSC { CPANNO = PledgeData.CPLEDGERPAN, IEXACTMATCH = false, ISHOLDINGOFFICIAL = true });
 
                             ValidatePledgerPledgee();
                         }
                         else
                         {
-                            var flag = ClientDetails.DataEntryAllowed(new ClientDetailsSC { CCLIENTBOID = CCLIENTBOID, ISBACKEND = false });
+                            var flag = ClientBLL.DataEntryAllowed(new ClientDetailsSC { CCLIENTBOID = CCLIENTBOID, ISBACKEND = false });
 
                             if (!flag)
                             {
@@ -142,7 +142,7 @@ namespace BelmeRa.Transactions
 
                             PledgerData = ClientData;
 
-                            var d = ClientDetails.GroupClients(new ClientDetailsSC { CPANNO = PledgeData.CPLEDGERPAN, IEXACTMATCH = false, ISHOLDINGOFFICIAL = true });
+                            var d = ClientBLL.GroupClients(new ClientDetailsSC { CPANNO = PledgeData.CPLEDGERPAN, IEXACTMATCH = false, ISHOLDINGOFFICIAL = true });
 
                             ValidatePledgerPledgee();
                         }
@@ -159,13 +159,13 @@ namespace BelmeRa.Transactions
 
         private void TxtPledgeeBOID_Validate(object sender, DevExpress.Xpf.Editors.Validation.ValidateEventArgs e)
         {
-            if (TxtPledgeeBOID.EditValue == null || TxtPledgeeBOID.IsNewItem == true) return;
+            if (txtPledgeeBOID.EditValue == null || txtPledgeeBOID.IsNewItem == true) return;
             {
-                if(string.IsNullOrEmpty(TxtPledgeeBOID.EditValue.ToString())) return;
+                if(string.IsNullOrEmpty(txtPledgeeBOID.EditValue.ToString())) return;
                 {
-                    string CCLIENTBOID = TxtPledgeeBOID.EditValue.ToString();
+                    string CCLIENTBOID = txtPledgeeBOID.EditValue.ToString();
 
-                    var CDSLData = App.CDSLClientData;
+                    var CDSLData = _Clients;
 
                     // The pledgee must also be in App.CDSLClientData. Unlike the pledger, it has
                     // no depository-specific rules.
@@ -192,7 +192,7 @@ namespace BelmeRa.Transactions
 
         private void CboType_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (CboType.EditValue == null || CboType.IsNewItem == true) return;
+            if (cboType.EditValue == null || cboType.IsNewItem == true) return;
             {
                 var SubType = (MarginPledgeSubTypeSC)CboSubType.EditValue;
 
@@ -200,7 +200,7 @@ namespace BelmeRa.Transactions
 
                 // The type is formatted as two digits to match the start of the subtype codes. For
                 // example, 3 becomes "03" and 12 stays "12".
-                var type = Convert.ToInt32(CboType.EditValue).ToString("D2");
+                var type = Convert.ToInt32(cboType.EditValue).ToString("D2");
 
                 // Only when NSDLID is off, one type code is replaced by another before subtypes
                 // are filtered.
@@ -210,7 +210,7 @@ namespace BelmeRa.Transactions
                 }
 
                 // Every subtype code must have at least two characters, or Substring(0, 2) throws.
-                var s1 = PledgeSubTypesSC.Where(x => x.CPLEDGESUBCODE.Substring(0, 2) == type).ToList();
+                var s1 = mPledgeSubType.Where(x => x.CPLEDGESUBCODE.Substring(0, 2) == type).ToList();
 
                 foreach (var item in s1)
                 {
@@ -424,7 +424,7 @@ namespace BelmeRa.Transactions
 
                         var HoldData = PledgeDtls.Where(x => x.Key.CISINCODE != null && x.Key.CISINCODE == curData.CISINCODE).ToList().Select(x => x.Key).ToList();
 
-                        var NegData = PledgeDtls.Where(x => x.Value != AppControls.RowState.Deleted).ToList().Select(x => x.Value).ToList();
+                        var NegData = PledgeDtls.Where(x => x.Value != AppControls.RowState.D).ToList().Select(x => x.Key).ToList();
 
                         var HoldingDetails = (from m in HoldingDetailItems
                                               join n in ClientHoldingISINsB
@@ -496,7 +496,7 @@ namespace BelmeRa.Transactions
                         // last.
                         if (gContent.View.DataControl.CurrentColumn.VisibleIndex < gContent.Columns.Count - 1)
                         {
-                            gContent.View.FocusedColumn = gContent.Columns[dgvISINView.DataControl.CurrentColumn.VisibleIndex + 1];
+                            gContent.CurrentColumn = gContent.Columns[dgvISINView.DataControl.CurrentColumn.VisibleIndex + 1];
 
                             (sender as MyTableView).ShowEditor(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31573));
                         }
@@ -539,7 +539,7 @@ namespace BelmeRa.Transactions
                             // The sub code comes from the first pledge subtype with the same DPID.
                             // It replaces the current sub code only when it is non-empty, but the
                             // reason code is set every time.
-                            var PledgeSubCode = (from m in PledgeSubTypesSC where m.IDPID == CurData.IDPID select m).FirstOrDefault();
+                            var PledgeSubCode = (from m in mPledgeSubType where m.IDPID == CurData.IDPID select m).FirstOrDefault();
 
                             PledgeData.CREASONCODE = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29415);
 
@@ -718,7 +718,7 @@ namespace BelmeRa.Transactions
         {
             if (gridRow != null)
             {
-                gridRow.RowState = rowState;
+                gridRow.RowState = rowState.ToString();
             }
             else
             {
@@ -1024,7 +1024,7 @@ namespace BelmeRa.Transactions
 
             arg.FilterExpression = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31783);
 
-            arg.AddFilterControl(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31807), seReasonCode);
+            arg.AddFilterControl(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31807), txtReasonCode);
         }
 
         private void seReasonCode_Validate(object sender, DevExpress.Xpf.Editors.Validation.ValidateEventArgs e)

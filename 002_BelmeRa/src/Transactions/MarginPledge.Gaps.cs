@@ -1,6 +1,12 @@
+using AppControls;
+using BelmeRa.Model;
 using BelmeRa.Model.Transactions;
+using DevExpress.Xpf.Grid;
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
 
 namespace BelmeRa.Transactions
 {
@@ -65,6 +71,191 @@ namespace BelmeRa.Transactions
             TitleHint = vTitle;
         }
 
+        // Members the MarginPledge.7 piece reads.
+        private bool IsForLoad;
+        private long? LastTransNo;
+        private ClientDetailsSC PledgerData;
+        private ClientDetailsSC PledgeeData;
+        private bool NSDLID;
+        private bool IncomingPledge;
+        private bool IsMF;
+        private OperationTrack Track;
+        private readonly MarginPledgeInitialData InitialData = new MarginPledgeInitialData();
+        private readonly List<string> ISINToLocks = new List<string>();
+        private readonly List<KeyValuePair<MarginPledgeISINSC, RowState>> PledgeDtls = new List<KeyValuePair<MarginPledgeISINSC, RowState>>();
+        private List<MarginPledgeHoldingSC> HoldingDetailItems = new List<MarginPledgeHoldingSC>();
+        private Dictionary<string, double> ClientHoldingISINsB = new Dictionary<string, double>();
+        private readonly ItemSource<MarginPledgeSubTypeSC> PledgeSubTypes = new ItemSource<MarginPledgeSubTypeSC>();
+        private readonly ItemSource<MarginPledgeHoldingSC> HoldingItems = new ItemSource<MarginPledgeHoldingSC>();
+        private readonly ItemSource<BankClientSC> BankClients = new ItemSource<BankClientSC>();
+        private PIFilesSC SysFilesData = new PIFilesSC();
+        private int mBankClientIDPID;
+        // the date an emptied date field of an ISIN row takes (FillIsinDetails)
+        private DateTime DTE => DefaultValue.Date;
+
+        /// <summary>The loaded ISIN list, as the piece reads it (ISINDetails.Source).</summary>
+        private ItemSource<ISINDetailsSC> ISINDetails => new ItemSource<ISINDetailsSC> { Source = mISINDetailsData ?? new List<ISINDetailsSC>() };
+
+        /// <summary>The ISIN grid under the name the piece gives it.</summary>
+        private GridControl gContent => dgvISIN;
+
+        private ScreenClientBLL ClientBLL => new ScreenClientBLL(this);
+        private ScreenMarginPledgeBLL MarginPledgeBLL => new ScreenMarginPledgeBLL(this);
+        private ScreenIncomingPledgeBLL IncomingPledgeBLL => new ScreenIncomingPledgeBLL(this);
+
+        private enum OperationTrack { IsAdding, IsEditing }
+
+        /// <summary>A pledge picked by PRF number is loaded from the server.</summary>
+        private void FillPledgeDetails()
+        {
+            PledgeSeries(new MarginPledgeSC { NFIRMNUMBER = cboDpId.SelectedFirmNumber, NSERIALNO = Convert.ToInt32(txtPRFNo.EditValue), NPLEDGESEQUENCENO = 0 }, AppConstants.FLD_NOP);
+        }
+
+        /// <summary>Pledger and pledgee must be two different accounts.</summary>
+        private void ValidatePledgerPledgee()
+        {
+            if (PledgerData != null && PledgeeData != null && PledgerData.CCLIENTBOID == PledgeeData.CCLIENTBOID)
+                ShowInformation(AppErrors.DPID_SAME);
+        }
+
+        /// <summary>A list the piece reads and fills through Source.</summary>
+        private class ItemSource<T>
+        {
+            public List<T> Source { get; set; } = new List<T>();
+
+            public void Clear()
+            {
+                Source.Clear();
+            }
+        }
+
+        /// <summary>The screen's setup values (set-up BO ID, credit CM BP ID, ISIN series filters).</summary>
+        private class MarginPledgeInitialData
+        {
+            public string CSETUPBOID { get; set; }
+            public string CCMBPID_CREDIT { get; set; }
+            public List<ISINFilterSC> ISINFiltersScs { get; set; }
+        }
+
+        private class ISINFilterSC
+        {
+            public string CINTERNALNO { get; set; }
+            public string CFILTER { get; set; }
+        }
+
+        // The tables behind these names are not in the source: each entry is its own key.
+        private static class InternalConstants
+        {
+            public static readonly KeyTable StaticInfoMessages = new KeyTable();
+            public static readonly KeyTable ErrorMessages = new KeyTable();
+        }
+
+        private class KeyTable
+        {
+            public string this[string vKey] => vKey;
+        }
+
+        /// <summary>Switches on the type of a value: the first matching Case runs.</summary>
+        private static class TypeSwitch
+        {
+            public static TypeCase On(object vValue) => new TypeCase(vValue);
+        }
+
+        private class TypeCase
+        {
+            private readonly object mValue;
+            private bool mDone;
+
+            public TypeCase(object vValue)
+            {
+                mValue = vValue;
+            }
+
+            public TypeCase Case<T>(Action vAction)
+            {
+                if (!mDone && mValue is T)
+                {
+                    mDone = true;
+                    vAction();
+                }
+                return this;
+            }
+        }
+
+        /// <summary>The client lookups of the screen, through the helpers service.</summary>
+        private class ScreenClientBLL
+        {
+            private readonly MarginPledge mScreen;
+
+            public ScreenClientBLL(MarginPledge vScreen)
+            {
+                mScreen = vScreen;
+            }
+
+            private List<ClientDetailsSC> GetClients(string vBOID)
+            {
+                return mScreen.HelpersSrv.GetClientList(mScreen.cboDpId.SelectedFirmNumber, vBOID, true).DeSerialize<List<ClientDetailsSC>>() ?? new List<ClientDetailsSC>();
+            }
+
+            public ClientDetailsSC GetClientByID(ClientDetailsSC vClient)
+            {
+                return GetClients(vClient.CCLIENTBOID).FirstOrDefault();
+            }
+
+            /// <summary>The clients that share the PAN (part of it unless IEXACTMATCH).</summary>
+            public List<ClientDetailsSC> GroupClients(ClientDetailsSC vClient)
+            {
+                return GetClients(null).Where(x => x.CPANNO != null && vClient.CPANNO != null && (vClient.IEXACTMATCH ? x.CPANNO == vClient.CPANNO : x.CPANNO.Contains(vClient.CPANNO))).ToList();
+            }
+
+            /// <summary>Entry is allowed for an existing, active client.</summary>
+            public bool DataEntryAllowed(ClientDetailsSC vClient)
+            {
+                var client = GetClients(vClient.CCLIENTBOID).FirstOrDefault();
+                return client != null && client.ClientStatus;
+            }
+
+            /// <summary>Loads the pledge with the given sequence number.</summary>
+            public void FillPledgeData(PledgeInstSC vInst)
+            {
+                mScreen.PledgeSeries(new MarginPledgeSC { NFIRMNUMBER = mScreen.cboDpId.SelectedFirmNumber, NSERIALNO = 0, NPLEDGESEQUENCENO = vInst.NPLEDGESEQUENCENO }, AppConstants.FLD_NOP);
+            }
+        }
+
+        /// <summary>The pledge instructions of a bank PRF, read from the server's margin pledge details.</summary>
+        private class ScreenMarginPledgeBLL
+        {
+            private readonly MarginPledge mScreen;
+
+            public ScreenMarginPledgeBLL(MarginPledge vScreen)
+            {
+                mScreen = vScreen;
+            }
+
+            public List<MarginPledgeBankSC> GetPledgeInstruction(PledgeInstSC vInst)
+            {
+                var param = new MarginPledgeParam { FirmNumber = mScreen.cboDpId.SelectedFirmNumber, SerialNo = (int)vInst.BankPrf, SequenceNo = 0, PagerOption = AppConstants.FLD_NOP };
+                var container = mScreen.TransactionsSrv.GetMarginPledgeDetails(param).DeSerialize<ListContainer>();
+                return container?.GetSourceOfType<List<MarginPledgeBankSC>>(0) ?? new List<MarginPledgeBankSC>();
+            }
+        }
+
+        /// <summary>Keeps the bank client (its id) picked for the bank account.</summary>
+        private class ScreenIncomingPledgeBLL
+        {
+            private readonly MarginPledge mScreen;
+
+            public ScreenIncomingPledgeBLL(MarginPledge vScreen)
+            {
+                mScreen = vScreen;
+            }
+
+            public void UpdateBankClientForBankAccount(ClientDetailsSC vClient)
+            {
+                mScreen.mBankClientIDPID = vClient.IDPID;
+            }
+        }
+
         // The table behind these names is not in the source: each constant is its own name as a key.
         internal static class LookupBO
         {
@@ -74,3 +265,47 @@ namespace BelmeRa.Transactions
         }
     }
 }
+
+namespace BelmeRa.Transactions.MFApplication
+{
+    /// <summary>
+    /// A modal list of ISINs to pick one from; ListForm.View.SelectedItem is the picked ISIN code.
+    /// </summary>
+    public class FrmPOAISINList : Window
+    {
+        public ISINListPanel ListForm { get; } = new ISINListPanel();
+
+        public FrmPOAISINList(List<ISINDetailsSC> vISINs, bool vMultiSelect)
+        {
+            ListForm.View.ItemsSource = vISINs.Select(x => new CodesISINNSDLsSC { CISINCODE = x.CISIN }).ToList();
+            ListForm.View.DisplayMemberPath = nameof(CodesISINNSDLsSC.CISINCODE);
+            ListForm.View.SelectionMode = vMultiSelect ? SelectionMode.Extended : SelectionMode.Single;
+            ListForm.View.MouseDoubleClick += (s, e) => { if (ListForm.View.SelectedItem != null) DialogResult = true; };
+            Content = ListForm.View;
+            Width = 400;
+            Height = 400;
+            WindowStartupLocation = WindowStartupLocation.CenterOwner;
+            Owner = Application.Current?.MainWindow;
+        }
+    }
+
+    public class ISINListPanel
+    {
+        public ListBox View { get; } = new ListBox();
+    }
+}
+
+namespace BelmeRa.Common.Helpers
+{
+    /// <summary>Opens a stored pledge instruction file with the program the system has for it.</summary>
+    public static class FileHelper
+    {
+        public static void PIOpenFile(PIFilesSC vFile)
+        {
+            string path = System.IO.Path.Combine(vFile.CFILEPATH ?? string.Empty, vFile.CFILENAME ?? string.Empty);
+            if (System.IO.File.Exists(path))
+                System.Diagnostics.Process.Start(path);
+        }
+    }
+}
+

@@ -120,11 +120,11 @@ namespace BelmeRa.Transactions
     {
       get
       {
-        return this.DgvMPledge.ItemsSource as ObservableCollection<MarginPledgeISINSC>;
+        return this.dgvISIN.ItemsSource as ObservableCollection<MarginPledgeISINSC>;
       }
       set
       {
-        this.DgvMPledge.ItemsSource = (object) value;
+        this.dgvISIN.ItemsSource = (object) value;
       }
     }
 
@@ -207,9 +207,9 @@ namespace BelmeRa.Transactions
       };
       // Edit mode is entered before the fresh collection is bound, and an empty row is then added
       // so the first security can be typed straight away.
-      this.tvMPledge.BeginEditExtended();
+      this.dgvISINView.BeginEditExtended();
       this.DgvISINData = new ObservableCollection<MarginPledgeISINSC>();
-      this.tvMPledge.AddNewEmptyRow((object) null);
+      this.dgvISINView.AddNewEmptyRow((object) null);
       this.DgvHoldingData = new ObservableCollection<MarginPledgeHoldingSC>();
       this.SetControlStatus(true, false);
       // The pledge value cannot be edited on a new entry.
@@ -221,7 +221,7 @@ namespace BelmeRa.Transactions
     {
       // Cancel reloads the screen in its non-edit state and re-enables the DP id field.
       this.SetControlStatus(false, false);
-      this.tvMPledge.BeginEditExtended();
+      this.dgvISINView.BeginEditExtended();
       this.cboDpId.IsEnabled = true;
       return true;
     }
@@ -255,7 +255,7 @@ namespace BelmeRa.Transactions
       // The single | rather than || makes both validators run, so the client panel and the grid
       // each mark their own invalid fields. This combined check applies only when the grid holds
       // exactly one row.
-      if (this.DgvISINData.Count == 1 && (!AppControls.MyValidationHelper.IsValid((FrameworkElement) this.gencntClientDetails) | !AppControls.MyValidationHelper.IsValid(this.tvMPledge, (BaseControl) this)))
+      if (this.DgvISINData.Count == 1 && (!AppControls.MyValidationHelper.IsValid((FrameworkElement) this.gencntClientDetails) | !AppControls.MyValidationHelper.IsValid(this.dgvISINView, (BaseControl) this)))
         return false;
       DateTime pledgeExpDate = this.PledgeData.DPLEDGEEXPDATE;
       if (!AppControls.MyValidationHelper.IsValid((FrameworkElement) this.gencntClientDetails))

@@ -19,6 +19,7 @@ namespace DevExpress.Xpf.Editors
 {
     public class BaseEdit : Control
     {
+        public bool IsNewItem { get; set; }
         public static readonly DependencyProperty EditValueProperty = DependencyProperty.Register("EditValue", typeof(object), typeof(BaseEdit));
         public object EditValue { get { return (object)GetValue(EditValueProperty); } set { SetValue(EditValueProperty, value); } }
         public static readonly DependencyProperty IsReadOnlyProperty = DependencyProperty.Register("IsReadOnly", typeof(bool), typeof(BaseEdit));

@@ -97,6 +97,7 @@ namespace DevExpress.Xpf.Grid
         public string GetCellDisplayTextByListIndex(int listSourceRowIndex, string fieldName) { return GetCellDisplayText(listSourceRowIndex, fieldName); }
         private int FocusedHandle { get { DataViewBase view = View; return view == null ? 0 : view.FocusedRowHandle; } }
         public object GetFocusedRow() { return GetRow(FocusedHandle); }
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) { return GetCellValue(listSourceRowIndex, fieldName); }
         public void BeginDataUpdate() { }
         public void EndDataUpdate() { }
         public object GetFocusedRowCellValue(string fieldName) { return GetCellValue(FocusedHandle, fieldName); }
@@ -301,6 +302,8 @@ namespace DevExpress.Xpf.Grid
         public DevExpress.Xpf.Editors.BaseEdit ActiveEditor { get; set; }
         public static readonly RoutedEvent UnboundExpressionEditorCreatedEvent = EventManager.RegisterRoutedEvent("UnboundExpressionEditorCreated", RoutingStrategy.Direct, typeof(RoutedEventHandler), typeof(DataViewBase));
         public DataControlBase DataControl { get; set; }
+        public bool IsEditing { get { return ActiveEditor != null; } }
+        public void SetFocusedRowCellValue(GridColumn column, object value) { GridControl grid = DataControl as GridControl; if (grid != null) grid.SetCellValue(FocusedRowHandle, column, value); }
         /// <summary>The handle of the row whose element holds vElement: the row object is the element's data context.</summary>
         public int GetRowHandleByTreeElement(DependencyObject vElement) { FrameworkElement element = vElement as FrameworkElement; int index = DataControl == null || element == null ? -1 : DataControl.Rows.IndexOf(element.DataContext); return index < 0 ? DataControlBase.InvalidRowHandle : index; }
         public void ShowColumnChooser() { IsColumnChooserVisible = true; }
@@ -352,6 +355,11 @@ namespace DevExpress.Xpf.Grid
         public void RaiseValidateRow(GridRowValidationEventArgs e) { var handler = ValidateRow; if (handler != null) handler(this, e); }
         public static readonly DependencyProperty ShowGroupPanelProperty = DependencyProperty.Register("ShowGroupPanel", typeof(bool), typeof(GridViewBase), new PropertyMetadata(true));
         public bool ShowGroupPanel { get { return (bool)GetValue(ShowGroupPanelProperty); } set { SetValue(ShowGroupPanelProperty, value); } }
+    }
+    /// <summary>The element of a grid row; Row is the row's data item.</summary>
+    public class RowControl : FrameworkElement
+    {
+        public object Row { get; set; }
     }
     public class TableView : GridViewBase
     {
@@ -406,7 +414,7 @@ namespace DevExpress.Xpf.Grid
         public event InvalidRowExceptionEventHandler InvalidRowException;
         /// <summary>Adds a new row object to the grid's source list when its element type has a parameterless constructor.</summary>
         public void AddNewRow() { IList rows = DataControl == null ? null : DataControl.ItemsSource as IList; if (rows == null) return; Type type = rows.GetType().IsGenericType ? rows.GetType().GetGenericArguments()[0] : null; if (type != null && type.GetConstructor(Type.EmptyTypes) != null) { rows.Add(Activator.CreateInstance(type)); FocusedRowHandle = rows.Count - 1; } }
-        public FrameworkElement GetRowElementByRowHandle(int rowHandle) { return null; }
+        public RowControl GetRowElementByRowHandle(int rowHandle) { return Grid == null ? null : new RowControl { Row = Grid.GetRow(rowHandle) }; }
         public FormatConditionCollection FormatConditions { get; } = new FormatConditionCollection();
         public event RowDoubleClickEventHandler RowDoubleClick;
     }

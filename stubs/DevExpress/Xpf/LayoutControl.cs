@@ -12,6 +12,8 @@ namespace DevExpress.Xpf.LayoutControl
 {
     public class LayoutControlBase : Panel, ILayoutControl
     {
+        public static readonly DependencyProperty BorderBrushProperty = Border.BorderBrushProperty.AddOwner(typeof(LayoutControlBase));
+        public System.Windows.Media.Brush BorderBrush { get { return (System.Windows.Media.Brush)GetValue(BorderBrushProperty); } set { SetValue(BorderBrushProperty, value); } }
         UIElement ILayoutControl.ContentControl { get { return null; } }
         /// <summary>The elements under this control, depth first.</summary>
         public IEnumerable<FrameworkElement> GetVisualChildren() { var list = new List<FrameworkElement>(); DevExpress.Xpf.Core.Native.LayoutHelper.ForEachElement(this, e => { if (e != this) list.Add(e); }); return list; }

@@ -169,7 +169,7 @@ namespace BelmeRa.File.Export
                     this.dgvExportList.ShowLoadingPanel = true;
                 }
             }
-            List<CheckEdit> _TabSelectedCheckEdit = MyExtendedMethods.FindAllChildren<CheckEdit>(this.c6c049eab34f0bdf76c34d2d5009d9e30, null);
+            List<CheckEdit> _TabSelectedCheckEdit = MyExtendedMethods.FindAllChildren<CheckEdit>(this.backStage, null);
             // The first CheckEdit found under this container is left out of the per-tab set. If
             // the search finds no CheckEdit at all, RemoveAt throws.
             _TabSelectedCheckEdit.RemoveAt(0);
@@ -241,7 +241,7 @@ namespace BelmeRa.File.Export
         }
         void SetAllTabSelection(bool isSelected)
         {
-            List<CheckEdit> _SelectedTabCheckEditAll = MyExtendedMethods.FindAllChildren<CheckEdit>(this.c6c049eab34f0bdf76c34d2d5009d9e30, null);
+            List<CheckEdit> _SelectedTabCheckEditAll = MyExtendedMethods.FindAllChildren<CheckEdit>(this.backStage, null);
             _SelectedTabCheckEditAll.RemoveAt(0);
             // EditValue and IsChecked are both set so that the "1"/"0" test used on tab change
             // agrees with the visible tick.
@@ -263,15 +263,15 @@ namespace BelmeRa.File.Export
         {
             // Columns are refreshed both when the source changes and when columns are populated,
             // because columns may be generated after the new source arrives.
-            RefreshExportListColumns();
+            BestFitExportListColumns();
         }
         private void DgvExportPendingList_ItemsSourceChanged(object sender, DevExpress.Xpf.Grid.ItemsSourceChangedEventArgs e)
         {
-            RefreshExportPendingListColumns();
+            BestFitUploadListColumns();
         }
         private void DgvRecentExportList_ItemsSourceChanged(object sender, DevExpress.Xpf.Grid.ItemsSourceChangedEventArgs e)
         {
-            RefreshRecentExportListColumns();
+            BestFitRecentExportColumns();
         }
     }
 }

@@ -281,7 +281,7 @@ namespace BelmeRa.File.Export
                                 string strMailBody = sb.ToString();
                                 // The request runs asynchronously with no user state. This path
                                 // returns without downloading a file.
-                                File.GetFtpAutoResponseAsync(strMailBody, User.Current.NFirmNumber, fileFormat, null);
+                                _fileSrvClient.GetFtpAutoResponseAsync(strMailBody, User.Current.NFirmNumber, fileFormat, null);
                                 return;
                             }
                             AppHelpers.DownloadFileforCommonFileUpload(objLC.GetSourceOfType<string>(1), Convert.ToBoolean(rdVirtual.IsChecked), strFilterValue);

@@ -53,7 +53,7 @@ namespace BelmeRa.File.Export
 
         private bool GenarateFiles()
         {
-            List<CheckEdit> ChkList = c6c049eab34f0bdf76c34d2d5009d9e30.FindAllChildren<CheckEdit>().ToList();
+            List<CheckEdit> ChkList = backStage.FindAllChildren<CheckEdit>().ToList();
             // The first CheckEdit found in the tab container is left out, so only the remaining
             // boxes count as file options. The container must hold at least one CheckEdit or
             // RemoveAt throws.
@@ -84,7 +84,7 @@ namespace BelmeRa.File.Export
 
             // The criteria object must be filled before this call, because the search reads the
             // option list and firm number set above.
-            SearchExportFiles(_CommonFileUploadSC);
+            CommonFileUpload_DataReceived(_CommonFileUploadSC);
             return true;
         }
 
@@ -94,7 +94,7 @@ namespace BelmeRa.File.Export
 
         private bool Export_Click()
         {
-            List<CheckEdit> ChkList = c6c049eab34f0bdf76c34d2d5009d9e30.FindAllChildren<CheckEdit>().ToList();
+            List<CheckEdit> ChkList = backStage.FindAllChildren<CheckEdit>().ToList();
             ChkList.RemoveAt(0);
             string FileCreateNameAll = string.Empty;
             ChkList.ForEach(s =>
@@ -144,7 +144,7 @@ namespace BelmeRa.File.Export
             dgvExportPendingList.ItemsSource = null;
             DgvExportListData = new List<CommonFileUploadSC>();
 
-            List<CheckEdit> ChkList = c6c049eab34f0bdf76c34d2d5009d9e30.FindAllChildren<CheckEdit>().ToList();
+            List<CheckEdit> ChkList = backStage.FindAllChildren<CheckEdit>().ToList();
             ChkList.ForEach(s =>
             {
                 // Every box is reset here, including the first one that the search and export
@@ -202,26 +202,26 @@ namespace BelmeRa.File.Export
             chkExportAll.Validate -= ChkExportAll_Validate;
             // Child handlers are detached while the container reference is still set, because
             // nulling it first would leave no way to reach the children.
-            List<CheckEdit> ChkList = c6c049eab34f0bdf76c34d2d5009d9e30.FindAllChildren<CheckEdit>().ToList();
+            List<CheckEdit> ChkList = backStage.FindAllChildren<CheckEdit>().ToList();
             ChkList.ForEach(s =>
             {
                 s.EditValueChanged -= OnChildEditValueChanged;
             });
 
-            List<TextBlock> TxtList = c6c049eab34f0bdf76c34d2d5009d9e30.FindAllChildren<TextBlock>().ToList();
+            List<TextBlock> TxtList = backStage.FindAllChildren<TextBlock>().ToList();
             TxtList.ForEach(s =>
             {
                 s.MouseLeftButtonDown -= TextBlock_MouseLeftButtonDown;
             });
 
             //tabitem
-            c6c049eab34f0bdf76c34d2d5009d9e30.Tabs.ForEach(s =>
+            backStage.Tabs.ForEach(s =>
             {
                 s.IsVisibleChanged -= TabItem_IsVisibleChanged;
             });
-            c6c049eab34f0bdf76c34d2d5009d9e30.SelectedTabChanged -= ParameterTab_SelectedTabChanged;
+            backStage.SelectedTabChanged -= ParameterTab_SelectedTabChanged;
 
-            c6c049eab34f0bdf76c34d2d5009d9e30 = null;
+            backStage = null;
 
             c8c763a7e9d629bf5d43d4f88dcf44b90 = null;
 

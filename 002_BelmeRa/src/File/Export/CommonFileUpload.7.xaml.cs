@@ -46,7 +46,7 @@ namespace BelmeRa.File.Export
         #region Layout Events...
         private void AttachLayoutEvents()
         {
-            c6c049eab34f0bdf76c34d2d5009d9e30.SelectedTabChanged += ParameterTab_SelectedTabChanged;
+            backStage.SelectedTabChanged += ParameterTab_SelectedTabChanged;
 
             c417a62fc027293ea0f3ab3999bbcb5b3.EditValueChanged += ChkEasiestExport_EditValueChanged;
             c4999ba3166ee48d106044514a7022fe3.EditValueChanged += ChkAPIExport_EditValueChanged;

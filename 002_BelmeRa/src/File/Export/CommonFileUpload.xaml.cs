@@ -36,7 +36,6 @@ namespace BelmeRa.File.Export
     private List<ERCommonExportCMIDSC> _erCboCmIDData;
     internal LayoutControl layoutControl;
     internal Operations operations;
-    internal MyBackStage backStage;
     internal MyTabItem tabItem1;
     internal MyTabItem tabItem2;
     internal MyTabItem tabItem3;
@@ -156,7 +155,7 @@ namespace BelmeRa.File.Export
       this.DgvExportListData = (object) new ObservableCollection<CommonFileUploadSC>();
       // The upload grid is set directly because it has no wrapper property, and it starts empty
       // rather than null.
-      this.gridUploadList.ItemsSource = (object) new List<CommonFileUploadSC>();
+      this.dgvExportPendingList.ItemsSource = (object) new List<CommonFileUploadSC>();
     }
 
     public WindowType CurrImportType
@@ -213,16 +212,16 @@ namespace BelmeRa.File.Export
     {
       get
       {
-        return this.gridExportList.ItemsSource;
+        return this.dgvExportList.ItemsSource;
       }
       set
       {
         // A non-null source keeps the existing column definitions; only null drops them, leaving
         // the grid with no columns.
-        this.gridExportList.ItemsSource = value;
+        this.dgvExportList.ItemsSource = value;
         if (value != null)
           return;
-        this.gridExportList.Columns.Clear();
+        this.dgvExportList.Columns.Clear();
       }
     }
 
@@ -278,11 +277,11 @@ namespace BelmeRa.File.Export
     {
       get
       {
-        return this.gridRecentExport.ItemsSource;
+        return this.dgvRecentExportList.ItemsSource;
       }
       set
       {
-        this.gridRecentExport.ItemsSource = value;
+        this.dgvRecentExportList.ItemsSource = value;
       }
     }
 
@@ -292,7 +291,7 @@ namespace BelmeRa.File.Export
     /// </summary>
     private void BestFitExportListColumns()
     {
-        using (IEnumerator<GridColumn> enumerator = this.gridExportList.Columns.GetEnumerator())
+        using (IEnumerator<GridColumn> enumerator = this.dgvExportList.Columns.GetEnumerator())
         {
             while (enumerator.MoveNext())
             {
@@ -314,7 +313,7 @@ namespace BelmeRa.File.Export
                 // VisibleRows limits measurement to rendered rows, which keeps the cost bounded on
                 // large result sets.
                 current.BestFitMode = DevExpress.Xpf.Core.BestFitMode.VisibleRows;
-                tableViewExportList.BestFitColumn(current);
+                dgvExportListView.BestFitColumn(current);
             }
         }
     }
@@ -325,13 +324,13 @@ namespace BelmeRa.File.Export
     /// </summary>
     private void BestFitUploadListColumns()
     {
-      using (IEnumerator<GridColumn> enumerator = this.gridUploadList.Columns.GetEnumerator())
+      using (IEnumerator<GridColumn> enumerator = this.dgvExportPendingList.Columns.GetEnumerator())
       {
         while (enumerator.MoveNext())
         {
           GridColumn current = enumerator.Current;
           current.BestFitMode = DevExpress.Xpf.Core.BestFitMode.VisibleRows;
-          this.tableViewUploadList.BestFitColumn(current);
+          this.dgvExportPendingListView.BestFitColumn(current);
         }
       }
     }
@@ -341,13 +340,13 @@ namespace BelmeRa.File.Export
     /// </summary>
     private void BestFitRecentExportColumns()
     {
-        using (IEnumerator<GridColumn> enumerator = this.gridRecentExport.Columns.GetEnumerator())
+        using (IEnumerator<GridColumn> enumerator = this.dgvRecentExportList.Columns.GetEnumerator())
         {
             while (enumerator.MoveNext())
             {
                 GridColumn current = enumerator.Current;
                 current.BestFitMode = DevExpress.Xpf.Core.BestFitMode.VisibleRows;
-                tableViewRecentExport.BestFitColumn(current);
+                dgvRecentExportListView.BestFitColumn(current);
             }
         }
     }

@@ -186,7 +186,7 @@ namespace BelmeRa.Masters.Client
 					{
 						// The keys are the holder objects themselves, so the same holder object
 						// appearing twice in the list makes ToDictionary throw.
-						BoMulitHolderDict = oBOMultiHolderSC.ToDictionary(_ => _, _ => _.RowState);
+						BoMulitHolderDict = oBOMultiHolderSC.ToDictionary(_ => _, _ => (RowState)_.RowState);
 					}
 					else if (Data.CPOAID == "N")
 					{

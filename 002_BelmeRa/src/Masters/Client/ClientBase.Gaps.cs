@@ -71,13 +71,10 @@ namespace BelmeRa.Masters.Client
             public string CSUBCD { get; set; }
         }
 
-        /// <summary>The branch of the signed-in user.</summary>
+        /// <summary>The branch of the signed-in user (nothing in the source sets it yet).</summary>
         private static class BranchSetting
         {
-            internal static int BranchCode
-            {
-                get { return 0; }
-            }
+            internal static int BranchCode { get; set; }
         }
 
         /// <summary>Search identities and field names; their values are not in the source (each is its own name).</summary>
@@ -201,7 +198,7 @@ namespace BelmeRa.Masters.Client
             return !IsBseAICode(vAccount);
         }
 
-        private object ClientDealingEmployee()
+        private System.Collections.IEnumerable ClientDealingEmployee()
         {
             return null;
         }

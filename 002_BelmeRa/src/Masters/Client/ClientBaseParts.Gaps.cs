@@ -61,6 +61,8 @@ namespace BelmeRa.Masters.Client
         {
             internal ImageBrush image1 = new ImageBrush();
             internal ImageBrush imgGlimpse = new ImageBrush();
+            internal List<POASignatureSC> POASignatures;
+            internal void SetPOASignature(List<POASignatureSC> vSignatures) { POASignatures = vSignatures; }
         }
 
         /// <summary>The POA signature: its image brush and its list of signatures.</summary>

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using BelmeRa.MastersRef;
 using AppControls;
-using BelmeRa.BLL.Client;
 using DevExpress.Xpf.Grid;
 using BelmeRa.Model;
 using BelmeRa.Model.Masters.Client;

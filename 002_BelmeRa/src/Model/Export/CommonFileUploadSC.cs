@@ -336,9 +336,9 @@ namespace BelmeRa.Model.Export
             set { SetValue(ref _NCANCELDISPOA, value, "NCANCELDISPOA"); }
         }
 
-        private int _NDPID;
+        private long _NDPID;
         [DataMember]
-        public int NDPID
+        public long NDPID
         {
             get { return _NDPID; }
             set { SetValue(ref _NDPID, value, "NDPID"); }

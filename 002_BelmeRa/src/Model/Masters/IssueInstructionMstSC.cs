@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Masters
             set { SetValue(ref _CBENEFICIARYID, value, "CBENEFICIARYID"); }
         }
 
-        private int _CBOID;
+        private string _CBOID;
         [DataMember]
-        public int CBOID
+        public string CBOID
         {
             get { return _CBOID; }
             set { SetValue(ref _CBOID, value, "CBOID"); }

@@ -71,5 +71,13 @@ namespace BelmeRa.Model.Masters
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private string _CMESSAGETYPE;
+        [DataMember]
+        public string CMESSAGETYPE
+        {
+            get { return _CMESSAGETYPE; }
+            set { SetValue(ref _CMESSAGETYPE, value, "CMESSAGETYPE"); }
+        }
     }
 }

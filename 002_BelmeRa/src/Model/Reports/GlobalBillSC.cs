@@ -608,9 +608,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _NDualPrinting, value, "NDualPrinting"); }
         }
 
-        private int _NFilterAmt;
+        private int? _NFilterAmt;
         [DataMember]
-        public int NFilterAmt
+        public int? NFilterAmt
         {
             get { return _NFilterAmt; }
             set { SetValue(ref _NFilterAmt, value, "NFilterAmt"); }

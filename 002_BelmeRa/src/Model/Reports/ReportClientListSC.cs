@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Reports
         /// A client-list row from a letter's client: id, name and the address lines as the client
         /// list prints them (city/pin with state on line 4, telephone and fax on line 5).
         /// </summary>
-        public ReportClientListSC(string vBoId, string vName, string vAddress1, string vAddress2, string vAddress3, string vCityPin, string vState, string vTelephone, string vFax)
+        public ReportClientListSC(object vBoId, string vName, string vAddress1, string vAddress2, string vAddress3, string vCityPin, string vState, string vTelephone, string vFax)
         {
-            BOID = vBoId;
+            BOID = Convert.ToString(vBoId);
             CLIENTNAME = vName;
             PRINTADDRESS1 = vAddress1;
             PRINTADDRESS2 = vAddress2;
@@ -315,9 +315,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _DEMATREJECTEDQTY, value, "DEMATREJECTEDQTY"); }
         }
 
-        private DateTime? _DPID;
+        private string _DPID;
         [DataMember]
-        public DateTime? DPID
+        public string DPID
         {
             get { return _DPID; }
             set { SetValue(ref _DPID, value, "DPID"); }

@@ -15,5 +15,21 @@ namespace BelmeRa.Model.Reports
             get { return _CBOID; }
             set { SetValue(ref _CBOID, value, "CBOID"); }
         }
+
+        private string _CFEESDESCRIPTION;
+        [DataMember]
+        public string CFEESDESCRIPTION
+        {
+            get { return _CFEESDESCRIPTION; }
+            set { SetValue(ref _CFEESDESCRIPTION, value, "CFEESDESCRIPTION"); }
+        }
+
+        private double _NBILLAMT;
+        [DataMember]
+        public double NBILLAMT
+        {
+            get { return _NBILLAMT; }
+            set { SetValue(ref _NBILLAMT, value, "NBILLAMT"); }
+        }
     }
 }

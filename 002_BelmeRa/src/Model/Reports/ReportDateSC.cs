@@ -39,5 +39,29 @@ namespace BelmeRa.Model.Reports
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private string _txtFrom;
+        [DataMember]
+        public string txtFrom
+        {
+            get { return _txtFrom; }
+            set { SetValue(ref _txtFrom, value, "txtFrom"); }
+        }
+
+        private DateTime _CustomFromDate;
+        [DataMember]
+        public DateTime CustomFromDate
+        {
+            get { return _CustomFromDate; }
+            set { SetValue(ref _CustomFromDate, value, "CustomFromDate"); }
+        }
+
+        private DateTime _CustomToDate;
+        [DataMember]
+        public DateTime CustomToDate
+        {
+            get { return _CustomToDate; }
+            set { SetValue(ref _CustomToDate, value, "CustomToDate"); }
+        }
     }
 }

@@ -72,9 +72,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _IsUnusedSlip, value, "IsUnusedSlip"); }
         }
 
-        private string _ListSelectedClientsSC;
+        private List<SelectedClientSC> _ListSelectedClientsSC;
         [DataMember]
-        public string ListSelectedClientsSC
+        public List<SelectedClientSC> ListSelectedClientsSC
         {
             get { return _ListSelectedClientsSC; }
             set { SetValue(ref _ListSelectedClientsSC, value, "ListSelectedClientsSC"); }
@@ -96,9 +96,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _ReportName, value, "ReportName"); }
         }
 
-        private string _lstFilteredClientsSC;
+        private List<SelectedClientSC> _lstFilteredClientsSC;
         [DataMember]
-        public string lstFilteredClientsSC
+        public List<SelectedClientSC> lstFilteredClientsSC
         {
             get { return _lstFilteredClientsSC; }
             set { SetValue(ref _lstFilteredClientsSC, value, "lstFilteredClientsSC"); }

@@ -412,5 +412,29 @@ namespace BelmeRa.Model.Reports
             get { return _CCRN; }
             set { SetValue(ref _CCRN, value, "CCRN"); }
         }
+
+        private string _BOID;
+        [DataMember]
+        public string BOID
+        {
+            get { return _BOID; }
+            set { SetValue(ref _BOID, value, "BOID"); }
+        }
+
+        private string _CLIENTNAME;
+        [DataMember]
+        public string CLIENTNAME
+        {
+            get { return _CLIENTNAME; }
+            set { SetValue(ref _CLIENTNAME, value, "CLIENTNAME"); }
+        }
+
+        private string _ACCODE;
+        [DataMember]
+        public string ACCODE
+        {
+            get { return _ACCODE; }
+            set { SetValue(ref _ACCODE, value, "ACCODE"); }
+        }
     }
 }

@@ -56,9 +56,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _cTransactionDate, value, "cTransactionDate"); }
         }
 
-        private string _dTransactiondate;
+        private DateTime _dTransactiondate;
         [DataMember]
-        public string dTransactiondate
+        public DateTime dTransactiondate
         {
             get { return _dTransactiondate; }
             set { SetValue(ref _dTransactiondate, value, "dTransactiondate"); }

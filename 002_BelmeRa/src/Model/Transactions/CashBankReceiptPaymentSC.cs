@@ -216,9 +216,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NDEBIT, value, "NDEBIT"); }
         }
 
-        private int? _NFIRMNUMBER;
+        private int _NFIRMNUMBER;
         [DataMember]
-        public int? NFIRMNUMBER
+        public int NFIRMNUMBER
         {
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }

@@ -80,9 +80,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NNOOFCERTIFICATES, value, "NNOOFCERTIFICATES"); }
         }
 
-        private double? _NQUANTITY;
+        private long? _NQUANTITY;
         [DataMember]
-        public double? NQUANTITY
+        public long? NQUANTITY
         {
             get { return _NQUANTITY; }
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
@@ -126,6 +126,22 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _CCERTIFICATENO; }
             set { SetValue(ref _CCERTIFICATENO, value, "CCERTIFICATENO"); }
+        }
+
+        private bool _IselectedCert;
+        [DataMember]
+        public bool IselectedCert
+        {
+            get { return _IselectedCert; }
+            set { SetValue(ref _IselectedCert, value, "IselectedCert"); }
+        }
+
+        private int _NSELECTEDCERT;
+        [DataMember]
+        public int NSELECTEDCERT
+        {
+            get { return _NSELECTEDCERT; }
+            set { SetValue(ref _NSELECTEDCERT, value, "NSELECTEDCERT"); }
         }
     }
 }

@@ -8,17 +8,17 @@ namespace BelmeRa.Model.Transactions
     [DataContract]
     public class MarginPledgeDetailsSC : ModelBase<MarginPledgeDetailsSC>
     {
-        private int _BICICICICLIENTID;
+        private string _BICICICICLIENTID;
         [DataMember]
-        public int BICICICICLIENTID
+        public string BICICICICLIENTID
         {
             get { return _BICICICICLIENTID; }
             set { SetValue(ref _BICICICICLIENTID, value, "BICICICICLIENTID"); }
         }
 
-        private string _BankPledge;
+        private MarginPledgeBankSC _BankPledge;
         [DataMember]
-        public string BankPledge
+        public MarginPledgeBankSC BankPledge
         {
             get { return _BankPledge; }
             set { SetValue(ref _BankPledge, value, "BankPledge"); }
@@ -224,9 +224,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }
         }
 
-        private string _Holdings;
+        private List<MarginPledgeHoldingSC> _Holdings;
         [DataMember]
-        public string Holdings
+        public List<MarginPledgeHoldingSC> Holdings
         {
             get { return _Holdings; }
             set { SetValue(ref _Holdings, value, "Holdings"); }
@@ -264,9 +264,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _NPLEDGESEQUENCENO, value, "NPLEDGESEQUENCENO"); }
         }
 
-        private string _NegativeHoldings;
+        private List<MarginPledgeHoldingSC> _NegativeHoldings;
         [DataMember]
-        public string NegativeHoldings
+        public List<MarginPledgeHoldingSC> NegativeHoldings
         {
             get { return _NegativeHoldings; }
             set { SetValue(ref _NegativeHoldings, value, "NegativeHoldings"); }
@@ -280,17 +280,17 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _PRFNO, value, "PRFNO"); }
         }
 
-        private string _PledgeISINScs;
+        private List<MarginPledgeISINSC> _PledgeISINScs;
         [DataMember]
-        public string PledgeISINScs
+        public List<MarginPledgeISINSC> PledgeISINScs
         {
             get { return _PledgeISINScs; }
             set { SetValue(ref _PledgeISINScs, value, "PledgeISINScs"); }
         }
 
-        private string _PledgeeDetails;
+        private ClientDetailsSC _PledgeeDetails;
         [DataMember]
-        public string PledgeeDetails
+        public ClientDetailsSC PledgeeDetails
         {
             get { return _PledgeeDetails; }
             set { SetValue(ref _PledgeeDetails, value, "PledgeeDetails"); }

@@ -39,5 +39,13 @@ namespace BelmeRa.Model.Transactions
             get { return _NHOLDINGQTY; }
             set { SetValue(ref _NHOLDINGQTY, value, "NHOLDINGQTY"); }
         }
+
+        private string _CCLIENTSTATUS;
+        [DataMember]
+        public string CCLIENTSTATUS
+        {
+            get { return _CCLIENTSTATUS; }
+            set { SetValue(ref _CCLIENTSTATUS, value, "CCLIENTSTATUS"); }
+        }
     }
 }

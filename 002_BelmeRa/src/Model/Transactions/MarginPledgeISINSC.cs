@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCMID, value, "CCMID"); }
         }
 
-        private int _CEMAILID;
+        private string _CEMAILID;
         [DataMember]
-        public int CEMAILID
+        public string CEMAILID
         {
             get { return _CEMAILID; }
             set { SetValue(ref _CEMAILID, value, "CEMAILID"); }
@@ -302,6 +302,14 @@ namespace BelmeRa.Model.Transactions
         {
             get { return _RowState; }
             set { SetValue(ref _RowState, value, "RowState"); }
+        }
+
+        private bool _IsViewOnly;
+        [DataMember]
+        public bool IsViewOnly
+        {
+            get { return _IsViewOnly; }
+            set { SetValue(ref _IsViewOnly, value, "IsViewOnly"); }
         }
     }
 }

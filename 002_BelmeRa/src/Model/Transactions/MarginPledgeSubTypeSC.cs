@@ -11,5 +11,11 @@ namespace BelmeRa.Model.Transactions
 
         [DataMember]
         public int NMARGINPLEDGETYPECODE { get; set; }
+
+        [DataMember]
+        public int? IDPID { get; set; }
+
+        [DataMember]
+        public string CPLEDGESUBCODE { get; set; }
     }
 }

@@ -16,9 +16,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CBRANCHCODE, value, "CBRANCHCODE"); }
         }
 
-        private int _CCLIENTBOID;
+        private string _CCLIENTBOID;
         [DataMember]
-        public int CCLIENTBOID
+        public string CCLIENTBOID
         {
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
@@ -48,9 +48,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCMIDBOID, value, "CCMIDBOID"); }
         }
 
-        private int? _CCMIDNAME;
+        private string _CCMIDNAME;
         [DataMember]
-        public int? CCMIDNAME
+        public string CCMIDNAME
         {
             get { return _CCMIDNAME; }
             set { SetValue(ref _CCMIDNAME, value, "CCMIDNAME"); }
@@ -64,9 +64,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _CCOUNTEREXCHANGE, value, "CCOUNTEREXCHANGE"); }
         }
 
-        private int _CCOUNTEREXCHANGEID;
+        private string _CCOUNTEREXCHANGEID;
         [DataMember]
-        public int CCOUNTEREXCHANGEID
+        public string CCOUNTEREXCHANGEID
         {
             get { return _CCOUNTEREXCHANGEID; }
             set { SetValue(ref _CCOUNTEREXCHANGEID, value, "CCOUNTEREXCHANGEID"); }

@@ -248,9 +248,9 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DDATEOFRECEIPT, value, "DDATEOFRECEIPT"); }
         }
 
-        private DateTime? _DHOLDINGDATE;
+        private DateTime _DHOLDINGDATE;
         [DataMember]
-        public DateTime? DHOLDINGDATE
+        public DateTime DHOLDINGDATE
         {
             get { return _DHOLDINGDATE; }
             set { SetValue(ref _DHOLDINGDATE, value, "DHOLDINGDATE"); }

@@ -21,5 +21,11 @@ namespace BelmeRa.Report.Controls
         public Control dpTransferFrom { get; } = new Control();
         public Control txtTransferFrom { get; } = new Control();
         public Control txtTransferFromName { get; } = new Control();
+
+        /// <summary>The group's caption (as Header), set from a screen's view.</summary>
+        public string Caption { get { return Header; } set { Header = value; } }
+
+        /// <summary>Set by a screen's view to mark the control as a from/to range.</summary>
+        public bool IsRangeControl { get; set; }
     }
 }

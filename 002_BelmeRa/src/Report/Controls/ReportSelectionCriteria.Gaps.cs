@@ -13,6 +13,13 @@ namespace BelmeRa.Report.Controls
         /// <summary>The loaded company whose firm number the participant combo shows.</summary>
         public CompanySC SelectedCompany => CompanyDetails?.FirstOrDefault(c => c.NFIRMNUMBER == dpComboEdit.SelectedFirmNumber);
 
+        /// <summary>Options a screen's view sets on the criteria (kept as set).</summary>
+        public bool AutoSelect { get; set; }
+        public bool IsSingleMode { get; set; }
+
+        /// <summary>Raised for a change of the client selection (a screen's view handles it).</summary>
+        public event System.EventHandler ClientSelectionChanged;
+
         public Control CmbCompany { get; } = new Control();
         public Control ucFirmName { get; } = new Control();
         public Control cboSingleBranch { get; } = new Control();

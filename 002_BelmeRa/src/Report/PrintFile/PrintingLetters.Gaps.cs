@@ -1,4 +1,6 @@
+using BelmeRa.Model;
 using BelmeRa.Model.Reports;
+using BelmeRa.Model.Reports.Letters;
 using DevExpress.Xpf.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
@@ -13,6 +15,43 @@ namespace BelmeRa.Report.PrintFile
     // Members that the letter printers use and no first-commit file declares, written from their callers.
     public partial class PrintingLetters
     {
+        /// <summary>
+        /// Prints the internal rejection / client modification letters: the letter run that
+        /// ShowInternalRejectionLettersSaveBox starts, into vStream or, when none is given, into the
+        /// file the user picks. The signatory is not printed by the text letters.
+        /// </summary>
+        public string PrintLettersReport(RptInternalRejectionAndClientModifyLetterParamSC vParam, List<RptInternalRejectionAndClientModifyLetterSC> vRows, System.IO.Stream vStream, string vFileName, PrintAuthoriseSignNameSC vSignatory)
+        {
+            if (vStream == null)
+            {
+                Microsoft.Win32.SaveFileDialog dialog = new Microsoft.Win32.SaveFileDialog { FileName = vFileName };
+                if (dialog.ShowDialog() != true)
+                    return null;
+                vStream = dialog.OpenFile();
+                vFileName = dialog.FileName;
+            }
+            return ShowInternalRejectionLettersSaveBox(vRows, vStream, vFileName, vParam, WindowType.InternalRejectionLetter.ToString());
+        }
+
+        /// <summary>
+        /// Prints the letter text this writer holds on the printer the user picks (fixed-width
+        /// font, as the text letters are laid out). Nothing is printed when it holds no text.
+        /// </summary>
+        public void PrintPdfDocument()
+        {
+            if (m_objStringBuilder == null || m_objStringBuilder.Length == 0)
+                return;
+            System.Windows.Controls.PrintDialog dialog = new System.Windows.Controls.PrintDialog();
+            if (dialog.ShowDialog() != true)
+                return;
+            System.Windows.Documents.FlowDocument document = new System.Windows.Documents.FlowDocument(
+                new System.Windows.Documents.Paragraph(new System.Windows.Documents.Run(m_objStringBuilder.ToString())))
+            {
+                FontFamily = new System.Windows.Media.FontFamily("Courier New")
+            };
+            dialog.PrintDocument(((System.Windows.Documents.IDocumentPaginatorSource)document).DocumentPaginator, lcReportName);
+        }
+
         /// <summary>The reconciliation look-ups of the setup and rejection letters.</summary>
         private readonly RecoLookup objRecoLoon = new RecoLookup();
 
@@ -31,9 +70,10 @@ namespace BelmeRa.Report.PrintFile
         internal static class CommonFunctions
         {
             /// <summary>Cuts the text on the right to at most vLength characters (e.g. the DP id part of an id).</summary>
-            internal static string TrimRight(string vText, int vLength)
+            internal static string TrimRight(object vValue, int vLength)
             {
-                if (vText == null || vText.Length <= vLength)
+                string vText = Convert.ToString(vValue);
+                if (vText.Length <= vLength)
                     return vText;
                 return vText.Substring(0, vLength);
             }

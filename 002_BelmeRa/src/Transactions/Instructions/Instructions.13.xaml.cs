@@ -77,7 +77,7 @@ namespace BelmeRa.Transactions.Instructions
                     , System.DateTime.Now.ToString("dd-MMM-yyyy HH:mm:ss")) : null;
             instructionsParam.WindowType = CurrWindowType;
             Transac.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
-            Transac.SaveInstructionAsync(instructionsParam, Extensions.GetCurrentFormState(operations), Model.SerializationHelper.Serialize(DgvInstructionToInsert()), CurrInstructions.Clone());
+            Transac.SaveInstructionAsync(instructionsParam, Extensions.GetCurrentFormState(operations), Model.SerializationHelper.Serialize(XML()), CurrInstructions.Clone());
             // Cleared as soon as the async save starts, not when it completes.
             templiqaccount = string.Empty;
 

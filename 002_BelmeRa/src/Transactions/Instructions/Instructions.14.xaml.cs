@@ -47,11 +47,11 @@ namespace BelmeRa.Transactions.Instructions
                             var result = InstructionSC.Where(w => w.CTRANSFERREASONCODE == Convert.ToString(e.Value)).SingleOrDefault();
                             CurrInstructions.CTRANSFERREASONCODE = result.CTRANSFERREASONCODE;
                             CurrInstructions.CDESCRIPTION = result.CDESCRIPTION;
-                            ctxtTransReasonCode.Text = CurrInstructions.CTRANSFERREASONCODE.ToString();
-                            ctxtTransReasonDesc.Text = CurrInstructions.CDESCRIPTION;
+                            cTxttranReasonCode.Text = CurrInstructions.CTRANSFERREASONCODE.ToString();
+                            txtReasonDesc.Text = CurrInstructions.CDESCRIPTION;
                             // The description comes from the matched reason code, so it is shown
                             // read-only.
-                            ctxtTransReasonDesc.IsEnabled = false;
+                            txtReasonDesc.IsEnabled = false;
                             e.IsValid = true;
                             e.ErrorContent = null;
                             // Pledge codes make the release rate enabled and required, and leave
@@ -78,7 +78,7 @@ namespace BelmeRa.Transactions.Instructions
                                     || ((CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeInvocation || CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeRevalidation) && iCurrMace == Model.Masters.Instructions.NonSDBLIMPORT))
                                 {
                                     pnlRelationship.Visibility = Visibility.Visible;
-                                    cTxtremarks.Visibility = Visibility.Visible;
+                                    txtRelationshipDesc.Visibility = Visibility.Visible;
                                     ctxtRemarks.Visibility = Visibility.Collapsed;
                                     // This overrides the required flag set above. For invocation
                                     // or revalidation in the REMATCH or IMPORT modes, the release
@@ -90,13 +90,13 @@ namespace BelmeRa.Transactions.Instructions
                                     // _lstRelationShip must hold at least one ComboBoxData,
                                     // otherwise SelectedItem or the cast is null and this line
                                     // throws.
-                                    cTxtremarks.Text = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
+                                    txtRelationshipDesc.Text = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
                                     SetFocus(cboRelationship);
                                 }
                                 else
                                 {
                                     pnlRelationship.Visibility = Visibility.Collapsed;
-                                    cTxtremarks.Visibility = Visibility.Collapsed;
+                                    txtRelationshipDesc.Visibility = Visibility.Collapsed;
                                     ctxtRemarks.Visibility = Visibility.Visible;
                                     cboRelationship.ItemsSource = null;
                                     CurrInstructions.CREMARKS = null;
@@ -132,12 +132,12 @@ namespace BelmeRa.Transactions.Instructions
                                         dgvInstructionsDetailsView.Columns[Resource.FrozenPendingConfQTY].Visible = true;
                                         dgvInstructionsDetailsView.Columns[Resource.TotalQTY].Visible = true;
                                         pnlRelationship.Visibility = Visibility.Collapsed;
-                                        cTxtremarks.Visibility = Visibility.Collapsed;
+                                        txtRelationshipDesc.Visibility = Visibility.Collapsed;
                                         ctxtRemarks.Visibility = Visibility.Visible;
                                         cboRelationship.ItemsSource = null;
-                                        cTxtremarks.Text = null;
+                                        txtRelationshipDesc.Text = null;
                                         CurrInstructions.CREMARKS = null;
-                                        ctxtStampDutyLI.Visibility = Visibility.Visible;
+                                        pnlStampDutyCollectedByDepository.Visibility = Visibility.Visible;
                                     }
                                     else
                                     {
@@ -152,12 +152,12 @@ namespace BelmeRa.Transactions.Instructions
                                         dgvInstructionsDetailsView.Columns[Resource.FrozenPendingConfQTY].Visible = false;
                                         dgvInstructionsDetailsView.Columns[Resource.TotalQTY].Visible = true;
                                         pnlRelationship.Visibility = Visibility.Collapsed;
-                                        cTxtremarks.Visibility = Visibility.Collapsed;
+                                        txtRelationshipDesc.Visibility = Visibility.Collapsed;
                                         ctxtRemarks.Visibility = Visibility.Visible;
                                         cboRelationship.ItemsSource = null;
-                                        cTxtremarks.Text = null;
+                                        txtRelationshipDesc.Text = null;
                                         CurrInstructions.CREMARKS = null;
-                                        ctxtStampDutyLI.Visibility = Visibility.Collapsed;
+                                        pnlStampDutyCollectedByDepository.Visibility = Visibility.Collapsed;
                                     }
                                 }
                             }
@@ -185,11 +185,11 @@ namespace BelmeRa.Transactions.Instructions
                 // The chosen relationship's value member becomes the remarks text. It is stored on
                 // CurrInstructions only for invocation or revalidation, and is cleared for any
                 // other code.
-                cTxtremarks.Text = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
+                txtRelationshipDesc.Text = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
                 if (CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeInvocation ||
                     CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeRevalidation)
                 {
-                    CurrInstructions.CREMARKS = cTxtremarks.Text;
+                    CurrInstructions.CREMARKS = txtRelationshipDesc.Text;
                 }
                 else
                 {
@@ -201,7 +201,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void cboStampDuty_EditValueChanged(object sender, DevExpress.Xpf.Editors.EditValueChangedEventArgs e)
         {
-            if (cCboStampDutyLI.SelectedItem != null)
+            if (cboStampDuty.SelectedItem != null)
             {
                 if (CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodePledgeReselddue ||
                     CurrInstructions.CTRANSFERREASONCODE == Resource.TransReasoncodeSuccessfulpledgeinvocation ||
@@ -211,7 +211,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // Stamp-duty-paid is stored only for the same code set that shows the
                     // stamp-duty field, and is cleared otherwise.
-                    CurrInstructions.CSTAMPDUTYPAID = (cCboStampDutyLI.SelectedItem as ComboBoxData).CValueMember;
+                    CurrInstructions.CSTAMPDUTYPAID = (cboStampDuty.SelectedItem as ComboBoxData).CValueMember;
                 }
                 else
                 {

@@ -120,7 +120,7 @@ namespace BelmeRa.Transactions.Instructions
 
             operations.AllowSaving = true;
             IsLoading = false;
-            tableView.BeginEditExtended();
+            dgvInstructionsDetailsView.BeginEditExtended();
             CurrInstructions.BeginEdit();
             DisableControls(true);
             UpdateTransferOption();
@@ -251,7 +251,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // An unknown ISIN clears the row's ISIN and name and resets NCCPercentage. Focus
                 // moves to the first row after the message.
-                ShowInformation("Invaild ISIN. Please select valid ISIN and continue...", new Action(delegate { gridView1.FocusedRowHandle = 0; }));
+                ShowInformation("Invaild ISIN. Please select valid ISIN and continue...", new Action(delegate { dgvInstructionsDetailsView.FocusedRowHandle = 0; }));
                 dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CSELECTISIN"], null);
                 dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CSELECTISINNAME"], null);
                 NCCPercentage = null;
@@ -264,7 +264,7 @@ namespace BelmeRa.Transactions.Instructions
             // reason and clears the ISIN.
             if (ISINDetails[0].CISINFLAG != "Y" && ISINDetails[0].CISINFLAG != "P")
             {
-                ShowInformation("You are not authorized to transact with this ISIN reason : " + ISINDetails[0].CISINSTATUS, new Action(delegate { gridView1.FocusedRowHandle = 0; }));
+                ShowInformation("You are not authorized to transact with this ISIN reason : " + ISINDetails[0].CISINSTATUS, new Action(delegate { dgvInstructionsDetailsView.FocusedRowHandle = 0; }));
                 dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CSELECTISIN"], null);
                 dgvInstructionsDetails.SetCellValue(rowhandle, dgvInstructionsDetails.Columns["CSELECTISINNAME"], null);
                 return;
@@ -281,7 +281,7 @@ namespace BelmeRa.Transactions.Instructions
                     if (holding != null)
                     {
                         holding.Metadata = true;
-                        this.gridControl2.CurrentItem = holding;
+                        this.dgvBOHolding.CurrentItem = holding;
                     }
                 }
             }

@@ -89,7 +89,7 @@ namespace BelmeRa.Transactions.Instructions
             cboReason.ItemsSource = TransferReasonComboSource;
             txtReasonCode.Text = CurrInstructions.CTRANSFERREASONCODE;
             txtOrderNo.Text = CurrInstructions.CDESCRIPTION;
-            txtRelationshipCode.Text = CurrInstructions.CRELATIONSHIPCODE;
+            txtRelationshipDesc.Text = CurrInstructions.CRELATIONSHIPCODE;
 
             if (iCurrClientDPId.HasValue)
             {
@@ -176,19 +176,19 @@ namespace BelmeRa.Transactions.Instructions
                 // application.
                 if ((CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription()) && iCurrMace == Model.Masters.Instructions.BankIPOApplication || (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() && iCurrMace == Model.Masters.Instructions.IPOApplication))
                 {
-                    lblRelationshipCode.Visibility = Visibility.Visible;
-                    txtRelationshipCode.Visibility = Visibility.Visible;
+                    pnlRelationshipDesc.Visibility = Visibility.Visible;
+                    txtRelationshipDesc.Visibility = Visibility.Visible;
                     cboRelationship.Visibility = Visibility.Collapsed;
                     ComboBoxData selectedRelationship = TransferReasonComboSource.Where(a => a.CColumnName == MCInstructions.CRELATIONSHIPCODE).FirstOrDefault();
                     CurrInstructions.CRELATIONSHIPDESC = selectedRelationship.DisplayMember;
                     cboReason.Text = selectedRelationship.DisplayMember;
-                    txtRelationshipCode.Text = selectedRelationship.CValueMember;
+                    txtRelationshipDesc.Text = selectedRelationship.CValueMember;
                     txtOrderNo.IsEnabled = false;
-                    txtRelationshipCode.IsEnabled = false;
+                    txtRelationshipDesc.IsEnabled = false;
                     if (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription())
                     {
-                        CurrInstructions.CREMARKS = txtRelationshipCode.Text;
-                        txtRelationshipCode.Text = selectedRelationship.CValueMember;
+                        CurrInstructions.CREMARKS = txtRelationshipDesc.Text;
+                        txtRelationshipDesc.Text = selectedRelationship.CValueMember;
                     }
                 }
                 if (iCurrMace == Model.Masters.Instructions.BankIPOApplication || iCurrMace == Model.Masters.Instructions.IPOApplication)
@@ -241,22 +241,22 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 if ((CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() || CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionJoint).GetDescription()) && iCurrMace == Model.Masters.Instructions.BankIPOApplication || (CurrInstructions.CTRANSFERREASONCODE == (InstructionTransferReasonCodeType.eInstructionNonJoint).GetDescription() && iCurrMace == Model.Masters.Instructions.IPOApplication))
                 {
-                    lblRelationshipCode.Visibility = Visibility.Visible;
-                    txtRelationshipCode.Visibility = Visibility.Visible;
+                    pnlRelationshipDesc.Visibility = Visibility.Visible;
+                    txtRelationshipDesc.Visibility = Visibility.Visible;
                     cboRelationship.Visibility = Visibility.Collapsed;
                     ComboBoxData selectedRelationship = TransferReasonComboSource.Where(a => a.CColumnName == MCInstructions.CRELATIONSHIPCODE).FirstOrDefault();
                     CurrInstructions.CRELATIONSHIPDESC = selectedRelationship.DisplayMember;
                     cboReason.Text = selectedRelationship.DisplayMember;
-                    txtRelationshipCode.Text = selectedRelationship.CValueMember;
+                    txtRelationshipDesc.Text = selectedRelationship.CValueMember;
                     txtOrderNo.IsEnabled = false;
-                    txtRelationshipCode.IsEnabled = false;
+                    txtRelationshipDesc.IsEnabled = false;
                 }
                 else
                 {
                     // For other reason codes, the relationship combo replaces the code text box,
                     // and reason items and remarks are cleared.
-                    lblRelationshipCode.Visibility = Visibility.Collapsed;
-                    txtRelationshipCode.Visibility = Visibility.Collapsed;
+                    pnlRelationshipDesc.Visibility = Visibility.Collapsed;
+                    txtRelationshipDesc.Visibility = Visibility.Collapsed;
                     cboRelationship.Visibility = Visibility.Visible;
                     cboReason.ItemsSource = null;
                     CurrInstructions.CREMARKS = null;

@@ -53,13 +53,13 @@ namespace BelmeRa.Transactions.Instructions
                 this.UploadInstruction.Visibility = Visibility.Visible;
                 this.Files = string.Empty;
                 this.Files = this.GetInstructionMasterData();
-                this.UploadInstruction.AddItem(GetCurrentInstructions(), this.Files, true);
+                this.UploadInstruction.AddItem(XML(), this.Files, true);
                 return;
             }
             Transac.SaveInstructionCompleted += new System.EventHandler<SaveInstructionCompletedEventArgs>(this.Transaction_SaveInstructionCompleted);
             Transac.SaveInstructionAsync(param,
                     operations.GetCurrentFormState(),
-                    BelmeRa.Model.SerializationHelper.Serialize(GetCurrentInstructions()), CurrInstructions.Clone());
+                    BelmeRa.Model.SerializationHelper.Serialize(XML()), CurrInstructions.Clone());
             this.CsvHelper = string.Empty;
         }
 
@@ -133,7 +133,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (marketType.CEXCHANGECODE == GetExchangeCode(CurrInstructions.CEXCHANGEID))
             {
-                return marketType.NFILETYPE == InstructionTypeSC.GetInstructionCode(instrType);
+                return marketType.NFILETYPE == InstructionTypeSC.GetInstructionCode(iCurrMace);
             }
             return false;
         }
@@ -151,7 +151,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (marketType.CEXCHANGECODE == GetExchangeCode(CurrInstructions.CEXCHANGEID))
             {
-                return marketType.NFILETYPE == InstructionTypeSC.GetInstructionCode(instrType);
+                return marketType.NFILETYPE == InstructionTypeSC.GetInstructionCode(iCurrMace);
             }
             return false;
         }

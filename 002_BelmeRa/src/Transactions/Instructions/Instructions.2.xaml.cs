@@ -32,8 +32,8 @@ namespace BelmeRa.Transactions.Instructions
                 if (cboRelationship.SelectedItem != null)
                 {
                     CurrInstructions.CRELATIONSHIPCODE = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
-                    txtOtherRelationship.Text = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
-                    CurrInstructions.CREMARKS = txtOtherRelationship.Text;
+                    txtRelationshipDesc.Text = (cboRelationship.SelectedItem as ComboBoxData).CValueMember;
+                    CurrInstructions.CREMARKS = txtRelationshipDesc.Text;
                 }
             }
             string strResultframe = string.Empty;

@@ -35,7 +35,7 @@ namespace BelmeRa.Transactions.Instructions
                 // follows the upload sends this same VumaToken, so it must not change until the
                 // upload completes.
                 VumaToken = GenerateToken();
-                UploadInstruction.AddItem(GetInstructionsContent(), VumaToken, true);
+                UploadInstruction.AddItem(XML(), VumaToken, true);
             }
             else
             {
@@ -45,7 +45,7 @@ namespace BelmeRa.Transactions.Instructions
                 Transac.SaveInstructionCompleted += new EventHandler<BelmeRa.TransactionsRef.SaveInstructionCompletedEventArgs>(Transaction_SaveInstructionCompleted);
                 // The last argument is null here. The upload-completed paths pass a clone of
                 // CurrInstructions instead.
-                Transac.SaveInstructionAsync(objSaveClicked, operations.GetCurrentFormState(), SerializationHelper.Serialize(GetInstructionsContent()), null);
+                Transac.SaveInstructionAsync(objSaveClicked, operations.GetCurrentFormState(), SerializationHelper.Serialize(XML()), null);
                 MasterUploadFileName = string.Empty;
             }
             // This always returns true, because the save finishes asynchronously in
@@ -359,15 +359,15 @@ namespace BelmeRa.Transactions.Instructions
 
         private void ShowReasonCodeSearch()
         {
-            // The reason codes are fetched once and kept in ReasonCodeList. While the list is
+            // The reason codes are fetched once and kept in NSETTLEMENTTYPESC. While the list is
             // null, this call only starts the fetch and returns without showing the panel.
-            if (ReasonCodeList == null)
+            if (NSETTLEMENTTYPESC == null)
             {
                 FileBll.GetInstTranReasonCodeCompleted += new EventHandler<BelmeRa.FileRef.GetInstTranReasonCodeCompletedEventArgs>(_FileSrvClient_GetInstTranReasonCodeCompleted);
                 FileBll.GetInstTranReasonCodeAsync(CurrInstructions, null);
                 return;
             }
-            SearchPanel.Initialize(ReasonCodeList, MessageConstants.INST_TRAN_REASON_CODE_SEARCH);
+            SearchPanel.Initialize(NSETTLEMENTTYPESC, MessageConstants.INST_TRAN_REASON_CODE_SEARCH);
             SearchPanel.SetColumnVisiblity(new string[] { MessageConstants.INST_TRAN_REASON_CODE_COLUMN, MessageConstants.INST_TRAN_REASON_DESCRIPTION_COLUMN });
             SearchPanel.ShowSearchPanel();
         }
@@ -413,11 +413,11 @@ namespace BelmeRa.Transactions.Instructions
             dgvBOHoldingView.RowDoubleClick -= new DevExpress.Xpf.Grid.RowDoubleClickEventHandler(DgvBOHoldingView_RowDoubleClick);
             txtInstructionnumber.IsEnabled = false;
 
-            // The first four characters of InstructionNumber become CSLIPNO, and the rest is
+            // The first four characters of CurrSERIALNO become CSLIPNO, and the rest is
             // parsed as NSLIPNO. For example, "ABCD00123" gives CSLIPNO "ABCD" and NSLIPNO 123. A
             // number of four characters or fewer throws. CurrInstructions must be non-null.
-            CurrInstructions.NSLIPNO = Convert.ToInt64(InstructionNumber.Substring(4));
-            CurrInstructions.CSLIPNO = InstructionNumber.Substring(0, 4);
+            CurrInstructions.NSLIPNO = Convert.ToInt64(CurrSERIALNO.Substring(4));
+            CurrInstructions.CSLIPNO = CurrSERIALNO.Substring(0, 4);
             this.operations.IsEnabled = false;
             SetAddButtonEnabled(false);
             dgvOB_CMID.IsEnabled = true;

@@ -27,11 +27,11 @@ namespace BelmeRa.Transactions.Instructions
                 // This needs the grid's current item to be a BeneficiaryAccountSC. A null current
                 // item or any other row type throws here. The filter uses the current row's id,
                 // not mClientBeneficiaryCDSLAccount.
-                List<ISINDetailsSC> lFilltrtal = mISINAll.Where(em => em.Cdpclientbenfid.Equals(((BeneficiaryAccountSC)lConData).CDPCLIENTBENFID)).ToList();
+                List<ISINDetailsSC> lFilltrtal = ISINSCS.Where(em => em.Cdpclientbenfid.Equals(((BeneficiaryAccountSC)lConData).CDPCLIENTBENFID)).ToList();
                 ShowSearchPanel(lFilltrtal, "Share");
                 return;
             }
-            ShowSearchPanel(mISINAll, "Share");
+            ShowSearchPanel(ISINSCS, "Share");
         }
 
         private void Ax_S_ShowReason()

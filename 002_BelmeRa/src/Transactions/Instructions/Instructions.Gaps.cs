@@ -25,16 +25,8 @@ namespace BelmeRa.Transactions.Instructions
     public partial class Instructions
     {
         #region elements the pieces use and the view does not declare
-        internal TextEdit txtRelationshipCode = new TextEdit();
-        internal TextBlock lblRelationshipCode = new TextBlock();
         internal TextEdit txtOrderNo = new TextEdit();
-        internal TextEdit txtOtherRelationship = new TextEdit();
-        internal TextEdit cTxtremarks = new TextEdit();
         internal TextEdit ctxtRemarks = new TextEdit();
-        internal TextEdit ctxtStampDutyLI = new TextEdit();
-        internal ComboBoxEdit cCboStampDutyLI = new ComboBoxEdit();
-        internal TextEdit ctxtTransReasonCode = new TextEdit();
-        internal TextEdit ctxtTransReasonDesc = new TextEdit();
         internal TextEdit ctxtReleaseRateFP = new TextEdit();
         internal TextEdit ctxtTransReasonCodeFP = new TextEdit();
         internal TextEdit txtISIN = new TextEdit();
@@ -144,9 +136,6 @@ namespace BelmeRa.Transactions.Instructions
         internal LayoutGroup accDetails = new LayoutGroup();
         internal GridControl grdExecutionDetails = new GridControl();
         internal GridControl dgvOB_CMID = new GridControl();
-        internal GridControl gridControl2 = new GridControl();
-        internal MyTableView gridView1 = new MyTableView();
-        internal MyTableView tableView = new MyTableView();
         // The off-market verification form binds these to the verified row (InstructionVerifyGalvetro).
         internal TextEdit txtFromParty = new TextEdit();
         internal TextEdit txtToParty = new TextEdit();
@@ -204,7 +193,6 @@ namespace BelmeRa.Transactions.Instructions
         private string ISINCode;
         private bool ISINGeneration;
         private string ImportedFile;
-        private string InstructionNumber = string.Empty;
         private bool IsCompleteDetailsNoFormat;
         private bool IsECN;
         private bool IsInstructionNumberEntered;
@@ -212,7 +200,6 @@ namespace BelmeRa.Transactions.Instructions
         private bool IsWarning;
         private string WarningMessage;
         private decimal? NCCPercentage;
-        private List<ComboBoxData> ReasonCodeList;
         private string VumaToken;
         private List<ComboBoxData> _CMIDList;
         private List<ComboBoxData> _ReasonCodeList;
@@ -226,14 +213,16 @@ namespace BelmeRa.Transactions.Instructions
         private string genBookVoucherMaster;
         // The scanned page number that the scan file name carries (four digits).
         private int i = 1;
-        private BelmeRa.Model.Masters.Instructions instrType;
         private bool isFromBankSelection;
         private bool isSpoIpoExecutionDetailsNeeded;
         private string mClientBeneficiaryCDSLAccount;
         private int? mClientBenfDPId;
         private List<ComboBoxData> mERPTransactionType;
-        private List<ISINDetailsSC> mISINAll = new List<ISINDetailsSC>();
-        private InstructionBOHoldingSC selectedholding;
+        // The holding made current in the holdings grid.
+        private InstructionBOHoldingSC selectedholding
+        {
+            get { return dgvBOHolding.CurrentItem as InstructionBOHoldingSC; }
+        }
         private SettlementSC tempSettlement;
         private string templiqaccount;
         // Cache of the UCC list that the UCC columns of the details grid search in.
@@ -305,9 +294,16 @@ namespace BelmeRa.Transactions.Instructions
                 txtSlipNo.IsEnabled = true;
         }
 
+        // As POAInstructions.Delete: the instruction goes to the save service with the current
+        // form state; the result arrives in Transaction_SaveInstructionCompleted.
         private bool Delete()
         {
-            return false;
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == global::A.cfe94212e3(4407) ? 1 : 0);
+            IsLoading = true;
+            InstructionsParam instructionsParam = new InstructionsParam { WindowType = CurrWindowType };
+            Transac.SaveInstructionCompleted += Transaction_SaveInstructionCompleted;
+            Transac.SaveInstructionAsync(instructionsParam, operations.GetCurrentFormState(), SerializationHelper.Serialize(XML()), null);
+            return true;
         }
 
         private bool Refresh()
@@ -378,14 +374,14 @@ namespace BelmeRa.Transactions.Instructions
             txtSlipNo.IsEnabled = operations.CurrFormState == FormStates.AddingNew;
         }
 
+        // Nothing more can be read from the caller: the name's error is the BOID check's, which passed.
         private void HideClientNameError()
         {
-            ClearControlValidation(false);
         }
 
+        // Nothing more can be read from the callers: the editors validate again on their next change.
         private void ClearControlValidation(bool value)
         {
-            MyControlManager.SetIsRequired(txtBOID, value);
         }
 
         private void ClearAllAddMode()
@@ -452,9 +448,9 @@ namespace BelmeRa.Transactions.Instructions
             UpdateTotals();
         }
 
+        // Nothing more can be read from the caller: the type switch before it sets the fields.
         private void ShowInstructionTypeSpecificFields()
         {
-            TransactionReason.Visibility = (CurrWindowType == WindowType.None) ? Visibility.Collapsed : Visibility.Visible;
         }
 
         private void ShowHideMatchingColumns(bool show)
@@ -576,24 +572,9 @@ namespace BelmeRa.Transactions.Instructions
             return Path.Combine(Convert.ToString(ProcessPath), Convert.ToString(ImportedFile));
         }
 
-        private Stream GetInstructionsContent()
-        {
-            return new MemoryStream(SerializationHelper.Serialize(InstructionISIN.ToList()));
-        }
-
-        private Stream GetCurrentInstructions()
-        {
-            return GetInstructionsContent();
-        }
-
         private string GetInstructionMasterData()
         {
             return string.Format("{0}{1}.csv", CurrInstructions.CSLIPNO, CurrInstructions.NSLIPNO);
-        }
-
-        private List<InstructionISINSC> DgvInstructionToInsert()
-        {
-            return dgvInstructionsDetailsView.GetRowStates<InstructionISINSC>(true).Where(m => m.Value != RowState.I).Select(m => m.Key).ToList();
         }
 
         private void ValidateInstructions(string looseSlip, string otherSlip, string calledFrom)
@@ -611,15 +592,18 @@ namespace BelmeRa.Transactions.Instructions
             return !string.IsNullOrWhiteSpace(isin) && isin.Length == 12;
         }
 
+        // The exchange's short code, looked up by the id part of "exchangeId~…".
         private string GetExchangeCode(string exchangeId)
         {
-            return Convert.ToString(Fetch_Settle_Year(exchangeId));
+            string id = Convert.ToString(GetExchangeId(exchangeId));
+            var exchange = Data.Exchanges == null ? null : Data.Exchanges.FirstOrDefault(x => x.CEXCHANGEID == id);
+            return exchange == null ? null : exchange.CEXCHSHORTCODE;
         }
 
         private int GetExchangeId(string exchangeId)
         {
             int id;
-            int.TryParse(exchangeId, out id);
+            int.TryParse(Convert.ToString(exchangeId).Split('~')[0], out id);
             return id;
         }
 
@@ -736,11 +720,6 @@ namespace BelmeRa.Transactions.Instructions
         public int? IssuerPaymentFirmNo { get; set; }
         public int? ReverseCorporateActionFirmNo { get; set; }
         public event EventHandler RMSetCallBack;
-
-        protected void OnRMSetCallBack()
-        {
-            RMSetCallBack?.Invoke(this, EventArgs.Empty);
-        }
     }
 
     internal static class InstructionEnumExtensions

@@ -122,7 +122,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else
                 {
-                    FillOperations(CurrentSettlementList, "Settlement Number");
+                    OpenSearchPanel(CurrentSettlementList, "Settlement Number");
                 }
             }
         }
@@ -163,7 +163,7 @@ namespace BelmeRa.Transactions.Instructions
                     }
                     else if (list.Count > 1)
                     {
-                        FillOperations(list, HelperConstants.EarlyPayInClientList);
+                        OpenSearchPanel(list, HelperConstants.EarlyPayInClientList);
                     }
                     else
                     {
@@ -418,7 +418,7 @@ namespace BelmeRa.Transactions.Instructions
                     if (POAInstructionISINFail != null)
                     {
                         impFileInst = new ImpFileInst(CurrWindowType);
-                        impFileInst.grdImportData.ItemsSource = POAInstructionISINFail;
+                        impFileInst.dgvDetails.ItemsSource = POAInstructionISINFail;
                         impFileInst.Focus();
                         // Closed is attached before ShowDialog so the close is always seen.
                         impFileInst.Closed += ImpFileInst_Closed;
@@ -443,11 +443,11 @@ namespace BelmeRa.Transactions.Instructions
             AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(base.UID), base.Title, CurrentState.CurrButtonState.ToString(), (User.Current.IsBranchLogin == "B") ? 1 : 0);
 
             CurrPOAInstruction = new POAInstructionSC();
-            if (NXTransactionDate.HasValue)
+            if (NFIRMNUMBER_ForLast.HasValue)
             {
-                CurrPOAInstruction.NFIRMNUMBER = NXTransactionDate.Value;
+                CurrPOAInstruction.NFIRMNUMBER = NFIRMNUMBER_ForLast.Value;
             }
-            CurrWindowType = "POA";
+            CurrWindowType = WindowType.POA;
             photoType.IsChecked = true;
             CurrPOAInstruction.NINSTMODE = 0;
             bool isSuccess = txtNEPOA.DoValidate();
@@ -468,12 +468,12 @@ namespace BelmeRa.Transactions.Instructions
         {
             AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(base.UID), base.Title, CurrentState.CurrButtonState.ToString(), (User.Current.IsBranchLogin == "B") ? 1 : 0);
             CurrPOAInstruction = new POAInstructionSC();
-            if (NXTransactionDate.HasValue)
+            if (NFIRMNUMBER_ForLast.HasValue)
             {
-                CurrPOAInstruction.NFIRMNUMBER = NXTransactionDate.Value;
+                CurrPOAInstruction.NFIRMNUMBER = NFIRMNUMBER_ForLast.Value;
             }
             CurrentState.AllowSaving = false;
-            CurrWindowType = "POA";
+            CurrWindowType = WindowType.POA;
             bool isSuccess = txtNEPOA.DoValidate();
             ClearGrid(true);
             // The status combo is reset only once its items are loaded.
@@ -515,11 +515,11 @@ namespace BelmeRa.Transactions.Instructions
                     xlFilename = string.Empty;
                     // The file name is generated before the upload item is added, which uses it.
                     xlFilename = GenerateXLPOAFile();
-                    uploadControl.AddItem(GetInstructionList(), xlFilename, true);
+                    uploadControl.AddItem(GetGridViewDataString(), xlFilename, true);
                 }
                 else
                 {
-                    _TransactionsSrvClient.SaveInstructionAsync(mInstructionsParam, CurrentState.GetCurrentFormState(), SerializationHelper.Serialize(GetInstructionList()), CurrPOAInstruction.Clone());
+                    _TransactionsSrvClient.SaveInstructionAsync(mInstructionsParam, CurrentState.GetCurrentFormState(), SerializationHelper.Serialize(GetGridViewDataString()), CurrPOAInstruction.Clone());
                     // The error message is reset only on the direct-save path.
                     mErrorMessage = string.Empty;
                 }

@@ -55,7 +55,7 @@ namespace BelmeRa.Transactions.Instructions
 			}
 			// Rows can pass HasValidRows and still produce no XML. This check catches that case
 			// and shows the same messages.
-			if (string.IsNullOrWhiteSpace(GenerateInstructionXML()))
+			if (string.IsNullOrWhiteSpace(GetGridViewDataString()))
 			{
 				if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.AddingNew)
 				{
@@ -140,7 +140,7 @@ namespace BelmeRa.Transactions.Instructions
 				iclooseslip = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22188),
 				WindowType = CurrWindowType
 			};
-			_TransactionsSrvClient.SaveInstructionAsync(@object, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), SerializationHelper.Serialize(GenerateInstructionXML()), null);
+			_TransactionsSrvClient.SaveInstructionAsync(@object, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), SerializationHelper.Serialize(GetGridViewDataString()), null);
 			c161b8daa96b77a1dc37547baa965e916 = string.Empty;
 			return true;
 		}
@@ -294,7 +294,7 @@ namespace BelmeRa.Transactions.Instructions
 		/// </summary>
 		public void IntializeCRUD()
 		{
-			c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = Add;
+			c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = New;
 			c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = Edit;
 			c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = Save;
 			c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = Delete;

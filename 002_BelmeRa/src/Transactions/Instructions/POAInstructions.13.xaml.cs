@@ -39,14 +39,14 @@ namespace BelmeRa.Transactions.Instructions
                 UploadControl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(A.cfe94212e3(35693));
                 UploadControl1.Visibility = Visibility.Visible;
                 result = string.Empty;
-                result = SerializeGrid();
-                UploadControl1.AddItem(GetGridItems(), result, true);
+                result = GenerateXLPOAFile();
+                UploadControl1.AddItem(GetGridViewDataString(), result, true);
                 return;
             }
-            _srv.SaveInstructionAsync(
+            _TransactionsSrvClient.SaveInstructionAsync(
                 mInstructionsParam,
-                Extensions.GetCurrentFormState(mFormsUC),
-                SerializationHelper.Serialize(GetGridItems()),
+                Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e),
+                SerializationHelper.Serialize(GetGridViewDataString()),
                CurrPOAInstruction.Clone());
             // This is cleared once the save has been started, without waiting for the async call
             // to finish.

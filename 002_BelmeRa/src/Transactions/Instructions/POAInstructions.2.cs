@@ -190,7 +190,7 @@ namespace BelmeRa.Transactions.Instructions
 						this.mExceptionBehaviourValue = ExceptionBehaviourValues.POA_VALID_DATE;
 						this.mContextInfo = ContextInfo.POA_VALID_DATE;
 						this._HelpersSrvClient.GetValidDateCompleted += this._HelpersSrvClient_GetValidDateCompleted;
-						this._HelpersSrvClient.GetValidDateAsync(this.mFirmSelection.SelectedFirmNumber, this.CurrPOAInstruction.DHOLDINGDATE, 10L, this.mExceptionBehaviourValue, this.User.Current, null);
+						this._HelpersSrvClient.GetValidDateAsync(this.mFirmSelection.SelectedFirmNumber, this.CurrPOAInstruction.DHOLDINGDATE, 10L, this.mExceptionBehaviourValue, User.Current, null);
 					}
 				}
 			}
@@ -300,7 +300,7 @@ namespace BelmeRa.Transactions.Instructions
 			bool flag = e.UpdateSource == UpdateEditorSource.ValueChanging;
 			if (flag)
 			{
-				string firmCode = this.Data.Companies.Where(this.IsSelectedCompany).Select(POAInstructions.GetFirmCode).FirstOrDefault();
+				string firmCode = Data.Companies.Where(this.IsSelectedCompany).Select(POAInstructions.GetFirmCode).FirstOrDefault();
 				bool flag2 = !string.IsNullOrWhiteSpace(firmCode);
 				if (flag2)
 				{

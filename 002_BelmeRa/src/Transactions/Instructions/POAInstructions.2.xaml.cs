@@ -55,7 +55,7 @@ namespace BelmeRa.Transactions.Instructions
             TxtRefNoDP.IsEnabled = false;
             TxtRefNoCM.IsEnabled = false;
             IsZooming = true;
-            tvISINDetails.AllowDeleteButton = false;
+            dgvISINView.AllowDeleteButton = false;
         }
 
         private void SetAllowEditing()
@@ -89,7 +89,7 @@ namespace BelmeRa.Transactions.Instructions
                         strRefNoSettNo = _SttNo + "/" + CurrPOAInstruction.CMARKETCODE + CurrPOAInstruction.CSETTLEMENTYEAR + CurrPOAInstruction.NSETTLEMENTNUMBER;
                         break;
                     case "Both Sides":
-                        if (InstructionType == BelmeRa.Model.Masters.Instructions.SaleReceipt)
+                        if (currInstructions == BelmeRa.Model.Masters.Instructions.SaleReceipt)
                             strRefNoSettNo = _SttNo + "/" + CurrPOAInstruction.CMARKETCODE + CurrPOAInstruction.CSETTLEMENTYEAR + CurrPOAInstruction.NSETTLEMENTNUMBER;
                         else
                             strRefNoSettNo = _SttNo + "/" + CurrPOAInstruction.CMARKETCODE + CurrPOAInstruction.CSETTLEMENTYEAR + CurrPOAInstruction.NSETTLEMENTNUMBER;

@@ -111,7 +111,7 @@ namespace BelmeRa.Transactions.Instructions
             // value.
             this.cboMarketType.ItemsSource = this.POAInstructionMarketType.Where(x => x.CEXCHANGE == comboData.CValueMember).ToList();
             // Settlement choices belong to the previous exchange, so they are cleared.
-            this.SettlementSource = null;
+            this.CurrentSettlementList = null;
             if (this.toolBar.CurrFormState == FormStates.AddingNew || this.toolBar.CurrFormState == FormStates.UpdatingPrevious)
             {
                 // The market code is reset before the settlement year below is derived, so in New
@@ -120,7 +120,7 @@ namespace BelmeRa.Transactions.Instructions
                 this.IsLoading = true;
                 // The exchange value must parse as a whole number, because Convert.ToInt64 throws
                 // on other text.
-                this._HelpersSrvClient.GetCMIDDetailsAsync(Convert.ToInt64(comboData.CValueMember), false);
+                this._HelpersSrvClient.GetCMIDDetailsAsync(Convert.ToInt32(comboData.CValueMember), false);
             }
 
             if (comboData != null)
@@ -132,7 +132,7 @@ namespace BelmeRa.Transactions.Instructions
                 if (this.CurrWindowType == WindowType.SalePOA || this.CurrWindowType == WindowType.PurchasePOA)
                 {
                     this.IsLoading = true;
-                    this._TransactionsSrvClient.GetEarlyPayInBOIDAndCMIDAsync(Convert.ToInt64(comboData.CValueMember), this.CurrPOAInstruction.NFIRMNUMBER);
+                    this._TransactionsSrvClient.GetEarlyPayInBOIDAndCMIDAsync(comboData.CValueMember, this.CurrPOAInstruction.NFIRMNUMBER);
                 }
             }
 
@@ -171,13 +171,13 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         private void TxtCCMIDBOID_SearchClicked(object sender, AppControls.SimpleSearchEditArgs e)
         {
-            if (_CMIDDetailsSource == null)
+            if (InputCMIDList == null)
             {
                 this.IsLoading = true;
-                this._HelpersSrvClient.GetCMIDDetailsAsync(Convert.ToInt64(this.CurrPOAInstruction.CEXCHANGEID));
+                this._HelpersSrvClient.GetCMIDDetailsAsync(Convert.ToInt32(this.CurrPOAInstruction.CEXCHANGEID));
             }
             else
-                this.LookUpCMID();
+                this.MyCMID_ReturnData();
         }
 
         #endregion
@@ -195,13 +195,13 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(31573))
                 {
-                    if (_ISINDetailsSC == null)
+                    if (mISINDetailsSC == null)
                     {
                         this.IsLoading = true;
                         this._HelpersSrvClient.GetISINDetailsAsync(this.cboDP.SelectedFirmNumber, string.Empty);
                     }
                     else
-                        this.OpenISINList();
+                        this.SearchISIN();
 
                     // Marking the key handled keeps the grid from also acting on F2.
                     e.KeyEventArgs.Handled = true;
@@ -216,7 +216,7 @@ namespace BelmeRa.Transactions.Instructions
                         this._HelpersSrvClient.GetNSDLDPDetailsAsync(this.cboDP.SelectedFirmNumber, string.Empty);
                     }
                     else
-                        this.LookUpGenericEngine(this.lcNSDLDetailsSC, A.cfe94212e3(38252));
+                        this.OpenSearchPanel(this.lcNSDLDetailsSC, A.cfe94212e3(38252));
 
                     e.KeyEventArgs.Handled = true;
                     return;
@@ -230,7 +230,7 @@ namespace BelmeRa.Transactions.Instructions
                         this.GetCDSLClientDetails(null, false, A.cfe94212e3(60467));
                     }
                     else
-                        this.LookUpGenericEngine(this.CurrClientDetails, A.cfe94212e3(60467));
+                        this.OpenSearchPanel(this.CurrClientDetails, A.cfe94212e3(60467));
 
                     e.KeyEventArgs.Handled = true;
                     return;
@@ -239,7 +239,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // This lookup uses the POA client details already held and makes no service
                     // call.
-                    this.LookUpGenericEngine(this._POAClientDetails, A.cfe94212e3(88859));
+                    this.OpenSearchPanel(this._POAClientDetails, A.cfe94212e3(88859));
                     return;
                 }
                 else if (this.Details.CurrentColumn.FieldName == A.cfe94212e3(84020))
@@ -365,7 +365,7 @@ namespace BelmeRa.Transactions.Instructions
                             this.GetCDSLClientDetails(null, false, A.cfe94212e3(82774));
                         }
                         else
-                            this.LookUpGenericEngine(this.CurrClientDetails, A.cfe94212e3(82774));
+                            this.OpenSearchPanel(this.CurrClientDetails, A.cfe94212e3(82774));
 
                         e.KeyEventArgs.Handled = true;
                         return;
@@ -381,7 +381,7 @@ namespace BelmeRa.Transactions.Instructions
                         this._HelpersSrvClient.GetNSDLDPDetailsAsync(this.cboDP.SelectedFirmNumber, string.Empty);
                     }
                     else
-                        this.LookUpGenericEngine(this.lcNSDLDetailsSC, A.cfe94212e3(60968));
+                        this.OpenSearchPanel(this.lcNSDLDetailsSC, A.cfe94212e3(60968));
 
                     e.KeyEventArgs.Handled = true;
                     return;

@@ -105,7 +105,7 @@ namespace BelmeRa.Transactions.Instructions
                     // The exchange combo and the grid column editor are rebound to the same
                     // PaymentModelist source.
                     cmbCOutExchange.ItemsSource = PaymentModelist;
-                    AppHelpers.SetComboSource(dgvISView, COLUMN_CEXCHANGEDID, cmbCOutExchange.ItemsSource);
+                    AppHelpers.SetComboSource(dgvISView.Grid, COLUMN_CEXCHANGEDID, cmbCOutExchange.ItemsSource);
                 }
             }
             else if (e.Column.FieldName == COLUMN_NRATE)
@@ -210,15 +210,15 @@ namespace BelmeRa.Transactions.Instructions
                     POAInstructionISINSC obj = e.Row as POAInstructionISINSC;
                     // When a current POA object exists, its CM, UCC, segment, exchange and
                     // identifier values are stamped onto the row before the UCC lookup.
-                    if (CurrPOAObj != null)
+                    if (currUCCSC != null)
                     {
-                        obj.NCCID = CurrPOAObj.NCCID;
-                        obj.CCMID = CurrPOAObj.CCMID;
-                        obj.CTMID = CurrPOAObj.CTMID;
-                        obj.CUCC = CurrPOAObj.CUCC;
-                        obj.CSEGMENTCODE = CurrPOAObj.CSEGMENTCODE;
-                        obj.CUCCEXCHANGEID = CurrPOAObj.CEXCHANGEDID;
-                        obj.CIdentifier = CurrPOAObj.CIdentifier;
+                        obj.NCCID = currUCCSC.NCCID;
+                        obj.CCMID = currUCCSC.CCMID;
+                        obj.CTMID = currUCCSC.CTMID;
+                        obj.CUCC = currUCCSC.CUCC;
+                        obj.CSEGMENTCODE = currUCCSC.CSEGMENTCODE;
+                        obj.CUCCEXCHANGEID = currUCCSC.CEXCHANGEDID;
+                        obj.CIdentifier = currUCCSC.CIdentifier;
                     }
                     string exchange = Convert.ToString(cmbNSDLDPID.SelectedItem);
                     // DONT_DISPLAY_CM_CLIENT_MAPPING_EXISTS is passed as the option, with the

@@ -128,10 +128,10 @@ namespace BelmeRa.Transactions.Instructions
         {
             // With no value yet, the settlement number is fetched. Otherwise the list opens in
             // change mode for the existing value.
-            if (cc415219ee38c1300db0be2b9384145cd == null)
-                GetSettlementNo(false);
+            if (CurrentSettlementList == null)
+                GetSettlementDetails(false);
             else
-                OpenSettlementList(cc415219ee38c1300db0be2b9384145cd, AppConstants.CHANGE);      // On Change Mode Search Button is Clicked
+                OpenSearchPanel(CurrentSettlementList, AppConstants.CHANGE);      // On Change Mode Search Button is Clicked
         }
 
         private void _InstructionScan_Closed(object sender, System.EventArgs e)
@@ -161,7 +161,7 @@ namespace BelmeRa.Transactions.Instructions
             };
 
             SaveInstruction.WindowType = CurrWindowType;
-            _TransactionsSrvClient.SaveInstructionAsync(SaveInstruction, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(GetPropertyValue()), CurrPOAInstruction.Clone());
+            _TransactionsSrvClient.SaveInstructionAsync(SaveInstruction, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(GetGridViewDataString()), CurrPOAInstruction.Clone());
 
             // This is cleared as soon as the save request is sent, not when the save completes.
             c161b8daa96b77a1dc37547baa965e916 = string.Empty;
@@ -182,7 +182,7 @@ namespace BelmeRa.Transactions.Instructions
             if (POAInstructionISIN.Count > 0)
             {
                 var CurrInstInSc = e.DeletedRow;
-                Total();
+                UpdateTotals();
             }
             else
             {
@@ -276,7 +276,7 @@ namespace BelmeRa.Transactions.Instructions
                     e.ErrorContent = "Entered BOID is Bank/Other BO ID";
                     CurrPOAInstruction.CEARLYPAYINBOID = string.Empty;
                     CurrPOAInstruction.CEARLYPAYINNAME = string.Empty;
-                    SetFocus(c2806c148835a02b4dd1cdf9e1f1b8a71);
+                    SetFocus(txtEarlyPayInBOID);
                 }
             }
         }

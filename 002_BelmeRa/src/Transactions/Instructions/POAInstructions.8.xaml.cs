@@ -220,7 +220,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // The save is sent only after the upload finishes. The slip key is then
                     // cleared.
-                    _TransactionsSrvClient.SaveInstructionAsync(mInstructionsParam, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(cb967e823f4891251c74d8cfb1cc87874), CurrPOAInstruction.Clone());
+                    _TransactionsSrvClient.SaveInstructionAsync(mInstructionsParam, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(GetGridViewDataString()), CurrPOAInstruction.Clone());
                     c161b8daa96b77a1dc37547baa965e916 = string.Empty;
                 }
             }
@@ -423,16 +423,16 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 if (ret.Item2 == "CDSL")
                 {
-                    cbbBenDPIDCDSL(CurrClientDetails, "CDSL");
+                    OpenSearchPanel(CurrClientDetails, "CDSL");
                 }
                 else if (ret.Item2 == "NSDL")
                 {
-                    cbbBenDPIDCDSL(CurrClientDetails, "NSDL");
+                    OpenSearchPanel(CurrClientDetails, "NSDL");
                 }
                 else
                 {
                     // Any depository other than "CDSL" or "NSDL" is handled as "Issuer".
-                    cbbBenDPIDCDSL(CurrClientDetails, "Issuer");
+                    OpenSearchPanel(CurrClientDetails, "Issuer");
                 }
             }
             else
@@ -442,7 +442,7 @@ namespace BelmeRa.Transactions.Instructions
                 { 
                     if (currClientDetails == null || !currClientDetails.HasRows())
                     {
-                        var isValid = c2806c148835a02b4dd1cdf9e1f1b8a71.DoValidate();
+                        var isValid = txtEarlyPayInBOID.DoValidate();
                         return;
                     }
                     // Only the first matching client's branch code is used.

@@ -90,7 +90,7 @@ namespace BelmeRa.Transactions.Instructions
             }
 
             mISINDetailsSC = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
-            GridControl_Helpers();
+            SearchISIN();
         }
 
         private void Helpers_GetNSDLDPDetailsCompleted(object sender, GetNSDLDPDetailsCompletedEventArgs e)
@@ -102,7 +102,7 @@ namespace BelmeRa.Transactions.Instructions
                 return;
             }
             lcNSDLDetailsSC = Decompressor.DeSerialize<List<NSDLDetailsSC>>(e.Result);
-            NSDLDirectory_ReturnData(lcNSDLDetailsSC, "NSDL");
+            OpenSearchPanel(lcNSDLDetailsSC, "NSDL");
         }
 
         private void Helpers_GetCMIDDetailsCompleted(object sender, GetCMIDDetailsCompletedEventArgs e)
@@ -244,7 +244,7 @@ namespace BelmeRa.Transactions.Instructions
                 // loaded instruction below.
                 NFIRMNUMBER_ForLast = CurrPOAInstruction.NFIRMNUMBER;
                 CurrPOAInstruction = lstContainer.GetSourceOfType<POAInstructionSC>(0);
-                POAClientdetail = lstContainer.GetSourceOfType<List<POAClientDetailsSC>>(0);
+                mPOAClientDetailsSC = lstContainer.GetSourceOfType<List<POAClientDetailsSC>>(0);
 
                 PaymentModelist = lstContainer.GetSourceOfType<List<POAInstructionPaymentModeSC>>(0);
                 cboPaymentMode.ItemsSource = PaymentModelist;

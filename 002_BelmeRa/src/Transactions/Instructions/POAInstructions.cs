@@ -44,7 +44,7 @@ namespace BelmeRa.Transactions.Instructions
                 // value it already held is sent.
                 if (toolBar.IsEnabled)
                 { CurrPOAInstruction.VERIFYOPTION = "X"; }
-                POAInstructionModel.GetPOAInstructionDetailsAsync(CurrPOAInstruction, IsClientDetailsExists ? "EDIT" : toolBar.GetCurrentFormState(), IsClientDetailsExists ? FormStates.UpdatingPrevious : toolBar.CurrFormState);
+                _TransactionsSrvClient.GetPOAInstructionDetailsAsync(CurrPOAInstruction, IsClientDetailsExists ? "EDIT" : toolBar.GetCurrentFormState(), IsClientDetailsExists ? FormStates.UpdatingPrevious : toolBar.CurrFormState);
 
 
             }
@@ -225,11 +225,11 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (searchType == "Account")
                 {
-                    ClientDetails_GetClientListCompleted(CurrClientDetails, "Account");
+                    OpenSearchPanel(CurrClientDetails, "Account");
                 }
                 else
                 {
-                    ClientDetails_GetClientListCompleted(CurrClientDetails, "ClientID");
+                    OpenSearchPanel(CurrClientDetails, "ClientID");
                 }
                 IsLoading = false;
             }

@@ -191,5 +191,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CHIERARCHY; }
             set { SetValue(ref _CHIERARCHY, value, "CHIERARCHY"); }
         }
+
+        private int _RowState;
+        /// <summary>The holder's row state in the holders grid (the value of AppControls.RowState); not sent to the server.</summary>
+        public int RowState
+        {
+            get { return _RowState; }
+            set { SetValue(ref _RowState, value, "RowState"); }
+        }
     }
 }

@@ -87,5 +87,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CTELINDICATOR2; }
             set { SetValue(ref _CTELINDICATOR2, value, "CTELINDICATOR2"); }
         }
+
+        private string _CDIGITALSTATUS;
+        [DataMember]
+        public string CDIGITALSTATUS
+        {
+            get { return _CDIGITALSTATUS; }
+            set { SetValue(ref _CDIGITALSTATUS, value, "CDIGITALSTATUS"); }
+        }
     }
 }

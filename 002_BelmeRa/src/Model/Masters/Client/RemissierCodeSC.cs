@@ -39,5 +39,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CDEFULT; }
             set { SetValue(ref _CDEFULT, value, "CDEFULT"); }
         }
+
+        private string _CTYPEOFDPCODE;
+        [DataMember]
+        public string CTYPEOFDPCODE
+        {
+            get { return _CTYPEOFDPCODE; }
+            set { SetValue(ref _CTYPEOFDPCODE, value, "CTYPEOFDPCODE"); }
+        }
     }
 }

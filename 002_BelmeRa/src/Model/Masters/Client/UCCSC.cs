@@ -183,5 +183,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CIdentifier; }
             set { SetValue(ref _CIdentifier, value, "CIdentifier"); }
         }
+
+        private string _CUCCCLTCODE;
+        [DataMember]
+        public string CUCCCLTCODE
+        {
+            get { return _CUCCCLTCODE; }
+            set { SetValue(ref _CUCCCLTCODE, value, "CUCCCLTCODE"); }
+        }
     }
 }

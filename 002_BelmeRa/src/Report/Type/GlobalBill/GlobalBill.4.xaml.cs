@@ -11,6 +11,7 @@ using BelmeRa.Report.Controls;
 using BelmeRa.MainReportRef;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
+using BelmeRa.BLL;
 
 namespace BelmeRa.Report.Type.GlobalBill
 {
@@ -288,7 +289,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 // Yes clears fields.
                 tap = (sender1, e1) =>
                 {
-                    if (MyMessageHelper.result == MessageBoxResult.Yes)
+                    if (MyMessageHelper.DialogResult == true)
                     {
                         // When the sender is chkNormal, the client range and the UDS collection
                         // are cleared; for the other box, the date range and its radio selection
@@ -303,7 +304,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                             cedFromClientName.EditValue = null;
                             cedClToClientID.EditValue = null;
                             cedClToClientName.EditValue = null;
-                            UDSControl.UDSClientCollection = null;
+                            uDSControl1.UDSClientCollection = null;
                         }
                         else
                         {
@@ -311,8 +312,8 @@ namespace BelmeRa.Report.Type.GlobalBill
                             rdgDateRange.SelectedIndex = -1;
                             dtpFromDate.EditValue = null;
                             dtpTodate.EditValue = null;
-                            GlobalBillSC.DFROMDATE = null;
-                            GlobalBillSC.DTODATE = null;
+                            GlobalBillSC.DFROMDATE = default(DateTime);
+                            GlobalBillSC.DTODATE = default(DateTime);
                         }
                         GlobalBillSC.IPMODE = GlobalBillSC.IPMODE == "NADV" ? "ADV" : "NADV";
                         SetClientFields();
@@ -333,13 +334,13 @@ namespace BelmeRa.Report.Type.GlobalBill
                 // handler.
                 return;
             }
-            else if (cSelectedClientList != null && cSelectedClientList.Count > 0)
+            else if (SelectedClients != null && SelectedClients.Count > 0)
             {
                 // With a selected client list, Yes flips the mode and refreshes the client fields,
                 // while No flips the mode without refreshing them.
                 tap = (sender1, e1) =>
                 {
-                    if (MyMessageHelper.result == MessageBoxResult.Yes)
+                    if (MyMessageHelper.DialogResult == true)
                     {
                         GlobalBillSC.IPMODE = GlobalBillSC.IPMODE == "NADV" ? "ADV" : "NADV";
                         SetClientFields();
@@ -408,8 +409,8 @@ namespace BelmeRa.Report.Type.GlobalBill
             if (e.Row != null)
             {
                 var lstSelectedClient = e.Row as SelectedClientSC;
-                if (cSelectedClientList != null)
-                    cSelectedClientList.Where(p => p.cclientid == lstSelectedClient.cclientid).ToList().ForEach(s => cSelectedClientList.Remove(s));
+                if (SelectedClients != null)
+                    SelectedClients.Where(p => p.cclientid == lstSelectedClient.cclientid).ToList().ForEach(s => SelectedClients.Remove(s));
             }
         }
 
@@ -429,7 +430,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 GlobalBillSC.CBRANCHNAME = null;
                 GlobalBillSC.CGROUPCODE = null;
                 GlobalBillSC.CGROUPNAME = null;
-                UDSControl.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
+                uDSControl1.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
             }
         }
 
@@ -455,7 +456,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             }
             else
             {
-                SearchClient(searchControlName); // Search the client infromation
+                SetSelectedClients(searchControlName); // Search the client infromation
             }
         }
 
@@ -475,10 +476,10 @@ namespace BelmeRa.Report.Type.GlobalBill
 
             NewClientDetails.ActualClients = Decompressor.DeSerialize<List<SelectedClientSC>>(e.Result);
             // The list is passed by ref so the UDS control works on the same cached list.
-            UDSControl.SetClientList(ref NewClientDetails.ActualClients);
+            uDSControl1.SetClientList(ref NewClientDetails.ActualClients);
             if (NewClientDetails.ActualClients != null)
             {
-                SearchClient(searchControlName);
+                SetSelectedClients(searchControlName);
             }
             else
             {

@@ -25,7 +25,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         /// <summary>
         /// Handles the global bill data. Preview asks for confirmation first. Save and other output
         /// types build the report configuration and then pass the template list, file name, bill
-        /// number and client list to GlobalBillServiceCall.
+        /// number and client list to CreateReportModel.
         /// </summary>
         private void lcGlobBillPrint_GetGlobBillReportDataPrintCompleted(object sender, GetGlobBillReportDataPrintCompletedEventArgs e)
         {
@@ -59,7 +59,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                             tap = (s1, e1) =>
                             {
                                 MyMessageHelper.Closed -= tap;
-                                if (MyMessageHelper.Result == MyMessageBoxResult.Yes)
+                                if (MyMessageHelper.DialogResult == true)
                                 {
                                     string strBillNO = objListContainerOTC.GetSourceOfKey<string>(ConstantFunctions.GlobalBillTrxPrintBillNo);
                                 }
@@ -98,7 +98,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                                 {
                                     savingPath = sfd.FileName;
                                 }
-                                GlobalBillServiceCall(objtemplist, GlobalBillSC, filename, savingPath, cnsfileName, billNo, cnsClientList);
+                                CreateReportModel(objtemplist, GlobalBillSC, filename, savingPath, cnsfileName, billNo, cnsClientList);
                                 cd7551e2a4070d3215bcdf2fb83fea710.Text = savingPath;
                             }
                         }
@@ -106,7 +106,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         {
                             // Output types other than preview and save need no dialog, so no file
                             // name or saving path is passed.
-                            GlobalBillServiceCall(objtemplist, GlobalBillSC, null, null, cnsfileName, billNo, cnsClientList);
+                            CreateReportModel(objtemplist, GlobalBillSC, null, null, cnsfileName, billNo, cnsClientList);
                         }
                     }
                 }
@@ -115,7 +115,7 @@ namespace BelmeRa.Report.Type.GlobalBill
 
         /// <summary>
         /// This is the combined-bill version of the same flow. It reads the file path under
-        /// ReportfilePath and does not pass a bill number or client list to CombBillServiceCall.
+        /// ReportfilePath and does not pass a bill number or client list to AssignReportDataSourcers.
         /// </summary>
         private void _MainReportSrvClient_GetCombiedBillReportDataPrintCompleted(object sender, GetCombiedBillReportDataPrintCompletedEventArgs e)
         {
@@ -140,7 +140,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         tap = (s1, e1) =>
                         {
                             MyMessageHelper.Closed -= tap;
-                            if (MyMessageHelper.Result == MyMessageBoxResult.Yes)
+                            if (MyMessageHelper.DialogResult == true)
                             {
                                 string strBillNO = objListContainerOTC.GetSourceOfKey<string>(ConstantFunctions.ReportPrintBillNo);
                             }
@@ -171,12 +171,12 @@ namespace BelmeRa.Report.Type.GlobalBill
                                 {
                                     savingPath = sfd.FileName;
                                 }
-                                CombBillServiceCall(objtemplist, GlobalBillSC, filename, savingPath, cnsfileName);
+                                AssignReportDataSourcers(objtemplist, GlobalBillSC, filename, savingPath, cnsfileName);
                             }
                         }
                         else
                         {
-                            CombBillServiceCall(objtemplist, GlobalBillSC, null, null, cnsfileName);
+                            AssignReportDataSourcers(objtemplist, GlobalBillSC, null, null, cnsfileName);
                         }
                     }
                 }

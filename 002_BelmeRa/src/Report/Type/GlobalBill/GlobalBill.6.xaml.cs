@@ -419,7 +419,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 {
                     GlobalBillSC.Formnm = "frmGlobalBill";
                 }
-                ExecuteGlobalBill();
+                GenerateReport();
             }
         }
 
@@ -436,7 +436,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 {
                     GlobalBillSC.Formnm = "frmGlobalBill";
                 }
-                ExecuteGlobalBill();
+                GenerateReport();
             }
 
         }

@@ -25,9 +25,9 @@ namespace BelmeRa.Report.Type.GlobalBill
             // A null result, such as closing the dialog without choosing, counts as cancel.
             if (MyMessageHelper.DialogResult.GetValueOrDefault())  //ok button clicked (Its INTERNAL CODE)
             {
-                RefreshRecords(); // TO REFRESH THE PAGE
-                r_client_details.ClearAll();
-                r_client_details.IsActive(false);
+                OnUDSToggled(); // TO REFRESH THE PAGE
+                NewClientDetails.ClearAll();
+                NewClientDetails.IsActive(false);
             }
             else
             {
@@ -51,7 +51,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             {
                 // Cleared before the refresh so the reload starts without the earlier client list.
                 GlobalBillSC.UDSClients = string.Empty;
-                RefreshRecords(); // TO REFRESH THE PAGE
+                OnUDSToggled(); // TO REFRESH THE PAGE
             }
             else
             {

@@ -173,11 +173,11 @@ namespace BelmeRa.Report.Type.GlobalBill
                     // Clients already loaded are reused. Otherwise they are fetched.
                     if (this.NewClientDetails.ActualClients != null)
                     {
-                        this.UDSDataPrepration("DPID");
+                        this.SetSelectedClients("DPID");
                     }
                     else
                     {
-                        this.GetUDSData("DPID");
+                        this.SearchBOClient("DPID");
                     }
                     return;
                 }
@@ -224,7 +224,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                     // IsDualPrinting.
                     if ((ReportOutputType)e.NewValue == ReportOutputType.XtraReport)
                     {
-                        Toggle(true);
+                        EnableAdvanceReportCriteria(true);
                         this.cc5c0ce7077040544f0ab1584c68d1fab.IsEnabled = false;
                         this.GlobalBillSC.IsDualPrinting = false;
                         this.c0f814666351d2aabf9fee1a6dfeecb60.IsChecked = new bool?(true);
@@ -244,7 +244,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         {
                             this._ChkNormalAdvancedSlider.IsEnabled = true;
                         }
-                        Toggle(true);
+                        EnableAdvanceReportCriteria(true);
                         this.cc5c0ce7077040544f0ab1584c68d1fab.IsEnabled = true;
                     }
                     // An output change never clears the client selections.
@@ -271,7 +271,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             // F2 refetches only while the current column is Select.
             if (e.KeyEventArgs.Key == Key.F2 && this.uDSControl1.dgUDSSearchView.CurrentColumn.FieldName == "Select")
             {
-                this.GetUDSData("DPID");
+                this.SearchBOClient("DPID");
             }
         }
         #endregion

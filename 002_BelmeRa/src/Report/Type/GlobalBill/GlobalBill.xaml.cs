@@ -227,7 +227,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                     {
                         // The handler is kept in tap so that the same delegate instance can later
                         // be taken off the shared MyMessageHelper.Closed event.
-                        tap = new EventHandler(MyMsgHelper_Closed);
+                        tap = new EventHandler(OnMonthsNotMatched);
                         MyMessageHelper.Closed += tap;
                         MyMessageHelper.ShowConfirmation("Bill Statement From Dt " + GlobalBillSC.DLDSTARTDATE.GetString() + " and End Dt " + GlobalBillSC.DLDENDDATE.GetString() + "  Month Must be Same...\nYou Want to Continue?");
                     }
@@ -248,7 +248,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         GlobalBillSC.Formnm = null;
                         GlobalBillSC.Formnm = "TransChrgsDP";
                         }
-                        CommonFunction();
+                        GenerateReport();
                     }
                     //****************Check Month StartDate and EndDate in One Month**************** End
                 }
@@ -293,7 +293,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                     {
                         // Preview runs its own confirmation path through ConfirmPreview, with the
                         // same month rule as Print.
-                        tap = new EventHandler(ConfirmPreview);
+                        tap = new EventHandler(OnMonthsNotMatched);
                         MyMessageHelper.Closed += tap;
                         var mybox = MyMessageHelper.ShowConfirmation("Bill Statement From Dt " + GlobalBillSC.DLDSTARTDATE.GetString() + " and End Dt " + GlobalBillSC.DLDENDDATE.GetString() + "  Month Must be Same...\nYou Want to Continue?");
 
@@ -302,7 +302,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                     {
                         if (_WindowTypeStatic != WindowType.DPChargeBill && _WindowTypeStatic != WindowType.DPChargeBillGst)
                             GlobalBillSC.Formnm = "TransChrgsDP";
-                        CommonFunction();
+                        GenerateReport();
                     }
                     //****************Check Month StartDate and EndDate in One Month**************** End
                 }

@@ -105,7 +105,7 @@ namespace BelmeRa.Report.Type.Letters
                     }
                     // The model is built for every output type. Only PDF output adds a preview tab
                     // and clears IsLoading here.
-                    ReportModel report_CHDB = new ReportModel(r_CHDB, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, Title, null);
+                    ReportModel report_CHDB = new ReportModel(r_CHDB, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, _lstResponse, null);
                     if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                     {
                         // The prefix increment bumps the counter before it is read, so each tab
@@ -162,7 +162,7 @@ namespace BelmeRa.Report.Type.Letters
                     }
                     // Same construction as the finance layout; the choice of layout is the only
                     // difference in what is shown.
-                    ReportModel report_CHDB = new ReportModel(r_CHDB, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, Title, null);
+                    ReportModel report_CHDB = new ReportModel(r_CHDB, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, _lstResponse, null);
                     if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                     {
                         AddTabItem(report_CHDB, "Report_" + (++TabNameCount));
@@ -217,7 +217,7 @@ namespace BelmeRa.Report.Type.Letters
                     r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
                     r_Dormant.Parameters["Sign_PrintSignature"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
                 }
-                ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, Title, null);
+                ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, _lstResponse, null);
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     AddTabItem(report_Dormant, "Report_" + (++TabNameCount));
@@ -271,7 +271,7 @@ namespace BelmeRa.Report.Type.Letters
                     r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
                     r_Dormant.Parameters["Sign_PrintSignature"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
                 }
-                ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, Title, null);
+                ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, _lstResponse, null);
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     AddTabItem(report_Dormant, "Report_" + (++TabNameCount));
@@ -328,7 +328,7 @@ namespace BelmeRa.Report.Type.Letters
                     r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
                     r_Dormant.Parameters["Sign_PrintSignature"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
                 }
-                ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, Title, null);
+                ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, _lstResponse, null);
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     AddTabItem(report_Dormant, "Report_" + (++TabNameCount));
@@ -383,7 +383,7 @@ namespace BelmeRa.Report.Type.Letters
                     r_Dormant.Parameters["Sign_AuthorisedSignatory"].Value = _PrintAuthoriseSignName.CAUTHORISEDSIGNATORY;
                     r_Dormant.Parameters["Sign_PrintSignature"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
                 }
-                ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, Title, null);
+                ReportModel report_Dormant = new ReportModel(r_Dormant, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, RptDataSource, this, _lstResponse, null);
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     AddTabItem(report_Dormant, "Report_" + (++TabNameCount));

@@ -73,14 +73,14 @@ namespace BelmeRa.Report.Type.Letters
                 xtraRpt.Parameters["CPRINTSIGNATURE"].Value = _PrintAuthoriseSignName.CPRINTSIGNATURE;
             }
 
-            ReportModel _RptModel = new ReportModel(xtraRpt, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, _RptCommonLetterSC, this, UsedBy, null, null);
+            ReportModel _RptModel = new ReportModel(xtraRpt, _RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE, _RptCommonLetterSC, this, _lstResponse, null, null);
             // Only screen output opens a tab and clears IsLoading; other output types get no
             // further handling here.
             if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Screen)
             {
                 // The index is incremented before use, so if it starts at 0 the first tab is
                 // "Letter1".
-                AddTabItem(_RptModel, "Letter" + (++ImageIndex).ToString());
+                AddTabItem(_RptModel, "Letter" + (++TabNameCount).ToString());
                 IsLoading = false;
 
             }
@@ -130,7 +130,7 @@ namespace BelmeRa.Report.Type.Letters
             _RptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime = Company.Parameters.CPrintRunDate == "TRUE" ? true : false;
             // The title is set only for this window type, and it records whether finance is
             // included.
-            if (_WindowType == WindowType.RptDormantCommonDebitDISCloseNoteLetter)
+            if (_LocalWindowType == WindowType.RptDormantCommonDebitDISCloseNoteLetter)
             {
                 if (_RptDormantCommonDebitDISCloseNoteLetterParamSC.IncludeFinance)
                     _title = "Common Debit Close Letter (Incl Fin)";

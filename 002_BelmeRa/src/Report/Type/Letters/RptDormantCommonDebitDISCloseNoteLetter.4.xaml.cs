@@ -246,7 +246,7 @@ namespace BelmeRa.Report.Type.Letters
             }
             else
             {
-                CalculateTotals(reportType);
+                ProceedViewReport(reportType);
             }
         }
         

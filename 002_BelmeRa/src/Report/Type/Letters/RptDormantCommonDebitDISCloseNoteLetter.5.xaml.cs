@@ -49,7 +49,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (searchIndicator == "cmdUDSSearch")
                 {
-                    _UDSClients = FetchCheckList();
+                    _UDSClients = GetFilteredClients();
                     udsControl.UpdateClientCollection(_UDSClients, searchIndicator);
 
                     return;
@@ -58,7 +58,7 @@ namespace BelmeRa.Report.Type.Letters
 
             // An empty result stops here with a message. A non-empty result goes on to be dated,
             // sorted and shown.
-            FilteredClients = FetchCheckList();
+            FilteredClients = GetFilteredClients();
 
             if (FilteredClients != null)
             {
@@ -224,7 +224,7 @@ namespace BelmeRa.Report.Type.Letters
         #region Client Slider
         private void ClientDetails_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            SearchClients(((MySimpleSearchEdit)sender).Name);
+            GetClientList(((MySimpleSearchEdit)sender).Name);
         }
 
         #endregion
@@ -234,7 +234,7 @@ namespace BelmeRa.Report.Type.Letters
 
         private void UDSControl_ClientSearchClicked(object sender, BOIDSearchedArg e)
         {
-            SearchClients("cmdUDSSearch");
+            GetClientList("cmdUDSSearch");
         }
 
         /// <summary>
@@ -276,14 +276,14 @@ namespace BelmeRa.Report.Type.Letters
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
             // Keys are ignored when no data row has focus.
-            if (udsControl.dgUDSSearchView.FocusedRowHandle < 0) { return; }
+            if (udsControl.dgvUDSSearchView.FocusedRowHandle < 0) { return; }
 
             // F2 starts a client search only on the CLIENTID column.
             if (e.KeyEventArgs.Key == Key.F2)
             {
                 if (udsControl.gridCloseUDS.CurrentColumn.FieldName == "CLIENTID")
                 {
-                    SearchClients("cmdUDSSearch");
+                    GetClientList("cmdUDSSearch");
                 }
             }
         }
@@ -298,7 +298,7 @@ namespace BelmeRa.Report.Type.Letters
                     // already loaded are reused.
                     if (clientDetails.ActualClients == null)
                     {
-                        SearchClients("cmdUDSSearch");
+                        GetClientList("cmdUDSSearch");
                         return;
                     }
                     ProceedViewReport("cmdUDSSearch");
@@ -374,7 +374,7 @@ namespace BelmeRa.Report.Type.Letters
                 // The list found by type is the default. Each keyed window type below replaces it
                 // with its own list, and a window type that matches none keeps the default.
                 _LstData = objList.GetSourceOfType<List<RptDormantCommonDebitDISCloseNoteLetterSC>>();
-                _objPrints = objList.GetSourceOfType<PrintAuthoriseSignNameSC>();
+                _PrintAuthoriseSignName = objList.GetSourceOfType<PrintAuthoriseSignNameSC>();
 
                 if (_LocalWindowType == WindowType.LetterCommonDebitDISCloseNoteLetter)
                 {
@@ -424,11 +424,11 @@ namespace BelmeRa.Report.Type.Letters
                         {
                             // The common debit letter exports the common-letter list. Every other
                             // window type exports _LstData.
-                            ExporttoExcelNew(_LstCommLetterSC);
+                            RenderCommonDebitDISCloseNoteLetter(_LstCommLetterSC);
                         }
                         else
                         {
-                            ExportToExcel(_LstData);
+                            RenderExportedDocumentViewer(_LstData);
                         }
                     }
                     else
@@ -439,12 +439,12 @@ namespace BelmeRa.Report.Type.Letters
                             CommonLetterConfig CommladetterC = new CommonLetterConfig();
                             // The configuration result is kept in _ServiceResponse for Processor
                             // to use.
-                            _ServiceResponse = CommladetterC.CommonLetterConfiguration(_LstCommLetterSC, _RptDormantCommonDebitDISCloseNoteLetterParamSC);
+                            _lstResponse = CommladetterC.CommonLetterConfiguration(_LstCommLetterSC, _RptDormantCommonDebitDISCloseNoteLetterParamSC);
                         }
                         else
                         {
                             DormantCommonDebitDISCloseNoteLetterConfig Cladetter = new DormantCommonDebitDISCloseNoteLetterConfig();
-                            _ServiceResponse = Cladetter.DormantCommonDebitDISCloseNoteLetterConfiguration(_LstData, _RptDormantCommonDebitDISCloseNoteLetterParamSC);
+                            _lstResponse = Cladetter.DormantCommonDebitDISCloseNoteLetterConfiguration(_LstData, _RptDormantCommonDebitDISCloseNoteLetterParamSC);
                         }
 
                         Foldername = string.Empty;
@@ -469,14 +469,14 @@ namespace BelmeRa.Report.Type.Letters
                                     Foldername = ObjSFD.FileName;
                                 }
                                 // Cancelling the dialog skips Processor, so nothing is written.
-                                Processor(Foldername);
+                                RenderExportedLetter(Foldername);
                             }
                         }
                         else
                         {
                             // Output types other than printer, Excel, HTML and PDF call Processor
                             // with no folder.
-                            Processor(null);
+                            RenderExportedLetter(null);
                         }
                     }
                 }

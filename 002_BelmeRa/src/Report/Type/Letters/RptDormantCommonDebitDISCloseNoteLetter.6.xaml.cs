@@ -121,9 +121,9 @@ namespace BelmeRa.Report.Type.Letters
             var selectedClient = (SelectedClientSC)sender;
 
             // Flags the matching remaining client. If no client matches, nothing changes.
-            if (ListGetRemClients.Any(c => c.cClientBoId == selectedClient.cClientBoId))
+            if (_UDSClients.Any(c => c.cClientBoId == selectedClient.cClientBoId))
             {
-                (ListGetRemClients.FirstOrDefault(c => c.cClientBoId == selectedClient.cClientBoId)).Metadata = true;
+                (_UDSClients.FirstOrDefault(c => c.cClientBoId == selectedClient.cClientBoId)).Metadata = true;
             }
         }
         private void _ChkNormalAdvancedSlider_EditValueChanged(object sender, DevExpress.Xpf.Editors.EditValueChangedEventArgs e)
@@ -136,12 +136,12 @@ namespace BelmeRa.Report.Type.Letters
             {
                 _MessageClosedHandler = ConfirmInputFromTextBox_Closed;
 
-                MyMessageHelper.ShowConfirmationMessage("Changing to Input From Text Box will remove all the clients selected from the Grid.\nAre you sure you want to change ?", _MessageClosedHandler);
+                MyMessageHelper.Confirm("Changing to Input From Text Box will remove all the clients selected from the Grid.\nAre you sure you want to change ?", null, _MessageClosedHandler);
             }
             else
             {
                 _MessageClosedHandler = ConfirmInputFromGrid_Closed;
-                MyMessageHelper.ShowConfirmationMessage("Changing to Input From Grid will remove all the rows from the Textbox.\nAre you sure you want to change ?", _MessageClosedHandler);
+                MyMessageHelper.Confirm("Changing to Input From Grid will remove all the rows from the Textbox.\nAre you sure you want to change ?", null, _MessageClosedHandler);
             }
         }
         private void ConfirmInputFromTextBox_Closed(object src, EventArgs res)
@@ -278,7 +278,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 // Focus starts on the DP combo for multi-DP companies, otherwise on the company
                 // combo.
-                if (AppControls.Company.IsMultiDP) return ReportSelectionCriteria.dpComboEdit;
+                if (Company.IsMultiDP) return ReportSelectionCriteria.dpComboEdit;
                 return ReportSelectionCriteria.CmbCompany;
             }
         }

@@ -38,10 +38,10 @@ namespace BelmeRa.Report.Type.Letters
 
                 // Runs once when the message box closes. It detaches itself first so that later
                 // clicks do not stack handlers and open several save dialogs.
-                _messageHelperClosedHandler = (sender1, e1) =>
+                _MessageClosedHandler = (sender1, e1) =>
                 {
-                    MyMessageHelper.Closed -= _messageHelperClosedHandler;
-                    _messageHelperClosedHandler = null;
+                    MyMessageHelper.Closed -= _MessageClosedHandler;
+                    _MessageClosedHandler = null;
 
                     if (MyMessageHelper.DialogResult == true)
                     {
@@ -70,12 +70,12 @@ namespace BelmeRa.Report.Type.Letters
                             // starts, so no early report or completion is missed.
                             objPrinting.WritingProgress += (sender2, e2) => { _PrintLoader.ProgressValue = e2.ProgressPercentage; };
                             objPrinting.backgroundworker.RunWorkerCompleted += (sender2, e2) => { _PrintLoader.ProgressVisibility = false; };
-                            _PrintLoader.PrintCompleted += () =>
+                            _PrintLoader.PrintCompleted += (sender3, e3) =>
                             {
                             };
-                            if ((int)_printType != 392)
+                            if ((int)_LocalWindowType != 392)
                             {
-                                string strMSGPrint = objPrinting.ShowDebitInfClientLettersSaveBox(lstRptDormantCommonDebitDISCloseNoteLetterSC, outPutstream, _RptDormantCommonDebitDISCloseNoteLetterParamSC.CFILENAME, _RptDormantCommonDebitDISCloseNoteLetterParamSC, _printType.ToString());
+                                string strMSGPrint = objPrinting.ShowDebitInfClientLettersSaveBox(lstRptDormantCommonDebitDISCloseNoteLetterSC, outPutstream, _RptDormantCommonDebitDISCloseNoteLetterParamSC.CFILENAME, _RptDormantCommonDebitDISCloseNoteLetterParamSC, _LocalWindowType.ToString());
                             }
                         }
                         else
@@ -87,7 +87,7 @@ namespace BelmeRa.Report.Type.Letters
                         }
                     }
                 };
-                MyMessageHelper.Closed += _messageHelperClosedHandler;
+                MyMessageHelper.Closed += _MessageClosedHandler;
             }
         }
     }

@@ -64,9 +64,9 @@ namespace BelmeRa.Report.Type.Letters
                 var IsValids = MyValidationHelper.IsValid(this as FrameworkElement);
                 if (IsValids)
                 {
-                    if (IsValidClients())
+                    if (ValidateForView())
                     {
-                        SelectClients();
+                        GetFilteredClients();
                         GetReportData();
                     }
                     else
@@ -86,9 +86,9 @@ namespace BelmeRa.Report.Type.Letters
                 var IsValids = MyValidationHelper.IsValid(this as FrameworkElement);
                 if (IsValids)
                 {
-                    if (IsValidClients())
+                    if (ValidateForView())
                     {
-                        SelectClients();
+                        GetFilteredClients();
                         GetReportData();
                     }
                     else
@@ -108,9 +108,9 @@ namespace BelmeRa.Report.Type.Letters
                 var IsValids = MyValidationHelper.IsValid(this as FrameworkElement);
                 if (IsValids)
                 {
-                    if (IsValidClients())
+                    if (ValidateForView())
                     {
-                        SelectClients();
+                        GetFilteredClients();
                         GetReportData();
                     }
                     else
@@ -136,21 +136,21 @@ namespace BelmeRa.Report.Type.Letters
                 var IsValids = MyValidationHelper.IsValid(this as FrameworkElement);
                 if (IsValids)
                 {
-                    if (IsValidClients())
+                    if (ValidateForView())
                     {
                         // With "show only client" ticked, the digital run needs at least one
                         // client from GetClintcount. Otherwise UDSClients is set to an empty
                         // string before the request is built.
                         if (_cbShowOnlyClient.IsChecked.Value)
                         {
-                            if (GetClintcount() <= 0)
+                            if (TotalSelectedClient() <= 0)
                             {
                                 return false;
                             }
                         }
                         else
                             _RptDormantCommonDebitDISCloseNoteLetterParamSC.UDSClients = string.Empty;
-                        SelectClients();
+                        GetFilteredClients();
                         GetReportData();
                     }
                     else
@@ -345,11 +345,11 @@ namespace BelmeRa.Report.Type.Letters
                 }
                 else if (_LocalWindowType != WindowType.ConDormBilCloLetter)
                 {
-                    RenderDormantLetter(item.DataList as List<RptDormantCommonDebitDISCloseNoteLetterSC>, vReportParameters, item.FileName);
+                    DisplayReport(item.DataList as List<RptDormantCommonDebitDISCloseNoteLetterSC>, vReportParameters, item.FileName);
                 }
                 else
                 {
-                    RenderCommonLetter(item.DataList as List<RptCommonLetterSC>, vReportParameters, item.FileName);
+                    PrintReports(item.DataList as List<RptCommonLetterSC>, vReportParameters, item.FileName);
                 }
             }
         }

@@ -26,7 +26,7 @@ namespace BelmeRa.Report.Type.Letters
         internal CheckEdit _chkAllRTA = new CheckEdit();
         internal LayoutGroup _rowDates = new LayoutGroup();
         internal LayoutGroup _rowAdditionalText = new LayoutGroup();
-        internal ComboBoxEdit _CmbAddressFormat = new ComboBoxEdit();
+        internal ComboBox _CmbAddressFormat = new ComboBox();
 
         /// <summary>Counts the report tabs this screen has opened (Report_1, Report_2 …).</summary>
         private int printCounter;

@@ -271,7 +271,7 @@ namespace BelmeRa.Report.Type.Letters
 					// Codes are joined with commas and no spaces, e.g. 12 and 45 give "12,45".
 					// When the collection is empty, UDSRTAs keeps its old value, but the caller
 					// then stops on the zero count.
-					RRptRTADematLetterSC.UDSRTAs = string.Format("{0}", string.Join(",", _dgvRTAEntryView.UDSRTACollection.Select((SelectedRTASC f) => (long?)f.Code).ToArray()));
+					RRptRTADematLetterSC.UDSRTAs = string.Format("{0}", string.Join(",", _dgvRTAEntryView.UDSRTACollection.Select((SelectedRTASC f) => f.Code).ToArray()));
 				}
 				return _dgvRTAEntryView.UDSRTACollection.Count;
 			}
