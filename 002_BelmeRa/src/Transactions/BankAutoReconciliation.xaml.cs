@@ -377,10 +377,10 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 						int num2 = j + 1;
 						while (num2 < dgCashBankReco.VisibleRowCount)
 						{
-							if (mObserCollCash.ElementAt(j).NENTRYNUMBER == mObserBankStmt.ElementAt(i).NBANKENTRYNO)
+							if (mObserCollCash.ElementAt(num2).NENTRYNUMBER == mObserBankStmt.ElementAt(i).NBANKENTRYNO)
 							{
-								mObserCollCash.ElementAt(j).NCASHBANKRECO = Convert.ToInt32(DateTime.Now.ToString(A.cfe94212e3(33448)));
-								mObserCollCash.ElementAt(j).CCASHUPD = Convert.ToString(mObserBankStmt.ElementAt(i).NBANKENTRYNO);
+								mObserCollCash.ElementAt(num2).NCASHBANKRECO = Convert.ToInt32(DateTime.Now.ToString(A.cfe94212e3(33448)));
+								mObserCollCash.ElementAt(num2).CCASHUPD = Convert.ToString(mObserBankStmt.ElementAt(i).NBANKENTRYNO);
 							}
 							else
 							{

@@ -63,9 +63,6 @@ namespace BelmeRa.File.Import
         private DevExpress.Xpf.Grid.GridControl grdDPSummaryDPB9 = new DevExpress.Xpf.Grid.GridControl();
         private DevExpress.Xpf.Grid.GridControl grdDPSummaryDPK3 = new DevExpress.Xpf.Grid.GridControl();
 
-        /// <summary>Set once InitializeComponent has loaded the view.</summary>
-        private bool _contentLoaded;
-
         /// <summary>The bulk grid's rows, which the multi-DP picks write into.</summary>
         private ObservableCollection<AllFilesImportSC2> MultiBulkGridSC
         {
