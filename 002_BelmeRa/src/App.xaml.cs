@@ -40,6 +40,11 @@ namespace BelmeRa
             culture.DateTimeFormat.LongTimePattern = "";
             Thread.CurrentThread.CurrentCulture = culture;
             ReadApplicationSettingsFile();
+            // App.config's settings, which ServiceFactory and the screens read from ApplicationSettings, and the
+            // session's data string before anyone signs in (the login window's service client needs it).
+            foreach (string key in System.Configuration.ConfigurationManager.AppSettings)
+                ApplicationSettings.AppSettings[key] = System.Configuration.ConfigurationManager.AppSettings[key];
+            User.Current = new BelmeRa.Model.Authentication.UserSC { DataString = System.Configuration.ConfigurationManager.AppSettings["DataString"] };
             var uri = new Uri("Themes/EvinCreative.xaml", UriKind.Relative);
             ResourceDictionary crs = new ResourceDictionary();
             crs.Source = uri;
