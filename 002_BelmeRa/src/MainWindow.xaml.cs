@@ -60,7 +60,9 @@ namespace BelmeRa
 
             LoginControl.CompanySelected -= LoginControl_CompanySelected;
             PreviewKeyDown -= MainWindow_KeyDown;
-            UserConfigSettings.LoadGridLayouts();
+            // Global.InitializeAppControls sets up the grid, export and Excel hooks, starts the master data load
+            // and then loads the user's grid layouts; nothing else starts it.
+            Global.InitializeAppControls();
 
             MainMDI mainMDI = new MainMDI();
             Application.Current.MainWindow = mainMDI;
