@@ -45,7 +45,9 @@ namespace BelmeRa
             MySettings.CurrCompany = null;
             MySettings.CurrFinancialYear = null;
 
-            ApplicationSettings.Current.CurrentTheme = "ExpressDarkStyle.xaml";
+            // The reset goes back to the default theme (flagged first in ApplicationSettings' list); a name that
+            // the list does not hold makes the setter throw.
+            ApplicationSettings.Current.CurrentTheme = "Office2010Black";
             ApplicationSettings.Current.FontFamily = "Calibri";
 
             ApplicationSettings.Current.RecentFiles.Clear();
