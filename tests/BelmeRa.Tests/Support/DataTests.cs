@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using BelmeRa.Model.Masters;
+using Xunit;
+
+namespace BelmeRa.Tests.Support
+{
+    [Collection("Session state")]
+    public class DataTests
+    {
+        // Imports and reports turn the exchange a row names into its id: blank means NSE, any other
+        // text is matched to the short code whatever its case and surrounding spaces.
+        [Theory]
+        [InlineData(null, "NSE")]
+        [InlineData("   ", "NSE")]
+        [InlineData("BSE", "12")]
+        [InlineData(" bse ", "12")]
+        [InlineData("nse", "11")]
+        public void GetExchangeIDMatchesTheShortCode(string exchange, string expected)
+        {
+            Data.Exchanges = new List<ExchangeMasterSC>
+            {
+                new ExchangeMasterSC { CEXCHSHORTCODE = "NSE ", CEXCHANGEID = "11" },
+                new ExchangeMasterSC { CEXCHSHORTCODE = "BSE", CEXCHANGEID = "12" },
+            };
+            Assert.Equal(expected, Data.GetExchangeID(exchange));
+        }
+    }
+}
