@@ -14,6 +14,14 @@ namespace BelmeRa
 {
     public static class Extensions
     {
+        /// <summary>The [Description] of an enum value, or its name when it has none.</summary>
+        public static string GetDescription(this Enum value)
+        {
+            var field = value.GetType().GetField(value.ToString());
+            var attribute = field == null ? null : (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));
+            return attribute == null ? value.ToString() : attribute.Description;
+        }
+
         /// <summary>True when the value is null.</summary>
         public static bool IsNull(this object vObject)
         {

@@ -330,11 +330,6 @@ namespace BelmeRa.MISReports
     /// <summary>Text forms of the keys above: the key itself, since the table is not in the source.</summary>
     public static class MISReportTextExtensions
     {
-        public static string GetDescription(this System.Enum vKey)
-        {
-            return vKey.ToString();
-        }
-
         public static string GetDescription(this string vKey)
         {
             return vKey;

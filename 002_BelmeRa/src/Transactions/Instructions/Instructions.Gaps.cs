@@ -721,15 +721,4 @@ namespace BelmeRa.Transactions.Instructions
         public int? ReverseCorporateActionFirmNo { get; set; }
         public event EventHandler RMSetCallBack;
     }
-
-    internal static class InstructionEnumExtensions
-    {
-        /// <summary>The [Description] of an enum value, or its name when it has none.</summary>
-        public static string GetDescription(this Enum value)
-        {
-            var field = value.GetType().GetField(value.ToString());
-            var attribute = field == null ? null : (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));
-            return attribute == null ? value.ToString() : attribute.Description;
-        }
-    }
 }
