@@ -58,10 +58,11 @@ namespace AppControls
         public static Dictionary<string, object> AppSettings = new Dictionary<string, object>();
 
         /// <summary>
-        /// The program's settings file; {0} is the base directory, which ends with a separator. The
-        /// program checks for Util_Info.xml there before it opens this file.
+        /// The program's settings file of NAME=value lines, which the Resolution window also reads and
+        /// appends to; {0} is the base directory, which ends with a separator. The version check looks
+        /// for Util_Info.xml (the local version) there before it opens this file.
         /// </summary>
-        public static readonly string AppSettingsFileName = "{0}Util_Info.xml";
+        public static readonly string AppSettingsFileName = "{0}AppSetting.ini";
 
         /// <summary>
         /// Company and branch codes that the program's letters and pledge requests send; null until

@@ -45,6 +45,9 @@ namespace BelmeRa
             foreach (string key in System.Configuration.ConfigurationManager.AppSettings)
                 ApplicationSettings.AppSettings[key] = System.Configuration.ConfigurationManager.AppSettings[key];
             User.Current = new BelmeRa.Model.Authentication.UserSC { DataString = System.Configuration.ConfigurationManager.AppSettings["DataString"] };
+            // The report-configuration service's suffix (App.config's endpoint for it), which ServiceFactory
+            // puts after the data string.
+            Global.ReportUri = "/ReportConfiguration.svc";
             var uri = new Uri("Themes/EvinCreative.xaml", UriKind.Relative);
             ResourceDictionary crs = new ResourceDictionary();
             crs.Source = uri;

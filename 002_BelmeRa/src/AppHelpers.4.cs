@@ -138,7 +138,7 @@ namespace BelmeRa
                                 // The handler is attached before the call starts so the completion
                                 // event cannot be missed.
                                 client.SFTPFORCOmmonExportGalvetroCompleted += new EventHandler<SFTPFORCOmmonExportGalvetroCompletedEventArgs>(OnSftpExportGalvetroCompleted);
-                                client.SFTPFORCOmmonExportGalvetroAsync(EncryptionUtility.Encrypt(host), port, userName, password, savePath, remotePath, settingValue, null);
+                                client.SFTPFORCOmmonExportGalvetroAsync(App.Encrypt(host), port, userName, password, savePath, remotePath, settingValue, null);
                                 WriteLog(StringTable.Get(3611), StringTable.Get(3618), StringTable.Get(600211));
                             }
                             else

@@ -78,7 +78,7 @@ namespace BelmeRa
                                     // transfer ends. The result is handled in
                                     // OnSftpDownloadFilesCompleted, which is subscribed first so
                                     // the completion is not missed.
-                                    fileClient.SFTPDownloadFilesForGalvetroAsync(EncryptionUtility.Encrypt(sftpUsername), sftpPort, downloadPath, downloadPathDoller, deleteFileName, DownloadFileName, source, sftpUploadPath, null);
+                                    fileClient.SFTPDownloadFilesForGalvetroAsync(App.Encrypt(sftpUsername), sftpPort, downloadPath, downloadPathDoller, deleteFileName, DownloadFileName, source, sftpUploadPath, null);
                                 }
                                 else
                                 {
@@ -218,7 +218,7 @@ namespace BelmeRa
                                 // This call is asynchronous like the export download, and its
                                 // result arrives in OnSftpCommonExportCompleted. The log line
                                 // after it only marks that the request was sent.
-                                objFileServiceClient.SFTPFORCOmmonExportGalvetroAsync(EncryptionUtility.Encrypt(sftpUsername), sftpPort, downloadPath, downloadPathDoller, filePath, source, sftpUploadPath, null);
+                                objFileServiceClient.SFTPFORCOmmonExportGalvetroAsync(App.Encrypt(sftpUsername), sftpPort, downloadPath, downloadPathDoller, filePath, source, sftpUploadPath, null);
                                 WriteLog(@"Log", @"SFTPLog", "File Name:");
                             }
                             catch (Exception ex)

@@ -70,7 +70,7 @@ namespace BelmeRa
 									FileServer.SFTPFORCOmmonExportGalvetroCompleted += new EventHandler<SFTPFORCOmmonExportGalvetroCompletedEventArgs>(c4dd10d732a11c82fb9c8c3d13f0a358a.onDownloadOTCCompleted);
 									// This returns at once; the result only arrives through the
 									// completion handler. The username is sent encrypted.
-									FileServer.SFTPFORCOmmonExportGalvetroAsync(EncryptionUtility.Encrypt(sftpUsername), port, sftpServer, sUploadPath, uploadPath, downloadfilefilename, sLGUser, null);
+									FileServer.SFTPFORCOmmonExportGalvetroAsync(App.Encrypt(sftpUsername), port, sftpServer, sUploadPath, uploadPath, downloadfilefilename, sLGUser, null);
 									// Logged when the request is issued, not when the transfer
 									// finishes.
 									AppHelpers.WriteLog("Trace", "AppHelpers", "Upload Started");

@@ -49,9 +49,9 @@ namespace BelmeRa
                         sContents = oStreamReaderDatabase.ReadToEnd();
                         this._oSQLServerString = sContents.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                         if (this._oSQLServerString.Length > 0)
-                            this._oSQLServerString[0] = EncryptionUtility.Decrypt(this._oSQLServerString[0]);
+                            this._oSQLServerString[0] = App.Decrypt(this._oSQLServerString[0]);
                         if (this._oSQLServerString.Length > 1)
-                            this._oSQLServerString[1] = EncryptionUtility.Decrypt(this._oSQLServerString[1]);
+                            this._oSQLServerString[1] = App.Decrypt(this._oSQLServerString[1]);
                     }
 
                     if (this._oSQLServerString != null)
@@ -135,11 +135,11 @@ namespace BelmeRa
                     ShowSaveProgress(Visibility.Visible);
                     if (ModuleHelper.IsBranchLogin == true)
                     {
-                        _backupRestorePath = EncryptionUtility.Encrypt(string.Format(@"DATA SOURCE={0}", txteHost.Text.Trim()));
+                        _backupRestorePath = App.Encrypt(string.Format(@"DATA SOURCE={0}", txteHost.Text.Trim()));
                     }
                     else
                     {
-                        _BackupDataFromServerPath = EncryptionUtility.Encrypt(string.Format(@"DATA SOURCE={0}", txteHost.Text.Trim()));
+                        _BackupDataFromServerPath = App.Encrypt(string.Format(@"DATA SOURCE={0}", txteHost.Text.Trim()));
                     }
 
                     _formatPath = string.Format(@"MIGRATION LOCATION={0}", ceBackupRestorePath.Text.Trim());
@@ -147,9 +147,9 @@ namespace BelmeRa
 
                     string connectionString =
                         string.Format("{0}{1}{2}{1}{3}{1}{4}{1}"
-                        , ModuleHelper.IsBranchLogin == true ? EncryptionUtility.Encrypt(_DestinationConnectionString) : _BackupDataFromServerPath
+                        , ModuleHelper.IsBranchLogin == true ? App.Encrypt(_DestinationConnectionString) : _BackupDataFromServerPath
                         , Environment.NewLine
-                        , !ModuleHelper.IsBranchLogin == true ? EncryptionUtility.Encrypt(_SourceConnectionString) : _backupRestorePath
+                        , !ModuleHelper.IsBranchLogin == true ? App.Encrypt(_SourceConnectionString) : _backupRestorePath
                         , _formatPath
                         , _userName);
                     System.IO.File.WriteAllText(_dbConnectionPath, connectionString);

@@ -5,8 +5,9 @@ namespace BelmeRa
 {
     /// <summary>
     /// Session-wide settings that AppHelpers' export paths read: the application data sent at
-    /// login, and whether exported documents and instruction files are encrypted. Nothing in the
-    /// first commit sets them, so they keep their defaults (no encryption).
+    /// login (kept by the login window), whether exported documents are encrypted (nothing in the
+    /// first commit sets it, so it stays false), and the selected company's instruction-file
+    /// encryption flag.
     /// </summary>
     public static class GlobalSettings
     {
@@ -14,6 +15,6 @@ namespace BelmeRa
 
         public static bool EncryptDocs { get; set; }
 
-        public static string CEncryptInstFiles { get; set; }
+        public static string CEncryptInstFiles { get { return Company.Parameters.CEncryptInstFiles; } }
     }
 }

@@ -248,7 +248,7 @@ namespace BelmeRa
                     // therefore replaces the bound password with its encrypted form.
                     User.Current = (UserSC)grid_main.DataContext;
 
-                    User.Current.Password = EncryptionUtility.Encrypt(User.Current.Password);
+                    User.Current.Password = App.Encrypt(User.Current.Password);
 
                     var client = ServiceFactory.GetAuthenticationSrvClient();
 

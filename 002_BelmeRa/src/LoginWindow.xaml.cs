@@ -68,7 +68,7 @@ namespace BelmeRa
             // lg_Logo gets its own context so its MainLogo binding resolves against this control.
             // It keeps that context after CurrUserSC replaces the control's DataContext.
             this.lg_Logo.DataContext = this;
-            CurrUserSC = new UserSC();
+            CurrUserSC = new UserSC { DataString = User.Current.DataString };
                                     
             // Under a debugger the fields are prefilled with a fixed value. Otherwise they start
             // empty, so validation requires input.
@@ -304,7 +304,7 @@ namespace BelmeRa
                 User.Current = CurrUserSC.CreateCopy();
                 User.Current.LoginTime = DateTime.Now;
                 User.Current.LoginName = CurrUserSC.LoginName.ToUpperInvariant();
-                User.Current.Password = EncryptionUtility.Encrypt(User.Current.Password);
+                User.Current.Password = App.Encrypt(User.Current.Password);
                 // The handler is subscribed per attempt and removed first thing on completion. The
                 // Login button stays collapsed meanwhile, so a second click cannot stack a second
                 // subscription.
@@ -497,6 +497,7 @@ namespace BelmeRa
                     }
 
                     var _AppData = lContainer.GetSourceOfType<AppDataSC>(0);
+                    GlobalSettings.AppData = _AppData;
                     // Without AppData, IsDBAUser keeps its previous value.
                     if (_AppData != null)
                         User.IsDBAUser = _AppData.DBAUser == Elements.e7d476243a814 ? true : false;
@@ -504,6 +505,7 @@ namespace BelmeRa
                     dgvCompanyList.ItemsSource = lContainer.GetSourceOfType<List<CompanySC>>(0);
                     User.Configuration = lContainer.GetSourceOfType<Dictionary<String, object>>(0) as Dictionary<String, Object>;
 
+                    _User.DataString = User.Current.DataString;
                     // Rebinds the credential fields to the user the server returned and makes that
                     // user current.
                     CurrUserSC = User.Current = _User;

@@ -32,6 +32,7 @@ namespace BelmeRa
             BaseControl form = screen as BaseControl;
             if (form != null)
             {
+                form.UID = vMenuID;
                 if (!form.AllowMultipleInstance && _viewModel.CurrActiveForms.Contains(Convert.ToString(form.UID)))
                 {
                     _viewModel.SelectForm(Convert.ToString(form.UID));

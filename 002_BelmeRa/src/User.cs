@@ -23,11 +23,11 @@ namespace BelmeRa
 
         /// <summary>
         /// Drops what an earlier sign-in left behind when the login screen opens again: a fresh
-        /// UserSC that keeps only the login name, no configuration, no DBA rights.
+        /// UserSC that keeps only the login name and the data string, no configuration, no DBA rights.
         /// </summary>
         public static void ReInitialize()
         {
-            Current = new UserSC { LoginName = Current?.LoginName };
+            Current = new UserSC { LoginName = Current?.LoginName, DataString = Current?.DataString };
             Configuration = new Dictionary<string, object>();
             IsDBAUser = false;
         }

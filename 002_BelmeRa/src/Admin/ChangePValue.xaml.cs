@@ -48,7 +48,7 @@ namespace BelmeRa.Admin
             if (!string.IsNullOrWhiteSpace(txtOldPassword.Text))
             {
                 ValidChars(txtOldPassword.Text, txtOldPassword);
-                if (EncryptionUtility.Decrypt(User.Current.Password).ToUpperInvariant() != txtOldPassword.Text.ToUpperInvariant())
+                if (App.Decrypt(User.Current.Password).ToUpperInvariant() != txtOldPassword.Text.ToUpperInvariant())
                 {
                     txtOldPassword.ToolTip = "Incorrect Old Password, Please Try with Correct Old Password";
                     txtOldPassword.ShowErrorToolTip = true;

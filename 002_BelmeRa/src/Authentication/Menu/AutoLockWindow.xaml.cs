@@ -32,7 +32,7 @@ namespace BelmeRa.Authentication.Menu
         /// <param name="e">The <see cref="RoutedEventArgs"/> instance containing the event data.</param>
         private void BtnUnlock_Click(object sender, RoutedEventArgs e)
         {
-            if (this.txtPassword.Text == EncryptionUtility.Decrypt(User.Current.Password))
+            if (this.txtPassword.Text == App.Decrypt(User.Current.Password))
             {
                 this.Visibility = Visibility.Collapsed;
             }

@@ -65,7 +65,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             internal static string Encrypt(string vValue)
             {
-                return vValue == null ? null : EncryptionUtility.Encrypt(vValue);
+                return vValue == null ? null : App.Encrypt(vValue);
             }
         }
 
