@@ -1,8 +1,8 @@
 namespace AppControls
 {
     /// <summary>
-    /// Which buttons Operations.SetButtons puts on the CRUD bar. None leaves the bar empty; E is
-    /// named by a program screen and matches no layout.
+    /// Which buttons Operations.SetButtons puts on the CRUD bar. None leaves the bar empty; E, which
+    /// a program screen names for its Edit and Save bar, is OnlyEdit.
     /// </summary>
     public enum CRUDStyle
     {
@@ -14,6 +14,6 @@ namespace AppControls
         NoEdit,
         OnlyEditDelete,
         OnlyAdd,
-        E
+        E = OnlyEdit
     }
 }

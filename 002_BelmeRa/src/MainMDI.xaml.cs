@@ -159,7 +159,7 @@ namespace BelmeRa
 		{
 			Closed -= MainMDI_Closed;
 			d_Timer.Stop();
-			_Alert.Stop();
+			_Alert?.Stop();
 			_Alert = null;
 			d_Timer = null;
 		}
