@@ -22,7 +22,7 @@ namespace BelmeRa
             IImportDPU9 = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportDPU9);
             IImportRTA = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportRTAFile);
             IImportNSDL = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportNSDLFile);
-            IImportClosingRates = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportClosingRates);
+            IImportClosingRates = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportClosingRate);
             // Importing all files uses AllFilesImport, not AllImport, although it sits among the
             // AllImport entries.
             IImportAllFiles = _menuCommand.GetCommand<File.Import.AllFilesImport>(BelmeRa.Model.WindowType.ImportAllFiles);
@@ -83,19 +83,19 @@ namespace BelmeRa
             IImportNewPOALink = _menuCommand.GetCommand<File.Import.Transactions>(BelmeRa.Model.WindowType.ImportNewPOALink);
 
             //Pledge
-            IImportMarginPledge = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportMarginPledge);
+            IImportMarginPledge = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportMarginPledgeFile);
             // Margin, MTF and normal pledge files all use AllImport. Each action (pledge,
             // repledge, unpledge, confirmation, confiscate) has its own WindowType.
             IImportMargineReplege = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportMargineReplege);
-            IImportMarginUnpledge = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportMarginUnpledge);
+            IImportMarginUnpledge = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportMarginUnpledgeFile);
             IImportMargineConf = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportMargineConf);
 
-            IImportMTFPledge= _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.MTFPledgeImportcs);
-            IImportMTFUnplege= _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.MTFUnpledgeImportcs);
-            IImportMTFConfiscate = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.MTFConfiscateImportcs);
-            IImportNormalPledge= _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.NormalPledge);
-            IImportNormalUnPledge = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.NormalUnPledge);
-            IImportNormalConfiscate = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.NormalConfiscate);
+            IImportMTFPledge= _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportMTFPledgeFile);
+            IImportMTFUnplege= _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportMTFUnpledgeFile);
+            IImportMTFConfiscate = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportMTFConfiscateFile);
+            IImportNormalPledge= _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportNormalPledgeFile);
+            IImportNormalUnPledge = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportNormalUnpledgeFile);
+            IImportNormalConfiscate = _menuCommand.GetCommand<File.Import.AllImport>(BelmeRa.Model.WindowType.ImportNormalConfiscateFile);
 
             // Bank statements have a screen of their own, apart from IImportBank, which uses
             // AllImport.
@@ -190,7 +190,7 @@ namespace BelmeRa
 
             // This entry opens MISReports.BuyerDetailsLog with WindowType Duplicate_IntRefNo, a
             // report screen rather than a File screen.
-            IDupAndMissingIntRefNos = _menuCommand.GetCommand<MISReports.BuyerDetailsLog>(BelmeRa.Model.WindowType.Duplicate_IntRefNo);
+            IDupAndMissingIntRefNos = _menuCommand.GetCommand<MISReports.BuyerDetailsLog>(BelmeRa.Model.WindowType.Dpu9_Log_Window);
 
             //Export Menu
             IExportMultiBSDA = _menuCommand.GetCommand<File.Export.ExportMultiBSDA>(BelmeRa.Model.WindowType.ExportMultiBSDA);

@@ -39,9 +39,9 @@ namespace BelmeRa
             IFinancial = _menuCommand.GetCommand<Report.Type.Financial.MainFinancial>();
             IReportCheqIssueInformation = _menuCommand.GetCommand<Report.Type.Cheque_Book.MainChqbookIssueInfo>();
             IRptBranchWiseBillSummary = _menuCommand.GetCommand<Report.Type.BillSummaryScreen>(WindowType.REPORT_BILL_SUMMARY_BRANCH);
-            IRptFamilyWiseBillSummary = _menuCommand.GetCommand<Report.Type.BillSummaryScreen>(WindowType.REPORT_BILL_SUMMARY_FAMILY);
-            IRptFeesWiseBillSummary = _menuCommand.GetCommand<Report.Type.BillSummaryScreen>(WindowType.REPORT_BILL_SUMMARY_FEES);
-            IRptClientWiseBillSummary = _menuCommand.GetCommand<Report.Type.BillSummaryScreen>(WindowType.REPORT_BILL_SUMMARY_CLIENT);
+            IRptFamilyWiseBillSummary = _menuCommand.GetCommand<Report.Type.BillSummaryScreen>(WindowType.BillSummaryFamilywise);
+            IRptFeesWiseBillSummary = _menuCommand.GetCommand<Report.Type.BillSummaryScreen>(WindowType.BillSummaryFeeswise);
+            IRptClientWiseBillSummary = _menuCommand.GetCommand<Report.Type.BillSummaryScreen>(WindowType.BillSummaryClientwise);
             // IBillSummaryScreen is bound to the ReportBillSummary type, while the four summaries
             // just above use BillSummaryScreen. When changing one of these, follow the generic
             // type argument rather than the property name.
@@ -92,8 +92,8 @@ namespace BelmeRa
             IBranchMasterReport = _menuCommand.GetCommand<Report.Type.MasterReports.BranchMasterReport>();
             IFamilyMasterReport = _menuCommand.GetCommand<Report.Type.MasterReports.FamilyMasterReport>();
             IBOSetupReport = _menuCommand.GetCommand<Report.Type.MasterReports.BOSetupReport>();
-            IClientMinorReport = _menuCommand.GetCommand<Report.Type.MasterReports.ClientAndNomineeMinorReport>(WindowType.ClientMinorReport);
-            INomineeMinorReport = _menuCommand.GetCommand<Report.Type.MasterReports.ClientAndNomineeMinorReport>(WindowType.NomineeMinorReport);
+            IClientMinorReport = _menuCommand.GetCommand<Report.Type.MasterReports.ClientAndNomineeMinorReport>(WindowType.ClientProfile_MinorReport);
+            INomineeMinorReport = _menuCommand.GetCommand<Report.Type.MasterReports.ClientAndNomineeMinorReport>(WindowType.ClientProfile_NomineeReport);
             IDorrotroAnnexure1 = _menuCommand.GetCommand<Report.Type.MasterReports.DorrotroExportReport>(WindowType.DorrotroAnnexure1);
             IDorrotroAnnexure2 = _menuCommand.GetCommand<Report.Type.MasterReports.DorrotroExportReport>(WindowType.DorrotroAnnexure2);
             IFreezeUnFreezeClients = _menuCommand.GetCommand<Report.Type.MasterReports.FreezeUnFreezeClientsReport>();
@@ -123,17 +123,17 @@ namespace BelmeRa
             IReportSubTransactionStatus = _menuCommand.GetCommand<Report.Type.TransactionSubTransactionStatus>(WindowType.SubTransactionStatus);
             ITransactionEODStatus = _menuCommand.GetCommand<Report.Type.TransactionEODStatus>();
             // Cash/bank and journal registers share CashBankAndJVRegisterReport.
-            ICashBankRegisterReport = _menuCommand.GetCommand<Report.Type.CashBankAndJVRegisterReport>(WindowType.ReportCashBankRegi);//#1
-            IJournalRegisterReport = _menuCommand.GetCommand<Report.Type.CashBankAndJVRegisterReport>(WindowType.ReportJournalRegi);//#2
+            ICashBankRegisterReport = _menuCommand.GetCommand<Report.Type.CashBankAndJVRegisterReport>(WindowType.CashBankRegister);//#1
+            IJournalRegisterReport = _menuCommand.GetCommand<Report.Type.CashBankAndJVRegisterReport>(WindowType.JournalRegister);//#2
             IBankReconscilationReport = _menuCommand.GetCommand<Report.Type.BankReconscilationReport>();
             IBankReconscilationReg = _menuCommand.GetCommand<Report.Type.BankReconcileRegister>();
             // Five voucher printouts share CBJvVoucharPrintingReport, each keyed by its own
             // WindowType: receipts, payments, journal, and client-wise payment and receipt.
-            ICashBankReceiptsVoucharReport = _menuCommand.GetCommand<Report.Type.VoucharPrinting.CBJvVoucharPrintingReport>(WindowType.ReportCBJvVoucharPrinting);//#3
-            IcashbankPaymentsVoucharReport = _menuCommand.GetCommand<Report.Type.VoucharPrinting.CBJvVoucharPrintingReport>(WindowType.ReportCashBankPaymentsVoucharPrinting);//#4
-            IJournalVoucherReport = _menuCommand.GetCommand<Report.Type.VoucharPrinting.CBJvVoucharPrintingReport>(WindowType.ReportJournalVoucherReport);//#5
-            IClientWisePaymentVoucharReport = _menuCommand.GetCommand<Report.Type.VoucharPrinting.CBJvVoucharPrintingReport>(WindowType.ReportClientWisePaymentVouchar);//#6
-            IClientWiseReceiptVouchar = _menuCommand.GetCommand<Report.Type.VoucharPrinting.CBJvVoucharPrintingReport>(WindowType.ReportClientWiseReceiptVouchar);//#7
+            ICashBankReceiptsVoucharReport = _menuCommand.GetCommand<Report.Type.VoucharPrinting.CBJvVoucharPrintingReport>(WindowType.cb_receipt_voucher);//#3
+            IcashbankPaymentsVoucharReport = _menuCommand.GetCommand<Report.Type.VoucharPrinting.CBJvVoucharPrintingReport>(WindowType.cb_payment_voucher);//#4
+            IJournalVoucherReport = _menuCommand.GetCommand<Report.Type.VoucharPrinting.CBJvVoucharPrintingReport>(WindowType.jv_journal_voucher);//#5
+            IClientWisePaymentVoucharReport = _menuCommand.GetCommand<Report.Type.VoucharPrinting.CBJvVoucharPrintingReport>(WindowType.cb_payment_voucherclientwisepayment);//#6
+            IClientWiseReceiptVouchar = _menuCommand.GetCommand<Report.Type.VoucharPrinting.CBJvVoucharPrintingReport>(WindowType.cb_receipt_vouchercategorywisereceipt);//#7
             IChequeDepositlistReport = _menuCommand.GetCommand<Report.Type.VoucharPrinting.ChequeDepositlistReport>();
             IFinancialSummaryReport = _menuCommand.GetCommand<Report.Type.FinancialSummaryReport>();
             IDpLDFinTrfReport = _menuCommand.GetCommand<Report.Type.LdDpFinancialStatementReport>();
@@ -154,14 +154,14 @@ namespace BelmeRa
             IDestatPendingLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.DestatPENDINGLetter);
             // The opening letter and the welcome letter are bound for every participant. Only the
             // modify variant below depends on NDPID.
-            IACOpenLetter = _menuCommand.GetCommand<Report.Type.Letters.AccountOpeningAndWelcomeLetter>(WindowType.AccountOpenLetter);
+            IACOpenLetter = _menuCommand.GetCommand<Report.Type.Letters.AccountOpeningAndWelcomeLetter>(WindowType.AccountOpeningLetter);
             // Only the participant whose NDPID is 37600 gets the modify variant of the opening
             // letter. For every other participant this method leaves IACOpenLetterForModify
             // unassigned, so anything bound to it must cope with the value it held before this
             // call.
             if (Company.Current.NDPID == 37600)
-                IACOpenLetterForModify = _menuCommand.GetCommand<Report.Type.Letters.AccountOpeningAndWelcomeLetter>(WindowType.AccountOpenWelcomeLetter);
-            IRptWelcomeLetter = _menuCommand.GetCommand<Report.Type.Letters.AccountOpeningAndWelcomeLetter>(WindowType.ReportWelcomeLetter);
+                IACOpenLetterForModify = _menuCommand.GetCommand<Report.Type.Letters.AccountOpeningAndWelcomeLetter>(WindowType.AccountOpeningAndWelComeLetter);
+            IRptWelcomeLetter = _menuCommand.GetCommand<Report.Type.Letters.AccountOpeningAndWelcomeLetter>(WindowType.WelcomeLetter);
             IRptRTADematRejLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.RTAREJLetter);
             IRptDematRejFollowupLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.DematRejFollowupLetter);
             IRptRTADematSetupLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.RTASetupLetter);

@@ -139,8 +139,8 @@ namespace BelmeRa
             IAccountClosingTransferOneToMany = _menuCommand.GetCommand<BelmeRa.Masters.Client.AccountClosingTrfOnetoMany>(WindowType.AccountClosingTransferOnetoMany);
             IAccountClosingApproved = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.AccountClosingApproved);
             IAccountClosingCancelled = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.AccountClosingCancelled);
-            IAccountClosingVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.AccountClosingVerify);
-            IAccountClosingUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.AccountClosingUnVerify);
+            IAccountClosingVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.VerifyClosures);
+            IAccountClosingUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.UnverifyClosures);
             IDocumentsReceived = _menuCommand.GetCommand<BelmeRa.Masters.Client.DocumentsReceived>();
             IPOAVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.POAMasterVerifyUnVerify>(WindowType.POAMasterVerify);
             IPOAUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.POAMasterVerifyUnVerify>(WindowType.POAMasterUnVerify);
@@ -234,7 +234,7 @@ namespace BelmeRa
             ILdPoaCrossVerify = _menuCommand.GetCommand<BelmeRa.Utilities.PoaAccountVerify>();
             // Update and delete open the same LdDemat window. Only the WindowType selects between
             // them.
-            ILdDematUpdate = _menuCommand.GetCommand<BelmeRa.Utilities.LdDemat>(WindowType.LdDematUpdate);
+            ILdDematUpdate = _menuCommand.GetCommand<BelmeRa.Utilities.LdDemat>(WindowType.DematGenerationsWithCaption);
             ILdDematDelete = _menuCommand.GetCommand<BelmeRa.Utilities.LdDemat>(WindowType.LdDematDelete);
             ILockUnlockDetails = _menuCommand.GetCommand<BelmeRa.Utilities.LockUnlockData>();
             IEncryptDecrypt = _menuCommand.GetCommand<BelmeRa.Utilities.EncryptionUtility>();

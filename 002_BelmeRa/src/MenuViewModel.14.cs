@@ -224,7 +224,7 @@ namespace BelmeRa
             // regeneration has its own window.
             IBillGeneration = _menuCommand.GetCommand<Transactions.BillData.BillGeneration>(WindowType.BROMasterBill);
             IBillRegeneration = _menuCommand.GetCommand<Transactions.BillData.BillReGeneration>();
-            IObligationBill = _menuCommand.GetCommand<Transactions.BillData.BillGeneration>(WindowType.BROObligationMasterBill);
+            IObligationBill = _menuCommand.GetCommand<Transactions.BillData.BillGeneration>(WindowType.ObligatoryToGenerateBill);
             IClientBillGeneration = _menuCommand.GetCommand<Transactions.BillData.BillGeneration>(WindowType.SoleClient);
             IManualBillAmendments = _menuCommand.GetCommand<Transactions.BillData.ManualBillAmendments>();
             // BO closure unverify shares BoClosureInstructionVerify with the verify and re-verify
@@ -232,8 +232,8 @@ namespace BelmeRa
             IUnVerifyBoCloseInst = _menuCommand.GetCommand<Transactions.Instructions.BoClosureInstructionVerify>(WindowType.BoClosureInstructionUnVerify);
             IAdvStampDutyCheck = _menuCommand.GetCommand<Transactions.BillData.AdvStampDutyCheck>();
             IScanInstruction = _menuCommand.GetCommand<Transactions.Instructions.ScanInstruction>();
-            IVerifyBOClosureInstructions = _menuCommand.GetCommand<Transactions.Instructions.BoClosureInstructionVerify>(WindowType.BoClosureInstructionVerify);
-            IReVerifyBOClosureInstructions = _menuCommand.GetCommand<Transactions.Instructions.BoClosureInstructionVerify>(WindowType.BoClosureInstructionReVerify);
+            IVerifyBOClosureInstructions = _menuCommand.GetCommand<Transactions.Instructions.BoClosureInstructionVerify>(WindowType.ClosureInstructionVerify);
+            IReVerifyBOClosureInstructions = _menuCommand.GetCommand<Transactions.Instructions.BoClosureInstructionVerify>(WindowType.ClosureInstructionVerifyReVerify);
             ISwitchInOutSetup = _menuCommand.GetCommand<SwitchInSwitchOutISIN>();
             // Switch in/out verify and unverify share one window class.
             ISwitchInOutSetupVerify = _menuCommand.GetCommand<SwitchInSwitchOutISINVerifyUnverify>(WindowType.SwitchInOutVerify);

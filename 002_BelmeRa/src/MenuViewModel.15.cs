@@ -30,10 +30,10 @@ namespace BelmeRa
             IReimportSignature = _menuCommand.GetCommand<BelmeRa.AddOnUtility.ReimportSignature>();
             // BulkJVImport serves both JV import and cash/bank import. BulkJVDelete likewise
             // serves both deletes, so the window type must match the menu entry.
-            IBulkJVImport = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.BulkJVImport);
-            IBulkJVDelete = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.BulkJVDelete);
-            ICashBankDelete = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.CashBankDelete);
-            ICashBankImport = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.CashBankImport);
+            IBulkJVImport = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.Bulk_Journal_Vouchers_Import);
+            IBulkJVDelete = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.BulkJV);
+            ICashBankDelete = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.BulkCR);
+            ICashBankImport = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.Bulk_Receipt_Payments_Import);
             IClientPasswordGeneration = _menuCommand.GetCommand<BelmeRa.AddOnUtility.ClientPasswordGeneration>();
             IChangeExecutionDate = _menuCommand.GetCommand<BelmeRa.AddOnUtility.ChangeExecutionDate>();
             IIntrestCalculationJV = _menuCommand.GetCommand<BelmeRa.AddOnUtility.IntrestCalculationJournalEntries>();
@@ -160,7 +160,7 @@ namespace BelmeRa
 
             IClientAgeingDetailsReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientAgeingDetailsReport>();
             // The buyer details log and the CDAS DPU9 report share BuyerDetailsLog.
-            IBuyerDetailsLogReport = _menuCommand.GetCommand<BelmeRa.MISReports.BuyerDetailsLog>(Model.WindowType.BuyerDetailsLogReport);
+            IBuyerDetailsLogReport = _menuCommand.GetCommand<BelmeRa.MISReports.BuyerDetailsLog>(Model.WindowType.Double_Id_Beneficiary_Report_Window);
             ICDASReportDPU9 = _menuCommand.GetCommand<BelmeRa.MISReports.BuyerDetailsLog>(Model.WindowType.CDASReportDPU9);
         }
 
