@@ -144,7 +144,7 @@ namespace BelmeRa
             IImportBillingFilesFromCDSL = _menuCommand.GetCommand<File.Comparison.BillAssociatedFileImport>();
             // Bill and stamp-duty comparison share CompareBill and differ only in DPB7Compair
             // versus DPI2Compair.
-            IComapreBill = _menuCommand.GetCommand<File.Comparison.CompareBill>(BelmeRa.Model.WindowType.DPB7Compair);
+            IComapreBill = _menuCommand.GetCommand<File.Comparison.CompareBill>(BelmeRa.Model.WindowType.CompareBill);
             IComapreStampDuty = _menuCommand.GetCommand<File.Comparison.CompareBill>(BelmeRa.Model.WindowType.DPI2Compair);
             //FIUTransactions
             IImportFIUTransactions = _menuCommand.GetCommand<File.Import.Transactions>(BelmeRa.Model.WindowType.FIUTransactions);

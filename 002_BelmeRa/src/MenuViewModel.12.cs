@@ -31,7 +31,7 @@ namespace BelmeRa
             // and the GST and stamp duty variants further down. Only the WindowType differs
             // between them.
             IGlobalBill = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.DP);
-            ICombinedBill = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.COMBINED_BILL);
+            ICombinedBill = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.mCombied_Report);
             IObligationBillReport = _menuCommand.GetCommand<Report.Type.ObligationBillReport>();
             IStatementOfCharges = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.ClientReport);
             ITransactionStatement = _menuCommand.GetCommand<Report.Type.Transaction.MainTransaction>();
@@ -64,13 +64,13 @@ namespace BelmeRa
             IRptDISInvertoryMaintain = _menuCommand.GetCommand<Report.Type.MasterReports.ScreenReportCheckBookMaster>(WindowType.DISINVENTORY_MAINTAIN);
             // Both instruction lists share POANormalInstructionList, and the
             // successful-instruction list is told apart only by its WindowType.
-            IPOANormalInstructionListReport = _menuCommand.GetCommand<Report.Type.POANormalInstructionList>(WindowType.ReportPOANormalInstructionList);
+            IPOANormalInstructionListReport = _menuCommand.GetCommand<Report.Type.POANormalInstructionList>(WindowType.POANORMALINSTLIST);
             ISuccessfulInstructionListReport = _menuCommand.GetCommand<Report.Type.POANormalInstructionList>(WindowType.ReportSuccessfulInstructionList);
             IAutoExportInstructionSummaryReport = _menuCommand.GetCommand<Report.Type.AutoExporInstructionSummaryReport>();
             IRejectionReport = _menuCommand.GetCommand<Report.Type.ReportRejection>();
             // ISIN, branch-wise, family-wise and IPO holding all open
             // ISINBranchFamilyHoldingReport, each with its own WindowType.
-            IISINHoldingReport = _menuCommand.GetCommand<Report.Type.ISINBranchFamilyHoldingReport>(WindowType.ISINHoldingReport);
+            IISINHoldingReport = _menuCommand.GetCommand<Report.Type.ISINBranchFamilyHoldingReport>(WindowType.HoldingsReportForIsinInBranchFamily);
             IBranchWiseHoldingReport = _menuCommand.GetCommand<Report.Type.ISINBranchFamilyHoldingReport>(WindowType.BranchWiseHoldingReport);
             IFamilyWiseHoldingReport = _menuCommand.GetCommand<Report.Type.ISINBranchFamilyHoldingReport>(WindowType.FamilyWiseHoldingReport);
             IISINIPOHoldingReport = _menuCommand.GetCommand<Report.Type.ISINBranchFamilyHoldingReport>(WindowType.ISINIPOHolding);
@@ -94,7 +94,7 @@ namespace BelmeRa
             IBOSetupReport = _menuCommand.GetCommand<Report.Type.MasterReports.BOSetupReport>();
             IClientMinorReport = _menuCommand.GetCommand<Report.Type.MasterReports.ClientAndNomineeMinorReport>(WindowType.ClientProfile_MinorReport);
             INomineeMinorReport = _menuCommand.GetCommand<Report.Type.MasterReports.ClientAndNomineeMinorReport>(WindowType.ClientProfile_NomineeReport);
-            IDorrotroAnnexure1 = _menuCommand.GetCommand<Report.Type.MasterReports.DorrotroExportReport>(WindowType.DorrotroAnnexure1);
+            IDorrotroAnnexure1 = _menuCommand.GetCommand<Report.Type.MasterReports.DorrotroExportReport>(WindowType.EXPORT_REPORT_DORROTRO_ANNEXURE1);
             IDorrotroAnnexure2 = _menuCommand.GetCommand<Report.Type.MasterReports.DorrotroExportReport>(WindowType.DorrotroAnnexure2);
             IFreezeUnFreezeClients = _menuCommand.GetCommand<Report.Type.MasterReports.FreezeUnFreezeClientsReport>();
             IChargeMasterReport = _menuCommand.GetCommand<Report.Type.MasterReports.ChargeMasterReport>();
@@ -139,8 +139,8 @@ namespace BelmeRa
             IDpLDFinTrfReport = _menuCommand.GetCommand<Report.Type.LdDpFinancialStatementReport>();
             // The GST and stamp duty bills and statement reuse GlobalBill alongside the DP,
             // COMBINED_BILL and ClientReport variants.
-            IGlobalBillGST = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.ReportGlobalBillGST);//#@#
-            IGlobalBillSTAMPDUTY = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.ReportGlobalBillSTAMPDUTY);//#@#
+            IGlobalBillGST = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.GlobCDGST);//#@#
+            IGlobalBillSTAMPDUTY = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.DPChargeBillStamp);//#@#
             IStatementOfChargesGST = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.ReportStatementOfChargesGST);//#@#
             ICombinedBillGST = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.ReportCombinedBillGST);//#@#
             IGSTTaxPayable = _menuCommand.GetCommand<Report.Type.GSTTaxPayable>();
@@ -173,8 +173,8 @@ namespace BelmeRa
             // Pledge and unpledge setup letters share RptClientPledgeSetup.
             IRptClientPledgeSetup = _menuCommand.GetCommand<Report.Type.Letters.RptClientPledgeSetup>(WindowType.ClientPledgeSetup);
             IRptClientUnpledgeSetup = _menuCommand.GetCommand<Report.Type.Letters.RptClientPledgeSetup>(WindowType.ClientUnpledgeSetup);
-            IRptClientRematSetupLetter = _menuCommand.GetCommand<Report.Type.Letters.ClientRematSetupAndRejectionLetter>(WindowType.ClientRematSetupLetter);
-            IRptClientRematRejectionLetter = _menuCommand.GetCommand<Report.Type.Letters.ClientRematSetupAndRejectionLetter>(WindowType.ClientRematRejectionLetter);
+            IRptClientRematSetupLetter = _menuCommand.GetCommand<Report.Type.Letters.ClientRematSetupAndRejectionLetter>(WindowType.TransactionStatementToClientAfterRemat);
+            IRptClientRematRejectionLetter = _menuCommand.GetCommand<Report.Type.Letters.ClientRematSetupAndRejectionLetter>(WindowType.ClientRematSetupAndRejectionLetter);
             IRptClientDestatSetup = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.ClientDestatSetupLetter);
             IRptClientDestatRejection = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.ClientDestatRejectionLetter);
             IRptDestatClientConfirmLetter = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.ClientDestatConfirmLetter);

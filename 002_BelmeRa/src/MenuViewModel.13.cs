@@ -57,13 +57,13 @@ namespace BelmeRa
             // IssueInstructionBook serves three menu entries: client here, POA and branch further
             // down. Within this method the WindowType argument is the only thing that tells them
             // apart.
-            IIssueClientSlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.ClientDeliveryInstructionBook);
+            IIssueClientSlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.CLIENT);
             IImpDISBookCourierResponse = _menuCommand.GetCommand<BelmeRa.File.Import.AllImport>(WindowType.DISBookCourierResponse);
             // One DISVerifyUnverify class backs six commands: normal, dormant and POA, each in a
             // verify and an unverify mode. Changing a WindowType here changes which mode that menu
             // item opens.
-            IIssueDISBookVrify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssueDISBookVerify);
-            IIssueDISBookUnverify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssueDISBookUnverify);
+            IIssueDISBookVrify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.VerifyDIS);
+            IIssueDISBookUnverify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.UnverifyDIS);
             IIssueDISBookVerifyDormant = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssueDISBookVerifyDormant);
             IIssueDISBookUnverifyDormant = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssueDISBookUnverifyDormant);
             // AutoManualDisBookPrint is shared by three print entries. Only the WindowType differs
@@ -71,8 +71,8 @@ namespace BelmeRa
             IPrintDISBookPOA = _menuCommand.GetCommand<BelmeRa.Masters.AutoManualDisBookPrint>(WindowType.PrintDISBookPOA);
             IAutoManualDisReqBookPrint = _menuCommand.GetCommand<BelmeRa.Masters.AutoManualDisBookPrint>(WindowType.AutoManualDisReqBookPrint);
             IAutoManualDisReqBookPrintPOA = _menuCommand.GetCommand<BelmeRa.Masters.AutoManualDisBookPrint>(WindowType.AutoManualDisReqBookPrintPOA);
-            IIssuePOASlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.POADeliveryInstructionBook);
-            IIssueBranchSlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.BranchDeliveryInstructionBook);
+            IIssuePOASlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.POA);
+            IIssueBranchSlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.BRANCH);
             // ClientBase also backs IInstaClientMaster with WindowType.InstantBOClientMaster. Both
             // entries open the same class.
             IClientMaster = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientBase>(WindowType.ClientMaster);
@@ -88,8 +88,8 @@ namespace BelmeRa
                 IFatcaDetails = _menuCommand.GetCommand<BelmeRa.Masters.FATCA.FATCABase>();
             }
             IModifiedClientMaster = _menuCommand.GetCommand<BelmeRa.Masters.ClientModify.ClModifyMain>();
-            IModifiedClientVerify = _menuCommand.GetCommand<BelmeRa.Masters.ModifyBoVerifyUnverify>(WindowType.ModifyClientVerify);
-            IModifiedClientUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.ModifyBoVerifyUnverify>(WindowType.ModifyClientUnVerify);
+            IModifiedClientVerify = _menuCommand.GetCommand<BelmeRa.Masters.ModifyBoVerifyUnverify>(WindowType.VERIFY);
+            IModifiedClientUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.ModifyBoVerifyUnverify>(WindowType.UNVERIFY);
             IFamilyMaster = _menuCommand.GetCommand<BelmeRa.Masters.FamilyMaster>();
             ISubFamilyMaster = _menuCommand.GetCommand<BelmeRa.Masters.SubFamilyMaster>();
             ICourierMaster = _menuCommand.GetCommand<BelmeRa.Masters.CourierMaster>();
@@ -142,7 +142,7 @@ namespace BelmeRa
             IAccountClosingVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.VerifyClosures);
             IAccountClosingUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.UnverifyClosures);
             IDocumentsReceived = _menuCommand.GetCommand<BelmeRa.Masters.Client.DocumentsReceived>();
-            IPOAVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.POAMasterVerifyUnVerify>(WindowType.POAMasterVerify);
+            IPOAVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.POAMasterVerifyUnVerify>(WindowType.POAMASTERVERIFICATION);
             IPOAUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.POAMasterVerifyUnVerify>(WindowType.POAMasterUnVerify);
             IPOAMasterSetup = _menuCommand.GetCommand<BelmeRa.Masters.POAMaster>();
             IClientQuery = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientQuery>();
@@ -154,7 +154,7 @@ namespace BelmeRa
             IUnFreezeAccountUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.FreezeUnFreezeVerifyUnverify>(WindowType.ClientUnFreezeUnVerify);
             IFreezeClientISIN = _menuCommand.GetCommand<BelmeRa.Masters.Client.FreezeClientISIN>();
             IUnFreezeClientISIN = _menuCommand.GetCommand<BelmeRa.Masters.Client.UnFreezeClientISIN>();
-            IFreezeClientISINVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverify>(WindowType.ClientISINFreezeVerify);
+            IFreezeClientISINVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverify>(WindowType.FREEZECLIENTISINVERIFY);
             IFreezeClientISINUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverify>(WindowType.ClientISINFreezeUnVerify);
             IUnFreezeClientISINVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverify>(WindowType.ClientISINUnFreezeVerify);
             IUnFreezeClientISINUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverify>(WindowType.ClientISINUnFreezeUnVerify);
@@ -173,7 +173,7 @@ namespace BelmeRa
             IQueryFinder = _menuCommand.GetCommand<BelmeRa.Masters.Client.QueryFinder>();
             IImportClientData = _menuCommand.GetCommand<BelmeRa.File.Import.ClientDataImportByCSV>();
             IImportInstaBOID = _menuCommand.GetCommand<BelmeRa.File.Import.Transactions>(WindowType.ImportInstaBOID);
-            ICourierPODStatus = _menuCommand.GetCommand<BelmeRa.Masters.CourierPODStatusAndDocumentType>(WindowType.CourierPODStatus);
+            ICourierPODStatus = _menuCommand.GetCommand<BelmeRa.Masters.CourierPODStatusAndDocumentType>(WindowType.CourierPODStatusMaster);
             IDocumentType = _menuCommand.GetCommand<BelmeRa.Masters.CourierPODStatusAndDocumentType>(WindowType.DocumentType);
             IMarketType = _menuCommand.GetCommand<BelmeRa.Masters.MarketType>();
             ICMACCMASTER = _menuCommand.GetCommand<BelmeRa.Masters.CMAccountMaster>();
@@ -188,8 +188,8 @@ namespace BelmeRa
                 IBulkCDSLModFeesCode = _menuCommand.GetCommand<BelmeRa.Masters.BulkModFeesCode>(WindowType.BulkCDSLModFeesCode);
             }
             IStampDutyMaster = _menuCommand.GetCommand<BelmeRa.Masters.StampDutyMaster>();
-            IIssuePOADISBookVerify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssuePOADISBookVerify);
-            IIssuePOADISBookUnverify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssuePOADISBookUnverify);
+            IIssuePOADISBookVerify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.VerifyPOADIS);
+            IIssuePOADISBookUnverify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.UnverifyPOADIS);
             IStateMaster = _menuCommand.GetCommand<BelmeRa.Masters.StateMaster>();
             IAutoDIS = _menuCommand.GetCommand<BelmeRa.Masters.AutoDISBookIssue>();
             IInstaClientMaster = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientBase>(WindowType.InstantBOClientMaster);
@@ -246,9 +246,9 @@ namespace BelmeRa
             // FinancialTransferToLD backs two commands: this one and
             // ITransferLDToMaintainceBalance. The WindowType decides which transfer the window
             // performs.
-            IFinancialTransfertoLD = _menuCommand.GetCommand<BelmeRa.Utilities.FinancialTransferToLD>(WindowType.FinancialTransferToLD);
+            IFinancialTransfertoLD = _menuCommand.GetCommand<BelmeRa.Utilities.FinancialTransferToLD>(WindowType.AssignCDSLtoLD_JVProcess);
             ILdFinacialTransferStatus = _menuCommand.GetCommand<BelmeRa.Utilities.LDFinancialTranStatusReport>();
-            ITransferLDToMaintainceBalance = _menuCommand.GetCommand<BelmeRa.Utilities.FinancialTransferToLD>(WindowType.TransferLDToMaintainceBalance);
+            ITransferLDToMaintainceBalance = _menuCommand.GetCommand<BelmeRa.Utilities.FinancialTransferToLD>(WindowType.AssignLDtoCDSL_JVProcess);
 
             IExportOpeningBalance = _menuCommand.GetCommand<BelmeRa.Utilities.ExportOpeningBalance>();
 

@@ -83,7 +83,7 @@ namespace BelmeRa
             IInstructionsOnMarket = _menuCommand.GetCommand<Transactions.Instructions.Instructions>(WindowType.OnMarketTransfer);
             IInstructionsOffMarket = _menuCommand.GetCommand<Transactions.Instructions.Instructions>(WindowType.Instruction_off_Market_Transfer);
             IInstructionsInterdepository = _menuCommand.GetCommand<Transactions.Instructions.Instructions>(WindowType.InterDepositoryTransfer);
-            IInstructionsEarlyPayIn = _menuCommand.GetCommand<Transactions.Instructions.Instructions>(WindowType.EarlyPayInInstruction);
+            IInstructionsEarlyPayIn = _menuCommand.GetCommand<Transactions.Instructions.Instructions>(WindowType.EarlyPayIn);
             IInstructionsLoosely = _menuCommand.GetCommand<Transactions.Instructions.Instructions>(WindowType.LooselyInstructions);
             // The verification windows depend on the participant. NDPID 25100 and 56600 get the
             // Galvetro variants, and every other participant gets the standard InstructionVerify
@@ -104,7 +104,7 @@ namespace BelmeRa
             }
             else
             {
-                IInstructionVerification = _menuCommand.GetCommand<Transactions.Instructions.InstructionVerify>(WindowType.InstructionVerification);
+                IInstructionVerification = _menuCommand.GetCommand<Transactions.Instructions.InstructionVerify>(WindowType.InstructionVerify);
                 IInstructionReVerification = _menuCommand.GetCommand<Transactions.Instructions.InstructionVerify>(WindowType.InstructionReVerification);
                 IInstructionUnVerification = _menuCommand.GetCommand<Transactions.Instructions.InstructionVerify>(WindowType.InstructionUnVerification);
                 IInstructionDormantVerification = _menuCommand.GetCommand<Transactions.Instructions.InstructionVerify>(WindowType.InstructionDormantVerification);
@@ -160,8 +160,8 @@ namespace BelmeRa
             IJournalVoucher = _menuCommand.GetCommand<JournalVoucher>();
             IJVInvoiceNoCreation = _menuCommand.GetCommand<Transactions.ReceiptPaymentJV.JVInvoiceNoCreation>();
             IConfiscate = _menuCommand.GetCommand<Confiscate>(WindowType.Confiscate);
-            IConfiscateVerify = _menuCommand.GetCommand<ConfiscateVerifyUnverify>(WindowType.ConfiscateVerification);
-            IConfiscateUnverify = _menuCommand.GetCommand<ConfiscateVerifyUnverify>(WindowType.ConfiscateUnVerification);
+            IConfiscateVerify = _menuCommand.GetCommand<ConfiscateVerifyUnverify>(WindowType.VERIFY_CONFISCATE_RPT);
+            IConfiscateUnverify = _menuCommand.GetCommand<ConfiscateVerifyUnverify>(WindowType.CONFISCATE_UNVERIFY_RPT);
             // ExternalUnPledgorAcceptReject also opens for external confiscation accept/reject,
             // and both verify pairs use UnPledgeVerifyUnverify.
             IExternalUnPledgorAcceptReject = _menuCommand.GetCommand<ExternalUnPledgorAcceptReject>(WindowType.ExternalUnPledgorAcceptReject);
@@ -180,15 +180,15 @@ namespace BelmeRa
 
             // DematInternalRejection and DematInternalRevoke serve demat, pledge, remat, destat
             // and restat, each pair with its own WindowType.
-            IInternalRejectDemat = _menuCommand.GetCommand<DematInternalRejection>(WindowType.DematInternalReject);
+            IInternalRejectDemat = _menuCommand.GetCommand<DematInternalRejection>(WindowType.DIS);
             IInternalRevokeDemat = _menuCommand.GetCommand<DematInternalRevoke>(WindowType.DematInternalRevoke);
-            IInternalRejectPledge = _menuCommand.GetCommand<DematInternalRejection>(WindowType.PledgeInternalReject);
+            IInternalRejectPledge = _menuCommand.GetCommand<DematInternalRejection>(WindowType.PIS);
             IInternalRevokePledge = _menuCommand.GetCommand<DematInternalRevoke>(WindowType.PledgeInternalRevoke);
-            IInternalRejectRemat = _menuCommand.GetCommand<DematInternalRejection>(WindowType.RematInternalReject);
+            IInternalRejectRemat = _menuCommand.GetCommand<DematInternalRejection>(WindowType.REIR);
             IInternalRevokeRemat = _menuCommand.GetCommand<DematInternalRevoke>(WindowType.RematInternalRevoke);
-            IInternalRejectDestat = _menuCommand.GetCommand<DematInternalRejection>(WindowType.DestatInternalReject);
+            IInternalRejectDestat = _menuCommand.GetCommand<DematInternalRejection>(WindowType.DESIR);
             IInternalRevokeDestat = _menuCommand.GetCommand<DematInternalRevoke>(WindowType.DestatInternalRevoke);
-            IInternalRejectRestat = _menuCommand.GetCommand<DematInternalRejection>(WindowType.RestatInternalReject);
+            IInternalRejectRestat = _menuCommand.GetCommand<DematInternalRejection>(WindowType.RESIR);
             IInternalRevokeRestat = _menuCommand.GetCommand<DematInternalRevoke>(WindowType.RestatInternalRevoke);
 
             // Only NDPID 48800 gets the inward/outward register instead of inward transaction

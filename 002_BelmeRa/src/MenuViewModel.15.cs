@@ -65,14 +65,14 @@ namespace BelmeRa
             IClientAccountOpeningStatus = _menuCommand.GetCommand<BelmeRa.MISReports.AccountOpeningStatus>();
             IClientDormantAccount = _menuCommand.GetCommand<BelmeRa.MISReports.RptDormantAccount>();
             // The demat, destat, remat and restat registers are all one DematRegister screen.
-            IDematRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatDematRegister);
-            IDestatRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatDestatRegister);
+            IDematRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DematRegister);
+            IDestatRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DematDestatRegister);
             IRematRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatRematRegister);
-            IRestatRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatRestatRegister);
+            IRestatRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.ReStatRegister);
             ITransactionBreakup = _menuCommand.GetCommand<BelmeRa.MISReports.TransactionBreakup>();
             IReportImportExportFiles = _menuCommand.GetCommand<BelmeRa.MISReports.ReportImportExportFiles>();
             ISubBrokerTracker = _menuCommand.GetCommand<BelmeRa.MISReports.SubBrokerTracker>();
-            IClientHoldingPatternReport = _menuCommand.GetCommand<BelmeRa.MISReports.HoldingPatternReport>(Model.WindowType.ClientHoldingPatternReport);
+            IClientHoldingPatternReport = _menuCommand.GetCommand<BelmeRa.MISReports.HoldingPatternReport>(Model.WindowType.HoldingPatternClientWise);
             IISINHoldingPatternReport = _menuCommand.GetCommand<BelmeRa.MISReports.HoldingPatternReport>(Model.WindowType.ISINHoldingPatternReport);
             // Pledge, unpledge and confiscate reports share PledgeDetails.
             IPledgeReport = _menuCommand.GetCommand<BelmeRa.MISReports.PledgeDetails>(Model.WindowType.PledgeReport);
@@ -81,7 +81,7 @@ namespace BelmeRa
             IMakerCheckerReport = _menuCommand.GetCommand<BelmeRa.MISReports.MakerCheckerReport>();
             IMakerCheckerOtherThanInstReport = _menuCommand.GetCommand<BelmeRa.MISReports.MakerCheckerOtherThanInstReport>();
             IClientModifyReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientModifyReport>(Model.WindowType.ClientModifyReport);
-            IOnlineClientModifyReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientModifyReport>(Model.WindowType.OnlineCltModifyReport);
+            IOnlineClientModifyReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientModifyReport>(Model.WindowType.OnlineModifyReport);
             IBillAnalysisReport = _menuCommand.GetCommand<BelmeRa.MISReports.BillAnalysisReport>();
             // Email, SMS and the two participant-specific status reports all use
             // SMSEmailStatusReport, selected by window type.
@@ -124,8 +124,8 @@ namespace BelmeRa
             IServiceTaxRegisterReport = _menuCommand.GetCommand<BelmeRa.MISReports.ServiceTaxRegisterReport>();
             IExceptionalReports = _menuCommand.GetCommand<BelmeRa.MISReports.ExceptionalReport>();
             // Branch and family debtor/creditor ageing share DebitCreditAgeingAnalysis.
-            IBranchDebitorCreditorAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.BranchDebitorCreditorAgeingAnalysis);
-            IFamilyDebitorCreditorAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.FamilyDebitorCreditorAgeingAnalysis);
+            IBranchDebitorCreditorAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.ACCBALANCEREPORT);
+            IFamilyDebitorCreditorAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.FAMILYBALANCEREPORT);
             IActiveInactiveISINHolder = _menuCommand.GetCommand<BelmeRa.MISReports.ActiveInactiveISINHolderReport>();
 
             IDPC2Report = _menuCommand.GetCommand<BelmeRa.MISReports.DPC2CDSLLetter>();
