@@ -48,20 +48,20 @@ namespace BelmeRa
             IBillSummaryScreen = _menuCommand.GetCommand<Report.Type.ReportBillSummary>();
             IClientPledgeInformation = _menuCommand.GetCommand<Report.Type.PledgeInformation>();
             IInstructionVerificationStatusReport = _menuCommand.GetCommand<Report.Type.DormentInstructionVerificationStatusReport>();
-            IRemissierBreakUpReport = _menuCommand.GetCommand<Report.Type.ReportRemissier>(WindowType.REPORT_REMESSIER);
-            IRemissierRefundReport = _menuCommand.GetCommand<Report.Type.ReportRemissier>(WindowType.REPORT_REFUND);
+            IRemissierBreakUpReport = _menuCommand.GetCommand<Report.Type.ReportRemissier>(WindowType.ReportRemissierBreakUp);
+            IRemissierRefundReport = _menuCommand.GetCommand<Report.Type.ReportRemissier>(WindowType.ReportRemissierRefund);
             // Issued-to-POA and lot-wise inventory use ReportCheckBookMaster. Unused slips has its
             // own type, and the remaining slip and DIS book registers in this block use
             // ScreenReportCheckBookMaster.
             IRptChqBookIssueToPoa = _menuCommand.GetCommand<Report.Type.MasterReports.ReportCheckBookMaster>(WindowType.CHECKBOOKISSUED_TO_POA);
             IRptUnusedSlips = _menuCommand.GetCommand<Report.Type.MasterReports.Cheque_Book.UnUsedSlips>();
-            IRptChqBookStopReg = _menuCommand.GetCommand<Report.Type.MasterReports.ScreenReportCheckBookMaster>(WindowType.CHECKBOOKSTOP_REGISTER);
+            IRptChqBookStopReg = _menuCommand.GetCommand<Report.Type.MasterReports.ScreenReportCheckBookMaster>(WindowType.ChequeStopRegisterReport);
             IRptLotWiseInventMaintain = _menuCommand.GetCommand<Report.Type.MasterReports.ReportCheckBookMaster>(WindowType.CHECKBOOKINVENTORY_MAINTAINLOTWISE);
             IRptSlipBookPendingSummary = _menuCommand.GetCommand<Report.Type.MasterReports.ScreenReportCheckBookMaster>(WindowType.CHECKBOOK_PENDING_SIGN_OFF);
             IRptSlipBookSummary = _menuCommand.GetCommand<Report.Type.MasterReports.ScreenReportCheckBookMaster>(WindowType.CHECKBOOKUSAGE_SUMMARY);
             IRptPoaChqBookReg = _menuCommand.GetCommand<Report.Type.MasterReports.ScreenReportCheckBookMaster>(WindowType.PODCHEQUEBOOK_REGISTER);
             IRptDISBookInvertoryControl = _menuCommand.GetCommand<Report.Type.MasterReports.ScreenReportCheckBookMaster>(WindowType.DISINVENTORY_CONTROL);
-            IRptDISInvertoryMaintain = _menuCommand.GetCommand<Report.Type.MasterReports.ScreenReportCheckBookMaster>(WindowType.DISINVENTORY_MAINTAIN);
+            IRptDISInvertoryMaintain = _menuCommand.GetCommand<Report.Type.MasterReports.ScreenReportCheckBookMaster>(WindowType.DISmaintenanceReport);
             // Both instruction lists share POANormalInstructionList, and the
             // successful-instruction list is told apart only by its WindowType.
             IPOANormalInstructionListReport = _menuCommand.GetCommand<Report.Type.POANormalInstructionList>(WindowType.POANORMALINSTLIST);
@@ -78,15 +78,15 @@ namespace BelmeRa
             // Five holding-with-transaction views share TransactionHoldingReport: PAN-wise,
             // exception, having transactions, specific period and closed accounts.
             IPANWiseTransactionHolding = _menuCommand.GetCommand<Report.Type.TransactionHoldingReport>(WindowType.PANWiseTransactionHolding);
-            IExceptionTransactionHolding = _menuCommand.GetCommand<Report.Type.TransactionHoldingReport>(WindowType.ExceptionTransactionHolding);
-            ITransactionHoldingHavingTransactions = _menuCommand.GetCommand<Report.Type.TransactionHoldingReport>(WindowType.TransactionHolding);
+            IExceptionTransactionHolding = _menuCommand.GetCommand<Report.Type.TransactionHoldingReport>(WindowType.EXCEPTIONAL_TRANSACTION_HOLDING_REPORT);
+            ITransactionHoldingHavingTransactions = _menuCommand.GetCommand<Report.Type.TransactionHoldingReport>(WindowType.TRANSACTION_HOLDING_REPORT);
             ITransactionHoldingHavingSpcPeriod = _menuCommand.GetCommand<Report.Type.TransactionHoldingReport>(WindowType.TransHoldingHavingTransSpcPeriod);
             ITransactionHoldingAccountClosed = _menuCommand.GetCommand<Report.Type.TransactionHoldingReport>(WindowType.TransactionHoldingAccountClosed);
             // This statement opens TransIPOISINStatementReport, a different type from
             // ITransactionStatement, which opens MainTransaction. Keep the two apart when rewiring
             // the transaction menu.
-            ITransactionStatementReport = _menuCommand.GetCommand<Report.Type.TransIPOISINStatementReport>(WindowType.TransactionStatementReport);
-            ITransIPOISINStatementReport = _menuCommand.GetCommand<Report.Type.TransIPOISINStatementReport>(WindowType.TransactionPOIISINStatistics);
+            ITransactionStatementReport = _menuCommand.GetCommand<Report.Type.TransIPOISINStatementReport>(WindowType.TransIPOISINStatementReport);
+            ITransIPOISINStatementReport = _menuCommand.GetCommand<Report.Type.TransIPOISINStatementReport>(WindowType.TransIPOISINStatementISINReport);
             ICorporateActionDPC2 = _menuCommand.GetCommand<Report.Type.CAISInDetailsReport>();
             IPledgeInformationISINScreenReport = _menuCommand.GetCommand<Report.Type.PledgeInformationISINScreenReport>();
             IBranchMasterReport = _menuCommand.GetCommand<Report.Type.MasterReports.BranchMasterReport>();
@@ -109,15 +109,15 @@ namespace BelmeRa
             IDematSlipReconciliationDetail = _menuCommand.GetCommand<Report.Type.DematSlipReconciliation>(WindowType.DematSlipReconciliationDetail);
             IDematSlipReconciliationSummary = _menuCommand.GetCommand<Report.Type.DematSlipReconciliation>(WindowType.DematSlipReconciliationSummary);
             // Internal, external and the general pledge screen all share ScreenPledgeReports.
-            IInternalPledgeReport = _menuCommand.GetCommand<Report.Type.ScreenPledgeReports>(WindowType.InternalPledgeReport);
-            IExternalPledgeReport = _menuCommand.GetCommand<Report.Type.ScreenPledgeReports>(WindowType.ExternalPledgeReport);
-            IScreenPledgeReports = _menuCommand.GetCommand<Report.Type.ScreenPledgeReports>(WindowType.ScreenPledgeReports);
+            IInternalPledgeReport = _menuCommand.GetCommand<Report.Type.ScreenPledgeReports>(WindowType.Internal_Pleadge_Transction_Report);
+            IExternalPledgeReport = _menuCommand.GetCommand<Report.Type.ScreenPledgeReports>(WindowType.External_Pledge_Transction_Report);
+            IScreenPledgeReports = _menuCommand.GetCommand<Report.Type.ScreenPledgeReports>(WindowType.Margin_Pledge_And_Pledge_Related_Reports);
             IProfitAndLossAccounts = _menuCommand.GetCommand<Report.Type.ProfitAndLossAccounts>();
             ITransactionTypeWisedetails = _menuCommand.GetCommand<Report.Type.TransactionTypewiseReport>();
             IHoldingWiseDetails = _menuCommand.GetCommand<Report.Type.HoldingWiseReport>();
             // Plain and group-wise trial balance share TrialBalanceReport and differ only by
             // WindowType.
-            ITrialBalanceReport = _menuCommand.GetCommand<Report.Type.TrialBalanceReport>(WindowType.DPTrialBalance);
+            ITrialBalanceReport = _menuCommand.GetCommand<Report.Type.TrialBalanceReport>(WindowType.TrialBalance);
             ITrialBalanceGroupWiseReport = _menuCommand.GetCommand<Report.Type.TrialBalanceReport>(WindowType.DPTrialBalanceGroupwise);
             IReportTransactionStatus = _menuCommand.GetCommand<Report.Type.TransactionSubTransactionStatus>(WindowType.TransactionStatus);
             IReportSubTransactionStatus = _menuCommand.GetCommand<Report.Type.TransactionSubTransactionStatus>(WindowType.SubTransactionStatus);
@@ -146,12 +146,12 @@ namespace BelmeRa
             IGSTTaxPayable = _menuCommand.GetCommand<Report.Type.GSTTaxPayable>();
             // The stamp duty register and the client bill fees/charges data share
             // ScreenStampDutyRegister.
-            IScreenStampDutyRegister = _menuCommand.GetCommand<Report.Type.ScreenStampDutyRegister>(WindowType.ScreenStampDutyRegisterModule);
-            IscreenClientBillFeesChgData = _menuCommand.GetCommand<Report.Type.ScreenStampDutyRegister>(WindowType.ScreenClientBillFeesChgData);
+            IScreenStampDutyRegister = _menuCommand.GetCommand<Report.Type.ScreenStampDutyRegister>(WindowType.RPT_StampDutyRegister);
+            IscreenClientBillFeesChgData = _menuCommand.GetCommand<Report.Type.ScreenStampDutyRegister>(WindowType.RPT_ClientWiseBillFeesChg);
             // RTA pending, destat pending, RTA rejection, demat rejection follow-up and RTA setup
             // letters all go through RptRTADematSetupAndPendingandRejLetter.
             IRTAPendingLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.RTAPENDINGLetter);
-            IDestatPendingLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.DestatPENDINGLetter);
+            IDestatPendingLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.DeStatPending);
             // The opening letter and the welcome letter are bound for every participant. Only the
             // modify variant below depends on NDPID.
             IACOpenLetter = _menuCommand.GetCommand<Report.Type.Letters.AccountOpeningAndWelcomeLetter>(WindowType.AccountOpeningLetter);
@@ -162,29 +162,29 @@ namespace BelmeRa
             if (Company.Current.NDPID == 37600)
                 IACOpenLetterForModify = _menuCommand.GetCommand<Report.Type.Letters.AccountOpeningAndWelcomeLetter>(WindowType.AccountOpeningAndWelComeLetter);
             IRptWelcomeLetter = _menuCommand.GetCommand<Report.Type.Letters.AccountOpeningAndWelcomeLetter>(WindowType.WelcomeLetter);
-            IRptRTADematRejLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.RTAREJLetter);
-            IRptDematRejFollowupLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.DematRejFollowupLetter);
+            IRptRTADematRejLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.RntRTALetter);
+            IRptDematRejFollowupLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.RejectionFollowupFirm);
             IRptRTADematSetupLetter = _menuCommand.GetCommand<Report.Type.Letters.RptRTADematSetupAndPendingandRejLetter>(WindowType.RTASetupLetter);
             // Client demat rejection, confirmation and setup letters share
             // RptClientDematSetupAndRejectionLetter.
-            IRptDematClientRejectionLetter = _menuCommand.GetCommand<Report.Type.Letters.RptClientDematSetupAndRejectionLetter>(WindowType.ClientDematRejectionLetter);
+            IRptDematClientRejectionLetter = _menuCommand.GetCommand<Report.Type.Letters.RptClientDematSetupAndRejectionLetter>(WindowType.ReportSetupClientDematRejectionLetter);
             IRptDematClientConfirmLetter = _menuCommand.GetCommand<Report.Type.Letters.RptClientDematSetupAndRejectionLetter>(WindowType.ClientConfirmDematConfirmLetter);
-            IRptDematSetupLetter = _menuCommand.GetCommand<Report.Type.Letters.RptClientDematSetupAndRejectionLetter>(WindowType.ClientDematSetupLetter);
+            IRptDematSetupLetter = _menuCommand.GetCommand<Report.Type.Letters.RptClientDematSetupAndRejectionLetter>(WindowType.ReportSetupClientDematLetter);
             // Pledge and unpledge setup letters share RptClientPledgeSetup.
-            IRptClientPledgeSetup = _menuCommand.GetCommand<Report.Type.Letters.RptClientPledgeSetup>(WindowType.ClientPledgeSetup);
-            IRptClientUnpledgeSetup = _menuCommand.GetCommand<Report.Type.Letters.RptClientPledgeSetup>(WindowType.ClientUnpledgeSetup);
+            IRptClientPledgeSetup = _menuCommand.GetCommand<Report.Type.Letters.RptClientPledgeSetup>(WindowType.PledgeSetup);
+            IRptClientUnpledgeSetup = _menuCommand.GetCommand<Report.Type.Letters.RptClientPledgeSetup>(WindowType.UnPledgeSetup);
             IRptClientRematSetupLetter = _menuCommand.GetCommand<Report.Type.Letters.ClientRematSetupAndRejectionLetter>(WindowType.TransactionStatementToClientAfterRemat);
             IRptClientRematRejectionLetter = _menuCommand.GetCommand<Report.Type.Letters.ClientRematSetupAndRejectionLetter>(WindowType.ClientRematSetupAndRejectionLetter);
-            IRptClientDestatSetup = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.ClientDestatSetupLetter);
-            IRptClientDestatRejection = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.ClientDestatRejectionLetter);
-            IRptDestatClientConfirmLetter = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.ClientDestatConfirmLetter);
+            IRptClientDestatSetup = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.RptClientDestatLetters);
+            IRptClientDestatRejection = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.RptClientDestatLetters);
+            IRptDestatClientConfirmLetter = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.RptClientDestatConfirmationLetter);
             // The remat confirmation letter is bound to RptClientDestatLetters, the same type as
             // the destat letters, and differs from them only by its WindowType.
-            IRptRematClientConfirmLetter = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.ClientRematConfirmLetter);
-            IRptRTADestatSetup = _menuCommand.GetCommand<Report.Type.Letters.RptRTADestatLetters>(WindowType.RTADestatSetupLetter);
-            IRptRTADestatRejection = _menuCommand.GetCommand<Report.Type.Letters.RptRTADestatLetters>(WindowType.RTADestatRejectionLetter);
-            IRptRTARematSetupLetter = _menuCommand.GetCommand<Report.Type.Letters.RTARematSetupAndRejectionLetter>(WindowType.RTARematSetupLetter);
-            IRptRTARematRejectionLetter = _menuCommand.GetCommand<Report.Type.Letters.RTARematSetupAndRejectionLetter>(WindowType.RTARematRejectionLetter);
+            IRptRematClientConfirmLetter = _menuCommand.GetCommand<Report.Type.Letters.RptClientDestatLetters>(WindowType.RptClientRematConfirmationLetter);
+            IRptRTADestatSetup = _menuCommand.GetCommand<Report.Type.Letters.RptRTADestatLetters>(WindowType.RTADESTATSETUPLETTER);
+            IRptRTADestatRejection = _menuCommand.GetCommand<Report.Type.Letters.RptRTADestatLetters>(WindowType.RTADESTATREJECTIONLETTER);
+            IRptRTARematSetupLetter = _menuCommand.GetCommand<Report.Type.Letters.RTARematSetupAndRejectionLetter>(WindowType.RTA_REMATT_SETUP_LETTER);
+            IRptRTARematRejectionLetter = _menuCommand.GetCommand<Report.Type.Letters.RTARematSetupAndRejectionLetter>(WindowType.RTA_REMATT_REJECTION_LETTER);
             IRptInternalRejectionClientLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionClientLetter);
             IRptInternalRejectionDematLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionDematLetter);
             IRptInternalRejectionDISLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionDISLetter);
@@ -205,7 +205,7 @@ namespace BelmeRa
             IRptNoticeForClosingLetter = _menuCommand.GetCommand<Report.Type.Letters.RptDormantCommonDebitDISCloseNoteLetter>(WindowType.NoticeForClosingLetter);
             IRptDISCoveringLetter = _menuCommand.GetCommand<Report.Type.Letters.RptDormantCommonDebitDISCloseNoteLetter>(WindowType.DISCoveringLetter);
             IRptFailedInstructionLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.FailedInstructionLetter);
-            IRptFreezeUnFreezeClientLetter = _menuCommand.GetCommand<Report.Type.Letters.RptDormantCommonDebitDISCloseNoteLetter>(WindowType.FreezeUnFreezeClientLetter);
+            IRptFreezeUnFreezeClientLetter = _menuCommand.GetCommand<Report.Type.Letters.RptDormantCommonDebitDISCloseNoteLetter>(WindowType.LetterFreezeUnfreezeCommonDebitDISCloseNoteLetter);
             IRptClientFeesSchemeLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.ClientFeesSchemeLetter);//#@@#
         }
         #endregion

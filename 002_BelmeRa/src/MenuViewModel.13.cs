@@ -36,7 +36,7 @@ namespace BelmeRa
             // This is the only admin command that passes both _main
             // and a WindowType. The WindowType is what separates it from other SetMenuOptions
             // entries.
-            IQuickLaunch = _menuCommand.GetCommand<SetMenuOptions>(_main, WindowType.QuickLaunch);
+            IQuickLaunch = _menuCommand.GetCommand<SetMenuOptions>(_main, WindowType.SetMenuOptions);
             ISetUserMenuRoles = _menuCommand.GetCommand<SetUserMenuRoles>(_main);
             IUserMenuRights = _menuCommand.GetCommand<UserMenuRightsDetails>(_main);
             ICompanyStatistics = _menuCommand.GetCommand<CompanyStatistics>();
@@ -162,7 +162,7 @@ namespace BelmeRa
             // ScanMultipleBOSignNew below. These are two separate menu commands, not duplicates of
             // one another.
             IBOScanMultipleSignature = _menuCommand.GetCommand<BelmeRa.Masters.ScanBOSignature>(WindowType.ClientScanMultipleSignatureNew);
-            IScanCorporateSignature = _menuCommand.GetCommand<BelmeRa.Masters.ScanCorporateAndHUFSignature>(WindowType.ScanCorporateSignature);
+            IScanCorporateSignature = _menuCommand.GetCommand<BelmeRa.Masters.ScanCorporateAndHUFSignature>(WindowType.CorporateScanning);
             IScanHUFSignature = _menuCommand.GetCommand<BelmeRa.Masters.ScanCorporateAndHUFSignature>(WindowType.ScanHUFSignature);
             IScanMultipleBOSignNew = _menuCommand.GetCommand<BelmeRa.Masters.ScanBOSignature>(WindowType.ScanMultipleBOSignNew);
             ICDSLChargesVariation = _menuCommand.GetCommand<BelmeRa.Masters.Client.CDSLChargesVariation>();
@@ -226,7 +226,7 @@ namespace BelmeRa
             // value the property already held, while ISendEmail above is always assigned.
             if (Company.Current.NDPID == 20000L)
             {
-                ISendBranchEmail = _menuCommand.GetCommand<BelmeRa.Utilities.SendEmail>(WindowType.SendBranchMail);
+                ISendBranchEmail = _menuCommand.GetCommand<BelmeRa.Utilities.SendEmail>(WindowType.BRFM);
             }
             IAuditTrail = _menuCommand.GetCommand<BelmeRa.Utilities.AuditTrail>();
             IIxreVanAccountVerify = _menuCommand.GetCommand<BelmeRa.Utilities.ClientAccountVerification>();
@@ -256,8 +256,8 @@ namespace BelmeRa
 
             // SendSMS is shared by ISendSMS and ISendEmails. Swapping the two WindowType values
             // would swap what the menu items open.
-            ISendSMS = _menuCommand.GetCommand<BelmeRa.Utilities.SendSMS>(WindowType.SendSMS);
-            ISendEmails = _menuCommand.GetCommand<BelmeRa.Utilities.SendSMS>(WindowType.SendEmails);
+            ISendSMS = _menuCommand.GetCommand<BelmeRa.Utilities.SendSMS>(WindowType.SMSOption);
+            ISendEmails = _menuCommand.GetCommand<BelmeRa.Utilities.SendSMS>(WindowType.EmailReports);
 
             IMultiBranchChange = _menuCommand.GetCommand<BelmeRa.Utilities.MultiBranchChange>();
             //MIS Report

@@ -236,8 +236,8 @@ namespace BelmeRa
             IReVerifyBOClosureInstructions = _menuCommand.GetCommand<Transactions.Instructions.BoClosureInstructionVerify>(WindowType.ClosureInstructionVerifyReVerify);
             ISwitchInOutSetup = _menuCommand.GetCommand<SwitchInSwitchOutISIN>();
             // Switch in/out verify and unverify share one window class.
-            ISwitchInOutSetupVerify = _menuCommand.GetCommand<SwitchInSwitchOutISINVerifyUnverify>(WindowType.SwitchInOutVerify);
-            ISwitchInOutSetupUnverify = _menuCommand.GetCommand<SwitchInSwitchOutISINVerifyUnverify>(WindowType.SwitchInOutUnverify);
+            ISwitchInOutSetupVerify = _menuCommand.GetCommand<SwitchInSwitchOutISINVerifyUnverify>(WindowType.SWITCH_IN_ISIN_VERIFY_UNVERIFY);
+            ISwitchInOutSetupUnverify = _menuCommand.GetCommand<SwitchInSwitchOutISINVerifyUnverify>(WindowType.SWITCH_IN_ISIN_UNVERIFY);
 
             // All eight external margin verify/unverify commands share
             // ExternalMarginPledgeVerifyUnverify, separate from the internal margin window used

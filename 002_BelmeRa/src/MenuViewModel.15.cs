@@ -91,9 +91,9 @@ namespace BelmeRa
             // bound to it must cope with that.
             if (Company.Current.NDPID == 20000)
             {
-                IBranchFamilyEmailStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.BranchFamilyEmailStatusReport);
+                IBranchFamilyEmailStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.SMSEMAILSTATUSREPORT_BR);
             }
-            ISMSStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.SMSStatusReport);
+            ISMSStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.SMSSTATUSREPORT_SMS);
             // Same pattern for the transaction email status command, which is built only for this
             // one NDPID.
             if (Company.Current.NDPID == 37600)
@@ -178,9 +178,9 @@ namespace BelmeRa
             IReportAlertTheme = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertTheme>();
             // Alert status and alert transaction share ReportAlertLookup. Alert frequency has its
             // own screen but still passes a window type.
-            IReportAlertStatus = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.ReportAlertStatus);
+            IReportAlertStatus = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.Status);
             IReportAlertFrequency = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertFrequency>(Model.WindowType.ReportAlertFrequency);
-            IReportAlertTransaction = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.ReportAlertTransaction);
+            IReportAlertTransaction = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.Transaction);
             IRiskAssesmentTemplate = _menuCommand.GetCommand<BelmeRa.InspectionReports.RiskAssesmentTemplate>();
         }
         #endregion
