@@ -142,7 +142,7 @@ namespace BelmeRa
             ITransactionHistoryDP57 = _menuCommand.GetCommand<File.Comparison.TransactionHistoryDP57 >();
             //bill Compairion
             IImportBillingFilesFromCDSL = _menuCommand.GetCommand<File.Comparison.BillAssociatedFileImport>();
-            // Bill and stamp-duty comparison share CompareBill and differ only in DPB7Compair
+            // Bill and stamp-duty comparison share CompareBill and differ only in CompareBill
             // versus DPI2Compair.
             IComapreBill = _menuCommand.GetCommand<File.Comparison.CompareBill>(BelmeRa.Model.WindowType.CompareBill);
             IComapreStampDuty = _menuCommand.GetCommand<File.Comparison.CompareBill>(BelmeRa.Model.WindowType.DPI2Compair);
@@ -188,7 +188,7 @@ namespace BelmeRa
             IImportClientMasterHarmonizedDPZ5 = _menuCommand.GetCommand<File.Import.ImportClientMasterHarmonized>(BelmeRa.Model.WindowType.HarmonizedClientMasterDPZ5);
             IImportClientMasterHarmonizedDPZ6 = _menuCommand.GetCommand<File.Import.ImportClientMasterHarmonized>(BelmeRa.Model.WindowType.HarmonizedClientMasterDPZ6);
 
-            // This entry opens MISReports.BuyerDetailsLog with WindowType Duplicate_IntRefNo, a
+            // This entry opens MISReports.BuyerDetailsLog with WindowType Dpu9_Log_Window, a
             // report screen rather than a File screen.
             IDupAndMissingIntRefNos = _menuCommand.GetCommand<MISReports.BuyerDetailsLog>(BelmeRa.Model.WindowType.Dpu9_Log_Window);
 

@@ -138,7 +138,7 @@ namespace BelmeRa
             IFinancialSummaryReport = _menuCommand.GetCommand<Report.Type.FinancialSummaryReport>();
             IDpLDFinTrfReport = _menuCommand.GetCommand<Report.Type.LdDpFinancialStatementReport>();
             // The GST and stamp duty bills and statement reuse GlobalBill alongside the DP,
-            // COMBINED_BILL and ClientReport variants.
+            // mCombied_Report and ClientReport variants.
             IGlobalBillGST = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.GlobCDGST);//#@#
             IGlobalBillSTAMPDUTY = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.DPChargeBillStamp);//#@#
             IStatementOfChargesGST = _menuCommand.GetCommand<Report.Type.GlobalBill.GlobalBill>(WindowType.ReportStatementOfChargesGST);//#@#

@@ -220,7 +220,7 @@ namespace BelmeRa
             IBranchChange = _menuCommand.GetCommand<BelmeRa.Utilities.BranchChange>();
             IDailyHitReport = _menuCommand.GetCommand<BelmeRa.Utilities.DailyHitReport>();
             // ISendEmail opens BelmeRa.Utilities.SendEmail. ISendEmails further down is a different
-            // command that opens SendSMS with WindowType.SendEmails.
+            // command that opens SendSMS with WindowType.EmailReports.
             ISendEmail = _menuCommand.GetCommand<BelmeRa.Utilities.SendEmail>(WindowType.SendMail);
             // ISendBranchEmail is created only for NDPID 20000. Other participants keep whatever
             // value the property already held, while ISendEmail above is always assigned.
