@@ -36,7 +36,7 @@ namespace BelmeRa
             // This is the only admin command that passes both _main
             // and a WindowType. The WindowType is what separates it from other SetMenuOptions
             // entries.
-            IQuickLaunch = _menuCommand.GetCommand<SetMenuOptions>(_main, WindowType.QuickLaunch);
+            IQuickLaunch = _menuCommand.GetCommand<SetMenuOptions>(_main, WindowType.SetMenuOptions);
             ISetUserMenuRoles = _menuCommand.GetCommand<SetUserMenuRoles>(_main);
             IUserMenuRights = _menuCommand.GetCommand<UserMenuRightsDetails>(_main);
             ICompanyStatistics = _menuCommand.GetCommand<CompanyStatistics>();
@@ -57,13 +57,13 @@ namespace BelmeRa
             // IssueInstructionBook serves three menu entries: client here, POA and branch further
             // down. Within this method the WindowType argument is the only thing that tells them
             // apart.
-            IIssueClientSlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.ClientDeliveryInstructionBook);
+            IIssueClientSlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.CLIENT);
             IImpDISBookCourierResponse = _menuCommand.GetCommand<BelmeRa.File.Import.AllImport>(WindowType.DISBookCourierResponse);
             // One DISVerifyUnverify class backs six commands: normal, dormant and POA, each in a
             // verify and an unverify mode. Changing a WindowType here changes which mode that menu
             // item opens.
-            IIssueDISBookVrify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssueDISBookVerify);
-            IIssueDISBookUnverify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssueDISBookUnverify);
+            IIssueDISBookVrify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.VerifyDIS);
+            IIssueDISBookUnverify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.UnverifyDIS);
             IIssueDISBookVerifyDormant = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssueDISBookVerifyDormant);
             IIssueDISBookUnverifyDormant = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssueDISBookUnverifyDormant);
             // AutoManualDisBookPrint is shared by three print entries. Only the WindowType differs
@@ -71,8 +71,8 @@ namespace BelmeRa
             IPrintDISBookPOA = _menuCommand.GetCommand<BelmeRa.Masters.AutoManualDisBookPrint>(WindowType.PrintDISBookPOA);
             IAutoManualDisReqBookPrint = _menuCommand.GetCommand<BelmeRa.Masters.AutoManualDisBookPrint>(WindowType.AutoManualDisReqBookPrint);
             IAutoManualDisReqBookPrintPOA = _menuCommand.GetCommand<BelmeRa.Masters.AutoManualDisBookPrint>(WindowType.AutoManualDisReqBookPrintPOA);
-            IIssuePOASlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.POADeliveryInstructionBook);
-            IIssueBranchSlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.BranchDeliveryInstructionBook);
+            IIssuePOASlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.POA);
+            IIssueBranchSlipBook = _menuCommand.GetCommand<BelmeRa.Masters.IssueInstructionBook>(WindowType.BRANCH);
             // ClientBase also backs IInstaClientMaster with WindowType.InstantBOClientMaster. Both
             // entries open the same class.
             IClientMaster = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientBase>(WindowType.ClientMaster);
@@ -88,8 +88,8 @@ namespace BelmeRa
                 IFatcaDetails = _menuCommand.GetCommand<BelmeRa.Masters.FATCA.FATCABase>();
             }
             IModifiedClientMaster = _menuCommand.GetCommand<BelmeRa.Masters.ClientModify.ClModifyMain>();
-            IModifiedClientVerify = _menuCommand.GetCommand<BelmeRa.Masters.ModifyBoVerifyUnverify>(WindowType.ModifyClientVerify);
-            IModifiedClientUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.ModifyBoVerifyUnverify>(WindowType.ModifyClientUnVerify);
+            IModifiedClientVerify = _menuCommand.GetCommand<BelmeRa.Masters.ModifyBoVerifyUnverify>(WindowType.VERIFY);
+            IModifiedClientUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.ModifyBoVerifyUnverify>(WindowType.UNVERIFY);
             IFamilyMaster = _menuCommand.GetCommand<BelmeRa.Masters.FamilyMaster>();
             ISubFamilyMaster = _menuCommand.GetCommand<BelmeRa.Masters.SubFamilyMaster>();
             ICourierMaster = _menuCommand.GetCommand<BelmeRa.Masters.CourierMaster>();
@@ -139,10 +139,10 @@ namespace BelmeRa
             IAccountClosingTransferOneToMany = _menuCommand.GetCommand<BelmeRa.Masters.Client.AccountClosingTrfOnetoMany>(WindowType.AccountClosingTransferOnetoMany);
             IAccountClosingApproved = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.AccountClosingApproved);
             IAccountClosingCancelled = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.AccountClosingCancelled);
-            IAccountClosingVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.AccountClosingVerify);
-            IAccountClosingUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.AccountClosingUnVerify);
+            IAccountClosingVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.VerifyClosures);
+            IAccountClosingUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.UnverifyClosures);
             IDocumentsReceived = _menuCommand.GetCommand<BelmeRa.Masters.Client.DocumentsReceived>();
-            IPOAVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.POAMasterVerifyUnVerify>(WindowType.POAMasterVerify);
+            IPOAVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.POAMasterVerifyUnVerify>(WindowType.POAMASTERVERIFICATION);
             IPOAUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.POAMasterVerifyUnVerify>(WindowType.POAMasterUnVerify);
             IPOAMasterSetup = _menuCommand.GetCommand<BelmeRa.Masters.POAMaster>();
             IClientQuery = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientQuery>();
@@ -154,7 +154,7 @@ namespace BelmeRa
             IUnFreezeAccountUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.FreezeUnFreezeVerifyUnverify>(WindowType.ClientUnFreezeUnVerify);
             IFreezeClientISIN = _menuCommand.GetCommand<BelmeRa.Masters.Client.FreezeClientISIN>();
             IUnFreezeClientISIN = _menuCommand.GetCommand<BelmeRa.Masters.Client.UnFreezeClientISIN>();
-            IFreezeClientISINVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverify>(WindowType.ClientISINFreezeVerify);
+            IFreezeClientISINVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverify>(WindowType.FREEZECLIENTISINVERIFY);
             IFreezeClientISINUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverify>(WindowType.ClientISINFreezeUnVerify);
             IUnFreezeClientISINVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverify>(WindowType.ClientISINUnFreezeVerify);
             IUnFreezeClientISINUnVerify = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientISINFreezeUnFreezeVerifyUnverify>(WindowType.ClientISINUnFreezeUnVerify);
@@ -162,7 +162,7 @@ namespace BelmeRa
             // ScanMultipleBOSignNew below. These are two separate menu commands, not duplicates of
             // one another.
             IBOScanMultipleSignature = _menuCommand.GetCommand<BelmeRa.Masters.ScanBOSignature>(WindowType.ClientScanMultipleSignatureNew);
-            IScanCorporateSignature = _menuCommand.GetCommand<BelmeRa.Masters.ScanCorporateAndHUFSignature>(WindowType.ScanCorporateSignature);
+            IScanCorporateSignature = _menuCommand.GetCommand<BelmeRa.Masters.ScanCorporateAndHUFSignature>(WindowType.CorporateScanning);
             IScanHUFSignature = _menuCommand.GetCommand<BelmeRa.Masters.ScanCorporateAndHUFSignature>(WindowType.ScanHUFSignature);
             IScanMultipleBOSignNew = _menuCommand.GetCommand<BelmeRa.Masters.ScanBOSignature>(WindowType.ScanMultipleBOSignNew);
             ICDSLChargesVariation = _menuCommand.GetCommand<BelmeRa.Masters.Client.CDSLChargesVariation>();
@@ -173,7 +173,7 @@ namespace BelmeRa
             IQueryFinder = _menuCommand.GetCommand<BelmeRa.Masters.Client.QueryFinder>();
             IImportClientData = _menuCommand.GetCommand<BelmeRa.File.Import.ClientDataImportByCSV>();
             IImportInstaBOID = _menuCommand.GetCommand<BelmeRa.File.Import.Transactions>(WindowType.ImportInstaBOID);
-            ICourierPODStatus = _menuCommand.GetCommand<BelmeRa.Masters.CourierPODStatusAndDocumentType>(WindowType.CourierPODStatus);
+            ICourierPODStatus = _menuCommand.GetCommand<BelmeRa.Masters.CourierPODStatusAndDocumentType>(WindowType.CourierPODStatusMaster);
             IDocumentType = _menuCommand.GetCommand<BelmeRa.Masters.CourierPODStatusAndDocumentType>(WindowType.DocumentType);
             IMarketType = _menuCommand.GetCommand<BelmeRa.Masters.MarketType>();
             ICMACCMASTER = _menuCommand.GetCommand<BelmeRa.Masters.CMAccountMaster>();
@@ -188,8 +188,8 @@ namespace BelmeRa
                 IBulkCDSLModFeesCode = _menuCommand.GetCommand<BelmeRa.Masters.BulkModFeesCode>(WindowType.BulkCDSLModFeesCode);
             }
             IStampDutyMaster = _menuCommand.GetCommand<BelmeRa.Masters.StampDutyMaster>();
-            IIssuePOADISBookVerify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssuePOADISBookVerify);
-            IIssuePOADISBookUnverify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.IssuePOADISBookUnverify);
+            IIssuePOADISBookVerify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.VerifyPOADIS);
+            IIssuePOADISBookUnverify = _menuCommand.GetCommand<BelmeRa.Masters.DISVerifyUnverify>(WindowType.UnverifyPOADIS);
             IStateMaster = _menuCommand.GetCommand<BelmeRa.Masters.StateMaster>();
             IAutoDIS = _menuCommand.GetCommand<BelmeRa.Masters.AutoDISBookIssue>();
             IInstaClientMaster = _menuCommand.GetCommand<BelmeRa.Masters.Client.ClientBase>(WindowType.InstantBOClientMaster);
@@ -220,13 +220,13 @@ namespace BelmeRa
             IBranchChange = _menuCommand.GetCommand<BelmeRa.Utilities.BranchChange>();
             IDailyHitReport = _menuCommand.GetCommand<BelmeRa.Utilities.DailyHitReport>();
             // ISendEmail opens BelmeRa.Utilities.SendEmail. ISendEmails further down is a different
-            // command that opens SendSMS with WindowType.SendEmails.
+            // command that opens SendSMS with WindowType.EmailReports.
             ISendEmail = _menuCommand.GetCommand<BelmeRa.Utilities.SendEmail>(WindowType.SendMail);
             // ISendBranchEmail is created only for NDPID 20000. Other participants keep whatever
             // value the property already held, while ISendEmail above is always assigned.
             if (Company.Current.NDPID == 20000L)
             {
-                ISendBranchEmail = _menuCommand.GetCommand<BelmeRa.Utilities.SendEmail>(WindowType.SendBranchMail);
+                ISendBranchEmail = _menuCommand.GetCommand<BelmeRa.Utilities.SendEmail>(WindowType.BRFM);
             }
             IAuditTrail = _menuCommand.GetCommand<BelmeRa.Utilities.AuditTrail>();
             IIxreVanAccountVerify = _menuCommand.GetCommand<BelmeRa.Utilities.ClientAccountVerification>();
@@ -234,7 +234,7 @@ namespace BelmeRa
             ILdPoaCrossVerify = _menuCommand.GetCommand<BelmeRa.Utilities.PoaAccountVerify>();
             // Update and delete open the same LdDemat window. Only the WindowType selects between
             // them.
-            ILdDematUpdate = _menuCommand.GetCommand<BelmeRa.Utilities.LdDemat>(WindowType.LdDematUpdate);
+            ILdDematUpdate = _menuCommand.GetCommand<BelmeRa.Utilities.LdDemat>(WindowType.DematGenerationsWithCaption);
             ILdDematDelete = _menuCommand.GetCommand<BelmeRa.Utilities.LdDemat>(WindowType.LdDematDelete);
             ILockUnlockDetails = _menuCommand.GetCommand<BelmeRa.Utilities.LockUnlockData>();
             IEncryptDecrypt = _menuCommand.GetCommand<BelmeRa.Utilities.EncryptionUtility>();
@@ -246,9 +246,9 @@ namespace BelmeRa
             // FinancialTransferToLD backs two commands: this one and
             // ITransferLDToMaintainceBalance. The WindowType decides which transfer the window
             // performs.
-            IFinancialTransfertoLD = _menuCommand.GetCommand<BelmeRa.Utilities.FinancialTransferToLD>(WindowType.FinancialTransferToLD);
+            IFinancialTransfertoLD = _menuCommand.GetCommand<BelmeRa.Utilities.FinancialTransferToLD>(WindowType.AssignCDSLtoLD_JVProcess);
             ILdFinacialTransferStatus = _menuCommand.GetCommand<BelmeRa.Utilities.LDFinancialTranStatusReport>();
-            ITransferLDToMaintainceBalance = _menuCommand.GetCommand<BelmeRa.Utilities.FinancialTransferToLD>(WindowType.TransferLDToMaintainceBalance);
+            ITransferLDToMaintainceBalance = _menuCommand.GetCommand<BelmeRa.Utilities.FinancialTransferToLD>(WindowType.AssignLDtoCDSL_JVProcess);
 
             IExportOpeningBalance = _menuCommand.GetCommand<BelmeRa.Utilities.ExportOpeningBalance>();
 
@@ -256,8 +256,8 @@ namespace BelmeRa
 
             // SendSMS is shared by ISendSMS and ISendEmails. Swapping the two WindowType values
             // would swap what the menu items open.
-            ISendSMS = _menuCommand.GetCommand<BelmeRa.Utilities.SendSMS>(WindowType.SendSMS);
-            ISendEmails = _menuCommand.GetCommand<BelmeRa.Utilities.SendSMS>(WindowType.SendEmails);
+            ISendSMS = _menuCommand.GetCommand<BelmeRa.Utilities.SendSMS>(WindowType.SMSOption);
+            ISendEmails = _menuCommand.GetCommand<BelmeRa.Utilities.SendSMS>(WindowType.EmailReports);
 
             IMultiBranchChange = _menuCommand.GetCommand<BelmeRa.Utilities.MultiBranchChange>();
             //MIS Report

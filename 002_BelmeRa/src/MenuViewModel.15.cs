@@ -30,10 +30,10 @@ namespace BelmeRa
             IReimportSignature = _menuCommand.GetCommand<BelmeRa.AddOnUtility.ReimportSignature>();
             // BulkJVImport serves both JV import and cash/bank import. BulkJVDelete likewise
             // serves both deletes, so the window type must match the menu entry.
-            IBulkJVImport = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.BulkJVImport);
-            IBulkJVDelete = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.BulkJVDelete);
-            ICashBankDelete = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.CashBankDelete);
-            ICashBankImport = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.CashBankImport);
+            IBulkJVImport = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.Bulk_Journal_Vouchers_Import);
+            IBulkJVDelete = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.BulkJV);
+            ICashBankDelete = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVDelete>(Model.WindowType.BulkCR);
+            ICashBankImport = _menuCommand.GetCommand<BelmeRa.AddOnUtility.BulkJVImport>(Model.WindowType.Bulk_Receipt_Payments_Import);
             IClientPasswordGeneration = _menuCommand.GetCommand<BelmeRa.AddOnUtility.ClientPasswordGeneration>();
             IChangeExecutionDate = _menuCommand.GetCommand<BelmeRa.AddOnUtility.ChangeExecutionDate>();
             IIntrestCalculationJV = _menuCommand.GetCommand<BelmeRa.AddOnUtility.IntrestCalculationJournalEntries>();
@@ -65,14 +65,14 @@ namespace BelmeRa
             IClientAccountOpeningStatus = _menuCommand.GetCommand<BelmeRa.MISReports.AccountOpeningStatus>();
             IClientDormantAccount = _menuCommand.GetCommand<BelmeRa.MISReports.RptDormantAccount>();
             // The demat, destat, remat and restat registers are all one DematRegister screen.
-            IDematRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatDematRegister);
-            IDestatRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatDestatRegister);
+            IDematRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DematRegister);
+            IDestatRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DematDestatRegister);
             IRematRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatRematRegister);
-            IRestatRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.DestatRematRestatRestatRegister);
+            IRestatRegister = _menuCommand.GetCommand<BelmeRa.MISReports.DematRegister>(Model.WindowType.ReStatRegister);
             ITransactionBreakup = _menuCommand.GetCommand<BelmeRa.MISReports.TransactionBreakup>();
             IReportImportExportFiles = _menuCommand.GetCommand<BelmeRa.MISReports.ReportImportExportFiles>();
             ISubBrokerTracker = _menuCommand.GetCommand<BelmeRa.MISReports.SubBrokerTracker>();
-            IClientHoldingPatternReport = _menuCommand.GetCommand<BelmeRa.MISReports.HoldingPatternReport>(Model.WindowType.ClientHoldingPatternReport);
+            IClientHoldingPatternReport = _menuCommand.GetCommand<BelmeRa.MISReports.HoldingPatternReport>(Model.WindowType.HoldingPatternClientWise);
             IISINHoldingPatternReport = _menuCommand.GetCommand<BelmeRa.MISReports.HoldingPatternReport>(Model.WindowType.ISINHoldingPatternReport);
             // Pledge, unpledge and confiscate reports share PledgeDetails.
             IPledgeReport = _menuCommand.GetCommand<BelmeRa.MISReports.PledgeDetails>(Model.WindowType.PledgeReport);
@@ -81,7 +81,7 @@ namespace BelmeRa
             IMakerCheckerReport = _menuCommand.GetCommand<BelmeRa.MISReports.MakerCheckerReport>();
             IMakerCheckerOtherThanInstReport = _menuCommand.GetCommand<BelmeRa.MISReports.MakerCheckerOtherThanInstReport>();
             IClientModifyReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientModifyReport>(Model.WindowType.ClientModifyReport);
-            IOnlineClientModifyReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientModifyReport>(Model.WindowType.OnlineCltModifyReport);
+            IOnlineClientModifyReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientModifyReport>(Model.WindowType.OnlineModifyReport);
             IBillAnalysisReport = _menuCommand.GetCommand<BelmeRa.MISReports.BillAnalysisReport>();
             // Email, SMS and the two participant-specific status reports all use
             // SMSEmailStatusReport, selected by window type.
@@ -91,9 +91,9 @@ namespace BelmeRa
             // bound to it must cope with that.
             if (Company.Current.NDPID == 20000)
             {
-                IBranchFamilyEmailStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.BranchFamilyEmailStatusReport);
+                IBranchFamilyEmailStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.SMSEMAILSTATUSREPORT_BR);
             }
-            ISMSStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.SMSStatusReport);
+            ISMSStatusReport = _menuCommand.GetCommand<BelmeRa.MISReports.SMSEmailStatusReport>(Model.WindowType.SMSSTATUSREPORT_SMS);
             // Same pattern for the transaction email status command, which is built only for this
             // one NDPID.
             if (Company.Current.NDPID == 37600)
@@ -124,8 +124,8 @@ namespace BelmeRa
             IServiceTaxRegisterReport = _menuCommand.GetCommand<BelmeRa.MISReports.ServiceTaxRegisterReport>();
             IExceptionalReports = _menuCommand.GetCommand<BelmeRa.MISReports.ExceptionalReport>();
             // Branch and family debtor/creditor ageing share DebitCreditAgeingAnalysis.
-            IBranchDebitorCreditorAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.BranchDebitorCreditorAgeingAnalysis);
-            IFamilyDebitorCreditorAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.FamilyDebitorCreditorAgeingAnalysis);
+            IBranchDebitorCreditorAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.ACCBALANCEREPORT);
+            IFamilyDebitorCreditorAgeingAnalysis = _menuCommand.GetCommand<BelmeRa.MISReports.DebitCreditAgeingAnalysis>(Model.WindowType.FAMILYBALANCEREPORT);
             IActiveInactiveISINHolder = _menuCommand.GetCommand<BelmeRa.MISReports.ActiveInactiveISINHolderReport>();
 
             IDPC2Report = _menuCommand.GetCommand<BelmeRa.MISReports.DPC2CDSLLetter>();
@@ -160,7 +160,7 @@ namespace BelmeRa
 
             IClientAgeingDetailsReport = _menuCommand.GetCommand<BelmeRa.MISReports.ClientAgeingDetailsReport>();
             // The buyer details log and the CDAS DPU9 report share BuyerDetailsLog.
-            IBuyerDetailsLogReport = _menuCommand.GetCommand<BelmeRa.MISReports.BuyerDetailsLog>(Model.WindowType.BuyerDetailsLogReport);
+            IBuyerDetailsLogReport = _menuCommand.GetCommand<BelmeRa.MISReports.BuyerDetailsLog>(Model.WindowType.Double_Id_Beneficiary_Report_Window);
             ICDASReportDPU9 = _menuCommand.GetCommand<BelmeRa.MISReports.BuyerDetailsLog>(Model.WindowType.CDASReportDPU9);
         }
 
@@ -178,9 +178,9 @@ namespace BelmeRa
             IReportAlertTheme = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertTheme>();
             // Alert status and alert transaction share ReportAlertLookup. Alert frequency has its
             // own screen but still passes a window type.
-            IReportAlertStatus = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.ReportAlertStatus);
+            IReportAlertStatus = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.Status);
             IReportAlertFrequency = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertFrequency>(Model.WindowType.ReportAlertFrequency);
-            IReportAlertTransaction = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.ReportAlertTransaction);
+            IReportAlertTransaction = _menuCommand.GetCommand<BelmeRa.InspectionReports.ReportAlertLookup>(Model.WindowType.Transaction);
             IRiskAssesmentTemplate = _menuCommand.GetCommand<BelmeRa.InspectionReports.RiskAssesmentTemplate>();
         }
         #endregion
