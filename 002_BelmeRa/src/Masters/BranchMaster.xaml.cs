@@ -24,10 +24,10 @@ namespace BelmeRa.Masters
     /// </summary>
     public partial class BranchMaster : BaseControl, IBaseControl
     {
-        // The save modes' values are not in the source; each stands as its own name.
-        private const string AddRecordXml = nameof(AddRecordXml);
-        private const string EditRecordXml = nameof(EditRecordXml);
-        private const string DeleteRecordXml = nameof(DeleteRecordXml);
+        // The save modes: the form-state codes that the saves pass as the user state.
+        private const string AddRecordXml = FormState.Add;
+        private const string EditRecordXml = FormState.Edit;
+        private const string DeleteRecordXml = FormState.Delete;
 
         #region Private Fields(7)
 

@@ -36,7 +36,7 @@ namespace BelmeRa.Masters
             if (SpecificCMChargesSC != null)
             {
                 c3b4c56da97539946a7984a58f19b51f5 = AppControls.Resource.LN0448;
-                c2f866c318b2b8e8f52e84749483ff222.AllowDeleteButton = false;
+                dgvFeeClientChargesView.AllowDeleteButton = false;
                 string xml = string.Empty;
                 // The form state is captured before the XML is built because both are passed by
                 // reference into the XML builder and then sent together.
@@ -44,12 +44,12 @@ namespace BelmeRa.Masters
                 SetControlState(true);
 
                 ValidateForm(ref xml, ref m_cOperation);
-                dynamic CurrentListRow = (SpecificCMChargesSC)c8c683be9725fcf7b30b915d5896e9c0b.CurrentItem;
+                dynamic CurrentListRow = (SpecificCMChargesSC)dgvFeeClientCharges.CurrentItem;
                 // The focused row handle is a view position, while neighbours are looked up by
                 // list index, so both indexes must refer to the same list order.
-                int RowIndex = c8c683be9725fcf7b30b915d5896e9c0b.GetListIndexByRowHandle(c2f866c318b2b8e8f52e84749483ff222.FocusedRowHandle);
-                dynamic PreviousListRow = c8c683be9725fcf7b30b915d5896e9c0b.GetRowByListIndex(RowIndex - 1);
-                dynamic NextListRow = c8c683be9725fcf7b30b915d5896e9c0b.GetRowByListIndex(RowIndex + 1);
+                int RowIndex = dgvFeeClientCharges.GetListIndexByRowHandle(dgvFeeClientChargesView.FocusedRowHandle);
+                dynamic PreviousListRow = dgvFeeClientCharges.GetRowByListIndex(RowIndex - 1);
+                dynamic NextListRow = dgvFeeClientCharges.GetRowByListIndex(RowIndex + 1);
                 // A null neighbour means the current row is first or last in the list.
                 if (PreviousListRow != null)
                 {
@@ -57,8 +57,8 @@ namespace BelmeRa.Masters
                     // the saved range's end date and flagged as edited.
                     if (CurrentListRow.dToDate == PreviousListRow.dToDate)
                     {
-                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex - 1, (AppControls.Resource.LN0426), SpecificCMChargesSC.dToDate);
-                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex - 1, (AppControls.Resource.LN0440), AppControls.Resource.EDIT);
+                        dgvFeeClientCharges.SetCellValue(RowIndex - 1, (AppControls.Resource.LN0426), SpecificCMChargesSC.dToDate);
+                        dgvFeeClientCharges.SetCellValue(RowIndex - 1, (AppControls.Resource.LN0440), AppControls.Resource.EDIT);
                     }
                 }
                 else if (NextListRow != null)
@@ -66,8 +66,8 @@ namespace BelmeRa.Masters
                     if (CurrentListRow.dToDate == NextListRow.dToDate)
                     {
                         // The next row gets the saved range's start date and is flagged as edited.
-                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex + 1, AppControls.Resource.LN0425, SpecificCMChargesSC.dFromDate);
-                        c8c683be9725fcf7b30b915d5896e9c0b.SetCellValue(RowIndex + 1, (AppControls.Resource.LN0440), AppControls.Resource.EDIT);
+                        dgvFeeClientCharges.SetCellValue(RowIndex + 1, AppControls.Resource.LN0425, SpecificCMChargesSC.dFromDate);
+                        dgvFeeClientCharges.SetCellValue(RowIndex + 1, (AppControls.Resource.LN0440), AppControls.Resource.EDIT);
                     }
                 }
                 // These four firms upload the XML as a file through the upload handler instead of
@@ -75,11 +75,11 @@ namespace BelmeRa.Masters
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
                     AddUploadLogText(AppControls.Resource.LN3611, AppControls.Resource.LN3618, AppControls.Resource.LN0448);
-                    ((AppControls.UploadControl)c23d01b31f65946b7862a054e5af40526).WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadAndDownload.ashx");
-                    c23d01b31f65946b7862a054e5af40526.Visibility = System.Windows.Visibility.Visible;
+                    ((AppControls.UploadControl)FUpload_Grid).WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadAndDownload.ashx");
+                    FUpload_Grid.Visibility = System.Windows.Visibility.Visible;
                     sUploadedList = string.Empty;
                     sUploadedList = GetTmpFile();
-                    c23d01b31f65946b7862a054e5af40526.AddItem(xml, sUploadedList, true);
+                    FUpload_Grid.AddItem(xml, sUploadedList, true);
                 }
                 else
                 {
@@ -100,12 +100,12 @@ namespace BelmeRa.Masters
         {
             SetIsSettingData(false);
             // Pending cell edits are cancelled before the items source is cleared.
-            c2f866c318b2b8e8f52e84749483ff222.CancelEditExtended();
+            dgvFeeClientChargesView.CancelEditExtended();
             EnableControls(false);
             ValidateListForZeroGridRows();
-            c8c683be9725fcf7b30b915d5896e9c0b.ItemsSource = null;
-            c2f866c318b2b8e8f52e84749483ff222.AllowAddButton = false;
-            c2f866c318b2b8e8f52e84749483ff222.AllowDeleteButton = false;
+            dgvFeeClientCharges.ItemsSource = null;
+            dgvFeeClientChargesView.AllowAddButton = false;
+            dgvFeeClientChargesView.AllowDeleteButton = false;
             return true;
         }
 

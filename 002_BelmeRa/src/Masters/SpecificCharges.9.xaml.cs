@@ -40,10 +40,10 @@ namespace BelmeRa.Masters
             c601418e19a1a1033faf5b1a467d1cebc.Children.Add(c80d9f854ad995ccdb333517eb821e9d2);
 
             cec0ca34182481ba17a9a97e2b6194ddf = new DevExpress.Xpf.LayoutControl.LayoutGroup();
-            c8c683be9725fcf7b30b915d5896e9c0b = new DevExpress.Xpf.Grid.GridControl();
+            dgvFeeClientCharges = new DevExpress.Xpf.Grid.GridControl();
             // CurrentItemChanged is hooked on the grid itself, while all other row and cell events
             // are hooked on the view below.
-            c8c683be9725fcf7b30b915d5896e9c0b.CurrentItemChanged += DgvFeeClientCharges_CurrentItemChanged;
+            dgvFeeClientCharges.CurrentItemChanged += DgvFeeClientCharges_CurrentItemChanged;
 
             ceca66d12661f8d2179460e78225c392f = new DevExpress.Xpf.Grid.GridColumn();
             ca3a747a5634c33e46243cc75e1dfbaa5 = new DevExpress.Xpf.Editors.Settings.ComboBoxEditSettings();
@@ -65,41 +65,41 @@ namespace BelmeRa.Masters
             c59edde9896042b6cf2807ddeeccc7277 = new DevExpress.Xpf.Grid.GridColumn();
             // Columns are added in declaration order, and that order is the left-to-right order in
             // the grid.
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(ceca66d12661f8d2179460e78225c392f);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c19dd9af31550139b8893265ebdc6bc26);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(cee69a8c5b1a6fbe738596851ae43d007);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(cdb2d0233532af9bc1aca14c987e36008);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(ca639e1ccfc67369988a8be841adbdc97);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c6638a7f386d204f08b7bd08f2b6aca30);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c751def699f11e8b6c97e9d84ce0d3022);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(cd04d73d368f8a2f865b12526eb2c1e97);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c110c3f090f35ecb7dea8e0e0f94710e6);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c7eb753c89c6c11437997624777d0812d);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c7defc07e500c766877256d3d583e0cdf);
-            c8c683be9725fcf7b30b915d5896e9c0b.Columns.Add(c59edde9896042b6cf2807ddeeccc7277);
+            dgvFeeClientCharges.Columns.Add(ceca66d12661f8d2179460e78225c392f);
+            dgvFeeClientCharges.Columns.Add(c19dd9af31550139b8893265ebdc6bc26);
+            dgvFeeClientCharges.Columns.Add(cee69a8c5b1a6fbe738596851ae43d007);
+            dgvFeeClientCharges.Columns.Add(cdb2d0233532af9bc1aca14c987e36008);
+            dgvFeeClientCharges.Columns.Add(ca639e1ccfc67369988a8be841adbdc97);
+            dgvFeeClientCharges.Columns.Add(c6638a7f386d204f08b7bd08f2b6aca30);
+            dgvFeeClientCharges.Columns.Add(c751def699f11e8b6c97e9d84ce0d3022);
+            dgvFeeClientCharges.Columns.Add(cd04d73d368f8a2f865b12526eb2c1e97);
+            dgvFeeClientCharges.Columns.Add(c110c3f090f35ecb7dea8e0e0f94710e6);
+            dgvFeeClientCharges.Columns.Add(c7eb753c89c6c11437997624777d0812d);
+            dgvFeeClientCharges.Columns.Add(c7defc07e500c766877256d3d583e0cdf);
+            dgvFeeClientCharges.Columns.Add(c59edde9896042b6cf2807ddeeccc7277);
 
-            c2f866c318b2b8e8f52e84749483ff222 = new AppControls.MyTableView();
-            c2f866c318b2b8e8f52e84749483ff222.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
-            c2f866c318b2b8e8f52e84749483ff222.GridRowStateChanged += DgvFeeClientChargesView_GridRowStateChanged;
-            c2f866c318b2b8e8f52e84749483ff222.PreviewKeyPressed += DgvFeeClientChargesView_PreviewKeyPressed;
-            c2f866c318b2b8e8f52e84749483ff222.FocusedRowChanged += DgvFeeClientChargesView_FocusedRowChanged;
-            c2f866c318b2b8e8f52e84749483ff222.ShowingEditor += DgvFeeClientChargesView_ShowingEditor;
-            c2f866c318b2b8e8f52e84749483ff222.CellValueChanging += DgvFeeClientChargesView_CellValueChanging;
-            c2f866c318b2b8e8f52e84749483ff222.ValidateRow += DgvFeeClientChargesView_ValidateRow;
-            c2f866c318b2b8e8f52e84749483ff222.InvalidRowException += DgvFeeClientChargesView_InvalidRowException;
-            c2f866c318b2b8e8f52e84749483ff222.GridRowDeleted += DgvFeeClientChargesView_GridRowDeleted;
+            dgvFeeClientChargesView = new AppControls.MyTableView();
+            dgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
+            dgvFeeClientChargesView.GridRowStateChanged += DgvFeeClientChargesView_GridRowStateChanged;
+            dgvFeeClientChargesView.PreviewKeyPressed += DgvFeeClientChargesView_PreviewKeyPressed;
+            dgvFeeClientChargesView.FocusedRowChanged += DgvFeeClientChargesView_FocusedRowChanged;
+            dgvFeeClientChargesView.ShowingEditor += DgvFeeClientChargesView_ShowingEditor;
+            dgvFeeClientChargesView.CellValueChanging += DgvFeeClientChargesView_CellValueChanging;
+            dgvFeeClientChargesView.ValidateRow += DgvFeeClientChargesView_ValidateRow;
+            dgvFeeClientChargesView.InvalidRowException += DgvFeeClientChargesView_InvalidRowException;
+            dgvFeeClientChargesView.GridRowDeleted += DgvFeeClientChargesView_GridRowDeleted;
             // Every view handler is attached before the view is assigned to the grid, so no grid
             // event is raised while the view is still unwired.
-            c8c683be9725fcf7b30b915d5896e9c0b.View = c2f866c318b2b8e8f52e84749483ff222;
+            dgvFeeClientCharges.View = dgvFeeClientChargesView;
 
             // An upload raises FileUploadCompleted, the route by which file rows reach this screen
             // alongside grid edits.
-            c23d01b31f65946b7862a054e5af40526 = new AppControls.MyUploadControl();
-            c23d01b31f65946b7862a054e5af40526.FileUploadCompleted += UploadControl_FileUploadCompleted;
+            FUpload_Grid = new AppControls.MyUploadControl();
+            FUpload_Grid.FileUploadCompleted += UploadControl_FileUploadCompleted;
 
             // The grid comes before the upload control in the second group.
-            cec0ca34182481ba17a9a97e2b6194ddf.Children.Add(c8c683be9725fcf7b30b915d5896e9c0b);
-            cec0ca34182481ba17a9a97e2b6194ddf.Children.Add(c23d01b31f65946b7862a054e5af40526);
+            cec0ca34182481ba17a9a97e2b6194ddf.Children.Add(dgvFeeClientCharges);
+            cec0ca34182481ba17a9a97e2b6194ddf.Children.Add(FUpload_Grid);
 
             // The header group is added before the grid group, so it is laid out first.
             c4af14e733887aed47e0a66bcbfb15fc0.Children.Add(c601418e19a1a1033faf5b1a467d1cebc);

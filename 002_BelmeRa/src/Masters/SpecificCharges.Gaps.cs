@@ -31,6 +31,12 @@ namespace BelmeRa.Masters
         /// <summary>Log types written into the validation lines.</summary>
         internal enum LogActionType { LogInformationType }
 
+        // The other versions' names of the one charge grid and its view that the view lays out.
+        private DevExpress.Xpf.Grid.GridControl gvdBSCCharges => dgvFeeClientCharges;
+        private DevExpress.Xpf.Grid.GridControl dgvFeeClient => dgvFeeClientCharges;
+        private DevExpress.Xpf.Grid.GridControl dgvClientChargesGird => dgvFeeClientCharges;
+        private MyTableView dgvSpecificCharges => dgvFeeClientChargesView;
+
         #region Fields read by the pieces
 
         // Lists the lookups fill (F2 in the grid, typed names) and reuse once loaded.
@@ -108,11 +114,11 @@ namespace BelmeRa.Masters
 
         #region CRUD actions that no piece holds
 
-        /// <summary>Delete of the CRUD bar: the next save sends the charges as a delete.</summary>
+        /// <summary>Delete of the CRUD bar: the charges are saved as a delete (the toolbar's state gives "D").</summary>
         private bool Delete()
         {
             DBActionType = CommonConstants.DELETE;
-            return true;
+            return SaveFeeSpecChargeClientDetails();
         }
 
         /// <summary>Refresh of the CRUD bar: the charges of the fee code are fetched again.</summary>

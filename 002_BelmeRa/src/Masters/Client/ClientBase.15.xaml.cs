@@ -356,7 +356,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (ex.Detail.ExceptionType == ExceptionType.Other)
                     {
-                        ShowInformation(ex.Detail.Header, c4c43cd7468ddc937eecbb0d2b782b225);
+                        ShowInformation(ex.Detail.Header, cTxtIntRefno);
                         itemOperations.AllowSaving = false;
                         this.Data.CDPINTERNALREFERENCENO = null;
                     }
@@ -376,7 +376,7 @@ namespace BelmeRa.Masters.Client
                 // rather than the old one.
                 this.Data = Decompressor.DeSerialize<ClientBaseSC>(e.Result);
                 itemOperations.AllowSaving = false;
-                ShowInformation("ClientVerified", c4c43cd7468ddc937eecbb0d2b782b225);
+                ShowInformation("ClientVerified", cTxtIntRefno);
                 this.Data.CDPINTERNALREFERENCENO = null;
             }
             else
@@ -389,7 +389,7 @@ namespace BelmeRa.Masters.Client
                 mdlCLFGSHSJOINT.cboCohAccount.SelectedIndex = 0;
 
                 EnableControlsOnSave(true);
-                c4c43cd7468ddc937eecbb0d2b782b225.IsEnabled = false;
+                cTxtIntRefno.IsEnabled = false;
                 if (CurrWindowType == WindowType.AddClientDetails)
                 {
                     // The handler is removed before it is added, so it stays attached once no

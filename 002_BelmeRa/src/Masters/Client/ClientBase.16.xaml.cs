@@ -188,7 +188,7 @@ namespace BelmeRa.Masters.Client
         public void IntializeCRUD()
         {
             itemOperations.AddFunc = new System.Func<bool>(Controller_OnAddNew);
-            itemOperations.SaveFunc = new System.Func<bool>(SaveClient);
+            itemOperations.SaveFunc = new System.Func<bool>(Save);
             itemOperations.EditFunc = new System.Func<bool>(Edit);
             itemOperations.CancelFunc = new System.Func<bool>(CancelEdit);
             itemOperations.DeleteFunc = new System.Func<bool>(Controller_OnDeletePress);

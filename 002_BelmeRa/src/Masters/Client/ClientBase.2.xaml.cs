@@ -27,7 +27,7 @@ namespace BelmeRa.Masters.Client
 		{
 			bckStage.SelectedTab = tabMainDetails;
 			bckStage.SelectedTabIndex = 0;
-			c4c43cd7468ddc937eecbb0d2b782b225.IsEnabled = true;
+			cTxtIntRefno.IsEnabled = true;
 			cmbFirm.IsEnabled = true;
 			c1d3c17487a1ce7b031e4a221811376d1.IsEnabled = false;
 			c34de06fe1889f9997995847125bab603.IsEnabled = false;

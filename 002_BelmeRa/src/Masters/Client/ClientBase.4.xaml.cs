@@ -137,7 +137,7 @@ namespace BelmeRa.Masters.Client
             GeneratePassword(true);
 
             ValidateProductAndStatus();
-            c4c43cd7468ddc937eecbb0d2b782b225.IsEnabled = false;
+            cTxtIntRefno.IsEnabled = false;
             // This control stays disabled in Amend and Create; other window types leave it
             // unchanged.
             if (CurrWindowType == WindowType.Amend)

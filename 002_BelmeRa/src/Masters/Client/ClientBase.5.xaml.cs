@@ -126,7 +126,7 @@ public partial class ClientBase : BaseControl
 		// The screen goes back to view mode, so the section controls are disabled again.
 		EditMode(false);
 		EnableChildControls(false);
-		c4c43cd7468ddc937eecbb0d2b782b225.IsEnabled = false;
+		cTxtIntRefno.IsEnabled = false;
 			
 		btnForCopyMaster(true);
 		// Column editing is switched back on for each grid after the cancel. The column keys must

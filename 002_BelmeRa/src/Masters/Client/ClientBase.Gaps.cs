@@ -18,8 +18,6 @@ namespace BelmeRa.Masters.Client
     {
         #region Controls the pieces use that the view lacks
         internal TextEdit cb9c041fa42e2d1fcbcd83905e086d784 = new TextEdit();
-        /// <summary>Focus target after verification.</summary>
-        internal TextEdit c4c43cd7468ddc937eecbb0d2b782b225 = new TextEdit();
         internal TextEdit cNoteDescription = new TextEdit();
         internal DetailsGroup cGuardianDetails = new DetailsGroup();
         internal DetailsGroup cNominationDetails = new DetailsGroup();
@@ -114,7 +112,7 @@ namespace BelmeRa.Masters.Client
         private bool Controller_OnAddNew()
         {
             New();
-            return true;
+            return SetAdd();
         }
 
         /// <summary>Delete goes through the same save call; the toolbar's state tells the server to delete.</summary>
@@ -145,12 +143,13 @@ namespace BelmeRa.Masters.Client
 
         private ClientBaseSC SetDefaults()
         {
-            return new ClientBaseSC();
+            return CreateDefaultClient();
         }
 
         private void SetWaitCursor(bool vWait)
         {
             Mouse.OverrideCursor = vWait ? Cursors.Wait : null;
+            SetLoading(vWait);
         }
 
         private void DBDownloadFilesCallBack()

@@ -56,15 +56,13 @@ namespace BelmeRa.Masters.Client
         internal object String9;
         internal object String10;
 
-        private List<dynamic> _DataSource;
-
-        /// <summary>The ten nominee rows (Data1..Data10) that are filled in.</summary>
+        /// <summary>The ten nominee rows (Data1..Data10) that are filled in, read afresh each time.</summary>
         private List<dynamic> DataSource
         {
             get
             {
-                return _DataSource ?? (_DataSource = new List<object> { Data1, Data2, Data3, Data4, Data5, Data6, Data7, Data8, Data9, Data10 }
-                    .Where(d => d != null).Cast<dynamic>().ToList());
+                return new List<object> { Data1, Data2, Data3, Data4, Data5, Data6, Data7, Data8, Data9, Data10 }
+                    .Where(d => d != null).Cast<dynamic>().ToList();
             }
         }
 

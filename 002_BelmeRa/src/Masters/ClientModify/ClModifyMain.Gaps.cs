@@ -115,18 +115,10 @@ namespace BelmeRa.Masters.ClientModify
             GetClientData(vBOID, validation);
         }
 
-        /// <summary>Fills the holder sections from the loaded lists, under the keys setDataToUBO reads them by.</summary>
+        /// <summary>Fills every section (holders, nominees, bank, other, minor, address, POA, signature, UCC) from the loaded lists.</summary>
         private void CopyHoldersData(ListContainer vList)
         {
-            Holder2.Data = vList.GetSourceOfKey<SecondThirdHolderSC>("Cl-Second-Holder-SC");
-            Holder3.Data = vList.GetSourceOfKey<SecondThirdHolderSC>("Cl-Second-Holder-SC");
-            Holder4.Data = vList.GetSourceOfKey<FourthFifthHolderSC>("Cl-Fourth-Holder-SC");
-            Holder5.Data = vList.GetSourceOfKey<FourthFifthHolderSC>("Cl-Fourth-Holder-SC");
-            Holder6.Data = vList.GetSourceOfKey<SixthSeventhHolderSC>("Cl-Sixth-Holder-SC");
-            Holder7.Data = vList.GetSourceOfKey<SixthSeventhHolderSC>("Cl-Sixth-Holder-SC");
-            Holder8.Data = vList.GetSourceOfKey<EighthNinethHolderSC>("Cl-Eighth-Holder-SC");
-            Holder9.Data = vList.GetSourceOfKey<EighthNinethHolderSC>("Cl-Eighth-Holder-SC");
-            Holder10.Data = vList.GetSourceOfKey<TenthHolderSC>("Cl-Tenth-Holder-SC");
+            setDataToUBO(vList);
         }
 
         /// <summary>Other loads fill the holder sections too; nothing in the source says which validation errors they mark.</summary>
