@@ -42,6 +42,7 @@ namespace BelmeRa.Masters
             // client on a later call, the += attaches the handler again, and that handler then
             // runs once for each attachment when the request completes.
             _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
+            _MastersSrvClient.SaveAnnualLookupCompleted += new EventHandler<SaveAnnualLookupCompletedEventArgs>(_MastersSrvClient_SaveAnnualLookupCompleted);
 
             // These are separate ifs rather than else-ifs. Each one tests a different WindowType
             // member, so at most one branch runs per call, unless two members share an underlying

@@ -408,9 +408,9 @@ namespace BelmeRa.Masters
             }
 
             this.AssignToControls();
-            cce3d5faec024de64eae404d7d119ed98.ShowLoadingPanel = false;
+            dgvSlipDetails.ShowLoadingPanel = false;
             this.navigator.PagerIndexChanged += Navigator_PageIndexChanged;
-            cce3d5faec024de64eae404d7d119ed98.CurrentItemChanged += grVw_SlipDetails_CurrentItemChanged;
+            dgvSlipDetails.CurrentItemChanged += grVw_SlipDetails_CurrentItemChanged;
             IsLoading = false;
         }
 

@@ -28,6 +28,11 @@ namespace BelmeRa.Masters
             }
         }
 
+        // The other versions' names of the one slip-book grid and the first book number box that the view lays out.
+        private DevExpress.Xpf.Grid.GridControl grVw_SlipDetails => dgvSlipDetails;
+        private DevExpress.Xpf.Grid.GridControl _dgvSlipDetails => dgvSlipDetails;
+        private MySimpleSearchEdit TxtBookNoFrom => txtBookNoFrom;
+
         #region Fields read by the pieces
 
         private string CFormPoaWise;

@@ -79,6 +79,7 @@ namespace DevExpress.Xpf.Grid
         public event RowFilterEventHandler CustomRowFilter;
         public event CustomSummaryEventHandler CustomSummary;
         public event GridColumnDataEventHandler CustomUnboundColumnData;
+        public event EventHandler<CustomColumnDisplayTextEventArgs> CustomColumnDisplayText;
         public object GetCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetCellValue(rowHandle, column.FieldName); }
         public void SetCellValue(int rowHandle, string fieldName, object value) { object row = GetRow(rowHandle); var property = row == null ? null : TypeDescriptor.GetProperties(row)[fieldName]; if (property != null) property.SetValue(row, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { TableView view = View as TableView; SetCellValue(view == null ? 0 : view.FocusedRowHandle, fieldName, value); }

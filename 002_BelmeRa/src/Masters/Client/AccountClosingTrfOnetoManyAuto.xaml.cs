@@ -117,6 +117,7 @@ namespace BelmeRa.Masters.Client
 
             _MastersSrvClient.SaveAcClosingTrnsfOneToOneCompleted += _MastersSrvClient_SaveAcClosingTrnsfOneToOneCompleted;
             _MastersSrvClient.GetAccountClosingTransferDetailsAutoCompleted += _MastersSrvClient_GetAccountClosingTransferDetailsAutoCompleted;
+            _MastersSrvClient.GetAccountClosingTransferDetailsCompleted += _MastersSrvClient_GetAccountClosingTransferDetailsCompleted;
             _MastersSrvClient.GetAccountClosingDefaultDetailsCompleted += _MastersSrvClient_GetAccountClosingDefaultDetailsCompleted;
             _MastersSrvClient.GettransfertoBoNameCompleted += _MastersSrvClient_GettransfertoBoNameCompleted;
             _MastersSrvClient.GetBoDetailsCompleted += _MastersSrvClient_GetBoDetailsCompleted;
