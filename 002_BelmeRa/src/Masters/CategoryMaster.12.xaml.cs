@@ -69,7 +69,7 @@ namespace BelmeRa.Masters
         {
             layoutControl = new LayoutControl();
             layoutGroup = new LayoutGroup();
-            operations = new Operations();
+            operations = new Operations { CurrCRUDStyle = CRUDStyle.NoDelete, ShowSearch = true };
             layoutControl.Children.Add(layoutGroup);
             layoutGroup.Children.Add(operations);
 

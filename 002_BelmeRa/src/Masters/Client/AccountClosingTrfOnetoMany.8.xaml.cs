@@ -104,7 +104,8 @@ namespace BelmeRa.Masters.Client
         public void InitializeComponent()
         {
             layoutMain = new DevExpress.Xpf.LayoutControl.LayoutControl();
-            operations = new AppControls.Operations();
+            operations = new AppControls.Operations { CurrCRUDStyle = CRUDStyle.Default, ShowSearch = true };
+            Resources.Add("gridbotrf", new ControlSettings());
             txtField1 = new TextEdit();
             txtField2 = new TextEdit();
             cboDP = new DpComboEdit();

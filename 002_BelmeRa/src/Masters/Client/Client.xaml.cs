@@ -130,7 +130,7 @@ namespace BelmeRa.Masters.Client
         private void InitializeComponent()
         {
             layoutControl = new DevExpress.Xpf.LayoutControl.LayoutControl();
-            operations = new AppControls.Operations();
+            operations = new AppControls.Operations { CurrCRUDStyle = CRUDStyle.Default, ShowSearch = true };
             txtEdit1 = new DevExpress.Xpf.Editors.TextEdit();
             txtEdit2 = new DevExpress.Xpf.Editors.TextEdit();
             cmbFirm = new BelmeRa.DataControls.DpComboEdit();
