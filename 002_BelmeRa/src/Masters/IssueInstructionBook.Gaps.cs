@@ -32,6 +32,16 @@ namespace BelmeRa.Masters
         private DevExpress.Xpf.Grid.GridControl grVw_SlipDetails => dgvSlipDetails;
         private DevExpress.Xpf.Grid.GridControl _dgvSlipDetails => dgvSlipDetails;
         private MySimpleSearchEdit TxtBookNoFrom => txtBookNoFrom;
+        // Likewise for the firm, book type and instruction type combos and the client, POA and branch boxes.
+        private DataControls.DpComboEdit cmbFirm => cboDP;
+        private DataControls.DpComboEdit _DpComboEdit => cboDP;
+        private DevExpress.Xpf.Editors.ComboBoxEdit cbo_BookType => cboBookType;
+        private DevExpress.Xpf.Editors.ComboBoxEdit _cbBookType => cboBookType;
+        private DataControls.InstructionsTypeEdit cmbInstype => CboInstType;
+        private DataControls.InstructionsTypeEdit _instructionsType => CboInstType;
+        private MySimpleSearchEdit _sseClient => txtClientID;
+        private MySimpleSearchEdit _ssePoa => txtPOAID;
+        private MySimpleSearchEdit _sseBranch => txtBranchID;
 
         #region Fields read by the pieces
 

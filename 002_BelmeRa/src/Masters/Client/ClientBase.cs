@@ -63,7 +63,7 @@ namespace BelmeRa.Masters.Client
             bool Maskingisvalid = IsMasking();
 
             // A minor account cannot be saved without a guardian name.
-            if (PrimaryDetail.chkminor.IsChecked == true)
+            if (PrimaryDetail.chkMinor.IsChecked == true)
             {
                 if (string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data11.CGUARDIANNAME))
                 {

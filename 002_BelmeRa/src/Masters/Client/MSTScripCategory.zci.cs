@@ -381,7 +381,7 @@ namespace BelmeRa.Masters.Client
 
             // IsChecked is a nullable bool, so this test is true only for an explicit false. An
             // indeterminate (null) POA box falls to the else branch and allows adding POA holders.
-            if (this.PrimaryDetail.chkPOA.IsChecked == false)
+            if (this.PrimaryDetail.chkPoa.IsChecked == false)
             {
                 this.ucPOADetails.BOPOAHolderGrid.AllowAddButton = false;
             }
