@@ -39,6 +39,7 @@ namespace BelmeRa.File.Import
             DetailsControl.CurrImportType = CurrImportType;
             UploadHelper.UploadCompleted += new EventHandler<UploadEventArgs>(ImportHelper_UploadCompleted);
             mClient.ImportDataCompleted += new EventHandler<ImportDataCompletedEventArgs>(File_ImportDataCompleted);
+            mClient.SFTPCompleted += new EventHandler<SFTPCompletedEventArgs>(mClient1_SFTPCompleted);
             // The recent-imports list is hidden only for the two ben types.
             if (CurrImportType == WindowType.ImportBenepayTxtFile || CurrImportType == WindowType.ExportBenChangeRequestFile)
             {

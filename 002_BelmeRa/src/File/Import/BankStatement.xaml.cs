@@ -34,6 +34,7 @@ namespace BelmeRa.File.Import
             _FileSrvClient = ServiceFactory.GetFileSrvClient();
             // This handler is attached once for the life of the control and removed in Dispose.
             _FileSrvClient.ImportBankStatementCompleted+=_FileSrvClient_ImportBankStatementCompleted;
+            _FileSrvClient.ImportDataCompleted += mClient1_ImportDataCompleted;
             _mClient = ServiceFactory.GetHelpersSrvClient();
             CurrImportType = vImportType;
             importHelper = new ImportHelper();
