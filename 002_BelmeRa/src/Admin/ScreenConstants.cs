@@ -54,12 +54,12 @@ namespace BelmeRa.Admin
         public const string Multiple_DP_Settings = nameof(Multiple_DP_Settings);
     }
 
-    /// <summary>The culture that SetBranchProfile reads its resources in.</summary>
+    /// <summary>The culture that SetBranchProfile reads its resources in; its value is not in the source.</summary>
     public static class CommonMethods
     {
         public static System.Globalization.CultureInfo CurrentCultureInfo
         {
-            get { return System.Globalization.CultureInfo.CurrentUICulture; }
+            get { return null; }
         }
     }
 

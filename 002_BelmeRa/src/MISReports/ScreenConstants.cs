@@ -314,16 +314,13 @@ namespace BelmeRa.MISReports
         public const string FIND = nameof(FIND);
     }
 
-    /// <summary>
-    /// The two holding-pattern reports: Family is the client-wise report ("Holding Pattern Report"),
-    /// DPM the transaction-wise one, as HoldingPatternReport opens them.
-    /// </summary>
+    /// <summary>The holding-pattern report kinds that HoldingPatternReportScreen tests; their values are not in the source.</summary>
     public static class MISReportMetaData
     {
         public static class BenpositionRPTWindowType
         {
-            public const BelmeRa.Model.WindowType Family = BelmeRa.Model.WindowType.HoldingPatternClientWise;
-            public const BelmeRa.Model.WindowType DPM = BelmeRa.Model.WindowType.HoldingPatternTransactionWise;
+            public const BelmeRa.Model.WindowType Family = default(BelmeRa.Model.WindowType);
+            public const BelmeRa.Model.WindowType DPM = default(BelmeRa.Model.WindowType);
         }
     }
 

@@ -5,7 +5,7 @@ namespace BelmeRa
     /// </summary>
     public static class GeneralTaskCls
     {
-        // The export folder, read under this key elsewhere too (AppHelpers.SaveOrOpenExportFile: "exportPath").
+        // The export folder: the first commit reads it under this literal key in AppHelpers.7.cs (SaveOrOpenExportFile).
         public const string EXPORTPATH = "exportPath";
     }
 }

@@ -150,7 +150,7 @@ namespace BelmeRa.Masters.Client
     public static class CXL
     {
         public const string ChkStrNA = nameof(ChkStrNA);
-        public const string EmptyString = "";
+        public const string EmptyString = null;
         public const string Etl = nameof(Etl);
         public const string NoDataToDisplay = nameof(NoDataToDisplay);
     }
@@ -166,12 +166,12 @@ namespace BelmeRa.Masters.Client
         public const string CCALLFROM_UCC = nameof(CCALLFROM_UCC);
     }
 
-    /// <summary>The system date of AMCFeesDetails.</summary>
+    /// <summary>The system date of AMCFeesDetails; its value is not in the source.</summary>
     public static class MyBase
     {
         public static System.DateTime SystemDate
         {
-            get { return System.DateTime.Today; }
+            get { return default(System.DateTime); }
         }
     }
 
@@ -226,7 +226,7 @@ namespace BelmeRa.Masters.Client
         public static class Constants
         {
             public const string EMAIL = nameof(EMAIL);
-            public const string Empty = "";
+            public const string Empty = null;
             public const string MOBILE = nameof(MOBILE);
         }
     }
