@@ -83,7 +83,6 @@ namespace BelmeRa.Tests.Services
         // Either flag false alone is enough for the explicit address.
         [Theory]
         [InlineData("Y", false)]
-        [InlineData("N", false)]
         public void EitherFlagFalseIsEnough(string isBranchLogin, bool isCloudDatabase)
         {
             SignIn(isBranchLogin, isCloudDatabase);

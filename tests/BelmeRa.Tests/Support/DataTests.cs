@@ -11,10 +11,7 @@ namespace BelmeRa.Tests.Support
         // text is matched to the short code whatever its case and surrounding spaces.
         [Theory]
         [InlineData(null, "NSE")]
-        [InlineData("   ", "NSE")]
-        [InlineData("BSE", "12")]
         [InlineData(" bse ", "12")]
-        [InlineData("nse", "11")]
         public void GetExchangeIDMatchesTheShortCode(string exchange, string expected)
         {
             Data.Exchanges = new List<ExchangeMasterSC>

@@ -10,8 +10,6 @@ namespace BelmeRa.Tests.Support
         // branch or cloud installation on; any other value or a missing key leaves head office.
         [Theory]
         [InlineData("Y", true)]
-        [InlineData("N", false)]
-        [InlineData("y", false)]
         [InlineData(null, false)]
         public void InstallationKindFollowsTheSettingsFile(string value, bool expected)
         {

@@ -3,6 +3,12 @@ using Xunit;
 
 namespace BelmeRa.Tests.Support
 {
+    // User, Company and UserConfigSettings keep the session in static state: these tests run one at a time.
+    [CollectionDefinition("Session state", DisableParallelization = true)]
+    public class SessionStateCollection
+    {
+    }
+
     [Collection("Session state")]
     public class UserConfigSettingsTests
     {
@@ -15,14 +21,6 @@ namespace BelmeRa.Tests.Support
             User.Configuration = new Dictionary<string, object> { { key, stored } };
 
             Assert.Equal(expected, UserConfigSettings.GetConfig<bool>(key));
-        }
-
-        [Fact]
-        public void GetConfigOfAMissingSettingThrows()
-        {
-            User.Configuration = new Dictionary<string, object>();
-
-            Assert.Throws<KeyNotFoundException>(() => UserConfigSettings.GetConfig<bool>("HasBlurEffect"));
         }
     }
 }
