@@ -5,10 +5,8 @@ namespace BelmeRa.MISReportRef
         
         public void GetDataForPledgeAsync(BelmeRa.Model.MISReports.ReportPledgeParamSC paramPledgeReport, object userState = null)
         {
-            // The work for this operation is built once as an unstarted Task and kept in a field,
-            // so the delegate is created only on the first call on this client instance. Start is
-            // called outside the null check, on every call.
-            if ((this.cddf3e019cbd3989eea4d34d602b8d7df == null))
+            // Each call builds its own unstarted Task in the field and starts it, so the client
+            // can run the operation again once a call has been made.
             {
                 this.cddf3e019cbd3989eea4d34d602b8d7df = new System.Threading.Tasks.Task(delegate()
                     {
@@ -86,13 +84,12 @@ namespace BelmeRa.MISReportRef
         }
         
         /// <summary>
-        /// Same single-task, routing and UI-thread completion pattern as GetDataForPledgeAsync.
+        /// Same per-call task, routing and UI-thread completion pattern as GetDataForPledgeAsync.
         /// Here it calls the zoom operation of ReportPledgeBLL or of the service, and raises its
         /// own completed event.
         /// </summary>
         public void GetDataForPledgeZoomAsync(BelmeRa.Model.MISReports.ReportPledgeParamSC paramPledgeReport, object userState = null)
         {
-            if ((this.cf1e48885c21236b8e7e1e8b95794dbce == null))
             {
                 this.cf1e48885c21236b8e7e1e8b95794dbce = new System.Threading.Tasks.Task(delegate()
                     {
@@ -146,7 +143,6 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         public void GetDataForBillAnalysisReportAsync(BelmeRa.Model.MISReports.ReportBillAnalysisReportParamSC paramBillAnalysisReport, object userState = null)
         {
-            if ((this.c044de07eee8633fe5713fcef97829f3d == null))
             {
                 this.c044de07eee8633fe5713fcef97829f3d = new System.Threading.Tasks.Task(delegate()
                     {
@@ -202,7 +198,6 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         public void GetDataForBillAnalysisReportZoomAsync(BelmeRa.Model.MISReports.ReportBillAnalysisReportParamSC paramBillAnalysisReport, object userState = null)
         {
-            if ((this.cea7f67d20716e2e1867bb31a5a3f5fdb == null))
             {
                 this.cea7f67d20716e2e1867bb31a5a3f5fdb = new System.Threading.Tasks.Task(delegate()
                     {
@@ -256,7 +251,6 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         public void GetDataForSMSEmailReportAsync(BelmeRa.Model.MISReports.ReportSMSEmailStatusParamSC paramSMSEmailReport, object userState = null)
         {
-            if ((this.c3eb6dcd3a4b31638af630218b1478ab5 == null))
             {
                 this.c3eb6dcd3a4b31638af630218b1478ab5 = new System.Threading.Tasks.Task(delegate()
                     {
@@ -311,7 +305,6 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         public void GetListForDPSMSSTATUSAsync(int FromAppMonths_DP_SMS_ST, object userState = null)
         {
-            if ((this.cddd7166e6d8398ea15b26f2b5f8ccf71 == null))
             {
                 this.cddd7166e6d8398ea15b26f2b5f8ccf71 = new System.Threading.Tasks.Task(delegate()
                     {
@@ -365,7 +358,6 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         public void GetDataForHighValueTransactionReportAsync(BelmeRa.Model.MISReports.ReportHighValueParamSC paramReportHighValue, object userState = null)
         {
-            if ((this.c2b88057e1471684bf6601bc87c5465bd == null))
             {
                 this.c2b88057e1471684bf6601bc87c5465bd = new System.Threading.Tasks.Task(delegate()
                     {
@@ -419,7 +411,6 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         public void GetDataReportAmcRefundAsync(BelmeRa.Model.MISReports.ReportAmcRefundParamSC paramReportAmcRefund, object userState = null)
         {
-            if ((this.cf4fda6a71d2717acca69e2ee22164d67 == null))
             {
                 this.cf4fda6a71d2717acca69e2ee22164d67 = new System.Threading.Tasks.Task(delegate()
                     {
@@ -473,7 +464,6 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         public void GetDataForImportBatchReportAsync(BelmeRa.Model.MISReports.ReportImportBatchParamSC paramReportImportBatch, object userState = null)
         {
-            if ((this.c60d3d5ecc9ff86f937483351f5b34468 == null))
             {
                 this.c60d3d5ecc9ff86f937483351f5b34468 = new System.Threading.Tasks.Task(delegate()
                     {
