@@ -27,11 +27,10 @@ namespace BelmeRa.Report
                 return;
             }
 
-            if (lcReportName == "aiHolding")
+            if (e.Argument is ParametersHold)
             {
-                // Each report name expects its own parameter type in e.Argument. A mismatch throws
-                // InvalidCastException, which BackgroundWorker reports through the completed
-                // event's Error. An unrecognised name leaves e.Result null.
+                // Each Show* method passes its own parameters class, which picks the writer here;
+                // lcReportName stays the printed title. Any other argument leaves e.Result null.
                 var Holder = (ParametersHold)e.Argument;
                 var status = StartWriting(Holder.Stream, Holder.ClientAddresses, Holder.HoldingReports, Holder.BoHoldLedgers, Holder.ReportNotes, Holder.Clients, Holder.Holding);
                 // The flag decides whether the caller receives the written stream or the other
@@ -44,7 +43,7 @@ namespace BelmeRa.Report
                     e.Result = UploadLists;
 
             }
-            else if(lcReportName == "aiGlobalBills")
+            else if(e.Argument is ParametersBill)
             {
                 var Holder = (ParametersBill)e.Argument;
                 var status = StartWritingBill(Holder.Stream, Holder.GlobalBills, Holder.GlobalBillFirstPage,Holder.GlobalBillTranAll,Holder.GlobalBillTranOnly,Holder.HoldingReport, Holder.GlobalBillLedger,Holder.GlobalBillSummary,Holder.ReportNotes,Holder.GlobalBillClients,Holder.GlobalBill);
@@ -55,7 +54,7 @@ namespace BelmeRa.Report
                 else
                     e.Result = UploadLists;
             }
-            else if(lcReportName == "aiTransaction")
+            else if(e.Argument is ParametersTran)
             {
                 var Holder = (ParametersTran)e.Argument;
                 var status = StartWritingTran(Holder.Stream, Holder.ClientAddresses, Holder.TranReports, Holder.BoHoldLedgers, Holder.ReportNotes, Holder.Cliens, Holder.Transaction);
@@ -66,7 +65,7 @@ namespace BelmeRa.Report
                 else
                     e.Result = UploadLists;
             }
-            else if(lcReportName == "aiFinancialBills")
+            else if(e.Argument is ParametersFinance)
             {
                 var Holder = (ParametersFinance)e.Argument;
                 var status = StartWritingFinance(Holder.Stream,Holder.ClientAddresses, Holder.GlobalBillLedgers,Holder.Financial);
@@ -77,7 +76,7 @@ namespace BelmeRa.Report
                 else
                     e.Result = UploadLists;
             }
-            else if(lcReportName == "aiGlobalBillSummary")
+            else if(e.Argument is ParametersCombinedBill)
             {
                 var Holder = (ParametersCombinedBill)e.Argument;
                 var status = StartWritingCombinedBill(Holder.Stream,Holder.CombBillMainClientSC,Holder.CombBillFirstSC,Holder.CombBillLedgerSC,Holder.CombBillHoldTranSC,Holder.ReportNotes,Holder.GlobalBillClients,Holder.GlobalBill);
