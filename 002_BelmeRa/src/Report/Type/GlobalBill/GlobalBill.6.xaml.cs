@@ -61,7 +61,6 @@ namespace BelmeRa.Report.Type.GlobalBill
         internal LayoutItem liNote;
         internal MemoEdit memoNote;
         internal LayoutGroup grpBounceMail;
-        internal CheckEdit chkHoldWithVal;
         internal DateEdit dtpBounceMailFromDate;
         internal DateEdit dtpBounceMailToDate;
         internal DateEdit dtpBounceMailDate;

@@ -36,6 +36,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             MainReport.GetCombiedBillReportDataPrintCompleted += new EventHandler<BelmeRa.MainReportRef.GetCombiedBillReportDataPrintCompletedEventArgs>(_MainReportSrvClient_GetCombiedBillReportDataPrintCompleted);
             MainReport.SaveLayoutDetailsCompleted += new EventHandler<BelmeRa.MainReportRef.SaveLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_SaveLayoutDetailsCompleted);
             MainReport.GetLayoutDetailsCompleted += new EventHandler<BelmeRa.MainReportRef.GetLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_GetLayoutDetailsCompleted);
+            MainReport.GetDigitalGlobalBillReportDataCompleted += new EventHandler<BelmeRa.MainReportRef.GetDigitalGlobalBillReportDataCompletedEventArgs>(_MainReportSrvClient_GetDigitalGlobalBillReportDataCompleted);
 
             // This becomes the DataContext, and the GlobalBillSC property reads it back. It must
             // exist before WhereCondition and the payment due date code write to it, or they would
