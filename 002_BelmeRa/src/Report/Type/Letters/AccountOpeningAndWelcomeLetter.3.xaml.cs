@@ -66,7 +66,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             // Clients are fetched only when none are cached. Otherwise the report runs at once
             // with the cached set.
-            if (this.c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients == null)
+            if (this.ClientDetails.ActualClients == null)
             {
                 IsLoading = true;
                 _MainReportSrv.GetClientListForAccountOpeningAndWelcomeLetterCompleted += _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
@@ -161,7 +161,7 @@ namespace BelmeRa.Report.Type.Letters
             // Only a true value starts the UDS search, through the service or from cached clients.
             if (e.NewValue != null && (bool)e.NewValue)
             {
-                if (this.c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients == null)
+                if (this.ClientDetails.ActualClients == null)
                 {
                     GetClientList("UDSClient");
                 }
@@ -175,7 +175,7 @@ namespace BelmeRa.Report.Type.Letters
                 {
                     // Unchecking puts the UDS identifier checkbox back to checked. A null NewValue
                     // does nothing.
-                    this.c2cf7fc07b903bbce8f1211e62a7c2251.chkIdentifierUDS.IsChecked = true;
+                    this.ClientDetails.chkIdentifierUDS.IsChecked = true;
                 }
         }
 
@@ -188,7 +188,7 @@ namespace BelmeRa.Report.Type.Letters
             if (e.Property == PropertyName.BranchFamily)
             {
                 // Changing branch or family clears all selected clients.
-                this.c2cf7fc07b903bbce8f1211e62a7c2251.ClearAll();
+                this.ClientDetails.ClearAll();
             }
         }
 
@@ -213,7 +213,7 @@ namespace BelmeRa.Report.Type.Letters
                         // A changed DP or date range makes the cached clients stale. Nulling them
                         // makes the next GetClientList call fetch again from the service instead
                         // of going straight to GetReport.
-                        c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients = null;
+                        ClientDetails.ActualClients = null;
                     }
             }
         }

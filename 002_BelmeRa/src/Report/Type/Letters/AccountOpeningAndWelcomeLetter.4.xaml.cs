@@ -20,7 +20,7 @@ namespace BelmeRa.Report.Type.Letters
     /// </summary>
     public partial class AccountOpeningAndWelcomeLetter : BaseControl
     {
-        WindowType _WindowType;
+        WindowType _WindowType => WindowType;
         List<LetterReportMessageSC> listLetterMsg;
         #region Events
 

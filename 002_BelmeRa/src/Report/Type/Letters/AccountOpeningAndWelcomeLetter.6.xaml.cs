@@ -47,10 +47,10 @@ namespace BelmeRa.Report.Type.Letters
             ReportCriteria.EditValueChanged -= ReportCriteria_EditValueChanged;
             c37e6715fc795e034c4adbc8cff5024cd.Checked -= chkcdslFormatsign_Checked;
             c8cc55b465fff4ebb1cbcb87550797615.Loaded -= chkSlider_Loaded;
-            c2cf7fc07b903bbce8f1211e62a7c2251.SearchClicked -= ClientDetails_SearchClicked;
+            ClientDetails.SearchClicked -= ClientDetails_SearchClicked;
             UDSClientControl.ClientSearchClicked -= UDSControl_ClientSearchClicked;
             UDSClientControl.OnRowDelete -= UDSControl_OnRowDelete;
-            caebca23fb4c848b731caf3c0c4725cb8.SelectedIndexChanged -= cmbACStatus_SelectedIndexChanged;
+            cmbCDPStatus.SelectedIndexChanged -= cmbACStatus_SelectedIndexChanged;
 
             // The references are cleared only after every subscription above is removed.
             c8cc55b465fff4ebb1cbcb87550797615 = null;
@@ -62,7 +62,7 @@ namespace BelmeRa.Report.Type.Letters
             c0ac9d321bcf091018eef8c52911b5f7b = null;
             reportResponses = null;
             UDSClientControl = null;
-            c2cf7fc07b903bbce8f1211e62a7c2251 = null;
+            ClientDetails = null;
             c8d85273d1e029452561583e264e003be = null;
             cf69aeba7d778dc1d5515da12183261e3 = null;
             c230d17333da925bac4f818e9b3372072 = null;
@@ -80,7 +80,7 @@ namespace BelmeRa.Report.Type.Letters
             c4ad907925847e9756e78f3c303e25cbd = null;
             cd447853f80b8a7d2fb123277720ba3da = null;
             c9af50908f3d65e8178269f1b78531d99 = null;
-            caebca23fb4c848b731caf3c0c4725cb8 = null;
+            cmbCDPStatus = null;
             c277f8b6b072d6392bc687f6817e1c3b5 = null;
             c8702fffbddf04236971aa3af5f126103 = null;
             c846f56b340cc7b21341aa6099054bf00 = null;

@@ -4,6 +4,7 @@ using System.Linq;
 using AppControls;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
+using BelmeRa.Report.Controls;
 using BelmeRa.Report.ReportConfiguration.Letters;
 
 namespace BelmeRa.Report.Type.Letters
@@ -11,8 +12,13 @@ namespace BelmeRa.Report.Type.Letters
     // Members that the pieces of this screen call and no first-commit file declares.
     public partial class AccountOpeningAndWelcomeLetter
     {
-        /// <summary>The letter design FillReport builds (none chosen until set).</summary>
-        private int _nReportId;
+        /// <summary>The letter design FillReport builds: the screen's window type.</summary>
+        private WindowType _nReportId => WindowType;
+
+        /// <summary>The other names the versions of this screen give the view's client and UDS selections.</summary>
+        private NewClientDetails ClientsControl => ClientDetails;
+        private NewClientDetails ctlNewClientDetails => ClientDetails;
+        private UDSControl grdUDSClientList => UDSClientControl;
 
         /// <summary>The clients the user-defined grid holds.</summary>
         private int GetUDSClientsCount()
