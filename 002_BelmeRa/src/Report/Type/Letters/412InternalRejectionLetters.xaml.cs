@@ -264,8 +264,8 @@ namespace BelmeRa.Report.Type.Letters
             // The UI handlers must be detached before the fields they go through are nulled below.
             // In the reverse order these lines throw NullReferenceException.
             c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
-            c71eaf3ea2b51795ee24227a5642caed1.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
-            c71eaf3ea2b51795ee24227a5642caed1.DgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
+            udsControl.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
+            udsControl.DgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
             c8cc55b465fff4ebb1cbcb87550797615 = null;
             _mySelectedCompanySC = null;
             ca95c0a34badd6fb1c245391b77193bee = null;
@@ -273,8 +273,8 @@ namespace BelmeRa.Report.Type.Letters
             c3328859b62df20bdb6ad7e58dc2f7346 = null;
             c0ac9d321bcf091018eef8c52911b5f7b = null;
             _staticReportMessage = null;
-            c71eaf3ea2b51795ee24227a5642caed1 = null;
-            c2cf7fc07b903bbce8f1211e62a7c2251 = null;
+            udsControl = null;
+            AllClientDetails = null;
             _RptInternalRejectionAndClientModifyLetterParamSC = null;
             c26d8af9580b6c8153bf24bc6fd7d2e5f = null;
             c6f594aba4ae3b56e5cc3849d0b48a144 = null;

@@ -29,14 +29,14 @@ namespace BelmeRa.Report.Type.Letters
             c7a23bb919ec93962dda26327554a5651.Visibility = Visibility.Collapsed;
             if (CurrWindowType == WindowType.PendingForEntry)
             {
-                // c3328859b62df20bdb6ad7e58dc2f7346 and c2cf7fc07b903bbce8f1211e62a7c2251 get the
+                // c3328859b62df20bdb6ad7e58dc2f7346 and AllClientDetails get the
                 // same ReportType in every branch, so keep the two in step when adding a letter
                 // type.
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptInternalRejectionLetter;
                 // This name is read later by LoadData when it builds the viewer. Whatever value
                 // was set last is the one used.
                 ced4f520baf83746b9f70fe808c0265d9 = "InternalRejectionMemoHeaderFooter";
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.RptInternalRejectionLetter;
+                AllClientDetails.ReportType = ReportNames.RptInternalRejectionLetter;
                 c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Internal Rejection Memo";
                 // This branch and FAXInstructionRejection stretch
                 // c59189f9e8fbbe3f81baeccc614ff6ae4 and hide the four fields that the other
@@ -62,7 +62,7 @@ namespace BelmeRa.Report.Type.Letters
                 // cc30222a90afbcfad3f64aed4354b957d with new labels instead of hiding them.
                 ced4f520baf83746b9f70fe808c0265d9 = "InternalCancelTransferLetterHeaderFooter";
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptInternalCancelTransferLetter;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.RptInternalCancelTransferLetter;
+                AllClientDetails.ReportType = ReportNames.RptInternalCancelTransferLetter;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
                 c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Internal Cancel Transfer Letter";
@@ -79,7 +79,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 ced4f520baf83746b9f70fe808c0265d9 = "RecordUpdationPendingInwardLetterHeaderFooter";
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RTAInternalRejectionLetter;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.RTAInternalRejectionLetter;
+                AllClientDetails.ReportType = ReportNames.RTAInternalRejectionLetter;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
                 c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Record Updation Pending Inward Letter";
@@ -102,7 +102,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 ced4f520baf83746b9f70fe808c0265d9 = "BOInternalRejectionLetterHeaderFooter";
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.BOInternalRejectionLetter;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.BOInternalRejectionLetter;
+                AllClientDetails.ReportType = ReportNames.BOInternalRejectionLetter;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
                 c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "BO Internal Rejection Letter";
@@ -124,7 +124,7 @@ namespace BelmeRa.Report.Type.Letters
                 // so its list below is the only one the user can choose from.
                 ced4f520baf83746b9f70fe808c0265d9 = "OffMarketOutwardLetterHeaderFooter";
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.OffMarketOutwardLetter;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.OffMarketOutwardLetter;
+                AllClientDetails.ReportType = ReportNames.OffMarketOutwardLetter;
                 // Outward labels the first field as the debit instruction and the second as the
                 // credit instruction. The OffMarketInward branch swaps the two.
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat Debit Inst No.";
@@ -153,7 +153,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 ced4f520baf83746b9f70fe808c0265d9 = "OffMarketInwardLetterHeaderFooter";
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.OffMarketInwardLetter;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.OffMarketInwardLetter;
+                AllClientDetails.ReportType = ReportNames.OffMarketInwardLetter;
                 // Reversed from OffMarketOutward: the credit instruction comes first and the debit
                 // instruction second.
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat Credit Inst No.";
@@ -173,7 +173,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 ced4f520baf83746b9f70fe808c0265d9 = "FaxInstructionRejectionHeaderFooter";
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptFaxInstructionRejection;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.RptFaxInstructionRejection;
+                AllClientDetails.ReportType = ReportNames.RptFaxInstructionRejection;
                 c59189f9e8fbbe3f81baeccc614ff6ae4.HorizontalAlignment = HorizontalAlignment.Stretch;
                 c2670666df846166e9ecfc423c832cef8.Visibility = Visibility.Collapsed;
                 cdee80d4fc936923b8432b8bc10f1afa3.Visibility = Visibility.Collapsed;
@@ -203,7 +203,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                     ced4f520baf83746b9f70fe808c0265d9 = "RTAAcknowledgementEmailHeaderFooter";
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptClientModEmailToRTA;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.RptClientModEmailToRTA;
+                AllClientDetails.ReportType = ReportNames.RptClientModEmailToRTA;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
                 c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "RTA Acknowledgement Email";
@@ -220,7 +220,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 ced4f520baf83746b9f70fe808c0265d9 = "FAXModificationAcknowledgementLetterHeaderFooter";
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptFAXModificationAcknowledgementLetter;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.RptFAXModificationAcknowledgementLetter;
+                AllClientDetails.ReportType = ReportNames.RptFAXModificationAcknowledgementLetter;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
                 c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "FAX Modification Acknowledgement Letter";
@@ -237,7 +237,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 ced4f520baf83746b9f70fe808c0265d9 = "BOModificationAcknowledgementLetterHeaderFooter";
                 c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptBOModificationAcknowledgementLetter;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.RptBOModificationAcknowledgementLetter;
+                AllClientDetails.ReportType = ReportNames.RptBOModificationAcknowledgementLetter;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
                 c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "BO Modification Acknowledgement Letter";

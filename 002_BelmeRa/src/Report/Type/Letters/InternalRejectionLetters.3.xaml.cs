@@ -74,7 +74,7 @@ namespace BelmeRa.Report.Type.Letters
                 _RptInternalRejectionAndClientModifyLetterParamSC.NONE = true;
                 _RptInternalRejectionAndClientModifyLetterParamSC.CODE = false;
                 _RptInternalRejectionAndClientModifyLetterParamSC.ALPHA = false;
-                c71eaf3ea2b51795ee24227a5642caed1.dgvUDSSearchView.CancelEdit();
+                udsControl.dgvUDSSearchView.CancelEdit();
                 (Resources["HideSearch"] as Storyboard).Begin();
             }
             else
@@ -84,8 +84,8 @@ namespace BelmeRa.Report.Type.Letters
                 _RptInternalRejectionAndClientModifyLetterParamSC.NONE = true;
                 _RptInternalRejectionAndClientModifyLetterParamSC.CODE = false;
                 _RptInternalRejectionAndClientModifyLetterParamSC.ALPHA = false;
-                c71eaf3ea2b51795ee24227a5642caed1.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
-                c71eaf3ea2b51795ee24227a5642caed1.dgvUDSSearchView.BeginEdit();
+                udsControl.UDSClientCollection = new ObservableCollection<SelectedClientSC>();
+                udsControl.dgvUDSSearchView.BeginEdit();
                 (Resources["ShowSearch"] as Storyboard).Begin();
             }
         }
@@ -108,11 +108,11 @@ namespace BelmeRa.Report.Type.Letters
         private void DgvUDSSearchView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
         {
             // A negative handle means no data row is focused, so F2 does nothing.
-            if (c71eaf3ea2b51795ee24227a5642caed1.dgvUDSSearchView.FocusedRowHandle < 0) return;
+            if (udsControl.dgvUDSSearchView.FocusedRowHandle < 0) return;
 
             if (e.KeyEventArgs.Key == Key.F2)
             {
-                if (c71eaf3ea2b51795ee24227a5642caed1.dgvUDSSearch.CurrentColumn.FieldName == "BOID")
+                if (udsControl.dgvUDSSearch.CurrentColumn.FieldName == "BOID")
                 {
                     LoadSelectedClients(Constants.FromClientFolioNo);
                 }
@@ -130,7 +130,7 @@ namespace BelmeRa.Report.Type.Letters
                 {
                     // The client list is fetched only while ActualClients is null. Once it is
                     // stored, ticking again reuses it.
-                    if (c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients == null)
+                    if (AllClientDetails.ActualClients == null)
                     {
                         LoadSelectedClients(Constants.FromClientFolioNo);
                     }
@@ -142,7 +142,7 @@ namespace BelmeRa.Report.Type.Letters
                 else
                 {
                     // Unticking sets the client list's chkAll back to checked.
-                    c2cf7fc07b903bbce8f1211e62a7c2251.chkAll.IsChecked = true;
+                    AllClientDetails.chkAll.IsChecked = true;
                 }
             }
         }
@@ -499,8 +499,8 @@ namespace BelmeRa.Report.Type.Letters
             string ss = e.UserState as string;
             // A null result leaves ActualClients null, so the next tick of the UDS option fetches
             // the list again.
-            c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients = Decompressor.DeSerialize<List<SelectedClientSC>>(e.Result);
-            if (c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients != null)
+            AllClientDetails.ActualClients = Decompressor.DeSerialize<List<SelectedClientSC>>(e.Result);
+            if (AllClientDetails.ActualClients != null)
             {
                 GetClientListForInternalRejection(ss);
                 return;

@@ -19,8 +19,8 @@ namespace BelmeRa.Report.Type.Letters
             {
                 _ChkUDS_Changed();
 
-                c2cf7fc07b903bbce8f1211e62a7c2251.ClearAll();
-                c2cf7fc07b903bbce8f1211e62a7c2251.IsActive(false);
+                AllClientDetails.ClearAll();
+                AllClientDetails.IsActive(false);
             }
             else
             {

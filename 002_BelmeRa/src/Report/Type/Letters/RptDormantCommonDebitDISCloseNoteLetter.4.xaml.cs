@@ -32,7 +32,7 @@ namespace BelmeRa.Report.Type.Letters
                 ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNote;
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Note";
                 _title = "Dormant Common Debit DIS Close Note";
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNote;
+                ClientDetails.ReportType = ReportNames.DormantCommonDebitDISCloseNote;
                 ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Note";
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Visibility = Visibility.Collapsed;
                 c783c4edf32d140820faf7981842b9e0e.Visibility = Visibility.Collapsed;
@@ -58,7 +58,7 @@ namespace BelmeRa.Report.Type.Letters
                 ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNoteDigital;
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Note Digital";
                 _title = "Dormant Common Debit DIS Close Note Digital";
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteDigital;
+                ClientDetails.ReportType = ReportNames.DormantCommonDebitDISCloseNoteDigital;
                 ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Note Digital";
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Visibility = Visibility.Collapsed;
                 c783c4edf32d140820faf7981842b9e0e.Visibility = Visibility.Collapsed;
@@ -94,7 +94,7 @@ namespace BelmeRa.Report.Type.Letters
                 _title = "Dormant Common Debit DIS Close Notice List";
 
                 ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNoteList;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteList;
+                ClientDetails.ReportType = ReportNames.DormantCommonDebitDISCloseNoteList;
 
                 ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Notice List";
 
@@ -124,7 +124,7 @@ namespace BelmeRa.Report.Type.Letters
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.ReportName = "Dormant Common Debit DIS Close Notice Screening List";
                 _title = "Dormant Common Debit DIS Close Notice Screening List";
                 ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningList;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningList;
+                ClientDetails.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningList;
                 c579d5bfbd6f1ac092c6b065b3e052cb7.Content = "Select All";
                 ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Notice Screening List";
 
@@ -161,7 +161,7 @@ namespace BelmeRa.Report.Type.Letters
                 _title = "Dormant Common Debit DIS Close Notice Screening Report";
                 ReportSelectionCriteria.ShowDigital = true;
                 ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningReport;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningReport;
+                ClientDetails.ReportType = ReportNames.DormantCommonDebitDISCloseNoteScreeningReport;
                 ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Notice Screening Report";
                 ReportSelectionCriteria.FromDateLabel = "Require Closure From Date";
                 ReportSelectionCriteria.ToDateLabel = "Last Prepared List Date";
@@ -186,7 +186,7 @@ namespace BelmeRa.Report.Type.Letters
                 _title = "Dormant Common Debit DIS Close Notice Closure Report";
                 ReportSelectionCriteria.ShowDigital = true;
                 ReportSelectionCriteria.ReportType = ReportNames.DormantCommonDebitDISCloseNoteClosureReport;
-                c2cf7fc07b903bbce8f1211e62a7c2251.ReportType = ReportNames.DormantCommonDebitDISCloseNoteClosureReport;
+                ClientDetails.ReportType = ReportNames.DormantCommonDebitDISCloseNoteClosureReport;
                 ReportSelectionCriteria.DefaultFileName = "Dormant Common Debit DIS Close Notice Closure Report";
                 ReportSelectionCriteria.FromDateLabel = "Closure From Date";
                 ReportSelectionCriteria.ToDateLabel = "Closure To Date";
@@ -233,7 +233,7 @@ namespace BelmeRa.Report.Type.Letters
         /// </summary>
         private void GetClientList(string reportType)
         {
-            if (c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients == null)
+            if (ClientDetails.ActualClients == null)
             {
                 IsLoading = true;
 
@@ -259,7 +259,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             // Expects ActualClients to be set already. Every row whose IsSelected is anything
             // other than false is kept.
-            _RptDormantCommonDebitDISCloseNoteLetterParamSC.FilteredClients = c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients.Where(d => d.IsSelected != false).ToList();
+            _RptDormantCommonDebitDISCloseNoteLetterParamSC.FilteredClients = ClientDetails.ActualClients.Where(d => d.IsSelected != false).ToList();
 
             // A branch code that is null, empty or only whitespace means no branch filter.
             if (!string.IsNullOrWhiteSpace(_RptDormantCommonDebitDISCloseNoteLetterParamSC.CBRANCHCODE))

@@ -8,6 +8,7 @@ using DevExpress.Xpf.LayoutControl;
 using Microsoft.Win32;
 using BelmeRa.Model;
 using BelmeRa.Model.Reports;
+using BelmeRa.Report.Controls;
 using BelmeRa.Report.PrintFile;
 
 namespace BelmeRa.Report.Type.Letters
@@ -73,6 +74,11 @@ namespace BelmeRa.Report.Type.Letters
         }
 
         private readonly MultipleClientSelection _ucMultipleClientSelection = new MultipleClientSelection();
+
+        /// <summary>The other names the versions of this screen give the view's client and UDS selections.</summary>
+        private NewClientDetails clientDetails => ClientDetails;
+        private UDSControl udsControl => UDSControl;
+        private UDSControl ucUDS => UDSControl;
 
         /// <summary>The letter rows the print step offers (those ticked print-ready are printed).</summary>
         private List<RptDormantCommonDebitDISCloseNoteLetterSC> _ItemSource;

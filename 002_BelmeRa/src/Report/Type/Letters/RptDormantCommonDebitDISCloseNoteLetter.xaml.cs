@@ -29,7 +29,7 @@ namespace BelmeRa.Report.Type.Letters
         private int _ExportType;
         private ReportParameters _ReportParameters;
         private string _ClientIntproces;
-        DevExpress.Xpf.Editors.CheckEdit _cbShowOnlyClient;
+        DevExpress.Xpf.Editors.CheckEdit _cbShowOnlyClient => _ChkNormalAdvancedSlider;
         private EventHandler ShowOnlyClientClick;
         private PrintAuthoriseSignNameSC _PrintAuthoriseSignName;
         private List<SelectedClientSC> _FilteredClients;
