@@ -68,6 +68,7 @@ namespace BelmeRa.Report.Controls
                     this.mReport.DataSource = vDataSource;
                     DocView.DocumentSource = this.mReport;
                     layoutItemCaption.Caption = reportTypeName;
+                    this.mReport.AfterPrint += ReportModel_AfterPrint;
                     this.mReport.CreateDocument(true);
                 }
                 else if (reportTypeName == ReportOutputType.Mail)

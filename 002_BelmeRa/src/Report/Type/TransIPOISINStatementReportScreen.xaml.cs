@@ -66,6 +66,7 @@ namespace BelmeRa.Report.Type
             _CRUD.SetEnable(ButtonType.Excel, false);
             _CRUD.SetEnable(ButtonType.ProductionCallLetter, false);
             MyControlManager.SetIsRequired(_ReportType.TxtFromCODE, true);
+            _ReportType.TxtFromCODE.Validate += new ValidateEventHandler(TxtFromCODE_Validate);
         }
 
         public IList _TransIPOISINStatementDataList

@@ -46,6 +46,7 @@ namespace BelmeRa.Report.Type
             _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             // This is subscribed once, before any request can be made.
             _MainReportSrvClient.GetStatusofTransactionDetailEODCompleted += new EventHandler<GetStatusofTransactionDetailEODCompletedEventArgs>(_MainReportSrvClient_GetStatusofTransactionDetailEODCompleted);
+            _MainReportSrvClient.GetDataForStatusOfTransactionAndSubTransactionsCompleted += new EventHandler<GetDataForStatusOfTransactionAndSubTransactionsCompletedEventArgs>(_MainReportSrvClient_GetDataForStatusOfTransactionAndSubTransactionsCompleted);
 
             InstructionComboSource();
 

@@ -64,6 +64,7 @@ namespace BelmeRa.Report.Type.Holding
                 // returns null otherwise, and reading NDPID then throws.
                 this.HoldingSC.NDPID = Data.Companies.Where(x => x.NFIRMNUMBER == this.HoldingSC.NFIRMNUMBER).FirstOrDefault().NDPID;
                 this.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(this.SearchPanel_RowSearchedClicked);
+                this.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(this.SearchPane_ClientRowClicked);
                 this.TxtFilterBoid.Validate += new ValidateEventHandler(this.TxtFilterBoid_Validate);
             }
         }

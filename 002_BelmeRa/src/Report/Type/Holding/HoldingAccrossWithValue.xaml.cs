@@ -78,6 +78,7 @@ namespace BelmeRa.Report.Type.Holding
             // The shared SearchPanel raises one event for every panel it shows. Each handler
             // checks e.Identity ("FilterClient" or "FromDate") to act only on its own panel.
             this.SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
+            this.SearchPanel.RowSearchedClicked += SearchPane_ClientRowClicked;
             this.txtFilterBoid.Validate += TxtFilterBoid_Validate;
         }
 

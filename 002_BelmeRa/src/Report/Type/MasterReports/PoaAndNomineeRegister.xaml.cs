@@ -75,6 +75,8 @@ namespace BelmeRa.Report.Type.MasterReports
 
             _ReportSelectionCriteria.dpComboEdit.SelectedIndexChanged += cboDP_SelectedIndexChanged;
             _UDSControl.OnRowDelete += UDSControl_OnRowDelete;
+            _PoaAndNomineeFromDateOptionRadioButton.Checked += OptDate_Checked;
+            _PoaAndNomineeTransactionDateOptionRadioButton.Checked += OptDate_Checked;
             // This must run after the DataContext is set above, because SetNFIRMNUMBERVisibility
             // reads REPORTOUTPUTTYPE from it.
             SetNFIRMNUMBERVisibility(_PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE != ReportOutputType.Printer);
