@@ -15,7 +15,6 @@ namespace BelmeRa.Report.Type.Letters
 {
     public partial class AccountOpeningAndWelcomeLetter : BaseControl
     {
-        private DevExpress.Xpf.Editors.CheckEdit c8cc55b465fff4ebb1cbcb87550797615;
         #region FillReportView
 
         private void FillReportView(List<RptAccountOpeningAndWelComeLetterSC> _lstRptAccountOpeningAndWelCome)
@@ -125,12 +124,12 @@ namespace BelmeRa.Report.Type.Letters
 
         private void chkSlider_Loaded(object sender, RoutedEventArgs e)
         {
-            c8cc55b465fff4ebb1cbcb87550797615 = (DevExpress.Xpf.Editors.CheckEdit)sender;
-            c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
-            c8cc55b465fff4ebb1cbcb87550797615.IsEnabled = true;
+            chkUDS = (DevExpress.Xpf.Editors.CheckEdit)sender;
+            chkUDS.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
+            chkUDS.IsEnabled = true;
             // Unhooking Loaded means EditValueChanged is attached once, even if the control loads
             // again.
-            c8cc55b465fff4ebb1cbcb87550797615.Loaded -= chkSlider_Loaded;
+            chkUDS.Loaded -= chkSlider_Loaded;
         }
 
         #endregion chkSlider_Loaded
@@ -245,7 +244,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             if (e.NewValue == null) return;
 
-            c8cc55b465fff4ebb1cbcb87550797615 = (DevExpress.Xpf.Editors.CheckEdit)sender;
+            chkUDS = (DevExpress.Xpf.Editors.CheckEdit)sender;
 
             // When any from/to client ID or name is filled, the switch waits for confirmation. The
             // handler stored here runs GetClientListNormalAll when the message closes, and the

@@ -40,20 +40,20 @@ namespace BelmeRa.Report.Type.Letters
             // Handlers come off before the fields are cleared below, because unhooking needs the
             // live references. A handler left attached would keep the control reachable from the
             // child control that raised it.
-            c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+            chkUDS.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
             BranchFamily.EditValueChanged -= BranchFamily_EditValueChanged;
             UDSClientControl.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
             UDSClientControl.ODGVView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
             ReportCriteria.EditValueChanged -= ReportCriteria_EditValueChanged;
             c37e6715fc795e034c4adbc8cff5024cd.Checked -= chkcdslFormatsign_Checked;
-            c8cc55b465fff4ebb1cbcb87550797615.Loaded -= chkSlider_Loaded;
+            chkUDS.Loaded -= chkSlider_Loaded;
             ClientDetails.SearchClicked -= ClientDetails_SearchClicked;
             UDSClientControl.ClientSearchClicked -= UDSControl_ClientSearchClicked;
             UDSClientControl.OnRowDelete -= UDSControl_OnRowDelete;
             cmbCDPStatus.SelectedIndexChanged -= cmbACStatus_SelectedIndexChanged;
 
             // The references are cleared only after every subscription above is removed.
-            c8cc55b465fff4ebb1cbcb87550797615 = null;
+            chkUDS = null;
             companyData = null;
             ca95c0a34badd6fb1c245391b77193bee = null;
             selectedClients = null;
