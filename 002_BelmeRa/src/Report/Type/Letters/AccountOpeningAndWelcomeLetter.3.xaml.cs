@@ -15,7 +15,6 @@ namespace BelmeRa.Report.Type.Letters
 {
     public partial class AccountOpeningAndWelcomeLetter : BaseControl
     {
-        private DevExpress.Xpf.Editors.CheckEdit c8cc55b465fff4ebb1cbcb87550797615;
         #region FillReportView
 
         private void FillReportView(List<RptAccountOpeningAndWelComeLetterSC> _lstRptAccountOpeningAndWelCome)
@@ -66,7 +65,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             // Clients are fetched only when none are cached. Otherwise the report runs at once
             // with the cached set.
-            if (this.c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients == null)
+            if (this.ClientDetails.ActualClients == null)
             {
                 IsLoading = true;
                 _MainReportSrv.GetClientListForAccountOpeningAndWelcomeLetterCompleted += _MainReportSrvClient_GetClientListForAccountOpeningAndWelcomeLetterCompleted;
@@ -125,12 +124,12 @@ namespace BelmeRa.Report.Type.Letters
 
         private void chkSlider_Loaded(object sender, RoutedEventArgs e)
         {
-            c8cc55b465fff4ebb1cbcb87550797615 = (DevExpress.Xpf.Editors.CheckEdit)sender;
-            c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
-            c8cc55b465fff4ebb1cbcb87550797615.IsEnabled = true;
+            chkUDS = (DevExpress.Xpf.Editors.CheckEdit)sender;
+            chkUDS.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
+            chkUDS.IsEnabled = true;
             // Unhooking Loaded means EditValueChanged is attached once, even if the control loads
             // again.
-            c8cc55b465fff4ebb1cbcb87550797615.Loaded -= chkSlider_Loaded;
+            chkUDS.Loaded -= chkSlider_Loaded;
         }
 
         #endregion chkSlider_Loaded
@@ -161,7 +160,7 @@ namespace BelmeRa.Report.Type.Letters
             // Only a true value starts the UDS search, through the service or from cached clients.
             if (e.NewValue != null && (bool)e.NewValue)
             {
-                if (this.c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients == null)
+                if (this.ClientDetails.ActualClients == null)
                 {
                     GetClientList("UDSClient");
                 }
@@ -175,7 +174,7 @@ namespace BelmeRa.Report.Type.Letters
                 {
                     // Unchecking puts the UDS identifier checkbox back to checked. A null NewValue
                     // does nothing.
-                    this.c2cf7fc07b903bbce8f1211e62a7c2251.chkIdentifierUDS.IsChecked = true;
+                    this.ClientDetails.chkIdentifierUDS.IsChecked = true;
                 }
         }
 
@@ -188,7 +187,7 @@ namespace BelmeRa.Report.Type.Letters
             if (e.Property == PropertyName.BranchFamily)
             {
                 // Changing branch or family clears all selected clients.
-                this.c2cf7fc07b903bbce8f1211e62a7c2251.ClearAll();
+                this.ClientDetails.ClearAll();
             }
         }
 
@@ -213,7 +212,7 @@ namespace BelmeRa.Report.Type.Letters
                         // A changed DP or date range makes the cached clients stale. Nulling them
                         // makes the next GetClientList call fetch again from the service instead
                         // of going straight to GetReport.
-                        c2cf7fc07b903bbce8f1211e62a7c2251.ActualClients = null;
+                        ClientDetails.ActualClients = null;
                     }
             }
         }
@@ -245,7 +244,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             if (e.NewValue == null) return;
 
-            c8cc55b465fff4ebb1cbcb87550797615 = (DevExpress.Xpf.Editors.CheckEdit)sender;
+            chkUDS = (DevExpress.Xpf.Editors.CheckEdit)sender;
 
             // When any from/to client ID or name is filled, the switch waits for confirmation. The
             // handler stored here runs GetClientListNormalAll when the message closes, and the
