@@ -26,6 +26,114 @@ namespace BelmeRa.Transactions
     {
         #region Events
 
+        /// <summary>
+        /// F2 opens a lookup for the focused column. A negative handle is not a data row
+        /// (DevExpress uses negative handles for group rows and the new-item row), so nothing opens
+        /// there. Each lookup list is fetched from the service only while its cache is null; after
+        /// that the cached list is reused.
+        /// </summary>
+        private void DgvISINView_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
+        {
+            if (dgvISINView.FocusedRowHandle < 0)
+                return;
+            if (e.KeyEventArgs.Key == Key.F2)
+            {
+                if (dgvISIN.CurrentColumn.FieldName == AppConstants.ISIN_PROPERTY)
+                {
+                    if (mISINDetailsData == null)
+                    {
+                        IsLoading = true;
+                        HelpersSrv.GetISINDetailsCompleted += Helpers_GetISINDetailsCompleted;
+                        HelpersSrv.GetISINDetailsAsync(cboDpId.SelectedFirmNumber, string.Empty);
+                    }
+                    else
+                        SearchPanel_Load();
+
+                    e.KeyEventArgs.Handled = true;
+                }
+                if (dgvISIN.CurrentColumn.FieldName == AppConstants.SCRIPSERIES_PROPERTY)
+                {
+                    if (mCurrentCCCEXCHSC == null)
+                    {
+                        // The exchange lookup is not tied to the row and always starts from the
+                        // default exchange id.
+                        mUccParams = new UCCPARAMSC() { COPTION = AppConstants.SECURITIES_BLOCK_PROPERTY, CEXCHANGEDID = AppConstants.CEXCHANGEDID_PROPERTY };
+                        HelpersSrv.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        HelpersSrv.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUccParams);
+                    }
+                    else
+                        LoadExchangeForEdit();
+                }
+                if (dgvISIN.CurrentColumn.FieldName == AppConstants.NCCID_PROPERTY)
+                {
+                    if (mCurrentCCCEXCHSC == null)
+                    {
+                        HelpersSrv.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        MarginPledgeISINSC iSINDetails = dgvISIN.CurrentItem as MarginPledgeISINSC;
+                        // Clearing, CM and TM lookups are scoped to the row's exchange. Without an
+                        // exchange on the row, no request is sent and only a message is shown.
+                        if (iSINDetails.CEXCHANGEDID != null)
+                        {
+                            mUccParams = new UCCPARAMSC() { COPTION = AppConstants.EXCHANGE_BLOCK_PROPERTY, CEXCHANGEDID = iSINDetails.CEXCHANGEDID };
+                            HelpersSrv.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUccParams);
+                        }
+                        else
+                            ShowInformation(AppErrors.EMPTY_EXCHANGEID);
+                    }
+                    else
+                        LoadExchangeForEdit();
+                }
+
+                if (dgvISIN.CurrentColumn.FieldName == AppConstants.CMID_PROPERTY)
+                {
+                    if (mCurrentCCCEXCHSC == null)
+                    {
+                        HelpersSrv.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        MarginPledgeISINSC iSINDetails = dgvISIN.CurrentItem as MarginPledgeISINSC;
+                        if (iSINDetails.CEXCHANGEDID != null)
+                        {
+                            mUccParams = new UCCPARAMSC() { COPTION = AppConstants.CMID_BLOCK_PROPERTY, CEXCHANGEDID = iSINDetails.CEXCHANGEDID };
+                            HelpersSrv.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUccParams);
+                        }
+                        else
+                            ShowInformation(AppErrors.EMPTY_EXCHANGEID);
+                    }
+                    else
+                        LoadExchangeForEdit();
+                }
+                if (dgvISIN.CurrentColumn.FieldName == AppConstants.TMID_PROPERTY)
+                {
+                    if (mCurrentCCCEXCHSC == null)
+                    {
+                        HelpersSrv.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        MarginPledgeISINSC iSINDetails = dgvISIN.CurrentItem as MarginPledgeISINSC;
+                        if (iSINDetails.CEXCHANGEDID != null)
+                        {
+                            mUccParams = new UCCPARAMSC() { COPTION = AppConstants.TMID_BLOCK_PROPERTY, CEXCHANGEDID = iSINDetails.CEXCHANGEDID };
+                            HelpersSrv.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUccParams);
+                        }
+                        else
+                            ShowInformation(AppErrors.EMPTY_EXCHANGEID);
+                    }
+                    else
+                        LoadExchangeForEdit();
+                }
+
+                if (dgvISIN.CurrentColumn.FieldName == AppConstants.SEGMENT_CODE_PROPERTY)
+                {
+                    if (mCurrentCCCEXCHSC == null)
+                    {
+                        HelpersSrv.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
+                        mUccParams = new UCCPARAMSC() { COPTION = AppConstants.SEGMENT_CODE_BLOCK_PROPERTY };
+                        HelpersSrv.GetUCCListAsync(Company.Current.NFIRMNUMBER, mUccParams);
+                        // Returns here so the lookup is not opened before the segment list
+                        // arrives.
+                        return;
+                    }
+                    LoadExchangeForEdit();
+                }
+            }
+        }
 
         private void SetSelectedCMID(UCCCMID selectedItem)
         {
@@ -391,6 +499,7 @@ namespace BelmeRa.Transactions
         internal static class AppErrors
         {
             internal const string DPID_SAME = nameof(DPID_SAME);
+            internal const string EMPTY_EXCHANGEID = nameof(EMPTY_EXCHANGEID);
             internal const string DUPLICATE_ISIN_FOUND = nameof(DUPLICATE_ISIN_FOUND);
             internal const string EXPIRY_SHOULD_BE_LESS_THAN_SETUP_DATE = nameof(EXPIRY_SHOULD_BE_LESS_THAN_SETUP_DATE);
             internal const string INVALID_DPID = nameof(INVALID_DPID);
@@ -404,6 +513,16 @@ namespace BelmeRa.Transactions
             internal const string CISINCODE_PROPERTY = nameof(CISINCODE_PROPERTY);
             internal const string CM_PRO_NSCCL = nameof(CM_PRO_NSCCL);
             internal const string CM_USER_MCX = nameof(CM_USER_MCX);
+            internal const string CMID_BLOCK_PROPERTY = nameof(CMID_BLOCK_PROPERTY);
+            internal const string CMID_PROPERTY = nameof(CMID_PROPERTY);
+            internal const string EXCHANGE_BLOCK_PROPERTY = nameof(EXCHANGE_BLOCK_PROPERTY);
+            internal const string ISIN_PROPERTY = nameof(ISIN_PROPERTY);
+            internal const string NCCID_PROPERTY = nameof(NCCID_PROPERTY);
+            internal const string SECURITIES_BLOCK_PROPERTY = nameof(SECURITIES_BLOCK_PROPERTY);
+            internal const string SEGMENT_CODE_BLOCK_PROPERTY = nameof(SEGMENT_CODE_BLOCK_PROPERTY);
+            internal const string SEGMENT_CODE_PROPERTY = nameof(SEGMENT_CODE_PROPERTY);
+            internal const string TMID_BLOCK_PROPERTY = nameof(TMID_BLOCK_PROPERTY);
+            internal const string TMID_PROPERTY = nameof(TMID_PROPERTY);
             internal const string DASH_PROPERTY = nameof(DASH_PROPERTY);
             internal const string FILTER_FROM_INTERNAL_CALL = nameof(FILTER_FROM_INTERNAL_CALL);
             internal const string FILTER_FROM_SEARCH_CALL = nameof(FILTER_FROM_SEARCH_CALL);

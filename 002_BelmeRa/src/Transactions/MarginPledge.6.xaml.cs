@@ -142,5 +142,17 @@ namespace BelmeRa.Transactions
         }
         #endregion
 
+        private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
+        {
+            // A fresh transaction is built on each completed upload and given the file name before
+            // it is sent.
+            mMarginPledgeParam = GetPledgeParam();
+            mMarginPledgeParam.IFileName = mPanNo;
+            // The completion handler is attached before the async call so the reply cannot arrive
+            // unobserved.
+            TransactionsSrv.SaveMarginPledgeDetailsCompleted += new EventHandler<SaveMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveMarginPledgeDetailsCompleted);
+            TransactionsSrv.SaveMarginPledgeDetailsAsync(mMarginPledgeParam, null);
+        }
+
     }
 }

@@ -21,7 +21,8 @@ namespace BelmeRa.Transactions
         private string CurrentScreen;
         private int? NSERIALNO;
         private string mUccCheckData;
-        private string CurrPledgeMode;
+        // View while the toolbar is idle (CRUD_FormStateChanged); Edit checks the export flag in that mode
+        private string CurrPledgeMode = PledgeModes.View;
         private int sequenceNo;
         private string _IsinSelectedRow;
         private int? ProfileID;
@@ -37,6 +38,7 @@ namespace BelmeRa.Transactions
         {
             if (!MarginPledgeValidation())
                 return false;
+            Track = OperationTrack.IsEditing;
             SetControlStatus(true);
             return true;
         }
@@ -87,9 +89,6 @@ namespace BelmeRa.Transactions
         private Dictionary<string, double> ClientHoldingISINsB = new Dictionary<string, double>();
         private readonly ItemSource<MarginPledgeSubTypeSC> PledgeSubTypes = new ItemSource<MarginPledgeSubTypeSC>();
         private readonly ItemSource<MarginPledgeHoldingSC> HoldingItems = new ItemSource<MarginPledgeHoldingSC>();
-        private readonly ItemSource<BankClientSC> BankClients = new ItemSource<BankClientSC>();
-        private PIFilesSC SysFilesData = new PIFilesSC();
-        private int mBankClientIDPID;
         // the date an emptied date field of an ISIN row takes (FillIsinDetails)
         private DateTime DTE => DefaultValue.Date;
 
@@ -99,9 +98,19 @@ namespace BelmeRa.Transactions
         /// <summary>The ISIN grid under the name the piece gives it.</summary>
         private GridControl gContent => dgvISIN;
 
+        /// <summary>The ISIN grid and its view, under the names GetPledgeParam, ClearForm and SetControlStatus give them.</summary>
+        private GridControl dgvGrid => dgvISIN;
+        private MyTableView MyTableView => dgvISINView;
+
+        /// <summary>Opens the search panel on the loaded exchange list (the F2 lookups once it is loaded).</summary>
+        private void LoadExchangeForEdit()
+        {
+            SearchPanel.Initialize(mCurrentCCCEXCHSC, LookupBO.PRFProfiles.ToString());
+            SearchPanel.ShowSearchPanel();
+        }
+
         private ScreenClientBLL ClientBLL => new ScreenClientBLL(this);
         private ScreenMarginPledgeBLL MarginPledgeBLL => new ScreenMarginPledgeBLL(this);
-        private ScreenIncomingPledgeBLL IncomingPledgeBLL => new ScreenIncomingPledgeBLL(this);
 
         private enum OperationTrack { IsAdding, IsEditing }
 
@@ -147,7 +156,6 @@ namespace BelmeRa.Transactions
         private static class InternalConstants
         {
             public static readonly KeyTable StaticInfoMessages = new KeyTable();
-            public static readonly KeyTable ErrorMessages = new KeyTable();
         }
 
         private class KeyTable
@@ -240,22 +248,6 @@ namespace BelmeRa.Transactions
             }
         }
 
-        /// <summary>Keeps the bank client (its id) picked for the bank account.</summary>
-        private class ScreenIncomingPledgeBLL
-        {
-            private readonly MarginPledge mScreen;
-
-            public ScreenIncomingPledgeBLL(MarginPledge vScreen)
-            {
-                mScreen = vScreen;
-            }
-
-            public void UpdateBankClientForBankAccount(ClientDetailsSC vClient)
-            {
-                mScreen.mBankClientIDPID = vClient.IDPID;
-            }
-        }
-
         // The table behind these names is not in the source: each constant is its own name as a key.
         internal static class LookupBO
         {
@@ -294,18 +286,3 @@ namespace BelmeRa.Transactions.MFApplication
         public ListBox View { get; } = new ListBox();
     }
 }
-
-namespace BelmeRa.Common.Helpers
-{
-    /// <summary>Opens a stored pledge instruction file with the program the system has for it.</summary>
-    public static class FileHelper
-    {
-        public static void PIOpenFile(PIFilesSC vFile)
-        {
-            string path = System.IO.Path.Combine(vFile.CFILEPATH ?? string.Empty, vFile.CFILENAME ?? string.Empty);
-            if (System.IO.File.Exists(path))
-                System.Diagnostics.Process.Start(path);
-        }
-    }
-}
-

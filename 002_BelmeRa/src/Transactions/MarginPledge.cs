@@ -30,6 +30,7 @@ namespace BelmeRa.Transactions
             {
                 ctlFormOperation.SetEnable(ButtonType.Refresh, false);
             }
+            CurrPledgeMode = e.CurrentFormState == FormStates.IsIdeal ? PledgeModes.View : e.CurrentFormState.ToString();
         }
 
 

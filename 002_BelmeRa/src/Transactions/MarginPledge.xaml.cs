@@ -69,6 +69,11 @@ namespace BelmeRa.Transactions
       this.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(this.SearchPanel_RowSearchedClicked);
       this.ctlFormOperation.FormStateChanged += new EventHandler<FormStateChangedArgs>(this.CRUD_FormStateChanged);
       this.TransactionsSrv.GetMarginPledgeDetailsCompleted += new EventHandler<GetMarginPledgeDetailsCompletedEventArgs>(this.Transaction_GetMarginPledgeDetailsCompleted);
+      // The date checks of the .7 piece take the base ValidateEventArgs: the cast picks them over the
+      // same-named ValidationEventArgs checks that the view attaches to dtpSetup/dtpEffective.
+      this.dteSetup.Validate += (s, e) => this.DtpSetup_Validate(s, (DevExpress.Xpf.Editors.Validation.ValidateEventArgs) e);
+      this.dteEffective.Validate += (s, e) => this.DtpEffective_Validate(s, (DevExpress.Xpf.Editors.Validation.ValidateEventArgs) e);
+      this.dteReceipt.Validate += (s, e) => this.DtpReceipt_Validate(s, (DevExpress.Xpf.Editors.Validation.ValidateEventArgs) e);
       this.LoadSharingType();
     }
 
@@ -195,6 +200,7 @@ namespace BelmeRa.Transactions
 
     private bool CrudReadMethod()
     {
+      this.Track = OperationTrack.IsAdding;
       // Replacing PledgeData replaces the DataContext, so every bound field resets. A new entry
       // starts with the current login as maker and fixed default security, pledge and sub-pledge
       // codes.

@@ -233,6 +233,13 @@ namespace BelmeRa.Transactions
             {
                 formOperations.SetEnable(ButtonType.Authorise, false);
             }
+            // Add, Edit and Delete set the mode that the load and save handlers read.
+            if (e.CurrentFormState == FormStates.AddingNew)
+                New_Edit_Delete = NewEditDeleteMode.New;
+            else if (e.CurrentFormState == FormStates.UpdatingPrevious)
+                New_Edit_Delete = NewEditDeleteMode.Edit;
+            else if (e.CurrentFormState == FormStates.Deleting)
+                New_Edit_Delete = NewEditDeleteMode.Delete;
         }
 
         /// <summary>

@@ -219,7 +219,7 @@ namespace BelmeRa.Transactions
             else
             {/* No BOID */
                 MyMessageBox _gMsg = MyMessageHelper.ShowAlertMessage("Pledgee BOID is Invalid", null);
-                SetFocus(cboPledgeeBOID);
+                SetFocus(cboPledgeeEntityId);
             }
         }
 
@@ -305,7 +305,7 @@ namespace BelmeRa.Transactions
                 // or service lookups. They are attached again at the end, whether or not a record
                 // was found.
                 txtPledgerBOID.Validate -= new ValidateEventHandler(TxtPledgerBOID_Validate);
-                cboPledgeeBOID.Validate -= new ValidateEventHandler(TxtPledgeeBOID_Validate);
+                cboPledgeeEntityId.Validate -= new ValidateEventHandler(TxtPledgeeBOID_Validate);
                 PledgeList = _gLC.GetSourceOfType<List<PledgeSC>>(0);
                 PledgeData = _gLC.GetSourceOfType<PledgeDetailsSC>(0);
                 // A null detail means the pledge number no longer resolves. An empty
@@ -356,7 +356,7 @@ namespace BelmeRa.Transactions
                 // Attach the validators again only after PledgeData and the button states are
                 // final. This keeps each handler attached once.
                 txtPledgerBOID.Validate += new ValidateEventHandler(TxtPledgerBOID_Validate);
-                cboPledgeeBOID.Validate += new ValidateEventHandler(TxtPledgeeBOID_Validate);
+                cboPledgeeEntityId.Validate += new ValidateEventHandler(TxtPledgeeBOID_Validate);
             }
         }
 

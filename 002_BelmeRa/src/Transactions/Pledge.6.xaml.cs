@@ -65,7 +65,7 @@ namespace BelmeRa.Transactions
                     {
                         MyMessageHelper.ShowAlertMessage(Lang.Msg_NoSearchData_Client);
                         CurrCompany = null;
-                        BaseControl.SetFocus(cboPledgeeBOID);
+                        BaseControl.SetFocus(cboPledgeeEntityId);
                     }
                     else
                     {
@@ -254,7 +254,7 @@ namespace BelmeRa.Transactions
             optLockIn.Checked -= new System.Windows.RoutedEventHandler(OptLockIn_Checked);
             optFree.Checked -= new System.Windows.RoutedEventHandler(OptFree_Checked);
             SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
-            cboPledgeeBOID.Validate -= new ValidateEventHandler(TxtPledgeeBOID_Validate);
+            cboPledgeeEntityId.Validate -= new ValidateEventHandler(TxtPledgeeBOID_Validate);
             txtPledgerBOID.Validate -= new ValidateEventHandler(TxtPledgerBOID_Validate);
             txtPledgerBOID.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(TxtPledgerBOID_SearchClicked);
             txtPRFNo.Validate -= new ValidateEventHandler(TxtPRFNo_Validate);
@@ -283,7 +283,7 @@ namespace BelmeRa.Transactions
             txtWarehouseID = null;
             txtWarehouseName = null;
             txtPledgeeAccountNo = null;
-            cboPledgeeBOID = null;
+            cboPledgeeEntityId = null;
             txtPledgeeName = null;
             txtPledgerBOID = null;
             txtPRFNo = null;

@@ -102,12 +102,6 @@ namespace BelmeRa.Transactions
             dgvPledgedView.ShowEditor("CISINCODE");
         }
 
-        /// <summary>A fresh token that names the uploaded instruction document.</summary>
-        private string GetToken()
-        {
-            return Guid.NewGuid().ToString();
-        }
-
         private void CreateLogFile(string vLogName, string vFileName, string vText)
         {
             App.WriteLog(vLogName + " " + vFileName + " " + vText);

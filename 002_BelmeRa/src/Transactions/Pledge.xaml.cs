@@ -205,9 +205,9 @@ namespace BelmeRa.Transactions
                 uploadControl.Visibility = Visibility.Visible;
 
                 _FilePath = string.Empty;
-                // The token from GetToken is passed with the file name to the uploader and also
-                // kept in _FilePath.
-                _FilePath = GetToken();
+                // The generated PDF name is passed with the file name to the uploader and also
+                // kept in _FilePath and FileName, which the save after the upload sends.
+                _FilePath = GeneratePdfName();
                 uploadControl.AddItem(GetModelParam().IFileName, _FilePath, true);
             }
             else
@@ -301,7 +301,7 @@ namespace BelmeRa.Transactions
                 uploadControl.Visibility = Visibility.Visible;
 
                 _FilePath = string.Empty;
-                _FilePath = GetToken();
+                _FilePath = GeneratePdfName();
                 PledgeParam param = GetModelParam();
                 uploadControl.AddItem(param.IFileName, _FilePath, true);
             }
