@@ -489,14 +489,15 @@ namespace BelmeRa.Transactions.Instructions
         }
 
         /// <summary>
-        /// When the current form state is Save, this path submits the instructions. Otherwise it
-        /// asks before clearing the entered details.
+        /// When the toolbar is saving (its button state is Save: the toolbar sets no Save form
+        /// state), this path submits the instructions. Otherwise it asks before clearing the
+        /// entered details.
         /// </summary>
         private bool Save()
         {
             AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(base.UID), base.Title, CurrentState.CurrButtonState.ToString(), (User.Current.IsBranchLogin == "B") ? 1 : 0);
 
-            if (CurrentState.CurrFormState == FormStates.Save)
+            if (CurrentState.CurrButtonState == ButtonType.Save)
             {
                 mInstructionsParam = new InstructionsParam();
                 mInstructionsParam.iclooseslip = "Save";

@@ -43,11 +43,11 @@ namespace BelmeRa.Transactions.Instructions
 			}
 			if (!MyValidationHelper.HasValidRows(dgvISINView))
 			{
-				if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.AddingNew)
+				if (toolBar.OldFormState == FormStates.AddingNew)
 				{
 					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79722));
 				}
-				else if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.UpdatingPrevious)
+				else if (toolBar.OldFormState == FormStates.UpdatingPrevious)
 				{
 					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79791));
 				}
@@ -57,11 +57,11 @@ namespace BelmeRa.Transactions.Instructions
 			// and shows the same messages.
 			if (string.IsNullOrWhiteSpace(GetGridViewDataString()))
 			{
-				if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.AddingNew)
+				if (toolBar.OldFormState == FormStates.AddingNew)
 				{
 					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79722));
 				}
-				else if (c0b3790dbc70f59f5abe6f7bbc194f46e.OldFormState == FormStates.UpdatingPrevious)
+				else if (toolBar.OldFormState == FormStates.UpdatingPrevious)
 				{
 					ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(79791));
 				}
@@ -133,14 +133,14 @@ namespace BelmeRa.Transactions.Instructions
 		{
 			// The branch-login flag is passed as 1 or 0. The action is recorded before the service
 			// call, so it is logged even if the call later fails.
-			AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, c0b3790dbc70f59f5abe6f7bbc194f46e.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? 1 : 0);
+			AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, toolBar.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? 1 : 0);
 			IsLoading = true;
 			InstructionsParam @object = new InstructionsParam
 			{
 				iclooseslip = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(22188),
 				WindowType = CurrWindowType
 			};
-			_TransactionsSrvClient.SaveInstructionAsync(@object, c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), SerializationHelper.Serialize(GetGridViewDataString()), null);
+			_TransactionsSrvClient.SaveInstructionAsync(@object, toolBar.GetCurrentFormState(), SerializationHelper.Serialize(GetGridViewDataString()), null);
 			c161b8daa96b77a1dc37547baa965e916 = string.Empty;
 			return true;
 		}
@@ -150,9 +150,9 @@ namespace BelmeRa.Transactions.Instructions
 		/// </summary>
 		private bool Cancel()
 		{
-			AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, c0b3790dbc70f59f5abe6f7bbc194f46e.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? 1 : 0);
-			c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Insert, false);
-			c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Delete, false);
+			AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, toolBar.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? 1 : 0);
+			toolBar.SetEnable(ButtonType.Insert, false);
+			toolBar.SetEnable(ButtonType.Delete, false);
 			c161b8daa96b77a1dc37547baa965e916 = string.Empty;
 			SwitchExchangeCMIDDetails(false);
 			SwitchISINEntry(false);
@@ -164,7 +164,7 @@ namespace BelmeRa.Transactions.Instructions
 			POAInstructionISIN = new ObservableCollection<POAInstructionISINSC>();
 			// -1 leaves the combo with no selection.
 			c91ee34e26275a5873322405e11879e58.SelectedIndex = -1;
-			c8c763a7e9d629bf5d43d4f88dcf44b90.IsReadOnly = false;
+			cboDP.IsReadOnly = false;
 			c7eba84cbd072971b10f407f22e5b9f54.Text = null;
 			c0736969dc4c10f2cefe73c7e5d09312e.Text = null;
 			return true;
@@ -175,10 +175,10 @@ namespace BelmeRa.Transactions.Instructions
 		/// </summary>
 		private bool Refresh()
 		{
-			AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, c0b3790dbc70f59f5abe6f7bbc194f46e.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? 1 : 0);
+			AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, toolBar.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? 1 : 0);
 			SwitchISINEntry(false);
 			SwitchExchangeCMIDDetails(false);
-			c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
+			toolBar.IsEnabled = false;
 			c431cf41671fb869f3b9f58c772e50288.AllowSelection = true;
 			cd4ecd8b7c98dcd4b4518de45fc84475a.AllowSelection = true;
 			c00cc525f79b3ec8dd53a96eaa6853001.AllowSelection = true;
@@ -239,7 +239,7 @@ namespace BelmeRa.Transactions.Instructions
 			ceac2d81317dc2b8788a3e6fa2e674101.LostFocus -= cboMode_LostFocus;
 			c240185a65116041d287462f1ef4aefb9.Validate -= TxtCCMID_Validate;
 			cboExchange.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
-			c0b3790dbc70f59f5abe6f7bbc194f46e.FormStateChanged -= CRUD_FormStateChanged;
+			toolBar.FormStateChanged -= CRUD_FormStateChanged;
 			c240185a65116041d287462f1ef4aefb9.SearchClicked -= TxtCCMIDBOID_SearchClicked;
 			c94bc5cc1ca0c69248f8200e75b0a22e4.Validate -= TxtSettlementName_Validate;
 			c94bc5cc1ca0c69248f8200e75b0a22e4.SearchClicked -= TxtSettlementName_SearchClicked;
@@ -275,7 +275,7 @@ namespace BelmeRa.Transactions.Instructions
 		/// </summary>
 		public string GetTitle()
 		{
-			c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
+			toolBar.IsEnabled = false;
 			if (CurrWindowType == Model.WindowType.POA_Market)
 			{
 				Details.Columns[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(83051)].Visible = false;
@@ -286,7 +286,7 @@ namespace BelmeRa.Transactions.Instructions
 		}
 		public Operations GetCRUDControl()
 		{
-			return c0b3790dbc70f59f5abe6f7bbc194f46e;
+			return toolBar;
 		}
 		/// <summary>
 		/// SaveValidation is registered as ValidateFunc, so its checks decide whether the save
@@ -294,13 +294,13 @@ namespace BelmeRa.Transactions.Instructions
 		/// </summary>
 		public void IntializeCRUD()
 		{
-			c0b3790dbc70f59f5abe6f7bbc194f46e.AddFunc = New;
-			c0b3790dbc70f59f5abe6f7bbc194f46e.EditFunc = Edit;
-			c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = Save;
-			c0b3790dbc70f59f5abe6f7bbc194f46e.DeleteFunc = Delete;
-			c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = Cancel;
-			c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = SaveValidation;
-			c0b3790dbc70f59f5abe6f7bbc194f46e.RefreshFunc = Refresh;
+			toolBar.AddFunc = New;
+			toolBar.EditFunc = Edit;
+			toolBar.SaveFunc = Save;
+			toolBar.DeleteFunc = Delete;
+			toolBar.CancelFunc = Cancel;
+			toolBar.ValidateFunc = SaveValidation;
+			toolBar.RefreshFunc = Refresh;
 		}
 		/// <summary>
 		/// Focus order: in state None, the first selection control. Otherwise, the multi-DP field
@@ -311,13 +311,13 @@ namespace BelmeRa.Transactions.Instructions
 		{
 			get
 			{
-				if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.IsIdeal)
+				if (toolBar.CurrFormState == FormStates.IsIdeal)
 				{
 					return c431cf41671fb869f3b9f58c772e50288.FocusableControl;
 				}
-				if (c8c763a7e9d629bf5d43d4f88dcf44b90.IsEnabled && Company.IsMultiDP)
+				if (cboDP.IsEnabled && Company.IsMultiDP)
 				{
-					return c8c763a7e9d629bf5d43d4f88dcf44b90;
+					return cboDP;
 				}
 				if (c91ee34e26275a5873322405e11879e58.IsEnabled)
 				{

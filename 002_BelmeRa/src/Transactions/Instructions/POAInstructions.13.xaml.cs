@@ -45,7 +45,7 @@ namespace BelmeRa.Transactions.Instructions
             }
             _TransactionsSrvClient.SaveInstructionAsync(
                 mInstructionsParam,
-                Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e),
+                Extensions.GetCurrentFormState(toolBar),
                 SerializationHelper.Serialize(GetGridViewDataString()),
                CurrPOAInstruction.Clone());
             // This is cleared once the save has been started, without waiting for the async call

@@ -57,7 +57,7 @@ namespace BelmeRa.Transactions.Instructions
                 cboExchange.IsEnabled = CanBeActive;
                 cb42fe9aea446843bbe239939d1d19ddf.IsEnabled = CanBeActive;
                 c240185a65116041d287462f1ef4aefb9.IsEnabled = CanBeActive;
-                c0b3790dbc70f59f5abe6f7bbc194f46e.AllowSaving = CanBeActive;
+                toolBar.AllowSaving = CanBeActive;
                 cd3091f99ae89220cb74d5aa46f73d433.IsEnabled = CanBeActive;
 
                 // POA and lien modes set no issue-type list, so the issue-type combo stays
@@ -84,7 +84,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // Clearing applies only to a new record, so a loaded instruction keeps its stored
                 // transfer reason and exchange.
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                if (toolBar.CurrFormState == FormStates.AddingNew)
                 {
                     cb42fe9aea446843bbe239939d1d19ddf.SelectedIndex = -1;
                     CurrPOAInstruction.CTRANSFERREASONCODE = string.Empty;
@@ -100,7 +100,7 @@ namespace BelmeRa.Transactions.Instructions
 
             // In a new record the issue-type combo opens only when the mode supplied a list. In a
             // loaded record it opens only for pledge and pledge cancellation.
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+            if (toolBar.CurrFormState == FormStates.AddingNew)
             {
                 if (c91ee34e26275a5873322405e11879e58.ItemsSource == null)
                 {
@@ -111,7 +111,7 @@ namespace BelmeRa.Transactions.Instructions
                     c91ee34e26275a5873322405e11879e58.IsEnabled = CanBeActive;
                 }
             }
-            else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.Load
+            else if (toolBar.CurrFormState == FormStates.Load
                 && (CurrWindowType == WindowType.UnPledgeCreation || CurrWindowType == WindowType.PledgeCreation))
             {
                 c91ee34e26275a5873322405e11879e58.IsEnabled = CanBeActive;
@@ -298,7 +298,7 @@ namespace BelmeRa.Transactions.Instructions
                     c065ddd5123f30ac0e46602a7a61cccf7.Visibility = Visibility.Collapsed;
                     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Collapsed;
                     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, true);
-                    c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+                    toolBar.IsEnabled = true;
                     c1dfbc02563fedb569e63a94d64a81a5d.Visibility = Visibility.Collapsed;
                     c8e7563de02c10f8e99d36567537a83e5.Visibility = Visibility.Collapsed;
                     break;
@@ -319,7 +319,7 @@ namespace BelmeRa.Transactions.Instructions
                     c41929d73f5e6c7afcc29a571b7f4f191.Visibility = Visibility.Visible;
                     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Visible;
                     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, false);
-                    c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+                    toolBar.IsEnabled = true;
                     c1dfbc02563fedb569e63a94d64a81a5d.Visibility = Visibility.Visible;
                     c8e7563de02c10f8e99d36567537a83e5.Visibility = Visibility.Visible;
                     c9f13ec517a0a77185ae2742c2177368c.Visibility = Visibility.Visible;
@@ -339,7 +339,7 @@ namespace BelmeRa.Transactions.Instructions
                     c41929d73f5e6c7afcc29a571b7f4f191.Visibility = Visibility.Visible;
                     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Visible;
                     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, false);
-                    c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+                    toolBar.IsEnabled = true;
                     c1dfbc02563fedb569e63a94d64a81a5d.Visibility = Visibility.Visible;
                     c8e7563de02c10f8e99d36567537a83e5.Visibility = Visibility.Visible;
                     break;
@@ -358,13 +358,13 @@ namespace BelmeRa.Transactions.Instructions
                     c41929d73f5e6c7afcc29a571b7f4f191.Visibility = Visibility.Collapsed;
                     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Collapsed;
                     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, true);
-                    c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = true;
+                    toolBar.IsEnabled = true;
                     c1dfbc02563fedb569e63a94d64a81a5d.Visibility = Visibility.Collapsed;
                     c8e7563de02c10f8e99d36567537a83e5.Visibility = Visibility.Collapsed;
                     break;
                 default:
                     // An unknown mode leaves this control disabled.
-                    c0b3790dbc70f59f5abe6f7bbc194f46e.IsEnabled = false;
+                    toolBar.IsEnabled = false;
                     break;
             }
             cd340c1c69e9bb36ba0c10e484bfa6ea1();
@@ -385,12 +385,12 @@ namespace BelmeRa.Transactions.Instructions
         {
             // A loaded record keeps its stored selection. Only new and other states reset to the
             // first item.
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState != FormStates.Load)
+            if (toolBar.CurrFormState != FormStates.Load)
             {
                 cboExchange.SelectedIndex = 0;
             }
             // The transfer reason is blanked only for a new record.
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+            if (toolBar.CurrFormState == FormStates.AddingNew)
             {
                 CurrPOAInstruction.CTRANSFERREASONCODE = string.Empty;
             }

@@ -302,9 +302,9 @@ namespace BelmeRa.Transactions.Instructions
                 CurrPOAInstruction.CSETTLEMENTYEAR = GetFomattedSettlement(body.DisplayMember, d.CMARKETCODE);
             if (d != null && POAInstructionISIN != null)
             {
-                if (c0b3790dbc70f59f5abe6f7bbc194f46e != null)
+                if (toolBar != null)
                 {
-                    if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+                    if (toolBar.CurrFormState == FormStates.AddingNew)
                     {
                         // Only while adding, and only when there is exactly one row, does that row
                         // follow the new market type and settlement year. With two or more rows,

@@ -161,7 +161,7 @@ namespace BelmeRa.Transactions.Instructions
             };
 
             SaveInstruction.WindowType = CurrWindowType;
-            _TransactionsSrvClient.SaveInstructionAsync(SaveInstruction, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(GetGridViewDataString()), CurrPOAInstruction.Clone());
+            _TransactionsSrvClient.SaveInstructionAsync(SaveInstruction, Extensions.GetCurrentFormState(toolBar), SerializationHelper.Serialize(GetGridViewDataString()), CurrPOAInstruction.Clone());
 
             // This is cleared as soon as the save request is sent, not when the save completes.
             c161b8daa96b77a1dc37547baa965e916 = string.Empty;

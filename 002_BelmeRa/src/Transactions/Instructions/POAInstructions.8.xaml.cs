@@ -220,7 +220,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // The save is sent only after the upload finishes. The slip key is then
                     // cleared.
-                    _TransactionsSrvClient.SaveInstructionAsync(mInstructionsParam, Extensions.GetCurrentFormState(c0b3790dbc70f59f5abe6f7bbc194f46e), SerializationHelper.Serialize(GetGridViewDataString()), CurrPOAInstruction.Clone());
+                    _TransactionsSrvClient.SaveInstructionAsync(mInstructionsParam, Extensions.GetCurrentFormState(toolBar), SerializationHelper.Serialize(GetGridViewDataString()), CurrPOAInstruction.Clone());
                     c161b8daa96b77a1dc37547baa965e916 = string.Empty;
                 }
             }
@@ -349,7 +349,7 @@ namespace BelmeRa.Transactions.Instructions
                 c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Visible;
                 ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Collapsed;
             }
-            c0b3790dbc70f59f5abe6f7bbc194f46e.AllowSaving = true;
+            toolBar.AllowSaving = true;
             IsLoading = false;
             // Edit sessions on the grid and the instruction begin before the screen is made
             // editable and dependent fields are refreshed.
@@ -357,22 +357,22 @@ namespace BelmeRa.Transactions.Instructions
             CurrPOAInstruction.BeginEdit();
             SetEditable(true);
             UpdateTransferOption();
-            if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.AddingNew)
+            if (toolBar.CurrFormState == FormStates.AddingNew)
             {
                 SetDependentEditable();
                 MarketType_SelectedIndexChanged(null, null);
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
+                toolBar.SetEnable(ButtonType.Save, true);
             }
-            else if (c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.UpdatingPrevious)
+            else if (toolBar.CurrFormState == FormStates.UpdatingPrevious)
             {
                 cboExchange_SelectedIndexChanged(null, null);
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Delete, true);
-                c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
+                toolBar.SetEnable(ButtonType.Delete, true);
+                toolBar.SetEnable(ButtonType.Save, true);
             }
             // Key of the loaded slip, the series then the number: "AB" and 123 give "AB123".
             c161b8daa96b77a1dc37547baa965e916 = string.Concat(CurrPOAInstruction.CSLIPNO, CurrPOAInstruction.NSLIPNO.ToString());
             IsDirtyMethod();
-            c8c763a7e9d629bf5d43d4f88dcf44b90.IsReadOnly = true;
+            cboDP.IsReadOnly = true;
             // Focus goes to c91ee34e26275a5873322405e11879e58 when it is enabled, otherwise to
             // dtpHoldingDate.
             if (!c91ee34e26275a5873322405e11879e58.IsEnabled)

@@ -49,6 +49,15 @@ namespace BelmeRa.Transactions.Instructions
         private const string CONPERTOALLOCATION = nameof(CONPERTOALLOCATION);
         private const string CONVERT_NSDLDETAILS = nameof(CONVERT_NSDLDETAILS);
         private const string DONT_DISPLAY_CM_CLIENT_MAPPING_EXISTS = nameof(DONT_DISPLAY_CM_CLIENT_MAPPING_EXISTS);
+
+        // One toolbar and one firm selector: the names the pieces give them refer to the laid-out
+        // toolBar and cboDP.
+        private Operations parentForm => toolBar;
+        private Operations navigationBar => toolBar;
+        private Operations CurrentState => toolBar;
+        private BelmeRa.DataControls.DpComboEdit reqHeader => cboDP;
+        private BelmeRa.DataControls.DpComboEdit firmSelector => cboDP;
+        private BelmeRa.DataControls.DpComboEdit mFirmSelection => cboDP;
         #endregion
 
         #region tables the pieces name
@@ -121,8 +130,11 @@ namespace BelmeRa.Transactions.Instructions
         #endregion
 
         #region handlers
+        // The counter-exchange editor gets the handler that DgvISINView_HiddenEditor removes again.
         private void DgvISINView_ShownEditor(object sender, EditorEventArgs e)
         {
+            if (e.Column.FieldName == "CCOUNTEREXCHANGE" && dgvISINView.ActiveEditor != null)
+                ((DevExpress.Xpf.Editors.ComboBoxEdit)dgvISINView.ActiveEditor).SelectedIndexChanged += ExchangeID_SelectedIndexChanged;
         }
 
         private void ImpFileInst_Closed(object sender, EventArgs e)
@@ -373,7 +385,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private string FindInstructionState()
         {
-            return Convert.ToString(c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState);
+            return Convert.ToString(toolBar.CurrFormState);
         }
 
         // "FETCH..." while the counter DP's transfer reference is still to be fetched.

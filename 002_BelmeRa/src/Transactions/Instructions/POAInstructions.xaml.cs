@@ -165,6 +165,7 @@ namespace BelmeRa.Transactions.Instructions
             _TransactionsSrvClient.GetCMIDNameCompleted += Transaction_GetCMIDNameCompleted;
             _HelpersSrvClient.GetSettlementDetailsCompleted += Helpers_GetSettlementDetailsCompleted;
             _HelpersSrvClient.GetOtherClientListCompleted += _HelpersSrvClient_GetOtherClientListCompleted;
+            _TransactionsSrvClient.CheckSlipNoForLooseSlipCompleted += Transaction_CheckSlipNoForLooseSlipCompleted;
 
             toolBar.FormStateChanged += CRUD_FormStateChanged;
             // The screen starts with lookups and entry controls disabled, and the CRUD state
