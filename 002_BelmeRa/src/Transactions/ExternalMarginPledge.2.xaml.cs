@@ -178,15 +178,15 @@ namespace BelmeRa.Transactions
                 dgvPledgeDetail.AllowDeleteButton = IsEnable;
                 if (IsEnable)
                 {
-                    c12f11dada6f697213c54e80e8d98479a.Columns[colCISIN.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-                    c12f11dada6f697213c54e80e8d98479a.Columns[colNPLEDGERQTY.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-                    c12f11dada6f697213c54e80e8d98479a.Columns["CEDISLOCKINFLAG"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    dgvIsinDetails.Columns[colCISIN.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    dgvIsinDetails.Columns[colNPLEDGERQTY.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    dgvIsinDetails.Columns["CEDISLOCKINFLAG"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                 }
                 else
                 {
-                    c12f11dada6f697213c54e80e8d98479a.Columns[colCISIN.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                    c12f11dada6f697213c54e80e8d98479a.Columns[colNPLEDGERQTY.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                    c12f11dada6f697213c54e80e8d98479a.Columns["CEDISLOCKINFLAG"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    dgvIsinDetails.Columns[colCISIN.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    dgvIsinDetails.Columns[colNPLEDGERQTY.FieldName].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    dgvIsinDetails.Columns["CEDISLOCKINFLAG"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                 }
             }
             else

@@ -42,7 +42,7 @@ namespace BelmeRa.Transactions
                     ISINDetailsSC iSIN = (ISINDetailsSC)e.GridSelectedItem;
                     // The row being edited in the grid receives the chosen security's code, short
                     // name, and paid-up value.
-                    ExternalMarginPledgeISINSC pledge = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    ExternalMarginPledgeISINSC pledge = (ExternalMarginPledgeISINSC)dgvIsinDetails.CurrentItem;
                     pledge.CISINCODE = iSIN.CISIN;
                     pledge.CISINSHORTNAME = iSIN.CISINNAME;
                     // The rate starts as the security's paid-up value. Editing the value later
@@ -60,7 +60,7 @@ namespace BelmeRa.Transactions
                     break;
 
                 case "NCEXCHANGEID":
-                    ExternalMarginPledgeISINSC pledge1 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    ExternalMarginPledgeISINSC pledge1 = (ExternalMarginPledgeISINSC)dgvIsinDetails.CurrentItem;
                     UCCCEXCH eXCH = (UCCCEXCH)e.GridSelectedItem;
                     pledge1.CEXCHANGEDID = eXCH.CEXCHANGEID;
                     // The pick chain runs exchange, then NCCID. Segment leads to CCMID, and CCMID
@@ -69,28 +69,28 @@ namespace BelmeRa.Transactions
                     break;
 
                 case "NCCID":
-                    ExternalMarginPledgeISINSC pledge2 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    ExternalMarginPledgeISINSC pledge2 = (ExternalMarginPledgeISINSC)dgvIsinDetails.CurrentItem;
                     UCCCCCID nCCID = (UCCCCCID)e.GridSelectedItem;
                     pledge2.NCCID = nCCID.nclearinghouseid;
                     dgvISINView.ShowEditor("NCCID");
                     break;
 
                 case "CSEGMENTCODE":
-                    ExternalMarginPledgeISINSC P2 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    ExternalMarginPledgeISINSC P2 = (ExternalMarginPledgeISINSC)dgvIsinDetails.CurrentItem;
                     UCCSEGMENT sEGMENT = (UCCSEGMENT)e.GridSelectedItem;
                     P2.CSEGMENTCODE = sEGMENT.CSEGMENTCODE;
                     dgvISINView.ShowEditor("CCMID");
                     break;
 
                 case "CCMID":
-                    ExternalMarginPledgeISINSC p3 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    ExternalMarginPledgeISINSC p3 = (ExternalMarginPledgeISINSC)dgvIsinDetails.CurrentItem;
                     UCCCMID cCMID = (UCCCMID)e.GridSelectedItem;
                     p3.CCMID = cCMID.CCMID;
                     dgvISINView.ShowEditor("CTMID");
                     break;
 
                 case "CTMID":
-                    ExternalMarginPledgeISINSC p4 = (ExternalMarginPledgeISINSC)c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+                    ExternalMarginPledgeISINSC p4 = (ExternalMarginPledgeISINSC)dgvIsinDetails.CurrentItem;
                     UCCTMID cTMID = (UCCTMID)e.GridSelectedItem;
                     p4.CTMID = cTMID.CTMID;
                     break;
@@ -197,7 +197,7 @@ namespace BelmeRa.Transactions
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     // The displayed text of the cell is checked and sent, not its raw value.
-                    string mValue = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
+                    string mValue = dgvIsinDetails.GetCellDisplayText(e.RowHandle, e.Column);
                     bool check = CheckAlreadyAdded(mValue);
                     base.IsLoading = true;
                     Transaction.CheckISINDetailsCompleted += new EventHandler<CheckISINDetailsCompletedEventArgs>(Transaction_CheckISINDetailsCompleted);
@@ -210,7 +210,7 @@ namespace BelmeRa.Transactions
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     ExternalMarginPledgeISINSC ClrItem = e.Row as ExternalMarginPledgeISINSC;
-                    double settPrice = Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "CLRATE"));
+                    double settPrice = Convert.ToDouble(dgvIsinDetails.GetCellValue(e.RowHandle, "CLRATE"));
 
                     double pldSettPrice = Convert.ToDouble(e.Value);
                     ValidateHolding(ClrItem, pldSettPrice);
@@ -233,8 +233,8 @@ namespace BelmeRa.Transactions
                     dgvISINView.CellValueChanged -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvISINView_CellValueChanged);
                     // The rate is derived back from value and quantity. For example, a value of
                     // 5000 over a quantity of 100 gives a rate of 50.
-                    double pldSettPrice = Convert.ToDouble(e.Value) / Convert.ToDouble(c12f11dada6f697213c54e80e8d98479a.GetCellValue(e.RowHandle, "NPLEDGEQTY"));
-                    c12f11dada6f697213c54e80e8d98479a.SetCellValue(e.RowHandle, "CLRATE", pldSettPrice);
+                    double pldSettPrice = Convert.ToDouble(e.Value) / Convert.ToDouble(dgvIsinDetails.GetCellValue(e.RowHandle, "NPLEDGEQTY"));
+                    dgvIsinDetails.SetCellValue(e.RowHandle, "CLRATE", pldSettPrice);
                     dgvISINView.CellValueChanged += new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvISINView_CellValueChanged);
                     return;
                 }
@@ -257,7 +257,7 @@ namespace BelmeRa.Transactions
                         ClrItem.CIdentifier = _NCCID.CIdentifier;
                     }
                     // The focused row's CCMID is sent in the CEXCHANGEDID field of the request.
-                    string oCCID = Convert.ToString(c12f11dada6f697213c54e80e8d98479a.GetCellValue(dgvISINView.FocusedRowHandle, "CCMID"));
+                    string oCCID = Convert.ToString(dgvIsinDetails.GetCellValue(dgvISINView.FocusedRowHandle, "CCMID"));
                     // Every UCC lookup reuses the same parameter field and completion handler.
                     // CCALLFROM tells the handler which column asked.
                     _UCCPARAMS = new UCCPARAMSC
@@ -277,7 +277,7 @@ namespace BelmeRa.Transactions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    string nCCID = c12f11dada6f697213c54e80e8d98479a.GetCellDisplayText(e.RowHandle, e.Column);
+                    string nCCID = dgvIsinDetails.GetCellDisplayText(e.RowHandle, e.Column);
                     // Both the old and new CCMID are passed so the lookup can compare them.
                     _UCCPARAMS = new UCCPARAMSC
                     {
@@ -333,7 +333,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private void RefreshCCMIDRefDetail()
         {
-            var CurrentItem = c12f11dada6f697213c54e80e8d98479a.CurrentItem;
+            var CurrentItem = dgvIsinDetails.CurrentItem;
             if (!string.IsNullOrWhiteSpace(cef8c595bf6edccef987e8fef3d892f88))
             {
                 var aCurrentCCMIDList = mCurrentCCMIDSC;

@@ -51,7 +51,7 @@ namespace BelmeRa.Transactions
 
             // Control events are detached here, before the fields are nulled below; in the other
             // order these lines would throw NullReferenceException.
-            c6e4af83420e9544828e4335974ec6eea.RowDoubleClick -= this.DgvHoldingView_RowDoubleClick;
+            DgvHoldingsView.RowDoubleClick -= this.DgvHoldingView_RowDoubleClick;
             dgvISINView.PreviewKeyPressed -= DgvISINView_PreviewKeyPressed;
             dgvISINView.CellValueChanged -= DgvISINView_CellValueChanged;
             dgvISINView.GridRowStateChanged -= DgvISINView_GridRowStateChanged;
@@ -76,11 +76,11 @@ namespace BelmeRa.Transactions
             cea3ba90965f82cba2b1f48af27d5e0ee = null;
             ce2b665e70db71510f80ae552125b3dfd.ItemsSource = null;
             ce2b665e70db71510f80ae552125b3dfd = null;
-            c12f11dada6f697213c54e80e8d98479a.ItemsSource = null;
+            dgvIsinDetails.ItemsSource = null;
             dgvISINView = null;
-            c12f11dada6f697213c54e80e8d98479a = null;
+            dgvIsinDetails = null;
             dgvHoldingDetails1.ItemsSource = null;
-            c6e4af83420e9544828e4335974ec6eea = null;
+            DgvHoldingsView = null;
             dgvHoldingDetails1 = null;
             cc1ee9574a9c5499f7c2149aace23af3c = null;
             cb6425db9454569c32ef6b2b273dee309 = null;
