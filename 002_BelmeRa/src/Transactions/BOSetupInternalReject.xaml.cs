@@ -51,6 +51,7 @@ namespace BelmeRa.Transactions
         {
             InitializeComponent();
             _HelpersProxy = ServiceFactory.GetHelpersSrvClient();
+            _HelpersProxy.GetClientListCompleted += new EventHandler<GetClientListCompletedEventArgs>(HelpersSrvClient_GetClientListCompleted);
             _TxnProxy = ServiceFactory.GetTransactionsSrvClient();
             _TxnProxy.SaveBOInternalRejectCompleted += new EventHandler<TransactionsRef.SaveBOInternalRejectCompletedEventArgs>(TransactionsSrvClient_SaveBOInternalRejectCompleted);
             _TxnProxy.GetBOInternalRejectDataCompleted += new EventHandler<GetBOInternalRejectDataCompletedEventArgs>(TransactionsSrvClient_GetBOInternalRejectDataCompleted);

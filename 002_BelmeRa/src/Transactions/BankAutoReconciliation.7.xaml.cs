@@ -135,6 +135,8 @@ namespace BelmeRa.Transactions
 
             upLoadControl.FileUploadCompleted += UploadControl_FileUploadCompleted;
 
+            oPerations.CurrCRUDStyle = CRUDStyle.OnlySave;
+            oPerations.ShowRefresh = true;
             layoutMain.Children.Add(oPerations);
             layoutMain.Children.Add(dpCmb_Branch);
             layoutMain.Children.Add(cboBankName);

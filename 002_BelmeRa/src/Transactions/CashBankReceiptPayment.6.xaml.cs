@@ -77,10 +77,12 @@ namespace BelmeRa.Transactions
 
             layCommand = new LayoutGroup();
             crudControl = new Operations();
+            crudControl.CurrCRUDStyle = CRUDStyle.Default;
             layCommand.Children.Add(crudControl);
             layMain.Children.Add(layCommand);
 
             cboDP = new DpComboEdit();
+            cboDP.SelectedIndexChanged += CboDP_SelectedIndexChanged;
             layMain.Children.Add(cboDP);
 
             cboSeries = new ComboBoxEdit();

@@ -46,6 +46,7 @@ namespace BelmeRa.Transactions
 
             _HelpersProxy = ServiceFactory.GetHelpersSrvClient();
             _TransactionsProxy = ServiceFactory.GetTransactionsSrvClient();
+            _TransactionsProxy.SaveDematVerifyRejectionCompleted += new EventHandler<TransactionsRef.SaveDematVerifyRejectionCompletedEventArgs>(TransactionsSrvClient_SaveDematVerifyRejectionCompleted);
 
             DematRejectionData.DREJDATE = DefaultValue.Date;
 

@@ -31,6 +31,7 @@ namespace BelmeRa.Transactions
 		{
 			InitializeComponent();
 			_mClient = ServiceFactory.GetTransactionsSrvClient();
+			_mClient.ValidateSlipNoCompleted += new EventHandler<ValidateSlipNoCompletedEventArgs>(TransactionsSrvClient_ValidateSlipNoCompleted);
 			InstructionRevokeData = new InstructionRevokeSC();
 			CheckRadioButton();
 			// The detail frame stays disabled until a focused row qualifies for editing.

@@ -143,6 +143,7 @@ namespace BelmeRa.Transactions
             // further down would throw NullReferenceException.
             Data = new MarginInvocationReqSC();
             _TransactionsSrvClient = ServiceFactory.GetTransactionsSrvClient();
+            _TransactionsSrvClient.GetMarginInvocationReqHelpCompleted += new EventHandler<GetMarginInvocationReqHelpCompletedEventArgs>(_TransactionsSrvClient_GetMarginInvocationReqHelpCompleted);
             _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
 
             _MCurrentSC = new List<MarginInvocationReqSC>();

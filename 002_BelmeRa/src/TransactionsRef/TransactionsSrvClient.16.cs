@@ -54,43 +54,43 @@ namespace BelmeRa.TransactionsRef {
 
         #region Confiscate transaction
         public void GetConfiscateDetailsAsync(ConfiscateParam vConfiscateParam, object userState = null) {
-            Extensions.Task(onBeginOpenDelegate, () => { object result = null; System.Exception error = null; try { result = base.Channel.GetConfiscateDetails(vConfiscateParam); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetConfiscateDetailsCompleted != null) this.GetConfiscateDetailsCompleted(this, new GetConfiscateDetailsCompletedEventArgs(new object[] { result }, error, false, userState)); })); });
+            Extensions.Task(onBeginOpenDelegate, () => OnGetConfiscateDetailsOperationCompleted(userState, vConfiscateParam));
         }
 
         public void GetConfiscateEditDetailsAsync(ConfiscateParam vConfiscateParam, object userState = null) {
-            Extensions.Task(onBeginOpenDelegate, () => { object result = null; System.Exception error = null; try { result = base.Channel.GetConfiscateEditDetails(vConfiscateParam); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetConfiscateEditDetailsCompleted != null) this.GetConfiscateEditDetailsCompleted(this, new GetConfiscateEditDetailsCompletedEventArgs(new object[] { result }, error, false, userState)); })); });
+            Extensions.Task(onBeginOpenDelegate, () => OnGetConfiscateEditDetailsOperationCompleted(userState, vConfiscateParam));
         }
 
         public void SaveConfiscateDetailsAsync(ConfiscateParam vConfiscateParam, string vUact, object userState = null) {
-            Extensions.Task(onBeginOpenDelegate, () => { object result = null; System.Exception error = null; try { result = base.Channel.SaveConfiscateDetails(vConfiscateParam, vUact); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.SaveConfiscateDetailsCompleted != null) this.SaveConfiscateDetailsCompleted(this, new SaveConfiscateDetailsCompletedEventArgs(new object[] { result }, error, false, userState)); })); });
+            Extensions.Task(onBeginOpenDelegate, () => OnSaveConfiscateDetailsOperationCompleted(userState, vConfiscateParam, vUact));
         }
 
         public void GetConfiscateVerifyUnverifyDetailsAsync(ConfiscateVerifyUnverifySC vConfiscateVerifyUnverifySC, object userState = null) {
-            Extensions.Task(onBeginOpenDelegate, () => { object result = null; System.Exception error = null; try { result = base.Channel.GetConfiscateVerifyUnverifyDetails(vConfiscateVerifyUnverifySC); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetConfiscateVerifyUnverifyDetailsCompleted != null) this.GetConfiscateVerifyUnverifyDetailsCompleted(this, new GetConfiscateVerifyUnverifyDetailsCompletedEventArgs(new object[] { result }, error, false, userState)); })); });
+            Extensions.Task(onBeginOpenDelegate, () => OnGetConfiscateVerifyUnverifyDetailsOperationCompleted(userState, vConfiscateVerifyUnverifySC));
         }
         #endregion
 
         #region Confiscate transaction
         public void SaveConfiscateVerifyUnVerifyDetailsAsync(ConfiscateVerifyUnverifyParam vConfiscateVerifyUnverifyParam, string vUact, object userState = null)
         {
-            Extensions.Task(onBeginOpenDelegate, () => { object result = null; System.Exception error = null; try { result = base.Channel.SaveConfiscateVerifyUnVerifyDetails(vConfiscateVerifyUnverifyParam, vUact); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.SaveConfiscateVerifyUnVerifyDetailsCompleted != null) this.SaveConfiscateVerifyUnVerifyDetailsCompleted(this, new SaveConfiscateVerifyUnVerifyDetailsCompletedEventArgs(new object[] { result }, error, false, userState)); })); });
+            Extensions.Task(onBeginOpenDelegate, () => OnSaveConfiscateVerifyUnVerifyDetailsOperationCompleted(userState, vConfiscateVerifyUnverifyParam, vUact));
         }
         #endregion
 
         #region ExternalUnPledgor transaction
         public void GetExternalUnPledgorAcceptRejectDetailsAsync(ExternalUnPledgorAcceptRejectParam vExternalUnPledgorAcceptRejectParam, object userState = null) {
-            Extensions.Task(onBeginOpenDelegate, () => { object result = null; System.Exception error = null; try { result = base.Channel.GetExternalUnPledgorAcceptRejectDetails(vExternalUnPledgorAcceptRejectParam); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetExternalUnPledgorAcceptRejectDetailsCompleted != null) this.GetExternalUnPledgorAcceptRejectDetailsCompleted(this, new GetExternalUnPledgorAcceptRejectDetailsCompletedEventArgs(new object[] { result }, error, false, userState)); })); });
+            Extensions.Task(onBeginOpenDelegate, () => OnGetExternalUnPledgorAcceptRejectDetailsOperationCompleted(userState, vExternalUnPledgorAcceptRejectParam));
         }
 
         public void SaveExternalUnPledgorAcceptRejectDetailsAsync(ExternalUnPledgorAcceptRejectParam vExternalUnPledgorAcceptRejectParam, string vUact, object userState = null) {
-            Extensions.Task(onBeginOpenDelegate, () => { object result = null; System.Exception error = null; try { result = base.Channel.SaveExternalUnPledgorAcceptRejectDetails(vExternalUnPledgorAcceptRejectParam, vUact); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.SaveExternalUnPledgorAcceptRejectDetailsCompleted != null) this.SaveExternalUnPledgorAcceptRejectDetailsCompleted(this, new SaveExternalUnPledgorAcceptRejectDetailsCompletedEventArgs(new object[] { result }, error, false, userState)); })); });
+            Extensions.Task(onBeginOpenDelegate, () => OnSaveExternalUnPledgorAcceptRejectDetailsOperationCompleted(userState, vExternalUnPledgorAcceptRejectParam, vUact));
         }
         #endregion
 
         #region Revoke External Unpledgor
         public void GetBOInternalRejectDataAsync(int vFirmnumber, object userState = null)
         {
-            Extensions.Task(onBeginOpenDelegate, () => { object result = null; System.Exception error = null; try { result = base.Channel.GetBOInternalRejectData(vFirmnumber); } catch (System.Exception e) { error = e; } System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => { if (this.GetBOInternalRejectDataCompleted != null) this.GetBOInternalRejectDataCompleted(this, new GetBOInternalRejectDataCompletedEventArgs(new object[] { result }, error, false, userState)); })); });
+            Extensions.Task(onBeginOpenDelegate, () => OnGetBOInternalRejectDataOperationCompleted(userState, vFirmnumber));
         }
         #endregion
     }

@@ -59,7 +59,7 @@ namespace BelmeRa.Transactions.Instructions
                     case WindowType.InstructionVerifyReject: { title = "reject"; break; }
                 }
 
-                this.c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, false);
+                this.cmdVerification.SetEnable(ButtonType.Save, false);
                 this.ShowInformation(String.Format("There are no {0} {1}(s) Found for specified period.", title, CurrInstructionType));
                 // Replaces the earlier list so the grid shows no stale rows.
                 CurrInstructionVerify = new ObservableCollection<InstructionVerifySC>();
@@ -84,7 +84,7 @@ namespace BelmeRa.Transactions.Instructions
 
 
                 MyControlManager.IsEnabled(this, "dgvVerifyInstructionView", false);
-                this.c0b3790dbc70f59f5abe6f7bbc194f46e.SetEnable(ButtonType.Save, true);
+                this.cmdVerification.SetEnable(ButtonType.Save, true);
                 CurrInstructionVerify = InstructionVerifyList.ToObservableCollection();
                 // Runs after CurrInstructionVerify has been replaced, so it sees the new list.
                 CloneInstruction();
@@ -195,8 +195,8 @@ namespace BelmeRa.Transactions.Instructions
             dgvVerifyInstructionView = null;
             dgvVerifyInstruction = null;
 
-            c8c763a7e9d629bf5d43d4f88dcf44b90.ItemsSource = null;
-            c8c763a7e9d629bf5d43d4f88dcf44b90 = null;
+            btnFirmSelection.ItemsSource = null;
+            btnFirmSelection = null;
 
             dgvHoldingDetails.ItemsSource = null;
             c6e4af83420e9544828e4335974ec6eea = null;
@@ -232,7 +232,7 @@ namespace BelmeRa.Transactions.Instructions
             c2ec79d0f0340d05e28f27531dd3add01 = null;
             c906943816a55183f322b50f009abcedb = null;
             c9df8090717fdc8fa3b068949bcea42bf = null;
-            c0b3790dbc70f59f5abe6f7bbc194f46e = null;
+            cmdVerification = null;
 
             CurrInstructionVerifyParam = null;
 
@@ -310,16 +310,16 @@ namespace BelmeRa.Transactions.Instructions
 
         public Operations GetCRUDControl()
         {
-            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+            return cmdVerification;
         }
 
         public void IntializeCRUD()
         {
-            c0b3790dbc70f59f5abe6f7bbc194f46e.RefreshFunc = Refresh;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.CancelFunc = Cancel;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.SaveFunc = Save;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ValidateFunc = Validate;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ClearFunc = Clear;
+            cmdVerification.RefreshFunc = Refresh;
+            cmdVerification.CancelFunc = Cancel;
+            cmdVerification.SaveFunc = Save;
+            cmdVerification.ValidateFunc = Validate;
+            cmdVerification.ClearFunc = Clear;
         }
 
         /// <summary>
@@ -330,14 +330,14 @@ namespace BelmeRa.Transactions.Instructions
         {
             get
             {
-                if (this.c0b3790dbc70f59f5abe6f7bbc194f46e.CurrFormState == FormStates.View)
+                if (this.cmdVerification.CurrFormState == FormStates.View)
                     return c431cf41671fb869f3b9f58c772e50288.FocusableControl;
                 else
                 {
-                    if (c8c763a7e9d629bf5d43d4f88dcf44b90.IsEnabled)
+                    if (btnFirmSelection.IsEnabled)
                     {
                         if (Company.IsMultiDP == true)
-                            return c8c763a7e9d629bf5d43d4f88dcf44b90;
+                            return btnFirmSelection;
                     }
                     if (cb8d571cd04d7afb14c3bd9233ae62c29.IsEnabled)
                         return cb8d571cd04d7afb14c3bd9233ae62c29;
@@ -367,7 +367,7 @@ namespace BelmeRa.Transactions.Instructions
                 WriteInFile("UploadInstructionPDF", "instructionPdfReadLog", "Express pay start Intra started for 356b1" + mSaveInstVerifyParamSC.CFILENAME);
                 // Subscribed before the async call so the completion cannot be missed.
                 mClient.SaveInstructionVerifyCompleted += new EventHandler<SaveInstructionVerifyCompletedEventArgs>(Transaction_SaveInstructionVerifyCompleted);
-                mClient.SaveInstructionVerifyAsync(Decompressor.Serialize(mSaveInstVerifyParamSC), c0b3790dbc70f59f5abe6f7bbc194f46e.GetCurrentFormState(), null);
+                mClient.SaveInstructionVerifyAsync(Decompressor.Serialize(mSaveInstVerifyParamSC), cmdVerification.GetCurrentFormState(), null);
             }
         }
 

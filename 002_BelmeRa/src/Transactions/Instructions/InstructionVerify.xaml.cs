@@ -47,6 +47,7 @@ namespace BelmeRa.Transactions.Instructions
             mClient = ServiceFactory.GetTransactionsSrvClient();
             mClient.GetVerifyHoldingDetailsCompleted += new EventHandler<GetVerifyHoldingDetailsCompletedEventArgs>(Transaction_GetVerifyHoldingDetailsCompleted);
             mClient.GetInstructionVerifyCompleted += new EventHandler<GetInstructionVerifyCompletedEventArgs>(mClient_GetInstructionVerifyCompleted);
+            mClient.GetInstructionCMIDDetailsCompleted += new EventHandler<GetInstructionCMIDDetailsCompletedEventArgs>(Transaction_GetInstructionCMIDDetailsCompleted);
             CurrWindowType = vWindowType;
             // The instruction type is always set to ReverifyPoolStockTransfer, whatever window
             // type is passed in.
@@ -64,7 +65,7 @@ namespace BelmeRa.Transactions.Instructions
             txtCoragentverifedby.IsEnabled = false;
             CheckUploadVisibility();
             // Save stays disabled until something enables it.
-            opNewEntry.SetEnable(ButtonType.Save, false);
+            cmdVerification.SetEnable(ButtonType.Save, false);
             if (Company.Current.CMULTIPLEDP == "Y")
             {
                 chkBulkVerify.IsEnabled = true;

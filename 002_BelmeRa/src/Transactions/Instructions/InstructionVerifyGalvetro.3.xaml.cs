@@ -22,18 +22,18 @@ namespace BelmeRa.Transactions.Instructions
             this.InstructionVerifySC = e.NewItem as InstructionVerifySC;
             if (this.InstructionVerifySC == null)
             {
-                this.cf942dc9c9808777c5bb84d133d328212.BOID = null;
+                this.ucSignatures.BOID = null;
                 this.cab6558b1f0441c8c31d9d591bbfe5eb3.Text = null;
                 this.c8f4d7c2dee4cb8430245b12171d1afad.Text = null;
                 return;
             }
             // BOID and SlipNo are cleared before FirmNumber is set, so the firm number is in place
             // before the new BOID and slip are assigned.
-            this.cf942dc9c9808777c5bb84d133d328212.BOID = null;
-            this.cf942dc9c9808777c5bb84d133d328212.SlipNo = null;
-            this.cf942dc9c9808777c5bb84d133d328212.FirmNumber = this.InstructionVerifySC.NFIRMNUMBER;
-            this.cf942dc9c9808777c5bb84d133d328212.BOID = this.InstructionVerifySC.CCLIENTBOID;
-            this.cf942dc9c9808777c5bb84d133d328212.SlipNo = this.InstructionVerifySC.CSERIALNO;
+            this.ucSignatures.BOID = null;
+            this.ucSignatures.SlipNo = null;
+            this.ucSignatures.FirmNumber = this.InstructionVerifySC.NFIRMNUMBER;
+            this.ucSignatures.BOID = this.InstructionVerifySC.CCLIENTBOID;
+            this.ucSignatures.SlipNo = this.InstructionVerifySC.CSERIALNO;
 
             // Shown as "NTRANSACTION.NSUBTRANSACTION". For example, 12 and 3 give "12.3".
             this.cab6558b1f0441c8c31d9d591bbfe5eb3.Text = string.Format("{0}.{1}", this.InstructionVerifySC.NTRANSACTION, this.InstructionVerifySC.NSUBTRANSACTION);
@@ -369,18 +369,18 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         // Returns unless F8 was pressed with the focus on a row whose handle
                         // differs from this value.
-                        if (cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle == -2147483645 || e.KeyEventArgs.Key != Key.F8)
+                        if (DgvVerifyInstructionView.FocusedRowHandle == -2147483645 || e.KeyEventArgs.Key != Key.F8)
                         {
                             return;
                         }
                         // Only a row with CSELECT unticked can be rejected. A ticked row gets the
                         // prompt below instead.
-                        if (Convert.ToBoolean(dgvVerifyInstruction.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSELECT")) == false)
+                        if (Convert.ToBoolean(dgvVerifyInstruction.GetCellValue(this.DgvVerifyInstructionView.FocusedRowHandle, "CSELECT")) == false)
                         {
                             // This instance is never shown. It is only used to read
                             // InstructionVerifyRejectData so the permission checks can run before
                             // any dialog appears.
-                            this.rejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(dgvVerifyInstruction.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(dgvVerifyInstruction.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NTRANSACTION")));
+                            this.rejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(dgvVerifyInstruction.GetCellValue(this.DgvVerifyInstructionView.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(dgvVerifyInstruction.GetCellValue(this.DgvVerifyInstructionView.FocusedRowHandle, "NTRANSACTION")));
                             InstructionVerifySC CurRow = this.rejectDialog.InstructionVerifyRejectData;
                             bool reject = false;
                             InstructionVerifySC slRow = new InstructionVerifySC();
@@ -452,7 +452,7 @@ namespace BelmeRa.Transactions.Instructions
                             {
                                 // A new dialog is built for display, and its Closed handler
                                 // applies the rejection.
-                                this.rejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(dgvVerifyInstruction.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(dgvVerifyInstruction.GetCellValue(this.cd84388344e54d41ff0416574e15f6f15.FocusedRowHandle, "NTRANSACTION")));
+                                this.rejectDialog = new InstructionVerifyRejectDialog(Convert.ToString(dgvVerifyInstruction.GetCellValue(this.DgvVerifyInstructionView.FocusedRowHandle, "CSERIALNO")), Convert.ToInt32(dgvVerifyInstruction.GetCellValue(this.DgvVerifyInstructionView.FocusedRowHandle, "NTRANSACTION")));
                                 // The handler must be attached before ShowDialog. ShowDialog
                                 // blocks until the window closes, so Closed fires before
                                 // ShowDialog returns.

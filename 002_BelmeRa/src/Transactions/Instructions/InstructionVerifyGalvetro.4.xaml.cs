@@ -98,7 +98,7 @@ namespace BelmeRa.Transactions.Instructions
 
             if (mValues != null)
             {
-                var selectedInstruction = this.DgvVerifyInstruction.SelectedItem as InstructionVerifySC;
+                var selectedInstruction = this.dgvVerifyInstruction.SelectedItem as InstructionVerifySC;
                 if (mValues.Count > 0 && selectedInstruction != null) { mValues[0].NBALANCE = mValues[0].NHOLDINGQTY - selectedInstruction.NQUANTITY; }
             }
         }
@@ -138,16 +138,16 @@ namespace BelmeRa.Transactions.Instructions
             DgvVerifyInstructionView.GridSelectCheckBoxChanged -= new MyTableView.GridSelectCheckBoxChangedEventHandler(DgvVerifyInstructionView_GridSelectCheckBoxChanged);
             DgvVerifyInstructionView.RowDoubleClick -= new DevExpress.Xpf.Grid.RowDoubleClickEventHandler(DgvVerifyInstructionView_RowDoubleClick);
             DgvVerifyInstructionView.ShowingEditor -= new DevExpress.Xpf.Grid.ShowingEditorEventHandler(DgvVerifyInstructionView_ShowingEditor);
-            DgvVerifyInstruction.CurrentItemChanged -= new DevExpress.Xpf.Grid.CurrentItemChangedEventHandler(DgvVerifyInstruction_CurrentItemChanged);
+            dgvVerifyInstruction.CurrentItemChanged -= new DevExpress.Xpf.Grid.CurrentItemChangedEventHandler(DgvVerifyInstruction_CurrentItemChanged);
             DgvVerifyInstructionView.CellValueChanging -= new DevExpress.Xpf.Grid.CellValueChangedEventHandler(DgvVerifyInstructionView_CellValueChanging);
             DgvVerifyInstructionView.PreviewKeyPressed -= new EventHandler<PreviewKeyPressedArgs>(DgvVerifyInstructionView_PreviewKeyPressed);
 
             // The reject dialog may never have been created, so it is unhooked only when present.
             if (rejectDialog != null) { rejectDialog.Closed -= new EventHandler(mInstructionVerifyRejectDialog_Closed); }
 
-            DgvVerifyInstruction.ItemsSource = null;
+            dgvVerifyInstruction.ItemsSource = null;
             DgvVerifyInstructionView = null;
-            DgvVerifyInstruction = null;
+            dgvVerifyInstruction = null;
             CmbDp.ItemsSource = null;
             CmbDp = null;
             chkBulkVerify = null;

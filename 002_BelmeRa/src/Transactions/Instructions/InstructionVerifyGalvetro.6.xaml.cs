@@ -13,7 +13,7 @@ public partial class InstructionVerifyGalvetro
         // Argument order is the column layout, so adding, dropping or moving one shifts every
         // later column. The last two columns come from the current verify parameters and are the
         // same on every row.
-        return MyMethods.GetCSV(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedDPID, i.CSERIALNO, i.DEXECUTIONDATE.GetString(), i.CCLIENTBOID, i.CISINCODE, i.CISINSHORTNAME, i.NQUANTITY,
+        return MyMethods.GetCSV(CmbDp.SelectedDPID, i.CSERIALNO, i.DEXECUTIONDATE.GetString(), i.CCLIENTBOID, i.CISINCODE, i.CISINSHORTNAME, i.NQUANTITY,
             Data.GetExchangeID(i.CEXCHANGECODE), i.CMARKETTYPEDESC, i.CSETTLEMENTTYPE, i.CCMID, i.NCLOSINGRATE, i.NVALUE, string.Empty, i.CREVERIFY, i.CCLIENTNAME,
             i.NTRANSACTION, i.NSUBTRANSACTION, i.CMAKER, i.CCHECKER, i.NENTRYMETHOD, i.NFIRMNUMBER, i.NIMPBATCHNO, i.CPOAINSTRUCTION, i.CREJECTED, i.CREMARKS,
             i.CDORMANTVERIFY, i.CDORMANTCHECKER, i.CVERIFYSTATUS, CurrInstructionVerifyParam.CRECHECKER, CurrInstructionVerifyParam.CDORMANTCHECKER
@@ -24,7 +24,7 @@ public partial class InstructionVerifyGalvetro
     {
         // An extra empty column sits before CCMID, and CEARLYPAYINBOID follows the entry method,
         // so later columns sit further right than in the normal layout.
-        return MyMethods.GetCSV(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedDPID, i.CSERIALNO, i.DEXECUTIONDATE.ToString(STANDARD_DATE_FORMAT), i.CCLIENTBOID, i.CISINCODE, i.CISINSHORTNAME,
+        return MyMethods.GetCSV(CmbDp.SelectedDPID, i.CSERIALNO, i.DEXECUTIONDATE.ToString(STANDARD_DATE_FORMAT), i.CCLIENTBOID, i.CISINCODE, i.CISINSHORTNAME,
             i.NQUANTITY, Data.GetExchangeID(i.CEXCHANGECODE), i.CMARKETTYPEDESC, i.CSETTLEMENTTYPE, string.Empty, i.CCMID, i.NCLOSINGRATE, i.NVALUE, string.Empty,
             i.CREVERIFY, i.CCLIENTNAME, i.NTRANSACTION, i.NSUBTRANSACTION, i.CMAKER, i.CCHECKER, i.NENTRYMETHOD, i.CEARLYPAYINBOID, i.NFIRMNUMBER, i.NIMPBATCHNO,
             i.CPOAINSTRUCTION, i.CREJECTED, i.CREMARKS, i.CDORMANTVERIFY, i.CDORMANTCHECKER, i.CVERIFYSTATUS, CurrInstructionVerifyParam.CRECHECKER,
@@ -36,7 +36,7 @@ public partial class InstructionVerifyGalvetro
     {
         // CCOUNTERCDSLBOID takes the CCMID slot and COUNTERCLIENTNAME precedes the batch number.
         // The transfer reason columns follow remarks, and there is no POA column.
-        return MyMethods.GetCSV(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedDPID, i.CSERIALNO, i.DEXECUTIONDATE.ToString(STANDARD_DATE_FORMAT), i.CCLIENTBOID, i.CISINCODE, i.CISINSHORTNAME,
+        return MyMethods.GetCSV(CmbDp.SelectedDPID, i.CSERIALNO, i.DEXECUTIONDATE.ToString(STANDARD_DATE_FORMAT), i.CCLIENTBOID, i.CISINCODE, i.CISINSHORTNAME,
             i.NQUANTITY, Data.GetExchangeID(i.CEXCHANGECODE), i.CMARKETTYPEDESC, i.CSETTLEMENTTYPE, i.CCOUNTERCDSLBOID, i.NCLOSINGRATE, i.NVALUE, string.Empty,
             i.CREVERIFY, i.CCLIENTNAME, i.NTRANSACTION, i.NSUBTRANSACTION, i.CMAKER, i.CCHECKER, i.NENTRYMETHOD, i.NFIRMNUMBER, i.COUNTERCLIENTNAME, i.NIMPBATCHNO,
             i.CREJECTED, i.CREMARKS, i.NTRANSFERREASONCODE, i.CTRANSFERREASONDESCRIPTION, i.CDORMANTVERIFY, i.CDORMANTCHECKER, i.CVERIFYSTATUS,
@@ -48,7 +48,7 @@ public partial class InstructionVerifyGalvetro
     {
         // Two counter columns, NSDL DP ID then client ID, replace CCMID, and COUNTERCLIENTNAME
         // follows the batch number.
-        return MyMethods.GetCSV(c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedDPID, i.CSERIALNO, i.DEXECUTIONDATE.ToString(STANDARD_DATE_FORMAT), i.CCLIENTBOID, i.CISINCODE, i.CISINSHORTNAME,
+        return MyMethods.GetCSV(CmbDp.SelectedDPID, i.CSERIALNO, i.DEXECUTIONDATE.ToString(STANDARD_DATE_FORMAT), i.CCLIENTBOID, i.CISINCODE, i.CISINSHORTNAME,
             i.NQUANTITY, Data.GetExchangeID(i.CEXCHANGECODE), i.CMARKETTYPEDESC, i.CSETTLEMENTTYPE, i.COUNTERNSDLDPID, i.COUNTERNSDLCLID, i.NCLOSINGRATE, i.NVALUE, string.Empty,
             i.CREVERIFY, i.CCLIENTNAME, i.NTRANSACTION, i.NSUBTRANSACTION, i.CMAKER, i.CCHECKER, i.NENTRYMETHOD, i.NFIRMNUMBER, i.NIMPBATCHNO, i.COUNTERCLIENTNAME,
             i.CREJECTED, i.CREMARKS, i.CDORMANTVERIFY, i.CDORMANTCHECKER, i.CVERIFYSTATUS, CurrInstructionVerifyParam.CRECHECKER, CurrInstructionVerifyParam.CDORMANTCHECKER

@@ -23,7 +23,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private string GetSaveInstructionCSV()
         {
-            return GetInstructionVerifyCSV(dgvVerifyInstructionView.GetSelectedRows<InstructionVerifySC>());
+            return GetInstructionVerifyCSV(DgvVerifyInstructionView.GetSelectedRows<InstructionVerifySC>());
         }
 
         private void ProcessInstructionVerify()

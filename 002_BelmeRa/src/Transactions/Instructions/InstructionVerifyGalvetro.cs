@@ -24,7 +24,7 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
 
     private void DeleteSelectedRows()
     {
-        dgvVerifyInstructionView.RemoveSelectedRows<InstructionVerifySC>();
+        DgvVerifyInstructionView.RemoveSelectedRows<InstructionVerifySC>();
     }
 
     private void ClearBranchFamily()
@@ -52,7 +52,7 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
         CurrInstructionVerifyParam.CRECHECKER = strRecChecker;
         CurrInstructionVerifyParam.CDORMANTCHECKER = strAutoPassIndiCheck;
         CurrInstructionVerify = new ObservableCollection<InstructionVerifySC> { };
-        dgvVerifyInstructionView.CellValueChanged += DgvVerifyInstructionView_CellValueChanged;
+        DgvVerifyInstructionView.CellValueChanged += DgvVerifyInstructionView_CellValueChanged;
 
     }
 
@@ -115,7 +115,7 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
        
         var x = new SaveInstVerifyParamSC
         {
-            NFIRMNUMBER = informationHelper.SelectedFirmNumber,
+            NFIRMNUMBER = CmbDp.SelectedFirmNumber,
             NFILETYPE = InstructionTypeSC.GetInstructionCode(CurrInstructionType)
         };
         // This object is new, so a window type not listed here leaves COPTION at its default.
@@ -240,7 +240,7 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
             this.tiOnSoleBenefeciary.IsEnabled = false;
         }
 
-        fc.ShowClear = true;
+        ButtonControl.ShowClear = true;
         return true;
     }
 
@@ -268,7 +268,7 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
             Transaction.SaveInstructionVerifyCompleted += Transaction_SaveInstructionVerifyCompleted;
             // The parameter is serialized before this call returns, so replacing the list on the
             // next line does not change what is sent.
-            Transaction.SaveInstructionVerifyAsync(Decompressor.Serialize(GetSaveVerifyInstructionsParam()), this.fc.GetCurrentFormState());
+            Transaction.SaveInstructionVerifyAsync(Decompressor.Serialize(GetSaveVerifyInstructionsParam()), this.ButtonControl.GetCurrentFormState());
             this.currInstructionVerify = new List<InstructionVerifySC>();
             UpdateRecordCount();
         }
@@ -305,7 +305,7 @@ public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
         txtBranch.Text = null;
         txtFamily.Text = null;
         MyControlManager.IsEnabled(this, "dgvSCRipView", true);
-        fc.SetEnable(ButtonType.Cancel, false);
+        ButtonControl.SetEnable(ButtonType.Cancel, false);
         tiConfiscation.IsEnabled = true;
         tiHoldSlip.IsEnabled = true;
         tiOnSoleBenefeciary.IsEnabled = true;

@@ -45,6 +45,7 @@ namespace BelmeRa.Transactions.Instructions
             Transaction = ServiceFactory.GetTransactionsSrvClient();
             Transaction.GetVerifyHoldingDetailsCompleted += new EventHandler<GetVerifyHoldingDetailsCompletedEventArgs>(Transaction_GetVerifyHoldingDetailsCompleted);
             Transaction.GetInstructionVerifyCompleted += new EventHandler<GetInstructionVerifyCompletedEventArgs>(mClient_GetInstructionVerifyCompleted);
+            Transaction.GetInstructionCMIDDetailsCompleted += new EventHandler<GetInstructionCMIDDetailsCompletedEventArgs>(Transaction_GetInstructionCMIDDetailsCompleted);
 
             CurrWindowType = vWindowType;
             CurrInstructionType = BelmeRa.Model.Masters.Instructions.eKOTAKVERIFY;

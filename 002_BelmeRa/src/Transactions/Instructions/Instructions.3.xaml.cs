@@ -385,6 +385,7 @@ namespace BelmeRa.Transactions.Instructions
             Helper = ServiceFactory.GetHelpersSrvClient();
             Transac = ServiceFactory.GetTransactionsSrvClient();
             Master = ServiceFactory.GetMastersSrvClient();
+            Master.GettransfertoBoNameCompleted += new EventHandler<BelmeRa.MastersRef.GettransfertoBoNameCompletedEventArgs>(_MastersSrvClient_GettransfertoBoNameCompleted);
             FileBll = ServiceFactory.GetFileSrvClient();
             Transac.CheckSettlementDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.CheckSettlementDetailsCompletedEventArgs>(Transaction_CheckSettlementDetailsCompleted);
             Transac.GetInstructionDetailsCompleted += new EventHandler<BelmeRa.TransactionsRef.GetInstructionDetailsCompletedEventArgs>(Transaction_GetInstructionDetailsCompleted);

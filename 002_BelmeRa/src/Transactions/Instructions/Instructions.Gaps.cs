@@ -312,8 +312,11 @@ namespace BelmeRa.Transactions.Instructions
             return true;
         }
 
+        // The counter-exchange editor gets the handler that DgvISINView_HiddenEditor removes again.
         private void DgvISINView_ShownEditor(object sender, EditorEventArgs e)
         {
+            if (e.Column.FieldName == "CCOUNTEREXCHANGE" && dgvInstructionsDetailsView.ActiveEditor != null)
+                ((DevExpress.Xpf.Editors.ComboBoxEdit)dgvInstructionsDetailsView.ActiveEditor).SelectedIndexChanged += new System.Windows.RoutedEventHandler(ExchangeID_SelectedIndexChanged);
         }
 
         private void MessageHelper_Closed(object sender, EventArgs e)

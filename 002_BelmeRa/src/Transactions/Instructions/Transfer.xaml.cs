@@ -23,7 +23,7 @@ namespace BelmeRa.Transactions.Instructions
             // walk-in records only.
             return MyMethods.GetCSV
                  (
-                         c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedDPID,
+                         btnFirmSelection.SelectedDPID,
                          InstructionVerifySC.CSERIALNO,
                          InstructionVerifySC.DEXECUTIONDATE.GetString(),
                          InstructionVerifySC.CCLIENTBOID,
@@ -68,7 +68,7 @@ namespace BelmeRa.Transactions.Instructions
             // and the early pay-in BO ID comes before the firm number. Argument order is column
             // order, so both positions must stay.
             return MyMethods.GetCSV(
-                c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedDPID,
+                btnFirmSelection.SelectedDPID,
                 InstructionVerifySC.CSERIALNO,
                 InstructionVerifySC.DEXECUTIONDATE.ToString("MM-dd-yyyy"),
                 InstructionVerifySC.CCLIENTBOID,
@@ -114,7 +114,7 @@ namespace BelmeRa.Transactions.Instructions
             // the dormant-verify flag.
             return MyMethods.GetCSV
            (
-            c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedDPID,
+            btnFirmSelection.SelectedDPID,
                 InstructionVerifySC.CSERIALNO,
                 InstructionVerifySC.DEXECUTIONDATE.ToString("MM-dd-yyyy"),
                 InstructionVerifySC.CCLIENTBOID,
@@ -160,7 +160,7 @@ namespace BelmeRa.Transactions.Instructions
             // has one counter BO ID. The counter client name follows the batch number here but
             // precedes it there.
             return MyMethods.GetCSV(
-                c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedDPID,
+                btnFirmSelection.SelectedDPID,
                 InstructionVerifySC.CSERIALNO,
                 InstructionVerifySC.DEXECUTIONDATE.ToString("MM-dd-yyyy"),
                 InstructionVerifySC.CCLIENTBOID,
