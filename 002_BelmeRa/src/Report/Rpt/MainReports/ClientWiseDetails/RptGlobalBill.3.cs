@@ -25,7 +25,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         /// Exports one signed PDF per client and appends one line per client to a shared upload
         /// file.
         /// </summary>
-        private void InitializeComponent()
+        private void GetDefaultFileName()
         {
             try
             {

@@ -35,12 +35,6 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             }
         }
 
-        /// <summary>A client-wise PDF is written under the report's folder and file name.</summary>
-        private void GetDefaultFileName()
-        {
-            ExportToPdf(string.Format("{0}/{1}", FolderNameSC.Value, ReportFileNameSC.Value), null);
-        }
-
         // Nothing in the source says which groups these totals sum, what the bands change before they
         // print, or where a raw print goes.
         private void txtTotalDeactiveCatDSCBeforePrinting(object sender, CancelEventArgs e) { }
