@@ -19,6 +19,8 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
 
         private void InitializeComponent()
         {
+            this.groupHeaderBand1 = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "groupHeaderBand1" };
+            this.Bands.Add(this.groupHeaderBand1);
             // Groups rows by dispatch order number, ascending, and then by batch number within
             // each order.
             this.groupHeaderBand1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
