@@ -145,9 +145,9 @@ namespace BelmeRa.MISReports
         {
             ReportModel objReportModel = null;
             var report = new RptHighValueTranasaction();
-            report.Parameters["ReportPath"].Value = fileName;
-            report.Parameters["DestinationPath"].Value = folderPath;
-            report.Parameters["RunTime"].Value = ReportData.bRunDateRunTime;
+            report.Parameters["pOrderID"].Value = fileName;
+            report.Parameters["pREPORTOUTPUTRPATH"].Value = folderPath;
+            report.Parameters["pCREATEDBY"].Value = ReportData.bRunDateRunTime;
             report.Parameters["CadressRpt1"].Value = ReportData.CADDRESS1;
             report.Parameters["CadressRpt2"].Value = ReportData.CADDRESS2;
             report.Parameters["CadressRpt3"].Value = ReportData.CADDRESS3;
@@ -164,7 +164,7 @@ namespace BelmeRa.MISReports
             report.Parameters["FromDate"].Value = ReportData.DFROMDATE.ToString(ConstantFormats.DateTimeFormat);
             // A blank pre-printed setting is sent as "N".
             report.Parameters["PrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
-            report.Parameters["cReportOutputType"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
+            report.Parameters["pREPORTOUTPUTTYPE"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
             // The registration date is left out when it is empty or renders as "1/1/1753", the SQL
             // Server datetime minimum, which stands for no date.
             report.Parameters["CAddress5"].Value = String.Format("{0}{1}{2}{3}", (_company.CITPANNUMBER.Trim() != string.Empty ? "Co. PAN : " + _company.CITPANNUMBER.Trim() + ",     " : ""),
@@ -173,9 +173,9 @@ namespace BelmeRa.MISReports
                                                                     (Extensions.GetString(_company.DSTREGDDATE.Date).Trim() != string.Empty && Extensions.GetString(_company.DSTREGDDATE.Date).Trim() != "1/1/1753" ? ", Date : " + Extensions.GetString(_company.DSTREGDDATE.Date).Trim() : string.Empty));
 
             report.Parameters["ToDate"].Value = ReportData.DTODATE.ToString(ConstantFormats.DateTimeFormat);
-            report.Parameters["ReportNumber"].Value = Company.Parameters.NReportTop;
+            report.Parameters["pREPORTHEIGHT"].Value = Company.Parameters.NReportTop;
             report.Parameters["cSortOrder"].Value = ReportData.NSORTORDER;
-            report.Parameters["reportParameter"].Value = ReportData;
+            report.Parameters["pSearchParam"].Value = ReportData;
             objReportModel = new ReportModel(report, ReportData.REPORTOUTPUTTYPE, dataSource, this);
             // Only Print output opens an output tab here.
             if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Print)

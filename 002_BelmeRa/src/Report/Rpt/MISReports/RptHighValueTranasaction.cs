@@ -1090,6 +1090,12 @@ namespace BelmeRa.Report.Rpt.MISReports
             this.pdedupesrno,
             this.pSearchParam,
             this.pREPORTOUTPUTRPATH});
+            // The company header, period, pre-printed flag and sort order that HighValueTransactionReport sets; this
+            // layout shows none of them.
+            foreach (string name in new[] { "CadressRpt1", "CadressRpt2", "CadressRpt3", "CadressRpt4", "CAddress5", "CompanyNameRpt", "ContactDetail", "FromDate", "ToDate", "PrePrinted", "cSortOrder" })
+            {
+                this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
+            }
             this.StyleSheet.AddRange(new DevExpress.XtraReports.UI.XRControlStyle[] {
             this.OddRowsStyle,
             this.xrControlStyle5,
