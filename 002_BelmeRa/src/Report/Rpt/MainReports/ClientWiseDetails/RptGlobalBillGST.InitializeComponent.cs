@@ -1,5 +1,7 @@
-// The designer part of RptGlobalBillGST (its InitializeComponent, which lays out the bands and controls) is not in
-// the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
+// The designer part of RptGlobalBillGST (its InitializeComponent) is not in the source. This is its plainest layout: the
+// bands, controls and parameters that the report's code names and the parameters its callers set, each created
+// under its name, the bands and parameters added to the report, the print handlers named for its elements
+// attached; nothing is placed, sized or styled.
 namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptGlobalBillGST
@@ -91,6 +93,119 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.DetailReportBand xtraReportContracts;
         private void InitializeComponent()
         {
+            this.topMargin5 = new DevExpress.XtraReports.UI.TopMarginBand { Name = "topMargin5" };
+            this.c7c2e7e3776f12a485092fbf9f3647cce = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "c7c2e7e3776f12a485092fbf9f3647cce" };
+            this.c7b1dc9c81b60a706f7f4cdee4d6ef89d = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "c7b1dc9c81b60a706f7f4cdee4d6ef89d" };
+            this.cce5180148d7f7cb6bbb96eca0d90e817 = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "cce5180148d7f7cb6bbb96eca0d90e817" };
+            this.billDetailBand = new DevExpress.XtraReports.UI.DetailReportBand { Name = "billDetailBand" };
+            this.xrDetailReport2 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrDetailReport2" };
+            this.xrDetailReport3 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrDetailReport3" };
+            this.xrDetailReport4 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrDetailReport4" };
+            this.xrDetailReport5 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrDetailReport5" };
+            this.xrDetailReport6 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrDetailReport6" };
+            this.xrGLOBALBILL_EXCELTABLE = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrGLOBALBILL_EXCELTABLE" };
+            this.xrGlobalBillContract = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrGlobalBillContract" };
+            this.xrSummerizedTable = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrSummerizedTable" };
+            this.xrTable2 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrTable2" };
+            this.xrTable4 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrTable4" };
+            this.xrTable6 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrTable6" };
+            this.xrTable9 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrTable9" };
+            this.xrcPageBreakIcomeTax = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xrcPageBreakIcomeTax" };
+            this.xtraReportContracts = new DevExpress.XtraReports.UI.DetailReportBand { Name = "xtraReportContracts" };
+            this.c986bb2c648ebd0ed68337dc33d72d2c9 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c986bb2c648ebd0ed68337dc33d72d2c9" };
+            this.ccd0e2972972aa3ea444f51280afdcdd7 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "ccd0e2972972aa3ea444f51280afdcdd7" };
+            this.c10d21e182b2f6e4e59d3b1d8967fb063 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c10d21e182b2f6e4e59d3b1d8967fb063" };
+            this.c26c329a3a6a7b6e90b4ff23715f72302 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c26c329a3a6a7b6e90b4ff23715f72302" };
+            this.c791efe3d81991663e7d985cb86518d5f = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c791efe3d81991663e7d985cb86518d5f" };
+            this.c72f6bb8dcf29fdf8d928a04d67bd8b28 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c72f6bb8dcf29fdf8d928a04d67bd8b28" };
+            this.cdef147e2418927e83ad3ef1d0027b559 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "cdef147e2418927e83ad3ef1d0027b559" };
+            this.ce962f2b793f909ba1a0d62cccd408893 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "ce962f2b793f909ba1a0d62cccd408893" };
+            this.xrcCompanyAddress = new DevExpress.XtraReports.UI.XRLabel { Name = "xrcCompanyAddress" };
+            this.xrl_TotalSettlementValue = new DevExpress.XtraReports.UI.XRLabel { Name = "xrl_TotalSettlementValue" };
+            this.xrLbl_GlobalBillPayInItemResult = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLbl_GlobalBillPayInItemResult" };
+            this.xrLbl_SettlementSummeryResult = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLbl_SettlementSummeryResult" };
+            this.xrl_TotalSettlementSummary = new DevExpress.XtraReports.UI.XRLabel { Name = "xrl_TotalSettlementSummary" };
+            this.xrt_TotalNetValue = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrt_TotalNetValue" };
+            this.xrl_FooterLabel = new DevExpress.XtraReports.UI.XRLabel { Name = "xrl_FooterLabel" };
+            this.xrt_ContractNoteHeader = new DevExpress.XtraReports.UI.XRTable { Name = "xrt_ContractNoteHeader" };
+            this.xrt_DPHeaderTable = new DevExpress.XtraReports.UI.XRTable { Name = "xrt_DPHeaderTable" };
+            this.xrBottomAnalyzerNote = new DevExpress.XtraReports.UI.XRLabel { Name = "xrBottomAnalyzerNote" };
+            this.xrBottomAnalyzerRow = new DevExpress.XtraReports.UI.XRLabel { Name = "xrBottomAnalyzerRow" };
+            this.xrBottomImageAutorized = new DevExpress.XtraReports.UI.XRLabel { Name = "xrBottomImageAutorized" };
+            this.xrBottomImageProp = new DevExpress.XtraReports.UI.XRLabel { Name = "xrBottomImageProp" };
+            this.xrBottomSignatureRow = new DevExpress.XtraReports.UI.XRLabel { Name = "xrBottomSignatureRow" };
+            this.xrHeaderPanel = new DevExpress.XtraReports.UI.XRLabel { Name = "xrHeaderPanel" };
+            this.xrLblNetStampDutyCaption = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLblNetStampDutyCaption" };
+            this.xrLbl_GlobalBillSettItemResult = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLbl_GlobalBillSettItemResult" };
+            this.xrMainNoteAutorized = new DevExpress.XtraReports.UI.XRLabel { Name = "xrMainNoteAutorized" };
+            this.xrMainNoteProps = new DevExpress.XtraReports.UI.XRLabel { Name = "xrMainNoteProps" };
+            this.xrStampDutyTable = new DevExpress.XtraReports.UI.XRLabel { Name = "xrStampDutyTable" };
+            this.xrSubreport1 = new DevExpress.XtraReports.UI.XRSubreport { Name = "xrSubreport1" };
+            this.xrTable11 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable11" };
+            this.xrTable3 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable3" };
+            this.xrTableCell1 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell1" };
+            this.xrTableCell12 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell12" };
+            this.xrTableCell13 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell13" };
+            this.xrTableCell15 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell15" };
+            this.xrTableCell29 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell29" };
+            this.xrTableCell8 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell8" };
+            this.xrTopAnalyzerNote = new DevExpress.XtraReports.UI.XRLabel { Name = "xrTopAnalyzerNote" };
+            this.xrTopAnalyzerRow = new DevExpress.XtraReports.UI.XRLabel { Name = "xrTopAnalyzerRow" };
+            this.xrTopImageAutorized = new DevExpress.XtraReports.UI.XRLabel { Name = "xrTopImageAutorized" };
+            this.xrTopImageProp = new DevExpress.XtraReports.UI.XRLabel { Name = "xrTopImageProp" };
+            this.xrcCompanyDetails = new DevExpress.XtraReports.UI.XRLabel { Name = "xrcCompanyDetails" };
+            this.xrc_MAPINID = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrc_MAPINID" };
+            this.xrlFinacialFootnote = new DevExpress.XtraReports.UI.XRLabel { Name = "xrlFinacialFootnote" };
+            this.xrl_FranchiseAmount = new DevExpress.XtraReports.UI.XRLabel { Name = "xrl_FranchiseAmount" };
+            this.xrl_Header = new DevExpress.XtraReports.UI.XRLabel { Name = "xrl_Header" };
+            this.xrl_HolderName = new DevExpress.XtraReports.UI.XRLabel { Name = "xrl_HolderName" };
+            this.xrl_MAPINID = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrl_MAPINID" };
+            this.xrl_StampDataHeader = new DevExpress.XtraReports.UI.XRLabel { Name = "xrl_StampDataHeader" };
+            this.xrl_StampDataValue = new DevExpress.XtraReports.UI.XRLabel { Name = "xrl_StampDataValue" };
+            this.xrl_StampNetValue = new DevExpress.XtraReports.UI.XRLabel { Name = "xrl_StampNetValue" };
+            this.xrl_T_MAPINDP = new DevExpress.XtraReports.UI.XRTable { Name = "xrl_T_MAPINDP" };
+            this.xrlblStampDuty = new DevExpress.XtraReports.UI.XRLabel { Name = "xrlblStampDuty" };
+            this.xrpiclogo = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrpiclogo" };
+            this.xtlNetSdValue = new DevExpress.XtraReports.UI.XRLabel { Name = "xtlNetSdValue" };
+            this.cb88cc509e534e700ce7fb988155e665e = new DevExpress.XtraReports.UI.XRTableCell { Name = "cb88cc509e534e700ce7fb988155e665e" };
+            this.cc9b7411cbc7e07d298422ac2724e3274 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cc9b7411cbc7e07d298422ac2724e3274" };
+            this.ccc5f7f00184cc3ead274609beff189fd = new DevExpress.XtraReports.UI.XRTableCell { Name = "ccc5f7f00184cc3ead274609beff189fd" };
+            this.c52ac8db3bbdf21787460d3e4f6b53cfe = new DevExpress.XtraReports.UI.XRTableCell { Name = "c52ac8db3bbdf21787460d3e4f6b53cfe" };
+            this.cd653dcb0620c01bf71dd7ef24ade147c = new DevExpress.XtraReports.UI.XRTableCell { Name = "cd653dcb0620c01bf71dd7ef24ade147c" };
+            this.ca3f31b61ba4f82d5003b0d3a4cd56e21 = new DevExpress.XtraReports.UI.XRBarCode { Name = "ca3f31b61ba4f82d5003b0d3a4cd56e21" };
+            this.c9c5df56f7f6daf64c5176ac54cd1754e = new DevExpress.XtraReports.UI.XRTableCell { Name = "c9c5df56f7f6daf64c5176ac54cd1754e" };
+            this.c8723430409b8dbab2800f1ed745c923c = new DevExpress.XtraReports.UI.XRTableCell { Name = "c8723430409b8dbab2800f1ed745c923c" };
+            this.ce3b28e07a15e87862c16a61c338b3916 = new DevExpress.XtraReports.UI.XRTableCell { Name = "ce3b28e07a15e87862c16a61c338b3916" };
+            this.billClient_cp = new DevExpress.XtraReports.Parameters.Parameter { Name = "billClient_cp", Type = typeof(bool), Value = false, Visible = false };
+            this.cbBillWithZero = new DevExpress.XtraReports.Parameters.Parameter { Name = "cbBillWithZero", Type = typeof(bool), Value = false, Visible = false };
+            this.limitColumnPage_cp = new DevExpress.XtraReports.Parameters.Parameter { Name = "limitColumnPage_cp", Type = typeof(bool), Value = false, Visible = false };
+            this.noActivity = new DevExpress.XtraReports.Parameters.Parameter { Name = "noActivity", Type = typeof(bool), Value = false, Visible = false };
+            this.pageBreak_cp = new DevExpress.XtraReports.Parameters.Parameter { Name = "pageBreak_cp", Type = typeof(bool), Value = false, Visible = false };
+            this.printBill_cp = new DevExpress.XtraReports.Parameters.Parameter { Name = "printBill_cp", Type = typeof(bool), Value = false, Visible = false };
+            this.vIsShowTotalSdAmt = new DevExpress.XtraReports.Parameters.Parameter { Name = "vIsShowTotalSdAmt", Visible = false };
+            this.xrl_ADDRESS = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrl_ADDRESS", Visible = false };
+            this.xrl_CIN = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrl_CIN", Visible = false };
+            this.xrl_DPID = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrl_DPID", Visible = false };
+            this.xrl_DPNames = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrl_DPNames", Visible = false };
+            this.xrl_ISIN = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrl_ISIN", Visible = false };
+            this.xrl_MAPINIDValue = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrl_MAPINIDValue", Visible = false };
+            this.xrl_NAME = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrl_NAME", Visible = false };
+            this.xrl_RTACompanyAddress = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrl_RTACompanyAddress", Visible = false };
+            this.xrl_RTACompanyType = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrl_RTACompanyType", Visible = false };
+            this.xrptrRowCount = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrptrRowCount", Visible = false };
+            this.c9519695590f46c493e05e92513f7ed72 = new DevExpress.XtraReports.Parameters.Parameter { Name = "c9519695590f46c493e05e92513f7ed72", Type = typeof(bool), Value = false, Visible = false };
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMargin5, this.c7c2e7e3776f12a485092fbf9f3647cce, this.c7b1dc9c81b60a706f7f4cdee4d6ef89d, this.cce5180148d7f7cb6bbb96eca0d90e817, this.billDetailBand, this.xrDetailReport2, this.xrDetailReport3, this.xrDetailReport4, this.xrDetailReport5, this.xrDetailReport6, this.xrGLOBALBILL_EXCELTABLE, this.xrGlobalBillContract, this.xrSummerizedTable, this.xrTable2, this.xrTable4, this.xrTable6, this.xrTable9, this.xrcPageBreakIcomeTax, this.xtraReportContracts, this.c986bb2c648ebd0ed68337dc33d72d2c9, this.ccd0e2972972aa3ea444f51280afdcdd7, this.c10d21e182b2f6e4e59d3b1d8967fb063, this.c26c329a3a6a7b6e90b4ff23715f72302, this.c791efe3d81991663e7d985cb86518d5f, this.c72f6bb8dcf29fdf8d928a04d67bd8b28, this.cdef147e2418927e83ad3ef1d0027b559, this.ce962f2b793f909ba1a0d62cccd408893 });
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.billClient_cp, this.cbBillWithZero, this.limitColumnPage_cp, this.noActivity, this.pageBreak_cp, this.printBill_cp, this.vIsShowTotalSdAmt, this.xrl_ADDRESS, this.xrl_CIN, this.xrl_DPID, this.xrl_DPNames, this.xrl_ISIN, this.xrl_MAPINIDValue, this.xrl_NAME, this.xrl_RTACompanyAddress, this.xrl_RTACompanyType, this.xrptrRowCount, this.c9519695590f46c493e05e92513f7ed72 });
+            foreach (string name in new[] { "vBillData", "vDoNotShowGlobalCompanyLogoonBill", "vReportPageHeight", "vShowAnalyzerAsTermAccountInGlobalBill", "vbillprintingtype", "vhidenetsd", "vIsShowNetSDAmt", "vIsShowSdAmt", "vIsShowGlobalBillStamp", "vIsShowGlobalBillDP", "vBillFileName", "vBillPDFFileName", AppControlConstants.ReportColumnParameters.CREPORTPATH, AppControlConstants.ReportColumnParameters.CSERVEASEMAIL, AppControlConstants.ReportColumnParameters.CEMAILPASSWORDSETTING })
+            {
+                this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
+            }
+            this.xrcPageBreakIcomeTax.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrcPageBreakIcomeTax_BeforePrint);
+            this.xrDetailReport3.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrDetailReport3_BeforePrint);
+            this.xrDetailReport4.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrDetailReport4_BeforePrint);
+            this.xrDetailReport5.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrDetailReport5_BeforePrint);
+            this.xrDetailReport6.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrDetailReport6_BeforePrint);
+            this.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.RptGlobalBillGST_BeforePrint);
         }
     }
 }

@@ -1,5 +1,7 @@
-// The designer part of RptGlobalbillRelation (its InitializeComponent, which lays out the bands and controls) is not in
-// the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
+// The designer part of RptGlobalbillRelation (its InitializeComponent) is not in the source. This is its plainest layout: the
+// bands, controls and parameters that the report's code names and the parameters its callers set, each created
+// under its name, the bands and parameters added to the report, the print handlers named for its elements
+// attached; nothing is placed, sized or styled.
 using BelmeRa.Model.Reports;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
@@ -91,6 +93,103 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         private void InitializeComponent()
         {
+            this.c7c2e7e3776f12a485092fbf9f3647cce = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "c7c2e7e3776f12a485092fbf9f3647cce" };
+            this.Detail2 = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail2" };
+            this.Detail3 = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail3" };
+            this.Detail5 = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail5" };
+            this.Detail6 = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail6" };
+            this.Detail7 = new DevExpress.XtraReports.UI.DetailBand { Name = "Detail7" };
+            this.RptSubreportDetail = new DevExpress.XtraReports.UI.DetailReportBand { Name = "RptSubreportDetail" };
+            this.RptSubreportFooter = new DevExpress.XtraReports.UI.DetailReportBand { Name = "RptSubreportFooter" };
+            this.Rpt100Percentage = new DevExpress.XtraReports.UI.DetailReportBand { Name = "Rpt100Percentage" };
+            this.RptCombo = new DevExpress.XtraReports.UI.DetailReportBand { Name = "RptCombo" };
+            this.RptDescriptionBill = new DevExpress.XtraReports.UI.DetailReportBand { Name = "RptDescriptionBill" };
+            this.RptFirstPage = new DevExpress.XtraReports.UI.DetailReportBand { Name = "RptFirstPage" };
+            this.RptMargin = new DevExpress.XtraReports.UI.DetailReportBand { Name = "RptMargin" };
+            this.RptNextPage = new DevExpress.XtraReports.UI.DetailReportBand { Name = "RptNextPage" };
+            this.RptTesting = new DevExpress.XtraReports.UI.DetailReportBand { Name = "RptTesting" };
+            this.ccd0e2972972aa3ea444f51280afdcdd7 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "ccd0e2972972aa3ea444f51280afdcdd7" };
+            this.c72f6bb8dcf29fdf8d928a04d67bd8b28 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c72f6bb8dcf29fdf8d928a04d67bd8b28" };
+            this.c791efe3d81991663e7d985cb86518d5f = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c791efe3d81991663e7d985cb86518d5f" };
+            this.cdef147e2418927e83ad3ef1d0027b559 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "cdef147e2418927e83ad3ef1d0027b559" };
+            this.c10d21e182b2f6e4e59d3b1d8967fb063 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c10d21e182b2f6e4e59d3b1d8967fb063" };
+            this.c986bb2c648ebd0ed68337dc33d72d2c9 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c986bb2c648ebd0ed68337dc33d72d2c9" };
+            this.c26c329a3a6a7b6e90b4ff23715f72302 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c26c329a3a6a7b6e90b4ff23715f72302" };
+            this.DetailReport3 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "DetailReport3" };
+            this.cd773dc7bfab2d96e436e25fe64f60713 = new DevExpress.XtraReports.UI.GroupFooterBand { Name = "cd773dc7bfab2d96e436e25fe64f60713" };
+            this.TOTALLABEL1 = new DevExpress.XtraReports.UI.XRLabel { Name = "TOTALLABEL1" };
+            this.TOTALLABEL2 = new DevExpress.XtraReports.UI.XRLabel { Name = "TOTALLABEL2" };
+            this.billpagetotalLabel = new DevExpress.XtraReports.UI.XRLabel { Name = "billpagetotalLabel" };
+            this.billpagetotalLabel2 = new DevExpress.XtraReports.UI.XRLabel { Name = "billpagetotalLabel2" };
+            this.PageCountPanel = new DevExpress.XtraReports.UI.XRPanel { Name = "PageCountPanel" };
+            this.ComboChargesDetail = new DevExpress.XtraReports.UI.XRLabel { Name = "ComboChargesDetail" };
+            this.DescriptionChargesDetail = new DevExpress.XtraReports.UI.XRLabel { Name = "DescriptionChargesDetail" };
+            this.MarginChargesDetail = new DevExpress.XtraReports.UI.XRLabel { Name = "MarginChargesDetail" };
+            this.NPIlogo = new DevExpress.XtraReports.UI.XRPictureBox { Name = "NPIlogo" };
+            this.RptSummaryBill = new DevExpress.XtraReports.UI.XRLabel { Name = "RptSummaryBill" };
+            this.TestingChargesDetail = new DevExpress.XtraReports.UI.XRLabel { Name = "TestingChargesDetail" };
+            this.header = new DevExpress.XtraReports.UI.XRLabel { Name = "header" };
+            this.label12 = new DevExpress.XtraReports.UI.XRLabel { Name = "label12" };
+            this.lblAdvice = new DevExpress.XtraReports.UI.XRLabel { Name = "lblAdvice" };
+            this.lblBillTotal = new DevExpress.XtraReports.UI.XRLabel { Name = "lblBillTotal" };
+            this.lblBillTotal2 = new DevExpress.XtraReports.UI.XRLabel { Name = "lblBillTotal2" };
+            this.lblChargesCompanyDetails = new DevExpress.XtraReports.UI.XRLabel { Name = "lblChargesCompanyDetails" };
+            this.lblCompanyDetails = new DevExpress.XtraReports.UI.XRLabel { Name = "lblCompanyDetails" };
+            this.lblCurrency = new DevExpress.XtraReports.UI.XRLabel { Name = "lblCurrency" };
+            this.lblIsBrokerageBased = new DevExpress.XtraReports.UI.XRLabel { Name = "lblIsBrokerageBased" };
+            this.lblSubTotal1 = new DevExpress.XtraReports.UI.XRLabel { Name = "lblSubTotal1" };
+            this.lblSubTotal2 = new DevExpress.XtraReports.UI.XRLabel { Name = "lblSubTotal2" };
+            this.lblSubTotal3 = new DevExpress.XtraReports.UI.XRLabel { Name = "lblSubTotal3" };
+            this.lblbalancecarriedover = new DevExpress.XtraReports.UI.XRLabel { Name = "lblbalancecarriedover" };
+            this.lbldebitbalancebroughtforward = new DevExpress.XtraReports.UI.XRLabel { Name = "lbldebitbalancebroughtforward" };
+            this.xrSubreport17 = new DevExpress.XtraReports.UI.XRSubreport { Name = "xrSubreport17" };
+            this.xrSubreport2 = new DevExpress.XtraReports.UI.XRSubreport { Name = "xrSubreport2" };
+            this.ce3953be78cfa8c3289fa445f75929306 = new DevExpress.XtraReports.UI.XRTableCell { Name = "ce3953be78cfa8c3289fa445f75929306" };
+            this.cd1c77aea2b05b5b8cd49b1fab10d7ad9 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cd1c77aea2b05b5b8cd49b1fab10d7ad9" };
+            this.ceffe31d8acc536e00a7f8a69bc3bc44c = new DevExpress.XtraReports.UI.XRTableCell { Name = "ceffe31d8acc536e00a7f8a69bc3bc44c" };
+            this.c45c251e1c699dc5220ed8980e7551f96 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c45c251e1c699dc5220ed8980e7551f96" };
+            this.xrTableCell1 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell1" };
+            this.xrTableCell2 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell2" };
+            this.xrTableCell6 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell6" };
+            this.xrTableCell12 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell12" };
+            this.FromServerOrLocal = new DevExpress.XtraReports.Parameters.Parameter { Name = "FromServerOrLocal", Visible = false };
+            this.ISChangeOfOwnsership = new DevExpress.XtraReports.Parameters.Parameter { Name = "ISChangeOfOwnsership", Visible = false };
+            this.ISUpdatedBill = new DevExpress.XtraReports.Parameters.Parameter { Name = "ISUpdatedBill", Type = typeof(bool), Value = false, Visible = false };
+            this.IsChargesDescriptionRequired = new DevExpress.XtraReports.Parameters.Parameter { Name = "IsChargesDescriptionRequired", Visible = false };
+            this.IsSelectedCharges = new DevExpress.XtraReports.Parameters.Parameter { Name = "IsSelectedCharges", Visible = false };
+            this.SAddress = new DevExpress.XtraReports.Parameters.Parameter { Name = "SAddress", Visible = false };
+            this.SCity = new DevExpress.XtraReports.Parameters.Parameter { Name = "SCity", Visible = false };
+            this.SEmail = new DevExpress.XtraReports.Parameters.Parameter { Name = "SEmail", Visible = false };
+            this.SFax = new DevExpress.XtraReports.Parameters.Parameter { Name = "SFax", Visible = false };
+            this.SMobile = new DevExpress.XtraReports.Parameters.Parameter { Name = "SMobile", Visible = false };
+            this.SName = new DevExpress.XtraReports.Parameters.Parameter { Name = "SName", Visible = false };
+            this.SPhone = new DevExpress.XtraReports.Parameters.Parameter { Name = "SPhone", Visible = false };
+            this.SPincode = new DevExpress.XtraReports.Parameters.Parameter { Name = "SPincode", Visible = false };
+            this.STelephone = new DevExpress.XtraReports.Parameters.Parameter { Name = "STelephone", Visible = false };
+            this.ShowDetailBillSummary = new DevExpress.XtraReports.Parameters.Parameter { Name = "ShowDetailBillSummary", Type = typeof(bool), Value = false, Visible = false };
+            this.c9519695590f46c493e05e92513f7ed72 = new DevExpress.XtraReports.Parameters.Parameter { Name = "c9519695590f46c493e05e92513f7ed72", Type = typeof(bool), Value = false, Visible = false };
+            this.cd184af9aef9fef88349f1ff626ce542b = new DevExpress.XtraReports.Parameters.Parameter { Name = "cd184af9aef9fef88349f1ff626ce542b", Type = typeof(bool), Value = false, Visible = false };
+            this.c86cf3c8b4f782328b75f8b930738bffe = new DevExpress.XtraReports.Parameters.Parameter { Name = "c86cf3c8b4f782328b75f8b930738bffe", Type = typeof(bool), Value = false, Visible = false };
+            this.cecd5cac9b42e8456637f839d461b1c41 = new DevExpress.XtraReports.Parameters.Parameter { Name = "cecd5cac9b42e8456637f839d461b1c41", Type = typeof(bool), Value = false, Visible = false };
+            this.c826dfc4fe9c35bb7603c508276895349 = new DevExpress.XtraReports.Parameters.Parameter { Name = "c826dfc4fe9c35bb7603c508276895349", Type = typeof(bool), Value = false, Visible = false };
+            this.c722f09ca91038dc64666e6638c497369 = new DevExpress.XtraReports.Parameters.Parameter { Name = "c722f09ca91038dc64666e6638c497369", Type = typeof(bool), Value = false, Visible = false };
+            this.ca253ee3cdd0c0584c8903c2fb4b805d2 = new DevExpress.XtraReports.Parameters.Parameter { Name = "ca253ee3cdd0c0584c8903c2fb4b805d2", Type = typeof(bool), Value = false, Visible = false };
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.c7c2e7e3776f12a485092fbf9f3647cce, this.Detail2, this.Detail3, this.Detail5, this.Detail6, this.Detail7, this.RptSubreportDetail, this.RptSubreportFooter, this.Rpt100Percentage, this.RptCombo, this.RptDescriptionBill, this.RptFirstPage, this.RptMargin, this.RptNextPage, this.RptTesting, this.ccd0e2972972aa3ea444f51280afdcdd7, this.c72f6bb8dcf29fdf8d928a04d67bd8b28, this.c791efe3d81991663e7d985cb86518d5f, this.cdef147e2418927e83ad3ef1d0027b559, this.c10d21e182b2f6e4e59d3b1d8967fb063, this.c986bb2c648ebd0ed68337dc33d72d2c9, this.c26c329a3a6a7b6e90b4ff23715f72302, this.DetailReport3, this.cd773dc7bfab2d96e436e25fe64f60713 });
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.FromServerOrLocal, this.ISChangeOfOwnsership, this.ISUpdatedBill, this.IsChargesDescriptionRequired, this.IsSelectedCharges, this.SAddress, this.SCity, this.SEmail, this.SFax, this.SMobile, this.SName, this.SPhone, this.SPincode, this.STelephone, this.ShowDetailBillSummary, this.c9519695590f46c493e05e92513f7ed72, this.cd184af9aef9fef88349f1ff626ce542b, this.c86cf3c8b4f782328b75f8b930738bffe, this.cecd5cac9b42e8456637f839d461b1c41, this.c826dfc4fe9c35bb7603c508276895349, this.c722f09ca91038dc64666e6638c497369, this.ca253ee3cdd0c0584c8903c2fb4b805d2 });
+            foreach (string name in new[] { "DynamicReportData", "HideCompanyLetterHeader", "MarginForHideCompanyLetterHeader", "ShowCompanyDetails", "SendEmail" })
+            {
+                this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
+            }
+            this.xrTableCell1.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrTableCell1_BeforePrint);
+            this.xrTableCell2.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrTableCell2_BeforePrint);
+            this.xrTableCell6.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrTableCell6_BeforePrint);
+            this.xrTableCell12.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrTableCell12_BeforePrint);
+            this.Detail2.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.Detail2_BeforePrint);
+            this.Detail3.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.Detail3_BeforePrint);
+            this.Detail5.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.Detail5_BeforePrint);
+            this.Detail6.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.Detail6_BeforePrint);
+            this.Detail7.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.Detail7_BeforePrint);
+            this.DetailReport3.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.DetailReport3_BeforePrint);
         }
     }
 }

@@ -1,5 +1,6 @@
-// The designer part of ACOpenLet (its InitializeComponent, which lays out the bands and controls) is not in
-// the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
+// The designer part of ACOpenLet (its InitializeComponent) is not in the source. This is its plainest layout: the
+// bands, controls and parameters that the report's code names and the parameters its callers set, each created
+// under its name, the bands and parameters added to the report; nothing is placed, sized or styled.
 using BelmeRa.Model.Authentication;
 using BelmeRa.Model.Reports;
 using CurrentModel = BelmeRa.Model;
@@ -159,6 +160,142 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         private void InitializeComponent()
         {
+            this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "c89b5d7f37f3cd0b9cb4a66f6885e2ccc" };
+            this.ca84a84203c1d6f72fcd2dc91bdbcf0aa = new DevExpress.XtraReports.UI.DetailBand { Name = "ca84a84203c1d6f72fcd2dc91bdbcf0aa" };
+            this.NewLedPage = new DevExpress.XtraReports.UI.DetailReportBand { Name = "NewLedPage" };
+            this.NewLedPage1 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "NewLedPage1" };
+            this.NewLedPage2 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "NewLedPage2" };
+            this.NewLedPage3 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "NewLedPage3" };
+            this.NewLedPage9 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "NewLedPage9" };
+            this.c1148af011e69fe9410a272c3faef9d8c = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c1148af011e69fe9410a272c3faef9d8c" };
+            this.c677f662e4b9c77f591b97c7865470914 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c677f662e4b9c77f591b97c7865470914" };
+            this.NewLedPage10 = new DevExpress.XtraReports.UI.XRTableRow { Name = "NewLedPage10" };
+            this.NewLedPage4 = new DevExpress.XtraReports.UI.XRTableRow { Name = "NewLedPage4" };
+            this.NewLedPage5 = new DevExpress.XtraReports.UI.XRTableRow { Name = "NewLedPage5" };
+            this.NewLedPage6 = new DevExpress.XtraReports.UI.XRTableRow { Name = "NewLedPage6" };
+            this.c2712aee82a0c71830f2e388851ad6879 = new DevExpress.XtraReports.UI.XRLabel { Name = "c2712aee82a0c71830f2e388851ad6879" };
+            this.c3f082bf0bcdc79a45dbbc780e896eb28 = new DevExpress.XtraReports.UI.XRLabel { Name = "c3f082bf0bcdc79a45dbbc780e896eb28" };
+            this.c487de1c8bc4a5382072ec52b0f2286ae = new DevExpress.XtraReports.UI.XRLabel { Name = "c487de1c8bc4a5382072ec52b0f2286ae" };
+            this.c59ae2b467892463c286663de22539193 = new DevExpress.XtraReports.UI.XRLabel { Name = "c59ae2b467892463c286663de22539193" };
+            this.c5a4ae9575326d2870236eb4734096cf2 = new DevExpress.XtraReports.UI.XRLabel { Name = "c5a4ae9575326d2870236eb4734096cf2" };
+            this.c77c36ec6404faba10f9e975b9142f43f = new DevExpress.XtraReports.UI.XRLabel { Name = "c77c36ec6404faba10f9e975b9142f43f" };
+            this.ca86a0dd3bf179bc0f3c1b9985a57b27b = new DevExpress.XtraReports.UI.XRLabel { Name = "ca86a0dd3bf179bc0f3c1b9985a57b27b" };
+            this.caa7dcd4d34f07f252c246a120207b4b9 = new DevExpress.XtraReports.UI.XRLabel { Name = "caa7dcd4d34f07f252c246a120207b4b9" };
+            this.cb692c5055c35d2df2ec53c4082e2d9e8 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "cb692c5055c35d2df2ec53c4082e2d9e8" };
+            this.cb85fdecbe03f119ba42d964030613f7f = new DevExpress.XtraReports.UI.XRLabel { Name = "cb85fdecbe03f119ba42d964030613f7f" };
+            this.cdba0fbb7e674b36a1694db91a39007ff = new DevExpress.XtraReports.UI.XRLabel { Name = "cdba0fbb7e674b36a1694db91a39007ff" };
+            this.xrLabel11 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel11" };
+            this.xrLabel118 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel118" };
+            this.xrLabel119 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel119" };
+            this.xrLabel12 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel12" };
+            this.xrLabel121 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel121" };
+            this.xrLabel122 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel122" };
+            this.xrLabel123 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel123" };
+            this.xrLabel124 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel124" };
+            this.xrLabel125 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel125" };
+            this.xrLabel126 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel126" };
+            this.xrLabel15 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel15" };
+            this.xrLabel18 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel18" };
+            this.xrLabel20 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel20" };
+            this.xrLabel25 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel25" };
+            this.xrLabel26 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel26" };
+            this.xrLabel27 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel27" };
+            this.xrLabel28 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel28" };
+            this.xrLabel29 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel29" };
+            this.xrLabel30 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel30" };
+            this.xrLabel31 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel31" };
+            this.xrLabel32 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel32" };
+            this.xrLabel33 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel33" };
+            this.xrLabel34 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel34" };
+            this.xrLabel35 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel35" };
+            this.xrLabel36 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel36" };
+            this.xrLabel37 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel37" };
+            this.xrLabel38 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel38" };
+            this.xrLabel39 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel39" };
+            this.xrLabel41 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel41" };
+            this.xrLabel45 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel45" };
+            this.xrLabel50 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel50" };
+            this.xrLabel55 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel55" };
+            this.xrLabel56 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel56" };
+            this.xrLabel66 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel66" };
+            this.xrLabel676 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel676" };
+            this.xrLabel69 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel69" };
+            this.xrLabel8 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel8" };
+            this.xrLabel93 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel93" };
+            this.xrLine17 = new DevExpress.XtraReports.UI.XRLine { Name = "xrLine17" };
+            this.xrLine19 = new DevExpress.XtraReports.UI.XRLine { Name = "xrLine19" };
+            this.xrLine2 = new DevExpress.XtraReports.UI.XRLine { Name = "xrLine2" };
+            this.xrLine21 = new DevExpress.XtraReports.UI.XRLine { Name = "xrLine21" };
+            this.xrLine23 = new DevExpress.XtraReports.UI.XRLine { Name = "xrLine23" };
+            this.xrLine9 = new DevExpress.XtraReports.UI.XRLine { Name = "xrLine9" };
+            this.xrPageBreak1 = new DevExpress.XtraReports.UI.XRPageBreak { Name = "xrPageBreak1" };
+            this.xrPictureBox2 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox2" };
+            this.xrPictureBox3 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox3" };
+            this.xrPictureBox4 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox4" };
+            this.xrPictureBox5 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox5" };
+            this.xrPictureBox6 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox6" };
+            this.xrPictureBox7 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox7" };
+            this.xrPictureBox8 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox8" };
+            this.xrSubreport10 = new DevExpress.XtraReports.UI.XRSubreport { Name = "xrSubreport10" };
+            this.xrSubreport11 = new DevExpress.XtraReports.UI.XRSubreport { Name = "xrSubreport11" };
+            this.xrTable19 = new DevExpress.XtraReports.UI.XRTableRow { Name = "xrTable19" };
+            this.xrTable3 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable3" };
+            this.xrTable31 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable31" };
+            this.xrTable32 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable32" };
+            this.xrTable34 = new DevExpress.XtraReports.UI.XRTableRow { Name = "xrTable34" };
+            this.xrTable40 = new DevExpress.XtraReports.UI.XRTableRow { Name = "xrTable40" };
+            this.xrTableCell103 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell103" };
+            this.xrTableCell113 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell113" };
+            this.xrTableCell115 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell115" };
+            this.xrTableCell171 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell171" };
+            this.xrTableCell20 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell20" };
+            this.xrTableCell20_173 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell20_173" };
+            this.xrTableCell21 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell21" };
+            this.xrTableCell22 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell22" };
+            this.xrTableCell263 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell263" };
+            this.xrTableCell29 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell29" };
+            this.xrTableCell36 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell36" };
+            this.xrTableCell40 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell40" };
+            this.xrTableCell47 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell47" };
+            this.xrTableCell48 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell48" };
+            this.xrTableCell50 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell50" };
+            this.xrTableCell53 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell53" };
+            this.xrTableCell54 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell54" };
+            this.xrTableCell56 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell56" };
+            this.xrTableCell58 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell58" };
+            this.xrTableCell59 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell59" };
+            this.xrTableCell60 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell60" };
+            this.xrTableCell61 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell61" };
+            this.xrTableCell68 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell68" };
+            this.xrTableCell69 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell69" };
+            this.xrTableCell70 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell70" };
+            this.xrTableCell71 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell71" };
+            this.xrTableCell72 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell72" };
+            this.xrTableCell73 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell73" };
+            this.xrTableCell74 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell74" };
+            this.xrTableCell75 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell75" };
+            this.cb635b02365bd6f34c2e74245745269e7 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cb635b02365bd6f34c2e74245745269e7" };
+            this.cf8acf4bdc35cf63aeea3f8972010dc61 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cf8acf4bdc35cf63aeea3f8972010dc61" };
+            this.cd4a0a0421429b09af68d1849ea5e2cf3 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cd4a0a0421429b09af68d1849ea5e2cf3" };
+            this.c10240cc57504871d311293312879fb2d = new DevExpress.XtraReports.UI.XRLabel { Name = "c10240cc57504871d311293312879fb2d" };
+            this.ceea1dcd736900e8b5c5e6f8bf3373a24 = new DevExpress.XtraReports.UI.XRLabel { Name = "ceea1dcd736900e8b5c5e6f8bf3373a24" };
+            this.c3b9ed4dfa840bc55bd05aeee3264c696 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c3b9ed4dfa840bc55bd05aeee3264c696" };
+            this.ce51581c896266aeaf7193c4f651fe60c = new DevExpress.XtraReports.UI.XRTableCell { Name = "ce51581c896266aeaf7193c4f651fe60c" };
+            this.c3baf405a237e7067201c19aba4c56b29 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c3baf405a237e7067201c19aba4c56b29" };
+            this.c8acb45af155cab77677a519e0d101f74 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c8acb45af155cab77677a519e0d101f74" };
+            this.lblp10 = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblp10", Visible = false };
+            this.lblp8 = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblp8", Visible = false };
+            this.lblp9 = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblp9", Visible = false };
+            this.pAPLOCATION = new DevExpress.XtraReports.Parameters.Parameter { Name = "pAPLOCATION", Visible = false };
+            this.pFILEPATH = new DevExpress.XtraReports.Parameters.Parameter { Name = "pFILEPATH", Visible = false };
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc, this.ca84a84203c1d6f72fcd2dc91bdbcf0aa, this.NewLedPage, this.NewLedPage1, this.NewLedPage2, this.NewLedPage3, this.NewLedPage9, this.c1148af011e69fe9410a272c3faef9d8c, this.c677f662e4b9c77f591b97c7865470914 });
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.lblp10, this.lblp8, this.lblp9, this.pAPLOCATION, this.pFILEPATH });
+            foreach (string name in new[] { "Parameter", "pRejectionLetter", "pAutId", "pLogo", "pURN", "pImageH", "pOpType", "pJntHolder", "pLetterFormat", "rptpath", "EmailAddress", "CAUTHORISEDSIGNATORY", "CAnnexSubject", "CAnnextureMsg", "CCDSLmsg", "CCoverMsg", "CCoverMsgII", "CDPAddress", "CDPAddress2", "CDPID", "CDPSTATUS", "CFINANCIALYEAR", "COutputFormat", "CPDPName", "CPrePrinted", "CPrintPasswordInLetter", "CPrintSignature", "CSelectCriteria", "HTMLPASSWD", "IsClientList", "IsStReg", "NAnnuturestatus", "NDays", "NReportTop", "cCDPCINNo", "cConSecialMsg", "cCoverSubject", "cInvestorServiceCentre", "cPhoneFaxEmail", "cReportGroupBy1", "cReportGroupBy2", "cSecialMsg", "cWebsite", "cscregno", "nSortOrder_Key", "pRptAccountOpeningAndWelComeLetterParamSC" })
+            {
+                this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
+            }
+            this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "pRegBranch", Type = typeof(int), Value = 0, Visible = false });
+            this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "pFeeWelcomeLetterRequired", Type = typeof(bool), Value = false, Visible = false });
         }
     }
 }

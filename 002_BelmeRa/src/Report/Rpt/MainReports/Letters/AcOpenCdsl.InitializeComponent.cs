@@ -1,5 +1,7 @@
-// The designer part of AcOpenCdsl (its InitializeComponent, which lays out the bands and controls) is not in
-// the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
+// The designer part of AcOpenCdsl (its InitializeComponent) is not in the source. This is its plainest layout: the
+// bands, controls and parameters that the report's code names and the parameters its callers set, each created
+// under its name, the bands and parameters added to the report, the print handlers named for its elements
+// attached; nothing is placed, sized or styled.
 using BelmeRa.Model.Authentication;
 using BelmeRa.Model.Reports;
 using BelmeRa.Model;
@@ -76,6 +78,68 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         private void InitializeComponent()
         {
+            this.AcOpenReportGroupHeader = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "AcOpenReportGroupHeader" };
+            this.AcOpenReport = new DevExpress.XtraReports.UI.DetailReportBand { Name = "AcOpenReport" };
+            this.AcOpenReportGroupFooter = new DevExpress.XtraReports.UI.DetailReportBand { Name = "AcOpenReportGroupFooter" };
+            this.WelComeLetterReport = new DevExpress.XtraReports.UI.DetailReportBand { Name = "WelComeLetterReport" };
+            this.tr23dsfdsfsd = new DevExpress.XtraReports.UI.XRTableRow { Name = "tr23dsfdsfsd" };
+            this.xrDistCodePanel = new DevExpress.XtraReports.UI.XRPanel { Name = "xrDistCodePanel" };
+            this.TableCell13 = new DevExpress.XtraReports.UI.XRTableCell { Name = "TableCell13" };
+            this.c04ed7ea030fd113da4ef70bc24c5ed15 = new DevExpress.XtraReports.UI.XRLabel { Name = "c04ed7ea030fd113da4ef70bc24c5ed15" };
+            this.c1148af011e69fe9410a272c3faef9d8c = new DevExpress.XtraReports.UI.XRLabel { Name = "c1148af011e69fe9410a272c3faef9d8c" };
+            this.c21f21b02356691f4d7173374c94b135c = new DevExpress.XtraReports.UI.XRLabel { Name = "c21f21b02356691f4d7173374c94b135c" };
+            this.c3c1a6e317a8d723578a649bcba348814 = new DevExpress.XtraReports.UI.XRLabel { Name = "c3c1a6e317a8d723578a649bcba348814" };
+            this.c401ef2188e1c4886918edbd7e71b06ef = new DevExpress.XtraReports.UI.XRLabel { Name = "c401ef2188e1c4886918edbd7e71b06ef" };
+            this.c5084e0411011a3ba17f8401c395f1560 = new DevExpress.XtraReports.UI.XRLabel { Name = "c5084e0411011a3ba17f8401c395f1560" };
+            this.c59ae2b467892463c286663de22539193 = new DevExpress.XtraReports.UI.XRLabel { Name = "c59ae2b467892463c286663de22539193" };
+            this.c5a2969f001fc5a7b2ab93134dfa1518c = new DevExpress.XtraReports.UI.XRLabel { Name = "c5a2969f001fc5a7b2ab93134dfa1518c" };
+            this.c677f662e4b9c77f591b97c7865470914 = new DevExpress.XtraReports.UI.XRLabel { Name = "c677f662e4b9c77f591b97c7865470914" };
+            this.c7c8852f0bda879e4c5c84c7c1d74b142 = new DevExpress.XtraReports.UI.XRLabel { Name = "c7c8852f0bda879e4c5c84c7c1d74b142" };
+            this.c97f3d0b00d632a4e031de16bf508f5ea = new DevExpress.XtraReports.UI.XRLabel { Name = "c97f3d0b00d632a4e031de16bf508f5ea" };
+            this.c9d7f71bc5be32e109a4b9355bbec2396 = new DevExpress.XtraReports.UI.XRLabel { Name = "c9d7f71bc5be32e109a4b9355bbec2396" };
+            this.ca62fdbb5b0c6d2afdd9c2df64791af68 = new DevExpress.XtraReports.UI.XRLabel { Name = "ca62fdbb5b0c6d2afdd9c2df64791af68" };
+            this.ca86a0dd3bf179bc0f3c1b9985a57b27b = new DevExpress.XtraReports.UI.XRLabel { Name = "ca86a0dd3bf179bc0f3c1b9985a57b27b" };
+            this.caa7dcd4d34f07f252c246a120207b4b9 = new DevExpress.XtraReports.UI.XRLabel { Name = "caa7dcd4d34f07f252c246a120207b4b9" };
+            this.cb692c5055c35d2df2ec53c4082e2d9e8 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "cb692c5055c35d2df2ec53c4082e2d9e8" };
+            this.cbce220206c076b469b2baf7a84ada54f = new DevExpress.XtraReports.UI.XRLabel { Name = "cbce220206c076b469b2baf7a84ada54f" };
+            this.cd8b1c11f244534f404325a533e607707 = new DevExpress.XtraReports.UI.XRLabel { Name = "cd8b1c11f244534f404325a533e607707" };
+            this.xrCdslHeader = new DevExpress.XtraReports.UI.XRLabel { Name = "xrCdslHeader" };
+            this.xrCdslLogo = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrCdslLogo" };
+            this.xrCell3dfrssfdsdfs = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrCell3dfrssfdsdfs" };
+            this.xrCell4dfdsfdsfs = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrCell4dfdsfdsfs" };
+            this.xrClientSpecificMessge = new DevExpress.XtraReports.UI.XRLabel { Name = "xrClientSpecificMessge" };
+            this.xrCompanyLogo = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrCompanyLogo" };
+            this.xrDistCode = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrDistCode" };
+            this.xrFirmIDDetails = new DevExpress.XtraReports.UI.XRLabel { Name = "xrFirmIDDetails" };
+            this.xrHeaderContainer = new DevExpress.XtraReports.UI.XRLabel { Name = "xrHeaderContainer" };
+            this.xrTable7 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable7" };
+            this.cd4a0a0421429b09af68d1849ea5e2cf3 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cd4a0a0421429b09af68d1849ea5e2cf3" };
+            this.c10240cc57504871d311293312879fb2d = new DevExpress.XtraReports.UI.XRLabel { Name = "c10240cc57504871d311293312879fb2d" };
+            this.c6efe2870f9661f702640d6fff23f3321 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c6efe2870f9661f702640d6fff23f3321" };
+            this.cc8f8b88f9299f6a9795125c7a8835225 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cc8f8b88f9299f6a9795125c7a8835225" };
+            this.ccc7f5147cfecbdbbf2ec5680b456aeac = new DevExpress.XtraReports.UI.XRTableCell { Name = "ccc7f5147cfecbdbbf2ec5680b456aeac" };
+            this.c927aa7d2323509d96c5552b98948d43e = new DevExpress.XtraReports.UI.XRTableCell { Name = "c927aa7d2323509d96c5552b98948d43e" };
+            this.cb635b02365bd6f34c2e74245745269e7 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cb635b02365bd6f34c2e74245745269e7" };
+            this.cf8acf4bdc35cf63aeea3f8972010dc61 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cf8acf4bdc35cf63aeea3f8972010dc61" };
+            this.c05a50c4ea2f99c79251cbe1d303a8314 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c05a50c4ea2f99c79251cbe1d303a8314" };
+            this.ce51581c896266aeaf7193c4f651fe60c = new DevExpress.XtraReports.UI.XRTableCell { Name = "ce51581c896266aeaf7193c4f651fe60c" };
+            this.c3baf405a237e7067201c19aba4c56b29 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c3baf405a237e7067201c19aba4c56b29" };
+            this.c8acb45af155cab77677a519e0d101f74 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c8acb45af155cab77677a519e0d101f74" };
+            this.xrDistName = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrDistName", Visible = false };
+            this.xrFirmName1 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrFirmName1", Visible = false };
+            this.xrIdentificationCode = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrIdentificationCode", Visible = false };
+            this.xrReportOutPutType = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrReportOutPutType", Visible = false };
+            this.xrStatement = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrStatement", Visible = false };
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.AcOpenReportGroupHeader, this.AcOpenReport, this.AcOpenReportGroupFooter, this.WelComeLetterReport });
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.xrDistName, this.xrFirmName1, this.xrIdentificationCode, this.xrReportOutPutType, this.xrStatement });
+            foreach (string name in new[] { "ParamObj", "PAGEHEADERLOGO", "PAGEHEADERDISTLOGO", "PAGEHEADERDISTCODE", "PAGEHEADERLOGOHORIZONTALGAP", "SORTOPTIONS", "CompDBCode", "FILEEXTRACTIONPATH", "ClientWisePdfPassword", "EXPORTFORMAT", "CAUTHORISEDSIGNATORY", "CAnnexSubject", "CAnnextureMsg", "CCDSLmsg", "CCoverMsg", "CDPAddress", "CDPAddress2", "CDPSTATUS", "CFINANCIALYEAR", "COutputFormat", "CPDPName", "CPrePrinted", "CPrintPasswordInLetter", "CPrintSignature", "CSelectCriteria", "HTMLPASSWD", "IsClientList", "IsStReg", "NAnnuturestatus", "NDays", "NReportTop", "cConSecialMsg", "cInvestorServiceCentre", "cPhoneFaxEmail", "cReportGroupBy1", "cReportGroupBy2", "cSecialMsg", "nSortOrder_Key", "pRptAccountOpeningAndWelComeLetterParamSC" })
+            {
+                this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
+            }
+            this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "FIRMFORMAT", Type = typeof(int), Value = 0, Visible = false });
+            this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "PRINTIDENTITYCARD", Type = typeof(bool), Value = false, Visible = false });
+            this.xrClientSpecificMessge.AfterPrint += new System.EventHandler(this.xrClientSpecificMessge_AfterPrint);
+            this.xrClientSpecificMessge.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrClientSpecificMessge_BeforePrint);
         }
     }
 }

@@ -1,5 +1,6 @@
-// The designer part of RTADematSetupLetterForISIN (its InitializeComponent, which lays out the bands and controls) is not in
-// the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
+// The designer part of RTADematSetupLetterForISIN (its InitializeComponent) is not in the source. This is its plainest layout: the
+// bands, controls and parameters that the report's code names and the parameters its callers set, each created
+// under its name, the bands and parameters added to the report; nothing is placed, sized or styled.
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RTADematSetupLetterForISIN
@@ -32,6 +33,42 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private DevExpress.XtraReports.UI.XRLabel xrsbbottomsign;
         private void InitializeComponent()
         {
+            this.DetailBand1 = new DevExpress.XtraReports.UI.DetailBand { Name = "DetailBand1" };
+            this.ReportFooter = new DevExpress.XtraReports.UI.ReportFooterBand { Name = "ReportFooter" };
+            this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand { Name = "PageFooter" };
+            this.lblStaticTextBOReferenceNumber = new DevExpress.XtraReports.UI.XRLabel { Name = "lblStaticTextBOReferenceNumber" };
+            this.picReportHeader = new DevExpress.XtraReports.UI.XRPictureBox { Name = "picReportHeader" };
+            this.xrRichTextCOMPADD1 = new DevExpress.XtraReports.UI.XRRichText { Name = "xrRichTextCOMPADD1" };
+            this.xrRichTextCOMPADD2 = new DevExpress.XtraReports.UI.XRRichText { Name = "xrRichTextCOMPADD2" };
+            this.xrSubreport2 = new DevExpress.XtraReports.UI.XRSubreport { Name = "xrSubreport2" };
+            this.xrlbldpclientid = new DevExpress.XtraReports.UI.XRLabel { Name = "xrlbldpclientid" };
+            this.xrlbldpclientidcaption = new DevExpress.XtraReports.UI.XRLabel { Name = "xrlbldpclientidcaption" };
+            this.xrlbldpid = new DevExpress.XtraReports.UI.XRLabel { Name = "xrlbldpid" };
+            this.xrlineheaderblock = new DevExpress.XtraReports.UI.XRLine { Name = "xrlineheaderblock" };
+            this.xrlinepageblock = new DevExpress.XtraReports.UI.XRLine { Name = "xrlinepageblock" };
+            this.xrlinesign = new DevExpress.XtraReports.UI.XRLine { Name = "xrlinesign" };
+            this.xrpanelheaderblock = new DevExpress.XtraReports.UI.XRPanel { Name = "xrpanelheaderblock" };
+            this.xrsbbottomsign = new DevExpress.XtraReports.UI.XRLabel { Name = "xrsbbottomsign" };
+            this.xrPictureBox1 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox1" };
+            this.xrPictureBox2 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox2" };
+            this.xrPictureBox3 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox3" };
+            this.dpClientIdParameter = new DevExpress.XtraReports.Parameters.Parameter { Name = "dpClientIdParameter", Visible = false };
+            this.dpIdParameter = new DevExpress.XtraReports.Parameters.Parameter { Name = "dpIdParameter", Visible = false };
+            this.xrlblDpAccountNumber = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrlblDpAccountNumber", Visible = false };
+            this.xrlblDpBank = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrlblDpBank", Visible = false };
+            this.xrlblEmailAddress = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrlblEmailAddress", Visible = false };
+            this.xrlblMobileNumber = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrlblMobileNumber", Visible = false };
+            this.xrlblprimaryholderpanno = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrlblprimaryholderpanno", Visible = false };
+            this.xrlblsecurityname = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrlblsecurityname", Visible = false };
+            this.xrlbltransactiondate = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrlbltransactiondate", Visible = false };
+            this.xrlbltransactiontime = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrlbltransactiontime", Visible = false };
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.DetailBand1, this.ReportFooter, this.PageFooter });
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.dpClientIdParameter, this.dpIdParameter, this.xrlblDpAccountNumber, this.xrlblDpBank, this.xrlblEmailAddress, this.xrlblMobileNumber, this.xrlblprimaryholderpanno, this.xrlblsecurityname, this.xrlbltransactiondate, this.xrlbltransactiontime });
+            foreach (string name in new[] { "ReportSetup", "numdownloadval", "stexref", "reportLevel", "nrtaid", "pheight", "vdpid", "examsymbol", "FilePathFolder", "PDFORTXT", "reportname", "Address1", "Address2", "Address3", "Address4", "BizObj", "BranchName", "CPrePhyTranno", "CPrePrint", "CompanyAddress", "CompanyName", "FinYear", "FromDate", "ISINRTA", "IsPeriod", "LoginId", "PanNo", "ParaCompanyName", "ParaFromDate", "PdfPassword", "PrintAuthorisedSignName", "PrintSign", "Regn.NO.", "ReportOutputType", "ReportTop", "RunDateTime", "SortOrder" })
+            {
+                this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
+            }
+            this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "visblecbr", Type = typeof(bool), Value = false, Visible = false });
         }
     }
 }

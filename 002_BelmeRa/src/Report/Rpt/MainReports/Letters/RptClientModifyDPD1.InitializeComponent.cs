@@ -1,5 +1,6 @@
-// The designer part of RptClientModifyDPD1 (its InitializeComponent, which lays out the bands and controls) is not in
-// the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
+// The designer part of RptClientModifyDPD1 (its InitializeComponent) is not in the source. This is its plainest layout: the
+// bands, controls and parameters that the report's code names and the parameters its callers set, each created
+// under its name, the bands and parameters added to the report; nothing is placed, sized or styled.
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientModifyDPD1
@@ -26,6 +27,30 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private DevExpress.XtraReports.UI.XRLabel xtrReportHeader;
         private void InitializeComponent()
         {
+            this.fmtSignName = new DevExpress.XtraReports.UI.XRLabel { Name = "fmtSignName" };
+            this.picDigitalSignature = new DevExpress.XtraReports.UI.XRPictureBox { Name = "picDigitalSignature" };
+            this.picLetter = new DevExpress.XtraReports.UI.XRPictureBox { Name = "picLetter" };
+            this.txtAffixedBy = new DevExpress.XtraReports.UI.XRLabel { Name = "txtAffixedBy" };
+            this.txtAuthoSignature = new DevExpress.XtraReports.UI.XRLabel { Name = "txtAuthoSignature" };
+            this.txtSignName = new DevExpress.XtraReports.UI.XRLabel { Name = "txtSignName" };
+            this.txtSignedBy = new DevExpress.XtraReports.UI.XRLabel { Name = "txtSignedBy" };
+            this.txtSignedDate = new DevExpress.XtraReports.UI.XRLabel { Name = "txtSignedDate" };
+            this.txtSinature = new DevExpress.XtraReports.UI.XRLabel { Name = "txtSinature" };
+            this.xtrReportHeader = new DevExpress.XtraReports.UI.XRLabel { Name = "xtrReportHeader" };
+            this.txtBOEmail = new DevExpress.XtraReports.Parameters.Parameter { Name = "txtBOEmail", Visible = false };
+            this.txtBOEmailBCC = new DevExpress.XtraReports.Parameters.Parameter { Name = "txtBOEmailBCC", Visible = false };
+            this.txtBOPhone = new DevExpress.XtraReports.Parameters.Parameter { Name = "txtBOPhone", Visible = false };
+            this.txtBOProcess = new DevExpress.XtraReports.Parameters.Parameter { Name = "txtBOProcess", Visible = false };
+            this.txtBOROId = new DevExpress.XtraReports.Parameters.Parameter { Name = "txtBOROId", Visible = false };
+            this.txtBOSenderDesignation = new DevExpress.XtraReports.Parameters.Parameter { Name = "txtBOSenderDesignation", Visible = false };
+            this.txtBOSenderName = new DevExpress.XtraReports.Parameters.Parameter { Name = "txtBOSenderName", Visible = false };
+            this.txtBOSignatory = new DevExpress.XtraReports.Parameters.Parameter { Name = "txtBOSignatory", Visible = false };
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.txtBOEmail, this.txtBOEmailBCC, this.txtBOPhone, this.txtBOProcess, this.txtBOROId, this.txtBOSenderDesignation, this.txtBOSenderName, this.txtBOSignatory });
+            foreach (string name in new[] { "SCReportParameters", "CDPCompanyType", "CPROCESS", "NHEIGHT", "AUTH_SIG_NAME", "KYC_AUTH_SIGN", "DownloadFolderPath", "CFileName", "PdfOpenPasswordType", "myCompanyResult_CAUTHORISEDSIGNATORY", "myCompanyResult_CPRINTSIGNATURE", "xrCOMMUNICATION", "xrCOMPADDRESS_1", "xrCOMPADDRESS_2", "xrCOMPADDRESS_3", "xrCOMPCODE", "xrCOMPHEADER", "xrCOMPNAME", "xrCOMPWEBSITE", "xrDPID", "xrFROMDATE", "xrHTMLPW", "xrITPAN", "xrIsPrePrinted", "xrMARGIN", "xrMainPara", "xrPANIN", "xrPrint", "xrRFmO", "xrRPTOPT", "xrRTO", "xrRegistrationDATE", "xrSORT", "xrTAXStatus", "xrTODATE" })
+            {
+                this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
+            }
+            this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "IsFooterRequired", Type = typeof(bool), Value = false, Visible = false });
         }
     }
 }

@@ -1,5 +1,6 @@
-// The designer part of RptClientRematRejectionLetter (its InitializeComponent, which lays out the bands and controls) is not in
-// the source. This is the plainest InitializeComponent that the constructor can call: it builds nothing.
+// The designer part of RptClientRematRejectionLetter (its InitializeComponent) is not in the source. This is its plainest layout: the
+// bands, controls and parameters that the report's code names and the parameters its callers set, each created
+// under its name, the bands and parameters added to the report; nothing is placed, sized or styled.
 namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientRematRejectionLetter
@@ -30,6 +31,35 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private DevExpress.XtraReports.UI.XRRichText xrRichText6;
         private void InitializeComponent()
         {
+            this.imageESignature = new DevExpress.XtraReports.UI.XRPictureBox { Name = "imageESignature" };
+            this.lblDetailsMsg = new DevExpress.XtraReports.UI.XRLabel { Name = "lblDetailsMsg" };
+            this.lblFooterMessage = new DevExpress.XtraReports.UI.XRLabel { Name = "lblFooterMessage" };
+            this.lbllineSeparator = new DevExpress.XtraReports.UI.XRLabel { Name = "lbllineSeparator" };
+            this.lbllineSeparatorl = new DevExpress.XtraReports.UI.XRLabel { Name = "lbllineSeparatorl" };
+            this.picLogo = new DevExpress.XtraReports.UI.XRPictureBox { Name = "picLogo" };
+            this.richtextEsignDate = new DevExpress.XtraReports.UI.XRLabel { Name = "richtextEsignDate" };
+            this.richtextesign = new DevExpress.XtraReports.UI.XRLabel { Name = "richtextesign" };
+            this.stampimunedown = new DevExpress.XtraReports.UI.XRLabel { Name = "stampimunedown" };
+            this.xrRematRejectionTextBox3 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrRematRejectionTextBox3" };
+            this.xrRichText2 = new DevExpress.XtraReports.UI.XRRichText { Name = "xrRichText2" };
+            this.xrRichText5 = new DevExpress.XtraReports.UI.XRRichText { Name = "xrRichText5" };
+            this.xrRichText6 = new DevExpress.XtraReports.UI.XRRichText { Name = "xrRichText6" };
+            this.lblCMPAddressLine1 = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblCMPAddressLine1", Visible = false };
+            this.lblCMPAddressLine2 = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblCMPAddressLine2", Visible = false };
+            this.lblCMPAddressLine3 = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblCMPAddressLine3", Visible = false };
+            this.lblCMPDP = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblCMPDP", Visible = false };
+            this.lblCMPDepositoryAddress = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblCMPDepositoryAddress", Visible = false };
+            this.lblCMPDepositoryName = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblCMPDepositoryName", Visible = false };
+            this.lblCMPName = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblCMPName", Visible = false };
+            this.lblCMPRD = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblCMPRD", Visible = false };
+            this.lblReportName = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblReportName", Visible = false };
+            this.lblReportPath = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblReportPath", Visible = false };
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.lblCMPAddressLine1, this.lblCMPAddressLine2, this.lblCMPAddressLine3, this.lblCMPDP, this.lblCMPDepositoryAddress, this.lblCMPDepositoryName, this.lblCMPName, this.lblCMPRD, this.lblReportName, this.lblReportPath });
+            foreach (string name in new[] { "paragrmReportBaseSC", "paragrmIsESignRemat", "paragrmStampimunebottom", "ReportSignature", "paragrmESigner", "paragrmReportPath", "paragrmIsProtect", "AuthorisedSignatory", "Cin", "CompanyAddress1", "CompanyAddress2", "CompanyAddress3", "CompanyCityStatePin", "CompanyName", "ExportFilePath", "FileName", "Financialyear", "FromDate", "HTMLPASSWORD", "NDPID", "NReportTop", "NSortOrder", "PANIN", "Phone", "PrePrinted", "PrintSignature", "RematSetupLetter", "ToDate", "bRunDateRunTime", "cCompanyName", "sReportOutputType" })
+            {
+                this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
+            }
+            this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "IsEmailperiodically", Type = typeof(bool), Value = false, Visible = false });
         }
     }
 }
