@@ -12,7 +12,8 @@ namespace BelmeRa.Report.Rpt.CommonRpt
         {
             foreach (string name in new[] { "CCompanyName", "CAddress1", "CAddress2", "CAddress3", "CCityStatePin", "CTeleFax", "CIECode", "CSTRegNo",
                 "CPrePrinted", "ContentDisposition", "FilePath", "IsPrintDateNull", "NReportTop", "ToProccess", "reportHead",
-                "CFile", "CFilePath", "CHead", "CPrintDate", "CVoucherBase", "Company", "CompanyBSRCode", "CompanyRegDate", "ReportOutputType" })
+                "CFile", "CFilePath", "CHead", "CPrintDate", "CVoucherBase", "Company", "CompanyAdd1", "CompanyAdd2", "CompanyAdd3", "CompanyAdd4",
+                "CompanyAdd5", "CompanyBSRCode", "CompanyRegDate", "ReportOutputType" })
             {
                 Parameters.Add(new Parameter { Name = name });
             }
