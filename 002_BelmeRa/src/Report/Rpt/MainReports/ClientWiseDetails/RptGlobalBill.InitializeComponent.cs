@@ -1,7 +1,7 @@
 // The designer part of RptGlobalBill (its InitializeComponent) is not in the source. This is its plainest layout:
 // the bands, controls and parameters that the report's own code names, created under their names, with the bands
-// and parameters added to the report and the band handlers attached; nothing is placed, sized or styled. The four
-// totals whose print handlers read them as table cells are cells.
+// and parameters added to the report and the print handlers named for its elements attached; nothing is placed,
+// sized or styled. The four totals whose print handlers read them as table cells are cells.
 namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptGlobalBill
