@@ -10,7 +10,6 @@ namespace DevExpress.Data.Filtering
         public string Text { get; }
         /// <summary>Keeps the criteria text; a blank text gives no criteria.</summary>
         public static CriteriaOperator Parse(string criteria, params object[] parameters) { return string.IsNullOrWhiteSpace(criteria) ? null : new CriteriaOperator(parameters == null || parameters.Length == 0 ? criteria : criteria + " " + string.Join(",", parameters)); }
-        public static string ToString(CriteriaOperator criteria) { return criteria == null ? string.Empty : criteria.Text; }
         public override string ToString() { return Text; }
     }
 }

@@ -4,8 +4,8 @@ using System;
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum SummaryItemType { Sum, Count, Custom, None }
+    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean }
     public enum CustomSummaryProcess { Start, Calculate, Finalize }
     public class CustomSummaryEventArgs : EventArgs
     {

@@ -5,9 +5,9 @@ using System;
 namespace DevExpress.Drawing
 {
     [Flags]
-    public enum DXFontStyle { Regular = 0, Bold = 1, Italic = 2, Underline = 4, Strikeout = 8 }
+    public enum DXFontStyle { Regular = 0, Bold = 1, Italic = 2, Underline = 4 }
 
-    public enum DXGraphicsUnit { World, Display, Pixel, Point, Inch, Document, Millimeter }
+    public enum DXGraphicsUnit { Display, Point, Document }
 
     public class DXFontAdditionalProperty
     {
@@ -31,24 +31,21 @@ namespace DevExpress.Drawing
     {
         public DXFont(string familyName, float size) : this(familyName, size, DXFontStyle.Regular, DXGraphicsUnit.Point) { }
         public DXFont(string familyName, float size, DXFontStyle style) : this(familyName, size, style, DXGraphicsUnit.Point) { }
-        public DXFont(string familyName, float size, DXFontStyle style, DXGraphicsUnit unit) { Name = familyName; Size = size; Style = style; Unit = unit; }
-        public DXFont(DXFont prototype, DXFontStyle style) : this(prototype.Name, prototype.Size, style, prototype.Unit) { }
+        public DXFont(string familyName, float size, DXFontStyle style, DXGraphicsUnit unit) { Name = familyName; Size = size; Style = style; }
         public string Name { get; }
         public float Size { get; }
         public DXFontStyle Style { get; }
-        public DXGraphicsUnit Unit { get; }
         public bool Bold { get { return (Style & DXFontStyle.Bold) != 0; } }
         public bool Italic { get { return (Style & DXFontStyle.Italic) != 0; } }
         public bool Underline { get { return (Style & DXFontStyle.Underline) != 0; } }
         public DXFont(string familyName, float size, System.Drawing.FontStyle style) : this(familyName, size, (DXFontStyle)(int)style, DXGraphicsUnit.Point) { }
-        public DXFont(string familyName, float size, DXFontStyle style, DXGraphicsUnit unit, DXFontAdditionalProperty[] additionalProperties) : this(familyName, size, style, unit) { AdditionalProperties = additionalProperties; }
-        public DXFontAdditionalProperty[] AdditionalProperties { get; }
+        public DXFont(string familyName, float size, DXFontStyle style, DXGraphicsUnit unit, DXFontAdditionalProperty[] additionalProperties) : this(familyName, size, style, unit) { }
         public static implicit operator DXFont(System.Drawing.Font font) { return font == null ? null : new DXFont(font.Name, font.Size, (DXFontStyle)(int)font.Style); }
     }
 }
 
 namespace DevExpress.Drawing.Printing
 {
-    public enum DXPaperKind { Custom = 0, Letter = 1, Legal = 5, A3 = 8, A4 = 9, A5 = 11 }
+    public enum DXPaperKind { Custom = 0, Letter = 1, A4 = 9 }
 
 }

@@ -20,7 +20,7 @@ namespace DevExpress.Mvvm
         Task<NotificationResult> ShowAsync();
         void Hide();
     }
-    public enum NotificationResult { Activated, Dropped, TimedOut, UserCanceled, ApplicationHidden, Unknown }
+    public enum NotificationResult { TimedOut }
 }
 
 namespace DevExpress.Mvvm.UI.Interactivity
@@ -55,8 +55,7 @@ namespace DevExpress.Mvvm.UI
         public DevExpress.Mvvm.INotification CreateCustomNotification(object viewModel) { return new CustomNotification(viewModel); }
         private sealed class CustomNotification : DevExpress.Mvvm.INotification
         {
-            public CustomNotification(object viewModel) { ViewModel = viewModel; }
-            public object ViewModel { get; }
+            public CustomNotification(object viewModel) { }
             public Task<DevExpress.Mvvm.NotificationResult> ShowAsync() { return Task.FromResult(DevExpress.Mvvm.NotificationResult.TimedOut); }
             public void Hide() { }
         }

@@ -10,9 +10,9 @@ using System.Linq;
 
 namespace DevExpress.Spreadsheet
 {
-    public enum DocumentFormat { Undefined, Xlsx, Xls, OpenXml, Csv, Text, Xlsm }
-    public enum SpreadsheetVerticalAlignment { Top, Center, Bottom, Justify, Distributed }
-    public enum SpreadsheetHorizontalAlignment { General, Left, Center, Right, Fill, Justify, CenterContinuous, Distributed }
+    public enum DocumentFormat { Xlsx, OpenXml, Csv, Text }
+    public enum SpreadsheetVerticalAlignment { Top, Center, Bottom, Justify }
+    public enum SpreadsheetHorizontalAlignment { General, Left, Center, Right, Fill, Justify }
 
     public interface IWorkbook
     {
@@ -52,7 +52,6 @@ namespace DevExpress.Spreadsheet
         private Worksheet active;
         internal WorksheetCollection(IWorkbook workbook) { items.Add(new Worksheet(workbook, "Sheet1")); }
         public Worksheet this[int index] { get { return items[index]; } }
-        public Worksheet this[string name] { get { return items.FirstOrDefault(w => w.Name == name); } }
         public int Count { get { return items.Count; } }
         public Worksheet ActiveWorksheet { get { return active ?? items[0]; } set { active = value; } }
         public IEnumerator<Worksheet> GetEnumerator() { return items.GetEnumerator(); }
@@ -65,7 +64,6 @@ namespace DevExpress.Spreadsheet
         internal readonly List<CellRange> merged = new List<CellRange>();
         internal Worksheet(IWorkbook workbook, string name)
         {
-            Workbook = workbook;
             Name = name;
             Cells = new CellCollection(this);
             Rows = new RowCollection(this);
@@ -73,7 +71,6 @@ namespace DevExpress.Spreadsheet
             AutoFilter = new SheetAutoFilter();
             ConditionalFormattings = new ConditionalFormattingCollection();
         }
-        public IWorkbook Workbook { get; }
         public string Name { get; set; }
         public CellCollection Cells { get; }
         public RowCollection Rows { get; }
@@ -111,8 +108,7 @@ namespace DevExpress.Spreadsheet
 
     public class SheetAutoFilter
     {
-        public bool Enabled { get; private set; }
-        public void Disable() { Enabled = false; }
+        public void Disable() { }
     }
 
     public class CellCollection
@@ -154,7 +150,6 @@ namespace DevExpress.Spreadsheet
     {
         internal Cell(Worksheet sheet, int row, int column) : base(sheet, row, column, row, column) { }
         public CellValue Value { get; set; } = CellValue.Empty;
-        public string DisplayText { get { return Value.ToString(); } }
         public void SetValue(object value) { Value = CellValue.FromObject(value); }
         public void SetValueFromText(string text) { Value = new CellValue(text); }
     }
@@ -173,7 +168,6 @@ namespace DevExpress.Spreadsheet
         internal Row(Worksheet sheet, int index) : base(sheet, index, 0, index, 16383) { }
         public int Index { get { return TopRowIndex; } }
         public IEnumerable<Cell> ExistingCells { get { return Worksheet.cells.Values.Where(c => c.TopRowIndex == Index).OrderBy(c => c.LeftColumnIndex).ToList(); } }
-        public new Cell this[int columnIndex] { get { return Worksheet.GetCell(Index, columnIndex); } }
         public void Insert() { Worksheet.InsertRows(Index, 1); }
     }
 
@@ -182,7 +176,6 @@ namespace DevExpress.Spreadsheet
         internal Column(Worksheet sheet, int index) : base(sheet, 0, index, 1048575, index) { }
         public int Index { get { return LeftColumnIndex; } }
         public double Width { get; set; }
-        public Cell this[int rowIndex] { get { return Worksheet.GetCell(rowIndex, Index); } }
     }
 
     public class RowCollection : IEnumerable<Row>
@@ -202,7 +195,6 @@ namespace DevExpress.Spreadsheet
         private readonly Worksheet sheet;
         internal ColumnCollection(Worksheet sheet) { this.sheet = sheet; }
         public Column this[int index] { get { return new Column(sheet, index); } }
-        public int LastUsedIndex { get { return sheet.cells.Count == 0 ? 0 : sheet.cells.Keys.Max(k => k.Column); } }
         public void AutoFit(int first, int last) { }
     }
 
@@ -236,7 +228,6 @@ namespace DevExpress.Spreadsheet
     {
         internal Style(string name) { Name = name; }
         public string Name { get; }
-        public Alignment Alignment { get; } = new Alignment();
         public void BeginUpdate() { }
         public void EndUpdate() { }
     }

@@ -26,8 +26,6 @@ namespace BelmeRa.BLL.Authentication
     {
         public UserBLL(BelmeRa.Model.Authentication.UserSC a0) { }
 
-        public UserBLL(object a0) { }
-
         public BelmeRa.Model.ServiceResponse AuthenticateUser(BelmeRa.Model.Authentication.UserSC a0, string a1, ref string a2) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
         public BelmeRa.Model.ServiceResponse GetAppSettingsDetails() { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }

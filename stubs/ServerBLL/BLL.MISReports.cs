@@ -156,8 +156,6 @@ namespace BelmeRa.BLL.MISReports
 
         public BelmeRa.Model.ServiceResponse GetDataForExceptionalreport(BelmeRa.Model.MISReports.ExceptionalReportParamSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
-        public BelmeRa.Model.ServiceResponse GetDataForExceptionalreportSingle(int a0, System.DateTime a1, System.DateTime a2, string a3) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
         public BelmeRa.Model.ServiceResponse GetDataForSuspendedIsinHoldreport(long a0, System.DateTime a1, string a2) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
     }

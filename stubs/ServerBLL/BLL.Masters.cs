@@ -88,8 +88,6 @@ namespace BelmeRa.BLL.Masters
 
         public BelmeRa.Model.ServiceResponse GetBoidBuyerhelpdata(int a0, string a1, string a2) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
-        public BelmeRa.Model.ServiceResponse Getbuyersdataforentry(int a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
         public string SaveBeneficiaryBuyersDtls(int a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
     }
@@ -574,8 +572,6 @@ namespace BelmeRa.BLL.Masters
     {
         public DocumentsReceivedBLL(object a0) { }
 
-        public BelmeRa.Model.ServiceResponse GetACCLSISINDET(BelmeRa.Model.Masters.Client.DocumentsReceivedSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
         public BelmeRa.Model.ServiceResponse GetDocumentReceivedDetails(BelmeRa.Model.Masters.Client.DocumentsReceivedSC a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
         public string SaveDocumentReceivedDetails(BelmeRa.Model.Masters.Client.DocumentsReceivedSC a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
@@ -838,11 +834,7 @@ namespace BelmeRa.BLL.Masters
     {
         public NarrationMasterBLL(object a0) { }
 
-        public NarrationMasterBLL(string a0) { }
-
         public BelmeRa.Model.ServiceResponse GetNarrationMasterDetails() { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-        public string SaveNarrationMaster(BelmeRa.Model.Masters.NarrationMasterSC a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
         public string SaveNarrationMasterDetails(BelmeRa.Model.Masters.NarrationMasterSC a0, string a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
@@ -979,14 +971,6 @@ namespace BelmeRa.BLL.Masters
         public BelmeRa.Model.ServiceResponse GetStoppedSlipToRevoke(int a0, BelmeRa.Model.WindowType a1) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
         public string SaveClientSlipToRevoke(int a0, string a1, string a2, BelmeRa.Model.WindowType a3) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
-
-    }
-
-    public class RTABLL
-    {
-        public RTABLL(object a0) { }
-
-        public BelmeRa.Model.ServiceResponse GetRTA(int a0) { throw new System.NotSupportedException("The head-office business layer runs on the server and is not in this repository."); }
 
     }
 

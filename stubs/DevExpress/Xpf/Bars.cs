@@ -117,8 +117,6 @@ namespace DevExpress.Xpf.Bars
     }
     public class ItemClickEventArgs : RoutedEventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLinkBase link) { Item = item; Link = link; }
-        public BarItem Item { get; }
         public BarItemLinkBase Link { get; }
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -142,14 +140,12 @@ namespace DevExpress.Xpf.Bars
         public object Caption { get { return (object)GetValue(CaptionProperty); } set { SetValue(CaptionProperty, value); } }
         public static readonly DependencyProperty DescriptionProperty = DependencyProperty.Register("Description", typeof(object), typeof(GalleryItem));
         public object Description { get { return (object)GetValue(DescriptionProperty); } set { SetValue(DescriptionProperty, value); } }
-        public static readonly DependencyProperty GlyphProperty = DependencyProperty.Register("Glyph", typeof(ImageSource), typeof(GalleryItem));
-        public ImageSource Glyph { get { return (ImageSource)GetValue(GlyphProperty); } set { SetValue(GlyphProperty, value); } }
         public static readonly DependencyProperty IsCheckedProperty = DependencyProperty.Register("IsChecked", typeof(bool), typeof(GalleryItem));
         public bool IsChecked { get { return (bool)GetValue(IsCheckedProperty); } set { SetValue(IsCheckedProperty, value); } }
         public event EventHandler Click;
     }
-    public enum GlyphSize { Default, Small, Large, Custom }
-    public enum BarContainerType { None, Top, Bottom, Left, Right, Floating, MainMenu, StatusBar }
+    public enum GlyphSize { Default, Small, Custom }
+    public enum BarContainerType { None, Top, Bottom, Left, Right }
     public interface IControllerAction
     {
     }

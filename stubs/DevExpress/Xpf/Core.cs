@@ -16,9 +16,6 @@ namespace DevExpress.Xpf.Core
     public class DXDialog : DXWindow
     {
     }
-    public class ThemedWindow : Window
-    {
-    }
     public class DXTabControl : ItemsControl
     {
         public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(DXTabControl), new PropertyMetadata(-1));
@@ -67,10 +64,6 @@ namespace DevExpress.Xpf.Core
     }
     public class TabControlSelectionChangedEventArgs : RoutedEventArgs
     {
-        public TabControlSelectionChangedEventArgs(int oldSelectedIndex, int newSelectedIndex, object oldSelectedItem, object newSelectedItem) { OldSelectedIndex = oldSelectedIndex; NewSelectedIndex = newSelectedIndex; OldSelectedItem = oldSelectedItem; NewSelectedItem = newSelectedItem; }
-        public int OldSelectedIndex { get; }
-        public int NewSelectedIndex { get; }
-        public object OldSelectedItem { get; }
         public object NewSelectedItem { get; }
     }
     public class TabControlTabHidingEventArgs : System.ComponentModel.CancelEventArgs
@@ -111,7 +104,7 @@ namespace DevExpress.Xpf.Core
         public static bool IsControlPressed { get { return (System.Windows.Input.Keyboard.Modifiers & System.Windows.Input.ModifierKeys.Control) != 0; } }
         public static bool IsShiftPressed { get { return (System.Windows.Input.Keyboard.Modifiers & System.Windows.Input.ModifierKeys.Shift) != 0; } }
     }
-    public enum TabContentCacheMode { None, CacheAllTabs, CacheTabsOnSelecting }
+    public enum TabContentCacheMode { None }
     public static class ApplicationThemeHelper
     {
         public static string ApplicationThemeName { get { return ThemeManager.ApplicationThemeName; } set { ThemeManager.ApplicationThemeName = value; } }
@@ -148,7 +141,7 @@ namespace DevExpress.Xpf.Core
         public bool IsMouseLeftButtonDown { get; set; }
         public bool IsMouseEntered { get; set; }
     }
-    public enum BestFitMode { Default, AllRows, VisibleRows, DistinctValues, Smart }
+    public enum BestFitMode { Default, VisibleRows, Smart }
     public static class DXMessageBox
     {
     }

@@ -54,10 +54,7 @@ namespace DevExpress.Xpf.Docking
         public void Add(BaseLayoutItem item) { Items.Add(item); }
         public BaseLayoutItem SelectedItem { get { return SelectedTabIndex >= 0 && SelectedTabIndex < Items.Count ? Items[SelectedTabIndex] : null; } }
     }
-    public enum ClosingBehavior { Default, HideToClosedPanelsCollection, ImmediatelyRemove }
-    public class LayoutPanelGroup : LayoutGroup
-    {
-    }
+    public enum ClosingBehavior { Default, ImmediatelyRemove }
     public class DocumentGroup : LayoutGroup
     {
     }
@@ -105,9 +102,6 @@ namespace DevExpress.Xpf.Docking.Base
     }
     public class DockItemActivatedEventArgs : RoutedEventArgs
     {
-        public DockItemActivatedEventArgs(DevExpress.Xpf.Docking.BaseLayoutItem item, DevExpress.Xpf.Docking.BaseLayoutItem oldItem) { Item = item; OldItem = oldItem; }
-        public DevExpress.Xpf.Docking.BaseLayoutItem Item { get; }
-        public DevExpress.Xpf.Docking.BaseLayoutItem OldItem { get; }
     }
     public delegate void DockItemActivatedEventHandler(object sender, DockItemActivatedEventArgs ea);
     public delegate void DockItemCancelEventHandler(object sender, ItemCancelEventArgs e);

@@ -6,8 +6,7 @@ namespace DevExpress.Xpf.Editors
 {
     public class EditStrategyBase
     {
-        public EditStrategyBase(BaseEdit editor) { Editor = editor; }
-        public BaseEdit Editor { get; }
+        public EditStrategyBase(BaseEdit editor) { }
     }
 }
 

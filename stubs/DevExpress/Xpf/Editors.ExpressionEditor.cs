@@ -13,8 +13,7 @@ namespace DevExpress.Xpf.Editors.ExpressionEditor
     }
     public class ExpressionEditorCreatedEventArgsBase : RoutedEventArgs
     {
-        public ExpressionEditorCreatedEventArgsBase(ExpressionEditorControl expressionEditorControl, DevExpress.Xpf.Grid.ColumnBase column) { ExpressionEditorControl = expressionEditorControl; Column = column; }
-        public ExpressionEditorControl ExpressionEditorControl { get; }
+        public ExpressionEditorCreatedEventArgsBase(ExpressionEditorControl expressionEditorControl, DevExpress.Xpf.Grid.ColumnBase column) { Column = column; }
         public DevExpress.Xpf.Grid.ColumnBase Column { get; }
     }
 }

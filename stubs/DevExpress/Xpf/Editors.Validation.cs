@@ -13,20 +13,17 @@ namespace DevExpress.Xpf.Editors.Validation
         public BaseValidationError(object errorContent) { ErrorContent = errorContent; }
         public object ErrorContent { get; set; }
         public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorType { get; set; }
-        public Exception Exception { get; set; }
     }
     public class ValidateEventArgs : RoutedEventArgs
     {
-        public ValidateEventArgs(object value, System.Globalization.CultureInfo culture) { Value = value; Culture = culture; }
+        public ValidateEventArgs(object value, System.Globalization.CultureInfo culture) { Value = value; }
         public object Value { get; }
-        public CultureInfo Culture { get; }
         public bool IsValid { get; set; } = true;
         public object ErrorContent { get; set; }
         public string Text { get; set; }
         public DevExpress.XtraEditors.DXErrorProvider.ErrorType ErrorType { get; set; }
         public DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource UpdateSource { get; set; }
         public void SetError(object errorContent) { IsValid = false; ErrorContent = errorContent; }
-        public void SetError(object errorContent, DevExpress.XtraEditors.DXErrorProvider.ErrorType errorType) { SetError(errorContent); ErrorType = errorType; }
     }
     public enum InvalidValueBehavior { WaitForValidValue, AllowLeaveEditor }
     public delegate void ValidateEventHandler(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e);

@@ -135,7 +135,6 @@ namespace DevExpress.Xpf.Editors
     {
         public static readonly DependencyProperty IsPopupOpenProperty = DependencyProperty.Register("IsPopupOpen", typeof(bool), typeof(PopupBaseEdit));
         public bool IsPopupOpen { get { return (bool)GetValue(IsPopupOpenProperty); } set { SetValue(IsPopupOpenProperty, value); } }
-        public void ClosePopup() { IsPopupOpen = false; }
     }
     public class LookUpEditBase : PopupBaseEdit
     {
@@ -187,8 +186,6 @@ namespace DevExpress.Xpf.Editors
     {
         public static readonly DependencyProperty MinValueProperty = DependencyProperty.Register("MinValue", typeof(decimal), typeof(SpinEdit));
         public decimal MinValue { get { return (decimal)GetValue(MinValueProperty); } set { SetValue(MinValueProperty, value); } }
-        public static readonly DependencyProperty MaxValueProperty = DependencyProperty.Register("MaxValue", typeof(decimal), typeof(SpinEdit));
-        public decimal MaxValue { get { return (decimal)GetValue(MaxValueProperty); } set { SetValue(MaxValueProperty, value); } }
         public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value", typeof(decimal), typeof(SpinEdit));
         public decimal Value { get { return (decimal)GetValue(ValueProperty); } set { SetValue(ValueProperty, value); } }
     }
@@ -289,8 +286,6 @@ namespace DevExpress.Xpf.Editors
     }
     public class EditValueChangingEventArgs : RoutedEventArgs
     {
-        public EditValueChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
         public object NewValue { get; }
         public bool IsCancel { get; set; }
     }
@@ -302,10 +297,10 @@ namespace DevExpress.Xpf.Editors
     public delegate void EditValueChangingEventHandler(object sender, EditValueChangingEventArgs e);
     public delegate void ValidationEventHandler(object sender, ValidationEventArgs e);
     public enum MaskType { None, Numeric, DateTime, DateTimeAdvancingCaret, DateOnly, TimeOnly, RegEx, Regular, Simple, TimeSpan, DateTimeOffset, Custom, Default }
-    public enum GlyphKind { None, User, Apply, Cancel, DropDown, Down, Edit, Left, Plus, Minus, Redo, Refresh, Right, Search, Undo, Up, Regular, GoTo }
-    public enum FilterCondition { Default, Contains, StartsWith, Equals, Like }
+    public enum GlyphKind { None, User, Apply, Cancel, Edit, Left, Redo, Refresh, Right, Search, Undo, Up, GoTo }
+    public enum FilterCondition { Default, Contains }
     public enum NullValueButtonPlacement { None, EditBox, Popup }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum AutoCompleteType { Default, None, Optimistic }
 }
 
 namespace DevExpress.Xpf.Editors.DataPager
@@ -342,15 +337,11 @@ namespace DevExpress.Xpf.Editors.DataPager
     }
     public class DataPagerPageIndexChangedEventArgs : RoutedEventArgs
     {
-        public DataPagerPageIndexChangedEventArgs(int oldValue, int newValue) { OldValue = oldValue; NewValue = newValue; }
-        public int OldValue { get; }
-        public int NewValue { get; }
+        public DataPagerPageIndexChangedEventArgs(int oldValue, int newValue) { }
     }
     public class DataPagerPageIndexChangingEventArgs : CancelEventArgs
     {
-        public DataPagerPageIndexChangingEventArgs(int oldValue, int newValue) { OldValue = oldValue; NewValue = newValue; }
-        public int OldValue { get; }
-        public int NewValue { get; }
+        public DataPagerPageIndexChangingEventArgs(int oldValue, int newValue) { }
     }
     public delegate void DataPagerPageIndexChangedEventHandler(object sender, DataPagerPageIndexChangedEventArgs e);
     public delegate void DataPagerPageIndexChangingEventHandler(object sender, DataPagerPageIndexChangingEventArgs e);

@@ -93,7 +93,6 @@ namespace DevExpress.Xpf.Grid
         public System.Collections.ObjectModel.ObservableCollection<GridSortInfo> SortInfo { get; } = new System.Collections.ObjectModel.ObservableCollection<GridSortInfo>();
         public object GetCellValueByListIndex(int listSourceRowIndex, string fieldName) { return GetCellValue(listSourceRowIndex, fieldName); }
         public string GetCellDisplayText(int rowHandle, string fieldName) { return Convert.ToString(GetCellValue(rowHandle, fieldName)); }
-        public string GetCellDisplayText(int rowHandle, GridColumn column) { return Convert.ToString(GetCellValue(rowHandle, column)); }
         public string GetCellDisplayText(int rowHandle, ColumnBase column) { return column == null ? null : GetCellDisplayText(rowHandle, column.FieldName); }
         public string GetCellDisplayTextByListIndex(int listSourceRowIndex, string fieldName) { return GetCellDisplayText(listSourceRowIndex, fieldName); }
         private int FocusedHandle { get { DataViewBase view = View; return view == null ? 0 : view.FocusedRowHandle; } }
@@ -104,7 +103,6 @@ namespace DevExpress.Xpf.Grid
         public object GetFocusedRowCellValue(string fieldName) { return GetCellValue(FocusedHandle, fieldName); }
         public object GetFocusedRowCellValue(GridColumn column) { return GetCellValue(FocusedHandle, column); }
         public string GetFocusedRowCellDisplayText(string fieldName) { return GetCellDisplayText(FocusedHandle, fieldName); }
-        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetCellDisplayText(FocusedHandle, column); }
         public object GetFocusedValue() { return CurrentColumn is GridColumn ? GetFocusedRowCellValue((GridColumn)CurrentColumn) : null; }
         public object GetTotalSummaryValue(GridSummaryItem item) { return null; }
         public void RefreshRow(int rowHandle) { }
@@ -174,8 +172,6 @@ namespace DevExpress.Xpf.Grid
         public bool ShowInColumnChooser { get { return (bool)GetValue(ShowInColumnChooserProperty); } set { SetValue(ShowInColumnChooserProperty, value); } }
         public static readonly DependencyProperty SortOrderProperty = DependencyProperty.Register("SortOrder", typeof(DevExpress.Data.ColumnSortOrder), typeof(ColumnBase));
         public DevExpress.Data.ColumnSortOrder SortOrder { get { return (DevExpress.Data.ColumnSortOrder)GetValue(SortOrderProperty); } set { SetValue(SortOrderProperty, value); } }
-        public static readonly DependencyProperty SortIndexProperty = DependencyProperty.Register("SortIndex", typeof(int), typeof(ColumnBase), new PropertyMetadata(-1));
-        public int SortIndex { get { return (int)GetValue(SortIndexProperty); } set { SetValue(SortIndexProperty, value); } }
         public DataViewBase View { get; set; }
         public double ActualDataWidth { get; set; }
         public static readonly DependencyProperty TotalSummaryContentStyleProperty = DependencyProperty.Register("TotalSummaryContentStyle", typeof(Style), typeof(ColumnBase));
@@ -197,9 +193,8 @@ namespace DevExpress.Xpf.Grid
     [TypeConverter(typeof(GridColumnWidthConverter))]
     public struct GridColumnWidth
     {
-        public GridColumnWidth(double value, GridColumnUnitType unitType) { Value = value; UnitType = unitType; }
+        public GridColumnWidth(double value, GridColumnUnitType unitType) { Value = value; }
         public double Value { get; }
-        public GridColumnUnitType UnitType { get; }
         public static implicit operator GridColumnWidth(double value) { return new GridColumnWidth(value, GridColumnUnitType.Pixel); }
     }
     public class GridColumnWidthConverter : TypeConverter
@@ -323,9 +318,6 @@ namespace DevExpress.Xpf.Grid
         public void BestFitColumns() { }
         public void ExportToXlsx(System.IO.Stream stream) { }
         public void ExportToCsv(System.IO.Stream stream) { }
-        public void ExportToXlsx(string filePath) { }
-        public void ExportToCsv(string filePath) { }
-        public void ExportToPdf(string filePath) { }
         public void RaiseEventInOriginationView(RoutedEventArgs e) { RaiseEvent(e); }
         public event CellValueChangedEventHandler CellValueChanging;
         public event CellValueChangedEventHandler CellValueChanged;
@@ -455,28 +447,21 @@ namespace DevExpress.Xpf.Grid
     }
     public class CurrentItemChangedEventArgs : RoutedEventArgs
     {
-        public CurrentItemChangedEventArgs(object oldItem, object newItem) { OldItem = oldItem; NewItem = newItem; }
         public object OldItem { get; }
         public object NewItem { get; }
     }
     public class ItemsSourceChangedEventArgs : RoutedEventArgs
     {
-        public ItemsSourceChangedEventArgs(object oldItemsSource, object newItemsSource) { OldItemsSource = oldItemsSource; NewItemsSource = newItemsSource; }
-        public object OldItemsSource { get; }
         public object NewItemsSource { get; }
     }
     public class AutoGeneratingColumnEventArgs : RoutedEventArgs
     {
-        public AutoGeneratingColumnEventArgs(GridColumn column) { Column = column; }
         public GridColumn Column { get; }
         public bool Cancel { get; set; }
     }
     public class RowFilterEventArgs : EventArgs
     {
-        public RowFilterEventArgs(int listSourceRowIndex) { ListSourceRowIndex = listSourceRowIndex; }
-        public int ListSourceRowIndex { get; }
         public bool Visible { get; set; } = true;
-        public bool Handled { get; set; }
     }
     public class GridColumnDataEventArgs : EventArgs
     {
@@ -490,7 +475,6 @@ namespace DevExpress.Xpf.Grid
     }
     public class RowDoubleClickEventArgs : RoutedEventArgs
     {
-        public int RowHandle { get; set; }
         public GridViewHitInfoBase HitInfo { get; set; }
     }
     public delegate void CurrentItemChangedEventHandler(object sender, CurrentItemChangedEventArgs e);
@@ -499,7 +483,7 @@ namespace DevExpress.Xpf.Grid
     public delegate void RowFilterEventHandler(object sender, RowFilterEventArgs e);
     public delegate void GridColumnDataEventHandler(object sender, GridColumnDataEventArgs e);
     public delegate void RowDoubleClickEventHandler(object sender, RowDoubleClickEventArgs e);
-    public enum MultiSelectMode { None, Row, Cell, MultipleRow }
+    public enum MultiSelectMode { None, Row, Cell }
     public enum GridColumnUnitType { Pixel, Star }
     public enum EditSettingsHorizontalAlignment { Default, Left, Right, Center, Stretch }
     public class CellValueEventArgs : RowEventArgs
@@ -517,24 +501,17 @@ namespace DevExpress.Xpf.Grid
         public ColumnBase Column { get; set; }
         public int RowHandle { get; set; }
         public object Row { get; set; }
-        public object CellValue { get; set; }
     }
     public class EditorEventArgs : RoutedEventArgs
     {
         public ColumnBase Column { get; set; }
-        public int RowHandle { get; set; }
-        public DevExpress.Xpf.Editors.BaseEdit Editor { get; set; }
         public object Value { get; set; }
     }
     public class InvalidRowExceptionEventArgs : RoutedEventArgs
     {
-        public int RowHandle { get; set; }
         public object Row { get; set; }
-        public string ErrorText { get; set; }
         public string WindowCaption { get; set; }
-        public Exception Exception { get; set; }
         public DevExpress.Xpf.Grid.ExceptionMode ExceptionMode { get; set; }
-        public bool IsValid { get; set; }
     }
     public class GridMenuEventArgs : RoutedEventArgs
     {
@@ -542,8 +519,8 @@ namespace DevExpress.Xpf.Grid
         public DevExpress.Xpf.Bars.BarManagerActionCollection Customizations { get; } = new DevExpress.Xpf.Bars.BarManagerActionCollection();
         public GridMenuInfo MenuInfo { get; set; }
     }
-    public enum GridMenuType { None, Column, RowCell, GroupPanel, TotalSummary, FixedTotalSummary, GroupFooter, RowIndicator }
-    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
+    public enum GridMenuType { None, Column, TotalSummary, FixedTotalSummary, RowIndicator }
+    public enum ExceptionMode { DisplayError, NoAction, Ignore }
     public class GridMenuInfo
     {
         public GridColumn Column { get; set; }
@@ -563,7 +540,6 @@ namespace DevExpress.Xpf.Grid
     }
     public class GridCellValidationError : DevExpress.Xpf.Editors.Validation.BaseValidationError
     {
-        public GridCellValidationError(object errorContent) : base(errorContent) { }
     }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
     public delegate void EditorEventHandler(object sender, EditorEventArgs e);
@@ -572,7 +548,7 @@ namespace DevExpress.Xpf.Grid
     public delegate void GridCellValidationEventHandler(object sender, GridCellValidationEventArgs e);
     public enum FixedStyle { None, Left, Right }
     public enum BestFitArea { None, Header, Rows, TotalSummary, GroupSummary, All }
-    public enum UseLightweightTemplates { None, Row, GroupRow, All }
+    public enum UseLightweightTemplates { None, Row, All }
 }
 
 namespace DevExpress.Xpf.Grid.LookUp
@@ -605,7 +581,6 @@ namespace DevExpress.Xpf.Grid
     }
     public class FocusedRowChangedEventArgs : RoutedEventArgs
     {
-        public FocusedRowChangedEventArgs(object oldRow, object newRow) { OldRow = oldRow; NewRow = newRow; }
         public new DataViewBase Source { get { return base.Source as DataViewBase; } }
         public object OldRow { get; }
         public object NewRow { get; }
@@ -616,7 +591,6 @@ namespace DevExpress.Xpf.Grid
     }
     public class FocusedColumnChangedEventArgs : RoutedEventArgs
     {
-        public FocusedColumnChangedEventArgs(GridColumnBase oldColumn, GridColumnBase newColumn) { OldColumn = oldColumn; NewColumn = newColumn; }
         public GridColumnBase OldColumn { get; }
         public GridColumnBase NewColumn { get; }
     }
@@ -628,9 +602,7 @@ namespace DevExpress.Xpf.Grid
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
         public ColumnBase Column { get; set; }
-        public int RowHandle { get; set; }
         public object Value { get; set; }
-        public string DisplayText { get; set; }
     }
     public class CustomFilterDisplayTextEventArgs : RoutedEventArgs
     {
@@ -655,7 +627,6 @@ namespace DevExpress.Xpf.Grid.TreeList
     }
     public class TreeListRowData
     {
-        public DevExpress.Xpf.Grid.TreeListNode Node { get; set; }
         public object Row { get; set; }
     }
     public delegate void TreeListCellValueChangedEventHandler(object sender, TreeListCellValueChangedEventArgs e);
@@ -674,7 +645,6 @@ namespace DevExpress.Xpf.Grid
     }
     public class RowHandle
     {
-        public RowHandle(int value) { Value = value; }
         public int Value { get; }
     }
     public class GridViewHitInfoBase
@@ -700,9 +670,9 @@ namespace DevExpress.Xpf.Grid
     public delegate void RowEventHandler(object sender, RowEventArgs e);
     public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
     public delegate void CustomFilterDisplayTextEventHandler(object sender, CustomFilterDisplayTextEventArgs e);
-    public enum AutoGenerateColumnsMode { None, AddNew, KeepOld, RemoveOld }
+    public enum AutoGenerateColumnsMode { None, AddNew }
     public enum GridViewNavigationStyle { None, Row, Cell }
-    public enum FilterPopupMode { Default, List, CheckedList, Custom, Date, DateAlt, DateSmart, DateCompact, Excel, Disabled }
+    public enum FilterPopupMode { Default, List, CheckedList, Custom, Date, Excel, Disabled }
 }
 
 namespace DevExpress.Xpf.Grid
@@ -720,8 +690,8 @@ namespace DevExpress.Xpf.Grid
 {
     public delegate void FocusedRowHandleChangedEventHandler(object sender, FocusedRowHandleChangedEventArgs e);
     public enum TableViewSelectMode { None, Row, Cell }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, MouseUpFocused }
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum EditorShowMode { Default, MouseUp }
+    public enum ShowFilterPanelMode { Default, ShowAlways }
     public enum ScrollingMode { Normal, PerLogicalLine }
     public enum NewItemRowPosition { None, Top, Bottom }
 }

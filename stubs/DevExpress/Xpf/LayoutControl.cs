@@ -129,5 +129,5 @@ namespace DevExpress.Xpf.LayoutControl
     }
     public enum LayoutGroupView { Group, GroupBox, Tabs }
     public enum LayoutItemLabelPosition { Left, Top }
-    public enum TileSize { ExtraSmall, Small, Large, ExtraLarge }
+    public enum TileSize { ExtraSmall, Small }
 }

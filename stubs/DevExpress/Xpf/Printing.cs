@@ -19,13 +19,11 @@ namespace DevExpress.Xpf.Printing
         public DataTemplate PageFooterTemplate { get; set; }
         public DataTemplate ReportHeaderTemplate { get; set; }
         public object ReportHeaderData { get; set; }
-        public void CreateDocument() { }
         public void CreateDocument(bool buildPagesInBackground) { }
     }
     public class PrintableControlLink : TemplatedLink
     {
-        public PrintableControlLink(DevExpress.Xpf.Printing.IPrintableControl printableControl) { PrintableControl = printableControl; }
-        public IPrintableControl PrintableControl { get; }
+        public PrintableControlLink(DevExpress.Xpf.Printing.IPrintableControl printableControl) { }
     }
     public interface IPrintableControl
     {
@@ -61,9 +59,8 @@ namespace DevExpress.Xpf.Printing
     {
         public string ReportName { get; set; }
         public DevExpress.DocumentServices.ServiceModel.IParameterContainer Parameters { get; set; }
-        public bool IsDocumentCreated { get; set; }
-        public void CreateDocument() { IsDocumentCreated = true; }
-        public void Clear() { IsDocumentCreated = false; }
+        public void CreateDocument() { }
+        public void Clear() { }
     }
     public interface IDocumentPreviewModel
     {

@@ -45,9 +45,7 @@ namespace DevExpress.Xpf.Ribbon
         public event RibbonPropertyChangedEventHandler SelectedTabChanged;
         protected virtual void OnSelectedTabChanged(BackstageTabItem oldValue) { }
         protected virtual void OnTabKeyDown() { }
-        public static readonly DependencyProperty IsOpenProperty = DependencyProperty.Register("IsOpen", typeof(bool), typeof(BackstageViewControl));
-        public bool IsOpen { get { return (bool)GetValue(IsOpenProperty); } set { SetValue(IsOpenProperty, value); } }
-        public void Close() { IsOpen = false; }
+        public void Close() { }
     }
     public class RibbonPropertyChangedEventArgs : RoutedEventArgs
     {

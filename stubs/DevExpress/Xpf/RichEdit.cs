@@ -93,7 +93,7 @@ namespace DevExpress.XtraRichEdit
         public string Value { get; set; }
     }
     public delegate void CalculateDocumentVariableEventHandler(object sender, CalculateDocumentVariableEventArgs e);
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Mht, WordML, OpenDocument, ePub, Doc, Docx }
+    public enum DocumentFormat { Rtf, Doc }
 }
 
 namespace DevExpress.XtraRichEdit.API.Native
@@ -103,7 +103,7 @@ namespace DevExpress.XtraRichEdit.API.Native
         public object DataSource { get; set; }
         public MergeMode MergeMode { get; set; }
     }
-    public enum MergeMode { NewParagraph, NewSection, JoinTables }
+    public enum MergeMode { NewSection, JoinTables }
     public class Document
     {
         public FieldCollection Fields { get; } = new FieldCollection();

@@ -18,5 +18,5 @@ namespace DevExpress.Xpf.Spreadsheet
         public Worksheet ActiveWorksheet { get { return Document.Worksheets.ActiveWorksheet; } }
         public void LoadDocument(Stream stream, DocumentFormat format) { Document.LoadDocument(stream, format); }
     }
-    public enum CommandBarStyle { Empty, Bars, Ribbon }
+    public enum CommandBarStyle { Bars, Ribbon }
 }

@@ -22,7 +22,6 @@ namespace DevExpress.XtraReports.UI
     public class XRCollection<T> : Collection<T>
     {
         public void AddRange(T[] items) { foreach (T item in items) Add(item); }
-        public void AddRange(IEnumerable<T> items) { foreach (T item in items.ToList()) Add(item); }
     }
 
     public class XRControl : Component, ISupportInitialize
@@ -62,7 +61,6 @@ namespace DevExpress.XtraReports.UI
         public StylePriority StylePriority { get; } = new StylePriority();
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
         public XRCollection<ExpressionBinding> ExpressionBindings { get; } = new XRCollection<ExpressionBinding>();
-        public XRCollection<FormattingRule> FormattingRules { get; } = new XRCollection<FormattingRule>();
         public XRControlCollection Controls { get { return controls ?? (controls = new XRControlCollection(this)); } }
         public XRControl Parent { get; internal set; }
         public Band Band { get { XRControl current = this; while (current != null && !(current is Band)) current = current.Parent; return current as Band; } }
@@ -79,7 +77,6 @@ namespace DevExpress.XtraReports.UI
         public XRControlCollection(XRControl owner) { this.owner = owner; }
         protected override void InsertItem(int index, XRControl item) { if (item != null) item.Parent = owner; base.InsertItem(index, item); }
         protected override void SetItem(int index, XRControl item) { if (item != null) item.Parent = owner; base.SetItem(index, item); }
-        public XRControl this[string name] { get { return this.FirstOrDefault(c => c.Name == name); } }
     }
 
     public class StylePriority
@@ -120,7 +117,6 @@ namespace DevExpress.XtraReports.UI
         private readonly XRTableRow owner;
         public XRTableCellCollection(XRTableRow owner) { this.owner = owner; }
         protected override void InsertItem(int index, XRTableCell item) { if (item != null) item.Parent = owner; base.InsertItem(index, item); }
-        public XRTableCell this[string name] { get { return this.FirstOrDefault(c => c.Name == name); } }
     }
 
     public class XRTable : XRControl
@@ -165,16 +161,12 @@ namespace DevExpress.XtraReports.UI
     public class XRPageBreak : XRControl { }
     public class XRRichText : XRControl
     {
-        public string Rtf { get; set; }
-        public string Html { get; set; }
     }
-    public class XRShape : XRControl { }
     public class XRBarCode : XRControl { }
     public class XRSubreport : XRControl
     {
         public XtraReport ReportSource { get; set; }
     }
-    public class XRCrossBandBox : XRControl { }
 
     /// <summary>A band: the container of a report section's controls.</summary>
     public class Band : XRControl
@@ -188,7 +180,6 @@ namespace DevExpress.XtraReports.UI
         private readonly XRControl owner;
         public BandCollection(XRControl owner) { this.owner = owner; }
         protected override void InsertItem(int index, Band item) { if (item != null) item.Parent = owner; base.InsertItem(index, item); }
-        public Band this[string name] { get { return this.FirstOrDefault(b => b.Name == name); } }
         public Band this[BandKind kind] { get { return this.FirstOrDefault(b => BandKindOf(b) == kind); } }
         private static BandKind BandKindOf(Band band)
         {
@@ -233,7 +224,6 @@ namespace DevExpress.XtraReports.UI
 
     public class GroupFooterBand : GroupBand
     {
-        public GroupFooterUnion GroupUnion { get; set; }
     }
 
     public class PageBand : Band { }
@@ -283,7 +273,6 @@ namespace DevExpress.XtraReports.UI
 
     public class XtraReport : XtraReportBase, DevExpress.XtraReports.IReport
     {
-        private readonly List<string> exports = new List<string>();
         public XtraReport()
         {
             Parameters = new ParameterCollection();
@@ -307,32 +296,22 @@ namespace DevExpress.XtraReports.UI
         public bool ShowPrintMarginsWarning { get; set; } = true;
         public bool IsUnsafeComponentRetrievingEnabled { get; set; }
         public float SnapGridSize { get; set; }
-        /// <summary>The documents that export calls were asked for, in order; no file is written.</summary>
-        public IList<string> RequestedExports { get { return exports; } }
         public virtual void CreateDocument() { CreateDocument(false); }
         public virtual void CreateDocument(bool buildPagesInBackground) { }
-        public void ExportToPdf(string path) { exports.Add(path); }
-        public void ExportToPdf(string path, PdfExportOptions options) { exports.Add(path); }
-        public void ExportToPdf(Stream stream) { exports.Add("pdf"); }
-        public void ExportToPdf(Stream stream, PdfExportOptions options) { exports.Add("pdf"); }
-        public void ExportToXlsx(string path) { exports.Add(path); }
-        public void ExportToXlsx(string path, XlsxExportOptions options) { exports.Add(path); }
-        public void ExportToXlsx(Stream stream) { exports.Add("xlsx"); }
-        public void ExportToXlsx(Stream stream, XlsxExportOptions options) { exports.Add("xlsx"); }
-        public void ExportToHtml(string path, HtmlExportOptions options) { exports.Add(path); }
-        public void ExportToImage(string path) { exports.Add(path); }
+        public void ExportToPdf(string path) { }
+        public void ExportToPdf(string path, PdfExportOptions options) { }
+        public void ExportToXlsx(string path) { }
+        public void ExportToHtml(string path, HtmlExportOptions options) { }
+        public void ExportToImage(string path) { }
     }
 
     public class PageList : Collection<Page>
     {
-        public void AddRange(IEnumerable<Page> pages) { foreach (Page page in pages.ToList()) Add(page); }
-        public void AddRange(Page[] pages) { foreach (Page page in pages) Add(page); }
     }
 
     public class Page
     {
-        public DevExpress.XtraPrinting.Drawing.PageWatermark Watermark { get; private set; }
-        public void AssignWatermark(DevExpress.XtraPrinting.Drawing.PageWatermark watermark) { Watermark = watermark; }
+        public void AssignWatermark(DevExpress.XtraPrinting.Drawing.PageWatermark watermark) { }
     }
 
     public class XRControlStyle
@@ -347,49 +326,39 @@ namespace DevExpress.XtraReports.UI
         public DevExpress.XtraPrinting.BorderDashStyle BorderDashStyle { get; set; }
         public PaddingInfo Padding { get; set; }
         public TextAlignment TextAlignment { get; set; }
-        public StylePriority StylePriority { get; } = new StylePriority();
     }
 
     public class XRControlStyleSheet : XRCollection<XRControlStyle>
     {
         /// <summary>Writes the styles' names to a file, one a line.</summary>
         public void SaveToFile(string fileName) { File.WriteAllLines(fileName, this.Select(s => s.Name)); }
-        public XRControlStyle this[string name] { get { return this.FirstOrDefault(s => s.Name == name); } }
     }
 
     /// <summary>A binding of a control property to a data member or a parameter, with a format string.</summary>
     public class XRBinding
     {
-        public XRBinding(string propertyName, object dataSource, string dataMember) { PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; }
-        public XRBinding(string propertyName, object dataSource, string dataMember, string formatString) : this(propertyName, dataSource, dataMember) { FormatString = formatString; }
-        public XRBinding(Parameter parameter, string propertyName, string formatString) { Parameter = parameter; PropertyName = propertyName; FormatString = formatString; }
-        public string PropertyName { get; }
-        public object DataSource { get; }
-        public string DataMember { get; }
-        public string FormatString { get; set; }
+        public XRBinding(string propertyName, object dataSource, string dataMember) { }
+        public XRBinding(string propertyName, object dataSource, string dataMember, string formatString) : this(propertyName, dataSource, dataMember) { }
+        public XRBinding(Parameter parameter, string propertyName, string formatString) { Parameter = parameter; }
         public Parameter Parameter { get; }
     }
 
     public class XRBindingCollection : XRCollection<XRBinding>
     {
-        public XRBinding this[string propertyName] { get { return this.FirstOrDefault(b => b.PropertyName == propertyName); } }
         public XRBinding Add(string propertyName, object dataSource, string dataMember) { var binding = new XRBinding(propertyName, dataSource, dataMember); Add(binding); return binding; }
         public XRBinding Add(string propertyName, object dataSource, string dataMember, string formatString) { var binding = new XRBinding(propertyName, dataSource, dataMember, formatString); Add(binding); return binding; }
     }
 
     public class ExpressionBinding
     {
-        public ExpressionBinding(string propertyName, string expression) { PropertyName = propertyName; Expression = expression; }
-        public ExpressionBinding(string eventName, string propertyName, string expression) : this(propertyName, expression) { EventName = eventName; }
-        public string EventName { get; }
-        public string PropertyName { get; }
+        public ExpressionBinding(string propertyName, string expression) { Expression = expression; }
+        public ExpressionBinding(string eventName, string propertyName, string expression) : this(propertyName, expression) { }
         public string Expression { get; }
     }
 
     public class XRSummary
     {
         public XRSummary() { }
-        public XRSummary(SummaryRunning running, SummaryFunc func, string formatString) { Running = running; Func = func; FormatString = formatString; }
         public SummaryRunning Running { get; set; }
         public SummaryFunc Func { get; set; }
         public string FormatString { get; set; }
@@ -399,36 +368,25 @@ namespace DevExpress.XtraReports.UI
     {
         public string Name { get; set; }
         public string Condition { get; set; }
-        public object DataSource { get; set; }
-        public string DataMember { get; set; }
         public Formatting Formatting { get; } = new Formatting();
     }
 
     public class Formatting
     {
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
         public DXFont Font { get; set; }
         public DefaultBoolean Visible { get; set; } = DefaultBoolean.Default;
-        public BorderSide Borders { get; set; }
         public TextAlignment TextAlignment { get; set; }
     }
 
     public class CalculatedField
     {
         public CalculatedField() { }
-        public CalculatedField(object dataSource, string dataMember) { DataSource = dataSource; DataMember = dataMember; }
         public string Name { get; set; }
         public string Expression { get; set; }
-        public object DataSource { get; set; }
-        public string DataMember { get; set; }
-        public FieldType FieldType { get; set; }
-        public event GetValueEventHandler GetValue;
     }
 
     public class GetValueEventArgs : EventArgs
     {
-        public GetValueEventArgs(object row, XtraReport report) { Row = row; Report = report; }
         public object Row { get; }
         public XtraReport Report { get; }
         public object Value { get; set; }
@@ -436,15 +394,12 @@ namespace DevExpress.XtraReports.UI
 
     public class PrintOnPageEventArgs : EventArgs
     {
-        public PrintOnPageEventArgs(int pageIndex, int pageCount) { PageIndex = pageIndex; PageCount = pageCount; }
         public int PageIndex { get; }
-        public int PageCount { get; }
         public bool Cancel { get; set; }
     }
 
     public class TextFormatEventArgs : EventArgs
     {
-        public TextFormatEventArgs(object value, string text) { Value = value; Text = text; }
         public object Value { get; }
         public string Text { get; set; }
     }
@@ -452,19 +407,18 @@ namespace DevExpress.XtraReports.UI
     public delegate void TextFormatEventHandler(object sender, TextFormatEventArgs e);
     public delegate void BeforePrintEventHandler(object sender, CancelEventArgs e);
     public delegate void PrintOnPageEventHandler(object sender, PrintOnPageEventArgs e);
-    public delegate void GetValueEventHandler(object sender, GetValueEventArgs e);
 
-    public enum BandKind { None, TopMargin, ReportHeader, PageHeader, GroupHeader, Detail, DetailReport, GroupFooter, ReportFooter, PageFooter, BottomMargin, SubBand }
+    public enum BandKind { None, TopMargin, ReportHeader, PageHeader, GroupHeader, Detail, DetailReport, GroupFooter, ReportFooter, PageFooter, BottomMargin }
     public enum XRColumnSortOrder { None, Ascending, Descending }
     public enum SummaryRunning { None, Group, Page, Report }
-    public enum SummaryFunc { Sum, Avg, Count, Max, Min, Median, RecordNumber, Percentage, DCount, DSum, DAvg, Var, VarP, StdDev, StdDevP, RunningSum, Custom }
-    public enum ProcessDuplicatesMode { Leave, Merge, Suppress, SuppressAndShrink }
-    public enum ValueSuppressType { Leave, Suppress, SuppressAndShrink, MergeByValue, MergeByTag }
+    public enum SummaryFunc { Sum, Count, RecordNumber, Percentage, Custom }
+    public enum ProcessDuplicatesMode { Merge, SuppressAndShrink }
+    public enum ValueSuppressType { Leave, Suppress, SuppressAndShrink }
     public enum PageBreak { None, BeforeBand, BeforeBandExceptFirstEntry, AfterBand, AfterBandExceptLastEntry }
-    public enum GroupUnion { None, WholePage, WithFirstDetail }
-    public enum GroupFooterUnion { None, WithLastDetail }
-    public enum MultiColumnMode { None, UseColumnCount, UseColumnWidth }
-    public enum FieldType { None, String, DateTime, TimeSpan, Byte, Int16, Int32, Float, Double, Decimal, Boolean, Guid }
+    public enum GroupUnion { None, WholePage }
+    public enum GroupFooterUnion { None }
+    public enum MultiColumnMode { None, UseColumnWidth }
+    public enum FieldType { None, String, DateTime, Decimal, Boolean }
 }
 
 namespace DevExpress.XtraReports
