@@ -1,7 +1,8 @@
 // Stand-in for the server's business layer (BelmeRa.BLL): the WCF clients call it in-process on the
 // head-office path (neither branch login nor cloud database). The real layer runs on the server and is not
 // in this repository; these classes carry only the constructors and methods the clients call, with the
-// callers' types, and every method throws NotSupportedException.
+// callers' types. Every method throws NotSupportedException but ErrorBLL.GetMethodName, which App calls to
+// name the method that threw.
 namespace BelmeRa.BLL
 {
     public class BillTransactionComparisonBLL
