@@ -224,7 +224,7 @@ namespace BelmeRa.Transactions.Instructions
             
             // This is logged before the record is replaced, so it records the button state as it
             // was on entry.
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, (Int16)this.UID, this.Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == Authorize.getRightValue(42, 109) ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == Authorize.getRightValue(42, 109) ? 1 : 0);
 
             // Binding a new InstructionsSC resets every control bound to the record. It also makes
             // mInstructionPaymentModeSC read as null from here on.
@@ -258,7 +258,7 @@ namespace BelmeRa.Transactions.Instructions
         public bool Edit()
         {
            
-            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, (Int16)this.UID, this.Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == Authorize.getRightValue(42, 109) ? 1 : 0);
+            AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, operations.CurrButtonState.ToString(), User.Current.IsBranchLogin == Authorize.getRightValue(42, 109) ? 1 : 0);
 
             CurrInstructions = new InstructionsSC();
             if (iCurrClientDPId.HasValue)
