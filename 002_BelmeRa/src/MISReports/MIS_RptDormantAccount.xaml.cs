@@ -174,7 +174,7 @@ namespace BelmeRa.MISReports
             r.Parameters["TopCompany"].Value = Company.Parameters.NReportTop;
 
             r.Parameters["SortOrder"].Value =  ClientDormantAccountParamData.NSORTORDER;
-            r.Parameters["reportClass"].Value = ClientDormantAccountParamData;
+            r.Parameters["ReportParamObject"].Value = ClientDormantAccountParamData;
 
             model = new ReportModel(r, ClientDormantAccountParamData.REPORTOUTPUTTYPE, containers, this, null, null, null);
             // Only Screen output adds a tab and clears IsLoading here. The counter keeps tab

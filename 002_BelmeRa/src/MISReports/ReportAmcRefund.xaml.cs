@@ -167,7 +167,7 @@ namespace BelmeRa.MISReports
             ReportModel viewer = null;
 
             RptAmcRefundReport report = new RptAmcRefundReport();
-            report.Parameters["FileNamePath"].Value = filename;
+            report.Parameters["FileName"].Value = filename;
             report.Parameters["FilePath"].Value = offlinepath;
             report.Parameters["pFinancialYear"].Value = _ReportData.bRunDateRunTime;
             report.Parameters["pCompAdd1"].Value = _Company.CADDRESS1;
@@ -191,7 +191,7 @@ namespace BelmeRa.MISReports
             report.Parameters["pDateRange2"].Value = _ReportData.DTODATE.ToString("dd-MMM-yyyy");
             report.Parameters["pTopLimit"].Value = Company.Parameters.NReportTop;
             report.Parameters["pSortOrder"].Value = _ReportData.NSORTORDER;
-            report.Parameters["pRes"].Value = _ReportData;
+            report.Parameters["headerParam"].Value = _ReportData;
            
             viewer = new ReportModel(report, _ReportData.REPORTOUTPUTTYPE, stream, this);
 

@@ -414,7 +414,7 @@ namespace BelmeRa.MISReports
 
                             xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
                             xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
-                            xtraReport.Parameters["ModelData"].Value = this.ReportData;
+                            xtraReport.Parameters["reportParam"].Value = this.ReportData;
                            
                             reportmodel = new ReportModel(xtraReport, ReportData.REPORTOUTPUTTYPE, obj, this);
                         }
@@ -457,7 +457,7 @@ namespace BelmeRa.MISReports
 
                         xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
                         xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
-                        xtraReport.Parameters["ModelData"].Value = this.ReportData;
+                        xtraReport.Parameters["Param"].Value = this.ReportData;
                         reportmodel = new ReportModel(xtraReport, ReportData.REPORTOUTPUTTYPE, obj, this);
                     }
 
@@ -498,7 +498,7 @@ namespace BelmeRa.MISReports
 
                         xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
                         xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
-                        xtraReport.Parameters["ModelData"].Value = this.ReportData;
+                        xtraReport.Parameters[nameof(ReportSMSEmailStatusParamSC.OReportSMSEmailStatusParamInput)].Value = this.ReportData;
                         reportmodel = new ReportModel(xtraReport, ReportData.REPORTOUTPUTTYPE, obj, this);
                     }
 

@@ -429,13 +429,13 @@ namespace BelmeRa.Utilities
             Report.Rpt.RptLabel label = new Report.Rpt.RptLabel();
             label.Parameters["CFILEPATH"].Value = sPath;
             label.Parameters["CPROCESSNAME"].Value = sProcessName;
-            label.Parameters["CREPORTOUTPUTTYPE"].Value = ((ReportBaseSC)ReportData).REPORTOUTPUTTYPE.ToString();
+            label.Parameters["pParam_outputType"].Value = ((ReportBaseSC)ReportData).REPORTOUTPUTTYPE.ToString();
             // The label layout comes from the first measurement row. The list is known to be
             // non-empty here.
             label.Parameters["NLABELROWS"].Value = lstMeasureSC.Select(x => x.NLABELROWS).FirstOrDefault();
             label.Parameters["NLABELCOLS"].Value = lstMeasureSC.Select(x => x.NLABELCOLS).FirstOrDefault();
-            label.Parameters["NLABELHEIGHT"].Value = lstMeasureSC.Select(x => x.NLABELHEIGHT).FirstOrDefault();
-            label.Parameters["NLABELWIDTH"].Value = lstMeasureSC.Select(x => x.NLABELWIDTH).FirstOrDefault();
+            label.Parameters["pParam_LabelHeight"].Value = lstMeasureSC.Select(x => x.NLABELHEIGHT).FirstOrDefault();
+            label.Parameters["pParam_LabelWidth"].Value = lstMeasureSC.Select(x => x.NLABELWIDTH).FirstOrDefault();
             label.Parameters["NCOLMARGIN"].Value = lstMeasureSC.Select(x => x.NCOLMARGIN).FirstOrDefault();
             label.Parameters["NROWMARGIN"].Value = lstMeasureSC.Select(x => x.NROWMARGIN).FirstOrDefault();
             label.Parameters["CPRINTBOID"].Value = lstMeasureSC.Select(x => x.CPRINTBOID).FirstOrDefault();

@@ -483,7 +483,7 @@ namespace BelmeRa.Report.Type
                 _oJournalRegister.Parameters["DTo"].Value = ReportData.DTODATE.ToString("dd-MMM-yyyy");
                 _oJournalRegister.Parameters["NTopMargin"].Value = Company.Parameters.NReportTop;
                 _oJournalRegister.Parameters["NSortOrder"].Value = ReportData.NSORTORDER;
-                _oJournalRegister.Parameters["Criteria"].Value = ReportData;
+                _oJournalRegister.Parameters["pReportCriteria"].Value = ReportData;
 
                 _oReportModel = new ReportModel(_oJournalRegister, ReportData.REPORTOUTPUTTYPE, oBranchListObject, this);
             }

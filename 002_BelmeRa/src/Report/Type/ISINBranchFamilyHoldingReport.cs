@@ -344,7 +344,7 @@ namespace BelmeRa.Report.Type
                     reports.Parameters["NSORTORDER"].Value = _ReportData.NSORTORDER;
                     reports.Parameters["BranchFamilyName"].Value = folder;
                     reports.Parameters["CDIGITALSIGNMSG"].Value = Company.Parameters.CDIGITALSIGNMSG;
-                     reports.Parameters["ObjBranchFamilyHoldParamSC"].Value = _ReportData;
+                     reports.Parameters["ReportParameterBean"].Value = _ReportData;
                     // ReportModel receives this group's rows, the chosen output type and the whole
                     // _SourceList.
                     reportViewer = new ReportModel(reports, _ReportData.REPORTOUTPUTTYPE, reportData, this, _SourceList);
@@ -433,7 +433,7 @@ namespace BelmeRa.Report.Type
                 reports.Parameters["NSORTORDER"].Value = _ReportData.NSORTORDER;
                 reports.Parameters["BranchFamilyName"].Value = folder;
 
-                reports.Parameters["ObjBranchFamilyHoldParamSC"].Value = _ReportData;
+                reports.Parameters["ReportSC"].Value = _ReportData;
                 reports.Parameters["CDIGITALSIGNMSG"].Value = Company.Parameters.CDIGITALSIGNMSG;
 
                 reportViewer = new ReportModel(reports, _ReportData.REPORTOUTPUTTYPE, reportData, this, _SourceList);

@@ -502,7 +502,7 @@ namespace BelmeRa.Report.Type
         private void ExportData(List<RptClientPledgeInformationSC> data, string Path = null, string FileName = null)
         {
             RptClientPledgeInformation Report = new RptClientPledgeInformation();
-            Report.Parameters[nameof(ReportData)].Value = ReportData;
+            Report.Parameters["cpcompanyid"].Value = ReportData;
             Report.Parameters[nameof(CompanySC.CCOMPANYNAME)].Value = (ReportData as CompanySC).CCOMPANYNAME;
             Report.Parameters[nameof(CompanySC.CADDRESS1)].Value = (ReportData as CompanySC).CADDRESS1;
             Report.Parameters[nameof(CompanySC.CADDRESS2)].Value = (ReportData as CompanySC).CADDRESS2;

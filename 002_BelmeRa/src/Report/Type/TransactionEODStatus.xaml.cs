@@ -243,7 +243,7 @@ namespace BelmeRa.Report.Type
                 _report.Parameters["Parameter2"].Value = ReportData.DTODATE.ToString(CommonConstants.DateFormat);
                 _report.Parameters["_MouldCount"].Value = Company.Parameters.NReportTop;
                 _report.Parameters["_dr"].Value = ReportData.NSORTORDER;
-                _report.Parameters["pReportData"].Value = ReportData;
+                _report.Parameters["Param"].Value = ReportData;
                 #endregion
 
 

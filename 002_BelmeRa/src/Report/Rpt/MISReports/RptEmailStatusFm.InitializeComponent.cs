@@ -36,7 +36,7 @@ namespace BelmeRa.Report.Rpt.MISReports
             this.CompanyTagline = new DevExpress.XtraReports.Parameters.Parameter { Name = "CompanyTagline", Visible = false };
             this.CompanyWebsite = new DevExpress.XtraReports.Parameters.Parameter { Name = "CompanyWebsite", Visible = false };
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.CompanyAddress, this.CompanyEmail, this.CompanyFax, this.CompanyId, this.CompanyName, this.CompanyPhone, this.CompanyTagline, this.CompanyWebsite });
-            foreach (string name in new[] { "reportParam", "ReportForClientMail", "ReportHeaderHeight", "showFooterLogoText", "reportFileDir", "Param_EmailDate", "BranchCodeName", "CompanyAddress1", "CompanyAddress2", "CompanyAddress3", "CompanyCityStatePin", "CompanyContactDetails", "FileName", "ModelData", "NSORTORDER", "ReportPath", "ReportType", "bRunDateRunTime", "nReportTop", "sPrePrinted", "strCompanyDetails", "strfromDate", "strtoDate" })
+            foreach (string name in new[] { "reportParam", "ReportForClientMail", "ReportHeaderHeight", "showFooterLogoText", "reportFileDir", "Param_EmailDate", "BranchCodeName", "CompanyAddress1", "CompanyAddress2", "CompanyAddress3", "CompanyCityStatePin", "CompanyContactDetails", "FileName", "NSORTORDER", "ReportPath", "ReportType", "bRunDateRunTime", "nReportTop", "sPrePrinted", "strCompanyDetails", "strfromDate", "strtoDate" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }

@@ -133,10 +133,11 @@ namespace BelmeRa.Report.Type.GlobalBill
             grpExtraOptions.Visibility = grpExtraOptions.Visibility == Visibility.Visible ? Visibility.Collapsed : Visibility.Visible;
         }
 
-        /// <summary>One set of bills: the global bill report (GST form for GST runs), opened on its own tab.</summary>
+        /// <summary>One set of bills: the global bill report (GST form for GST runs), given the run's criteria under the name it reads them by, opened on its own tab.</summary>
         private void RunClientwise(List<GlobalBillMainSC> vRows, GlobalBillSC vParams, string vReportTitle, string vFolderPath, string vZipFolderPath, string vFileName, string vSubFileName)
         {
             XtraReport report = vParams.IsGst ? (XtraReport)new RptGlobalBillGST() : new RptGlobalBill();
+            report.Parameters[vParams.IsGst ? "vBillData" : "ReportParameterSC"].Value = vParams;
             ReportModel model = new ReportModel(report, vParams.REPORTOUTPUTTYPE, vRows, this, _ClientSelected);
             AddTabItem(model, vReportTitle);
             IsLoading = false;

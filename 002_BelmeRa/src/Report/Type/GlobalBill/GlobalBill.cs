@@ -82,7 +82,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             // The STCIN part is always added, even when the registration number is blank. The date
             // rule is the same as for CompanyGST.
             objReport.Parameters["CompanyCIN"].Value = ((_Company.CITPANNUMBER.Trim() != "") ? "GSTIN No: " + _Company.CITPANNUMBER.Trim() + "     " : "") + ((_Company.CCIN.Trim() != "") ? "CIN: " + _Company.CCIN.Trim() + "     " : "") + "STCIN: " + _Company.CSTREGNUMBER.Trim() + "     " + ((_Company.DSTREGDDATE.Date.GetString().Trim() != string.Empty && _Company.DSTREGDDATE.Date.GetString().Trim() != "01-Jan-1900") ? " Dt-" + _Company.DSTREGDDATE.Date.GetString().Trim() : string.Empty);
-            objReport.Parameters["GroupCriteria"].Value = aGlobalBillSC;
+            objReport.Parameters["P_GLOBALBILL"].Value = aGlobalBillSC;
             objReport.Parameters["PASSWORD"].Value = Company.Parameters.NHTMLPASSWORD;
 
             // The view model is built for every output type. Only PrintImmediate adds a tab and

@@ -38,7 +38,7 @@ namespace BelmeRa.Report.Type.Letters
 
 
                     BelmeRa.Report.Rpt.MainReports.Letters.ACOpenLet _Report = new Rpt.MainReports.Letters.ACOpenLet();
-                    _Report.Parameters["pRptAccountOpeningAndWelComeLetterParamSC"].Value = RptAccountOpeningAndWelComeLetterParamSC;
+                    _Report.Parameters["Parameter"].Value = RptAccountOpeningAndWelComeLetterParamSC;
                     _Report.Parameters["cReportGroupBy1"].Value = cReportGroupBy1;
                     _Report.Parameters["cReportGroupBy2"].Value = cReportGroupBy2;
                     _Report.Parameters["NDays"].Value = RptAccountOpeningAndWelComeLetterParamSC.bRunDateRunTime;
@@ -140,7 +140,7 @@ namespace BelmeRa.Report.Type.Letters
                     // city line (that goes in CDPAddress2), CCDSLmsg holds phone, fax, PAN and
                     // CIN, cPhoneFaxEmail holds only the email, and no website is passed.
                     BelmeRa.Report.Rpt.MainReports.Letters.AcOpenCdsl _Report = new Rpt.MainReports.Letters.AcOpenCdsl();
-                    _Report.Parameters["pRptAccountOpeningAndWelComeLetterParamSC"].Value = RptAccountOpeningAndWelComeLetterParamSC;
+                    _Report.Parameters["ParamObj"].Value = RptAccountOpeningAndWelComeLetterParamSC;
                     _Report.Parameters["cReportGroupBy1"].Value = cReportGroupBy1;
                     _Report.Parameters["cReportGroupBy2"].Value = cReportGroupBy2;
                     _Report.Parameters["NDays"].Value = RptAccountOpeningAndWelComeLetterParamSC.bRunDateRunTime;
@@ -197,7 +197,7 @@ namespace BelmeRa.Report.Type.Letters
             if ((int)_nReportId == 369)
             {
                 BelmeRa.Report.Rpt.MainReports.Letters.RptWelcomeLetter _Report = new Rpt.MainReports.Letters.RptWelcomeLetter();
-                _Report.Parameters["pRptAccountOpeningAndWelComeLetterParamSC"].Value = RptAccountOpeningAndWelComeLetterParamSC;
+                _Report.Parameters["RptAccountOpeningAndWelComeLetterParamSC"].Value = RptAccountOpeningAndWelComeLetterParamSC;
                 _Report.Parameters["cCDPEmailID"].Value = companyData.CEMAIL;
                 _Report.Parameters["cCDPWebsite"].Value = companyData.CWEBSITE;
                 _Report.Parameters["cReportGroupBy1"].Value = cReportGroupBy1;

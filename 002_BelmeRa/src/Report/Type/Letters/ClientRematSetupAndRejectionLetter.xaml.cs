@@ -380,7 +380,7 @@ namespace BelmeRa.Report.Type.Letters
             if (CurrWindowType == WindowType.ClientRematSetupAndRejectionLetter)
             {
                 oRptClientRematSetupAndRejection = new RptClientRematRejectionLetter();
-                oRptClientRematSetupAndRejection.Parameters["RematSetupLetter"].Value = _RptClientRematSetupAndRejectionParamSC;
+                oRptClientRematSetupAndRejection.Parameters["paragrmReportBaseSC"].Value = _RptClientRematSetupAndRejectionParamSC;
                 oRptClientRematSetupAndRejection.Parameters["FileName"].Value = vFileName;
                 oRptClientRematSetupAndRejection.Parameters["ExportFilePath"].Value = vExportFilePath;
                 oRptClientRematSetupAndRejection.Parameters["bRunDateRunTime"].Value = _RptClientRematSetupAndRejectionParamSC.bRunDateRunTime;

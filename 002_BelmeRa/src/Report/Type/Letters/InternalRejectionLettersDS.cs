@@ -191,7 +191,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (CurrWindowType == WindowType.InternalRejectionLettersRemat)
             {
                 RptInternalRejectionRematLetter obj = new RptInternalRejectionRematLetter();
-                obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                obj.Parameters["_GetParam"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                 obj.Parameters["xrRFmO"].Value = RFmO;
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
@@ -245,7 +245,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (CurrWindowType == WindowType.InternalRejectionLettersWinDeStat)
             {
                 RptInternalRejectionDestatLetter obj = new RptInternalRejectionDestatLetter();
-                obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                obj.Parameters["objParam"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                 obj.Parameters["xrRFmO"].Value = RFmO;
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
@@ -351,7 +351,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (CurrWindowType == WindowType.InternalRejectionLettersWinDIS)
             {
                 RptInternalRejectionDISLetter obj = new RptInternalRejectionDISLetter();
-                obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                obj.Parameters["Param"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                 obj.Parameters["xrRFmO"].Value = RFmO;
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
@@ -463,7 +463,7 @@ namespace BelmeRa.Report.Type.Letters
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.IsOnlineModify)
                 {
                     RptClientModifyDPD1 obj = new RptClientModifyDPD1();
-                    obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                    obj.Parameters["SCReportParameters"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                     obj.Parameters["xrRFmO"].Value = RFmO;
                     obj.Parameters["xrRTO"].Value = RTO;
                     obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
@@ -585,7 +585,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (CurrWindowType == WindowType.FailInst)
             {
                 RptFailedInstructionsLetter obj = new RptFailedInstructionsLetter();
-                obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                obj.Parameters["pRptInternalRejectionClientModParam"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                 obj.Parameters["xrRFmO"].Value = RFmO;
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
@@ -639,7 +639,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (CurrWindowType == WindowType.ClientFeesSchemeLetter)
             {
                 RptClientFeesSchemeLetter obj = new RptClientFeesSchemeLetter();
-                obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                obj.Parameters["CompanyParam"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                 obj.Parameters["xrRFmO"].Value = RFmO;
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.

@@ -427,7 +427,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 var RptDematRejectionLetter = new RptClientDematRejection();
 
-                RptDematRejectionLetter.Parameters["Parameters"].Value = RptClientDematLetterParamSC;
+                RptDematRejectionLetter.Parameters["RptParam"].Value = RptClientDematLetterParamSC;
                 RptDematRejectionLetter.Parameters["UserName"].Value = strFileName;
                 RptDematRejectionLetter.Parameters["MachineName"].Value = strPath;
                 RptDematRejectionLetter.Parameters["bRundDateRuntime"].Value = Company.Parameters.CPrintRunDate == "M" ? true : false;
@@ -436,7 +436,7 @@ namespace BelmeRa.Report.Type.Letters
                 RptDematRejectionLetter.Parameters["COMPANYADDRESS2"].Value = vCurrentCompanyCurrentCompanySc.CADDRESS2;
                 RptDematRejectionLetter.Parameters["COMPANYADDRESS3"].Value = vCurrentCompanyCurrentCompanySc.CADDRESS3;
                 RptDematRejectionLetter.Parameters["COMPANYADDRESS4"].Value = vCurrentCompanyCurrentCompanySc.CCOMPANYCITYSTATEPIN;
-                RptDematRejectionLetter.Parameters["COMPANYNAME"].Value = vCurrentCompanyCurrentCompanySc.CCOMPANYNAME.ToUpper();
+                RptDematRejectionLetter.Parameters["CompanyName"].Value = vCurrentCompanyCurrentCompanySc.CCOMPANYNAME.ToUpper();
                 // Each part appears only when its field is not blank and is followed by two
                 // spaces. For example, a phone of "022 1234" and an e-mail of "a@b", with fax and
                 // website blank, give "Tel# 022 1234  E-Mail : a@b  ".
@@ -482,7 +482,7 @@ namespace BelmeRa.Report.Type.Letters
             if (vWindowType == WindowType.ReportCloseClientDematLetter)
             {
                 var RptDematCloseLetter = new RptClientDematConfirmation();
-                RptDematCloseLetter.Parameters["Parameters"].Value = RptClientDematLetterParamSC;
+                RptDematCloseLetter.Parameters["ParameterList"].Value = RptClientDematLetterParamSC;
                 RptDematCloseLetter.Parameters["UserName"].Value = strFileName;
                 RptDematCloseLetter.Parameters["MachineName"].Value = strPath;
                 RptDematCloseLetter.Parameters["bRundDateRuntime"].Value = Company.Parameters.CPrintRunDate == "M" ? true : false;

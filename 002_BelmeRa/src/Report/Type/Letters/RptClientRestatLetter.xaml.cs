@@ -501,7 +501,7 @@ namespace BelmeRa.Report.Type.Letters
             if (windowType == WindowType.ClientRestatSetupLetter)
             {
                 XtraReport RestatReport = new RptClientRestatSetupLetter();
-                RestatReport.Parameters["ConfigData"].Value = _RptClientRestatLettersParamSC;
+                RestatReport.Parameters["Parameter"].Value = _RptClientRestatLettersParamSC;
                 RestatReport.Parameters["fileName"].Value = fileName;
                 RestatReport.Parameters["title"].Value = title;
                 RestatReport.Parameters["bRunDateRunTime"].Value = _RptClientRestatLettersParamSC.bRunDateRunTime;
@@ -557,7 +557,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (windowType == WindowType.ClientRestatRejectionLetter)
             {
                 XtraReport RestatReport = new RptClientRestatRejection();
-                RestatReport.Parameters["ConfigData"].Value = _RptClientRestatLettersParamSC;
+                RestatReport.Parameters["RptNeeaCircularParamSC"].Value = _RptClientRestatLettersParamSC;
                 RestatReport.Parameters["fileName"].Value = fileName;
                 RestatReport.Parameters["title"].Value = title;
                 RestatReport.Parameters["bRunDateRunTime"].Value = _RptClientRestatLettersParamSC.bRunDateRunTime;

@@ -45,7 +45,7 @@ namespace BelmeRa.Report.Type.Letters
                     RptClientHavingDebitBalance r_CHDB = new RptClientHavingDebitBalance();
                     // The whole parameter object goes in as well as the individual fields set
                     // below.
-                    r_CHDB.Parameters["ReportParamSC"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
+                    r_CHDB.Parameters["RptDormantCommonDebitDISCloseNoteLetterParamSC"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
                     r_CHDB.Parameters["CompanyNameHeading"].Value = CompanyNameHeading;
                     r_CHDB.Parameters["Location"].Value = Location;
                     // Inside this branch the value is always true.
@@ -123,7 +123,7 @@ namespace BelmeRa.Report.Type.Letters
                 else
                 {
                     ClientHavingOnlyDebit r_CHDB = new ClientHavingOnlyDebit();
-                    r_CHDB.Parameters["ReportParamSC"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
+                    r_CHDB.Parameters["RptDormantCommonDebitDISCloseNoteLetterParamSC"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
                     r_CHDB.Parameters["CompanyNameHeading"].Value = CompanyNameHeading;
                     r_CHDB.Parameters["Location"].Value = Location;
                     // Inside this branch the value is always false.
@@ -180,7 +180,7 @@ namespace BelmeRa.Report.Type.Letters
                 // The plain dormant letter takes CompanyNameHead and NDpID in addition to the
                 // debit letters' set. It carries no SpecialNote or IncludeFinance.
                 RptDormantLetter r_Dormant = new RptDormantLetter();
-                r_Dormant.Parameters["ReportParamSC"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
+                r_Dormant.Parameters["objParam"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
                 r_Dormant.Parameters["CompanyNameHeading"].Value = CompanyNameHeading;
                 r_Dormant.Parameters["Location"].Value = Location;
                 r_Dormant.Parameters["RunDateRunTime"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
@@ -236,7 +236,7 @@ namespace BelmeRa.Report.Type.Letters
                 // Same parameter set as the dormant letter, except that CompanyFinancialYear is
                 // not assigned here.
                 RptFreezeUnfreezeLetter r_Dormant = new RptFreezeUnfreezeLetter();
-                r_Dormant.Parameters["ReportParamSC"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
+                r_Dormant.Parameters["ReportParams"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
                 r_Dormant.Parameters["CompanyNameHeading"].Value = CompanyNameHeading;
                 r_Dormant.Parameters["Location"].Value = Location;
                 r_Dormant.Parameters["RunDateRunTime"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;

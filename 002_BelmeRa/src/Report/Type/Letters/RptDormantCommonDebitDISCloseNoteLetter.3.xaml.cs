@@ -23,7 +23,7 @@ namespace BelmeRa.Report.Type.Letters
             RptCommonLet xtraRpt = new RptCommonLet();
             
             // These names must match the parameters defined on RptCommonLet.
-            xtraRpt.Parameters["_RptCommonLetterParamSC"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
+            xtraRpt.Parameters["settingParameter"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
             xtraRpt.Parameters["_WorkFolderPath"].Value = _fileName;
             xtraRpt.Parameters["_RptWindowTempDefaultPath"].Value = _RptDefaultPath;
             xtraRpt.Parameters["bIntFinal"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.IncludeFinance;

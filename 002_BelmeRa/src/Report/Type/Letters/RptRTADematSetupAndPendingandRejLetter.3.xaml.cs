@@ -35,7 +35,7 @@ namespace BelmeRa.Report.Type.Letters
             // These keys come from nameof, so renaming RRptRTADematLetterSC, sSort, sTemplateName
             // or bRunDateRunTime also renames the parameter looked up and must still match a
             // parameter defined in the report.
-            report.Parameters[nameof(RRptRTADematLetterSC)].Value = RRptRTADematLetterSC;
+            report.Parameters["RParam"].Value = RRptRTADematLetterSC;
             report.Parameters[nameof(sSort)].Value = sSort;
             report.Parameters[nameof(sTemplateName)].Value = sTemplateName;
             report.Parameters[nameof(RRptRTADematLetterSC.bRunDateRunTime)].Value = RRptRTADematLetterSC.bRunDateRunTime;
@@ -108,7 +108,7 @@ namespace BelmeRa.Report.Type.Letters
         {
             RTADematPendLet report = new RTADematPendLet();
 
-            report.Parameters[nameof(RRptRTADematLetterSC)].Value = RRptRTADematLetterSC;
+            report.Parameters["ReportInputSC"].Value = RRptRTADematLetterSC;
             report.Parameters[nameof(sSort)].Value = sSort;
             report.Parameters[nameof(sTemplateName)].Value = sTemplateName;
             report.Parameters[nameof(RRptRTADematLetterSC.bRunDateRunTime)].Value = RRptRTADematLetterSC.bRunDateRunTime;

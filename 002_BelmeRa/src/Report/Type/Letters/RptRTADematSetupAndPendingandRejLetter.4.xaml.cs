@@ -92,7 +92,7 @@ namespace BelmeRa.Report.Type.Letters
         private void RRptRTADematLetterForISIN(List<RptRTADematSetupLetSC> SelectedItems, string LoginId, string RunDateTime)
         {
             RTADematSetupLetterForISIN xtraReport1 = new RTADematSetupLetterForISIN();
-            xtraReport1.Parameters["BizObj"].Value = RRptRTADematLetterSC;
+            xtraReport1.Parameters["ReportSetup"].Value = RRptRTADematLetterSC;
             xtraReport1.Parameters["RunDateTime"].Value = RunDateTime;
             xtraReport1.Parameters["LoginId"].Value = LoginId;
             xtraReport1.Parameters["BranchName"].Value = RRptRTADematLetterSC.bRunDateRunTime;

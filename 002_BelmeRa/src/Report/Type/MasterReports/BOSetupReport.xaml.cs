@@ -429,7 +429,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // Counter for the screen tab title, reset for each report.
             _count = 0;
             var report = new RptBoSetup();
-            report.Parameters["Heading"].Value = RBoSetupMasterSC;
+            report.Parameters["pRptData"].Value = RBoSetupMasterSC;
             report.Parameters["CompanyName"].Value = RBoSetupMasterSC.CCOMPANYNAME;
             report.Parameters["Address1"].Value = RBoSetupMasterSC.CADDRESS1;
             report.Parameters["Address2"].Value = RBoSetupMasterSC.CADDRESS2;

@@ -523,7 +523,7 @@ namespace BelmeRa.Report.Type.Transaction
         private void ShowTransactionReport(List<ReportTranSC> transactions, string filePath, string fileName)
         {
             RptClientTransactionSt report = new RptClientTransactionSt();
-            report.Parameters["TransactionSC"].Value = TransactionSC;
+            report.Parameters["pCompanyInformation"].Value = TransactionSC;
             report.Parameters["CompanyName"].Value = TheCompany.CCOMPANYNAME.ToUpper();
             report.Parameters["Address1"].Value = TheCompany.CADDRESS1;
             report.Parameters["Address2"].Value = TheCompany.CADDRESS2;

@@ -636,7 +636,7 @@ namespace BelmeRa.Report.Type.Transaction
         private void SetReport(List<ReportTranSC> DataList, EmailSC emailSC = null)
         {
             RptClientTransactionSt ReportTransaction = new RptClientTransactionSt();
-            ReportTransaction.Parameters["rptParameters"].Value = TransactionSC;
+            ReportTransaction.Parameters["pCompanyInformation"].Value = TransactionSC;
             ReportTransaction.Parameters[ReportParametersName.CCompanyName].Value = _Company.CCOMPANYNAME.ToUpper();
             ReportTransaction.Parameters[ReportParametersName.CCompanyAddress1].Value = _Company.CADDRESS1;
             ReportTransaction.Parameters[ReportParametersName.CCompanyAddress2].Value = _Company.CADDRESS2;

@@ -42,7 +42,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.pHeaderLine8 = new DevExpress.XtraReports.Parameters.Parameter { Name = "pHeaderLine8", Visible = false };
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.TopMargin });
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.pHeaderLine1, this.pHeaderLine2, this.pHeaderLine3, this.pHeaderLine4, this.pHeaderLine5, this.pHeaderLine6, this.pHeaderLine7, this.pHeaderLine8 });
-            foreach (string name in new[] { "RptNeeaCircularParamSC", "pLogoLoad", "pReceivedBy", "pApprovedBy", "pHeaderSize", "logText1", "logText", "logText2", "CAddress", "CAddress2", "CAddress3", "CAuthorisedPrintSignature", "CAuthorisedSignatory", "CCompanyCityStatePin", "CCompanyLabelName", "CCompanyName", "CLetterTopSalutation", "CPhoneFaxEmail", "CPrintsingle", "ConfigData", "DDate", "DToDate", "NDSTREGNO", "NSORTORDER", "ReportOutputType", "bRunDateRunTime", "btnPanList", "fileName", "ndpid", "title" })
+            foreach (string name in new[] { "RptNeeaCircularParamSC", "pLogoLoad", "pReceivedBy", "pApprovedBy", "pHeaderSize", "logText1", "logText", "logText2", "CAddress", "CAddress2", "CAddress3", "CAuthorisedPrintSignature", "CAuthorisedSignatory", "CCompanyCityStatePin", "CCompanyLabelName", "CCompanyName", "CLetterTopSalutation", "CPhoneFaxEmail", "CPrintsingle", "DDate", "DToDate", "NDSTREGNO", "NSORTORDER", "ReportOutputType", "bRunDateRunTime", "btnPanList", "fileName", "ndpid", "title" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }

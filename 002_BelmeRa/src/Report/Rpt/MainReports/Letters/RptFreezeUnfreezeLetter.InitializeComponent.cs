@@ -43,7 +43,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.paramFilePath = new DevExpress.XtraReports.Parameters.Parameter { Name = "paramFilePath", Visible = false };
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1 });
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.paramHeaderLine3, this.paramHeaderLine8, this.paramHeaderLine5, this.paramHeaderLine6, this.paramHeaderLine1, this.paramNdpZipPwd, this.paramHeaderLine2, this.paramHeaderLine7, this.paramHeaderLine4, this.paramFilePath });
-            foreach (string name in new[] { "pdfPass", "pdfPassOption", "ReportParams", "blnLetterHead", "CompanySign", "CompanyName", "intHeaderExtraHeight", "Zip_Password", "AddressHead", "CompanyNameAddressHead", "CompanyNameFotter", "CompanyNameHead", "CompanyNameHeading", "FromDate", "HeaderImagePath", "Location", "NDpID", "PdfPassword", "PinCinNo", "ReportOutPutType", "ReportParamSC", "RunDateRunTime", "Sign_AuthorisedSignatory", "Sign_PrintSignature", "SortOrder", "TPageHeaderTopGap", "ToDate" })
+            foreach (string name in new[] { "pdfPass", "pdfPassOption", "ReportParams", "blnLetterHead", "CompanySign", "CompanyName", "intHeaderExtraHeight", "Zip_Password", "AddressHead", "CompanyNameAddressHead", "CompanyNameFotter", "CompanyNameHead", "CompanyNameHeading", "FromDate", "HeaderImagePath", "Location", "NDpID", "PdfPassword", "PinCinNo", "ReportOutPutType", "RunDateRunTime", "Sign_AuthorisedSignatory", "Sign_PrintSignature", "SortOrder", "TPageHeaderTopGap", "ToDate" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }

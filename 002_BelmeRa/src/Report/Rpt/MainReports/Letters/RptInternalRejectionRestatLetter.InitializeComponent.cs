@@ -27,8 +27,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.Amlflagname = new DevExpress.XtraReports.Parameters.Parameter { Name = "Amlflagname", Visible = false };
             this.totalamt = new DevExpress.XtraReports.Parameters.Parameter { Name = "totalamt", Visible = false };
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.TopMargin, this.BottomMargin });
+            // CreateDocument reads its letter parameters as Parameters[0]: the one the screen sets as xrMainPara comes first.
+            this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "xrMainPara", Visible = false });
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.isamlvar, this.Amlvalueflag, this.FolderPath, this.PRIMARYNAME, this.Amlflagnumber, this.toatlamount, this.NOOFALLOTMENT, this.AKAM2, this.Amlflagname, this.totalamt });
-            foreach (string name in new[] { "OutputFolderPath", "Option", "reporttype", "AKAM1", "refSI", "BottomMargin", "DPIDLIST", "myCompanyResult_CAUTHORISEDSIGNATORY", "myCompanyResult_CPRINTSIGNATURE", "xrCOMMUNICATION", "xrCOMPADDRESS_1", "xrCOMPADDRESS_2", "xrCOMPADDRESS_3", "xrCOMPCODE", "xrCOMPHEADER", "xrCOMPNAME", "xrDPID", "xrFROMDATE", "xrHTMLPW", "xrIsPrePrinted", "xrMARGIN", "xrMainPara", "xrPANIN", "xrPrint", "xrRFmO", "xrRPTOPT", "xrRTO", "xrRegistrationDATE", "xrSORT", "xrTODATE" })
+            foreach (string name in new[] { "OutputFolderPath", "Option", "reporttype", "AKAM1", "refSI", "BottomMargin", "DPIDLIST", "myCompanyResult_CAUTHORISEDSIGNATORY", "myCompanyResult_CPRINTSIGNATURE", "xrCOMMUNICATION", "xrCOMPADDRESS_1", "xrCOMPADDRESS_2", "xrCOMPADDRESS_3", "xrCOMPCODE", "xrCOMPHEADER", "xrCOMPNAME", "xrDPID", "xrFROMDATE", "xrHTMLPW", "xrIsPrePrinted", "xrMARGIN", "xrPANIN", "xrPrint", "xrRFmO", "xrRPTOPT", "xrRTO", "xrRegistrationDATE", "xrSORT", "xrTODATE" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }

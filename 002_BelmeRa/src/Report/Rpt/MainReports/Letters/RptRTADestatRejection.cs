@@ -166,9 +166,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                // RptParam must hold an RptRTADestatLettersParamSC. Otherwise `as` yields null,
+                // ParamSC must hold an RptRTADestatLettersParamSC. Otherwise `as` yields null,
                 // the first member read throws, and the caller sees a fault.
-                RptRTADestatLettersParamSC rptParm = Parameters["RptParam"].Value as RptRTADestatLettersParamSC;
+                RptRTADestatLettersParamSC rptParm = Parameters["ParamSC"].Value as RptRTADestatLettersParamSC;
 
                 _xtraRpt = this;
 

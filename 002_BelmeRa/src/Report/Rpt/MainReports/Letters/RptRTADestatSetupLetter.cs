@@ -175,9 +175,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                // The value is read with "as", so a _paramObj of another type gives null. The
+                // The value is read with "as", so a ParamSC of another type gives null. The
                 // first member access then throws, and that lands in the general catch.
-                RptRTADestatLettersParamSC _param = Parameters["_paramObj"].Value as RptRTADestatLettersParamSC;
+                RptRTADestatLettersParamSC _param = Parameters["ParamSC"].Value as RptRTADestatLettersParamSC;
 
                 report = this;
                 // _isPreview is compared as text, so both a bool true and the string "True" count
