@@ -437,7 +437,7 @@ namespace BelmeRa.MISReports
                         xtraReport.Parameters["CompanyAddress2"].Value = ReportData.CADDRESS2;
                         xtraReport.Parameters["CompanyAddress3"].Value = ReportData.CADDRESS3;
                         xtraReport.Parameters["CompanyCityStatePin"].Value = ReportData.CCOMPANYCITYSTATEPIN;
-                        xtraReport.Parameters["CompanyName"].Value = ReportData.CCOMPANYNAME;
+                        xtraReport.Parameters["COMPANYNAME"].Value = ReportData.CCOMPANYNAME;
                         xtraReport.Parameters["CompanyContactDetails"].Value = ((currCompany.CTELEPHONE.Trim() != "") ? "Tel: " + currCompany.CTELEPHONE.Trim() : "")
                                                                              + ((currCompany.CFAX.Trim() != "") ? "    Fax: " + currCompany.CFAX.Trim() : "")
                                                                              + ((currCompany.CEMAIL.Trim() != "") ? "    Email: " + currCompany.CEMAIL.Trim() : "")
@@ -455,7 +455,7 @@ namespace BelmeRa.MISReports
                         xtraReport.Parameters["strtoDate"].Value = ReportData.DTODATE.ToString("dd/MMM/yyyy");
                         xtraReport.Parameters["ReportType"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
 
-                        xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
+                        xtraReport.Parameters["TOPMARGIN"].Value = Company.Parameters.NReportTop;
                         xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
                         xtraReport.Parameters["Param"].Value = this.ReportData;
                         reportmodel = new ReportModel(xtraReport, ReportData.REPORTOUTPUTTYPE, obj, this);

@@ -206,7 +206,7 @@ namespace BelmeRa.MISReports
                       ? "PRN: " + oParameterCompany.DSTREGDDATE.Date.GetString().Trim() :
                       string.Empty;
             rptSubBrokerTracker.Parameters["CTODATE"].Value = _ReportData.DTODATE.ToString("dd/MM/yyyy");
-            rptSubBrokerTracker.Parameters["NREPORTTOP"].Value = Company.Parameters.NReportTop;
+            rptSubBrokerTracker.Parameters["CompanyTopHeight"].Value = Company.Parameters.NReportTop;
             rptSubBrokerTracker.Parameters["NSORTORDER"].Value = _ReportData.NSORTORDER;
             rptSubBrokerTracker.Parameters["ReportCriteria"].Value = _ReportData;
 

@@ -534,10 +534,10 @@ namespace BelmeRa.Report.Controls
             mrtalistrpt.Parameters["CSTRegNo"].Value = (_CompanyDetails.DSTREGDDATE.Date.GetString().Trim() != string.Empty && _CompanyDetails.DSTREGDDATE.Date.GetString().Trim() != "01/Jan/1900" ? "Dt." + _CompanyDetails.DSTREGDDATE.Date.GetString().Trim() : string.Empty);
             mrtalistrpt.Parameters["IsPrintDateNull"].Value = Company.Parameters.CPrintRunDate == "Y" ? true : false;
             mrtalistrpt.Parameters["reportHead"].Value = vHead;
-            mrtalistrpt.Parameters["FilePath"].Value = FilePath;
+            mrtalistrpt.Parameters["PrCompanyWithCode"].Value = FilePath;
             mrtalistrpt.Parameters["ContentDisposition"].Value = vFileName;
-            mrtalistrpt.Parameters["ToProccess"].Value = Convert.ToString(mParameter.REPORTOUTPUTTYPE);
-            // Generation here follows mReportOutputType, while the tab decision and the ToProccess
+            mrtalistrpt.Parameters["PrOutputType"].Value = Convert.ToString(mParameter.REPORTOUTPUTTYPE);
+            // Generation here follows mReportOutputType, while the tab decision and the PrOutputType
             // parameter follow mParameter.REPORTOUTPUTTYPE.
             ReportModel vXtraDoc = new ReportModel(mrtalistrpt, mReportOutputType, mRtalist, CurrParent, vServiceResponse);
 

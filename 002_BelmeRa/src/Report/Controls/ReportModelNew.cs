@@ -237,9 +237,9 @@ namespace BelmeRa.Report.Controls
 
             XtraReportFilter.Parameters["CHead"].Value = vHead;
 
-            XtraReportFilter.Parameters["CFilePath"].Value = FilePath;
-            XtraReportFilter.Parameters["CFile"].Value = vFileName;
-            XtraReportFilter.Parameters["ReportOutputType"].Value = Convert.ToString(((ReportBaseSC)paramsc).REPORTOUTPUTTYPE);
+            XtraReportFilter.Parameters["PrCompanyWithCode"].Value = FilePath;
+            XtraReportFilter.Parameters["PrFileName"].Value = vFileName;
+            XtraReportFilter.Parameters["PrOutputType"].Value = Convert.ToString(((ReportBaseSC)paramsc).REPORTOUTPUTTYPE);
 
 
             var ReportModelNew = new ReportModel(XtraReportFilter, mReportOutputType,

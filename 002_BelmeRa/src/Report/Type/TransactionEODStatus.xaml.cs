@@ -201,7 +201,7 @@ namespace BelmeRa.Report.Type
                 // is set.
                 _report.Parameters["Parameter3"].Value = (_company.CITPANNUMBER.Trim() != "" ? "IT No: " + _company.CITPANNUMBER.Trim() + "; " : "") + (_company.CCIN.Trim() != "" ? "CIN: " + _company.CCIN.Trim() + "; " : "") + "Reg No: " + _company.CSTREGNUMBER.Trim() + ", " + _GetRegistrationDate(" Dt: ");
                 _report.Parameters["Parameter2"].Value = ReportData.DTODATE.ToString(CommonConstants.DateFormat);
-                _report.Parameters["_MouldCount"].Value = Company.Parameters.NReportTop;
+                _report.Parameters["TopMargin"].Value = Company.Parameters.NReportTop;
                 _report.Parameters["_dr"].Value = ReportData.NSORTORDER;
                 _report.Parameters["pReportData"].Value = ReportData;
 

@@ -34,7 +34,7 @@ namespace BelmeRa.Report.Rpt.MainReports
             this.cf074ad157f2b69571f15b656ab55d097 = new DevExpress.XtraReports.Parameters.Parameter { Name = "cf074ad157f2b69571f15b656ab55d097", Visible = false };
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.c8301562b5481c78d4e3f9b1e867a88f3, this.c88c340ba46833e6c9112867c7972381c, this.cb6f60a73fd9400a64aca52f75d53cd9f, this.cd6d06ec3dd194b47481f223d808d3d5c });
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.c19dceced3f2eecb0a326bd0b886b5ba5, this.c3081972d2891c73ae0cbcfd85ea9a6fe, this.c3706920c80fb2f80e05e40f450056c3e, this.c6fcc66f00697a7ca26be1697d5b6618a, this.c75d60162409d2509ad520435a244d0f4, this.ca4a01a21d685b24c51e8a01a1ffd9b26, this.caa2c2ccd4ef6a38ee59eafb76fb22eb3, this.cc0860c59e26b6de6db0b50496f8850b1, this.cd47307e51133ca07b7f4759cf1e4654e, this.cf074ad157f2b69571f15b656ab55d097 });
-            foreach (string name in new[] { "ddlYesNo", "TopMargin", "CompanyName", "CompanyName1", "Parameter1", "Parameter2", "Parameter3", "Parameterrr1", "_MouldCount", "_OutPut", "_PreOrPrintIndicator", "_ReportLine1", "_ReportLine2", "_ReportLine3", "_ReportLine4", "_custodian", "_datarange", "_dr", "_isRunDateRunTime", "pReportData" })
+            foreach (string name in new[] { "ddlYesNo", "TopMargin", "CompanyName", "CompanyName1", "Parameter1", "Parameter2", "Parameter3", "Parameterrr1", "_OutPut", "_PreOrPrintIndicator", "_ReportLine1", "_ReportLine2", "_ReportLine3", "_ReportLine4", "_custodian", "_datarange", "_dr", "_isRunDateRunTime", "pReportData" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }

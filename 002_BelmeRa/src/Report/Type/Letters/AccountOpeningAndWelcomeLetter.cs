@@ -247,7 +247,7 @@ namespace BelmeRa.Report.Type.Letters
                 // AM". This is a text comparison, so it matches only if GetString renders the date
                 // in exactly that form.
                 _Report.Parameters["CenterRegDetlas"].Value = (!(Extensions.GetString(companyData.DSTREGDDATE.Date).Trim() == string.Empty) && !(Extensions.GetString(companyData.DSTREGDDATE.Date).Trim() == "1/1/1900 12:00:00 AM")) ? ", which has been registered w.e.f. " + Extensions.GetString(companyData.DSTREGDDATE.Date).Trim() + "" : string.Empty;
-                _Report.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                _Report.Parameters["HeaderTopMargin"].Value = Company.Parameters.NReportTop;
                 _Report.Parameters["nSortOrder_Key"].Value = RptAccountOpeningAndWelComeLetterParamSC.NSORTORDER;
                 //****Sign
                 if (PrintAuthoriseSignNameSC != null)

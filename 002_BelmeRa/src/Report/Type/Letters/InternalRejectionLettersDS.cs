@@ -274,7 +274,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrDPID"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NDPID;
-                obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
+                obj.Parameters["headerTopMargin"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                 if (Lletter1 != null)
@@ -360,7 +360,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
                 obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
                 obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["CompName"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
                      ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
@@ -380,7 +380,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrDPID"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NDPID;
-                obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
+                obj.Parameters["iTopMargin"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                 if (Lletter1 != null)
@@ -648,7 +648,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
                 obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
                 obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["CompanyName"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
                     ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
@@ -668,7 +668,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrDPID"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NDPID;
-                obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
+                obj.Parameters["TopMarginPara"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                 if (Lletter1 != null)

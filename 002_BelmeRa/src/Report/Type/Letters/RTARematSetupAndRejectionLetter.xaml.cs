@@ -252,7 +252,7 @@ namespace BelmeRa.Report.Type.Letters
 			if (CurrWindowType == WindowType.RTA_REMATT_SETUP_LETTER)
 			{
 				var rpt = new RtpRTARematSetupLetter();
-				rpt.Parameters["RptSearch"].Value = _RptRTARematSetupAndRejectionLetterParamSC;
+				rpt.Parameters[BelmeRa.Model.Enums.EnumRptRtaRematsetup.pobjRptRTARematSetupObj.ToString()].Value = _RptRTARematSetupAndRejectionLetterParamSC;
 				rpt.Parameters["FileName"].Value = fileName;
 				rpt.Parameters["FilePath"].Value = filePath;
 				rpt.Parameters["RunDateTime"].Value = _RptRTARematSetupAndRejectionLetterParamSC.bRunDateRunTime;

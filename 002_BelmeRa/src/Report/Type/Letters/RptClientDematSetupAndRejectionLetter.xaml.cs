@@ -455,7 +455,7 @@ namespace BelmeRa.Report.Type.Letters
                 RptDematRejectionLetter.Parameters["OutputType"].Value = RptClientDematLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 RptDematRejectionLetter.Parameters["FromDate"].Value = RptClientDematLetterParamSC.DFROMDATE.ToString(A.D(A.Y.DATE_FORMATE));
                 RptDematRejectionLetter.Parameters["ToDate"].Value = RptClientDematLetterParamSC.DTODATE.ToString(A.D(A.Y.DATE_FORMATE));
-                RptDematRejectionLetter.Parameters["DPID"].Value = RptClientDematLetterParamSC.NDPID;
+                RptDematRejectionLetter.Parameters["NDPId"].Value = RptClientDematLetterParamSC.NDPID;
                 RptDematRejectionLetter.Parameters["HO"].Value = vCurrentCompanyCurrentCompanySc.CCOMPANYNAME.ToUpper();
                 RptDematRejectionLetter.Parameters["HTMLPASSWORD"].Value = Company.Parameters.NHTMLPASSWORD;
                 RptDematRejectionLetter.Parameters["NFinancialYear"].Value = Company.Current.CFINANCIALYEAR;

@@ -63,7 +63,7 @@ namespace BelmeRa.Report.Type.Letters
             xtraRpt.Parameters["CSpecialNote"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.CSpecialNote;
             xtraRpt.Parameters["_CompanyPAN"].Value = (_CompanySc.CITPANNUMBER.Trim() != "" ? " PAN NO : " + _CompanySc.CITPANNUMBER.Trim() + "            " : "") + (_CompanySc.CCIN.Trim() != "" ? " CIN No : " + _CompanySc.CCIN.Trim() + "            " : "");
             xtraRpt.Parameters["_ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
-            xtraRpt.Parameters["_ReportTop"].Value = Company.Parameters.NReportTop;
+            xtraRpt.Parameters["TopMarginInc"].Value = Company.Parameters.NReportTop;
             xtraRpt.Parameters["NSORTORDER"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
 
             // With no signatory chosen, both signature parameters keep the report's defaults.

@@ -145,7 +145,7 @@ namespace BelmeRa.Report.Type.Letters
             report.Parameters["ParamSetupFromDate"].Value = RRptRTADematLetterSC.dSetupdateFrom;
             report.Parameters["ParamSetupToDate"].Value = RRptRTADematLetterSC.dSetupdateTo;
             report.Parameters["ParamHTMLPassword"].Value = Company.Parameters.NHTMLPASSWORD;
-            report.Parameters["ParamFinancialYear"].Value = Company.Current.CFINANCIALYEAR;
+            report.Parameters["FinancialYear"].Value = Company.Current.CFINANCIALYEAR;
             if (printAuthoriseSignNameSC != null)
             {
                 report.Parameters["ParamPrintAuthorisedSignatory"].Value = printAuthoriseSignNameSC.CAUTHORISEDSIGNATORY;

@@ -188,7 +188,7 @@ namespace BelmeRa.Report.Type.MasterReports
             cr.Parameters["ReportName"].Value = fileName;
             // Falls back to "N" when the pre-printed option is blank.
             cr.Parameters["PrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
-            cr.Parameters["PrintTop"].Value = Company.Parameters.NReportTop;
+            cr.Parameters["pTopMargin"].Value = Company.Parameters.NReportTop;
             cr.Parameters["RunDate"].Value = (ReportData as ReportBaseSC).bRunDateRunTime;
             // Carries the chosen folder for full-data output, and null otherwise.
             cr.Parameters["PrintFullData"].Value = folderName;

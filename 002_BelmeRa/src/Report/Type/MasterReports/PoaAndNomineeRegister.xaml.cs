@@ -359,7 +359,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 vRptNomineeRegister.Parameters["FilterTo"].Value = Extensions.GetString(_PoaAndNomineeRegisterParamSC.DTODATE);
                 vRptNomineeRegister.Parameters["CPrePrinted"].Value = String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "Blank" : Company.Parameters.CPrePrinted;
 
-                vRptNomineeRegister.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                vRptNomineeRegister.Parameters["ReportTopMargin"].Value = Company.Parameters.NReportTop;
                 vRptNomineeRegister.Parameters["REPORTOUTPUTTYPE"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
                 vRptNomineeRegister.Parameters["Dirpath"].Value = dirPath;
                 vRptNomineeRegister.Parameters["File Name"].Value = vFileName;

@@ -374,7 +374,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 rptUD.Parameters["prmfromDate"].Value = _PoaAndNomineeRegisterParamSC.DFROMDATE.GetString();
                 rptUD.Parameters["prmToDate"].Value = _PoaAndNomineeRegisterParamSC.DTODATE.GetString();
                 rptUD.Parameters["prmPrePrinted"].Value = String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "false" : Company.Parameters.CPrePrinted;
-                rptUD.Parameters["prmTop"].Value = Company.Parameters.NReportTop;
+                rptUD.Parameters["ReportTopMargin"].Value = Company.Parameters.NReportTop;
                 rptUD.Parameters["prmOUTPUT"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
 
                 if (grdGeneral.Visibility == Visibility.Collapsed)

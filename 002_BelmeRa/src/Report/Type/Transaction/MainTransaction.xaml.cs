@@ -555,7 +555,7 @@ namespace BelmeRa.Report.Type.Transaction
             report.Parameters["LedgerBalance"].Value = TransactionSC.NLedgerBalance;
             report.Parameters["PageSkip"].Value = TransactionSC.PAGESKIP;
             report.Parameters["PrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
-            report.Parameters["ReportTop"].Value = Company.Parameters.NReportTop;
+            report.Parameters["pTopMargin"].Value = Company.Parameters.NReportTop;
             report.Parameters["PrintBranchName"].Value = Company.Parameters.CPrintBranchName == null ? "N" : Company.Parameters.CPrintBranchName;
             report.Parameters["PrintFamilyName"].Value = Company.Parameters.CPrintFamilyName == null ? "N" : Company.Parameters.CPrintFamilyName;
             report.Parameters["HtmlPassword"].Value = Company.Parameters.NHTMLPASSWORD;

@@ -45,7 +45,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.cpdffilepath = new DevExpress.XtraReports.Parameters.Parameter { Name = "cpdffilepath", Visible = false };
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand1 });
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.CompanyAddress1, this.CompanyAddress2, this.CompanyAddress3, this.CompanyAddress4, this.CompanyDetailList, this.CompanyName, this.PicLogo, this.PrintedBy, this.cclientboid, this.cpdffilepath });
-            foreach (string name in new[] { "RptAccountOpeningAndWelComeLetterParamSC", "HeaderTopMargin", "EmailToAddress", "CAUTHORISEDSIGNATORY", "CCDSLmsg", "CDPAddress", "CDPAddress2", "COutputFormat", "CPDPName", "CPrePrinted", "CPrintSignature", "CenterRegDetlas", "NDays", "NReportTop", "cBranchAdd1", "cBranchAdd2", "cCDPEmailID", "cCDPWebsite", "cInvestorServiceCentre", "cPhoneFaxEmail", "cReportGroupBy1", "cReportGroupBy2", "nSortOrder_Key" })
+            foreach (string name in new[] { "RptAccountOpeningAndWelComeLetterParamSC", "HeaderTopMargin", "EmailToAddress", "CAUTHORISEDSIGNATORY", "CCDSLmsg", "CDPAddress", "CDPAddress2", "COutputFormat", "CPDPName", "CPrePrinted", "CPrintSignature", "CenterRegDetlas", "NDays", "cBranchAdd1", "cBranchAdd2", "cCDPEmailID", "cCDPWebsite", "cInvestorServiceCentre", "cPhoneFaxEmail", "cReportGroupBy1", "cReportGroupBy2", "nSortOrder_Key" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
