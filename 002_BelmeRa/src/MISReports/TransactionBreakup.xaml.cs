@@ -201,7 +201,7 @@ namespace BelmeRa.MISReports
             rpt.Parameters[28].Value = _ReportData.DFROMDATE.ToString(Constants.DATEFORMAT_DDMMMYYYY);
             // Falls back to LASER when no pre-printed setting is configured.
             rpt.Parameters[29].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? LASER : Company.Parameters.CPrePrinted;
-            rpt.Parameters[30].Value = _ReportData.REPORTOUTPUTTYPE.ToString();
+            rpt.Parameters["REPORTOUTPUTTYPEVALUE"].Value = _ReportData.REPORTOUTPUTTYPE.ToString();
             // Same pattern for PAN and CIN: a blank value drops both its label and its separator.
             rpt.Parameters[1].Value = (_compSelected.CITPANNUMBER.Trim() != "" ? "PAN: " + _compSelected.CITPANNUMBER.Trim() + "   " : "")
                 + (_compSelected.CCIN.Trim() != "" ? "CIN: " + _compSelected.CCIN.Trim() : "");
@@ -210,9 +210,9 @@ namespace BelmeRa.MISReports
             // the text of DateTime.MinValue, so an unset date prints nothing.
             rpt.Parameters[19].Value = Extensions.GetString(_compSelected.DSTREGDDATE.Date).Trim() != string.Empty && Extensions.GetString(_compSelected.DSTREGDDATE.Date).Trim() != Extensions.GetString(DateTime.MinValue).Trim() ? "Date of Starting its Business: " + Extensions.GetString(_compSelected.DSTREGDDATE.Date).Trim() : string.Empty;
             rpt.Parameters[31].Value = _ReportData.DTODATE.ToString(Constants.DATEFORMAT_DDMMMYYYY);
-            rpt.Parameters[32].Value = Company.Parameters.NReportTop;
+            rpt.Parameters["TOPMARGIN"].Value = Company.Parameters.NReportTop;
             rpt.Parameters[33].Value = _ReportData.NSORTORDER;
-            rpt.Parameters[11].Value = _ReportData;
+            rpt.Parameters["BillParam"].Value = _ReportData;
 
             ucControl = new ReportModel(rpt as DevExpress.XtraReports.UI.XtraReport, _ReportData.REPORTOUTPUTTYPE, xRpt, this);
             // Only Preview adds a tab and clears the loader here; for other output types nothing

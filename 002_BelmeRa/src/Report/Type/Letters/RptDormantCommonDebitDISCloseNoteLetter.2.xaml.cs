@@ -94,7 +94,7 @@ namespace BelmeRa.Report.Type.Letters
                     r_CHDB.Parameters["TPageHeaderTopGap"].Value = Company.Parameters.NReportTop;
                     r_CHDB.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
                     r_CHDB.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
-                    r_CHDB.Parameters["CompanyFinancialYear"].Value = Company.Current.CFINANCIALYEAR;
+                    r_CHDB.Parameters["FinancialYear"].Value = Company.Current.CFINANCIALYEAR;
                     r_CHDB.Parameters["CdslCDSLDigitalSign2Msg"].Value = Company.Parameters.CDIGITALSIGNMSG;
                     // With no signatory details loaded, both Sign_ parameters keep whatever
                     // default the report defines.

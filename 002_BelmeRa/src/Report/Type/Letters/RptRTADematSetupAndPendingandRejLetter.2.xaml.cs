@@ -145,9 +145,9 @@ public partial class RptRTADematSetupAndPendingandRejLetter : BaseControl, IBase
     // The clarification letter is built on the DematRejFollowupLetter layout. Parameters are
     // filled by name, so each name must exist in that report.
     DematRejFollowupLetter dematRejFollowupLetter1 = new DematRejFollowupLetter();
-    ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters[nameof (RRptRTADematLetterSC)]).Value = (object) this.RRptRTADematLetterSC;
+    ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["RPARAM"]).Value = (object) this.RRptRTADematLetterSC;
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["fileName"]).Value = (object) fileName;
-    ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["pdfFolderPath"]).Value = (object) pdfFolderPath;
+    ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["REPORTPATH"]).Value = (object) pdfFolderPath;
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["bRunDateRunTime"]).Value = (object) this.RRptRTADematLetterSC.bRunDateRunTime;
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["CADDRESS1"]).Value = (object) this._company.CADDRESS1.Trim();
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["CADDRESS2"]).Value = (object) this._company.CADDRESS2;

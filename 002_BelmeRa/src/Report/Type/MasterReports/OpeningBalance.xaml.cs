@@ -187,7 +187,7 @@ namespace BelmeRa.Report.Type.MasterReports
         private void Report(List<ReportOpeningBalanceMasterSC> Result, string FilePath = null, string FileName = null)
         {
             RptOpeningBalance rptReport = new RptOpeningBalance();
-            rptReport.Parameters["OReportArgDetails"].Value = ReportData;
+            rptReport.Parameters["pReportParam"].Value = ReportData;
             rptReport.Parameters["COMPANYNAME"].Value = ReportData.CCOMPANYNAME;
             rptReport.Parameters["COMPANYADDRESS1"].Value = ReportData.CADDRESS1;
             rptReport.Parameters["COMPANYADDRESS2"].Value = ReportData.CADDRESS2;

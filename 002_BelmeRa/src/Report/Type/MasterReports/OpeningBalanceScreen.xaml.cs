@@ -120,7 +120,7 @@ namespace BelmeRa.Report.Type.MasterReports
         private void LoadReport(List<ReportOpeningBalanceMasterSC> _ReportOpeningBalanceMasterSCList)
         {
             RptOpeningBalance rpt = new RptOpeningBalance();
-            rpt.Parameters["ReportParameters"].Value = this.ReportData;
+            rpt.Parameters["pReportParam"].Value = this.ReportData;
             rpt.Parameters["CompanyName"].Value = this.ReportData.CCOMPANYNAME;
             rpt.Parameters["CompanyAdd1"].Value = this.ReportData.CADDRESS1;
             rpt.Parameters["CompanyAdd2"].Value = this.ReportData.CADDRESS2;

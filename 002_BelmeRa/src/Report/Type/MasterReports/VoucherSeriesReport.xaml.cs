@@ -183,7 +183,7 @@ namespace BelmeRa.Report.Type.MasterReports
         private void PrintReport(List<ReportVoucherSeriesSC> result, String sPath = null, String sFileName = null)
         {
             RptVoucherSeriesMaster xrReport = new RptVoucherSeriesMaster();
-            xrReport.Parameters["xVoucherSeriesSC"].Value = this.ReportData;
+            xrReport.Parameters["ReportData"].Value = this.ReportData;
 
             xrReport.Parameters["xCompanyName"].Value = this.ReportData.CCOMPANYNAME;
             xrReport.Parameters["xAddress1"].Value = this.ReportData.CADDRESS1;

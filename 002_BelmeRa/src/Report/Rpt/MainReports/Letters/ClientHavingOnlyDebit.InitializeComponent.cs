@@ -35,10 +35,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.blCHostPath = new DevExpress.XtraReports.Parameters.Parameter { Name = "blCHostPath", Visible = false };
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.TopMarginBand1 });
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.blAddressPrnt, this.blImageSubDocNDPARecon, this.blCDetailsMsgEmail, this.blCFooterMsgEmail, this.blCFooterMsg, this.blLetterDate, this.blBOSummaryDataSource, this.blCDetailsMsg, this.blCFolderName, this.blCHostPath });
-            foreach (string name in new[] { "RptDormantCommonDebitDISCloseNoteLetterParamSC", "cReportCase", "BOSummaryDataSource", "FooterTopMargin", "LetterHeader", "LetterDate", "CReportTitle", "CHostPath", "AddressHead", "CompanyFinancialYear", "CompanyNameAddressHead", "CompanyNameFotter", "CompanyNameHeading", "FromDate", "HeaderImagePath", "IncludeFinance", "Location", "PdfPassword", "PinCinNo", "ReportOutPutType", "RunDateRunTime", "Sign_AuthorisedSignatory", "Sign_PrintSignature", "SortOrder", "SpecialNote", "TPageHeaderTopGap", "ToDate" })
+            foreach (string name in new[] { "RptDormantCommonDebitDISCloseNoteLetterParamSC", "cReportCase", "BOSummaryDataSource", "FooterTopMargin", "LetterDate", "CReportTitle", "CHostPath", "AddressHead", "CompanyFinancialYear", "CompanyNameAddressHead", "CompanyNameFotter", "CompanyNameHeading", "FromDate", "HeaderImagePath", "IncludeFinance", "Location", "PdfPassword", "PinCinNo", "ReportOutPutType", "RunDateRunTime", "Sign_AuthorisedSignatory", "Sign_PrintSignature", "SortOrder", "SpecialNote", "TPageHeaderTopGap", "ToDate" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "LetterHeader", Type = typeof(bool), Value = false, Visible = false });
             this.xrCDetails.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrCDetails_BeforePrint);
         }
     }

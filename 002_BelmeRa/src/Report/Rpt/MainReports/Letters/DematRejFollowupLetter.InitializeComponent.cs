@@ -18,7 +18,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.xrPictureBox3 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox3" };
             this.xrLabel7 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel7" };
             this.xrLabelInstructionNo = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabelInstructionNo" };
-            this.REPORTFILENAME = new DevExpress.XtraReports.Parameters.Parameter { Name = "REPORTFILENAME", Visible = false };
+            this.REPORTFILENAME = new DevExpress.XtraReports.Parameters.Parameter { Name = "fileName", Visible = false };
             this.pCRTA = new DevExpress.XtraReports.Parameters.Parameter { Name = "pCRTA", Visible = false };
             this.pCompName = new DevExpress.XtraReports.Parameters.Parameter { Name = "pCompName", Visible = false };
             this.pCRTAAdd = new DevExpress.XtraReports.Parameters.Parameter { Name = "pCRTAAdd", Visible = false };
@@ -30,10 +30,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.REPORTPATH = new DevExpress.XtraReports.Parameters.Parameter { Name = "REPORTPATH", Visible = false };
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.TopMarginBand, this.GroupFooter1 });
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.REPORTFILENAME, this.pCRTA, this.pCompName, this.pCRTAAdd, this.pSuggestion, this.pRTAAdd, this.pRTA, this.pFooterLine2, this.pFooterLine1, this.REPORTPATH });
-            foreach (string name in new[] { "RPARAM", "ASSETNAME", "ISREGISTRAROFDDL", "REGISTRARNAME", "REPORTFOOTERSPACING", "ISAUSSIGN", "RptTempClientId", "RptSendRejectionMail", "ReportVersionNumber" })
+            foreach (string name in new[] { "RPARAM", "ASSETNAME", "ISREGISTRAROFDDL", "REGISTRARNAME", "REPORTFOOTERSPACING", "RptTempClientId", "RptSendRejectionMail", "ReportVersionNumber", "bRunDateRunTime", "CADDRESS1", "CADDRESS2", "CADDRESS3", "CCOMPANYCITYSTATEPIN", "CCOMPANYNAME", "CompanyHeader", "Foot", "DFROMDATE", "PREPRINTED", "ReportHeaderTitle", "CITPANNNUMBER", "BPLREGNO", "DTODATE", "NDPID", "NREPORTTOP", "NSORTORDER", "NHTMLPASSWORD", "CFINANCIALYEAR", "AuthorisedSignatory", "cPrintSignature" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "ISAUSSIGN", Type = typeof(bool), Value = false, Visible = false });
         }
     }
 }
