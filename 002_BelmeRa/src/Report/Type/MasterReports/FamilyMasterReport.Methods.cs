@@ -185,13 +185,13 @@ namespace BelmeRa.Report.Type.MasterReports
                                                   + (this._CompanySC.CWEBSITE.Trim() != "" ? "Web Site : " + this._CompanySC.CWEBSITE.Trim() : "");
             cr.Parameters["ITPanNumber"].Value = (this._CompanySC.CITPANNUMBER.Trim() != "" ? "IT PAN NO : " + this._CompanySC.CITPANNUMBER.Trim() + " " : "")
                                                + (this._CompanySC.CCIN.Trim() != "" ? " CIN : " + this._CompanySC.CCIN.Trim() : "");
-            cr.Parameters["ReportName"].Value = fileName;
+            cr.Parameters["pExportFileName"].Value = fileName;
             // Falls back to "N" when the pre-printed option is blank.
             cr.Parameters["PrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
             cr.Parameters["pTopMargin"].Value = Company.Parameters.NReportTop;
             cr.Parameters["RunDate"].Value = (ReportData as ReportBaseSC).bRunDateRunTime;
-            // Carries the chosen folder for full-data output, and null otherwise.
-            cr.Parameters["PrintFullData"].Value = folderName;
+            // Carries the chosen export folder, and null otherwise.
+            cr.Parameters["pExportPath"].Value = folderName;
 
             ReportModel pr = new ReportModel(cr, (ReportData as ReportBaseSC).REPORTOUTPUTTYPE, familyCollection, this);
             // Only PRINT opens a tab here, titled Print1, Print2 and so on, and it clears the
