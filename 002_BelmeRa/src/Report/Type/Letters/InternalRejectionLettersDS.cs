@@ -191,7 +191,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (CurrWindowType == WindowType.InternalRejectionLettersRemat)
             {
                 RptInternalRejectionRematLetter obj = new RptInternalRejectionRematLetter();
-                obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                obj.Parameters["_GetParam"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                 obj.Parameters["xrRFmO"].Value = RFmO;
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
@@ -245,7 +245,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (CurrWindowType == WindowType.InternalRejectionLettersWinDeStat)
             {
                 RptInternalRejectionDestatLetter obj = new RptInternalRejectionDestatLetter();
-                obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                obj.Parameters["objParam"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                 obj.Parameters["xrRFmO"].Value = RFmO;
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
@@ -274,7 +274,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrDPID"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NDPID;
-                obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
+                obj.Parameters["headerTopMargin"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                 if (Lletter1 != null)
@@ -351,7 +351,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (CurrWindowType == WindowType.InternalRejectionLettersWinDIS)
             {
                 RptInternalRejectionDISLetter obj = new RptInternalRejectionDISLetter();
-                obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                obj.Parameters["Param"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                 obj.Parameters["xrRFmO"].Value = RFmO;
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
@@ -360,7 +360,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
                 obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
                 obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["CompName"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
                      ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
@@ -380,7 +380,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrDPID"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NDPID;
-                obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
+                obj.Parameters["iTopMargin"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                 if (Lletter1 != null)
@@ -463,7 +463,7 @@ namespace BelmeRa.Report.Type.Letters
                 if (_RptInternalRejectionAndClientModifyLetterParamSC.IsOnlineModify)
                 {
                     RptClientModifyDPD1 obj = new RptClientModifyDPD1();
-                    obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                    obj.Parameters["SCReportParameters"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                     obj.Parameters["xrRFmO"].Value = RFmO;
                     obj.Parameters["xrRTO"].Value = RTO;
                     obj.Parameters["xrPrint"].Value = Company.Parameters.CPrintRunDate == "True" ? true : false;
@@ -585,7 +585,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (CurrWindowType == WindowType.FailInst)
             {
                 RptFailedInstructionsLetter obj = new RptFailedInstructionsLetter();
-                obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                obj.Parameters["pRptInternalRejectionClientModParam"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                 obj.Parameters["xrRFmO"].Value = RFmO;
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
@@ -639,7 +639,7 @@ namespace BelmeRa.Report.Type.Letters
             else if (CurrWindowType == WindowType.ClientFeesSchemeLetter)
             {
                 RptClientFeesSchemeLetter obj = new RptClientFeesSchemeLetter();
-                obj.Parameters["xrMainPara"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
+                obj.Parameters["CompanyParam"].Value = _RptInternalRejectionAndClientModifyLetterParamSC;
                 obj.Parameters["xrRFmO"].Value = RFmO;
                 obj.Parameters["xrRTO"].Value = RTO;
                 // Exact, case-sensitive "True" only.
@@ -648,7 +648,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrCOMPADDRESS_2"].Value = _mySelectedCompanySC.CADDRESS2;
                 obj.Parameters["xrCOMPADDRESS_3"].Value = _mySelectedCompanySC.CADDRESS3;
                 obj.Parameters["xrCOMPCODE"].Value = _mySelectedCompanySC.CCOMPANYCITYSTATEPIN;
-                obj.Parameters["xrCOMPNAME"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
+                obj.Parameters["CompanyName"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMPHEADER"].Value = _mySelectedCompanySC.CCOMPANYNAME.ToUpper();
                 obj.Parameters["xrCOMMUNICATION"].Value =
                     ((_mySelectedCompanySC.CTELEPHONE.Trim() != "" ? "Ph : " + _mySelectedCompanySC.CTELEPHONE.Trim() : "")
@@ -668,7 +668,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrDPID"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NDPID;
-                obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
+                obj.Parameters["TopMarginPara"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                 if (Lletter1 != null)

@@ -23,7 +23,7 @@ namespace BelmeRa.Report.Type.Letters
             RptCommonLet xtraRpt = new RptCommonLet();
             
             // These names must match the parameters defined on RptCommonLet.
-            xtraRpt.Parameters["_RptCommonLetterParamSC"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
+            xtraRpt.Parameters["settingParameter"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
             xtraRpt.Parameters["_WorkFolderPath"].Value = _fileName;
             xtraRpt.Parameters["_RptWindowTempDefaultPath"].Value = _RptDefaultPath;
             xtraRpt.Parameters["bIntFinal"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.IncludeFinance;
@@ -63,7 +63,7 @@ namespace BelmeRa.Report.Type.Letters
             xtraRpt.Parameters["CSpecialNote"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.CSpecialNote;
             xtraRpt.Parameters["_CompanyPAN"].Value = (_CompanySc.CITPANNUMBER.Trim() != "" ? " PAN NO : " + _CompanySc.CITPANNUMBER.Trim() + "            " : "") + (_CompanySc.CCIN.Trim() != "" ? " CIN No : " + _CompanySc.CCIN.Trim() + "            " : "");
             xtraRpt.Parameters["_ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
-            xtraRpt.Parameters["_ReportTop"].Value = Company.Parameters.NReportTop;
+            xtraRpt.Parameters["TopMarginInc"].Value = Company.Parameters.NReportTop;
             xtraRpt.Parameters["NSORTORDER"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
 
             // With no signatory chosen, both signature parameters keep the report's defaults.

@@ -523,7 +523,7 @@ namespace BelmeRa.Report.Type.Transaction
         private void ShowTransactionReport(List<ReportTranSC> transactions, string filePath, string fileName)
         {
             RptClientTransactionSt report = new RptClientTransactionSt();
-            report.Parameters["TransactionSC"].Value = TransactionSC;
+            report.Parameters["pCompanyInformation"].Value = TransactionSC;
             report.Parameters["CompanyName"].Value = TheCompany.CCOMPANYNAME.ToUpper();
             report.Parameters["Address1"].Value = TheCompany.CADDRESS1;
             report.Parameters["Address2"].Value = TheCompany.CADDRESS2;
@@ -555,7 +555,7 @@ namespace BelmeRa.Report.Type.Transaction
             report.Parameters["LedgerBalance"].Value = TransactionSC.NLedgerBalance;
             report.Parameters["PageSkip"].Value = TransactionSC.PAGESKIP;
             report.Parameters["PrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
-            report.Parameters["ReportTop"].Value = Company.Parameters.NReportTop;
+            report.Parameters["pTopMargin"].Value = Company.Parameters.NReportTop;
             report.Parameters["PrintBranchName"].Value = Company.Parameters.CPrintBranchName == null ? "N" : Company.Parameters.CPrintBranchName;
             report.Parameters["PrintFamilyName"].Value = Company.Parameters.CPrintFamilyName == null ? "N" : Company.Parameters.CPrintFamilyName;
             report.Parameters["HtmlPassword"].Value = Company.Parameters.NHTMLPASSWORD;
