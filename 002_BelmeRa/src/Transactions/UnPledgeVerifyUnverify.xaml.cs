@@ -605,7 +605,7 @@ namespace BelmeRa.Transactions
             param = GetInputParameter();
             param.FileName = UploadedFileName;
             serviceClient.SaveUnPledgeVerifyUnVerifyDetailsCompleted += new EventHandler<SaveUnPledgeVerifyUnVerifyDetailsCompletedEventArgs>(Transaction_SaveUnPledgeVerifyUnVerifyDetailsCompleted);
-            serviceClient.SaveUnPledgeVerifyUnVerifyDetailsAsync(GetInputParameter(), "Save", null);
+            serviceClient.SaveUnPledgeVerifyUnVerifyDetailsAsync(param, "Save", null);
             upload.Visibility = System.Windows.Visibility.Collapsed;
         }
 
