@@ -13,6 +13,7 @@ namespace BelmeRa.Report.Controls
         public DpComboEdit cboDP { get { return dpComboEdit; } set { dpComboEdit = value; } }
         public DpComboEdit cmbDP { get { return dpComboEdit; } set { dpComboEdit = value; } }
         public DpComboEdit cmbDepo { get { return dpComboEdit; } set { dpComboEdit = value; } }
+        public DpComboEdit cboBranch { get { return dpComboEdit; } set { dpComboEdit = value; } }
         public TextEdit AlphaBetical { get; set; } = new TextEdit();
         public Control BranchCriteria { get; set; } = new Control();
         public Control BtnAddSelection { get; set; } = new Control();
@@ -86,7 +87,6 @@ namespace BelmeRa.Report.Controls
         public Control mskClientIdFrom { get; set; } = new Control();
         public Control cboFrom { get; set; } = new Control();
         public Control cboFirm { get; set; } = new Control();
-        public Control cboBranch { get; set; } = new Control();
         public Control btnMarketLot { get; set; } = new Control();
         public Control _FromClientCode { get; set; } = new Control();
         public Control _DematAcNo { get; set; } = new Control();
