@@ -12,8 +12,8 @@ using BelmeRa.Model.Reports;
 namespace BelmeRa.Report.Controls
 {
     // The report screens' names for this control's grid, table view and check box, the forms in
-    // which they hand it their client or RTA lists (each shows the list given in the grid; the
-    // second argument names the screen's own option and changes nothing here), and its clearing.
+    // which they hand it their client or RTA lists (each opens the picker with the grid's current
+    // choices ticked, the second argument as the picker's identity), and its clearing.
     public partial class UDSControl
     {
         public GridControl DgvSelectedClients => dgUDSSearchView;
@@ -38,31 +38,32 @@ namespace BelmeRa.Report.Controls
         public event EventHandler ClientNotFound;
         public event EventHandler SearchClient;
 
-        private void ShowClients(IEnumerable vClients)
+        private void ShowClients(IEnumerable vClients, object vOption)
         {
-            UDSClientCollection = vClients == null ? null : new ObservableCollection<SelectedClientSC>(vClients.OfType<SelectedClientSC>());
-            if (UDSClientCollection != null && UDSClientCollection.Count == 0)
+            var clients = vClients.OfType<SelectedClientSC>().ToList();
+            if (clients.Count == 0)
                 ClientNotFound?.Invoke(this, EventArgs.Empty);
+            SetUDSClientCollection(clients, vOption as string);
         }
 
-        private void ShowRTAs(IEnumerable vRTAs)
+        private void ShowRTAs(IEnumerable vRTAs, object vOption)
         {
-            UDSRTACollection = vRTAs == null ? null : new ObservableCollection<SelectedRTASC>(vRTAs.OfType<SelectedRTASC>());
+            SetRTACollection(vRTAs.OfType<SelectedRTASC>().ToList(), vOption as string);
         }
 
-        public void AddClients(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void AddUDSClientList(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void CreateCblClientDetails(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void GetSingleClient(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void LegalOwnerDetailsDgvDataSourceSusp(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void LoadData(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void LoadUDSClients(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void SetActualCollection(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void SetItemSource(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void ShowClientSearch(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void UpdateClientCollection(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void FillSelectedRTA(IEnumerable vRTAs, object vOption) { ShowRTAs(vRTAs); }
-        public void SetRTAtList(IEnumerable vRTAs, object vOption) { ShowRTAs(vRTAs); }
+        public void AddClients(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void AddUDSClientList(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void CreateCblClientDetails(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void GetSingleClient(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void LegalOwnerDetailsDgvDataSourceSusp(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void LoadData(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void LoadUDSClients(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void SetActualCollection(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void SetItemSource(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void ShowClientSearch(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void UpdateClientCollection(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void FillSelectedRTA(IEnumerable vRTAs, object vOption) { ShowRTAs(vRTAs, vOption); }
+        public void SetRTAtList(IEnumerable vRTAs, object vOption) { ShowRTAs(vRTAs, vOption); }
 
 
         /// <summary>The number of rows the grid shows.</summary>
@@ -83,8 +84,8 @@ namespace BelmeRa.Report.Controls
         public GridColumn DgvColBOID => colClientBoid;
         public GridColumn ClmnCompany { get; } = new GridColumn();
         public Control ifUDS { get; } = new Control();
-        public void ProceedToClient(IEnumerable vClients, object vOption) { ShowClients(vClients); }
-        public void SetClientList(IEnumerable vClients, object vOption) { ShowClients(vClients); }
+        public void ProceedToClient(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
+        public void SetClientList(IEnumerable vClients, object vOption) { ShowClients(vClients, vOption); }
         public void ClearGrid() { dgUDSSearchView.ItemsSource = null; }
         public void ClearAllDatainTagCollections() { dgUDSSearchView.ItemsSource = null; }
     }
