@@ -407,12 +407,14 @@ namespace BelmeRa.Transactions.Instructions
         private void RefreshDisplay()
         {
             dgvInstructionsDetails.RefreshData();
-            UpdateTotals();
+            CalculateGrid();
         }
 
+        // The totals of the details grid; UpdateTotals would reload the instruction.
         private void CalculateGrid()
         {
-            UpdateTotals();
+            UpdateTotalQty();
+            setTotalAmt();
         }
 
         private void setTotalAmt()
@@ -438,7 +440,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void HandleForTransactionCharges()
         {
-            UpdateTotals();
+            CalculateGrid();
         }
 
         private void GetCurrentDuty()
@@ -448,7 +450,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void InstructionsSCCustomUpdatedEvent()
         {
-            UpdateTotals();
+            CalculateGrid();
         }
 
         // Nothing more can be read from the caller: the type switch before it sets the fields.
