@@ -56,12 +56,6 @@ namespace BelmeRa.Transactions.Instructions
         {
         }
 
-        // The upload control of this screen raises no events by name; the handlers named here are
-        // not in the source.
-        private void AddHandler(string eventName, string handlerName, string errorHandlerName)
-        {
-        }
-
         // A file name of its own for each upload, so two uploads never overwrite each other.
         private string GetEncryptedFileName()
         {

@@ -28,7 +28,6 @@ namespace BelmeRa.Transactions.Instructions
         Boolean mIsRowChanged = false;
         MenuViewModel _CurrMenuViewModel;
         WindowType mCurrWindowType;
-        string CFILENAME;
         BelmeRa.Model.Masters.Instructions mCurrInstructionType;
         Boolean mIsBulkVerify;
         string cIgnorehighvalue = default(string);
