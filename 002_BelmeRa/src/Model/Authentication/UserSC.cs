@@ -128,14 +128,6 @@ namespace BelmeRa.Model.Authentication
             set { SetValue(ref _DataString, value, "DataString"); }
         }
 
-        private BelmeRa.Model.Transactions.InstructionVerifyParamSC _FirmNumber;
-        [DataMember]
-        public BelmeRa.Model.Transactions.InstructionVerifyParamSC FirmNumber
-        {
-            get { return _FirmNumber; }
-            set { SetValue(ref _FirmNumber, value, "FirmNumber"); }
-        }
-
         private DateTime _FutureDate;
         [DataMember]
         public DateTime FutureDate

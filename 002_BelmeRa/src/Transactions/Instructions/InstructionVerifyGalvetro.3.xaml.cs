@@ -44,12 +44,12 @@ namespace BelmeRa.Transactions.Instructions
 
         private void CalculateTextTotal()
         {
-            if (c5cb7a33dade9cf4df7bdab8d851a9d8b != null)
+            if (currInstructionVerify != null)
             {
                 // Counts rows with CREJECTED "0" and "1" separately. Rows with any other value are
                 // counted in neither.
-                this.cc85f0fdf70e59d7322ae98ebb1fd62e6.Text = c5cb7a33dade9cf4df7bdab8d851a9d8b.Where(x => x.CREJECTED == "0").Count().ToString();
-                this.c64f3b3b445b0d145946ceedda001c585.Text = c5cb7a33dade9cf4df7bdab8d851a9d8b.Where(x => x.CREJECTED == "1").Count().ToString();
+                this.cc85f0fdf70e59d7322ae98ebb1fd62e6.Text = currInstructionVerify.Where(x => x.CREJECTED == "0").Count().ToString();
+                this.c64f3b3b445b0d145946ceedda001c585.Text = currInstructionVerify.Where(x => x.CREJECTED == "1").Count().ToString();
             }
             else
             {
@@ -243,7 +243,7 @@ namespace BelmeRa.Transactions.Instructions
 
                             // The copy goes into the list counted by CalculateTextTotal, and the
                             // original leaves the working grid below.
-                            c5cb7a33dade9cf4df7bdab8d851a9d8b.Add(new InstructionVerifySC()
+                            currInstructionVerify.Add(new InstructionVerifySC()
                             {
                                 CSERIALNO = CurRow.CSERIALNO,
                                 DEXECUTIONDATE = CurRow.DEXECUTIONDATE,
@@ -346,7 +346,7 @@ namespace BelmeRa.Transactions.Instructions
             // and the counters recalculated right after the request is sent, not when it
             // completes.
             base.IsLoading = true;
-            this.Transaction.GetInstructionVerifyAsync(User.Current.FirmNumber);
+            this.Transaction.GetInstructionVerifyAsync(GetInstructionVerifyParam());
             this.InitiliazeGrid();
             this.CalculateTextTotal();
         }

@@ -17,10 +17,10 @@ namespace BelmeRa.Transactions.Instructions
     public partial class InstructionVerifyGalvetro : BaseControl, IBaseControl
     {
         private TransactionsSrvClient Transaction;
-        private List<InstructionVerifySC> currInstructionVerify;
+        // The rows Save sends as CSV: the reject path adds each rejected row, the counters count them.
+        private List<InstructionVerifySC> currInstructionVerify = new List<InstructionVerifySC>();
         private string currCSVData;
         private int c0ba249e31eba23a77a84959157d02ded;
-        private List<InstructionVerifySC> c5cb7a33dade9cf4df7bdab8d851a9d8b;
         private InstructionVerifyRejectDialog rejectDialog;
         private bool isRejectDialogOpen;
         private MenuViewModel mMenuViewModel;
