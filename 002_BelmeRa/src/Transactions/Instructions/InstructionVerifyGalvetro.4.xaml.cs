@@ -274,7 +274,7 @@ namespace BelmeRa.Transactions.Instructions
                 SaveInstVerifyParamSC currInstVerifyParam = new SaveInstVerifyParamSC();
                 currInstVerifyParam = GetSaveVerifyInstructionsParam();
                 currInstVerifyParam.CFILENAME = currCSVData;
-                UploadControl.Visibility = Visibility.Collapsed;
+                uploadControl.Visibility = Visibility.Collapsed;
                 WriteLines("processs", "uploadfilePath", "Transaction_SaveInstructionVerifyAsync started" + currInstVerifyParam.CFILENAME);
                 // The handler is attached before the async call so the completion cannot be
                 // missed. Each pass adds one more subscription, so repeated uploads on the same
