@@ -118,18 +118,18 @@ namespace BelmeRa.Transactions.Instructions {
                 // Leaves CRUD.IsEnabled and the read-only state as they were, unlike WRITE.
                 case Model.WindowType.WRITE_EARLY:
                     ToggleSettlementEarly = true;
-                    currMenuName = "Transac For Early Pay In";
+                    currMenuName = "Transaction For Early Pay In";
                     dgvInstructionsDetails.Columns["IMATCH"].Visible = false;
                     break;
                 case Model.WindowType.AUTHORIZE:
-                    currMenuName = "Transac For Early Pay In View";
+                    currMenuName = "Transaction For Early Pay In View";
                     this.rbtnOne.IsSelected = true;
                     operations.IsEnabled = true;
                     break;
                 // Import and export show the same set of quantity columns; keep the two lists in
                 // step.
                 case Model.WindowType.IMPORT:
-                    currMenuName = "Transac For Early Pay In Import";
+                    currMenuName = "Transaction For Early Pay In Import";
                     this.rbtnTwo.IsSelected = true;
                     operations.IsEnabled = true; 
                     dgvInstructionsDetails.Columns["ISELECT"].Visible = true;
@@ -142,7 +142,7 @@ namespace BelmeRa.Transactions.Instructions {
                     dgvInstructionsDetails.Columns["IRQTY"].Visible = true;
                     break;
                 case Model.WindowType.EXPORT:
-                    currMenuName = "Transac For Early Pay In Export";
+                    currMenuName = "Transaction For Early Pay In Export";
                     this.rbtnThree.IsSelected = true;
                     operations.IsEnabled = true;
                     dgvInstructionsDetails.Columns["ISELECT"].Visible = true;
@@ -157,7 +157,7 @@ namespace BelmeRa.Transactions.Instructions {
                 // Hides the columns import and export show, plus two further acknowledgement-only
                 // columns.
                 case Model.WindowType.ACK:
-                    currMenuName = "Transac For Early Pay In Acknowledgement";
+                    currMenuName = "Transaction For Early Pay In Acknowledgement";
                     this.rbtnConfirmation.IsSelected = true;
                     operations.IsEnabled = true;
                     dgvInstructionsDetails.Columns["IAVAILQT"].Visible = false;
@@ -173,7 +173,7 @@ namespace BelmeRa.Transactions.Instructions {
                     break;
                 // The authorized view enables export and import but not authorise or acknowledge.
                 case Model.WindowType.VIEW:
-                    currMenuName = "Transac For Early Pay In Authorized View";
+                    currMenuName = "Transaction For Early Pay In Authorized View";
                     mblnAuthorizedView = true;
                     operations.IsEnabled = true;
                     rbtnThree.IsEnabled = true;
