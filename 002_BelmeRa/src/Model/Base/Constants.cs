@@ -142,7 +142,7 @@ namespace BelmeRa.Model
         public const string AccountNotExists = nameof(AccountNotExists);
         public const string DORMANTCHECKER = nameof(DORMANTCHECKER);
         public const string DRNISSUEAPPROVAL = nameof(DRNISSUEAPPROVAL);
-        public const string INSTRUCTION_PENDING_FORM = nameof(INSTRUCTION_PENDING_FORM);
+        public const string INSTRUCTION_PENDING_FORM = "Pending to Upload"; // the user state InstructionVerify's completion compares
         public const string NULL = nameof(NULL);
         public const string RE_VERIFY = nameof(RE_VERIFY);
         public const string SELECT = nameof(SELECT);
