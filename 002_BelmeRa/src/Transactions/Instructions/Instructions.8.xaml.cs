@@ -54,9 +54,9 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         private void UpdateTotalQty() {
 
-            txtTotalQty.Text = string.Format(@"0:N2", InstructionISIN.Sum(p => p.NHELDQTY));
+            txtTotalQty.Text = string.Format(@"{0:N2}", InstructionISIN.Sum(p => p.NHELDQTY));
 
-            txtTotalHoldQty.Text = string.Format(@"0:N2", InstructionISIN.Sum(p => p.NORGQTY));
+            txtTotalHoldQty.Text = string.Format(@"{0:N2}", InstructionISIN.Sum(p => p.NORGQTY));
             if (CurrInstructions.CTRANSFERREASONCODE == "AF" ||
                 CurrInstructions.CTRANSFERREASONCODE == "AG" ||
                 CurrInstructions.CTRANSFERREASONCODE == "M7" ||
@@ -77,7 +77,7 @@ namespace BelmeRa.Transactions.Instructions
                         CurrInstructions.NCONSIDERATIONAMT -= item.Key.NCONAMT;
                     }
                 }
-            }else { txtTotalConAmt.Text = string.Format(@"0:N2", 0); }
+            }else { txtTotalConAmt.Text = string.Format(@"{0:N2}", 0); }
         }
 
         /// <summary>
