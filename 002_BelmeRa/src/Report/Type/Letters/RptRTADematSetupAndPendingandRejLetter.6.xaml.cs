@@ -15,7 +15,7 @@ namespace BelmeRa.Report.Type.Letters
 {
     public partial class RptRTADematSetupAndPendingandRejLetter : BaseControl, IBaseControl
     {
-        private DevExpress.Xpf.Editors.CheckEdit _chkNormalAdvancedSlider;
+        private DevExpress.Xpf.Editors.CheckEdit _chkNormalAdvancedSlider { get => _chkUDS; set => _chkUDS = value; }
         private void OnSwitchToCheckedModeClosed(object src, EventArgs res)
         {
             // The handler leaves the shared MyMessageHelper.Closed event before anything else

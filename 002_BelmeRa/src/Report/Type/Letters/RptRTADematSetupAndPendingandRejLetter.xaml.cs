@@ -19,7 +19,7 @@ namespace BelmeRa.Report.Type.Letters
 	public partial class RptRTADematSetupAndPendingandRejLetter : BaseControl, IBaseControl
 	{
 		private CompanySC _company;
-		private CheckEdit _chkUDS => _chkNormalAdvancedSlider;
+		private CheckEdit _chkUDS;
 		private CheckEdit _chkSelect;
 		private int _selectedCount;
 		private List<SelectedRTASC> _actualRTAs;
