@@ -413,6 +413,7 @@ namespace BelmeRa.Report.Type.Letters
                         {
                             // Printing waits for the alignment prompt. MsBoxClose, attached to the
                             // prompt's Closed event, runs when the user closes it.
+                            _ItemSource = _LstData;
                             _MsgClose = new EventHandler(MsBoxClose);
                             MyMessageHelper.Closed += _MsgClose;
                             MyMessageBox ms = MyMessageHelper.ShowConfirmation("Check the printer Allignment.");
