@@ -333,8 +333,8 @@ namespace BelmeRa.Report.Type
 
         private void ConstructReportAndFillData(string strDownloadPath = null)
         {
-            // One report is built per response from OrganiseForStatement, each with its own
-            // FileName and the shared download path.
+            // One report is built per response from TransIPOISINStatementReportConfiguration, each
+            // with its own FileName and the shared download path.
             foreach (ReportServiceResponse RptServiceResponse in _ReportServiceResponselst)
             {
                 List<TransIPOISINStatementReportSC> oDataList = RptServiceResponse.DataList as List<TransIPOISINStatementReportSC>;
@@ -549,9 +549,9 @@ namespace BelmeRa.Report.Type
                     }
                     else
                     {
-                        DirectoryBrowserDialog oDirectoryBrowserDialog = new DirectoryBrowserDialog();
+                        var oReportConfig = new ReportConfiguration.TransIPOISINStatementReportConfig();
                         var _MainReportServiceResponseList = oContainer.GetSourceOfType<List<TransIPOISINStatementReportSC>>(0);
-                        _ReportServiceResponselst = oDirectoryBrowserDialog.OrganiseForStatement(_MainReportServiceResponseList, _ReportData);
+                        _ReportServiceResponselst = oReportConfig.TransIPOISINStatementReportConfiguration(_MainReportServiceResponseList, _ReportData);
 
                         string ExportDirPath = string.Empty;
 
