@@ -27,6 +27,7 @@ namespace BelmeRa.File.Import
                         select new AllFilesImportSC2()
                         {
                             ImportName = c.CDESCRIPTION,
+                            CurvesListID = Data.Companies.IndexOf(c),
                             FileName = string.Empty,
                             FileCode = A.Z("399143"),
                             MyUploadItem = null,
@@ -40,6 +41,7 @@ namespace BelmeRa.File.Import
                         select new AllFilesImportSC2()
                         {
                             ImportName = c.CDESCRIPTION,
+                            CurvesListID = Data.Companies.IndexOf(c),
                             FileName = string.Empty,
                             FileCode = A.Z("399205"),
                             MyUploadItem = null,
@@ -51,6 +53,7 @@ namespace BelmeRa.File.Import
                         select new AllFilesImportSC2()
                         {
                             ImportName = c.CDESCRIPTION,
+                            CurvesListID = Data.Companies.IndexOf(c),
                             FileName = string.Empty,
                             FileCode = A.Z("399259"),
                             MyUploadItem = null,
@@ -62,6 +65,7 @@ namespace BelmeRa.File.Import
                         select new AllFilesImportSC2()
                         {
                             ImportName = c.CDESCRIPTION,
+                            CurvesListID = Data.Companies.IndexOf(c),
                             FileName = string.Empty,
                             FileCode = A.Z("399317"),
                             MyUploadItem = null,
