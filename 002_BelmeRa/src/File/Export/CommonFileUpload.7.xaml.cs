@@ -44,7 +44,7 @@ namespace BelmeRa.File.Export
         #endregion
 
         #region Layout Events...
-        private void AttachLayoutEvents()
+        private void AttachLayoutEvents(bool vWithDb = true)
         {
             backStage.SelectedTabChanged += ParameterTab_SelectedTabChanged;
 
@@ -59,15 +59,15 @@ namespace BelmeRa.File.Export
 
             chkExportAll.Validate += ChkExportAll_Validate;
 
-            dgvExportList.ColumnsPopulated += DgvExportList_ColumnsPopulated;
+            if (vWithDb) dgvExportList.ColumnsPopulated += DgvExportList_ColumnsPopulated;
             dgvExportList.ItemsSourceChanged += DgvExportList_ItemsSourceChanged;
             dgvExportListView.InvalidRowException += DgvExportListView_InvalidRowException;
 
-            dgvExportPendingList.ColumnsPopulated += DgvExportPendingList_ColumnsPopulated;
+            if (vWithDb) dgvExportPendingList.ColumnsPopulated += DgvExportPendingList_ColumnsPopulated;
             dgvExportPendingList.ItemsSourceChanged += DgvExportPendingList_ItemsSourceChanged;
             dgvExportPendingListView.InvalidRowException += DgvExportPendingListView_InvalidRowException;
 
-            dgvRecentExportList.ColumnsPopulated += DgvRecentExportList_ColumnsPopulated;
+            if (vWithDb) dgvRecentExportList.ColumnsPopulated += DgvRecentExportList_ColumnsPopulated;
             dgvRecentExportList.ItemsSourceChanged += DgvRecentExportList_ItemsSourceChanged;
             dgvRecentExportListView.InvalidRowException += DgvRecentExportListView_InvalidRowException;
         }

@@ -128,6 +128,9 @@ namespace BelmeRa.File.Export
     {
       
       InitializeComponent();
+      // The grids' ColumnsPopulated handlers rebind DataContext to db, which only the other
+      // constructor sets, so they stay off here.
+      AttachLayoutEvents(false);
       CurrImportType = vExportType;
       if ((int) CurrImportType == 311)
         _isEnabled = false;
