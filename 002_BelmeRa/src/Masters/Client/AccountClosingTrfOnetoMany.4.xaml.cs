@@ -60,7 +60,7 @@ namespace BelmeRa.Masters.Client
                     case nameof(AccountData.CCLIENTBOID):
                         {
                             Model.ClientDetailsSC selectedBORow = (Model.ClientDetailsSC)e.GridSelectedItem;
-                            ApplyBoDetailsValues(selectedBORow);
+                            cdTransfertoAccount_CustomEventOnBOIdChanged(selectedBORow);
                             break;
                         }
                     // Result of the F2 help on the search column. The picked client's BO ID and

@@ -77,6 +77,8 @@ namespace BelmeRa.Masters.Client
         private List<AcClsISINDetails> colTransferDetails;
         /// <summary>Callback lines written beside the holding CSV of a merger/demerger closure.</summary>
         private List<string> arlCDKCSV = new List<string>();
+        /// <summary>Key of the help list being fetched: the list opens under it when it arrives.</summary>
+        private string SearchIdentity;
 
         /// <summary>True when "pending all" is ticked.</summary>
         private bool IsChecked
@@ -186,20 +188,14 @@ namespace BelmeRa.Masters.Client
             return fnNewFileName();
         }
 
-        private void ApplyBoDetailsValues(ClientDetailsSC vRow)
-        {
-            AccountData.CCLIENTBOID = vRow.CCLIENTBOID;
-            AccountData.CCLIENTNAME = vRow.CCLIENTNAME;
-        }
-
         private void ShowSearch(List<NSDLDetailsSC> vList, string vText = null)
         {
-            ShowHelp(vList, CConstantsSC.ExecutingDPHD, vText);
+            ShowHelp(vList, SearchIdentity, vText);
         }
 
         private void ShowSearch(List<ClientDetailsSC> vList, string vText = null)
         {
-            ShowHelp(vList, nameof(AccountData.CCLIENTBOID), vText);
+            ShowHelp(vList, SearchIdentity, vText);
         }
 
         private void ShowSearch(List<ACTranfClientDetailsSC> vList, string vText = null)
@@ -220,6 +216,7 @@ namespace BelmeRa.Masters.Client
 
         private void TransferToPopUp(string vText)
         {
+            SearchIdentity = nameof(AccountData.CCLIENTBOID);
             if (_ClientList != null)
             {
                 ShowSearch(_ClientList, vText);
@@ -239,6 +236,7 @@ namespace BelmeRa.Masters.Client
             }
             else
             {
+                SearchIdentity = vIdentity;
                 IsLoading = true;
                 _HelpersSrvClient.GetClientListAsync(cboDP.SelectedFirmNumber, string.Empty, false);
             }

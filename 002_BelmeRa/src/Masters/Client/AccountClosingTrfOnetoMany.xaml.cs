@@ -23,16 +23,16 @@ namespace BelmeRa.Masters.Client
         private string CurCHOLDINGTYPEDESCRIPTION;
         private BelmeRa.Model.Masters.Client.AcClsISINDetails CurrentISINRow;
 
-        /// <summary>Search and state keys of AccountClosingTrfOnetoMany; their values are not in the source (each is its own name).</summary>
+        /// <summary>Search and state keys of AccountClosingTrfOnetoMany: the reason, DP and BO keys are those fnSearch opens its lists under; the others' values are not in the source (each is its own name).</summary>
         internal static class CConstantsSC
         {
             internal const string ContBoSearch = nameof(ContBoSearch);
             internal const string ContDpSearch = nameof(ContDpSearch);
             internal const string DPClientBOHD = nameof(DPClientBOHD);
             internal const string EditState = nameof(EditState);
-            internal const string ExecutingDPHD = nameof(ExecutingDPHD);
-            internal const string ReasonCodeClosing = nameof(ReasonCodeClosing);
-            internal const string SearchClientBO = nameof(SearchClientBO);
+            internal const string ExecutingDPHD = "DpidSearch";
+            internal const string ReasonCodeClosing = "StatusWiseSearch";
+            internal const string SearchClientBO = "BoSearch";
             internal const string SearchISIN = nameof(SearchISIN);
         }
 
@@ -132,6 +132,7 @@ namespace BelmeRa.Masters.Client
             AccountData.NINITIATEDBYDP = 1;
             AccountData.NTRANNO = 1;
             StackPanel2.IsEnabled = true;
+            StackPanelBOandNSDL_Info(true);
             HoldingList = new List<InstructionBOHoldingSC>();
             InstructionISIN = new ObservableCollection<AcClsISINDetails>();
             base.CurrCRUDControl.SetEnable(ButtonType.Print, false);

@@ -358,6 +358,7 @@ namespace BelmeRa.Masters.Client
             }
             else
             {
+                SearchIdentity = vSearchType;
                 base.IsLoading = true;
                 _HelpersSrvClient.GetNSDLDPDetailsCompleted += _HelpersSrvClient_GetNSDLDPDetailsCompleted;
                 _HelpersSrvClient.GetNSDLDPDetailsAsync(cboDP.SelectedFirmNumber, string.Empty, false);
