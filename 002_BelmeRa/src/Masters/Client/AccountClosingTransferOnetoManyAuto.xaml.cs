@@ -304,7 +304,7 @@ namespace BelmeRa.Masters.Client
             operations.DeleteFunc = DeleteFunc;
             operations.ValidateFunc = CurrCRUDControl_ControlClickSave;
             operations.CancelFunc = CurrCRUDControl_ControlClickCancel;
-            operations.SearchFunc = CurrCRUDControl_ControlClickReview;
+            operations.SearchFunc = CurrCRUDControl_ControlClickEmail;
         }
 
         public void Dispose()

@@ -125,6 +125,7 @@ namespace BelmeRa.Masters.Client
             _TransactionSrvClient.GetNSDLDPNameCompleted += Transaction_GetNSDLDPNameCompleted;
             _HelpersSrvClient.GetNSDLDPDetailsCompleted += _HelpersSrvClient_GetNSDLDPDetailsCompleted;
             _HelpersSrvClient.GetClientListCompleted += _HelpersSrvClient_GetClientListCompleted;
+            LoadAccountClosingDefaultDetails();
         }
         #endregion
 
