@@ -30,11 +30,12 @@ namespace BelmeRa.Masters
         private long PrevBookNumber;
         private List<BelmeRa.Model.HelpList.BookNoSC> DisIssueNoList;
 
-        /// <summary>Keys and messages of IssueInstructionBook; their values are not in the source (each is its own name).</summary>
+        /// <summary>Keys and messages of IssueInstructionBook; their values are not in the source (each is its own name), but the
+        /// search key, which takes the one the permanent pick handler (.4) passes over.</summary>
         internal static class RegisterResources
         {
             internal const string ChangeControlEnableState = nameof(ChangeControlEnableState);
-            internal const string IssueInstructionBook = nameof(IssueInstructionBook);
+            internal const string IssueInstructionBook = "IGNORED_SEARCH";
             internal const string IssueInstruction_BankAccNoInfo = nameof(IssueInstruction_BankAccNoInfo);
             internal const string IssueInstruction_BookNoInfo = nameof(IssueInstruction_BookNoInfo);
             internal const string NoRecordToCreate = nameof(NoRecordToCreate);
