@@ -2,8 +2,8 @@ namespace AppControls
 {
     /// <summary>
     /// The state of a screen as its CRUD bar (Operations.CurrFormState) sets it. IsIdeal is the
-    /// idle state; the three Validation states are transient, raised around a save. The members
-    /// after them are set and tested by the program's screens themselves.
+    /// idle state, which the screens also name View; the three Validation states are transient, raised
+    /// around a save. The members after them are set and tested by the program's screens themselves.
     /// </summary>
     public enum FormStates
     {
@@ -22,7 +22,6 @@ namespace AppControls
         ValidationStarted,
         ValidationFailed,
         ValidationSuccessful,
-        View,
         Verify,
         Display,
         Details,
@@ -42,6 +41,7 @@ namespace AppControls
         Current,
         CRUD_VIEW,
         All_Forms_Close,
-        LookupEdit
+        LookupEdit,
+        View = IsIdeal
     }
 }
