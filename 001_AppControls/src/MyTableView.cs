@@ -66,8 +66,8 @@ namespace AppControls
         public event GridReportGenerationHandler BeforeReportGeneration;
 
         /// <summary>
-        /// For a view's handler (object view, string fieldName) that opens the screen's search
-        /// panel; nothing in the view raises it.
+        /// Raised on F2 on a column with the grid's rows and that column's field name, which the
+        /// screen's handler (object view, string fieldName) gives its search panel.
         /// </summary>
         public delegate void ShowSearchPanelHandler(object view, string fieldName);
 
@@ -569,6 +569,8 @@ Application.Current.Resources["YellowRow"] as Style;
 
             this.CellValueChanged -= MyTableView_CellValueChanged;
         }
+        public void BeginEdit() { BeginEditExtended(); }
+        public new void CancelEdit() { CancelEditExtended(); }
         void MyTableView_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
         {
             e.ExceptionMode = ExceptionMode.NoAction;
@@ -2031,6 +2033,12 @@ Convert.ToString(Grid.GetCellValue(i, Grid.Columns[j]));
                         base.OnPreviewKeyDown(e);
                         return;
                     }
+                }
+
+                if (e.Key == Key.F2 && ShowSearchPanel != null && this.Grid.CurrentColumn != null)
+                {
+                    e.Handled = true;
+                    ShowSearchPanel(this.Grid.ItemsSource, this.Grid.CurrentColumn.FieldName);
                 }
 
                 // Numpad plus and minus with Shift add and delete rows. Tab on the last focusable

@@ -358,8 +358,6 @@ namespace DevExpress.Xpf.Grid
     {
         /// <summary>Cancels the row being edited; the stand-in keeps no edit state, so nothing is undone.</summary>
         public void CancelEdit() { }
-        /// <summary>Opens the focused row for editing; the stand-in keeps no edit state.</summary>
-        public void BeginEdit() { }
         public static readonly DependencyProperty AutoWidthProperty = DependencyProperty.Register("AutoWidth", typeof(bool), typeof(TableView));
         public bool AutoWidth { get { return (bool)GetValue(AutoWidthProperty); } set { SetValue(AutoWidthProperty, value); } }
         public static readonly DependencyProperty AllowBestFitProperty = DependencyProperty.Register("AllowBestFit", typeof(bool), typeof(TableView));
