@@ -92,12 +92,15 @@ namespace AppControls
             webClient.OpenReadAsync(new Uri(vPath, UriKind.Absolute));
         }
         /// <summary>
-        /// The program's shared folder (a "Shared" folder beside the program), under which the
-        /// export files are written.
+        /// The program's shared folder, "Share" in the program's folder: its Outgoing folder (made
+        /// here) takes the export files, and cutting its five last characters gives the program's
+        /// folder, where AccountClosingTrfOnetoMany puts its dated folders.
         /// </summary>
         public static string GetSharedPath()
         {
-            return System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Shared");
+            string path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Share");
+            Directory.CreateDirectory(System.IO.Path.Combine(path, "Outgoing"));
+            return path;
         }
         /// <summary>
         /// For three arguments the format becomes "{0},{1},{2}", giving "a,b,c". Values are neither
