@@ -27,14 +27,13 @@ namespace AppControls
         {
             get { return _ContentPresenter.Content; }
             // Content set from XAML lands here through the ContentProperty attribute. Anything
-            // other than a LayoutControl shows a message and skips building the base layout,
-            // leaving the panels null.
+            // other than a FrameworkElement shows a message and skips building the base layout.
             set
             {
                 _ContentPresenter.Content = value;
                 if (_ContentPresenter != null)
                 {
-                    CurrLayoutControl = _ContentPresenter.Content as LayoutControl;
+                    CurrLayoutControl = _ContentPresenter.Content as FrameworkElement;
                     if (CurrLayoutControl == null)
                     {
                         MessageBox.Show("Please Use Layout Control in your Main Content.");
@@ -44,7 +43,7 @@ namespace AppControls
                 }
             }
         }
-        internal LayoutControl CurrLayoutControl;
+        internal FrameworkElement CurrLayoutControl;
         Grid BaseGrid;
         Grid Overlay;
         public DXTabControl TabControl;

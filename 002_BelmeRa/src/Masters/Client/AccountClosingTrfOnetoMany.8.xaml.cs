@@ -216,7 +216,7 @@ namespace BelmeRa.Masters.Client
                 layoutMain.Children.Add(element);
             }
 
-            this.Content = layoutMain;
+            this.UserContent = layoutMain;
         }
         #endregion Layout
 
