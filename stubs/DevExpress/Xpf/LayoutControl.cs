@@ -99,8 +99,8 @@ namespace DevExpress.Xpf.LayoutControl
         public object Condition { get { return (object)GetValue(ConditionProperty); } set { SetValue(ConditionProperty, value); } }
         public static readonly DependencyProperty HiddenPropertyValueProperty = DependencyProperty.Register("HiddenPropertyValue", typeof(object), typeof(HideElementOnCondition));
         public object HiddenPropertyValue { get { return (object)GetValue(HiddenPropertyValueProperty); } set { SetValue(HiddenPropertyValueProperty, value); } }
-        public static readonly DependencyProperty HideStoryboardProperty = DependencyProperty.Register("HideStoryboard", typeof(Storyboard), typeof(HideElementOnCondition));
-        public Storyboard HideStoryboard { get { return (Storyboard)GetValue(HideStoryboardProperty); } set { SetValue(HideStoryboardProperty, value); } }
+        public static readonly DependencyProperty HideStoryboardProperty = DependencyProperty.Register("HideStoryboard", typeof(object), typeof(HideElementOnCondition));
+        public object HideStoryboard { get { return GetValue(HideStoryboardProperty); } set { SetValue(HideStoryboardProperty, value); } }
         public static readonly DependencyProperty ShowStoryboardProperty = DependencyProperty.Register("ShowStoryboard", typeof(Storyboard), typeof(HideElementOnCondition));
         public Storyboard ShowStoryboard { get { return (Storyboard)GetValue(ShowStoryboardProperty); } set { SetValue(ShowStoryboardProperty, value); } }
     }
