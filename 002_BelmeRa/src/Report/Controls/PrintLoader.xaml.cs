@@ -85,7 +85,7 @@ namespace BelmeRa.Report.Controls
                 // This runs on any real change of ProgressVisibility. Its default is true, so
                 // setting it to false starts the truck exit.
                 printLoader.cProgressMain.TruckExit();
-                (printLoader.cProgressMain.Resources["truckExit"] as System.Windows.Media.Animation.Storyboard).Completed += (sb, ee) =>
+                (printLoader.cProgressMain.Resources["DriveInTruck"] as System.Windows.Media.Animation.Storyboard).Completed += (sb, ee) =>
                 {
                     // Handlers get the storyboard's Completed sender, not this control.
                     if (printLoader.PrintCompleted != null)
