@@ -638,7 +638,7 @@ namespace BelmeRa.Masters
                 if (_DataItem.NValueMember == 2 || _DataItem.NValueMember == 3)
                 {
                     dgvView.CheckBoxEnable = false;
-                    dgvCMDetails.Columns["colMapCmId"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
+                    colMapCmId.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                     if (_DataItem.NValueMember == 3)
                     {
                         CMDetailsList.ToList().ForEach(x => x.cMapCmId = true);
@@ -651,7 +651,7 @@ namespace BelmeRa.Masters
                 else
                 {
                     dgvView.CheckBoxEnable = true;
-                    dgvCMDetails.Columns["colMapCmId"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+                    colMapCmId.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
                 }
             }
         }
