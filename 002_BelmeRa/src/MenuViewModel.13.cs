@@ -136,7 +136,7 @@ namespace BelmeRa
             ICountryMaster = _menuCommand.GetCommand<BelmeRa.Masters.ViewMaster.CountryMaster>();
             INarrationMaster = _menuCommand.GetCommand<BelmeRa.Masters.ViewMaster.NarrationMaster>();
             IAccountClosingTransfer = _menuCommand.GetCommand<BelmeRa.Masters.Client.AccountClosingTransfer>(WindowType.AccountClosingTransfer);
-            IAccountClosingTransferOneToMany = _menuCommand.GetCommand<BelmeRa.Masters.Client.AccountClosingTrfOnetoMany>(WindowType.AccountClosingTransferOnetoMany);
+            IAccountClosingTransferOneToMany = _menuCommand.GetCommand<BelmeRa.Masters.Client.AccountClosingTrfOnetoMany>(WindowType.AccountClosingTransferOneToMany);
             IAccountClosingApproved = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.AccountClosingApproved);
             IAccountClosingCancelled = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.AccountClosingCancelled);
             IAccountClosingVerify = _menuCommand.GetCommand<BelmeRa.Masters.BOVerifyUnverify>(WindowType.VerifyClosures);
