@@ -163,7 +163,7 @@ namespace BelmeRa.Masters
             if (this.operations.CurrFormState == FormStates.View)
                 return;
 
-            var source = cde9596b76fe25c491196f751a96f93ee.SelectedItem as ComboBoxData;
+            var source = cboBookType.SelectedItem as ComboBoxData;
             if (source == null) return;
 
             // Book type L enables the loose-slip editors, clears the book dates, book numbers and
@@ -382,7 +382,7 @@ namespace BelmeRa.Masters
             c68a1fb994ba13cc0e84c5903199a0a72.ItemsSource = comboBoxData;
 
             IssueInstructions = filltrInstList;
-            this.cde9596b76fe25c491196f751a96f93ee.ItemsSource = ((List<object>)sourceContainer)[7] as ComboBoxSource;
+            this.cboBookType.ItemsSource = ((List<object>)sourceContainer)[7] as ComboBoxSource;
             // The form is cleared before the loaded slip list is displayed and assigned to the
             // editors.
             this.IssueInstructionBook_Clear(false);
