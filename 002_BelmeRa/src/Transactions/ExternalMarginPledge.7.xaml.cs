@@ -56,7 +56,7 @@ namespace BelmeRa.Transactions
             dgvISINView.CellValueChanged -= DgvISINView_CellValueChanged;
             dgvISINView.GridRowStateChanged -= DgvISINView_GridRowStateChanged;
             dgvISINView.ValidateRow -= DgvISINView_ValidateRow;
-            cea3ba90965f82cba2b1f48af27d5e0ee.SelectedIndexChanged -= CboType_SelectedIndexChanged;
+            cboPledgeType.SelectedIndexChanged -= CboType_SelectedIndexChanged;
             cda578da24215b6e1504b2bea33672742.Validate -= DtpEffective_Validate;
             c16f15abfd4d10653585a0d5e7456c2c8.Validate -= DtpExpiry_Validate;
             ce5f3bc5ac4790ca946a3f076848709c9.Validate -= DtpSetup_Validate;
@@ -72,8 +72,8 @@ namespace BelmeRa.Transactions
             // released along with the control.
             cmbFirmNo.ItemsSource = null;
             cmbFirmNo = null;
-            cea3ba90965f82cba2b1f48af27d5e0ee.ItemsSource = null;
-            cea3ba90965f82cba2b1f48af27d5e0ee = null;
+            cboPledgeType.ItemsSource = null;
+            cboPledgeType = null;
             ce2b665e70db71510f80ae552125b3dfd.ItemsSource = null;
             ce2b665e70db71510f80ae552125b3dfd = null;
             dgvIsinDetails.ItemsSource = null;
