@@ -12,6 +12,8 @@ namespace BelmeRa.Masters.Client
     /// </summary>
     public partial class ClientBase
     {
+        // GetDetails' name of the BO search box.
+        private DevExpress.Xpf.Editors.TextEdit AccText => cTxtBoSearch;
         /// <summary>
         /// This method returns client details after validation.
         /// </summary>
