@@ -38,7 +38,7 @@ namespace BelmeRa.Transactions.Instructions
         List<EarlyPayInClientsSC> CurrentEarlyPayInClientsSC;
         List<ComboBoxData> TranscationReasonList;
         CommonResultWindow oCommonResultWindow;
-        List<ComboBoxData> mCMIDList;
+        List<ComboBoxData> mCMIDList => InputCMIDList; // the CM ID list the exchange change and the CM ID search load
         List<string> mPrimaryCodes = new List<string>();
         List<string> mSecondaryCodes = new List<string>();
         string mRequestId;
