@@ -519,8 +519,7 @@ namespace BelmeRa.Masters
             // Branch stays null until the voucher load completes, so an early DP change is
             // ignored.
             if (Branch == null || e.NewValue == null) { return; }
-            // The DP editor's value must be an int firm number.
-            cboBranch.ItemsSource = Branch.Where(bC => bC.NFIRMNUMBER == (int)e.NewValue).ToList();
+            cboBranch.ItemsSource = Branch.Where(bC => bC.NFIRMNUMBER == cboDP.SelectedFirmNumber).ToList();
         }
         #endregion
 
