@@ -419,6 +419,7 @@ namespace BelmeRa.Masters
 
         private void cboCriteriagrpadd_EditValueChanged(object sender, DevExpress.Xpf.Editors.EditValueChangedEventArgs e)
         {
+            if (e.NewValue == null) return; // Add clears the combo (OnAddFunc); nothing is chosen to write
             this.exventitiesdetailpnl.SetCellValue(this.ClosingRatesDGView.FocusedRowHandle, "CEXCHANGEID", e.NewValue.ToString());
         }
 
