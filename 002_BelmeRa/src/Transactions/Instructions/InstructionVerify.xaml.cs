@@ -58,6 +58,7 @@ namespace BelmeRa.Transactions.Instructions
             cIGNOREDORMANTREVERIFY = Data.Companies.Where(w => w.CCMSTCOMPANYID == Company.Current.CCMSTCOMPANYID).FirstOrDefault().CIGNOREDORMANTREVERIFY;
             cCRECHECKER = Data.Companies.Where(w => w.CCMSTCOMPANYID == Company.Current.CCMSTCOMPANYID).FirstOrDefault().CRECHECKER;
             cDORMANTCHECKER = Data.Companies.Where(w => w.CCMSTCOMPANYID == Company.Current.CCMSTCOMPANYID).FirstOrDefault().CDORMANTCHECKER;
+            CurrInstructionVerifyParam_Init();
             blkHighValue.Visibility = cIgnorehighvalue == "Y" ? Visibility.Visible : Visibility.Collapsed;
             DIGNOREHIGHVALUEREVERIFY.Visibility = cIGNOREDORMANTREVERIFY == "Y" ? Visibility.Visible : Visibility.Collapsed;
             txtCverifedby.IsEnabled = false;

@@ -58,6 +58,7 @@ namespace BelmeRa.Transactions.Instructions
             strIgnoreDormant = Data.Companies.Where(a => a.Id == Company.Current.Id).FirstOrDefault().CIGNOREDORMANTREVERIFY;
             strRecChecker = Data.Companies.Where(a => a.Id == Company.Current.Id).FirstOrDefault().CRECHECKER;
             strAutoPassIndiCheck = Data.Companies.Where(a => a.Id == Company.Current.Id).FirstOrDefault().CDORMANTCHECKER;
+            InitForm();
 
             // A button is shown only when its flag equals OptPositive. Any other value, including
             // null, hides it.
