@@ -116,8 +116,8 @@ namespace BelmeRa.Report.Controls
                     {
                         // ContentDisposition holds the file name set by the Call methods. It is
                         // the key that ties this report to its entry in the response list.
-                        var clientesId = Convert.ToString(this.mReport.Parameters["ContentDisposition"].Value);
-                        if (vServiceResponse != null)
+                        var clientesId = Convert.ToString(this.mReport.Parameters["ContentDisposition"]?.Value);
+                        if (vServiceResponse != null && this.mReport.Parameters["ContentDisposition"] != null)
                         {
                             if (multidigital != "Y")
                             {
@@ -297,10 +297,6 @@ namespace BelmeRa.Report.Controls
         {
             // The chained assignment clears both this control's and the parent's loading flag.
             this.IsLoading = this.CurrParent.IsLoading = false;
-            vXtraPreviewModel.Report = (DevExpress.XtraReports.UI.XtraReport)sender;
-            int lPageCount = vXtraPreviewModel.PageCount;
-            // The preview moves to the last page once printing has finished.
-            vXtraPreviewModel.CurrentPageNumber = lPageCount;
             ShowInformation(string.Format("{0} Received Successfully", ReportType));
             // The handler unsubscribes itself, so it runs only once per print.
             mReport.AfterPrint -= ReportModel_AfterPrint;
