@@ -2,6 +2,7 @@
 // repository: a parameter keeps the name, type, value and look-up settings that the report code sets and reads.
 using System;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Linq;
 
 namespace DevExpress.XtraReports.Parameters
@@ -11,9 +12,26 @@ namespace DevExpress.XtraReports.Parameters
         public string Name { get; set; }
         public string Description { get; set; }
         public Type Type { get; set; } = typeof(string);
-        public object Value { get; set; }
+        private object value;
+        private string valueInfo;
+        /// <summary>The value set, or the plainest value of the type ("" for text, 0, false) while none is.</summary>
+        public object Value
+        {
+            get { return value ?? (Type == typeof(string) ? "" : Type.IsValueType ? Activator.CreateInstance(Type) : null); }
+            set { this.value = value; }
+        }
         public bool Visible { get; set; } = true;
-        public string ValueInfo { get; set; }
+        /// <summary>The designer's value as text: it becomes the Value, converted to the Type (a text the type does not take leaves no value).</summary>
+        public string ValueInfo
+        {
+            get { return valueInfo; }
+            set
+            {
+                valueInfo = value;
+                TypeConverter converter = TypeDescriptor.GetConverter(Type);
+                this.value = converter.IsValid(value) ? converter.ConvertFromInvariantString(value) : null;
+            }
+        }
     }
 
     public class ParameterCollection : Collection<Parameter>
