@@ -484,8 +484,9 @@ namespace BelmeRa.Model.Reports
         }
 
         /// <summary>
-        /// Clears the client selection of the criteria (the members of ReportBaseSC), leaving the
-        /// company values as they are.
+        /// Clears the client selection of the criteria (the client, family, group, branch and RTA
+        /// ranges and the selection modes), leaving the company values, dates, file name, output
+        /// and other options as they are.
         /// </summary>
         public void Clear()
         {
@@ -493,7 +494,6 @@ namespace BelmeRa.Model.Reports
             CBRANCHCODE = default(string);
             CBRANCHNAME = default(string);
             CFAMILYCODE = default(string);
-            CFILENAME = default(string);
             CFROMCLIENTID = default(string);
             CFROMCLIENTNAME = default(string);
             CFROMCODE = default(string);
@@ -503,7 +503,6 @@ namespace BelmeRa.Model.Reports
             CFROMRTANAME = default(string);
             CGROUPCODE = default(string);
             CGROUPNAME = default(string);
-            CHKBLLNUMBER = default(bool);
             CODE = default(bool);
             CTOCLIENTID = default(string);
             CTOCLIENTNAME = default(string);
@@ -512,32 +511,18 @@ namespace BelmeRa.Model.Reports
             CTOFAMILYCODE = default(string);
             CTOFAMILYNAME = default(string);
             CTORTANAME = default(string);
-            DFROMDATE = default(DateTime);
-            DHOLDINGMARKETTYPE = default(DateTime);
-            DLDENDDATE = default(DateTime);
-            DLDSTARTDATE = default(DateTime);
-            DMARKETDATE = default(DateTime);
-            DTODATE = default(DateTime);
-            FinancialYear = default(string);
-            ISCLIENTWISEPDF = default(bool);
-            IsDualPrinting = default(bool);
             IsImportedClient = default(bool);
             IsNewClientDetails = default(bool);
             IsOtherListControl = default(bool);
-            LocalOutputFolder = default(string);
             NFROMRTAID = default(long?);
             NONE = default(bool);
-            NSORTORDER = default(int);
             NTORTAID = default(long?);
-            PAGESKIP = default(bool);
-            REPORTOUTPUTTYPE = default(BelmeRa.Model.Reports.ReportOutputType);
             RTACODE = default(bool);
             RTANONE = default(bool);
             ScreenClientID = default(string);
             UDS = default(bool);
             UDSClients = default(string);
             UDSOTHERS = default(string);
-            bRunDateRunTime = default(bool);
         }
     }
 }
