@@ -38,7 +38,7 @@ namespace BelmeRa.Report
             lbPageSkip = vTransactionSC.PAGESKIP;
             lDAmt = vTransactionSC.NLedgerBalance;
             lbGiveisstockldg = vTransactionSC.NClientList;
-            lbReportFinished = vTransactionSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
+            lbReportFinished = vTransactionSC.REPORTOUTPUTTYPE == ReportOutputType.PDF || vTransactionSC.REPORTOUTPUTTYPE == ReportOutputType.Print;
             IsPrintOldDosFormat = vTransactionSC.cprintolddosformat == "1";
             lbIsDos = vTransactionSC.IsDosPrint;
             lcDosstr = lbIsDos ? string.Empty : "";

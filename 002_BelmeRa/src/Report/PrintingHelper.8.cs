@@ -30,7 +30,7 @@ namespace BelmeRa.Report
             parameters.GlobalBillLedgers = (List<vwRptGlobBillLedgerSC>) vResult[1];
             parameters.Financial = vFinancialSC;
             lbPageSkip = vFinancialSC.PAGESKIP;
-            lbReportFinished = vFinancialSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
+            lbReportFinished = vFinancialSC.REPORTOUTPUTTYPE == ReportOutputType.PDF || vFinancialSC.REPORTOUTPUTTYPE == ReportOutputType.File || vFinancialSC.REPORTOUTPUTTYPE == ReportOutputType.XLS;
             IsPrintOldDosFormat = vFinancialSC.cprintolddosformat == "1" ? true : false;
             lbIsDos = vFinancialSC.IsDosPrint;
             // Lines written here get "#" in front outside DOS mode and nothing in DOS mode.

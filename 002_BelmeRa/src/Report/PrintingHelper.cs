@@ -210,9 +210,9 @@ namespace BelmeRa.Report
                 lDAmt = vHoldingSC.NLedgerBalance;
                 lbRcvisstockldg = vHoldingSC.NShowValue;
                 lbGiveisstockldg = vHoldingSC.NClientList;
-                // This flag is true only for CSV output. StartWriting writes to the stream and
+                // This flag is true for CSV output, and for Print, the output the screen reaches this writer with. StartWriting writes to the stream and
                 // formats report notes only when it is set.
-                lbReportFinished = vHoldingSC.REPORTOUTPUTTYPE == ReportOutputType.CSV;
+                lbReportFinished = vHoldingSC.REPORTOUTPUTTYPE == ReportOutputType.CSV || vHoldingSC.REPORTOUTPUTTYPE == ReportOutputType.Print;
                 lReportIndex = vReportIndex;
                 lResultLoaded = 0;
                 args.Stream = vStream;

@@ -153,8 +153,8 @@ namespace BelmeRa.Report.PrintFile
             aRepParams.ListReportRTARematSetupAndRejectionLetterSC = (List<RptRTARematSetupAndRejectionLetterSC>)vResult;
             aRepParams.PRptRTARematSetupAndRejectionLetterParamSC = vRptRTARematSetupAndRejectionLetterParamSC;
 
-            // Pages are written to the stream only for TXTFILE output.
-            lbReportFinished = vRptRTARematSetupAndRejectionLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.TXTFILE;
+            // Pages are written to the stream only for TXTFILE output, and for DIRECTPRINTER, the output the screen reaches this writer with.
+            lbReportFinished = vRptRTARematSetupAndRejectionLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.TXTFILE || vRptRTARematSetupAndRejectionLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.DIRECTPRINTER;
 
             c44370f3de7e2081309e6cfcda226067d = vRptRTARematSetupAndRejectionLetterParamSC.bRunDateRunTime;
 

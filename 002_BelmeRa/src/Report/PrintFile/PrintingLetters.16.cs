@@ -153,7 +153,7 @@ namespace BelmeRa.Report.PrintFile
             param.ListReportClientRestatLettersSC = (List<RptClientRestatLettersSC>)vResult;
             param.PRptClientRestatLettersParamSC = vRptClientRestatLettersParamSC;
 
-            lbReportFinished = vRptClientRestatLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
+            lbReportFinished = vRptClientRestatLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.File || vRptClientRestatLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.PageWise;
             c44370f3de7e2081309e6cfcda226067d = vRptClientRestatLettersParamSC.bRunDateRunTime;
 
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;

@@ -124,8 +124,8 @@ namespace BelmeRa.Report.PrintFile
             }
             parametersDebitAmtLet.ListReportMainDormantAndCommonAndDebitLetterSC = (List<RptDormantCommonDebitDISCloseNoteLetterSC>)vResult;
             parametersDebitAmtLet.PRptDormantCommonDebitDISCloseNoteLetterParamSC = vRptDormantCommonDebitDISCloseNoteLetterParamSC;
-            // The stream is written only for File output.
-            lbReportFinished = vRptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
+            // The stream is written for File output, and for PRINTER, the output the screen reaches this writer with.
+            lbReportFinished = vRptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.File || vRptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PRINTER;
             c44370f3de7e2081309e6cfcda226067d = vRptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
             m_intLinesOnPage = 0;

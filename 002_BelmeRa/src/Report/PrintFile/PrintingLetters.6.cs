@@ -38,7 +38,7 @@ namespace BelmeRa.Report.PrintFile
             // later empties this same list.
             parameters.ListReportClientDematLettersSC = (List<RptClientDematLettersSC>)vResult;
             parameters.PRptClientDematLetterParamSC = vRptClientDematLetterParamSC;
-            lbReportFinished = vRptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF;
+            lbReportFinished = vRptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF || vRptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Print;
             c44370f3de7e2081309e6cfcda226067d = vRptClientDematLetterParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             m_intLinesOnPage = 0;

@@ -241,8 +241,8 @@ namespace BelmeRa.Report.PrintFile
             }
             parametersClientPledgeUnPledgeSetupLet.ListReportClientPledgeLettersSC = (List<RptPledgeSetupLetterSC>)vResult;
             parametersClientPledgeUnPledgeSetupLet.PRptPledgeLettersParamSC = vRptPledgeLettersParamSC;
-            // This is true only for TextBook output.
-            lbReportFinished = vRptPledgeLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.TextBook;
+            // This is true for TextBook output, and for Print, the output the screen reaches this writer with.
+            lbReportFinished = vRptPledgeLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.TextBook || vRptPledgeLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.Print;
             c44370f3de7e2081309e6cfcda226067d = vRptPledgeLettersParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
             m_intLinesOnPage = 0;
