@@ -185,17 +185,17 @@ namespace BelmeRa
             IRptRTADestatRejection = _menuCommand.GetCommand<Report.Type.Letters.RptRTADestatLetters>(WindowType.RTADESTATREJECTIONLETTER);
             IRptRTARematSetupLetter = _menuCommand.GetCommand<Report.Type.Letters.RTARematSetupAndRejectionLetter>(WindowType.RTA_REMATT_SETUP_LETTER);
             IRptRTARematRejectionLetter = _menuCommand.GetCommand<Report.Type.Letters.RTARematSetupAndRejectionLetter>(WindowType.RTA_REMATT_REJECTION_LETTER);
-            IRptInternalRejectionClientLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionClientLetter);
-            IRptInternalRejectionDematLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionDematLetter);
-            IRptInternalRejectionDISLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionDISLetter);
-            IRptInternalRejectionPledgeLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionPledgeLetter);
-            IRptRptInternalRejectionDestatLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionDestatLetter);
-            IRptRptInternalRejectionRematLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionRematLetter);
-            IRptInternalRejectionRestatLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionRestatLetter);
+            IRptInternalRejectionClientLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.ClientCompanyUnRestrictInt);
+            IRptInternalRejectionDematLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionLettersWinDemat);
+            IRptInternalRejectionDISLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionLettersWinDIS);
+            IRptInternalRejectionPledgeLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionPledgeLetters);
+            IRptRptInternalRejectionDestatLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionLettersWinDeStat);
+            IRptRptInternalRejectionRematLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionLettersRemat);
+            IRptInternalRejectionRestatLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.InternalRejectionLettersWinRestat);
             // Client modify letters go through InternalRejectionLetters like the rejection letters
             // above. The failed instruction and fees scheme letters do the same, and the
             // WindowType argument is the only thing that tells these entries apart here.
-            IRptClientModifyLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.ClientModifyLetter);
+            IRptClientModifyLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.ClientModifyLetters);
             // The dormant, common, debit, closing notice, DIS covering and freeze letters share
             // RptDormantCommonDebitDISCloseNoteLetter. The failed instruction letter in the middle
             // of this group uses InternalRejectionLetters instead.
@@ -204,7 +204,7 @@ namespace BelmeRa
             IRptClientHavingDebitLetter = _menuCommand.GetCommand<Report.Type.Letters.RptDormantCommonDebitDISCloseNoteLetter>(WindowType.ClientHavingDebitLetter);
             IRptNoticeForClosingLetter = _menuCommand.GetCommand<Report.Type.Letters.RptDormantCommonDebitDISCloseNoteLetter>(WindowType.NoticeForClosingLetter);
             IRptDISCoveringLetter = _menuCommand.GetCommand<Report.Type.Letters.RptDormantCommonDebitDISCloseNoteLetter>(WindowType.DISCoveringLetter);
-            IRptFailedInstructionLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.FailedInstructionLetter);
+            IRptFailedInstructionLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.FailInst);
             IRptFreezeUnFreezeClientLetter = _menuCommand.GetCommand<Report.Type.Letters.RptDormantCommonDebitDISCloseNoteLetter>(WindowType.LetterFreezeUnfreezeCommonDebitDISCloseNoteLetter);
             IRptClientFeesSchemeLetter = _menuCommand.GetCommand<Report.Type.Letters.InternalRejectionLetters>(WindowType.ClientFeesSchemeLetter);//#@@#
         }

@@ -155,7 +155,7 @@ namespace BelmeRa.InspectionReports
 
         public object GetExcelParameters()
         {
-            return true;
+            return null;
         }
         #endregion Methods		
 

@@ -12,8 +12,8 @@ namespace BelmeRa.Report.Type.Letters
     // Members that the pieces of this screen call and no first-commit file declares.
     public partial class AccountOpeningAndWelcomeLetter
     {
-        /// <summary>The letter design FillReport builds: the screen's window type.</summary>
-        private WindowType _nReportId => WindowType;
+        /// <summary>The letter design FillReport builds: 369 (welcome letter) for the welcome-letter command, 367 (account-opening letter) for the others.</summary>
+        private int _nReportId => WindowType == WindowType.WelcomeLetter ? 369 : 367;
 
         /// <summary>The other names the versions of this screen give the view's client and UDS selections.</summary>
         private NewClientDetails ClientsControl => ClientDetails;
