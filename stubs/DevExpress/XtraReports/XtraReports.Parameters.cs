@@ -14,10 +14,10 @@ namespace DevExpress.XtraReports.Parameters
         public Type Type { get; set; } = typeof(string);
         private object value;
         private string valueInfo;
-        /// <summary>The value set, or the plainest value of the type ("" for text, 0, false) while none is.</summary>
+        /// <summary>The value set, or while none is, the plainest value of a value type (0, false); a text parameter stays without one.</summary>
         public object Value
         {
-            get { return value ?? (Type == typeof(string) ? "" : Type.IsValueType ? Activator.CreateInstance(Type) : null); }
+            get { return value ?? (Type.IsValueType ? Activator.CreateInstance(Type) : null); }
             set { this.value = value; }
         }
         public bool Visible { get; set; } = true;
