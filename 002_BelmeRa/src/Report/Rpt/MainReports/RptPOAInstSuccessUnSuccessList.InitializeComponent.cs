@@ -43,6 +43,8 @@ namespace BelmeRa.Report.Rpt.MainReports
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Cast to bool by the report: a bool parameter, false until a caller sets it.
+            this.Parameters[Resources.IRemarksPrint].Type = typeof(bool);
         }
     }
 }

@@ -72,6 +72,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            foreach (string name in new[] { PARAMS.ISCLIENTWISEPDF, PARAMS.HOLDINGFROMMOBILEAPP, PARAMS.TRANSFROMMOBILEAPP, PARAMS.EMAILID }) this.Parameters[name].Value = string.Empty;
             this.XrHoldingReport.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.XrHoldingReport_BeforePrint);
             this.XrTransactionReport.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.XrTransactionReport_BeforePrint);
         }

@@ -113,6 +113,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            foreach (string name in new[] { "pClientType", "pIsWait", "pMarkFreezeOrHome" }) this.Parameters[name].Value = string.Empty;
             this.ChecklistValueCell.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.ChecklistValueCell_BeforePrint);
             this.GroupHeader1.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.GroupHeader1_BeforePrint);
             this.xrLabel3.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrLabel3_BeforePrint);

@@ -95,6 +95,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            this.Parameters["SchemeName"].Value = string.Empty;
             this.GSTINHeader2.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.GSTINHeader2_BeforePrint);
             this.ClientDetail.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.ClientDetail_BeforePrint);
             this.NoData.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.NoData_BeforePrint);

@@ -200,6 +200,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            foreach (string name in new[] { "vbillprintingtype", "vBillFileName" }) this.Parameters[name].Value = string.Empty;
             this.xrcPageBreakIcomeTax.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrcPageBreakIcomeTax_BeforePrint);
             this.xrDetailReport3.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrDetailReport3_BeforePrint);
             this.xrDetailReport4.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrDetailReport4_BeforePrint);

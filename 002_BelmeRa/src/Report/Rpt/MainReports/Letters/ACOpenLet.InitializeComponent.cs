@@ -294,6 +294,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            this.Parameters["EmailAddress"].Value = string.Empty;
             this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "pRegBranch", Type = typeof(int), Value = 0, Visible = false });
             this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "pFeeWelcomeLetterRequired", Type = typeof(bool), Value = false, Visible = false });
         }

@@ -136,6 +136,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            this.Parameters["FILEEXTRACTIONPATH"].Value = string.Empty;
             this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "FIRMFORMAT", Type = typeof(int), Value = 0, Visible = false });
             this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "PRINTIDENTITYCARD", Type = typeof(bool), Value = false, Visible = false });
             this.xrClientSpecificMessge.AfterPrint += new System.EventHandler(this.xrClientSpecificMessge_AfterPrint);

@@ -39,6 +39,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            this.Parameters["LetterDate"].Value = string.Empty;
             this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "LetterHeader", Type = typeof(bool), Value = false, Visible = false });
             this.xrCDetails.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(this.xrCDetails_BeforePrint);
         }

@@ -58,6 +58,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Cast to bool by the report: a bool parameter, false until a caller sets it.
+            this.Parameters[BelmeRa.Model.Constants.IS_FROM_BACK_DATE].Type = typeof(bool);
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            foreach (string name in new[] { BelmeRa.Model.Constants.PassbookValuePassVoucher, BelmeRa.Model.Constants.EMAIL_ATTACHMENT_FILENAME }) this.Parameters[name].Value = string.Empty;
         }
     }
 }

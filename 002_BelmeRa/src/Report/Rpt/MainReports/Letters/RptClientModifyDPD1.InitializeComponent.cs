@@ -50,6 +50,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            this.Parameters["AUTH_SIG_NAME"].Value = string.Empty;
             this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "IsFooterRequired", Type = typeof(bool), Value = false, Visible = false });
         }
     }
