@@ -28,8 +28,13 @@ namespace BelmeRa.Report.Type.Letters
             DIS_Cover_Latter
         }
 
-        /// <summary>The letter variant selected (the first until a screen selects another).</summary>
-        private CompanyNameEnum CompanyNameSelectID;
+        /// <summary>The letter variant the menu command opened the screen for: the debit letter for the commands with no region of their own.</summary>
+        private CompanyNameEnum CompanyNameSelectID =>
+            _LocalWindowType == WindowType.DormantLetter ? CompanyNameEnum.Dormant_Common_Debit_Client_List
+            : _LocalWindowType == WindowType.NoticeForClosingLetter ? CompanyNameEnum.Common_Notice_For_Closing
+            : _LocalWindowType == WindowType.DISCoveringLetter ? CompanyNameEnum.DIS_Cover_Latter
+            : _LocalWindowType == WindowType.LetterFreezeUnfreezeCommonDebitDISCloseNoteLetter ? CompanyNameEnum.Dormant_Freeze_And_Unfreeze
+            : CompanyNameEnum.Dormant_Common_Debit_Client_List_And_Demat_Slips;
 
         /// <summary>The menus this screen serves, by the names GetTitle tests.</summary>
         private enum Menus
