@@ -31,6 +31,8 @@ namespace BelmeRa.Report.Rpt.InspectionRpt
         public RptDPC2Letter()
         {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "Param", "prmCompanyName", "prmCompanyAddress1", "prmCompanyAddress2", "prmCompanyAddress3", "prmCompanyAddress4", "prmCompanyAddress5", "prmCompanyAddress6", "prmCompanyAddress7", "prmFromDate", "prmToDate", "prePrinted", "reportTop", "branchName", "FamilyName", "Password", "runDate", "prmFieldName", "prmFieldValue", "prmUploadFileId" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
         }
 
         /// <summary>

@@ -221,7 +221,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrDPID"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NDPID;
-                obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
+                obj.Parameters["BottomPanelMargin"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                 if (Lletter1 != null)
@@ -614,7 +614,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrDPID"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NDPID;
-                obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
+                obj.Parameters["pHeaderHeight"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                 if (Lletter1 != null)

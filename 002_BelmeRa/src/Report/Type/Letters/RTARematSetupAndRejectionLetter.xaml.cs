@@ -274,7 +274,7 @@ namespace BelmeRa.Report.Type.Letters
 				rpt.Parameters["GSTNNo"].Value = _CompanySC.DSTREGDDATE.Date.GetString().Trim() == string.Empty || _CompanySC.DSTREGDDATE.Date.GetString().Trim() == "01-01-1900" ? string.Empty : "GSTN No:" + _CompanySC.DSTREGDDATE.Date.GetString().Trim();
 				rpt.Parameters["DateTo"].Value = _RptRTARematSetupAndRejectionLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
 				rpt.Parameters["PrintedDateString"].Value = ((BelmeRa.Model.CompanySC)_RptRTARematSetupAndRejectionLetterParamSC).NDPID;
-				rpt.Parameters["ReportTop"].Value = Company.Parameters.NReportTop;
+				rpt.Parameters[BelmeRa.Model.Enums.GlobalParam.pDPTopBarAddress.ToString()].Value = Company.Parameters.NReportTop;
 				rpt.Parameters["SortOrder"].Value = _RptRTARematSetupAndRejectionLetterParamSC.NSORTORDER;
 				rpt.Parameters["HtmlPassword"].Value = Company.Parameters.NHTMLPASSWORD;
 				rpt.Parameters["Financialyear"].Value = Company.Current.CFINANCIALYEAR;
@@ -303,7 +303,7 @@ namespace BelmeRa.Report.Type.Letters
             if (CurrWindowType == WindowType.RTA_REMATT_REJECTION_LETTER)
             {
                 var rpt2 = new RptRTARematRejectionLetter();
-                rpt2.Parameters["RptSearch"].Value = _RptRTARematSetupAndRejectionLetterParamSC;
+                rpt2.Parameters[RptRTARematRejectionLetter.ACEConstants.RPT_PARAM].Value = _RptRTARematSetupAndRejectionLetterParamSC;
                 rpt2.Parameters["FileName"].Value = fileName;
                 rpt2.Parameters["FilePath"].Value = filePath;
                 rpt2.Parameters["RunDateTime"].Value = _RptRTARematSetupAndRejectionLetterParamSC.bRunDateRunTime;
@@ -321,7 +321,7 @@ namespace BelmeRa.Report.Type.Letters
                 rpt2.Parameters["GSTNNo"].Value = _CompanySC.DSTREGDDATE.Date.GetString().Trim() == string.Empty || _CompanySC.DSTREGDDATE.Date.GetString().Trim() == "01-01-1900" ? string.Empty : "GSTN No:" + _CompanySC.DSTREGDDATE.Date.GetString().Trim();
                 rpt2.Parameters["DateTo"].Value = _RptRTARematSetupAndRejectionLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                 rpt2.Parameters["PrintedDateString"].Value = ((BelmeRa.Model.CompanySC)_RptRTARematSetupAndRejectionLetterParamSC).NDPID;
-                rpt2.Parameters["ReportTop"].Value = Company.Parameters.NReportTop;
+                rpt2.Parameters[RptRTARematRejectionLetter.ACEConstants.RPT_TOP_MARGIN].Value = Company.Parameters.NReportTop;
                 rpt2.Parameters["SortOrder"].Value = _RptRTARematSetupAndRejectionLetterParamSC.NSORTORDER;
                 rpt2.Parameters["HtmlPassword"].Value = Company.Parameters.NHTMLPASSWORD;
                 rpt2.Parameters["Financialyear"].Value = Company.Current.CFINANCIALYEAR;

@@ -450,7 +450,7 @@ namespace BelmeRa.Report.Type.Letters
                 // default DateTime text "01-01-0001 00:00:00".
                 RptDematRejectionLetter.Parameters["CompanyCIN"].Value = ((Extensions.GetString(vCurrentCompanyCurrentCompanySc.DSTREGDDATE.Date).Trim() != "" && Extensions.GetString(vCurrentCompanyCurrentCompanySc.DSTREGDDATE.Date).Trim() != "01-01-0001 00:00:00") ? ("Company Registered on : " + Extensions.GetString(vCurrentCompanyCurrentCompanySc.DSTREGDDATE.Date).Trim()) : string.Empty);
                 RptDematRejectionLetter.Parameters["PrePrint"].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted);
-                RptDematRejectionLetter.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                RptDematRejectionLetter.Parameters["HTWithout"].Value = Company.Parameters.NReportTop;
                 RptDematRejectionLetter.Parameters["CSORTORDER"].Value = RptClientDematLetterParamSC.NSORTORDER;
                 RptDematRejectionLetter.Parameters["OutputType"].Value = RptClientDematLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 RptDematRejectionLetter.Parameters["FromDate"].Value = RptClientDematLetterParamSC.DFROMDATE.ToString(A.D(A.Y.DATE_FORMATE));
@@ -496,7 +496,7 @@ namespace BelmeRa.Report.Type.Letters
                 RptDematCloseLetter.Parameters["CompanyPANNo"].Value = ((vCurrentCompanyCurrentCompanySc.CITPANNUMBER.Trim() != "" ? "PAN : " + vCurrentCompanyCurrentCompanySc.CITPANNUMBER.Trim() + " ; " : "") + (vCurrentCompanyCurrentCompanySc.CCIN.Trim() != "" ? "CIN : " + vCurrentCompanyCurrentCompanySc.CCIN.Trim() + " ; " : ""));
                 RptDematCloseLetter.Parameters["CompanyCIN"].Value = ((Extensions.GetString(vCurrentCompanyCurrentCompanySc.DSTREGDDATE.Date).Trim() != "" && Extensions.GetString(vCurrentCompanyCurrentCompanySc.DSTREGDDATE.Date).Trim() != "01-01-0001 00:00:00") ? ("Company Registered on : " + Extensions.GetString(vCurrentCompanyCurrentCompanySc.DSTREGDDATE.Date).Trim()) : string.Empty);
                 RptDematCloseLetter.Parameters["PrePrint"].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted);
-                RptDematCloseLetter.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                RptDematCloseLetter.Parameters["ReportHeaderHeight"].Value = Company.Parameters.NReportTop;
                 RptDematCloseLetter.Parameters["CSORTORDER"].Value = RptClientDematLetterParamSC.NSORTORDER;
                 RptDematCloseLetter.Parameters["OutputType"].Value = RptClientDematLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 RptDematCloseLetter.Parameters["FromDate"].Value = RptClientDematLetterParamSC.DFROMDATE.ToString(A.D(A.Y.DATE_FORMATE));

@@ -534,7 +534,7 @@ namespace BelmeRa.Report.Type.Letters
             if (WindowType.UnPledgeSetup == vWindowType)
             {
                 RptClientUnpledgeSetupLetter report = new RptClientUnpledgeSetupLetter();
-                report.Parameters[Reports.TabHeader].Value = _RptPledgeLettersParamSC;
+                report.Parameters["Parameters"].Value = _RptPledgeLettersParamSC;
                 report.Parameters[ReportFileName].Value = vFileName;
                 report.Parameters[DataObjectName].Value = FileName;
                 report.Parameters[Reports.bRunDateRunTime].Value = _RptPledgeLettersParamSC.bRunDateRunTime;
@@ -558,7 +558,7 @@ namespace BelmeRa.Report.Type.Letters
                                                                      string.Empty : "Registration Date : " + _SelectedCompany.DSTREGDDATE.Date.GetString().Trim();
                 report.Parameters[Reports.ToDateLabel].Value = _RptPledgeLettersParamSC.DTODATE.ToString(Formats.DateFormat);
                 report.Parameters[Reports.nDpId].Value = _RptPledgeLettersParamSC.NDPID;
-                report.Parameters[Reports.nReportTop].Value = Company.Parameters.NReportTop;
+                report.Parameters["PreprintingHeight"].Value = Company.Parameters.NReportTop;
                 report.Parameters[Reports.SortOrder].Value = _RptPledgeLettersParamSC.NSORTORDER;
                 report.Parameters[Parameters.CPassword].Value = Company.Parameters.NHTMLPASSWORD;
                 report.Parameters[Parameters.CFinancialYear].Value = Company.Current.CFINANCIALYEAR;

@@ -91,7 +91,7 @@ namespace BelmeRa.Report.Type.Letters
                     r_CHDB.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
                     // The header top gap comes from the company parameters, not from this run's
                     // parameter object.
-                    r_CHDB.Parameters["TPageHeaderTopGap"].Value = Company.Parameters.NReportTop;
+                    r_CHDB.Parameters["MarginHeaderValue"].Value = Company.Parameters.NReportTop;
                     r_CHDB.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
                     r_CHDB.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
                     r_CHDB.Parameters["FinancialYear"].Value = Company.Current.CFINANCIALYEAR;
@@ -208,7 +208,7 @@ namespace BelmeRa.Report.Type.Letters
                 // NDpID is set only for the dormant, freeze, closing and cover letters, not for
                 // the two debit layouts.
                 r_Dormant.Parameters["NDpID"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NDPID;
-                r_Dormant.Parameters["TPageHeaderTopGap"].Value = Company.Parameters.NReportTop;
+                r_Dormant.Parameters["pReportHeaderHeight"].Value = Company.Parameters.NReportTop;
                 r_Dormant.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
                 r_Dormant.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
                 r_Dormant.Parameters["CompanyFinancialYear"].Value = Company.Current.CFINANCIALYEAR;
@@ -346,7 +346,7 @@ namespace BelmeRa.Report.Type.Letters
                 // The cover letter takes the address as four separate parameters instead of one
                 // joined string. Only the first line is trimmed. It also receives IsUnusedSlip.
                 RptDISCoverLetter r_Dormant = new RptDISCoverLetter();
-                r_Dormant.Parameters["ReportParamSC"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
+                r_Dormant.Parameters[RptDISCoverLetter.PropertyHelper.IsExportToPdf].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
                 r_Dormant.Parameters["CompanyNameHeading"].Value = CompanyNameHeading;
                 r_Dormant.Parameters["Location"].Value = Location;
                 // IsUnusedSlip is taken straight from the run's parameters; no other letter
@@ -374,7 +374,7 @@ namespace BelmeRa.Report.Type.Letters
                 r_Dormant.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
                 r_Dormant.Parameters["NDpID"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NDPID;
                 r_Dormant.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
-                r_Dormant.Parameters["TPageHeaderTopGap"].Value = Company.Parameters.NReportTop;
+                r_Dormant.Parameters[RptDISCoverLetter.PropertyHelper.PageTopMargin].Value = Company.Parameters.NReportTop;
                 r_Dormant.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
                 r_Dormant.Parameters["CompanyFinancialYear"].Value = Company.Current.CFINANCIALYEAR;
 

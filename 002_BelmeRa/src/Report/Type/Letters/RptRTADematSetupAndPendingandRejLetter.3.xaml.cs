@@ -70,7 +70,7 @@ namespace BelmeRa.Report.Type.Letters
                         : string.Empty;
             report.Parameters["ParamReportDateTo"].Value = (RRptRTADematLetterSC.DTODATE.ToString("dd/MM/yyyy"));
             report.Parameters["ParamDPID"].Value = RRptRTADematLetterSC.NDPID;
-            report.Parameters["ParamReportTop"].Value = Company.Parameters.NReportTop;
+            report.Parameters["TOPEMPTYROW"].Value = Company.Parameters.NReportTop;
             report.Parameters["ParamDematDispatchNo"].Value = RRptRTADematLetterSC.NSORTORDER;
             report.Parameters["ParamHTMLPassword"].Value = Company.Parameters.NHTMLPASSWORD;
             report.Parameters["ParamFinancialYear"].Value = Company.Current.CFINANCIALYEAR;
@@ -138,7 +138,7 @@ namespace BelmeRa.Report.Type.Letters
                         ? ("w.e.f : " + companySC.DSTREGDDATE.Date.GetString().Trim())
                         : string.Empty;
             report.Parameters["ParamReportDateTo"].Value = (RRptRTADematLetterSC.DTODATE.ToString("dd/MM/yyyy"));
-            report.Parameters["ParamReportTop"].Value = Company.Parameters.NReportTop;
+            report.Parameters["HFCompanyLogo"].Value = Company.Parameters.NReportTop;
             report.Parameters["ParamDematDispatchNo"].Value = RRptRTADematLetterSC.NSORTORDER;
             // The setup dates go in as raw values, so their formatting is left to the report,
             // unlike the dd/MM/yyyy strings above.

@@ -26,7 +26,7 @@ namespace BelmeRa.Report.Type.Letters
         private void RRptRTADematLetter(List<ReportRTAPendingSC> SelectedItems, string LoginId, string RunDateTime)
         {
             RTADestatPendLet xtraReport1 = new RTADestatPendLet();
-            xtraReport1.Parameters["BizObj"].Value = RRptRTADematLetterSC;
+            xtraReport1.Parameters[EnumHelper.GetEnumDesc(RTADestatPendLet.TableConstants.ReportParameterName_RRptMTransSC)].Value = RRptRTADematLetterSC;
             xtraReport1.Parameters["RunDateTime"].Value = RunDateTime;
             xtraReport1.Parameters["LoginId"].Value = LoginId;
             xtraReport1.Parameters["BranchName"].Value = RRptRTADematLetterSC.bRunDateRunTime;
@@ -56,7 +56,7 @@ namespace BelmeRa.Report.Type.Letters
             // printed.
             xtraReport1.Parameters["Regn.NO."].Value = string.IsNullOrEmpty(companySC.DSTREGDDATE.Date.GetString().Trim()) == false && companySC.DSTREGDDATE.Date.GetString().Trim() != "1/1/1900" ? "Regn No.:- " + companySC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
             xtraReport1.Parameters["ParaFromDate"].Value = RRptRTADematLetterSC.DTODATE.ToString(Formats.DateFormat);
-            xtraReport1.Parameters["ReportTop"].Value = global::BelmeRa.Company.Parameters.NReportTop;
+            xtraReport1.Parameters[EnumHelper.GetEnumDesc(RTADestatPendLet.TableConstants.ReportParameterName_TopMargin)].Value = global::BelmeRa.Company.Parameters.NReportTop;
             xtraReport1.Parameters["SortOrder"].Value = RRptRTADematLetterSC.NSORTORDER;
             xtraReport1.Parameters["Fromdate"].Value = RRptRTADematLetterSC.dSetupdateFrom;
             xtraReport1.Parameters["ToDate"].Value = RRptRTADematLetterSC.dSetupdateTo;

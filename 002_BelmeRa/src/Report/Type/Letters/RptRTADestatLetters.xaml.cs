@@ -610,7 +610,7 @@ namespace BelmeRa.Report.Type.Letters
 
             report.Parameters["DTODATE"].Value = _RptRTADestatLettersParamSC.DTODATE.ToString(Formatter.DateTimeFormat);
             report.Parameters["NDPID"].Value = _RptRTADestatLettersParamSC.NDPID;
-            report.Parameters["NREPORTTOP"].Value = Company.Parameters.NReportTop;
+            report.Parameters[report is RptRTADestatSetupLetter ? "logoTopPadding" : "AssignedBottomMargin"].Value = Company.Parameters.NReportTop;
             report.Parameters["NSORTORDER"].Value = _RptRTADestatLettersParamSC.NSORTORDER;
             report.Parameters["NHTMLPASSWORD"].Value = Company.Parameters.NHTMLPASSWORD;
             report.Parameters["CFINANCIALYEAR"].Value = Company.Current.CFINANCIALYEAR;

@@ -158,6 +158,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RTADematRejLet()
         {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "E_Signed_File_Output_Path", "DPId_ValueMember", "ENTRYTIME", "DOCUMENTTYPE", "PRINTDATETIME", "PATH", "sSort", "sTemplateName", "bRunDateRunTime", "ParamCompanyStreet", "ParamCompanyStreet2", "ParamCompanyStreet3", "ParamCompanyStreet4", "ParamCompanyName", "ParamCompanyName2", "ParamFooterBottomOther", "ParamReportDate", "ParamPrePrint", "ParamGenerateRunType", "ParamCompanyPanNo", "ParamCompanyDateOfRegistration", "ParamReportDateTo", "ParamDematDispatchNo", "ParamHTMLPassword", "ParamPrintAuthorisedSignatory", "ParamPrintSignature", "ParamDPID", "ParamFinancialYear" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            foreach (string name in new[] { "FilePasswordType", "TOPEMPTYROW" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "ISWATERMARKLETTERHEAD", Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "RParam", Type = typeof(object), Visible = false });
         }
         UserSC CurrUserObj { get; set; }
 

@@ -312,6 +312,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         
         public RTADestatPendLet() {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "prmNSCBROKERAGEID", "REPORTNAME", "RunDateTime", "LoginId", "BranchName", "Address1", "Address2", "Address3", "Address4", "ParaCompanyName", "CompanyAddress", "FromDate", "DPeriod", "IsPeriod", "CPrePrint", "ReportOutputType", "DSetupDate", "PanNo", "Regn.NO.", "ParaFromDate", "SortOrder", "Fromdate", "ToDate", "PdfPassword", "FinYear", "PrintAuthorisedSignName", "PrintSign" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "PDF_Encrypt", Type = typeof(int), Value = 0, Visible = false });
+            foreach (TableConstants name in new[] { TableConstants.ReportParameterName_UserObj, TableConstants.ReportParameterName_ShowWatermark, TableConstants.ReportParameterName_InsertPointWithSplit, TableConstants.ReportParameterName_Email }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = EnumHelper.GetEnumDesc(name), Value = string.Empty, Visible = false });
+            foreach (TableConstants name in new[] { TableConstants.ReportParameterName_TopMargin, TableConstants.ReportParameterName_RandomNo }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = EnumHelper.GetEnumDesc(name), Type = typeof(int), Value = 0, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_ShowBarAddress), Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_RRptMTransSC), Type = typeof(object), Visible = false });
         }
 
         private BelmeRa.Model.Authentication.UserSC CurrUserObj {

@@ -192,6 +192,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             // Required for Designer support
             //
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "IsDisplayCompanyDetails", "TransactionNumber", "LetterCode", "ClientNoIMG", "DPInternalRefNo", "MachineName", "bRundDateRuntime", "COMPANYADDRESS1", "COMPANYADDRESS2", "COMPANYADDRESS3", "COMPANYADDRESS4", "COMPANYNAME", "COMPANYADDRESS5", "PrePrint", "CompanyPANNo", "CompanyCIN", "CSORTORDER", "OutputType", "FromDate", "ToDate", "HO", "HTMLPASSWORD", "NFinancialYear", "AuthorisedSignatory", "PrintSignature" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            foreach (string name in new[] { "TransactionType", "ReportHeaderHeight", "PDFPasswordType" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "IsDisplayClientDetails", Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "ParameterList", Type = typeof(object), Visible = false });
         }
         #endregion
 

@@ -164,6 +164,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptClientDematRejection()
         {
             this.InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "ExportTO", "SeasonName", "DPSignName", "SeasonMessage", "CompanyName", "CMUBREFERENCENUMBER", "UserName", "MachineName", "bRundDateRuntime", "COMPANYADDRESS1", "COMPANYADDRESS2", "COMPANYADDRESS3", "COMPANYADDRESS4", "COMPANYADDRESS5", "PrePrint", "CompanyPANNo", "CompanyCIN", "CSORTORDER", "OutputType", "FromDate", "ToDate", "HO", "HTMLPASSWORD", "NFinancialYear", "AuthorisedSignatory", "PrintSignature" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            foreach (string name in new[] { "HTWithout", "NDPId", "IsPasswordProtected" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "IsPANVisible", Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "RptParam", Type = typeof(object), Visible = false });
         }
         
         private BelmeRa.Model.Authentication.UserSC CurrUserObj

@@ -227,7 +227,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         /// label, style and parameter declared here, so any code that touches those fields must run
         /// after this constructor.
         /// </summary>
-        public RptClientHavingDebitBalance() { InitializeComponent(); }
+        public RptClientHavingDebitBalance()
+        {
+            InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "MenuCaption", "UseDigiSignature", "PRMINSTRUMENTNAME", "BranchRefNo", "BranchCode", "prmEmailType", "FinancialYear", "CompanyNameHeading", "Location", "RunDateRunTime", "AddressHead", "CompanyNameAddressHead", "CompanyNameFotter", "FromDate", "HeaderImagePath", "ReportOutPutType", "PinCinNo", "ToDate", "SortOrder", "PdfPassword", "Sign_AuthorisedSignatory", "Sign_PrintSignature", "IncludeFinance", "SpecialNote", "CdslCDSLDigitalSign2Msg" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "MarginHeaderValue", Type = typeof(int), Value = 0, Visible = false });
+            foreach (string name in new[] { "ShowTimeStamp", "ShowPageFooter" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "RptDormantCommonDebitDISCloseNoteLetterParamSC", Type = typeof(object), Visible = false });
+        }
         /// <summary>
         /// Plain private wrapper over currUser with no checks, so a null assignment is kept as it
         /// is and readers must allow for no signed-in user.

@@ -144,6 +144,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 
         public RptClientRestatSetupLetter() {
 			InitializeComponent();
+			// Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+			foreach (string name in new[] { "fileName", "title", "bRunDateRunTime", "CAddress", "CAddress2", "CAddress3", "CCompanyCityStatePin", "CCompanyName", "CCompanyLabelName", "CPhoneFaxEmail", "DDate", "CPrintsingle", "ReportOutputType", "btnPanList", "NDSTREGNO", "DToDate", "ndpid", "NSORTORDER", "CAuthorisedSignatory", "CAuthorisedPrintSignature" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
 		}
         #endregion
 

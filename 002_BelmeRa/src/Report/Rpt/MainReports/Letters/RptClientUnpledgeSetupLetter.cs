@@ -179,6 +179,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptClientUnpledgeSetupLetter()
         {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "TemplateName", "LetterHeadRightImage", "MobileNumber", "EmailId", "ReportFileName", "DataObjectName", BelmeRa.Report.Type.Letters.Reports.bRunDateRunTime, BelmeRa.Report.Type.Letters.Reports.FromDateLabel, BelmeRa.Report.Type.Letters.Reports.ToDateLabel, BelmeRa.Report.Type.Letters.Reports.nDpId, BelmeRa.Report.Type.Letters.Reports.SortOrder, BelmeRa.Report.Type.Letters.Parameters.CCOMPANYNAME1, BelmeRa.Report.Type.Letters.Parameters.CCOMPANYNAME2, BelmeRa.Report.Type.Letters.Parameters.CCOMPANYNAME3, BelmeRa.Report.Type.Letters.Parameters.CCOMPANYCITYSTATEPIN, BelmeRa.Report.Type.Letters.Parameters.CCOMPANYNAME, BelmeRa.Report.Type.Letters.Parameters.CCOMPANYTITLENAME, BelmeRa.Report.Type.Letters.Parameters.CCOMPANYMOBILE, BelmeRa.Report.Type.Letters.Parameters.CPassword, BelmeRa.Report.Type.Letters.Parameters.CFinancialYear, BelmeRa.Report.Type.Letters.LetterReport.pPreprint, BelmeRa.Report.Type.Letters.LetterReport.pOperation, BelmeRa.Report.Type.Letters.LetterReport.pAddress, BelmeRa.Report.Type.Letters.LetterReport.pRegDate, BelmeRa.Report.Type.Letters.AuthInfo.AuthSignedName, BelmeRa.Report.Type.Letters.AuthInfo.PrintSignature }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "PreprintingHeight", Type = typeof(int), Value = 0, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "IsPrintFormNoIforLatter", Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "Parameters", Type = typeof(object), Visible = false });
         }
 
         /// <summary>

@@ -143,6 +143,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptCommonLet()
         {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "reportName", "_WorkFolderPath", "_RptWindowTempDefaultPath", "bIntFinal", "bRunDateRunTime", "_CompanyAddress", "_CompanyName", "_CompanyTel", "_FromDate", "CPrePrinted", "REPORTOUTPUTTYPE", "CSpecialNote", "_CompanyPAN", "_ToDate", "NSORTORDER", "CAUTHORISEDSIGNATORY", "CPRINTSIGNATURE" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
         }
 
         /// <summary>

@@ -180,6 +180,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptDISCoverLetter()
         {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "SevenRptDIS", "nALERTNO", "CompanyNameHeading", "Location", "RunDateRunTime", "AddressHead", "CompanyNameAddressHead", "CompanyNameFotter", "FromDate", "HeaderImagePath", "ReportOutPutType", "PinCinNo", "ToDate", "SortOrder", "PdfPassword", "Sign_AuthorisedSignatory", "Sign_PrintSignature", "IsUnusedSlip", "CompanyAddress2", "CompanyAddress3", "CompanyAddress4", "CompanyNameHead", "RegDate", "NDpID", "CompanyFinancialYear", PropertyHelper.Subject, PropertyHelper.BranchName, PropertyHelper.BranchCode, PropertyHelper.ArchiveFilePath, PropertyHelper.ToEmail }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            foreach (string name in new[] { "iEncryptFile", PropertyHelper.PageTopMargin }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });
+            foreach (string name in new[] { PropertyHelper.PrintDetailReport, PropertyHelper.PrintPageNumbers }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = PropertyHelper.IsExportToPdf, Type = typeof(object), Visible = false });
         }
         /// <summary>
         /// Builds or sends the letters according to the output type in the export parameter object.

@@ -159,6 +159,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptFailedInstructionsLetter()
         {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "xrRFmO", "xrRTO", "xrPrint", "xrCOMPADDRESS_1", "xrCOMPADDRESS_2", "xrCOMPADDRESS_3", "xrCOMPCODE", "xrCOMPHEADER", "xrCOMMUNICATION", "xrIsPrePrinted", "xrRPTOPT", "xrPANIN", "xrRegistrationDATE", "xrFROMDATE", "xrTODATE", "xrDPID", "xrSORT", "xrHTMLPW", "myCompanyResult_CAUTHORISEDSIGNATORY", "myCompanyResult_CPRINTSIGNATURE", "xrCOMPNAME" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
         }
         public override void CreateDocument(bool buildPagesInBackground)
         {

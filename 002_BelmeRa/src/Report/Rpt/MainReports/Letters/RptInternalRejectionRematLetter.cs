@@ -145,6 +145,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
          public RptInternalRejectionRematLetter()
          {
              InitializeComponent();
+             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+             foreach (string name in new[] { "GroupType", "EmailIdStamp", "EmailIdStampText", "PDFEXPORTPATH", "xrRFmO", "xrRTO", "xrPrint", "xrCOMPADDRESS_1", "xrCOMPADDRESS_2", "xrCOMPADDRESS_3", "xrCOMPCODE", "xrCOMPHEADER", "xrCOMMUNICATION", "xrIsPrePrinted", "xrRPTOPT", "xrPANIN", "xrRegistrationDATE", "xrFROMDATE", "xrTODATE", "xrDPID", "xrSORT", "xrHTMLPW", "myCompanyResult_CAUTHORISEDSIGNATORY", "myCompanyResult_CPRINTSIGNATURE", "xrCOMPNAME", ApplicationConstants.C_REPORT_PATH }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+             foreach (string name in new[] { "PassType", "BottomPanelMargin" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });
+             Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "Showreliatext", Type = typeof(bool), Value = false, Visible = false });
+             Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "_GetParam", Type = typeof(object), Visible = false });
          }
 
       

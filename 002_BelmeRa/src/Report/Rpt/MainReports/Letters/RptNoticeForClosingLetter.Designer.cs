@@ -32,6 +32,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 
         public RptNoticeForClosingLetter() {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "ReportParamSC", "CompanyNameHeading", "Location", "RunDateRunTime", "AddressHead", "CompanyNameAddressHead", "CompanyNameFotter", "FromDate", "HeaderImagePath", "ReportOutPutType", "PinCinNo", "ToDate", "SortOrder", "PdfPassword", "Sign_AuthorisedSignatory", "Sign_PrintSignature", "CompanyMailID", "CompanyNameHead", "NDpID", "TPageHeaderTopGap", "CompanyFinancialYear" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
         }
 
         #endregion

@@ -156,6 +156,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptRTADestatRejection()
         {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "HeaderText", "PdfFileName", "LayoutFlag", "IsDPImageVisible", "CMBID", "PDFPath", "ReportFileExtension", "FileName", "FilePath", "bRunDateRunTime", "CADDRESS1", "CADDRESS2", "CADDRESS3", "CCOMPANYCITYSTATEPIN", "CCOMPANYNAME", "CFOOTERCOMPANYNAME", "CCONTACTDETAILS", "DFROMDATE", "CPREPRINTED", "REPORTOUTPUTTYPE", "CPANCIN", "CREGDDATE", "DTODATE", "NDPID", "NSORTORDER", "NHTMLPASSWORD", "CFINANCIALYEAR", "CAUTHORISEDSIGNATORY", "CPRINTSIGNATURE" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            foreach (string name in new[] { "FileDownLoadSecurity", "AssignedBottomMargin" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "ShowAddressBarcode", Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "ParamSC", Type = typeof(object), Visible = false });
         }
         /// <summary>
         /// Picks the output by REPORTOUTPUTTYPE. Only PREVIEW calls base.CreateDocument; the PDF,

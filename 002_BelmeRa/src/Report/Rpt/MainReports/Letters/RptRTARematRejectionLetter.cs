@@ -36,6 +36,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptRTARematRejectionLetter()
         {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "pSCMASTERTEMPID", "pLETTERNO", "FileName", "FilePath", "RunDateTime", "CompanyAdd1", "CompanyAdd2", "CompanyAdd3", "CompanyCityStatePin", "CompanyName", "CompanyName1", "TelFax", "DateFrom", "PrintedDate", "ReportOutputType", "PAN", "GSTNNo", "DateTo", "PrintedDateString", "SortOrder", "HtmlPassword", "Financialyear", "AuthorisedSign", "PrintSign", ACEConstants.RPT_HEADER_YN, ACEConstants.BboAccountNo, ACEConstants.BBOCOMPACCOUNTSTRING, ACEConstants.ApplicationFolderPath, ACEConstants.RPT_EMAIL_PARAM }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            foreach (string name in new[] { "pSIGNOROPEN", ACEConstants.RPT_TOP_MARGIN }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = ACEConstants.NeedSignatureYN, Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = ACEConstants.RPT_PARAM, Type = typeof(object), Visible = false });
 
         }
 

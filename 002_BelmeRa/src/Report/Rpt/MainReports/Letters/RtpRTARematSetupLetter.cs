@@ -29,6 +29,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RtpRTARematSetupLetter()
         {
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { "BatchName", "PolicyNumber", "FileName", "FilePath", "RunDateTime", "CompanyAdd1", "CompanyAdd2", "CompanyAdd3", "CompanyCityStatePin", "CompanyName", "CompanyName1", "TelFax", "DateFrom", "PrintedDate", "ReportOutputType", "PAN", "GSTNNo", "DateTo", "PrintedDateString", "SortOrder", "HtmlPassword", "Financialyear", "AuthorisedSign", "PrintSign" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "PDFAcceptPassword", Type = typeof(int), Value = 0, Visible = false });
+            foreach (BelmeRa.Model.Enums.GlobalParam name in new[] { BelmeRa.Model.Enums.GlobalParam.pstrCompanyType, BelmeRa.Model.Enums.GlobalParam.pstrIsRTAReport, BelmeRa.Model.Enums.GlobalParam.REPORT_DIRECTORY_PATH, BelmeRa.Model.Enums.GlobalParam.REPORT_FILE_PATH, BelmeRa.Model.Enums.GlobalParam.REPORT_EMAIL_SUBJECT }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name.ToString(), Value = string.Empty, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = BelmeRa.Model.Enums.GlobalParam.pDPTopBarAddress.ToString(), Type = typeof(int), Value = 0, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = BelmeRa.Model.Enums.GlobalParam.pbIsDP.ToString(), Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = BelmeRa.Model.Enums.EnumRptRtaRematsetup.pobjRptRTARematSetupObj.ToString(), Type = typeof(object), Visible = false });
         }
 
         #endregion
