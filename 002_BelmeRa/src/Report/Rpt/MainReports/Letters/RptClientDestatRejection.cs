@@ -149,6 +149,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         public RptClientDestatRejection() {
             
             InitializeComponent();
+            // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
+            foreach (string name in new[] { DigSignConstants.mainFolderName, DigSignConstants.clientType, ValConstant.INDPNAME, ValConstant.REPORTNAME, ValConstant.COTYPE, ValConstant.OUTPUTFOLDER, ValConstant.EMAILORCAD, BelmeRa.Model.ReportParam.FILTEREDCLIENTS, BelmeRa.Model.ReportParam.FLAGNAME, BelmeRa.Model.ReportParam.BRUNDATERUNTIME, BelmeRa.Model.ReportParam.COMPANYADDRESS1, BelmeRa.Model.ReportParam.COMPANYADDRESS2, BelmeRa.Model.ReportParam.COMPANYADDRESS3, BelmeRa.Model.ReportParam.COMPANYCITY, BelmeRa.Model.ReportParam.COMPANYNAME, BelmeRa.Model.ReportParam.COMPANYNAME1, BelmeRa.Model.ReportParam.COMPNAY_TELEX, BelmeRa.Model.ReportParam.FROMDATE, BelmeRa.Model.ReportParam.COMPANYLETTERHEAD, BelmeRa.Model.ReportParam.OUTPUTTYPE, BelmeRa.Model.ReportParam.COMPANY_PAN_CIN, BelmeRa.Model.ReportParam.COMPANYREGDDATE, BelmeRa.Model.ReportParam.TODATE, BelmeRa.Model.ReportParam.PARAM_CDPID, BelmeRa.Model.ReportParam.PARAM_NSORTROD, BelmeRa.Model.ReportParam.NHTMLPASSWORD, BelmeRa.Model.ReportParam.FINANCIALYEAR, BelmeRa.Model.ReportParam.CAUTHORISEDSIGNATORY, BelmeRa.Model.ReportParam.CPRINTSIGNATURE }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
+            foreach (string name in new[] { DigSignConstants.FileEncryption, ValConstant.PREPRINTEDHEIGHT }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = ValConstant.ISREPLYSLIPDISPLAY, Type = typeof(bool), Value = false, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = ValConstant.OBJREPORTPARAM, Type = typeof(object), Visible = false });
         }
         
        
