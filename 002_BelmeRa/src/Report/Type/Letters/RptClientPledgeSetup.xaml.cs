@@ -468,8 +468,8 @@ namespace BelmeRa.Report.Type.Letters
             if (vWindowType == WindowType.PledgeSetup)
             {
                 RptClientPledgeSetupLetter report = new RptClientPledgeSetupLetter();
-                // This parameter carries the whole parameter object, not a header string.
-                report.Parameters[Reports.TabHeader].Value = _RptPledgeLettersParamSC;
+                // The parameter object goes under the name the report casts it from.
+                report.Parameters["LetterObjParam"].Value = _RptPledgeLettersParamSC;
                 report.Parameters[ReportFileName].Value = vFileName;
                 report.Parameters[DataObjectName].Value = FileName;
                 report.Parameters[Reports.bRunDateRunTime].Value = _RptPledgeLettersParamSC.bRunDateRunTime;
