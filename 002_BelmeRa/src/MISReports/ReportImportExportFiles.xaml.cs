@@ -26,7 +26,7 @@ namespace BelmeRa.MISReports
     /// Interaction logic for ReportImportExportFiles.xaml
     /// </summary>
     #region *** Class ReportImportExportFiles ***
-    public class ReportImportExportFiles : BaseControl, IBaseControl, System.Windows.Markup.IComponentConnector
+    public partial class ReportImportExportFiles : BaseControl, IBaseControl, System.Windows.Markup.IComponentConnector
     {
 
         #region *** Constructor ***
@@ -55,17 +55,6 @@ namespace BelmeRa.MISReports
         private ReportParameters _ReportingParameters;
         private int _tabCount = 0;
         private EventHandler _msgClosed = null;
-        internal ReportSelectionCriteria reportCriteria;
-        internal RadioButton rdbImport;
-        internal RadioButton rdbExport;
-        internal RadioButton rdbInvoice;
-        internal RadioButton rdbImportExel;
-        internal RadioButton rdbExportExel;
-        internal RadioButton rdbInvoiceExel;
-        internal MyImportControl reportButtons;
-        internal GridControl dgvListofInvoice;
-        internal MyTableView _tvwListofInvoice;
-        private bool _contentLoaded;
 
         #endregion
 
@@ -465,61 +454,6 @@ namespace BelmeRa.MISReports
         public object GetExcelParameters()
         {
             return null;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        public void InitializeComponent() {
-            if (_contentLoaded) {
-                return;
-            }
-            _contentLoaded = true;
-            System.Uri resourceLocater = new System.Uri("/BelmeRa.MISReports;component/misreports/importreports/reportimportexportfiles." +
-                    "xaml", System.UriKind.Relative);
-            System.Windows.Application.LoadComponent(this, resourceLocater);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target) {
-            switch (connectionId)
-            {
-            case 1:
-            this.reportCriteria = ((BelmeRa.Report.Controls.ReportSelectionCriteria)(target));
-            return;
-            case 2:
-            this.rdbImport = ((System.Windows.Controls.RadioButton)(target));
-            this.rdbImport.Checked += new System.Windows.RoutedEventHandler(this.rdbImport_Checked);
-            return;
-            case 3:
-            this.rdbExport = ((System.Windows.Controls.RadioButton)(target));
-            this.rdbExport.Checked += new System.Windows.RoutedEventHandler(this.rdbImport_Checked);
-            return;
-            case 4:
-            this.rdbInvoice = ((System.Windows.Controls.RadioButton)(target));
-            this.rdbInvoice.Checked += new System.Windows.RoutedEventHandler(this.rdbImport_Checked);
-            return;
-            case 5:
-            this.rdbImportExel = ((System.Windows.Controls.RadioButton)(target));
-            return;
-            case 6:
-            this.rdbExportExel = ((System.Windows.Controls.RadioButton)(target));
-            return;
-            case 7:
-            this.rdbInvoiceExel = ((System.Windows.Controls.RadioButton)(target));
-            return;
-            case 8:
-            this.reportButtons = ((AppControls.MyImportControl)(target));
-            return;
-            case 9:
-            this.dgvListofInvoice = ((DevExpress.Xpf.Grid.GridControl)(target));
-            return;
-            case 10:
-            this._tvwListofInvoice = ((AppControls.MyTableView)(target));
-            return;
-            }
-            this._contentLoaded = true;
         }
 
         #endregion   

@@ -20,31 +20,9 @@ using BelmeRa.MastersRef;
 
 namespace BelmeRa.Masters
 {
-    public class PledgePreferenceMaster : BaseControl, IBaseControl, IComponentConnector
+    public partial class PledgePreferenceMaster : BaseControl, IBaseControl, IComponentConnector
     {
         private MastersSrvClient _mastersClient;
-
-        internal LayoutControl lcPledgePreference;
-
-        internal Operations crudOperations;
-
-        internal LayoutItem liFirm;
-
-        internal DpComboEdit cmbFirm;
-
-        internal DevExpress.Xpf.Editors.TextEdit txtCode;
-
-        internal DevExpress.Xpf.Editors.TextEdit txtName;
-
-        internal DevExpress.Xpf.Editors.TextEdit txtValue;
-
-        internal GridControl dgvPledgePreference;
-
-        internal GridColumn colFirm;
-
-        internal MyTableView tvPledgePreference;
-
-        private bool _contentLoaded;
 
         private PledgePreferenceMasterSC _PledgePreferenceMasterSC
         {
@@ -293,68 +271,6 @@ namespace BelmeRa.Masters
                     return txtCode;
                 }
                 return cmbFirm;
-            }
-        }
-
-        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-        [DebuggerNonUserCode]
-        public void InitializeComponent()
-        {
-            if (!_contentLoaded)
-            {
-                _contentLoaded = true;
-                Uri resourceLocator = new Uri("Masters/PledgePreferenceMaster.xaml", UriKind.Relative);
-                Application.LoadComponent(this, resourceLocator);
-            }
-        }
-
-        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-        [DebuggerNonUserCode]
-        internal Delegate CreateDelegate(Type delegateType, string handler)
-        {
-            return Delegate.CreateDelegate(delegateType, this, handler);
-        }
-
-        [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-        [DebuggerNonUserCode]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        void IComponentConnector.Connect(int connectionId, object target)
-        {
-            switch (connectionId)
-            {
-                case 1:
-                    lcPledgePreference = (LayoutControl)target;
-                    break;
-                case 2:
-                    crudOperations = (Operations)target;
-                    break;
-                case 3:
-                    liFirm = (LayoutItem)target;
-                    break;
-                case 4:
-                    cmbFirm = (DpComboEdit)target;
-                    break;
-                case 5:
-                    txtCode = (DevExpress.Xpf.Editors.TextEdit)target;
-                    break;
-                case 6:
-                    txtName = (DevExpress.Xpf.Editors.TextEdit)target;
-                    break;
-                case 7:
-                    txtValue = (DevExpress.Xpf.Editors.TextEdit)target;
-                    break;
-                case 8:
-                    dgvPledgePreference = (GridControl)target;
-                    break;
-                case 9:
-                    colFirm = (GridColumn)target;
-                    break;
-                case 10:
-                    tvPledgePreference = (MyTableView)target;
-                    break;
-                default:
-                    _contentLoaded = true;
-                    break;
             }
         }
     }
