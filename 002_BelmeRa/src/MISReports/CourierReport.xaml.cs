@@ -248,7 +248,7 @@ namespace BelmeRa.MISReports
             RptCourierReport _newInvoiceReport = new RptCourierReport();
             _newInvoiceReport.Parameters["FILENAME"].Value = file;
             _newInvoiceReport.Parameters["FROMPATH"].Value = from;
-            _newInvoiceReport.Parameters["bRunDateRunTime"].Value = ReportData.bRunDateRunTime;
+            _newInvoiceReport.Parameters["ISPAGENO"].Value = ReportData.bRunDateRunTime;
             _newInvoiceReport.Parameters["CADDRESS1"].Value = ((CompanySC)ReportData).CADDRESS1;
             _newInvoiceReport.Parameters["CADDRESS2"].Value = ((CompanySC)ReportData).CADDRESS2;
             _newInvoiceReport.Parameters["CADDRESS3"].Value = ((CompanySC)ReportData).CADDRESS3;
@@ -272,9 +272,9 @@ namespace BelmeRa.MISReports
                 , ((_companynmae).CSTREGNUMBER.Trim()), ((Extensions.GetString((_companynmae).DSTREGDDATE.Date).Trim() != string.Empty) && (Extensions.GetString((_companynmae).DSTREGDDATE.Date).Trim() != "1 Jan 1900") ?
                                         "  Date:" + Extensions.GetString((_companynmae).DSTREGDDATE.Date).Trim() : string.Empty));
             _newInvoiceReport.Parameters["INVOICEDATEUPTO"].Value = ReportData.DTODATE.ToString("dd/MM/yyyy");
-            _newInvoiceReport.Parameters["CTopMargin"].Value = Company.Parameters.NReportTop;
+            _newInvoiceReport.Parameters["PHEIGHT"].Value = Company.Parameters.NReportTop;
             _newInvoiceReport.Parameters["CSORTORDER"].Value = ReportData.NSORTORDER;
-            _newInvoiceReport.Parameters["CPARAMDATA"].Value = ReportData;
+            _newInvoiceReport.Parameters[RptCourierReport.AppConstants.ONREPORTDATAPROPNAME].Value = ReportData;
 
 
             ReportModel _viewer = new ReportModel(_newInvoiceReport, ReportData.REPORTOUTPUTTYPE, sender, this);

@@ -139,7 +139,7 @@ namespace BelmeRa.MISReports
             RptDPF7Report lobjRpt = new RptDPF7Report();
             lobjRpt.Parameters["cfilepath"].Value = parstrFileName;
             lobjRpt.Parameters["cfilename"].Value = parstrPath;
-            lobjRpt.Parameters["bRunDateRunTime"].Value = _ReportData.bRunDateRunTime;
+            lobjRpt.Parameters["PDFShowHeaderFooter"].Value = _ReportData.bRunDateRunTime;
             lobjRpt.Parameters["cCompanyAddress1"].Value = _SelectedCompany.CADDRESS1;
             lobjRpt.Parameters["cCompanyAddress2"].Value = _SelectedCompany.CADDRESS2;
             lobjRpt.Parameters["cCompanyAddress3"].Value = _SelectedCompany.CADDRESS3;
@@ -166,9 +166,9 @@ namespace BelmeRa.MISReports
             // The registration line stays empty when the date's text is blank or "00:00:00".
             cRegNo.Value = _SelectedCompany.DSTREGDDATE.Date.GetString().Trim() != string.Empty && _SelectedCompany.DSTREGDDATE.Date.GetString().Trim() != "00:00:00" ? "Registration NSDL : " + _SelectedCompany.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
             lobjRpt.Parameters["dTodate"].Value = _ReportData.DTODATE.ToString("dd-MM-yyyy");
-            lobjRpt.Parameters["cCompanyReport"].Value = Company.Parameters.NReportTop;
+            lobjRpt.Parameters["TopFormatMarginPDFInPixcel"].Value = Company.Parameters.NReportTop;
             lobjRpt.Parameters["nSortOrder"].Value = _ReportData.NSORTORDER;
-            lobjRpt.Parameters["ReportData"].Value = _ReportData;
+            lobjRpt.Parameters[RptDPF7Report.General.ReportParameterName].Value = _ReportData;
             _ReportModel = new ReportModel(lobjRpt, _ReportData.REPORTOUTPUTTYPE, parobjRegisterMessage, this, null);
             // A tab is added here only for View output. For other types the ReportModel is built
             // but nothing is opened here.

@@ -390,7 +390,7 @@ namespace BelmeRa.MISReports
             {
                 RptRestatRegister Rpt = new RptRestatRegister();
 
-                Rpt.Parameters["formParameter"].Value = this.ReportData;
+                Rpt.Parameters[Constants.RPTPARAM_GENERIC].Value = this.ReportData;
                 Rpt.Parameters["CompanyParameterAddress1"].Value = ((CompanySC)this.ReportData).CADDRESS1;
                 Rpt.Parameters["CompanyParameterAddress2"].Value = ((CompanySC)this.ReportData).CADDRESS2;
                 Rpt.Parameters["CompanyParameterAddress3"].Value = ((CompanySC)this.ReportData).CADDRESS3;
@@ -399,15 +399,15 @@ namespace BelmeRa.MISReports
                 Rpt.Parameters["CompanyParameterContactNo"].Value = (FirmData.CITPANNUMBER.Trim() != "" ? "PAN No : " + FirmData.CITPANNUMBER.Trim() + " | " : "") + (FirmData.CCIN.Trim() != "" ? "CIN No : " + FirmData.CCIN.Trim() + " | " : "") + "ST Reg No : " + FirmData.CSTREGNUMBER.Trim() + " | " + (FirmData.DSTREGDDATE.Date.GetString().Trim() != string.Empty && FirmData.DSTREGDDATE.Date.GetString().Trim() != "01-Jan-1800" ? "Date : " + FirmData.DSTREGDDATE.Date.GetString().Trim() : string.Empty);
                 Rpt.Parameters["CompanyParameterEmail"].Value = (FirmData.CTELEPHONE.Trim() != "" ? "Ph. : " + FirmData.CTELEPHONE.Trim() + " | " : "") + (FirmData.CFAX.Trim() != "" ? "Fax : " + FirmData.CFAX.Trim() + " | " : "") + (FirmData.CEMAIL.Trim() != "" ? "Email : " + FirmData.CEMAIL.Trim() + " | " : "") + (FirmData.CWEBSITE.Trim() != "" ? "Web : " + FirmData.CWEBSITE.Trim() : "");
                 Rpt.Parameters["NDPID"].Value = Company.Current.NDPID;
-                Rpt.Parameters["_fileName"].Value = _fileName;
-                Rpt.Parameters["_htmlFileName"].Value = htmlFileName;
+                Rpt.Parameters["strFilePath"].Value = _fileName;
+                Rpt.Parameters["strFileName"].Value = htmlFileName;
 
 
                 Rpt.Parameters["FromToDate"].Value = string.Format("'From {0} To {1}'", this.ReportData.DFROMDATE, this.ReportData.DTODATE);
 
-                Rpt.Parameters["RunDateRunTime"].Value = this.ReportData.bRunDateRunTime;
+                Rpt.Parameters[Constants.RPTPARAM_SHOWPAGENUMBER].Value = this.ReportData.bRunDateRunTime;
                 Rpt.Parameters["PrePrintedType"].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "" : Company.Parameters.CPrePrinted);
-                Rpt.Parameters["TopMargin"].Value = Company.Parameters.NReportTop;
+                Rpt.Parameters[ReportMISConstants.RPTPARAM_COMPANYLOGOSIZE].Value = Company.Parameters.NReportTop;
                 Rpt.Parameters["CWinType"].Value = ReportData.CWINTYPE;
                 ReportModel InReportModel = new ReportModel(Rpt, this.ReportData.REPORTOUTPUTTYPE, _model, this);
 

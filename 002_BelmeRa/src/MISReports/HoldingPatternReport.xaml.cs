@@ -204,7 +204,7 @@ namespace BelmeRa.MISReports
                 RptISINHoldingPattern rptISINHoldingPattern = new RptISINHoldingPattern();
                 rptISINHoldingPattern.Parameters["TestReportName"].Value = vTestReportName;
                 rptISINHoldingPattern.Parameters["FolderName"].Value = vFolderName;
-                rptISINHoldingPattern.Parameters["bRunDateRunTime"].Value = ReportData.bRunDateRunTime;
+                rptISINHoldingPattern.Parameters[Constants.RPTNOTPRINTOFFICIALINFO].Value = ReportData.bRunDateRunTime;
                 rptISINHoldingPattern.Parameters["CompanyAddress1"].Value = ReportData.CADDRESS1;
                 rptISINHoldingPattern.Parameters["CompanyAddress2"].Value = ReportData.CADDRESS2;
                 rptISINHoldingPattern.Parameters["CompanyAddress3"].Value = ReportData.CADDRESS3;
@@ -224,9 +224,9 @@ namespace BelmeRa.MISReports
                   Extensions.GetString(mCurrCompany.DSTREGDDATE.Date).Trim() != string.Empty && Extensions.GetString(mCurrCompany.DSTREGDDATE.Date).Trim() != "01-01-0001 00:00:00" ? " " + Extensions.GetString(mCurrCompany.DSTREGDDATE.Date).Trim() : string.Empty
                   );
                 rptISINHoldingPattern.Parameters["ToDate"].Value = ReportData.DTODATE.ToString("dd-MM-yyyy");
-                rptISINHoldingPattern.Parameters["Top"].Value = Company.Parameters.NReportTop;
+                rptISINHoldingPattern.Parameters[Constants.RPTHEADERUPDNHEIGHT].Value = Company.Parameters.NReportTop;
                 rptISINHoldingPattern.Parameters["SortOrder"].Value = ReportData.NSORTORDER;
-                rptISINHoldingPattern.Parameters["ReportParameters"].Value = this.ReportData;
+                rptISINHoldingPattern.Parameters[Constants.RPTHOLDINGPTNPARAMSCOBJ].Value = this.ReportData;
                 reportModel = new ReportModel(rptISINHoldingPattern, ReportData.REPORTOUTPUTTYPE, vDataSource, this, null);
                 if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Print)
                 {

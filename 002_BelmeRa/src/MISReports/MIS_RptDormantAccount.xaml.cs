@@ -150,7 +150,7 @@ namespace BelmeRa.MISReports
             // gets the folder.
             r.Parameters["DestinationFolder"].Value = DestinationFolderFile;
             r.Parameters["Destination"].Value = DestinationFolder;
-            r.Parameters["bRunDateRunTime"].Value = ClientDormantAccountParamData.bRunDateRunTime;
+            r.Parameters["param_RequireFooter"].Value = ClientDormantAccountParamData.bRunDateRunTime;
             r.Parameters["CompanyAddress1"].Value = _CompanyDetails.CADDRESS1;
             r.Parameters["CompanyAddress2"].Value = _CompanyDetails.CADDRESS2;
             r.Parameters["CompanyAddress3"].Value = _CompanyDetails.CADDRESS3;
@@ -171,7 +171,7 @@ namespace BelmeRa.MISReports
             r.Parameters["ReportDPRegistrationNo"].Value = ((_CompanyDetails.CITPANNUMBER.Trim() != "") ? "PAN : " + _CompanyDetails.CITPANNUMBER.Trim() + "       " : "")
                                                          + ((_CompanyDetails.CCIN.Trim() != "") ? "CIN : " + _CompanyDetails.CCIN.Trim() : "");
             r.Parameters["ToDate"].Value = ClientDormantAccountParamData.DTODATE.ToString("dd/MM/yyyy");
-            r.Parameters["TopCompany"].Value = Company.Parameters.NReportTop;
+            r.Parameters["param_HeaderLogoHeight"].Value = Company.Parameters.NReportTop;
 
             r.Parameters["SortOrder"].Value =  ClientDormantAccountParamData.NSORTORDER;
             r.Parameters["ReportParamObject"].Value = ClientDormantAccountParamData;

@@ -169,7 +169,7 @@ namespace BelmeRa.MISReports
             RptAmcRefundReport report = new RptAmcRefundReport();
             report.Parameters["FileName"].Value = filename;
             report.Parameters["FilePath"].Value = offlinepath;
-            report.Parameters["pFinancialYear"].Value = _ReportData.bRunDateRunTime;
+            report.Parameters["ShowPageNo"].Value = _ReportData.bRunDateRunTime;
             report.Parameters["pCompAdd1"].Value = _Company.CADDRESS1;
             report.Parameters["pCompAdd2"].Value = _Company.CADDRESS2;
             report.Parameters["pCompAdd3"].Value = _Company.CADDRESS3;
@@ -189,7 +189,7 @@ namespace BelmeRa.MISReports
             // counts as no date.
             report.Parameters["pRegNo"].Value = (_Company.DSTREGDDATE.Date.GetString().Trim() != string.Empty && _Company.DSTREGDDATE.Date.GetString().Trim() != "01-JAN-1900" ? "Registration Date:" + _Company.DSTREGDDATE.Date.GetString().Trim() : string.Empty);
             report.Parameters["pDateRange2"].Value = _ReportData.DTODATE.ToString("dd-MMM-yyyy");
-            report.Parameters["pTopLimit"].Value = Company.Parameters.NReportTop;
+            report.Parameters["ExeDateRecCount"].Value = Company.Parameters.NReportTop;
             report.Parameters["pSortOrder"].Value = _ReportData.NSORTORDER;
             report.Parameters["headerParam"].Value = _ReportData;
            

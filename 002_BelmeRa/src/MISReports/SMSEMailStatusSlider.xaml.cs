@@ -277,9 +277,9 @@ namespace BelmeRa.MISReports
                         xtraReport.Parameters["BranchCodeName"].Value = ReportData.CBRANCHNAME;
 
 
-                        xtraReport.Parameters["ReportPath"].Value = path;
-                        xtraReport.Parameters["FileName"].Value = fileName;
-                        xtraReport.Parameters["bRunDateRunTime"].Value = ReportData.bRunDateRunTime;
+                        xtraReport.Parameters["lblBranch"].Value = path;
+                        xtraReport.Parameters["paramExportName"].Value = fileName;
+                        xtraReport.Parameters[RptEmailStatus.ParamName.IsByClient].Value = ReportData.bRunDateRunTime;
 
 
 
@@ -317,11 +317,11 @@ namespace BelmeRa.MISReports
                         xtraReport.Parameters["strtoDate"].Value = ReportData.DTODATE.ToString("dd/MMM/yyyy");
                         xtraReport.Parameters["ReportType"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
 
-                        xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
+                        xtraReport.Parameters[RptEmailStatus.ParamName.IsCompanyCodeAll].Value = Company.Parameters.NReportTop;
                         xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
-                        // The whole parameter object goes to the report as ModelData, alongside
+                        // The whole parameter object goes to the report as its ReportParamObj, alongside
                         // the individual values above.
-                        xtraReport.Parameters["ModelData"].Value = this.ReportData;
+                        xtraReport.Parameters[RptEmailStatus.ParamName.ReportParamObj].Value = this.ReportData;
                         reportmodel = new ReportModel(xtraReport, ReportData.REPORTOUTPUTTYPE, obj, this);
                     }
 
@@ -426,9 +426,9 @@ namespace BelmeRa.MISReports
                     {
                         var xtraReport = new RptSMSStatus();
                         xtraReport.Parameters["BranchCodeName"].Value = ReportData.CBRANCHNAME;
-                        xtraReport.Parameters["ReportPath"].Value = path;
-                        xtraReport.Parameters["FileName"].Value = fileName;
-                        xtraReport.Parameters["bRunDateRunTime"].Value = ReportData.bRunDateRunTime;
+                        xtraReport.Parameters["MERGEPATH"].Value = path;
+                        xtraReport.Parameters["PDFMERGENAME"].Value = fileName;
+                        xtraReport.Parameters["SHOWLETTERHEAD"].Value = ReportData.bRunDateRunTime;
 
 
 
@@ -467,9 +467,9 @@ namespace BelmeRa.MISReports
                     {
                         var xtraReport = new RptEmailTranStatus();
                         xtraReport.Parameters["BranchCodeName"].Value = ReportData.CBRANCHNAME;
-                        xtraReport.Parameters["ReportPath"].Value = path;
-                        xtraReport.Parameters["FileName"].Value = fileName;
-                        xtraReport.Parameters["bRunDateRunTime"].Value = ReportData.bRunDateRunTime;
+                        xtraReport.Parameters["TempPath"].Value = path;
+                        xtraReport.Parameters["BaseFileName"].Value = fileName;
+                        xtraReport.Parameters["ShowReportNavigation"].Value = ReportData.bRunDateRunTime;
 
 
 
@@ -496,7 +496,7 @@ namespace BelmeRa.MISReports
                         xtraReport.Parameters["strtoDate"].Value = ReportData.DTODATE.ToString("dd/MMM/yyyy");
                         xtraReport.Parameters["ReportType"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
 
-                        xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
+                        xtraReport.Parameters["ReportHeaderHeight"].Value = Company.Parameters.NReportTop;
                         xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
                         xtraReport.Parameters[nameof(ReportSMSEmailStatusParamSC.OReportSMSEmailStatusParamInput)].Value = this.ReportData;
                         reportmodel = new ReportModel(xtraReport, ReportData.REPORTOUTPUTTYPE, obj, this);

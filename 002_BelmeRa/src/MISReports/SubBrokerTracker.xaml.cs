@@ -168,12 +168,12 @@ namespace BelmeRa.MISReports
             ReportModel oReportModel = null;
 
             RptSubBrokerTracker rptSubBrokerTracker = new BelmeRa.Report.Rpt.MISReports.RptSubBrokerTracker();
-            // CFILTER gets the file name and CPREVIEW the chosen path. Both are null for every
+            // ClientCodeParam gets the file name and DpIdCodeParam the chosen path. Both are null for every
             // output type except batch mail.
-            rptSubBrokerTracker.Parameters["CFILTER"].Value = CFileName;
-            rptSubBrokerTracker.Parameters["CPREVIEW"].Value = CFolderName;
+            rptSubBrokerTracker.Parameters["ClientCodeParam"].Value = CFileName;
+            rptSubBrokerTracker.Parameters["DpIdCodeParam"].Value = CFolderName;
 
-            rptSubBrokerTracker.Parameters["CRUNDATEFORPRINT"].Value = _ReportData.bRunDateRunTime;
+            rptSubBrokerTracker.Parameters["ShowPrintUserDate"].Value = _ReportData.bRunDateRunTime;
 
             rptSubBrokerTracker.Parameters["CCOMPANYADDRESS1"].Value = oParameterCompany.CADDRESS1;
             rptSubBrokerTracker.Parameters["CCOMPANYADDRESS2"].Value = oParameterCompany.CADDRESS2;
@@ -208,7 +208,7 @@ namespace BelmeRa.MISReports
             rptSubBrokerTracker.Parameters["CTODATE"].Value = _ReportData.DTODATE.ToString("dd/MM/yyyy");
             rptSubBrokerTracker.Parameters["CompanyTopHeight"].Value = Company.Parameters.NReportTop;
             rptSubBrokerTracker.Parameters["NSORTORDER"].Value = _ReportData.NSORTORDER;
-            rptSubBrokerTracker.Parameters["ReportCriteria"].Value = _ReportData;
+            rptSubBrokerTracker.Parameters[BelmeRa.BLL.Constants.CommonConstants.ReportDisplayParam].Value = _ReportData;
 
             oReportModel = new ReportModel(rptSubBrokerTracker, _ReportData.REPORTOUTPUTTYPE, Output, this);
 

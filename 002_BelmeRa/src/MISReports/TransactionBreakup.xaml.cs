@@ -173,11 +173,7 @@ namespace BelmeRa.MISReports
             rpt.Parameters[12].Value = OutputFileName;
             rpt.Parameters[14].Value = _ReportData.bRunDateRunTime;
             rpt.Parameters[20].Value = _compSelected.CADDRESS1;
-            rpt.Parameters[21].Value = _compSelected.CADDRESS2;
-            rpt.Parameters[22].Value = _compSelected.CADDRESS3;
-            rpt.Parameters[23].Value = _compSelected.CCOMPANYCITYSTATEPIN;
-            rpt.Parameters[25].Value = _compSelected.CCOMPANYNAME.ToUpper();
-            rpt.Parameters[26].Value = _compSelected.CCOMPANYNAME;
+            rpt.Parameters["COMPANYNAME"].Value = _compSelected.CCOMPANYNAME.ToUpper();
 
             string G_Phone = string.Empty;
             string G_FAX = string.Empty;
@@ -197,10 +193,6 @@ namespace BelmeRa.MISReports
             if (_compSelected.CWEBSITE.Trim() != String.Empty)
                 G_Website = "Website: " + _compSelected.CWEBSITE.Trim();
 
-            rpt.Parameters[27].Value = G_Phone + G_FAX + G_Email + G_Website;
-            rpt.Parameters[28].Value = _ReportData.DFROMDATE.ToString(Constants.DATEFORMAT_DDMMMYYYY);
-            // Falls back to LASER when no pre-printed setting is configured.
-            rpt.Parameters[29].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? LASER : Company.Parameters.CPrePrinted;
             rpt.Parameters["REPORTOUTPUTTYPEVALUE"].Value = _ReportData.REPORTOUTPUTTYPE.ToString();
             // Same pattern for PAN and CIN: a blank value drops both its label and its separator.
             rpt.Parameters[1].Value = (_compSelected.CITPANNUMBER.Trim() != "" ? "PAN: " + _compSelected.CITPANNUMBER.Trim() + "   " : "")
@@ -209,9 +201,7 @@ namespace BelmeRa.MISReports
             // The start date line is shown only when the date text is non-blank and differs from
             // the text of DateTime.MinValue, so an unset date prints nothing.
             rpt.Parameters[19].Value = Extensions.GetString(_compSelected.DSTREGDDATE.Date).Trim() != string.Empty && Extensions.GetString(_compSelected.DSTREGDDATE.Date).Trim() != Extensions.GetString(DateTime.MinValue).Trim() ? "Date of Starting its Business: " + Extensions.GetString(_compSelected.DSTREGDDATE.Date).Trim() : string.Empty;
-            rpt.Parameters[31].Value = _ReportData.DTODATE.ToString(Constants.DATEFORMAT_DDMMMYYYY);
             rpt.Parameters["TOPMARGIN"].Value = Company.Parameters.NReportTop;
-            rpt.Parameters[33].Value = _ReportData.NSORTORDER;
             rpt.Parameters["BillParam"].Value = _ReportData;
 
             ucControl = new ReportModel(rpt as DevExpress.XtraReports.UI.XtraReport, _ReportData.REPORTOUTPUTTYPE, xRpt, this);

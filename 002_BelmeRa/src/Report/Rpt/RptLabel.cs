@@ -64,6 +64,9 @@ namespace BelmeRa.Report.Rpt
         public RptLabel()
         {
             InitializeComponent();
+            foreach (string name in new[] { "CFILEPATH", "CPROCESSNAME", "NLABELROWS", "NLABELCOLS", "NCOLMARGIN", "NROWMARGIN",
+                "CPRINTBOID" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
         /// <summary>
         /// Exactly one output is produced per call. PDF export builds the document itself, and

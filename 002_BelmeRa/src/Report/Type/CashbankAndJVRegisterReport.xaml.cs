@@ -450,10 +450,10 @@ namespace BelmeRa.Report.Type
 
                 _oJournalRegister.Parameters["CBranchName"].Value = ReportData.CBRANCHNAME;
                 _oJournalRegister.Parameters["ExportFilePath"].Value = ExportFilePath;
-                _oJournalRegister.Parameters["ExportFilename"].Value = ExportFileName;
+                _oJournalRegister.Parameters["pOutputFileName"].Value = ExportFileName;
 
                 _oJournalRegister.Parameters["CReportPath"].Value = Company.Current.CFINANCIALYEAR + "\nPeriod  " + Company.Current.DSTARTDATE.ToString("dd-MMM-yyyy") + " To " + Company.Current.DENDDATE.ToString("dd-MMM-yyyy");
-                _oJournalRegister.Parameters["BRunDateRunTime"].Value = ReportData.bRunDateRunTime;
+                _oJournalRegister.Parameters["pPrintCompanyNameAddress"].Value = ReportData.bRunDateRunTime;
 
                 _oJournalRegister.Parameters["CCompanyAddress1"].Value = ReportData.CADDRESS1;
                 _oJournalRegister.Parameters["CCompanyAddress2"].Value = ReportData.CADDRESS2;
@@ -480,8 +480,8 @@ namespace BelmeRa.Report.Type
                     _oTempCompanySC.CSTREGNUMBER.Trim(),
                     string.IsNullOrEmpty(_oTempCompanySC.DSTREGDDATE.Date.GetString().Trim()) || _oTempCompanySC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? string.Empty : "ST Reg. Date:" + _oTempCompanySC.DSTREGDDATE.Date.GetString().Trim()));
 
-                _oJournalRegister.Parameters["DTo"].Value = ReportData.DTODATE.ToString("dd-MMM-yyyy");
-                _oJournalRegister.Parameters["NTopMargin"].Value = Company.Parameters.NReportTop;
+                _oJournalRegister.Parameters["pToDate"].Value = ReportData.DTODATE.ToString("dd-MMM-yyyy");
+                _oJournalRegister.Parameters["pReportHeaderHeight"].Value = Company.Parameters.NReportTop;
                 _oJournalRegister.Parameters["NSortOrder"].Value = ReportData.NSORTORDER;
                 _oJournalRegister.Parameters["pReportCriteria"].Value = ReportData;
 

@@ -319,7 +319,7 @@ namespace BelmeRa.Report.Type
                 ipoIsinholdReport.Parameters["strFileName"].Value = strFileName;
                 ipoIsinholdReport.Parameters["CHEAD"].Value = DefaultFileDirectory;
                 ipoIsinholdReport.Parameters["bAlphabetical"].Value = Company.Current.NDPID;
-                ipoIsinholdReport.Parameters["bRunDateRunTime"].Value = _ReportData.bRunDateRunTime;
+                ipoIsinholdReport.Parameters["ShowCompanyDetails"].Value = _ReportData.bRunDateRunTime;
                 ipoIsinholdReport.Parameters["CADDRESS1"].Value = company.CADDRESS1;
                 ipoIsinholdReport.Parameters["CADDRESS2"].Value = company.CADDRESS2;
                 ipoIsinholdReport.Parameters["CADDRESS3"].Value = company.CADDRESS3;
@@ -331,7 +331,7 @@ namespace BelmeRa.Report.Type
                 ipoIsinholdReport.Parameters["REPORTOUTPUTTYPE"].Value = _ReportData.REPORTOUTPUTTYPE.ToString();
                 ipoIsinholdReport.Parameters["CHEADER"].Value = string.Format("{0}{1}{2}{3}", company.CITPANNUMBER.Trim() != "" ? string.Format("IT PAN No.:{0} ", company.CITPANNUMBER.Trim()) : "", company.CCIN.Trim() != "" ? string.Format("CIN:{0} ", company.CCIN.Trim()) : "", company.CSTREGNUMBER.Trim(), (company.DSTREGDDATE.Date.GetString().Trim() == string.Empty
                                                                 || company.DSTREGDDATE.Date.GetString().Trim() == "01/01/1800") ? string.Empty : " REG DT:" + company.DSTREGDDATE.Date.GetString().Trim());
-                ipoIsinholdReport.Parameters["bAllSelected"].Value = Company.Parameters.NReportTop;
+                ipoIsinholdReport.Parameters["HeaderHeightPx"].Value = Company.Parameters.NReportTop;
                 ipoIsinholdReport.Parameters["nSortOrder"].Value = _ReportData.NSORTORDER;
                 ipoIsinholdReport.Parameters["AccountTypeCodes"].Value = FormulaFilterString;
                 ipoIsinholdReport.Parameters["ncriteria"].Value = _ReportData;

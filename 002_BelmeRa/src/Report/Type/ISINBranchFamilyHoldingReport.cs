@@ -407,7 +407,7 @@ namespace BelmeRa.Report.Type
                 reports.Parameters["ReportName"].Value = outputFolderpath;
                 reports.Parameters["Prefix"].Value = prefixFileName;
                 reports.Parameters["NDPID"].Value = Company.Current.NDPID;
-                reports.Parameters["RunDate"].Value = _ReportData.bRunDateRunTime;
+                reports.Parameters["ShowCompanyDetails"].Value = _ReportData.bRunDateRunTime;
                 reports.Parameters["CCOMPANYADDRESS1"].Value = _Compan.CADDRESS1;
                 reports.Parameters["CCOMPANYADDRESS2"].Value = _Compan.CADDRESS2;
                 reports.Parameters["CCOMPANYADDRESS3"].Value = _Compan.CADDRESS3;
@@ -429,7 +429,7 @@ namespace BelmeRa.Report.Type
                     _Compan.CCIN.Trim() != "" ? $"CIN: {_Compan.CCIN.Trim()}" : "", 
                     _Compan.CSTREGNUMBER.Trim(),
                     String.IsNullOrEmpty(_Compan.DSTREGDDATE.Date.GetString().Trim()) ? String.Empty : "w.e.f " + _Compan.DSTREGDDATE.Date.GetString().Trim());
-                reports.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                reports.Parameters["HeaderHeightPx"].Value = Company.Parameters.NReportTop;
                 reports.Parameters["NSORTORDER"].Value = _ReportData.NSORTORDER;
                 reports.Parameters["BranchFamilyName"].Value = folder;
 

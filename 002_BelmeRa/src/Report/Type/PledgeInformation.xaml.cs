@@ -523,8 +523,8 @@ namespace BelmeRa.Report.Type
             Report.Parameters["FileName"].Value = string.Format("{0:dd/MM/yyyy hh:mm:ss tt}", System.DateTime.Now);
             // Unset becomes an empty string, never null.
             Report.Parameters["PrePrint"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "" : Company.Parameters.CPrePrinted;
-            Report.Parameters["TopMargin"].Value = Company.Parameters.NReportTop;
-            Report.Parameters["RUNDATERUNTIME"].Value = (ReportData as ReportBaseSC).bRunDateRunTime;
+            Report.Parameters["cpscrollablerowsonreports"].Value = Company.Parameters.NReportTop;
+            Report.Parameters["cppagenumberonoff"].Value = (ReportData as ReportBaseSC).bRunDateRunTime;
             Report.Parameters["DFROMDATE"].Value = (ReportData as ReportBaseSC).DFROMDATE.GetString();
             Report.Parameters["DTODATE"].Value = (ReportData as ReportBaseSC).DTODATE.GetString();
             Report.Parameters["Path"].Value = Path;

@@ -227,7 +227,7 @@ namespace BelmeRa.Report.Type
                 #region Report Parameters
                 _report.Parameters["_custodian"].Value = _orderby;
                 _report.Parameters["_datarange"].Value = _folderName;
-                _report.Parameters["_isRunDateRunTime"].Value = ReportData.bRunDateRunTime;
+                _report.Parameters["ShowReportHeader"].Value = ReportData.bRunDateRunTime;
                 _report.Parameters["_ReportLine1"].Value = _company.CADDRESS1;
                 _report.Parameters["_ReportLine2"].Value = _company.CADDRESS2;
                 _report.Parameters["_ReportLine3"].Value = _company.CADDRESS3;
@@ -241,7 +241,7 @@ namespace BelmeRa.Report.Type
                 _report.Parameters["Parameter3"].Value = (_company.CITPANNUMBER.Trim() != "" ? "IT No: " + _company.CITPANNUMBER.Trim() + "; " : "") + (_company.CCIN.Trim() != "" ? "CIN: " + _company.CCIN.Trim() + "; " : "") + "Reg No: " + _company.CSTREGNUMBER.Trim() + ", " + _GetRegistrationDate(" Dt: ");
                 _report.Parameters["Parameter4"].Value = _GetRegistrationDate("Dt: ");
                 _report.Parameters["Parameter2"].Value = ReportData.DTODATE.ToString(CommonConstants.DateFormat);
-                _report.Parameters["_MouldCount"].Value = Company.Parameters.NReportTop;
+                _report.Parameters["ReportCompanyHeaderHeightDefault"].Value = Company.Parameters.NReportTop;
                 _report.Parameters["_dr"].Value = ReportData.NSORTORDER;
                 _report.Parameters["Param"].Value = ReportData;
                 #endregion

@@ -84,6 +84,10 @@ namespace BelmeRa.Report.Rpt.CommonRpt {
         public RTAList()
         {
             InitializeComponent();
+            foreach (string name in new[] { "CCompanyName", "CAddress1", "CAddress2", "CAddress3", "CCityStatePin", "CTeleFax", "CIECode",
+                "CSTRegNo", "IsPrintDateNull", "reportHead", "ContentDisposition", "Company", "CompanyAdd1", "CompanyAdd2", "CompanyAdd3",
+                "CompanyAdd4", "CompanyAdd5", "CompanyBSRCode", "CompanyRegDate", "CPrintDate", "CHead" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground)

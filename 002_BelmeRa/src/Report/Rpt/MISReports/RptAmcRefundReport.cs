@@ -14,6 +14,10 @@ namespace BelmeRa.Report.Rpt.MISReports
         public RptAmcRefundReport()
         {
             InitializeComponent();
+            foreach (string name in new[] { "FilePath", "pCompAdd1", "pCompAdd2", "pCompAdd3", "pCompCitysatepin", "pCompTelFaxMailWeb",
+                "pCompanyname", "pCompRange", "pDateRange", "pPrePrinted", "pOutputType", "pPANNumber", "pRegNo", "pDateRange2",
+                "pSortOrder" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground)

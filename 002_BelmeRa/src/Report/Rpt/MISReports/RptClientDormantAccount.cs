@@ -108,6 +108,10 @@ namespace BelmeRa.Report.Rpt.MISReports
         public RptClientDormantAccount()
         {
             this.InitializeComponent();
+            foreach (string name in new[] { "DestinationFolder", "Destination", "CompanyAddress1", "CompanyAddress2", "CompanyAddress3",
+                "CompanyAddress4", "CompanyName", "CompanyName2", "CompanyContacInfo", "AsOnDate", "PREPRINTED", "ReportOutputType",
+                "ReportDPRegistrationNo", "ToDate", "SortOrder" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         private UserSC CurrUserObj

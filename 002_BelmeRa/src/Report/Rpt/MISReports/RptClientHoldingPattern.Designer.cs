@@ -23,6 +23,10 @@ namespace BelmeRa.Report.Rpt.MISReports
         public RptClientHoldingPattern()
         {
             InitializeComponent();
+            foreach (string name in new[] { "TestReportName", "FolderName", "bRunDateRunTime", "CompanyAddress1", "CompanyAddress2",
+                "CompanyAddress3", "CompanyCity", "CompanyName", "CompanyPhoneNo", "DateParam", "pPrePrinted", "ReportOutPut",
+                "SubCompanyName", "ToDate", "Top", "SortOrder", "ReportParameters" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground)

@@ -121,6 +121,10 @@ namespace BelmeRa.Report.Rpt.MISReports
         public RptClientOpenClose()
         {
             InitializeComponent();
+            foreach (string name in new[] { "clientStatusOpenCloseParam", "ISPDF" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "HbHEIGHT", Type = typeof(int), Value = 0, Visible = false });
+            Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "SUBREPORT", Type = typeof(bool), Value = false, Visible = false });
         }
 
         /// <summary>

@@ -219,6 +219,9 @@ namespace BelmeRa.Report.Rpt.MISReports {
         /// </summary>
         public RptCourierReport() {
 			InitializeComponent();
+			foreach (string name in new[] { "FILENAME", "FROMPATH", "CADDRESS1", "CADDRESS2", "CADDRESS3", "CCOMPANYCITYSTATEPIN", "CCOMPANYNAME",
+			    "CTELEPHONEFAX", "CPERIOD", "CPRINTEDON", "EXPORTTYPE", "CSTOREFORMAT", "INVOICEDATEUPTO", "CSORTORDER" })
+			    Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
 		}
 
 		#endregion

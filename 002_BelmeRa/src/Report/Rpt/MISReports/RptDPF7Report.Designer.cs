@@ -138,6 +138,10 @@ namespace BelmeRa.Report.Rpt.MISReports
         public RptDPF7Report()
         {
             InitializeComponent();
+            foreach (string name in new[] { "cfilepath", "cfilename", "cCompanyAddress1", "cCompanyAddress2", "cCompanyAddress3",
+                "cCompanyCityStatePin", "cCompanyName", "cCompanyName1", "cCommunicationDetail", "dFromdate", "cheading", "cOutputType",
+                "cPan", "cRegNo", "dTodate", "nSortOrder" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         #endregion

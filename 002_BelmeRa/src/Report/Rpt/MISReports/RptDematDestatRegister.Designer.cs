@@ -221,6 +221,11 @@ namespace BelmeRa.Report.Rpt.MISReports {
         private GroupHeaderBand GroupHeaderColumns;
         public RptDematDestatRegister() {
             this.InitializeComponent();
+            foreach (string name in new[] { "formParameter", "CompanyParameterAddress1", "CompanyParameterAddress2",
+                "CompanyParameterAddress3", "CompanyParameterCityStatePin", "CompanyParameterName", "CompanyParameterContactNo",
+                "CompanyParameterEmail", "NDPID", "_fileName", "_htmlFileName", "FromToDate", "RunDateRunTime", "PrePrintedType",
+                "TopMargin", "CWinType" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
         
         public override void CreateDocument(bool buildPagesInBackground) {

@@ -154,6 +154,10 @@ namespace BelmeRa.Report.Rpt.MISReports
         public RptEmailStatus()
         {
             InitializeComponent();
+            foreach (string name in new[] { "BranchCodeName", "CompanyAddress1", "CompanyAddress2", "CompanyAddress3",
+                "CompanyCityStatePin", "CompanyName", "CompanyContactDetails", "strfromDate", "sPrePrinted", "strCompanyDetails",
+                "strtoDate", "ReportType", "NSORTORDER" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         UserSC CurrUserObj { get { return this.currUserObj; } set { this.currUserObj = value; } }

@@ -27,6 +27,10 @@ namespace BelmeRa.Report.Rpt.MISReports
         public RptEmailTranStatus()
         {
             InitializeComponent();
+            foreach (string name in new[] { "BranchCodeName", "CompanyAddress1", "CompanyAddress2", "CompanyAddress3",
+                "CompanyCityStatePin", "CompanyName", "CompanyContactDetails", "strfromDate", "sPrePrinted", "strCompanyDetails",
+                "strtoDate", "ReportType", "NSORTORDER" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
         #endregion
 

@@ -110,6 +110,10 @@ namespace  BelmeRa.Report.Rpt.MISReports
         public RptImportExportFiles()
         {
             InitializeComponent();
+            foreach (string name in new[] { "aImpExpList", "bRunDateRunTime", "FromDate", "ToDate", "c_Company_Name", "c_Company_Add1",
+                "c_Company_Add2", "c_Company_Add3", "c_Conpany_CSP", "c_Company_Contact", "c_Company_RegNo1", "c_Company_RegNo2",
+                "firmLiteral", "_CompanyName", "ReportOutputType", "paramTopSheetLocalAuto", "SortBy", "PathFileRename", "Filename" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground)

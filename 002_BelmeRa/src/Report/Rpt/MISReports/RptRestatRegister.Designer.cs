@@ -11,6 +11,10 @@ namespace BelmeRa.Report.Rpt.MISReports {
         #region Constructor
         public RptRestatRegister() {
             InitializeComponent();
+            foreach (string name in new[] { "CompanyParameterAddress1", "CompanyParameterAddress2", "CompanyParameterAddress3",
+                "CompanyParameterCityStatePin", "CompanyParameterName", "CompanyParameterContactNo", "CompanyParameterEmail", "NDPID",
+                "FromToDate", "PrePrintedType", "CWinType" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
         #endregion
        

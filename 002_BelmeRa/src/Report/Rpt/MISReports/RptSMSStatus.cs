@@ -131,6 +131,10 @@ namespace BelmeRa.Report.Rpt.MISReports
         public RptSMSStatus()
         {
             InitializeComponent();
+            foreach (string name in new[] { "BranchCodeName", "CompanyAddress1", "CompanyAddress2", "CompanyAddress3",
+                "CompanyCityStatePin", "CompanyContactDetails", "strfromDate", "sPrePrinted", "strCompanyDetails", "strtoDate",
+                "ReportType", "NSORTORDER" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
 
         }
         public override void CreateDocument(bool buildPagesInBackground)

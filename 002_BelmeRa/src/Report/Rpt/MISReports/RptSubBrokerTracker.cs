@@ -32,6 +32,10 @@ namespace BelmeRa.Report.Rpt.MISReports
         public RptSubBrokerTracker()
         {
             InitializeComponent();
+            foreach (string name in new[] { "CCOMPANYADDRESS1", "CCOMPANYADDRESS2", "CCOMPANYADDRESS3", "CCOMPANYADDRESS4", "CCOMPANYPAD",
+                "CCOMPANY", "CCOMPANYCONTACTDETAILS", "CREPORTTITLE", "CREPORTSUBTITLE", "CREPORTDETAILS", "CCOMPANYFOOTER", "CPRN",
+                "CTODATE", "NSORTORDER" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         UserSC CurrUserObj 

@@ -34,6 +34,12 @@ namespace BelmeRa.Report.Rpt.MainReports
         public RptIsinHoldingAndIsinIpoReport()
         {
             InitializeComponent();            
+            foreach (string name in new[] { "strFileName", "CHEAD", "bAlphabetical", "CADDRESS1", "CADDRESS2", "CADDRESS3",
+                "CADDRESSCITYPIN", "CCOMPANYNAME", "CTELIO", "CPREPRINTED", "REPORTTITLE", "REPORTOUTPUTTYPE", "CHEADER", "nSortOrder",
+                "AccountTypeCodes", "ncriteria", "ReportName", "Prefix", "NDPID", "CCOMPANYADDRESS1", "CCOMPANYADDRESS2",
+                "CCOMPANYADDRESS3", "CCOMPANYCITYSTATEPIN", "CCOMPANYCONTACTDETAILS", "PrePrinted", "ProductType", "ReportOutputType",
+                "ComplianceDetails", "NSORTORDER", "BranchFamilyName", "CDIGITALSIGNMSG" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         #endregion Constructor

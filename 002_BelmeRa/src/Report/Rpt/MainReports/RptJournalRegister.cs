@@ -126,6 +126,10 @@ namespace BelmeRa.Report.Rpt.MainReports {
 
         public RptJournalRegister() {
             InitializeComponent();
+            foreach (string name in new[] { "CBranchName", "ExportFilePath", "CReportPath", "CCompanyAddress1", "CCompanyAddress2",
+                "CCompanyAddress3", "CCompanyAddress4", "CTitle", "CCompanyContacts", "DFrom", "CPrePrintedYesNo", "CReportOutputType",
+                "CVATSTAX", "NSortOrder" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground) {

@@ -112,6 +112,10 @@ namespace BelmeRa.Report.Rpt.MainReports
         public RptTransactionStatusSummary()
         {
             InitializeComponent();
+            foreach (string name in new[] { "_custodian", "_datarange", "_ReportLine1", "_ReportLine2", "_ReportLine3", "_ReportLine4",
+                "CompanyName1", "CompanyName", "Parameterrr1", "Parameter1", "_PreOrPrintIndicator", "_OutPut", "Parameter3", "Parameter4",
+                "Parameter2", "_dr" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
         //Method for PDF
         public override void CreateDocument(bool buildPagesInBackground)

@@ -450,7 +450,7 @@ namespace BelmeRa.Report.Type.MasterReports
             report.Parameters["FileName"].Value = idValue;
             // A blank company setting falls back to ConstClient.NcPrePrinted.
             report.Parameters["CPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? ConstClient.NcPrePrinted : Company.Parameters.CPrePrinted;
-            report.Parameters["PageHeader"].Value = Company.Parameters.NReportTop;
+            report.Parameters["pCompanyHeight"].Value = Company.Parameters.NReportTop;
             report.Parameters["bRunDateRunTime"].Value = RBoSetupMasterSC.bRunDateRunTime;
             ReportModel ReportPanelInfo = new ReportModel(report, RBoSetupMasterSC.REPORTOUTPUTTYPE, lstObj, this, _RptRespose);
 

@@ -158,7 +158,7 @@ namespace BelmeRa.Report.Type.MasterReports
 		{
 			RptBranchMaster report = new RptBranchMaster();
 			IsLoading = true;
-			report.Parameters["REPORTOBJECT"].Value = ReportData;
+			report.Parameters["家你ǌ亂㜋㻳㠓擆㨱ưᱧ"].Value = ReportData;
 			report.Parameters["CCOMPANYNAME"].Value = ReportData.CCOMPANYNAME;
 			report.Parameters["CADDRESS1"].Value = ReportData.CADDRESS1;
 			report.Parameters["CADDRESS2"].Value = ReportData.CADDRESS2;
@@ -176,8 +176,8 @@ namespace BelmeRa.Report.Type.MasterReports
 			report.Parameters["CTIME"].Value = string.Format("{0:hh:mm tt}", DateTime.Now);
 			// A blank setting falls back to "5".
 			report.Parameters["CPREPRINTED"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "5" : Company.Parameters.CPrePrinted;
-			report.Parameters["NREPORTTOP"].Value = Company.Parameters.NReportTop;
-			report.Parameters["PRINTRUNDATERUNTIME"].Value = ReportData.bRunDateRunTime;
+			report.Parameters["家你ǌ亂̊ࡓ"].Value = Company.Parameters.NReportTop;
+			report.Parameters["家你ǌ亂㜋㻳㠓擆㨱Ư"].Value = ReportData.bRunDateRunTime;
 			report.Parameters["OUTPUTFOLDER"].Value = funOutputFolder;
 			report.Parameters["CTIME"].Value = funfilename;
 			string ReportOutPutType = Convert.ToString(ReportData.REPORTOUTPUTTYPE);

@@ -169,6 +169,7 @@ namespace BelmeRa.Report.Type.MasterReports
 
             // Parameter names must match those defined on RptFamilyMaster.
             cr.Parameters[ReportDataSourceConstants.MAIN_REPORT_PARAMETER].Value = ReportData;
+            cr.Parameters["pParams"].Value = ReportData;
 
 
             cr.Parameters["CompanyName"].Value = this._CompanySC.CCOMPANYNAME;
@@ -189,7 +190,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // Falls back to "N" when the pre-printed option is blank.
             cr.Parameters["PrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
             cr.Parameters["pTopMargin"].Value = Company.Parameters.NReportTop;
-            cr.Parameters["RunDate"].Value = (ReportData as ReportBaseSC).bRunDateRunTime;
+            cr.Parameters["pShowPrintInfo"].Value = (ReportData as ReportBaseSC).bRunDateRunTime;
             // Carries the chosen export folder, and null otherwise.
             cr.Parameters["pExportPath"].Value = folderName;
 

@@ -363,6 +363,9 @@ namespace BelmeRa.Report.Type.MasterReports
             report.Parameters[AppConstants.REPORT_GENERALMASTER_PARA_LINESPACING].Value = Company.Parameters.NReportTop;
             report.Parameters[AppConstants.REPORT_GENENRALMASTER_PARA_RUNDATE].Value = ReportData.bRunDateRunTime;
             report.Parameters["WorkingDirectory"].Value = workingDirectory;
+            report.Parameters["Showhidelabel"].Value = this.ReportData;
+            report.Parameters["hdnpnlreportgroupheaderlabel1"].Value = Company.Parameters.NReportTop;
+            report.Parameters["checkreportparameter"].Value = ReportData.bRunDateRunTime;
             /* Setting the Report Paramters Code End */
             // Show the report's preview.
             ReportModel lm = new ReportModel(report, ReportData.REPORTOUTPUTTYPE, lstReportGeneralMaster, this);

@@ -202,8 +202,8 @@ namespace BelmeRa.Report.Type.MasterReports
             rptReport.Parameters["DEPOSITORYDETAILS"].Value = FilePath;
             // A blank setting falls back to "No".
             rptReport.Parameters["bIsForPreprintedStationery"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "No" : Company.Parameters.CPrePrinted;
-            rptReport.Parameters["TopMargin"].Value = Company.Parameters.NReportTop;
-            rptReport.Parameters["RunDate"].Value = ReportData.bRunDateRunTime;
+            rptReport.Parameters["pCompanyLogoHeightInPixels"].Value = Company.Parameters.NReportTop;
+            rptReport.Parameters["pShowCompanyLogo"].Value = ReportData.bRunDateRunTime;
 
             ReportModel Rpt = new ReportModel(rptReport, ReportData.REPORTOUTPUTTYPE, Result, this);
 

@@ -139,8 +139,8 @@ namespace BelmeRa.Report.Type.MasterReports
             + (_CompanySCs.CCIN.Trim() != "" ? @"TanNO : " + _CompanySCs.CCIN.Trim() : "");
             // A blank setting falls back to "N".
             rpt.Parameters["PrintPrePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
-            rpt.Parameters["HeaderTop"].Value = Company.Parameters.NReportTop;
-            rpt.Parameters["PrintRunDate"].Value = this.ReportData.bRunDateRunTime;
+            rpt.Parameters["pCompanyLogoHeightInPixels"].Value = Company.Parameters.NReportTop;
+            rpt.Parameters["pShowCompanyLogo"].Value = this.ReportData.bRunDateRunTime;
 
             ReportModel _ReportModel = new ReportModel(rpt, this.ReportData.REPORTOUTPUTTYPE, _ReportOpeningBalanceMasterSCList, this, null);
             // The report tab is added on the nearest "Reports_Admin" ancestor, not on this screen.

@@ -319,10 +319,10 @@ namespace BelmeRa.Report.Type.MasterReports
                 vRptPOARegister.Parameters["FilterTo"].Value = Extensions.GetString(_PoaAndNomineeRegisterParamSC.DTODATE);
                 // A blank pre-printed setting is sent as "Blank".
                 vRptPOARegister.Parameters["CPrePrinted"].Value = String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "Blank" : Company.Parameters.CPrePrinted;
-                vRptPOARegister.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
-                vRptPOARegister.Parameters["REPORTOUTPUTTYPE"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
-                vRptPOARegister.Parameters["Dirpath"].Value = dirPath;
-                vRptPOARegister.Parameters["File Name"].Value = vFileName;
+                vRptPOARegister.Parameters["MainReportWidth"].Value = Company.Parameters.NReportTop;
+                vRptPOARegister.Parameters["ProjectId"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
+                vRptPOARegister.Parameters["DealerCap"].Value = dirPath;
+                vRptPOARegister.Parameters["Parameter1"].Value = vFileName;
                 // The date basis is computed again with the same rule as in request.
                 if (_optDateGrp.Visibility == Visibility.Collapsed)
                 {
@@ -360,9 +360,9 @@ namespace BelmeRa.Report.Type.MasterReports
                 vRptNomineeRegister.Parameters["CPrePrinted"].Value = String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "Blank" : Company.Parameters.CPrePrinted;
 
                 vRptNomineeRegister.Parameters["ReportTopMargin"].Value = Company.Parameters.NReportTop;
-                vRptNomineeRegister.Parameters["REPORTOUTPUTTYPE"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
-                vRptNomineeRegister.Parameters["Dirpath"].Value = dirPath;
-                vRptNomineeRegister.Parameters["File Name"].Value = vFileName;
+                vRptNomineeRegister.Parameters["xrp_PdfOrHtml"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
+                vRptNomineeRegister.Parameters["xrp_SaveFilePath"].Value = dirPath;
+                vRptNomineeRegister.Parameters["xrp_SaveFileName"].Value = vFileName;
                 if(_optDateGrp.Visibility == Visibility.Collapsed)
                 {
                     _PoaAndNomineeRegisterParamSC.IsACOpenDate = false;

@@ -277,7 +277,8 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 RptPOAIssueInfo rReports = new RptPOAIssueInfo();
                 rReports.Parameters[ReportParameterField.params_object].Value = System.Convert.ToBase64String(Model.SerializationHelper.Serialize(_ReportCheckBookMasterParam));
-                rReports.Parameters["bRunDateRunTime"].Value = _ReportCheckBookMasterParam.bRunDateRunTime;
+                rReports.Parameters["pRecord"].Value = rReports.Parameters[ReportParameterField.params_object].Value;
+                rReports.Parameters["pIsPrintDate"].Value = _ReportCheckBookMasterParam.bRunDateRunTime;
                 rReports.Parameters["CFROMBRANCHID"].Value = _ReportCheckBookMasterParam.DFROMDATE.ToString("dd/MM/yyyy");
                 rReports.Parameters["CTOBRANCHID"].Value = _ReportCheckBookMasterParam.DTODATE.ToString("dd/MM/yyyy");
                 rReports.Parameters["CCOMPANYNAME"].Value = _ReportCheckBookMasterParam.CCOMPANYNAME;
@@ -288,10 +289,10 @@ namespace BelmeRa.Report.Type.MasterReports
                 rReports.Parameters["CCompanyDetails"].Value = (_SelectedFirm.CTELEPHONE.Trim() != "" ? "Tel: " + _SelectedFirm.CTELEPHONE.Trim() + " , " : "") + (_SelectedFirm.CFAX.Trim() != "" ? "Fax: " + _SelectedFirm.CFAX.Trim() + " , " : "") + (_SelectedFirm.CEMAIL.Trim() != "" ? "Email: " + _SelectedFirm.CEMAIL.Trim() + " , " : "") + (_SelectedFirm.CWEBSITE.Trim() != "" ? " , " + _SelectedFirm.CWEBSITE.Trim() : "");
                 rReports.Parameters["CCompanyRegistration"].Value = (_SelectedFirm.CITPANNUMBER.Trim() != "" ? "PAN: " + _SelectedFirm.CITPANNUMBER.Trim() + " ," : "") + (_SelectedFirm.CCIN.Trim() != "" ? "CIN NO: " + _SelectedFirm.CCIN.Trim() : "");
                 rReports.Parameters["CPreprintedPaper"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
-                rReports.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                rReports.Parameters["pRecordCount"].Value = Company.Parameters.NReportTop;
                 rReports.Parameters["NSORTORDER"].Value = _ReportCheckBookMasterParam.NSORTORDER;
                 rReports.Parameters["CPageSize"].Value = Company.Parameters.NHTMLPASSWORD;
-                rReports.Parameters["PATH"].Value = sPath;
+                rReports.Parameters["pOutput"].Value = sPath;
                 rReports.Parameters["FILENAME"].Value = TempPdfFileName;
                 _ReportModel = new ReportModel((rReports), _ReportCheckBookMasterParam.REPORTOUTPUTTYPE, XtraReportModel, this);
                 XtraReportModel = null;

@@ -318,8 +318,8 @@ namespace BelmeRa.Report.Type.MasterReports
                 rptUD.Parameters["prmToDate"].Value = _PoaAndNomineeRegisterParamSC.DTODATE.GetString();
                 // A blank CPrePrinted setting is sent to the report as "false".
                 rptUD.Parameters["prmPrePrinted"].Value = String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "false" : Company.Parameters.CPrePrinted;
-                rptUD.Parameters["prmTop"].Value = Company.Parameters.NReportTop;
-                rptUD.Parameters["prmOUTPUT"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
+                rptUD.Parameters["MainReportWidth"].Value = Company.Parameters.NReportTop;
+                rptUD.Parameters["ProjectId"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
 
                 // IsACOpenDate is set again here with the same rule Refresh uses.
                 if (grdGeneral.Visibility == Visibility.Collapsed)
@@ -375,7 +375,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 rptUD.Parameters["prmToDate"].Value = _PoaAndNomineeRegisterParamSC.DTODATE.GetString();
                 rptUD.Parameters["prmPrePrinted"].Value = String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "false" : Company.Parameters.CPrePrinted;
                 rptUD.Parameters["ReportTopMargin"].Value = Company.Parameters.NReportTop;
-                rptUD.Parameters["prmOUTPUT"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
+                rptUD.Parameters["xrp_PdfOrHtml"].Value = _PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE.ToString();
 
                 if (grdGeneral.Visibility == Visibility.Collapsed)
                     _PoaAndNomineeRegisterParamSC.IsACOpenDate = false;

@@ -200,8 +200,8 @@ namespace BelmeRa.Report.Type.MasterReports
             xrReport.Parameters["xFileName"].Value = sFileName;
             xrReport.Parameters["xFolderName"].Value = sPath;
             xrReport.Parameters["xPrePrinted"].Value = String.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
-            xrReport.Parameters["xReportTop"].Value = Company.Parameters.NReportTop;
-            xrReport.Parameters["xbRunDateRunTime"].Value = this.ReportData.bRunDateRunTime;
+            xrReport.Parameters["LogoFilePath"].Value = Company.Parameters.NReportTop;
+            xrReport.Parameters["ShowFooter"].Value = this.ReportData.bRunDateRunTime;
 
             ReportModel reportModel = new ReportModel(xrReport, this.ReportData.REPORTOUTPUTTYPE, result, this);
 

@@ -120,6 +120,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         public RptClientPledgeInformation()
         {
             InitializeComponent();
+            foreach (string name in new[] { "CCOMPANYNAME", "CADDRESS1", "CADDRESS2", "CADDRESS3", "CCOMPANYCITYSTATEPIN", "CTELEPHONE",
+                "CITPANNUMBER", "FileName", "PrePrint", "DFROMDATE", "DTODATE", "Path" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         /// <summary>

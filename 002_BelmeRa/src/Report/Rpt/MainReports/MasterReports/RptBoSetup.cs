@@ -101,6 +101,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
         public RptBoSetup()
         {
             InitializeComponent();
+            foreach (string name in new[] { "CompanyName", "Address1", "Address2", "Address3", "CityCode", "CFooter", "CFooterLine2",
+                "Branch", "ClientStatus", "ClientStatusDescription", "Dates", "FilePath", "FileName", "CPrePrinted", "bRunDateRunTime" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         private void XrTableCell2_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)

@@ -131,6 +131,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
         
         public RptBranchMaster() {
             this.InitializeComponent();
+            foreach (string name in new[] { "CCOMPANYNAME", "CADDRESS1", "CADDRESS2", "CADDRESS3", "CADDRESS4", "CADDRESS5", "CADDRESS6",
+                "CTIME", "CPREPRINTED", "OUTPUTFOLDER" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
         
         /// <summary>

@@ -69,6 +69,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
         public RptCourierMaster()
         {
             InitializeComponent();
+            foreach (string name in new[] { "RunTimeReportParameters", "pCompanyName", "pAddress1", "pAddress2", "pAddress3", "pAddress4",
+                "pAddress5", "pAddress6", "pStatename", "pPrePrinted", "pReportTop", "pRunDateRunTime", "pFilePath" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground)

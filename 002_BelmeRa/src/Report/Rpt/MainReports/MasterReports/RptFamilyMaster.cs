@@ -10,6 +10,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
         public RptFamilyMaster()
         {
             InitializeComponent();
+            foreach (string name in new[] { global::BelmeRa.Report.Type.ReportDataSourceConstants.MAIN_REPORT_PARAMETER, "CompanyName",
+                "Address", "Address1", "Address2", "CityStatePin", "TelFaxEmailWeb", "ITPanNumber", "PrePrinted" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground)

@@ -1,3 +1,4 @@
+using ScreenNames = BelmeRa.Report.Type.MasterReports.GeneralMasterReport.AppConstants;
 namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
     /// <summary>
     /// Report of master-record changes grouped by table. CreateDocument applies the visibility and
@@ -75,6 +76,14 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
 
         public RptGeneralMaster() {
             InitializeComponent();
+            foreach (string name in new[] { "WorkingDirectory", ScreenNames.REPORT_GENENRALMASTER_PARA_RUNDATE,
+                ScreenNames.REPORT_GENERALMASTER_PARA_CADDRESS, ScreenNames.REPORT_GENERALMASTER_PARA_CADDRESS1,
+                ScreenNames.REPORT_GENERALMASTER_PARA_CADDRESS2, ScreenNames.REPORT_GENERALMASTER_PARA_CADDRESS3,
+                ScreenNames.REPORT_GENERALMASTER_PARA_CCOMPANYCITYSTATEPIN, ScreenNames.REPORT_GENERALMASTER_PARA_CCOMPANYNAME,
+                ScreenNames.REPORT_GENERALMASTER_PARA_CFISCALYEAR, ScreenNames.REPORT_GENERALMASTER_PARA_CPAN,
+                ScreenNames.REPORT_GENERALMASTER_PARA_LINESPACING, ScreenNames.REPORT_GENERALMASTER_PARA_PREPRINTEDFLAG,
+                ScreenNames.REPORT_GENERALMASTER_PARA_REPOGENMST })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground) {

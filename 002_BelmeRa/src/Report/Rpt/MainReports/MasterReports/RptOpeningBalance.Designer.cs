@@ -98,6 +98,11 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
         public RptOpeningBalance()
         {
             InitializeComponent();
+            foreach (string name in new[] { "COMPANYNAME", "COMPANYADDRESS1", "COMPANYADDRESS2", "COMPANYADDRESS3", "COMPANYADDRESS4",
+                "COMPANYCONTACTDETAILS", "COMPANYPANDETAILS", "DEPONENTADDRESS", "DEPOSITORYDETAILS", "bIsForPreprintedStationery",
+                "CompanyName", "CompanyAdd1", "CompanyAdd2", "CompanyAdd3", "CompanyAdd4", "CompanyAdd5", "CompanyAdd6",
+                "PrintPrePrinted" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground)

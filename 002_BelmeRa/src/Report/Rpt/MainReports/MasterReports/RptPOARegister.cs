@@ -182,6 +182,11 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
         public RptPOARegister()
         {
             this.InitializeComponent();
+            foreach (string name in new[] { "CCOMPANYNAME", "cCompanyAddress1", "cCompanyAddress2", "cCompanyAddress3",
+                "cCompanyContactInfo", "TINAndBoi", "cDPRegDetail", "CCOMPANYCITYSTATEPIN", "FilterFrom", "FilterTo", "CPrePrinted",
+                "prmCOMPANYNAME", "prmADDRESS1", "prmADDRESS2", "prmADDRESS3", "prmCOMPADDRESS1", "prmCOMPADDRESS2", "prmSTRUNDERLINE1",
+                "prmCOMPANYCITYSTATEPIN", "prmfromDate", "prmToDate", "prmPrePrinted" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground)

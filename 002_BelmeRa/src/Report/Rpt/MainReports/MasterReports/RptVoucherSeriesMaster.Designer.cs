@@ -109,6 +109,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
         public RptVoucherSeriesMaster()
         {
             this.InitializeComponent();
+            foreach (string name in new[] { "xCompanyName", "xAddress1", "xAddress2", "xAddress3", "xCityStatePin", "xContact",
+                "xIT_CINString", "xFileName", "xFolderName", "xPrePrinted" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 
         public override void CreateDocument(bool buildPagesInBackground)

@@ -84,6 +84,11 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook {
 
         public RptLotWiseInventoryMaintaince() {
             InitializeComponent();
+            foreach (string name in new[] { global::BelmeRa.Report.Type.ReportParameterField.params_object, "bRunDateRunTime",
+                "CFROMBRANCHID", "CTOBRANCHID", "CCOMPANYNAME", "CAddressLine1", "CAddressLine2", "CAddressLine3", "CAddressLine4",
+                "CCompanyDetails", "CCompanyRegistration", "CPreprintedPaper", "NReportTop", "NSORTORDER", "CPageSize", "PATH",
+                "FILENAME" })
+                Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
         public override void CreateDocument(bool buildPagesInBackground) {
             #region ReportBaseSC
