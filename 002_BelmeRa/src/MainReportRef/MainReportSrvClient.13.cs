@@ -13,7 +13,7 @@ namespace BelmeRa.MainReportRef {
             // The parameter keeps the RTA rejection name even though it feeds the client rejection
             // call. Only the ServiceRequest type is enforced.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetRptClientDematRejectionData(vRRptRTADematRejLetSC);
+                new cd595109c06c3b288d487ac93fb5c012c { c4dd10d732a11c82fb9c8c3d13f0a358a = this, cf2ffff7bdef85afc247bee632d9fd242 = vRRptRTADematRejLetSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.Run();
             });
         }
         
@@ -28,7 +28,7 @@ namespace BelmeRa.MainReportRef {
             // Arguments are forwarded in contract order. vFromdate and vTodate are both DateTime,
             // so swapping them still compiles and only changes the range the service receives.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetBoSingleForDematClientRejection(vFirmnumber, vFromdate, vTodate);
+                new GetBoSingleForDematClientRejectionCall { client = this, clientId = vFirmnumber, fromDate = vFromdate, toDate = vTodate, userState = userState }.Run();
             });
         }
         
@@ -45,7 +45,7 @@ namespace BelmeRa.MainReportRef {
             // type here is Nullable<long>, while the rematerialization RRN calls below take
             // Nullable<int>.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetDRNDetailsForDematClientRejection(vFirmnumber, vFromdate, vTodate, vNDRNNO);
+                new GetDRNDetailsForDematClientRejectionCall { client = this, clientId = vFirmnumber, fromDate = vFromdate, toDate = vTodate, drnNumber = vNDRNNO, userState = userState }.Run();
             });
         }
         
@@ -58,7 +58,7 @@ namespace BelmeRa.MainReportRef {
             // This close-letter call takes a ServiceRequest, unlike its BO and DRN lookups, which
             // take a firm number and a date range.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetDataForClientDematCloseLetterData(vRRptRTADematRejLetSC);
+                new GetDataForClientDematCloseLetterDataCall { client = this, request = vRRptRTADematRejLetSC, userState = userState }.Run();
             });
         }
         
@@ -73,7 +73,7 @@ namespace BelmeRa.MainReportRef {
             // Firm number and dates are passed positionally. The int firm number must match the
             // int the contract expects.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetBoSingleClientDematCloseLetter(vFirmnumber, vFromdate, vTodate);
+                new GetBoSingleClientDematCloseLetterCall { client = this, clientId = vFirmnumber, fromDate = vFromdate, toDate = vTodate, userState = userState }.Run();
             });
         }
         
@@ -89,7 +89,7 @@ namespace BelmeRa.MainReportRef {
             // vNDRNNO is optional here, which is not the case for the setup-letter DRN lookup. An
             // omitted value reaches the service as null.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetDrnSingleClientDematCloseLetter(vFirmnumber, vFromdate, vTodate, vNDRNNO);
+                new GetDrnSingleClientDematCloseLetterCall { client = this, clientId = vFirmnumber, fromDate = vFromdate, toDate = vTodate, drnNumber = vNDRNNO, userState = userState }.Run();
             });
         }
         
@@ -102,7 +102,7 @@ namespace BelmeRa.MainReportRef {
             // The setup request object is shared with the delegate, not snapshotted, so the call
             // sees the object as it is when the delegate runs.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetRptClientDematSetupData(vRRptDematSetupLetterSC);
+                new GetRptClientDematSetupDataCall { client = this, request = vRRptDematSetupLetterSC, userState = userState }.Run();
             });
         }
         
@@ -117,7 +117,7 @@ namespace BelmeRa.MainReportRef {
             // Same argument shape as the rejection and close-letter BO lookups, int firm number
             // followed by two DateTime values. Only the method name selects the letter.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetBoSingleClientDematSetupLetter(vFirmnumber, vFromdate, vTodate);
+                new GetBoSingleClientDematSetupLetterCall { client = this, clientId = vFirmnumber, fromDate = vFromdate, toDate = vTodate, userState = userState }.Run();
             });
         }
         
@@ -133,7 +133,7 @@ namespace BelmeRa.MainReportRef {
             // Here vReportName comes first, ahead of the firm number and dates. This order differs
             // from the data call above, and the forwarded arguments follow it.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetBoSingleClientRematSetupAndRejectionLetter(vReportName, vFirmnumber, vFromdate, vTodate);
+                OnGetBoSingleClientRematSetupAndRejectionLetterOperationCompleted(vReportName, vFirmnumber, vFromdate, vTodate, userState);
             });
         }
         
@@ -151,7 +151,7 @@ namespace BelmeRa.MainReportRef {
             // elsewhere. The type follows the contract, so changing it to long? alone would not
             // compile, because long? does not convert implicitly to int?.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetRRNForClientRematSetupAndRejectionLetter(vReportName, vFirmnumber, vFromdate, vTodate, vNDRNNO);
+                OnGetRRNForClientRematSetupAndRejectionLetterOperationCompleted(vReportName, vFirmnumber, vFromdate, vTodate, vNDRNNO, userState);
             });
         }
         
@@ -165,7 +165,7 @@ namespace BelmeRa.MainReportRef {
             // The RTA data call reuses the client parameter name and the ServiceRequest type. Only
             // the method name routes to the RTA letter.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetDataForRTARematSetupAndRejectionLetter(vRptClientRematSetupAndRejectionParamSC, vReportName);
+                OnGetDataForRTARematSetupAndRejectionLetterOperationCompleted(vRptClientRematSetupAndRejectionParamSC, vReportName, userState);
             });
         }
         
@@ -181,7 +181,7 @@ namespace BelmeRa.MainReportRef {
             // The RTA list lookup has the same argument order as the client BO lookup: report
             // name, firm number, from date, to date.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetRTAListForRematSetupAndRejectionLetter(vReportName, vFirmnumber, vFromdate, vTodate);
+                OnGetRTAListForRematSetupAndRejectionLetterOperationCompleted(vFirmnumber, vFromdate, vTodate, vReportName, userState);
             });
         }
         
@@ -198,7 +198,7 @@ namespace BelmeRa.MainReportRef {
             // As with the client RRN lookup, vNDRNNO is a Nullable<int> with no default value, so
             // callers must supply it, even as null.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetRRNForRTARematSetupAndRejectionLetter(vReportName, vFirmnumber, vFromdate, vTodate, vNDRNNO);
+                OnGetRRNForRTARematSetupAndRejectionLetterOperationCompleted(vReportName, vFirmnumber, vFromdate, vTodate, vNDRNNO, userState);
             });
         }
         
@@ -216,7 +216,7 @@ namespace BelmeRa.MainReportRef {
             // vIsRejectDate and vReportName follow the serial number here, so the report name is
             // last. The rematerialization lookups put it first.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetDRNNoListForClientDestatSetupAndRejectionLetters(vFirmnumber, vFromdate, vTodate, vnsrno, vIsRejectDate, vReportName);
+                OnGetDRNNoListForClientDestatSetupAndRejectionLettersOperationCompleted(vFirmnumber, vFromdate, vTodate, vnsrno, vIsRejectDate, vReportName, userState);
             });
         }
         
@@ -233,7 +233,7 @@ namespace BelmeRa.MainReportRef {
             // vFirmnumber is long here while most other methods take int. An int firm number
             // converts implicitly when calling this method, but the reverse conversion does not.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetClientListForDestatSetupAndRejection(vFirmnumber, vFromdate, vTodate, vIsRejectionDate, vReportName);
+                OnGetClientListForDestatSetupAndRejectionOperationCompleted(vFirmnumber, vFromdate, vTodate, vIsRejectionDate, vReportName, userState);
             });
         }
         
@@ -247,7 +247,7 @@ namespace BelmeRa.MainReportRef {
             // The destatement data call puts vReportName after the request, matching the
             // rematerialization data calls.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                ((MainReportSrv)(this)).GetDestatSetupAndRejectionLetterData(vRptClientDestatLettersParamSC, vReportName);
+                OnGetDestatSetupAndRejectionLetterDataOperationCompleted(vRptClientDestatLettersParamSC, vReportName, userState);
             });
         }
     }

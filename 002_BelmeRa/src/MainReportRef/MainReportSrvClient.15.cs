@@ -16,7 +16,7 @@ namespace BelmeRa.MainReportRef
         {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate,
                delegate {
-                   this.Channel.GetIsinBranchFamilyHold(vIsinBranchFamilyHoldParamSC, vWindowType);
+                   new GetIsinBranchFamilyHoldWorker { Client = this, Param = vIsinBranchFamilyHoldParamSC, WindowType = vWindowType, UserState = userState }.Execute();
                });
         }
 
@@ -28,7 +28,7 @@ namespace BelmeRa.MainReportRef
         {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate,
                delegate {
-                   this.Channel.GetBranchHoldingZoom(vIsinBranchFamilyHoldParamSC, vWndowType);
+                   new GetBranchHoldingZoomWorker { Client = this, Param = vIsinBranchFamilyHoldParamSC, WindowType = vWndowType, UserState = userState }.Execute();
                });
         }
 
@@ -36,7 +36,7 @@ namespace BelmeRa.MainReportRef
         {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate,
                delegate {
-                   this.Channel.GetListForTranHoldReport(vTransactionHoldExcHoldParamSC);
+                   new GetListForTranHoldReportWorker { Client = this, Param = vTransactionHoldExcHoldParamSC, UserState = userState }.Execute();
                });
         }
 
@@ -44,7 +44,7 @@ namespace BelmeRa.MainReportRef
         {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate,
                delegate {
-                   this.Channel.GetDataForClientTranStReport(vTransactionHoldExcHoldParamSC, vWindowType);
+                   new GetDataForClientTranStReportWorker { Client = this, Request = vTransactionHoldExcHoldParamSC, WindowType = vWindowType, UserState = userState }.Execute();
                });
         }
 
@@ -52,7 +52,7 @@ namespace BelmeRa.MainReportRef
         {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate,
                delegate {
-                   this.Channel.GetDataForIsinTransaction(vTransIPOISINStatementReportSCParam);
+                   new GetDataForIsinTransactionWorker { Client = this, Param = vTransIPOISINStatementReportSCParam, UserState = userState }.Execute();
                });
         }
 
@@ -60,7 +60,7 @@ namespace BelmeRa.MainReportRef
         {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate,
                delegate {
-                   this.Channel.GetDataForIsinPledgeReport(vIsinPledgeReportSCParam);
+                   new GetDataForIsinPledgeReportWorker { Client = this, Param = vIsinPledgeReportSCParam, UserState = userState }.Execute();
                });
         }
 
@@ -73,7 +73,7 @@ namespace BelmeRa.MainReportRef
         {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate,
                delegate {
-                   this.Channel.GetClientFilterColumns(vFirmNumber, vQuery1, vCalledFrom, vQuery2);
+                   new GetClientFilterColumnsWorker { Client = this, Id = vFirmNumber, Argument1 = vQuery1, Argument2 = vCalledFrom, Argument3 = vQuery2, UserState = userState }.Execute();
                });
         }
 
@@ -81,7 +81,7 @@ namespace BelmeRa.MainReportRef
         {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate,
                delegate {
-                   this.Channel.GetJournalVoucherList(vCBJVVoucherPrintParamSC);
+                   new GetJournalVoucherListWorker { Client = this, Param = vCBJVVoucherPrintParamSC, UserState = userState }.Execute();
                });
         }
 
@@ -93,7 +93,7 @@ namespace BelmeRa.MainReportRef
         {
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate,
                delegate {
-                   this.Channel.GetDataForCashBankReceiptPayment(vCBJVVoucherPrintParamSC, vCurrentWinType);
+                   new GetDataForCashBankReceiptPaymentWorker { Client = this, Param = vCBJVVoucherPrintParamSC, WindowType = vCurrentWinType, UserState = userState }.Execute();
                });
         }
     }
