@@ -105,7 +105,7 @@ namespace BelmeRa.Masters
             // A fresh record becomes the DataContext, so typing in the form never touches the row
             // still shown in the grid.
             FamilyMasterSC = new FamilyMasterSC();
-
+            FamilyMasterSC.NFIRMNUMBER = Company.Current.NFIRMNUMBER;
 
             initializeControlStates(true);
 
