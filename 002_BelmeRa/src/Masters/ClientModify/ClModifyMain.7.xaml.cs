@@ -109,6 +109,9 @@ namespace BelmeRa.Masters.ClientModify
             }
             // Only entries with status flag "C" or "N" are offered. When none of them match, the
             // full list is shown so that the dropdown is never empty just because of the filter.
+            // LoadLookUpSources fills this list and nothing in the source says which reply carries its lists;
+            // until it runs the list is empty, so the dropdown gets no entries.
+            _mAICODEDetails ??= new System.Collections.Generic.List<BelmeRa.Model.Masters.Client.AICODESC>();
             System.Collections.Generic.List<BelmeRa.Model.Masters.Client.AICODESC> list = _mAICODEDetails.Where(a => a.CSTATUSFLAG == "C" || a.CSTATUSFLAG == "N").ToList();
             OtherDetails.c1a95075979de6ac967ee66c3df0af220.ItemsSource = _mAICODEDetails.Where(a => a.CSTATUSFLAG == "C" || a.CSTATUSFLAG == "N").ToList();
             if (list.Count == 0)
