@@ -105,8 +105,10 @@ namespace BelmeRa.Masters.Client
 
     public partial class BackOfficeIII
     {
-        internal MyTableView grdAutorisedSignatory = new MyTableView();
-        internal MyTableView BOIIIAddressSameAsPermenantAddress = new MyTableView();
+        // The authorised-signatory grid is dgvAuthSignView, whose view is dgvViewSign (it holds BOAutorisedSignatory).
+        internal MyTableView grdAutorisedSignatory { get { return dgvViewSign; } }
+        // The source does not say which view this is: it stands as the view of a grid that is not shown.
+        internal MyTableView BOIIIAddressSameAsPermenantAddress = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
         internal TextEdit ctrlAAcode = new TextEdit();
         internal Button ctrlBtnAddSignInst = new Button();
 

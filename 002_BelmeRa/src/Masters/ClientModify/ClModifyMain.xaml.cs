@@ -279,7 +279,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             // Grid sections need their table views put into edit mode separately from their
             // models.
-            this.POAHolderDetails.grdPOADetails.BeginEditExtended();
+            this.POAHolderDetails.dgvPOAHolderViewNew.BeginEditExtended();
             this.AuthorisedSignatory.grdAuthorisedDetails.BeginEditExtended();
 
             if (this.BOSignatureDetails.Data == null)
