@@ -58,6 +58,8 @@ using BelmeRa.Model.Reports;
             mAdditionalChargesSC.DFROMDATE = Company.Current.DSTARTDATE;
             mAdditionalChargesSC.DTODATE = Company.Current.DENDDATE;
             mAdditionalChargesSC.dTrandate = Company.Current.DSTARTDATE;
+            // The DP combo's value (its binding NDPID); its change starts the first load.
+            mAdditionalChargesSC.NDPID = Company.Current.NDPID;
 
             mAdditionalChargesCol = new ObservableCollection<AdditionalChgParamSC>();
 
