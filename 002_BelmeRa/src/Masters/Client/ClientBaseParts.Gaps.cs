@@ -11,6 +11,9 @@ namespace BelmeRa.Masters.Client
     // Members of ClientBase's tab controls that ClientBase's pieces use and that no piece of the
     // control declares: the grids, combos and focus targets the screen reaches into, and the
     // Dispose that ClientBase calls when it closes (it drops the control's data).
+    // A view name that the control's rows place (the grid holding the rows ClientBase reads or adds) returns
+    // that laid-out view; a view the source does not place stands as the view of a grid that is not shown, so
+    // beginning its edit walks no rows.
 
     public partial class FirstHolder
     {
@@ -36,7 +39,7 @@ namespace BelmeRa.Masters.Client
 
     public partial class POADetails
     {
-        internal MyTableView ogridboBackofficeSecond = new MyTableView();
+        internal MyTableView ogridboBackofficeSecond { get { return DgvMasterView; } }
         internal ImageHolder boPoaControl = new ImageHolder();
         internal ImageHolder PersonImage = new ImageHolder();
         internal Button ctrlBtnSubmit = new Button();
@@ -44,13 +47,13 @@ namespace BelmeRa.Masters.Client
         internal GridControl cLookupMostFrCharArrangFeescode = new GridControl();
         internal GridControl dbFeescode = new GridControl();
         internal GridControl dbPOAID = new GridControl();
-        internal MyTableView grdMaintFees = new MyTableView();
-        internal MyTableView grdPOAUploadDetail = new MyTableView();
-        internal MyTableView tableView = new MyTableView();
-        internal MyTableView detailView = new MyTableView();
-        internal MyTableView BANKDetails1 = new MyTableView();
-        internal MyTableView BANKDetails2 = new MyTableView();
-        internal MyTableView BANKDetails3 = new MyTableView();
+        internal MyTableView grdMaintFees { get { return DgvFeesView; } }
+        internal MyTableView grdPOAUploadDetail = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView tableView = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView detailView = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView BANKDetails1 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView BANKDetails2 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView BANKDetails3 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
         internal MyTableView cTgPOA = new MyTableView();
         internal Button cBtnAddPOA = new Button();
         internal MyTableView BOPOAHolderGrid = new MyTableView();
@@ -86,12 +89,12 @@ namespace BelmeRa.Masters.Client
     {
         internal GridControl dbRemCode = new GridControl();
         internal GridControl ctrlRemName = new GridControl();
-        internal MyTableView grdViewFirst = new MyTableView();
-        internal MyTableView grdViewSecond = new MyTableView();
-        internal MyTableView grdViewThird = new MyTableView();
-        internal MyTableView BOIIngrp2 = new MyTableView();
-        internal MyTableView BOIIbankgrp3 = new MyTableView();
-        internal MyTableView BOIIDemographicgrp1 = new MyTableView();
+        internal MyTableView grdViewFirst = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView grdViewSecond = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView grdViewThird = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView BOIIngrp2 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView BOIIbankgrp3 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView BOIIDemographicgrp1 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
         internal TextEdit cBSHyderabad = new TextEdit();
         internal TextEdit cTxtContactFirst = new TextEdit();
 
@@ -107,7 +110,6 @@ namespace BelmeRa.Masters.Client
     {
         // The authorised-signatory grid is dgvAuthSignView, whose view is dgvViewSign (it holds BOAutorisedSignatory).
         internal MyTableView grdAutorisedSignatory { get { return dgvViewSign; } }
-        // The source does not say which view this is: it stands as the view of a grid that is not shown.
         internal MyTableView BOIIIAddressSameAsPermenantAddress = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
         internal TextEdit ctrlAAcode = new TextEdit();
         internal Button ctrlBtnAddSignInst = new Button();
@@ -122,7 +124,7 @@ namespace BelmeRa.Masters.Client
 
     public partial class BackOfficeIV
     {
-        internal MyTableView dgridclientHolding1 = new MyTableView();
+        internal MyTableView dgridclientHolding1 { get { return tblTrust; } }
         internal ComboBoxEdit cboFinanceModeBaseKYC = new ComboBoxEdit();
         internal ComboBoxEdit ddcMode = new ComboBoxEdit();
         internal ComboBoxEdit cboFrequencyViseCash = new ComboBoxEdit();
@@ -133,27 +135,27 @@ namespace BelmeRa.Masters.Client
 
     public partial class UCCDetails
     {
-        internal MyTableView dgriducclient = new MyTableView();
-        internal MyTableView uccView = new MyTableView();
+        internal MyTableView dgriducclient { get { return dgvUccDetailView; } }
+        internal MyTableView uccView { get { return dgvUccDetailView; } }
         internal CheckBox ckBInclueWithCrtOfTamilNadu = new CheckBox();
         public void Dispose() { DataContext = null; }
     }
 
     public partial class AdditionalKYC
     {
-        internal MyTableView grdAdditionalKYC = new MyTableView();
-        internal MyTableView grdDetail = new MyTableView();
-        internal MyTableView Details = new MyTableView();
-        internal MyTableView addkycgrid = new MyTableView();
+        internal MyTableView grdAdditionalKYC { get { return dgvAddnlKYCView; } }
+        internal MyTableView grdDetail { get { return dgvAddnlKYCView; } }
+        internal MyTableView Details { get { return dgvAddnlKYCView; } }
+        internal MyTableView addkycgrid { get { return dgvAddnlKYCView; } }
         internal TextEdit ctrlFirstControl = new TextEdit();
         public void Dispose() { DataContext = null; }
     }
 
     public partial class AMCFeesDetails
     {
-        internal MyTableView grdAMCDetails = new MyTableView();
-        internal MyTableView grdFeesDetail = new MyTableView();
-        internal MyTableView Details = new MyTableView();
+        internal MyTableView grdAMCDetails { get { return DgvAMCFeesView; } }
+        internal MyTableView grdFeesDetail { get { return DgvAMCFeesView; } }
+        internal MyTableView Details { get { return DgvAMCFeesView; } }
         public void Dispose() { DataContext = null; }
     }
 

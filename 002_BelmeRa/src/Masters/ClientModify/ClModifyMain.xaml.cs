@@ -280,7 +280,7 @@ namespace BelmeRa.Masters.ClientModify
             // Grid sections need their table views put into edit mode separately from their
             // models.
             this.POAHolderDetails.dgvPOAHolderViewNew.BeginEditExtended();
-            this.AuthorisedSignatory.grdAuthorisedDetails.BeginEditExtended();
+            this.AuthorisedSignatory.tableViewAssStatus.BeginEditExtended();
 
             if (this.BOSignatureDetails.Data == null)
             {
@@ -291,7 +291,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 this.BOSignatureDetails.Data.BeginEdit();
             }
-            this.BOSignatureDetails.grdBOSignatureDetails.BeginEditExtended();
+            this.BOSignatureDetails.DgvBOSignatureViewNew.BeginEditExtended();
             if (this.MUCCDetails.Data == null)
             {
                 this.MUCCDetails.Data = new UCCSC();
@@ -301,7 +301,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 this.MUCCDetails.Data.BeginEdit();
             }
-            this.MUCCDetails.grdUCCDetails.BeginEditExtended();
+            ((MyTableView)this.MUCCDetails.DgvUCCNew.View).BeginEditExtended();
 
             if (this.ucMarkForIncapModify.Data == null)
             {
