@@ -80,14 +80,6 @@ namespace BelmeRa.Model.Transactions
             set { SetValue(ref _DTODATE, value, "DTODATE"); }
         }
 
-        private long _NDPID;
-        [DataMember]
-        public long NDPID
-        {
-            get { return _NDPID; }
-            set { SetValue(ref _NDPID, value, "NDPID"); }
-        }
-
         private int _NFIRMNUMBER;
         [DataMember]
         public int NFIRMNUMBER

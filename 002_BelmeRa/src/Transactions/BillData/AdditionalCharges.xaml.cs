@@ -58,8 +58,9 @@ using BelmeRa.Model.Reports;
             mAdditionalChargesSC.DFROMDATE = Company.Current.DSTARTDATE;
             mAdditionalChargesSC.DTODATE = Company.Current.DENDDATE;
             mAdditionalChargesSC.dTrandate = Company.Current.DSTARTDATE;
-            // The DP combo's value (its binding NDPID); its change starts the first load.
-            mAdditionalChargesSC.NDPID = Company.Current.NDPID;
+            // The first load is requested here: the DP combo's change is its only other start, and the combo
+            // is disabled for a single-DP company.
+            loadDatafromService();
 
             mAdditionalChargesCol = new ObservableCollection<AdditionalChgParamSC>();
 
