@@ -532,6 +532,7 @@ namespace BelmeRa.Report.Controls
             mrtalistrpt.Parameters["reportHead"].Value = vHead;
             mrtalistrpt.Parameters["PrCompanyWithCode"].Value = FilePath;
             mrtalistrpt.Parameters["ContentDisposition"].Value = vFileName;
+            mrtalistrpt.Parameters["PrFileName"].Value = vFileName;
             mrtalistrpt.Parameters["PrOutputType"].Value = Convert.ToString(mParameter.REPORTOUTPUTTYPE);
             // Generation here follows mReportOutputType, while the tab decision and the PrOutputType
             // parameter follow mParameter.REPORTOUTPUTTYPE.
