@@ -158,8 +158,8 @@ namespace BelmeRa.MISReports
             rptOnlineofflineTrading.Parameters[Const.Companywithwot].Value = string.Format("'{0}' '{1}'", (objCompanySC.CITPANNUMBER.Trim() != "" ? Const.Pannumber + objCompanySC.CITPANNUMBER.Trim() + Const.Comma : ""), (objCompanySC.CCIN.Trim() != "" ? Const.CIN + objCompanySC.CCIN.Trim() : ""));
             rptOnlineofflineTrading.Parameters[Const.ToDate].Value = ReportData.DTODATE.ToString("dd/MM/yyyy");
             rptOnlineofflineTrading.Parameters[Const.NDPId].Value = ReportData.NDPID;
-            rptOnlineofflineTrading.Parameters[Const.NReportTop].Value = Company.Parameters.NReportTop;
-            rptOnlineofflineTrading.Parameters[Const.Criteria].Value = ReportData;
+            rptOnlineofflineTrading.Parameters["parameter3"].Value = Company.Parameters.NReportTop;
+            rptOnlineofflineTrading.Parameters["extraValues"].Value = ReportData;
             reportModel = new ReportModel(rptOnlineofflineTrading, ReportData.REPORTOUTPUTTYPE, ds, this);
             // Only Excel output opens a tab here.
             if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Excel)

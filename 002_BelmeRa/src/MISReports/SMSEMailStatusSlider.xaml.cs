@@ -412,7 +412,7 @@ namespace BelmeRa.MISReports
                             xtraReport.Parameters["strtoDate"].Value = ReportData.DTODATE.ToString("dd/MMM/yyyy");
                             xtraReport.Parameters["ReportType"].Value = ReportData.REPORTOUTPUTTYPE.ToString();
 
-                            xtraReport.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
+                            xtraReport.Parameters["ReportHeaderHeight"].Value = Company.Parameters.NReportTop;
                             xtraReport.Parameters["NSORTORDER"].Value = this.ReportData.NSORTORDER;
                             xtraReport.Parameters["reportParam"].Value = this.ReportData;
                            

@@ -265,7 +265,7 @@ namespace BelmeRa.Report.Type
                 // and that date give "IT PAN No.:P1 R9".
                 holdReport.Parameters["CHEADER"].Value = string.Format("{0}{1}{2}{3}", company.CITPANNUMBER.Trim() != "" ? string.Format("IT PAN No.:{0} ", company.CITPANNUMBER.Trim()) : "", company.CCIN.Trim() != "" ? string.Format("CIN:{0} ", company.CCIN.Trim()) : "", company.CSTREGNUMBER.Trim(), (company.DSTREGDDATE.Date.GetString().Trim() == string.Empty
                                                                 || company.DSTREGDDATE.Date.GetString().Trim() == "01/01/1800") ? string.Empty : " REG DT:" + company.DSTREGDDATE.Date.GetString().Trim());
-                holdReport.Parameters["bAllSelected"].Value = Company.Parameters.NReportTop;
+                holdReport.Parameters["CompanyReportLogoHeight"].Value = Company.Parameters.NReportTop;
                 holdReport.Parameters["nSortOrder"].Value = _ReportData.NSORTORDER;
                 // FormulaFilterString comes from the service result, so it must be read before
                 // this method runs.

@@ -144,9 +144,9 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
             // string is empty or equals BLANK_DATE.
             report.Parameters[Properties.Resources.C_HEADINGVAL].Value = (_currentCompany.CITPANNUMBER.Trim() != "" ? Properties.Resources.ITPAN + _currentCompany.CITPANNUMBER.Trim() + Properties.Resources.TAB_SPACE : "") + (_currentCompany.CCIN.Trim() != "" ? Properties.Resources.CIN + _currentCompany.CCIN.Trim() + Properties.Resources.TAB_SPACE : "") + Properties.Resources.CDSL_DP + _currentCompany.CSTREGNUMBER.Trim() + Properties.Resources.TABTEXT + (_currentCompany.DSTREGDDATE.Date.GetString().Trim() == string.Empty || _currentCompany.DSTREGDDATE.Date.GetString().Trim() == Properties.Resources.BLANK_DATE ? string.Empty : Properties.Resources.REGISTRATIONDATE + _currentCompany.DSTREGDDATE.Date.GetString().Trim());
             report.Parameters[Properties.Resources.REPORT_DATE].Value = _DematSlipReconciliationParam.DTODATE.ToString(Properties.Resources.DATE_TIME);
-            report.Parameters[Properties.Resources.NREPORTTOP].Value = Company.Parameters.NReportTop;
+            report.Parameters["LOGOHEIGHT"].Value = Company.Parameters.NReportTop;
             report.Parameters[Properties.Resources.NSORTORDER].Value = _DematSlipReconciliationParam.NSORTORDER;
-            report.Parameters[Properties.Resources.PARAMETER_PROPERTY].Value = _DematSlipReconciliationParam;
+            report.Parameters["RptObj"].Value = _DematSlipReconciliationParam;
             m = new ReportModel(report, _DematSlipReconciliationParam.REPORTOUTPUTTYPE, ds, this);
             ds = null;
             report = null;
@@ -171,9 +171,9 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
             report.Parameters[Properties.Resources.REPORTOUTPUTTYPE].Value = _DematSlipReconciliationParam.REPORTOUTPUTTYPE.ToString();
             report.Parameters[Properties.Resources.C_HEADINGVAL].Value = (_currentCompany.CITPANNUMBER.Trim() != "" ? Properties.Resources.ITPAN + _currentCompany.CITPANNUMBER.Trim() + Properties.Resources.TAB_SPACE : "") + (_currentCompany.CCIN.Trim() != "" ? Properties.Resources.CIN + _currentCompany.CCIN.Trim() + Properties.Resources.TAB_SPACE : "") + Properties.Resources.CDSL_DP + _currentCompany.CSTREGNUMBER.Trim() + Properties.Resources.TABTEXT + (_currentCompany.DSTREGDDATE.Date.GetString().Trim() == string.Empty || _currentCompany.DSTREGDDATE.Date.GetString().Trim() == Properties.Resources.BLANK_DATE ? string.Empty : Properties.Resources.REGISTRATIONDATE + _currentCompany.DSTREGDDATE.Date.GetString().Trim());
             report.Parameters[Properties.Resources.REPORT_DATE].Value = _DematSlipReconciliationParam.DTODATE.ToString(Properties.Resources.DATE_TIME);
-            report.Parameters[Properties.Resources.NREPORTTOP].Value = Company.Parameters.NReportTop;
+            report.Parameters["PageHeaderHgt"].Value = Company.Parameters.NReportTop;
             report.Parameters[Properties.Resources.NSORTORDER].Value = _DematSlipReconciliationParam.NSORTORDER;
-            report.Parameters[Properties.Resources.PARAMETER_PROPERTY].Value = _DematSlipReconciliationParam;
+            report.Parameters["DematSlipReconciliationParam"].Value = _DematSlipReconciliationParam;
             m = new ReportModel(report, _DematSlipReconciliationParam.REPORTOUTPUTTYPE, ds, this);
             ds = null;
             report = null;

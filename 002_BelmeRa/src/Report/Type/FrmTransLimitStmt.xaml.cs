@@ -342,10 +342,10 @@ namespace BelmeRa.Report.Type
                 Environment.NewLine,
                 (_mCompany.DSTREGDDATE.Date.GetString().Trim() == string.Empty || _mCompany.DSTREGDDATE.Date.GetString().Trim() == string.Empty) ? string.Empty : "GST EX DATE: " + _mCompany.DSTREGDDATE.Date.GetString().Trim());
             report.Parameters["pToDate"].Value = ReportData.DTODATE.ToString("dd-MMM-yyyy");
-            report.Parameters["pReportTop"].Value = Company.Parameters.NReportTop;
+            report.Parameters[RptPOAInstSuccessUnSuccessList.Resources.ReportPOAPrintHeight].Value = Company.Parameters.NReportTop;
             report.Parameters["pSortOrder"].Value = ReportData.NSORTORDER;
             report.Parameters["pReportHeader"].Value = ReportData.CREPORTHEADER;
-            report.Parameters["pReportData"].Value = ReportData;
+            report.Parameters[RptPOAInstSuccessUnSuccessList.Resources.ReportOption].Value = ReportData;
 
             ReportModel _mReportModel = new ReportModel(report, ReportData.REPORTOUTPUTTYPE, reportSource, this, null, null, null);
             if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Preview)

@@ -340,7 +340,7 @@ namespace BelmeRa.Report.Type
                         _Compan.CCIN.Trim() != "" ? $"CIN: {_Compan.CCIN.Trim()}" : "", 
                         _Compan.CSTREGNUMBER.Trim(),
                         String.IsNullOrEmpty(_Compan.DSTREGDDATE.Date.GetString().Trim()) ? String.Empty : "w.e.f " + _Compan.DSTREGDDATE.Date.GetString().Trim());
-                    reports.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                    reports.Parameters["CompanyReportLogoHeight"].Value = Company.Parameters.NReportTop;
                     reports.Parameters["NSORTORDER"].Value = _ReportData.NSORTORDER;
                     reports.Parameters["BranchFamilyName"].Value = folder;
                     reports.Parameters["CDIGITALSIGNMSG"].Value = Company.Parameters.CDIGITALSIGNMSG;

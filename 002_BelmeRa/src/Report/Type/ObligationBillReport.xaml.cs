@@ -219,7 +219,7 @@ namespace BelmeRa.Report.Type
         {
             RptObligationBillReport rptOBRep = new RptObligationBillReport();
 
-            rptOBRep.Parameters[ParameterNames.ReportParamSC].Value = _ObligationBillParamSC;
+            rptOBRep.Parameters[RptObligationBillReport.ScripConstant.ParamName.ReportParameterClass].Value = _ObligationBillParamSC;
             rptOBRep.Parameters["CompanyName"].Value = _ObligationBillParamSC.CCOMPANYNAME;
             rptOBRep.Parameters["CompanyAddress1"].Value = _ObligationBillParamSC.CADDRESS1;
             rptOBRep.Parameters["CompanyAddress2"].Value = _ObligationBillParamSC.CADDRESS2;
@@ -241,7 +241,7 @@ namespace BelmeRa.Report.Type
                                                              (_company.DSTREGDDATE.Date.GetString().Trim() != string.Empty && _company.DSTREGDDATE.Date.GetString().Trim() != "1/1/0001 12:00:00 AM" ? ", Date of Registration : " + _company.DSTREGDDATE.Date.GetString().Trim() : string.Empty);
             // A blank pre-printed setting is sent as "N".
             rptOBRep.Parameters["PrepaymentParam"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
-            rptOBRep.Parameters["ReportTopParam"].Value = Company.Parameters.NReportTop;
+            rptOBRep.Parameters[RptObligationBillReport.ScripConstant.ParamName.BlankSpace].Value = Company.Parameters.NReportTop;
             rptOBRep.Parameters["bRunDateRunTime"].Value = _ObligationBillParamSC.bRunDateRunTime;
             rptOBRep.Parameters["FromDate"].Value = _ObligationBillParamSC.DFROMDATE;
             rptOBRep.Parameters["ToDate"].Value = _ObligationBillParamSC.DTODATE;

@@ -651,7 +651,7 @@ namespace BelmeRa.Report.Type
         void RptExcepthhold(List<ExceptionHoldTransSC> RptLists, string savePath, string FileNameOfTheReport)
         {
             RptExceptionHoldingReport xtraReport = new RptExceptionHoldingReport();
-            xtraReport.Parameters[AppConstants.ReportParam_LdcReportParam].Value = _ReportData;
+            xtraReport.Parameters["parForSetting"].Value = _ReportData;
             xtraReport.Parameters[AppConstants.ReportParam_NDPID].Value = Company.Current.NDPID;
             xtraReport.Parameters[AppConstants.ReportParam_NDUALPRINTING].Value = _ReportData.NDualPrinting;
             xtraReport.Parameters[AppConstants.PARAM_CFROMCLIENTNAME].Value = FileNameOfTheReport;
@@ -693,7 +693,7 @@ namespace BelmeRa.Report.Type
             xtraReport.Parameters[AppConstants.PARAM_HOLDINGDATE].Value = _ReportData.dHoldDate.GetString();
             xtraReport.Parameters[AppConstants.PARAM_ASONDATE].Value = _ReportData.DMARKETDATE.GetString();
             xtraReport.Parameters[AppConstants.PARAM_NWITHLEDGER].Value = _ReportData.IsLedger ? 1 : 0;
-            xtraReport.Parameters[AppConstants.PARAM_NPAGE_TOP].Value = Company.Parameters.NReportTop;
+            xtraReport.Parameters["parLoadAimage"].Value = Company.Parameters.NReportTop;
             xtraReport.Parameters[AppConstants.PARAM_SHOWVALUATION].Value = _ReportData.SHOWVALUATION ? 1 : 0;
             xtraReport.Parameters[AppConstants.PARAM_SORTORDER].Value = _ReportData.NSORTORDER;
             xtraReport.Parameters[AppConstants.PARAM_BRANCH_NAME].Value = Company.Parameters.CPrintBranchName == null ? AppConstants.STRING_EMPTY : Company.Parameters.CPrintBranchName;
@@ -737,7 +737,7 @@ namespace BelmeRa.Report.Type
                 _ReportData.dAcCloseFromDate = _ReportData.DFROMDATE;
                 _ReportData.dAcCloseToDate = _ReportData.DTODATE;
                 RptTransactionHoldAccountClosed xtraReport = new RptTransactionHoldAccountClosed();
-                xtraReport.Parameters[AppConstants.ReportParam_LdcReportParam].Value = _ReportData;
+                xtraReport.Parameters["ReportParam"].Value = _ReportData;
                 xtraReport.Parameters[AppConstants.ReportParam_NDPID].Value = Company.Current.NDPID;
                 xtraReport.Parameters[AppConstants.PARAM_CFROMCLIENTNAME].Value = FileNameOfTheReport;
                 xtraReport.Parameters[AppConstants.PARAM_CTOCLIENTNAME].Value = savePath;
@@ -771,7 +771,7 @@ namespace BelmeRa.Report.Type
                 // always 0 here.
                 xtraReport.Parameters[AppConstants.PARAM_NWITHLEDGERS].Value = (CurrWindowType != WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
                 xtraReport.Parameters[AppConstants.PARAM_WITHLEDGERS].Value = (CurrWindowType == WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
-                xtraReport.Parameters[AppConstants.PARAM_NPAGE_TOP].Value = Company.Parameters.NReportTop;
+                xtraReport.Parameters["ReportFormatImageLogo"].Value = Company.Parameters.NReportTop;
                 xtraReport.Parameters[AppConstants.PARAM_NHTMLPASSWORD].Value = Company.Parameters.NHTMLPASSWORD;
                 xtraReport.Parameters[AppConstants.PARAM_HMISIGNATURE].Value = HMIFormat;
                 xtraReport.Parameters[AppConstants.PARAM_HMISIGNATURE1].Value = HMIFormat1;
@@ -816,7 +816,7 @@ namespace BelmeRa.Report.Type
                 }
 
                 RptAllTransHoldingReport xtraReport = new RptAllTransHoldingReport();
-                xtraReport.Parameters[AppConstants.ReportParam_LdcReportParam].Value = _ReportData;
+                xtraReport.Parameters[RptAllTransHoldingReport.PARAMS.DYNAMICOBJECT].Value = _ReportData;
                 xtraReport.Parameters[AppConstants.ReportParam_NDPID].Value = Company.Current.NDPID;
                 xtraReport.Parameters[AppConstants.PARAM_CFROMCLIENTNAME].Value = FileNameOfTheReport;
                 xtraReport.Parameters[AppConstants.PARAM_CTOCLIENTNAME].Value = savePath;
@@ -849,7 +849,7 @@ namespace BelmeRa.Report.Type
                 // sets PARAM_WITHLEDGERS, and every other window sets PARAM_NWITHLEDGERS.
                 xtraReport.Parameters[AppConstants.PARAM_WITHLEDGERS].Value = (CurrWindowType == WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
                 xtraReport.Parameters[AppConstants.PARAM_NWITHLEDGERS].Value = (CurrWindowType != WindowType.ALL_EXCEPTIONAL_TRANSACTION_HOLDING && _ReportData.IsLedger) ? 1 : 0;
-                xtraReport.Parameters[AppConstants.PARAM_NPAGE_TOP].Value = Company.Parameters.NReportTop;
+                xtraReport.Parameters[RptAllTransHoldingReport.PARAMS.PDF_LOGO_HEIGHT].Value = Company.Parameters.NReportTop;
                 xtraReport.Parameters[AppConstants.PARAM_NHTMLPASSWORD].Value = Company.Parameters.NHTMLPASSWORD;
                 xtraReport.Parameters[AppConstants.PARAM_CDIGITASIGNMSG].Value = Company.Parameters.CDIGITALSIGNMSG;
                 xtraReport.Parameters[AppConstants.PARAM_HMISIGNATURE].Value = HMIFormat;

@@ -71,7 +71,7 @@ namespace BelmeRa.Report.Type.Letters
                     _Report.Parameters["NAnnuturestatus"].Value = RptAccountOpeningAndWelComeLetterParamSC.NAnnuturestatus;
                     // Sent as the integer 1 or 0, not as a bool.
                     _Report.Parameters["IsClientList"].Value = RptAccountOpeningAndWelComeLetterParamSC.IsClientList ? 1 : 0;
-                    _Report.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                    _Report.Parameters["pImageH"].Value = Company.Parameters.NReportTop;
                     _Report.Parameters["nSortOrder_Key"].Value = RptAccountOpeningAndWelComeLetterParamSC.NSORTORDER;
                     _Report.Parameters["CCoverMsg"].Value = RptAccountOpeningAndWelComeLetterParamSC.CCoverMsg;
                     _Report.Parameters["cConSecialMsg"].Value = RptAccountOpeningAndWelComeLetterParamSC.cConSecialMsg;
@@ -166,7 +166,7 @@ namespace BelmeRa.Report.Type.Letters
                     _Report.Parameters["cSecialMsg"].Value = RptAccountOpeningAndWelComeLetterParamSC.cSecialMsg;
                     _Report.Parameters["NAnnuturestatus"].Value = RptAccountOpeningAndWelComeLetterParamSC.NAnnuturestatus;
                     _Report.Parameters["IsClientList"].Value = RptAccountOpeningAndWelComeLetterParamSC.IsClientList ? 1 : 0;
-                    _Report.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                    _Report.Parameters["PAGEHEADERLOGOHORIZONTALGAP"].Value = Company.Parameters.NReportTop;
                     _Report.Parameters["nSortOrder_Key"].Value = RptAccountOpeningAndWelComeLetterParamSC.NSORTORDER;
                     _Report.Parameters["CCoverMsg"].Value = RptAccountOpeningAndWelComeLetterParamSC.CCoverMsg;
                     _Report.Parameters["cConSecialMsg"].Value = RptAccountOpeningAndWelComeLetterParamSC.cConSecialMsg;

@@ -402,7 +402,7 @@ namespace BelmeRa.Report.Type.Letters
                 oRptClientRematSetupAndRejection.Parameters["Cin"].Value = (Extensions.GetString(SelectedCompany.DSTREGDDATE.Date).Trim() != string.Empty ? (Extensions.GetString(SelectedCompany.DSTREGDDATE.Date).Trim() != "01/Jan/1753" ? "Est. " + Extensions.GetString(SelectedCompany.DSTREGDDATE.Date).Trim() : string.Empty) : string.Empty);
                 oRptClientRematSetupAndRejection.Parameters["ToDate"].Value = _RptClientRematSetupAndRejectionParamSC.DTODATE.ToString("dd/MMM/yyyy");
                 oRptClientRematSetupAndRejection.Parameters["NDPID"].Value = _RptClientRematSetupAndRejectionParamSC.NDPID;
-                oRptClientRematSetupAndRejection.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                oRptClientRematSetupAndRejection.Parameters["paragrmStampimunebottom"].Value = Company.Parameters.NReportTop;
                 oRptClientRematSetupAndRejection.Parameters["NSortOrder"].Value = _RptClientRematSetupAndRejectionParamSC.NSORTORDER;
                 oRptClientRematSetupAndRejection.Parameters["HTMLPASSWORD"].Value = Company.Parameters.NHTMLPASSWORD;
                 oRptClientRematSetupAndRejection.Parameters["Financialyear"].Value = Company.Current.CFINANCIALYEAR;
@@ -426,7 +426,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 RptClientRematSetupLetter oRptClientRematSetupLetter;
                 oRptClientRematSetupLetter = new RptClientRematSetupLetter();
-                oRptClientRematSetupLetter.Parameters["RematSetupLetter"].Value = _RptClientRematSetupAndRejectionParamSC;
+                oRptClientRematSetupLetter.Parameters[RptClientRematSetupLetter.ParameterConstantReport.PAR_REPORT_REPOSITORY].Value = _RptClientRematSetupAndRejectionParamSC;
                 oRptClientRematSetupLetter.Parameters["FileName"].Value = vFileName;
                 oRptClientRematSetupLetter.Parameters["ExportFilePath"].Value = vExportFilePath;
                 oRptClientRematSetupLetter.Parameters["bRunDateRunTime"].Value = _RptClientRematSetupAndRejectionParamSC.bRunDateRunTime;
@@ -448,7 +448,7 @@ namespace BelmeRa.Report.Type.Letters
                 oRptClientRematSetupLetter.Parameters["Cin"].Value = (Extensions.GetString(SelectedCompany.DSTREGDDATE.Date).Trim() != string.Empty ? (Extensions.GetString(SelectedCompany.DSTREGDDATE.Date).Trim() != "01/Jan/1753" ? "Est. " + Extensions.GetString(SelectedCompany.DSTREGDDATE.Date).Trim() : string.Empty) : string.Empty);
                 oRptClientRematSetupLetter.Parameters["ToDate"].Value = _RptClientRematSetupAndRejectionParamSC.DTODATE.ToString("dd/MMM/yyyy");
                 oRptClientRematSetupLetter.Parameters["NDPID"].Value = _RptClientRematSetupAndRejectionParamSC.NDPID;
-                oRptClientRematSetupLetter.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                oRptClientRematSetupLetter.Parameters["HIDETOP"].Value = Company.Parameters.NReportTop;
                 oRptClientRematSetupLetter.Parameters["NSortOrder"].Value = _RptClientRematSetupAndRejectionParamSC.NSORTORDER;
                 oRptClientRematSetupLetter.Parameters["HTMLPASSWORD"].Value = Company.Parameters.NHTMLPASSWORD;
                 oRptClientRematSetupLetter.Parameters["Financialyear"].Value = Company.Current.CFINANCIALYEAR;

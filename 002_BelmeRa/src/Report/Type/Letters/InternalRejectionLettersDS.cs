@@ -327,7 +327,7 @@ namespace BelmeRa.Report.Type.Letters
                 obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                 obj.Parameters["xrDPID"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NDPID;
-                obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
+                obj.Parameters["BottomMargin"].Value = Company.Parameters.NReportTop;
                 obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                 obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                 if (Lletter1 != null)
@@ -505,7 +505,7 @@ namespace BelmeRa.Report.Type.Letters
                     obj.Parameters["xrFROMDATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DFROMDATE.ToString("dd/MM/yyyy");
                     obj.Parameters["xrTODATE"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.DTODATE.ToString("dd/MM/yyyy");
                     obj.Parameters["xrDPID"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NDPID;
-                    obj.Parameters["xrMARGIN"].Value = Company.Parameters.NReportTop;
+                    obj.Parameters["NHEIGHT"].Value = Company.Parameters.NReportTop;
                     obj.Parameters["xrSORT"].Value = _RptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER;
                     obj.Parameters["xrHTMLPW"].Value = Company.Parameters.NHTMLPASSWORD;
                     if (Lletter1 != null)

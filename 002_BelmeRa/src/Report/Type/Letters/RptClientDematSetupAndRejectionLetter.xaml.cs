@@ -524,7 +524,7 @@ namespace BelmeRa.Report.Type.Letters
             if (vWindowType == WindowType.ReportSetupClientDematLetter)
             {
                 var RptDematSetupLetter = new RptClientDematSetupLetter();
-                RptDematSetupLetter.Parameters["Parameters"].Value = RptClientDematLetterParamSC;
+                RptDematSetupLetter.Parameters[BelmeRa.Model.Constants.REPORT_PARAMETER].Value = RptClientDematLetterParamSC;
                 RptDematSetupLetter.Parameters["UserName"].Value = strFileName;
                 RptDematSetupLetter.Parameters["MachineName"].Value = strPath;
                 RptDematSetupLetter.Parameters["bRundDateRuntime"].Value = Company.Parameters.CPrintRunDate == "M" ? true : false;
@@ -538,7 +538,7 @@ namespace BelmeRa.Report.Type.Letters
                 RptDematSetupLetter.Parameters["CompanyPANNo"].Value = ((vCurrentCompanyCurrentCompanySc.CITPANNUMBER.Trim() != "" ? "PAN : " + vCurrentCompanyCurrentCompanySc.CITPANNUMBER.Trim() + " ; " : "") + (vCurrentCompanyCurrentCompanySc.CCIN.Trim() != "" ? "CIN : " + vCurrentCompanyCurrentCompanySc.CCIN.Trim() + " ; " : ""));
                 RptDematSetupLetter.Parameters["CompanyCIN"].Value = ((Extensions.GetString(vCurrentCompanyCurrentCompanySc.DSTREGDDATE.Date).Trim() != "" && Extensions.GetString(vCurrentCompanyCurrentCompanySc.DSTREGDDATE.Date).Trim() != "01-01-0001 00:00:00") ? ("Company Registered on : " + Extensions.GetString(vCurrentCompanyCurrentCompanySc.DSTREGDDATE.Date).Trim()) : string.Empty);
                 RptDematSetupLetter.Parameters["PrePrint"].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted);
-                RptDematSetupLetter.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
+                RptDematSetupLetter.Parameters[BelmeRa.Model.Constants.PageHeightParameter].Value = Company.Parameters.NReportTop;
                 RptDematSetupLetter.Parameters["CSORTORDER"].Value = RptClientDematLetterParamSC.NSORTORDER;
                 RptDematSetupLetter.Parameters["OutputType"].Value = RptClientDematLetterParamSC.REPORTOUTPUTTYPE.ToString();
                 RptDematSetupLetter.Parameters["FromDate"].Value = RptClientDematLetterParamSC.DFROMDATE.ToString(A.D(A.Y.DATE_FORMATE));

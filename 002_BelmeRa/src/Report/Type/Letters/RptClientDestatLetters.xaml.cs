@@ -593,7 +593,7 @@ public partial class RptClientDestatLetters : IBaseControl
         if (_Window == WindowType.RptClientDestatConfirmationLetter)
         {
             RptClientDestatConfirmation _Report = new RptClientDestatConfirmation();
-            _Report.Parameters[ReportParam.PARAM_REPORTPARAMETERSC].Value = _RptClientDestatLettersParamSC;
+            _Report.Parameters["parameterreportparam"].Value = _RptClientDestatLettersParamSC;
             _Report.Parameters[ReportParam.FILTEREDCLIENTS].Value = vFileName;
             _Report.Parameters[ReportParam.FLAGNAME].Value = vFlagName;
             _Report.Parameters[ReportParam.BRUNDATERUNTIME].Value = _RptClientDestatLettersParamSC.bRunDateRunTime;
@@ -617,7 +617,7 @@ public partial class RptClientDestatLetters : IBaseControl
             _Report.Parameters[ReportParam.COMPANYREGDDATE].Value = (_CompanySC.DSTREGDDATE.Date.GetString().Trim() != string.Empty && _CompanySC.DSTREGDDATE.Date.GetString().Trim() != Constants.DATE_INCASE_NULL) ? "Reg No. - " + _CompanySC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
             _Report.Parameters[ReportParam.TODATE].Value = _RptClientDestatLettersParamSC.DTODATE.ToString("dd-MMM-yyyy");
             _Report.Parameters[ReportParam.PARAM_CDPID].Value = _RptClientDestatLettersParamSC.NDPID;
-            _Report.Parameters[ReportParam.NREPORTTOP].Value = Company.Parameters.NReportTop;
+            _Report.Parameters["parameterheaderheight"].Value = Company.Parameters.NReportTop;
             _Report.Parameters[ReportParam.PARAM_NSORTROD].Value = _RptClientDestatLettersParamSC.NSORTORDER;
             _Report.Parameters[ReportParam.NHTMLPASSWORD].Value = Company.Parameters.NHTMLPASSWORD;
             _Report.Parameters[ReportParam.FINANCIALYEAR].Value = Company.Current.CFINANCIALYEAR;

@@ -499,7 +499,7 @@ namespace BelmeRa.Report.Type.Letters
                                                                      string.Empty : "Registration Date : " + _SelectedCompany.DSTREGDDATE.Date.GetString().Trim();
                 report.Parameters[Reports.ToDateLabel].Value = _RptPledgeLettersParamSC.DTODATE.ToString(Formats.DateFormat);
                 report.Parameters[Reports.nDpId].Value = _RptPledgeLettersParamSC.NDPID;
-                report.Parameters[Reports.nReportTop].Value = Company.Parameters.NReportTop;
+                report.Parameters["ReportHeight"].Value = Company.Parameters.NReportTop;
                 report.Parameters[Reports.SortOrder].Value = _RptPledgeLettersParamSC.NSORTORDER;
                 report.Parameters[Parameters.CPassword].Value = Company.Parameters.NHTMLPASSWORD;
                 report.Parameters[Parameters.CFinancialYear].Value = Company.Current.CFINANCIALYEAR;

@@ -580,7 +580,7 @@ namespace BelmeRa.Report.Type.Letters
                 RestatReport.Parameters["DToDate"].Value = _RptClientRestatLettersParamSC.DTODATE.ToString(CommonFunctions.DateFormat);
                 RestatReport.Parameters["ndpid"].Value = _RptClientRestatLettersParamSC.NDPID;
 
-                RestatReport.Parameters["CLetterTopSalutation"].Value = Company.Parameters.NReportTop;
+                RestatReport.Parameters["pHeaderSize"].Value = Company.Parameters.NReportTop;
                 RestatReport.Parameters["NSORTORDER"].Value = _RptClientRestatLettersParamSC.NSORTORDER;
                 if (null != printAuthoriseSignName)
                 {

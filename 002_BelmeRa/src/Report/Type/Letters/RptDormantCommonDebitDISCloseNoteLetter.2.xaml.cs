@@ -150,7 +150,7 @@ namespace BelmeRa.Report.Type.Letters
                     r_CHDB.Parameters["SpecialNote"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.CSpecialNote;
                     r_CHDB.Parameters["PinCinNo"].Value = ((_CompanySc.CITPANNUMBER.Trim() != "") ? "PAN No : " + _CompanySc.CITPANNUMBER.Trim() + ", " : "") + ((_CompanySc.CCIN.Trim() != "") ? "CIN No : " + _CompanySc.CCIN.Trim() + ", " : "");
                     r_CHDB.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
-                    r_CHDB.Parameters["TPageHeaderTopGap"].Value = Company.Parameters.NReportTop;
+                    r_CHDB.Parameters["FooterTopMargin"].Value = Company.Parameters.NReportTop;
                     r_CHDB.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
                     r_CHDB.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
                     r_CHDB.Parameters["CompanyFinancialYear"].Value = Company.Current.CFINANCIALYEAR;
@@ -262,7 +262,7 @@ namespace BelmeRa.Report.Type.Letters
                 r_Dormant.Parameters["PinCinNo"].Value = ((_CompanySc.CITPANNUMBER.Trim() != "") ? "PAN No : " + _CompanySc.CITPANNUMBER.Trim() + ", " : "") + ((_CompanySc.CCIN.Trim() != "") ? "CIN No : " + _CompanySc.CCIN.Trim() + ", " : "");
                 r_Dormant.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
                 r_Dormant.Parameters["NDpID"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NDPID;
-                r_Dormant.Parameters["TPageHeaderTopGap"].Value = Company.Parameters.NReportTop;
+                r_Dormant.Parameters["intHeaderExtraHeight"].Value = Company.Parameters.NReportTop;
                 r_Dormant.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
                 r_Dormant.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
 

@@ -163,7 +163,7 @@ public partial class RptRTADematSetupAndPendingandRejLetter : BaseControl, IBase
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["BPLREGNO"]).Value = (object) (this._company.DSTREGDDATE.Date.GetString().Trim() == string.Empty || this._company.DSTREGDDATE.Date.GetString().Trim() == "01-01-1900" ? string.Empty : "Reg No " + this._company.DSTREGDDATE.Date.GetString().Trim());
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["DTODATE"]).Value = (object) this.RRptRTADematLetterSC.DTODATE.ToString("dd/MM/yyyy");
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["NDPID"]).Value = (object) this.RRptRTADematLetterSC.NDPID;
-    ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["NREPORTTOP"]).Value = (object) Company.Parameters.NReportTop;
+    ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["REPORTFOOTERSPACING"]).Value = (object) Company.Parameters.NReportTop;
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["NSORTORDER"]).Value = (object) this.RRptRTADematLetterSC.NSORTORDER;
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["NHTMLPASSWORD"]).Value = (object) Company.Parameters.NHTMLPASSWORD;
     ((Parameter) ((XtraReport) dematRejFollowupLetter1).Parameters["CFINANCIALYEAR"]).Value = (object) Company.Current.CFINANCIALYEAR;

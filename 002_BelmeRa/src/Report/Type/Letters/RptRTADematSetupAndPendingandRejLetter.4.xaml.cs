@@ -116,7 +116,7 @@ namespace BelmeRa.Report.Type.Letters
             xtraReport1.Parameters["PanNo"].Value = (companySC.CITPANNUMBER.Trim() != "" ? "Company's PAN:" + companySC.CITPANNUMBER.Trim() + "   " : "") + (companySC.CCIN.Trim() != "" ? "CIN:" + companySC.CCIN.Trim() + "   " : "");
             xtraReport1.Parameters["Regn.NO."].Value = string.IsNullOrEmpty(companySC.DSTREGDDATE.Date.GetString().Trim()) == false && companySC.DSTREGDDATE.Date.GetString().Trim() != "1/1/1900" ? "Regn No.:- " + companySC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
             xtraReport1.Parameters["ParaFromDate"].Value = RRptRTADematLetterSC.DTODATE.ToString(Formats.DateFormat);
-            xtraReport1.Parameters["ReportTop"].Value = global::BelmeRa.Company.Parameters.NReportTop;
+            xtraReport1.Parameters["pheight"].Value = global::BelmeRa.Company.Parameters.NReportTop;
             xtraReport1.Parameters["SortOrder"].Value = RRptRTADematLetterSC.NSORTORDER;
             xtraReport1.Parameters["PdfPassword"].Value = global::BelmeRa.Company.Parameters.NHTMLPASSWORD;
             xtraReport1.Parameters["FinYear"].Value = global::BelmeRa.Company.Current.CFINANCIALYEAR;

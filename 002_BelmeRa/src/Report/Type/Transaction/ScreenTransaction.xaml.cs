@@ -664,7 +664,7 @@ namespace BelmeRa.Report.Type.Transaction
             ReportTransaction.Parameters[ReportParametersName.NLedgerBalance].Value = TransactionSC.NLedgerBalance;
             ReportTransaction.Parameters[ReportParametersName.PageSkip].Value = TransactionSC.PAGESKIP;
             ReportTransaction.Parameters[ReportParametersName.Logopath].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "" : Company.Parameters.CPrePrinted;
-            ReportTransaction.Parameters[ReportParametersName.Printtop].Value = Company.Parameters.NReportTop;
+            ReportTransaction.Parameters["pTopMargin"].Value = Company.Parameters.NReportTop;
             ReportTransaction.Parameters[ReportParametersName.PrintBranchName].Value = (Company.Parameters.CPrintBranchName == null ? "" : Company.Parameters.CPrintBranchName);
             ReportTransaction.Parameters[ReportParametersName.PrintFamilyName].Value = (Company.Parameters.CPrintFamilyName == null ? "" : Company.Parameters.CPrintFamilyName);
             ReportTransaction.Parameters[ReportParametersName.HTMLPASSWORD].Value = (Company.Parameters.NHTMLPASSWORD);

@@ -427,12 +427,12 @@ namespace BelmeRa.Report.Type.VoucharPrinting
                     WinCashBankReceiptPayment.Parameters[CBJvVoucharPrintingReport_Resources._txtType].Value = _ReportData.REPORTOUTPUTTYPE.ToString();
                     WinCashBankReceiptPayment.Parameters[CBJvVoucharPrintingReport_Resources.xrcCINandPAN].Value = string.Format((_SelectedCompany.CITPANNUMBER.Trim() != "" ? string.Format(CBJvVoucharPrintingReport_Resources.Format_26, _SelectedCompany.CITPANNUMBER.Trim()) : "") + (_SelectedCompany.CCIN.Trim() != "" ? string.Format(CBJvVoucharPrintingReport_Resources.Format_27, _SelectedCompany.CCIN.Trim()) : ""));
                     WinCashBankReceiptPayment.Parameters[CBJvVoucharPrintingReport_Resources._xrlToDate].Value = _ReportData.DTODATE.ToString(CBJvVoucharPrintingReport_Resources.dd_MM_yyyy);
-                    WinCashBankReceiptPayment.Parameters[CBJvVoucharPrintingReport_Resources._xrlAllBranch].Value = Company.Parameters.NReportTop;
+                    WinCashBankReceiptPayment.Parameters["HeaderSpace"].Value = Company.Parameters.NReportTop;
                     WinCashBankReceiptPayment.Parameters[CBJvVoucharPrintingReport_Resources._nOrderBy].Value = _ReportData.NSORTORDER;
                     WinCashBankReceiptPayment.Parameters[CBJvVoucharPrintingReport_Resources.LoginId].Value = User.Current.LoginName;
                     // The whole parameter object goes to the report under this name, not a
                     // separate client list.
-                    WinCashBankReceiptPayment.Parameters[CBJvVoucharPrintingReport_Resources.cCLIENTLIST].Value = _ReportData;
+                    WinCashBankReceiptPayment.Parameters["ReportClassParam"].Value = _ReportData;
                     xrf = new ReportModel(WinCashBankReceiptPayment, _ReportData.REPORTOUTPUTTYPE, pSource, (BaseControl)this);
                     // Clearing pSource only affects this local parameter; ReportModel already
                     // holds the data.
