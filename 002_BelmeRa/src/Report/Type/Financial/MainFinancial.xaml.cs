@@ -875,9 +875,9 @@ namespace BelmeRa.Report.Type.Financial
         {
             this.printTabIndex = 0;
             RptClientFinancialSt lo_report = new RptClientFinancialSt();
-            // The parameter the report reads its data from carries the whole FinancialSC serialized
-            // as Base64.
-            lo_report.Parameters[RptClientFinancialSt.crypt.Set(RptClientFinancialSt.strings.ReportParameter)].Value = Convert.ToBase64String(SerializationHelper.Serialize(this.FinancialSC));
+            // The parameter named pCompemail carries the whole FinancialSC serialized as Base64,
+            // not an e-mail address.
+            lo_report.Parameters["pCompemail"].Value = Convert.ToBase64String(SerializationHelper.Serialize(this.FinancialSC));
             lo_report.Parameters["CompCostruption"].Value = this.FinancialSC.CCOMPANYNAME;
             lo_report.Parameters["ConfigLogo"].Value = this.selLdCompany.NDPID.ToString() + "_" + this.selLdCompany.CCOMPANYNAME.ToUpper();
             lo_report.Parameters["AddCons"].Value = this.selLdCompany.CADDRESS1.Trim();
@@ -922,7 +922,7 @@ namespace BelmeRa.Report.Type.Financial
             lo_report.Parameters["PreprintedImage"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted)
                                                                 ? "N"
                                                                 : Company.Parameters.CPrePrinted;
-            lo_report.Parameters[RptClientFinancialSt.crypt.Set(RptClientFinancialSt.strings.AttachedImageHeight)].Value = Company.Parameters.NReportTop;
+            lo_report.Parameters["ReportTopSeperation"].Value = Company.Parameters.NReportTop;
             lo_report.Parameters["PrnBranchName"].Value = Company.Parameters.CPrintBranchName == null
                                                               ? "N"
                                                               : Company.Parameters.CPrintBranchName;

@@ -320,7 +320,7 @@ namespace BelmeRa.Report.Type.Financial
         private void PreviewReportData(List<ReportFinancialSC> popupsourcedetails, EmailSC emailSuppliedSC = null)
         {
             RptClientFinancialSt report = new RptClientFinancialSt();
-            report.Parameters[RptClientFinancialSt.crypt.Set(RptClientFinancialSt.strings.ReportParameter)].Value = Convert.ToBase64String(SerializationHelper.Serialize(FinancialSC));
+            report.Parameters["ClFinancialReportRptSC"].Value = Convert.ToBase64String(SerializationHelper.Serialize(FinancialSC));
             report.Parameters["cClientCompany"].Value = FinancialSC.CCOMPANYNAME;
             report.Parameters["Parameter1"].Value = @"Financial Master File of " + this.company.NDPID + @" ---> " + this.company.CCOMPANYNAME;
             report.Parameters["cCompanyAdd1"].Value = company.CADDRESS1.Trim();
@@ -342,7 +342,7 @@ namespace BelmeRa.Report.Type.Financial
             report.Parameters["ClSpecialNoteText"].Value = FinancialSC.CSpecialNote;
             report.Parameters["cClcompanypannumber"].Value = company.CITPANNUMBER;
             report.Parameters["Prepinted"].Value  = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? " " : Company.Parameters.CPrePrinted;
-            report.Parameters[RptClientFinancialSt.crypt.Set(RptClientFinancialSt.strings.AttachedImageHeight)].Value = Company.Parameters.NReportTop;
+            report.Parameters["nReportTop"].Value = Company.Parameters.NReportTop;
             report.Parameters["cBranchName"].Value = Company.Parameters.CPrintBranchName == null ? " " : Company.Parameters.CPrintBranchName;
             report.Parameters["cFamilyName"].Value = Company.Parameters.CPrintFamilyName == null ? " " : Company.Parameters.CPrintFamilyName;
             report.Parameters["nClSortOrderNo"].Value = FinancialSC.NSORTORDER;
