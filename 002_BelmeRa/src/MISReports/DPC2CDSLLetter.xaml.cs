@@ -628,7 +628,7 @@ namespace BelmeRa.MISReports
         private void CreateReportOutput(List<DPC2ReportSC> reportData, string outputPath, string FileName)
         {
             RptDPC2Letter _RptDpLetter = new RptDPC2Letter();
-            _RptDpLetter.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114781)].Value = DPC2ReportParamSC;
+            _RptDpLetter.Parameters["Param"].Value = DPC2ReportParamSC;
             _RptDpLetter.Parameters["prmCompanyName"].Value = _Company.CCOMPANYNAME.ToUpper();
             _RptDpLetter.Parameters["prmCompanyAddress1"].Value = _Company.CADDRESS1;
             _RptDpLetter.Parameters["prmCompanyAddress2"].Value = _Company.CADDRESS2;
@@ -651,7 +651,7 @@ namespace BelmeRa.MISReports
             _RptDpLetter.Parameters["prmToDate"].Value = Extensions.GetString(DPC2ReportParamSC.DTODATE);
             // Unset print settings default to "P".
             _RptDpLetter.Parameters["prePrinted"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "P" : Company.Parameters.CPrePrinted;
-            _RptDpLetter.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725)].Value = Company.Parameters.NReportTop;
+            _RptDpLetter.Parameters["reportTop"].Value = Company.Parameters.NReportTop;
             _RptDpLetter.Parameters["branchName"].Value = Company.Parameters.CPrintBranchName == null ? "P" : Company.Parameters.CPrintBranchName;
             _RptDpLetter.Parameters["FamilyName"].Value = Company.Parameters.CPrintFamilyName == null ? "P" : Company.Parameters.CPrintFamilyName;
             _RptDpLetter.Parameters["Password"].Value = Company.Parameters.NHTMLPASSWORD;

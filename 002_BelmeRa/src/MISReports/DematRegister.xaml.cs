@@ -359,7 +359,7 @@ namespace BelmeRa.MISReports
             {
                 RptDematDestatRegister Rpt = new RptDematDestatRegister();
 
-                Rpt.Parameters[global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(121492)].Value = this.ReportData;
+                Rpt.Parameters["formParameter"].Value = this.ReportData;
                 Rpt.Parameters["CompanyParameterAddress1"].Value = ((CompanySC)this.ReportData).CADDRESS1;
                 Rpt.Parameters["CompanyParameterAddress2"].Value = ((CompanySC)this.ReportData).CADDRESS2;
                 Rpt.Parameters["CompanyParameterAddress3"].Value = ((CompanySC)this.ReportData).CADDRESS3;
@@ -376,7 +376,7 @@ namespace BelmeRa.MISReports
 
                 Rpt.Parameters["RunDateRunTime"].Value = this.ReportData.bRunDateRunTime;
                 Rpt.Parameters["PrePrintedType"].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "" : Company.Parameters.CPrePrinted);
-                Rpt.Parameters[global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725)].Value = Company.Parameters.NReportTop;
+                Rpt.Parameters["TopMargin"].Value = Company.Parameters.NReportTop;
                 Rpt.Parameters["CWinType"].Value = ReportData.CWINTYPE;
                 ReportModel InReportModel = new ReportModel(Rpt, this.ReportData.REPORTOUTPUTTYPE, _model, this);
 

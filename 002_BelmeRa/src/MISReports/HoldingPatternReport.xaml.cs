@@ -183,9 +183,9 @@ namespace BelmeRa.MISReports
                   Extensions.GetString(mCurrCompany.DSTREGDDATE.Date).Trim() != string.Empty && Extensions.GetString(mCurrCompany.DSTREGDDATE.Date).Trim() != "01-01-0001 00:00:00" ? " " + Extensions.GetString(mCurrCompany.DSTREGDDATE.Date).Trim() : string.Empty
                   );
                 rptClientHoldingPattern.Parameters["ToDate"].Value = ReportData.DTODATE.ToString("dd-MM-yyyy");
-                rptClientHoldingPattern.Parameters[StringTable.Get(114725)].Value = Company.Parameters.NReportTop;
+                rptClientHoldingPattern.Parameters["Top"].Value = Company.Parameters.NReportTop;
                 rptClientHoldingPattern.Parameters["SortOrder"].Value = ReportData.NSORTORDER;
-                rptClientHoldingPattern.Parameters[StringTable.Get(114781)].Value = this.ReportData;
+                rptClientHoldingPattern.Parameters["ReportParameters"].Value = this.ReportData;
                 reportModel = new ReportModel(rptClientHoldingPattern, ReportData.REPORTOUTPUTTYPE, vDataSource, this, null);
                 // Only Print output opens a tab here. Pre-incrementing tabnoCount names the first
                 // tab "Print1" and gives each later one a new number.

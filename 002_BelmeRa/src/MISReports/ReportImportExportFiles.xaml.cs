@@ -206,7 +206,7 @@ namespace BelmeRa.MISReports
         private void ReportPrintRpt(List<ReportImportExportSC> ReportData, string pPathFileRename = null, string pFilename = null)
         {
             RptImportExportFiles report = new RptImportExportFiles();
-            report.Parameters[A.Q(121492)].Value = _ReportData;
+            report.Parameters["aImpExpList"].Value = _ReportData;
             report.Parameters["bRunDateRunTime"].Value = _ReportData.bRunDateRunTime;
             report.Parameters["FromDate"].Value = _ReportData.DFROMDATE.ToString("dd-MMM-yyyy");
             report.Parameters["ToDate"].Value = _ReportData.DTODATE.ToString("dd-MMM-yyyy");
@@ -225,7 +225,7 @@ namespace BelmeRa.MISReports
             report.Parameters["firmLiteral"].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "" : Company.Parameters.CPrePrinted);
             report.Parameters["_CompanyName"].Value = (_CompanySC.CCOMPANYNAME);
             report.Parameters["ReportOutputType"].Value = _ReportData.REPORTOUTPUTTYPE.ToString();
-            report.Parameters[A.Q(114725)].Value = Company.Parameters.NReportTop;
+            report.Parameters["paramTopSheetLocalAuto"].Value = Company.Parameters.NReportTop;
             report.Parameters["SortBy"].Value = _ReportData.NSORTORDER;
             report.Parameters["PathFileRename"].Value = pFilename;
             report.Parameters["Filename"].Value = pPathFileRename;

@@ -290,7 +290,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 // Takes the dormant letter's parameters plus CompanyMailID.
                 RptNoticeForClosingLetter r_Dormant = new RptNoticeForClosingLetter();
-                r_Dormant.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114781)].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
+                r_Dormant.Parameters["ReportParamSC"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC;
                 r_Dormant.Parameters["CompanyNameHeading"].Value = CompanyNameHeading;
                 r_Dormant.Parameters["Location"].Value = Location;
                 r_Dormant.Parameters["RunDateRunTime"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
@@ -318,7 +318,7 @@ namespace BelmeRa.Report.Type.Letters
                 r_Dormant.Parameters["PinCinNo"].Value = ((_CompanySc.CITPANNUMBER.Trim() != "") ? "PAN No : " + _CompanySc.CITPANNUMBER.Trim() + ", " : "") + ((_CompanySc.CCIN.Trim() != "") ? "CIN No : " + _CompanySc.CCIN.Trim() + ", " : "");
                 r_Dormant.Parameters["ToDate"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.DTODATE.ToString("dd-MM-yyyy");
                 r_Dormant.Parameters["NDpID"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NDPID;
-                r_Dormant.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725)].Value = Company.Parameters.NReportTop;
+                r_Dormant.Parameters["TPageHeaderTopGap"].Value = Company.Parameters.NReportTop;
                 r_Dormant.Parameters["SortOrder"].Value = _RptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER;
                 r_Dormant.Parameters["PdfPassword"].Value = Company.Parameters.NHTMLPASSWORD;
                 r_Dormant.Parameters["CompanyFinancialYear"].Value = Company.Current.CFINANCIALYEAR;

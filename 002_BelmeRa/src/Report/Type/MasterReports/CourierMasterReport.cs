@@ -168,7 +168,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             RptCourierMaster _Rpt = new RptCourierMaster();
 
-            _Rpt.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(121492)].Value = ReportData;
+            _Rpt.Parameters[@"RunTimeReportParameters"].Value = ReportData;
             _Rpt.Parameters[@"pCompanyName"].Value = ReportData.CCOMPANYNAME;
             _Rpt.Parameters[@"pAddress1"].Value = ReportData.CADDRESS1;
             _Rpt.Parameters[@"pAddress2"].Value = ReportData.CADDRESS2;
@@ -178,7 +178,7 @@ namespace BelmeRa.Report.Type.MasterReports
             _Rpt.Parameters[@"pAddress6"].Value = (_Company.CITPANNUMBER.Trim() != "" ? "IT PAN : " + _Company.CITPANNUMBER.Trim() + "     " : "") + (_Company.CCIN.Trim() != "" ? "IE REGN.NO : " + _Company.CCIN.Trim() : "");
             _Rpt.Parameters[@"pStatename"].Value = pdfFileName;
             _Rpt.Parameters[@"pPrePrinted"].Value = (string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted);
-            _Rpt.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725)].Value = Company.Parameters.NReportTop;
+            _Rpt.Parameters[@"pReportTop"].Value = Company.Parameters.NReportTop;
             _Rpt.Parameters[@"pRunDateRunTime"].Value = ReportData.bRunDateRunTime;
             _Rpt.Parameters[@"pFilePath"].Value = fileName;
 

@@ -244,7 +244,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 RptLotWiseInventoryMaintaince rReportWindow = new RptLotWiseInventoryMaintaince();
                 // This report gets the parameter object itself. The other report type gets it as
                 // Base64 of the serialized bytes.
-                rReportWindow.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(121492)].Value = _ReportCheckBookMasterParam;
+                rReportWindow.Parameters[ReportParameterField.params_object].Value = _ReportCheckBookMasterParam;
                 rReportWindow.Parameters["bRunDateRunTime"].Value = _ReportCheckBookMasterParam.bRunDateRunTime;
                 // The parameters named for branch ids carry the period dates as dd/MM/yyyy text.
                 // Each name used with Parameters[...] must exist in the report.
@@ -263,7 +263,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 rReportWindow.Parameters["CCompanyRegistration"].Value = (_SelectedFirm.CITPANNUMBER.Trim() != "" ? "PAN: " + _SelectedFirm.CITPANNUMBER.Trim() + " ," : "") + (_SelectedFirm.CCIN.Trim() != "" ? "CIN NO: " + _SelectedFirm.CCIN.Trim() : "");
                 // A blank pre-printed setting is sent as "N".
                 rReportWindow.Parameters["CPreprintedPaper"].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
-                rReportWindow.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725)].Value = Company.Parameters.NReportTop;
+                rReportWindow.Parameters["NReportTop"].Value = Company.Parameters.NReportTop;
                 rReportWindow.Parameters["NSORTORDER"].Value = _ReportCheckBookMasterParam.NSORTORDER;
                 rReportWindow.Parameters["CPageSize"].Value = Company.Parameters.NHTMLPASSWORD;
                 rReportWindow.Parameters["PATH"].Value = sPath;

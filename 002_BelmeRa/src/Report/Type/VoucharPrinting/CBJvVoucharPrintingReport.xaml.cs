@@ -487,10 +487,10 @@ namespace BelmeRa.Report.Type.VoucharPrinting
                     wpinClientWisePayment.Parameters[CBJvVoucharPrintingReport_Resources._txtType].Value = _ReportData.REPORTOUTPUTTYPE.ToString();
                     wpinClientWisePayment.Parameters[CBJvVoucharPrintingReport_Resources.xrcCINandPAN].Value = string.Format((_SelectedCompany.CITPANNUMBER.Trim() != "" ? string.Format(CBJvVoucharPrintingReport_Resources.Format_26, _SelectedCompany.CITPANNUMBER.Trim()) : "") + (_SelectedCompany.CCIN.Trim() != "" ? string.Format(CBJvVoucharPrintingReport_Resources.Format_27, _SelectedCompany.CCIN.Trim()) : ""));
                     wpinClientWisePayment.Parameters[CBJvVoucharPrintingReport_Resources._xrlToDate].Value = _ReportData.DTODATE.ToString(CBJvVoucharPrintingReport_Resources.dd_MM_yyyy);
-                    wpinClientWisePayment.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114725)].Value = Company.Parameters.NReportTop;
+                    wpinClientWisePayment.Parameters[CBJvVoucharPrintingReport_Resources._xrlAllBranch].Value = Company.Parameters.NReportTop;
                     wpinClientWisePayment.Parameters[CBJvVoucharPrintingReport_Resources._nOrderBy].Value = _ReportData.NSORTORDER;
                     wpinClientWisePayment.Parameters[CBJvVoucharPrintingReport_Resources.LoginId].Value = User.Current.LoginName;
-                    wpinClientWisePayment.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(114781)].Value = _ReportData;
+                    wpinClientWisePayment.Parameters[CBJvVoucharPrintingReport_Resources.cCLIENTLIST].Value = _ReportData;
                     xrf = new ReportModel(wpinClientWisePayment, _ReportData.REPORTOUTPUTTYPE, pSource, (BaseControl)this);
                     pSource = null; break;
             }
