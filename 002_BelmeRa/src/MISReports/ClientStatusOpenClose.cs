@@ -195,8 +195,6 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 		report.Parameters[A.cfe94212e3(114740)].Value = Company.Parameters.NReportTop;
 		report.Parameters[A.cfe94212e3(114776)].Value = _ClientStatusOpenCloseParam.NSORTORDER;
 		report.Parameters[A.cfe94212e3(114799)].Value = _ClientStatusOpenCloseParam;
-		report.Parameters["clientStatusOpenCloseParam"].Value = _ClientStatusOpenCloseParam;
-		report.Parameters["HbHEIGHT"].Value = Company.Parameters.NReportTop;
 		reportModel = new ReportModel(report, _ClientStatusOpenCloseParam.REPORTOUTPUTTYPE, output, this);
 		// Only screen output opens a tab here. Other output types are handled through the
 		// ReportModel.
