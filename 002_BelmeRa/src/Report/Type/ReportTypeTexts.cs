@@ -594,15 +594,6 @@ namespace BelmeRa.Report.Type
     }
 
     /// <summary>
-    /// Texts read as ReportDataSourceConstants.Member. The string table is not in the source: each member returns its
-    /// own name as its key, never the text behind it.
-    /// </summary>
-    internal static class ReportDataSourceConstants
-    {
-        public const string MAIN_REPORT_PARAMETER = nameof(MAIN_REPORT_PARAMETER);
-    }
-
-    /// <summary>
     /// Texts read as ReportParameterField.Member. The string table is not in the source: each member returns its
     /// own name as its key, never the text behind it.
     /// </summary>

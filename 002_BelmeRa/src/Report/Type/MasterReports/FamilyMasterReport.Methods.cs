@@ -168,7 +168,6 @@ namespace BelmeRa.Report.Type.MasterReports
             RptFamilyMaster cr = new RptFamilyMaster();
 
             // Parameter names must match those defined on RptFamilyMaster.
-            cr.Parameters[ReportDataSourceConstants.MAIN_REPORT_PARAMETER].Value = ReportData;
             cr.Parameters["pParams"].Value = ReportData;
 
 

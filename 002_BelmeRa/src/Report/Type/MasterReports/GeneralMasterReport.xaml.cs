@@ -346,7 +346,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             RptGeneralMaster report = new RptGeneralMaster();
             /* Setting the Report Paramters Code Start */
-            report.Parameters[AppConstants.REPORT_GENERALMASTER_PARA_REPOGENMST].Value = this.ReportData;
+            report.Parameters["Showhidelabel"].Value = this.ReportData;
             report.Parameters[AppConstants.REPORT_GENERALMASTER_PARA_CCOMPANYNAME].Value = this.ReportData.CCOMPANYNAME;
             report.Parameters[AppConstants.REPORT_GENERALMASTER_PARA_CADDRESS1].Value = this.ReportData.CADDRESS1;
             report.Parameters[AppConstants.REPORT_GENERALMASTER_PARA_CADDRESS2].Value = this.ReportData.CADDRESS2;
@@ -360,12 +360,9 @@ namespace BelmeRa.Report.Type.MasterReports
                                                                          (selectedCompany.CCIN.Trim() != "" ? "CIN:" + selectedCompany.CCIN.Trim() : "");
             report.Parameters[AppConstants.REPORT_GENERALMASTER_PARA_CFISCALYEAR].Value = fileName;
             report.Parameters[AppConstants.REPORT_GENERALMASTER_PARA_PREPRINTEDFLAG].Value = string.IsNullOrWhiteSpace(Company.Parameters.CPrePrinted) ? "N" : Company.Parameters.CPrePrinted;
-            report.Parameters[AppConstants.REPORT_GENERALMASTER_PARA_LINESPACING].Value = Company.Parameters.NReportTop;
-            report.Parameters[AppConstants.REPORT_GENENRALMASTER_PARA_RUNDATE].Value = ReportData.bRunDateRunTime;
-            report.Parameters["WorkingDirectory"].Value = workingDirectory;
-            report.Parameters["Showhidelabel"].Value = this.ReportData;
             report.Parameters["hdnpnlreportgroupheaderlabel1"].Value = Company.Parameters.NReportTop;
             report.Parameters["checkreportparameter"].Value = ReportData.bRunDateRunTime;
+            report.Parameters["WorkingDirectory"].Value = workingDirectory;
             /* Setting the Report Paramters Code End */
             // Show the report's preview.
             ReportModel lm = new ReportModel(report, ReportData.REPORTOUTPUTTYPE, lstReportGeneralMaster, this);
@@ -462,7 +459,6 @@ namespace BelmeRa.Report.Type.MasterReports
         // except where the name states the value (STRING_EMPTY, BACK_SLASH, DATEFORMAT_yyyyMMdd, Default_Value_NSE).
         internal static class AppConstants
         {
-            internal const string REPORT_GENENRALMASTER_PARA_RUNDATE = nameof(REPORT_GENENRALMASTER_PARA_RUNDATE);
             internal const string REPORT_GENERALMASTER_PARA_CADDRESS = nameof(REPORT_GENERALMASTER_PARA_CADDRESS);
             internal const string REPORT_GENERALMASTER_PARA_CADDRESS1 = nameof(REPORT_GENERALMASTER_PARA_CADDRESS1);
             internal const string REPORT_GENERALMASTER_PARA_CADDRESS2 = nameof(REPORT_GENERALMASTER_PARA_CADDRESS2);
@@ -471,9 +467,7 @@ namespace BelmeRa.Report.Type.MasterReports
             internal const string REPORT_GENERALMASTER_PARA_CCOMPANYNAME = nameof(REPORT_GENERALMASTER_PARA_CCOMPANYNAME);
             internal const string REPORT_GENERALMASTER_PARA_CFISCALYEAR = nameof(REPORT_GENERALMASTER_PARA_CFISCALYEAR);
             internal const string REPORT_GENERALMASTER_PARA_CPAN = nameof(REPORT_GENERALMASTER_PARA_CPAN);
-            internal const string REPORT_GENERALMASTER_PARA_LINESPACING = nameof(REPORT_GENERALMASTER_PARA_LINESPACING);
             internal const string REPORT_GENERALMASTER_PARA_PREPRINTEDFLAG = nameof(REPORT_GENERALMASTER_PARA_PREPRINTEDFLAG);
-            internal const string REPORT_GENERALMASTER_PARA_REPOGENMST = nameof(REPORT_GENERALMASTER_PARA_REPOGENMST);
         }
     }
 }

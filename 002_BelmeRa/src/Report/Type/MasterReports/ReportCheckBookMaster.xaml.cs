@@ -276,8 +276,7 @@ namespace BelmeRa.Report.Type.MasterReports
             else
             {
                 RptPOAIssueInfo rReports = new RptPOAIssueInfo();
-                rReports.Parameters[ReportParameterField.params_object].Value = System.Convert.ToBase64String(Model.SerializationHelper.Serialize(_ReportCheckBookMasterParam));
-                rReports.Parameters["pRecord"].Value = rReports.Parameters[ReportParameterField.params_object].Value;
+                rReports.Parameters["pRecord"].Value = System.Convert.ToBase64String(Model.SerializationHelper.Serialize(_ReportCheckBookMasterParam));
                 rReports.Parameters["pIsPrintDate"].Value = _ReportCheckBookMasterParam.bRunDateRunTime;
                 rReports.Parameters["CFROMBRANCHID"].Value = _ReportCheckBookMasterParam.DFROMDATE.ToString("dd/MM/yyyy");
                 rReports.Parameters["CTOBRANCHID"].Value = _ReportCheckBookMasterParam.DTODATE.ToString("dd/MM/yyyy");

@@ -10,7 +10,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
         public RptFamilyMaster()
         {
             InitializeComponent();
-            foreach (string name in new[] { global::BelmeRa.Report.Type.ReportDataSourceConstants.MAIN_REPORT_PARAMETER, "CompanyName",
+            foreach (string name in new[] { "CompanyName",
                 "Address", "Address1", "Address2", "CityStatePin", "TelFaxEmailWeb", "ITPanNumber", "PrePrinted" })
                 Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }

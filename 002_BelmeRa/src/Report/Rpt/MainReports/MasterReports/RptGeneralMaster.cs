@@ -76,13 +76,12 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
 
         public RptGeneralMaster() {
             InitializeComponent();
-            foreach (string name in new[] { "WorkingDirectory", ScreenNames.REPORT_GENENRALMASTER_PARA_RUNDATE,
+            foreach (string name in new[] { "WorkingDirectory",
                 ScreenNames.REPORT_GENERALMASTER_PARA_CADDRESS, ScreenNames.REPORT_GENERALMASTER_PARA_CADDRESS1,
                 ScreenNames.REPORT_GENERALMASTER_PARA_CADDRESS2, ScreenNames.REPORT_GENERALMASTER_PARA_CADDRESS3,
                 ScreenNames.REPORT_GENERALMASTER_PARA_CCOMPANYCITYSTATEPIN, ScreenNames.REPORT_GENERALMASTER_PARA_CCOMPANYNAME,
                 ScreenNames.REPORT_GENERALMASTER_PARA_CFISCALYEAR, ScreenNames.REPORT_GENERALMASTER_PARA_CPAN,
-                ScreenNames.REPORT_GENERALMASTER_PARA_LINESPACING, ScreenNames.REPORT_GENERALMASTER_PARA_PREPRINTEDFLAG,
-                ScreenNames.REPORT_GENERALMASTER_PARA_REPOGENMST })
+                ScreenNames.REPORT_GENERALMASTER_PARA_PREPRINTEDFLAG })
                 Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
 

@@ -162,7 +162,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
         public RptPOAIssueInfo()
         {
             this.InitializeComponentMethod();
-            foreach (string name in new[] { global::BelmeRa.Report.Type.ReportParameterField.params_object, "CFROMBRANCHID", "CTOBRANCHID",
+            foreach (string name in new[] { "CFROMBRANCHID", "CTOBRANCHID",
                 "CCOMPANYNAME", "CAddressLine1", "CAddressLine2", "CAddressLine3", "CAddressLine4", "CCompanyDetails",
                 "CCompanyRegistration", "CPreprintedPaper", "NSORTORDER", "CPageSize", "FILENAME" })
                 Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
