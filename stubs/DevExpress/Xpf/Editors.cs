@@ -20,7 +20,7 @@ namespace DevExpress.Xpf.Editors
     public class BaseEdit : Control
     {
         public bool IsNewItem { get; set; }
-        public static readonly DependencyProperty EditValueProperty = DependencyProperty.Register("EditValue", typeof(object), typeof(BaseEdit));
+        public static readonly DependencyProperty EditValueProperty = DependencyProperty.Register("EditValue", typeof(object), typeof(BaseEdit), new PropertyMetadata(null, (d, e) => { BaseEdit edit = (BaseEdit)d; if (edit.EditValueChanged != null) edit.EditValueChanged(edit, new EditValueChangedEventArgs(e.OldValue, e.NewValue)); }));
         public object EditValue { get { return (object)GetValue(EditValueProperty); } set { SetValue(EditValueProperty, value); } }
         public static readonly DependencyProperty IsReadOnlyProperty = DependencyProperty.Register("IsReadOnly", typeof(bool), typeof(BaseEdit));
         public bool IsReadOnly { get { return (bool)GetValue(IsReadOnlyProperty); } set { SetValue(IsReadOnlyProperty, value); } }
@@ -152,7 +152,7 @@ namespace DevExpress.Xpf.Editors
         public bool? IncrementalFiltering { get { return (bool?)GetValue(IncrementalFilteringProperty); } set { SetValue(IncrementalFilteringProperty, value); } }
         public static readonly DependencyProperty FilterConditionProperty = DependencyProperty.Register("FilterCondition", typeof(FilterCondition?), typeof(LookUpEditBase));
         public FilterCondition? FilterCondition { get { return (FilterCondition?)GetValue(FilterConditionProperty); } set { SetValue(FilterConditionProperty, value); } }
-        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(LookUpEditBase), new PropertyMetadata(-1));
+        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(LookUpEditBase), new PropertyMetadata(-1, (d, e) => { LookUpEditBase edit = (LookUpEditBase)d; if (edit.SelectedIndexChanged != null) edit.SelectedIndexChanged(edit, new RoutedEventArgs()); }));
         public int SelectedIndex { get { return (int)GetValue(SelectedIndexProperty); } set { SetValue(SelectedIndexProperty, value); } }
         public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(LookUpEditBase));
         public object SelectedItem { get { return (object)GetValue(SelectedItemProperty); } set { SetValue(SelectedItemProperty, value); } }
@@ -222,7 +222,7 @@ namespace DevExpress.Xpf.Editors
         public string DisplayMember { get { return (string)GetValue(DisplayMemberProperty); } set { SetValue(DisplayMemberProperty, value); } }
         public static readonly DependencyProperty ValueMemberProperty = DependencyProperty.Register("ValueMember", typeof(string), typeof(ListBoxEdit));
         public string ValueMember { get { return (string)GetValue(ValueMemberProperty); } set { SetValue(ValueMemberProperty, value); } }
-        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(ListBoxEdit), new PropertyMetadata(-1));
+        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(ListBoxEdit), new PropertyMetadata(-1, (d, e) => { ListBoxEdit edit = (ListBoxEdit)d; if (edit.SelectedIndexChanged != null) edit.SelectedIndexChanged(edit, new RoutedEventArgs()); }));
         public int SelectedIndex { get { return (int)GetValue(SelectedIndexProperty); } set { SetValue(SelectedIndexProperty, value); } }
         public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(ListBoxEdit));
         public object SelectedItem { get { return (object)GetValue(SelectedItemProperty); } set { SetValue(SelectedItemProperty, value); } }

@@ -33,7 +33,7 @@ namespace DevExpress.Xpf.Ribbon
     {
         public ObservableCollection<BackstageItemBase> Items { get; } = new ObservableCollection<BackstageItemBase>();
         public ReadOnlyObservableCollection<BackstageTabItem> Tabs { get; } = new ReadOnlyObservableCollection<BackstageTabItem>(new ObservableCollection<BackstageTabItem>());
-        public static readonly DependencyProperty SelectedTabProperty = DependencyProperty.Register("SelectedTab", typeof(BackstageTabItem), typeof(BackstageViewControl));
+        public static readonly DependencyProperty SelectedTabProperty = DependencyProperty.Register("SelectedTab", typeof(BackstageTabItem), typeof(BackstageViewControl), new PropertyMetadata(null, (d, e) => ((BackstageViewControl)d).OnSelectedTabChanged((BackstageTabItem)e.OldValue)));
         public BackstageTabItem SelectedTab { get { return (BackstageTabItem)GetValue(SelectedTabProperty); } set { SetValue(SelectedTabProperty, value); } }
         public static readonly DependencyProperty SelectedTabIndexProperty = DependencyProperty.Register("SelectedTabIndex", typeof(int), typeof(BackstageViewControl));
         public int SelectedTabIndex { get { return (int)GetValue(SelectedTabIndexProperty); } set { SetValue(SelectedTabIndexProperty, value); } }
@@ -43,7 +43,8 @@ namespace DevExpress.Xpf.Ribbon
         public double TabsHeaderWidth { get { return (double)GetValue(TabsHeaderWidthProperty); } set { SetValue(TabsHeaderWidthProperty, value); } }
         public int GetTabIndex(BackstageTabItem tab) { int index = 0; foreach (BackstageTabItem item in Tabs) { if (item == tab) return index; index++; } return -1; }
         public event RibbonPropertyChangedEventHandler SelectedTabChanged;
-        protected virtual void OnSelectedTabChanged(BackstageTabItem oldValue) { }
+        /// <summary>Raises SelectedTabChanged with the old tab and the selected one (a derived control may defer the call).</summary>
+        protected virtual void OnSelectedTabChanged(BackstageTabItem oldValue) { if (SelectedTabChanged != null) SelectedTabChanged(this, new RibbonPropertyChangedEventArgs(oldValue, SelectedTab)); }
         protected virtual void OnTabKeyDown() { }
         public void Close() { }
     }
