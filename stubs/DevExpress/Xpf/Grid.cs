@@ -74,7 +74,7 @@ namespace DevExpress.Xpf.Grid
             Type rowType = newItemsSource is IEnumerable ? RowType((IEnumerable)newItemsSource) : null;
             if (grid != null && rowType != null && AutoGenerateColumns == AutoGenerateColumnsMode.AddNew)
             {
-                foreach (var property in rowType.GetProperties())
+                foreach (var property in rowType.GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public))
                 {
                     if (grid.Columns[property.Name] != null) continue;
                     var e = new AutoGeneratingColumnEventArgs(new GridColumn { FieldName = property.Name, FieldType = property.PropertyType });
@@ -94,11 +94,11 @@ namespace DevExpress.Xpf.Grid
             foreach (object row in rows) return row == null ? null : row.GetType();
             return null;
         }
-        /// <summary>Raises CurrentItemChanged; as DevExpress, a current item that is a row of the grid and not the focused one moves the focus to it.</summary>
+        /// <summary>As DevExpress, a current item that is a row of the grid and not the focused one first moves the focus to it; then CurrentItemChanged is raised.</summary>
         private void OnCurrentItemChanged(object oldItem, object newItem)
         {
-            if (CurrentItemChanged != null) CurrentItemChanged(this, new CurrentItemChangedEventArgs(oldItem, newItem));
             if (View != null && !Equals(GetRow(View.FocusedRowHandle), newItem)) { int handle = Rows.IndexOf(newItem); if (handle >= 0) View.FocusedRowHandle = handle; }
+            if (CurrentItemChanged != null) CurrentItemChanged(this, new CurrentItemChangedEventArgs(oldItem, newItem));
         }
     }
     public class GridDataControlBase : DataControlBase
