@@ -384,7 +384,7 @@ namespace BelmeRa.Masters
                     CurrIncrementalChargesSC.Add(IncrementalChargesSC);
                     CurrIncrementalChargesSC.RemoveAt(grdCDSLCharges.VisibleRowCount - 1);
                 }
-                else if (cFormState == "E")
+                else if (cFormState == FormState.Edit)
                 {
                     current_IncrementalChargesSC();
                 }

@@ -289,11 +289,11 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 base.ShowSavedSuccessfully(e.Result);
-                if (partUploadState == Constants.formNew)
+                if (partUploadState == FormState.Add)
                 {
                     _ExternalPledgorMasterSCList.Add(_ExternalPledgorMasterSC);
                 }
-                if (partUploadState == Constants.formDelete)
+                if (partUploadState == FormState.Delete)
                 {
                     bool removed = _ExternalPledgorMasterSCList.Remove(_ExternalPledgorMasterSC);
                     if (_ExternalPledgorMasterSCList != null)

@@ -386,7 +386,7 @@ namespace BelmeRa.Masters
                 // This matches only when the state string from the Operations control equals the
                 // enum name. After an edit neither branch runs, because the edited object is
                 // already the grid's own row instance.
-                if (lOp == FormStates.Deleting.ToString())
+                if (lOp == FormState.Delete)
                 {
                     this.GeneralAccounts.Remove(this.GeneralAccountsSC);
 
@@ -401,7 +401,7 @@ namespace BelmeRa.Masters
                         }
                     }
                 }
-                else if (lOp == FormStates.AddingNew.ToString())
+                else if (lOp == FormState.Add)
                 {
                     // A saved new record is appended, so it appears in the grid without a reload.
                     this.GeneralAccounts.Add(this.GeneralAccountsSC);

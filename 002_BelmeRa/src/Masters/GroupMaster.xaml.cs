@@ -148,7 +148,7 @@ namespace BelmeRa.Masters
                 
             proxy.SaveGroupMasterCompleted += new EventHandler<MastersRef.SaveGroupMasterCompletedEventArgs>(Master_SaveGroupMasterCompleted);
             // The form state is passed as the user state as well, so the completion handler can
-            // tell "ADD" from "DELETE" through e.UserState.
+            // tell an add from a delete through e.UserState.
             proxy.SaveGroupMasterAsync(_GroupMasterSC, screenstate, screenstate);
             return true;
 
@@ -312,13 +312,13 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ShowSavedSuccessfully(e.Result);
-                if (userstate == "ADD")
+                if (userstate == FormState.Add)
                 {
                     // The grid gets the same instance that is bound to the form, not a copy.
                     this._GroupMasterSCList.Add(_GroupMasterSC);//1. on SAVE add successfully inserted recordet to the list in UI
                 }
 
-                if (userstate == "DELETE")
+                if (userstate == FormState.Delete)
                 {
                     //This Code Importent in Delete case
                     this._GroupMasterSCList.Remove(_GroupMasterSC);//2. on DELETE remove the record from the list in UI

@@ -19,8 +19,9 @@ namespace BelmeRa.Masters
         // These values are not in the source; each stands as its own name.
         private const string FormTitle = nameof(FormTitle);
         private const string EditableControlsGroup = nameof(EditableControlsGroup);
-        private const string AddState = nameof(AddState);
-        private const string DeleteState = nameof(DeleteState);
+        // The form-state codes that GetCurrentFormState gives, which the save passes as the user state.
+        private const string AddState = MyStaticVariables.cAddNew;
+        private const string DeleteState = MyStaticVariables.cDelete;
 
         #region Variables
 

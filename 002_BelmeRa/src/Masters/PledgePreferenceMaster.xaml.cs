@@ -181,11 +181,11 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 base.ShowSavedSuccessfully(e.Result);
-                if (formState == "save-New")
+                if (formState == FormState.Add)
                 {
                     _PledgePreferenceMasterSCList.Add(_PledgePreferenceMasterSC);
                 }
-                if (formState == "save-Delete")
+                if (formState == FormState.Delete)
                 {
                     _PledgePreferenceMasterSCList.Remove(_PledgePreferenceMasterSC);
                     if (_PledgePreferenceMasterSCList != null && _PledgePreferenceMasterSCList.Count > 0)

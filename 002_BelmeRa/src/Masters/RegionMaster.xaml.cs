@@ -120,7 +120,7 @@ namespace BelmeRa.Masters
             // compare equal when their target and method match.
             objSrvMaster.SaveRegionDetailsCompleted += new EventHandler<SaveRegionDetailsCompletedEventArgs>(Master_SaveRegionDetailsCompleted);
             // The form state passed as user state comes back in the completed handler. That
-            // handler compares it with "Delete" to decide to drop the row locally.
+            // handler compares it with the delete state to decide to drop the row locally.
             objSrvMaster.SaveRegionDetailsAsync(RegionMasterSC, Data.GetCurrentFormState(), Data.GetCurrentFormState());
             return true;
         }
@@ -136,7 +136,7 @@ namespace BelmeRa.Masters
 
             this.IsLoading = true;
             objSrvMaster.SaveRegionDetailsCompleted += new EventHandler<SaveRegionDetailsCompletedEventArgs>(Master_SaveRegionDetailsCompleted);
-            // The same form-state string is the user state. "New Added modified" makes the
+            // The same form-state string is the user state. The add state makes the
             // completed handler add the record to the grid; any other value only refreshes the
             // grid.
             objSrvMaster.SaveRegionDetailsAsync(RegionMasterSC, currState, currState);
@@ -246,7 +246,7 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
-                if (state == "Delete")
+                if (state == FormState.Delete)
                 {
                     // This removes by the reference that DeleteFunc set from the focused row.
                     bool result = Regions.Remove(RegionMasterSC);
@@ -260,7 +260,7 @@ namespace BelmeRa.Masters
                         }
                     }
                 }
-                else if (state == "New Added modified")
+                else if (state == FormState.Add)
                     Regions.Add(RegionMasterSC);
 
                 dgvRegionDetails.RefreshData();

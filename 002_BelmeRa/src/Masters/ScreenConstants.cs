@@ -1,6 +1,7 @@
 // The program's constants and string table are not in the source. These classes only stand for the
 // ones that the screens of this namespace name: each string member returns its own name as its key,
-// never the text behind it; any other member takes its type's default.
+// never the text behind it; any other member takes its type's default. The add, update and delete
+// modes that saves compare with GetCurrentFormState take its codes (MyStaticVariables).
 namespace BelmeRa.Masters
 {
     /// <summary>Constants of AMCChargesMaster; their values are not in the source.</summary>
@@ -28,12 +29,12 @@ namespace BelmeRa.Masters
     /// <summary>Constants of BSDACharges, RevokeStoppedInstruction; their values are not in the source.</summary>
     public static class GlobalConstants
     {
-        public const string ADD_MODE = nameof(ADD_MODE);
+        public const string ADD_MODE = AppControls.MyStaticVariables.cAddNew;
         public const string ATTENDANCE_CODE_DETAILS = nameof(ATTENDANCE_CODE_DETAILS);
         public const string BSDA_CHARGES = nameof(BSDA_CHARGES);
         public const string DATETIME_WITH_SECONDS_FORMAT = nameof(DATETIME_WITH_SECONDS_FORMAT);
         public const string DATE_FORMAT = nameof(DATE_FORMAT);
-        public const string DELETE_MODE = nameof(DELETE_MODE);
+        public const string DELETE_MODE = AppControls.MyStaticVariables.cDelete;
         public const string FEEMASTER = nameof(FEEMASTER);
         public const string FEES_CODE = nameof(FEES_CODE);
         public const string FEE_CODE_DETAILS = nameof(FEE_CODE_DETAILS);
@@ -70,8 +71,8 @@ namespace BelmeRa.Masters
     /// <summary>Constants of ChequebookMaster; their values are not in the source.</summary>
     public static class DBMode
     {
-        public const string Add = nameof(Add);
-        public const string Delete = nameof(Delete);
+        public const string Add = AppControls.MyStaticVariables.cAddNew;
+        public const string Delete = AppControls.MyStaticVariables.cDelete;
     }
 
     /// <summary>Constants of ClientUserDefineMaster; their values are not in the source.</summary>
@@ -85,8 +86,8 @@ namespace BelmeRa.Masters
     /// <summary>Constants of CMAccountMaster; their values are not in the source.</summary>
     public static class ViewOperationModes
     {
-        public const string Delete = nameof(Delete);
-        public const string New = nameof(New);
+        public const string Delete = AppControls.MyStaticVariables.cDelete;
+        public const string New = AppControls.MyStaticVariables.cAddNew;
     }
 
     /// <summary>Constants of CourierMaster; their values are not in the source.</summary>
@@ -108,9 +109,9 @@ namespace BelmeRa.Masters
     /// <summary>Constants of CourierPODStatusAndDocumentType; their values are not in the source.</summary>
     public static class CActions
     {
-        public const string Delete = nameof(Delete);
-        public const string Insert = nameof(Insert);
-        public const string Update = nameof(Update);
+        public const string Delete = AppControls.MyStaticVariables.cDelete;
+        public const string Insert = AppControls.MyStaticVariables.cAddNew;
+        public const string Update = AppControls.MyStaticVariables.cUpdate;
     }
 
     /// <summary>Constants of CourierPODStatusAndDocumentType; their values are not in the source.</summary>
@@ -122,8 +123,8 @@ namespace BelmeRa.Masters
     /// <summary>Constants of DebarredEntityMaster; their values are not in the source.</summary>
     public static class FormActions
     {
-        public const string Add = nameof(Add);
-        public const string Delete = nameof(Delete);
+        public const string Add = AppControls.MyStaticVariables.cAddNew;
+        public const string Delete = AppControls.MyStaticVariables.cDelete;
     }
 
     /// <summary>Constants of DISVerifyUnverify; their values are not in the source.</summary>
@@ -185,8 +186,8 @@ namespace BelmeRa.Masters
     /// <summary>Constants of HolidayMaster; their values are not in the source.</summary>
     public static class BaseFormState
     {
-        public const string Delete = nameof(Delete);
-        public const string New = nameof(New);
+        public const string Delete = AppControls.MyStaticVariables.cDelete;
+        public const string New = AppControls.MyStaticVariables.cAddNew;
     }
 
     /// <summary>Constants of MarketType; their values are not in the source.</summary>
@@ -289,10 +290,10 @@ namespace BelmeRa.Masters
     /// <summary>Constants of VoucherSeriesMaster; their values are not in the source.</summary>
     public static class WordConstants
     {
-        public const string Add = nameof(Add);
+        public const string Add = AppControls.MyStaticVariables.cAddNew;
         public const string CDPBANKNAME = nameof(CDPBANKNAME);
-        public const string Delete = nameof(Delete);
-        public const string Edit = nameof(Edit);
+        public const string Delete = AppControls.MyStaticVariables.cDelete;
+        public const string Edit = AppControls.MyStaticVariables.cUpdate;
         public const string VoucherSeriesOthers = nameof(VoucherSeriesOthers);
         public const string VoucherSeriesOurs = nameof(VoucherSeriesOurs);
         public const string VoucherSeriesTheirs = nameof(VoucherSeriesTheirs);

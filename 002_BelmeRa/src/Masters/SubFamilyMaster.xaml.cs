@@ -283,13 +283,13 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
-                if (currentState == "Add")
+                if (currentState == FormState.Add)
                 {
                     // The grid's ItemsSource is this collection, so the saved instance appears in
                     // the grid at once.
                     SubFamilyMasterList.Add(SubFamilyMasterSC);
                 }
-                else if (currentState == "Delete")
+                else if (currentState == FormState.Delete)
                 {
                     // After removal, the first remaining row becomes current. If the list is
                     // empty, the deleted record stays bound.

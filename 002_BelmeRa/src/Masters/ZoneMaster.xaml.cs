@@ -206,11 +206,11 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
-                if (currFormState == FormStates.AddingNew.ToString())
+                if (currFormState == FormState.Add)
                 {
                     this.Zones.Add(ZoneMasterSC);
                 }
-                else if (currFormState == FormStates.Deleting.ToString())
+                else if (currFormState == FormState.Delete)
                 {
                     // After a delete the first remaining zone becomes current; if none remain, the
                     // removed zone stays current.
