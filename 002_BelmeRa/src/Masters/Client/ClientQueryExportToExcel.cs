@@ -53,7 +53,7 @@ namespace BelmeRa.Masters.Client
                             // The template holds placeholder words that the following Replace
                             // calls swap for the configured sizes and colours, everywhere they
                             // occur.
-                            string xmlheader = new StreamReader(Application.GetResourceStream(new Uri(@"/Masters.Client;component/XmlFiles/ExportToExcelHeader.xml", UriKind.Relative)).Stream).ReadToEnd();
+                            string xmlheader = new StreamReader(Application.GetResourceStream(new Uri(@"/BelmeRa;component/XmlFiles/ExportToExcelHeader.xml", UriKind.Relative)).Stream).ReadToEnd();
                             xmlheader = xmlheader.Replace("HeaderFSize", _ExcelSettings.HeaderFSize.ToString());
                             xmlheader = xmlheader.Replace("ColFSize", _ExcelSettings.ColFSize.ToString());
                             xmlheader = xmlheader.Replace("RowFSize", _ExcelSettings.RowFSize.ToString());
