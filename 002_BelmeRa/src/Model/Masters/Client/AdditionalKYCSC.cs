@@ -47,5 +47,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CKYCRESOLUTIONREASONCODE; }
             set { SetValue(ref _CKYCRESOLUTIONREASONCODE, value, "CKYCRESOLUTIONREASONCODE"); }
         }
+
+        private string _COCCUPATION;
+        [DataMember]
+        public string COCCUPATION
+        {
+            get { return _COCCUPATION; }
+            set { SetValue(ref _COCCUPATION, value, "COCCUPATION"); }
+        }
     }
 }

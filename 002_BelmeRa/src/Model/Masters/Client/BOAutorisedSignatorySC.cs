@@ -279,5 +279,21 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CTRANSLIMITSIGNATORY; }
             set { SetValue(ref _CTRANSLIMITSIGNATORY, value, "CTRANSLIMITSIGNATORY"); }
         }
+
+        private string _CASSTATUS;
+        [DataMember]
+        public string CASSTATUS
+        {
+            get { return _CASSTATUS; }
+            set { SetValue(ref _CASSTATUS, value, "CASSTATUS"); }
+        }
+
+        private string _CASNAMENEW;
+        [DataMember]
+        public string CASNAMENEW
+        {
+            get { return _CASNAMENEW; }
+            set { SetValue(ref _CASNAMENEW, value, "CASNAMENEW"); }
+        }
     }
 }

@@ -199,5 +199,37 @@ namespace BelmeRa.Model.Masters.Client
             get { return _RowState; }
             set { SetValue(ref _RowState, value, "RowState"); }
         }
+
+        private string _CRECORDTYPE;
+        [DataMember]
+        public string CRECORDTYPE
+        {
+            get { return _CRECORDTYPE; }
+            set { SetValue(ref _CRECORDTYPE, value, "CRECORDTYPE"); }
+        }
+
+        private string _CHOLDERID;
+        [DataMember]
+        public string CHOLDERID
+        {
+            get { return _CHOLDERID; }
+            set { SetValue(ref _CHOLDERID, value, "CHOLDERID"); }
+        }
+
+        private string _CPOABPAIDTYPE;
+        [DataMember]
+        public string CPOABPAIDTYPE
+        {
+            get { return _CPOABPAIDTYPE; }
+            set { SetValue(ref _CPOABPAIDTYPE, value, "CPOABPAIDTYPE"); }
+        }
+
+        private string _CMASTERPOAFLAG;
+        [DataMember]
+        public string CMASTERPOAFLAG
+        {
+            get { return _CMASTERPOAFLAG; }
+            set { SetValue(ref _CMASTERPOAFLAG, value, "CMASTERPOAFLAG"); }
+        }
     }
 }

@@ -39,5 +39,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CCLIENTAMCFEES6_TYPE; }
             set { SetValue(ref _CCLIENTAMCFEES6_TYPE, value, "CCLIENTAMCFEES6_TYPE"); }
         }
+
+        private string _CCOUNTRYID;
+        [DataMember]
+        public string CCOUNTRYID
+        {
+            get { return _CCOUNTRYID; }
+            set { SetValue(ref _CCOUNTRYID, value, "CCOUNTRYID"); }
+        }
     }
 }

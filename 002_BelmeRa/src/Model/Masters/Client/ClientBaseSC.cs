@@ -1299,5 +1299,29 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CCOMMUNICATIONPREF; }
             set { SetValue(ref _CCOMMUNICATIONPREF, value, "CCOMMUNICATIONPREF"); }
         }
+
+        private ClientAddressSC _FhAdd;
+        [DataMember]
+        public ClientAddressSC FhAdd
+        {
+            get { return _FhAdd; }
+            set { SetValue(ref _FhAdd, value, "FhAdd"); }
+        }
+
+        private ClientAddressSC _InvAddNull;
+        [DataMember]
+        public ClientAddressSC InvAddNull
+        {
+            get { return _InvAddNull; }
+            set { SetValue(ref _InvAddNull, value, "InvAddNull"); }
+        }
+
+        private TradingClientSC _Trading;
+        [DataMember]
+        public TradingClientSC Trading
+        {
+            get { return _Trading; }
+            set { SetValue(ref _Trading, value, "Trading"); }
+        }
     }
 }

@@ -159,5 +159,13 @@ namespace BelmeRa.Model.Masters.Client
             get { return _NFREEZEID; }
             set { SetValue(ref _NFREEZEID, value, "NFREEZEID"); }
         }
+
+        private string _CVERIFIEDDATE;
+        [DataMember]
+        public string CVERIFIEDDATE
+        {
+            get { return _CVERIFIEDDATE; }
+            set { SetValue(ref _CVERIFIEDDATE, value, "CVERIFIEDDATE"); }
+        }
     }
 }

@@ -63,5 +63,21 @@ namespace BelmeRa.Model.Masters.Client
             get { return _UDSClients; }
             set { SetValue(ref _UDSClients, value, "UDSClients"); }
         }
+
+        private string _STRDPNAME;
+        [DataMember]
+        public string STRDPNAME
+        {
+            get { return _STRDPNAME; }
+            set { SetValue(ref _STRDPNAME, value, "STRDPNAME"); }
+        }
+
+        private string _CLIENT;
+        [DataMember]
+        public string CLIENT
+        {
+            get { return _CLIENT; }
+            set { SetValue(ref _CLIENT, value, "CLIENT"); }
+        }
     }
 }

@@ -47,5 +47,45 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CREMISSIERINDIVNAME; }
             set { SetValue(ref _CREMISSIERINDIVNAME, value, "CREMISSIERINDIVNAME"); }
         }
+
+        private string _CCOMPANYCODE;
+        [DataMember]
+        public string CCOMPANYCODE
+        {
+            get { return _CCOMPANYCODE; }
+            set { SetValue(ref _CCOMPANYCODE, value, "CCOMPANYCODE"); }
+        }
+
+        private DateTime? _DCOMMENCEMENTDATE;
+        [DataMember]
+        public DateTime? DCOMMENCEMENTDATE
+        {
+            get { return _DCOMMENCEMENTDATE; }
+            set { SetValue(ref _DCOMMENCEMENTDATE, value, "DCOMMENCEMENTDATE"); }
+        }
+
+        private decimal? _NRATEPERTHOUSAND;
+        [DataMember]
+        public decimal? NRATEPERTHOUSAND
+        {
+            get { return _NRATEPERTHOUSAND; }
+            set { SetValue(ref _NRATEPERTHOUSAND, value, "NRATEPERTHOUSAND"); }
+        }
+
+        private decimal? _NUPTORANGE;
+        [DataMember]
+        public decimal? NUPTORANGE
+        {
+            get { return _NUPTORANGE; }
+            set { SetValue(ref _NUPTORANGE, value, "NUPTORANGE"); }
+        }
+
+        private decimal? _NMINIMUMAMOUNT;
+        [DataMember]
+        public decimal? NMINIMUMAMOUNT
+        {
+            get { return _NMINIMUMAMOUNT; }
+            set { SetValue(ref _NMINIMUMAMOUNT, value, "NMINIMUMAMOUNT"); }
+        }
     }
 }

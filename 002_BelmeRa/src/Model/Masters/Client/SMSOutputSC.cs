@@ -23,5 +23,21 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CMOBILE; }
             set { SetValue(ref _CMOBILE, value, "CMOBILE"); }
         }
+
+        private string _CCATEGORYCODE;
+        [DataMember]
+        public string CCATEGORYCODE
+        {
+            get { return _CCATEGORYCODE; }
+            set { SetValue(ref _CCATEGORYCODE, value, "CCATEGORYCODE"); }
+        }
+
+        private string _CCATEGORYDESCRIPTION;
+        [DataMember]
+        public string CCATEGORYDESCRIPTION
+        {
+            get { return _CCATEGORYDESCRIPTION; }
+            set { SetValue(ref _CCATEGORYDESCRIPTION, value, "CCATEGORYDESCRIPTION"); }
+        }
     }
 }

@@ -191,5 +191,21 @@ namespace BelmeRa.Model.Masters.Client
             get { return _CUCCCLTCODE; }
             set { SetValue(ref _CUCCCLTCODE, value, "CUCCCLTCODE"); }
         }
+
+        private string _CUCCCOL;
+        [DataMember]
+        public string CUCCCOL
+        {
+            get { return _CUCCCOL; }
+            set { SetValue(ref _CUCCCOL, value, "CUCCCOL"); }
+        }
+
+        private string _CDTASSIGNED;
+        [DataMember]
+        public string CDTASSIGNED
+        {
+            get { return _CDTASSIGNED; }
+            set { SetValue(ref _CDTASSIGNED, value, "CDTASSIGNED"); }
+        }
     }
 }
