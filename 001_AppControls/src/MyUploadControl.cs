@@ -34,7 +34,7 @@ namespace AppControls
             if (!DesignerProperties.GetIsInDesignMode(this))
             {
                 IsTabStop = false;
-                // Convert.ToString turns a missing setting into no match instead of an exception.
+                // The indexer throws for a missing setting; App.config holds it.
                 // The comparison is case-sensitive and accepts only "Y".
                 if (Convert.ToString(ApplicationSettings.AppSettings["IsBranchLogin"]).Equals("Y"))
                 {

@@ -49,8 +49,8 @@ namespace BelmeRa
                         {
 
                             var hostport = Convert.ToString(ApplicationSettings.AppSettings[GeneralTaskCls.EXPORTPATH]);
-                            // Convert.ToInt16 throws OverflowException for a port above 32767. A
-                            // missing setting gives 0.
+                            // Convert.ToInt16 throws OverflowException for a port above 32767. The
+                            // indexer throws for a missing setting; App.config holds it.
                             var port = Convert.ToInt16(ApplicationSettings.AppSettings["SFTPPORT"]);
                             var userName = Convert.ToString(ApplicationSettings.AppSettings["SFTPUSERNAME"]);
                             var password = Convert.ToString(ApplicationSettings.AppSettings["SFTPPASSWORD"]);

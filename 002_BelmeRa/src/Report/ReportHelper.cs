@@ -216,7 +216,7 @@ namespace BelmeRa.Report
         #region Get Settings
         public static string GetReportOutputType()
         {
-            // A missing setting comes back as an empty string.
+            // The indexer throws for a missing setting; App.config holds it.
             return Convert.ToString(ApplicationSettings.AppSettings["EmployeeVia"]);
 
         }
