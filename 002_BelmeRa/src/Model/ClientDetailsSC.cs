@@ -255,5 +255,21 @@ namespace BelmeRa.Model
             get { return _CCLIENTNAME1; }
             set { SetValue(ref _CCLIENTNAME1, value, "CCLIENTNAME1"); }
         }
+
+        private bool _CIsSelect;
+        [DataMember]
+        public bool CIsSelect
+        {
+            get { return _CIsSelect; }
+            set { SetValue(ref _CIsSelect, value, "CIsSelect"); }
+        }
+
+        private bool _LVERIFIED;
+        [DataMember]
+        public bool LVERIFIED
+        {
+            get { return _LVERIFIED; }
+            set { SetValue(ref _LVERIFIED, value, "LVERIFIED"); }
+        }
     }
 }

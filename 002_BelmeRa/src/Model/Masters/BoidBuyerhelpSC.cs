@@ -39,5 +39,13 @@ namespace BelmeRa.Model.Masters
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private string _CCLIENTDPID;
+        [DataMember]
+        public string CCLIENTDPID
+        {
+            get { return _CCLIENTDPID; }
+            set { SetValue(ref _CCLIENTDPID, value, "CCLIENTDPID"); }
+        }
     }
 }

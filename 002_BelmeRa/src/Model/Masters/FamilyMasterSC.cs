@@ -63,5 +63,13 @@ namespace BelmeRa.Model.Masters
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private string _CFAMILYDPID;
+        [DataMember]
+        public string CFAMILYDPID
+        {
+            get { return _CFAMILYDPID; }
+            set { SetValue(ref _CFAMILYDPID, value, "CFAMILYDPID"); }
+        }
     }
 }

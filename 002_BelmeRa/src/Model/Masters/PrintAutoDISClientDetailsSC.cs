@@ -303,5 +303,13 @@ namespace BelmeRa.Model.Masters
             get { return _cixrevancode; }
             set { SetValue(ref _cixrevancode, value, "cixrevancode"); }
         }
+
+        private string _CDPTRANSID;
+        [DataMember]
+        public string CDPTRANSID
+        {
+            get { return _CDPTRANSID; }
+            set { SetValue(ref _CDPTRANSID, value, "CDPTRANSID"); }
+        }
     }
 }

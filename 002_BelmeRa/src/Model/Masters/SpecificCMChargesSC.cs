@@ -175,5 +175,37 @@ namespace BelmeRa.Model.Masters
             get { return _nPercent; }
             set { SetValue(ref _nPercent, value, "nPercent"); }
         }
+
+        private string _DocsCollected;
+        [DataMember]
+        public string DocsCollected
+        {
+            get { return _DocsCollected; }
+            set { SetValue(ref _DocsCollected, value, "DocsCollected"); }
+        }
+
+        private string _blnMTF;
+        [DataMember]
+        public string blnMTF
+        {
+            get { return _blnMTF; }
+            set { SetValue(ref _blnMTF, value, "blnMTF"); }
+        }
+
+        private string _btnPrintingCharges;
+        [DataMember]
+        public string btnPrintingCharges
+        {
+            get { return _btnPrintingCharges; }
+            set { SetValue(ref _btnPrintingCharges, value, "btnPrintingCharges"); }
+        }
+
+        private string _ChargeValue;
+        [DataMember]
+        public string ChargeValue
+        {
+            get { return _ChargeValue; }
+            set { SetValue(ref _ChargeValue, value, "ChargeValue"); }
+        }
     }
 }

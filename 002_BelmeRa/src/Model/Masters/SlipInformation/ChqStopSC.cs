@@ -55,5 +55,53 @@ namespace BelmeRa.Model.Masters.SlipInformation
             get { return _NSTARTCHEQUENO; }
             set { SetValue(ref _NSTARTCHEQUENO, value, "NSTARTCHEQUENO"); }
         }
+
+        private string _CROWNO;
+        [DataMember]
+        public string CROWNO
+        {
+            get { return _CROWNO; }
+            set { SetValue(ref _CROWNO, value, "CROWNO"); }
+        }
+
+        private string _CREASONNO;
+        [DataMember]
+        public string CREASONNO
+        {
+            get { return _CREASONNO; }
+            set { SetValue(ref _CREASONNO, value, "CREASONNO"); }
+        }
+
+        private string _CREASONNAME;
+        [DataMember]
+        public string CREASONNAME
+        {
+            get { return _CREASONNAME; }
+            set { SetValue(ref _CREASONNAME, value, "CREASONNAME"); }
+        }
+
+        private string _CSTATUS;
+        [DataMember]
+        public string CSTATUS
+        {
+            get { return _CSTATUS; }
+            set { SetValue(ref _CSTATUS, value, "CSTATUS"); }
+        }
+
+        private string _CCLIENTID;
+        [DataMember]
+        public string CCLIENTID
+        {
+            get { return _CCLIENTID; }
+            set { SetValue(ref _CCLIENTID, value, "CCLIENTID"); }
+        }
+
+        private string _CPARTYACNO;
+        [DataMember]
+        public string CPARTYACNO
+        {
+            get { return _CPARTYACNO; }
+            set { SetValue(ref _CPARTYACNO, value, "CPARTYACNO"); }
+        }
     }
 }
