@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 
 namespace BelmeRa.Model.Masters
@@ -9,6 +10,7 @@ namespace BelmeRa.Model.Masters
     public class FeeChargesDetSC : ModelBase<FeeChargesDetSC>
     {
         private string _CDPFEESDESCRIPTION;
+        [Display(Name = "CDPFEESDESCRIPTION")]
         [DataMember]
         public string CDPFEESDESCRIPTION
         {
@@ -25,6 +27,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private string _CFEMALEDISCOUNT;
+        [Display(Name = "CFEMALEDISCOUNT")]
         [DataMember]
         public string CFEMALEDISCOUNT
         {
@@ -41,6 +44,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private string _CINCLUDECDSLCHGSINRATE;
+        [Display(Name = "CINCLUDECDSLCHGSINRATE")]
         [DataMember]
         public string CINCLUDECDSLCHGSINRATE
         {
@@ -49,6 +53,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private string _CMUTUALFUNDDISCOUNT;
+        [Display(Name = "CMUTUALFUNDDISCOUNT")]
         [DataMember]
         public string CMUTUALFUNDDISCOUNT
         {
@@ -73,6 +78,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private string _DFROMDATE;
+        [Display(Name = "DFROMDATE")]
         [DataMember]
         public string DFROMDATE
         {
@@ -81,6 +87,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private string _DTODATE;
+        [Display(Name = "DTODATE")]
         [DataMember]
         public string DTODATE
         {
@@ -97,6 +104,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private object[] _NFEESCODE;
+        [Display(Name = "NFEESCODE")]
         [DataMember]
         public object[] NFEESCODE
         {
@@ -113,6 +121,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private int _NFIXEDAMOUNT;
+        [Display(Name = "NFIXEDAMOUNT")]
         [DataMember]
         public int NFIXEDAMOUNT
         {
@@ -121,6 +130,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private int _NFREEINSTRUCTIONS;
+        [Display(Name = "NFREEINSTRUCTIONS")]
         [DataMember]
         public int NFREEINSTRUCTIONS
         {
@@ -137,6 +147,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private int _NMAXIMUM;
+        [Display(Name = "NMAXIMUM")]
         [DataMember]
         public int NMAXIMUM
         {
@@ -145,6 +156,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private int _NMINIMUM;
+        [Display(Name = "NMINIMUM")]
         [DataMember]
         public int NMINIMUM
         {
@@ -153,6 +165,7 @@ namespace BelmeRa.Model.Masters
         }
 
         private int _NPERCENTAGE;
+        [Display(Name = "NPERCENTAGE")]
         [DataMember]
         public int NPERCENTAGE
         {
@@ -161,11 +174,21 @@ namespace BelmeRa.Model.Masters
         }
 
         private int _NPERCERTIFICATE;
+        [Display(Name = "NPERCERTIFICATE")]
         [DataMember]
         public int NPERCERTIFICATE
         {
             get { return _NPERCERTIFICATE; }
             set { SetValue(ref _NPERCERTIFICATE, value, "NPERCERTIFICATE"); }
+        }
+
+        private string _COtherDiscount;
+        [Display(Name = "COtherDiscount")]
+        [DataMember]
+        public string COtherDiscount
+        {
+            get { return _COtherDiscount; }
+            set { SetValue(ref _COtherDiscount, value, "COtherDiscount"); }
         }
     }
 }
