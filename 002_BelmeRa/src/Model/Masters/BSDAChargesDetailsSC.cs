@@ -79,5 +79,21 @@ namespace BelmeRa.Model.Masters
             get { return _NTOVALUE; }
             set { SetValue(ref _NTOVALUE, value, "NTOVALUE"); }
         }
+
+        private int _NAMCRATE;
+        [DataMember]
+        public int NAMCRATE
+        {
+            get { return _NAMCRATE; }
+            set { SetValue(ref _NAMCRATE, value, "NAMCRATE"); }
+        }
+
+        private int _NAMCCHARGESINVSTORES;
+        [DataMember]
+        public int NAMCCHARGESINVSTORES
+        {
+            get { return _NAMCCHARGESINVSTORES; }
+            set { SetValue(ref _NAMCCHARGESINVSTORES, value, "NAMCCHARGESINVSTORES"); }
+        }
     }
 }
