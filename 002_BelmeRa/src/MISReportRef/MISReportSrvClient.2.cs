@@ -49,32 +49,5 @@ namespace BelmeRa.MISReportRef {
             // current user is passed on as null.
             get { return BLL.BLLPathHelper.vUserSC = User.Current; }
         }
-        
-        /// <summary>
-        /// The event name and its EventArgs type are spelled differently. Handlers must take
-        /// GetBilllingfreqDetailsCompletedEventArgs as declared.
-        /// </summary>
-        public event System.EventHandler<GetBilllingfreqDetailsCompletedEventArgs> GetBillingFreqDetailsCompleted {
-            add {
-                System.EventHandler<GetBilllingfreqDetailsCompletedEventArgs> d = this.c70e07dc717c268eca039a942ff763b18;
-                System.EventHandler<GetBilllingfreqDetailsCompletedEventArgs> d1;
-                do {
-                    d1 = d;
-                    System.Delegate g = System.Delegate.Combine(d1, value);
-                    d = System.Threading.Interlocked.CompareExchange(ref this.c70e07dc717c268eca039a942ff763b18, ((System.EventHandler<GetBilllingfreqDetailsCompletedEventArgs>)(g)), d1);
-                }
-                while ((object)d != (object)d1);
-            }
-            remove {
-                System.EventHandler<GetBilllingfreqDetailsCompletedEventArgs> d = this.c70e07dc717c268eca039a942ff763b18;
-                System.EventHandler<GetBilllingfreqDetailsCompletedEventArgs> d1;
-                do {
-                    d1 = d;
-                    System.Delegate g = System.Delegate.Remove(d1, value);
-                    d = System.Threading.Interlocked.CompareExchange(ref this.c70e07dc717c268eca039a942ff763b18, ((System.EventHandler<GetBilllingfreqDetailsCompletedEventArgs>)(g)), d1);
-                }
-                while ((object)d != (object)d1);
-            }
-        }
     }
 }

@@ -70,7 +70,7 @@ namespace BelmeRa.MISReportRef {
     }
 
     // Fields the pieces use and no file declares, under their hashed names: the unstarted tasks .10 keeps per
-    // operation, and the handler field of .2's explicit GetBillingFreqDetailsCompleted event.
+    // operation.
     public partial class MISReportSrvClient {
         private System.Threading.Tasks.Task c044de07eee8633fe5713fcef97829f3d;
 
@@ -89,8 +89,6 @@ namespace BelmeRa.MISReportRef {
         private System.Threading.Tasks.Task cf1e48885c21236b8e7e1e8b95794dbce;
 
         private System.Threading.Tasks.Task cf4fda6a71d2717acca69e2ee22164d67;
-
-        private System.EventHandler<GetBilllingfreqDetailsCompletedEventArgs> c70e07dc717c268eca039a942ff763b18;
     }
 
     // Raisers the pieces call and no file declares.

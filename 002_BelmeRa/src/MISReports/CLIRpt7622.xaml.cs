@@ -90,7 +90,7 @@ namespace BelmeRa.MISReports
                 // The selected frequency is written into the shared parameter object before the
                 // request, because that object carries the filter to the service.
                 _ClientBillingFrqParam.NBILLINGFREQUENCY = _mdlClientBillingFreqSummary.NBILLINGFREQUENCY;
-                _MISReportSrvClient.GetBillingFreqDetailsCompleted += new EventHandler<GetBilllingfreqDetailsCompletedEventArgs>(_MISReportSrvClient_GetBillingFreqDetailsCompleted);
+                _MISReportSrvClient.GetBilllingfreqDetailsCompleted += new EventHandler<GetBilllingfreqDetailsCompletedEventArgs>(_MISReportSrvClient_GetBillingFreqDetailsCompleted);
                 _MISReportSrvClient.GetBilllingfreqDetailsAsync(_ClientBillingFrqParam, CurrWindowType, null);
                 // The group header is set now, while the request is still pending, from the row
                 // that was clicked.
@@ -102,7 +102,7 @@ namespace BelmeRa.MISReports
                 // In history mode the client id, not the frequency, narrows the request to one
                 // client's billing history.
                 _ClientBillingFrqParam.CCLIENTBOID = _mdlClientBillingFreqDetails.CCLIENTBOID;
-                _MISReportSrvClient.GetBillingFreqDetailsCompleted += new EventHandler<GetBilllingfreqDetailsCompletedEventArgs>(_MISReportSrvClient_GetBillingFreqDetailsCompleted);
+                _MISReportSrvClient.GetBilllingfreqDetailsCompleted += new EventHandler<GetBilllingfreqDetailsCompletedEventArgs>(_MISReportSrvClient_GetBillingFreqDetailsCompleted);
                 _MISReportSrvClient.GetBilllingfreqDetailsAsync(_ClientBillingFrqParam, CurrWindowType, null);
                 BillInvHistoryGroup.Header = "BILLING HISTORY: " + _mdlClientBillingFreqDetails.CBILLINGDESCRIPTION;
             }
@@ -201,7 +201,7 @@ namespace BelmeRa.MISReports
                 // A new delegate for the same method on the same target compares equal, so this
                 // removes one matching subscription.
                 _MISReportSrvClient.GetBillingFrqSummaryCompleted -= new EventHandler<GetBillingFrqSummaryCompletedEventArgs>(this._MISReportSrvClient_GetBillingFrqSummaryCompleted);
-                _MISReportSrvClient.GetBillingFreqDetailsCompleted -= new EventHandler<GetBilllingfreqDetailsCompletedEventArgs>(this._MISReportSrvClient_GetBillingFreqDetailsCompleted);
+                _MISReportSrvClient.GetBilllingfreqDetailsCompleted -= new EventHandler<GetBilllingfreqDetailsCompletedEventArgs>(this._MISReportSrvClient_GetBillingFreqDetailsCompleted);
                 _MISReportSrvClient = null;
             }
             _ClientBillingFrqParam = null;

@@ -1,8 +1,6 @@
 namespace BelmeRa.MainReportRef {
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
         
-        private System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> c6c0f0b0d65430b50f36087bfe510312e;
-
         /// <summary>
         /// The event is named GetCaisinDetailsReportCompleted, while its argument type is spelled
         /// GetCaisinDetailsReporCompletedEventArgs. Handlers must declare that argument type
@@ -10,22 +8,22 @@ namespace BelmeRa.MainReportRef {
         /// </summary>
         public event System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> GetCaisinDetailsReportCompleted {
             add {
-                System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> eventHandler = this.c6c0f0b0d65430b50f36087bfe510312e;
+                System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> eventHandler = this.GetCaisinDetailsReporCompleted;
                 System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> value2 = (System.EventHandler<GetCaisinDetailsReporCompletedEventArgs>)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.c6c0f0b0d65430b50f36087bfe510312e, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCaisinDetailsReporCompleted, value2, eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
             remove {
-                System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> eventHandler = this.c6c0f0b0d65430b50f36087bfe510312e;
+                System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> eventHandler = this.GetCaisinDetailsReporCompleted;
                 System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> eventHandler2;
                 do {
                     eventHandler2 = eventHandler;
                     System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> value2 = (System.EventHandler<GetCaisinDetailsReporCompletedEventArgs>)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.c6c0f0b0d65430b50f36087bfe510312e, value2, eventHandler2);
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCaisinDetailsReporCompleted, value2, eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }

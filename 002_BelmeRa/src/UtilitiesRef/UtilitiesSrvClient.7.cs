@@ -106,8 +106,8 @@ namespace BelmeRa.UtilitiesRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(delegate ()
                 {
-                    if (GetIDMismatchedCompleted != null)
-                        GetIDMismatchedCompleted(this, new GetIDMismatchedCompletedEventArgs(new object[] { temp }, exep, false, userState));
+                    if (GetDataForLdFinancialTranDataCompleted != null)
+                        GetDataForLdFinancialTranDataCompleted(this, new GetDataForLdFinancialTranDataCompletedEventArg(new object[] { temp }, exep, false, userState));
                     exep = null;
                 }));
             };
