@@ -31,6 +31,8 @@ namespace BelmeRa.Report.Rpt.MainReports
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            this.Parameters["UserID"].Value = string.Empty;
             this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "ACNoTotalVisibility", Type = typeof(bool), Value = false, Visible = false });
         }
     }

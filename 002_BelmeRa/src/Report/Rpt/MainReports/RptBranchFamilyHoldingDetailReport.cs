@@ -226,8 +226,7 @@ namespace BelmeRa.Report.Rpt.MainReports
                     xrSubTotalPageInfo.Visible = false;
                 }
 
-                // ToString on a null UserID throws here, and that surfaces as a fault. The check
-                // compares the user id text, not the company code tested above.
+                // The check compares the user id text, not the company code tested above.
                 if ((this.Parameters["UserID"].Value).ToString() == "019")
                 {
                     // For text output, the placeholder cell is blanked so it adds nothing to the

@@ -65,6 +65,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
             }
+            // Read as text (.Value.ToString()): empty text, the plainest value of a text parameter, until a caller sets one.
+            this.Parameters["P_GLBSTMTTYPE"].Value = string.Empty;
         }
     }
 }
