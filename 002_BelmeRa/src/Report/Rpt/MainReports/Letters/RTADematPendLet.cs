@@ -163,6 +163,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RTADematPendLet()
         {
             InitializeComponent();
+            // The group band this report's code regroups that no InitializeComponent creates: created here, under its name; nothing is placed.
+            this.GroupBandGroupHeader = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "GroupBandGroupHeader" };
             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
             foreach (string name in new[] { "CMBBSYSCODE", "CompanyLogo", "IsWaterMark", "WaterMarkText", "IsEmail", "FinancialYear", "CEMAIL", "sSort", "sTemplateName", "bRunDateRunTime", "ParamCompanyStreet", "ParamCompanyStreet2", "ParamCompanyStreet3", "ParamCompanyStreet4", "ParamCompanyName", "ParamCompanyName2", "ParamFooterBottomOther", "ParamReportDate", "ParamPrePrint", "ParamGenerateRunType", "ParamCompanyPanNo", "ParamCompanyDateOfRegistration", "ParamReportDateTo", "ParamDematDispatchNo", "ParamHTMLPassword", "ParamPrintAuthorisedSignatory", "ParamPrintSignature", "ParamPendingPeriod", "ParamIsPending", "ParamPendingFromDate", "ParamSetupFromDate", "ParamSetupToDate" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
             foreach (string name in new[] { "DigitalSign", "HFCompanyLogo", "PrintGroup" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });

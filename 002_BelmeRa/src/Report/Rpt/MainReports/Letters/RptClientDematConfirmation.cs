@@ -192,6 +192,29 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             // Required for Designer support
             //
             InitializeComponent();
+            // Members this report's code uses that no InitializeComponent creates: each created here, under its name; nothing is placed.
+            this.lblTransactionNumber = new DevExpress.XtraReports.UI.XRLabel { Name = "lblTransactionNumber" };
+            this.lblFileNumber = new DevExpress.XtraReports.UI.XRLabel { Name = "lblFileNumber" };
+            this.lblFooter = new DevExpress.XtraReports.UI.XRLabel { Name = "lblFooter" };
+            this.lblControlSignature = new DevExpress.XtraReports.UI.XRLabel { Name = "lblControlSignature" };
+            this.lblClientDetails = new DevExpress.XtraReports.UI.XRLabel { Name = "lblClientDetails" };
+            this.lblClientDetails1 = new DevExpress.XtraReports.UI.XRLabel { Name = "lblClientDetails1" };
+            this.lblDPIdAccountNo1 = new DevExpress.XtraReports.UI.XRLabel { Name = "lblDPIdAccountNo1" };
+            this.lblDPIdAccountNo = new DevExpress.XtraReports.UI.XRLabel { Name = "lblDPIdAccountNo" };
+            this.lblBOStatus1 = new DevExpress.XtraReports.UI.XRLabel { Name = "lblBOStatus1" };
+            this.ColTransactionSubType = new DevExpress.XtraReports.UI.XRTableCell { Name = "ColTransactionSubType" };
+            this.xrReportHeaderDynamic = new DevExpress.XtraReports.UI.ReportHeaderBand { Name = "xrReportHeaderDynamic" };
+            this.lblClientNo = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblClientNo", Visible = false };
+            this.lblClientID = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblClientID", Visible = false };
+            this.xrLabelCompanyName = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabelCompanyName", Visible = false };
+            this.xrLabelCompanyAddress1 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabelCompanyAddress1", Visible = false };
+            this.xrLabelCompanyAddress2 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabelCompanyAddress2", Visible = false };
+            this.xrLabelCompanyAddress3 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabelCompanyAddress3", Visible = false };
+            this.xrLabelCompanyAddress4 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabelCompanyAddress4", Visible = false };
+            this.xrLabelCompanyAddress5 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabelCompanyAddress5", Visible = false };
+            this.xrLabelCompanyAddress6 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabelCompanyAddress6", Visible = false };
+            this.xrLabelCompanyAddress7 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabelCompanyAddress7", Visible = false };
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.lblClientNo, this.lblClientID, this.xrLabelCompanyName, this.xrLabelCompanyAddress1, this.xrLabelCompanyAddress2, this.xrLabelCompanyAddress3, this.xrLabelCompanyAddress4, this.xrLabelCompanyAddress5, this.xrLabelCompanyAddress6, this.xrLabelCompanyAddress7 });
             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
             foreach (string name in new[] { "IsDisplayCompanyDetails", "TransactionNumber", "LetterCode", "ClientNoIMG", "DPInternalRefNo", "MachineName", "bRundDateRuntime", "COMPANYADDRESS1", "COMPANYADDRESS2", "COMPANYADDRESS3", "COMPANYADDRESS4", "COMPANYNAME", "COMPANYADDRESS5", "PrePrint", "CompanyPANNo", "CompanyCIN", "CSORTORDER", "OutputType", "FromDate", "ToDate", "HO", "HTMLPASSWORD", "NFinancialYear", "AuthorisedSignatory", "PrintSignature" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
             foreach (string name in new[] { "TransactionType", "ReportHeaderHeight", "PDFPasswordType" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });

@@ -164,6 +164,31 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptClientDematRejection()
         {
             this.InitializeComponent();
+            // Members this report's code uses that no InitializeComponent creates: each created here, under its name; nothing is placed.
+            this.lblBody = new DevExpress.XtraReports.UI.XRLabel { Name = "lblBody" };
+            this.lblDPSigName = new DevExpress.XtraReports.UI.XRLabel { Name = "lblDPSigName" };
+            this.lblFooterPanelValue = new DevExpress.XtraReports.UI.XRLabel { Name = "lblFooterPanelValue" };
+            this.lblFooterSeasonGreeting = new DevExpress.XtraReports.UI.XRLabel { Name = "lblFooterSeasonGreeting" };
+            this.xrLabel12 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel12" };
+            this.xrLabel2 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabel2", Visible = false };
+            this.xrLabel24 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabel24", Visible = false };
+            this.xrLabel3 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabel3", Visible = false };
+            this.xrLabel340 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabel340", Visible = false };
+            this.xrLabel341 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabel341", Visible = false };
+            this.xrLabel344 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel344" };
+            this.xrLabel347 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabel347", Visible = false };
+            this.xrLabel46 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabel46", Visible = false };
+            this.xrLabel48 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabel48", Visible = false };
+            this.xrLabel49 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabel49", Visible = false };
+            this.xrLabel51 = new DevExpress.XtraReports.Parameters.Parameter { Name = "xrLabel51", Visible = false };
+            this.xrPanel1 = new DevExpress.XtraReports.UI.XRPanel { Name = "xrPanel1" };
+            this.xrPanel2 = new DevExpress.XtraReports.UI.XRPanel { Name = "xrPanel2" };
+            this.xrPanel3 = new DevExpress.XtraReports.UI.XRPanel { Name = "xrPanel3" };
+            this.xrPanel4 = new DevExpress.XtraReports.UI.XRPanel { Name = "xrPanel4" };
+            this.xrPictureBox1 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox1" };
+            this.xrPictureBox2 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox2" };
+            this.xrTable1 = new DevExpress.XtraReports.UI.XRTable { Name = "xrTable1" };
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.xrLabel2, this.xrLabel24, this.xrLabel3, this.xrLabel340, this.xrLabel341, this.xrLabel347, this.xrLabel46, this.xrLabel48, this.xrLabel49, this.xrLabel51 });
             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
             foreach (string name in new[] { "ExportTO", "SeasonName", "DPSignName", "SeasonMessage", "CompanyName", "CMUBREFERENCENUMBER", "UserName", "MachineName", "bRundDateRuntime", "COMPANYADDRESS1", "COMPANYADDRESS2", "COMPANYADDRESS3", "COMPANYADDRESS4", "COMPANYADDRESS5", "PrePrint", "CompanyPANNo", "CompanyCIN", "CSORTORDER", "OutputType", "FromDate", "ToDate", "HO", "HTMLPASSWORD", "NFinancialYear", "AuthorisedSignatory", "PrintSignature" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
             foreach (string name in new[] { "HTWithout", "NDPId", "IsPasswordProtected" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });

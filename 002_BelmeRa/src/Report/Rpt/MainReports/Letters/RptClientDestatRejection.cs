@@ -149,6 +149,28 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         public RptClientDestatRejection() {
             
             InitializeComponent();
+            // Members this report's code uses that no InitializeComponent creates: each created here, under its name; nothing is placed.
+            this.xrPageInfo3 = new DevExpress.XtraReports.UI.XRPageInfo { Name = "xrPageInfo3" };
+            this.lblClientBOID = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblClientBOID", Visible = false };
+            this.lblNOI = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblNOI", Visible = false };
+            this.lblFromAccNo = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblFromAccNo", Visible = false };
+            this.lblFolioNumber = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblFolioNumber", Visible = false };
+            this.lblClientName = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblClientName", Visible = false };
+            this.xrLabel36 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel36" };
+            this.xrPageInfo4 = new DevExpress.XtraReports.UI.XRPageInfo { Name = "xrPageInfo4" };
+            this.xrLabel38 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel38" };
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand { Name = "topMarginBand1" };
+            this.cReportLogo = new DevExpress.XtraReports.UI.XRPictureBox { Name = "cReportLogo" };
+            this.lblNoOfLock = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblNoOfLock", Visible = false };
+            this.ReportFileName = new DevExpress.XtraReports.Parameters.Parameter { Name = "ReportFileName", Visible = false };
+            this.lblNoOfHoldings = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblNoOfHoldings", Visible = false };
+            this.lblClientAddress = new DevExpress.XtraReports.Parameters.Parameter { Name = "lblClientAddress", Visible = false };
+            this.DefaultFilePath = new DevExpress.XtraReports.Parameters.Parameter { Name = "DefaultFilePath", Visible = false };
+            this.cFileName = new DevExpress.XtraReports.UI.XRLabel { Name = "cFileName" };
+            this.cIPRLogo = new DevExpress.XtraReports.UI.XRPictureBox { Name = "cIPRLogo" };
+            this.ClientDestatRejectionCountDetailFooterReportLabel = new DevExpress.XtraReports.UI.XRLabel { Name = "ClientDestatRejectionCountDetailFooterReportLabel" };
+            this.SubReportsPageHeaderReportLabel = new DevExpress.XtraReports.UI.XRLabel { Name = "SubReportsPageHeaderReportLabel" };
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.lblClientBOID, this.lblNOI, this.lblFromAccNo, this.lblFolioNumber, this.lblClientName, this.lblNoOfLock, this.ReportFileName, this.lblNoOfHoldings, this.lblClientAddress, this.DefaultFilePath });
             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
             foreach (string name in new[] { DigSignConstants.mainFolderName, DigSignConstants.clientType, ValConstant.INDPNAME, ValConstant.REPORTNAME, ValConstant.COTYPE, ValConstant.OUTPUTFOLDER, ValConstant.EMAILORCAD, BelmeRa.Model.ReportParam.FILTEREDCLIENTS, BelmeRa.Model.ReportParam.FLAGNAME, BelmeRa.Model.ReportParam.BRUNDATERUNTIME, BelmeRa.Model.ReportParam.COMPANYADDRESS1, BelmeRa.Model.ReportParam.COMPANYADDRESS2, BelmeRa.Model.ReportParam.COMPANYADDRESS3, BelmeRa.Model.ReportParam.COMPANYCITY, BelmeRa.Model.ReportParam.COMPANYNAME, BelmeRa.Model.ReportParam.COMPANYNAME1, BelmeRa.Model.ReportParam.COMPNAY_TELEX, BelmeRa.Model.ReportParam.FROMDATE, BelmeRa.Model.ReportParam.COMPANYLETTERHEAD, BelmeRa.Model.ReportParam.OUTPUTTYPE, BelmeRa.Model.ReportParam.COMPANY_PAN_CIN, BelmeRa.Model.ReportParam.COMPANYREGDDATE, BelmeRa.Model.ReportParam.TODATE, BelmeRa.Model.ReportParam.PARAM_CDPID, BelmeRa.Model.ReportParam.PARAM_NSORTROD, BelmeRa.Model.ReportParam.NHTMLPASSWORD, BelmeRa.Model.ReportParam.FINANCIALYEAR, BelmeRa.Model.ReportParam.CAUTHORISEDSIGNATORY, BelmeRa.Model.ReportParam.CPRINTSIGNATURE }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
             foreach (string name in new[] { DigSignConstants.FileEncryption, ValConstant.PREPRINTEDHEIGHT }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });

@@ -230,6 +230,37 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptClientHavingDebitBalance()
         {
             InitializeComponent();
+            // Members this report's code uses that no InitializeComponent creates: each created here, under its name (the hashed ones unnamed); nothing is placed.
+            this.cellHeader1 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellHeader1" };
+            this.cellHeader2 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellHeader2" };
+            this.cellHeader3 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellHeader3" };
+            this.cellFooter1 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellFooter1" };
+            this.cellFooter2 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellFooter2" };
+            this.cellQuarters = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellQuarters" };
+            this.cellHalfYearPeriod = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellHalfYearPeriod" };
+            this.cellDormantQuarters = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellDormantQuarters" };
+            this.celInstrumentName = new DevExpress.XtraReports.UI.XRTableCell { Name = "celInstrumentName" };
+            this.imgDgSignature = new DevExpress.XtraReports.UI.XRPictureBox { Name = "imgDgSignature" };
+            this.lblFooterMessage = new DevExpress.XtraReports.UI.XRLabel { Name = "lblFooterMessage" };
+            this.Time = new DevExpress.XtraReports.UI.XRLabel { Name = "Time" };
+            this.xrLabel15 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel15" };
+            this.xrLabel17 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel17" };
+            this.DetailBandWithCDSLSignature = new DevExpress.XtraReports.UI.DetailBand { Name = "DetailBandWithCDSLSignature" };
+            this.prmLetterFor = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmLetterFor", Visible = false };
+            this.prmEmailRMID = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmEmailRMID", Visible = false };
+            this.prmDebitLetterYear = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmDebitLetterYear", Visible = false };
+            this.prmDebitLetterMonth = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmDebitLetterMonth", Visible = false };
+            this.prmLetterDateToWords = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmLetterDateToWords", Visible = false };
+            this.prmYear = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmYear", Visible = false };
+            this.prmDate = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmDate", Visible = false };
+            this.prmMonth = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmMonth", Visible = false };
+            this.prmCDate = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmCDate", Visible = false };
+            this.prmCMonth = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmCMonth", Visible = false };
+            this.cd1c77aea2b05b5b8cd49b1fab10d7ad9 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.c10e74f62587ae29bdc857d5ac2527166 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.c7f5f7a119799ff048746190165e9ba12 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.c0e2d24af6e40a85d23c8b11ded8fba63 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.prmLetterFor, this.prmEmailRMID, this.prmDebitLetterYear, this.prmDebitLetterMonth, this.prmLetterDateToWords, this.prmYear, this.prmDate, this.prmMonth, this.prmCDate, this.prmCMonth });
             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
             foreach (string name in new[] { "MenuCaption", "UseDigiSignature", "PRMINSTRUMENTNAME", "BranchRefNo", "BranchCode", "prmEmailType", "FinancialYear", "CompanyNameHeading", "Location", "RunDateRunTime", "AddressHead", "CompanyNameAddressHead", "CompanyNameFotter", "FromDate", "HeaderImagePath", "ReportOutPutType", "PinCinNo", "ToDate", "SortOrder", "PdfPassword", "Sign_AuthorisedSignatory", "Sign_PrintSignature", "IncludeFinance", "SpecialNote", "CdslCDSLDigitalSign2Msg" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
             Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "MarginHeaderValue", Type = typeof(int), Value = 0, Visible = false });

@@ -36,6 +36,24 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptRTARematRejectionLetter()
         {
             InitializeComponent();
+            // Members this report's code uses that no InitializeComponent creates: each created here, under its name; nothing is placed.
+            this.nclientboid = new DevExpress.XtraReports.Parameters.Parameter { Name = "nclientboid", Visible = false };
+            this.nfolderdate = new DevExpress.XtraReports.Parameters.Parameter { Name = "nfolderdate", Visible = false };
+            this.nitfnumber = new DevExpress.XtraReports.Parameters.Parameter { Name = "nitfnumber", Visible = false };
+            this.nmailline1 = new DevExpress.XtraReports.Parameters.Parameter { Name = "nmailline1", Visible = false };
+            this.nmailline2 = new DevExpress.XtraReports.Parameters.Parameter { Name = "nmailline2", Visible = false };
+            this.nspemal = new DevExpress.XtraReports.Parameters.Parameter { Name = "nspemal", Visible = false };
+            this.nspfaxnumber = new DevExpress.XtraReports.Parameters.Parameter { Name = "nspfaxnumber", Visible = false };
+            this.nspid = new DevExpress.XtraReports.Parameters.Parameter { Name = "nspid", Visible = false };
+            this.nspidentity = new DevExpress.XtraReports.Parameters.Parameter { Name = "nspidentity", Visible = false };
+            this.nspwww = new DevExpress.XtraReports.Parameters.Parameter { Name = "nspwww", Visible = false };
+            this.xrLabel15 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel15" };
+            this.xrLabel17 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel17" };
+            this.xrLabel27 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel27" };
+            this.xrLabel31 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel31" };
+            this.xrLabel7 = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabel7" };
+            this.xrPictureBox2 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox2" };
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.nclientboid, this.nfolderdate, this.nitfnumber, this.nmailline1, this.nmailline2, this.nspemal, this.nspfaxnumber, this.nspid, this.nspidentity, this.nspwww });
             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
             foreach (string name in new[] { "pSCMASTERTEMPID", "pLETTERNO", "FileName", "FilePath", "RunDateTime", "CompanyAdd1", "CompanyAdd2", "CompanyAdd3", "CompanyCityStatePin", "CompanyName", "CompanyName1", "TelFax", "DateFrom", "PrintedDate", "ReportOutputType", "PAN", "GSTNNo", "DateTo", "PrintedDateString", "SortOrder", "HtmlPassword", "Financialyear", "AuthorisedSign", "PrintSign", ACEConstants.RPT_HEADER_YN, ACEConstants.BboAccountNo, ACEConstants.BBOCOMPACCOUNTSTRING, ACEConstants.ApplicationFolderPath, ACEConstants.RPT_EMAIL_PARAM }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
             foreach (string name in new[] { "pSIGNOROPEN", ACEConstants.RPT_TOP_MARGIN }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Type = typeof(int), Value = 0, Visible = false });

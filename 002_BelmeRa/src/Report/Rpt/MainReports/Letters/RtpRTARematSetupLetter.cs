@@ -29,6 +29,26 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RtpRTARematSetupLetter()
         {
             InitializeComponent();
+            // Members this report's code uses that no InitializeComponent creates: each created here, under its name; nothing is placed.
+            this.tbIsinRejectDirector = new DevExpress.XtraReports.Parameters.Parameter { Name = "tbIsinRejectDirector", Visible = false };
+            this.tbManagerDetails2 = new DevExpress.XtraReports.Parameters.Parameter { Name = "tbManagerDetails2", Visible = false };
+            this.tbManagerDetails = new DevExpress.XtraReports.Parameters.Parameter { Name = "tbManagerDetails", Visible = false };
+            this.lblRTAFooter = new DevExpress.XtraReports.UI.XRLabel { Name = "lblRTAFooter" };
+            this.lblCloseRTAFooter = new DevExpress.XtraReports.UI.XRPageInfo { Name = "lblCloseRTAFooter" };
+            this.lblClosePageNoRTAAppName = new DevExpress.XtraReports.UI.XRLabel { Name = "lblClosePageNoRTAAppName" };
+            this.lblClosePageNo = new DevExpress.XtraReports.UI.XRPageInfo { Name = "lblClosePageNo" };
+            this.tbDesignationName2 = new DevExpress.XtraReports.Parameters.Parameter { Name = "tbDesignationName2", Visible = false };
+            this.tbSignName2 = new DevExpress.XtraReports.Parameters.Parameter { Name = "tbSignName2", Visible = false };
+            this.tbSignName = new DevExpress.XtraReports.Parameters.Parameter { Name = "tbSignName", Visible = false };
+            this.pstrSubDirectory = new DevExpress.XtraReports.Parameters.Parameter { Name = "pstrSubDirectory", Visible = false };
+            this.TopMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand { Name = "TopMarginBand1" };
+            this.logo = new DevExpress.XtraReports.UI.XRPictureBox { Name = "logo" };
+            this.tbIsinSetupDirector = new DevExpress.XtraReports.Parameters.Parameter { Name = "tbIsinSetupDirector", Visible = false };
+            this.tbDesignationName = new DevExpress.XtraReports.Parameters.Parameter { Name = "tbDesignationName", Visible = false };
+            this.pReportFilePath = new DevExpress.XtraReports.Parameters.Parameter { Name = "pReportFilePath", Visible = false };
+            this.Logo = new DevExpress.XtraReports.UI.XRPictureBox { Name = "Logo" };
+            this.lblRTAAddress = new DevExpress.XtraReports.UI.XRLabel { Name = "lblRTAAddress" };
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.tbIsinRejectDirector, this.tbManagerDetails2, this.tbManagerDetails, this.tbDesignationName2, this.tbSignName2, this.tbSignName, this.pstrSubDirectory, this.tbIsinSetupDirector, this.tbDesignationName, this.pReportFilePath });
             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
             foreach (string name in new[] { "BatchName", "PolicyNumber", "FileName", "FilePath", "RunDateTime", "CompanyAdd1", "CompanyAdd2", "CompanyAdd3", "CompanyCityStatePin", "CompanyName", "CompanyName1", "TelFax", "DateFrom", "PrintedDate", "ReportOutputType", "PAN", "GSTNNo", "DateTo", "PrintedDateString", "SortOrder", "HtmlPassword", "Financialyear", "AuthorisedSign", "PrintSign" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
             Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "PDFAcceptPassword", Type = typeof(int), Value = 0, Visible = false });

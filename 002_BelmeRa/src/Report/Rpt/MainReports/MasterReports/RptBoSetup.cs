@@ -101,6 +101,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
         public RptBoSetup()
         {
             InitializeComponent();
+            // Members this report's code uses that no InitializeComponent creates: each created here, under its name; nothing is placed.
+            this.RPT_PDF_FILE_PATH = new DevExpress.XtraReports.Parameters.Parameter { Name = "RPT_PDF_FILE_PATH", Visible = false };
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.RPT_PDF_FILE_PATH });
             foreach (string name in new[] { "CompanyName", "Address1", "Address2", "Address3", "CityCode", "CFooter", "CFooterLine2",
                 "Branch", "ClientStatus", "ClientStatusDescription", "Dates", "FilePath", "FileName", "CPrePrinted", "bRunDateRunTime" })
                 Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
