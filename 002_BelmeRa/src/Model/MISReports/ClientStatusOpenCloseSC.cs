@@ -55,5 +55,21 @@ namespace BelmeRa.Model.MISReports
             get { return _NOPENING; }
             set { SetValue(ref _NOPENING, value, "NOPENING"); }
         }
+
+        private decimal _NIFVALUE;
+        [DataMember]
+        public decimal NIFVALUE
+        {
+            get { return _NIFVALUE; }
+            set { SetValue(ref _NIFVALUE, value, "NIFVALUE"); }
+        }
+
+        private string _CFIELD1;
+        [DataMember]
+        public string CFIELD1
+        {
+            get { return _CFIELD1; }
+            set { SetValue(ref _CFIELD1, value, "CFIELD1"); }
+        }
     }
 }

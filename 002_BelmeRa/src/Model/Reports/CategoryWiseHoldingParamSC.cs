@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 namespace BelmeRa.Model.Reports
 {
     [DataContract]
-    public class CategoryWiseHoldingParamSC : BelmeRa.Model.Reports.ReportBaseSC
+    public class CategoryWiseHoldingParamSC : BelmeRa.Model.Reports.IsinBranchFamilyHoldParamSC
     {
         private string _CCUSTOMERPRODUCTNO;
         [DataMember]
@@ -48,36 +48,12 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _HoldTypeDesc, value, "HoldTypeDesc"); }
         }
 
-        private bool _ISNEWRATE;
-        [DataMember]
-        public bool ISNEWRATE
-        {
-            get { return _ISNEWRATE; }
-            set { SetValue(ref _ISNEWRATE, value, "ISNEWRATE"); }
-        }
-
-        private bool _SHOWVALUATION;
-        [DataMember]
-        public bool SHOWVALUATION
-        {
-            get { return _SHOWVALUATION; }
-            set { SetValue(ref _SHOWVALUATION, value, "SHOWVALUATION"); }
-        }
-
         private bool _SHOWVALUE;
         [DataMember]
         public bool SHOWVALUE
         {
             get { return _SHOWVALUE; }
             set { SetValue(ref _SHOWVALUE, value, "SHOWVALUE"); }
-        }
-
-        private string _UDSRTAs;
-        [DataMember]
-        public string UDSRTAs
-        {
-            get { return _UDSRTAs; }
-            set { SetValue(ref _UDSRTAs, value, "UDSRTAs"); }
         }
     }
 }

@@ -270,7 +270,7 @@ namespace BelmeRa.Report.Type
                 // FormulaFilterString comes from the service result, so it must be read before
                 // this method runs.
                 holdReport.Parameters["AccountTypeCodes"].Value = FormulaFilterString;
-                holdReport.Parameters["ncriteria"].Value = _ReportData;
+                holdReport.Parameters["ReportParameterBean"].Value = _ReportData;
                 var holdReview = new ReportModel(holdReport, _ReportData.REPORTOUTPUTTYPE, resList, this, folderList);
                 if (_ReportData.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
                 {
@@ -334,7 +334,7 @@ namespace BelmeRa.Report.Type
                 ipoIsinholdReport.Parameters["HeaderHeightPx"].Value = Company.Parameters.NReportTop;
                 ipoIsinholdReport.Parameters["nSortOrder"].Value = _ReportData.NSORTORDER;
                 ipoIsinholdReport.Parameters["AccountTypeCodes"].Value = FormulaFilterString;
-                ipoIsinholdReport.Parameters["ncriteria"].Value = _ReportData;
+                ipoIsinholdReport.Parameters["ReportSC"].Value = _ReportData;
                 var ipoIsinholdReview = new ReportModel(ipoIsinholdReport, _ReportData.REPORTOUTPUTTYPE, resList, this, folderList);
                 if (_ReportData.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
                 {
