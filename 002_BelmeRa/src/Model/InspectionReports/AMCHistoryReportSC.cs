@@ -31,5 +31,29 @@ namespace BelmeRa.Model.InspectionReports
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private string _RPBILLNO;
+        [DataMember]
+        public string RPBILLNO
+        {
+            get { return _RPBILLNO; }
+            set { SetValue(ref _RPBILLNO, value, "RPBILLNO"); }
+        }
+
+        private decimal _NAMCAMOUNT;
+        [DataMember]
+        public decimal NAMCAMOUNT
+        {
+            get { return _NAMCAMOUNT; }
+            set { SetValue(ref _NAMCAMOUNT, value, "NAMCAMOUNT"); }
+        }
+
+        private decimal _NRPAMOUNT;
+        [DataMember]
+        public decimal NRPAMOUNT
+        {
+            get { return _NRPAMOUNT; }
+            set { SetValue(ref _NRPAMOUNT, value, "NRPAMOUNT"); }
+        }
     }
 }

@@ -8,5 +8,12 @@ namespace BelmeRa.Model.InspectionReports
     [DataContract]
     public class ReportAlertFrequencySC : ModelBase<ReportAlertFrequencySC>
     {
+        private string _CGeneralStatus;
+        [DataMember]
+        public string CGeneralStatus
+        {
+            get { return _CGeneralStatus; }
+            set { SetValue(ref _CGeneralStatus, value, "CGeneralStatus"); }
+        }
     }
 }

@@ -23,5 +23,21 @@ namespace BelmeRa.Model.InspectionReports
             get { return _CFINSTARTDATE; }
             set { SetValue(ref _CFINSTARTDATE, value, "CFINSTARTDATE"); }
         }
+
+        private decimal _NCOMPLIANSEFEE;
+        [DataMember]
+        public decimal NCOMPLIANSEFEE
+        {
+            get { return _NCOMPLIANSEFEE; }
+            set { SetValue(ref _NCOMPLIANSEFEE, value, "NCOMPLIANSEFEE"); }
+        }
+
+        private decimal _NTOTALIMPORT;
+        [DataMember]
+        public decimal NTOTALIMPORT
+        {
+            get { return _NTOTALIMPORT; }
+            set { SetValue(ref _NTOTALIMPORT, value, "NTOTALIMPORT"); }
+        }
     }
 }

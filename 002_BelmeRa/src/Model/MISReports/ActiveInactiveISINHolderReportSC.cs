@@ -71,5 +71,45 @@ namespace BelmeRa.Model.MISReports
             get { return _UserName; }
             set { SetValue(ref _UserName, value, "UserName"); }
         }
+
+        private int _NACTIVEHOLDERS;
+        [DataMember]
+        public int NACTIVEHOLDERS
+        {
+            get { return _NACTIVEHOLDERS; }
+            set { SetValue(ref _NACTIVEHOLDERS, value, "NACTIVEHOLDERS"); }
+        }
+
+        private int _NINACTIVEHOLDERS;
+        [DataMember]
+        public int NINACTIVEHOLDERS
+        {
+            get { return _NINACTIVEHOLDERS; }
+            set { SetValue(ref _NINACTIVEHOLDERS, value, "NINACTIVEHOLDERS"); }
+        }
+
+        private int _NTOTALHOLDERS;
+        [DataMember]
+        public int NTOTALHOLDERS
+        {
+            get { return _NTOTALHOLDERS; }
+            set { SetValue(ref _NTOTALHOLDERS, value, "NTOTALHOLDERS"); }
+        }
+
+        private decimal _LEDGERVALUATION;
+        [DataMember]
+        public decimal LEDGERVALUATION
+        {
+            get { return _LEDGERVALUATION; }
+            set { SetValue(ref _LEDGERVALUATION, value, "LEDGERVALUATION"); }
+        }
+
+        private decimal _LEDGERVALUATIONONLEDGER;
+        [DataMember]
+        public decimal LEDGERVALUATIONONLEDGER
+        {
+            get { return _LEDGERVALUATIONONLEDGER; }
+            set { SetValue(ref _LEDGERVALUATIONONLEDGER, value, "LEDGERVALUATIONONLEDGER"); }
+        }
     }
 }

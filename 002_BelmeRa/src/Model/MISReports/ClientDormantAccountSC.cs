@@ -55,5 +55,13 @@ namespace BelmeRa.Model.MISReports
             get { return _DMAXTRANDATE; }
             set { SetValue(ref _DMAXTRANDATE, value, "DMAXTRANDATE"); }
         }
+
+        private int _NNOMINEEID;
+        [DataMember]
+        public int NNOMINEEID
+        {
+            get { return _NNOMINEEID; }
+            set { SetValue(ref _NNOMINEEID, value, "NNOMINEEID"); }
+        }
     }
 }

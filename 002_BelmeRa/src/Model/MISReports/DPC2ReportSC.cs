@@ -79,5 +79,13 @@ namespace BelmeRa.Model.MISReports
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private int _NCOUNT;
+        [DataMember]
+        public int NCOUNT
+        {
+            get { return _NCOUNT; }
+            set { SetValue(ref _NCOUNT, value, "NCOUNT"); }
+        }
     }
 }

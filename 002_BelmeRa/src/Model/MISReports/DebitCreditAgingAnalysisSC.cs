@@ -151,5 +151,61 @@ namespace BelmeRa.Model.MISReports
             get { return _CURRDRCR; }
             set { SetValue(ref _CURRDRCR, value, "CURRDRCR"); }
         }
+
+        private string _CRESPONSIBLEPERSON;
+        [DataMember]
+        public string CRESPONSIBLEPERSON
+        {
+            get { return _CRESPONSIBLEPERSON; }
+            set { SetValue(ref _CRESPONSIBLEPERSON, value, "CRESPONSIBLEPERSON"); }
+        }
+
+        private string _CCONTACTPERSON;
+        [DataMember]
+        public string CCONTACTPERSON
+        {
+            get { return _CCONTACTPERSON; }
+            set { SetValue(ref _CCONTACTPERSON, value, "CCONTACTPERSON"); }
+        }
+
+        private DateTime _DREFERENCEDATE;
+        [DataMember]
+        public DateTime DREFERENCEDATE
+        {
+            get { return _DREFERENCEDATE; }
+            set { SetValue(ref _DREFERENCEDATE, value, "DREFERENCEDATE"); }
+        }
+
+        private string _CMANUALREFNO;
+        [DataMember]
+        public string CMANUALREFNO
+        {
+            get { return _CMANUALREFNO; }
+            set { SetValue(ref _CMANUALREFNO, value, "CMANUALREFNO"); }
+        }
+
+        private DateTime _DMANUALREFDATE;
+        [DataMember]
+        public DateTime DMANUALREFDATE
+        {
+            get { return _DMANUALREFDATE; }
+            set { SetValue(ref _DMANUALREFDATE, value, "DMANUALREFDATE"); }
+        }
+
+        private string _CPHONENO;
+        [DataMember]
+        public string CPHONENO
+        {
+            get { return _CPHONENO; }
+            set { SetValue(ref _CPHONENO, value, "CPHONENO"); }
+        }
+
+        private string _CVEHICLENO;
+        [DataMember]
+        public string CVEHICLENO
+        {
+            get { return _CVEHICLENO; }
+            set { SetValue(ref _CVEHICLENO, value, "CVEHICLENO"); }
+        }
     }
 }

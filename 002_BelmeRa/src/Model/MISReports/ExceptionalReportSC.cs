@@ -15,5 +15,133 @@ namespace BelmeRa.Model.MISReports
             get { return _CCLIENTBOID; }
             set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
         }
+
+        private string _CISCX;
+        [DataMember]
+        public string CISCX
+        {
+            get { return _CISCX; }
+            set { SetValue(ref _CISCX, value, "CISCX"); }
+        }
+
+        private string _RELATIONSHIP;
+        [DataMember]
+        public string RELATIONSHIP
+        {
+            get { return _RELATIONSHIP; }
+            set { SetValue(ref _RELATIONSHIP, value, "RELATIONSHIP"); }
+        }
+
+        private string _CBENEFICIARYACCOUNTID;
+        [DataMember]
+        public string CBENEFICIARYACCOUNTID
+        {
+            get { return _CBENEFICIARYACCOUNTID; }
+            set { SetValue(ref _CBENEFICIARYACCOUNTID, value, "CBENEFICIARYACCOUNTID"); }
+        }
+
+        private string _TCLIENTADD1;
+        [DataMember]
+        public string TCLIENTADD1
+        {
+            get { return _TCLIENTADD1; }
+            set { SetValue(ref _TCLIENTADD1, value, "TCLIENTADD1"); }
+        }
+
+        private string _KISNCATEGORY;
+        [DataMember]
+        public string KISNCATEGORY
+        {
+            get { return _KISNCATEGORY; }
+            set { SetValue(ref _KISNCATEGORY, value, "KISNCATEGORY"); }
+        }
+
+        private DateTime _DAUTHORISATIONMAPDATE;
+        [DataMember]
+        public DateTime DAUTHORISATIONMAPDATE
+        {
+            get { return _DAUTHORISATIONMAPDATE; }
+            set { SetValue(ref _DAUTHORISATIONMAPDATE, value, "DAUTHORISATIONMAPDATE"); }
+        }
+
+        private string _CISNI_NUM;
+        [DataMember]
+        public string CISNI_NUM
+        {
+            get { return _CISNI_NUM; }
+            set { SetValue(ref _CISNI_NUM, value, "CISNI_NUM"); }
+        }
+
+        private string _CISNI;
+        [DataMember]
+        public string CISNI
+        {
+            get { return _CISNI; }
+            set { SetValue(ref _CISNI, value, "CISNI"); }
+        }
+
+        private int _NISSUERSERIAL;
+        [DataMember]
+        public int NISSUERSERIAL
+        {
+            get { return _NISSUERSERIAL; }
+            set { SetValue(ref _NISSUERSERIAL, value, "NISSUERSERIAL"); }
+        }
+
+        private decimal _QRECEIVED;
+        [DataMember]
+        public decimal QRECEIVED
+        {
+            get { return _QRECEIVED; }
+            set { SetValue(ref _QRECEIVED, value, "QRECEIVED"); }
+        }
+
+        private decimal _QMOVEMENT;
+        [DataMember]
+        public decimal QMOVEMENT
+        {
+            get { return _QMOVEMENT; }
+            set { SetValue(ref _QMOVEMENT, value, "QMOVEMENT"); }
+        }
+
+        private string _CBT;
+        [DataMember]
+        public string CBT
+        {
+            get { return _CBT; }
+            set { SetValue(ref _CBT, value, "CBT"); }
+        }
+
+        private string _ISSUERDESCRIPTION;
+        [DataMember]
+        public string ISSUERDESCRIPTION
+        {
+            get { return _ISSUERDESCRIPTION; }
+            set { SetValue(ref _ISSUERDESCRIPTION, value, "ISSUERDESCRIPTION"); }
+        }
+
+        private string _FQUALIFIER;
+        [DataMember]
+        public string FQUALIFIER
+        {
+            get { return _FQUALIFIER; }
+            set { SetValue(ref _FQUALIFIER, value, "FQUALIFIER"); }
+        }
+
+        private string _TCLIENTADD2;
+        [DataMember]
+        public string TCLIENTADD2
+        {
+            get { return _TCLIENTADD2; }
+            set { SetValue(ref _TCLIENTADD2, value, "TCLIENTADD2"); }
+        }
+
+        private decimal _NHOLDINGSTOT;
+        [DataMember]
+        public decimal NHOLDINGSTOT
+        {
+            get { return _NHOLDINGSTOT; }
+            set { SetValue(ref _NHOLDINGSTOT, value, "NHOLDINGSTOT"); }
+        }
     }
 }

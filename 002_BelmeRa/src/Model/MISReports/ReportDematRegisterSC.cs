@@ -119,5 +119,13 @@ namespace BelmeRa.Model.MISReports
             get { return _NPENDQTY; }
             set { SetValue(ref _NPENDQTY, value, "NPENDQTY"); }
         }
+
+        private string _CSECURITYNAME;
+        [DataMember]
+        public string CSECURITYNAME
+        {
+            get { return _CSECURITYNAME; }
+            set { SetValue(ref _CSECURITYNAME, value, "CSECURITYNAME"); }
+        }
     }
 }

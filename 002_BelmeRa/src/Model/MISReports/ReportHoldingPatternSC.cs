@@ -103,5 +103,29 @@ namespace BelmeRa.Model.MISReports
             get { return _NVAL; }
             set { SetValue(ref _NVAL, value, "NVAL"); }
         }
+
+        private string _CDPMCODE;
+        [DataMember]
+        public string CDPMCODE
+        {
+            get { return _CDPMCODE; }
+            set { SetValue(ref _CDPMCODE, value, "CDPMCODE"); }
+        }
+
+        private string _DISPLAY_CCLIENTBOID;
+        [DataMember]
+        public string DISPLAY_CCLIENTBOID
+        {
+            get { return _DISPLAY_CCLIENTBOID; }
+            set { SetValue(ref _DISPLAY_CCLIENTBOID, value, "DISPLAY_CCLIENTBOID"); }
+        }
+
+        private string _DISPLAY_CCLIENTNAME;
+        [DataMember]
+        public string DISPLAY_CCLIENTNAME
+        {
+            get { return _DISPLAY_CCLIENTNAME; }
+            set { SetValue(ref _DISPLAY_CCLIENTNAME, value, "DISPLAY_CCLIENTNAME"); }
+        }
     }
 }

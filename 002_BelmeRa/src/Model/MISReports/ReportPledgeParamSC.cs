@@ -159,5 +159,13 @@ namespace BelmeRa.Model.MISReports
             get { return _SHOWVALUATION; }
             set { SetValue(ref _SHOWVALUATION, value, "SHOWVALUATION"); }
         }
+
+        private int _NPLEDGEFREQTIMES;
+        [DataMember]
+        public int NPLEDGEFREQTIMES
+        {
+            get { return _NPLEDGEFREQTIMES; }
+            set { SetValue(ref _NPLEDGEFREQTIMES, value, "NPLEDGEFREQTIMES"); }
+        }
     }
 }

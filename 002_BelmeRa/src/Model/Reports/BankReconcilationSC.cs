@@ -71,5 +71,21 @@ namespace BelmeRa.Model.Reports
             get { return _NVOUCHERAMT; }
             set { SetValue(ref _NVOUCHERAMT, value, "NVOUCHERAMT"); }
         }
+
+        private string _AGACTYPENAME;
+        [DataMember]
+        public string AGACTYPENAME
+        {
+            get { return _AGACTYPENAME; }
+            set { SetValue(ref _AGACTYPENAME, value, "AGACTYPENAME"); }
+        }
+
+        private string _MSTACCOUNT;
+        [DataMember]
+        public string MSTACCOUNT
+        {
+            get { return _MSTACCOUNT; }
+            set { SetValue(ref _MSTACCOUNT, value, "MSTACCOUNT"); }
+        }
     }
 }

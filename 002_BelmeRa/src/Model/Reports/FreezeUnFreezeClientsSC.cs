@@ -39,5 +39,21 @@ namespace BelmeRa.Model.Reports
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private string _SISINCODE;
+        [DataMember]
+        public string SISINCODE
+        {
+            get { return _SISINCODE; }
+            set { SetValue(ref _SISINCODE, value, "SISINCODE"); }
+        }
+
+        private string _SEQUITYDPID;
+        [DataMember]
+        public string SEQUITYDPID
+        {
+            get { return _SEQUITYDPID; }
+            set { SetValue(ref _SEQUITYDPID, value, "SEQUITYDPID"); }
+        }
     }
 }

@@ -79,5 +79,21 @@ namespace BelmeRa.Model.Reports
             get { return _NCDSLAMOUNT; }
             set { SetValue(ref _NCDSLAMOUNT, value, "NCDSLAMOUNT"); }
         }
+
+        private int _NTOTALVALUATION;
+        [DataMember]
+        public int NTOTALVALUATION
+        {
+            get { return _NTOTALVALUATION; }
+            set { SetValue(ref _NTOTALVALUATION, value, "NTOTALVALUATION"); }
+        }
+
+        private int _NBALANCEAMOUNT;
+        [DataMember]
+        public int NBALANCEAMOUNT
+        {
+            get { return _NBALANCEAMOUNT; }
+            set { SetValue(ref _NBALANCEAMOUNT, value, "NBALANCEAMOUNT"); }
+        }
     }
 }

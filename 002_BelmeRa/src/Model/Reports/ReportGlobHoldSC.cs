@@ -103,5 +103,165 @@ namespace BelmeRa.Model.Reports
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private string _CBENACBOID;
+        [DataMember]
+        public string CBENACBOID
+        {
+            get { return _CBENACBOID; }
+            set { SetValue(ref _CBENACBOID, value, "CBENACBOID"); }
+        }
+
+        private string _CBENACNAME;
+        [DataMember]
+        public string CBENACNAME
+        {
+            get { return _CBENACNAME; }
+            set { SetValue(ref _CBENACNAME, value, "CBENACNAME"); }
+        }
+
+        private string _CCLIENTTYPE;
+        [DataMember]
+        public string CCLIENTTYPE
+        {
+            get { return _CCLIENTTYPE; }
+            set { SetValue(ref _CCLIENTTYPE, value, "CCLIENTTYPE"); }
+        }
+
+        private string _CISINTYPE;
+        [DataMember]
+        public string CISINTYPE
+        {
+            get { return _CISINTYPE; }
+            set { SetValue(ref _CISINTYPE, value, "CISINTYPE"); }
+        }
+
+        private decimal _NCURRENTBAL;
+        [DataMember]
+        public decimal NCURRENTBAL
+        {
+            get { return _NCURRENTBAL; }
+            set { SetValue(ref _NCURRENTBAL, value, "NCURRENTBAL"); }
+        }
+
+        private decimal _NPLEDGEBAL;
+        [DataMember]
+        public decimal NPLEDGEBAL
+        {
+            get { return _NPLEDGEBAL; }
+            set { SetValue(ref _NPLEDGEBAL, value, "NPLEDGEBAL"); }
+        }
+
+        private decimal _NLOCKINBAL;
+        [DataMember]
+        public decimal NLOCKINBAL
+        {
+            get { return _NLOCKINBAL; }
+            set { SetValue(ref _NLOCKINBAL, value, "NLOCKINBAL"); }
+        }
+
+        private decimal _NFREEZEBAL;
+        [DataMember]
+        public decimal NFREEZEBAL
+        {
+            get { return _NFREEZEBAL; }
+            set { SetValue(ref _NFREEZEBAL, value, "NFREEZEBAL"); }
+        }
+
+        private decimal _NPENDINGDEMAT;
+        [DataMember]
+        public decimal NPENDINGDEMAT
+        {
+            get { return _NPENDINGDEMAT; }
+            set { SetValue(ref _NPENDINGDEMAT, value, "NPENDINGDEMAT"); }
+        }
+
+        private decimal _NPENDINGREMAT;
+        [DataMember]
+        public decimal NPENDINGREMAT
+        {
+            get { return _NPENDINGREMAT; }
+            set { SetValue(ref _NPENDINGREMAT, value, "NPENDINGREMAT"); }
+        }
+
+        private decimal _NEARMARKBAL;
+        [DataMember]
+        public decimal NEARMARKBAL
+        {
+            get { return _NEARMARKBAL; }
+            set { SetValue(ref _NEARMARKBAL, value, "NEARMARKBAL"); }
+        }
+
+        private decimal _NCLOSINGPRICE;
+        [DataMember]
+        public decimal NCLOSINGPRICE
+        {
+            get { return _NCLOSINGPRICE; }
+            set { SetValue(ref _NCLOSINGPRICE, value, "NCLOSINGPRICE"); }
+        }
+
+        private string _COWNERBEN;
+        [DataMember]
+        public string COWNERBEN
+        {
+            get { return _COWNERBEN; }
+            set { SetValue(ref _COWNERBEN, value, "COWNERBEN"); }
+        }
+
+        private string _CDSLPID;
+        [DataMember]
+        public string CDSLPID
+        {
+            get { return _CDSLPID; }
+            set { SetValue(ref _CDSLPID, value, "CDSLPID"); }
+        }
+
+        private string _CMERGEDDP;
+        [DataMember]
+        public string CMERGEDDP
+        {
+            get { return _CMERGEDDP; }
+            set { SetValue(ref _CMERGEDDP, value, "CMERGEDDP"); }
+        }
+
+        private string _CLOGINID;
+        [DataMember]
+        public string CLOGINID
+        {
+            get { return _CLOGINID; }
+            set { SetValue(ref _CLOGINID, value, "CLOGINID"); }
+        }
+
+        private string _CADDUSERID;
+        [DataMember]
+        public string CADDUSERID
+        {
+            get { return _CADDUSERID; }
+            set { SetValue(ref _CADDUSERID, value, "CADDUSERID"); }
+        }
+
+        private DateTime _DDATETIME;
+        [DataMember]
+        public DateTime DDATETIME
+        {
+            get { return _DDATETIME; }
+            set { SetValue(ref _DDATETIME, value, "DDATETIME"); }
+        }
+
+        private string _CLASTUSERID;
+        [DataMember]
+        public string CLASTUSERID
+        {
+            get { return _CLASTUSERID; }
+            set { SetValue(ref _CLASTUSERID, value, "CLASTUSERID"); }
+        }
+
+        private DateTime _DLASTDATETIME;
+        [DataMember]
+        public DateTime DLASTDATETIME
+        {
+            get { return _DLASTDATETIME; }
+            set { SetValue(ref _DLASTDATETIME, value, "DLASTDATETIME"); }
+        }
     }
 }

@@ -79,5 +79,37 @@ namespace BelmeRa.Model.Reports
             get { return _SRNO; }
             set { SetValue(ref _SRNO, value, "SRNO"); }
         }
+
+        private int _NRATENO;
+        [DataMember]
+        public int NRATENO
+        {
+            get { return _NRATENO; }
+            set { SetValue(ref _NRATENO, value, "NRATENO"); }
+        }
+
+        private string _CRATENAME;
+        [DataMember]
+        public string CRATENAME
+        {
+            get { return _CRATENAME; }
+            set { SetValue(ref _CRATENAME, value, "CRATENAME"); }
+        }
+
+        private string _CROUNDCODE;
+        [DataMember]
+        public string CROUNDCODE
+        {
+            get { return _CROUNDCODE; }
+            set { SetValue(ref _CROUNDCODE, value, "CROUNDCODE"); }
+        }
+
+        private string _CGSTRATECODE;
+        [DataMember]
+        public string CGSTRATECODE
+        {
+            get { return _CGSTRATECODE; }
+            set { SetValue(ref _CGSTRATECODE, value, "CGSTRATECODE"); }
+        }
     }
 }

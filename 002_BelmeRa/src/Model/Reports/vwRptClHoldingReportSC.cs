@@ -152,5 +152,37 @@ namespace BelmeRa.Model.Reports
             get { return _ISECTYPEID; }
             set { SetValue(ref _ISECTYPEID, value, "ISECTYPEID"); }
         }
+
+        private double _nFreeBalance;
+        [DataMember]
+        public double nFreeBalance
+        {
+            get { return _nFreeBalance; }
+            set { SetValue(ref _nFreeBalance, value, "nFreeBalance"); }
+        }
+
+        private double _nLockinBalance;
+        [DataMember]
+        public double nLockinBalance
+        {
+            get { return _nLockinBalance; }
+            set { SetValue(ref _nLockinBalance, value, "nLockinBalance"); }
+        }
+
+        private double _nPledgeBalance;
+        [DataMember]
+        public double nPledgeBalance
+        {
+            get { return _nPledgeBalance; }
+            set { SetValue(ref _nPledgeBalance, value, "nPledgeBalance"); }
+        }
+
+        private double _nValuation;
+        [DataMember]
+        public double nValuation
+        {
+            get { return _nValuation; }
+            set { SetValue(ref _nValuation, value, "nValuation"); }
+        }
     }
 }

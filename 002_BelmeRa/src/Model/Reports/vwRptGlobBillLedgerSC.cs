@@ -87,5 +87,37 @@ namespace BelmeRa.Model.Reports
             get { return _nLedgerDebitAmt; }
             set { SetValue(ref _nLedgerDebitAmt, value, "nLedgerDebitAmt"); }
         }
+
+        private long _nLedgerBalance;
+        [DataMember]
+        public long nLedgerBalance
+        {
+            get { return _nLedgerBalance; }
+            set { SetValue(ref _nLedgerBalance, value, "nLedgerBalance"); }
+        }
+
+        private int _IModifiedBy;
+        [DataMember]
+        public int IModifiedBy
+        {
+            get { return _IModifiedBy; }
+            set { SetValue(ref _IModifiedBy, value, "IModifiedBy"); }
+        }
+
+        private DateTime _dModifiedOn;
+        [DataMember]
+        public DateTime dModifiedOn
+        {
+            get { return _dModifiedOn; }
+            set { SetValue(ref _dModifiedOn, value, "dModifiedOn"); }
+        }
+
+        private string _cAuthorizedUserName;
+        [DataMember]
+        public string cAuthorizedUserName
+        {
+            get { return _cAuthorizedUserName; }
+            set { SetValue(ref _cAuthorizedUserName, value, "cAuthorizedUserName"); }
+        }
     }
 }

@@ -128,5 +128,37 @@ namespace BelmeRa.Model.Reports
             get { return _nCdslTransactionNo; }
             set { SetValue(ref _nCdslTransactionNo, value, "nCdslTransactionNo"); }
         }
+
+        private double _BEGINBALANCE;
+        [DataMember]
+        public double BEGINBALANCE
+        {
+            get { return _BEGINBALANCE; }
+            set { SetValue(ref _BEGINBALANCE, value, "BEGINBALANCE"); }
+        }
+
+        private double _ENDBALANCE;
+        [DataMember]
+        public double ENDBALANCE
+        {
+            get { return _ENDBALANCE; }
+            set { SetValue(ref _ENDBALANCE, value, "ENDBALANCE"); }
+        }
+
+        private double _NBOQTY;
+        [DataMember]
+        public double NBOQTY
+        {
+            get { return _NBOQTY; }
+            set { SetValue(ref _NBOQTY, value, "NBOQTY"); }
+        }
+
+        private double _NBOVAL;
+        [DataMember]
+        public double NBOVAL
+        {
+            get { return _NBOVAL; }
+            set { SetValue(ref _NBOVAL, value, "NBOVAL"); }
+        }
     }
 }

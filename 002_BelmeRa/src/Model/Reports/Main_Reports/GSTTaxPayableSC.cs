@@ -8,5 +8,12 @@ namespace BelmeRa.Model.Reports.Main_Reports
     [DataContract]
     public class GSTTaxPayableSC : ModelBase<GSTTaxPayableSC>
     {
+        private DateTime _InventoryUpdateOn;
+        [DataMember]
+        public DateTime InventoryUpdateOn
+        {
+            get { return _InventoryUpdateOn; }
+            set { SetValue(ref _InventoryUpdateOn, value, "InventoryUpdateOn"); }
+        }
     }
 }

@@ -143,5 +143,29 @@ namespace BelmeRa.Model.Reports.Main_Reports
             get { return _SuccessResponceList; }
             set { SetValue(ref _SuccessResponceList, value, "SuccessResponceList"); }
         }
+
+        private string _CTRACSID;
+        [DataMember]
+        public string CTRACSID
+        {
+            get { return _CTRACSID; }
+            set { SetValue(ref _CTRACSID, value, "CTRACSID"); }
+        }
+
+        private string _CPOANO;
+        [DataMember]
+        public string CPOANO
+        {
+            get { return _CPOANO; }
+            set { SetValue(ref _CPOANO, value, "CPOANO"); }
+        }
+
+        private string _CSETTLEMENTNO;
+        [DataMember]
+        public string CSETTLEMENTNO
+        {
+            get { return _CSETTLEMENTNO; }
+            set { SetValue(ref _CSETTLEMENTNO, value, "CSETTLEMENTNO"); }
+        }
     }
 }

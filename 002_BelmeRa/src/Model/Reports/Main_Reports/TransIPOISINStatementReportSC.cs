@@ -159,5 +159,29 @@ namespace BelmeRa.Model.Reports.Main_Reports
             get { return _NQUANTITY; }
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
         }
+
+        private int _NSHARES;
+        [DataMember]
+        public int NSHARES
+        {
+            get { return _NSHARES; }
+            set { SetValue(ref _NSHARES, value, "NSHARES"); }
+        }
+
+        private decimal _TRANSACTIONAMOUNT;
+        [DataMember]
+        public decimal TRANSACTIONAMOUNT
+        {
+            get { return _TRANSACTIONAMOUNT; }
+            set { SetValue(ref _TRANSACTIONAMOUNT, value, "TRANSACTIONAMOUNT"); }
+        }
+
+        private decimal _BROKERAGESTAXESLEVIES;
+        [DataMember]
+        public decimal BROKERAGESTAXESLEVIES
+        {
+            get { return _BROKERAGESTAXESLEVIES; }
+            set { SetValue(ref _BROKERAGESTAXESLEVIES, value, "BROKERAGESTAXESLEVIES"); }
+        }
     }
 }
