@@ -88,9 +88,9 @@ namespace BelmeRa.Model.Reports
             set { SetValue(ref _nLedgerDebitAmt, value, "nLedgerDebitAmt"); }
         }
 
-        private long _nLedgerBalance;
+        private double _nLedgerBalance;
         [DataMember]
-        public long nLedgerBalance
+        public double nLedgerBalance
         {
             get { return _nLedgerBalance; }
             set { SetValue(ref _nLedgerBalance, value, "nLedgerBalance"); }

@@ -15,5 +15,13 @@ namespace BelmeRa.Model.Reports.Main_Reports
             get { return _InventoryUpdateOn; }
             set { SetValue(ref _InventoryUpdateOn, value, "InventoryUpdateOn"); }
         }
+
+        private decimal _NGSTRATE;
+        [DataMember]
+        public decimal NGSTRATE
+        {
+            get { return _NGSTRATE; }
+            set { SetValue(ref _NGSTRATE, value, "NGSTRATE"); }
+        }
     }
 }

@@ -160,9 +160,9 @@ namespace BelmeRa.Model.Reports.Main_Reports
             set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
         }
 
-        private int _NSHARES;
+        private double _NSHARES;
         [DataMember]
-        public int NSHARES
+        public double NSHARES
         {
             get { return _NSHARES; }
             set { SetValue(ref _NSHARES, value, "NSHARES"); }
