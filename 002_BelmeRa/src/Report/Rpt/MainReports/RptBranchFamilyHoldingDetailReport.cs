@@ -179,9 +179,6 @@ namespace BelmeRa.Report.Rpt.MainReports
         {
             try
             {
-                // `as` yields null when the parameter is missing or of another type. The first
-                // member access on paramObj then throws, and the general catch below turns that
-                // into a fault.
                 var paramObj = this.Parameters["ReportParameterBean"].Value as BelmeRa.Model.Reports.IsinBranchFamilyHoldParamSC;
                 reportInstance = this;
 

@@ -54,8 +54,6 @@ namespace BelmeRa.Report.Rpt.MainReports
         {
             try
             {
-                // This is null when ReportSC holds another type. The first member access then
-                // throws, and that is rethrown below as a FaultException.
                 IsinBranchFamilyHoldParamSC ReportFilter = Parameters["ReportSC"].Value as IsinBranchFamilyHoldParamSC;
 
                 this.activeReport = this;
