@@ -18,9 +18,10 @@ namespace DevExpress.Xpf.Core
     }
     public class DXTabControl : ItemsControl
     {
-        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(DXTabControl), new PropertyMetadata(-1));
+        /// <summary>As DevExpress, SelectedIndex and SelectedItem stay in step whichever is set; the index is set before SelectionChanged is raised, once.</summary>
+        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(DXTabControl), new PropertyMetadata(-1, (d, e) => { DXTabControl tabs = (DXTabControl)d; int index = (int)e.NewValue; if (tabs.Items.IndexOf(tabs.SelectedItem) != index) tabs.SelectedItem = index >= 0 && index < tabs.Items.Count ? tabs.Items[index] : null; }));
         public int SelectedIndex { get { return (int)GetValue(SelectedIndexProperty); } set { SetValue(SelectedIndexProperty, value); } }
-        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(DXTabControl));
+        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(DXTabControl), new PropertyMetadata(null, (d, e) => { DXTabControl tabs = (DXTabControl)d; tabs.SelectedIndex = tabs.Items.IndexOf(e.NewValue); if (tabs.SelectionChanged != null) tabs.SelectionChanged(tabs, new TabControlSelectionChangedEventArgs(e.NewValue)); }));
         public object SelectedItem { get { return (object)GetValue(SelectedItemProperty); } set { SetValue(SelectedItemProperty, value); } }
         public event TabControlSelectionChangedEventHandler SelectionChanged;
         public event TabControlTabHidingEventHandler TabHiding;
@@ -64,6 +65,7 @@ namespace DevExpress.Xpf.Core
     }
     public class TabControlSelectionChangedEventArgs : RoutedEventArgs
     {
+        public TabControlSelectionChangedEventArgs(object newSelectedItem) { NewSelectedItem = newSelectedItem; }
         public object NewSelectedItem { get; }
     }
     public class TabControlTabHidingEventArgs : System.ComponentModel.CancelEventArgs

@@ -20,7 +20,7 @@ namespace DevExpress.Xpf.Editors
     public class BaseEdit : Control
     {
         public bool IsNewItem { get; set; }
-        public static readonly DependencyProperty EditValueProperty = DependencyProperty.Register("EditValue", typeof(object), typeof(BaseEdit), new PropertyMetadata(null, (d, e) => { BaseEdit edit = (BaseEdit)d; if (edit.EditValueChanged != null) edit.EditValueChanged(edit, new EditValueChangedEventArgs(e.OldValue, e.NewValue)); }));
+        public static readonly DependencyProperty EditValueProperty = DependencyProperty.Register("EditValue", typeof(object), typeof(BaseEdit), new PropertyMetadata(null, (d, e) => ((BaseEdit)d).OnEditValueChanged(e.OldValue, e.NewValue)));
         public object EditValue { get { return (object)GetValue(EditValueProperty); } set { SetValue(EditValueProperty, value); } }
         public static readonly DependencyProperty IsReadOnlyProperty = DependencyProperty.Register("IsReadOnly", typeof(bool), typeof(BaseEdit));
         public bool IsReadOnly { get { return (bool)GetValue(IsReadOnlyProperty); } set { SetValue(IsReadOnlyProperty, value); } }
@@ -67,6 +67,8 @@ namespace DevExpress.Xpf.Editors
             ValidationError = e.IsValid ? null : new BaseValidationError(e.ErrorContent) { ErrorType = e.ErrorType };
             return e.IsValid;
         }
+        /// <summary>Raises EditValueChanged (a list editor first selects the item of the new value).</summary>
+        protected virtual void OnEditValueChanged(object oldValue, object newValue) { if (EditValueChanged != null) EditValueChanged(this, new EditValueChangedEventArgs(oldValue, newValue)); }
         protected virtual EditStrategyBase CreateEditStrategy() { return new EditStrategyBase(this); }
         private EditStrategyBase editStrategy;
         protected EditStrategyBase EditStrategy { get { return editStrategy ?? (editStrategy = CreateEditStrategy()); } }
@@ -138,7 +140,7 @@ namespace DevExpress.Xpf.Editors
     }
     public class LookUpEditBase : PopupBaseEdit
     {
-        public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(LookUpEditBase));
+        public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(LookUpEditBase), new PropertyMetadata(null, (d, e) => ((LookUpEditBase)d).OnEditValueChanged(((LookUpEditBase)d).EditValue, ((LookUpEditBase)d).EditValue)));
         public IEnumerable ItemsSource { get { return (IEnumerable)GetValue(ItemsSourceProperty); } set { SetValue(ItemsSourceProperty, value); } }
         public static readonly DependencyProperty DisplayMemberProperty = DependencyProperty.Register("DisplayMember", typeof(string), typeof(LookUpEditBase));
         public string DisplayMember { get { return (string)GetValue(DisplayMemberProperty); } set { SetValue(DisplayMemberProperty, value); } }
@@ -152,9 +154,9 @@ namespace DevExpress.Xpf.Editors
         public bool? IncrementalFiltering { get { return (bool?)GetValue(IncrementalFilteringProperty); } set { SetValue(IncrementalFilteringProperty, value); } }
         public static readonly DependencyProperty FilterConditionProperty = DependencyProperty.Register("FilterCondition", typeof(FilterCondition?), typeof(LookUpEditBase));
         public FilterCondition? FilterCondition { get { return (FilterCondition?)GetValue(FilterConditionProperty); } set { SetValue(FilterConditionProperty, value); } }
-        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(LookUpEditBase), new PropertyMetadata(-1, (d, e) => { LookUpEditBase edit = (LookUpEditBase)d; if (edit.SelectedIndexChanged != null) edit.SelectedIndexChanged(edit, new RoutedEventArgs()); }));
+        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(LookUpEditBase), new PropertyMetadata(-1, (d, e) => { LookUpEditBase edit = (LookUpEditBase)d; IList items = ListItems.Of(edit.ItemsSource, edit.Items); int index = (int)e.NewValue; edit.Select(index >= 0 && index < items.Count ? index : -1, index >= 0 && index < items.Count ? items[index] : null, true, (int)e.OldValue, edit.EditValue); }));
         public int SelectedIndex { get { return (int)GetValue(SelectedIndexProperty); } set { SetValue(SelectedIndexProperty, value); } }
-        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(LookUpEditBase));
+        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(LookUpEditBase), new PropertyMetadata(null, (d, e) => { LookUpEditBase edit = (LookUpEditBase)d; edit.Select(ListItems.Of(edit.ItemsSource, edit.Items).IndexOf(e.NewValue), e.NewValue, true, edit.SelectedIndex, edit.EditValue); }));
         public object SelectedItem { get { return (object)GetValue(SelectedItemProperty); } set { SetValue(SelectedItemProperty, value); } }
         public static readonly DependencyProperty StyleSettingsProperty = DependencyProperty.Register("StyleSettings", typeof(BaseEditStyleSettings), typeof(LookUpEditBase));
         public BaseEditStyleSettings StyleSettings { get { return (BaseEditStyleSettings)GetValue(StyleSettingsProperty); } set { SetValue(StyleSettingsProperty, value); } }
@@ -165,6 +167,19 @@ namespace DevExpress.Xpf.Editors
         public ObservableCollection<object> SelectedItems { get; } = new ObservableCollection<object>();
         public ObservableCollection<object> Items { get; } = new ObservableCollection<object>();
         public event RoutedEventHandler SelectedIndexChanged;
+        private bool selecting;
+        /// <summary>As DevExpress, SelectedIndex, SelectedItem and EditValue stay in step whichever is set: an index or an item selects that item and sets EditValue to its
+        /// ValueMember value (the item itself without a ValueMember); a value, or a new list, selects the item that has that value, or none. Each change event is raised once, after all three are set.</summary>
+        private void Select(int index, object item, bool setValue, int oldIndex, object oldValue)
+        {
+            if (selecting) return;
+            selecting = true;
+            SelectedIndex = index; SelectedItem = item; if (setValue) EditValue = ListItems.ValueOf(item, ValueMember);
+            selecting = false;
+            if (!Equals(oldValue, EditValue)) base.OnEditValueChanged(oldValue, EditValue);
+            if (oldIndex != index && SelectedIndexChanged != null) SelectedIndexChanged(this, new RoutedEventArgs());
+        }
+        protected override void OnEditValueChanged(object oldValue, object newValue) { IList items = ListItems.Of(ItemsSource, Items); int index = ListItems.IndexOfValue(items, newValue, ValueMember); Select(index, index >= 0 ? items[index] : null, false, SelectedIndex, oldValue); }
         /// <summary>Fills the editor's items with the values of enum T.</summary>
         public static void SetupComboBoxEnumItemSource<T, U>(LookUpEditBase edit) { edit.ItemsSource = Enum.GetValues(typeof(T)); }
     }
@@ -214,7 +229,7 @@ namespace DevExpress.Xpf.Editors
     }
     public class ListBoxEdit : BaseEdit
     {
-        public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(ListBoxEdit));
+        public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(ListBoxEdit), new PropertyMetadata(null, (d, e) => ((ListBoxEdit)d).OnEditValueChanged(((ListBoxEdit)d).EditValue, ((ListBoxEdit)d).EditValue)));
         public IEnumerable ItemsSource { get { return (IEnumerable)GetValue(ItemsSourceProperty); } set { SetValue(ItemsSourceProperty, value); } }
         public static readonly DependencyProperty ItemTemplateProperty = DependencyProperty.Register("ItemTemplate", typeof(DataTemplate), typeof(ListBoxEdit));
         public DataTemplate ItemTemplate { get { return (DataTemplate)GetValue(ItemTemplateProperty); } set { SetValue(ItemTemplateProperty, value); } }
@@ -222,12 +237,31 @@ namespace DevExpress.Xpf.Editors
         public string DisplayMember { get { return (string)GetValue(DisplayMemberProperty); } set { SetValue(DisplayMemberProperty, value); } }
         public static readonly DependencyProperty ValueMemberProperty = DependencyProperty.Register("ValueMember", typeof(string), typeof(ListBoxEdit));
         public string ValueMember { get { return (string)GetValue(ValueMemberProperty); } set { SetValue(ValueMemberProperty, value); } }
-        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(ListBoxEdit), new PropertyMetadata(-1, (d, e) => { ListBoxEdit edit = (ListBoxEdit)d; if (edit.SelectedIndexChanged != null) edit.SelectedIndexChanged(edit, new RoutedEventArgs()); }));
+        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(ListBoxEdit), new PropertyMetadata(-1, (d, e) => { ListBoxEdit edit = (ListBoxEdit)d; IList items = ListItems.Of(edit.ItemsSource, edit.Items); int index = (int)e.NewValue; edit.Select(index >= 0 && index < items.Count ? index : -1, index >= 0 && index < items.Count ? items[index] : null, true, (int)e.OldValue, edit.EditValue); }));
         public int SelectedIndex { get { return (int)GetValue(SelectedIndexProperty); } set { SetValue(SelectedIndexProperty, value); } }
-        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(ListBoxEdit));
+        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(ListBoxEdit), new PropertyMetadata(null, (d, e) => { ListBoxEdit edit = (ListBoxEdit)d; edit.Select(ListItems.Of(edit.ItemsSource, edit.Items).IndexOf(e.NewValue), e.NewValue, true, edit.SelectedIndex, edit.EditValue); }));
         public object SelectedItem { get { return (object)GetValue(SelectedItemProperty); } set { SetValue(SelectedItemProperty, value); } }
         public ObservableCollection<object> Items { get; } = new ObservableCollection<object>();
         public event RoutedEventHandler SelectedIndexChanged;
+        private bool selecting;
+        /// <summary>Keeps SelectedIndex, SelectedItem and EditValue in step as LookUpEditBase.Select does.</summary>
+        private void Select(int index, object item, bool setValue, int oldIndex, object oldValue)
+        {
+            if (selecting) return;
+            selecting = true;
+            SelectedIndex = index; SelectedItem = item; if (setValue) EditValue = ListItems.ValueOf(item, ValueMember);
+            selecting = false;
+            if (!Equals(oldValue, EditValue)) base.OnEditValueChanged(oldValue, EditValue);
+            if (oldIndex != index && SelectedIndexChanged != null) SelectedIndexChanged(this, new RoutedEventArgs());
+        }
+        protected override void OnEditValueChanged(object oldValue, object newValue) { IList items = ListItems.Of(ItemsSource, Items); int index = ListItems.IndexOfValue(items, newValue, ValueMember); Select(index, index >= 0 ? items[index] : null, false, SelectedIndex, oldValue); }
+    }
+    /// <summary>The items of a list editor (its ItemsSource, or else its Items) and the values its ValueMember gives them.</summary>
+    internal static class ListItems
+    {
+        public static IList Of(IEnumerable itemsSource, IList items) { return itemsSource == null ? items : itemsSource as IList ?? new List<object>(System.Linq.Enumerable.Cast<object>(itemsSource)); }
+        public static object ValueOf(object item, string valueMember) { if (item == null || string.IsNullOrEmpty(valueMember)) return item; PropertyDescriptor property = TypeDescriptor.GetProperties(item)[valueMember]; return property == null ? null : property.GetValue(item); }
+        public static int IndexOfValue(IList items, object value, string valueMember) { for (int i = 0; value != null && i < items.Count; i++) if (Equals(ValueOf(items[i], valueMember), value)) return i; return -1; }
     }
     public class RangeBaseEdit : BaseEdit
     {

@@ -31,11 +31,19 @@ namespace DevExpress.Xpf.Ribbon
     [ContentProperty("Items")]
     public class BackstageViewControl : Control
     {
+        /// <summary>As DevExpress, the tab items among Items make up Tabs, and each knows its backstage.</summary>
+        public BackstageViewControl()
+        {
+            var tabs = new ObservableCollection<BackstageTabItem>();
+            Tabs = new ReadOnlyObservableCollection<BackstageTabItem>(tabs);
+            Items.CollectionChanged += (sender, e) => { tabs.Clear(); foreach (BackstageItemBase item in Items) { BackstageTabItem tab = item as BackstageTabItem; if (tab != null) { tab.Backstage = this; tabs.Add(tab); } } };
+        }
         public ObservableCollection<BackstageItemBase> Items { get; } = new ObservableCollection<BackstageItemBase>();
-        public ReadOnlyObservableCollection<BackstageTabItem> Tabs { get; } = new ReadOnlyObservableCollection<BackstageTabItem>(new ObservableCollection<BackstageTabItem>());
-        public static readonly DependencyProperty SelectedTabProperty = DependencyProperty.Register("SelectedTab", typeof(BackstageTabItem), typeof(BackstageViewControl), new PropertyMetadata(null, (d, e) => ((BackstageViewControl)d).OnSelectedTabChanged((BackstageTabItem)e.OldValue)));
+        public ReadOnlyObservableCollection<BackstageTabItem> Tabs { get; }
+        /// <summary>As DevExpress, SelectedTab and SelectedTabIndex (its index in Tabs) stay in step whichever is set; the index is set before SelectedTabChanged is raised, once.</summary>
+        public static readonly DependencyProperty SelectedTabProperty = DependencyProperty.Register("SelectedTab", typeof(BackstageTabItem), typeof(BackstageViewControl), new PropertyMetadata(null, (d, e) => { BackstageViewControl backstage = (BackstageViewControl)d; backstage.SelectedTabIndex = backstage.GetTabIndex((BackstageTabItem)e.NewValue); backstage.OnSelectedTabChanged((BackstageTabItem)e.OldValue); }));
         public BackstageTabItem SelectedTab { get { return (BackstageTabItem)GetValue(SelectedTabProperty); } set { SetValue(SelectedTabProperty, value); } }
-        public static readonly DependencyProperty SelectedTabIndexProperty = DependencyProperty.Register("SelectedTabIndex", typeof(int), typeof(BackstageViewControl));
+        public static readonly DependencyProperty SelectedTabIndexProperty = DependencyProperty.Register("SelectedTabIndex", typeof(int), typeof(BackstageViewControl), new PropertyMetadata(-1, (d, e) => { BackstageViewControl backstage = (BackstageViewControl)d; int index = (int)e.NewValue; if (backstage.GetTabIndex(backstage.SelectedTab) != index) backstage.SelectedTab = index >= 0 && index < backstage.Tabs.Count ? backstage.Tabs[index] : null; }));
         public int SelectedTabIndex { get { return (int)GetValue(SelectedTabIndexProperty); } set { SetValue(SelectedTabIndexProperty, value); } }
         public static readonly DependencyProperty IsFullScreenProperty = DependencyProperty.Register("IsFullScreen", typeof(bool), typeof(BackstageViewControl));
         public bool IsFullScreen { get { return (bool)GetValue(IsFullScreenProperty); } set { SetValue(IsFullScreenProperty, value); } }
