@@ -8,9 +8,9 @@ namespace BelmeRa.Model.Admin
     [DataContract]
     public class ReportNotesSC : ModelBase<ReportNotesSC>
     {
-        private string _Statement;
+        private List<ReportNoteLines> _Statement;
         [DataMember]
-        public string Statement
+        public List<ReportNoteLines> Statement
         {
             get { return _Statement; }
             set { SetValue(ref _Statement, value, "Statement"); }
