@@ -63,5 +63,69 @@ namespace BelmeRa.Model.AddOnUtility
             get { return _NJVNUMBER; }
             set { SetValue(ref _NJVNUMBER, value, "NJVNUMBER"); }
         }
+
+        private int _RECORDS;
+        [DataMember]
+        public int RECORDS
+        {
+            get { return _RECORDS; }
+            set { SetValue(ref _RECORDS, value, "RECORDS"); }
+        }
+
+        private string _CDETAIL1;
+        [DataMember]
+        public string CDETAIL1
+        {
+            get { return _CDETAIL1; }
+            set { SetValue(ref _CDETAIL1, value, "CDETAIL1"); }
+        }
+
+        private DateTime _IMPORT_DATE;
+        [DataMember]
+        public DateTime IMPORT_DATE
+        {
+            get { return _IMPORT_DATE; }
+            set { SetValue(ref _IMPORT_DATE, value, "IMPORT_DATE"); }
+        }
+
+        private string _CORRECORDS;
+        [DataMember]
+        public string CORRECORDS
+        {
+            get { return _CORRECORDS; }
+            set { SetValue(ref _CORRECORDS, value, "CORRECORDS"); }
+        }
+
+        private string _CCASHREC;
+        [DataMember]
+        public string CCASHREC
+        {
+            get { return _CCASHREC; }
+            set { SetValue(ref _CCASHREC, value, "CCASHREC"); }
+        }
+
+        private string _CCHEQREC;
+        [DataMember]
+        public string CCHEQREC
+        {
+            get { return _CCHEQREC; }
+            set { SetValue(ref _CCHEQREC, value, "CCHEQREC"); }
+        }
+
+        private string _CCHEQBOUNCEREC;
+        [DataMember]
+        public string CCHEQBOUNCEREC
+        {
+            get { return _CCHEQBOUNCEREC; }
+            set { SetValue(ref _CCHEQBOUNCEREC, value, "CCHEQBOUNCEREC"); }
+        }
+
+        private string _CBANKACRECONCILE;
+        [DataMember]
+        public string CBANKACRECONCILE
+        {
+            get { return _CBANKACRECONCILE; }
+            set { SetValue(ref _CBANKACRECONCILE, value, "CBANKACRECONCILE"); }
+        }
     }
 }

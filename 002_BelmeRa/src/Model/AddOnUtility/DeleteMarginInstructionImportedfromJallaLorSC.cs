@@ -103,5 +103,77 @@ namespace BelmeRa.Model.AddOnUtility
             get { return _REFNO; }
             set { SetValue(ref _REFNO, value, "REFNO"); }
         }
+
+        private string _COMPANYCODE;
+        [DataMember]
+        public string COMPANYCODE
+        {
+            get { return _COMPANYCODE; }
+            set { SetValue(ref _COMPANYCODE, value, "COMPANYCODE"); }
+        }
+
+        private string _CTOTALMARGINLD;
+        [DataMember]
+        public string CTOTALMARGINLD
+        {
+            get { return _CTOTALMARGINLD; }
+            set { SetValue(ref _CTOTALMARGINLD, value, "CTOTALMARGINLD"); }
+        }
+
+        private string _C2TOTALMARGIN;
+        [DataMember]
+        public string C2TOTALMARGIN
+        {
+            get { return _C2TOTALMARGIN; }
+            set { SetValue(ref _C2TOTALMARGIN, value, "C2TOTALMARGIN"); }
+        }
+
+        private string _C3TOTALMARGIN;
+        [DataMember]
+        public string C3TOTALMARGIN
+        {
+            get { return _C3TOTALMARGIN; }
+            set { SetValue(ref _C3TOTALMARGIN, value, "C3TOTALMARGIN"); }
+        }
+
+        private string _C4TOTALMARGIN;
+        [DataMember]
+        public string C4TOTALMARGIN
+        {
+            get { return _C4TOTALMARGIN; }
+            set { SetValue(ref _C4TOTALMARGIN, value, "C4TOTALMARGIN"); }
+        }
+
+        private string _C5TOTALMARGIN;
+        [DataMember]
+        public string C5TOTALMARGIN
+        {
+            get { return _C5TOTALMARGIN; }
+            set { SetValue(ref _C5TOTALMARGIN, value, "C5TOTALMARGIN"); }
+        }
+
+        private string _C6TOTALMARGIN;
+        [DataMember]
+        public string C6TOTALMARGIN
+        {
+            get { return _C6TOTALMARGIN; }
+            set { SetValue(ref _C6TOTALMARGIN, value, "C6TOTALMARGIN"); }
+        }
+
+        private string _C7TOTALMARGIN;
+        [DataMember]
+        public string C7TOTALMARGIN
+        {
+            get { return _C7TOTALMARGIN; }
+            set { SetValue(ref _C7TOTALMARGIN, value, "C7TOTALMARGIN"); }
+        }
+
+        private string _C8TOTALMARGIN;
+        [DataMember]
+        public string C8TOTALMARGIN
+        {
+            get { return _C8TOTALMARGIN; }
+            set { SetValue(ref _C8TOTALMARGIN, value, "C8TOTALMARGIN"); }
+        }
     }
 }

@@ -79,5 +79,53 @@ namespace BelmeRa.Model.AddOnUtility
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private DateTime? _DEFFECTIVESTARTDATE;
+        [DataMember]
+        public DateTime? DEFFECTIVESTARTDATE
+        {
+            get { return _DEFFECTIVESTARTDATE; }
+            set { SetValue(ref _DEFFECTIVESTARTDATE, value, "DEFFECTIVESTARTDATE"); }
+        }
+
+        private string _PENDING_AP;
+        [DataMember]
+        public string PENDING_AP
+        {
+            get { return _PENDING_AP; }
+            set { SetValue(ref _PENDING_AP, value, "PENDING_AP"); }
+        }
+
+        private decimal _MaxFundsAllowed;
+        [DataMember]
+        public decimal MaxFundsAllowed
+        {
+            get { return _MaxFundsAllowed; }
+            set { SetValue(ref _MaxFundsAllowed, value, "MaxFundsAllowed"); }
+        }
+
+        private DateTime? _FDEffectiveEndDate;
+        [DataMember]
+        public DateTime? FDEffectiveEndDate
+        {
+            get { return _FDEffectiveEndDate; }
+            set { SetValue(ref _FDEffectiveEndDate, value, "FDEffectiveEndDate"); }
+        }
+
+        private DateTime? _FDEffectiveStartDate;
+        [DataMember]
+        public DateTime? FDEffectiveStartDate
+        {
+            get { return _FDEffectiveStartDate; }
+            set { SetValue(ref _FDEffectiveStartDate, value, "FDEffectiveStartDate"); }
+        }
+
+        private DateTime? _FDBirthDate;
+        [DataMember]
+        public DateTime? FDBirthDate
+        {
+            get { return _FDBirthDate; }
+            set { SetValue(ref _FDBirthDate, value, "FDBirthDate"); }
+        }
     }
 }

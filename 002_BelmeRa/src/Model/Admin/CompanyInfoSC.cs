@@ -87,5 +87,13 @@ namespace BelmeRa.Model.Admin
             get { return _StartYear; }
             set { SetValue(ref _StartYear, value, "StartYear"); }
         }
+
+        private string _CCOMPANYNAME;
+        [DataMember]
+        public string CCOMPANYNAME
+        {
+            get { return _CCOMPANYNAME; }
+            set { SetValue(ref _CCOMPANYNAME, value, "CCOMPANYNAME"); }
+        }
     }
 }

@@ -15,5 +15,13 @@ namespace BelmeRa.Model.Admin
             get { return _cuserfirmcode; }
             set { SetValue(ref _cuserfirmcode, value, "cuserfirmcode"); }
         }
+
+        private string _CFIRMCODE;
+        [DataMember]
+        public string CFIRMCODE
+        {
+            get { return _CFIRMCODE; }
+            set { SetValue(ref _CFIRMCODE, value, "CFIRMCODE"); }
+        }
     }
 }

@@ -391,5 +391,37 @@ namespace BelmeRa.Model.Authentication
             get { return _lcdbauser; }
             set { SetValue(ref _lcdbauser, value, "lcdbauser"); }
         }
+
+        private string _SMENU;
+        [DataMember]
+        public string SMENU
+        {
+            get { return _SMENU; }
+            set { SetValue(ref _SMENU, value, "SMENU"); }
+        }
+
+        private bool _IsAccountLocked;
+        [DataMember]
+        public bool IsAccountLocked
+        {
+            get { return _IsAccountLocked; }
+            set { SetValue(ref _IsAccountLocked, value, "IsAccountLocked"); }
+        }
+
+        private bool _IsPasswordExpired;
+        [DataMember]
+        public bool IsPasswordExpired
+        {
+            get { return _IsPasswordExpired; }
+            set { SetValue(ref _IsPasswordExpired, value, "IsPasswordExpired"); }
+        }
+
+        private string _CaptionText;
+        [DataMember]
+        public string CaptionText
+        {
+            get { return _CaptionText; }
+            set { SetValue(ref _CaptionText, value, "CaptionText"); }
+        }
     }
 }

@@ -767,5 +767,21 @@ namespace BelmeRa.Model.Export
             get { return _nunpledgeaccrej; }
             set { SetValue(ref _nunpledgeaccrej, value, "nunpledgeaccrej"); }
         }
+
+        private string _EOMcexchangeid;
+        [DataMember]
+        public string EOMcexchangeid
+        {
+            get { return _EOMcexchangeid; }
+            set { SetValue(ref _EOMcexchangeid, value, "EOMcexchangeid"); }
+        }
+
+        private bool _rExportAll;
+        [DataMember]
+        public bool rExportAll
+        {
+            get { return _rExportAll; }
+            set { SetValue(ref _rExportAll, value, "rExportAll"); }
+        }
     }
 }

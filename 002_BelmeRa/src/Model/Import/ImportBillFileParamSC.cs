@@ -55,5 +55,45 @@ namespace BelmeRa.Model.Import
             get { return _nDpid; }
             set { SetValue(ref _nDpid, value, "nDpid"); }
         }
+
+        private string _PartyName;
+        [DataMember]
+        public string PartyName
+        {
+            get { return _PartyName; }
+            set { SetValue(ref _PartyName, value, "PartyName"); }
+        }
+
+        private string _Status;
+        [DataMember]
+        public string Status
+        {
+            get { return _Status; }
+            set { SetValue(ref _Status, value, "Status"); }
+        }
+
+        private string _RowStatusDisplayText;
+        [DataMember]
+        public string RowStatusDisplayText
+        {
+            get { return _RowStatusDisplayText; }
+            set { SetValue(ref _RowStatusDisplayText, value, "RowStatusDisplayText"); }
+        }
+
+        private string _MessageDisplayText;
+        [DataMember]
+        public string MessageDisplayText
+        {
+            get { return _MessageDisplayText; }
+            set { SetValue(ref _MessageDisplayText, value, "MessageDisplayText"); }
+        }
+
+        private string _FileDateDisplayText;
+        [DataMember]
+        public string FileDateDisplayText
+        {
+            get { return _FileDateDisplayText; }
+            set { SetValue(ref _FileDateDisplayText, value, "FileDateDisplayText"); }
+        }
     }
 }

@@ -15,5 +15,13 @@ namespace BelmeRa.Model.Import
             get { return _ntableno; }
             set { SetValue(ref _ntableno, value, "ntableno"); }
         }
+
+        private string _Errmsg;
+        [DataMember]
+        public string Errmsg
+        {
+            get { return _Errmsg; }
+            set { SetValue(ref _Errmsg, value, "Errmsg"); }
+        }
     }
 }

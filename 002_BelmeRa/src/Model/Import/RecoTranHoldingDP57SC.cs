@@ -47,5 +47,21 @@ namespace BelmeRa.Model.Import
             get { return _ndpid; }
             set { SetValue(ref _ndpid, value, "ndpid"); }
         }
+
+        private decimal _ntranqty;
+        [DataMember]
+        public decimal ntranqty
+        {
+            get { return _ntranqty; }
+            set { SetValue(ref _ntranqty, value, "ntranqty"); }
+        }
+
+        private decimal _nholdingqty;
+        [DataMember]
+        public decimal nholdingqty
+        {
+            get { return _nholdingqty; }
+            set { SetValue(ref _nholdingqty, value, "nholdingqty"); }
+        }
     }
 }

@@ -191,5 +191,77 @@ namespace BelmeRa.Model.Transactions
             get { return _nFeescode; }
             set { SetValue(ref _nFeescode, value, "nFeescode"); }
         }
+
+        private bool _OK;
+        [DataMember]
+        public bool OK
+        {
+            get { return _OK; }
+            set { SetValue(ref _OK, value, "OK"); }
+        }
+
+        private bool _MODIFIED;
+        [DataMember]
+        public bool MODIFIED
+        {
+            get { return _MODIFIED; }
+            set { SetValue(ref _MODIFIED, value, "MODIFIED"); }
+        }
+
+        private bool _INSERTED;
+        [DataMember]
+        public bool INSERTED
+        {
+            get { return _INSERTED; }
+            set { SetValue(ref _INSERTED, value, "INSERTED"); }
+        }
+
+        private bool _MATCHED;
+        [DataMember]
+        public bool MATCHED
+        {
+            get { return _MATCHED; }
+            set { SetValue(ref _MATCHED, value, "MATCHED"); }
+        }
+
+        private bool _PROCEED;
+        [DataMember]
+        public bool PROCEED
+        {
+            get { return _PROCEED; }
+            set { SetValue(ref _PROCEED, value, "PROCEED"); }
+        }
+
+        private bool _VALID;
+        [DataMember]
+        public bool VALID
+        {
+            get { return _VALID; }
+            set { SetValue(ref _VALID, value, "VALID"); }
+        }
+
+        private string _REMARKS;
+        [DataMember]
+        public string REMARKS
+        {
+            get { return _REMARKS; }
+            set { SetValue(ref _REMARKS, value, "REMARKS"); }
+        }
+
+        private string _cBillNo;
+        [DataMember]
+        public string cBillNo
+        {
+            get { return _cBillNo; }
+            set { SetValue(ref _cBillNo, value, "cBillNo"); }
+        }
+
+        private int _nChargeNo;
+        [DataMember]
+        public int nChargeNo
+        {
+            get { return _nChargeNo; }
+            set { SetValue(ref _nChargeNo, value, "nChargeNo"); }
+        }
     }
 }

@@ -143,5 +143,29 @@ namespace BelmeRa.Model.Transactions
             get { return _NSELECTEDCERT; }
             set { SetValue(ref _NSELECTEDCERT, value, "NSELECTEDCERT"); }
         }
+
+        private string _DISTINCTIVENOFROM;
+        [DataMember]
+        public string DISTINCTIVENOFROM
+        {
+            get { return _DISTINCTIVENOFROM; }
+            set { SetValue(ref _DISTINCTIVENOFROM, value, "DISTINCTIVENOFROM"); }
+        }
+
+        private string _DISTINCTIVENOTO;
+        [DataMember]
+        public string DISTINCTIVENOTO
+        {
+            get { return _DISTINCTIVENOTO; }
+            set { SetValue(ref _DISTINCTIVENOTO, value, "DISTINCTIVENOTO"); }
+        }
+
+        private string _Status;
+        [DataMember]
+        public string Status
+        {
+            get { return _Status; }
+            set { SetValue(ref _Status, value, "Status"); }
+        }
     }
 }

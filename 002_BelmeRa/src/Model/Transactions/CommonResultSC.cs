@@ -15,5 +15,21 @@ namespace BelmeRa.Model.Transactions
             get { return _CTRANSACTIONNO; }
             set { SetValue(ref _CTRANSACTIONNO, value, "CTRANSACTIONNO"); }
         }
+
+        private string _LC_NO;
+        [DataMember]
+        public string LC_NO
+        {
+            get { return _LC_NO; }
+            set { SetValue(ref _LC_NO, value, "LC_NO"); }
+        }
+
+        private string _LP_CTS_NO;
+        [DataMember]
+        public string LP_CTS_NO
+        {
+            get { return _LP_CTS_NO; }
+            set { SetValue(ref _LP_CTS_NO, value, "LP_CTS_NO"); }
+        }
     }
 }

@@ -63,5 +63,13 @@ namespace BelmeRa.Model.Transactions
             get { return _WindowType; }
             set { SetValue(ref _WindowType, value, "WindowType"); }
         }
+
+        private bool _cVerify;
+        [DataMember]
+        public bool cVerify
+        {
+            get { return _cVerify; }
+            set { SetValue(ref _cVerify, value, "cVerify"); }
+        }
     }
 }

@@ -367,5 +367,45 @@ namespace BelmeRa.Model.Transactions
             get { return _cstatusflag; }
             set { SetValue(ref _cstatusflag, value, "cstatusflag"); }
         }
+
+        private string _SecondHolderName;
+        [DataMember]
+        public string SecondHolderName
+        {
+            get { return _SecondHolderName; }
+            set { SetValue(ref _SecondHolderName, value, "SecondHolderName"); }
+        }
+
+        private string _ThirdHolderName;
+        [DataMember]
+        public string ThirdHolderName
+        {
+            get { return _ThirdHolderName; }
+            set { SetValue(ref _ThirdHolderName, value, "ThirdHolderName"); }
+        }
+
+        private string _CISIN;
+        [DataMember]
+        public string CISIN
+        {
+            get { return _CISIN; }
+            set { SetValue(ref _CISIN, value, "CISIN"); }
+        }
+
+        private string _CCERTIFICATENUMBER;
+        [DataMember]
+        public string CCERTIFICATENUMBER
+        {
+            get { return _CCERTIFICATENUMBER; }
+            set { SetValue(ref _CCERTIFICATENUMBER, value, "CCERTIFICATENUMBER"); }
+        }
+
+        private string _CCERTIFICATENUMBERTO;
+        [DataMember]
+        public string CCERTIFICATENUMBERTO
+        {
+            get { return _CCERTIFICATENUMBERTO; }
+            set { SetValue(ref _CCERTIFICATENUMBERTO, value, "CCERTIFICATENUMBERTO"); }
+        }
     }
 }

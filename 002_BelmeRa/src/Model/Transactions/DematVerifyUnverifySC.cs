@@ -207,5 +207,69 @@ namespace BelmeRa.Model.Transactions
             get { return _NVALUE; }
             set { SetValue(ref _NVALUE, value, "NVALUE"); }
         }
+
+        private bool _ICHECK;
+        [DataMember]
+        public bool ICHECK
+        {
+            get { return _ICHECK; }
+            set { SetValue(ref _ICHECK, value, "ICHECK"); }
+        }
+
+        private string _CREMAT;
+        [DataMember]
+        public string CREMAT
+        {
+            get { return _CREMAT; }
+            set { SetValue(ref _CREMAT, value, "CREMAT"); }
+        }
+
+        private string _CNAME;
+        [DataMember]
+        public string CNAME
+        {
+            get { return _CNAME; }
+            set { SetValue(ref _CNAME, value, "CNAME"); }
+        }
+
+        private string _CCERTISSDATE;
+        [DataMember]
+        public string CCERTISSDATE
+        {
+            get { return _CCERTISSDATE; }
+            set { SetValue(ref _CCERTISSDATE, value, "CCERTISSDATE"); }
+        }
+
+        private string _CADDR;
+        [DataMember]
+        public string CADDR
+        {
+            get { return _CADDR; }
+            set { SetValue(ref _CADDR, value, "CADDR"); }
+        }
+
+        private string _CIISINSHORTNAME;
+        [DataMember]
+        public string CIISINSHORTNAME
+        {
+            get { return _CIISINSHORTNAME; }
+            set { SetValue(ref _CIISINSHORTNAME, value, "CIISINSHORTNAME"); }
+        }
+
+        private string _CUSEDINSANCTIONNO;
+        [DataMember]
+        public string CUSEDINSANCTIONNO
+        {
+            get { return _CUSEDINSANCTIONNO; }
+            set { SetValue(ref _CUSEDINSANCTIONNO, value, "CUSEDINSANCTIONNO"); }
+        }
+
+        private string _CNOOFCOPIES;
+        [DataMember]
+        public string CNOOFCOPIES
+        {
+            get { return _CNOOFCOPIES; }
+            set { SetValue(ref _CNOOFCOPIES, value, "CNOOFCOPIES"); }
+        }
     }
 }

@@ -79,5 +79,45 @@ namespace BelmeRa.Model.Transactions
             get { return _NTOTAL; }
             set { SetValue(ref _NTOTAL, value, "NTOTAL"); }
         }
+
+        private string _CISINNAME;
+        [DataMember]
+        public string CISINNAME
+        {
+            get { return _CISINNAME; }
+            set { SetValue(ref _CISINNAME, value, "CISINNAME"); }
+        }
+
+        private string _CSECURITYTYPEDESCRIPTION;
+        [DataMember]
+        public string CSECURITYTYPEDESCRIPTION
+        {
+            get { return _CSECURITYTYPEDESCRIPTION; }
+            set { SetValue(ref _CSECURITYTYPEDESCRIPTION, value, "CSECURITYTYPEDESCRIPTION"); }
+        }
+
+        private string _NISINPAIDUPVAL;
+        [DataMember]
+        public string NISINPAIDUPVAL
+        {
+            get { return _NISINPAIDUPVAL; }
+            set { SetValue(ref _NISINPAIDUPVAL, value, "NISINPAIDUPVAL"); }
+        }
+
+        private string _CSECURITYTYPE;
+        [DataMember]
+        public string CSECURITYTYPE
+        {
+            get { return _CSECURITYTYPE; }
+            set { SetValue(ref _CSECURITYTYPE, value, "CSECURITYTYPE"); }
+        }
+
+        private int _NNOOFCERTS;
+        [DataMember]
+        public int NNOOFCERTS
+        {
+            get { return _NNOOFCERTS; }
+            set { SetValue(ref _NNOOFCERTS, value, "NNOOFCERTS"); }
+        }
     }
 }

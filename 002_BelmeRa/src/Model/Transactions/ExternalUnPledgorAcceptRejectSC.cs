@@ -271,5 +271,21 @@ namespace BelmeRa.Model.Transactions
             get { return _NTRANSACTION; }
             set { SetValue(ref _NTRANSACTION, value, "NTRANSACTION"); }
         }
+
+        private int _NUNPLEDGESEQUENCE;
+        [DataMember]
+        public int NUNPLEDGESEQUENCE
+        {
+            get { return _NUNPLEDGESEQUENCE; }
+            set { SetValue(ref _NUNPLEDGESEQUENCE, value, "NUNPLEDGESEQUENCE"); }
+        }
+
+        private bool _Accept;
+        [DataMember]
+        public bool Accept
+        {
+            get { return _Accept; }
+            set { SetValue(ref _Accept, value, "Accept"); }
+        }
     }
 }

@@ -79,5 +79,21 @@ namespace BelmeRa.Model.Transactions
             get { return _NTRADEID; }
             set { SetValue(ref _NTRADEID, value, "NTRADEID"); }
         }
+
+        private string _CSCRIPNAME;
+        [DataMember]
+        public string CSCRIPNAME
+        {
+            get { return _CSCRIPNAME; }
+            set { SetValue(ref _CSCRIPNAME, value, "CSCRIPNAME"); }
+        }
+
+        private string _CPURPOSE;
+        [DataMember]
+        public string CPURPOSE
+        {
+            get { return _CPURPOSE; }
+            set { SetValue(ref _CPURPOSE, value, "CPURPOSE"); }
+        }
     }
 }

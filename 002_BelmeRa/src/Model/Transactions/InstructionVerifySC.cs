@@ -1095,5 +1095,141 @@ namespace BelmeRa.Model.Transactions
             get { return _ctagno; }
             set { SetValue(ref _ctagno, value, "ctagno"); }
         }
+
+        private string _DGCFAMILYNAME;
+        [DataMember]
+        public string DGCFAMILYNAME
+        {
+            get { return _DGCFAMILYNAME; }
+            set { SetValue(ref _DGCFAMILYNAME, value, "DGCFAMILYNAME"); }
+        }
+
+        private string _DGCDPID;
+        [DataMember]
+        public string DGCDPID
+        {
+            get { return _DGCDPID; }
+            set { SetValue(ref _DGCDPID, value, "DGCDPID"); }
+        }
+
+        private string _DGCLTID;
+        [DataMember]
+        public string DGCLTID
+        {
+            get { return _DGCLTID; }
+            set { SetValue(ref _DGCLTID, value, "DGCLTID"); }
+        }
+
+        private string _DGCLTNAME;
+        [DataMember]
+        public string DGCLTNAME
+        {
+            get { return _DGCLTNAME; }
+            set { SetValue(ref _DGCLTNAME, value, "DGCLTNAME"); }
+        }
+
+        private string _DGCFAMILYCODE;
+        [DataMember]
+        public string DGCFAMILYCODE
+        {
+            get { return _DGCFAMILYCODE; }
+            set { SetValue(ref _DGCFAMILYCODE, value, "DGCFAMILYCODE"); }
+        }
+
+        private string _DGCFALSHISIN;
+        [DataMember]
+        public string DGCFALSHISIN
+        {
+            get { return _DGCFALSHISIN; }
+            set { SetValue(ref _DGCFALSHISIN, value, "DGCFALSHISIN"); }
+        }
+
+        private int _DGCCURRENTQTY;
+        [DataMember]
+        public int DGCCURRENTQTY
+        {
+            get { return _DGCCURRENTQTY; }
+            set { SetValue(ref _DGCCURRENTQTY, value, "DGCCURRENTQTY"); }
+        }
+
+        private int _DGCBALQTY;
+        [DataMember]
+        public int DGCBALQTY
+        {
+            get { return _DGCBALQTY; }
+            set { SetValue(ref _DGCBALQTY, value, "DGCBALQTY"); }
+        }
+
+        private int _DGCFALSHQTY;
+        [DataMember]
+        public int DGCFALSHQTY
+        {
+            get { return _DGCFALSHQTY; }
+            set { SetValue(ref _DGCFALSHQTY, value, "DGCFALSHQTY"); }
+        }
+
+        private string _DGCRESULT;
+        [DataMember]
+        public string DGCRESULT
+        {
+            get { return _DGCRESULT; }
+            set { SetValue(ref _DGCRESULT, value, "DGCRESULT"); }
+        }
+
+        private int _DGCACCBALQTY;
+        [DataMember]
+        public int DGCACCBALQTY
+        {
+            get { return _DGCACCBALQTY; }
+            set { SetValue(ref _DGCACCBALQTY, value, "DGCACCBALQTY"); }
+        }
+
+        private int _DGCTestBalQty;
+        [DataMember]
+        public int DGCTestBalQty
+        {
+            get { return _DGCTestBalQty; }
+            set { SetValue(ref _DGCTestBalQty, value, "DGCTestBalQty"); }
+        }
+
+        private int _DGCMarginHoldingQty;
+        [DataMember]
+        public int DGCMarginHoldingQty
+        {
+            get { return _DGCMarginHoldingQty; }
+            set { SetValue(ref _DGCMarginHoldingQty, value, "DGCMarginHoldingQty"); }
+        }
+
+        private int _DGCProvideBalQty;
+        [DataMember]
+        public int DGCProvideBalQty
+        {
+            get { return _DGCProvideBalQty; }
+            set { SetValue(ref _DGCProvideBalQty, value, "DGCProvideBalQty"); }
+        }
+
+        private int _DGCProHoldingQty;
+        [DataMember]
+        public int DGCProHoldingQty
+        {
+            get { return _DGCProHoldingQty; }
+            set { SetValue(ref _DGCProHoldingQty, value, "DGCProHoldingQty"); }
+        }
+
+        private int _DGCFalshBalQty;
+        [DataMember]
+        public int DGCFalshBalQty
+        {
+            get { return _DGCFalshBalQty; }
+            set { SetValue(ref _DGCFalshBalQty, value, "DGCFalshBalQty"); }
+        }
+
+        private int _DGCFBHoldingQty;
+        [DataMember]
+        public int DGCFBHoldingQty
+        {
+            get { return _DGCFBHoldingQty; }
+            set { SetValue(ref _DGCFBHoldingQty, value, "DGCFBHoldingQty"); }
+        }
     }
 }

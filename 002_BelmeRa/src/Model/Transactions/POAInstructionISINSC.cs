@@ -343,5 +343,301 @@ namespace BelmeRa.Model.Transactions
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
+
+        private string _CTRANSTYPE;
+        [DataMember]
+        public string CTRANSTYPE
+        {
+            get { return _CTRANSTYPE; }
+            set { SetValue(ref _CTRANSTYPE, value, "CTRANSTYPE"); }
+        }
+
+        private string _CISIN;
+        [DataMember]
+        public string CISIN
+        {
+            get { return _CISIN; }
+            set { SetValue(ref _CISIN, value, "CISIN"); }
+        }
+
+        private string _CISINDescription;
+        [DataMember]
+        public string CISINDescription
+        {
+            get { return _CISINDescription; }
+            set { SetValue(ref _CISINDescription, value, "CISINDescription"); }
+        }
+
+        private string _CTPTYPE;
+        [DataMember]
+        public string CTPTYPE
+        {
+            get { return _CTPTYPE; }
+            set { SetValue(ref _CTPTYPE, value, "CTPTYPE"); }
+        }
+
+        private int _NTPACCOUNTNO;
+        [DataMember]
+        public int NTPACCOUNTNO
+        {
+            get { return _NTPACCOUNTNO; }
+            set { SetValue(ref _NTPACCOUNTNO, value, "NTPACCOUNTNO"); }
+        }
+
+        private string _CCTGTYPE;
+        [DataMember]
+        public string CCTGTYPE
+        {
+            get { return _CCTGTYPE; }
+            set { SetValue(ref _CCTGTYPE, value, "CCTGTYPE"); }
+        }
+
+        private string _SliptableType;
+        [DataMember]
+        public string SliptableType
+        {
+            get { return _SliptableType; }
+            set { SetValue(ref _SliptableType, value, "SliptableType"); }
+        }
+
+        private string _CTRANSCODE;
+        [DataMember]
+        public string CTRANSCODE
+        {
+            get { return _CTRANSCODE; }
+            set { SetValue(ref _CTRANSCODE, value, "CTRANSCODE"); }
+        }
+
+        private string _CTRANSDESCRIPTION;
+        [DataMember]
+        public string CTRANSDESCRIPTION
+        {
+            get { return _CTRANSDESCRIPTION; }
+            set { SetValue(ref _CTRANSDESCRIPTION, value, "CTRANSDESCRIPTION"); }
+        }
+
+        private string _CREQUESTTRANSCODE;
+        [DataMember]
+        public string CREQUESTTRANSCODE
+        {
+            get { return _CREQUESTTRANSCODE; }
+            set { SetValue(ref _CREQUESTTRANSCODE, value, "CREQUESTTRANSCODE"); }
+        }
+
+        private string _CREQUESTDESCRIPTION;
+        [DataMember]
+        public string CREQUESTDESCRIPTION
+        {
+            get { return _CREQUESTDESCRIPTION; }
+            set { SetValue(ref _CREQUESTDESCRIPTION, value, "CREQUESTDESCRIPTION"); }
+        }
+
+        private string _CCOLLATERALTYPE;
+        [DataMember]
+        public string CCOLLATERALTYPE
+        {
+            get { return _CCOLLATERALTYPE; }
+            set { SetValue(ref _CCOLLATERALTYPE, value, "CCOLLATERALTYPE"); }
+        }
+
+        private double _NCMVALUE;
+        [DataMember]
+        public double NCMVALUE
+        {
+            get { return _NCMVALUE; }
+            set { SetValue(ref _NCMVALUE, value, "NCMVALUE"); }
+        }
+
+        private string _CREQSLIPNO;
+        [DataMember]
+        public string CREQSLIPNO
+        {
+            get { return _CREQSLIPNO; }
+            set { SetValue(ref _CREQSLIPNO, value, "CREQSLIPNO"); }
+        }
+
+        private string _CREQTRANSACTIONNO;
+        [DataMember]
+        public string CREQTRANSACTIONNO
+        {
+            get { return _CREQTRANSACTIONNO; }
+            set { SetValue(ref _CREQTRANSACTIONNO, value, "CREQTRANSACTIONNO"); }
+        }
+
+        private string _CREQTRANSDATETIME;
+        [DataMember]
+        public string CREQTRANSDATETIME
+        {
+            get { return _CREQTRANSDATETIME; }
+            set { SetValue(ref _CREQTRANSDATETIME, value, "CREQTRANSDATETIME"); }
+        }
+
+        private string _CSrNo;
+        [DataMember]
+        public string CSrNo
+        {
+            get { return _CSrNo; }
+            set { SetValue(ref _CSrNo, value, "CSrNo"); }
+        }
+
+        private int _NAVAILQUANTITY;
+        [DataMember]
+        public int NAVAILQUANTITY
+        {
+            get { return _NAVAILQUANTITY; }
+            set { SetValue(ref _NAVAILQUANTITY, value, "NAVAILQUANTITY"); }
+        }
+
+        private string _HoldingDPID;
+        [DataMember]
+        public string HoldingDPID
+        {
+            get { return _HoldingDPID; }
+            set { SetValue(ref _HoldingDPID, value, "HoldingDPID"); }
+        }
+
+        private string _FromDPIDPseb;
+        [DataMember]
+        public string FromDPIDPseb
+        {
+            get { return _FromDPIDPseb; }
+            set { SetValue(ref _FromDPIDPseb, value, "FromDPIDPseb"); }
+        }
+
+        private string _HoldingClientCode;
+        [DataMember]
+        public string HoldingClientCode
+        {
+            get { return _HoldingClientCode; }
+            set { SetValue(ref _HoldingClientCode, value, "HoldingClientCode"); }
+        }
+
+        private string _ExecutionDetails;
+        [DataMember]
+        public string ExecutionDetails
+        {
+            get { return _ExecutionDetails; }
+            set { SetValue(ref _ExecutionDetails, value, "ExecutionDetails"); }
+        }
+
+        private int _AllocatedQuantity;
+        [DataMember]
+        public int AllocatedQuantity
+        {
+            get { return _AllocatedQuantity; }
+            set { SetValue(ref _AllocatedQuantity, value, "AllocatedQuantity"); }
+        }
+
+        private int _ExecutionQuantity;
+        [DataMember]
+        public int ExecutionQuantity
+        {
+            get { return _ExecutionQuantity; }
+            set { SetValue(ref _ExecutionQuantity, value, "ExecutionQuantity"); }
+        }
+
+        private int _AvailableQuantity;
+        [DataMember]
+        public int AvailableQuantity
+        {
+            get { return _AvailableQuantity; }
+            set { SetValue(ref _AvailableQuantity, value, "AvailableQuantity"); }
+        }
+
+        private int _Quantity;
+        [DataMember]
+        public int Quantity
+        {
+            get { return _Quantity; }
+            set { SetValue(ref _Quantity, value, "Quantity"); }
+        }
+
+        private string _SlipNumber;
+        [DataMember]
+        public string SlipNumber
+        {
+            get { return _SlipNumber; }
+            set { SetValue(ref _SlipNumber, value, "SlipNumber"); }
+        }
+
+        private string _SlipSerialNumber;
+        [DataMember]
+        public string SlipSerialNumber
+        {
+            get { return _SlipSerialNumber; }
+            set { SetValue(ref _SlipSerialNumber, value, "SlipSerialNumber"); }
+        }
+
+        private DateTime? _SlipDate;
+        [DataMember]
+        public DateTime? SlipDate
+        {
+            get { return _SlipDate; }
+            set { SetValue(ref _SlipDate, value, "SlipDate"); }
+        }
+
+        private double _StampDuty;
+        [DataMember]
+        public double StampDuty
+        {
+            get { return _StampDuty; }
+            set { SetValue(ref _StampDuty, value, "StampDuty"); }
+        }
+
+        private double _DepositoryCharges;
+        [DataMember]
+        public double DepositoryCharges
+        {
+            get { return _DepositoryCharges; }
+            set { SetValue(ref _DepositoryCharges, value, "DepositoryCharges"); }
+        }
+
+        private double _OperatingCharges;
+        [DataMember]
+        public double OperatingCharges
+        {
+            get { return _OperatingCharges; }
+            set { SetValue(ref _OperatingCharges, value, "OperatingCharges"); }
+        }
+
+        private string _MarketInstruction;
+        [DataMember]
+        public string MarketInstruction
+        {
+            get { return _MarketInstruction; }
+            set { SetValue(ref _MarketInstruction, value, "MarketInstruction"); }
+        }
+
+        private string _DPIDPseb;
+        [DataMember]
+        public string DPIDPseb
+        {
+            get { return _DPIDPseb; }
+            set { SetValue(ref _DPIDPseb, value, "DPIDPseb"); }
+        }
+
+        private int? _NCMID;
+        [DataMember]
+        public int? NCMID
+        {
+            get { return _NCMID; }
+            set { SetValue(ref _NCMID, value, "NCMID"); }
+        }
+
+        private string _ISINDesc;
+        [DataMember]
+        public string ISINDesc
+        {
+            get { return _ISINDesc; }
+            set { SetValue(ref _ISINDesc, value, "ISINDesc"); }
+        }
+
+        private int _ISINRate;
+        [DataMember]
+        public int ISINRate
+        {
+            get { return _ISINRate; }
+            set { SetValue(ref _ISINRate, value, "ISINRate"); }
+        }
     }
 }

@@ -143,5 +143,21 @@ namespace BelmeRa.Model.Transactions
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
+
+        private DateTime? _DISINDATE;
+        [DataMember]
+        public DateTime? DISINDATE
+        {
+            get { return _DISINDATE; }
+            set { SetValue(ref _DISINDATE, value, "DISINDATE"); }
+        }
+
+        private int _nNetRate;
+        [DataMember]
+        public int nNetRate
+        {
+            get { return _nNetRate; }
+            set { SetValue(ref _nNetRate, value, "nNetRate"); }
+        }
     }
 }

@@ -55,5 +55,13 @@ namespace BelmeRa.Model.Transactions
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
+
+        private bool _IsSelected;
+        [DataMember]
+        public bool IsSelected
+        {
+            get { return _IsSelected; }
+            set { SetValue(ref _IsSelected, value, "IsSelected"); }
+        }
     }
 }

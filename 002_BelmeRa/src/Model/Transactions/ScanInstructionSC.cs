@@ -55,5 +55,13 @@ namespace BelmeRa.Model.Transactions
             get { return _nmaxbatch; }
             set { SetValue(ref _nmaxbatch, value, "nmaxbatch"); }
         }
+
+        private bool _IsSelected;
+        [DataMember]
+        public bool IsSelected
+        {
+            get { return _IsSelected; }
+            set { SetValue(ref _IsSelected, value, "IsSelected"); }
+        }
     }
 }

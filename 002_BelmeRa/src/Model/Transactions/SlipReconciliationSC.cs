@@ -167,5 +167,21 @@ namespace BelmeRa.Model.Transactions
             get { return _nfiletype; }
             set { SetValue(ref _nfiletype, value, "nfiletype"); }
         }
+
+        private string _CPOA;
+        [DataMember]
+        public string CPOA
+        {
+            get { return _CPOA; }
+            set { SetValue(ref _CPOA, value, "CPOA"); }
+        }
+
+        private string _CSPOA;
+        [DataMember]
+        public string CSPOA
+        {
+            get { return _CSPOA; }
+            set { SetValue(ref _CSPOA, value, "CSPOA"); }
+        }
     }
 }

@@ -31,5 +31,53 @@ namespace BelmeRa.Model.Utilities
             get { return _CROWID; }
             set { SetValue(ref _CROWID, value, "CROWID"); }
         }
+
+        private string _CDPNAME;
+        [DataMember]
+        public string CDPNAME
+        {
+            get { return _CDPNAME; }
+            set { SetValue(ref _CDPNAME, value, "CDPNAME"); }
+        }
+
+        private string _CFORMAT;
+        [DataMember]
+        public string CFORMAT
+        {
+            get { return _CFORMAT; }
+            set { SetValue(ref _CFORMAT, value, "CFORMAT"); }
+        }
+
+        private string _CFROMFOLIO;
+        [DataMember]
+        public string CFROMFOLIO
+        {
+            get { return _CFROMFOLIO; }
+            set { SetValue(ref _CFROMFOLIO, value, "CFROMFOLIO"); }
+        }
+
+        private string _CTOFOLIO;
+        [DataMember]
+        public string CTOFOLIO
+        {
+            get { return _CTOFOLIO; }
+            set { SetValue(ref _CTOFOLIO, value, "CTOFOLIO"); }
+        }
+
+        private string _CTYPECODE;
+        [DataMember]
+        public string CTYPECODE
+        {
+            get { return _CTYPECODE; }
+            set { SetValue(ref _CTYPECODE, value, "CTYPECODE"); }
+        }
+
+        private string _CCOLUMNNAME;
+        [DataMember]
+        public string CCOLUMNNAME
+        {
+            get { return _CCOLUMNNAME; }
+            set { SetValue(ref _CCOLUMNNAME, value, "CCOLUMNNAME"); }
+        }
     }
 }

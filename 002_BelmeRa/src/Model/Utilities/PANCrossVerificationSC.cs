@@ -23,5 +23,29 @@ namespace BelmeRa.Model.Utilities
             get { return _PANNUMBER; }
             set { SetValue(ref _PANNUMBER, value, "PANNUMBER"); }
         }
+
+        private string _CANCELFLAG;
+        [DataMember]
+        public string CANCELFLAG
+        {
+            get { return _CANCELFLAG; }
+            set { SetValue(ref _CANCELFLAG, value, "CANCELFLAG"); }
+        }
+
+        private string _DPID;
+        [DataMember]
+        public string DPID
+        {
+            get { return _DPID; }
+            set { SetValue(ref _DPID, value, "DPID"); }
+        }
+
+        private string _CRECATEDBY;
+        [DataMember]
+        public string CRECATEDBY
+        {
+            get { return _CRECATEDBY; }
+            set { SetValue(ref _CRECATEDBY, value, "CRECATEDBY"); }
+        }
     }
 }
