@@ -31,5 +31,21 @@ namespace BelmeRa.Model.Import
             get { return _NFIRMNUMBER; }
             set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
         }
+
+        private string _LCSTATUS;
+        [DataMember]
+        public string LCSTATUS
+        {
+            get { return _LCSTATUS; }
+            set { SetValue(ref _LCSTATUS, value, "LCSTATUS"); }
+        }
+
+        private string _CRESULT;
+        [DataMember]
+        public string CRESULT
+        {
+            get { return _CRESULT; }
+            set { SetValue(ref _CRESULT, value, "CRESULT"); }
+        }
     }
 }

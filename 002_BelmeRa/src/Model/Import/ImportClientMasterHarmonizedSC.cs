@@ -23,5 +23,21 @@ namespace BelmeRa.Model.Import
             get { return _Errmsg; }
             set { SetValue(ref _Errmsg, value, "Errmsg"); }
         }
+
+        private string _LCSTATUS;
+        [DataMember]
+        public string LCSTATUS
+        {
+            get { return _LCSTATUS; }
+            set { SetValue(ref _LCSTATUS, value, "LCSTATUS"); }
+        }
+
+        private string _CRESULT;
+        [DataMember]
+        public string CRESULT
+        {
+            get { return _CRESULT; }
+            set { SetValue(ref _CRESULT, value, "CRESULT"); }
+        }
     }
 }

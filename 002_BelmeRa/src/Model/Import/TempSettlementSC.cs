@@ -8,5 +8,20 @@ namespace BelmeRa.Model.Import
     [DataContract]
     public class TempSettlementSC : ModelBase<TempSettlementSC>
     {
+        private string _LCSTATUS;
+        [DataMember]
+        public string LCSTATUS
+        {
+            get { return _LCSTATUS; }
+            set { SetValue(ref _LCSTATUS, value, "LCSTATUS"); }
+        }
+
+        private string _CRESULT;
+        [DataMember]
+        public string CRESULT
+        {
+            get { return _CRESULT; }
+            set { SetValue(ref _CRESULT, value, "CRESULT"); }
+        }
     }
 }
