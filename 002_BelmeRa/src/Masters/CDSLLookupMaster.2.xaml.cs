@@ -63,7 +63,7 @@ namespace BelmeRa.Masters
 		{
 			_BackStageHeader = new MyBackStage();
 			_BackStageHeader.SelectedTabChanged += CdslTabitemMenu_SelectedTabChanged;
-			Content = _BackStageHeader;
+			UserContent = _BackStageHeader;
 		}
 	}
 }

@@ -171,7 +171,7 @@ namespace BelmeRa.Masters
             txtEntitycode.Validate += txtEntitycode_Validate;
             cboproductcode.SelectedIndexChanged += cboproductcode_SelectedIndexChanged;
 
-            Content = layoutControl;
+            UserContent = layoutControl;
         }
     }
 }

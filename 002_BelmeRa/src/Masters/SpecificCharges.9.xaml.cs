@@ -107,7 +107,7 @@ namespace BelmeRa.Masters
 
             // Content is set last, once the whole tree is built, so the screen never shows a
             // half-populated layout.
-            this.Content = c4af14e733887aed47e0a66bcbfb15fc0;
+            this.UserContent = c4af14e733887aed47e0a66bcbfb15fc0;
         }
 
         #endregion

@@ -153,7 +153,7 @@ namespace BelmeRa.Transactions
             layoutMain.Children.Add(txtCbcreditAmt);
             layoutMain.Children.Add(txtCbBalanceAmt);
             layoutMain.Children.Add(upLoadControl);
-            Content = layoutMain;
+            UserContent = layoutMain;
         }
     }
 }

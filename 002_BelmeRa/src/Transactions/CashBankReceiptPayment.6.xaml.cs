@@ -175,7 +175,7 @@ namespace BelmeRa.Transactions
             dockManager = new DevExpress.Xpf.Docking.DockLayoutManager();
             dockManager.LayoutRoot = new DevExpress.Xpf.Docking.LayoutGroup();
             dockManager.LayoutRoot.Add(new DevExpress.Xpf.Docking.LayoutPanel { ShowCaption = false, Content = layMain });
-            Content = dockManager;
+            UserContent = dockManager;
         }
 
         public void Dispose()

@@ -257,7 +257,7 @@ namespace BelmeRa.Masters.Client
                 layoutControl.Children.Add(element);
             }
 
-            Content = layoutControl;
+            UserContent = layoutControl;
         }
 
         #endregion

@@ -220,7 +220,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             progressBar2 = new ReportProgressBar();
             mainLayoutControl.Children.Add(progressBar2);
 
-            Content = mainLayoutControl;
+            UserContent = mainLayoutControl;
         }
 
         /// <summary>

@@ -135,7 +135,7 @@ namespace BelmeRa.Report.Type.Letters
             lgUDS.Children.Add(_dgvRTAEntryView);
             lgMain.Children.Add(lgUDS);
 
-            this.Content = lgMain;
+            this.UserContent = lgMain;
         }
         #endregion
 
