@@ -112,6 +112,7 @@ namespace BelmeRa.Masters.Client
         private bool Controller_OnAddNew()
         {
             New();
+            CreateInstance();
             return SetAdd();
         }
 

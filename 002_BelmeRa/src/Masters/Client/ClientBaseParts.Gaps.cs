@@ -49,7 +49,7 @@ namespace BelmeRa.Masters.Client
         internal GridControl dbPOAID = new GridControl();
         internal MyTableView grdMaintFees { get { return DgvFeesView; } }
         internal MyTableView grdPOAUploadDetail = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
-        internal MyTableView tableView = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView tableView { get { return DgvMasterView; } }
         internal MyTableView detailView = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
         internal MyTableView BANKDetails1 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
         internal MyTableView BANKDetails2 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
