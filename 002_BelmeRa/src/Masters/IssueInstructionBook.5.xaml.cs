@@ -137,7 +137,7 @@ namespace BelmeRa.Masters
             }
             else
             {
-                SearchPanel.Initialize(DisIssueNoList, "Instruction");
+                SearchPanel.Initialize(DisIssueNoList, "SearchOBF");
                 SearchPanel.ShowSearchPanel();
             }
         }
@@ -151,7 +151,7 @@ namespace BelmeRa.Masters
             }
             else
             {
-                SearchPanel.Initialize(DisIssueNoList, "InstructionTo");
+                SearchPanel.Initialize(DisIssueNoList, "SearchOBT");
                 SearchPanel.ShowSearchPanel();
             }
 

@@ -208,9 +208,9 @@ namespace BelmeRa.Masters {
                 return;
             }
             DisIssueNoList = Decompressor.DeSerialize<List<BelmeRa.Model.HelpList.BookNoSC>>(e.Result);
-            // "S" is passed through. Any other UserState, including null (which Convert.ToString
-            // turns into an empty string), opens the panel in "C" mode.
-            SearchPanel.Initialize(DisIssueNoList, Convert.ToString(e.UserState) == "S" ? "S" : "C");
+            // The request's UserState names the field it came from: "InstructionTo" opens the To
+            // book search, any other the From book search.
+            SearchPanel.Initialize(DisIssueNoList, Convert.ToString(e.UserState) == "InstructionTo" ? "SearchOBT" : "SearchOBF");
             SearchPanel.ShowSearchPanel();
         }
 

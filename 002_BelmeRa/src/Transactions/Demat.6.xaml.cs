@@ -75,7 +75,7 @@ namespace BelmeRa.Transactions
 				if (Convert.ToString(e.UserState) == "1")
 				{
 					DematSearchList = objContainer.GetSourceOfType<List<DematSCList>>() ?? new List<DematSCList>();
-					SearchPanel.Initialize(DematSearchList, "CDRFNUMBER");
+					SearchPanel.Initialize(DematSearchList, "CopySearch");
 					SearchPanel.ShowSearchPanel();
 				}
 				else
@@ -275,7 +275,7 @@ namespace BelmeRa.Transactions
 					}
 					else
 					{
-						SearchPanel.Initialize(_Clients, "LONG_NAME");
+						SearchPanel.Initialize(_Clients, "Clients");
 						SearchPanel.ShowSearchPanel();
 					}
 				}
@@ -288,7 +288,7 @@ namespace BelmeRa.Transactions
 						// An empty result does nothing.
 						if (x.Count > 1)
 						{
-							ShowSearch(x, "LONG_NAME");
+							ShowSearch(x, "Clients");
 						}
 						else
 						{
@@ -318,7 +318,7 @@ namespace BelmeRa.Transactions
 					}
 					else
 					{
-						SearchPanel.Initialize(_ISIN, "CISIN");
+						SearchPanel.Initialize(_ISIN, "ISIN");
 						SearchPanel.ShowSearchPanel();
 					}
 				}
@@ -372,7 +372,7 @@ namespace BelmeRa.Transactions
 					}
 					else
 					{
-						SearchPanel.Initialize(_LockIn, "LOCKIN_PERIOD");
+						SearchPanel.Initialize(_LockIn, "LockIn");
 						SearchPanel.SetColumnNames("COMPANYLOCK_PERIOD", "NUMBER OF YEARS");
 						SearchPanel.SetColumnWidth(200, 100);
 						SearchPanel.ShowSearchPanel();

@@ -49,7 +49,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        SearchPanel.Initialize(_Courier, "Courier Details");
+                        SearchPanel.Initialize(_Courier, "Courier");
                         SearchPanel.SetColumnWidth(200, 100);
                         SearchPanel.SetColumnNames("Value", "Description");
                         SearchPanel.ShowSearchPanel();

@@ -273,7 +273,7 @@ namespace BelmeRa.Transactions
                     ShowInformation("Invalid BOID!");
                 else
                 {
-                    SearchPanel.Initialize(_ClientsForPledgee, "FetchClientForPledgee");
+                    SearchPanel.Initialize(_ClientsForPledgee, "SearchPanel_ClientDP");
                     SearchPanel.ShowSearchPanel();
                 }
             }

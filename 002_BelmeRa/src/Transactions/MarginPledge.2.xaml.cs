@@ -174,7 +174,7 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                SearchDataNew(MarginPledgeList,"FullSearch");
+                SearchDataNew(MarginPledgeList,"NPLEDGESEQUENCENO");
             }
             return true;
         }
@@ -313,7 +313,7 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                SearchDataNew(_Clients,"BeneficialName.ChamberName");
+                SearchDataNew(_Clients,"NewAccordion");
                 IsLoading = false;
             }
         }

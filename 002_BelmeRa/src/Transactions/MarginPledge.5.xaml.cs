@@ -107,7 +107,7 @@ namespace BelmeRa.Transactions
                         {
                             // On the search path only null is rejected, so an empty list opens the
                             // panel with no rows.
-                            SearchPanel.Initialize(mCurrentCCMIDSC, Resources.POAPledge);
+                            SearchPanel.Initialize(mCurrentCCMIDSC, "CCMID");
                             SearchPanel.ShowSearchPanel();
                         }
                     }
@@ -168,7 +168,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        SearchPanel.Initialize(mCurrentCcId, Resources.CommodityCode);
+                        SearchPanel.Initialize(mCurrentCcId, "NCCID");
                         SearchPanel.ShowSearchPanel();
                     }
                 }
@@ -200,7 +200,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        SearchPanel.Initialize(mCurrentCCSEGMENT, Resources.POAClientCategory);
+                        SearchPanel.Initialize(mCurrentCCSEGMENT, "CSEGMENTCODE");
                         SearchPanel.ShowSearchPanel();
                     }
                 }
@@ -234,7 +234,7 @@ namespace BelmeRa.Transactions
                         }
                         else
                         {
-                            SearchPanel.Initialize(mCurrentCCCTMID, Resources.POAClientType);
+                            SearchPanel.Initialize(mCurrentCCCTMID, "CTMID");
                             SearchPanel.ShowSearchPanel();
                         }
                     }

@@ -199,12 +199,12 @@ namespace BelmeRa.Transactions
                 {
                     ctlFormOperation.AllowEditing = true;
                     ctlFormOperation.AllowDeleting = true;
-                    SearchDataNew(MarginPledgeList, "SEARCH");
+                    SearchDataNew(MarginPledgeList, "NPLEDGESEQUENCENO");
                 }
 
                 if (CallFrom == "Refresh")
                 {
-                    SearchDataNew(MarginPledgeList, "SEARCH");
+                    SearchDataNew(MarginPledgeList, "NPLEDGESEQUENCENO");
                     return;
                 }
                 else if (CallFrom == "DELETE")
@@ -439,7 +439,7 @@ namespace BelmeRa.Transactions
                     return;
                 }
 
-                SearchPanel.Initialize(_Clients, "MC0");
+                SearchPanel.Initialize(_Clients, "NewAccordion");
                 SearchPanel.ShowSearchPanel();
             }
             else

@@ -251,7 +251,7 @@ namespace BelmeRa.Masters.Client
 
                     c1d3c17487a1ce7b031e4a221811376d1.IsChecked = true;
 
-                    SearchPanel.Initialize(ClientDetails, "CCLIENTBOID,CINTERNALREFERENCENO,CCLIENTNAME,NFIRMNUMBER");
+                    SearchPanel.Initialize(ClientDetails, "Client Search");
                     SearchPanel.View.DataRowTemplate = Resources["MyGridRowTemplate"] as DataTemplate;
                     SearchPanel.ShowSearchPanel();
                 }
@@ -449,7 +449,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (objClientDetails.Count > 1)
                     {
-                        SearchPanel.Initialize(objClientDetails, "CCLIENTBOID,CINTERNALREFERENCENO,CCLIENTNAME,NFIRMNUMBER,CCLIENTMOBILE");
+                        SearchPanel.Initialize(objClientDetails, "Client Search");
                         SearchPanel.View.DataRowTemplate = Resources["MyGridRowTemplate"] as DataTemplate;
                         SearchPanel.ShowSearchPanel();
                     }

@@ -60,7 +60,7 @@ namespace BelmeRa.Masters.Client
                     {
                         // Several matches return false because no single account is chosen yet;
                         // the user picks one from the search list.
-                        SearchPanel.Initialize(oClientDetails, "ClientDetails");
+                        SearchPanel.Initialize(oClientDetails, "Client Search");
                         ((TableView)SearchPanel.View).DataRowTemplate = this.Resources["rowTemplate"] as System.Windows.DataTemplate;
                         SearchPanel.ShowSearchPanel();
 

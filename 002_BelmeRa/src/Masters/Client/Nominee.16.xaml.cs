@@ -383,7 +383,7 @@ namespace BelmeRa.Masters.Client
             }
             // The panel is initialised with the new list before it is shown, so it never appears
             // with rows from an earlier lookup.
-            CurrParent.SearchPanel.Initialize(PinListData, "PIN");
+            CurrParent.SearchPanel.Initialize(PinListData, "sfPinCodeNominee");
             CurrParent.SearchPanel.ShowSearchPanel();
             return;
         }

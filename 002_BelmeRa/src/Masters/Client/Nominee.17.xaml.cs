@@ -529,7 +529,7 @@ namespace BelmeRa.Masters.Client
                 }
                 else
                 {
-                    CurrParent.SearchPanel.Initialize(CountryListData, "Country Data");
+                    CurrParent.SearchPanel.Initialize(CountryListData, "sfCountryNominee");
                     CurrParent.SearchPanel.ShowSearchPanel();
                 }
             }

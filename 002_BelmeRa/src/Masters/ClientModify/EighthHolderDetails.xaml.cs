@@ -869,7 +869,7 @@ namespace BelmeRa.Masters.ClientModify
                     CurrParent.ShowInformation("Pincode data is not found ");
                     return;
                 }
-                currparent.SearchPanel.Initialize(findDatapinCode, "CPINCODE");
+                currparent.SearchPanel.Initialize(findDatapinCode, "PinCode");
                 currparent.SearchPanel.ShowSearchPanel();
             }
         }
@@ -935,7 +935,7 @@ namespace BelmeRa.Masters.ClientModify
                     CurrParent.ShowInformation("Given country data not found");
                     return;
                 }
-                currparent.SearchPanel.Initialize(findDataCountry, "CCOUNTRYNAME");
+                currparent.SearchPanel.Initialize(findDataCountry, "Country");
                 currparent.SearchPanel.ShowSearchPanel();
             }
         }

@@ -839,7 +839,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     //Multiple Records Return
                     this.ReasonCodeData = ReasonCodeData;
-                    CurrParent.SearchPanel.Initialize(ReasonCodeData, "FourthHolderSearch");
+                    CurrParent.SearchPanel.Initialize(ReasonCodeData, "fourthFifthnomineeStatusReasonCode");
                     CurrParent.SearchPanel.ShowSearchPanel();
                 }
             }

@@ -588,7 +588,7 @@ namespace BelmeRa.Transactions.Instructions
         }
         private void TxtBranch_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            SearchPanel.Initialize(Data.Branches, "SearchBranch");
+            SearchPanel.Initialize(Data.Branches, "BRC");
             SearchPanel.ShowSearchPanel();
         }
 
@@ -596,7 +596,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Families are limited to the current participant, the same rule the branch validation
             // applies.
-            SearchPanel.Initialize(Data.Families.Where((x) => x.NDPID == Company.Current.NDPID).ToList(), "SearchFamily");
+            SearchPanel.Initialize(Data.Families.Where((x) => x.NDPID == Company.Current.NDPID).ToList(), "FAM");
             SearchPanel.ShowSearchPanel();
         }
 
