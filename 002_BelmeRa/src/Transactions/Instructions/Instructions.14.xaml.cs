@@ -24,7 +24,7 @@ namespace BelmeRa.Transactions.Instructions
                 // update sources.
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EditValue)
                 {
-                    if (InstructionSC != null)
+                    if (NSETTLEMENTTYPESC != null)
                     {
                         // These flags are reset before every check so that a required state left
                         // by an earlier reason code does not carry over. Only the branches below
@@ -34,7 +34,7 @@ namespace BelmeRa.Transactions.Instructions
                         ctxtReleaseRateFP.IsEnabled = false;
                         // Matching is an exact, case-sensitive comparison against the string form
                         // of the entered value, so "ab" does not match "AB".
-                        if (!InstructionSC.Any(w => w.CTRANSFERREASONCODE == Convert.ToString(e.Value)))
+                        if (!NSETTLEMENTTYPESC.Any(w => w.CTRANSFERREASONCODE == Convert.ToString(e.Value)))
                         {
                             e.IsValid = false;
                             e.ErrorContent = "Please Tran. Reason Code Is Not Valid";
@@ -44,7 +44,7 @@ namespace BelmeRa.Transactions.Instructions
                             // Codes in _lstInstructionsSC must be unique. SingleOrDefault throws
                             // if the same code appears twice, and the Any check above guarantees
                             // it is not null here.
-                            var result = InstructionSC.Where(w => w.CTRANSFERREASONCODE == Convert.ToString(e.Value)).SingleOrDefault();
+                            var result = NSETTLEMENTTYPESC.Where(w => w.CTRANSFERREASONCODE == Convert.ToString(e.Value)).SingleOrDefault();
                             CurrInstructions.CTRANSFERREASONCODE = result.CTRANSFERREASONCODE;
                             CurrInstructions.CDESCRIPTION = result.CDESCRIPTION;
                             cTxttranReasonCode.Text = CurrInstructions.CTRANSFERREASONCODE.ToString();

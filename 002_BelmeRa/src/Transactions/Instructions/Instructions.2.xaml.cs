@@ -615,30 +615,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else
                 {
-                    InstructionsParam CurrParam = new InstructionsParam();
-                    if (IsCompleteDetailsNoFormat)
-                    {
-                        CurrParam.iclooseslip = A.cfe94212e3(4407);
-                    }
-                    else
-                    {
-                        CurrParam.iclooseslip = A.cfe94212e3(10297);
-                    }
-                    CurrParam.CEDISSLIP = CurrInstructions.CEDISSLIP;
-                    CurrParam.CSTAMPDUTYPAID = CurrInstructions.CSTAMPDUTYPAID;
-                    CurrParam.CalledFrom = A.cfe94212e3(79680);
-                    CurrParam.CEPFLAG = CurrInstructions.CEPFLAG;
-                    // IsLoading is raised before the call starts.
-                    IsLoading = true;
-
-                    CurrParam.WindowType = CurrWindowType;
-
-                    // The handler is attached before the async call starts so the completion
-                    // cannot be missed. The += runs on every save, so each extra subscription
-                    // makes the handler run once more unless it detaches itself.
-                    Transac.SaveInstructionCompleted += Transaction_SaveInstructionCompleted;
-                    Transac.SaveInstructionAsync(CurrParam, operations.GetCurrentFormState(), SerializationHelper.Serialize(XML()), CurrInstructions.Clone());
-                    CurrMessageID = string.Empty;
+                    SendSave();
                 }
             }
             else
@@ -650,6 +627,35 @@ namespace BelmeRa.Transactions.Instructions
             }
             // True means the save was started or handed to confirmation, not that it finished.
             return true;
+        }
+
+        // The server save that Add sends at once and a confirmed modify sends from MessageHelper_Closed.
+        private void SendSave()
+        {
+            InstructionsParam CurrParam = new InstructionsParam();
+            if (IsCompleteDetailsNoFormat)
+            {
+                CurrParam.iclooseslip = A.cfe94212e3(4407);
+            }
+            else
+            {
+                CurrParam.iclooseslip = A.cfe94212e3(10297);
+            }
+            CurrParam.CEDISSLIP = CurrInstructions.CEDISSLIP;
+            CurrParam.CSTAMPDUTYPAID = CurrInstructions.CSTAMPDUTYPAID;
+            CurrParam.CalledFrom = A.cfe94212e3(79680);
+            CurrParam.CEPFLAG = CurrInstructions.CEPFLAG;
+            // IsLoading is raised before the call starts.
+            IsLoading = true;
+
+            CurrParam.WindowType = CurrWindowType;
+
+            // The handler is attached before the async call starts so the completion
+            // cannot be missed. The += runs on every save, so each extra subscription
+            // makes the handler run once more unless it detaches itself.
+            Transac.SaveInstructionCompleted += Transaction_SaveInstructionCompleted;
+            Transac.SaveInstructionAsync(CurrParam, operations.GetCurrentFormState(), SerializationHelper.Serialize(XML()), CurrInstructions.Clone());
+            CurrMessageID = string.Empty;
         }
         private void OffMktToFile(string win, string exge, string GroupName)
         {

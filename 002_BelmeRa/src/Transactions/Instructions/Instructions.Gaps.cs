@@ -319,9 +319,12 @@ namespace BelmeRa.Transactions.Instructions
                 ((DevExpress.Xpf.Editors.ComboBoxEdit)dgvInstructionsDetailsView.ActiveEditor).SelectedIndexChanged += new System.Windows.RoutedEventHandler(ExchangeID_SelectedIndexChanged);
         }
 
+        // The answer to the modify confirmation (Save): yes sends the save.
         private void MessageHelper_Closed(object sender, EventArgs e)
         {
             MyMessageHelper.Closed -= MessageHelper_Closed;
+            if (MyMessageHelper.DialogResult == true)
+                SendSave();
         }
 
         private void importwindow_Closed(object sender, EventArgs e)

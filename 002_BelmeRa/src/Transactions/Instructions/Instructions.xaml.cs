@@ -45,7 +45,6 @@ namespace BelmeRa.Transactions.Instructions
     /// </summary>
     public partial class Instructions : BaseControl, IBaseControl
     {
-        List<InstructionsSC> InstructionSC;
         private FileSrvClient FileBll;
         TransactionsSrvClient Transac;
         MastersSrvClient Master;
