@@ -143,11 +143,11 @@ namespace BelmeRa.Transactions
             if (_Clients == null)
             {
                 mHelpersSrvClient.GetClientListForExternalMPCompleted += new EventHandler<BelmeRa.HelpersRef.GetClientListForExternalMPCompletedEventArgs>(_HelpersSrvClient_GetClientListForExternalMPCompleted);
-                mHelpersSrvClient.GetClientListForExternalMPAsync(SearchType.Partial, cmbFirmNo.SelectedFirmNumber, null);
+                mHelpersSrvClient.GetClientListForExternalMPAsync(SearchType.Partial, cmbFirmNo.SelectedFirmNumber, null, true, false);
             }
             else
             {
-                Initialize_ClientSearchPanel(_Clients, "CFEESCODE");
+                Initialize_ClientSearchPanel(_Clients, "SearchPanel_SetupClient");
                 IsLoading = false;
             }
         }
@@ -157,11 +157,11 @@ namespace BelmeRa.Transactions
             if (_ClientsForPledgee == null)
             {
                 mHelpersSrvClient.GetClientListCompleted += new EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
-                mHelpersSrvClient.GetClientListAsync(cmbFirmNo.SelectedFirmNumber, null);
+                mHelpersSrvClient.GetClientListAsync(cmbFirmNo.SelectedFirmNumber, null, true, false);
             }
             else
             {
-                Initialize_ClientSearchPanel(_ClientsForPledgee, "Client Id for Pledgee");
+                Initialize_ClientSearchPanel(_ClientsForPledgee, "SearchPanel_ClientDP");
                 IsLoading = false;
             }
         }

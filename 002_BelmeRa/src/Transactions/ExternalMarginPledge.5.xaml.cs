@@ -263,7 +263,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        SearchPanel.Initialize(_Clients, "tbCombinedClientCode");
+                        SearchPanel.Initialize(_Clients, "SearchPanel_SetupClient");
                         SearchPanel.ShowSearchPanel();
                     }
                 }
@@ -276,7 +276,7 @@ namespace BelmeRa.Transactions
                     {
                        var obj = MyMessageHelper.ShowAlertMessage("No Client list found.",null);
                         Set_Client_Pledgor_TextBox(null);
-                        BaseControl.SetFocus(txtPledgeeBOId);
+                        BaseControl.SetFocus(TxtPledgeeBOID);
                     }
                     else
                     {
@@ -347,7 +347,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        SearchPanel.Initialize(mCurrentCCMIDSC, "FMARGINQUANTITY");
+                        SearchPanel.Initialize(mCurrentCCMIDSC, "CCMID");
                         SearchPanel.ShowSearchPanel();
                     }
                 }
@@ -383,7 +383,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        SearchPanel.Initialize(mCurrentCCCEXCHSC, "CALLOCATIONCODE");
+                        SearchPanel.Initialize(mCurrentCCCEXCHSC, "NCEXCHANGEID");
                         SearchPanel.ShowSearchPanel();
                     }
                 }
@@ -417,7 +417,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        SearchPanel.Initialize(mCurrentCcId, "CUSTODIAN_PARTICIPANT_CODE");
+                        SearchPanel.Initialize(mCurrentCcId, "NCCID");
                         SearchPanel.ShowSearchPanel();
                     }
                 }
@@ -450,7 +450,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        SearchPanel.Initialize(mCurrentCCSEGMENT, "CALLOCATIONCODE");
+                        SearchPanel.Initialize(mCurrentCCSEGMENT, "CSEGMENTCODE");
                         SearchPanel.ShowSearchPanel();
                     }
                 }
@@ -483,7 +483,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        SearchPanel.Initialize(mCurrentCCCTMID, "FMARGINAMOUNT");
+                        SearchPanel.Initialize(mCurrentCCCTMID, "CTMID");
                         SearchPanel.ShowSearchPanel();
                     }
                 }
@@ -513,7 +513,7 @@ namespace BelmeRa.Transactions
                 else
                 {
                     var obj1 = MyMessageHelper.ShowAlertMessage("No pledgee found for the Pledgee BO ID", null);
-                    BaseControl.SetFocus(txtPledgeeBOId);    
+                    BaseControl.SetFocus(TxtPledgeeBOID);    
                 }
             }
 

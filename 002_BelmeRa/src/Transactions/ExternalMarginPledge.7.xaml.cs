@@ -63,9 +63,9 @@ namespace BelmeRa.Transactions
             optLockIn.Checked -= OptLockIn_Checked;
             optFree.Checked -= OptFree_Checked;
             SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
-            txtPledgeeBOId.Validate -= TxtPledgeeBOID_Validate;
-            c880f652c7190b9b1ee0c3a81fd998eb4.Validate -= TxtPledgerBOID_Validate;
-            c880f652c7190b9b1ee0c3a81fd998eb4.SearchClicked -= TxtPledgerBOID_SearchClicked;
+            TxtPledgeeBOID.Validate -= TxtPledgeeBOID_Validate;
+            TxtPledgerBOID.Validate -= TxtPledgerBOID_Validate;
+            TxtPledgerBOID.SearchClicked -= TxtPledgerBOID_SearchClicked;
             TxtPRFNo.Validate -= TxtPRFNo_Validate;
 
             // ItemsSource is cleared before each reference is dropped so the bound lists are
@@ -88,9 +88,9 @@ namespace BelmeRa.Transactions
             c784ac7d932b87a3389020f802f074fa4 = null;
             cda541a43733e43c5ac9952d612e2846b = null;
             c95c10f59745142e69569bb683fd188a4 = null;
-            txtPledgeeBOId = null;
+            TxtPledgeeBOID = null;
             c077b66d4c1b5249038d32a46b41cb946 = null;
-            c880f652c7190b9b1ee0c3a81fd998eb4 = null;
+            TxtPledgerBOID = null;
             TxtPRFNo = null;
             c4652e8992bbcd592477b0a533d4e2292 = null;
             cc4d20056d537be96d26875a6ec2e4fa3 = null;

@@ -488,6 +488,7 @@ namespace BelmeRa.Transactions
             PledgeParam pledgeParam = new PledgeParam { FirmNumber = Company.IsMultiDP ? 0 : Company.CurrentFirmNumber, SerialNo = 0, PagerOption = AppConstants.FLD_NOP, SequenceNo = 0 };
             if (MarginPledgeList == null || MarginPledgeList.Count == 0)
             {
+                TransactionsSrv.GetPledgeDetailsCompleted += Transaction_GetPledgeDetailsCompleted;
                 TransactionsSrv.GetPledgeDetailsAsync(pledgeParam, AppConstants.FLD_NOR);
                 return;
             }
@@ -526,7 +527,8 @@ namespace BelmeRa.Transactions
             internal const string DASH_PROPERTY = nameof(DASH_PROPERTY);
             internal const string FILTER_FROM_INTERNAL_CALL = nameof(FILTER_FROM_INTERNAL_CALL);
             internal const string FILTER_FROM_SEARCH_CALL = nameof(FILTER_FROM_SEARCH_CALL);
-            internal const string FLD_NOD = nameof(FLD_NOD);
+            // The search key of the pledge list takes the identity the pick handler (.3) tests for its rows.
+            internal const string FLD_NOD = "NPLEDGESEQUENCENO";
             internal const string FLD_NOP = nameof(FLD_NOP);
             internal const string FLD_NOR = nameof(FLD_NOR);
             internal const string SCRIPSERIES_PROPERTY = nameof(SCRIPSERIES_PROPERTY);

@@ -102,6 +102,19 @@ namespace BelmeRa.Transactions
         private GridControl dgvGrid => dgvISIN;
         private MyTableView MyTableView => dgvISINView;
 
+        /// <summary>The pledge list the sequence-number search asked for: kept and shown as a later search shows it.</summary>
+        private void Transaction_GetPledgeDetailsCompleted(object sender, TransactionsRef.GetPledgeDetailsCompletedEventArgs e)
+        {
+            TransactionsSrv.GetPledgeDetailsCompleted -= Transaction_GetPledgeDetailsCompleted;
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+                return;
+            }
+            MarginPledgeList = Decompressor.DeSerialize<ListContainer>(e.Result).GetSourceOfType<List<MarginPledgeSC>>(0);
+            SearchDataNew(MarginPledgeList, AppConstants.FLD_NOD);
+        }
+
         /// <summary>Opens the search panel on the loaded exchange list (the F2 lookups once it is loaded).</summary>
         private void LoadExchangeForEdit()
         {
@@ -248,12 +261,13 @@ namespace BelmeRa.Transactions
             }
         }
 
-        // The table behind these names is not in the source: each constant is its own name as a key.
+        // The table behind these names is not in the source: each constant is its own name as a key,
+        // but the two search keys, which take the identities the pick handler (.3) tests for their rows.
         internal static class LookupBO
         {
             internal const string MarginPledge = nameof(MarginPledge);
-            internal const string PRFProfiles = nameof(PRFProfiles);
-            internal const string ReasonCode = nameof(ReasonCode);
+            internal const string PRFProfiles = "CEXCHANGEDID";
+            internal const string ReasonCode = "POACODE";
         }
     }
 }
