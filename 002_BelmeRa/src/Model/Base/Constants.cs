@@ -66,8 +66,6 @@ namespace BelmeRa.Model
         public const string ValidateFifthHolderPincode = nameof(ValidateFifthHolderPincode);
         public const string ValidateFourthHolderCountry = nameof(ValidateFourthHolderCountry);
         public const string ValidateFourthHolderPincode1 = nameof(ValidateFourthHolderPincode1);
-        public const string formDelete = nameof(formDelete);
-        public const string formNew = nameof(formNew);
         public const int CLIENTINDEX = 0;
         public const int FIRMNUMBERINDEX = 0;
         public const int STRDPNAMEINDEX = 0;

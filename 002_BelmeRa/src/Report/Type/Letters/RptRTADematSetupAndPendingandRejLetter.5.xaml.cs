@@ -134,12 +134,26 @@ namespace BelmeRa.Report.Type.Letters
             _dgvRTAEntryView = new UDSControl();
             lgUDS.Children.Add(_dgvRTAEntryView);
             lgMain.Children.Add(lgUDS);
+            // The UDS panel's open and close, which UpdateUDSSelection begins as the slider switches.
+            Resources.Add("slideOpen", UDSVisibilityStoryboard(Visibility.Visible));
+            Resources.Add("slideClose", UDSVisibilityStoryboard(Visibility.Collapsed));
 
             this.UserContent = lgMain;
         }
         #endregion
 
         #region Private Methods
+        private System.Windows.Media.Animation.Storyboard UDSVisibilityStoryboard(Visibility visibility)
+        {
+            var animation = new System.Windows.Media.Animation.ObjectAnimationUsingKeyFrames();
+            animation.KeyFrames.Add(new System.Windows.Media.Animation.DiscreteObjectKeyFrame(visibility, System.Windows.Media.Animation.KeyTime.FromTimeSpan(TimeSpan.Zero)));
+            System.Windows.Media.Animation.Storyboard.SetTarget(animation, lgUDS);
+            System.Windows.Media.Animation.Storyboard.SetTargetProperty(animation, new PropertyPath(UIElement.VisibilityProperty));
+            var storyboard = new System.Windows.Media.Animation.Storyboard();
+            storyboard.Children.Add(animation);
+            return storyboard;
+        }
+
         /// <summary>
         /// InitializeCRUD
         /// </summary>
