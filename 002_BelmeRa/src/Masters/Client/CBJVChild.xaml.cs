@@ -122,7 +122,7 @@ namespace BelmeRa.Masters.Client
             {
                 return;
             }
-            this.txtVoucherNo.Text = dgvTranView.GetCellValue(nRowHandle, "nVoucherNo").ToString();
+            this.txtVoucherNo.Text = dgvTranView.GetCellValue(nRowHandle, "nvoucherno").ToString();
         }
 
         /// <summary>

@@ -175,5 +175,133 @@ namespace BelmeRa.Model.Masters
             get { return _NUSED; }
             set { SetValue(ref _NUSED, value, "NUSED"); }
         }
+
+        private string _DPID;
+        [DataMember]
+        public string DPID
+        {
+            get { return _DPID; }
+            set { SetValue(ref _DPID, value, "DPID"); }
+        }
+
+        private string _DPName;
+        [DataMember]
+        public string DPName
+        {
+            get { return _DPName; }
+            set { SetValue(ref _DPName, value, "DPName"); }
+        }
+
+        private string _ICBookNumber;
+        [DataMember]
+        public string ICBookNumber
+        {
+            get { return _ICBookNumber; }
+            set { SetValue(ref _ICBookNumber, value, "ICBookNumber"); }
+        }
+
+        private string _StartNumber;
+        [DataMember]
+        public string StartNumber
+        {
+            get { return _StartNumber; }
+            set { SetValue(ref _StartNumber, value, "StartNumber"); }
+        }
+
+        private string _EndNumber;
+        [DataMember]
+        public string EndNumber
+        {
+            get { return _EndNumber; }
+            set { SetValue(ref _EndNumber, value, "EndNumber"); }
+        }
+
+        private string _RequestNo;
+        [DataMember]
+        public string RequestNo
+        {
+            get { return _RequestNo; }
+            set { SetValue(ref _RequestNo, value, "RequestNo"); }
+        }
+
+        private DateTime _RequestDate;
+        [DataMember]
+        public DateTime RequestDate
+        {
+            get { return _RequestDate; }
+            set { SetValue(ref _RequestDate, value, "RequestDate"); }
+        }
+
+        private string _Reason;
+        [DataMember]
+        public string Reason
+        {
+            get { return _Reason; }
+            set { SetValue(ref _Reason, value, "Reason"); }
+        }
+
+        private string _CIBookNumber;
+        [DataMember]
+        public string CIBookNumber
+        {
+            get { return _CIBookNumber; }
+            set { SetValue(ref _CIBookNumber, value, "CIBookNumber"); }
+        }
+
+        private string _CIStart;
+        [DataMember]
+        public string CIStart
+        {
+            get { return _CIStart; }
+            set { SetValue(ref _CIStart, value, "CIStart"); }
+        }
+
+        private string _CIEnd;
+        [DataMember]
+        public string CIEnd
+        {
+            get { return _CIEnd; }
+            set { SetValue(ref _CIEnd, value, "CIEnd"); }
+        }
+
+        private string _Status;
+        [DataMember]
+        public string Status
+        {
+            get { return _Status; }
+            set { SetValue(ref _Status, value, "Status"); }
+        }
+
+        private DateTime _DelDate;
+        [DataMember]
+        public DateTime DelDate
+        {
+            get { return _DelDate; }
+            set { SetValue(ref _DelDate, value, "DelDate"); }
+        }
+
+        private string _Remarks;
+        [DataMember]
+        public string Remarks
+        {
+            get { return _Remarks; }
+            set { SetValue(ref _Remarks, value, "Remarks"); }
+        }
+
+        private string _DrNickName;
+        [DataMember]
+        public string DrNickName
+        {
+            get { return _DrNickName; }
+            set { SetValue(ref _DrNickName, value, "DrNickName"); }
+        }
+
+        private string _CrNickName;
+        [DataMember]
+        public string CrNickName
+        {
+            get { return _CrNickName; }
+            set { SetValue(ref _CrNickName, value, "CrNickName"); }
+        }
     }
 }

@@ -15,5 +15,37 @@ namespace BelmeRa.Model.Masters
             get { return _NSERIALNO; }
             set { SetValue(ref _NSERIALNO, value, "NSERIALNO"); }
         }
+
+        private string _CLOANNO;
+        [DataMember]
+        public string CLOANNO
+        {
+            get { return _CLOANNO; }
+            set { SetValue(ref _CLOANNO, value, "CLOANNO"); }
+        }
+
+        private DateTime _DLOANDATE;
+        [DataMember]
+        public DateTime DLOANDATE
+        {
+            get { return _DLOANDATE; }
+            set { SetValue(ref _DLOANDATE, value, "DLOANDATE"); }
+        }
+
+        private decimal _NWEIGHT;
+        [DataMember]
+        public decimal NWEIGHT
+        {
+            get { return _NWEIGHT; }
+            set { SetValue(ref _NWEIGHT, value, "NWEIGHT"); }
+        }
+
+        private decimal _NAMOUNT;
+        [DataMember]
+        public decimal NAMOUNT
+        {
+            get { return _NAMOUNT; }
+            set { SetValue(ref _NAMOUNT, value, "NAMOUNT"); }
+        }
     }
 }

@@ -31,5 +31,13 @@ namespace BelmeRa.Model.Reports
             get { return _CSHOWCDSLCHGSINBILL; }
             set { SetValue(ref _CSHOWCDSLCHGSINBILL, value, "CSHOWCDSLCHGSINBILL"); }
         }
+
+        private decimal _DEP_CHARGE;
+        [DataMember]
+        public decimal DEP_CHARGE
+        {
+            get { return _DEP_CHARGE; }
+            set { SetValue(ref _DEP_CHARGE, value, "DEP_CHARGE"); }
+        }
     }
 }

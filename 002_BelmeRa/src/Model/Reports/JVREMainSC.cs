@@ -39,5 +39,45 @@ namespace BelmeRa.Model.Reports
             get { return _nvoucherno; }
             set { SetValue(ref _nvoucherno, value, "nvoucherno"); }
         }
+
+        private string _CACCOUNTCODE;
+        [DataMember]
+        public string CACCOUNTCODE
+        {
+            get { return _CACCOUNTCODE; }
+            set { SetValue(ref _CACCOUNTCODE, value, "CACCOUNTCODE"); }
+        }
+
+        private string _CACCOUNTNAME;
+        [DataMember]
+        public string CACCOUNTNAME
+        {
+            get { return _CACCOUNTNAME; }
+            set { SetValue(ref _CACCOUNTNAME, value, "CACCOUNTNAME"); }
+        }
+
+        private string _CNARRATION;
+        [DataMember]
+        public string CNARRATION
+        {
+            get { return _CNARRATION; }
+            set { SetValue(ref _CNARRATION, value, "CNARRATION"); }
+        }
+
+        private decimal _BCQty;
+        [DataMember]
+        public decimal BCQty
+        {
+            get { return _BCQty; }
+            set { SetValue(ref _BCQty, value, "BCQty"); }
+        }
+
+        private decimal _SCQty;
+        [DataMember]
+        public decimal SCQty
+        {
+            get { return _SCQty; }
+            set { SetValue(ref _SCQty, value, "SCQty"); }
+        }
     }
 }

@@ -184,5 +184,21 @@ namespace BelmeRa.Model.Reports
             get { return _nValuation; }
             set { SetValue(ref _nValuation, value, "nValuation"); }
         }
+
+        private string _CISINSYMBOL;
+        [DataMember]
+        public string CISINSYMBOL
+        {
+            get { return _CISINSYMBOL; }
+            set { SetValue(ref _CISINSYMBOL, value, "CISINSYMBOL"); }
+        }
+
+        private double _nQuantity;
+        [DataMember]
+        public double nQuantity
+        {
+            get { return _nQuantity; }
+            set { SetValue(ref _nQuantity, value, "nQuantity"); }
+        }
     }
 }

@@ -119,5 +119,21 @@ namespace BelmeRa.Model.Reports
             get { return _cAuthorizedUserName; }
             set { SetValue(ref _cAuthorizedUserName, value, "cAuthorizedUserName"); }
         }
+
+        private long _nBillMasterSlno;
+        [DataMember]
+        public long nBillMasterSlno
+        {
+            get { return _nBillMasterSlno; }
+            set { SetValue(ref _nBillMasterSlno, value, "nBillMasterSlno"); }
+        }
+
+        private string _cClientName;
+        [DataMember]
+        public string cClientName
+        {
+            get { return _cClientName; }
+            set { SetValue(ref _cClientName, value, "cClientName"); }
+        }
     }
 }

@@ -160,5 +160,165 @@ namespace BelmeRa.Model.Reports
             get { return _NBOVAL; }
             set { SetValue(ref _NBOVAL, value, "NBOVAL"); }
         }
+
+        private string _ISIN;
+        [DataMember]
+        public string ISIN
+        {
+            get { return _ISIN; }
+            set { SetValue(ref _ISIN, value, "ISIN"); }
+        }
+
+        private string _SCRIPNAME;
+        [DataMember]
+        public string SCRIPNAME
+        {
+            get { return _SCRIPNAME; }
+            set { SetValue(ref _SCRIPNAME, value, "SCRIPNAME"); }
+        }
+
+        private DateTime _TRANDATE;
+        [DataMember]
+        public DateTime TRANDATE
+        {
+            get { return _TRANDATE; }
+            set { SetValue(ref _TRANDATE, value, "TRANDATE"); }
+        }
+
+        private string _TRANTYPE;
+        [DataMember]
+        public string TRANTYPE
+        {
+            get { return _TRANTYPE; }
+            set { SetValue(ref _TRANTYPE, value, "TRANTYPE"); }
+        }
+
+        private string _NARRATION;
+        [DataMember]
+        public string NARRATION
+        {
+            get { return _NARRATION; }
+            set { SetValue(ref _NARRATION, value, "NARRATION"); }
+        }
+
+        private decimal _CREDIT;
+        [DataMember]
+        public decimal CREDIT
+        {
+            get { return _CREDIT; }
+            set { SetValue(ref _CREDIT, value, "CREDIT"); }
+        }
+
+        private decimal _DEBIT;
+        [DataMember]
+        public decimal DEBIT
+        {
+            get { return _DEBIT; }
+            set { SetValue(ref _DEBIT, value, "DEBIT"); }
+        }
+
+        private double _RUNNINGBALANCE;
+        [DataMember]
+        public double RUNNINGBALANCE
+        {
+            get { return _RUNNINGBALANCE; }
+            set { SetValue(ref _RUNNINGBALANCE, value, "RUNNINGBALANCE"); }
+        }
+
+        private decimal _Closing_Bal;
+        [DataMember]
+        public decimal Closing_Bal
+        {
+            get { return _Closing_Bal; }
+            set { SetValue(ref _Closing_Bal, value, "Closing_Bal"); }
+        }
+
+        private decimal _Closing_Rate;
+        [DataMember]
+        public decimal Closing_Rate
+        {
+            get { return _Closing_Rate; }
+            set { SetValue(ref _Closing_Rate, value, "Closing_Rate"); }
+        }
+
+        private decimal _Closing_Value;
+        [DataMember]
+        public decimal Closing_Value
+        {
+            get { return _Closing_Value; }
+            set { SetValue(ref _Closing_Value, value, "Closing_Value"); }
+        }
+
+        private DateTime _DTRANDATE;
+        [DataMember]
+        public DateTime DTRANDATE
+        {
+            get { return _DTRANDATE; }
+            set { SetValue(ref _DTRANDATE, value, "DTRANDATE"); }
+        }
+
+        private string _CDESCRIPTION;
+        [DataMember]
+        public string CDESCRIPTION
+        {
+            get { return _CDESCRIPTION; }
+            set { SetValue(ref _CDESCRIPTION, value, "CDESCRIPTION"); }
+        }
+
+        private decimal _NDEBIT;
+        [DataMember]
+        public decimal NDEBIT
+        {
+            get { return _NDEBIT; }
+            set { SetValue(ref _NDEBIT, value, "NDEBIT"); }
+        }
+
+        private decimal _NCREDIT;
+        [DataMember]
+        public decimal NCREDIT
+        {
+            get { return _NCREDIT; }
+            set { SetValue(ref _NCREDIT, value, "NCREDIT"); }
+        }
+
+        private string _CTRANTYPE;
+        [DataMember]
+        public string CTRANTYPE
+        {
+            get { return _CTRANTYPE; }
+            set { SetValue(ref _CTRANTYPE, value, "CTRANTYPE"); }
+        }
+
+        private string _CNARRATION;
+        [DataMember]
+        public string CNARRATION
+        {
+            get { return _CNARRATION; }
+            set { SetValue(ref _CNARRATION, value, "CNARRATION"); }
+        }
+
+        private decimal _NDRQTY;
+        [DataMember]
+        public decimal NDRQTY
+        {
+            get { return _NDRQTY; }
+            set { SetValue(ref _NDRQTY, value, "NDRQTY"); }
+        }
+
+        private decimal _NCRQTY;
+        [DataMember]
+        public decimal NCRQTY
+        {
+            get { return _NCRQTY; }
+            set { SetValue(ref _NCRQTY, value, "NCRQTY"); }
+        }
+
+        private decimal _NRATE;
+        [DataMember]
+        public decimal NRATE
+        {
+            get { return _NRATE; }
+            set { SetValue(ref _NRATE, value, "NRATE"); }
+        }
     }
 }
