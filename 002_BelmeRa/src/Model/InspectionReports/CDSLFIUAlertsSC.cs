@@ -167,5 +167,37 @@ namespace BelmeRa.Model.InspectionReports
             get { return _CGSTNO; }
             set { SetValue(ref _CGSTNO, value, "CGSTNO"); }
         }
+
+        private string _CBENEFICIARYNAME;
+        [DataMember]
+        public string CBENEFICIARYNAME
+        {
+            get { return _CBENEFICIARYNAME; }
+            set { SetValue(ref _CBENEFICIARYNAME, value, "CBENEFICIARYNAME"); }
+        }
+
+        private string _CUCC;
+        [DataMember]
+        public string CUCC
+        {
+            get { return _CUCC; }
+            set { SetValue(ref _CUCC, value, "CUCC"); }
+        }
+
+        private string _CDPSTATUS;
+        [DataMember]
+        public string CDPSTATUS
+        {
+            get { return _CDPSTATUS; }
+            set { SetValue(ref _CDPSTATUS, value, "CDPSTATUS"); }
+        }
+
+        private string _CPANNO;
+        [DataMember]
+        public string CPANNO
+        {
+            get { return _CPANNO; }
+            set { SetValue(ref _CPANNO, value, "CPANNO"); }
+        }
     }
 }

@@ -111,5 +111,29 @@ namespace BelmeRa.Model.MISReports
             get { return _LEDGERVALUATIONONLEDGER; }
             set { SetValue(ref _LEDGERVALUATIONONLEDGER, value, "LEDGERVALUATIONONLEDGER"); }
         }
+
+        private string _CISIN;
+        [DataMember]
+        public string CISIN
+        {
+            get { return _CISIN; }
+            set { SetValue(ref _CISIN, value, "CISIN"); }
+        }
+
+        private string _CISINNAME;
+        [DataMember]
+        public string CISINNAME
+        {
+            get { return _CISINNAME; }
+            set { SetValue(ref _CISINNAME, value, "CISINNAME"); }
+        }
+
+        private decimal _NQUANTITY;
+        [DataMember]
+        public decimal NQUANTITY
+        {
+            get { return _NQUANTITY; }
+            set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
+        }
     }
 }

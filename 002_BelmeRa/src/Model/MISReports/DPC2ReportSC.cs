@@ -87,5 +87,13 @@ namespace BelmeRa.Model.MISReports
             get { return _NCOUNT; }
             set { SetValue(ref _NCOUNT, value, "NCOUNT"); }
         }
+
+        private string _CCUSTOMERSTATUS;
+        [DataMember]
+        public string CCUSTOMERSTATUS
+        {
+            get { return _CCUSTOMERSTATUS; }
+            set { SetValue(ref _CCUSTOMERSTATUS, value, "CCUSTOMERSTATUS"); }
+        }
     }
 }

@@ -207,5 +207,77 @@ namespace BelmeRa.Model.MISReports
             get { return _CVEHICLENO; }
             set { SetValue(ref _CVEHICLENO, value, "CVEHICLENO"); }
         }
+
+        private string _CBRANCHNAME;
+        [DataMember]
+        public string CBRANCHNAME
+        {
+            get { return _CBRANCHNAME; }
+            set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
+        }
+
+        private string _CFAMILYNAME;
+        [DataMember]
+        public string CFAMILYNAME
+        {
+            get { return _CFAMILYNAME; }
+            set { SetValue(ref _CFAMILYNAME, value, "CFAMILYNAME"); }
+        }
+
+        private string _CREFERENCENO;
+        [DataMember]
+        public string CREFERENCENO
+        {
+            get { return _CREFERENCENO; }
+            set { SetValue(ref _CREFERENCENO, value, "CREFERENCENO"); }
+        }
+
+        private string _CADDRESS1;
+        [DataMember]
+        public string CADDRESS1
+        {
+            get { return _CADDRESS1; }
+            set { SetValue(ref _CADDRESS1, value, "CADDRESS1"); }
+        }
+
+        private string _CADDRESS2;
+        [DataMember]
+        public string CADDRESS2
+        {
+            get { return _CADDRESS2; }
+            set { SetValue(ref _CADDRESS2, value, "CADDRESS2"); }
+        }
+
+        private string _CADDRESS3;
+        [DataMember]
+        public string CADDRESS3
+        {
+            get { return _CADDRESS3; }
+            set { SetValue(ref _CADDRESS3, value, "CADDRESS3"); }
+        }
+
+        private string _CMOBILENO;
+        [DataMember]
+        public string CMOBILENO
+        {
+            get { return _CMOBILENO; }
+            set { SetValue(ref _CMOBILENO, value, "CMOBILENO"); }
+        }
+
+        private string _CFAXNO;
+        [DataMember]
+        public string CFAXNO
+        {
+            get { return _CFAXNO; }
+            set { SetValue(ref _CFAXNO, value, "CFAXNO"); }
+        }
+
+        private string _CEMAIL;
+        [DataMember]
+        public string CEMAIL
+        {
+            get { return _CEMAIL; }
+            set { SetValue(ref _CEMAIL, value, "CEMAIL"); }
+        }
     }
 }

@@ -143,5 +143,61 @@ namespace BelmeRa.Model.MISReports
             get { return _NHOLDINGSTOT; }
             set { SetValue(ref _NHOLDINGSTOT, value, "NHOLDINGSTOT"); }
         }
+
+        private int _NSLNO;
+        [DataMember]
+        public int NSLNO
+        {
+            get { return _NSLNO; }
+            set { SetValue(ref _NSLNO, value, "NSLNO"); }
+        }
+
+        private DateTime _DTRANSACTIONDATE;
+        [DataMember]
+        public DateTime DTRANSACTIONDATE
+        {
+            get { return _DTRANSACTIONDATE; }
+            set { SetValue(ref _DTRANSACTIONDATE, value, "DTRANSACTIONDATE"); }
+        }
+
+        private DateTime _DFROMDATE;
+        [DataMember]
+        public DateTime DFROMDATE
+        {
+            get { return _DFROMDATE; }
+            set { SetValue(ref _DFROMDATE, value, "DFROMDATE"); }
+        }
+
+        private DateTime _DTODATE;
+        [DataMember]
+        public DateTime DTODATE
+        {
+            get { return _DTODATE; }
+            set { SetValue(ref _DTODATE, value, "DTODATE"); }
+        }
+
+        private string _CBROKERID;
+        [DataMember]
+        public string CBROKERID
+        {
+            get { return _CBROKERID; }
+            set { SetValue(ref _CBROKERID, value, "CBROKERID"); }
+        }
+
+        private string _CHOLDERNAME;
+        [DataMember]
+        public string CHOLDERNAME
+        {
+            get { return _CHOLDERNAME; }
+            set { SetValue(ref _CHOLDERNAME, value, "CHOLDERNAME"); }
+        }
+
+        private int _NFIRMNUMBER;
+        [DataMember]
+        public int NFIRMNUMBER
+        {
+            get { return _NFIRMNUMBER; }
+            set { SetValue(ref _NFIRMNUMBER, value, "NFIRMNUMBER"); }
+        }
     }
 }

@@ -127,5 +127,61 @@ namespace BelmeRa.Model.MISReports
             get { return _CSECURITYNAME; }
             set { SetValue(ref _CSECURITYNAME, value, "CSECURITYNAME"); }
         }
+
+        private string _CCLIENTID;
+        [DataMember]
+        public string CCLIENTID
+        {
+            get { return _CCLIENTID; }
+            set { SetValue(ref _CCLIENTID, value, "CCLIENTID"); }
+        }
+
+        private string _CDRNNO;
+        [DataMember]
+        public string CDRNNO
+        {
+            get { return _CDRNNO; }
+            set { SetValue(ref _CDRNNO, value, "CDRNNO"); }
+        }
+
+        private string _CISIN;
+        [DataMember]
+        public string CISIN
+        {
+            get { return _CISIN; }
+            set { SetValue(ref _CISIN, value, "CISIN"); }
+        }
+
+        private decimal _NQUANTITY;
+        [DataMember]
+        public decimal NQUANTITY
+        {
+            get { return _NQUANTITY; }
+            set { SetValue(ref _NQUANTITY, value, "NQUANTITY"); }
+        }
+
+        private DateTime? _DSETUPDATE;
+        [DataMember]
+        public DateTime? DSETUPDATE
+        {
+            get { return _DSETUPDATE; }
+            set { SetValue(ref _DSETUPDATE, value, "DSETUPDATE"); }
+        }
+
+        private DateTime? _DCONFIRMATIONDATE;
+        [DataMember]
+        public DateTime? DCONFIRMATIONDATE
+        {
+            get { return _DCONFIRMATIONDATE; }
+            set { SetValue(ref _DCONFIRMATIONDATE, value, "DCONFIRMATIONDATE"); }
+        }
+
+        private string _CREMARKS;
+        [DataMember]
+        public string CREMARKS
+        {
+            get { return _CREMARKS; }
+            set { SetValue(ref _CREMARKS, value, "CREMARKS"); }
+        }
     }
 }

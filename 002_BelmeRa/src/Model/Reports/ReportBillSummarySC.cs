@@ -95,5 +95,21 @@ namespace BelmeRa.Model.Reports
             get { return _NBALANCEAMOUNT; }
             set { SetValue(ref _NBALANCEAMOUNT, value, "NBALANCEAMOUNT"); }
         }
+
+        private string _CFAMILYCODE;
+        [DataMember]
+        public string CFAMILYCODE
+        {
+            get { return _CFAMILYCODE; }
+            set { SetValue(ref _CFAMILYCODE, value, "CFAMILYCODE"); }
+        }
+
+        private string _CFEESDESCRIPTION;
+        [DataMember]
+        public string CFEESDESCRIPTION
+        {
+            get { return _CFEESDESCRIPTION; }
+            set { SetValue(ref _CFEESDESCRIPTION, value, "CFEESDESCRIPTION"); }
+        }
     }
 }

@@ -263,5 +263,93 @@ namespace BelmeRa.Model.Reports
             get { return _DLASTDATETIME; }
             set { SetValue(ref _DLASTDATETIME, value, "DLASTDATETIME"); }
         }
+
+        private string _CDPID;
+        [DataMember]
+        public string CDPID
+        {
+            get { return _CDPID; }
+            set { SetValue(ref _CDPID, value, "CDPID"); }
+        }
+
+        private string _CDPNAME;
+        [DataMember]
+        public string CDPNAME
+        {
+            get { return _CDPNAME; }
+            set { SetValue(ref _CDPNAME, value, "CDPNAME"); }
+        }
+
+        private string _CBRANCHNAME;
+        [DataMember]
+        public string CBRANCHNAME
+        {
+            get { return _CBRANCHNAME; }
+            set { SetValue(ref _CBRANCHNAME, value, "CBRANCHNAME"); }
+        }
+
+        private string _CGROUPNAME;
+        [DataMember]
+        public string CGROUPNAME
+        {
+            get { return _CGROUPNAME; }
+            set { SetValue(ref _CGROUPNAME, value, "CGROUPNAME"); }
+        }
+
+        private string _CFAMILYNAME;
+        [DataMember]
+        public string CFAMILYNAME
+        {
+            get { return _CFAMILYNAME; }
+            set { SetValue(ref _CFAMILYNAME, value, "CFAMILYNAME"); }
+        }
+
+        private string _CCLIENTSTATUS;
+        [DataMember]
+        public string CCLIENTSTATUS
+        {
+            get { return _CCLIENTSTATUS; }
+            set { SetValue(ref _CCLIENTSTATUS, value, "CCLIENTSTATUS"); }
+        }
+
+        private decimal _NFREEBAL;
+        [DataMember]
+        public decimal NFREEBAL
+        {
+            get { return _NFREEBAL; }
+            set { SetValue(ref _NFREEBAL, value, "NFREEBAL"); }
+        }
+
+        private decimal _NVALUE;
+        [DataMember]
+        public decimal NVALUE
+        {
+            get { return _NVALUE; }
+            set { SetValue(ref _NVALUE, value, "NVALUE"); }
+        }
+
+        private DateTime _DSTARTDATE;
+        [DataMember]
+        public DateTime DSTARTDATE
+        {
+            get { return _DSTARTDATE; }
+            set { SetValue(ref _DSTARTDATE, value, "DSTARTDATE"); }
+        }
+
+        private DateTime _DEXPIRYDATE;
+        [DataMember]
+        public DateTime DEXPIRYDATE
+        {
+            get { return _DEXPIRYDATE; }
+            set { SetValue(ref _DEXPIRYDATE, value, "DEXPIRYDATE"); }
+        }
+
+        private string _CPAN;
+        [DataMember]
+        public string CPAN
+        {
+            get { return _CPAN; }
+            set { SetValue(ref _CPAN, value, "CPAN"); }
+        }
     }
 }

@@ -39,5 +39,29 @@ namespace BelmeRa.Model.Reports
             get { return _CREMAKS; }
             set { SetValue(ref _CREMAKS, value, "CREMAKS"); }
         }
+
+        private string _CCLIENTBOID;
+        [DataMember]
+        public string CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
+        private string _CCLIENTNAME;
+        [DataMember]
+        public string CCLIENTNAME
+        {
+            get { return _CCLIENTNAME; }
+            set { SetValue(ref _CCLIENTNAME, value, "CCLIENTNAME"); }
+        }
+
+        private string _CSTATUS;
+        [DataMember]
+        public string CSTATUS
+        {
+            get { return _CSTATUS; }
+            set { SetValue(ref _CSTATUS, value, "CSTATUS"); }
+        }
     }
 }

@@ -599,5 +599,45 @@ namespace BelmeRa.Model.Reports.Main_Reports
             get { return _Column79; }
             set { SetValue(ref _Column79, value, "Column79"); }
         }
+
+        private string _ItemName;
+        [DataMember]
+        public string ItemName
+        {
+            get { return _ItemName; }
+            set { SetValue(ref _ItemName, value, "ItemName"); }
+        }
+
+        private decimal _Amount;
+        [DataMember]
+        public decimal Amount
+        {
+            get { return _Amount; }
+            set { SetValue(ref _Amount, value, "Amount"); }
+        }
+
+        private decimal _FinalBalance;
+        [DataMember]
+        public decimal FinalBalance
+        {
+            get { return _FinalBalance; }
+            set { SetValue(ref _FinalBalance, value, "FinalBalance"); }
+        }
+
+        private string _Target;
+        [DataMember]
+        public string Target
+        {
+            get { return _Target; }
+            set { SetValue(ref _Target, value, "Target"); }
+        }
+
+        private string _AckNo;
+        [DataMember]
+        public string AckNo
+        {
+            get { return _AckNo; }
+            set { SetValue(ref _AckNo, value, "AckNo"); }
+        }
     }
 }

@@ -167,5 +167,37 @@ namespace BelmeRa.Model.Reports.Main_Reports
             get { return _CSETTLEMENTNO; }
             set { SetValue(ref _CSETTLEMENTNO, value, "CSETTLEMENTNO"); }
         }
+
+        private string _CDPNAME;
+        [DataMember]
+        public string CDPNAME
+        {
+            get { return _CDPNAME; }
+            set { SetValue(ref _CDPNAME, value, "CDPNAME"); }
+        }
+
+        private string _CSLIPNO;
+        [DataMember]
+        public string CSLIPNO
+        {
+            get { return _CSLIPNO; }
+            set { SetValue(ref _CSLIPNO, value, "CSLIPNO"); }
+        }
+
+        private string _CTRANSCODE;
+        [DataMember]
+        public string CTRANSCODE
+        {
+            get { return _CTRANSCODE; }
+            set { SetValue(ref _CTRANSCODE, value, "CTRANSCODE"); }
+        }
+
+        private string _CPOASTATUS;
+        [DataMember]
+        public string CPOASTATUS
+        {
+            get { return _CPOASTATUS; }
+            set { SetValue(ref _CPOASTATUS, value, "CPOASTATUS"); }
+        }
     }
 }
