@@ -247,5 +247,29 @@ namespace BelmeRa.Model.Transactions
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
+
+        private string _CISINNAME;
+        [DataMember]
+        public string CISINNAME
+        {
+            get { return _CISINNAME; }
+            set { SetValue(ref _CISINNAME, value, "CISINNAME"); }
+        }
+
+        private int _NCLOSINGRATE;
+        [DataMember]
+        public int NCLOSINGRATE
+        {
+            get { return _NCLOSINGRATE; }
+            set { SetValue(ref _NCLOSINGRATE, value, "NCLOSINGRATE"); }
+        }
+
+        private int? _OTOTALISINQTY;
+        [DataMember]
+        public int? OTOTALISINQTY
+        {
+            get { return _OTOTALISINQTY; }
+            set { SetValue(ref _OTOTALISINQTY, value, "OTOTALISINQTY"); }
+        }
     }
 }

@@ -519,5 +519,117 @@ namespace BelmeRa.Model.Transactions
             get { return _NSUBTRANSACTION; }
             set { SetValue(ref _NSUBTRANSACTION, value, "NSUBTRANSACTION"); }
         }
+
+        private bool _IMATCH;
+        [DataMember]
+        public bool IMATCH
+        {
+            get { return _IMATCH; }
+            set { SetValue(ref _IMATCH, value, "IMATCH"); }
+        }
+
+        private bool _ISELECT;
+        [DataMember]
+        public bool ISELECT
+        {
+            get { return _ISELECT; }
+            set { SetValue(ref _ISELECT, value, "ISELECT"); }
+        }
+
+        private int _IAVAILQT;
+        [DataMember]
+        public int IAVAILQT
+        {
+            get { return _IAVAILQT; }
+            set { SetValue(ref _IAVAILQT, value, "IAVAILQT"); }
+        }
+
+        private int _IDPQTY;
+        [DataMember]
+        public int IDPQTY
+        {
+            get { return _IDPQTY; }
+            set { SetValue(ref _IDPQTY, value, "IDPQTY"); }
+        }
+
+        private int _IORDQTY;
+        [DataMember]
+        public int IORDQTY
+        {
+            get { return _IORDQTY; }
+            set { SetValue(ref _IORDQTY, value, "IORDQTY"); }
+        }
+
+        private int _ISETTQTY;
+        [DataMember]
+        public int ISETTQTY
+        {
+            get { return _ISETTQTY; }
+            set { SetValue(ref _ISETTQTY, value, "ISETTQTY"); }
+        }
+
+        private int _IHQTY;
+        [DataMember]
+        public int IHQTY
+        {
+            get { return _IHQTY; }
+            set { SetValue(ref _IHQTY, value, "IHQTY"); }
+        }
+
+        private int _IPFQTY;
+        [DataMember]
+        public int IPFQTY
+        {
+            get { return _IPFQTY; }
+            set { SetValue(ref _IPFQTY, value, "IPFQTY"); }
+        }
+
+        private int _IRQTY;
+        [DataMember]
+        public int IRQTY
+        {
+            get { return _IRQTY; }
+            set { SetValue(ref _IRQTY, value, "IRQTY"); }
+        }
+
+        private string _ACK_HIDDEN_COLUMN_1;
+        [DataMember]
+        public string ACK_HIDDEN_COLUMN_1
+        {
+            get { return _ACK_HIDDEN_COLUMN_1; }
+            set { SetValue(ref _ACK_HIDDEN_COLUMN_1, value, "ACK_HIDDEN_COLUMN_1"); }
+        }
+
+        private string _ACK_HIDDEN_COLUMN_2;
+        [DataMember]
+        public string ACK_HIDDEN_COLUMN_2
+        {
+            get { return _ACK_HIDDEN_COLUMN_2; }
+            set { SetValue(ref _ACK_HIDDEN_COLUMN_2, value, "ACK_HIDDEN_COLUMN_2"); }
+        }
+
+        private string _CSELECTISIN;
+        [DataMember]
+        public string CSELECTISIN
+        {
+            get { return _CSELECTISIN; }
+            set { SetValue(ref _CSELECTISIN, value, "CSELECTISIN"); }
+        }
+
+        private string _CSELECTISINNAME;
+        [DataMember]
+        public string CSELECTISINNAME
+        {
+            get { return _CSELECTISINNAME; }
+            set { SetValue(ref _CSELECTISINNAME, value, "CSELECTISINNAME"); }
+        }
+
+        private int _NCMPRICE;
+        [DataMember]
+        public int NCMPRICE
+        {
+            get { return _NCMPRICE; }
+            set { SetValue(ref _NCMPRICE, value, "NCMPRICE"); }
+        }
     }
 }

@@ -1231,5 +1231,141 @@ namespace BelmeRa.Model.Transactions
             get { return _DGCFBHoldingQty; }
             set { SetValue(ref _DGCFBHoldingQty, value, "DGCFBHoldingQty"); }
         }
+
+        private string _TRANSACTIONTYPE;
+        [DataMember]
+        public string TRANSACTIONTYPE
+        {
+            get { return _TRANSACTIONTYPE; }
+            set { SetValue(ref _TRANSACTIONTYPE, value, "TRANSACTIONTYPE"); }
+        }
+
+        private string _SLIPTRANSACTIONTYPE;
+        [DataMember]
+        public string SLIPTRANSACTIONTYPE
+        {
+            get { return _SLIPTRANSACTIONTYPE; }
+            set { SetValue(ref _SLIPTRANSACTIONTYPE, value, "SLIPTRANSACTIONTYPE"); }
+        }
+
+        private string _DPTRANTYPE;
+        [DataMember]
+        public string DPTRANTYPE
+        {
+            get { return _DPTRANTYPE; }
+            set { SetValue(ref _DPTRANTYPE, value, "DPTRANTYPE"); }
+        }
+
+        private string _CERTIFICATENO;
+        [DataMember]
+        public string CERTIFICATENO
+        {
+            get { return _CERTIFICATENO; }
+            set { SetValue(ref _CERTIFICATENO, value, "CERTIFICATENO"); }
+        }
+
+        private string _SEGMENT;
+        [DataMember]
+        public string SEGMENT
+        {
+            get { return _SEGMENT; }
+            set { SetValue(ref _SEGMENT, value, "SEGMENT"); }
+        }
+
+        private string _CLPPDPFLAG;
+        [DataMember]
+        public string CLPPDPFLAG
+        {
+            get { return _CLPPDPFLAG; }
+            set { SetValue(ref _CLPPDPFLAG, value, "CLPPDPFLAG"); }
+        }
+
+        private string _PHYSICALDEMATFLAG;
+        [DataMember]
+        public string PHYSICALDEMATFLAG
+        {
+            get { return _PHYSICALDEMATFLAG; }
+            set { SetValue(ref _PHYSICALDEMATFLAG, value, "PHYSICALDEMATFLAG"); }
+        }
+
+        private string _TAKEOVERFLAG;
+        [DataMember]
+        public string TAKEOVERFLAG
+        {
+            get { return _TAKEOVERFLAG; }
+            set { SetValue(ref _TAKEOVERFLAG, value, "TAKEOVERFLAG"); }
+        }
+
+        private string _CAPLEDGERFOLIO;
+        [DataMember]
+        public string CAPLEDGERFOLIO
+        {
+            get { return _CAPLEDGERFOLIO; }
+            set { SetValue(ref _CAPLEDGERFOLIO, value, "CAPLEDGERFOLIO"); }
+        }
+
+        private string _SLIPBATCHNO;
+        [DataMember]
+        public string SLIPBATCHNO
+        {
+            get { return _SLIPBATCHNO; }
+            set { SetValue(ref _SLIPBATCHNO, value, "SLIPBATCHNO"); }
+        }
+
+        private string _SLIPNO;
+        [DataMember]
+        public string SLIPNO
+        {
+            get { return _SLIPNO; }
+            set { SetValue(ref _SLIPNO, value, "SLIPNO"); }
+        }
+
+        private string _LISTKEY;
+        [DataMember]
+        public string LISTKEY
+        {
+            get { return _LISTKEY; }
+            set { SetValue(ref _LISTKEY, value, "LISTKEY"); }
+        }
+
+        private string _ENTEREDBY;
+        [DataMember]
+        public string ENTEREDBY
+        {
+            get { return _ENTEREDBY; }
+            set { SetValue(ref _ENTEREDBY, value, "ENTEREDBY"); }
+        }
+
+        private int _NOOFSHARES;
+        [DataMember]
+        public int NOOFSHARES
+        {
+            get { return _NOOFSHARES; }
+            set { SetValue(ref _NOOFSHARES, value, "NOOFSHARES"); }
+        }
+
+        private string _DISPATCHMODE;
+        [DataMember]
+        public string DISPATCHMODE
+        {
+            get { return _DISPATCHMODE; }
+            set { SetValue(ref _DISPATCHMODE, value, "DISPATCHMODE"); }
+        }
+
+        private string _RMKS;
+        [DataMember]
+        public string RMKS
+        {
+            get { return _RMKS; }
+            set { SetValue(ref _RMKS, value, "RMKS"); }
+        }
+
+        private int _UNITS;
+        [DataMember]
+        public int UNITS
+        {
+            get { return _UNITS; }
+            set { SetValue(ref _UNITS, value, "UNITS"); }
+        }
     }
 }
