@@ -47,7 +47,7 @@ namespace BelmeRa
 							{
 								string userName = ApplicationSettings.AppSettings["SFTPUserName"].ToString();
 								string password = ApplicationSettings.AppSettings["SFTPPassword"].ToString();
-								int portnumber = Convert.ToInt16(ApplicationSettings.AppSettings["SFTPPassword"]);
+								int portnumber = Convert.ToInt16(ApplicationSettings.AppSettings["NSFTPPORT"]);
 								string destinationDirectory = ApplicationSettings.AppSettings["sFTPodeDirectory"].ToString();
 								string hostKey = ApplicationSettings.AppSettings["sFTPHostKey"].ToString();
 
