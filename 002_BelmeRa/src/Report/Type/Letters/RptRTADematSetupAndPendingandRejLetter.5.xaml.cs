@@ -134,6 +134,7 @@ namespace BelmeRa.Report.Type.Letters
             _dgvRTAEntryView = new UDSControl();
             lgUDS.Children.Add(_dgvRTAEntryView);
             lgMain.Children.Add(lgUDS);
+            Resources.Add("panel", new ControlSettings());
             // The UDS panel's open and close, which UpdateUDSSelection begins as the slider switches.
             Resources.Add("slideOpen", UDSVisibilityStoryboard(Visibility.Visible));
             Resources.Add("slideClose", UDSVisibilityStoryboard(Visibility.Collapsed));
