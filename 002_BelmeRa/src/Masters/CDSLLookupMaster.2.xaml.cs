@@ -61,6 +61,7 @@ namespace BelmeRa.Masters
 		/// </summary>
 		public void InitializeComponent()
 		{
+			Resources.Add("MasterCDSL", new ControlSettings());
 			_BackStageHeader = new MyBackStage();
 			_BackStageHeader.SelectedTabChanged += CdslTabitemMenu_SelectedTabChanged;
 			UserContent = _BackStageHeader;
