@@ -83,7 +83,7 @@ namespace BelmeRa.Transactions
             return Param;
         }
         /// <summary>
-        /// Fills the pledgor fields (CPLEDGORBOID). A null client clears them.
+        /// Fills the pledgee BOID (CPLEDGEEBOID). A null client clears it.
         /// </summary>
         private void Set_Client_Pledgee_TextBox(ClientDetailsSC obj)
         {
@@ -91,20 +91,20 @@ namespace BelmeRa.Transactions
             {
                 if (obj != null)
                 {
-                    PledgeData.CPLEDGORBOID = obj.CCLIENTBOID;//Pledgor
+                    PledgeData.CPLEDGEEBOID = obj.CCLIENTBOID;//Pledgee
                     PledgeData.CCLIENTNAME = obj.CCLIENTNAME;
                     PledgeData.CFEESCODE = obj.CFEESCODE;
                 }
                 else
                 {
-                    PledgeData.CPLEDGORBOID = null;//Pledgor
+                    PledgeData.CPLEDGEEBOID = null;//Pledgee
                     PledgeData.CCLIENTNAME = null;
                     PledgeData.CFEESCODE = null;
                 }
             }
         }
         /// <summary>
-        /// Fills the pledgee fields and shows the BOID in txtPledgorBoid. A null client clears the
+        /// Fills the pledgor BOID (CPLEDGORBOID) and shows it in txtPledgorBoid. A null client clears the
         /// fields but leaves the text box as it was. Both setters write CFEESCODE, so the last
         /// client picked wins.
         /// </summary>
@@ -114,14 +114,14 @@ namespace BelmeRa.Transactions
             {
                 if (obj != null)
                 {
-                    PledgeData.CPLEDGEEBOID = obj.CCLIENTBOID;//Pledgee
+                    PledgeData.CPLEDGORBOID = obj.CCLIENTBOID;//Pledgor
                     PledgeData.CPLEDGENAME = obj.CCLIENTNAME;
                     PledgeData.CFEESCODE = obj.CFEESCODE;
-                    txtPledgorBoid.Text = PledgeData.CPLEDGEEBOID;
+                    txtPledgorBoid.Text = PledgeData.CPLEDGORBOID;
                 }
                 else
                 {
-                    PledgeData.CPLEDGEEBOID = null;//Pledgee
+                    PledgeData.CPLEDGORBOID = null;//Pledgor
                     PledgeData.CPLEDGENAME = null;
                     PledgeData.CFEESCODE = null;
                 }
