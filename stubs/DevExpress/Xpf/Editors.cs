@@ -138,9 +138,9 @@ namespace DevExpress.Xpf.Editors
         public static readonly DependencyProperty IsPopupOpenProperty = DependencyProperty.Register("IsPopupOpen", typeof(bool), typeof(PopupBaseEdit));
         public bool IsPopupOpen { get { return (bool)GetValue(IsPopupOpenProperty); } set { SetValue(IsPopupOpenProperty, value); } }
     }
-    public class LookUpEditBase : PopupBaseEdit
+    public class LookUpEditBase : PopupBaseEdit, IListEdit
     {
-        public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(LookUpEditBase), new PropertyMetadata(null, (d, e) => ((LookUpEditBase)d).OnEditValueChanged(((LookUpEditBase)d).EditValue, ((LookUpEditBase)d).EditValue)));
+        public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(LookUpEditBase), new PropertyMetadata(null, ListItems.OnItemsSourceChanged));
         public IEnumerable ItemsSource { get { return (IEnumerable)GetValue(ItemsSourceProperty); } set { SetValue(ItemsSourceProperty, value); } }
         public static readonly DependencyProperty DisplayMemberProperty = DependencyProperty.Register("DisplayMember", typeof(string), typeof(LookUpEditBase));
         public string DisplayMember { get { return (string)GetValue(DisplayMemberProperty); } set { SetValue(DisplayMemberProperty, value); } }
@@ -154,9 +154,9 @@ namespace DevExpress.Xpf.Editors
         public bool? IncrementalFiltering { get { return (bool?)GetValue(IncrementalFilteringProperty); } set { SetValue(IncrementalFilteringProperty, value); } }
         public static readonly DependencyProperty FilterConditionProperty = DependencyProperty.Register("FilterCondition", typeof(FilterCondition?), typeof(LookUpEditBase));
         public FilterCondition? FilterCondition { get { return (FilterCondition?)GetValue(FilterConditionProperty); } set { SetValue(FilterConditionProperty, value); } }
-        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(LookUpEditBase), new PropertyMetadata(-1, (d, e) => { LookUpEditBase edit = (LookUpEditBase)d; IList items = ListItems.Of(edit.ItemsSource, edit.Items); int index = (int)e.NewValue; edit.Select(index >= 0 && index < items.Count ? index : -1, index >= 0 && index < items.Count ? items[index] : null, true, (int)e.OldValue, edit.EditValue); }));
+        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(LookUpEditBase), new PropertyMetadata(-1, ListItems.OnSelectedIndexChanged));
         public int SelectedIndex { get { return (int)GetValue(SelectedIndexProperty); } set { SetValue(SelectedIndexProperty, value); } }
-        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(LookUpEditBase), new PropertyMetadata(null, (d, e) => { LookUpEditBase edit = (LookUpEditBase)d; edit.Select(ListItems.Of(edit.ItemsSource, edit.Items).IndexOf(e.NewValue), e.NewValue, true, edit.SelectedIndex, edit.EditValue); }));
+        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(LookUpEditBase), new PropertyMetadata(null, ListItems.OnSelectedItemChanged));
         public object SelectedItem { get { return (object)GetValue(SelectedItemProperty); } set { SetValue(SelectedItemProperty, value); } }
         public static readonly DependencyProperty StyleSettingsProperty = DependencyProperty.Register("StyleSettings", typeof(BaseEditStyleSettings), typeof(LookUpEditBase));
         public BaseEditStyleSettings StyleSettings { get { return (BaseEditStyleSettings)GetValue(StyleSettingsProperty); } set { SetValue(StyleSettingsProperty, value); } }
@@ -168,18 +168,9 @@ namespace DevExpress.Xpf.Editors
         public ObservableCollection<object> Items { get; } = new ObservableCollection<object>();
         public event RoutedEventHandler SelectedIndexChanged;
         private bool selecting;
-        /// <summary>As DevExpress, SelectedIndex, SelectedItem and EditValue stay in step whichever is set: an index or an item selects that item and sets EditValue to its
-        /// ValueMember value (the item itself without a ValueMember); a value, or a new list, selects the item that has that value, or none. Each change event is raised once, after all three are set.</summary>
-        private void Select(int index, object item, bool setValue, int oldIndex, object oldValue)
-        {
-            if (selecting) return;
-            selecting = true;
-            SelectedIndex = index; SelectedItem = item; if (setValue) EditValue = ListItems.ValueOf(item, ValueMember);
-            selecting = false;
-            if (!Equals(oldValue, EditValue)) base.OnEditValueChanged(oldValue, EditValue);
-            if (oldIndex != index && SelectedIndexChanged != null) SelectedIndexChanged(this, new RoutedEventArgs());
-        }
-        protected override void OnEditValueChanged(object oldValue, object newValue) { IList items = ListItems.Of(ItemsSource, Items); int index = ListItems.IndexOfValue(items, newValue, ValueMember); Select(index, index >= 0 ? items[index] : null, false, SelectedIndex, oldValue); }
+        bool IListEdit.Selecting { get { return selecting; } set { selecting = value; } }
+        void IListEdit.RaiseChanged(object oldValue, bool indexChanged) { if (!Equals(oldValue, EditValue)) base.OnEditValueChanged(oldValue, EditValue); if (indexChanged && SelectedIndexChanged != null) SelectedIndexChanged(this, new RoutedEventArgs()); }
+        protected override void OnEditValueChanged(object oldValue, object newValue) { ListItems.SelectValue(this, oldValue, newValue); }
         /// <summary>Fills the editor's items with the values of enum T.</summary>
         public static void SetupComboBoxEnumItemSource<T, U>(LookUpEditBase edit) { edit.ItemsSource = Enum.GetValues(typeof(T)); }
     }
@@ -227,9 +218,9 @@ namespace DevExpress.Xpf.Editors
         public event RoutedEventHandler Checked;
         public event RoutedEventHandler Unchecked;
     }
-    public class ListBoxEdit : BaseEdit
+    public class ListBoxEdit : BaseEdit, IListEdit
     {
-        public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(ListBoxEdit), new PropertyMetadata(null, (d, e) => ((ListBoxEdit)d).OnEditValueChanged(((ListBoxEdit)d).EditValue, ((ListBoxEdit)d).EditValue)));
+        public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(IEnumerable), typeof(ListBoxEdit), new PropertyMetadata(null, ListItems.OnItemsSourceChanged));
         public IEnumerable ItemsSource { get { return (IEnumerable)GetValue(ItemsSourceProperty); } set { SetValue(ItemsSourceProperty, value); } }
         public static readonly DependencyProperty ItemTemplateProperty = DependencyProperty.Register("ItemTemplate", typeof(DataTemplate), typeof(ListBoxEdit));
         public DataTemplate ItemTemplate { get { return (DataTemplate)GetValue(ItemTemplateProperty); } set { SetValue(ItemTemplateProperty, value); } }
@@ -237,29 +228,49 @@ namespace DevExpress.Xpf.Editors
         public string DisplayMember { get { return (string)GetValue(DisplayMemberProperty); } set { SetValue(DisplayMemberProperty, value); } }
         public static readonly DependencyProperty ValueMemberProperty = DependencyProperty.Register("ValueMember", typeof(string), typeof(ListBoxEdit));
         public string ValueMember { get { return (string)GetValue(ValueMemberProperty); } set { SetValue(ValueMemberProperty, value); } }
-        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(ListBoxEdit), new PropertyMetadata(-1, (d, e) => { ListBoxEdit edit = (ListBoxEdit)d; IList items = ListItems.Of(edit.ItemsSource, edit.Items); int index = (int)e.NewValue; edit.Select(index >= 0 && index < items.Count ? index : -1, index >= 0 && index < items.Count ? items[index] : null, true, (int)e.OldValue, edit.EditValue); }));
+        public static readonly DependencyProperty SelectedIndexProperty = DependencyProperty.Register("SelectedIndex", typeof(int), typeof(ListBoxEdit), new PropertyMetadata(-1, ListItems.OnSelectedIndexChanged));
         public int SelectedIndex { get { return (int)GetValue(SelectedIndexProperty); } set { SetValue(SelectedIndexProperty, value); } }
-        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(ListBoxEdit), new PropertyMetadata(null, (d, e) => { ListBoxEdit edit = (ListBoxEdit)d; edit.Select(ListItems.Of(edit.ItemsSource, edit.Items).IndexOf(e.NewValue), e.NewValue, true, edit.SelectedIndex, edit.EditValue); }));
+        public static readonly DependencyProperty SelectedItemProperty = DependencyProperty.Register("SelectedItem", typeof(object), typeof(ListBoxEdit), new PropertyMetadata(null, ListItems.OnSelectedItemChanged));
         public object SelectedItem { get { return (object)GetValue(SelectedItemProperty); } set { SetValue(SelectedItemProperty, value); } }
         public ObservableCollection<object> Items { get; } = new ObservableCollection<object>();
         public event RoutedEventHandler SelectedIndexChanged;
         private bool selecting;
-        /// <summary>Keeps SelectedIndex, SelectedItem and EditValue in step as LookUpEditBase.Select does.</summary>
-        private void Select(int index, object item, bool setValue, int oldIndex, object oldValue)
-        {
-            if (selecting) return;
-            selecting = true;
-            SelectedIndex = index; SelectedItem = item; if (setValue) EditValue = ListItems.ValueOf(item, ValueMember);
-            selecting = false;
-            if (!Equals(oldValue, EditValue)) base.OnEditValueChanged(oldValue, EditValue);
-            if (oldIndex != index && SelectedIndexChanged != null) SelectedIndexChanged(this, new RoutedEventArgs());
-        }
-        protected override void OnEditValueChanged(object oldValue, object newValue) { IList items = ListItems.Of(ItemsSource, Items); int index = ListItems.IndexOfValue(items, newValue, ValueMember); Select(index, index >= 0 ? items[index] : null, false, SelectedIndex, oldValue); }
+        bool IListEdit.Selecting { get { return selecting; } set { selecting = value; } }
+        void IListEdit.RaiseChanged(object oldValue, bool indexChanged) { if (!Equals(oldValue, EditValue)) base.OnEditValueChanged(oldValue, EditValue); if (indexChanged && SelectedIndexChanged != null) SelectedIndexChanged(this, new RoutedEventArgs()); }
+        protected override void OnEditValueChanged(object oldValue, object newValue) { ListItems.SelectValue(this, oldValue, newValue); }
     }
-    /// <summary>The items of a list editor (its ItemsSource, or else its Items) and the values its ValueMember gives them.</summary>
+    /// <summary>A list editor (a combo or a list box) whose SelectedIndex, SelectedItem and EditValue ListItems keeps in step.</summary>
+    internal interface IListEdit
+    {
+        IEnumerable ItemsSource { get; }
+        ObservableCollection<object> Items { get; }
+        string ValueMember { get; }
+        int SelectedIndex { get; set; }
+        object SelectedItem { get; set; }
+        object EditValue { get; set; }
+        bool Selecting { get; set; }
+        /// <summary>Raises EditValueChanged when the value differs from oldValue, then SelectedIndexChanged when the index changed.</summary>
+        void RaiseChanged(object oldValue, bool indexChanged);
+    }
+    /// <summary>The items of a list editor (its ItemsSource, or else its Items) and the values its ValueMember gives them.
+    /// As DevExpress, SelectedIndex, SelectedItem and EditValue stay in step whichever is set: an index or an item selects that item and sets EditValue to its
+    /// ValueMember value (the item itself without a ValueMember); a value, or a new list, selects the item that has that value, or none. Each change event is raised once, after all three are set.</summary>
     internal static class ListItems
     {
-        public static IList Of(IEnumerable itemsSource, IList items) { return itemsSource == null ? items : itemsSource as IList ?? new List<object>(System.Linq.Enumerable.Cast<object>(itemsSource)); }
+        public static IList Of(IListEdit edit) { return edit.ItemsSource == null ? edit.Items : edit.ItemsSource as IList ?? new List<object>(System.Linq.Enumerable.Cast<object>(edit.ItemsSource)); }
+        public static void OnItemsSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { IListEdit edit = (IListEdit)d; SelectValue(edit, edit.EditValue, edit.EditValue); }
+        public static void OnSelectedIndexChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { IListEdit edit = (IListEdit)d; IList items = Of(edit); int index = (int)e.NewValue; bool inList = index >= 0 && index < items.Count; Select(edit, inList ? index : -1, inList ? items[index] : null, true, (int)e.OldValue, edit.EditValue); }
+        public static void OnSelectedItemChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { IListEdit edit = (IListEdit)d; Select(edit, Of(edit).IndexOf(e.NewValue), e.NewValue, true, edit.SelectedIndex, edit.EditValue); }
+        /// <summary>Selects the item that has the editor's new value, or none.</summary>
+        public static void SelectValue(IListEdit edit, object oldValue, object newValue) { IList items = Of(edit); int index = IndexOfValue(items, newValue, edit.ValueMember); Select(edit, index, index >= 0 ? items[index] : null, false, edit.SelectedIndex, oldValue); }
+        private static void Select(IListEdit edit, int index, object item, bool setValue, int oldIndex, object oldValue)
+        {
+            if (edit.Selecting) return;
+            edit.Selecting = true;
+            edit.SelectedIndex = index; edit.SelectedItem = item; if (setValue) edit.EditValue = ValueOf(item, edit.ValueMember);
+            edit.Selecting = false;
+            edit.RaiseChanged(oldValue, oldIndex != index);
+        }
         public static object ValueOf(object item, string valueMember) { if (item == null || string.IsNullOrEmpty(valueMember)) return item; PropertyDescriptor property = TypeDescriptor.GetProperties(item)[valueMember]; return property == null ? null : property.GetValue(item); }
         public static int IndexOfValue(IList items, object value, string valueMember) { for (int i = 0; value != null && i < items.Count; i++) if (Equals(ValueOf(items[i], valueMember), value)) return i; return -1; }
     }
