@@ -71,8 +71,8 @@ namespace DevExpress.Xpf.Grid
         private void OnItemsSourceChanged(object newItemsSource)
         {
             GridControl grid = this as GridControl;
-            Type rowType = newItemsSource is IEnumerable ? RowType((IEnumerable)newItemsSource) : null;
-            if (grid != null && rowType != null && AutoGenerateColumns == AutoGenerateColumnsMode.AddNew)
+            Type rowType = grid != null && AutoGenerateColumns == AutoGenerateColumnsMode.AddNew && newItemsSource is IEnumerable ? RowType((IEnumerable)newItemsSource) : null;
+            if (rowType != null)
             {
                 foreach (var property in rowType.GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public))
                 {
