@@ -12,8 +12,14 @@ namespace BelmeRa.Masters.Client
     // control declares: the grids, combos and focus targets the screen reaches into, and the
     // Dispose that ClientBase calls when it closes (it drops the control's data).
     // A view name that the control's rows place (the grid holding the rows ClientBase reads or adds) returns
-    // that laid-out view; a view the source does not place stands as the view of a grid that is not shown, so
-    // beginning its edit walks no rows.
+    // that laid-out view; a view the source does not place stands as the view of a grid that is not shown
+    // (HiddenGrid.View), so beginning its edit walks no rows.
+
+    internal static class HiddenGrid
+    {
+        /// <summary>The view of a new grid that is not shown.</summary>
+        internal static MyTableView View() { return (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View; }
+    }
 
     public partial class FirstHolder
     {
@@ -48,12 +54,12 @@ namespace BelmeRa.Masters.Client
         internal GridControl dbFeescode = new GridControl();
         internal GridControl dbPOAID = new GridControl();
         internal MyTableView grdMaintFees { get { return DgvFeesView; } }
-        internal MyTableView grdPOAUploadDetail = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView grdPOAUploadDetail = HiddenGrid.View();
         internal MyTableView tableView { get { return DgvMasterView; } }
-        internal MyTableView detailView = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
-        internal MyTableView BANKDetails1 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
-        internal MyTableView BANKDetails2 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
-        internal MyTableView BANKDetails3 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView detailView = HiddenGrid.View();
+        internal MyTableView BANKDetails1 = HiddenGrid.View();
+        internal MyTableView BANKDetails2 = HiddenGrid.View();
+        internal MyTableView BANKDetails3 = HiddenGrid.View();
         internal MyTableView cTgPOA = new MyTableView();
         internal Button cBtnAddPOA = new Button();
         internal MyTableView BOPOAHolderGrid = new MyTableView();
@@ -89,12 +95,12 @@ namespace BelmeRa.Masters.Client
     {
         internal GridControl dbRemCode = new GridControl();
         internal GridControl ctrlRemName = new GridControl();
-        internal MyTableView grdViewFirst = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
-        internal MyTableView grdViewSecond = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
-        internal MyTableView grdViewThird = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
-        internal MyTableView BOIIngrp2 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
-        internal MyTableView BOIIbankgrp3 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
-        internal MyTableView BOIIDemographicgrp1 = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView grdViewFirst = HiddenGrid.View();
+        internal MyTableView grdViewSecond = HiddenGrid.View();
+        internal MyTableView grdViewThird = HiddenGrid.View();
+        internal MyTableView BOIIngrp2 = HiddenGrid.View();
+        internal MyTableView BOIIbankgrp3 = HiddenGrid.View();
+        internal MyTableView BOIIDemographicgrp1 = HiddenGrid.View();
         internal TextEdit cBSHyderabad = new TextEdit();
         internal TextEdit cTxtContactFirst = new TextEdit();
 
@@ -110,7 +116,7 @@ namespace BelmeRa.Masters.Client
     {
         // The authorised-signatory grid is dgvAuthSignView, whose view is dgvViewSign (it holds BOAutorisedSignatory).
         internal MyTableView grdAutorisedSignatory { get { return dgvViewSign; } }
-        internal MyTableView BOIIIAddressSameAsPermenantAddress = (MyTableView)new GridControl { View = new MyTableView(), Visibility = System.Windows.Visibility.Collapsed }.View;
+        internal MyTableView BOIIIAddressSameAsPermenantAddress = HiddenGrid.View();
         internal TextEdit ctrlAAcode = new TextEdit();
         internal Button ctrlBtnAddSignInst = new Button();
 
