@@ -696,7 +696,7 @@ namespace AppControls
             {
                 MySettings.DockItemClosedEventHandler(null, new ItemCancelEventArgs(currDocument));
             }
-            if (MySettings.TabControlTabHidingEventHandler != null)
+            if (MySettings.TabControlTabHidingEventHandler != null && BaseTabControl != null)
             {
                 MySettings.TabControlTabHidingEventHandler(BaseTabControl, new TabControlTabHidingEventArgs(BaseTabControl.SelectedIndex, BaseTabControl));
             }
