@@ -31,7 +31,7 @@ namespace AppControls
         internal new void Insert(int vIndex, ButtonSettings vButtonSettings)
         {
 
-            vButtonSettings.Index = this.Count;
+            vButtonSettings.Index = vIndex;
             vButtonSettings.Name = vButtonSettings.ButtonType.ToString();
             vButtonSettings.SetGylph();
             vButtonSettings.ToolTip = this.GetToolTip(vButtonSettings.ButtonType);
