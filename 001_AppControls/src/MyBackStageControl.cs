@@ -123,6 +123,22 @@ namespace AppControls
             return next;
         }
 
+        private Control GetPreviousControl(Control c)
+        {
+            Control previous = null;
+            Control last = null;
+            LayoutHelper.FindElement(this, el =>
+            {
+                if (c != null && el == c)
+                    previous = last;
+                if (IsControl(el))
+                    last = (Control)el;
+                return false;
+            });
+            // There is no tab stop before c, so focus wraps to the last one.
+            return previous ?? last;
+        }
+
         private bool IsControl(object el)
         {
             return el is Control && ((Control)el).IsTabStop;
@@ -146,13 +162,13 @@ namespace AppControls
 
         void MyStackPanel_KeyDown(object sender, KeyEventArgs e)
         {
-            // Shift+Tab also arrives as Key.Tab, so it moves forward too.
+            // Shift+Tab also arrives as Key.Tab and moves backward.
             if (e.Key != Key.Tab) return;         
 
 
             Control focused = FocusManager.GetFocusedElement(this) as Control;
 
-            Control next = GetNextControl(focused);
+            Control next = (Keyboard.Modifiers & ModifierKeys.Shift) != 0 ? GetPreviousControl(focused) : GetNextControl(focused);
             // The key is marked handled only when there is a target, so the default Tab move is
             // not applied as well.
             if (next != null)
