@@ -834,7 +834,7 @@ namespace AppControls
                     str += "#";
                 }
 
-                if (N != 1)
+                if (N > 0)
                 {
                     str += ".";
                     for (int i = 0; i < N; i++)
@@ -916,7 +916,8 @@ namespace AppControls
             DevExpress.Xpf.Grid.GridColumn col = source as DevExpress.Xpf.Grid.GridColumn;
             if (col.View == null)
             {
-                ToggleCellValueChanging(col, (bool)e.NewValue);
+                bool subscribe = (bool)e.NewValue;
+                col.Dispatcher.BeginInvoke(new Action(() => ToggleCellValueChanging(col, subscribe)));
             }
             else
                 ToggleCellValueChanging(col, (bool)e.NewValue);
