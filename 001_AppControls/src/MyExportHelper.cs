@@ -117,11 +117,11 @@ namespace AppControls
                                     // When grouped, the first header cell merges across
                                     // GroupedColumns.Count - 1 extra cells, so 2 grouped columns
                                     // give MergeAcross 1.
-                                    strb.AppendLine("<Cell ss:MergeAcross=\"" + (gridColumns.Count - 1) + "\" ss:StyleID='ColStyle'><Data  ss:Type=\"String\"><Font html:Color=\"#DEB887\">" + CurrExcelColumnSettings[i].HeaderText + "</Font></Data></Cell>");
+                                    strb.AppendLine("<Cell ss:MergeAcross=\"" + (gridColumns.Count - 1) + "\" ss:StyleID='ColStyle'><Data  ss:Type=\"String\"><Font html:Color=\"#DEB887\">" + XmlText(CurrExcelColumnSettings[i].HeaderText) + "</Font></Data></Cell>");
                                 }
                                 else
                                 {
-                                    strb.AppendLine("<Cell ss:StyleID='ColStyle'><Data  ss:Type=\"String\"><Font html:Color=\"#DEB887\">" + CurrExcelColumnSettings[i].HeaderText + "</Font></Data></Cell>");
+                                    strb.AppendLine("<Cell ss:StyleID='ColStyle'><Data  ss:Type=\"String\"><Font html:Color=\"#DEB887\">" + XmlText(CurrExcelColumnSettings[i].HeaderText) + "</Font></Data></Cell>");
                                 }
                             }
                             strb.AppendLine("</Row>");
@@ -212,6 +212,7 @@ namespace AppControls
                                             // read for the grouping column's value to use as the
                                             // caption.
                                             getCellValue(datarow2, gridColumns[rData].FieldName, out mGroupValue, currentDataRow, out currentDataRow, out mDataType);
+                                            mGroupValue = mGroupValue.ToString().Replace("&", "&amp;");
                                             int subtotalnotFound = 0;
                                             bool subtotalNofoundAtLast = false;
                                             if (CurrGridControl.GroupSummary.Count > 0)
@@ -353,6 +354,7 @@ namespace AppControls
                                     {
                                         // An error in a row is shown to the user and the loop goes
                                         // on with the next row.
+                                        strb.AppendLine("</Row>");
                                         System.Windows.MessageBox.Show(ex2.Message);
                                     }
 
@@ -416,30 +418,30 @@ namespace AppControls
         /// <summary>
         /// Header rows in order: company, any non-blank address lines, each line of the custom
         /// header, client ID, and financial year. The report name comes last, and only when there
-        /// is no custom header. The values go into the markup as they are.
+        /// is no custom header. The values are escaped for the markup.
         /// </summary>
         static string GenerateHeader(string ReportName,string vCustomHeader,string vClientCode)
         {
             StringBuilder strbuilder = new StringBuilder();
             strbuilder.AppendLine("<Row  ss:AutoFitHeight=\"0\" >"); 
-            strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\"> {0}</Data></Cell>", MySettings.CurrCompany));
+            strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\"> {0}</Data></Cell>", XmlText(MySettings.CurrCompany)));
             strbuilder.AppendLine("</Row>");
             if (!string.IsNullOrWhiteSpace(MySettings.CurrCompanyAddress1))
             {
                 strbuilder.AppendLine("<Row  ss:AutoFitHeight=\"0\" >");
-                strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\"> {0}</Data></Cell>", MySettings.CurrCompanyAddress1));
+                strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\"> {0}</Data></Cell>", XmlText(MySettings.CurrCompanyAddress1)));
                 strbuilder.AppendLine("</Row>");
             }
             if (!string.IsNullOrWhiteSpace(MySettings.CurrCompanyAddress2))
             {
                 strbuilder.AppendLine("<Row  ss:AutoFitHeight=\"0\" >");
-                strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\"> {0}</Data></Cell>", MySettings.CurrCompanyAddress2));
+                strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\"> {0}</Data></Cell>", XmlText(MySettings.CurrCompanyAddress2)));
                 strbuilder.AppendLine("</Row>");
             }
             if (!string.IsNullOrWhiteSpace(MySettings.CurrCompanyAddress3))
             {
                 strbuilder.AppendLine("<Row  ss:AutoFitHeight=\"0\" >");
-                strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\"> {0}</Data></Cell>", MySettings.CurrCompanyAddress3));
+                strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\"> {0}</Data></Cell>", XmlText(MySettings.CurrCompanyAddress3)));
                 strbuilder.AppendLine("</Row>");
             }
             if (!string.IsNullOrWhiteSpace(vCustomHeader))
@@ -447,14 +449,14 @@ namespace AppControls
                 foreach (var item in vCustomHeader.Split('\n').ToList())
                 {
                     strbuilder.AppendLine("<Row  ss:AutoFitHeight=\"0\" >");
-                    strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\">{0}</Data></Cell>", item));
+                    strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\">{0}</Data></Cell>", XmlText(item)));
                     strbuilder.AppendLine("</Row>");
                 }
             }
             if (!string.IsNullOrWhiteSpace(vClientCode))
             {
                 strbuilder.AppendLine("<Row  ss:AutoFitHeight=\"0\" >");
-                strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\"> Client ID : {0}</Data></Cell>", vClientCode));
+                strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\"> Client ID : {0}</Data></Cell>", XmlText(vClientCode)));
                 strbuilder.AppendLine("</Row>");
             }
             strbuilder.AppendLine("<Row  ss:AutoFitHeight=\"0\" >");
@@ -463,10 +465,14 @@ namespace AppControls
             if (string.IsNullOrWhiteSpace(vCustomHeader))
             {
                 strbuilder.AppendLine("<Row  ss:AutoFitHeight=\"0\" >");
-                strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\">{0}</Data></Cell>", ReportName));
+                strbuilder.AppendLine(string.Format("<Cell ss:StyleID='HeaderStyle'><Data ss:Type=\"String\">{0}</Data></Cell>", XmlText(ReportName)));
                 strbuilder.AppendLine("</Row>");
             }
             return strbuilder.ToString();
+        }
+        private static string XmlText(object value)
+        {
+            return System.Security.SecurityElement.Escape(Convert.ToString(value));
         }
         string GetClosingTag()
         {
