@@ -405,6 +405,10 @@ namespace AppControls
             Border mOuterBorder = CreateOuterBorder();
             Border mInnerborder = CreateInnerBorder();
 
+            Border mOldParent = imageCopy.Parent as Border;
+            if (mOldParent != null)
+                mOldParent.Child = null;
+
             mInnerborder.Child = imageCopy;
             mOuterBorder.Child = mInnerborder;
             mPopBase.Child = mOuterBorder;
@@ -605,6 +609,8 @@ namespace AppControls
         {
             // Goes through ImageSourceChanged, which clears both Image elements and shows the
             // note.
+            ImageByte = null;
+            ImageByteArray = null;
             ImageSource = null;
         }
 
