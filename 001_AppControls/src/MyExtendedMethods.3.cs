@@ -61,10 +61,19 @@ namespace AppControls
         }
         public static void RemoveRegisterForNotification(this FrameworkElement element, string propertyName, System.Type vOwner)
         {
-            DependencyProperty prop = DependencyProperty.RegisterAttached("ListenAttached" + propertyName, typeof(object), vOwner, new PropertyMetadata(null));
-
-            //Remove binding
-            element.SetValue(prop, null);
+            // The property has no accessors, so it is looked up among the element's local values,
+            // where RegisterForNotification set its binding.
+            LocalValueEnumerator values = element.GetLocalValueEnumerator();
+            while (values.MoveNext())
+            {
+                DependencyProperty prop = values.Current.Property;
+                if (prop.Name == "ListenAttached" + propertyName && prop.OwnerType == vOwner)
+                {
+                    //Remove binding
+                    element.SetValue(prop, null);
+                    return;
+                }
+            }
         }
         /// <summary>
         /// The URI is relative, in pack component form. Each call merges a new copy, with no
