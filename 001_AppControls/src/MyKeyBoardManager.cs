@@ -57,8 +57,8 @@ namespace AppControls
             }
             else if ((Keyboard.Modifiers & ModifierKeys.Alt) != 0)
             {
-                // Any key pressed with Alt held toggles the hints on the active control and is
-                // consumed.
+                // Any key pressed with Alt held toggles the hints on the active control. The key is
+                // not consumed, so accelerators and window shortcuts still run.
                 var vBase = GetBaseControl(Container);
                 if (vBase == null)
                 {
@@ -73,7 +73,7 @@ namespace AppControls
                 {
                     vBase.ShowShortCuts = false;
                 }
-                e.Handled = true;
+                e.Handled = false;
             }
         }
 
