@@ -15,6 +15,7 @@ namespace AppControls
             // Header is read once here, so later Header changes do not reach the frame.
             grpBox.Header = this.Header;
             grpBox.Background = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.Red);
+            grpBox.Content = null;
         }
     }
 }
