@@ -64,18 +64,18 @@ namespace AppControls
         }
         public static MyMessageBox ShowConfirmation(string vMsgHeader)
         {
-            _MyMessageBox = new MyMessageBox(vMsgHeader, LdMessageType.IsConfirmation);
+            MyMessageBox box = _MyMessageBox = new MyMessageBox(vMsgHeader, LdMessageType.IsConfirmation);
             // Raised after the dialog has already closed. Clear then drops both the stored box and
             // every subscriber, so each handler fires at most once.
             if (Closed != null) { Closed(_MyMessageBox, EventArgs.Empty); Clear(); }
-            return _MyMessageBox;
+            return box;
         }
         public static MyMessageBox ShowMessage(string vMsgHeader, LdMessageType vLDMessageType)
         {
 
-            _MyMessageBox = new MyMessageBox(vMsgHeader, vLDMessageType);
+            MyMessageBox box = _MyMessageBox = new MyMessageBox(vMsgHeader, vLDMessageType);
             if (Closed != null) { Closed(_MyMessageBox, EventArgs.Empty); Clear(); }
-            return _MyMessageBox;
+            return box;
         }
         /// <summary>
         /// A confirmation whose answer vClosed reads from DialogResult once the box has closed;
@@ -178,9 +178,10 @@ namespace AppControls
         /// </summary>
         private void SetFocus()
         {
+            Control element = focusElement;
             MyExtendedMethods.BeginInvoke(Dispatcher, () =>
             {
-                if (focusElement != null) focusElement.Focus();
+                if (element != null) element.Focus();
             });
         }
         private void SetFucusElement(Control vDefaultFocus)
