@@ -383,7 +383,7 @@ namespace AppControls
         }
 
         /// <summary>
-        /// If the item is absent, IndexOf gives -1, so the navigator is asked for page 0.
+        /// If the item is absent, IndexOf gives -1, and that is passed to the navigator.
         /// </summary>
         public void MoveToPage(object vItem)
         {
@@ -393,7 +393,7 @@ namespace AppControls
             // raised during the call is then passed to subscribers at once instead of going
             // through the timer.
             ImmediateIndexChange = true;
-            Navigator.MoveToPage(i + 1);
+            Navigator.MoveToPage(i);
             ImmediateIndexChange = false;
         }
 
@@ -426,7 +426,7 @@ namespace AppControls
             switch (e.Key)
             {
                 case Key.Up:
-                    if (Navigator.PageIndex - 1 == 0)
+                    if (Navigator.PageIndex == 0)
                     {
                         Navigator.MoveToLastPage();
                     }
@@ -438,7 +438,7 @@ namespace AppControls
                     break;
 
                 case Key.Down:
-                    if (Navigator.PageIndex + 1 == Navigator.PageCount - 1)
+                    if (Navigator.PageIndex == Navigator.PageCount - 1)
                     {
                         MoveToFirstPage();
                     }
@@ -687,13 +687,13 @@ namespace AppControls
             if (e.Key == Key.Return)
             {
                 // Enter validates first, and it moves only when no validation error remains. The
-                // typed value is passed on as a one-based page number.
+                // typed value is one-based and is turned into a zero-based page index.
                 if (string.IsNullOrWhiteSpace(Convert.ToString(TxtGoto.Text))) return;
                 TxtGoto.DoValidate();
                 if (!TxtGoto.HasValidationError)
                 {
                     var Index = Convert.ToInt32(TxtGoto.Text);
-                    MoveToPage(Index);
+                    MoveToPage(Index - 1);
                 }
                 e.Handled = true;
             }
