@@ -33,6 +33,7 @@ namespace AppControls
             {
                 vMySearchEdit.SearchTextEdit.Visibility = Visibility.Collapsed;
                 vMySearchEdit.ActualTextEdit.Visibility = Visibility.Visible;
+                vMySearchEdit.RegisterActualTextEditEvents(false);
                 vMySearchEdit.RegisterActualTextEditEvents(true);
                 vMySearchEdit.RegisterSearchTextEditEvents(false);
             }
@@ -416,6 +417,7 @@ namespace AppControls
                     RaiseEvent(vEventArgs);
                     RegisterActualTextEditEvents(false);
                     ActualTextEdit.Text = string.Empty;
+                    RegisterActualTextEditEvents(true);
                 }
                 else if (SearchTextEdit.Text != ActualTextEdit.Text)
                 {
