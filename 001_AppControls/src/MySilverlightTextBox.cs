@@ -151,10 +151,11 @@ namespace AppControls
         void MySilverlightTextBoxTextChanged(object sender, TextChangedEventArgs e)
         {
             // Pushes the text to the source on every keystroke, whatever the binding's
-            // UpdateSourceTrigger. With no binding on Text, nothing happens.
+            // UpdateSourceTrigger. With no binding on Text, only the states are refreshed.
             BindingExpression b = GetBindingExpression(TextBox.TextProperty);
             if (b != null)
                 b.UpdateSource();
+            UpdateState();
         }
 
         void MySilverlightTextBoxIsEnabledChanged(object sender, DependencyPropertyChangedEventArgs e)
