@@ -99,9 +99,9 @@ namespace AppControls
 
         private void MyStackPanel_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Tab)
+            if (e.Key == Key.Tab && (Keyboard.Modifiers & ModifierKeys.Shift) == 0)
             {
-                Control vControl = System.Windows.Input.FocusManager.GetFocusedElement(this) as Control;
+                Control vControl = Keyboard.FocusedElement as Control;
                 Control vNextControl = GetNextControl(vControl);
                 if (vNextControl != null)
                 {
