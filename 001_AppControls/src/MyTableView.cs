@@ -647,8 +647,10 @@ Application.Current.Resources["YellowRow"] as Style;
                 {
                     // The confirmation does not block. The Closed handler is attached before
                     // ShowConfirmation so that it is in place when the dialog result arrives.
-                    MyMessageHelper.Closed += delegate (object src, EventArgs e)
+                    EventHandler LVClosedHandler = null;
+                    LVClosedHandler = delegate (object src, EventArgs e)
                     {
+                        MyMessageHelper.Closed -= LVClosedHandler;
                         if (MyMessageHelper.DialogResult == true)
                         {
                             // This is a soft delete. The item stays in ItemsSource marked D, so
@@ -668,12 +670,15 @@ Application.Current.Resources["YellowRow"] as Style;
                             }
                         }
                     };
+                    MyMessageHelper.Closed += LVClosedHandler;
                     MyMessageHelper.ShowConfirmation("Do you want to DELETE?");
                 }
                 else if (LVCurrState == RowState.I || LVCurrState == null)
                 {
-                    MyMessageHelper.Closed += delegate (object src, EventArgs e)
+                    EventHandler LVClosedHandler = null;
+                    LVClosedHandler = delegate (object src, EventArgs e)
                     {
+                        MyMessageHelper.Closed -= LVClosedHandler;
 
                         if (MyMessageHelper.DialogResult == true)
                         {
@@ -696,6 +701,7 @@ Application.Current.Resources["YellowRow"] as Style;
                             }
                         }
                     };
+                    MyMessageHelper.Closed += LVClosedHandler;
                     MyMessageHelper.ShowConfirmation("Do you want to DELETE?");
                 }
             }
@@ -775,9 +781,9 @@ Application.Current.Resources["YellowRow"] as Style;
 
                 LVDataSource.Add(vNewItem);
                 Grid.Focus();
-                // The new row's handle is taken to equal its list index, Count - 1. For example, 4
-                // items before the add give handle 4.
-                int mNewItemIndex = LVDataSource.Count - 1;
+                // The new row's handle is looked up from its list index, Count - 1, so sorting
+                // and filtering are taken into account.
+                int mNewItemIndex = this.Grid.GetRowHandleByListIndex(LVDataSource.Count - 1);
 
                 this.FocusedRowHandle = mNewItemIndex;
                 // When the selection column is shown it is fixed left and comes first among
@@ -887,7 +893,7 @@ Application.Current.Resources["YellowRow"] as Style;
         /// </summary>
         public Object GetErrorRowByIndex(int vIndex)
         {
-            RowState? LVCurrRowState = MyControlManager.GetRowState(this.Grid.GetRowState(vIndex));
+            RowState? LVCurrRowState = MyControlManager.GetRowState(this.Grid.GetRowState(this.Grid.GetRowHandleByListIndex(vIndex)));
             if (LVCurrRowState == RowState.D)
             {
                 return null;
@@ -1122,7 +1128,7 @@ Application.Current.Resources["YellowRow"] as Style;
         /// <summary>
         /// The suffix is taken when the dialog opens. ShowUnBound has already added the new column
         /// by then, so 5 columns give "FieldName6", "Header6" and "UnboundColumn6". Confirming also
-        /// renames an existing column this way. Cancelling removes the column.
+        /// renames an existing column this way. Cancelling removes a new column.
         /// </summary>
         public override void ShowUnboundExpressionEditor(ColumnBase vColumn)
         {
@@ -1139,7 +1145,7 @@ Application.Current.Resources["YellowRow"] as Style;
                         vColumn.Name = "UnboundColumn" + mTempName.ToString();
                         vColumn.UnboundType = LVCurrExpressionEditorControl.UnBoundColumn.ColumnType;
                     }
-                    else
+                    else if (string.IsNullOrEmpty(vColumn.FieldName))
                     {
                         this.Columns.Remove(vColumn as GridColumn);
                     }
@@ -1407,8 +1413,9 @@ Application.Current.Resources["YellowRow"] as Style;
                             LinkPreviewModel LVLinkPreviewModel = new LinkPreviewModel(_PrintableControlLink);
                             _PrintableControlLink.PageFooterTemplate = Application.Current.Resources["pageFooterTemplate"] as DataTemplate;
 
-                            LVDocViewer.ShowDialog();
+                            LVDocViewer.Model = LVLinkPreviewModel;
                             _PrintableControlLink.CreateDocument(true);
+                            LVDocViewer.ShowDialog();
                         }
                         else
                         {
@@ -1419,8 +1426,9 @@ Application.Current.Resources["YellowRow"] as Style;
                             LinkPreviewModel LVLinkPreviewModel = new LinkPreviewModel(_PrintableControlLink);
                             _PrintableControlLink.PageFooterTemplate = Application.Current.Resources["pageFooterTemplate"] as DataTemplate;
 
-                            LVDocViewer.ShowDialog();
+                            LVDocViewer.Model = LVLinkPreviewModel;
                             _PrintableControlLink.CreateDocument(true);
+                            LVDocViewer.ShowDialog();
                         }
                         break;
                     case ExportState.Pdf:
