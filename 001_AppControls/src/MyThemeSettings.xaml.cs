@@ -87,7 +87,7 @@ namespace AppControls
                     
                     // SingleOrDefault throws if two themes share the name, and Caption throws if
                     // none matches.
-                    TxtCurrentTheme.Text = ApplicationSettings.Current.Themes.Where(x => x.Theme == ApplicationSettings.Current.CurrentTheme).SingleOrDefault().Caption;
+                    TxtCurrentTheme.Text = ApplicationSettings.Current.Themes.Where(x => x.Theme == Convert.ToString(vThemeName)).SingleOrDefault().Caption;
                 }
 
                 ThemeChaneIndicator.Visibility = Visibility.Collapsed;
