@@ -88,12 +88,12 @@ namespace AppControls
                 if (xItem is DevExpress.Xpf.Grid.GridCellValidationError)
                     continue;
                 // Skips messages already collected, so repeated calls do not add duplicates.
-                if (xBase.ValidationCollector.Any(x => x.ErrorMessage == Convert.ToString(xItem.ErrorContent)))
+                if (xBase.ValidationCollector.Any(x => x.ErrorMessage == GetErrorContent(xItem.ErrorContent)))
                     continue;
                 if (GetErrorControl(xItem.ErrorContent) != null)
                 {
-                    vVal = xBase.AddValidation(Convert.ToString(xItem.ErrorContent));
-                    vVal.ValidationControl = MyExtendedMethods.FindErrorControl(xBase, vVal.ErrorMessage);
+                    vVal = xBase.AddValidation(GetErrorContent(xItem.ErrorContent));
+                    vVal.ValidationControl = GetErrorControl(xItem.ErrorContent);
                 }
                 else
                 {
@@ -293,9 +293,8 @@ namespace AppControls
         public static bool IsValidNumber(this DevExpress.Xpf.Editors.ValidationEventArgs vValidationEventArgs, string vFieldName = "")
         {
             bool vResult = true;
-            // Zero counts as missing. Numeric 0.4 rounds to 0 and is rejected, while non-numeric
-            // text such as "abc" makes Convert.ToInt64 throw FormatException.
-            if (String.IsNullOrWhiteSpace(Convert.ToString(vValidationEventArgs.Value)) || Convert.ToInt64(vValidationEventArgs.Value) == 0)
+            // Zero counts as missing. Non-numeric text such as "abc" is rejected as missing.
+            if (String.IsNullOrWhiteSpace(Convert.ToString(vValidationEventArgs.Value)) || !double.TryParse(Convert.ToString(vValidationEventArgs.Value), out double vNumber) || vNumber == 0)
             {
                 vValidationEventArgs.IsValid = false;
                 vValidationEventArgs.ErrorContent = vFieldName + " is Required";
