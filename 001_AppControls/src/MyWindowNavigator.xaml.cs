@@ -102,7 +102,7 @@ namespace AppControls
        internal void Open()
         {            
                        
-            if (Container == null && DXContainer == null) return;
+            if (Container == null) { OpenDX(); return; }
 
             int iCount = Container.Items.Count;
 
