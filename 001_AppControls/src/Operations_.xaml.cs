@@ -1603,12 +1603,12 @@ namespace AppControls
 
 
         /// <summary>
-        /// Add actions do not resize the track here. Reset and Remove do, for example when a style
-        /// clears the collection or a button is hidden.
+        /// Add, Reset and Remove actions resize the track, for example when a style clears the
+        /// collection, a button is added or a button is hidden.
         /// </summary>
         private void ButtonSource_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (e.Action == NotifyCollectionChangedAction.Reset || e.Action == NotifyCollectionChangedAction.Remove)
+            if (e.Action == NotifyCollectionChangedAction.Reset || e.Action == NotifyCollectionChangedAction.Remove || e.Action == NotifyCollectionChangedAction.Add)
             {
                 SetTrackBar();
             }
