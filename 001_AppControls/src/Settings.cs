@@ -86,16 +86,18 @@ namespace AppControls
                         // path and the family name.
                         vfontFamily = new FontFamily(new Uri(string.Format("pack://application:,,,/{0}/{1}/", FontFamilies.First().Value.Split(new Char[] { ('/') }, StringSplitOptions.RemoveEmptyEntries)[0], FontFamilies.First().Value.Split(new Char[] { ('/') }, StringSplitOptions.RemoveEmptyEntries)[1])), "./#" + FontFamilies.First().Key.ToString());
                     }
+                    else if (!this.FontFamily.Contains("/"))
+                    {
+                        // System font names added by FontFamilies are family names themselves.
+                        vfontFamily = new FontFamily(this.FontFamily);
+                    }
                     else
                     {
-                        // System font names added by FontFamilies have no '/' segments, so
-                        // indexing [1] throws here and the catch below takes over.
+                        // Embedded fonts carry a resource path with '/' segments.
                         string path = string.Format("pack://application:,,,/{0}/{1}/", this.FontFamily.Split(new Char[] { ('/') }, StringSplitOptions.RemoveEmptyEntries)[0],
                             this.FontFamily.Split(new Char[] { ('/') }, StringSplitOptions.RemoveEmptyEntries)[1]);
-                        // With no matching value, Font is the default pair, its Key is null and
-                        // the family name becomes "./#".
-                        var Font = FontFamilies.FirstOrDefault(x => x.Value == FontFamily);
-                        vfontFamily = new FontFamily(new Uri(path), "./#" + Font.Key);
+                        // The family name is the face name after '#' in the stored value.
+                        vfontFamily = new FontFamily(new Uri(path), "./#" + this.FontFamily.Substring(this.FontFamily.IndexOf('#') + 1));
                     }
                 }
                 catch (Exception)
