@@ -387,20 +387,23 @@ namespace AppControls
         /// <summary>
         /// Before the control is loaded, the event is deferred to Loaded. Each deferred handler
         /// keeps the value from the time of its change, so two changes before loading raise two
-        /// events in order, e.g. true then false. The handlers stay attached and run again on any
-        /// later Loaded.
+        /// events in order, e.g. true then false. Each handler detaches itself after its first run.
         /// </summary>
         private void RaiseCheckChanged(bool vValue)
         {
             if (!this.IsLoaded)
             {
-                this.Loaded += new RoutedEventHandler((src, e) =>
+                RoutedEventHandler handler = null;
+                handler = new RoutedEventHandler((src, e) =>
                 {
+                    this.Loaded -= handler;
+
                     if (CheckChanged != null)
                     {
                         CheckChanged(this, new CheckChangedArgs(vValue));
                     }
                 });
+                this.Loaded += handler;
                 return;
             }
 
