@@ -105,7 +105,7 @@ namespace AppControls
             {
                 FileBoType = "INSTRUCTIONS";
             }
-            foreach (ItemInfo ItemInfo in listiteminfo)
+            foreach (ItemInfo ItemInfo in listiteminfo.ToList())
             {
                 _CurrItemInfo = ItemInfo;
 
@@ -199,6 +199,12 @@ namespace AppControls
 
                                 lcSftpUserId, lcSftpPassword, bytes, ThisfileName);
                             }
+                            Items.Remove(ItemInfo);
+                            if (FileUploadCompleted != null)
+                                FileUploadCompleted(this, new UploadItemEventArgs(ItemInfo));
+                            if ((Items.Count == 0) && TotalUploadCompleted != null)
+                                TotalUploadCompleted(this, EventArgs.Empty);
+                            ItemInfo.Dispose();
                        
                             
                     }
@@ -686,7 +692,8 @@ namespace AppControls
 
                 GetAuthenticationToken(out UserName, out Password, out Domain);
 
-                LogonUser(UserName, string.IsNullOrWhiteSpace(Domain) ? vPath : Domain, Password, 9, 0, ref userHandle);
+                if (!LogonUser(UserName, string.IsNullOrWhiteSpace(Domain) ? vPath : Domain, Password, 9, 0, ref userHandle))
+                    return false;
 
                 WindowsIdentity.Impersonate(userHandle);
             }
