@@ -48,6 +48,9 @@ namespace AppControls
             double mHeight = ImgView.Height;
             double mWidth = ImgView.Width;
 
+            ImgView.BeginAnimation(FrameworkElement.HeightProperty, null);
+            ImgView.BeginAnimation(FrameworkElement.WidthProperty, null);
+
             mHeight = mHeight + vDeltaValue;
             mWidth = mWidth + vDeltaValue;
 
