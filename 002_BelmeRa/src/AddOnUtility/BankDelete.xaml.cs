@@ -113,6 +113,7 @@ namespace BelmeRa.AddOnUtility
             if (mBankStatement.DTODATE < mBankStatement.DFROMDATE)
             {
                 base.ShowInformation(ModuleOption.To_Date_Cannot_be_Earlier_Than_From_Date);
+                IsLoading = false;
                 return false;
             }
             userControl.GetDataAsync(
@@ -152,6 +153,7 @@ namespace BelmeRa.AddOnUtility
         bool bClear()
         {
             opsBankCohsIssue.SetEnable(ButtonType.Refresh, true);
+            opsBankCohsIssue.SetEnable(ButtonType.Delete, false);
             dgdBankStatement.ItemsSource = null;
             pSetFormState(true);
             dceFirmNumber.EditValue = Company.CurrentFirmNumber;
