@@ -67,9 +67,9 @@ namespace BelmeRa.AddOnUtility
             {
                 foreach (var item in _SelectedRows)
                 {
-                    // Only the first lock entry's date is used, whatever the row. An empty lock
+                    // The latest lock date across all entries is used, whatever the row. An empty lock
                     // list gives DateTime.MinValue, which blocks no bill.
-                    var pr = _BillLockCheckSC.Select(i => i.DBILLDATE.Date).FirstOrDefault();
+                    var pr = _BillLockCheckSC.Select(i => i.DBILLDATE.Date).DefaultIfEmpty().Max();
 
                     var BillDate = item.DSTARTTRANSACTIONDATE.Date;
 
