@@ -118,7 +118,10 @@ namespace BelmeRa.AddOnUtility
                 }
             }
             else
+            {
+                IsLoading = false;
                 return false;
+            }
 
             return true;
         }
