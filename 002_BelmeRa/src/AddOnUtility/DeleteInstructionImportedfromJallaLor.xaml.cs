@@ -237,7 +237,7 @@ namespace BelmeRa.AddOnUtility
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
             string fileName = string.Empty;
-            fileName = @"\?\C:\ADDONUTILITY\Instruction_OutFiles\RejectionFile.txt";
+            fileName = @"\\?\C:\ADDONUTILITY\Instruction_OutFiles\RejectionFile.txt";
             // The delete request goes out only after the file upload has completed, so the service
             // runs after the file is in place.
             _AddOnUtilitySrvClient.SaveInstructionDeleteDetailsAsync(_ImportedfromJallaLorDetailSC, fileName);
@@ -290,7 +290,7 @@ namespace BelmeRa.AddOnUtility
                     // RefreshMethod and DtpDate_Validate overwrite this FILETYPE with
                     // InstructionTypeSC.GetInstructionCode(_Instructions) before fetching.
                     _ImportedfromJallaLorDetailSC.FILETYPE = 3;
-                    myLine_SlipNoClaimRS.IsEnabled = false;
+                    myLine_SlipNoClaimCC.IsEnabled = false;
                     myLine_CCTransfer.IsEnabled = false;
                     myLine_DematReversalXferOutRetOut.IsEnabled = false;
                     break;
@@ -306,7 +306,7 @@ namespace BelmeRa.AddOnUtility
                     lblSeriesTo.Visibility = Visibility.Visible;
                     txtToSeries.Visibility = Visibility.Visible;
                     _ImportedfromJallaLorDetailSC.FILETYPE = 4;
-                    myLine_SlipNoClaimCC.IsEnabled = false;
+                    myLine_SlipNoClaimRS.IsEnabled = false;
                     myLine_CCTransfer.IsEnabled = false;
                     myLine_DematReversalXferOutRetOut.IsEnabled = false;
                     break;
