@@ -247,6 +247,15 @@ namespace BelmeRa.AddOnUtility
             {
                 case "CCI UPLOAD":
                     {
+                        colCCIWindowUploadID.Visible = true;
+                        colMandateId.Visible = true;
+                        colClearingDate.Visible = true;
+                        colDvpCount.Visible = true;
+                        colMandatePublishedDate.Visible = true;
+                        colTransferCount.Visible = true;
+                        colTransferValue.Visible = true;
+                        colSystemReferenceNo.Visible = true;
+
                         lblPublishDate.Visibility = System.Windows.Visibility.Collapsed;
                         ldcPublishDate.Visibility = System.Windows.Visibility.Collapsed;
 
@@ -260,8 +269,8 @@ namespace BelmeRa.AddOnUtility
                         txtFilePath.IsEnabled = false;
                         break;
                     }
-                // This branch and the default hide grid columns, but the CCI branch never shows
-                // them again, and ClearMethod does not restore them.
+                // This branch and the default hide grid columns; the CCI branch shows them again,
+                // and ClearMethod does not restore them.
                 case "WINDOW ORDERS":
                     {
                         colCCIWindowUploadID.Visible = false;
