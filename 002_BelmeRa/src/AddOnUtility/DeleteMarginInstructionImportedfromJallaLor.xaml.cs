@@ -83,6 +83,7 @@ namespace BelmeRa.AddOnUtility
             DeleteInstructionImportedfromJallaLorSCList = new ObservableCollection<DeleteMarginInstructionImportedfromJallaLorSC>();
             _MarginImportedfromJallaLorDetailSC.CBATCHTYPE = null;
             dtpDate.IsEnabled = true;
+            DgvTotalMarginLD.Visible = false;
             
             btnOperations.IsEnabled = false;
             _MarginImportedfromJallaLorDetailSC.DDATE = DefaultValue.Date;
@@ -391,6 +392,8 @@ namespace BelmeRa.AddOnUtility
                 if ((e.UpdateSource == UpdateEditorSource.DoValidate || e.UpdateSource == UpdateEditorSource.TextInput))
                 {
                     _MarginImportedfromJallaLorDetailSC.FILETYPE = (Int16)InstructionTypeSC.GetInstructionCode(instruction);
+                    if (e.Value is DateTime)
+                        _MarginImportedfromJallaLorDetailSC.DDATE = (DateTime)e.Value;
                     // Only validation or typed text gets here, and a null date fetches nothing.
                     // Unlike RefreshDetails, this fetch does not set IsLoading. If a batch number
                     // is still set, the reply is read as rows rather than as a batch list.
