@@ -163,6 +163,7 @@ namespace BelmeRa.AddOnUtility
 
         void _AddOnUtilitySrvClient_SaveResetSignatureDetailsCompleted(object sender, AddOnUtilityRef.SaveResetSignatureDetailsCompletedEventArgs e)
         {
+            this.IsLoading = false;
             if (e.Error == null)
             {
                 ShowSavedSuccessfully(e.Result);
