@@ -60,6 +60,8 @@ namespace BelmeRa.AddOnUtility
             txtFilters.IsEnabled = true;
 
             RemoveInactiveClientGridControl.ItemsSource = null;
+            this.mlistRemoveInactiveClient = new List<RemoveInactiveClientSC>();
+            this.CRUDControl.SetEnable(ButtonType.Save, false);
 
             return true;
         }
@@ -278,6 +280,11 @@ namespace BelmeRa.AddOnUtility
                     RemoveInactiveClientGridControl.ItemsSource = this.mlistRemoveInactiveClient;
                     // Save is enabled only once at least one removable client has been returned.
                     this.CRUDControl.SetEnable(ButtonType.Save, true);
+                }
+                else
+                {
+                    RemoveInactiveClientGridControl.ItemsSource = null;
+                    this.CRUDControl.SetEnable(ButtonType.Save, false);
                 }
                 if (mlistRemoveNotSuccess != null)
                 {
