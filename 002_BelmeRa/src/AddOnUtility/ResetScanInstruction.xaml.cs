@@ -75,7 +75,7 @@ namespace BelmeRa.AddOnUtility
         {
             // Metadata carries the tick state, and Convert.ToBoolean turns a null Metadata into
             // false, so rows never ticked are left out.
-            List<ResetScanInstructionSC> lstReset = _ResetScanInstructionList.Where(m => Convert.ToBoolean(m.Metadata) ==true).ToList();
+            List<ResetScanInstructionSC> lstReset = (_ResetScanInstructionList ?? new List<ResetScanInstructionSC>()).Where(m => Convert.ToBoolean(m.Metadata) ==true).ToList();
             if (lstReset != null && lstReset.Count > 0)
             {
                 // Each selected row gives four values in this order: slip number, serial number,
@@ -351,6 +351,7 @@ namespace BelmeRa.AddOnUtility
 
         private void _AddOnUtilitySrvClient_SaveResetScanInstructionCompleted(object sender, BelmeRa.AddOnUtilityRef.SaveResetScanInstructionCompletedEventArgs e)
         {
+            IsLoading = false;
             if (e.Error == null)
             {
                   ShowSavedSuccessfully(e.Result);
