@@ -66,6 +66,7 @@ namespace BelmeRa.AddOnUtility
         #region Private Methods
         private void MyUploadControl_UploadError(object sender, Exception e1)
         {
+            IsLoading = false;
             MyMessageHelperEx.ShowServiceError(this, e1);
         }
 
