@@ -343,7 +343,7 @@ namespace BelmeRa.Admin
                 return;
 
             var _CSelectedAPI = Convert.ToString(cboAPIOption.SelectedItem);
-            if (_CSelectedAPI !="ALLDMAT")
+            if (_CSelectedAPI !="MANUAL")
             {
                 txtClientCode.IsEnabled = false;
             }
