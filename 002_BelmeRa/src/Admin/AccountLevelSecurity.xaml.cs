@@ -305,6 +305,7 @@ namespace BelmeRa.Admin
         /// </summary>
         private void _AdminSrvClient_GetHideClientListCompleted(object sender, GetHideClientListCompletedEventArgs e)
         {
+            IsLoading = false;
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -474,6 +475,7 @@ namespace BelmeRa.Admin
         {
             txtUser.Clear();
             grdAccord.ItemsSource = null;
+            Operations1.SetEnable(ButtonType.Save, false);
 
 
             
