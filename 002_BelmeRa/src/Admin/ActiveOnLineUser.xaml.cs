@@ -54,6 +54,7 @@ namespace BelmeRa.Admin
         {
             // The first element of the decompressed list holds the rows; if it is not a
             // List<ActiveOlineUserSC>, "as" yields null and the grid shows no rows.
+            if (e.Error != null || e.Cancelled) { IsLoading = false; return; }
             var GetData = Decompressor.DeSerialize<List<object>>(e.Result)[0] as List<ActiveOlineUserSC>;
             DgvActiveOlUser.ItemsSource = GetData;
             IsLoading = false;
