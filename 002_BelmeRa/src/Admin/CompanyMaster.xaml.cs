@@ -79,10 +79,10 @@ namespace BelmeRa.Admin
         private bool Add()
         {
 
-            ClearControl();
             #region Instance creation of CompanyInfo class.
             // A new company starts with today as its registration date.
             CompanyInfoSC = new Model.Admin.CompanyInfoSC() { DSTREGDDATE = DateTime.Now };
+            ClearControl();
 
             #endregion
 
@@ -273,7 +273,8 @@ namespace BelmeRa.Admin
                     this.companyFinyearGrid.ItemsSource = filteredFinancialDetails;
 
                     CompanyFinancialData = this.dgvfinacialView.FocusedRowData.Row as Model.Admin.CompanyFinancialYearSC;
-                    FormatDate(CompanyFinancialData.CFINANCIALYEAR);
+                    if (CompanyFinancialData != null)
+                        FormatDate(CompanyFinancialData.CFINANCIALYEAR);
                     fiyearMaster.DataContext = CompanyFinancialData;
                 }
                 // The logo follows the focused company even when no financial years have been
@@ -311,10 +312,10 @@ namespace BelmeRa.Admin
 
                     // Only day and month of the bound dates are used below. A start date of 1
                     // January 1970 makes them 1 April and 31 March.
-                    if (startdate.Date == Convert.ToDateTime("1/1/1970"))
+                    if (startdate.Date == Convert.ToDateTime("1/1/1970", CultureInfo.InvariantCulture))
                     {
-                        startdate = Convert.ToDateTime("4/1/1970");
-                        endDate = Convert.ToDateTime("3/31/1970");
+                        startdate = Convert.ToDateTime("4/1/1970", CultureInfo.InvariantCulture);
+                        endDate = Convert.ToDateTime("3/31/1970", CultureInfo.InvariantCulture);
                     }
 
 
@@ -330,8 +331,8 @@ namespace BelmeRa.Admin
                     this.CompanyFinancialData.EndYear = Convert.ToString(Convert.ToInt16(CompanyFinancialData.StartYear) + 1);
                     endstrDate += (Convert.ToInt16(CompanyFinancialData.StartYear) + 1);
 
-                    CompanyFinancialData.DSTARTDATE = Convert.ToDateTime(strStartDate);
-                    CompanyFinancialData.DENDDATE = Convert.ToDateTime(endstrDate);
+                    CompanyFinancialData.DSTARTDATE = DateTime.ParseExact(strStartDate, "d/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces);
+                    CompanyFinancialData.DENDDATE = DateTime.ParseExact(endstrDate, "d/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces);
 
                     CompanyFinancialData.CFINANCIALYEAR = string.Format("{0} - {1}", CompanyFinancialData.StartYear, CompanyFinancialData.EndYear);
                 }
