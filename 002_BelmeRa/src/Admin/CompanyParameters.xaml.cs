@@ -93,6 +93,7 @@ namespace BelmeRa.Admin
                     // Only this check sets EditFunc again before returning; the Bank ISA check
                     // below does not.
                     CRUD.EditFunc = new Func<bool>(Edit);
+                    IsLoading = false;
                     return false;
                 }
             }
@@ -102,6 +103,7 @@ namespace BelmeRa.Admin
                 {
                     ShowInformation("Bank ISA Charges Flag is Checked. Please Enter add Bank ISA Charges.");
                     SetFocus(parameterI.BankISACharges);
+                    IsLoading = false;
                     return false;
                 }
             }
@@ -232,10 +234,10 @@ namespace BelmeRa.Admin
                 return false;
             }
 
-            // The MTF grid is checked only when cbIsMSDLHold is not checked. If cbIsIVMSDLGrp is
+            // The MTF grid is checked only when cbIsMSDLHold is checked. If cbIsIVMSDLGrp is
             // checked as well, the save is refused. If it is unchecked, a message is shown but
             // validation continues.
-            if (this.parameterII.cbIsMSDLHold.IsChecked == false)
+            if (this.parameterII.cbIsMSDLHold.IsChecked == true)
             {
                 if (this.parameterII.cbIsIVMSDLGrp.IsChecked == true)
                 {
