@@ -226,7 +226,7 @@ namespace BelmeRa.Admin.Controls
                 if (_State.Item1 == false)
                 {
                     var _LclAC = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
-                    if (_State.Item2 == "vClientCode" && _LclAC != null)
+                    if (_State.Item2 == "vClientCode" && _LclAC != null && _LclAC.Count > 0)
                     {
                         // Fills the name from the first client returned for the code.
                         dgvMTFBOID.SetCellValue(_State.Item3, "vClientName", _LclAC[0].CCLIENTNAME);
@@ -247,7 +247,7 @@ namespace BelmeRa.Admin.Controls
         {
             if (e.KeyEventArgs.Key == Key.F2 && dgvMTFBOID.CurrentColumn.FieldName == "vClientCode")
             {
-                GetClient((sender as MyTableView).Name);
+                GetClient(dgvMTFBOID.CurrentColumn.FieldName);
                 e.KeyEventArgs.Handled = true;
             }
         }
@@ -306,9 +306,11 @@ namespace BelmeRa.Admin.Controls
             // Detached while this handler writes cells with SetCellValue, so those writes do not
             // re-enter it. It is re-attached at the end.
             tblViewMTFBOID.CellValueChanged -= DgvMTFBOIDView_CellValueChanged;
+            try
+            {
             if (e.Column.FieldName == "vClientCode")
             {
-                if (string.IsNullOrWhiteSpace(dgvMTFBOID.GetCellValue(e.RowHandle, "vClientCode").ToString()))
+                if (string.IsNullOrWhiteSpace(Convert.ToString(dgvMTFBOID.GetCellValue(e.RowHandle, "vClientCode"))))
                 {
                     // An empty or whitespace code is stored as null, and the editor is reopened
                     // once the message is closed.
@@ -331,7 +333,11 @@ namespace BelmeRa.Admin.Controls
                     clientHelpers.GetClientListAsync(Company.Current.NFIRMNUMBER, vBOID, true, _State);
                 }
             }
-            tblViewMTFBOID.CellValueChanged += DgvMTFBOIDView_CellValueChanged;
+            }
+            finally
+            {
+                tblViewMTFBOID.CellValueChanged += DgvMTFBOIDView_CellValueChanged;
+            }
         }
     }
     #endregion Events
