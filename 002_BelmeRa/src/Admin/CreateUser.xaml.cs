@@ -380,7 +380,7 @@ namespace BelmeRa.Admin
                         // Case and surrounding spaces are ignored, so " admin" clashes with
                         // "ADMIN". The check only runs in Add mode while typing, against the users
                         // loaded on the first call.
-                        if (pLst.Count(z => z.Username.ToUpper().Trim() == CreateUserData.Username.ToUpper().Trim()) > 0)
+                        if (pLst.Count(z => z.Username.ToUpper().Trim() == (e.Value as string).ToUpper().Trim()) > 0)
                         {
                             e.IsValid = false;
                             e.ErrorContent = "User name already exists";
