@@ -49,9 +49,8 @@ namespace BelmeRa.Admin
         {
             EmailNotesSC Sc = DataContext as EmailNotesSC;
             
-            // The note is stamped with the participant selected at save time, not the one it was
-            // loaded for, so the note is saved against whatever the combo now shows.
-            Sc.DPID = cboDP.SelectedCompany.NDPID;
+            // The note keeps the participant it was loaded for, so it is saved against that one
+            // whatever the combo now shows.
             service.SaveEmailNoteAsync(Sc, Ops.GetCurrentFormState(), null);
             return true;
         }
@@ -87,7 +86,7 @@ namespace BelmeRa.Admin
 
         private void GetEmailNote()
         {            
-            service.GetEmailNoteAsync(cboDP.SelectedFirmNumber,null);
+            service.GetEmailNoteAsync(cboDP.SelectedFirmNumber, cboDP.SelectedFirmNumber);
         }
         #endregion
 
@@ -103,6 +102,10 @@ namespace BelmeRa.Admin
 
         private void Admin_GetEmailNoteCompleted(object sender, GetEmailNoteCompletedEventArgs e)
         {
+            if (!object.Equals(e.UserState, cboDP.SelectedFirmNumber))
+            {
+                return;
+            }
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error, null);
@@ -112,6 +115,10 @@ namespace BelmeRa.Admin
             // Loading replaces the whole DataContext, so any unsaved changes on the previous
             // object are lost.
             Data = data.GetSourceOfType<EmailNotesSC>(0);
+            if (Data != null && cboDP.SelectedCompany != null)
+            {
+                Data.DPID = cboDP.SelectedCompany.NDPID;
+            }
         }
 
         private void Admin_SaveEmailNoteCompleted(object sender, SaveEmailNoteCompletedEventArgs e)
