@@ -168,7 +168,7 @@ namespace BelmeRa.Admin
         {
             // This duplicate check compares against the label format built by FinYrText. It relies
             // on ItemsSource being the List set when the load completes.
-            var existing = (from a in (dgvFinacialView.ItemsSource as List<CompanyFinancialYearSC>) where a.CFINANCIALYEAR == _mCompFinYr.StartYear + "-" + _mCompFinYr.EndYear select a.CFINANCIALYEAR).FirstOrDefault();
+            var existing = (from a in (dgvFinacialView.ItemsSource as List<CompanyFinancialYearSC>) where a != _mCompFinYr && a.CFINANCIALYEAR == _mCompFinYr.StartYear + "-" + _mCompFinYr.EndYear select a.CFINANCIALYEAR).FirstOrDefault();
             if (existing != null)
             {
                 ShowInformation("Already exists");
@@ -275,7 +275,7 @@ namespace BelmeRa.Admin
             // The dates are recomputed only when exactly four characters have been typed.
             if (!string.IsNullOrEmpty(txtfinancialYr.Text))
             {
-                if (txtfinancialYr.Text.Length == 4)
+                if (txtfinancialYr.Text.Length == 4 && txtfinancialYr.Text.All(c => c >= '0' && c <= '9'))
                 {
                     CompanyFinancialYearSC _objFinYr = this.DataContext as CompanyFinancialYearSC;
                     // The day and month already in the date editors are kept, and only the year is
@@ -287,8 +287,8 @@ namespace BelmeRa.Admin
                     _objFinYr.EndYear = Convert.ToString(Convert.ToInt16(_objFinYr.StartYear) + 1);
                     _fyEnd += (Convert.ToInt16(_objFinYr.StartYear) + 1).ToString();
 
-                    _objFinYr.DSTARTDATE = Convert.ToDateTime(_fyStartDate);
-                    _objFinYr.DENDDATE = Convert.ToDateTime(_fyEnd);
+                    _objFinYr.DSTARTDATE = DateTime.ParseExact(_fyStartDate, "d/M/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    _objFinYr.DENDDATE = DateTime.ParseExact(_fyEnd, "d/M/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
         }
