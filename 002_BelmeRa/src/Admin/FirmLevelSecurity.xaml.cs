@@ -70,7 +70,7 @@ namespace BelmeRa.Admin
             this.EnableControls(true);
             string currentFormState = string.Empty;
             currentFormState = Extensions.GetCurrentFormState(this.operations);
-            List<FirmLevelSecuritySC> firmLevelSecurityCollection = (this.tlControls.ItemsSource as List<FirmLevelSecuritySC>);
+            List<FirmLevelSecuritySC> firmLevelSecurityCollection = (this.tlControls.ItemsSource as List<FirmLevelSecuritySC>) ?? this.FirmLevelSecurities;
             // Writes one line per firm as NDPID|CCOMPANYNAME|CRESTRICT|NFIRMNUMBER, joined by
             // Environment.NewLine. For example, NDPID 7, name "North", restrict "1" and firm 3
             // give "7|North|1|3". The field order must match what the service reads.
@@ -109,8 +109,8 @@ namespace BelmeRa.Admin
         private bool CancelRecord()
         {
             this.FirmLevelSecuritySC.CancelEdit();
-            // Cancel restores the first-loaded list, not the rows of the last refresh.
-            this.tlControls.ItemsSource = this.FirmLevelSecurities;
+            // Cancel reloads the rows of the current login from the service.
+            this.LoadData(FormStates.UpdatingPrevious);
             this.EnableControls(false);
             this.cmbUser.IsEnabled = true;
             return true;
@@ -182,6 +182,7 @@ namespace BelmeRa.Admin
 			{
                 SearchPanel.Initialize(this.Operators, LookupElementName);
                 // SearchPanel is shared static state. Dispose removes this handler from it.
+                SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
                 SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
                 SearchPanel.ShowSearchPanel();
             }
@@ -211,9 +212,14 @@ namespace BelmeRa.Admin
        
         private void mClient_GetFirmLevelSecurityCompleted(object sender, GetFirmLevelSecurityCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+                return;
+            }
             var pipeDelimitedListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
-            // Only the first response fills the cache that Cancel and a successful Save fall back
-            // to. Later responses go to the grid only, so the cache keeps the first load's rows.
+            // Only the first response fills the cache that a successful Save falls back to.
+            // Later responses go to the grid only, so the cache keeps the first load's rows.
             if (this.FirmLevelSecurities == null)
             {
                 this.FirmLevelSecurities = pipeDelimitedListContainer.GetSourceOfType<List<FirmLevelSecuritySC>>(0);
