@@ -112,7 +112,7 @@ namespace BelmeRa.Admin
             string firmNumber = (row as MultiDPSettingsSC).INFIRMNUMBER;
             // Changing MULTIPLEDP makes this firm the only one marked "E" and sets its RESTRICT to
             // "F". Rows match by INFIRMNUMBER, so rows sharing a number change together.
-            if (e.Column.Name == nameof(MultiDPSettingsSC.MULTIPLEDP))
+            if (e.Column.FieldName == nameof(MultiDPSettingsSC.MULTIPLEDP))
             {
                 // Select is lazy. The ToList calls are what actually run the assignments.
                 dc.Where(x => x.INFIRMNUMBER != firmNumber).Select(x => { x.MULTIPLEDP = "F"; return x; })
@@ -126,7 +126,7 @@ namespace BelmeRa.Admin
                 }).ToList();
             }
 
-            if (e.Column.Name == nameof(MultiDPSettingsSC.RESTRICT))
+            if (e.Column.FieldName == nameof(MultiDPSettingsSC.RESTRICT))
             {
                 dc.Where(x => x.INFIRMNUMBER == firmNumber).Select(x => { x.RESTRICT = "F"; return x; })
                     .ToList();
