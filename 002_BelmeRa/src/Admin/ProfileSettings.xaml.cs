@@ -103,7 +103,10 @@ namespace BelmeRa.Admin
         private void mClient_GetProfileSettingsCompleted(object sender, GetProfileSettingsCompletedEventArgs e)
         {
             if (e.Error != null)
+            {
                 this.ShowServiceError(e.Error);
+                return;
+            }
 
             if (e.Result != null)
             {
