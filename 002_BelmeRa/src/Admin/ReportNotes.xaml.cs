@@ -57,11 +57,16 @@ namespace BelmeRa.Admin
             _currFocus = CRUD.GetCurrentFormState();
             List<ReportNoteLines> _model = new List<ReportNoteLines>();
             // The three lists are joined in the order CSV, VAT, balance, the same order in which
-            // the load callback fills them. Save needs all three sources loaded first, because
-            // AddRange throws on a null list.
-            _model.AddRange((this.TryFindResource(@"txtCsvStatement") as CollectionViewSource).Source as List<ReportNoteLines>);
-            _model.AddRange((this.TryFindResource(@"txtVatStatement") as CollectionViewSource).Source as List<ReportNoteLines>);
-            _model.AddRange((this.TryFindResource(@"txtBalStatement") as CollectionViewSource).Source as List<ReportNoteLines>);
+            // the load callback fills them. Save needs all three sources loaded first, so nothing
+            // is sent until they are.
+            List<ReportNoteLines> _csv = (this.TryFindResource(@"txtCsvStatement") as CollectionViewSource).Source as List<ReportNoteLines>;
+            List<ReportNoteLines> _vat = (this.TryFindResource(@"txtVatStatement") as CollectionViewSource).Source as List<ReportNoteLines>;
+            List<ReportNoteLines> _bal = (this.TryFindResource(@"txtBalStatement") as CollectionViewSource).Source as List<ReportNoteLines>;
+            if (_csv == null || _vat == null || _bal == null)
+                return false;
+            _model.AddRange(_csv);
+            _model.AddRange(_vat);
+            _model.AddRange(_bal);
             object _sender = grpMain.DataContext;
             // A null site value converts to 0. The current form state goes with the notes to the
             // service.
