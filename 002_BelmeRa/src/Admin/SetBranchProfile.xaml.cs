@@ -105,8 +105,17 @@ namespace BelmeRa.Admin
                  || Company.Current.NDPID == 13300)
             {
                 // File.Open throws if the ActivityLog folder under the application directory is
-                // missing. That exception leaves OnSave before the upload control is shown.
-                LogCreator("Save Click", "ActivityLog", "SetBranchProfile");
+                // missing or not writable. The save goes on without the log line in that case.
+                try
+                {
+                    LogCreator("Save Click", "ActivityLog", "SetBranchProfile");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Properties.Resources.CompanySealDownloadHandlerPath);
                 UploadControl.Visibility = Visibility.Visible;
