@@ -259,6 +259,12 @@ namespace BelmeRa.Admin
 
         private void _AuthenticationSrvClient_GetAuthorizedMenuCompleted(object sender, GetAuthorizedMenuCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+                return;
+            }
+
             List<MenuSC> menus = Decompressor.DeSerialize<List<MenuSC>>(e.Result);
             foreach (MyTabItem item in this.bckStage.Tabs)
             {
@@ -592,6 +598,10 @@ namespace BelmeRa.Admin
 
         private void mClient_GetAuthorizedMenuCompleted(object sender, GetAuthorizedMenuCompletedEventArgs e)
         {
+            // The error of a failed reply is shown by the other handler of this event.
+            if (e.Error != null)
+                return;
+
             List<MenuSC> menus = Decompressor.DeSerialize<List<MenuSC>>(e.Result);
             foreach (MyTabItem item in this.bckStage.Tabs)
             {
@@ -658,6 +668,12 @@ namespace BelmeRa.Admin
         private void Admin_GetOperatorsCompleted(object sender, GetOperatorsCompletedEventArgs e)
         {
             this.IsLoading = false;
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+                return;
+            }
+
             this.Operators = e.Result;
         }
 
