@@ -145,7 +145,7 @@ namespace BelmeRa.Admin
                             // gives "P1,M2,Sales,P1,2,^mnuSales".
                             MenuName = parentid + "," + mk.ID + "," + mk.MenuCaption + "," + mk.ParentID + "," + mk.Node + ",^" + mk.MenuName;
 
-                            sb.AppendFormat("{0}", MenuName);
+                            sb.AppendLine(MenuName);
                         }
                     }
 
@@ -232,9 +232,9 @@ namespace BelmeRa.Admin
 
         private void SearchPanel_RowSearchedClicked(object sender, RowSearchedArgs e)
         {
-            // Only selections tagged "txtUsername" replace mMenuSC; selections with any other
+            // Only selections tagged with the user edit's name replace mMenuSC; selections with any other
             // identity are ignored.
-            if (e.Identity.ToString() == "txtUsername")
+            if (e.Identity.ToString() == txtproductname.Name)
             {
                 mMenuSC = (MenuSC)e.GridSelectedItem;
                 _SearchPanelIdentityMenuSC = e.Identity.ToString();
