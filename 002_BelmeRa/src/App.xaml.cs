@@ -118,9 +118,15 @@ namespace BelmeRa
                             {
                                 string msg = "ReloginMessage";
 
-                                byte[] result = client.UploadData(_PathReloginSetting + "UploadReloginMessage", "POST", Encoding.UTF8.GetBytes(msg));
+                                try
+                                {
+                                    byte[] result = client.UploadData(_PathReloginSetting + "UploadReloginMessage", "POST", Encoding.UTF8.GetBytes(msg));
 
-                                LoginPasswordLabelName = Encoding.UTF8.GetString(result).Split(':').GetValue(1).ToString().Replace("\"", "").Replace("}", "");
+                                    LoginPasswordLabelName = Encoding.UTF8.GetString(result).Split(':').GetValue(1).ToString().Replace("\"", "").Replace("}", "");
+                                }
+                                catch (Exception)
+                                {
+                                }
                                 return; //jika pathreloginsetting ketemu, proses tersimpan di dalam sini
                             }
                         }
@@ -234,6 +240,7 @@ namespace BelmeRa
 
         public static void WriteMessageLog(string lcExchange, string lcFileCode, string lcMessage)
         {
+            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + @"Log");
             string lcText = lcExchange + " " + Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd/MM/yyyy") + @" " + Convert.ToDateTime(DateTime.Now.ToString()).ToString("HH:mm:ss") + " " + lcMessage;
             using (StreamWriter sw = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Log\" + lcFileCode + Convert.ToDateTime(DateTime.Today.ToString()).ToString("yyyy-MM-dd") + ".log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
