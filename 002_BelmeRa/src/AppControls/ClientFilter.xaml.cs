@@ -26,7 +26,7 @@ namespace AppControls
             }
             set
             {
-                this.DataContext = null;
+                this.DataContext = value;
             }
         }
 
