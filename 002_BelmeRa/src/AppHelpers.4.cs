@@ -73,7 +73,7 @@ namespace BelmeRa
                                 // notice.
                                 if (IsInsideFolder(zipPath, entry.FileName))
                                 {
-                                    entry.Extract(zipPath);
+                                    entry.Extract(zipPath, ExtractExistingFileAction.OverwriteSilently);
                                 }
                             }
                             DirectoryInfo fileDirectory = new DirectoryInfo(zipPath);
