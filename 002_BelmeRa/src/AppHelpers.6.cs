@@ -281,11 +281,12 @@ namespace BelmeRa
 						// produced.
 						if (Company.Parameters.CEncryptInstFiles == "N" && !skipPostProcessing && !skipEncryption)
 						{
-							// Polls the folder until the encryptor's output appears. The match is
+							// Checks the folder once for the encryptor's output, as the encryptor
+							// has already exited. The match is
 							// a substring test on the full path for fileName + ".enc". A file only
 							// counts once it can be opened for writing, which shows the encryptor
 							// has released it.
-							while (string.IsNullOrWhiteSpace(outputFilePath))
+							if (string.IsNullOrWhiteSpace(outputFilePath))
 							{
 								foreach (string file in Directory.GetFiles(selectedDir))
 								{
