@@ -48,7 +48,7 @@ namespace BelmeRa
                         if (User.Current.ISSFTPUPLOAD)
                         {
 
-                            var hostport = Convert.ToString(ApplicationSettings.AppSettings[GeneralTaskCls.EXPORTPATH]);
+                            var hostport = Convert.ToString(ApplicationSettings.AppSettings["SFTPHOST"]);
                             // Convert.ToInt16 throws OverflowException for a port above 32767. The
                             // indexer throws for a missing setting; App.config holds it.
                             var port = Convert.ToInt16(ApplicationSettings.AppSettings["SFTPPORT"]);
