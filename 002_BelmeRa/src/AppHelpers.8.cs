@@ -473,9 +473,9 @@ namespace BelmeRa
 										{
 											groupFileName = encryptedFileName;
 											// This replaces the earlier array with a new one that
-											// is one slot shorter than the file count, and only
+											// is sized to the file count, and only
 											// slot 0 is filled.
-											groupFileEntries = new string[filecollections.Count() - 1];
+											groupFileEntries = new string[filecollections.Count()];
 											groupFileEntries[0] = System.IO.Path.Combine(new string[] { objFolder.FileName }) + "\\" + encryptedFileName;
 										}
 										zipFileEntries[chunkLength] = System.IO.Path.Combine(new string[] { objFolder.FileName }) + "\\" + encryptedFileName;
@@ -495,10 +495,10 @@ namespace BelmeRa
 									zipFileEntries[chunkLength] = System.IO.Path.Combine(new string[] { objFolder.FileName }) + "\\" + FileName2;
 									if (exportFileType == "Microsoft Excel Files" && FileName2.StartsWith("BE_") == false && FileName2.StartsWith("PMS_MEMBERWISE_DATA_") == false && FileName2.StartsWith("FC_") == false && FileName2.StartsWith("TB_") == false)
 									{
-										// Entries are stored one slot behind their position in
+										// Entries are stored at their position in
 										// zipFileEntries, because chunkLength has not been
 										// incremented yet.
-										groupFileEntries[chunkLength - 1] = System.IO.Path.Combine(new string[] { objFolder.FileName }) + "\\" + FileName2;
+										groupFileEntries[chunkLength] = System.IO.Path.Combine(new string[] { objFolder.FileName }) + "\\" + FileName2;
 									}
 									chunkLength++;
 								}
