@@ -168,6 +168,9 @@ namespace BelmeRa
         private void _AuthenticationSrvClient_SetAppSettingsDetailsCompleted(object sender, SetAppSettingsDetailsCompletedEventArgs e)
         {
 
+            if (_AuthenticationSrvClient == null || _UserSC == null)
+                return;
+
             _AuthenticationSrvClient.SetAppSettingsDetailsCompleted -= new EventHandler<SetAppSettingsDetailsCompletedEventArgs>(_AuthenticationSrvClient_SetAppSettingsDetailsCompleted);
 
             if (e.Error != null)
