@@ -418,7 +418,9 @@ namespace BelmeRa.AuthenticationRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate()
                 {
+                    if ((this.SetAppSettingsDetailsCompleted != null)) {
                     this.SetAppSettingsDetailsCompleted((this), new SetAppSettingsDetailsCompletedEventArgs(new object[] {vResult}, error, false, userState));
+                    }
                     error = null;
                 }));
             });
@@ -488,9 +490,9 @@ namespace BelmeRa.AuthenticationRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate()
                 {
-                    if ((this.AuthenticateUserCompleted != null))
+                    if ((this.AuthenticateUserForGalvetroCompleted != null))
                     {
-                        this.AuthenticateUserCompleted(this, new AuthenticateUserCompletedEventArgs(new object[] {vResponseSC2,vinfomessage}, error, false, userState));
+                        this.AuthenticateUserForGalvetroCompleted(this, new AuthenticateUserForGalvetroCompletedEventArgs(new object[] {vResponseSC2,vinfomessage}, error, false, userState));
                     }
                     error = null;
                 }));
