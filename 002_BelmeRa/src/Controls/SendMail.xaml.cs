@@ -115,7 +115,7 @@ namespace BelmeRa.Controls
         /// </summary>
         private void fs_SendMailCompleted(object sender, SendMailCompletedEventArgs e)
         {
-            if(e.Result)
+            if(e.Error == null && !e.Cancelled && e.Result)
             {
                 MessageBox.Show("Sending email completed.");
             }
