@@ -173,7 +173,7 @@ namespace BelmeRa
             }
             else
             {
-                return Exchanges.FirstOrDefault(exchange => exchange.CEXCHSHORTCODE.Trim().ToLower() == vExchange.Trim().ToLower()).CEXCHANGEID;
+                return Exchanges?.FirstOrDefault(exchange => exchange.CEXCHSHORTCODE.Trim().ToLower() == vExchange.Trim().ToLower())?.CEXCHANGEID;
             }
         }
     }

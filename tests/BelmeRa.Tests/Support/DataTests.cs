@@ -8,10 +8,12 @@ namespace BelmeRa.Tests.Support
     public class DataTests
     {
         // Imports and reports turn the exchange a row names into its id: blank means NSE, any other
-        // text is matched to the short code whatever its case and surrounding spaces.
+        // text is matched to the short code whatever its case and surrounding spaces; a code that
+        // no exchange has gives no id.
         [Theory]
         [InlineData(null, "NSE")]
         [InlineData(" bse ", "12")]
+        [InlineData("MCX", null)]
         public void GetExchangeIDMatchesTheShortCode(string exchange, string expected)
         {
             Data.Exchanges = new List<ExchangeMasterSC>
