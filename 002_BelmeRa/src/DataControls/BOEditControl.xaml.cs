@@ -22,6 +22,7 @@ namespace BelmeRa.DataControls
     {
         private HelpersSrvClient Helpers;
         private List<ClientDetailsSC> clientsField;
+        private bool clientLookupFailed;
 
         // Width in characters and digit count that views set on the editor.
         public static readonly DependencyProperty ColumnsProperty = DependencyProperty.Register("Columns", typeof(int), typeof(BOEditControl));
@@ -212,6 +213,17 @@ namespace BelmeRa.DataControls
 
         private void MySimpleSearchEdit_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
+            // A server lookup that found no client marks the field invalid and clears the name.
+            if (clientLookupFailed)
+            {
+                clientLookupFailed = false;
+                e.IsValid = false;
+                e.ErrorContent = Constants.CLIENTNOTAIL;
+                SetClientDetails(null);
+                BaseControl.SetFocus(BOIDSearchEdit);
+                return;
+            }
+
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
             {
                 if (e.UpdateSource == UpdateEditorSource.LostFocus)
@@ -320,7 +332,9 @@ namespace BelmeRa.DataControls
                 if (clients == null || !clients.HasRows())
                 {
                     //Client Not Found
+                    clientLookupFailed = true;
                     BOIDSearchEdit.DoValidate();
+                    clientLookupFailed = false;
                 }
 
                 else if (clients.Count > 1)
