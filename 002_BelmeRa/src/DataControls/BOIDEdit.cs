@@ -141,12 +141,12 @@ public class BOIDEdit : LayoutGroup {
     {
         add
         {
-            BOIDTextEdit.Validate += BOIDTextEdit_Validate;
+            BOIDTextEdit.Validate += value;
         }
 
         remove
         {
-            BOIDTextEdit.Validate -= BOIDTextEdit_Validate;
+            BOIDTextEdit.Validate -= value;
         }
     }
     /// <summary>
@@ -158,7 +158,7 @@ public class BOIDEdit : LayoutGroup {
     }
     public string ErrorContent { get; set; }
 
-    private bool _IsValid;
+    private bool _IsValid = true;
     /// <summary>
     /// Setting true makes the current BOID the value to revert to. Setting false runs the editor's
     /// validation at once, so the Validate handler reverts the text and shows ErrorContent.
