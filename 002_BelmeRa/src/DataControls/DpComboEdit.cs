@@ -29,7 +29,7 @@ namespace BelmeRa.DataControls
 
             if ((bool) e.NewValue)
             {
-                editor.EditValue = Company.Current.NFIRMNUMBER;
+                editor.EditValue = Company.Current.NDPID;
             }
         }));
 
@@ -188,7 +188,11 @@ namespace BelmeRa.DataControls
                     return;
                 }
 
-                if (mBaseControl?.MDI == null) return;
+                if (mBaseControl?.MDI == null)
+                {
+                    IsEnabledChanged += DpComboEdit_IsEnabledChanged;
+                    return;
+                }
 
                 // In Edit state the control stays enabled only with EnableOnEdit set, or on the
                 // screens whose Title matches one of the listed menu descriptions.
