@@ -246,6 +246,7 @@ namespace BelmeRa.DataControls
                 if (CurrParent != null)
                 {
                     ExceptionType? result = MyMessageHelperEx.ShowServiceError(CurrParent, e.Error, null);
+                    CurrParent.IsLoading = false;
                 }
                 else
                 {
