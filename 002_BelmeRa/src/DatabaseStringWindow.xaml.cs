@@ -68,7 +68,7 @@ namespace BelmeRa
                         if (this._oSQLServerString.Count() >= 2)
                         {
 
-                            if (_oSQLServerString[1].ToUpper().Contains(@"INITIAL CATALOG"))
+                            if (_oSQLServerString[1].ToUpper().Contains(@"INITIAL CATALOG") || _oSQLServerString[1].ToUpper().Contains(@"DATA SOURCE"))
                             {
                                 _SourceConnectionString = Convert.ToString(_oSQLServerString[1]);
                                 _backupRestorePath = _SourceConnectionString.Substring(7);
@@ -85,7 +85,7 @@ namespace BelmeRa
                         }
                         if (this._oSQLServerString.Count() >= 4)
                         {
-                            if (_oSQLServerString[3].ToUpper().Contains(@"DESTINATION CONNECTION STRING"))
+                            if (_oSQLServerString[3].ToUpper().Contains(@"DESTINATIONCONNECTIONSTRING"))
                             {
                                 _userName = Convert.ToString(_oSQLServerString[3]);
                                 _userName = string.IsNullOrWhiteSpace(_userName) ? string.Empty : _userName.Substring(_userName.IndexOf("=") + 1);
