@@ -303,7 +303,7 @@ namespace BelmeRa
         {
             string lsFinalName = string.Empty;
             // The new GUID keeps names unique even when the timestamp repeats within a second.
-            return string.Format("{0} | #{1}", DateTime.Now, (Guid.NewGuid().ToString() + ".csv"));
+            return string.Format("{0}_{1}", DateTime.Now.ToString("yyyyMMdd_HHmmss"), (Guid.NewGuid().ToString() + ".csv"));
         }
     }
 }
