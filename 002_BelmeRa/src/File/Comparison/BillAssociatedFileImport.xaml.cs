@@ -586,11 +586,9 @@ namespace BelmeRa.File.Comparison
                 // throws, and the catch below shows that message.
                 if (Convert.ToBoolean(ApplicationSettings.AppSettings["FTPBeforeBillUpload"]))
                 {
-                    // With the setting on, the import request is sent straight after the upload
-                    // starts. TotalUploadCompleted also calls StartImport once the upload
+                    // With the setting on, TotalUploadCompleted calls StartImport once the upload
                     // finishes.
                     this.UploadBar.StartUpload("PreImport");
-                    StartImport();
                 }
                 else
                 {
@@ -601,6 +599,7 @@ namespace BelmeRa.File.Comparison
             }
             catch(Exception ex)
             {
+                SetLoading(false);
                 MessageBoxResult dr = MessageBox.Show(ex.Message);
             }
         }
@@ -729,6 +728,7 @@ namespace BelmeRa.File.Comparison
         {
             if (e.Error != null)
             {
+                this.IsLoading = false;
                 ExceptionType? vException = MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
@@ -1046,7 +1046,7 @@ namespace BelmeRa.File.Comparison
                     _Succeeded = value;
                     if (PropertyChanged != null)
                         PropertyChanged(
-                        this, new PropertyChangedEventArgs("SucceededLines"));
+                        this, new PropertyChangedEventArgs("Succeeded"));
                 }
             }
             public int Total
@@ -1057,7 +1057,7 @@ namespace BelmeRa.File.Comparison
                     _Total = value;
                     if (PropertyChanged != null)
                         PropertyChanged(
-                        this, new PropertyChangedEventArgs("TotalLines"));
+                        this, new PropertyChangedEventArgs("Total"));
                 }
             }
             public int Failed
@@ -1068,7 +1068,7 @@ namespace BelmeRa.File.Comparison
                     _Failed = value;
                     if (PropertyChanged != null)
                         PropertyChanged(
-                        this, new PropertyChangedEventArgs("FailedLines"));
+                        this, new PropertyChangedEventArgs("Failed"));
                 }
             }
 
@@ -1113,7 +1113,7 @@ namespace BelmeRa.File.Comparison
                 if (vValue != 0 & vSum != 0)
                     return System.Math.Round((vValue * 100.00) / vSum, 2);
                 else if (vValue == 0 & vSum != 0)
-                    return 100.00;
+                    return 0.00;
                 else
                     return 0.00;
 
