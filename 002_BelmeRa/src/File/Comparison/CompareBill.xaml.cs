@@ -130,6 +130,10 @@ namespace BelmeRa.File.Comparison
             this.gvUnmatchCompareBill.ItemsSource = null;
             this.gvUnmatchCompareBill1.ItemsSource = null;
             this.gvPosBill2.ItemsSource = null;
+            this.gvElecStampBill2.ItemsSource = null;
+            this.gvElecStampBill3.ItemsSource = null;
+            this.gvStampBill.ItemsSource = null;
+            this.gvCompareBill1.ItemsSource = null;
             return true;
         }
 
@@ -177,10 +181,13 @@ namespace BelmeRa.File.Comparison
                 // A null date skips the check entirely, so Preview keeps its last state.
                 if (e.Value != null)
                 {
-                    // The check reads both dates from the bound parameters. Equal dates pass; only
+                    // The check takes the edited date from the new value and the other from the
+                    // bound parameters. Equal dates pass; only
                     // a To date before the From date fails, e.g. From the 10th and To the 9th
                     // disables Preview.
-                    if (DateTime.Compare(mCompareBillParamSC.DTODATE, mCompareBillParamSC.DFROMDATE) < 0)
+                    DateTime vFromDate = e.Source == this.dteFromDate ? Convert.ToDateTime(e.Value) : mCompareBillParamSC.DFROMDATE;
+                    DateTime vToDate = e.Source == this.dteToDate ? Convert.ToDateTime(e.Value) : mCompareBillParamSC.DTODATE;
+                    if (DateTime.Compare(vToDate, vFromDate) < 0)
                     {
                         e.IsValid = false;
                         e.ErrorContent = Text376.CompareBill_File_Messages_Open_Start_date_cannot_be_inconsistent_33519;
@@ -234,7 +241,7 @@ namespace BelmeRa.File.Comparison
                 this.gvElecStampBill.ItemsSource = vListContainer.GetSourceOfType<List<CompareBillSC>>(2);
                 this.gvElecStampBill1.ItemsSource = vListContainer.GetSourceOfType<List<CompareBillSC>>(3);
                 this.gvUnmatchCompareBill.ItemsSource = vListContainer.GetSourceOfType<List<UnmatchCompareBillSC>>(4);
-                this.gvUnmatchCompareBill1.ItemsSource = vListContainer.GetSourceOfType<List<UnmatchCompareBillSC>>(4);
+                this.gvUnmatchCompareBill1.ItemsSource = vListContainer.GetSourceOfType<List<UnmatchCompareBillSC>>(5);
             }
         }
         #endregion
