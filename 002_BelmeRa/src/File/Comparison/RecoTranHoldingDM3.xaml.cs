@@ -78,9 +78,9 @@ namespace BelmeRa.File.Comparison
                 loaddpfirmnumber = dpComboBox1.SelectedFirmNumber;
             }
 
-            // The server gets the date as text. The "/" in the format is the current culture's
-            // date separator.
-            _client.GetRecoTranHoldingDpm3Async(loaddpfirmnumber, RecoData.COMPAREDATE.Value.ToString("MM/dd/yyyy"));
+            // The server gets the date as text. The format uses the invariant culture, so the "/"
+            // stays a slash.
+            _client.GetRecoTranHoldingDpm3Async(loaddpfirmnumber, RecoData.COMPAREDATE.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture));
             return true;
         }
 
