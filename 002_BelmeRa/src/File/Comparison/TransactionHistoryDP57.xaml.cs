@@ -240,6 +240,9 @@ namespace BelmeRa.File.Comparison
         }
         private void BulkUploadBar_UploadError(object sender, Exception ex)
         {
+            SetLoadingState(false);
+            SetGridState(GridStates.Ideal);
+            MessageBox.Show(ex.Message);
         }
 
 
