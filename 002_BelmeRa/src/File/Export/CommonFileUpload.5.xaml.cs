@@ -227,6 +227,7 @@ namespace BelmeRa.File.Export
                                 // acknowledgement request is not sent.
                                 if (returnMessage.IndexOf('~') == -1)
                                 {
+                                    IsLoading = false;
                                     return;
                                 }
                                 string clenfilenm = returnMessage.Substring(returnMessage.IndexOf('~') + 1);
@@ -249,7 +250,7 @@ namespace BelmeRa.File.Export
                                 // FTPPATH takes the text after the last ':' of the path, with
                                 // "/Output/" removed.
                                 string filename1 = filename.Substring(filename.LastIndexOf(':') + 1).Replace("/Output/", "");
-                                string fileFormat = clnfl.Substring(clnfl.LastIndexOf('.') + 1);
+                                string fileFormat = clenfilenm.Substring(clenfilenm.LastIndexOf('.') + 1);
                                 string ipAdr = "203.0.113.10";
                                 string subscriber = name;
                                 StringBuilder sb = new StringBuilder();
