@@ -343,7 +343,7 @@ namespace BelmeRa.File.Export
         {
             try
             {
-                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls;
+                System.Net.ServicePointManager.SecurityProtocol |= System.Net.SecurityProtocolType.Tls;
 
                 HttpWebRequest wReq = (HttpWebRequest)WebRequest.Create(requestUrl);
 
@@ -354,8 +354,6 @@ namespace BelmeRa.File.Export
                     wReq.Headers.Add("api_token", apiToken);
                 }
                 wReq.Method = WebRequestMethods.Http.Get;
-
-                Stream dataStream = wReq.GetRequestStream();
 
                 var response = (HttpWebResponse)wReq.GetResponse();
                 var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8);
