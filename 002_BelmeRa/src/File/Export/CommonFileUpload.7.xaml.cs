@@ -187,7 +187,7 @@ namespace BelmeRa.File.Export
 
                 // The chosen file name is read before the lists reload so it can be picked again
                 // afterwards.
-                string lstrExportFileName = cboExportFileName.SelectedItem as string;
+                string lstrExportFileName = (cboExportFileName.SelectedItem as DataRowView)?.Row.Field<string>("ExportFileName");
 
                 bool lblnIsExportCriteriaChanged = false;
                 bool lblnIsExportMarketChanged = false;
