@@ -37,10 +37,7 @@ namespace BelmeRa.File.Export
                                  .Select(c => Convert.ToString(c.DataContext))
                                  .SingleOrDefault();
 
-                    // A group whose label matches the active menu leaves the handler here without
-                    // uploading.
-                    if (dDataContext == Convert.ToString(backstageItem.Content))
-                        return;
+                    // A group whose label matches the active menu goes on to the upload below.
                 }
 
                 DevExpress.Xpf.Ribbon.BackstageTabItem activebackstageItem = Get_ActiveTabItem();
@@ -58,7 +55,11 @@ namespace BelmeRa.File.Export
                     if (dDataContext != Convert.ToString(activebackstageItem.Content))
                     {
                         DevExpress.Xpf.Editors.CheckEdit chkbox = ((DevExpress.Xpf.Editors.CheckEdit)sender);
+                        chkbox.Checked -= chk_Checked;
+                        chkbox.Unchecked -= chk_Unchecked;
                         chkbox.IsChecked = false;
+                        chkbox.Checked += chk_Checked;
+                        chkbox.Unchecked += chk_Unchecked;
 
                         ShowError(string.Format("'{0}' 화면은 처리할 수 없습니다.\r\n선택한 메뉴를 변경해 주세요.", activebackstageItem.Content));
                         return;
@@ -72,9 +73,9 @@ namespace BelmeRa.File.Export
                 // The instruction comes from the _INSTRUCTIONTYPE field, not from the sender.
                 var list = InstructionType_List.Where(c => c.CINSTRUCTIONTYPE == _INSTRUCTIONTYPE).ToList();
                 DevExpress.Xpf.Editors.CheckEdit chkbox = ((DevExpress.Xpf.Editors.CheckEdit)sender);
-                // SingleOrDefault throws when two entries share the type. When there is no entry,
+                // The first entry of the type is used. When there is no entry,
                 // the handler ends without a message.
-                var item = list.Where(c => c.CINSTRUCTIONTYPE == _INSTRUCTIONTYPE).SingleOrDefault();
+                var item = list.Where(c => c.CINSTRUCTIONTYPE == _INSTRUCTIONTYPE).FirstOrDefault();
                 if (item == null)
                     return;
 
@@ -156,7 +157,7 @@ namespace BelmeRa.File.Export
             {
                 var list = InstructionType_List.Where(c => c.CINSTRUCTIONTYPE == _INSTRUCTIONTYPE).ToList();
                 DevExpress.Xpf.Editors.CheckEdit chkbox = ((DevExpress.Xpf.Editors.CheckEdit)sender);
-                var item = list.Where(c => c.CINSTRUCTIONTYPE == _INSTRUCTIONTYPE).SingleOrDefault();
+                var item = list.Where(c => c.CINSTRUCTIONTYPE == _INSTRUCTIONTYPE).FirstOrDefault();
                 if (item == null)
                     return;
 
