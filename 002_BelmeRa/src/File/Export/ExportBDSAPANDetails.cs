@@ -79,7 +79,7 @@ namespace BelmeRa.File.Export
 
             // This replaces the DataContext set above so the entry date is bound too. The firm
             // number is the same.
-            mTempBSDASC = new TempBSDASC { NFIRMNUMBER = Company.CurrentFirmNumber, dentrydate = Convert.ToDateTime(mReportDate) };
+            mTempBSDASC = new TempBSDASC { NFIRMNUMBER = Company.CurrentFirmNumber, dentrydate = DateTime.ParseExact(mReportDate, "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture) };
             lg_BSDASelction.Visibility = Visibility.Collapsed;
             lg_SAPANController.Visibility = Visibility.Visible;
             dt_LedgerDate.EditValue = DateTime.Now;
@@ -209,7 +209,8 @@ namespace BelmeRa.File.Export
             ListContainer oListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
             gc_SAPANDetails.ItemsSource = oListContainer.GetSourceOfType<List<TempBSDASC>>(0);
             txt_RecordNumber.Text = Convert.ToString((gc_SAPANDetails.ItemsSource as List<TempBSDASC>).Count());
-            mtv_BSCSAPANDetails.CustomReportHeader = strcompanyaddress.ToString();
+            if (strcompanyaddress != null)
+                mtv_BSCSAPANDetails.CustomReportHeader = strcompanyaddress.ToString();
             gc_SAPANDetails.RefreshData();
 
 
@@ -224,6 +225,7 @@ namespace BelmeRa.File.Export
             _FileSrvClient.ExportBSDAListCompleted -= _FileSrvClient_ExportBSDAListCompleted;
             if (e.Error != null)
             {
+                this.IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error, null);
             }
             else
