@@ -299,6 +299,7 @@ namespace BelmeRa.File.Export
             var vOutParam = (TempExportParamSC)e.UserState;
             if (e.Error != null)
             {
+                IsLoading = false;
                 var vExpResult = this.ShowServiceError(e.Error);
             }
             else
