@@ -31,8 +31,8 @@ namespace BelmeRa.File.Export
             _FileSrvClient = ServiceFactory.GetFileSrvClient();
             _FileSrvClient.ExportMilesTransactionCompleted += new EventHandler<ExportMilesTransactionCompletedEventArgs>(_FileSrvClient_ExportMilesTransactionCompleted);
             _FileSrvClient.ExportMilesHoldingCompleted += new EventHandler<ExportMilesHoldingCompletedEventArgs>(_FileSrvClient_ExportMilesHoldingCompleted);
-            // The firm's "ALL" group is preselected, so the screen opens with a group already
-            // chosen.
+            // The firm's "ALL" group, when it exists, is preselected, so the screen opens with a
+            // group already chosen.
             var group = Data.Groups.FirstOrDefault(_=>_.NFIRMNUMBER==Company.CurrentFirmNumber && _.CGROUPCODE == "ALL");
             // Assigning this property sets the DataContext, so the XAML bindings for group, dates
             // and holding date start from these defaults.
@@ -43,8 +43,8 @@ namespace BelmeRa.File.Export
                 DFROMDATE = DefaultValue.Date,
                 DTODATE = DefaultValue.Date,
                 DHOLDINGDATE = DefaultValue.Date,
-                CGROUPCODE = group.CGROUPCODE,
-                CGROUPNAME = group.CGROUPNAME,
+                CGROUPCODE = group != null ? group.CGROUPCODE : null,
+                CGROUPNAME = group != null ? group.CGROUPNAME : null,
             };
             txtGroupCode.SearchClicked += new EventHandler<SimpleSearchEditArgs>(txtGroupCode_SearchClicked);
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
