@@ -329,7 +329,7 @@ namespace BelmeRa.File.Export
                 ListContainer objListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
                 lstBODetails = objListContainer.GetSourceOfType<List<GetMultibsdaDetailsSC>>(0);
 
-                if (lstBODetails.Count > 0)
+                if (lstBODetails != null && lstBODetails.Count > 0)
                 {
                     if (lstBODetails != null)
                     {
