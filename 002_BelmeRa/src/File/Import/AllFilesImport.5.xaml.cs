@@ -49,7 +49,10 @@ namespace BelmeRa.File.Import
                         string Msg = string.Join(" | ", Company.Current.NDPID, row.FileCode, row.FileName,
                             DateTime.Now.ToString("yyyy MM dd HH:mm"), DateTime.Now.ToString("ddd, MMM dd, yyyy"), "");
                         // With a single value, Join returns Msg unchanged and adds no separator.
-                        Body = string.Join(Environment.NewLine, Msg);
+                        if (string.IsNullOrWhiteSpace(Body))
+                            Body = string.Join(Environment.NewLine, Msg);
+                        else
+                            Body = string.Join(Environment.NewLine, Body, Msg);
                     }
                 }
                 if (row.FileCode == ((int)FileCode.DDPI).ToString())
