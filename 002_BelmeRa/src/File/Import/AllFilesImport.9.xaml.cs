@@ -101,7 +101,7 @@ namespace BelmeRa.File.Import
             {
                 if (vValue == 0 & vSum != 0)
                 {
-                    return 100.00;
+                    return 0.00;
                 }
                 else if (vValue == 0 & vSum == 0)
                 {
