@@ -432,9 +432,8 @@ namespace BelmeRa.File.Import
     private bool IsAllTransactionFile(string fileName)
     {
       // Eight digits always fit an int. TryParse also accepts a sign and surrounding spaces, so "
-      // +123456" passes. A name with fewer than 8 characters after the dot throws rather than
-      // returning false.
-      if (int.TryParse(fileName.Substring(fileName.IndexOf('.') + 1, 8), out int number))
+      // +123456" passes. A name with fewer than 8 characters after the dot returns false.
+      if (fileName.Length >= fileName.IndexOf('.') + 9 && int.TryParse(fileName.Substring(fileName.IndexOf('.') + 1, 8), out int number))
       {
         this.layoutGroupClosingDate.Visibility = System.Windows.Visibility.Collapsed;
         this.layoutGroupAllTransactionDate.Visibility = System.Windows.Visibility.Visible;
