@@ -636,6 +636,7 @@ namespace BelmeRa.File.Import
             mClient.ImportDataCompleted -= new EventHandler<ImportDataCompletedEventArgs>(mClient1_ImportDataCompleted);
             mClient.ImportDataCompleted += new EventHandler<ImportDataCompletedEventArgs>(File_ImportDataCompleted);
             IsLoading = false;
+            DetailsControl.IsLoading = false;
 
             if (e.Error != null)
             {
@@ -674,7 +675,7 @@ namespace BelmeRa.File.Import
                         DetailsControl.RecentSource.Insert(0, res.GetSourceOfType<RecentImportSC>(0));
                         ShowInformation(res.GetSourceOfType<List<string>>(0)[0]);
                     }
-                    if (CurrImportType == WindowType.ImportNormalPledgeFile || CurrImportType == WindowType.ImportNormalUnpledgeFile || CurrImportType == WindowType.ImportNormalConfiscateFile)
+                    else if (CurrImportType == WindowType.ImportNormalPledgeFile || CurrImportType == WindowType.ImportNormalUnpledgeFile || CurrImportType == WindowType.ImportNormalConfiscateFile)
                     {
                         if (CurrImportType == WindowType.ImportNormalUnpledgeFile)
                         {
@@ -699,7 +700,7 @@ namespace BelmeRa.File.Import
                         }
                         ShowInformation(res.GetSourceOfType<List<string>>(0)[0]);
                     }
-                    if (CurrImportType == WindowType.ImportGalvetroDISFile)
+                    else if (CurrImportType == WindowType.ImportGalvetroDISFile)
                     {
                         IsLoading = false;
                         DetailsControl.IsLoading = false;
@@ -712,7 +713,7 @@ namespace BelmeRa.File.Import
                         ShowInformation(res.GetSourceOfType<List<string>>(0)[0]);
                     }
 
-                    if (CurrImportType == WindowType.ImportMarginPledgeFile || CurrImportType == WindowType.ImportCMPledgeCDSL || CurrImportType == WindowType.ImportMarginUnpledgeFile || CurrImportType == WindowType.ImportMarginConfiscateFile)
+                    else if (CurrImportType == WindowType.ImportMarginPledgeFile || CurrImportType == WindowType.ImportCMPledgeCDSL || CurrImportType == WindowType.ImportMarginUnpledgeFile || CurrImportType == WindowType.ImportMarginConfiscateFile)
                     {
                         IsLoading = false;
                         DetailsControl.IsLoading = false;
