@@ -161,8 +161,10 @@ namespace BelmeRa.File.Import
             this.IsLoading = true;
             // The handler is attached for each request and detaches itself on completion, so
             // repeated firm changes never stack handlers and fill the combos twice.
+            _currDPID = vCompanyDPID;
+            _mClient.GetBankDetailsCompleted -= _HelpersSrvClient_GetBankDetailsCompleted;
             _mClient.GetBankDetailsCompleted += _HelpersSrvClient_GetBankDetailsCompleted;
-            _mClient.GetBankDetailsAsync(vCompanyDPID, null);
+            _mClient.GetBankDetailsAsync(vCompanyDPID, vCompanyDPID);
         }
         #endregion
 
@@ -267,7 +269,8 @@ namespace BelmeRa.File.Import
 
         private void _HelpersSrvClient_GetBankDetailsCompleted(object sender, GetBankDetailsCompletedEventArgs e)
         {
-            // Detach first, before the error check, so a failed load also leaves no handler behind
+            if (!object.Equals(e.UserState, _currDPID)) return;
+            // Detach before the error check, so a failed load also leaves no handler behind
             // for the next request.
             _mClient.GetBankDetailsCompleted -= _HelpersSrvClient_GetBankDetailsCompleted;
             if (e.Error != null)
