@@ -600,13 +600,18 @@ namespace BelmeRa.File.Import
             // Precondition: a participant whose DPID equals the numeric combo text is still in
             // CurrBulkImportSC.
             BulkImportSC bulkimportSC = CurrBulkImportSC.Where(item => item.DPID == Convert.ToInt64(txtFirmNumber.Text)).FirstOrDefault();
+            if (bulkimportSC == null)
+            {
+                bulkimportSC = new BulkImportSC { DPID = Convert.ToInt64(txtFirmNumber.Text) };
+                CurrBulkImportSC.Add(bulkimportSC);
+            }
             dataControlDetails.CurrentItem = bulkimportSC;
 
             // The response file is expected in the "Format" folder under the application base
             // directory. GetLDPickedupFileDate opens it, so it must already exist there.
             var ldInputFile = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory + "Format\\", result));
 
-            bulkimportSC.FileStreamInfo = ldInputFile;
+            bulkimportSC.FileStreamInfo = ldInputFile.Exists ? ldInputFile : null;
             if (bulkimportSC.FileStreamInfo != null)
             {
                 bulkimportSC.Message = MessageStatus.InProcess;
