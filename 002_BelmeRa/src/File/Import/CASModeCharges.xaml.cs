@@ -80,7 +80,7 @@ namespace BelmeRa.File.Import
 
         private String CreateUploadControlItemName()
         {
-            strUploadFileName = ("CAMSINWARD_CASMODE_CHARGES_" + System.DateTime.Now + "_" + Guid.NewGuid().ToString() + ".zip").ToString();
+            strUploadFileName = ("CAMSINWARD_CASMODE_CHARGES_" + System.DateTime.Now.ToString("ddMMyyyyHHmmss") + "_" + Guid.NewGuid().ToString() + ".zip").ToString();
             return strUploadFileName;
         }
 
