@@ -18,6 +18,10 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         public Workbooks Workbooks { get; } = new Workbooks();
+
+        public void Quit()
+        {
+        }
     }
 
     /// <summary>The open workbooks of the host program.</summary>
@@ -34,6 +38,10 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook
     {
         public Sheets Sheets { get; } = new Sheets();
+
+        public void Close(object saveChanges, object fileName, object routeWorkbook)
+        {
+        }
     }
 
     /// <summary>The sheets of a workbook.</summary>

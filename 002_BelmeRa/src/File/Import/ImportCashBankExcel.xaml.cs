@@ -148,14 +148,17 @@ namespace BelmeRa.File.Import
                 filepath = fileselect.FileName;
                 string extension = fileselect.SafeFileName;
                 {
+                    Microsoft.Office.Interop.Excel.Application xlApp = null;
+                    Microsoft.Office.Interop.Excel.Workbook xlWorkbook = null;
                     try
                     {
                         oDataTable = new DataTable();
                         DataSet ds = new DataSet();
                         Range oRange = null;
-                        var xlApp = new Microsoft.Office.Interop.Excel.Application();
+                        xlApp = new Microsoft.Office.Interop.Excel.Application();
                         IsLoading = true;
-                        foreach (Worksheet obj in xlApp.Workbooks.Open(filepath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing).Sheets)
+                        xlWorkbook = xlApp.Workbooks.Open(filepath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                        foreach (Worksheet obj in xlWorkbook.Sheets)
                         {
                             if (obj.Columns != null)
                             {
@@ -202,6 +205,19 @@ namespace BelmeRa.File.Import
                     }
                     catch (Exception ex)
                     { MessageBoxResult _Result = System.Windows.MessageBox.Show(ex.Message); }
+                    finally
+                    {
+                        if (xlWorkbook != null)
+                        {
+                            xlWorkbook.Close(false, Type.Missing, Type.Missing);
+                            Marshal.ReleaseComObject(xlWorkbook);
+                        }
+                        if (xlApp != null)
+                        {
+                            xlApp.Quit();
+                            Marshal.ReleaseComObject(xlApp);
+                        }
+                    }
                 }
             }
             else
