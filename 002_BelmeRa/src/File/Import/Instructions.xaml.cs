@@ -241,10 +241,9 @@ namespace BelmeRa.File.Import
                         }
                         else
                         {
-                            // Outside the listed NDPID values the import request is sent straight
-                            // after the upload call, without waiting for UploadCompleted.
+                            // Outside the listed NDPID values the import request also comes from
+                            // ImportHelper_UploadCompleted once the upload reports success.
                             _ImportHelper.UploadFile(openFileDialog.FileName, openFileDialog.SafeFileName);
-                            CallImportInstructions(ImporttFileName);
                         }
                     }
                     else
@@ -997,7 +996,9 @@ namespace BelmeRa.File.Import
             }
             else
             {
-                ShowInformation("Digitally Sign verification failed.");
+                IsLoading = false;
+                UploadFileDisabled();
+                ShowInformation(chkUseDigital.IsChecked == true ? "Digitally Sign verification failed." : "File upload failed.");
             }
         }
 
