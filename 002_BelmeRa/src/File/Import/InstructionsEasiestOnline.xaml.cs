@@ -186,7 +186,6 @@ namespace BelmeRa.File.Import
                     }
                     this._HelperClass.UploadFile(openFileDialog.FileName, openFileDialog.SafeFileName);
                     WriteToLog("OnLine", "InstructionOnline", "File Selected = " + _FileName);
-                    this.ImportData(this._FileName);
                     //20/08/2013 :Added--
                     WriteToLog("OnLine", "InstructionOnline", "Decrypting - File Upload Completed");
                 }
@@ -455,6 +454,8 @@ namespace BelmeRa.File.Import
             else
             {
                 this.ShowInformation(R.INVALID_FILE);
+                this.IsLoading = false;
+                this.SetOperation();
             }
         }
         #endregion
