@@ -799,9 +799,8 @@ namespace BelmeRa.File.Import
 
                 upload.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUpdownHandler");
                 // SUPPORTREFRESHCMLTABLE uploads under the "UPLOADFILEWITHOBONSE" key, and every
-                // other type uses "UPLOAD". When the in-house setting is true and the DP ID is not
-                // one of the four listed, CallImportService is also called right after the upload
-                // starts. In all other cases the import is left to TotalUploadCompleted.
+                // other type uses "UPLOAD". In every case the import is left to
+                // TotalUploadCompleted.
                 if (CurrImportType == WindowType.SUPPORTREFRESHCMLTABLE)
                 {
                     // Convert.ToBoolean turns a null setting into false. Text that is not a
@@ -816,7 +815,6 @@ namespace BelmeRa.File.Import
                         else
                         {
                             upload.StartUpload("UPLOADFILEWITHOBONSE");
-                            CallImportService();
                         }
                     }
                     else
@@ -834,7 +832,6 @@ namespace BelmeRa.File.Import
                     else
                     {
                         upload.StartUpload("UPLOAD");
-                        CallImportService();
                     }
                 }
                 else
@@ -1466,12 +1463,12 @@ namespace BelmeRa.File.Import
             BulkImportSC bulkImportItem = CurrBulkImportSC.Where(p => p.DPID == Convert.ToInt64(controlInvoked.Tag)).FirstOrDefault();
             MyGridView.CurrentItem = bulkImportItem;
 
-            // While the dialog runs, the type is switched to the BSDA variant unless CAS is
+            // While the dialog runs, the type is switched to the BSDA variant only when BSDA is
             // checked. That way the file pattern, filter and name check follow the chosen mode.
             // The end of the method switches it back.
             if (CurrImportType == WindowType.ImportISMRCtDIDMRMUBrokerNSE)
             {
-                if (rbCas.IsChecked.GetValueOrDefault())
+                if (!chkBsda.IsChecked.GetValueOrDefault())
                     CurrImportType = WindowType.ImportISMRCtDIDMRMUBrokerNSE;
                 else
                     CurrImportType = WindowType.ImportISMRCtDIDMRMUBrokerBSDA;
@@ -1495,6 +1492,10 @@ namespace BelmeRa.File.Import
                         MyMessageBox confirmBox = MyMessageHelper.ShowConfirmation(string.Format("Selected File may not be Acceptable.{0}Would you like to proceed for Import Operation", Environment.NewLine));
                         if (MyMessageHelper.DialogResult == false)
                         {
+                            bulkImportItem.FileStreamInfo = null;
+                            bulkImportItem.Message = MessageStatus.None;
+                            bulkImportItem.FileDate = null;
+                            IsImportEnabled = CurrBulkImportSC.Any(p => p.FileStreamInfo != null);
                             return;
                         }
                     }
