@@ -32,6 +32,7 @@ namespace BelmeRa.File.Import
         private List<BelmeRa.Model.Import.eInvoiceResponseSCForcsv> CSVRows = new List<BelmeRa.Model.Import.eInvoiceResponseSCForcsv>();
         private List<BelmeRa.Model.Authentication.UserSC> Users = new List<BelmeRa.Model.Authentication.UserSC>();
         private string cDocumentType = string.Empty;
+        private bool importAfterPick;
         #endregion
 
         #region Public
@@ -156,6 +157,8 @@ namespace BelmeRa.File.Import
                 {
                     MyMessageHelper.Closed -= MsgEvent_DeActivate;
                     MsgEvent_DeActivate = null;
+                    bool _Upload = importAfterPick;
+                    importAfterPick = false;
                     // Only Yes continues. The grid is cleared before picking, so a cancelled
                     // dialog leaves it empty.
                     if (MyMessageHelper.DialogResult == true)
@@ -169,7 +172,7 @@ namespace BelmeRa.File.Import
                         }
                         if (cmbImportType.DisplayText == "txt")
                         {
-                            objOpenFileDialog.Filter = "csv files (*.csv)|*.csv";
+                            objOpenFileDialog.Filter = "txt files (*.txt)|*.txt";
                         }
                         if (cmbImportType.DisplayText == "csv")
                         {
@@ -183,6 +186,10 @@ namespace BelmeRa.File.Import
                         if (objOpenFileDialog.ShowDialog().Value)
                         {
                             GetPickedFileRecord(objOpenFileDialog);
+                            if (_Upload && ListInvoice != null)
+                            {
+                                UploadInvoices();
+                            }
                         }
                     }
                 };
@@ -524,7 +531,12 @@ namespace BelmeRa.File.Import
 
         private void BtnImport_Click(object sender, MouseButtonEventArgs e)
         {
+            importAfterPick = true;
             getFileRecord();
+        }
+
+        private void UploadInvoices()
+        {
             IsLoading = true;
             // The document type sent is the combo's display text, "Financial" or "NonFinancial".
             cDocumentType = cmbtypeofdocument.DisplayText;
