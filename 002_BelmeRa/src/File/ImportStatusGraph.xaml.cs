@@ -107,6 +107,10 @@ namespace BelmeRa.File
                 {
                     spUploadStatusbarFailureWidth.Width = (double)spUploadStatusbarBackgroundWidth.Width - (double)spUploadStatusbarSuccessWidth.Width;
                 }
+                else
+                {
+                    spUploadStatusbarFailureWidth.Width = 0;
+                }
                 lblUploadText.Text = SuccessPercent.ToString() + "%";
                 lblSuccessPercent.Text = "Status:" + lblUploadLabel.Text + ",";
                 lblFailurePercent.Text = "Status:" + lblUploadText.Text + ",";
