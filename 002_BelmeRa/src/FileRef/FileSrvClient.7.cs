@@ -398,16 +398,18 @@ namespace BelmeRa.FileRef {
                 catch (System.Exception ex) {
                     outcome.error = ex;
                 }
+                outcome.message = message;
                 global::System.Windows.Threading.DispatcherOperation operation = global::System.Windows.Application.Current.Dispatcher.BeginInvoke(
                 new global::System.Action(outcome.RaiseCompleted));
             }
         }
 
         /// <summary>
-        /// Carries only the string result and any error to the UI thread.
+        /// Carries the string result, the returned message and any error to the UI thread.
         /// </summary>
         private sealed class ExportODINFileResult {
             public string result;
+            public string message;
             public global::System.Exception error;
             public FileSrvClient.ExportODINFileState state;
 
@@ -415,7 +417,8 @@ namespace BelmeRa.FileRef {
             internal void RaiseCompleted() {
                 if (state.client.c5483e397df832110391b704370dfdf36 != null)
                     state.client.c5483e397df832110391b704370dfdf36(state.client, new global::BelmeRa.FileRef.ExportODINFileCompletedEventArgs(new object[] {
-                        result}, error, false, state.userState));
+                        result,
+                        message}, error, false, state.userState));
                 error = null;
             }
         }
