@@ -55,6 +55,7 @@ namespace BelmeRa
                 if (e.Key == System.Windows.Input.Key.Escape)
                 {
                     // Escape returns to the Default entry and restores add mode.
+                    vMyTableView.LayoutSetting.ComboBoxControl.IsEnabled = true;
                     vMyTableView.LayoutSetting.ComboBoxControl.SelectedIndex = 0;
                     vMyTableView.LayoutSetting.EnableSave(false);
                     vMyTableView.LayoutSetting.EnableAdd(true);
@@ -95,14 +96,27 @@ namespace BelmeRa
         static void Proxy_LoadDefaultLayoutCompleted(object sender, LoadDefaultLayoutCompletedEventArgs e)
         {
             MyTableView vMyTableView = (MyTableView)e.UserState;
-            vMyTableView.GridLayoutStream = e.Result;
             vMyTableView.Grid.ShowLoadingPanel = false;
             vMyTableView.Opacity = 1;
+            if (e.Error != null)
+            {
+                MyMessageBox vErrBox = MyMessageHelper.ShowError(e.Error);
+                return;
+            }
+            vMyTableView.GridLayoutStream = e.Result;
         }
 
         static void Proxy_GetUserDefaultLayoutConfigCompleted(object sender, GetUserDefaultLayoutConfigCompletedEventArgs e)
         {
-            List<GridControlLayoutSC> vLayoutConfigSC = Decompressor.DeSerialize<List<GridControlLayoutSC>>(e.Result);
+            List<GridControlLayoutSC> vLayoutConfigSC = null;
+            if (e.Error != null)
+            {
+                MyMessageBox vErrBox = MyMessageHelper.ShowError(e.Error);
+            }
+            else
+            {
+                vLayoutConfigSC = Decompressor.DeSerialize<List<GridControlLayoutSC>>(e.Result);
+            }
             m_CreateLayoutSetting((MyTableView)e.UserState, vLayoutConfigSC);
         }
 
@@ -227,6 +241,11 @@ namespace BelmeRa
         {
             MyTableView vMyTableView = (MyTableView)e.UserState;
             vMyTableView.LayoutSetting.LoadingBar.Visibility = Visibility.Hidden;
+            if (e.Error != null)
+            {
+                MyMessageBox vErrBox = MyMessageHelper.ShowError(e.Error);
+                return;
+            }
             vMyTableView.GridLayoutStream = e.Result;
             vMyTableView.CloseLayoutSetting();
 
