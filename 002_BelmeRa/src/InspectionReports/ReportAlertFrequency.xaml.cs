@@ -88,6 +88,7 @@ namespace BelmeRa.InspectionReports
         private bool SaveData()
         {
             tblDetails.GetRowStates<ReportAlertFrequencySC>(true);
+            InsertQry = string.Empty;
             InsertQry = InsertQry.Insert(0, A.Set(47846));
             InsertQry = InsertQry.Insert(InsertQry.Length, A.Set(47846));
             IsLoading = true;
