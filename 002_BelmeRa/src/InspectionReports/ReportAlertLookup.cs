@@ -144,6 +144,7 @@ namespace BelmeRa.InspectionReports
                         // Unlike the other branches, the theme grid gets no no-data message; an
                         // empty result just binds an empty collection.
                         ReportAlertThemeList = lContainer.GetSourceOfType<List<ReportAlertThemeSC>>(0).ToObservableCollection();
+                        ReportAlertThemeListView.IsEnabled = true;
                         break;
                     }
                 case WindowType.Status:
