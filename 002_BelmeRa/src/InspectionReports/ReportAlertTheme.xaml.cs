@@ -101,8 +101,8 @@ namespace BelmeRa.InspectionReports
         private bool VoidCancel()
         {
             AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(this.UID), this.Title, this.cOperations.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.BusinessName.BRANCH_LOGIN ? 1 : 0);
-            // CancelEdit restores the values captured by BeginEdit in VoidModify. The current
-            // record is then reset from the focused row.
+            // CancelEdit restores the values captured by BeginEdit when the row was last loaded.
+            // The current record is then reset from the focused row.
             ReportAlertThemeSC.CancelEdit();
             dgvBranchDetails.IsEnabled = true;
             SetControlsEnable(false);
@@ -150,6 +150,10 @@ namespace BelmeRa.InspectionReports
             // The edited record is the focused grid row object itself, so changes in the editors
             // appear in that row. BeginEdit and CancelEdit act on that same object.
             ReportAlertThemeSC = tvDgvBranchDetails.FocusedRowData.Row as ReportAlertThemeSC;
+            if (ReportAlertThemeSC != null)
+            {
+                ReportAlertThemeSC.BeginEdit();
+            }
             SetOperationsPermission();
         }
         private void fillLookup()
@@ -212,6 +216,7 @@ namespace BelmeRa.InspectionReports
                 
                 // The current record is re-read from the focused row after saving. The editors are
                 // then locked and the grid is unlocked for the next selection.
+                ReportAlertThemeSC.EndEdit();
                 VoidPageLoad();
                 SetControlsEnable(false);
                 dgvBranchDetails.IsEnabled = true;
