@@ -117,6 +117,7 @@ namespace BelmeRa.InspectionReports
             }
             else
             {
+                this.IsLoading = false;
                 ExceptionType? exp = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
             }
         }
@@ -141,6 +142,7 @@ namespace BelmeRa.InspectionReports
             }
             else
             {
+                this.IsLoading = false;
                 ExceptionType? exp = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
             }
         }
