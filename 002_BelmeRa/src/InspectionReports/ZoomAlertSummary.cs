@@ -176,7 +176,7 @@ namespace BelmeRa.InspectionReports
         {
             // The GUID keeps each upload name distinct. ".txt" is appended to the GUID inside the
             // second argument.
-            _FileName = string.Format("ZoomAlertDetails_{0}_{1}", DateTime.Now, Guid.NewGuid().ToString() + ".txt");
+            _FileName = string.Format("ZoomAlertDetails_{0}_{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".txt");
 
             return _FileName;
         }
