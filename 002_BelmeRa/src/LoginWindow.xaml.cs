@@ -188,7 +188,7 @@ namespace BelmeRa
                 // Only the title text before the first separator is shown. Empty pieces are
                 // dropped, so a leading separator does not yield a blank title.
                 string[] strTitle = _Title.Split(strseparator, StringSplitOptions.RemoveEmptyEntries);
-                MessageBoxResult _msgResult = MessageBox.Show(Application.Current.MainWindow, strTitle[0] + Environment.NewLine + _Message);
+                MessageBoxResult _msgResult = MessageBox.Show(Application.Current.MainWindow, (strTitle.Length > 0 ? strTitle[0] : string.Empty) + Environment.NewLine + _Message);
             }
             else
             {
