@@ -71,11 +71,15 @@ namespace BelmeRa.MISReports
             {
                 ListContainer lstContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
                 lstAUMReport = lstContainer.GetSourceOfType<List<AMUReportSC>>((int)enumAMUReportTable.T0);
-                // A null or empty result leaves the grid untouched, so rows from an earlier
-                // request stay on screen.
+                // A null or empty result clears the grid, so rows from an earlier
+                // request are not shown as the current result.
                 if (lstAUMReport != null && lstAUMReport.Count >0)
                 {
                     grdAUMLedger.ItemsSource = lstAUMReport;
+                }
+                else
+                {
+                    grdAUMLedger.ItemsSource = null;
                 }
 
             }
@@ -144,6 +148,7 @@ namespace BelmeRa.MISReports
 
         public void Dispose()
         {
+            _MISReportSrvClient.GetDataForAUMReportCompleted -= _MISReportSrvClient_GetDataForAUMReportCompleted;
             btnOk.Click -= new System.Windows.Input.MouseButtonEventHandler(ButOk_Click);
             btnOk = null;
             deFromDate = null;
