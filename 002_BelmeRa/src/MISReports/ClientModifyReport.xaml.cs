@@ -161,7 +161,7 @@ namespace BelmeRa.MISReports
                 this.rdoEnteredDates.Focus();
                 return true;
             }
-            if ((this.CurrentWinType != WindowType.OnlineModifyReport && this.mClientModifyReportParam.ISENTEREDDATES) && ((this.mClientModifyReportParam.cdateoption != "ClientModifyReport_LastTransactionD") && (this.mClientModifyReportParam.cdateoption != "FirstTransactionD")))
+            if ((this.CurrentWinType != WindowType.OnlineModifyReport && this.mClientModifyReportParam.ISENTEREDDATES) && ((this.mClientModifyReportParam.cdateoption != "ClientModifyReport_LastTransactionD") && (this.mClientModifyReportParam.cdateoption != "ClientModifyReport_FirstTransactionD")))
             {
                 base.ShowInformation("ClientModifyReport_Warning02");
                 this.rdoEnteredDates.Focus();
@@ -228,8 +228,14 @@ namespace BelmeRa.MISReports
             {
                 StringBuilder stringBuilder4 = stringBuilder.Append(string.Format("ClientModifyReport_ExcelHeader03", this.mClientModifyReportParam.DPERIODDATE, this.mClientModifyReportParam.NPERIODDAYS));
             }
+            if (this.CurrentWinType == WindowType.OnlineModifyReport)
+            {
+                this.mDetailsTabelView1.CustomReportHeader = stringBuilder.ToString();
+                this.mDetailsTabelView1.ExportToExcel(true);
+                return true;
+            }
             this.mTableView.CustomReportHeader = stringBuilder.ToString();
-            // This exports from mTableView, the offline grid's view.
+            // In offline mode this exports from mTableView, the offline grid's view.
             this.mTableView.ExportToExcel(true);
             return true;
         }
