@@ -274,7 +274,7 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 		if (_ClientStatusOpenCloseParam.REPORTOUTPUTTYPE == ReportOutputType.ExternalFile)
 		{
 			// The current time is added to the base name so repeated exports get different names.
-			string text = $"{_ClientStatusOpenCloseParam.CFILENAME}_{DateTime.Now}";
+			string text = $"{_ClientStatusOpenCloseParam.CFILENAME}_{DateTime.Now:yyyyMMdd_HHmmss}";
 			SaveFileDialog saveFileDialog = new SaveFileDialog
 			{
 				FileName = text
