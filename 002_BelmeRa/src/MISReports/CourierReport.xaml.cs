@@ -539,7 +539,7 @@ namespace BelmeRa.MISReports
                 // to the report as FROMPATH, and CFILENAME plus the current time goes to it as
                 // FILENAME.
                 string _Spath = string.Empty;
-                string _filename = string.Format("{0}_{1}", ReportData.CFILENAME, DateTime.Now);
+                string _filename = string.Format("{0}_{1:yyyyMMdd_HHmmss}", ReportData.CFILENAME, DateTime.Now);
                 SaveFileDialog _save = new SaveFileDialog();
                 _save.FileName = _filename;
                 if (_save.ShowDialog() == true)
@@ -579,7 +579,8 @@ namespace BelmeRa.MISReports
             _client.GetListForDrfCompleted -= new EventHandler<GetListForDrfCompletedEventArgs>(_MISReportSrvClient_GetListForDrfCompleted);
             ReportData = null;
             SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
-            chkNormalAdvancedSlider.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
+            if (chkNormalAdvancedSlider != null)
+                chkNormalAdvancedSlider.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
             ucCriteria = null;
         }
 
