@@ -71,6 +71,7 @@ namespace BelmeRa.MISReports.DOSFile
             oPrintParam.Add(vReportSMSEmailStatusParamSC);
             oPrintParam.Add(vStream);
             cProcessType = "EMAILSTATUS";
+            cSourceType = "CLIENTEMAIL";
             // RunWorkerAsync throws InvalidOperationException if the worker is still busy, so a
             // second report cannot start until the first completes.
             bw.RunWorkerAsync(oPrintParam);
