@@ -109,8 +109,8 @@ namespace BelmeRa.MISReports.DOSFile
                 }
 
                 lHolderStr = string.Empty;
-                // Each field is padded and then cut to its exact width, so every row lines up
-                // under the heading and Substring never runs short.
+                // Each field but the value is padded and then cut to its exact width, so every row lines up
+                // under the heading and Substring never runs short; the value is only padded so no digit is lost.
                 lHolderStr = string.Format("{0}", lvDataHVR.CSERIALNO.PadRight(17).Substring(0, 17));
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CCLIENTBOID.PadRight(16).Substring(0, 16));
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CCLIENTNAME.PadRight(22).Substring(0, 22));
@@ -118,7 +118,7 @@ namespace BelmeRa.MISReports.DOSFile
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CISINCODE.PadRight(11).Substring(0, 11));
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CCOMPANYNAME.PadRight(24).Substring(0, 24));
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, string.Format("{0}", lvDataHVR.NQUANTITY).PadLeft(11).Substring(0, 11));
-                lHolderStr = string.Format("{0}|{1}", lHolderStr, string.Format("{0:0.00}", lvDataHVR.NVALUE).PadLeft(11).Substring(0, 11));
+                lHolderStr = string.Format("{0}|{1}", lHolderStr, string.Format("{0:0.00}", lvDataHVR.NVALUE).PadLeft(11));
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CMAKER.PadRight(5).Substring(0, 5));
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CCHECKER.PadRight(9).Substring(0, 9));
                 lHolderStr = string.Format("{0}|{1}", lHolderStr, lvDataHVR.CRECHECKER.PadRight(9).Substring(0, 9));
