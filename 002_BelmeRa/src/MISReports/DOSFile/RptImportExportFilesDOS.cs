@@ -133,10 +133,10 @@ namespace BelmeRa.MISReports.DOSFile
                 str = string.Format("{0}{1}", str, Convert.ToString(curItem.CUSERNAME).PadRight(7).Substring(0, 7));
 
                 
-                str = string.Format("{0}{1}", str, Convert.ToString(curItem.DFILEFROM?.ToString("dd/MM/yyyy")).PadRight(12).Substring(0, 12));
+                str = string.Format("{0}{1}", str, Convert.ToString(curItem.DFILEFROM?.ToString("dd/MM/yyyy") ?? string.Empty).PadRight(12).Substring(0, 12));
 
                
-                str = string.Format("{0}{1}", str, Convert.ToString(curItem.DFILEDATE?.ToString("dd/MM/yyyy")).PadRight(12).Substring(0, 12));
+                str = string.Format("{0}{1}", str, Convert.ToString(curItem.DFILEDATE?.ToString("dd/MM/yyyy") ?? string.Empty).PadRight(12).Substring(0, 12));
 
                 str = string.Format("{0}{1}", str, Convert.ToString(curItem.DIMPEXPDATE.ToString("dd/MM/yyyy")).PadRight(13).Substring(0, 13));
 
