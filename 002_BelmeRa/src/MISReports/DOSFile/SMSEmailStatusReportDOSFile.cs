@@ -156,16 +156,15 @@ namespace BelmeRa.MISReports.DOSFile
                 this.intLineno += 1;
 
 
-                // The message is passed as a format string. Braces in it are read as format items,
-                // and a lone brace throws FormatException.
-                vPrintString = string.Format(vReportSMSStatusSC.CMESSAGEDESCRIPTION);
+                // The message is passed as a format argument, so braces in it print as written.
+                vPrintString = string.Format("{0}", vReportSMSStatusSC.CMESSAGEDESCRIPTION);
                 // Messages and replies are cut to the 135-column rule width.
                 vPrintString =vPrintString.PadRight(135).Substring(0, 135);
                 StringBuilder vPrintString24 = sbl.AppendLine(vPrintString);
                 this.intLineno += 1;
 
 
-                vPrintString = string.Format(vReportSMSStatusSC.CRETURNMESSAGE);
+                vPrintString = string.Format("{0}", vReportSMSStatusSC.CRETURNMESSAGE);
                 vPrintString =vPrintString.PadRight(135).Substring(0, 135);
                 StringBuilder vPrintString25 = sbl.AppendLine(vPrintString);
                 this.intLineno += 1;
