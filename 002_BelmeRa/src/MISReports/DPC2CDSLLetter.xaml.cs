@@ -174,9 +174,9 @@ namespace BelmeRa.MISReports
             // first so that no client list goes with it, and cFilter is passed by reference to the
             // view.
             var _SortedMaster = rsBoDPC2.SortCategories.Take(2).ToList();
-            DPC2ReportParamSC.UDSClients = null;
-            DPC2ReportParamSC.Clone();
-            DPC2Report controlView = new DPC2Report(DPC2ReportParamSC, ref cFilter);
+            var paramCopy = (DPC2ReportParamSC)DPC2ReportParamSC.Clone();
+            paramCopy.UDSClients = null;
+            DPC2Report controlView = new DPC2Report(paramCopy, ref cFilter);
             var tab = base.AddTabItem(controlView, "DPC2 Report");
             return true;
         }
