@@ -111,6 +111,7 @@ namespace BelmeRa.MISReports
                 }
                 else
                 {
+                    base.IsLoading = false;
                     base.ShowInformation("Please select product status");
                     return true;
                 }
