@@ -137,8 +137,8 @@ namespace BelmeRa.MISReports
 
             ReportModel _ReportModel = null;
             RptDPF7Report lobjRpt = new RptDPF7Report();
-            lobjRpt.Parameters["cfilepath"].Value = parstrFileName;
-            lobjRpt.Parameters["cfilename"].Value = parstrPath;
+            lobjRpt.Parameters["cfilepath"].Value = parstrPath;
+            lobjRpt.Parameters["cfilename"].Value = parstrFileName;
             lobjRpt.Parameters["PDFShowHeaderFooter"].Value = _ReportData.bRunDateRunTime;
             lobjRpt.Parameters["cCompanyAddress1"].Value = _SelectedCompany.CADDRESS1;
             lobjRpt.Parameters["cCompanyAddress2"].Value = _SelectedCompany.CADDRESS2;
