@@ -592,7 +592,7 @@ namespace BelmeRa.MISReports
         {
             // Guarded so the radio buttons have no effect before the first load. Metadata and
             // CFREEZACCOUNT are set together so the display and the saved value agree.
-            if (lstDebitCredit != null)
+            if (lstDebitCredit != null && mObserCollDebitCredit != null)
             {
                 for (int x = 0; x < mObserCollDebitCredit.Count; x++)
                 {
@@ -604,7 +604,7 @@ namespace BelmeRa.MISReports
 
         private void rdbUnFreezeAll_Checked(object sender, RoutedEventArgs e)
         {
-            if (lstDebitCredit != null)
+            if (lstDebitCredit != null && mObserCollDebitCredit != null)
             {
                 for (int x = 0; x < mObserCollDebitCredit.Count; x++)
                 {
