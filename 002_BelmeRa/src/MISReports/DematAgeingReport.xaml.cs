@@ -62,8 +62,8 @@ namespace BelmeRa.MISReports
 
         /// <summary>
         /// The setter keeps the toolbar in step with the data. Save and Print are enabled only when
-        /// there is at least one row. Clear is disabled only in the non-empty case, and only
-        /// OnClear enables it again.
+        /// there is at least one row. Clear is enabled in the non-empty case, so OnClear can
+        /// unlock the filters.
         /// </summary>
         private IList _DematAgeingDataList
         {
@@ -77,7 +77,7 @@ namespace BelmeRa.MISReports
                     {
                         this.crudOperations.SetEnable(ButtonType.Save, true);
                         this.crudOperations.SetEnable(ButtonType.Print, true);
-                        this.crudOperations.SetEnable(ButtonType.Clear, false);
+                        this.crudOperations.SetEnable(ButtonType.Clear, true);
                     }
                     else
                     {
