@@ -253,7 +253,7 @@ namespace BelmeRa.MISReports
             {
                 if (uds.UDSClientCollection.Count > 0)
                 {
-                    ReportData.UDSClients = string.Format("and AGENTINSTA.CWINCLIENTID in ({0})", string.Join(",", uds.UDSClientCollection.Select(obj => obj.cClientBoId).ToArray()));
+                    ReportData.UDSClients = string.Format("and AGENTINSTA.CWINCLIENTID in ({0})", string.Join(",", uds.UDSClientCollection.Select(obj => "'" + (obj.cClientBoId ?? string.Empty).Replace("'", "''") + "'").ToArray()));
                 }
                 return uds.UDSClientCollection.Count;
             }
@@ -327,7 +327,7 @@ namespace BelmeRa.MISReports
                     else if (this.ReportData.REPORTOUTPUTTYPE == ReportOutputType.HTML)
                     {
                         string folderPath = string.Empty;
-                        string DefAultFileName = string.Format("{0}_{1}", this.ReportData.CFILENAME, System.DateTime.Now);
+                        string DefAultFileName = string.Format("{0}_{1}", this.ReportData.CFILENAME, System.DateTime.Now.ToString("yyyyMMdd_HHmmss"));
 
                         SaveFileDialog saveFile = new SaveFileDialog() { FileName = DefAultFileName };
                         if (saveFile.ShowDialog() == true)
