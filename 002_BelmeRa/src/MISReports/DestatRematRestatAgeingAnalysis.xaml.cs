@@ -105,7 +105,7 @@ namespace BelmeRa.MISReports
 
         /// <summary>
         /// true unlocks the filters for a new query. false locks them while a fetch is pending and
-        /// while results are shown. Refresh and Excel always get the opposite state.
+        /// while results are shown. Refresh follows this state and Excel gets the opposite.
         /// </summary>
         void IsControlEnabled(bool value)
         {
@@ -113,7 +113,7 @@ namespace BelmeRa.MISReports
             cboStatus.IsEnabled = value;
             layItemDepository.IsEnabled = value;
             dateDFROMDATE.IsEnabled = value;
-            _CRUDOperations.SetEnable(ButtonType.Refresh, !value);
+            _CRUDOperations.SetEnable(ButtonType.Refresh, value);
             _CRUDOperations.SetEnable(ButtonType.Excel, !value);
         }
 
