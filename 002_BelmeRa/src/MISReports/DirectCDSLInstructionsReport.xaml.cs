@@ -338,14 +338,15 @@ namespace BelmeRa.MISReports
                             SaveFileDialog saveFileDialog = new SaveFileDialog { FileName = strCFileName };
                             if (saveFileDialog.ShowDialog() == true)
                             {
-                                if (!Directory.Exists(saveFileDialog.FileName))
+                                if (!Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
                                 {
                                     Directory.CreateDirectory(saveFileDialog.FileName);
                                     CFilePath = saveFileDialog.FileName;
                                 }
                                 else
                                 {
-                                    CFilePath = saveFileDialog.FileName;
+                                    // An existing file that the user chose to overwrite gives its folder.
+                                    CFilePath = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                                 }
                                 // Reports are produced only when the save dialog is accepted.
                                 // Cancelling leaves nothing exported and no tab added.
