@@ -115,7 +115,7 @@ namespace BelmeRa.MISReports
             listFilterCategory.Add(new ComboBoxData() { DisplayMember = "Clients missing Nomiee/Minor's details", CValueMember = "Clients missing Nomiee/Minor's details" });
             listFilterCategory.Add(new ComboBoxData() { DisplayMember = "Clients missing Client Category", CValueMember = "Clients missing Client Category" });
             listFilterCategory.Add(new ComboBoxData() { DisplayMember = "Dematerialization Request Exceptional Report", CValueMember = "Dematerialization Request Exceptional Report" });
-            listFilterCategory.Add(new ComboBoxData() { DisplayMember = "Off Market ID Exceptional Report", CValueMember = "Clients missing Client Category" });
+            listFilterCategory.Add(new ComboBoxData() { DisplayMember = "Off Market ID Exceptional Report", CValueMember = "Off Market ID Exceptional Report" });
             listFilterCategory.Add(new ComboBoxData() { DisplayMember = "Check Similar Names in Single BO", CValueMember = "Check Similar Names in Single BO" });
             listFilterCategory.Add(new ComboBoxData() { DisplayMember = "Current Holding but No Transaction", CValueMember = "Current Holding but No Transaction" });
             listFilterCategory.Add(new ComboBoxData() { DisplayMember = "Suspended ISIN Holdings", CValueMember = "Suspended ISIN Holdings" });
