@@ -305,8 +305,8 @@ namespace BelmeRa.MISReports
                     if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Disk)
                     {
                         // The suggested name is CFILENAME, then the current time in the current
-                        // culture's format, then "_E".
-                        string fileName = string.Format(@"{0}_{1}_E", ReportData.CFILENAME, System.DateTime.Now);
+                        // culture's format with characters invalid in file names replaced, then "_E".
+                        string fileName = string.Format(@"{0}_{1}_E", ReportData.CFILENAME, string.Join("-", System.DateTime.Now.ToString().Split(Path.GetInvalidFileNameChars())));
 
                         var objfolder = new Microsoft.Win32.SaveFileDialog();
                         objfolder.FileName = fileName;
