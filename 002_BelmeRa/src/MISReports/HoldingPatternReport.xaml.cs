@@ -309,8 +309,8 @@ namespace BelmeRa.MISReports
                 string folderName = string.Empty;
                 if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Excel)
                 {
-                    // DateTime.Now is formatted with the current culture's default pattern.
-                    string vTestReportName = String.Format("{0}{1}.xlsx", ReportData.CFILENAME, System.DateTime.Now);
+                    // DateTime.Now is formatted as digits only, so the name is valid as a file name.
+                    string vTestReportName = String.Format("{0}{1:ddMMyyyyHHmmss}.xlsx", ReportData.CFILENAME, System.DateTime.Now);
                     Microsoft.Win32.SaveFileDialog saveFileDialog = new Microsoft.Win32.SaveFileDialog { FileName = vTestReportName };
                     if (saveFileDialog.ShowDialog().GetValueOrDefault())
                     {
