@@ -269,9 +269,10 @@ namespace BelmeRa.MISReports
         /// <param name="e"></param>
         private void DgvHoldingPatternView_RowDoubleClick(object sender, DevExpress.Xpf.Grid.RowDoubleClickEventArgs e)
         {
-            // All three grid views share this handler, but the row is always read from
-            // gridContrl's current item.
-            ReportHoldingPatternSC rowItem = gridContrl.CurrentItem as ReportHoldingPatternSC;
+            // All three grid views share this handler, so the row is read from the current item
+            // of the grid that owns the clicked view.
+            DataViewBase view = sender as DataViewBase;
+            ReportHoldingPatternSC rowItem = (view != null && view.DataControl != null ? view.DataControl.CurrentItem : gridContrl.CurrentItem) as ReportHoldingPatternSC;
             if (rowItem != null)
             {
                 HoldingPatternReportZoom zoomWindow = new HoldingPatternReportZoom(rowItem, ReportData);
