@@ -48,14 +48,18 @@ namespace BelmeRa.MISReports
 
                 // This changes the caller's parameter object. The ISIN code of the chosen row
                 // becomes the filter for the zoom query.
-                vReportHoldingPatternParamSC.CISINID = vReportHoldingPatternSC.CISINCODE;
+                if (vReportHoldingPatternSC != null)
+                    vReportHoldingPatternParamSC.CISINID = vReportHoldingPatternSC.CISINCODE;
             }
             else
             { 
                 // The chosen row's holding type and client BO id narrow the zoom query to that
                 // holding.
-                vReportHoldingPatternParamSC.nHoldtypeforzoom = vReportHoldingPatternSC.NHOLDINGTYPE; 
-                vReportHoldingPatternParamSC.CFROMCLIENTID = vReportHoldingPatternSC.CCLIENTBOID;
+                if (vReportHoldingPatternSC != null)
+                {
+                    vReportHoldingPatternParamSC.nHoldtypeforzoom = vReportHoldingPatternSC.NHOLDINGTYPE; 
+                    vReportHoldingPatternParamSC.CFROMCLIENTID = vReportHoldingPatternSC.CCLIENTBOID;
+                }
                 this.IdItem.Label = "lblBenID";
                 this.IdText.SetBinding(global::DevExpress.Xpf.Editors.TextEditBase.TextProperty, ((global::System.Windows.Data.Binding)(new global::System.Windows.Data.Binding("CBENID") { Source = vReportHoldingPatternSC })));
                 this.IsinItem.Label = "ISIN";
