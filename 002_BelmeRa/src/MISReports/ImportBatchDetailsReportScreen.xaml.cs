@@ -33,8 +33,8 @@ namespace BelmeRa.MISReports
             _MISReportSrvClient.GetDataForImportBatchReportCompleted += new EventHandler<MISReportRef.GetDataForImportBatchReportCompletedEventArgs>(_MISReportSrvClient_GetDataForImportBatchReportCompleted);
 
             //GENERAL BUTTONS
-            Operation.SetEnable(ButtonType.Refresh, false);
-            // Refresh and Excel start disabled. The ReportDataList setter turns them on only when
+            Operation.SetEnable(ButtonType.Refresh, true);
+            // Excel starts disabled. The ReportDataList setter turns it on only when
             // the grid holds rows.
             Operation.SetEnable(ButtonType.Excel, false);
 
@@ -61,7 +61,7 @@ namespace BelmeRa.MISReports
 
         /// <summary>
         /// A non-empty list disables the layout control and enables Refresh and Excel. A null or
-        /// empty list does the reverse.
+        /// empty list enables the layout control and Refresh and disables Excel.
         /// </summary>
         public List<Model.MISReports.ReportImportBatchSC> ReportDataList
         {
@@ -78,7 +78,7 @@ namespace BelmeRa.MISReports
                 else
                 {
                     SetDefaultPrint(true);
-                    Operation.SetEnable(ButtonType.Refresh, false);
+                    Operation.SetEnable(ButtonType.Refresh, true);
                     Operation.SetEnable(ButtonType.Excel, false);
                 }
             }
@@ -114,9 +114,9 @@ namespace BelmeRa.MISReports
         /// </summary>
         private bool Action_Clear()
         {
-            // This goes through the setter, which re-enables the layout and disables the buttons.
+            // This goes through the setter, which re-enables the layout and Refresh and disables Excel.
             ReportDataList = null;
-            Operation.SetEnable(ButtonType.Refresh, false);
+            Operation.SetEnable(ButtonType.Refresh, true);
             Operation.SetEnable(ButtonType.Excel, false);
 
             // Focus goes to the DP combo only when several DPs exist, the same rule as
