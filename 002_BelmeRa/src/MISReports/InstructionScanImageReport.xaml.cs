@@ -199,6 +199,8 @@ namespace BelmeRa.MISReports
             // Unsubscribed before anything else, including the error path, so the next refresh
             // does not add a second handler alongside this one.
             _MISReportSrvClient.GetDataForInstructScanImageCompleted -= _MISReportSrvClient_GetDataForInstructScanImageCompleted;
+            if (grdVEIssue == null)
+                return;
 
             if (e.Error != null)
             {
