@@ -85,6 +85,7 @@ namespace BelmeRa.MISReports
         /// <param name="e">The <see cref="MISReport.GetInstructionStatusReportListCompletedEventArgs"/> instance containing the event data.</param>
         private void _MISReportSrvClient_GetInstructionStatusReportListCompleted(object sender, MISReport.GetInstructionStatusReportListCompletedEventArgs e)
         {
+            this.IsLoading = false;
             // On a service error the message is shown and the grid is left unchanged.
             if (e.Error != null)
             {
@@ -103,10 +104,13 @@ namespace BelmeRa.MISReports
                 dgvInstructionStatus.ItemsSource = listInstructionStatusReport;
                 this.IsLoading = false;
                 bckStage_CRUD.SetEnable(ButtonType.Delete, true);
+                bckStage_CRUD.SetEnable(ButtonType.Print, true);
+                bckStage_CRUD.SetEnable(ButtonType.Excel, true);
             }
             else
             {
                 // A null or empty result shows an information message and disables Delete.
+                dgvInstructionStatus.ItemsSource = null;
                 ShowInformation(U.AU(22228));
                 bckStage_CRUD.SetEnable(ButtonType.Delete, false);
             }
@@ -119,6 +123,7 @@ namespace BelmeRa.MISReports
         private bool OnClearClicked()
         {
             listInstructionStatusReport = null;
+            dgvInstructionStatus.ItemsSource = null;
             bckStage_CRUD.SetEnable(ButtonType.Print, false);
             bckStage_CRUD.SetEnable(ButtonType.Excel, false);
             dtpReportDate.Focus();
