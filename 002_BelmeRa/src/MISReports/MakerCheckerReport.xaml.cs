@@ -509,6 +509,7 @@ namespace BelmeRa.MISReports
         {
             if (_ReportData.NFiletype == 0)
             {
+                if (e.HitInfo.Column == null) return;
                 string fieldName = e.HitInfo.Column.FieldName;
                 string sheetName = string.Empty;
                 var objData = dgvMakerCheckerReport.CurrentItem as ReportSummaryMakerCheckerSC;
