@@ -138,7 +138,7 @@ namespace BelmeRa.MISReports
         }
         private void dgvMakerCheckerReportZoomView_RowDoubleClick(object sender, RowDoubleClickEventArgs e)
         {
-            String FieldName = e.HitInfo.Column.FieldName;
+            String FieldName = e.HitInfo.Column != null ? e.HitInfo.Column.FieldName : null;
   
             // The focused row supplies the client, ISIN and serial number for the detail request.
             ReportDetailMakerCheckerSC Selectedrow = dgvMakerCheckerReportZoom.CurrentItem as ReportDetailMakerCheckerSC;
