@@ -284,9 +284,9 @@ namespace BelmeRa.MISReports
                     // Cancelling the dialog ends the handler with no output.
                     if (saveFileDialog.ShowDialog() == true)
                     {
-                        if (!System.IO.Directory.Exists(saveFileDialog.FileName))
+                        if (!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(saveFileDialog.FileName)))
                         {
-                            System.IO.Directory.CreateDirectory(saveFileDialog.FileName);
+                            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(saveFileDialog.FileName));
                             offlinepath = saveFileDialog.FileName;
                         }
                         else
