@@ -42,6 +42,7 @@ namespace BelmeRa.MISReports
             // Save and Excel stay disabled until the list setter receives at least one row.
             CRUD.SetEnable(ButtonType.Save, false);
             CRUD.SetEnable(ButtonType.Excel, false);
+            _DgvReportImpExpZoom = lstReportImpExpZoom;
         }
         #endregion
 
