@@ -233,24 +233,24 @@ namespace BelmeRa.MISReports
                 string directoryPath = string.Empty;
                 if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Json)
                 {
-                    // The name is CFILENAME, a dash, the current time in its default string form,
+                    // The name is CFILENAME, a dash, the current time as yyyyMMddHHmmss,
                     // and ".json". For example, "X" becomes "X-<now>.json".
-                    string FileName = string.Format("{0}-{1}.json", ReportData.CFILENAME, DateTime.Now);
+                    string FileName = string.Format("{0}-{1}.json", ReportData.CFILENAME, DateTime.Now.ToString("yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture));
                     var saveFileDialog = new SaveFileDialog { FileName = FileName };
                     // ShowDialog returns bool?. If the dialog is cancelled or closed, nothing is
                     // produced.
                     if (saveFileDialog.ShowDialog() == true)
                     {
-                        if (!Directory.Exists(saveFileDialog.FileName))
+                        if (!Directory.Exists(Path.GetDirectoryName(saveFileDialog.FileName)))
                         {
-                            Directory.CreateDirectory(saveFileDialog.FileName);
-                            directoryPath = saveFileDialog.FileName;
+                            Directory.CreateDirectory(Path.GetDirectoryName(saveFileDialog.FileName));
+                            directoryPath = Path.GetDirectoryName(saveFileDialog.FileName);
                         }
                         else
                         {
-                            directoryPath = saveFileDialog.FileName;
+                            directoryPath = Path.GetDirectoryName(saveFileDialog.FileName);
                         }
-                        this.Report(reportOnLineOffLineScOperation, directoryPath, FileName);
+                        this.Report(reportOnLineOffLineScOperation, directoryPath, Path.GetFileName(saveFileDialog.FileName));
                     }
                 }
                 else
