@@ -925,8 +925,8 @@ namespace BelmeRa.MISReports
                         if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.File)
                         {
                             // The suggested name is the configured file name, an underscore and
-                            // the current date and time in the current culture's format.
-                            string filename = string.Format("{0}_{1}", ReportData.CFILENAME, DateTime.Now);
+                            // the current date and time as yyyyMMdd_HHmmss.
+                            string filename = string.Format("{0}_{1}", ReportData.CFILENAME, DateTime.Now.ToString("yyyyMMdd_HHmmss"));
                             SaveFileDialog dlg = new SaveFileDialog()
                             {
                                 FileName = filename
@@ -979,8 +979,8 @@ namespace BelmeRa.MISReports
                 // Status entries come under key "SMSEMAILSTATUS", and delivery modes come under
                 // "DELIVERMODE".
                 cmbboxCode.ItemsSource = ListItems.GetSourceOfKey<ComboBoxSource>("SMSEMAILSTATUS");
+                this.cmbboxCodedelivermode.ItemsSource= ListItems.GetSourceOfKey<ComboBoxSource>("DELIVERMODE");
             }
-            this.cmbboxCodedelivermode.ItemsSource= ListItems.GetSourceOfKey<ComboBoxSource>("DELIVERMODE");
 
         }
 
