@@ -132,9 +132,9 @@ namespace BelmeRa.MISReports
             }
             if (ReportData.CurrWindowType == WindowType.Multi_Client_EMail_Status)
             {
-                // The radio button is read again when the reply arrives, so the list type expected
-                // here matches the request only if the choice was not changed while loading.
-                if (rbBranch.IsChecked.GetValueOrDefault())
+                // The list type follows the status sent with the request: A reads branch rows,
+                // anything else reads family rows.
+                if (ReportData.CCLIENTSTATUS == "A")
                 {
                     ReportDataList = container.GetSourceOfType<List<ReportBranchEmailStatusSC>>(0);
                 }
