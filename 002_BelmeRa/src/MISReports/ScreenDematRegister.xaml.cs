@@ -37,6 +37,12 @@ namespace BelmeRa.MISReports
             // onto the parameters before the first refresh.
             ReportData.NDPID = Data.Companies.Where(company => company.NFIRMNUMBER == (ReportData as CompanySC).NFIRMNUMBER).FirstOrDefault().NDPID;
 
+            bool isSetupDate = pReportDematRegParamSC.IsSetupDate;
+            bool isAcceptAmtCreteria = pReportDematRegParamSC.IsAcceptAmtCreteria;
+            bool isAllAmtCreteria = pReportDematRegParamSC.IsAllAmtCreteria;
+            bool isPendingAmtCreteria = pReportDematRegParamSC.IsPendingAmtCreteria;
+            bool isRejectAmtCreteria = pReportDematRegParamSC.IsRejectAmtCreteria;
+
             rbSetUpDate.IsChecked = true;
             rbAll.IsChecked = true;
 
@@ -48,7 +54,7 @@ namespace BelmeRa.MISReports
 
             // rbConfirmationDate has no binding of its own. Checking it unchecks rbSetUpDate in
             // the same GroupName, and that button's binding then clears IsSetupDate.
-            if (pReportDematRegParamSC.IsSetupDate)
+            if (isSetupDate)
             {
                 rbSetUpDate.IsChecked = true;
             }
@@ -60,25 +66,25 @@ namespace BelmeRa.MISReports
 
             // The Criteria radios share a GroupName, so checking one unchecks the others. When
             // several flags are set, the later check decides.
-            if (pReportDematRegParamSC.IsAcceptAmtCreteria)
+            if (isAcceptAmtCreteria)
             {
                 rbAccept.IsChecked = true;
             }
 
 
-            if (pReportDematRegParamSC.IsAllAmtCreteria)
+            if (isAllAmtCreteria)
             {
                 rbAll.IsChecked = true;
             }
 
 
-            if (pReportDematRegParamSC.IsPendingAmtCreteria)
+            if (isPendingAmtCreteria)
             {
                 rbPending.IsChecked = true;
             }
 
 
-            if (pReportDematRegParamSC.IsRejectAmtCreteria)
+            if (isRejectAmtCreteria)
             {
                 rbReject.IsChecked = true;
             }
