@@ -25,6 +25,7 @@ namespace BelmeRa.MISReports
 
         private List<ReportListImportExportSC> _ReportListImportExportList;
         private List<ReportImpExpZoomSC> _ReportImpExpZoomList;
+        private int _ListRequestsPending;
 
         public ScreenReportImportExportFiles(ReportImpExpParam mReportImpExpParam)
         {
@@ -243,6 +244,8 @@ namespace BelmeRa.MISReports
             }
 
             dgvListImportExport.ShowLoadingPanel = true;
+            _ListRequestsPending++;
+            _MISReportSrvClient.GetListForImportExportCompleted -= _MISReportSrvClient_GetListForImportExportCompleted;
             _MISReportSrvClient.GetListForImportExportCompleted += new EventHandler<GetListForImportExportCompletedEventArgs>(_MISReportSrvClient_GetListForImportExportCompleted);
             _MISReportSrvClient.GetListForImportExportAsync(_ReportImpExpParam);
         }
@@ -254,6 +257,8 @@ namespace BelmeRa.MISReports
 
         void _MISReportSrvClient_GetListForImportExportCompleted(object sender, GetListForImportExportCompletedEventArgs e)
         {
+            // Only the reply to the latest request is used; earlier replies are ignored.
+            if (--_ListRequestsPending > 0) return;
             _MISReportSrvClient.GetListForImportExportCompleted -= _MISReportSrvClient_GetListForImportExportCompleted;
             // The loading panel is hidden before the error check so that it clears on failure too.
             dgvListImportExport.ShowLoadingPanel = false;
