@@ -295,10 +295,11 @@ namespace BelmeRa.MISReports
         {
             // Hides these columns whenever the title is fetched; the next completed refresh sets
             // them again from ISGST.
-            dgvScreenTransactionBreakupView.Columns["NRATENO"].Visible = false;
-            dgvScreenTransactionBreakupView.Columns["CRATENAME"].Visible = false;
-            dgvScreenTransactionBreakupView.Columns["CROUNDCODE"].Visible = false;
-            dgvScreenTransactionBreakupView.Columns["CGSTRATECODE"].Visible = false;
+            foreach (GridColumn oGridColumn in dgvScreenTransactionBreakupView.Columns)
+            {
+                if (oGridColumn.FieldName == "NRATENO" || oGridColumn.FieldName == "CRATENAME" || oGridColumn.FieldName == "CROUNDCODE" || oGridColumn.FieldName == "CGSTRATECODE")
+                    oGridColumn.Visible = false;
+            }
 
             return "TransactionBreakup";
         }
