@@ -64,7 +64,7 @@ namespace BelmeRa.MISReports
                     }
                     oprButtons.SetEnable(ButtonType.Save, true);
                     oprButtons.SetEnable(ButtonType.Print, true);
-                    oprButtons.SetEnable(ButtonType.Clear, false);
+                    oprButtons.SetEnable(ButtonType.Clear, true);
                     // Headers are renamed only when rows came back, using the ISGST flag of the
                     // current parameters.
                     BestFitColumns();
@@ -135,14 +135,10 @@ namespace BelmeRa.MISReports
         {
             foreach (GridColumn gridColumn in dgvServiceTaxRegister.Columns)
             {
-                // This method only ever hides these two columns and never makes them visible
-                // again.
-                if (_ReportData.CHKSUMMARY)
+                // These two columns are hidden in summary mode and shown otherwise.
+                if (gridColumn.FieldName == "CCLIENTBOID" || gridColumn.FieldName == "DBILLDATE")
                 {
-                    if (gridColumn.FieldName == "CCLIENTBOID" || gridColumn.FieldName == "DBILLDATE")
-                    {
-                        gridColumn.Visible = false;
-                    }
+                    gridColumn.Visible = !_ReportData.CHKSUMMARY;
                 }
                 // Under GST, client place and state appear only in detail mode, and the tax status
                 // column is shown as GSTIN. Without GST, all three are hidden.
@@ -264,13 +260,13 @@ namespace BelmeRa.MISReports
                 ReportServiceTaxSC selectedRow = dgvServiceTaxRegister.GetFocusedRow() as ReportServiceTaxSC;
                 if (selectedRow != null)
                 {
-                    // The bill view's BO ID field is filled from the row's client code, and its
+                    // The bill view's BO ID field is filled from the row's BO ID, and its
                     // date range from the row's transaction start and end dates.
                     BillZoomSC billZoomData = new BillZoomSC()
                     {
                         CBILLNO = Convert.ToString(selectedRow.NBILLNUMBER),
                         DBILLDATE = selectedRow.DBILLDATE,
-                        CCLIENTBOID = selectedRow.CCLIENTCODE,
+                        CCLIENTBOID = selectedRow.CCLIENTBOID,
                         DFROMDATE = selectedRow.DSTARTTRANSACTIONDATE,
                         DTODATE = selectedRow.DENDTRANSACTIONDATE,
                         CCLIENTNAME = selectedRow.CCLIENTBONAME

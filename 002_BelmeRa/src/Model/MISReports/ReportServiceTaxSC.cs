@@ -8,6 +8,14 @@ namespace BelmeRa.Model.MISReports
     [DataContract]
     public class ReportServiceTaxSC : ModelBase<ReportServiceTaxSC>
     {
+        private string _CCLIENTBOID;
+        [DataMember]
+        public string CCLIENTBOID
+        {
+            get { return _CCLIENTBOID; }
+            set { SetValue(ref _CCLIENTBOID, value, "CCLIENTBOID"); }
+        }
+
         private string _CCLIENTBONAME;
         [DataMember]
         public string CCLIENTBONAME
