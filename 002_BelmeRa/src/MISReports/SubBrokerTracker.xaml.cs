@@ -340,14 +340,15 @@ namespace BelmeRa.MISReports
                         var opath = new SaveFileDialog { FileName = CFilepath };
                         if (opath.ShowDialog() == true)
                         {
-                            if ((System.IO.Directory.Exists(opath.FileName)) == false)
+                            string CFolderPath = System.IO.Path.GetDirectoryName(opath.FileName);
+                            if ((System.IO.Directory.Exists(CFolderPath)) == false)
                             {
-                                DirectoryInfo dir = Directory.CreateDirectory(opath.FileName);
-                                CFilterValue = opath.FileName;
+                                DirectoryInfo dir = Directory.CreateDirectory(CFolderPath);
+                                CFilterValue = CFolderPath;
                             }
                             else
                             {
-                                CFilterValue = opath.FileName;
+                                CFilterValue = CFolderPath;
                             }
                             fPreview(oResult, CFilterValue, CFilepath);
                         }
