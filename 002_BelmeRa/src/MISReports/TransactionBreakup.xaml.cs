@@ -291,7 +291,7 @@ namespace BelmeRa.MISReports
                 string strIso = string.Empty;
                 if (_ReportData.REPORTOUTPUTTYPE == ReportOutputType.AdobePDF)
                 {
-                    string OutputFileNamenew = string.Format("{0}_{1}.pdf", _ReportData.CFILENAME, DateTime.Now);
+                    string OutputFileNamenew = string.Format("{0}_{1:yyyyMMdd_HHmmss}.pdf", _ReportData.CFILENAME, DateTime.Now);
                     SaveFileDialog saveFileDialog = new SaveFileDialog()
                     {
                         FileName = OutputFileNamenew
@@ -299,9 +299,9 @@ namespace BelmeRa.MISReports
                     bool? result = saveFileDialog.ShowDialog();
                     if (result == true)
                     {
-                        if (!Directory.Exists(saveFileDialog.FileName))
+                        if (!Directory.Exists(Path.GetDirectoryName(saveFileDialog.FileName)))
                         {
-                            DirectoryInfo di = Directory.CreateDirectory(saveFileDialog.FileName);
+                            DirectoryInfo di = Directory.CreateDirectory(Path.GetDirectoryName(saveFileDialog.FileName));
                             strIso = saveFileDialog.FileName;
                         }
                         else
