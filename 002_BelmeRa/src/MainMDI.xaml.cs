@@ -342,11 +342,11 @@ namespace BelmeRa
 				TextMsg.Foreground = brush;
 				PowerbyTextBlock_Copy.Foreground = brush;
 				PowerbyTextBlock.Foreground = brush;
-				tFormatD = DateTime.Now.ToString("dd MMM yyyy HH:mm:ss:ff").Substring(0, 5);
-				tFormatS = DateTime.Now.ToString("dd MMM yyyy HH:mm:ss:ff").Substring(6, 2);
+				tFormatD = DateTime.Now.ToString("HH:mm:ss:ff").Substring(0, 5);
+				tFormatS = DateTime.Now.ToString("HH:mm:ss:ff").Substring(6, 2);
 				PowerbyTextBlock.Text = tFormatD;
 				PowerbyTextBlock_Copy.Text = tFormatS;
-				TextMsg.Text = $"{DateTime.Now:GENERAL_DATE}";
+				TextMsg.Text = $"{DateTime.Now:G}";
 				try
 				{
 					string processName = Process.GetCurrentProcess().ProcessName;
@@ -639,7 +639,7 @@ namespace BelmeRa
 				// Only the first returned row is used. Its logo bytes overwrite
 				// Image\CompanyLogo.png.
 				logoBytes = listContainer.GetSourceOfType<List<getLogoDirectlySC>>(0);
-				if (logoBytes[0].PCOMPANYLOGO != null)
+				if (logoBytes.Count > 0 && logoBytes[0].PCOMPANYLOGO != null)
 				{
 					logo = logoBytes[0].PCOMPANYLOGO;
 				}
