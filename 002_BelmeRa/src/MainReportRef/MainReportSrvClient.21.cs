@@ -247,8 +247,8 @@ namespace BelmeRa.MainReportRef {
             
             internal void Raise() {
                 MainReportSrvClient client = this.call.client;
-                if ((client.GetBoSingleForDematClientRejectionCompleted != null)) {
-                    client.GetBoSingleForDematClientRejectionCompleted(client, new GetBoSingleForDematClientRejectionCompletedEventArgs(new object[] {
+                if ((client.GetBoSingleClientDematCloseLetterCompleted != null)) {
+                    client.GetBoSingleClientDematCloseLetterCompleted(client, new GetBoSingleClientDematCloseLetterCompletedEventArgs(new object[] {
                                 this.response}, this.error, false, this.call.userState));
                 }
                 this.error = null;
@@ -290,8 +290,8 @@ namespace BelmeRa.MainReportRef {
             
             internal void Raise() {
                 MainReportSrvClient client = this.call.client;
-                if ((client.GetDRNDetailsForDematClientRejectionCompleted != null)) {
-                    client.GetDRNDetailsForDematClientRejectionCompleted(client, new GetDRNDetailsForDematClientRejectionCompletedEventArgs(new object[] {
+                if ((client.GetDrnSingleClientDematCloseLetterCompleted != null)) {
+                    client.GetDrnSingleClientDematCloseLetterCompleted(client, new GetDrnSingleClientDematCloseLetterCompletedEventArgs(new object[] {
                                 this.response}, this.error, false, this.call.userState));
                 }
                 this.error = null;
