@@ -25,10 +25,16 @@ namespace BelmeRa.MainReportRef {
                         this.GetReportCheckBookMasterCompleted(this, new GetReportCheckBookMasterCompletedEventArgs(new object[] {
                                     result}, error, false, statePara));
                     }
+                    if (error != null) {
+                        onCompleted.TrySetException(error);
+                    }
+                    else {
+                        onCompleted.TrySetResult(result);
+                    }
                     error = null;
                 }));
             }));
-            return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
+            return onCompleted.Task;
         }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetCheqBookIssueInfoSingleAsync(BelmeRa.Model.Reports.RCheqbookIssueInfoSC rCheqCsInfoPara) {
             object statePara = null;
@@ -53,10 +59,16 @@ namespace BelmeRa.MainReportRef {
                         this.GetCheqBookIssueInfoSingleCompleted(this, new GetCheqBookIssueInfoSingleCompletedEventArgs(new object[] {
                                     result}, error, false, statePara));
                     }
+                    if (error != null) {
+                        onCompleted.TrySetException(error);
+                    }
+                    else {
+                        onCompleted.TrySetResult(result);
+                    }
                     error = null;
                 }));
             }));
-            return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
+            return onCompleted.Task;
         }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetPoaIssueZoomDataAsync(BelmeRa.Model.Reports.RptPoaIssueChqBookSC rptPoaIssueChqInfo, string poaIssueChequeNo) {
             object statePara = null;
@@ -81,10 +93,16 @@ namespace BelmeRa.MainReportRef {
                         this.GetPoaIssueZoomDataCompleted(this, new GetPoaIssueZoomDataCompletedEventArgs(new object[] {
                                     result}, error, false, statePara));
                     }
+                    if (error != null) {
+                        onCompleted.TrySetException(error);
+                    }
+                    else {
+                        onCompleted.TrySetResult(result);
+                    }
                     error = null;
                 }));
             }));
-            return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
+            return onCompleted.Task;
         }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetRptAllInventMaintainDataZoomAsync(BelmeRa.Model.Reports.Cheque_Book.ReportDISInventoryMaintenanceSC reportData, int chequeNo) {
             object statePara = null;
@@ -108,10 +126,16 @@ namespace BelmeRa.MainReportRef {
                         this.GetRptAllInventMaintainDataZoomCompleted(this, new GetRptAllInventMaintainDataZoomCompletedEventArgs(new object[] {
                                     result}, error, false, statePara));
                     }
+                    if (error != null) {
+                        onCompleted.TrySetException(error);
+                    }
+                    else {
+                        onCompleted.TrySetResult(result);
+                    }
                     error = null;
                 }));
             }));
-            return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
+            return onCompleted.Task;
         }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetBoSetupSingleAsync(BelmeRa.Model.Reports.RBoSetupMasterSC boMaster) {
             object statePara = null;
@@ -135,10 +159,16 @@ namespace BelmeRa.MainReportRef {
                         this.GetBoSetupSingleCompleted(this, new GetBoSetupSingleCompletedEventArgs(new object[] {
                                     result}, error, false, statePara));
                     }
+                    if (error != null) {
+                        onCompleted.TrySetException(error);
+                    }
+                    else {
+                        onCompleted.TrySetResult(result);
+                    }
                     error = null;
                 }));
             }));
-            return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
+            return onCompleted.Task;
         }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetBoSetupClientStatusListAsync() {
             object statePara = null;
@@ -162,10 +192,16 @@ namespace BelmeRa.MainReportRef {
                         this.GetBoSetupClientStatusListCompleted(this, new GetBoSetupClientStatusListCompletedEventArgs(new object[] {
                                     result}, error, false, statePara));
                     }
+                    if (error != null) {
+                        onCompleted.TrySetException(error);
+                    }
+                    else {
+                        onCompleted.TrySetResult(result);
+                    }
                     error = null;
                 }));
             }));
-            return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
+            return onCompleted.Task;
         }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetBoSetupDataPrintAsync(BelmeRa.Model.ServiceRequest serviceRequest) {
             object statePara = null;
@@ -189,10 +225,16 @@ namespace BelmeRa.MainReportRef {
                         this.GetBoSetupDataPrintCompleted(this, new GetBoSetupDataPrintCompletedEventArgs(new object[] {
                                     result}, error, false, statePara));
                     }
+                    if (error != null) {
+                        onCompleted.TrySetException(error);
+                    }
+                    else {
+                        onCompleted.TrySetResult(result);
+                    }
                     error = null;
                 }));
             }));
-            return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
+            return onCompleted.Task;
         }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetClientAndNomineeMinorAsync(BelmeRa.Model.Reports.ClientAndNomineeMinorReportSC clientAndNomineeMinorReport) {
             object statePara = null;
@@ -216,10 +258,16 @@ namespace BelmeRa.MainReportRef {
                         this.GetClientAndNomineeMinorCompleted(this, new GetClientAndNomineeMinorCompletedEventArgs(new object[] {
                                     result}, error, false, statePara));
                     }
+                    if (error != null) {
+                        onCompleted.TrySetException(error);
+                    }
+                    else {
+                        onCompleted.TrySetResult(result);
+                    }
                     error = null;
                 }));
             }));
-            return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
+            return onCompleted.Task;
         }
         private System.Threading.Tasks.Task<BelmeRa.Model.ServiceResponse> GetChargeMasterSingleAsync(BelmeRa.Model.Reports.RChargeMasterSC rChequeParaInfo) {
             object statePara = null;
@@ -243,10 +291,16 @@ namespace BelmeRa.MainReportRef {
                         this.GetChargeMasterSingleCompleted(this, new GetChargeMasterSingleCompletedEventArgs(new object[] {
                                     result}, error, false, statePara));
                     }
+                    if (error != null) {
+                        onCompleted.TrySetException(error);
+                    }
+                    else {
+                        onCompleted.TrySetResult(result);
+                    }
                     error = null;
                 }));
             }));
-            return System.Threading.Tasks.Task.FromResult(onCompleted.Task.Result);
+            return onCompleted.Task;
         }
     }
 }
