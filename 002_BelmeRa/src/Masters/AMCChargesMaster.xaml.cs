@@ -207,7 +207,7 @@ namespace BelmeRa.Masters
 
         private string GetCurrentRecordInformation(AMCChargesMasterSC AMCChargesMaster)
         {
-            // Values go in unescaped. Dates use the dd-MMM-yyyy pattern, so the month abbreviation
+            // Values other than the description go in unescaped. Dates use the dd-MMM-yyyy pattern, so the month abbreviation
             // follows the current culture. NRATE carries NAMOUNT, and the scheme code is not in
             // this XML; it travels in the record object sent alongside.
             string XML = string.Format(@"<NewDataSet>
@@ -222,7 +222,7 @@ namespace BelmeRa.Masters
                 <NAMCCODE>{7}</NAMCCODE>
               </Table1>
             </NewDataSet>",
-                                                       AMCChargesMaster.CAMCSCHEMEDESC,
+                                                       System.Security.SecurityElement.Escape(AMCChargesMaster.CAMCSCHEMEDESC),
                                                        AMCChargesMaster.DFROMDATE,
                                                        AMCChargesMaster.DTTODATE,
                                                        AMCChargesMaster.CISFIXED,
@@ -269,7 +269,7 @@ namespace BelmeRa.Masters
                     // Unlike LoadByIdentity, this always uses the current firm number, even in
                     // multi-DP mode.
                     _masterClient.GetClientAMCChargesMasterDetailsListAsync(Company.Current.NFIRMNUMBER,
-                                                                            CurrAMCChargesMaster.CAMCSCHEMECODE);
+                                                                            Convert.ToString(e.Value));
                 }
             }
         }
@@ -318,9 +318,10 @@ namespace BelmeRa.Masters
                 {
                     // Fields are copied into a new instance so edits on the form do not change the
                     // cached list entry. NAMCCODE is not copied, and the firm number goes to
-                    // Nfirmnumber, not onto the record.
+                    // both Nfirmnumber and the record.
                     CurrAMCChargesMaster = new AMCChargesMasterSC();
                     Nfirmnumber = _selectedAMCMaster.NFIRMNUMBER;
+                    CurrAMCChargesMaster.NFIRMNUMBER = _selectedAMCMaster.NFIRMNUMBER;
                     CurrAMCChargesMaster.CAMCSCHEMECODE = _selectedAMCMaster.CAMCSCHEMECODE;
                     CurrAMCChargesMaster.CAMCSCHEMEDESC = _selectedAMCMaster.CAMCSCHEMEDESC;
                     CurrAMCChargesMaster.DFROMDATE = _selectedAMCMaster.DFROMDATE;
@@ -343,7 +344,7 @@ namespace BelmeRa.Masters
 
         public object GetExcelParameters()
         {
-            // Uses the firm number on the current record, which a grid pick does not set.
+            // Uses the firm number on the current record.
             return new ExcelOptionSC(WindowType.ReportAMCCharges, 
                                      CurrAMCChargesMaster.NFIRMNUMBER);
         }
@@ -526,6 +527,7 @@ namespace BelmeRa.Masters
             if (DteDateto.DateTime < DteDatefrom.DateTime)
             {
                 ShowInformation(ConfigurationManager.Current.AMC_MasterDateTest);
+                IsLoading = false;
                 Cancel();
                 return false;
             }
@@ -636,6 +638,7 @@ namespace BelmeRa.Masters
             {
                 MyMessageHelperEx.ShowServiceError(this,
                                                    e.Error);
+                IsLoading = false;
                 return;
             }
 
@@ -652,6 +655,7 @@ namespace BelmeRa.Masters
                     CurrAMCChargesMaster.DFROMDATE = System.DateTime.Today;
                     CurrAMCChargesMaster.DTTODATE = System.DateTime.Today;
                     SetFocus(TxtSchemeCode);
+                    IsLoading = false;
                     return;
                 }
 
