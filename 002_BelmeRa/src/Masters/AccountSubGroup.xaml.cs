@@ -186,7 +186,7 @@ namespace BelmeRa.Masters
             // The duplicate check runs only in Add mode, because Edit locks the code field.
             if (this.crudAcSubGroup.CurrFormState == FormStates.AddingNew)
             {
-                if (AcSubGroup.Where(x => x.CSUBGROUPCODE == this.SubGroupSC.CSUBGROUPCODE).Any(x => x.CSUBGROUPCODE == Convert.ToString(e.Value)))
+                if (AcSubGroup.Any(x => x.CSUBGROUPCODE == Convert.ToString(e.Value)))
                 {
                     e.IsValid = false;
                     txtSubGroupCode.Focus();
