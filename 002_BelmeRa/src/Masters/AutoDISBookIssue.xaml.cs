@@ -87,7 +87,7 @@ namespace BelmeRa.Masters
         {
             // The GUID keeps names apart between saves made at the same moment. The name is kept
             // in _CFileName as well as returned.
-            _CFileName = string.Format("Temp{0}{1}", DateTime.Now, Guid.NewGuid().ToString() + ".csv");
+            _CFileName = string.Format("Temp{0}{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".csv");
             return _CFileName;
         }
         /// <summary>
@@ -273,6 +273,7 @@ namespace BelmeRa.Masters
 
             if (e.Error != null)
             {
+                IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
 
                 return;
@@ -296,6 +297,7 @@ namespace BelmeRa.Masters
             }
             else
             {
+                IsLoading = false;
                 ShowInformation("No Data found");
             }
 
@@ -370,6 +372,7 @@ namespace BelmeRa.Masters
 
             if (e.Error != null)
             {
+                IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
 
                 return;
