@@ -96,7 +96,7 @@ namespace BelmeRa.Masters
             string logLine = pstrFile + "Email sent to  2 " + DateTime.Today.ToString("dd/MM/yyyy") + "-" + DateTime.Now.ToString("HH:mm:ss") + "-" + pstrDisplayName;
             // There is one log file per day, named by ddMMyyyy. Append mode with shared read/write
             // lets several saves on the same day add to the same file.
-            string logPath = AppDomain.CurrentDomain.BaseDirectory + @"ImportExport\Export\" + pstrDestinationPath + DateTime.Today.ToString("ddMMyyyy") + ".txt";
+            string logPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory + @"ImportExport\Export\", pstrDestinationPath + DateTime.Today.ToString("ddMMyyyy") + ".txt");
 
             StreamWriter streamWriter = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
 
@@ -119,7 +119,7 @@ namespace BelmeRa.Masters
         {
             // The GUID makes each upload name unique, even when two saves fall within the same
             // timestamp.
-            this.OnSaveButtonClickFileName = string.Format(@"ExportTxt_{0}_{1}.txt", DateTime.Now, Guid.NewGuid().ToString() + "ExportTxt");
+            this.OnSaveButtonClickFileName = string.Format(@"ExportTxt_{0}_{1}.txt", DateTime.Now.ToString("ddMMyyyyHHmmss"), Guid.NewGuid().ToString() + "ExportTxt");
             return OnSaveButtonClickFileName;
         }
         private void LoadDataFromServer(int Cfirmnumber, string CClientBoid)
@@ -434,6 +434,7 @@ namespace BelmeRa.Masters
             this._AutoEmailReportsSCList = new ObservableCollection<AutoEmailReportsSC>();
             _AutoEmailMasterSC.NFIRMNUMBER = Company.Current.NFIRMNUMBER;            
             tv.BeginEdit();
+            this.cboDP.IsEnabled = true;
             bool MyVal = this.cboDP.Focus();
             return true;
         }
