@@ -267,7 +267,22 @@ namespace BelmeRa.Masters
                             saveFileDialog.DefaultExt = ".xlsx";
                             // OpenFile creates or overwrites the chosen file. The open stream goes
                             // to PrintMaster together with the selected rows and the parameters.
-                            lStream = saveFileDialog.OpenFile();
+                            try
+                            {
+                                lStream = saveFileDialog.OpenFile();
+                            }
+                            catch (IOException ex)
+                            {
+                                IsLoading = false;
+                                MyMessageHelper.ShowMessage(ex.Message).Show();
+                                return;
+                            }
+                            catch (UnauthorizedAccessException ex)
+                            {
+                                IsLoading = false;
+                                MyMessageHelper.ShowMessage(ex.Message).Show();
+                                return;
+                            }
                             PrintMaster lPrintMaster = new PrintMaster(lSelectedRows.Count, this);
                             string lResult = lPrintMaster.ShowAutoDisPrintSaveBox(lSelectedRow, lStream, mPrintAutoDISClientParamSC);
                             return;
