@@ -185,6 +185,7 @@ namespace BelmeRa.Masters
         private void GetBOHolderDelModifyList()
         {
             IsLoading = true;
+            _MastersSrvClient.GetBOHolderDelModifyListCompleted -= new EventHandler<GetBOHolderDelModifyListCompletedEventArgs>(_MastersSrvClient_GetBOHolderDelModifyListCompleted);
             _MastersSrvClient.GetBOHolderDelModifyListCompleted += new EventHandler<GetBOHolderDelModifyListCompletedEventArgs>(_MastersSrvClient_GetBOHolderDelModifyListCompleted);
             // Sends the current DataContext criteria; the grid and buttons are updated in the
             // completion handler.
