@@ -195,7 +195,7 @@ namespace BelmeRa.Masters
             // The handler is attached before the ticked rows are checked, so the early return
             // below must detach it again.
             _MastersSrvClient.SaveBOHolderRevertlistCompleted += new EventHandler<SaveBOHolderRevertlistCompletedEventArgs>(_MastersSrvClient_SaveBOHolderRevertlistCompleted);
-            lstBOHolderRevertDeleteNew = lstBOHolderRevertDelete.Where(o => o.cselectedtoRevert == true).ToList();
+            lstBOHolderRevertDeleteNew = (lstBOHolderRevertDelete ?? new List<BOHolderRevertDeleteSC>()).Where(o => o.cselectedtoRevert == true).ToList();
             // With nothing ticked, no call is made and no message is shown; only the busy state is
             // reset.
             if (lstBOHolderRevertDeleteNew.Count == 0)
