@@ -166,7 +166,7 @@ namespace AppControls
             if (e.Key != Key.Tab) return;         
 
 
-            Control focused = FocusManager.GetFocusedElement(this) as Control;
+            Control focused = Keyboard.FocusedElement as Control;
 
             Control next = (Keyboard.Modifiers & ModifierKeys.Shift) != 0 ? GetPreviousControl(focused) : GetNextControl(focused);
             // The key is marked handled only when there is a target, so the default Tab move is
