@@ -178,8 +178,8 @@ namespace BelmeRa.File.Import
           }
 
           // The date starts right after the first dot, e.g. "X.12345678.txt" gives "12345678".
-          // With no dot, IndexOf returns -1 and reading starts at index 0. Fewer than 8 characters
-          // after that point throws.
+          // With no dot, IndexOf returns -1 and reading starts at index 0. IsHoldingFile has
+          // already rejected a name with fewer than 8 characters after that point.
           string holdingDate = holdingDialog.SafeFileName.Substring(holdingDialog.SafeFileName.IndexOf('.') + 1, 8);
           holdingDate = holdingDate.Insert(2, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(20227));
           holdingDate = holdingDate.Insert(5, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(20227));
@@ -456,7 +456,7 @@ namespace BelmeRa.File.Import
     /// </summary>
     private bool IsHoldingFile(string fileName)
     {
-      if (int.TryParse(fileName.Substring(fileName.IndexOf('.') + 1, 8), out int number))
+      if (fileName.Length >= fileName.IndexOf('.') + 9 && int.TryParse(fileName.Substring(fileName.IndexOf('.') + 1, 8), out int number))
       {
         this.layoutGroupClosingDate.Visibility = System.Windows.Visibility.Collapsed;
         this.layoutGroupAllTransactionDate.Visibility = System.Windows.Visibility.Collapsed;
