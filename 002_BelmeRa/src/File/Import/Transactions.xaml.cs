@@ -246,7 +246,7 @@ namespace BelmeRa.File.Import
                 }
                 else
                 {
-                    strDate = DateTime.Now.ToString("dd/MM/yyyy");
+                    strDate = DateTime.Now.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 // This parse only tests the string. The catch swaps in today's date, and the real
                 // conversion happens on the return line.
@@ -256,7 +256,7 @@ namespace BelmeRa.File.Import
                 }
                 catch
                 {
-                    strDate = DateTime.Now.ToString("dd/MM/yyyy");
+                    strDate = DateTime.Now.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 return ModelConverters.DateTime(strDate);
             }
@@ -284,7 +284,7 @@ namespace BelmeRa.File.Import
                 // name too short for the underscore rule, and it uses today's date.
                 if (fileInfo.FullName.Contains("CML"))
                 {
-                    strDate = DateTime.Now.ToString("dd/MM/yyyy");
+                    strDate = DateTime.Now.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 else
                 {
@@ -1362,7 +1362,7 @@ namespace BelmeRa.File.Import
                 // The transaction date is written as ddMMyyyy with the separators removed, and
                 // that text must appear in the chosen file name. FileNameForDate is set only after
                 // a file has been browsed.
-                string strDate = txtTranDate.DateTime.ToString("dd/MM/yyyy").Replace("/", string.Empty);
+                string strDate = txtTranDate.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).Replace("/", string.Empty);
                 if (!FileNameForDate.Contains(strDate))
                 {
                     ShowInformation("The LD date is Not Matching with today's date, Please Update date!");
@@ -1389,7 +1389,7 @@ namespace BelmeRa.File.Import
                         MyMessageBox uc = MyMessageHelper.ShowMessage("Select the LD File to Check Demat Account No EQUAL TO FIRM DP ID", null);
                     }
                 }
-                string strDate = txtTranDate.DateTime.ToString("dd/MM/yyyy").Replace("/", string.Empty);
+                string strDate = txtTranDate.DateTime.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).Replace("/", string.Empty);
                 if (!FileNameForDate.Contains(strDate))
                 {
                     ShowInformation("The LD date is Not Matching with today's date, Please Update date!");
