@@ -973,7 +973,7 @@ namespace BelmeRa.File.Comparison
                     _FileName = value;
                     if (PropertyChanged != null)
                         PropertyChanged(
-                        this, new PropertyChangedEventArgs("FullFileName"));
+                        this, new PropertyChangedEventArgs("MyFileName"));
                 }
             }
 
@@ -1001,7 +1001,7 @@ namespace BelmeRa.File.Comparison
                     if (PropertyChanged != null)
 
                         PropertyChanged(
-                        this, new PropertyChangedEventArgs("MyFullFileName"));
+                        this, new PropertyChangedEventArgs("FullFileName"));
                 }
             }
 
