@@ -392,7 +392,7 @@ namespace BelmeRa
 										zipFileEntries[chunkLength] = System.IO.Path.Combine(new string[] { objFolder.FileName }) + "\\" + FileName2;
 										if (exportFileType == "Microsoft Excel Files" && FileName2.StartsWith("BE_") == false && FileName2.StartsWith("PMS_MEMBERWISE_DATA_") == false && FileName2.StartsWith("FC_") == false && FileName2.StartsWith("TB_") == false)
 										{
-											groupFileEntries[chunkLength - 1] = System.IO.Path.Combine(new string[] { objFolder.FileName }) + "\\" + FileName2;
+											groupFileEntries[chunkLength] = System.IO.Path.Combine(new string[] { objFolder.FileName }) + "\\" + FileName2;
 										}
 										chunkLength++;
 									}
