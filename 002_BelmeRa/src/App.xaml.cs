@@ -369,6 +369,7 @@ namespace BelmeRa
         }
         public static void WriteMessageLog1(string lcExchange, string lcFileCode, string lcMessage)
         {
+            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + @"Log");
             string lcText = lcExchange + " " + Convert.ToDateTime(DateTime.Today.ToString()).ToString("dd/MM/yyyy") + @" " + Convert.ToDateTime(DateTime.Now.ToString()).ToString("HH:mm:ss") + " " + lcMessage;
             using (StreamWriter sw = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Log\" + lcFileCode + Convert.ToDateTime(DateTime.Today.ToString()).ToString("yyyy-MM-dd") + ".log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
