@@ -142,7 +142,7 @@ namespace BelmeRa
                             string resultFolderName = fi.Name.Split('.')[0];
                             string resultFolderPath = Path.Combine(fi.Directory.FullName, resultFolderName);
                             DirectoryInfo d = Directory.CreateDirectory(resultFolderPath);
-                            zf.ExtractAll(resultFolderPath);
+                            zf.ExtractAll(resultFolderPath, ExtractExistingFileAction.OverwriteSilently);
                             DirectoryInfo dirInfo = new DirectoryInfo(resultFolderPath);
                             foreach (var item in dirInfo.EnumerateFiles())
                             {
