@@ -192,9 +192,11 @@ namespace BelmeRa
 										app.ProcessId.Exited += new EventHandler(app.ProcessId_Exited);
 										// Blocks until a file whose name contains
 										// "<FilePath>.upbo_file" appears in the output folder;
-										// this loop has no time limit.
+										// once the encryptor has exited without one, the export stops
+										// with an error.
 										while (string.IsNullOrWhiteSpace(fileforEncrypt))
 										{
+											bool encryptorDone = app.ProcessId.HasExited;
 											foreach (string file in Directory.GetFiles(System.IO.Path.Combine(new string[] { objFolder.FileName })))
 											{
 												string varNewFileName = FilePath + "." + "upbo_file";
@@ -231,6 +233,8 @@ namespace BelmeRa
 													}
 												}
 											}
+											if (string.IsNullOrWhiteSpace(fileforEncrypt) && encryptorDone)
+												throw new Exception("The encrypted file could not be located for -" + FilePath);
 										}
 										// collupEncFiles is null only on the first SA_ file, so
 										// this zip is built at most once per run.
@@ -307,6 +311,7 @@ namespace BelmeRa
 												app.ProcessId.Exited += new EventHandler(app.ProcessId_Exited);
 												while (string.IsNullOrWhiteSpace(fileforEncrypt))
 												{
+													bool encryptorDone = app.ProcessId.HasExited;
 													foreach (string file in Directory.GetFiles(System.IO.Path.Combine(new string[] { objFolder.FileName })))
 													{
 														string varNewFileName = FilePath + "." + "upbo_file";
@@ -336,6 +341,8 @@ namespace BelmeRa
 															}
 														}
 													}
+													if (string.IsNullOrWhiteSpace(fileforEncrypt) && encryptorDone)
+														throw new Exception("The encrypted file could not be located for -" + FilePath);
 												}
 
 												string[] assfolder = null;
@@ -415,6 +422,7 @@ namespace BelmeRa
 										app.ProcessId.Exited += new EventHandler(app.ProcessId_Exited);
 										while (string.IsNullOrWhiteSpace(fileforEncrypt))
 										{
+											bool encryptorDone = app.ProcessId.HasExited;
 											foreach (string file in Directory.GetFiles(System.IO.Path.Combine(new string[] { objFolder.FileName })))
 											{
 												string varNewFileName = FilePath + "." + "upbo_file";
@@ -443,6 +451,8 @@ namespace BelmeRa
 													}
 												}
 											}
+											if (string.IsNullOrWhiteSpace(fileforEncrypt) && encryptorDone)
+												throw new Exception("The encrypted file could not be located for -" + FilePath);
 										}
 									}
 									else
