@@ -392,9 +392,9 @@ namespace BelmeRa
             // Otherwise it is built from the downloaded file itself.
             if (Company.Parameters.CEncryptInstFiles == "Enable" && !convertandsave && !chkharmonizewiseexport)
             {
-                // The folder is rescanned until a path containing _PploadedFileid + ".html" has
-                // been found and opened. Nothing else ends this loop.
-                while (string.IsNullOrWhiteSpace(_HTMLIndirectTax))
+                // The encryptor has exited, so the folder is scanned once for a path containing
+                // _PploadedFileid + ".html".
+                if (string.IsNullOrWhiteSpace(_HTMLIndirectTax))
                 {
                     foreach (string filename in System.IO.Directory.GetFiles(DirName))
                     {
