@@ -76,7 +76,7 @@ namespace BelmeRa
 
 
 
-                while (string.IsNullOrWhiteSpace(vtempFolderPath))
+                if (string.IsNullOrWhiteSpace(vtempFolderPath))
                 {
                     foreach (string file in Directory.GetFiles(path))
                     {
