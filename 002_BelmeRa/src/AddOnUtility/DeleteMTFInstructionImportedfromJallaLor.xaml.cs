@@ -422,6 +422,8 @@ namespace BelmeRa.AddOnUtility
                     // the value set in txtFileName_CheckChanged. If no line has been checked,
                     // instructtionName still holds the enum's default.
                     _MTFImportedfromJallaLorDetailSC.FILETYPE = InstructionTypeSC.GetInstructionCode(instructtionName);
+                    if (e.Value is DateTime)
+                        _MTFImportedfromJallaLorDetailSC.DDATE = (DateTime)e.Value;
                     _AddOnUtilitySrvClient.GetMTFBatchDetailNoAsync(_MTFImportedfromJallaLorDetailSC);
                 }
             }
