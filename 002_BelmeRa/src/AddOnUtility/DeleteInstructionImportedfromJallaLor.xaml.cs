@@ -230,6 +230,8 @@ namespace BelmeRa.AddOnUtility
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.TextInput)
                 {
                     _ImportedfromJallaLorDetailSC.FILETYPE = InstructionTypeSC.GetInstructionCode(_Instructions);
+                    if (e.Value is DateTime)
+                        _ImportedfromJallaLorDetailSC.DDATE = (DateTime)e.Value;
                     _AddOnUtilitySrvClient.GetbatchDetailNoAsync(_ImportedfromJallaLorDetailSC);
                 }
             }
