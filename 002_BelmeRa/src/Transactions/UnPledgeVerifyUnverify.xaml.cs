@@ -62,7 +62,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         private string GenerateTempReportPath()
         {
-            TempReportPath = string.Format("{0}\\Temp\\{1}.pdf", DateTime.Now, Guid.NewGuid().ToString() + ".pdf");
+            TempReportPath = string.Format("{0}\\Temp\\{1}.pdf", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".pdf");
             return TempReportPath;
         }
 
