@@ -224,8 +224,7 @@ namespace BelmeRa.Transactions
         string FilePath()
         {
             // The GUID keeps each name unique even when two saves produce the same timestamp text.
-            // DateTime.Now is formatted with the current culture's default pattern.
-            string SkModWithTime = string.Format("DMA4_TOOPENPKT{0}#{1}", DateTime.Now, Guid.NewGuid().ToString() + ".txt");
+            string SkModWithTime = string.Format("DMA4_TOOPENPKT{0}#{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".txt");
             uploadFileName = SkModWithTime;
             return uploadFileName;
         }
