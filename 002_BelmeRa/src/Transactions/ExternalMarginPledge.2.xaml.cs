@@ -336,7 +336,7 @@ namespace BelmeRa.Transactions
         {
             // The GUID keeps names distinct even when the timestamp repeats. The name is also kept
             // in PdfAgreementFilePath.
-            PdfAgreementFilePath = string.Format("att-{0}{1}", DateTime.Now, Guid.NewGuid().ToString() + ".PDF");
+            PdfAgreementFilePath = string.Format("att-{0}{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".PDF");
             return PdfAgreementFilePath;
         }
         /// <summary>
