@@ -81,7 +81,7 @@ namespace BelmeRa.Transactions
         private string BuildFileName()
         {
             // The GUID keeps files distinct when two saves happen within the same timestamp.
-            _fileName = string.Format("Temp\\{0}{1}", DateTime.Now, Guid.NewGuid().ToString() + ".csv");
+            _fileName = string.Format("Temp\\{0}{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".csv");
             return _fileName;
         }
         private void PendingLabel()
