@@ -345,10 +345,10 @@ namespace BelmeRa.Transactions
 
         string getGUID()
         {
-            // Shape is "<DateTime.Now in the current culture's default format>-<new Guid>.txt".
+            // Shape is "<DateTime.Now as yyyyMMddHHmmss>-<new Guid>.txt".
             // The Guid keeps two saves in the same second apart. The same name is also kept in
             // strPercentage.
-            strPercentage = string.Format("{0}-{1}", DateTime.Now, Guid.NewGuid().ToString() + ".txt");
+            strPercentage = string.Format("{0}-{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".txt");
             return strPercentage;
         }
         #endregion
