@@ -247,7 +247,7 @@ namespace BelmeRa.Transactions
 
         private string UploadFileName()  {
             // The GUID keeps names unique even when two uploads start within the same second.
-            CFileUpload = string.Format("{0}{1}.txt",DateTime.Now, Guid.NewGuid().ToString() + "_object_oFIURemark");
+            CFileUpload = string.Format("{0}{1}.txt",DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + "_object_oFIURemark");
             return CFileUpload;
         }
 
