@@ -222,7 +222,7 @@ namespace BelmeRa.Transactions
         {
             // The GUID keeps names distinct when two saves fall in the same second. The FileName
             // field is set as a side effect.
-            FileName = string.Format("RematVerifyUnVerify_{0}_{1}", DateTime.Now, Guid.NewGuid().ToString() + ".csv");
+            FileName = string.Format("RematVerifyUnVerify_{0}_{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".csv");
             return FileName;
         }
 
