@@ -96,7 +96,7 @@ namespace BelmeRa.Transactions
         {
             // The GUID makes each generated document name unique per call; the name is also kept
             // in cDocId.
-            cDocId = string.Format("{0}{1})", System.DateTime.Now, (Guid.NewGuid().ToString()) + ("_MaxManualBankReco_DocGenerated"));
+            cDocId = string.Format("{0}{1})", System.DateTime.Now.ToString("yyyyMMddHHmmss"), (Guid.NewGuid().ToString()) + ("_MaxManualBankReco_DocGenerated"));
             return cDocId;
         }
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
