@@ -682,13 +682,13 @@ namespace BelmeRa.Transactions.BillData
             return vCsvContent;
         }
         /// <summary>
-        /// The name is the current local time in the culture's default format, a space, then a new
+        /// The name is the current local time as yyyyMMddHHmmss, a space, then a new
         /// GUID with ".csv", e.g. "&lt;time&gt; &lt;guid&gt;.csv". The GUID keeps names distinct
         /// when two saves fall in the same second.
         /// </summary>
         private string GetWeekNoTimeStamp()
         {
-            vFilepath = string.Format("{0} {1}", DateTime.Now, Guid.NewGuid().ToString() + ".csv");
+            vFilepath = string.Format("{0} {1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".csv");
             return vFilepath;
         }
 
