@@ -342,7 +342,7 @@ namespace BelmeRa.Transactions
         private string GetcurrSlipFileName()
         {
             // The GUID keeps names distinct even when two saves format the same DateTime.Now.
-            currentslipfilename = String.Format("UploadBalances_{0}_{1}", DateTime.Now, Guid.NewGuid().ToString() + ".txt");
+            currentslipfilename = String.Format("UploadBalances_{0}_{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".txt");
             return currentslipfilename;
         }
 
