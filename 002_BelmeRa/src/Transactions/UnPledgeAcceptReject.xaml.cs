@@ -92,9 +92,9 @@ namespace BelmeRa.Transactions
         #region Helper Functions
         private string GetWithServerDateTimeLog()
         {
-            // The new GUID makes each save's name unique. The prefix is DateTime.Now in the
-            // current culture's default format.
-            _LogFileName = string.Format(@"{0}\{1}.log", DateTime.Now, Guid.NewGuid().ToString() + "_Log");
+            // The new GUID makes each save's name unique. The prefix is DateTime.Now as
+            // yyyyMMddHHmmss.
+            _LogFileName = string.Format(@"{0}\{1}.log", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + "_Log");
 
             return _LogFileName;
 
