@@ -254,7 +254,7 @@ namespace BelmeRa.Transactions
         {
              // The GUID keeps the name unique per save. It is stored in the field so the
              // upload-completed handler sends the same name.
-             filename = string.Format("DIS-CDSL_Remote/ALPL_{0}_{1}", DateTime.Now, Guid.NewGuid().ToString() + "_Exzernal_Pledge.csv");
+             filename = string.Format("DIS-CDSL_Remote/ALPL_{0}_{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + "_Exzernal_Pledge.csv");
           
             return filename;
         }
