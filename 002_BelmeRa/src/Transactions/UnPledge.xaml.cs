@@ -395,13 +395,13 @@ namespace BelmeRa.Transactions
         }
 
         /// <summary>
-        /// The name joins the current time in the culture's default format, a new GUID and the
+        /// The name joins the current time as yyyyMMddHHmmss, a new GUID and the
         /// firm's CCMID, so each call yields a distinct name. The same value is also kept in
         /// _effectDate.
         /// </summary>
         private string GetFileName()
         {
-            _effectDate = string.Format("{0}_{1}", DateTime.Now, Guid.NewGuid().ToString() + Company.Current.CCMID);
+            _effectDate = string.Format("{0}_{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + Company.Current.CCMID);
             return _effectDate;
         }
 
