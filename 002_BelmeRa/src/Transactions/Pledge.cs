@@ -62,7 +62,7 @@ namespace BelmeRa.Transactions
         {
             // The leading backslash lets the name be appended to a folder path. The GUID keeps
             // names distinct when two are made in the same second.
-            FileName = String.Format(@"\{0} - {1}", DateTime.Now, Guid.NewGuid().ToString() + ".pdf");
+            FileName = String.Format(@"\{0} - {1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".pdf");
             return FileName;
         }
 
