@@ -93,7 +93,7 @@ namespace BelmeRa.Transactions
         {
             // The current date-time text is followed by a new GUID, so every call yields a
             // different .csv name.
-            _csvfilepath = string.Format("{0}{1}", System.DateTime.Now, Guid.NewGuid().ToString() + ".csv");
+            _csvfilepath = string.Format("{0}{1}", System.DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".csv");
             return _csvfilepath;
         }
         /// <summary>
