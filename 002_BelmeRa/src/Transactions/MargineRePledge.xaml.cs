@@ -356,9 +356,8 @@ namespace BelmeRa.Transactions
         }
         private string GetFileName()
         {
-            // DateTime.Now uses the current culture's default format, so the leading part of the
-            // name follows regional settings. The GUID keeps every name distinct.
-            _suid = String.Format("{0}_{1}", DateTime.Now, Guid.NewGuid().ToString() + ".xml");
+            // The GUID keeps every name distinct.
+            _suid = String.Format("{0}_{1}", DateTime.Now.ToString("yyyyMMddHHmmss"), Guid.NewGuid().ToString() + ".xml");
             return _suid;
         }
 
