@@ -387,7 +387,7 @@ namespace BelmeRa.Utilities
                     }
                     if (((ReportBaseSC)ReportData).REPORTOUTPUTTYPE == ReportOutputType.EMAIL)
                     {
-                        string strFileName = string.Format("{0}_{1}", ((ReportBaseSC)ReportData).CFILENAME, DateTime.Now);
+                        string strFileName = string.Format("{0}_{1}", ((ReportBaseSC)ReportData).CFILENAME, DateTime.Now.ToString("yyyyMMddHHmmss"));
                         Microsoft.Win32.SaveFileDialog saveFileDialog = new Microsoft.Win32.SaveFileDialog();
                         saveFileDialog.FileName = strFileName;
                         if (saveFileDialog.ShowDialog().GetValueOrDefault())
