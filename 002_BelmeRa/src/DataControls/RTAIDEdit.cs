@@ -205,8 +205,8 @@ DependencyProperty.Register(nameof(IsEnabledProperty), typeof(bool), typeof(RTAI
 
         public event ValidateEventHandler Validate
         {
-            add { RTAIDTextEdit.Validate += new ValidateEventHandler(RTAIDTextEdit_Validate); }
-            remove { RTAIDTextEdit.Validate -= new ValidateEventHandler(RTAIDTextEdit_Validate); }
+            add { RTAIDTextEdit.Validate += value; }
+            remove { RTAIDTextEdit.Validate -= value; }
         }
 
         public string ErrorContent
