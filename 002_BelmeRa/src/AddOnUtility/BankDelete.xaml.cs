@@ -156,7 +156,7 @@ namespace BelmeRa.AddOnUtility
             opsBankCohsIssue.SetEnable(ButtonType.Delete, false);
             dgdBankStatement.ItemsSource = null;
             pSetFormState(true);
-            dceFirmNumber.EditValue = Company.CurrentFirmNumber;
+            dceFirmNumber.EditValue = Company.Current.NDPID;
             // The first bank in the list becomes the default selection.
             edtBankName.SelectedIndex = 0;
             dteFromDate.EditValue = DefaultValue.StartDate;
