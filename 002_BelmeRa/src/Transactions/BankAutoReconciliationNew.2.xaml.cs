@@ -188,7 +188,7 @@ namespace BelmeRa.Transactions
             dgCBankStatementReco.ItemsSource = null;
             dgCCashBankReco.ItemsSource = null;
 
-            cboDPID.EditValue = Company.CurrentFirmNumber;
+            cboDPID.EditValue = Company.Current.NDPID;
             cboFilter.SelectedIndex = 1;
             cbCriteria.SelectedIndex = 0;
             txtBalAmountBook.Text = null; txtBalAmountBank.Text = null; txtReconBalance.Text = null;
