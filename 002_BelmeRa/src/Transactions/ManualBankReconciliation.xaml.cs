@@ -241,7 +241,7 @@ namespace BelmeRa.Transactions
             chkUnmarkAll.IsEnabled = false;
             dteClearanceDate.IsEnabled = true;
 
-            GDPFirms.EditValue = Company.CurrentFirmNumber;
+            GDPFirms.EditValue = Company.Current.NDPID;
             cboMonth.SelectedIndex = 0;
             cboBankCode.SelectedIndex = 0;
             cboBankBranch.SelectedIndex = 0;
