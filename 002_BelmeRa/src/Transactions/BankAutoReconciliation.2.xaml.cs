@@ -128,7 +128,7 @@ namespace BelmeRa.Transactions
 			// The grids are emptied before their filters are cleared, so stale rows are not shown.
 			dgBankStatementReco.ItemsSource = null;
 			dgCashBankReco.ItemsSource = null;
-			((BaseEdit)(object)dpCmb_Branch).EditValue = Company.CurrentFirmNumber;
+			((BaseEdit)(object)dpCmb_Branch).EditValue = Company.Current.NDPID;
 			((LookUpEditBase)(object)cboFilter).SelectedIndex = 1;
 			((LookUpEditBase)(object)cboAccounts).SelectedIndex = 0;
 			((TextBlock)(object)txtCbdebitAmt).Text = null;
