@@ -283,14 +283,14 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 			{
 				// The chosen name is used as a folder. It is created when absent, and the report
 				// file goes inside it under the timestamped name.
-				if (!Directory.Exists(saveFileDialog.FileName))
+				if (!Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
 				{
 					Directory.CreateDirectory(saveFileDialog.FileName);
 					path = saveFileDialog.FileName;
 				}
 				else
 				{
-					path = saveFileDialog.FileName;
+					path = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
 				}
 				MakeReport(resultClientStatusOpenClose, path, text);
 			}
