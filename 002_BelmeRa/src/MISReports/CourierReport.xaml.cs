@@ -545,14 +545,14 @@ namespace BelmeRa.MISReports
                 if (_save.ShowDialog() == true)
                 {
                     DirectoryInfo info;
-                    if (!Directory.Exists(_save.FileName))
+                    if (!Directory.Exists(_save.FileName) && !System.IO.File.Exists(_save.FileName))
                     {
                         info = Directory.CreateDirectory(_save.FileName);
                         _Spath = _save.FileName;
                     }
                     else
                     {
-                        _Spath = _save.FileName;
+                        _Spath = System.IO.File.Exists(_save.FileName) ? Path.GetDirectoryName(_save.FileName) : _save.FileName;
                     }
                     showReport(_reportData, _Spath, _filename);
                 }
