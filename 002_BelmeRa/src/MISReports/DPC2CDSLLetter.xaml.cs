@@ -925,14 +925,14 @@ namespace BelmeRa.MISReports
                 if (SvFileDialog.ShowDialog() == true)
                 {
 
-                    if (!Directory.Exists(SvFileDialog.FileName))
+                    if (!Directory.Exists(SvFileDialog.FileName) && !System.IO.File.Exists(SvFileDialog.FileName))
                     {
                         DirectoryInfo dInfo = Directory.CreateDirectory(SvFileDialog.FileName);
                         _OutputFileName = SvFileDialog.FileName;
                     }
                     else
                     {
-                        _OutputFileName = SvFileDialog.FileName;
+                        _OutputFileName = System.IO.File.Exists(SvFileDialog.FileName) ? Path.GetDirectoryName(SvFileDialog.FileName) : SvFileDialog.FileName;
                     }
                     this.ReportData(_OutputFileName);
                 }
