@@ -270,14 +270,14 @@ namespace BelmeRa.MISReports
                         {
                             // The name picked in the save dialog is used as a folder path. It is
                             // created if missing, or reused as is if it already exists.
-                            if (!Directory.Exists(dialog.FileName))
+                            if (!Directory.Exists(dialog.FileName) && !System.IO.File.Exists(dialog.FileName))
                             {
                                 Directory.CreateDirectory(dialog.FileName);
                                 lstrPath = dialog.FileName;
                             }
                             else
                             {
-                                lstrPath = dialog.FileName;
+                                lstrPath = System.IO.File.Exists(dialog.FileName) ? Path.GetDirectoryName(dialog.FileName) : dialog.FileName;
                             }
                             StartReportPrint(lstReportDPF7SC, lstrPath, lstrFolderName);
                         }
