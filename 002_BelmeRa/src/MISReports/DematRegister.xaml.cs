@@ -332,13 +332,13 @@ namespace BelmeRa.MISReports
                         SaveFileDialog saveFile = new SaveFileDialog() { FileName = DefAultFileName };
                         if (saveFile.ShowDialog() == true)
                         {
-                            if (!System.IO.Directory.Exists(saveFile.FileName))
+                            if (!System.IO.Directory.Exists(saveFile.FileName) && !System.IO.File.Exists(saveFile.FileName))
                             {
                                 System.IO.Directory.CreateDirectory(saveFile.FileName);
                                 folderPath = saveFile.FileName;
                             }
                             else
-                                folderPath = saveFile.FileName;
+                                folderPath = System.IO.File.Exists(saveFile.FileName) ? System.IO.Path.GetDirectoryName(saveFile.FileName) : saveFile.FileName;
 
                             this.PrintTheReport(_listModel, folderPath, DefAultFileName);
                             return;
