@@ -318,14 +318,14 @@ namespace BelmeRa.MISReports
                             // The path chosen in the save dialog is used as a folder and is
                             // created if missing. The report then gets it as DestinationPath and
                             // the suggested name as ReportPath.
-                            if (!Directory.Exists(objfolder.FileName))
+                            if (!Directory.Exists(objfolder.FileName) && !System.IO.File.Exists(objfolder.FileName))
                             {
                                 DirectoryInfo di = Directory.CreateDirectory(objfolder.FileName);
                                 path = objfolder.FileName;
                             }
                             else
                             {
-                                path = objfolder.FileName;
+                                path = System.IO.File.Exists(objfolder.FileName) ? Path.GetDirectoryName(objfolder.FileName) : objfolder.FileName;
                             }
 
                             PrintReport(reportList, path, fileName);
