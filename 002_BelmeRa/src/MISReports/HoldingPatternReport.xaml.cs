@@ -314,14 +314,14 @@ namespace BelmeRa.MISReports
                     Microsoft.Win32.SaveFileDialog saveFileDialog = new Microsoft.Win32.SaveFileDialog { FileName = vTestReportName };
                     if (saveFileDialog.ShowDialog().GetValueOrDefault())
                     {
-                        if (!Directory.Exists(saveFileDialog.FileName))
+                        if (!Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
                         {
                             DirectoryInfo di = Directory.CreateDirectory(saveFileDialog.FileName);
                             folderName = saveFileDialog.FileName;
                         }
                         else
                         {
-                            folderName = saveFileDialog.FileName;
+                            folderName = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                         }
                         OutputWindow(lstReportHoldingPatternSC, folderName, vTestReportName);
                     }
