@@ -145,6 +145,7 @@ namespace BelmeRa.MISReports
                         int countNo = this.CountClient();
                         if (countNo <= 0)
                         {
+                            this.IsLoading = false;
                             return false;
                         }
                     }
@@ -241,6 +242,7 @@ namespace BelmeRa.MISReports
                         int countNo = this.CountClient();
                         if (countNo <= 0)
                         {
+                            this.IsLoading = false;
                             return false;
                         }
                     }
