@@ -184,8 +184,8 @@ namespace BelmeRa.Masters
         private string GetPlanID()
         {
             // The name combines the current time with a GUID, so two saves in the same second
-            // still get distinct files. DateTime.Now uses the current culture's default format.
-            guid = string.Format("{0}_{1}", System.DateTime.Now, Guid.NewGuid().ToString() + ".txt");
+            // still get distinct files. DateTime.Now is written as yyyyMMddHHmmss.
+            guid = string.Format("{0:yyyyMMddHHmmss}_{1}", System.DateTime.Now, Guid.NewGuid().ToString() + ".txt");
             return guid;
         }
 
