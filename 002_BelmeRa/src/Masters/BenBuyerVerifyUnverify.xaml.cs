@@ -184,7 +184,7 @@ namespace BelmeRa.Masters
         {
             // The GUID makes each uploaded file name unique even when two saves start in the same
             // second.
-            BenBuyerVerifyUnverifyCSV = string.Format("{0}DPIDVerify_{1}.csv", System.DateTime.Now, Guid.NewGuid().ToString() + "_VerifyUnverify");
+            BenBuyerVerifyUnverifyCSV = string.Format("{0:yyyyMMddHHmmss}DPIDVerify_{1}.csv", System.DateTime.Now, Guid.NewGuid().ToString() + "_VerifyUnverify");
             return BenBuyerVerifyUnverifyCSV;
         }
 
