@@ -309,9 +309,8 @@ namespace BelmeRa.Masters.Client
 
         private string GetUploadFileId()
         {
-            // The id is DateTime.Now in the current culture's default format, followed by a new
-            // GUID and ".BOADD". The text therefore changes with the machine's regional settings.
-            fileid = string.Format(@"{0}{1}", DateTime.Now, Guid.NewGuid().ToString() + ".BOADD");
+            // The id is DateTime.Now as yyyyMMddHHmmss, followed by a new GUID and ".BOADD".
+            fileid = string.Format(@"{0:yyyyMMddHHmmss}{1}", DateTime.Now, Guid.NewGuid().ToString() + ".BOADD");
             return fileid;
         }
 
