@@ -167,8 +167,8 @@ namespace BelmeRa.Masters.Client
         private string GetFilePath()
         {
             // The GUID keeps file names distinct even when two saves fall in the same folder. The
-            // folder part uses the current culture's default date-time text.
-            strFilePath = string.Format("Layout/Layout_{0}/{1}", DateTime.Now, Guid.NewGuid().ToString() + ".zip");
+            // folder part is the date and time as yyyyMMddHHmmss.
+            strFilePath = string.Format("Layout/Layout_{0:yyyyMMddHHmmss}/{1}", DateTime.Now, Guid.NewGuid().ToString() + ".zip");
             return strFilePath;
         }
 
