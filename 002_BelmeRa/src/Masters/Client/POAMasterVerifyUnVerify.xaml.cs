@@ -135,7 +135,7 @@ namespace BelmeRa.Masters.Client
         }
         private string Getfilename()
         {
-            strFilename = string.Format("{0}_PoaVerificationLogs.txt", DateTime.Now, Guid.NewGuid().ToString() + ".txt");
+            strFilename = string.Format("{0:yyyyMMddHHmmss}_PoaVerificationLogs.txt", DateTime.Now, Guid.NewGuid().ToString() + ".txt");
             return strFilename;
         }
 
