@@ -122,9 +122,9 @@ namespace BelmeRa.Masters
         }
         private string CreateTextFile()
         {
-            // This gives "<DateTime.Now in current culture>_<guid>_U.txt.txt", with the date text
+            // This gives "<DateTime.Now as yyyyMMddHHmmss>_<guid>_U.txt.txt", with the date text
             // coming first. The guid keeps names distinct when two saves fall in the same second.
-            finalname = string.Format("{0}_{1}.txt", DateTime.Now, Guid.NewGuid().ToString() + @"_U.txt");
+            finalname = string.Format("{0:yyyyMMddHHmmss}_{1}.txt", DateTime.Now, Guid.NewGuid().ToString() + @"_U.txt");
             return finalname;
         }
         private void InitData()
