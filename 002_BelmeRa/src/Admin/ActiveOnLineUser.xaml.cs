@@ -46,6 +46,7 @@ namespace BelmeRa.Admin
         {
             // IsLoading stays true until the completed handler assigns the rows.
             IsLoading = true;
+            ServiceProxy.GetActiveOnlineUsersCompleted -= Admin_GetActiveOnlineUsersCompleted;
             ServiceProxy.GetActiveOnlineUsersCompleted += Admin_GetActiveOnlineUsersCompleted;
             ServiceProxy.GetActiveOnlineUsersAsync();
         }
