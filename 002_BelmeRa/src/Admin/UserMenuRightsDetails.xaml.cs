@@ -263,6 +263,7 @@ namespace BelmeRa.Admin
         bool DoRefresh()
         {
             IsLoading = true;
+            _AdminSrvClient.GetUserMenuRightsCompleted -= new EventHandler<AdminRef.GetUserMenuRightsCompletedEventArgs>(_AdminSrvClient_GetUserMenuRightsCompleted);
             _AdminSrvClient.GetUserMenuRightsCompleted += new EventHandler<AdminRef.GetUserMenuRightsCompletedEventArgs>(_AdminSrvClient_GetUserMenuRightsCompleted);
 
             // Refresh takes the firm number from Company.Current, not from mMenuSC.
