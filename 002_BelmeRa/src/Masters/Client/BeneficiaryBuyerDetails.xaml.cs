@@ -232,6 +232,7 @@ namespace BelmeRa.Masters.Client
         private bool btnRefresh_Click()
         {
             IsLoading = true;
+            _MastersSrv.GetbuyersdataforentryCompleted -= _MastersSrvClient_GetbuyersdataforentryCompleted;
             _MastersSrv.GetbuyersdataforentryCompleted += _MastersSrvClient_GetbuyersdataforentryCompleted;
             _MastersSrv.GetbuyersdataforentryAsync(cmbDpName.SelectedFirmNumber);
             return true;
