@@ -177,6 +177,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public void GetLayoutDetails()
         {
+            _MainReportSrvClient.GetLayoutDetailsCompleted -= new EventHandler<GetLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_GetLayoutDetailsCompleted);
             _MainReportSrvClient.GetLayoutDetailsCompleted += new EventHandler<GetLayoutDetailsCompletedEventArgs>(_MainReportSrvClient_GetLayoutDetailsCompleted);
             _MainReportSrvClient.GetLayoutDetailsAsync(3, null);
         }
