@@ -306,6 +306,11 @@ namespace BelmeRa.Admin
         private void Admin_CheckOperatorCompleted(object sender, CheckOperatorCompletedEventArgs e)
         {
             IsLoading = false;
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+                return;
+            }
             // The result array holds: [0] settings, [1] branch rows, [2] fee rows, [3]-[5] total,
             // used and balance license counts. A null result leaves the screen as it was, with no
             // message.
