@@ -308,6 +308,7 @@ namespace BelmeRa.Masters
         {
             if (e.Error != null)
             {
+                IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
 
                 return;
