@@ -344,6 +344,7 @@ namespace BelmeRa.Masters
         {
             if (e.Error != null)
             {
+                IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
