@@ -693,7 +693,6 @@ namespace BelmeRa.Masters.Client
 
             // The checkbox state tells the service whether to apply the valid date range.
             bool cChkBox = chkValidDates.IsChecked;
-            base.IsLoading = true;
 
             // The client from/to names must be both filled or both empty. Only then is the query
             // sent.
@@ -732,6 +731,7 @@ namespace BelmeRa.Masters.Client
                 }
             }
 
+            base.IsLoading = true;
             _MasterQueryClient.GetQueryClientsCompleted += new EventHandler<GetQueryClientsCompletedEventArgs>(_MasterQueryClient_GetQueryClientsCompleted);
             _MasterQueryClient.GetQueryClientsAsync(mClientQueryDataSC, clientcolumns.ToList(), cChkBox, null);
 
