@@ -239,6 +239,7 @@ namespace BelmeRa.Masters.Client
             if (DateTime.Compare(mQueryFinderDetailSC.ICTODATE, mQueryFinderDetailSC.ICFROMDATE) < 0)
             {
                 ShowInformation(FensalioStringResources.StrDateCheck);
+                IsLoading = false;
                 return false;
             }
             // The call is asynchronous, so this returns true before any rows arrive. The grid and
