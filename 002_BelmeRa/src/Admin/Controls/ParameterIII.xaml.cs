@@ -520,6 +520,8 @@ namespace BelmeRa.Admin.Controls
             // Detached while this handler writes cells, so the SetCellValue calls below do not
             // re-enter it.
             dgvSettPocketView.CellValueChanged -= DgvSettPocketView_CellValueChanged;
+            try
+            {
             if (e.Column.FieldName == "ccmboid")
             {
                 if (string.IsNullOrWhiteSpace(Convert.ToString(dgvSettPocket.GetCellValue(e.RowHandle, "ccmboid"))))
@@ -540,7 +542,11 @@ namespace BelmeRa.Admin.Controls
                     HelpersService.GetClientListAsync(Company.Current.NFIRMNUMBER, vccmid, true, userState);
                 }
             }
-            dgvSettPocketView.CellValueChanged += DgvSettPocketView_CellValueChanged;
+            }
+            finally
+            {
+                dgvSettPocketView.CellValueChanged += DgvSettPocketView_CellValueChanged;
+            }
         }
 
         private void DgvCISAView_CellValueChanged(object sender, CellValueChangedEventArgs e)
@@ -548,6 +554,8 @@ namespace BelmeRa.Admin.Controls
             var vCurrRow = e.Row;
 
             dgvCisaView.CellValueChanged -= DgvCISAView_CellValueChanged;
+            try
+            {
             if (e.Column.FieldName == "ccisaaccountcode")
             {
                 string vccmid = AppHelpers.ConvertToBOID(Convert.ToInt64(dgvCisa.GetCellValue(e.RowHandle, "ccisaaccountcode")), null);
@@ -556,7 +564,11 @@ namespace BelmeRa.Admin.Controls
                 HelpersService.GetClientListCompleted += Helpers_GetClientListCompleted;
                 HelpersService.GetClientListAsync(Company.Current.NFIRMNUMBER, vccmid, true, userState);
             }
-            dgvCisaView.CellValueChanged += DgvCISAView_CellValueChanged;
+            }
+            finally
+            {
+                dgvCisaView.CellValueChanged += DgvCISAView_CellValueChanged;
+            }
         }
 
         private void DgvExchCMIDListView_ShowingEditor(object sender, ShowingEditorEventArgs e)
@@ -652,7 +664,7 @@ namespace BelmeRa.Admin.Controls
                 {
                     case "dgvSettPocketView":
                         {
-                            if (rList != null)
+                            if (rList != null && rList.Count > 0)
                             {
                                 // Only the first returned client supplies the name.
                                 dgvSettPocket.SetCellValue(inputArgs.Item3, "CCLIENTNAME", rList[0].CCLIENTNAME);
@@ -677,7 +689,7 @@ namespace BelmeRa.Admin.Controls
                         }
                     case "dgvExchCMIDListView":
                         {
-                            if (rList != null)
+                            if (rList != null && rList.Count > 0)
                             {
                                 dgvExchCMIDList.SetCellValue(inputArgs.Item3, "CCLIENTNAME", rList[0].CCLIENTNAME);
                             }
