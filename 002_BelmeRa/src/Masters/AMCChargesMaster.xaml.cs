@@ -544,7 +544,16 @@ namespace BelmeRa.Masters
             // UploadControl_FileUploadCompleted.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteToFile(ConfigurationManager.Current.APPMODULE, ConfigurationManager.Current.SaveTransaction, "DiscountBroker");
+                try
+                {
+                    WriteToFile(ConfigurationManager.Current.APPMODULE, ConfigurationManager.Current.SaveTransaction, "DiscountBroker");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UpldCtrl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(CS.Upload);
                 UpldCtrl1.Visibility = Visibility.Visible;
                 strUploadPath = GetFileName();
@@ -574,7 +583,16 @@ namespace BelmeRa.Masters
             // service which operation it is.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteToFile(ConfigurationManager.Current.APPMODULE, ConfigurationManager.Current.SaveTransaction, "DiscountBroker");
+                try
+                {
+                    WriteToFile(ConfigurationManager.Current.APPMODULE, ConfigurationManager.Current.SaveTransaction, "DiscountBroker");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UpldCtrl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(CS.Upload);
                 UpldCtrl1.Visibility = Visibility.Visible;
                 strUploadPath = GetFileName();
