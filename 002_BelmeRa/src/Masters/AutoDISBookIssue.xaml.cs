@@ -451,7 +451,16 @@ namespace BelmeRa.Masters
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500
                 || Company.Current.NDPID == 13300)
             {
-                LogExceptions("AutoDIS Upload", "AutoDISBookIssue.cs", "Save");
+                try
+                {
+                    LogExceptions("AutoDIS Upload", "AutoDISBookIssue.cs", "Save");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploadcontrol.WebHandlerUri = ServiceFactory.GetWebHandlerUri("SEBISrv.ashx");
                 uploadcontrol.Visibility = Visibility.Visible;
                 txtxmlvalue = string.Empty;
