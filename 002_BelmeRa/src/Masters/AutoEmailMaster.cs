@@ -483,7 +483,16 @@ namespace BelmeRa.Masters
                 (Company.Current.NDPID == 101500) ||
                 (Company.Current.NDPID == 13300))
             {
-                DownloadFromStream(@"ImportExport\Export\", @"D:\ftp_igts_client\AutoFilterRequest", @"AutoFilterRequest.txt");
+                try
+                {
+                    DownloadFromStream(@"ImportExport\Export\", @"D:\ftp_igts_client\AutoFilterRequest", @"AutoFilterRequest.txt");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("../../FileHandler.axd");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
 
@@ -524,7 +533,16 @@ namespace BelmeRa.Masters
                (Company.Current.NDPID == 101500) ||
                (Company.Current.NDPID == 13300))
             {
-                DownloadFromStream(@"ImportExport\Export\", @"D:\ftp_igts_client\AutoFilterRequest", @"AutoFilterRequest.txt");
+                try
+                {
+                    DownloadFromStream(@"ImportExport\Export\", @"D:\ftp_igts_client\AutoFilterRequest", @"AutoFilterRequest.txt");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("../../FileHandler.axd");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
 
