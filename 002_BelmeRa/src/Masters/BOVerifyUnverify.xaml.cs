@@ -121,7 +121,16 @@ namespace BelmeRa.Masters
                 // For these participants the selection is not sent to the service directly. A DEC_
                 // line is logged, the CSV is uploaded as a file, and the save call only happens in
                 // UploadControl_FileUploadCompleted once the upload finishes.
-                btn_DecFiles("DEC_", "key_", "LOGGEDIN");
+                try
+                {
+                    btn_DecFiles("DEC_", "key_", "LOGGEDIN");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 UploadDec.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadControlHandler.axd");
                 UploadDec.Visibility = Visibility.Visible;
