@@ -530,7 +530,17 @@ namespace BelmeRa.Masters
                     Company.Current.NDPID == 101500 ||
                     Company.Current.NDPID == 13300)
                 {
-                    WriteLogInUploadFolderPath(GlobalConstants.FEEMASTER, GlobalConstants.FM, GlobalConstants.INHOUSE_WEBSITE_LOG_PATH); Uploadcontrol.WebHandlerUri = ServiceFactory.GetWebHandlerUri(ServiceURIType.FEE_MASTER_UPLOAD_HANDLER);
+                    try
+                    {
+                        WriteLogInUploadFolderPath(GlobalConstants.FEEMASTER, GlobalConstants.FM, GlobalConstants.INHOUSE_WEBSITE_LOG_PATH);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
+                    Uploadcontrol.WebHandlerUri = ServiceFactory.GetWebHandlerUri(ServiceURIType.FEE_MASTER_UPLOAD_HANDLER);
                     Uploadcontrol.Visibility = System.Windows.Visibility.Visible;
                     _uploadFileName = string.Empty;
                     // The generated name is kept in a field because the upload completion sends it
@@ -560,7 +570,17 @@ namespace BelmeRa.Masters
                     Company.Current.NDPID == 101500 ||
                     Company.Current.NDPID == 13300)
                 {
-                    WriteLogInUploadFolderPath(GlobalConstants.FEEMASTER, GlobalConstants.FM, GlobalConstants.INHOUSE_WEBSITE_LOG_PATH); Uploadcontrol.WebHandlerUri = ServiceFactory.GetWebHandlerUri(ServiceURIType.FEE_MASTER_UPLOAD_HANDLER);
+                    try
+                    {
+                        WriteLogInUploadFolderPath(GlobalConstants.FEEMASTER, GlobalConstants.FM, GlobalConstants.INHOUSE_WEBSITE_LOG_PATH);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
+                    Uploadcontrol.WebHandlerUri = ServiceFactory.GetWebHandlerUri(ServiceURIType.FEE_MASTER_UPLOAD_HANDLER);
                     Uploadcontrol.Visibility = System.Windows.Visibility.Visible;
                     _uploadFileName = string.Empty;
                     _uploadFileName = Extensions.GenerateUploadFileName();
