@@ -103,7 +103,16 @@ namespace BelmeRa.Masters
                 Company.Current.NDPID == 101500L ||
                 Company.Current.NDPID == 13300L)
             {
-                WriteLog("Save", "Logs_", "BenBuyerVerifyUnverify CSV upload");
+                try
+                {
+                    WriteLog("Save", "Logs_", "BenBuyerVerifyUnverify CSV upload");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 // Files are posted to the CSV upload handler endpoint supplied by ServiceFactory.
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("CSVUploadHandler.ashx");
