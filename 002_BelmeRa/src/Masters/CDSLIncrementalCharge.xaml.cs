@@ -762,7 +762,16 @@ namespace BelmeRa.Masters
                 {
                     // The same path is passed for all three arguments, so it is logged as both
                     // input and error dir and also forms part of the log file name.
-                    GetImportHistoryPath(Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath,Properties.Resources.CDSLFilePath);
+                    try
+                    {
+                        GetImportHistoryPath(Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath,Properties.Resources.CDSLFilePath);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                     uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("DocumentUploadHandller.ashx");
                     uploadControl.Visibility = Visibility.Visible;
                     mUploadKey = string.Empty;
@@ -796,7 +805,16 @@ namespace BelmeRa.Masters
                     mFileExtnPath = cFormState;
                     if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                     {
-                        GetImportHistoryPath(Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath);
+                        try
+                        {
+                            GetImportHistoryPath(Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath);
+                        }
+                        catch (IOException)
+                        {
+                        }
+                        catch (UnauthorizedAccessException)
+                        {
+                        }
                         uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("DocumentUploadHandller.ashx");
                         uploadControl.Visibility = Visibility.Visible;
                         mUploadKey = string.Empty;
