@@ -467,7 +467,16 @@ namespace BelmeRa.Masters.Client
             if (Company.Current.NDPID == 25100L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 13300L)
             {
                 AccountData.CFILENAME = GetInstructionCsv();
-                WriteLog("Log", "AccountClosing", "Account closing transfer file prepared for upload");
+                try
+                {
+                    WriteLog("Log", "AccountClosing", "Account closing transfer file prepared for upload");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                 uploadControl.Visibility = Visibility.Visible;
                 cFileID = string.Empty;
