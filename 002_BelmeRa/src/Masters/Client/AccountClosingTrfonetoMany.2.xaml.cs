@@ -185,7 +185,16 @@ namespace BelmeRa.Masters.Client
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
                     AccountData.CFILENAME = ValidateContract();
-                    fnDigitalProcessRecord("MA", "AccClsTrfOneToMany", "AccountClosingTransferOneToMany");
+                    try
+                    {
+                        fnDigitalProcessRecord("MA", "AccClsTrfOneToMany", "AccountClosingTransferOneToMany");
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                     UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("/Handler/ClientMasterOpeningHandler.ashx");
                     UploadControl.Visibility = Visibility.Visible;
                     // A fresh name is built on every save, so repeated uploads get distinct file
