@@ -207,7 +207,16 @@ namespace BelmeRa.Masters.Client
             // id instead of the row text.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteToLog("BOADD", "BOADD_", "Upload started");
+                try
+                {
+                    WriteToLog("BOADD", "BOADD_", "Upload started");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 UploadControl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Upload");
                 UploadControl1.Visibility = Visibility.Visible;
