@@ -506,7 +506,16 @@ namespace BelmeRa.Masters.Client
             {
                 // This entry is logged before the upload starts, so it is written even if the
                 // upload never completes.
-                UpdateLog("FREEZE_CLIENT_ISIN", "FrzUnFrz_", "START - WRITE TXT FILE>GETFILE(+");
+                try
+                {
+                    UpdateLog("FREEZE_CLIENT_ISIN", "FrzUnFrz_", "START - WRITE TXT FILE>GETFILE(+");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 fileControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("WebHandlerCDSL.ashx");
                 // The upload control is shown only while an upload is in progress and is collapsed
                 // again once it completes.
