@@ -200,7 +200,16 @@ namespace BelmeRa.Masters.Client
             // saved, once the upload completes.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteLog("BtnSave", "Layout_", "Before Upload");
+                try
+                {
+                    WriteLog("BtnSave", "Layout_", "Before Upload");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileTransferHandler.ashx");
                 uploadControl.Visibility = Visibility.Visible;
