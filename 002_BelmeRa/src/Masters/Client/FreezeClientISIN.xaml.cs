@@ -638,7 +638,16 @@ namespace BelmeRa.Masters.Client
             IsLoading = true;
             if (Company.Current.NDPID == 25100L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 13300L)
             {
-                WriteLogFile(MethodBase.GetCurrentMethod().ReflectedType.Name, "FreezeClientISIN", DateTime.Now.ToString());
+                try
+                {
+                    WriteLogFile(MethodBase.GetCurrentMethod().ReflectedType.Name, "FreezeClientISIN", DateTime.Now.ToString());
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler");
                 uploader.Visibility = Visibility.Visible;
                 csvfileName = string.Empty;
@@ -666,7 +675,16 @@ namespace BelmeRa.Masters.Client
             {
                 // ReflectedType.Name here is the class name, so each log line starts with
                 // FreezeClientISIN.
-                WriteLogFile(MethodBase.GetCurrentMethod().ReflectedType.Name, "FreezeClientISIN", DateTime.Now.ToString());
+                try
+                {
+                    WriteLogFile(MethodBase.GetCurrentMethod().ReflectedType.Name, "FreezeClientISIN", DateTime.Now.ToString());
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler");
                 uploader.Visibility = Visibility.Visible;
                 csvfileName = string.Empty;
