@@ -325,7 +325,16 @@ namespace BelmeRa.Masters.Client
             // send it inline in the service call.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                SaveErrorLog("EXCELUPLOAD SAVE FILE", "BtnSaveFile", "FreezeVerification");
+                try
+                {
+                    SaveErrorLog("EXCELUPLOAD SAVE FILE", "BtnSaveFile", "FreezeVerification");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Constants.UploadHandlerReports);
 
                 UploadControl.Visibility = Visibility.Visible;
