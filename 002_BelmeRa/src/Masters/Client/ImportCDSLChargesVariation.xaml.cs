@@ -129,7 +129,16 @@ namespace BelmeRa.Masters.Client
                                 // on until that call completes.
                                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                                 {
-                                    WriteUploadRespToFile("CDSLChargesVariation", "Physicalupload", "File Type -->");
+                                    try
+                                    {
+                                        WriteUploadRespToFile("CDSLChargesVariation", "Physicalupload", "File Type -->");
+                                    }
+                                    catch (IOException)
+                                    {
+                                    }
+                                    catch (UnauthorizedAccessException)
+                                    {
+                                    }
                                     UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("ImportAllFiles"); 
                                     UploadControl.Visibility = System.Windows.Visibility.Visible;
                                     sFilename = string.Empty;
