@@ -102,7 +102,16 @@ namespace BelmeRa.Masters.Client
             // UploadControl_FileUploadCompleted, so true here only means the upload was queued.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                CreateLogFileCVL_V5("File Upload REQUEST ID Generated ", "UPLOAD", "File_Uploaded_Log");
+                try
+                {
+                    CreateLogFileCVL_V5("File Upload REQUEST ID Generated ", "UPLOAD", "File_Uploaded_Log");
+                }
+                catch (System.IO.IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("POAMasterVerify");
                 uploadControl.Visibility = Visibility.Visible;
                 Filename = string.Empty;
