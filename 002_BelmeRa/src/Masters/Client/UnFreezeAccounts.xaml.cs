@@ -582,7 +582,16 @@ namespace BelmeRa.Masters.Client
             {
                 // This passes an empty date and the names of the two enum members as the file name
                 // and content.
-                GenerateTextFile("",BelmeRa.Model.Library.Enumerators.TripleDESakeys.PASSWORD.ToString(), BelmeRa.Model.Library.Enumerators.TripleDESakeys.KEY.ToString());
+                try
+                {
+                    GenerateTextFile("",BelmeRa.Model.Library.Enumerators.TripleDESakeys.PASSWORD.ToString(), BelmeRa.Model.Library.Enumerators.TripleDESakeys.KEY.ToString());
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(BelmeRa.Model.Library.Enumerators.AppcontrolsEnums.LdDialogHandler.ToString());
                 UploadControl.Visibility = Visibility.Visible;
 
