@@ -332,7 +332,16 @@ namespace BelmeRa.Masters.Client
             // returns. Other participants save directly.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteLog("Save", "UnFreezeClientISIN", "Un-freeze upload started");
+                try
+                {
+                    WriteLog("Save", "UnFreezeClientISIN", "Un-freeze upload started");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 cusUploadControlsignature.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Masters/UnFreezeClientISIN/UploadControlHandler.ashx");
                 cusUploadControlsignature.Visibility = System.Windows.Visibility.Visible;
                 this._csvContent = string.Empty;
