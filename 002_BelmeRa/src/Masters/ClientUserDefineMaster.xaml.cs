@@ -87,7 +87,16 @@ namespace BelmeRa.Masters
             // name. All other firms send the list text straight to the service.
             if ((Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300))
             {
-                CreateLog(Messages.LabelMast, Messages.LabelMast, "User");           
+                try
+                {
+                    CreateLog(Messages.LabelMast, Messages.LabelMast, "User");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 _UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("");               
                 _UploadControl.Visibility = System.Windows.Visibility.Visible;               
                 FileName = "";
