@@ -151,7 +151,16 @@ namespace BelmeRa.Masters
             // and the service is called only from UploadControl_FileUploadCompleted.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                LogFileModel("INFO", "ErrorLog_", "Page - ClosingRatesMasterNew.xaml.cs, M - btnSave_Click");
+                try
+                {
+                    LogFileModel("INFO", "ErrorLog_", "Page - ClosingRatesMasterNew.xaml.cs, M - btnSave_Click");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 _FileName = string.Empty;
                 _FileName = Extensions.GenerateUploadFileName();
@@ -343,7 +352,16 @@ namespace BelmeRa.Masters
             // instead of a single row.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                LogFileModel("INFO", "ErrorLog_", "Page - ClosingRatesMasterNew.xaml.cs, M - SaveRates");
+                try
+                {
+                    LogFileModel("INFO", "ErrorLog_", "Page - ClosingRatesMasterNew.xaml.cs, M - SaveRates");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 _FileName = string.Empty;
                 _FileName = Extensions.GenerateUploadFileName();
