@@ -166,7 +166,16 @@ namespace BelmeRa.Masters
             if (Company.Current.NDPID == 25100L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 13300L)
 
             {
-                CreateFileName("31", "36", "313");
+                try
+                {
+                    CreateFileName("31", "36", "313");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 // _Filename must be set before AddItem, because the completion handler sends
                 // whatever _Filename holds.
                 _Filename = string.Empty;
