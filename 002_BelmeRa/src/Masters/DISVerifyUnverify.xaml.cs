@@ -177,7 +177,16 @@ namespace BelmeRa.Masters
             // text.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteNonMasterLog("MPCODE:ED0001", "ED:MKNODE_", "0000");
+                try
+                {
+                    WriteNonMasterLog("MPCODE:ED0001", "ED:MKNODE_", "0000");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploadFileControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("DMTFileAPIuri");
                 uploadFileControl.Visibility = Visibility.Visible;
                 FileName = string.Empty;
