@@ -828,7 +828,16 @@ namespace BelmeRa.Masters
         {
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                FolderFilesInitialize("FeeCharges", "Charges", ".pdf");
+                try
+                {
+                    FolderFilesInitialize("FeeCharges", "Charges", ".pdf");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 chargesUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("uploadFiles");
                 this.chargesUploadControl.Visibility = Visibility.Visible;
                 mNWebFilePath = string.Empty;
