@@ -84,7 +84,16 @@ namespace BelmeRa.Masters
             // text straight to the save call.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                LogWrite("ModifyBoVerifyUnverify", "Logs", "Uploading verification file");
+                try
+                {
+                    LogWrite("ModifyBoVerifyUnverify", "Logs", "Uploading verification file");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 Uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                 Uploader.Visibility = System.Windows.Visibility.Visible;
