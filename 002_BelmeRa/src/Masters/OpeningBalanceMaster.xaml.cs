@@ -128,7 +128,16 @@ namespace BelmeRa.Masters
             // uploaded as a file, and the save runs only from UploadControl_FileUploadCompleted.
             if (Company.Current.NDPID == 25100L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 13300L)
             {
-                UploadiagImportHistory("xxxxx", "HISTORY_NAME", "HISTORY_FILE");
+                try
+                {
+                    UploadiagImportHistory("xxxxx", "HISTORY_NAME", "HISTORY_FILE");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UPLOAD_HANDLER");
                 UploadControl.Visibility = Visibility.Visible;
