@@ -154,7 +154,16 @@ namespace BelmeRa.Masters
             // service.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                LogRequestXMLFilename("Upload", "RevokeStoppedInstruction", "SaveClientSlipToRevoke");
+                try
+                {
+                    LogRequestXMLFilename("Upload", "RevokeStoppedInstruction", "SaveClientSlipToRevoke");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("BOtoCompanyUpload");
                 uploadControl.Visibility = System.Windows.Visibility.Visible;
 
