@@ -183,7 +183,16 @@ namespace BelmeRa.Masters
             // UploadControl_FileUploadCompleted, after the upload finishes.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                UpdateAmendmentText("REN1", "AMC", "Saved");
+                try
+                {
+                    UpdateAmendmentText("REN1", "AMC", "Saved");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uflUploadFile.WebHandlerUri = ServiceFactory.GetWebHandlerUri(AppNames.Amendment);
                 uflUploadFile.Visibility = Visibility.Visible;
                 mRowActionState = string.Empty;
@@ -223,7 +232,16 @@ namespace BelmeRa.Masters
                 object _NextRow = dgvFeeClientCharges.GetRowByListIndex(CurrSelectedRow + 1);
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
-                    UpdateAmendmentText("REN1", "AMC", "Deleted");
+                    try
+                    {
+                        UpdateAmendmentText("REN1", "AMC", "Deleted");
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                     uflUploadFile.WebHandlerUri = ServiceFactory.GetWebHandlerUri(AppNames.Amendment);
                     uflUploadFile.Visibility = Visibility.Visible;
                     mRowActionState = string.Empty;
