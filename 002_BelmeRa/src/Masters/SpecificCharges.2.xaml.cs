@@ -74,7 +74,16 @@ namespace BelmeRa.Masters
                 // calling the save service.
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
-                    AddUploadLogText(AppControls.Resource.LN3611, AppControls.Resource.LN3618, AppControls.Resource.LN0448);
+                    try
+                    {
+                        AddUploadLogText(AppControls.Resource.LN3611, AppControls.Resource.LN3618, AppControls.Resource.LN0448);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                     ((AppControls.UploadControl)FUpload_Grid).WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadAndDownload.ashx");
                     FUpload_Grid.Visibility = System.Windows.Visibility.Visible;
                     sUploadedList = string.Empty;
