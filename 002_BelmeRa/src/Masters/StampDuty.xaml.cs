@@ -79,7 +79,16 @@ namespace BelmeRa.Masters
             // XML.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                CreateLogFile("In Save Click", "File Path Was", "Stamp Duty Upload");
+                try
+                {
+                    CreateLogFile("In Save Click", "File Path Was", "Stamp Duty Upload");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 upload.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                 upload.Visibility = Visibility.Visible;
                 uploadPath = string.Empty;
