@@ -49,6 +49,8 @@ namespace BelmeRa.Admin
 		#region Private functions
 
         private int currentIndex = 1;
+        // The site whose notes are on screen, so a save never files them under another site.
+        private int _loadedSite;
 
 		#region Save CRUD
 		private bool Save()
@@ -68,9 +70,9 @@ namespace BelmeRa.Admin
             _model.AddRange(_vat);
             _model.AddRange(_bal);
             object _sender = grpMain.DataContext;
-            // A null site value converts to 0. The current form state goes with the notes to the
-            // service.
-            _Client.SaveReportNotesAsync(_model, Convert.ToInt32(cboDP.EditValue), _currFocus);
+            // The notes go back to the site they were loaded for. The current form state goes with
+            // the notes to the service.
+            _Client.SaveReportNotesAsync(_model, _loadedSite, _currFocus);
 			return true;
 		}
 		#endregion
@@ -120,7 +122,7 @@ namespace BelmeRa.Admin
 
 		private void LoadData()
 		{
-			_Client.GetReportNotesAsync(Convert.ToInt32(cboDP.EditValue));
+			_Client.GetReportNotesAsync(Convert.ToInt32(cboDP.EditValue), Convert.ToInt32(cboDP.EditValue));
 		}
 
 		#endregion
@@ -173,6 +175,7 @@ namespace BelmeRa.Admin
                this.ShowServiceError(e.Error);
                return;
            }
+           _loadedSite = (int)e.UserState;
 	       (this.TryFindResource(@"txtCsvStatement") as CollectionViewSource).Source = e.Result[0].Statement;
            (this.TryFindResource(@"txtVatStatement") as CollectionViewSource).Source = e.Result[1].Statement;
            (this.TryFindResource(@"txtBalStatement") as CollectionViewSource).Source = e.Result[2].Statement;
