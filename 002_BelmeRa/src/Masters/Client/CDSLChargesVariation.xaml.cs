@@ -1127,7 +1127,16 @@ namespace BelmeRa.Masters.Client
                 }
                 else
                 {
-                    Logging("Method Called of (Upload XML File)", "CDSLChargeVariSessionData", DateTime.Now.ToString("hh.mm tt"));
+                    try
+                    {
+                        Logging("Method Called of (Upload XML File)", "CDSLChargeVariSessionData", DateTime.Now.ToString("hh.mm tt"));
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                     UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Masters/Transaction/Client/HandlerCDSLChargesVariation.ashx");
                     UploadControl.Visibility = System.Windows.Visibility.Visible;
                     this.gStrFileName = string.Empty;
