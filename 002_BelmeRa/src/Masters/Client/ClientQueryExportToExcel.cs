@@ -98,7 +98,7 @@ namespace BelmeRa.Masters.Client
                                 expHeader.AppendLine("\t\t<Row>");
                                 for (int i = 0; i < _Dictonary[dt.TableName].Count; i++)
                                 {
-                                    expHeader.AppendLine("\t\t<Cell><Data ss:Type=\"String\">" + _Dictonary[dt.TableName][i].HeaderText + "</Data></Cell>");
+                                    expHeader.AppendLine("\t\t<Cell><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(_Dictonary[dt.TableName][i].HeaderText) + "</Data></Cell>");
                                 }
                                 expHeader.AppendLine("\t\t</Row>");
                             
@@ -196,24 +196,24 @@ namespace BelmeRa.Masters.Client
         {
             StringBuilder str = new StringBuilder();
             StringBuilder empty = str.AppendLine("\t\t<Row>");
-            StringBuilder cELL_CompanyName = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", MySettings.CurrCompany));
+            StringBuilder cELL_CompanyName = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompany)));
             StringBuilder empty1 = str.AppendLine("\t\t</Row>");
             if (!string.IsNullOrWhiteSpace(MySettings.CurrCompanyAddress1))
             {
                 StringBuilder stringBuilder = str.AppendLine("\t\t<Row>");
-                StringBuilder cELL_CompanyName1 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", MySettings.CurrCompanyAddress1));
+                StringBuilder cELL_CompanyName1 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompanyAddress1)));
                 StringBuilder empty2 = str.AppendLine("\t\t</Row>");
             }
             if (!string.IsNullOrWhiteSpace(MySettings.CurrCompanyAddress2))
             {
                 str.AppendLine("\t\t<Row>");
-                StringBuilder cELL_CompanyName2 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", MySettings.CurrCompanyAddress2));
+                StringBuilder cELL_CompanyName2 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompanyAddress2)));
                 StringBuilder empty3 = str.AppendLine("\t\t</Row>");
             }
             if (!string.IsNullOrWhiteSpace(MySettings.CurrCompanyAddress3))
             {
                 StringBuilder stringBuilder1 = str.AppendLine("\t\t<Row>");
-                StringBuilder cELL_CompanyName3 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", MySettings.CurrCompanyAddress3));
+                StringBuilder cELL_CompanyName3 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompanyAddress3)));
                 str.AppendLine("\t\t</Row>");
             }
             if (!string.IsNullOrWhiteSpace(companyName))
@@ -223,14 +223,14 @@ namespace BelmeRa.Masters.Client
                 {
                     string str1 = strArrays[i];
                     StringBuilder stringBuilder2 = str.AppendLine("\t\t<Row>");
-                    str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle1\"><Data ss:Type=\"String\">{0}</Data></Cell>", str1));
+                    str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle1\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(str1)));
                     StringBuilder empty4 = str.AppendLine("\t\t</Row>");
                 }
             }
             if (!string.IsNullOrWhiteSpace(companyAddress))
             {
                 StringBuilder stringBuilder3 = str.AppendLine("\t\t<Row>");
-                StringBuilder cELL_CompanyAddress = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle11\"><Data ss:Type=\"String\">{0}</Data></Cell>", companyAddress));
+                StringBuilder cELL_CompanyAddress = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle11\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(companyAddress)));
                 StringBuilder empty5 = str.AppendLine("\t\t</Row>");
             }
             StringBuilder stringBuilder4 = str.AppendLine("\t\t<Row>");
@@ -239,7 +239,7 @@ namespace BelmeRa.Masters.Client
             if (string.IsNullOrWhiteSpace(companyName))
             {
                 StringBuilder stringBuilder5 = str.AppendLine("\t\t<Row>");
-                StringBuilder cELL_CompanyName4 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle1\"><Data ss:Type=\"String\">{0}</Data></Cell>", exportName));
+                StringBuilder cELL_CompanyName4 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle1\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(exportName)));
                 StringBuilder empty6 = str.AppendLine("\t\t</Row>");
             }
             return str.ToString();
