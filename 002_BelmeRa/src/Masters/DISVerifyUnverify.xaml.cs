@@ -90,7 +90,7 @@ namespace BelmeRa.Masters
         private string GenerateFilePath()
         {
             // The new GUID keeps names distinct when two files are made within the same timestamp.
-            FilePath = string.Format(@"{0}{1}", (DateTime.Now), (Guid.NewGuid().ToString() + ".csv"));
+            FilePath = string.Format(@"{0:yyyyMMddHHmmss}{1}", (DateTime.Now), (Guid.NewGuid().ToString() + ".csv"));
 
             return FilePath;
         }
