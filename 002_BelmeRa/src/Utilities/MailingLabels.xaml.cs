@@ -394,14 +394,14 @@ namespace BelmeRa.Utilities
                         {
                             // The chosen file name is used as a folder path and created if
                             // missing. It reaches the report as CFILEPATH.
-                            if (!System.IO.Directory.Exists(saveFileDialog.FileName))
+                            if (!System.IO.Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
                             {
                                 System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(saveFileDialog.FileName);
                                 sPath = saveFileDialog.FileName;
                             }
                             else
                             {
-                                sPath = saveFileDialog.FileName;
+                                sPath = System.IO.File.Exists(saveFileDialog.FileName) ? System.IO.Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                             }
                             Generatepath(psetMailingLabelSC, lstMeasureSC, sPath);
                         }
