@@ -67,9 +67,8 @@ namespace BelmeRa.MISReports
             reportServiceClient = ServiceFactory.GetMISReportSrvClient();
             reportServiceClient.GetDataHoldingPatternReportCompleted += new EventHandler<GetDataHoldingPatternReportCompletedEventArgs>(_MISReportSrvClient_GetDataHoldingPatternReportCompleted);
 
-            // Refresh and Print stay off until a non-empty result arrives through
-            // HoldingPatternList.
-            crudCtrl.SetEnable(ButtonType.Refresh, false);
+            // Print stays off until a non-empty result arrives through HoldingPatternList.
+            crudCtrl.SetEnable(ButtonType.Refresh, true);
             crudCtrl.SetEnable(ButtonType.Print, false);
             Loaded += new RoutedEventHandler(HoldingPatternReportScreen_Loaded);
         }
@@ -96,7 +95,7 @@ namespace BelmeRa.MISReports
         /// <summary>
         /// The same list feeds both the main grid and the family grid. A non-empty list locks the
         /// criteria controls and enables Refresh and Print. A null or empty list unlocks the
-        /// criteria and disables both buttons.
+        /// criteria, enables Refresh and disables Print.
         /// </summary>
         public List<ReportHoldingPatternSC> HoldingPatternList
         {
@@ -119,7 +118,7 @@ namespace BelmeRa.MISReports
                 {
                     SetEnableAndDisableControl(true);
                     ToolTipService.SetToolTip(gridContrl, string.Empty);
-                    crudCtrl.SetEnable(ButtonType.Refresh, false);
+                    crudCtrl.SetEnable(ButtonType.Refresh, true);
                     crudCtrl.SetEnable(ButtonType.Print, false);
                 }
             }
@@ -358,7 +357,7 @@ namespace BelmeRa.MISReports
             // to the same control that DefaultFocusableControl picks.
             compressedSource = null;
             gridContrl1.ItemsSource = null;
-            crudCtrl.SetEnable(ButtonType.Refresh, false);
+            crudCtrl.SetEnable(ButtonType.Refresh, true);
             crudCtrl.SetEnable(ButtonType.Print, false);
             if (Company.IsMultiDP)
                 SetFocus(reportCtrl.cmbBackOffice);
