@@ -28,8 +28,8 @@ namespace BelmeRa.MISReports
 
         #region ReportAmcRefundScreen Constructor ----------------<*>
         /// <summary>
-        /// Wires the completion handler before any request can be sent. Refresh and Excel start
-        /// disabled because the grid is empty until a query returns.
+        /// Wires the completion handler before any request can be sent. Excel starts disabled
+        /// because the grid is empty until a query returns.
         /// </summary>
         public ReportAmcRefundScreen(ReportAmcRefundParamSC mReportAmcRefundParamSC)
         {
@@ -42,12 +42,12 @@ namespace BelmeRa.MISReports
             // the getter yields null if DataContext holds any other type.
             _ReportData = mReportAmcRefundParamSC;
 
-            CRUD.SetEnable(ButtonType.Refresh, false);
+            CRUD.SetEnable(ButtonType.Refresh, true);
             CRUD.SetEnable(ButtonType.Excel, false);
             ReportCriteria.EditValueChanged += ReportCriteria_EditValueChanged;
             // Binds an empty typed list so AutoGenerateColumns="AddNew" builds the
             // ReportAmcRefundSC columns before any data arrives. It sets ItemsSource directly, so
-            // the buttons stay disabled.
+            // Excel stays disabled.
             GetGridColumns();
         }
         #endregion
@@ -68,8 +68,8 @@ namespace BelmeRa.MISReports
         #region ReportAmcRefundScreen List ----------------<*>
         /// <summary>
         /// A non-empty result locks the criteria controls and enables Refresh and Excel. Null or an
-        /// empty list unlocks the criteria and disables both buttons, so assigning null is how the
-        /// screen returns to edit mode.
+        /// empty list unlocks the criteria, keeps Refresh and disables Excel, so assigning null is
+        /// how the screen returns to edit mode.
         /// </summary>
         public IList _ReportAmcRefundtDataList
         {
@@ -88,7 +88,7 @@ namespace BelmeRa.MISReports
                 }
                 else
                 {
-                    CRUD.SetEnable(ButtonType.Refresh, false);
+                    CRUD.SetEnable(ButtonType.Refresh, true);
                     CRUD.SetEnable(ButtonType.Excel, false);
                     DisableEnableAllControls(true);
                 }
@@ -128,7 +128,7 @@ namespace BelmeRa.MISReports
 
         private bool ClearData()
         {
-            CRUD.SetEnable(ButtonType.Refresh, false);
+            CRUD.SetEnable(ButtonType.Refresh, true);
             CRUD.SetEnable(ButtonType.Excel, false);
 
             // Going through the property also re-enables the criteria controls.
