@@ -30,8 +30,8 @@ namespace BelmeRa.Report.Type
         {
             InitializeComponent();
             _CurrWindowType = vWindowType;
-            // Both stay disabled until the list setter receives rows.
-            CRUD.SetEnable(ButtonType.Refresh, false);
+            // Excel stays disabled until the list setter receives rows.
+            CRUD.SetEnable(ButtonType.Refresh, true);
             CRUD.SetEnable(ButtonType.Excel, false);
             _MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
             _MainReportSrvClient.GetDataforRemissierBreakupReportCompleted += new EventHandler<GetDataforRemissierBreakupReportCompletedEventArgs>(_MainReportSrvClient_GetDataforRemissierBreakupReportCompleted);
@@ -62,7 +62,7 @@ namespace BelmeRa.Report.Type
                 DgvRemissier.ItemsSource = value;
 
                 // Null and an empty list are handled the same way: the tooltip is cleared and
-                // Refresh and Excel are disabled.
+                // Excel is disabled.
                 if (value != null && value.Count > 0)
                 {
                     ReportType(false);
@@ -74,7 +74,7 @@ namespace BelmeRa.Report.Type
                 {
                     ToolTipService.SetToolTip(this.DgvRemissier, string.Empty);
                     ReportType(true);
-                    CRUD.SetEnable(ButtonType.Refresh, false);
+                    CRUD.SetEnable(ButtonType.Refresh, true);
                     CRUD.SetEnable(ButtonType.Excel, false);
                 }
             }
