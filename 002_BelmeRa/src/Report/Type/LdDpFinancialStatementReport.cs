@@ -31,9 +31,9 @@ namespace BelmeRa.Report.Type
                 DTODATE = Company.Current.DENDDATE
             };           
             this._MainReportSrvClient = ServiceFactory.GetMainReportSrvClient();
-            // Save and Refresh start disabled; Refresh enables them and Clear disables them again.
+            // Save starts disabled; Refresh enables it and Clear disables it again.
             CRUD.SetEnable(ButtonType.Save, false);
-            CRUD.SetEnable(ButtonType.Refresh, false);
+            CRUD.SetEnable(ButtonType.Refresh, true);
             CRUD.SetEnable(ButtonType.Clear, true);
 
         }
@@ -205,7 +205,7 @@ namespace BelmeRa.Report.Type
             // Re-enables the input panel and returns the buttons to their opening state.
             this.IF(true);
             this.CRUD.SetEnable(ButtonType.Save, false);
-            this.CRUD.SetEnable(ButtonType.Refresh, false);
+            this.CRUD.SetEnable(ButtonType.Refresh, true);
             this.CRUD.SetEnable(ButtonType.Clear, true);
             SetFocus(this.DefaultFocusableControl);
             return true;
