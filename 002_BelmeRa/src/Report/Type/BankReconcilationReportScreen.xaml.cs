@@ -57,7 +57,7 @@ namespace BelmeRa.Report.Type
         {
             get { return gridDataControl.ItemsSource as List<BankReconcilationSC>; }
             // A non-empty list locks the filter inputs and enables Refresh. An empty or null list
-            // unlocks them and turns Refresh off. Excel stays enabled in every case.
+            // unlocks them and keeps Refresh on. Excel stays enabled in every case.
             set
             {
                 gridDataControl.ItemsSource = value;
@@ -81,7 +81,7 @@ namespace BelmeRa.Report.Type
 
                         mcLocationControl.IsIndependentIsActive(true);
                         oBackStage.SetEnable(ButtonType.Excel, true);
-                        oBackStage.SetEnable(ButtonType.Refresh, false);
+                        oBackStage.SetEnable(ButtonType.Refresh, true);
                     }
                 }
                 else
@@ -90,7 +90,7 @@ namespace BelmeRa.Report.Type
 
                     mcLocationControl.IsIndependentIsActive(true);
                     oBackStage.SetEnable(ButtonType.Excel, true);
-                    oBackStage.SetEnable(ButtonType.Refresh, false);
+                    oBackStage.SetEnable(ButtonType.Refresh, true);
                 }
             }
         }
@@ -133,7 +133,7 @@ namespace BelmeRa.Report.Type
         {
             this.BankReconcilationSCList = null;
             oBackStage.SetEnable(ButtonType.Excel, false);
-            oBackStage.SetEnable(ButtonType.Refresh, false);
+            oBackStage.SetEnable(ButtonType.Refresh, true);
             mcLocationControl.ClearFromData();
             // Only the text is cleared; the last blue or red foreground stays until the next load.
             lblClosingBalance.Content = string.Empty;
