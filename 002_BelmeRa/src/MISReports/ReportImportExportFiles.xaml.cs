@@ -363,7 +363,7 @@ namespace BelmeRa.MISReports
             else if (this._ReportData.REPORTOUTPUTTYPE == ReportOutputType.Excel)
             {
                 string _PathFileRename = String.Empty;
-                string sFile = string.Format("{0}_{1}", this._ReportData.CFILENAME, DateTime.Now);
+                string sFile = string.Format("{0}_{1:yyyyMMdd_HHmmss}", this._ReportData.CFILENAME, DateTime.Now);
                 SaveFileDialog dialog = new SaveFileDialog { FileName = sFile };
                 if ((dialog.ShowDialog()) == true)
                 {
