@@ -82,7 +82,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         _ClientSelected = objGlobalBillconfig.GlobalBillReportConfiguration(objtemplist, objclientSCList, GlobalBillSC);
                         if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEPDF || GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEXLS)
                         {
-                            string filename = string.Format("{0}_{1}", GlobalBillSC.CFILENAME, DateTime.Now);
+                            string filename = string.Format("{0}_{1:yyyyMMdd_HHmmss}", GlobalBillSC.CFILENAME, DateTime.Now);
                             SaveFileDialog sfd = new SaveFileDialog() { FileName = filename };
                             if (sfd.ShowDialog() == true)
                             {
@@ -158,7 +158,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         _ClientSelected = objCombinedBillconfig.CombinedBillConfiguration(objtemplist, objclientSCList, GlobalBillSC);
                         if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEPDF || GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEXLS)
                         {
-                            string filename = string.Format("{0}_{1}", GlobalBillSC.CFILENAME, DateTime.Now);
+                            string filename = string.Format("{0}_{1:yyyyMMdd_HHmmss}", GlobalBillSC.CFILENAME, DateTime.Now);
                             SaveFileDialog sfd = new SaveFileDialog() { FileName = filename };
                             if (sfd.ShowDialog() == true)
                             {
