@@ -882,7 +882,7 @@ namespace BelmeRa.Report.Type
                         // created when missing and reused when it exists, and every group in
                         // _SourceList is then given this folder plus its own FileName as the
                         // prefix.
-                        var dirName = string.Format("{0}_{1}", _ReportData.CFILENAME, DateTime.Now);
+                        var dirName = string.Format("{0}_{1:yyyyMMdd_HHmmss}", _ReportData.CFILENAME, DateTime.Now);
                         SaveFileDialog _fileSave = new SaveFileDialog { FileName = dirName };
                         // If the folder dialog is cancelled, no report is produced.
                         if (_fileSave.ShowDialog() == true)
