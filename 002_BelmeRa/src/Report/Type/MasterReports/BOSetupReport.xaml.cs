@@ -306,9 +306,8 @@ namespace BelmeRa.Report.Type.MasterReports
                 if (RBoSetupMasterSC.REPORTOUTPUTTYPE == ReportOutputType.Excel)
                 {
                     var path = string.Empty;
-                    // DateTime.Now is formatted with the current culture's default date and time
-                    // pattern.
-                    var SaveFileName = string.Format("{0}_{1}", RBoSetupMasterSC.CFILENAME, System.DateTime.Now);
+                    // DateTime.Now is formatted as yyyyMMdd_HHmmss.
+                    var SaveFileName = string.Format("{0}_{1:yyyyMMdd_HHmmss}", RBoSetupMasterSC.CFILENAME, System.DateTime.Now);
                     var dialog = new Microsoft.Win32.SaveFileDialog { FileName = SaveFileName };
                     if (dialog.ShowDialog().GetValueOrDefault())
                     {
