@@ -410,7 +410,7 @@ namespace BelmeRa.Report.Type.MasterReports
 
                 if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
-                    pdfFileName = string.Format(@"{0}_{1}.pdf", reportSelectionCriteria.DefaultFileName, DateTime.Now);
+                    pdfFileName = string.Format(@"{0}_{1:yyyyMMdd_HHmmss}.pdf", reportSelectionCriteria.DefaultFileName, DateTime.Now);
                     Microsoft.Win32.SaveFileDialog saveDialog = new Microsoft.Win32.SaveFileDialog() { FileName = pdfFileName };
                     var result = saveDialog.ShowDialog();
 
