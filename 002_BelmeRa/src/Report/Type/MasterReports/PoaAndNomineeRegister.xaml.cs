@@ -931,9 +931,9 @@ namespace BelmeRa.Report.Type.MasterReports
                 if (_PoaAndNomineeRegisterParamSC.REPORTOUTPUTTYPE == ReportOutputType.SeparatedPDFForEachClient)
                 {
                     // The suggested name is CFILENAME followed by the current date and time as
-                    // text. The save dialog is used only to pick a path, which is created as a
+                    // yyyyMMdd_HHmmss. The save dialog is used only to pick a path, which is created as a
                     // folder if missing and receives one PDF per client.
-                    myDirPath = string.Format("{0}{1}", _PoaAndNomineeRegisterParamSC.CFILENAME, DateTime.Now);
+                    myDirPath = string.Format("{0}{1:yyyyMMdd_HHmmss}", _PoaAndNomineeRegisterParamSC.CFILENAME, DateTime.Now);
                     Microsoft.Win32.SaveFileDialog myPath = new Microsoft.Win32.SaveFileDialog
                     {
                         FileName = myDirPath
