@@ -557,11 +557,11 @@ namespace BelmeRa.Report.Type
 
                         // The save dialog's chosen name is used as a folder, created if missing,
                         // with one file per statement written into it. The default name is
-                        // CFILENAME, "_" and the current time in the culture's format. Cancelling
+                        // CFILENAME, "_" and the current time as yyyyMMdd_HHmmss. Cancelling
                         // exports nothing.
                         if (_ReportData.REPORTOUTPUTTYPE == ReportOutputType.ExportMultipleFiles)
                         {
-                            string strExportFileNameDialog = string.Format("{0}_{1}", _ReportData.CFILENAME, DateTime.Now);
+                            string strExportFileNameDialog = string.Format("{0}_{1:yyyyMMdd_HHmmss}", _ReportData.CFILENAME, DateTime.Now);
                             SaveFileDialog saveFileDialog = new SaveFileDialog()
                             {
                                 FileName = strExportFileNameDialog
