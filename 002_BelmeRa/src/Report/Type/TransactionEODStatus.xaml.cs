@@ -523,9 +523,9 @@ namespace BelmeRa.Report.Type
                 String _folderName = String.Empty;
                 if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.ReportFile)
                 {
-                    // The default name is CFILENAME, an underscore and the current time in the
-                    // current culture's format.
-                    String _defaultFileName = string.Format("{0}_{1}", ReportData.CFILENAME, DateTime.Now);
+                    // The default name is CFILENAME, an underscore and the current time as
+                    // yyyyMMdd_HHmmss.
+                    String _defaultFileName = string.Format("{0}_{1:yyyyMMdd_HHmmss}", ReportData.CFILENAME, DateTime.Now);
                     SaveFileDialog _FolderBrowserDialog = new SaveFileDialog { FileName = _defaultFileName };
                     // Cancelling the dialog produces no report. The chosen name is treated as a
                     // folder and created if missing.
@@ -568,7 +568,7 @@ namespace BelmeRa.Report.Type
                     String _folderName = String.Empty;
                     if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.ReportFile)
                     {
-                        String _defaultFileName = string.Format("{0}_{1}", ReportData.CFILENAME, DateTime.Now);
+                        String _defaultFileName = string.Format("{0}_{1:yyyyMMdd_HHmmss}", ReportData.CFILENAME, DateTime.Now);
                         SaveFileDialog _FolderBrowserDialog = new SaveFileDialog { FileName = _defaultFileName };
                         if (_FolderBrowserDialog.ShowDialog().GetValueOrDefault())
                         {
