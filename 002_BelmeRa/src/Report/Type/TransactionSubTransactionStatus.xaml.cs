@@ -315,9 +315,9 @@ namespace BelmeRa.Report.Type
                 // is loaded.
                 if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Mail)
                 {
-                    // The name is the criteria file name, an underscore and the current time in
-                    // the default format of the current culture.
-                    string FileName = string.Format("{0}_{1}.pdf", ReportData.CFILENAME, DateTime.Now);
+                    // The name is the criteria file name, an underscore and the current time as
+                    // yyyyMMdd_HHmmss.
+                    string FileName = string.Format("{0}_{1:yyyyMMdd_HHmmss}.pdf", ReportData.CFILENAME, DateTime.Now);
                     SaveFileDialog saveFileDialog = new SaveFileDialog { FileName = FileName };
                     if (saveFileDialog.ShowDialog() == true)
                     {
