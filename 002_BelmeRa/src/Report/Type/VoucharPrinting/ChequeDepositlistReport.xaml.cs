@@ -450,10 +450,10 @@ namespace BelmeRa.Report.Type.VoucharPrinting
                 string FilePath = string.Empty;
                 if (this._ReportData.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
-                    // The name is "_", then CFILENAME, "_", then the current date and time in the
-                    // culture's default format. CFILENAME "Dep" gives "_Dep_" followed by that
+                    // The name is "_", then CFILENAME, "_", then the current date and time as
+                    // yyyyMMdd_HHmmss. CFILENAME "Dep" gives "_Dep_" followed by that
                     // timestamp. The same text is passed on as DateForFileName.
-                    string date_Time = string.Format("_{0}_{1}", this._ReportData.CFILENAME, DateTime.Now);
+                    string date_Time = string.Format("_{0}_{1:yyyyMMdd_HHmmss}", this._ReportData.CFILENAME, DateTime.Now);
                     SaveFileDialog objsave = new SaveFileDialog
                     {
                         FileName = date_Time,
