@@ -349,6 +349,7 @@ namespace BelmeRa.Report.Type.MasterReports
         {
             if (CurrWindowType == WindowType.POAIssueRegisterReport)
             {
+                if (e.HitInfo.Column == null) { return; }
                 string sField = e.HitInfo.Column.FieldName;
                 if (sField == "DI_IMAGE_CompanyPan" || sField == "DI_IMAGE_CompanyBankPass" || sField == "DI_IMAGE_CompanySign" || sField == "DI_IMAGE_Sponser" || sField == "DI_IMAGE_SELFATTEST")
                 {
