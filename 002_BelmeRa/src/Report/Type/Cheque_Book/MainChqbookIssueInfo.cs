@@ -1181,6 +1181,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
             if (reportCollection == null || reportCollection.Count == 0)
             {
+                IsLoading = false;
                 this.ShowServiceError(e.Error);
                 return;
             }
