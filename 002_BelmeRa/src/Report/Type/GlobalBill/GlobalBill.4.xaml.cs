@@ -468,6 +468,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             if (e.Error != null)
             {
+                IsLoading = false;
                 ExceptionType? retry = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                 return;
             }
