@@ -1005,6 +1005,7 @@ namespace BelmeRa.Report.Type.Holding
         {
             if (e.Error != null)
             {
+                IsLoading = false;
                 var x = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                 return;
             }
