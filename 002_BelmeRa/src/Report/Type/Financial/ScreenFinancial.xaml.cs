@@ -1226,6 +1226,7 @@ namespace BelmeRa.Report.Type.Financial
         {
             if (e.Error != null)
             {
+                IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                 return;
             }
