@@ -961,6 +961,7 @@ namespace BelmeRa.Report.Controls
             Proxy.GetCompanyAddrDataCompleted -= MainReport_GetCompanyAddrDataCompleted;
             if (e.Error != null)
             {
+                _BaseControl.IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(_BaseControl, e.Error, null);
                 return;
             }
