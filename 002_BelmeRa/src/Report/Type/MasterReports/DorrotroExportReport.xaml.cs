@@ -219,8 +219,10 @@ namespace BelmeRa.Report.Type.MasterReports
 			}
 			else
 			{
-				// With no rows, message 1171 is shown and Excel export is disabled so there is
-				// nothing to export.
+				// With no rows, the grids are emptied, message 1171 is shown and Excel export is
+				// disabled so there is nothing to export.
+				gridControlAnnexure1.ItemsSource = null;
+				gridControlAnnexure2.ItemsSource = null;
 				ShowInformation(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(1171));
 				operations.SetEnable(ButtonType.Excel, false);
 			}
