@@ -184,6 +184,7 @@ namespace BelmeRa.Report.Type.MasterReports
             else
             {
                 // Excel stays disabled while nothing was found.
+                tgrd.ItemsSource = null;
                 ShowInformation("No Data Found");
                 op.SetEnable(ButtonType.Excel, false);
             }
