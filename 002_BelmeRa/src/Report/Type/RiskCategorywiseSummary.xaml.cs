@@ -193,7 +193,8 @@ namespace BelmeRa.Report.Type
             }
             else
             {
-                // A null or empty result shows a notice and disables Close.
+                // A null or empty result empties the grid, shows a notice and disables Close.
+                dgvRiskCategorywiseSummary.ItemsSource = null;
                 ShowInformation(A.cfe94212e3(22228));
                 crudRiskCategorywiseSummary.SetEnable(ButtonType.Close, false);
             }
