@@ -327,7 +327,7 @@ namespace BelmeRa.MISReports
 
                     break;
                 case WindowType.SMSEMAILSTATUSREPORT_BR:
-                    if (checkBoxAll.IsChecked == true)
+                    if (ReportData.CCLIENTSTATUS == "B")
                     {
                         RptEmailStatusBr rpt = new RptEmailStatusBr();
                         {
@@ -774,7 +774,7 @@ namespace BelmeRa.MISReports
         /// <summary>
         /// Runs on each data request completion. A service error is shown and nothing is built.
         /// Otherwise the result is deserialized and the list type is chosen by window type and, for
-        /// branch reports, by the Branch/Family radio.
+        /// branch reports, by the Branch/Family choice sent with the request.
         /// </summary>
         void _MISReportSrvClient_GetDataForSMSEmailReportCompleted(object sender, GetDataForSMSEmailReportCompletedEventArgs e)
         {
@@ -804,7 +804,7 @@ namespace BelmeRa.MISReports
                     }
                     else if (ReportData.CurrWindowType == WindowType.SMSEMAILSTATUSREPORT_BR)
                     {
-                        if (checkBoxAll.IsChecked == true)
+                        if (ReportData.CCLIENTSTATUS == "B")
                         {
                             datasourcePMS = PMSListContainer.GetSourceOfType<List<ReportBranchEmailStatusSC>>(0);
                         }
@@ -860,7 +860,7 @@ namespace BelmeRa.MISReports
                                     loader.PrintCompleted += (obj, eargs) =>
                                     {
                                     };
-                                    // The window type and radio choose the DOS-file writer. Each
+                                    // The window type and sent choice pick the DOS-file writer. Each
                                     // writer gets the opened stream, the matching list and the
                                     // parameters.
                                     if (_CurrWindowType == WindowType.SMSEMAILSTATUSREPORT_CLIENT)
@@ -872,7 +872,7 @@ namespace BelmeRa.MISReports
                                     }
                                     if (ReportData.CurrWindowType == WindowType.SMSEMAILSTATUSREPORT_BR )
                                     {
-                                        if (checkBoxAll.IsChecked == true)
+                                        if (ReportData.CCLIENTSTATUS == "B")
                                         {
                                             List<ReportBranchEmailStatusSC> datasource = datasourcePMS as List<ReportBranchEmailStatusSC>;
                                             EmailStatusReportDOSFile obj = new EmailStatusReportDOSFile(datasource.Count, this);
