@@ -102,7 +102,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
 		private void MainReport_GetRptCheqBookIssueInfoCompleted(object sender, GetRptCheqBookIssueInfoCompletedEventArgs e)
 		{
-			base.IsLoading = true;
+			base.IsLoading = false;
 			if (e.Error != null)
 			{
 				MyMessageHelperEx.ShowServiceError(this, e.Error, null);
