@@ -241,9 +241,18 @@ namespace BelmeRa.File.Import
                             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600
                                 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                             {
-                                ExceptionLogging("Import",
-                                                 "Started",
-                                                 "Client data file upload started");
+                                try
+                                {
+                                    ExceptionLogging("Import",
+                                                     "Started",
+                                                     "Client data file upload started");
+                                }
+                                catch (IOException)
+                                {
+                                }
+                                catch (UnauthorizedAccessException)
+                                {
+                                }
                                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileStorage.axd");
                                 UploadControl.Visibility = Visibility.Visible;
                                 mstrFileName = string.Empty;
