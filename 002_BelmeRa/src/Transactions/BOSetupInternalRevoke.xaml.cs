@@ -224,7 +224,16 @@ namespace BelmeRa.Transactions
             // name in place of the CSV text.
             if ((Company.Current.NDPID == 0x620CL) || ((Company.Current.NDPID == 0xDD18L) || ((Company.Current.NDPID == 0x18C7CL) || (Company.Current.NDPID == 0x33F4L))))
             {
-                this.Write("LOG-1", "BO Setup Internal Revoke", "Inside FILE UPLOAD CONTROL");
+                try
+                {
+                    this.Write("LOG-1", "BO Setup Internal Revoke", "Inside FILE UPLOAD CONTROL");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 this.UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandlerPath");
                 this.UploadControl.Visibility = Visibility.Visible;
                 this.VchrFileName = "";
