@@ -510,10 +510,19 @@ namespace BelmeRa.Transactions.BillData
             String Fname = AppDomain.CurrentDomain.BaseDirectory + @"Spooling\" + filename + "_" + System.DateTime.Today.ToString("ddMMyyyy") + ".xls";
 
 
-            using (StreamWriter w = new StreamWriter(System.IO.File.Open(Fname, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            try
             {
-                w.WriteLine(ssQry);
-                w.Close();
+                using (StreamWriter w = new StreamWriter(System.IO.File.Open(Fname, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    w.WriteLine(ssQry);
+                    w.Close();
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
 
         }
