@@ -105,7 +105,16 @@ namespace BelmeRa.Transactions.BillData
                     string FileInsertData = "RegenNoClientCSVData";
                     string servicepath = "RegenNoClientCSVPathServiceName";
                     
-                    WriteToFile(FilePath, servicepath, FileInsertData);
+                    try
+                    {
+                        WriteToFile(FilePath, servicepath, FileInsertData);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                     uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FilePathKey");
 
                     uploader.Visibility = Visibility.Visible;
