@@ -468,7 +468,16 @@ namespace BelmeRa.Transactions.BillData
 			if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600
 				|| Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
 			{
-				CopyTextToFile(DefaultValues.PRODUCT, DefaultValues.CLIENT, System.Reflection.MethodBase.GetCurrentMethod().Name);
+				try
+				{
+					CopyTextToFile(DefaultValues.PRODUCT, DefaultValues.CLIENT, System.Reflection.MethodBase.GetCurrentMethod().Name);
+				}
+				catch (IOException)
+				{
+				}
+				catch (UnauthorizedAccessException)
+				{
+				}
 				UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(DefaultValues.TRXREPORTEXPORT);
 				UploadControl.Visibility = Visibility.Visible;
 				strResultFileName = string.Empty;
