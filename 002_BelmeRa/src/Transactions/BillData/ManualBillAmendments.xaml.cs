@@ -150,7 +150,16 @@ namespace BelmeRa.Transactions.BillData
             // calls the service directly with the CSV text.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteLog("Bill Amendment", "BillAmendmentLog", "BillAmendmentSave");
+                try
+                {
+                    WriteLog("Bill Amendment", "BillAmendmentLog", "BillAmendmentSave");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("BillAmendment");
                 UploadControl.Visibility = Visibility.Visible;
                 this.vCsv = string.Empty;
