@@ -304,7 +304,16 @@ namespace BelmeRa.Transactions
             // save directly below.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteSaveLog(Const.CashReceiptPayment, Const.Csv, "CASHBANK");
+                try
+                {
+                    WriteSaveLog(Const.CashReceiptPayment, Const.Csv, "CASHBANK");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UPLOAD_HANDLER_PATH");
                 uploadControl.Visibility = Visibility.Visible;
                 strFileLocation = string.Empty;
