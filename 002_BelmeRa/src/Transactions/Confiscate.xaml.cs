@@ -379,7 +379,16 @@ namespace BelmeRa.Transactions
             // upload finishes. Every other DP calls the save service directly.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                CreateLog(Properties.Resources.FileName1, Properties.Resources.FileName1_1, Properties.Resources.RequestEntry);
+                try
+                {
+                    CreateLog(Properties.Resources.FileName1, Properties.Resources.FileName1_1, Properties.Resources.RequestEntry);
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Properties.Resources.WebHandlerUri);
 
                 uploadControl.Visibility = Visibility.Visible;
