@@ -458,7 +458,16 @@ namespace BelmeRa.Transactions
             // finishes. All other participants save directly.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                LogWrite("K:\\Documents\\AttchmentTransFiles\\", Localization.LogServiceLog, Localization.ServiceDetails);
+                try
+                {
+                    LogWrite("K:\\Documents\\AttchmentTransFiles\\", Localization.LogServiceLog, Localization.ServiceDetails);
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 fileupload.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadService");
                 fileupload.Visibility = Visibility.Visible;
                 fileLocation = string.Empty;
