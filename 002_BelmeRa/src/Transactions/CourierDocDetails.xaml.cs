@@ -157,7 +157,16 @@ namespace BelmeRa.Transactions
             // participant saves straight away in the else branch.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 ||Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                LogCreation("Step 0", "Courier", "Courier before create POD PDF file");
+                try
+                {
+                    LogCreation("Step 0", "Courier", "Courier before create POD PDF file");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Courier");
 
