@@ -253,7 +253,16 @@ namespace BelmeRa.Transactions
                 {
                     // AppCaption is passed as WriteTxt's file-name argument, so the entry goes to
                     // a log file named after the caption plus the day's date.
-                    WriteTxt(CommonValidations.Messages.DISPISTransactionProcessedFromProcessIndicator, CommonValidations.Messages.AppCaption, CommonValidations.Messages.NDPIDandCCMPID);
+                    try
+                    {
+                        WriteTxt(CommonValidations.Messages.DISPISTransactionProcessedFromProcessIndicator, CommonValidations.Messages.AppCaption, CommonValidations.Messages.NDPIDandCCMPID);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                     // The upload control is collapsed in the layout and only becomes visible on
                     // this path.
                     uplUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("HoldingTransaction/BulkTransferTransFile.ashx");
@@ -331,8 +340,8 @@ namespace BelmeRa.Transactions
                 strDetails;
             // The file lives in a Log folder under the application base directory, one file per
             // caption per day, named with ddMMyyyy. FileMode.Append creates the file but not the
-            // folder. File.Open throws DirectoryNotFoundException when Log is missing, and the
-            // save is then not started.
+            // folder. File.Open throws DirectoryNotFoundException when Log is missing; the save
+            // goes on without the log line.
             string PathName = System.AppDomain.CurrentDomain.BaseDirectory + "Log\\" + strFileName + Convert.ToDateTime(DateTime.Today.ToString()).ToString("ddMMyyyy") + ".txt";
             // FileShare.ReadWrite lets other handles read or append to the same daily file while
             // this line is written.
