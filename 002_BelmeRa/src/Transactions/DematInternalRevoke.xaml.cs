@@ -82,7 +82,16 @@ namespace BelmeRa.Transactions
             {
                 // The log entry is written before the upload starts, so it appears even if the
                 // upload later fails.
-                WriteSkrooltext("DMA4_TOOPENPKT OLD", "                   #", "UPLOAD");
+                try
+                {
+                    WriteSkrooltext("DMA4_TOOPENPKT OLD", "                   #", "UPLOAD");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 this.UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("/FileUploadHandler.ashx");
                 // The upload control is shown only on the file path. Other participants never see
                 // it.
