@@ -270,10 +270,19 @@ namespace BelmeRa.Transactions
             string path = string.Concat(AppDomain.CurrentDomain.BaseDirectory, @"\ExportUpdates\", psFileName, DateTime.Today.ToString("dd-MM-yyyy"), ".txt");
             // FileShare.ReadWrite lets other handles keep the daily log open while this line is
             // appended.
-            using (StreamWriter w = new StreamWriter(System.IO.File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            try
             {
-                w.WriteLine(result);
-                w.Close();
+                using (StreamWriter w = new StreamWriter(System.IO.File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    w.WriteLine(result);
+                    w.Close();
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
         private string GetItemId()
