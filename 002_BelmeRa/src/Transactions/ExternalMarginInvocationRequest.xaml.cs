@@ -213,7 +213,16 @@ namespace BelmeRa.Transactions
             IsLoading = true;
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                LogSave("Internal information", "Internal Save Tracking", "UploadContrls_Margininvocation");
+                try
+                {
+                    LogSave("Internal information", "Internal Save Tracking", "UploadContrls_Margininvocation");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 _uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("MarginUpload.ashx");
                 _uploadControl.Visibility = Visibility.Visible;
                 InputFile = string.Empty;
