@@ -134,7 +134,16 @@ namespace BelmeRa.Transactions
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 ||
                 Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteForMyLogsForCDSLDPI("ERROR-ExternamPledgeLog-New", "Upload-New-Log_ExternalMarginPledge", " Module Level-UploadStarted-1-SaveData-1");
+                try
+                {
+                    WriteForMyLogsForCDSLDPI("ERROR-ExternamPledgeLog-New", "Upload-New-Log_ExternalMarginPledge", " Module Level-UploadStarted-1-SaveData-1");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 MyUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
                 MyUploadControl.Visibility = Visibility.Visible;
                 mAttachmentFile = string.Empty;
