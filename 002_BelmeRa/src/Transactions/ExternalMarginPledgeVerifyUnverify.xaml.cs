@@ -158,7 +158,16 @@ namespace BelmeRa.Transactions
             // UploadControl_FileUploadCompleted.
             if (Company.Current.NDPID == 25100L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 13300L)
                 {
-                WriteLog("Pldeg", "IP servuce alternatie call Exzernal Pledge ", GetParameterData.WindowTypeString + " Details start");
+                try
+                {
+                    WriteLog("Pldeg", "IP servuce alternatie call Exzernal Pledge ", GetParameterData.WindowTypeString + " Details start");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 upcMargineVerifyUnverify.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
                 upcMargineVerifyUnverify.Visibility = Visibility.Visible;
                 message = string.Empty;
