@@ -185,7 +185,16 @@ namespace BelmeRa.Transactions
             // happens in UploadControl_FileUploadCompleted once the upload ends.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteInLogFile("ExtMargineUnPledgeRequest_Save(ExternalPledge)", "ExternalPledge", "ExtMargineUnPledgeRequest");
+                try
+                {
+                    WriteInLogFile("ExtMargineUnPledgeRequest_Save(ExternalPledge)", "ExternalPledge", "ExtMargineUnPledgeRequest");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(AbsConstants.EXTERNALPLEDGEREQUEST);
                 UploadControl.Visibility = Visibility.Visible;
                 ofileNameWithGuid = string.Empty;
