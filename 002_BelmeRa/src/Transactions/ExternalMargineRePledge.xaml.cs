@@ -333,7 +333,16 @@ namespace BelmeRa.Transactions
             // UploadControl_FileUploadCompleted.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                SetUploadModule(Messages.cMarginPledgeSettingConfirmation, Messages.cMarginPledgeSettingLogName, Messages.cMarginPledgeSettingLogTag);
+                try
+                {
+                    SetUploadModule(Messages.cMarginPledgeSettingConfirmation, Messages.cMarginPledgeSettingLogName, Messages.cMarginPledgeSettingLogTag);
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Messages.cMarginPledgeSettingUploadCategory);
                 uploadControl.Visibility = System.Windows.Visibility.Visible;
