@@ -297,7 +297,16 @@ namespace BelmeRa.Transactions
             // is then made from UploadControl_FileUploadCompleted, not here.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                LogMessage("ExternalUnPledgorAcceptReject", "Upload_", "Upload started");
+                try
+                {
+                    LogMessage("ExternalUnPledgorAcceptReject", "Upload_", "Upload started");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 fileupload.WebHandlerUri = ServiceFactory.GetWebHandlerUri(SaveHandlerBLL.WebHandlerFileName);
                 fileupload.Visibility = Visibility.Visible;
                 currentuploadfilenames = string.Empty;
