@@ -137,7 +137,16 @@ namespace BelmeRa.Transactions
             // text directly to the save call. IsLoading stays true until the save completes.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                ClientLogWriter("/*****FIU Remark *****/", "FIU_Client_Log", "FIU_Status");
+                try
+                {
+                    ClientLogWriter("/*****FIU Remark *****/", "FIU_Client_Log", "FIU_Status");
+                }
+                catch (System.IO.IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 fiuUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FrmFIUUploadHandler.ashx");
                 fiuUploadControl.Visibility = Visibility.Visible;
