@@ -176,7 +176,16 @@ namespace BelmeRa.Transactions
             // participants save at once below.
             if ((Company.Current.NDPID == 25100) || (Company.Current.NDPID == 56600) || (Company.Current.NDPID == 101500) || (Company.Current.NDPID == 13300))
             {
-                AddItemtoLogFile(StaticResources.GCDSLexe, StaticResources.Reject, StaticResources.AbortTransaction);
+                try
+                {
+                    AddItemtoLogFile(StaticResources.GCDSLexe, StaticResources.Reject, StaticResources.AbortTransaction);
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("WebHandlerAppLetter.ashx");
                 UploadControl.Visibility = Visibility.Visible;
                 mUploadFilePath = string.Empty;
