@@ -298,10 +298,19 @@ namespace BelmeRa.Transactions.Instructions
             // Append creates the file when it is missing, but the Log folder must already exist,
             // or File.Open throws. ReadWrite sharing lets other writers and readers keep the same
             // day's file open.
-            using (StreamWriter file = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Log\DevLog_" + fileName + DateTime.Today.Date.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            try
             {
-                file.WriteLine(line2);
-                file.Close();
+                using (StreamWriter file = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Log\DevLog_" + fileName + DateTime.Today.Date.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    file.WriteLine(line2);
+                    file.Close();
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
     }
