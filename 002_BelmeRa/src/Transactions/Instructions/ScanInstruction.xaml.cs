@@ -79,11 +79,20 @@ namespace BelmeRa.Transactions.Instructions
             // One log file per name per day, for example BaseDirectory + "BackupSave-Success" +
             // ddMMyyyy + "_log.txt". Append creates the file if it is missing, and ReadWrite
             // sharing lets another writer keep it open.
-            using (StreamWriter dialogWriter = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "\\Backup" + fileName + DateTime.Today.ToString("ddMMyyyy") + "_log.txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            try
             {
-                dialogWriter.WriteLine(displayWriteText);
-                dialogWriter.Close();
+                using (StreamWriter dialogWriter = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + "\\Backup" + fileName + DateTime.Today.ToString("ddMMyyyy") + "_log.txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    dialogWriter.WriteLine(displayWriteText);
+                    dialogWriter.Close();
 
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
 
