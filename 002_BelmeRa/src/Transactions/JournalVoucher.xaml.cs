@@ -376,7 +376,16 @@ namespace BelmeRa.Transactions
             // only from UploadControl_FileUploadCompleted.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteLog("JVU", "JVU", "Journal Voucher Upload");
+                try
+                {
+                    WriteLog("JVU", "JVU", "Journal Voucher Upload");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                 uploadControl.Visibility = Visibility.Visible;
                 uploadFileName = string.Empty;
