@@ -208,7 +208,16 @@ namespace BelmeRa.Transactions
             // UploadControl_FileUploadCompleted. Otherwise the CSV text is passed directly.
             if ((Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300))
             {
-                WriteMessage("BANK_RECO", "Manual_Bank_Reco", "Manual Bank Recon");
+                try
+                {
+                    WriteMessage("BANK_RECO", "Manual_Bank_Reco", "Manual Bank Recon");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadServiceOnline");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
                 NewFileName = string.Empty;
