@@ -143,7 +143,16 @@ namespace BelmeRa.Transactions
                     Company.Current.NDPID == 101500L || Company.Current.NDPID == 13300L)
             {
                 // The start event is logged before the upload control is set up for this save.
-                this.OperationSave_WriteButlerLogFile(DefaultValue.EventStartTag, DefaultValue.ButlerLogFilePrefix, DefaultValue.UploadMarginePledge_VerifyUnverify);
+                try
+                {
+                    this.OperationSave_WriteButlerLogFile(DefaultValue.EventStartTag, DefaultValue.ButlerLogFilePrefix, DefaultValue.UploadMarginePledge_VerifyUnverify);
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 this.upcAuthLetterDocument.WebHandlerUri = ServiceFactory.GetWebHandlerUri(DefaultValue.MarginePledgeHandlerUri);
                 this.upcAuthLetterDocument.Visibility = Visibility.Visible;
                 this.FileName = string.Empty;
