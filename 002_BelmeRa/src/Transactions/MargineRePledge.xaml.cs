@@ -280,7 +280,16 @@ namespace BelmeRa.Transactions
             // leaves _HelpInput filled, and the upload callback sends it once the file is stored.
             if ((Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300))
             {
-                WriteLogger("false has in backOffice", "BOLOG_", "MargineRePledge");
+                try
+                {
+                    WriteLogger("false has in backOffice", "BOLOG_", "MargineRePledge");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("BelmeRa_Web_MF/WebUploadHandler.ashx");
                 uploadControl.Visibility = Visibility.Visible;
