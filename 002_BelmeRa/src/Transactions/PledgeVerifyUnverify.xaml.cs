@@ -129,7 +129,16 @@ namespace BelmeRa.Transactions
                 // first, and UploadControl_FileUploadCompleted sends the save.
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID ==13300)
                 {
-                    CreateDirectory(ConstantValues.PerfiosProvider, "PledgeUpload", MessageCode.RequestUpload);
+                    try
+                    {
+                        CreateDirectory(ConstantValues.PerfiosProvider, "PledgeUpload", MessageCode.RequestUpload);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                     uploadControl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Uri.UriSchemeHttp);
                     uploadControl1.Visibility = Visibility.Visible;
                     Data2 = string.Empty;
