@@ -153,7 +153,16 @@ namespace BelmeRa.Transactions
                 Company.Current.NDPID == 101500L ||
                 Company.Current.NDPID == 13300L)
             {
-                WriteFileLog("ReStatVerifyUnverify", "", "");
+                try
+                {
+                    WriteFileLog("ReStatVerifyUnverify", "", "");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Trans_ReStatVerifyUnverifyUri");
                 UploadControl.Visibility = Visibility.Visible;
