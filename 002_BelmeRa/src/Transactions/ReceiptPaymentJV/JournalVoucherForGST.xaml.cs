@@ -479,7 +479,16 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             IsLoading = true;
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteLog("JVGST", "JVGST_", "Journal voucher upload started.");
+                try
+                {
+                    WriteLog("JVGST", "JVGST_", "Journal voucher upload started.");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler.ashx");
                 UploadControl.Visibility = Visibility.Visible;
                 csvFileNameAndPath = string.Empty;
