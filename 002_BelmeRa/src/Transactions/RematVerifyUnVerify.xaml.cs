@@ -164,7 +164,16 @@ namespace BelmeRa.Transactions
             // UploadControl_FileUploadCompleted. All others call the service directly.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteToLogFile("RematUpload", "General_", "Upload started");
+                try
+                {
+                    WriteToLogFile("RematUpload", "General_", "Upload started");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 //upload control
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Handler.aspx");
