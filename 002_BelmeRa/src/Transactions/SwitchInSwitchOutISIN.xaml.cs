@@ -137,7 +137,16 @@ namespace BelmeRa.Transactions
             // UploadControl_FileUploadCompleted.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                this.WriteToFile("INFO001", "INFO", "Trying upload attached files");
+                try
+                {
+                    this.WriteToFile("INFO001", "INFO", "Trying upload attached files");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 this.UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("WebHandlerUri");
                 this.UploadControl.Visibility = Visibility.Visible;
