@@ -342,7 +342,16 @@ namespace BelmeRa.Transactions
             // FileUploadCompleted. Otherwise the CSV text is sent inline in CFILENAME.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteToLogFile("SIVU-Save", "Log", "BsePcm save in isin verify");
+                try
+                {
+                    WriteToLogFile("SIVU-Save", "Log", "BsePcm save in isin verify");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Switch.GenericSwitchInVerifyUnverifyHandler.ashx");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
