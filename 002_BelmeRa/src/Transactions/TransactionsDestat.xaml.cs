@@ -324,10 +324,19 @@ namespace BelmeRa.Transactions
             string text = strtext + "|" + DateTime.Today.ToString("MM/dd/yyyy") + "|" + DateTime.Now.ToString("HH:mm:ss") + "|" + logid;
             // There is one file per day, <BaseDirectory>/<module>dd-MM-yyyy.txt, opened for
             // append. FileShare.ReadWrite lets other writers keep the file open at the same time.
-            using (StreamWriter log = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"/" + module + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            try
             {
-                log.WriteLine(text);
-                log.Close();
+                using (StreamWriter log = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"/" + module + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    log.WriteLine(text);
+                    log.Close();
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
 
