@@ -324,7 +324,16 @@ namespace BelmeRa.Transactions
             IsLoading = true;
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                WriteAsyncLog("UnPledge", "logForDelete_", "UnPledge Save");
+                try
+                {
+                    WriteAsyncLog("UnPledge", "logForDelete_", "UnPledge Save");
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("FileUploadHandler.ashx");
                 uploadControl.Visibility = Visibility.Visible;
                 // The generated name is kept in _fileName because the upload completion sends it
