@@ -370,7 +370,16 @@ namespace BelmeRa.Transactions
                 {
                     // The log entry is written before the upload starts, so it appears even if the
                     // upload fails.
-                    WriteLogFile("UploadFunction", "UnPledgeAcceptReject", "UploadLog");
+                    try
+                    {
+                        WriteLogFile("UploadFunction", "UnPledgeAcceptReject", "UploadLog");
+                    }
+                    catch (IOException)
+                    {
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                    }
                     uocUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler");
 
                     uocUploadControl.Visibility = Visibility.Visible;
