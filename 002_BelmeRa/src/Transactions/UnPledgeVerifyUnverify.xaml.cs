@@ -580,7 +580,16 @@ namespace BelmeRa.Transactions
             IsLoading = true;
             if (Company.Current.NDPID == 13300 || Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500)
             {
-                UpdateErrorMessageBox("Save Process is Started while Generating CSV File", null, null);
+                try
+                {
+                    UpdateErrorMessageBox("Save Process is Started while Generating CSV File", null, null);
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 upload.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Loan");
                 upload.Visibility = System.Windows.Visibility.Visible;
                 UploadedFileName = string.Empty;
