@@ -292,7 +292,7 @@ namespace BelmeRa.Transactions
         private string GenerateTMPNameWithRandomUID()
         {
             // The GUID keeps each temporary name unique. The name is also kept in vtmpFileName.
-            this.vtmpFileName = $"{DateTime.Now}_{System.Guid.NewGuid().ToString()}.TMP";
+            this.vtmpFileName = $"{DateTime.Now:yyyyMMddHHmmss}_{System.Guid.NewGuid().ToString()}.TMP";
             return this.vtmpFileName;
         }
 
