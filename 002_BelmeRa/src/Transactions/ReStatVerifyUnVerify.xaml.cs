@@ -244,7 +244,7 @@ namespace BelmeRa.Transactions
             // Gives "<timestamp>_<guid>.csv_CheckRestatVerifyUnVerify.gz", since the ".csv" is
             // appended to the guid before formatting. A fresh guid keeps two saves in the same
             // tenth of a millisecond apart. strFileDirectory is overwritten as a side effect.
-            strFileDirectory = string.Format("{0:dd-MMM-yyyy HH:mm:ss.ffff}_{1}_CheckRestatVerifyUnVerify.gz", DateTime.Now, Guid.NewGuid().ToString() + ".csv");
+            strFileDirectory = string.Format("{0:yyyyMMddHHmmssffff}_{1}_CheckRestatVerifyUnVerify.gz", DateTime.Now, Guid.NewGuid().ToString() + ".csv");
             return strFileDirectory;
         }
         #endregion
