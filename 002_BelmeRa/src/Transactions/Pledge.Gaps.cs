@@ -104,7 +104,16 @@ namespace BelmeRa.Transactions
 
         private void CreateLogFile(string vLogName, string vFileName, string vText)
         {
-            App.WriteLog(vLogName + " " + vFileName + " " + vText);
+            try
+            {
+                App.WriteLog(vLogName + " " + vFileName + " " + vText);
+            }
+            catch (System.IO.IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
         }
 
         /// <summary>Loads the pledgor's holdings for the loaded record.</summary>
