@@ -383,9 +383,18 @@ namespace BelmeRa.Transactions.Instructions
             // Append creates the file if it is missing, but the Error_Log folder must already
             // exist or File.Open throws. ReadWrite sharing lets other readers and writers keep the
             // file open meanwhile.
-            using (StreamWriter writer = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            try
             {
-                writer.WriteLine(logLine);
+                using (StreamWriter writer = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    writer.WriteLine(logLine);
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
         #endregion UploadInstructionPDF
