@@ -184,14 +184,14 @@ namespace BelmeRa.Report.Type.Letters
                         var dlg = new Microsoft.Win32.SaveFileDialog { FileName = lFileName };
                         if (dlg.ShowDialog() == true)
                         {
-                            if (!Directory.Exists(dlg.FileName))
+                            if (!Directory.Exists(dlg.FileName) && !System.IO.File.Exists(dlg.FileName))
                             {
                                 Directory.CreateDirectory(dlg.FileName);
                                 FilePath = dlg.FileName;
                             }
                             else
                             {
-                                FilePath = dlg.FileName;
+                                FilePath = System.IO.File.Exists(dlg.FileName) ? Path.GetDirectoryName(dlg.FileName) : dlg.FileName;
                             }
                             Generate(FilePath);
                         }
