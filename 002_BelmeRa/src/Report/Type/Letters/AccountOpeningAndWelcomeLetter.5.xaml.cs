@@ -159,14 +159,14 @@ namespace BelmeRa.Report.Type.Letters
                                 // The name chosen in the save dialog is treated as a folder. It is
                                 // created if it does not exist, and its path is passed to
                                 // PrintLetters.
-                                if (!Directory.Exists(dlg.FileName))
+                                if (!Directory.Exists(dlg.FileName) && !System.IO.File.Exists(dlg.FileName))
                                 {
                                     DirectoryInfo dir = Directory.CreateDirectory(dlg.FileName);
                                     strPath = dlg.FileName;
                                 }
                                 else
                                 {
-                                    strPath = dlg.FileName;
+                                    strPath = System.IO.File.Exists(dlg.FileName) ? Path.GetDirectoryName(dlg.FileName) : dlg.FileName;
                                 }
                                 GenerateReport(strPath);
                             }
