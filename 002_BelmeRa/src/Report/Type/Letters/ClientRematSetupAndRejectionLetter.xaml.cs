@@ -1026,14 +1026,14 @@ namespace BelmeRa.Report.Type.Letters
                         SaveFileDialog destinationDialog = new SaveFileDialog { FileName = FileName };
                         if (destinationDialog.ShowDialog().GetValueOrDefault())
                         {
-                            if (!Directory.Exists(destinationDialog.FileName))
+                            if (!Directory.Exists(destinationDialog.FileName) && !System.IO.File.Exists(destinationDialog.FileName))
                             {
                                 DirectoryInfo dt = Directory.CreateDirectory(destinationDialog.FileName);
                                 vExportFilePath = destinationDialog.FileName;
                             }
                             else
                             {
-                                vExportFilePath = destinationDialog.FileName;
+                                vExportFilePath = System.IO.File.Exists(destinationDialog.FileName) ? Path.GetDirectoryName(destinationDialog.FileName) : destinationDialog.FileName;
                             }
                             GetReport(vExportFilePath);
                         }
