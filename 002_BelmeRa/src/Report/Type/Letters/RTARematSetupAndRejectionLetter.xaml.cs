@@ -932,13 +932,13 @@ namespace BelmeRa.Report.Type.Letters
 							var reportName = new SaveFileDialog { FileName = filePath };
 							if (reportName.ShowDialog().GetValueOrDefault())
 							{
-								if (!Directory.Exists(reportName.FileName))
+								if (!Directory.Exists(reportName.FileName) && !System.IO.File.Exists(reportName.FileName))
 								{
 									DirectoryInfo di = Directory.CreateDirectory(reportName.FileName);
 									pdfPath1 = reportName.FileName;
 								}
 								else
-									pdfPath1 = reportName.FileName;
+									pdfPath1 = System.IO.File.Exists(reportName.FileName) ? Path.GetDirectoryName(reportName.FileName) : reportName.FileName;
 								EndProcessReport(pdfPath1);
 							}
 						}
