@@ -1254,14 +1254,14 @@ namespace BelmeRa.Report.Type.Letters
                                 // and LoadReport writes the outputs into it. If the dialog is
                                 // cancelled nothing is produced, and loading has already been
                                 // cleared.
-                                if (!System.IO.Directory.Exists(Dialog.FileName))
+                                if (!System.IO.Directory.Exists(Dialog.FileName) && !System.IO.File.Exists(Dialog.FileName))
                                 {
                                     System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(Dialog.FileName);
                                     vDir = Dialog.FileName;
                                 }
                                 else
                                 {
-                                    vDir = Dialog.FileName;
+                                    vDir = System.IO.File.Exists(Dialog.FileName) ? System.IO.Path.GetDirectoryName(Dialog.FileName) : Dialog.FileName;
                                 }
                                 LoadReport(vDir);
 
@@ -1325,14 +1325,14 @@ namespace BelmeRa.Report.Type.Letters
 
                             if (Dialog.ShowDialog() == true)
                             {
-                                if (!System.IO.Directory.Exists(Dialog.FileName))
+                                if (!System.IO.Directory.Exists(Dialog.FileName) && !System.IO.File.Exists(Dialog.FileName))
                                 {
                                     System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(Dialog.FileName);
                                     vDir = Dialog.FileName;
                                 }
                                 else
                                 {
-                                    vDir = Dialog.FileName;
+                                    vDir = System.IO.File.Exists(Dialog.FileName) ? System.IO.Path.GetDirectoryName(Dialog.FileName) : Dialog.FileName;
                                 }
                                 LoadReport(vDir);
 
@@ -1392,14 +1392,14 @@ namespace BelmeRa.Report.Type.Letters
 
                             if (Dialog.ShowDialog() == true)
                             {
-                                if (!System.IO.Directory.Exists(Dialog.FileName))
+                                if (!System.IO.Directory.Exists(Dialog.FileName) && !System.IO.File.Exists(Dialog.FileName))
                                 {
                                     System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(Dialog.FileName);
                                     vDir = Dialog.FileName;
                                 }
                                 else
                                 {
-                                    vDir = Dialog.FileName;
+                                    vDir = System.IO.File.Exists(Dialog.FileName) ? System.IO.Path.GetDirectoryName(Dialog.FileName) : Dialog.FileName;
                                 }
                                 LoadReport(vDir);
 
