@@ -1217,14 +1217,14 @@ public partial class RptClientDestatLetters : IBaseControl
                         SaveFileDialog dialog = new SaveFileDialog { FileName = FolderNameFromUser };
                         if (dialog.ShowDialog().GetValueOrDefault())
                         {
-                            if (!Directory.Exists(dialog.FileName))
+                            if (!Directory.Exists(dialog.FileName) && !System.IO.File.Exists(dialog.FileName))
                             {
                                 System.IO.DirectoryInfo directoryinfo = Directory.CreateDirectory(dialog.FileName);
                                 _SelectedBackstageFolderPath = dialog.FileName;
                             }
                             else
                             {
-                                _SelectedBackstageFolderPath = dialog.FileName;
+                                _SelectedBackstageFolderPath = System.IO.File.Exists(dialog.FileName) ? Path.GetDirectoryName(dialog.FileName) : dialog.FileName;
                             }
                             ShowMailMerge(_SelectedBackstageFolderPath);
                         }
