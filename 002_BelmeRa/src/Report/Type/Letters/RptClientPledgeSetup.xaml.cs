@@ -1356,14 +1356,14 @@ namespace BelmeRa.Report.Type.Letters
                             {
                                 // The chosen path is used as a folder for the output files. It is
                                 // created if missing and reused if it already exists.
-                                if (!Directory.Exists(vSaveAsWord.FileName))
+                                if (!Directory.Exists(vSaveAsWord.FileName) && !System.IO.File.Exists(vSaveAsWord.FileName))
                                 {
                                     DirectoryInfo di = Directory.CreateDirectory(vSaveAsWord.FileName);
                                     FileName = vSaveAsWord.FileName;
                                 }
                                 else
                                 {
-                                    FileName = vSaveAsWord.FileName;
+                                    FileName = System.IO.File.Exists(vSaveAsWord.FileName) ? Path.GetDirectoryName(vSaveAsWord.FileName) : vSaveAsWord.FileName;
                                 }
                                 ShowReport(FileName);
                             }
@@ -1481,14 +1481,14 @@ namespace BelmeRa.Report.Type.Letters
                             var showDialog = vSaveAsWord.ShowDialog();
                             if (showDialog != null && (bool)showDialog)
                             {
-                                if (!Directory.Exists(vSaveAsWord.FileName))
+                                if (!Directory.Exists(vSaveAsWord.FileName) && !System.IO.File.Exists(vSaveAsWord.FileName))
                                 {
                                     DirectoryInfo di = Directory.CreateDirectory(vSaveAsWord.FileName);
                                     FileName = vSaveAsWord.FileName;
                                 }
                                 else
                                 {
-                                    FileName = vSaveAsWord.FileName;
+                                    FileName = System.IO.File.Exists(vSaveAsWord.FileName) ? Path.GetDirectoryName(vSaveAsWord.FileName) : vSaveAsWord.FileName;
                                 }
                                 ShowReport(FileName);
                             }
