@@ -1181,14 +1181,14 @@ namespace BelmeRa.Report.Type.Letters
                         Microsoft.Win32.SaveFileDialog dlg = new Microsoft.Win32.SaveFileDialog() { FileName = uniname };
                         if (dlg.ShowDialog().GetValueOrDefault())
                         {
-                            if (!System.IO.Directory.Exists(dlg.FileName))
+                            if (!System.IO.Directory.Exists(dlg.FileName) && !System.IO.File.Exists(dlg.FileName))
                             {
                                 System.IO.DirectoryInfo info = System.IO.Directory.CreateDirectory(dlg.FileName);
                                 folderPath = dlg.FileName;
                             }
                             else
                             {
-                                folderPath = dlg.FileName;
+                                folderPath = System.IO.File.Exists(dlg.FileName) ? System.IO.Path.GetDirectoryName(dlg.FileName) : dlg.FileName;
                             }
                             // In the PDF path the folder goes in through the "title" parameter.
                             // Every letter and client-list report gets the folder path as its
