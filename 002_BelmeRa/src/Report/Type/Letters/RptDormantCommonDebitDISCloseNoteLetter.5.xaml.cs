@@ -460,14 +460,14 @@ namespace BelmeRa.Report.Type.Letters
                             {
                                 // The path chosen in the save dialog is used as a folder. It is
                                 // created if it does not exist, and Processor writes into it.
-                                if (!Directory.Exists(ObjSFD.FileName))
+                                if (!Directory.Exists(ObjSFD.FileName) && !System.IO.File.Exists(ObjSFD.FileName))
                                 {
                                     DirectoryInfo di = Directory.CreateDirectory(ObjSFD.FileName);
                                     Foldername = ObjSFD.FileName;
                                 }
                                 else
                                 {
-                                    Foldername = ObjSFD.FileName;
+                                    Foldername = System.IO.File.Exists(ObjSFD.FileName) ? Path.GetDirectoryName(ObjSFD.FileName) : ObjSFD.FileName;
                                 }
                                 // Cancelling the dialog skips Processor, so nothing is written.
                                 RenderExportedLetter(Foldername);
