@@ -293,16 +293,16 @@ namespace BelmeRa.Report.Type.Letters
                         {
 
                             // The path chosen in the save dialog is used as a directory. It is
-                            // created when missing, and ReportFileName receives the same path
-                            // either way.
-                            if (!Directory.Exists(saveDialog.FileName))
+                            // created when missing, and ReportFileName receives that path (for an
+                            // existing file chosen, the file's folder).
+                            if (!Directory.Exists(saveDialog.FileName) && !System.IO.File.Exists(saveDialog.FileName))
                             {
                                 DirectoryInfo dinfo = Directory.CreateDirectory(saveDialog.FileName);
                                 tab.ReportFileName = saveDialog.FileName;
                             }
                             else
                             {
-                                tab.ReportFileName = saveDialog.FileName;
+                                tab.ReportFileName = System.IO.File.Exists(saveDialog.FileName) ? Path.GetDirectoryName(saveDialog.FileName) : saveDialog.FileName;
                             }
 
                         }
