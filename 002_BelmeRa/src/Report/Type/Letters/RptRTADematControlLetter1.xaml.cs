@@ -530,14 +530,14 @@ namespace BelmeRa.Report.Type.Letters
                                 // The path chosen in the save dialog is used as a folder. It is
                                 // created when it does not exist, and PdfDocuments receives the
                                 // folder path.
-                                if (!Directory.Exists(mSFD.FileName))
+                                if (!Directory.Exists(mSFD.FileName) && !System.IO.File.Exists(mSFD.FileName))
                                 {
                                     DirectoryInfo di = Directory.CreateDirectory(mSFD.FileName);
                                     pdfpath = mSFD.FileName;
                                 }
                                 else
                                 {
-                                    pdfpath = mSFD.FileName;
+                                    pdfpath = System.IO.File.Exists(mSFD.FileName) ? Path.GetDirectoryName(mSFD.FileName) : mSFD.FileName;
                                 }
                                 DisplayReport(pdfpath);
                             }
@@ -604,14 +604,14 @@ namespace BelmeRa.Report.Type.Letters
                             SaveFileDialog mSFD = new SaveFileDialog { FileName = mfilename };
                             if (mSFD.ShowDialog() == true)
                             {
-                                if (!Directory.Exists(mSFD.FileName))
+                                if (!Directory.Exists(mSFD.FileName) && !System.IO.File.Exists(mSFD.FileName))
                                 {
                                     DirectoryInfo di = Directory.CreateDirectory(mSFD.FileName);
                                     pdfpath = mSFD.FileName;
                                 }
                                 else
                                 {
-                                    pdfpath = mSFD.FileName;
+                                    pdfpath = System.IO.File.Exists(mSFD.FileName) ? Path.GetDirectoryName(mSFD.FileName) : mSFD.FileName;
                                 }
                                 DisplayReport(pdfpath);
                             }
