@@ -236,16 +236,16 @@ namespace BelmeRa.Report.Type.Letters
                         if (objSaveFileDialog.ShowDialog() == true)
                         {
                             // The picked name is used as a folder path. CreateDirectory is called
-                            // only when it is missing, and the same path goes to CreateDOCReport
-                            // either way.
-                            if (!Directory.Exists(objSaveFileDialog.FileName))
+                            // only when it is missing, and that path goes to CreateDOCReport (for an
+                            // existing file chosen, the file's folder).
+                            if (!Directory.Exists(objSaveFileDialog.FileName) && !System.IO.File.Exists(objSaveFileDialog.FileName))
                             {
                                 DirectoryInfo objDirctoryInfo =  Directory.CreateDirectory(objSaveFileDialog.FileName);
                                 strCDSLDataPath = objSaveFileDialog.FileName;
                             }
                             else
                             {
-                                strCDSLDataPath = objSaveFileDialog.FileName;
+                                strCDSLDataPath = System.IO.File.Exists(objSaveFileDialog.FileName) ? Path.GetDirectoryName(objSaveFileDialog.FileName) : objSaveFileDialog.FileName;
                             }
 
                             DisplayReport(strCDSLDataPath);
@@ -321,7 +321,7 @@ namespace BelmeRa.Report.Type.Letters
 
                             if (objSaveFileDialog.ShowDialog() == true)
                             {
-                                if (!Directory.Exists(objSaveFileDialog.FileName))
+                                if (!Directory.Exists(objSaveFileDialog.FileName) && !System.IO.File.Exists(objSaveFileDialog.FileName))
                                 {
                                     Directory.CreateDirectory(objSaveFileDialog.FileName);
 
@@ -331,7 +331,7 @@ namespace BelmeRa.Report.Type.Letters
                                 else
                                 {
                                     // Set Full File Path path of CDSLDataPath
-                                    strCDSLDataPath = objSaveFileDialog.FileName;
+                                    strCDSLDataPath = System.IO.File.Exists(objSaveFileDialog.FileName) ? Path.GetDirectoryName(objSaveFileDialog.FileName) : objSaveFileDialog.FileName;
                                     
                                 }
 
@@ -442,14 +442,14 @@ namespace BelmeRa.Report.Type.Letters
 
                             if (objSaveFileDialog.ShowDialog() == true)
                             {
-                                if (!Directory.Exists(objSaveFileDialog.FileName))
+                                if (!Directory.Exists(objSaveFileDialog.FileName) && !System.IO.File.Exists(objSaveFileDialog.FileName))
                                 {
                                     Directory.CreateDirectory(objSaveFileDialog.FileName);
                                     strCDSLDataPath = objSaveFileDialog.FileName;
                                 }
                                 else
                                 {
-                                    strCDSLDataPath = objSaveFileDialog.FileName;
+                                    strCDSLDataPath = System.IO.File.Exists(objSaveFileDialog.FileName) ? Path.GetDirectoryName(objSaveFileDialog.FileName) : objSaveFileDialog.FileName;
                                 }
 
                                 DisplayReport(strCDSLDataPath);
