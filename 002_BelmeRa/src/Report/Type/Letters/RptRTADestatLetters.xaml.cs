@@ -777,13 +777,13 @@ namespace BelmeRa.Report.Type.Letters
                             {
                                 // The chosen name is treated as a folder path: it is created when
                                 // missing and then passed as the export folder.
-                                if (!Directory.Exists(saveFileDialog.FileName))
+                                if (!Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
                                 {
                                     Directory.CreateDirectory(saveFileDialog.FileName);
                                     extractPath = saveFileDialog.FileName;
                                 }
                                 else
-                                    extractPath = saveFileDialog.FileName;
+                                    extractPath = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                                 PrintReportResponses(extractPath);
                             }
                         }
