@@ -328,7 +328,7 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (_UDSControl.UDSClientCollection.Count > 0)
                 {
-                    _RptClientRematSetupAndRejectionParamSC.UDSClients = string.Format("in ({0})", String.Join(",", _UDSControl.UDSClientCollection.Select(x => x.cClientBoId).ToArray()));
+                    _RptClientRematSetupAndRejectionParamSC.UDSClients = string.Format("in ({0})", String.Join(",", _UDSControl.UDSClientCollection.Select(x => "'" + (x.cClientBoId ?? string.Empty).Replace("'", "''") + "'").ToArray()));
                 }
                 return _UDSControl.UDSClientCollection.Count;
             }
