@@ -211,7 +211,7 @@ namespace BelmeRa.Report.Type.Letters
                     {
                         // This builds a quoted, comma-separated list of BOIDs. For example, BOIDs
                         // A and B give 'A','B'.
-                        _RptDormantCommonDebitDISCloseNoteLetterParamSC.UDSClients = string.Format("'{0}'", string.Join("','", udsControl.UDSClientCollection.Select(o => o.BOID).ToArray()));
+                        _RptDormantCommonDebitDISCloseNoteLetterParamSC.UDSClients = string.Format("'{0}'", string.Join("','", udsControl.UDSClientCollection.Select(o => o.BOID?.Replace("'", "''")).ToArray()));
                     }
                     return udsControl.UDSClientCollection.Count;
                 }
