@@ -302,14 +302,14 @@ namespace BelmeRa.MISReports
                     {
                         // The path chosen in the save dialog is used as a folder. It is created
                         // when missing and used as is when it exists.
-                        if (!Directory.Exists(saveFileDialog1.FileName))
+                        if (!Directory.Exists(saveFileDialog1.FileName) && !System.IO.File.Exists(saveFileDialog1.FileName))
                         {
                             DirectoryInfo di = Directory.CreateDirectory(saveFileDialog1.FileName);
                             folderpath = saveFileDialog1.FileName;
                         }
                         else
                         {
-                            folderpath = saveFileDialog1.FileName;
+                            folderpath = System.IO.File.Exists(saveFileDialog1.FileName) ? Path.GetDirectoryName(saveFileDialog1.FileName) : saveFileDialog1.FileName;
                         }
                         GenerateReportFile(ClientDormantAccountList, folderpath, filename);
                     }
