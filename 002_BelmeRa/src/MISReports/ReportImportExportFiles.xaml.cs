@@ -367,14 +367,14 @@ namespace BelmeRa.MISReports
                 SaveFileDialog dialog = new SaveFileDialog { FileName = sFile };
                 if ((dialog.ShowDialog()) == true)
                 {
-                    if (!Directory.Exists(dialog.FileName))
+                    if (!Directory.Exists(dialog.FileName) && !System.IO.File.Exists(dialog.FileName))
                     {
                         DirectoryInfo di = Directory.CreateDirectory(dialog.FileName);
                         _PathFileRename = dialog.FileName;
                     }
                     else
                     {
-                        _PathFileRename = dialog.FileName;
+                        _PathFileRename = System.IO.File.Exists(dialog.FileName) ? Path.GetDirectoryName(dialog.FileName) : dialog.FileName;
                     }
                     ReportPrintRpt(_ReportData, _PathFileRename, sFile);
                 }
