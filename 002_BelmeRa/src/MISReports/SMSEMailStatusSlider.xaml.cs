@@ -937,14 +937,14 @@ namespace BelmeRa.MISReports
                                 // The chosen save path is used as a folder. It is created when
                                 // missing and then passed as the report path, while the suggested
                                 // name goes as the file name.
-                                if (!(Directory.Exists(dlg.FileName)))
+                                if (!(Directory.Exists(dlg.FileName)) && !System.IO.File.Exists(dlg.FileName))
                                 {
                                     DirectoryInfo di = Directory.CreateDirectory(dlg.FileName);
                                     defaultFileName = dlg.FileName;
                                 }
                                 else
                                 {
-                                    defaultFileName = dlg.FileName;
+                                    defaultFileName = System.IO.File.Exists(dlg.FileName) ? Path.GetDirectoryName(dlg.FileName) : dlg.FileName;
                                 }
                                 printFile(datasourcePMS, defaultFileName, filename);
                             }
