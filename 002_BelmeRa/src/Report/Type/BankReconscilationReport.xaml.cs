@@ -308,13 +308,13 @@ namespace BelmeRa.Report.Type
                         // The chosen path is treated as a folder: it is created when missing and
                         // then passed as the folder argument, with the default name as the file
                         // name. If the dialog is cancelled, nothing is produced.
-                        if (!System.IO.Directory.Exists(dlg.FileName))
+                        if (!System.IO.Directory.Exists(dlg.FileName) && !System.IO.File.Exists(dlg.FileName))
                         {
                             System.IO.Directory.CreateDirectory(dlg.FileName);
                             filename = dlg.FileName;
                         }
                         else
-                            filename = dlg.FileName;
+                            filename = System.IO.File.Exists(dlg.FileName) ? Path.GetDirectoryName(dlg.FileName) : dlg.FileName;
 
                         OnReportData(custreport, filename, defaultFileName);
                     }
