@@ -624,13 +624,13 @@ namespace BelmeRa.Report.Type
                             // The path picked in the dialog is used as a folder. It is created as
                             // a directory when no directory of that name exists, then passed as
                             // ExportFilePath, with strFileName as the export name.
-                            if (!(Directory.Exists(dlg.FileName)))
+                            if (!(Directory.Exists(dlg.FileName)) && !System.IO.File.Exists(dlg.FileName))
                             {
                                 DirectoryInfo di = Directory.CreateDirectory(dlg.FileName);
                                 FilePath = dlg.FileName;
                             }
                             else
-                                FilePath = dlg.FileName;
+                                FilePath = System.IO.File.Exists(dlg.FileName) ? Path.GetDirectoryName(dlg.FileName) : dlg.FileName;
 
                             _ShowReport(_oBranchListObject, FilePath, strFileName);
                         }
