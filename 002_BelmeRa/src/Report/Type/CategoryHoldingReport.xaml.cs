@@ -780,13 +780,13 @@ namespace BelmeRa.Report.Type
                                 // The path picked in the save dialog is used as a folder and
                                 // created if missing. It becomes DefaultFileDirectory, which the
                                 // reports receive as CHEAD.
-                                if (Directory.Exists(folderSave.FileName) == false)
+                                if (Directory.Exists(folderSave.FileName) == false && !System.IO.File.Exists(folderSave.FileName))
                                 {
                                     DirectoryInfo di = Directory.CreateDirectory(folderSave.FileName);
                                     strFileName = folderSave.FileName;
                                 }
                                 else
-                                    strFileName = folderSave.FileName;
+                                    strFileName = System.IO.File.Exists(folderSave.FileName) ? Path.GetDirectoryName(folderSave.FileName) : folderSave.FileName;
                                 AddReportToTabItem(strFileName);
                             }
                         }
