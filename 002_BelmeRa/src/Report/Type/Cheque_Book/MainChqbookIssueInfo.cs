@@ -1200,16 +1200,16 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 if (folderBrowser.ShowDialog() == true)
                 {
                     // The save dialog's path is used as a folder: it is created if missing, and
-                    // either way it becomes the output directory. If the dialog is cancelled,
-                    // nothing is produced.
-                    if (!Directory.Exists(folderBrowser.FileName))
+                    // otherwise it, or an existing file's folder, becomes the output directory.
+                    // If the dialog is cancelled, nothing is produced.
+                    if (!Directory.Exists(folderBrowser.FileName) && !System.IO.File.Exists(folderBrowser.FileName))
                     {
                         Directory.CreateDirectory(folderBrowser.FileName);
                         directoryPath = folderBrowser.FileName;
                     }
                     else
                     {
-                        directoryPath = folderBrowser.FileName;
+                        directoryPath = System.IO.File.Exists(folderBrowser.FileName) ? Path.GetDirectoryName(folderBrowser.FileName) : folderBrowser.FileName;
                     }
 
                     ShowReport(directoryPath);
