@@ -359,15 +359,15 @@ public partial class DematSlipReconciliation : BaseControl, IBaseControl
                     if (dlg1.ShowDialog().GetValueOrDefault())
                     {
                         // The name chosen in the save dialog is used as a folder path. It is
-                        // created when absent, and is passed on as path either way.
-                        if (!Directory.Exists(dlg1.FileName))
+                        // created when absent; an existing file's folder is used instead.
+                        if (!Directory.Exists(dlg1.FileName) && !System.IO.File.Exists(dlg1.FileName))
                         {
                             Directory.CreateDirectory(dlg1.FileName);
                             path = dlg1.FileName;
                         }
                         else
                         {
-                            path = dlg1.FileName;
+                            path = System.IO.File.Exists(dlg1.FileName) ? Path.GetDirectoryName(dlg1.FileName) : dlg1.FileName;
                         }
 
                         // path is the folder derived from the dialog, while fileName is always the
