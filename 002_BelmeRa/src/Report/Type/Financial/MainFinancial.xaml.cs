@@ -603,7 +603,7 @@ namespace BelmeRa.Report.Type.Financial
                         {
                              // The chosen name is used as a folder path. It is created here and
                              // passed to the reports as the output location.
-                             if (!System.IO.Directory.Exists(saveFileDialog.FileName))
+                             if (!System.IO.Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
                              {
                                  System.IO.Directory.CreateDirectory(saveFileDialog.FileName);
                                  path=saveFileDialog.FileName;
@@ -611,7 +611,9 @@ namespace BelmeRa.Report.Type.Financial
                              }
                              else
                              {
-                                 path = saveFileDialog.FileName;
+                                 path = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
+                                 // An existing file that the user chose to overwrite exports into its folder.
+                                 if (System.IO.File.Exists(saveFileDialog.FileName)) this.PrintFinancial(path);
                              }
                         }
                     }
