@@ -364,13 +364,13 @@ namespace BelmeRa.Report.Type
                         // The path picked in the dialog is treated as a folder. It is created if
                         // absent and then passed on as FolderName, while FileName keeps the
                         // formatted name.
-                        if (!Directory.Exists(saveFileDialog.FileName))
+                        if (!Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
                         {
                             Directory.CreateDirectory(saveFileDialog.FileName);
                             FolderName = saveFileDialog.FileName;
                         }
                         else
-                            FolderName = saveFileDialog.FileName;
+                            FolderName = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
 
                         GenerateReport(result, FolderName, FileName);
                     }
