@@ -305,7 +305,7 @@ this.SetBranchEditable(true);
                         };
                         if (saveDialog.ShowDialog().GetValueOrDefault())
                         {
-                            if (!Directory.Exists(saveDialog.FileName))
+                            if (!Directory.Exists(saveDialog.FileName) && !System.IO.File.Exists(saveDialog.FileName))
                             {
                                 Directory.CreateDirectory(saveDialog.FileName);
                                 exportPath = saveDialog.FileName;
@@ -313,7 +313,7 @@ this.SetBranchEditable(true);
                             else
                             {
 
-                                exportPath = saveDialog.FileName;
+                                exportPath = System.IO.File.Exists(saveDialog.FileName) ? Path.GetDirectoryName(saveDialog.FileName) : saveDialog.FileName;
                             }
                             // The path and file name reach the report as two separate parameters
                             // (28389 and 28406).
