@@ -941,14 +941,14 @@ namespace BelmeRa.Report.Type
                     SaveFileDialog _mSaveFileDialog = new SaveFileDialog() { FileName = FileName };
                     if (_mSaveFileDialog.ShowDialog().GetValueOrDefault())
                     {
-                        if (!Directory.Exists(_mSaveFileDialog.FileName))
+                        if (!Directory.Exists(_mSaveFileDialog.FileName) && !System.IO.File.Exists(_mSaveFileDialog.FileName))
                         {
                             Directory.CreateDirectory(_mSaveFileDialog.FileName);
                             pdfFilename = _mSaveFileDialog.FileName;
                         }
                         else
                         {
-                            pdfFilename = _mSaveFileDialog.FileName;
+                            pdfFilename = System.IO.File.Exists(_mSaveFileDialog.FileName) ? Path.GetDirectoryName(_mSaveFileDialog.FileName) : _mSaveFileDialog.FileName;
                         }
                         ShowReport(reportList, pdfFilename, FileName);
                     }
