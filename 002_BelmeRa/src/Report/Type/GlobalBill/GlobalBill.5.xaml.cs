@@ -89,14 +89,14 @@ namespace BelmeRa.Report.Type.GlobalBill
                                 // The chosen name is used as a folder. It is created if it does
                                 // not exist, and the same path is passed on as the saving
                                 // location.
-                                if (!Directory.Exists(sfd.FileName))
+                                if (!Directory.Exists(sfd.FileName) && !System.IO.File.Exists(sfd.FileName))
                                 {
                                     DirectoryInfo directory = Directory.CreateDirectory(sfd.FileName);
                                     savingPath = sfd.FileName;
                                 }
                                 else
                                 {
-                                    savingPath = sfd.FileName;
+                                    savingPath = System.IO.File.Exists(sfd.FileName) ? Path.GetDirectoryName(sfd.FileName) : sfd.FileName;
                                 }
                                 CreateReportModel(objtemplist, GlobalBillSC, filename, savingPath, cnsfileName, billNo, cnsClientList);
                                 cd7551e2a4070d3215bcdf2fb83fea710.Text = savingPath;
@@ -162,14 +162,14 @@ namespace BelmeRa.Report.Type.GlobalBill
                             SaveFileDialog sfd = new SaveFileDialog() { FileName = filename };
                             if (sfd.ShowDialog() == true)
                             {
-                                if (!Directory.Exists(sfd.FileName))
+                                if (!Directory.Exists(sfd.FileName) && !System.IO.File.Exists(sfd.FileName))
                                 {
                                     DirectoryInfo directory = Directory.CreateDirectory(sfd.FileName);
                                     savingPath = sfd.FileName;
                                 }
                                 else
                                 {
-                                    savingPath = sfd.FileName;
+                                    savingPath = System.IO.File.Exists(sfd.FileName) ? Path.GetDirectoryName(sfd.FileName) : sfd.FileName;
                                 }
                                 AssignReportDataSourcers(objtemplist, GlobalBillSC, filename, savingPath, cnsfileName);
                             }
