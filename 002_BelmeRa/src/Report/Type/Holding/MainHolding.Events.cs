@@ -537,14 +537,14 @@ namespace BelmeRa.Report.Type.Holding
                         if (result.GetValueOrDefault())
                         {
 
-                            if (!Directory.Exists(dlg.FileName))
+                            if (!Directory.Exists(dlg.FileName) && !System.IO.File.Exists(dlg.FileName))
                             {
                                 Directory.CreateDirectory(dlg.FileName); //Create directory if it doesn't exist already
                                 CPath = dlg.FileName; //store the filename in a string
                             }
                             else
                             {
-                                CPath = dlg.FileName; //store the filename in a string
+                                CPath = System.IO.File.Exists(dlg.FileName) ? Path.GetDirectoryName(dlg.FileName) : dlg.FileName; //store the filename in a string
                             }
                             int index = dlg.FileNames[0].ToString().IndexOf(dlg.SafeFileName.ToString());
                             txtFtpPath.Text = dlg.FileNames[0].ToString().Substring(0, index);
