@@ -887,14 +887,14 @@ namespace BelmeRa.Report.Type
                         // If the folder dialog is cancelled, no report is produced.
                         if (_fileSave.ShowDialog() == true)
                         {
-                            if (!System.IO.Directory.Exists(_fileSave.FileName))
+                            if (!System.IO.Directory.Exists(_fileSave.FileName) && !System.IO.File.Exists(_fileSave.FileName))
                             {
                                 System.IO.Directory.CreateDirectory(_fileSave.FileName);
                                 outputFolderpath = _fileSave.FileName;
                             }
                             else
                             {
-                                outputFolderpath = _fileSave.FileName;
+                                outputFolderpath = System.IO.File.Exists(_fileSave.FileName) ? Path.GetDirectoryName(_fileSave.FileName) : _fileSave.FileName;
                             }
                             PrintAsync(outputFolderpath);
                         }
