@@ -311,14 +311,14 @@ namespace BelmeRa.Report.Type.MasterReports
                     var dialog = new Microsoft.Win32.SaveFileDialog { FileName = SaveFileName };
                     if (dialog.ShowDialog().GetValueOrDefault())
                     {
-                        if (!System.IO.Directory.Exists(dialog.FileName))
+                        if (!System.IO.Directory.Exists(dialog.FileName) && !System.IO.File.Exists(dialog.FileName))
                         {
                             DirectoryInfo folder = System.IO.Directory.CreateDirectory(dialog.FileName);
                             path = dialog.FileName;
                         }
                         else
                         {
-                            path = dialog.FileName;
+                            path = System.IO.File.Exists(dialog.FileName) ? Path.GetDirectoryName(dialog.FileName) : dialog.FileName;
                         }
                         GenerateAndOpenReport(path);
                     }
