@@ -759,13 +759,13 @@ namespace BelmeRa.Report.Type.MasterReports
 				{
 					// The chosen file name is used as a folder path. It is created when missing
 					// and passed on as the output folder.
-					if (!Directory.Exists(dialog.FileName))
+					if (!Directory.Exists(dialog.FileName) && !System.IO.File.Exists(dialog.FileName))
 					{
 						Directory.CreateDirectory(dialog.FileName);
 						Outputfolder = dialog.FileName;
 					}
 					else
-						Outputfolder = dialog.FileName;
+						Outputfolder = System.IO.File.Exists(dialog.FileName) ? Path.GetDirectoryName(dialog.FileName) : dialog.FileName;
 					GetBranchMasterDataPrint(branchmasterdetails, Outputfolder, filename);
 				}
 			}
