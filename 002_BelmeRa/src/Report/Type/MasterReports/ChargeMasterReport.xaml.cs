@@ -1223,14 +1223,14 @@ namespace BelmeRa.Report.Type.MasterReports
                 Microsoft.Win32.SaveFileDialog saveFileDialog = new Microsoft.Win32.SaveFileDialog() { FileName = fileName };
                 if (saveFileDialog.ShowDialog().GetValueOrDefault())
                 {
-                    if (!System.IO.Directory.Exists(saveFileDialog.FileName))
+                    if (!System.IO.Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
                     {
                         System.IO.Directory.CreateDirectory(saveFileDialog.FileName);
                         filePath = saveFileDialog.FileName;
                     }
                     else
                     {
-                        filePath = saveFileDialog.FileName;
+                        filePath = System.IO.File.Exists(saveFileDialog.FileName) ? System.IO.Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                     }
                     ReportChargeMaster(reportSC, filePath, fileName);
                 }
