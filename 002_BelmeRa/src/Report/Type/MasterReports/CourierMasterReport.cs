@@ -416,13 +416,13 @@ namespace BelmeRa.Report.Type.MasterReports
 
                     if (result.GetValueOrDefault())
                     {
-                        if (!Directory.Exists(saveDialog.FileName))
+                        if (!Directory.Exists(saveDialog.FileName) && !System.IO.File.Exists(saveDialog.FileName))
                         {
                             Directory.CreateDirectory(saveDialog.FileName);
                             folderPathToStore = saveDialog.FileName;
                         }
                         else
-                            folderPathToStore = saveDialog.FileName;
+                            folderPathToStore = System.IO.File.Exists(saveDialog.FileName) ? Path.GetDirectoryName(saveDialog.FileName) : saveDialog.FileName;
                     }
                     else
                         return;
