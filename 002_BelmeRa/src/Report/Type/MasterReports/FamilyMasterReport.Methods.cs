@@ -245,7 +245,7 @@ namespace BelmeRa.Report.Type.MasterReports
                     {
                         // The chosen path is used as a folder and is created when missing.
                         // Cancelling the dialog prints nothing.
-                        if (!System.IO.Directory.Exists(dialog.FileName))
+                        if (!System.IO.Directory.Exists(dialog.FileName) && !System.IO.File.Exists(dialog.FileName))
                         {
                             //if direcotry does not exists create it
                             System.IO.Directory.CreateDirectory(dialog.FileName);
@@ -253,7 +253,7 @@ namespace BelmeRa.Report.Type.MasterReports
                         }
                         else
                         {
-                            folderName = dialog.FileName;
+                            folderName = System.IO.File.Exists(dialog.FileName) ? Path.GetDirectoryName(dialog.FileName) : dialog.FileName;
                         }
 
                           this.PrintReport(reportFamilyCollection, folderName, fileName);
