@@ -321,14 +321,14 @@ namespace BelmeRa.Report.Type.MasterReports
                     };
                     if (SaveFileDialog.ShowDialog() == true)
                     {
-                        if (!Directory.Exists(SaveFileDialog.FileName))
+                        if (!Directory.Exists(SaveFileDialog.FileName) && !System.IO.File.Exists(SaveFileDialog.FileName))
                         {
                             Directory.CreateDirectory(SaveFileDialog.FileName);
                             fileNameandworkingdirectory = SaveFileDialog.FileName;
                         }
                         else
                         {
-                            fileNameandworkingdirectory = SaveFileDialog.FileName;
+                            fileNameandworkingdirectory = System.IO.File.Exists(SaveFileDialog.FileName) ? Path.GetDirectoryName(SaveFileDialog.FileName) : SaveFileDialog.FileName;
                         }
                         GeneratePDF(lstReportGeneralMaster, fileNameandworkingdirectory, fileNameandworkingdirectory1); return;
                     }
