@@ -455,13 +455,13 @@ namespace BelmeRa.Report.Type.MasterReports
                 {
                     // The chosen name is used as a folder for the separate files and is created if
                     // it does not exist. If the dialog is cancelled, no report is built.
-                    if (!Directory.Exists(folderBrowser.FileName))
+                    if (!Directory.Exists(folderBrowser.FileName) && !System.IO.File.Exists(folderBrowser.FileName))
                     {
                         DirectoryInfo info = Directory.CreateDirectory(folderBrowser.FileName);
                         FilePath = folderBrowser.FileName;
                     }
                     else
-                        FilePath = folderBrowser.FileName;
+                        FilePath = System.IO.File.Exists(folderBrowser.FileName) ? Path.GetDirectoryName(folderBrowser.FileName) : folderBrowser.FileName;
                     Report(OBMasterOutput, FilePath, FileName);
                 }
             }
