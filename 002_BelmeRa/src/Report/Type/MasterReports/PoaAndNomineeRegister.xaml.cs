@@ -942,14 +942,14 @@ namespace BelmeRa.Report.Type.MasterReports
                     // at this point.
                     if (myPath.ShowDialog().GetValueOrDefault())
                     {
-                        if (!System.IO.Directory.Exists(myPath.FileName))
+                        if (!System.IO.Directory.Exists(myPath.FileName) && !System.IO.File.Exists(myPath.FileName))
                         {
                             System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(myPath.FileName);
                             dirPath = myPath.FileName;
                         }
                         else
                         {
-                            dirPath = myPath.FileName;
+                            dirPath = System.IO.File.Exists(myPath.FileName) ? Path.GetDirectoryName(myPath.FileName) : myPath.FileName;
                         }
 
                         printData(dirPath);
