@@ -457,14 +457,14 @@ namespace BelmeRa.Report.Type.MasterReports
                     // The name picked in the save dialog is used as a folder. It is created if
                     // absent, and the PDF name is passed separately as FILENAME. If the dialog is
                     // cancelled, nothing is produced.
-                    if (!Directory.Exists(_SaveFileRPT.FileName))
+                    if (!Directory.Exists(_SaveFileRPT.FileName) && !System.IO.File.Exists(_SaveFileRPT.FileName))
                     {
                         DirectoryInfo DI = Directory.CreateDirectory(_SaveFileRPT.FileName);
                         sPath = _SaveFileRPT.FileName;
                     }
                     else
                     {
-                        sPath = _SaveFileRPT.FileName;
+                        sPath = System.IO.File.Exists(_SaveFileRPT.FileName) ? System.IO.Path.GetDirectoryName(_SaveFileRPT.FileName) : _SaveFileRPT.FileName;
                     }
                     PreviewReport(_Collection, sPath, TempPdfFileName);
                 }
