@@ -431,14 +431,14 @@ namespace BelmeRa.Report.Type.MasterReports
                 if (saveOtherReportFileDialog.ShowDialog() == true)
                 {
                     //if folder does not exists create new folder
-                    if (!Directory.Exists(saveOtherReportFileDialog.FileName))
+                    if (!Directory.Exists(saveOtherReportFileDialog.FileName) && !System.IO.File.Exists(saveOtherReportFileDialog.FileName))
                     {
                         Directory.CreateDirectory(saveOtherReportFileDialog.FileName);
                         filepath = saveOtherReportFileDialog.FileName;
                     }
                     else
                     {
-                        filepath = saveOtherReportFileDialog.FileName;
+                        filepath = System.IO.File.Exists(saveOtherReportFileDialog.FileName) ? Path.GetDirectoryName(saveOtherReportFileDialog.FileName) : saveOtherReportFileDialog.FileName;
                     }
                     PrintReport(xVoucherSeriesReportList, filepath, filename);
                 }
