@@ -481,11 +481,11 @@ namespace BelmeRa.Report.Type
                 SaveFileDialog saveDialog = new SaveFileDialog { FileName = fileName };
                 if (saveDialog.ShowDialog() == true)
                 {
-                    if (!Directory.Exists(saveDialog.FileName))
+                    if (!Directory.Exists(saveDialog.FileName) && !System.IO.File.Exists(saveDialog.FileName))
                     {
                         Directory.CreateDirectory(saveDialog.FileName);
                     }
-                    path = saveDialog.FileName;
+                    path = System.IO.File.Exists(saveDialog.FileName) ? Path.GetDirectoryName(saveDialog.FileName) : saveDialog.FileName;
                     ExportData(data, path, fileName);
                 }
             }
