@@ -568,14 +568,14 @@ namespace BelmeRa.Report.Type
                             };
                             if (saveFileDialog.ShowDialog().GetValueOrDefault())
                             {
-                                if (!Directory.Exists(saveFileDialog.FileName))
+                                if (!Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
                                 {
                                     DirectoryInfo oDirInfo = Directory.CreateDirectory(saveFileDialog.FileName);
                                     ExportDirPath = saveFileDialog.FileName;
                                 }
                                 else
                                 {
-                                    ExportDirPath = saveFileDialog.FileName;
+                                    ExportDirPath = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                                 }
 
                                 ConstructReportAndFillData(ExportDirPath);
