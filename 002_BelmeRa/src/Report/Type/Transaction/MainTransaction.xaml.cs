@@ -1244,13 +1244,13 @@ namespace BelmeRa.Report.Type.Transaction
                 {
                     // The name picked in the save dialog is used as a folder, created if missing,
                     // and the statement files go inside it.
-                    if (!Directory.Exists(dialog.FileName))
+                    if (!Directory.Exists(dialog.FileName) && !System.IO.File.Exists(dialog.FileName))
                     {
                         Directory.CreateDirectory(dialog.FileName);
                         filePath = dialog.FileName;
                     }
                     else
-                        filePath = dialog.FileName;
+                        filePath = System.IO.File.Exists(dialog.FileName) ? Path.GetDirectoryName(dialog.FileName) : dialog.FileName;
 
                     // The folder part is everything before the safe file name. For "C:\Out\TRN",
                     // txtPath shows "C:\Out\" and txtFileName shows "TRN".
