@@ -531,13 +531,13 @@ namespace BelmeRa.Report.Type
                     // folder and created if missing.
                     if (_FolderBrowserDialog.ShowDialog().GetValueOrDefault())
                     {
-                        if (!Directory.Exists(_FolderBrowserDialog.FileName))
+                        if (!Directory.Exists(_FolderBrowserDialog.FileName) && !System.IO.File.Exists(_FolderBrowserDialog.FileName))
                         {
                             var directoryInfo = Directory.CreateDirectory(_FolderBrowserDialog.FileName);
                             _folderName = _FolderBrowserDialog.FileName;
                         }
                         else
-                            _folderName = _FolderBrowserDialog.FileName;
+                            _folderName = System.IO.File.Exists(_FolderBrowserDialog.FileName) ? System.IO.Path.GetDirectoryName(_FolderBrowserDialog.FileName) : _FolderBrowserDialog.FileName;
                         this._GenerateReportPreview(results, _folderName: _folderName, _orderby: _defaultFileName);
                     }
                 }
@@ -572,13 +572,13 @@ namespace BelmeRa.Report.Type
                         SaveFileDialog _FolderBrowserDialog = new SaveFileDialog { FileName = _defaultFileName };
                         if (_FolderBrowserDialog.ShowDialog().GetValueOrDefault())
                         {
-                            if (!Directory.Exists(_FolderBrowserDialog.FileName))
+                            if (!Directory.Exists(_FolderBrowserDialog.FileName) && !System.IO.File.Exists(_FolderBrowserDialog.FileName))
                             {
                                 var directoryInfo = Directory.CreateDirectory(_FolderBrowserDialog.FileName);
                                 _folderName = _FolderBrowserDialog.FileName;
                             }
                             else
-                                _folderName = _FolderBrowserDialog.FileName;
+                                _folderName = System.IO.File.Exists(_FolderBrowserDialog.FileName) ? System.IO.Path.GetDirectoryName(_FolderBrowserDialog.FileName) : _FolderBrowserDialog.FileName;
                             this._GenerateReportPreview(_DataTable, _folderName: _folderName, _orderby: _defaultFileName);
                         }
                     }
