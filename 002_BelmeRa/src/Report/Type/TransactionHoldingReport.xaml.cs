@@ -1546,14 +1546,14 @@ namespace BelmeRa.Report.Type
                             SaveFileDialog browserd = new SaveFileDialog { FileName = strfileName };
                             if (browserd.ShowDialog().GetValueOrDefault())
                             {
-                                if (!Directory.Exists(browserd.FileName))
+                                if (!Directory.Exists(browserd.FileName) && !System.IO.File.Exists(browserd.FileName))
                                 {
                                     DirectoryInfo di = Directory.CreateDirectory(browserd.FileName);
                                     savepath = browserd.FileName;
                                 }
                                 else
                                 {
-                                    savepath = browserd.FileName;
+                                    savepath = System.IO.File.Exists(browserd.FileName) ? Path.GetDirectoryName(browserd.FileName) : browserd.FileName;
                                 }
 
                                 GenerateReports(savepath);
