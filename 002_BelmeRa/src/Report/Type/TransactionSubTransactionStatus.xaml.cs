@@ -321,14 +321,14 @@ namespace BelmeRa.Report.Type
                     SaveFileDialog saveFileDialog = new SaveFileDialog { FileName = FileName };
                     if (saveFileDialog.ShowDialog() == true)
                     {
-                        if (!Directory.Exists(saveFileDialog.FileName))
+                        if (!Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
                         {
                             DirectoryInfo info = Directory.CreateDirectory(saveFileDialog.FileName);
                             folderPath = saveFileDialog.FileName;
                         }
                         else
                         {
-                            folderPath = saveFileDialog.FileName;
+                            folderPath = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                         }
                         LoadReport(SELSTXN, folderPath, FileName);
                         return;
