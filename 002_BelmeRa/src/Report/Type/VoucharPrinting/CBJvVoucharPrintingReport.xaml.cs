@@ -790,14 +790,14 @@ namespace BelmeRa.Report.Type.VoucharPrinting
                         SaveFileDialog saveFileDialog = new SaveFileDialog { FileName = saveFileName };
                         if (saveFileDialog.ShowDialog().GetValueOrDefault())
                         {
-                            if (!Directory.Exists(saveFileDialog.FileName))
+                            if (!Directory.Exists(saveFileDialog.FileName) && !System.IO.File.Exists(saveFileDialog.FileName))
                             {
                                 DirectoryInfo directoryInfo = Directory.CreateDirectory(saveFileDialog.FileName);
                                 fileName = saveFileDialog.FileName;
                             }
                             else
                             {
-                                fileName = saveFileDialog.FileName;
+                                fileName = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                             }
                             // The chosen path goes in as pXtraRptFileName and the suggested name
                             // as pDOSFileName.
