@@ -462,14 +462,14 @@ namespace BelmeRa.Report.Type.VoucharPrinting
                     {
                         // The chosen name is used as a folder path. It is created when absent and
                         // reused as is when present.
-                        if (!System.IO.Directory.Exists(objsave.FileName))
+                        if (!System.IO.Directory.Exists(objsave.FileName) && !System.IO.File.Exists(objsave.FileName))
                         {
                             DirectoryInfo di = System.IO.Directory.CreateDirectory(objsave.FileName);
                             FilePath = objsave.FileName;
                         }
                         else
                         {
-                            FilePath = objsave.FileName; 
+                            FilePath = System.IO.File.Exists(objsave.FileName) ? Path.GetDirectoryName(objsave.FileName) : objsave.FileName; 
                         }
                         CreateReport(_chequeDepositListSC, FilePath, date_Time);
                         // The method returns here once the report is built. A cancelled dialog
