@@ -37,8 +37,8 @@ namespace BelmeRa.MISReports
             serviceClient.GetClientOpenCloseCompleted += new EventHandler<GetClientOpenCloseCompletedEventArgs>(_MISReportSrvClient_GetClientOpenCloseCompleted);
             serviceClient.GetCLOpenCloseCompleted += new EventHandler<GetCLOpenCloseCompletedEventArgs>(_MISReportSrvClient_GetCLOpenCloseCompleted);
 
-            // Refresh and Excel stay disabled until a non-empty result is assigned.
-            opsRefreshClose.SetEnable(ButtonType.Refresh, false);
+            // Excel stays disabled until a non-empty result is assigned.
+            opsRefreshClose.SetEnable(ButtonType.Refresh, true);
             opsRefreshClose.SetEnable(ButtonType.Excel, false);
 
             // Default range runs from the company start date to the current time.
@@ -66,7 +66,7 @@ namespace BelmeRa.MISReports
             CurrWindowType = vWindowType;
 
             _ClientStatusOpenCloseParam = vClientStatusOpenCloseParam;
-            opsRefreshClose.SetEnable(ButtonType.Refresh, false);
+            opsRefreshClose.SetEnable(ButtonType.Refresh, true);
             opsRefreshClose.SetEnable(ButtonType.Excel, false);
 
             GetGridColumns(CurrWindowType);
@@ -76,8 +76,8 @@ namespace BelmeRa.MISReports
         #region Properties
 
         /// <summary>
-        /// The grid's ItemsSource is the list store. Refresh and Excel are enabled only for a
-        /// non-empty list. Null and empty both disable them and clear the tooltip.
+        /// The grid's ItemsSource is the list store. Excel is enabled only for a non-empty list.
+        /// Null and empty both disable it and clear the tooltip; Refresh stays enabled.
         /// </summary>
         public System.Collections.IList _ClientStatusOpenCloseDatalist
         {
@@ -102,14 +102,14 @@ namespace BelmeRa.MISReports
                     else
                     {
                         ToolTipService.SetToolTip(dgvClientStatusOpenCloseScreen, string.Empty);
-                        opsRefreshClose.SetEnable(ButtonType.Refresh, false);
+                        opsRefreshClose.SetEnable(ButtonType.Refresh, true);
                         opsRefreshClose.SetEnable(ButtonType.Excel, false);
                     }
                 }
                 else
                 {
                     ToolTipService.SetToolTip(dgvClientStatusOpenCloseScreen, string.Empty);
-                    opsRefreshClose.SetEnable(ButtonType.Refresh, false);
+                    opsRefreshClose.SetEnable(ButtonType.Refresh, true);
                     opsRefreshClose.SetEnable(ButtonType.Excel, false);
                 }
             }
@@ -207,7 +207,7 @@ namespace BelmeRa.MISReports
             // its columns for this window type before the next search.
             _ClientStatusOpenCloseDatalist = null;
             GetGridColumns(CurrWindowType);
-            opsRefreshClose.SetEnable(ButtonType.Refresh, false);
+            opsRefreshClose.SetEnable(ButtonType.Refresh, true);
             opsRefreshClose.SetEnable(ButtonType.Excel, false);
             if (Company.IsMultiDP)
             {
@@ -405,8 +405,7 @@ namespace BelmeRa.MISReports
         #region Service Methods
 
         /// <summary>
-        /// On a service error, the message is shown and the grid is emptied, which disables Refresh
-        /// and Excel.
+        /// On a service error, the message is shown and the grid is emptied, which disables Excel.
         /// </summary>
         private void _MISReportSrvClient_GetClientOpenCloseCompleted(object sender, GetClientOpenCloseCompletedEventArgs e)
         {
@@ -424,7 +423,7 @@ namespace BelmeRa.MISReports
             ListContainer _rtnBMTurnoverContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
 
             // A missing or empty first list shows a message, and the grid is cleared only after
-            // the message is dismissed. That clearing also disables Refresh and Excel.
+            // the message is dismissed. That clearing also disables Excel.
             if (_rtnBMTurnoverContainer.GetSourceOfType<List<ClientStatusOpenCloseSC>>(0) == null || _rtnBMTurnoverContainer.GetSourceOfType<List<ClientStatusOpenCloseSC>>(0).Count == 0)
             {
                 this.ShowInformation(BelmeRa.Resources.Messages.NO_RECORD_FOUND, () =>
@@ -465,7 +464,7 @@ namespace BelmeRa.MISReports
             ListContainer _listContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
 
             // There is no "no record" message on this path. A null or empty list goes straight to
-            // the setter, which disables Refresh and Excel.
+            // the setter, which disables Excel.
             _ClientStatusOpenCloseDatalist = _listContainer.GetSourceOfType<List<ClientOpenCloseSC>>(0);
 
             // The type-wise view hides the same columns as GetGridColumns, because the regenerated
