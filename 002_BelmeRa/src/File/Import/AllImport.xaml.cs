@@ -405,7 +405,6 @@ namespace BelmeRa.File.Import
                         else
                         {
                             UploadHelper.UploadSignFile(strFileName, UploadedFileName, A.GetString(A.K.ALLIMPORT_FILE_IMPORTEDFILES));
-                            SignFileUploadCall();
                         }
                     }
                     else
@@ -417,20 +416,14 @@ namespace BelmeRa.File.Import
                 {
                     if (Convert.ToBoolean(ApplicationSettings.AppSettings[ApplicationSettingConstants.IS_CONNECTION_SECURED]) == true)
                     {
-                        // For these four DP IDs only the upload runs, and the import follows from
-                        // its completion. Any other DP on a secured connection also gets an
-                        // immediate import call.
+                        // Only the upload runs here, and the import follows from its completion.
                         if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                         {
                             UploadHelper.UploadFile(strFileName, UploadedFileName);
                         }
                         else
                         {
-                            // Besides the upload, whose completion leads to StartCall, the import
-                            // is also requested at once here. That immediate result is handled by
-                            // File_ImportDataCompleted, because only StartCall swaps handlers.
                             UploadHelper.UploadFile(strFileName, UploadedFileName);
-                            SignFileUploadCall();
                         }
                     }
                     else
