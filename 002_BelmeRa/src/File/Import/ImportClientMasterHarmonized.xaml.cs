@@ -347,7 +347,7 @@ namespace BelmeRa.File.Import
                 // throws FormatException.
                 if (Convert.ToBoolean(ApplicationSettings.AppSettings["UploadFileToServer"]))
                 {
-                    // For these DP ids the import starts only after the upload completes, through
+                    // The import starts only after the upload completes, through
                     // ImportHelper_UploadCompleted.
                     if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                     {
@@ -355,10 +355,7 @@ namespace BelmeRa.File.Import
                         return;
                     }
 
-                    // For other DP ids ProcessImport starts an import right after the upload
-                    // begins. UploadCompleted then still calls Process when the upload succeeds.
                     mImportHelper.UploadFile(filename, mImportFileName);
-                    ProcessImport();
                 }
                 else
                     mImportHelper.UploadFile(filename, mImportFileName);
