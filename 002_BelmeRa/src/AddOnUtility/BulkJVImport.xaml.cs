@@ -376,7 +376,7 @@ namespace BelmeRa.AddOnUtility
                 if (Convert.ToBoolean(ApplicationSettings.AppSettings["UPLOAD_DIRECT_FILE"]))
                 {
                     // C# has no octal literals, so 056600 and 013300 are plain decimal 56600 and
-                    // 13300. For these DPs only the upload is started here. The import request is
+                    // 13300. Only the upload is started here. The import request is
                     // sent from UploadBar_TotalUploadCompleted.
                     if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 056600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 013300)
                     {
@@ -387,16 +387,6 @@ namespace BelmeRa.AddOnUtility
                     {
                         UploadBar.WebHandlerUri = ServiceFactory.GetWebHandlerUri("TemplateFileUploadUrl");
                         UploadBar.StartUpload("");
-                        if (mWindowType == WindowType.Bulk_Journal_Vouchers_Import)
-                        {
-                            IsLoading = true;
-                            mAccountsServiceClient.ImportJVFileAsync(BulkJVImportData.CJVSERIES, BulkJVImportData.CDOCUMENT, BulkJVImportData.CIMPORTFORMAT, GetContactGroupParam());
-                        }
-                        else if (mWindowType == WindowType.Bulk_Receipt_Payments_Import)
-                        {
-                            IsLoading = true;
-                            mAccountsServiceClient.ImportCashBankFileAsync(BulkJVImportData.CJVSERIES, GetContactGroupParam());
-                        }
                     }
                 }
                 else
