@@ -647,10 +647,8 @@ Application.Current.Resources["YellowRow"] as Style;
                 {
                     // The confirmation does not block. The Closed handler is attached before
                     // ShowConfirmation so that it is in place when the dialog result arrives.
-                    EventHandler LVClosedHandler = null;
-                    LVClosedHandler = delegate (object src, EventArgs e)
+                    MyMessageHelper.Closed += delegate (object src, EventArgs e)
                     {
-                        MyMessageHelper.Closed -= LVClosedHandler;
                         if (MyMessageHelper.DialogResult == true)
                         {
                             // This is a soft delete. The item stays in ItemsSource marked D, so
@@ -670,15 +668,12 @@ Application.Current.Resources["YellowRow"] as Style;
                             }
                         }
                     };
-                    MyMessageHelper.Closed += LVClosedHandler;
                     MyMessageHelper.ShowConfirmation("Do you want to DELETE?");
                 }
                 else if (LVCurrState == RowState.I || LVCurrState == null)
                 {
-                    EventHandler LVClosedHandler = null;
-                    LVClosedHandler = delegate (object src, EventArgs e)
+                    MyMessageHelper.Closed += delegate (object src, EventArgs e)
                     {
-                        MyMessageHelper.Closed -= LVClosedHandler;
 
                         if (MyMessageHelper.DialogResult == true)
                         {
@@ -701,7 +696,6 @@ Application.Current.Resources["YellowRow"] as Style;
                             }
                         }
                     };
-                    MyMessageHelper.Closed += LVClosedHandler;
                     MyMessageHelper.ShowConfirmation("Do you want to DELETE?");
                 }
             }
