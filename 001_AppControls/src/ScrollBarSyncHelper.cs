@@ -11,7 +11,6 @@ namespace AppControls
     /// </summary>
     public class ScrollBarSyncHelper
     {
-        private ScrollViewer ScrollViewer1;
         private readonly List<ScrollViewer> mScrollViewers = new List<ScrollViewer>();
         public ScrollBarSyncHelper(params object[] vObjectList)
         {
@@ -26,9 +25,8 @@ namespace AppControls
             ScrollViewer vScrollViewer1 = (sender as DependencyObject).FindControlByType<ScrollViewer>();
             if (vScrollViewer1 != null && !mScrollViewers.Contains(vScrollViewer1))
             {
-                ScrollViewer1 = vScrollViewer1;
                 mScrollViewers.Add(vScrollViewer1);
-                ScrollViewer1.ScrollChanged += ScrollViewer1_ScrollChanged;
+                vScrollViewer1.ScrollChanged += ScrollViewer1_ScrollChanged;
             }
         }
 
