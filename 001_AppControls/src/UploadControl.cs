@@ -199,12 +199,7 @@ namespace AppControls
 
                                 lcSftpUserId, lcSftpPassword, bytes, ThisfileName);
                             }
-                            Items.Remove(ItemInfo);
-                            if (FileUploadCompleted != null)
-                                FileUploadCompleted(this, new UploadItemEventArgs(ItemInfo));
-                            if ((Items.Count == 0) && TotalUploadCompleted != null)
-                                TotalUploadCompleted(this, EventArgs.Empty);
-                            ItemInfo.Dispose();
+                            CompleteItem(ItemInfo);
                        
                             
                     }
@@ -853,6 +848,23 @@ namespace AppControls
             }
         }
 
+        /// <summary>
+        /// Drops a finished item and raises FileUploadCompleted for it, then TotalUploadCompleted
+        /// once no item is left.
+        /// </summary>
+        private void CompleteItem(ItemInfo vItemInfo)
+        {
+            Items.Remove(vItemInfo);
+            if (FileUploadCompleted != null)
+                FileUploadCompleted(this, new UploadItemEventArgs(vItemInfo));
+            if ((Items.Count == 0))
+            {
+                if (TotalUploadCompleted != null)
+                    TotalUploadCompleted(this, EventArgs.Empty);
+            }
+            vItemInfo.Dispose();
+        }
+
         private void WebClient_UploadDataCompleted(object sender, UploadDataCompletedEventArgs e)
         {
             WebClient wc = sender as WebClient;
@@ -895,15 +907,7 @@ namespace AppControls
                     return;
                 }
             }
-            Items.Remove(currItemInfo);
-            if (FileUploadCompleted != null)
-                FileUploadCompleted(this, new UploadItemEventArgs(currItemInfo));
-            if ((Items.Count == 0))
-            {
-                if (TotalUploadCompleted != null)
-                    TotalUploadCompleted(this, EventArgs.Empty);
-            }
-            currItemInfo.Dispose();
+            CompleteItem(currItemInfo);
 
             using (wc)
             {
@@ -940,15 +944,7 @@ namespace AppControls
                 }
                 return;
             }
-            Items.Remove(currItemInfo);
-            if (FileUploadCompleted != null)
-                FileUploadCompleted(this, new UploadItemEventArgs(currItemInfo));
-            if ((Items.Count == 0))
-            {
-                if (TotalUploadCompleted != null)
-                    TotalUploadCompleted(this, EventArgs.Empty);
-            }
-            currItemInfo.Dispose();
+            CompleteItem(currItemInfo);
             using (wc)
             {
                 wc.UploadProgressChanged -= new UploadProgressChangedEventHandler(WebClient_UploadProgressChanged);
