@@ -212,7 +212,7 @@ namespace AppControls
                                             // read for the grouping column's value to use as the
                                             // caption.
                                             getCellValue(datarow2, gridColumns[rData].FieldName, out mGroupValue, currentDataRow, out currentDataRow, out mDataType);
-                                            mGroupValue = mGroupValue.ToString().Replace("&", "&amp;");
+                                            mGroupValue = XmlText(mGroupValue);
                                             int subtotalnotFound = 0;
                                             bool subtotalNofoundAtLast = false;
                                             if (CurrGridControl.GroupSummary.Count > 0)
