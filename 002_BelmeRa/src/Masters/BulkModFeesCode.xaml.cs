@@ -644,7 +644,6 @@ namespace BelmeRa.Masters
         }
         private bool IsValid()
         {
-            base.ShowInformation("Validation");
             // Minimum and maximum go together. When either flag is "4407", the other must not be
             // "10297". Only these exact IDs are compared, so a blank flag on the other side
             // passes. For example, minimum "4407" with maximum "10297" fails, but minimum "4407"
