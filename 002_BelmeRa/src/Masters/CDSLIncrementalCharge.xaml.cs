@@ -178,7 +178,7 @@ namespace BelmeRa.Masters
             // One log file per output dir per day: the date in dd_MM_yyyy is part of the file
             // name. FileMode.Append creates the file when it is missing, and FileShare.ReadWrite
             // lets other writers keep it open.
-            string LogFile = AppDomain.CurrentDomain.BaseDirectory + @"\IncrementalChargeLog_" + aOutputDir + string.Format("{0:dd_MM_yyyy}", DateTime.Today) + ".tmp";
+            string LogFile = AppDomain.CurrentDomain.BaseDirectory + @"\IncrementalChargeLog_" + string.Join("_", aOutputDir.Split(Path.GetInvalidFileNameChars())) + string.Format("{0:dd_MM_yyyy}", DateTime.Today) + ".tmp";
             using (StreamWriter SW = new StreamWriter(System.IO.File.Open(LogFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
                 SW.WriteLine(Header);
