@@ -148,7 +148,10 @@ namespace BelmeRa.Masters
                 {                   
                     // The record created in OnAdd becomes a grid row only once the service has
                     // accepted it.
+                    if (CMIDList == null)
+                        CMIDList = new List<CMAccountMasterSC>();
                     CMIDList.Add(CMAccountMasterData);
+                    this.dgvCMList.RefreshData();
                     this.dgvCMList.CurrentItem = CMAccountMasterData;
                 }
                 else if (OperationMode == ViewOperationModes.Delete)
@@ -156,6 +159,7 @@ namespace BelmeRa.Masters
                     // After removal, focus the first remaining row; if none is left, clear the
                     // form so no deleted record stays bound.
                     bool _Flag=this.CMIDList.Remove(CMAccountMasterData);
+                    this.dgvCMList.RefreshData();
                     if (this.dgvCMList.VisibleRowCount > 0)
                         this.cmtvCMList.FocusedRowHandle = 0;
                     else
