@@ -169,8 +169,8 @@ namespace BelmeRa.Masters
                 MyMessageHelperEx.ShowServiceError((BaseControl)this, e.Error, null);
         }
         /// <summary>
-        /// Unlike most handlers here, this one also fills the pledge subtype combo, so it reads two
-        /// slots from the same reply.
+        /// Unlike most handlers here, this one also fills the pledge subtype combo, binding it to the
+        /// same slot the field is read from.
         /// </summary>
         void _MastersSrvClient_GetpledgeSubtypeMasterCompleted(object sender, MastersRef.GetpledgeSubtypeMasterCompletedEventArgs e)
         {
@@ -181,11 +181,10 @@ namespace BelmeRa.Masters
                 // This uses a plain 'as' cast rather than GetSourceOfType. If slot 0 holds some
                 // other type, the field becomes null without an exception.
                 _CboPledgeTypeMasterList2 = (com[0] as List<pledgeSubtypeMasterSC>);
-                // Slot 1 is bound to the combo, not slot 0, so the reply must carry at least two
-                // entries. The combo therefore shows data separate from the list kept in the
+                // Slot 0 is bound to the combo, so the combo shows the same list kept in the
                 // field. Touching the control here assumes the completion runs on the UI thread.
                 // The event-based WCF client arranges that when the call was started there.
-                cmbpledgesubtype.ItemsSource = com[1];
+                cmbpledgesubtype.ItemsSource = com[0];
                 // This is set after ItemsSource so that index 0 points into the newly bound items,
                 // making the first entry the default choice.
                 cmbpledgesubtype.SelectedIndex = 0;
