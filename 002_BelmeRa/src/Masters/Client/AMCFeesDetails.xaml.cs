@@ -69,13 +69,13 @@ namespace BelmeRa.Masters.Client
             {
                 if (e.RowState == U)
                 {
-                    // The last visible row is treated as the latest period, so sorting or
-                    // filtering the grid changes which row supplies the start date.
-                    int rowHandle = ClientAMCFeesGrid.VisibleRowCount - 1;
+                    // The period with the latest To Date in the underlying collection supplies the
+                    // start date, whatever the grid's sort or filter.
+                    int rowHandle = ClientAMCFees == null ? -1 : ClientAMCFees.Count - 1;
 
                     if (rowHandle >= 0)
                     {
-                        CLIENTAMCFEESSC cf = ClientAMCFeesGrid.GetRow(ClientAMCFeesGrid.VisibleRowCount - 1) as CLIENTAMCFEESSC;
+                        CLIENTAMCFEESSC cf = GetLatestPeriod(e.NewItem);
                         if (cf != null)
                         {
                             // If the latest period already ends on the system date, there is no
@@ -88,6 +88,7 @@ namespace BelmeRa.Masters.Client
                             }
                         }
 
+                        if (cf == null) return;
                         CLIENTAMCFEESSC nItem = (CLIENTAMCFEESSC)e.NewItem;
                         // The new period starts the day after the last row's To Date and ends on
                         // the system date. For example, a last To Date of 31 March gives 1 April
@@ -97,6 +98,18 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             }
+        }
+
+        private CLIENTAMCFEESSC GetLatestPeriod(object newItem)
+        {
+            CLIENTAMCFEESSC latest = null;
+            if (ClientAMCFees == null) return null;
+            foreach (CLIENTAMCFEESSC item in ClientAMCFees)
+            {
+                if (item != null && !ReferenceEquals(item, newItem) && (latest == null || item.DTODATE > latest.DTODATE))
+                    latest = item;
+            }
+            return latest;
         }
 
         private void DgvAMCFeesView_ValidateRow(object sender, GridRowValidationEventArgs e)
