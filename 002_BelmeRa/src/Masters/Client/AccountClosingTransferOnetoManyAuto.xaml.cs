@@ -94,11 +94,11 @@ namespace BelmeRa.Masters.Client
                 {
                     if (type == WindowType.AccountClosingTRFOnetoManyAuto)
                     {
-                        ShowSearchControls(_NSDLDetailsCollection, "NSDL DP Details");
+                        ShowSearchControls(list, "NSDL DP Details");
                     }
                     else
                     {
-                        ShowSearchControls(_NSDLDetailsCollection, "NSDL DP Details");
+                        ShowSearchControls(list, "NSDL DP Details");
                     }
 
                     return;
