@@ -249,6 +249,7 @@ namespace BelmeRa.Masters.Client
                     // The fields are filled after the row is already in the grid, so RefreshData
                     // is needed to show them.
                     existingRow.CISINCODE = currentRow.CISINCODE;
+                    existingRow.CHOLDINGTYPE = currentRow.CHOLDTYPECODE;
                     existingRow.CISINSHORTNAME = currentRow.CISINSHORTNAME;
                     existingRow.CHOLDINGTYPEDESCRIPTION = currentRow.CHOLDINGTYPEDESCRIPTION;
                     existingRow.NQUANTITY = quantity;
