@@ -111,7 +111,7 @@ namespace BelmeRa.Masters.Client
 					else
 					{
 						double CurrentISINClosingRate = HoldingList.Where(val => val.CISINCODE == (e.Row as AcClsISINDetails).CISINCODE && val.CHOLDINGTYPEDESCRIPTION == (e.Row as AcClsISINDetails).CHOLDINGTYPEDESCRIPTION).FirstOrDefault().NCLOSINGRATE;
-						double CurrentQty = Convert.ToDouble(e.Value);
+						double CurrentQty = string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) ? 0 : Convert.ToDouble(e.Value);
 						double TotalEntryQty = InstructionISIN.Where(val => val.CISINCODE == (e.Row as AcClsISINDetails).CISINCODE && val.CHOLDINGTYPEDESCRIPTION == (e.Row as AcClsISINDetails).CHOLDINGTYPEDESCRIPTION).Sum(val => val.NENTRYQUANTITY);
 						double TotalHoldingQty = HoldingList.Where(value => value.CISINCODE == (e.Row as AcClsISINDetails).CISINCODE && value.CHOLDINGTYPEDESCRIPTION == (e.Row as AcClsISINDetails).CHOLDINGTYPEDESCRIPTION).Sum(value => value.NCLOSINGQTY);
 						// Row validation is restored only while some of the holding is still
@@ -191,7 +191,7 @@ namespace BelmeRa.Masters.Client
 			{
 				// When the receiving BO is re-entered unchanged, no change event follows, so
 				// validation is reattached here.
-				if (e.OldValue == e.Value)
+				if (object.Equals(e.OldValue, e.Value))
 				{
 					lastSelectedItem = (BelmeRa.Model.Masters.Client.AcClsISINDetails)dgvIsin.CurrentItem;
 					dgvIsinView.ValidateRow += new GridRowValidationEventHandler(DgvIsinView_ValidateRow);
