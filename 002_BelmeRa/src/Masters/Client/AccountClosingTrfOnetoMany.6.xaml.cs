@@ -50,11 +50,11 @@ namespace BelmeRa.Masters.Client
 
                         if (Row.NPENDQUANTITY == 0)
                         {
-                            // This works out to the instructed total for the row's ISIN and
-                            // holding type. With 100 held and 60 instructed it gives 100 − 40 =
-                            // 60. It is filled only while pending is zero, so an existing value is
+                            // This works out to the unallocated remainder for the row's ISIN and
+                            // holding type. With 100 held and 60 instructed it gives 40.
+                            // It is filled only while pending is zero, so an existing value is
                             // kept.
-                            Row.NPENDQUANTITY = HoldingTotalQTY - (HoldingTotalQTY - InstructionedTotalQTY);
+                            Row.NPENDQUANTITY = HoldingTotalQTY - InstructionedTotalQTY;
                         }
                     }
                 }
@@ -213,10 +213,12 @@ namespace BelmeRa.Masters.Client
                 double InstructionedTotalQTY = InstructionISIN.Where(i => i.CISINCODE == CurrentRow.CISINCODE && i.CHOLDINGTYPEDESCRIPTION == CurrentRow.CHOLDINGTYPEDESCRIPTION).Sum(y => y.NQUANTITY);
                 double HoldingTotalQTY = HoldingList.Where(i => i.CISINCODE == CurrentRow.CISINCODE && i.CHOLDINGTYPEDESCRIPTION == CurrentRow.CHOLDINGTYPEDESCRIPTION).Sum(y => y.NQUANTITY);
 
-                // When more is instructed than held, this only warns; no remainder row is added.
+                // When more is instructed than held, this warns and rejects the row; no remainder row is added.
                 if (InstructionedTotalQTY > HoldingTotalQTY)
                 {
                     ShowInformation("Instructed QTY Crossed Available Holding QTY, Please check...&&Reload");
+                    e.IsValid = false;
+                    e.ErrorContent = null;
                     return;
                 }
                 else if (InstructionedTotalQTY < HoldingTotalQTY)
