@@ -279,10 +279,9 @@ namespace BelmeRa.Masters.Client
 
 		private bool SaveAccountData()
 		{
-			isValidForm = true;
+			isValidForm = this.Validation_ControlClickSave();
 			if (isValidForm)
 			{
-				this.Validation_ControlClickSave();
 				this.AccountData.CFILENAME = this.GetAllBoMessages();
 				this.IsLoading = true;
 				this._MastersSrvClient.SaveAcClosingTrnsfOneToOneAsync(this.AccountData, this.operations.GetCurrentFormState(), null);
