@@ -141,7 +141,7 @@ namespace BelmeRa.Masters.Client
                     {
                         var closingrate = HoldingList.Where(a => a.CISINCODE == (e.Row as Model.Masters.Client.AcClsISINDetails).CISINCODE).FirstOrDefault().NCLOSINGRATE;
 
-                        var enteredvalue = Convert.ToDouble(e.Value);
+                        var enteredvalue = string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) ? 0 : Convert.ToDouble(e.Value);
 
                         var sumISINqty = InstructionISIN.Where(a => a.CISINCODE == (e.Row as Model.Masters.Client.AcClsISINDetails).CISINCODE).Sum(a => a.NPENDQUANTITY);
 
@@ -251,9 +251,9 @@ namespace BelmeRa.Masters.Client
                         // Filled only when the row has no pending quantity yet.
                         if (cairCClsISINDetails.NPENDQUANTITY == 0)
                         {
-                            // This reduces to sumISINqty. Example: holding 100, allocated 40 gives
-                            // 100 − 60 = 40.
-                            cairCClsISINDetails.NPENDQUANTITY = sumHoldingqty - (sumHoldingqty - sumISINqty);
+                            // Pending is holding minus the allocated total. Example: holding 100,
+                            // allocated 40 gives 60.
+                            cairCClsISINDetails.NPENDQUANTITY = sumHoldingqty - sumISINqty;
                         }
                     }
                 }
