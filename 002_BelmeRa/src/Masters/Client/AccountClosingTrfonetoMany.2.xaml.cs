@@ -36,7 +36,7 @@ namespace BelmeRa.Masters.Client
             if (!MyValidationHelper.IsValid(this))
                 return false;
             // With no holdings selected, only MAF and MTF closures may continue.
-            if (HoldingList == null)
+            if (HoldingList == null || HoldingList.Count == 0)
             {
                 if (AccountData.CCLOSURETYPE != ClosureTypes.MAF && AccountData.CCLOSURETYPE != ClosureTypes.MTF)
                 {
