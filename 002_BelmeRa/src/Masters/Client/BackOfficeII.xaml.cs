@@ -257,7 +257,7 @@ namespace BelmeRa.Masters.Client
             if (Data == null || Data.CUSERDEFINED5 == null) return;
             // Nothing is written unless Data and its CUSERDEFINED5 are set and the first code is
             // exactly one character after trimming.
-            if (PanVerifyCode1.ToString().Trim().Length != 1) return;
+            if (PanVerifyCode1 == null || PanVerifyCode1.ToString().Trim().Length != 1) return;
 
             // Only N, D, P or F is kept for the first position. Anything else becomes "D".
             if (PanVerifyCode1.ToString().Contains("N") || PanVerifyCode1.ToString().Contains("D") || PanVerifyCode1.ToString().Contains("P") || PanVerifyCode1.ToString().Contains("F"))
@@ -442,6 +442,7 @@ namespace BelmeRa.Masters.Client
             // The first click fetches the exemption list asynchronously and opens the panel when
             // it arrives. Later clicks reuse the cached list.
             GetAllItemPANEXEMPT(e.Value);
+            CurrParent.SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
             CurrParent.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
         }
 
@@ -469,11 +470,13 @@ namespace BelmeRa.Masters.Client
 
         private void SearchPane_RowSearchedClicked(object sender, RowSearchedArgs e)
         {
+            CurrParent.SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
             // A pick only changes the record in Add or Edit state. In any other state it is
             // ignored.
             if (CurrParent.GetCRUDControl().CurrFormState == FormStates.AddingNew || CurrParent.GetCRUDControl().CurrFormState == FormStates.UpdatingPrevious)
             {
-                PANEXEMPTSC _PANEXEMPTSC = (PANEXEMPTSC)e.GridSelectedItem;
+                PANEXEMPTSC _PANEXEMPTSC = e.GridSelectedItem as PANEXEMPTSC;
+                if (_PANEXEMPTSC == null) return;
                 this.Data.CPANEXEMPTCODE = _PANEXEMPTSC.CEXEMPTIONCODE;
             }
         }
@@ -626,6 +629,7 @@ namespace BelmeRa.Masters.Client
 
         private void colGross_Validate(object sender, GridCellValidationEventArgs e)
         {
+            colGross.Validate -= new DevExpress.Xpf.Grid.GridCellValidationEventHandler(colGross_Validate);
             colGross.Validate += new DevExpress.Xpf.Grid.GridCellValidationEventHandler(colGross_Validate);
         }
 
