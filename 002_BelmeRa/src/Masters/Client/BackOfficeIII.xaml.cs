@@ -155,6 +155,8 @@ namespace BelmeRa.Masters.Client
             }
             // After this the named controls are null, so any handler still reaching them would
             // throw. Loaded is detached below, so showing the control again creates no new proxy.
+            if (CurrParent != null && CurrParent.SearchPanel != null)
+                CurrParent.SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
             BOAutorisedSignatory = null;
             Data = null;
             PinList = null;
@@ -200,6 +202,8 @@ namespace BelmeRa.Masters.Client
 
         private void Helpers_GetCountryListCompleted(object sender, GetCountryListCompletedEventArgs e)
         {
+            if (_Helpers == null)
+                return;
             // Detach one subscription on every completion, errors included, to pair with the one
             // attached when the request was made.
             _Helpers.GetCountryListCompleted -= Helpers_GetCountryListCompleted;
@@ -267,6 +271,8 @@ namespace BelmeRa.Masters.Client
         }
         private void Helpers_GetPinCodelistCompleted(object sender, GetPinCodelistCompletedEventArgs e)
         {
+            if (_Helpers == null)
+                return;
             _Helpers.GetPinCodelistCompleted -= Helpers_GetPinCodelistCompleted;
             PinList = null;
             if (e.Error != null)
@@ -298,7 +304,7 @@ namespace BelmeRa.Masters.Client
                     // Otherwise the pincode is cleared and the user is sent to search.
                     if (string.IsNullOrWhiteSpace(_PinCodelist.FirstOrDefault().CSTATECODEINBO))
                     {
-                        CurrParent.ShowInformation("State name not found in Backoffice master for State " + _PinCodelist.FirstOrDefault().CSTATENAMEINBO.Trim() + ", kindly use 'Search & Refine' to fill state name.");
+                        CurrParent.ShowInformation("State name not found in Backoffice master for State " + _PinCodelist.FirstOrDefault().CSTATENAMEINBO?.Trim() + ", kindly use 'Search & Refine' to fill state name.");
                         Data.CPCLIENTPINCODE = "";
                         return;
                     }
@@ -428,6 +434,7 @@ namespace BelmeRa.Masters.Client
             _Helpers = ServiceFactory.GetHelpersSrvClient();
             _Helpers.GetCountryListCompleted += Helpers_GetCountryListCompleted;
             _Helpers.GetPinCodelistCompleted += Helpers_GetPinCodelistCompleted;
+            CurrParent.SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
             CurrParent.SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
         }
 
@@ -482,7 +489,7 @@ namespace BelmeRa.Masters.Client
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
-                        if ((this.Data.CPCLIENTCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
+                        if (Convert.ToString(e.Value).Trim().ToUpper() == "INDIA")
                         {
                             txtPerCity.IsEnabled = true;
                             txtPerState.IsEnabled = true;
@@ -496,7 +503,7 @@ namespace BelmeRa.Masters.Client
                         }
                         // For India the pincode becomes required; for any other country it is
                         // optional.
-                        if ((this.Data.CPCLIENTCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
+                        if (Convert.ToString(e.Value).Trim().ToUpper() == "INDIA")
                             MyControlManager.SetIsRequired(txtPerPincode, true);
                         else
                             MyControlManager.SetIsRequired(txtPerPincode, false);
@@ -508,7 +515,7 @@ namespace BelmeRa.Masters.Client
                         // the value for now. The completion handler later replaces it with the
                         // service's name or clears it.
                         _Helpers.GetCountryListCompleted += Helpers_GetCountryListCompleted;
-                        _Helpers.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CPCLIENTCOUNTRY, true);
+                        _Helpers.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                         return;
@@ -559,7 +566,7 @@ namespace BelmeRa.Masters.Client
                             {
                                 if (string.IsNullOrWhiteSpace(PinList1.FirstOrDefault().CSTATECODEINBO))
                                 {
-                                    e.ErrorContent = "State name not found in Backoffice master for State " + PinList1.FirstOrDefault().CSTATENAMEINBO.Trim() + ", kindly use 'Search & Refine' to fill state name.";
+                                    e.ErrorContent = "State name not found in Backoffice master for State " + PinList1.FirstOrDefault().CSTATENAMEINBO?.Trim() + ", kindly use 'Search & Refine' to fill state name.";
                                     e.IsValid = false;
                                     return;
                                 }
@@ -578,7 +585,7 @@ namespace BelmeRa.Masters.Client
                             // This is the same provisional accept as for country. The completion
                             // handler fills state and city or clears the pincode.
                             _Helpers.GetPinCodelistCompleted += Helpers_GetPinCodelistCompleted;
-                            _Helpers.GetPinCodelistAsync(this.Data.CPCLIENTPINCODE, true);
+                            _Helpers.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                             return;
