@@ -501,9 +501,14 @@ namespace BelmeRa.Masters.Client
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    // Convert.ToInt64 throws FormatException when the cell holds anything but an
-                    // integer, so the client column must receive digits only.
-                    long ClienId = Convert.ToInt64(DgvCertDetails.GetCellValue(e.RowHandle, "CCLIENTBOID"));
+                    // A value that is not an integer is reported as an invalid client id and no
+                    // lookup is made.
+                    long ClienId;
+                    if (!long.TryParse(Convert.ToString(DgvCertDetails.GetCellValue(e.RowHandle, "CCLIENTBOID")), out ClienId))
+                    {
+                        base.ShowInformation("Invalid client Id");
+                        return;
+                    }
                     var boid = AppHelpers.ConvertToBOID(ClienId, cmbDpName.SelectedCompany);
                     // The number is replaced by the full BOID for the selected company without
                     // re-entering this handler. The lookup then runs on the plain number.
