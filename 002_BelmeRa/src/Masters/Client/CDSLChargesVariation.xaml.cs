@@ -289,6 +289,8 @@ namespace BelmeRa.Masters.Client
                         this._CDSLChargesVariationSC.CFROMCLIENTID = null;
                         this._CDSLChargesVariationSC.CTOCLIENTNAME = null;
                         this._CDSLChargesVariationSC.CTOCLIENTID = null;
+
+                        this.IsAllowEditing();
                     }
                     else
                     {
@@ -778,6 +780,7 @@ namespace BelmeRa.Masters.Client
 
                             if (this.CheckForUdsClients(strBOID))
                             {
+                                this.IsLoading = false;
                                 return;
                             }
 
@@ -893,7 +896,7 @@ namespace BelmeRa.Masters.Client
 
                         foreach (SelectedClientSC item in this.UDSCollection)
                         {
-                            (SearchPanel.DgvSearch.ItemsSource as ObservableCollection<SelectedClientSC>).Where(c => c.cClientBoId == item.cClientBoId && c.nFirmnumber == item.nFirmnumber).FirstOrDefault().Metadata = true;
+                            (SearchPanel.DgvSearch.ItemsSource as ObservableCollection<SelectedClientSC>).Where(c => c.cClientBoId == item.cClientBoId && c.nFirmnumber == item.nFirmnumber).ToList().ForEach(c => c.Metadata = true);
                         }
                     }
                 }
