@@ -125,12 +125,11 @@ namespace BelmeRa.Masters.Client
 
 			oClientParamSC.iCImportFileName2 = oFeesMainCodeSCCSVString;
 
-			foreach (var item in oRemissierSC)
+			// Summary 3 lists the individual names of every remissier, built the same way.
+			oFeesMainCodeSCCSVString = string.Empty;
+			if (oRemissierSC != null)
 			{
-				if (item.RemissierIndividual != null)
-					oFeesMainCodeSCCSVString = item.RemissierIndividual.CSV(_ => _.CREMISSIERINDIVNAME);
-
-
+				oFeesMainCodeSCCSVString = oRemissierSC.Where(_ => _.RemissierIndividual != null).SelectMany(_ => _.RemissierIndividual).ToList().CSV(_ => _.CREMISSIERINDIVNAME);
 			}
 			// Whitespace-only text is stored as empty, so summary 3 holds either names or nothing.
 			oFeesMainCodeSCCSVString = string.IsNullOrWhiteSpace(oFeesMainCodeSCCSVString) ? string.Empty : oFeesMainCodeSCCSVString;
