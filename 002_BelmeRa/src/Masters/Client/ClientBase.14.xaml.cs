@@ -82,6 +82,7 @@ namespace BelmeRa.Masters.Client
                                             // A duplicate reference is cleared so it cannot remain
                                             // on the record being added.
                                             Data.CDPINTERNALREFERENCENO = null;
+                                            e.IsValid = false;
                                             return;
                                         }
                                     }
