@@ -59,9 +59,11 @@ namespace BelmeRa.Masters.Client
         {
             // A BOID search allows 16 characters.
             if (cabced224e1bc9afd2276110cb476609f != null)
+            {
                 MyControlManager.SetStringLength(cabced224e1bc9afd2276110cb476609f, "16");
 
-            cabced224e1bc9afd2276110cb476609f.Style = Application.Current.Resources["MyTextEditStyle"] as Style;
+                cabced224e1bc9afd2276110cb476609f.Style = Application.Current.Resources["MyTextEditStyle"] as Style;
+            }
         }
 
         private void OptByRefNo_Checked(object sender, RoutedEventArgs e)
@@ -69,10 +71,12 @@ namespace BelmeRa.Masters.Client
             // A reference number search allows 20 characters. The mask accepts only letters,
             // digits and spaces.
             if (cabced224e1bc9afd2276110cb476609f != null)
+            {
                 MyControlManager.SetStringLength(cabced224e1bc9afd2276110cb476609f, "20");
 
-            cabced224e1bc9afd2276110cb476609f.MaskType = MaskType.Custom;
-            cabced224e1bc9afd2276110cb476609f.Mask = @"^[a-zA-Z0-9 ]*";
+                cabced224e1bc9afd2276110cb476609f.MaskType = MaskType.Custom;
+                cabced224e1bc9afd2276110cb476609f.Mask = @"^[a-zA-Z0-9 ]*";
+            }
         }
 
 
