@@ -53,7 +53,7 @@ namespace BelmeRa.Masters.Client
 
             public int GetHashCode(SubStatusSC obj)
             {
-                return obj.CCUSTOMERSUBSTATUSCODE.GetHashCode();
+                return obj.CCUSTOMERPRODUCTNO.GetHashCode();
             }
         }
         #endregion
