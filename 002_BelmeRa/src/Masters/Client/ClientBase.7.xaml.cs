@@ -1171,6 +1171,13 @@ namespace BelmeRa.Masters.Client
                         mdlCLFGNOMINATION.Data10.CNMGUARDIANPANFORMASK = mdlCLFGNOMINATION.Data10.CNMGUARDIANPAN;
                     }
                 }
+                if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data11.CGUARDIANTELEPHONENO))
+                {
+                    if (mdlCLFGNOMINATION.Data11.CGUARDIANTELEPHONENO.Contains("********") == false)
+                    {
+                        mdlCLFGNOMINATION.Data11.CGUARDIANTELEPHONENOFORMASk = mdlCLFGNOMINATION.Data11.CGUARDIANTELEPHONENO;
+                    }
+                }
                 if (string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data11.CGUARDIANTELEPHONENO))    
                 {
                     if (!string.IsNullOrWhiteSpace(mdlCLFGNOMINATION.Data11.CGUARDIANTELEPHONENOFORMASk))
