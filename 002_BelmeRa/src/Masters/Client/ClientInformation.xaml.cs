@@ -569,6 +569,7 @@ namespace BelmeRa.Masters.Client
                 {
 
                     lastValidclientCode = "";
+                    lastValidBOID = "";
                     
                     ResetGrids();
                     txtBOID.Focus();
