@@ -125,7 +125,7 @@ namespace BelmeRa.Masters.Client
                                                           : "<Row ss:AutoFitHeight=\"0\" ss:StyleID=\"s26\">";
 
                                     dynamic mHoldValue = null;
-                                    expHeader.AppendLine("\t\t<Row>");
+                                    expHeader.AppendLine("\t\t" + rowstyle);
                                     foreach (ExcelColumnSettings item in _Dictonary[dt.TableName])
                                     {
                                         ExcelColumnSettings holditem = item;
@@ -133,13 +133,14 @@ namespace BelmeRa.Masters.Client
                                         {
                                             mHoldValue = null;
                                             string vDataType = "String";
-                                            getCellValue(i, holditem.FieldName, out mHoldValue, rowstyle, out rowstyle, out vDataType, dt);
-                                            // The inner string.Format runs first. It puts rowstyle
+                                            string cellstyle;
+                                            getCellValue(i, holditem.FieldName, out mHoldValue, string.Empty, out cellstyle, out vDataType, dt);
+                                            // The inner string.Format runs first. It puts the cell style
                                             // and the newline into {0} and {1}, and turns
                                             // {{0}}/{{1}} into the {0}/{1} slots AppendFormat then
-                                            // fills with the value and the data type. Ampersands
-                                            // are escaped, so "A&B" is written as "A&amp;B".
-                                            expHeader.AppendFormat(string.Format("\t\t\t\t<Cell{0}><Data ss:Type=\"{{1}}\">{{0}}</Data></Cell>{1}", rowstyle, Environment.NewLine), mHoldValue.ToString().Contains("&") ? mHoldValue.ToString().Replace("&", "&amp;") : mHoldValue, vDataType);
+                                            // fills with the value and the data type. Ampersands and
+                                            // angle brackets are escaped, so "A&B" is written as "A&amp;B".
+                                            expHeader.AppendFormat(string.Format("\t\t\t\t<Cell{0}><Data ss:Type=\"{{1}}\">{{0}}</Data></Cell>{1}", cellstyle, Environment.NewLine), mHoldValue.ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"), vDataType);
                                             // s62 is added per cell by getCellValue for numeric
                                             // values. Stripping it here keeps the next column from
                                             // inheriting the numeric style.
@@ -184,7 +185,7 @@ namespace BelmeRa.Masters.Client
 
         private string getWksheetFooter()
         {
-            return @"</Workbook>".Replace("&", "&#38;");
+            return ("\t\t</Table>" + Environment.NewLine + "\t</Worksheet>").Replace("&", "&#38;");
         }
 
         /// <summary>
@@ -276,9 +277,9 @@ namespace BelmeRa.Masters.Client
                     }
                     else if (((dt.Rows[index][Columnname].GetType() == typeof(Int32)) || (dt.Rows[index][Columnname].GetType() == typeof(Int32) || dt.Rows[index][Columnname].GetType() == typeof(Int64))))
                     {
-                        // Int32 and Int64 get thousands separators, so 1234567 becomes
-                        // "1,234,567". Separators follow the current culture.
-                        mHoldValue = string.Format("{0:#,##0}", dt.Rows[index][Columnname]);
+                        // Int32 and Int64 are written without separators, so 1234567 becomes
+                        // "1234567".
+                        mHoldValue = string.Format("{0:0}", dt.Rows[index][Columnname]);
                     }
                     else
                     {
