@@ -118,9 +118,9 @@ namespace BelmeRa.Masters.Client
             // nothing.
             if (columnName == "DrNickName" || columnName == "DrClientBOID" || columnName == "CrNickName" || columnName == "CrClientBOID" || columnName == "CIEnd")
             {
-                // A null or zero focused cell value returns without a dialog, because
-                // Convert.ToInt32 maps null to 0.
-                if (Convert.ToInt32(grd_SlipDetails.GetFocusedValue()) == 0) return;
+                // A null, empty or zero focused cell value returns without a dialog.
+                string focusedText = Convert.ToString(grd_SlipDetails.GetFocusedValue());
+                if (string.IsNullOrWhiteSpace(focusedText) || focusedText.Trim() == "0") return;
                 string TransType = string.Empty;
                 // "D" marks the debit side and "C" the credit side. CIEnd, the only other field
                 // that gets here, falls to the default and is sent as "I".
