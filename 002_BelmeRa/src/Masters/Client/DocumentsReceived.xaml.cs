@@ -390,7 +390,7 @@ namespace BelmeRa.Masters.Client
 
         private void CorrespondenceDetail(string optionName, DocumentsReceivedSC documentsReceivedSC, DocumentsReceivedSC correspondenceDetail = null)
         {
-            correspondenceDetail = new DocumentsReceivedSC();
+            correspondenceDetail = correspondenceDetail ?? new DocumentsReceivedSC();
             // A null optionName changes nothing. An unmatched name other than
             // PanTypeCode.Individual also changes nothing.
             if (optionName != null)
@@ -664,6 +664,8 @@ namespace BelmeRa.Masters.Client
             if (accHoldSearch)
             {
                 accHoldSearch = false;
+                _HelpersSrvClient.GetClientListCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
+                IsLoading = false;
                 return;
             }
             // Each GetClientList call adds this handler, so it is removed here to keep one
@@ -740,7 +742,7 @@ namespace BelmeRa.Masters.Client
             var ad = _listContainer[2] as List<DocumentsReceivedSC>;
             _CorresponceDetail = _listContainer[3] as DocumentsReceivedSC;
           
-            _DocumentsReceived = (dd != null ? dd[0] : new DocumentsReceivedSC());
+            _DocumentsReceived = (dd != null && dd.Count > 0 ? dd[0] : new DocumentsReceivedSC());
             // An empty account header means no client was found. The screen is reset, the tabs are
             // disabled and editing is blocked.
             if (ad == null || ad.Count == 0)
@@ -802,7 +804,7 @@ namespace BelmeRa.Masters.Client
             {
                 var parentControl = panel.Key;
                 if(panel.Value)
-                    parentControl.DataContext = dd[0];
+                    parentControl.DataContext = (dd != null && dd.Count > 0 ? dd[0] : new DocumentsReceivedSC());
             });
 
             IsLoading = false;
