@@ -69,9 +69,12 @@ namespace BelmeRa.Masters.Client
                    if (lstExtUnPledgeSC != null)
                    {
                        List<ExtUnPledgeSC> lstPledgeSetupApproveSC = lstExtUnPledgeSC.Where(x => x.NTRANSACTION == lnTransaction).ToList();
-                       // The unpledge grid is rebound only when this transaction has unpledge
-                       // rows.
+                       // The unpledge grid is rebound on every row change; an empty list clears it.
                        if(lstPledgeSetupApproveSC.Count>0)
+                       {
+                           dgvExtPledgeSetupApprove.ItemsSource = lstPledgeSetupApproveSC;
+                       }
+                       else
                        {
                            dgvExtPledgeSetupApprove.ItemsSource = lstPledgeSetupApproveSC;
                        }
