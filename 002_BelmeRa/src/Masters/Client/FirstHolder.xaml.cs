@@ -35,6 +35,7 @@ namespace BelmeRa.Masters.Client
         bool _Validate_TxtBankMICR;
         bool CountryListGet;
         bool PinListGet;
+        bool GroupCodeNotFound;
         bool IsPanEditable_IHPanNoSAndT;
 
         #endregion
@@ -967,6 +968,13 @@ namespace BelmeRa.Masters.Client
         }
         private void cTxtGroupCode_Validate(object sender, ValidationEventArgs e)
         {
+            if (GroupCodeNotFound)
+            {
+                GroupCodeNotFound = false;
+                e.IsValid = false;
+                e.ErrorContent = BelmeRaResource.Message_InvalidGroupCode;
+                return;
+            }
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
             {
                 if (e.UpdateSource == UpdateEditorSource.ValueChanging)
@@ -1024,11 +1032,10 @@ namespace BelmeRa.Masters.Client
                         }
                         e.IsValid = true;
                         e.ErrorContent = null;
-                        // The INDIA branch tests the bound CCLIENTCOUNTRY, not e.Value, so it
-                        // follows whatever the binding currently holds. Outside India, state and
+                        // The INDIA branch tests the value being validated. Outside India, state and
                         // district become editable and city and state are blanked. For India they
                         // are locked, because the pin code lookup fills them.
-                        if (this.Data.CCLIENTCOUNTRY.Trim().ToUpper() != "INDIA")
+                        if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                         {
                             // ISD codes are taken from the country only for a new record. In Edit
                             // the stored codes are kept when the country changes.
@@ -1055,7 +1062,7 @@ namespace BelmeRa.Masters.Client
                             cTxtCorrDistrict.IsEnabled = false;
                         }
                         // A correspondence pin code is required only for India.
-                        if (this.Data.CCLIENTCOUNTRY.Trim().ToUpper() == "INDIA")
+                        if (Convert.ToString(e.Value).Trim().ToUpper() == "INDIA")
                         {
                             MyControlManager.SetIsRequired(cTxtCorrPin, true);
                         }
@@ -1069,7 +1076,7 @@ namespace BelmeRa.Masters.Client
                     // accepted for now. Helpers_GetCountryListCompleted then normalises it or
                     // clears it.
                     _HelpersSrvClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
-                    _HelpersSrvClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CCLIENTCOUNTRY, true);
+                    _HelpersSrvClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                     e.IsValid = true;
                     e.ErrorContent = null;
                 }
@@ -1523,7 +1530,8 @@ namespace BelmeRa.Masters.Client
             }
             // The user state is the bool passed to GetBoGroupListAsync. True means the full list
             // for the search panel, which is also cached in CurrGroupCode. False means a check of
-            // one typed code, whose reply is not cached; an empty reply only re-runs validation.
+            // one typed code, whose reply is not cached; an empty reply marks the code invalid
+            // and re-runs validation.
             if ((bool)e.UserState)
             {
                 CurrGroupCode = Decompressor.DeSerialize<List<GroupCodeSC>>(e.Result);
@@ -1538,6 +1546,7 @@ namespace BelmeRa.Masters.Client
             }
             if (!MyExtendedMethods.HasRows(Decompressor.DeSerialize<List<GroupCodeSC>>(e.Result)))
             {
+                GroupCodeNotFound = true;
                 cTxtGroupCode.DoValidate();
             }
         }
