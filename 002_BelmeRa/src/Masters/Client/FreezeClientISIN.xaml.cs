@@ -155,7 +155,7 @@ namespace BelmeRa.Masters.Client
         private string GetCSVFileName()
         {
             // The GUID keeps names distinct even when two saves fall within the same second.
-            fileNamedata = $"{DateTime.Now}_{Guid.NewGuid()}.sftp";
+            fileNamedata = $"{DateTime.Now:yyyyMMddHHmmss}_{Guid.NewGuid()}.sftp";
             return fileNamedata;
         }
 
@@ -217,9 +217,8 @@ namespace BelmeRa.Masters.Client
             {
                 _FreezeClientISINSC = (FreezeClientISINSC)e.GridSelectedItem;
 
-                // Holdings are fetched only if none are loaded yet.
-                if (_FreezeClientBoHoldingDetailsSCList.Count == 0)
-                    GetClientPopupInfoFreeze(_FreezeClientISINSC);
+                // Holdings and detail rows are fetched for the selected record.
+                GetClientPopupInfoFreeze(_FreezeClientISINSC);
             }
         }
 
@@ -436,7 +435,7 @@ namespace BelmeRa.Masters.Client
                 {
                     if (_FreezeClientISINSCList.Count > 0)
                     {
-                        if (_FreezeClientISINSCList.Any(c => c.CCLIENTBOID == _FreezeClientISINSC.CCLIENTBOID && c.CFREEZEINTREFNO == _FreezeClientISINSC.CFREEZEINTREFNO))
+                        if (_FreezeClientISINSCList.Any(c => c.CCLIENTBOID == _FreezeClientISINSC.CCLIENTBOID && c.CFREEZEINTREFNO == Convert.ToString(e.Value)))
                         {
                             ShowInformation("Duplicate record found for Debit Account and Internal Ref No.");
                             // On a duplicate, the ref no and both grids are cleared so nothing
