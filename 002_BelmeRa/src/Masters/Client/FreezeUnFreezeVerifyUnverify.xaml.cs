@@ -172,7 +172,7 @@ namespace BelmeRa.Masters.Client
                     {
                         if (item.CFREEZEINTREFNO == _FreezeUnFreezeVerifyUnverifySC.CFREEZEINTREFNO)
                         {
-                            if (_FreezeUnFreezeVerifyUnverifySC.CMAKER.ToUpper() != User.Current.LoginName.ToUpper())
+                            if (item.CMAKER.ToUpper() != User.Current.LoginName.ToUpper())
                             {
                                 item.CVERIFY =
                                     ((bool)e.Value ? "TRUE" : "FALSE");
@@ -301,6 +301,7 @@ namespace BelmeRa.Masters.Client
                 }
                 // The second tile shows m_commandCount as text.
                 lblSubheadCount.Content = Convert.ToString(m_commandCount);
+                m_commandCount = 0;
                 ShowSavedSuccessfully(e.Result);
             }
 
