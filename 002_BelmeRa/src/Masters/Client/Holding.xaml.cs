@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
 using BelmeRa.MastersRef;
@@ -23,15 +24,15 @@ namespace BelmeRa.Masters.Client
             InitializeComponent();
         }
         /// <summary>
-        /// Dates are kept as dd/MM/yyyy text and parsed back with Convert.ToDateTime on print, so
-        /// the round trip relies on the current culture reading day before month.
+        /// Dates are kept as dd/MM/yyyy text and parsed back with that exact format on print, so
+        /// the round trip does not depend on the current culture.
         /// </summary>
         public void Setholdingdet(long vnfirmnumber, string vBoId, DateTime vHold, DateTime vMrkdate)
         {
             nFirmNumber = vnfirmnumber;
             vholdflag = vBoId;
-            vdate = vHold.ToString("dd/MM/yyyy");
-            vmrkdate = vMrkdate.ToString("dd/MM/yyyy");
+            vdate = vHold.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+            vmrkdate = vMrkdate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
         }
         
         #endregion
@@ -44,7 +45,7 @@ namespace BelmeRa.Masters.Client
         private void BtnPrint_Click(object sender, RoutedEventArgs e)
         {
             CurrentParent.IsLoading = true;
-            Report.Type.Holding.MainHolding objHolding = new Report.Type.Holding.MainHolding(nFirmNumber, vholdflag, Convert.ToDateTime(vdate), Convert.ToDateTime(vmrkdate), (BaseControl)this.CurrentParent);
+            Report.Type.Holding.MainHolding objHolding = new Report.Type.Holding.MainHolding(nFirmNumber, vholdflag, DateTime.ParseExact(vdate, "dd/MM/yyyy", CultureInfo.InvariantCulture), DateTime.ParseExact(vmrkdate, "dd/MM/yyyy", CultureInfo.InvariantCulture), (BaseControl)this.CurrentParent);
         }
 
         #endregion
