@@ -562,6 +562,23 @@ namespace BelmeRa.Masters.Client
             this.cboThird28.IsEnabled = vValue;
             this.txtThird29.IsEnabled = vValue;
             this.txtThird30.IsEnabled = vValue;
+            this.cboThird31.IsEnabled = vValue;
+            this.dtThird32.IsEnabled = vValue;
+            this.txtThird33.IsEnabled = vValue;
+            this.txtThird34.IsEnabled = vValue;
+            this.txtThird35.IsEnabled = vValue;
+            this.cboThird36.IsEnabled = vValue;
+            this.cboThird37.IsEnabled = vValue;
+            this.cboThird38.IsEnabled = vValue;
+            this.cboThird39.IsEnabled = vValue;
+            this.cboThird40.IsEnabled = vValue;
+            this.txtThird41.IsEnabled = vValue;
+            this.txtThird42.IsEnabled = vValue;
+            this.txtThird43.IsEnabled = vValue;
+            this.txtThird44.IsEnabled = vValue;
+            this.txtThird45.IsEnabled = vValue;
+            this.txtThird46.IsEnabled = vValue;
+            this.txtThird47.IsEnabled = vValue;
         }
 
         public void SetCKYCFirstHolderEnableDisable(bool vValue)
@@ -662,6 +679,7 @@ namespace BelmeRa.Masters.Client
         {
             this.KRADetailsSCList.Add(this.mKraNonIndSC);
             this.DgvKRAMasterNI.ItemsSource = this.KRADetailsSCList;
+            this.mKraNonIndSC = new KraNonIndSC();
         }
 
         private void DgvKRAMasterViewNI_FocusedRowChanged(object sender, DevExpress.Xpf.Grid.FocusedRowChangedEventArgs e)
