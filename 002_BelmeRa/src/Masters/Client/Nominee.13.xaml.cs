@@ -64,6 +64,10 @@ namespace BelmeRa.Masters.Client
                             // used.
                             e.IsValid = true;
                             e.ErrorContent = null;
+                            // The India tests below read the name of the entered code's list
+                            // entry, not the record's stored country, which the binding has not
+                            // updated yet.
+                            string lEnteredCountry = (CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CCOUNTRYNAME ?? string.Empty).Trim().ToUpper();
                             // The case labels must match the editors' x:Name values exactly. A
                             // renamed or new editor falls through with no matching case: it is
                             // marked valid but gets no dialling code and no state or city
@@ -75,11 +79,7 @@ namespace BelmeRa.Masters.Client
                                 // and txtDnCityID editors in the same way.
                                 case "txtDCountry":
                                     {
-                                        // The India test reads the record's stored country text,
-                                        // not the entered code. That text is trimmed and
-                                        // upper-cased, so " india " counts as INDIA, but a null
-                                        // value here would throw before any field is set.
-                                        if (Data1.CNOMINEECOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             // The dialling code is taken from the matched list
                                             // entry in both branches, so it always follows the
@@ -114,7 +114,7 @@ namespace BelmeRa.Masters.Client
                                         // required only for India and optional for every other
                                         // country, so this flag always matches the branch taken
                                         // above.
-                                        if (Data1.CNOMINEECOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             // This runs after the editor is disabled, so a
                                             // required but locked city must already hold a value
