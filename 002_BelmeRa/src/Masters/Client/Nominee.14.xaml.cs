@@ -113,7 +113,7 @@ namespace BelmeRa.Masters.Client
                         // branch is skipped and the cached list is used as is.
                         if (PinListData != null && firstTime == false)
                         {
-                            if (PinListData.Where(q => q.CCOUNTRYCODE == e.Value.ToString()).ToList().Count == 0)
+                            if (PinListData.Where(q => q.CPINCODE == e.Value.ToString()).ToList().Count == 0)
                             {
                                 firstTime = true;
                                 PinListData = null;
