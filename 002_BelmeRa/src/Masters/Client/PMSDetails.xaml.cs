@@ -193,16 +193,17 @@ namespace BelmeRa.Masters.Client
         }
 
         /// <summary>
-        /// Also wired to middle, last and father name. The parts are joined with no separator, so
-        /// "A", "B", "C" gives "ABC", and null parts become empty. The holder checks rerun because
-        /// they compare against the client name.
+        /// Also wired to middle, last and father name. The parts are joined with single spaces, as
+        /// FirstHolder builds the client name, so "A", "B", "C" gives "A B C" and an empty middle
+        /// name gives a double space. The holder checks rerun because they compare against the
+        /// client name.
         /// </summary>
         private void cTxtPMSFirstName_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
             // Limited to edit and new so that loading a record does not rewrite the client name.
             if (_currParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || _currParent.itemOperations.CurrFormState == FormStates.AddingNew)
             {
-                _currParent.Data.CCLIENTNAME = string.Format("{0}{1}{2}", this.Data.CPMSFIRSTNAME, this.Data.CPMSMIDDLENAME, this.Data.CPMSLASTNAME);
+                _currParent.Data.CCLIENTNAME = string.Format("{0} {1} {2}", this.Data.CPMSFIRSTNAME, this.Data.CPMSMIDDLENAME, this.Data.CPMSLASTNAME);
                 _currParent.mdlCLFGSHSJOINT.ValidateSSameAsFirstHolder();
                 _currParent.mdlCLFGSHSJOINT.ValidateTSameAsFirstHolder();
             }
