@@ -480,7 +480,13 @@ namespace BelmeRa.Masters.Client
             CDSLPOAFLAGSINGLESC cdslPOAFlag = (CDSLPOAFLAGSINGLESC)comboBoxEdit.SelectedItem;
             BOPOAHolderSC focusedRow = new();
             focusedRow = (BOPOAHolderSC)DgvMaster.GetFocusedRow();
-            string poaType = MasterPoaID.Where(x => x.CMASTERPOAID == focusedRow.CMASTERPOAID).Single().CMASTERPOATYPE;
+            MasterPOASC masterPoa = MasterPoaID.Where(x => x.CMASTERPOAID == focusedRow.CMASTERPOAID).SingleOrDefault();
+            if (cdslPOAFlag == null || masterPoa == null)
+            {
+                ((ComboBoxEdit)DgvMasterView.ActiveEditor).SelectedIndexChanged += GPABPAFLAG_SelectedIndexChanged;
+                return;
+            }
+            string poaType = masterPoa.CMASTERPOATYPE;
             if (poaType.Length > 1)
             {
                 poaType = poaType.Substring(0, 1);
