@@ -66,6 +66,10 @@ namespace BelmeRa.Masters.Client
                     {
                         dgvUnPledgeDet.ItemsSource = filteredListUnPledgeDetSC;
                     }
+                    else
+                    {
+                        dgvUnPledgeDet.ItemsSource = filteredListUnPledgeDetSC;
+                    }
                 }
             }
         }
