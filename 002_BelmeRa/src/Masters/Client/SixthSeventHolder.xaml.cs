@@ -152,10 +152,10 @@ namespace BelmeRa.Masters.Client
                         }
                     }
                 }
-                txtVIISameAsFirstHolder.Unchecked += new System.Windows.RoutedEventHandler(txtVIISameAsFirstHolder_Unchecked);
-                txtVIISameAsFirstHolder.Checked += new System.Windows.RoutedEventHandler(txtVIISameAsFirstHolder_Checked);
-                txtVIISameAsFirstHolder.IsEnabledChanged += new System.Windows.DependencyPropertyChangedEventHandler(txtVIISameAsFirstHolder_IsEnabledChanged);
             }
+            txtVIISameAsFirstHolder.Unchecked += new System.Windows.RoutedEventHandler(txtVIISameAsFirstHolder_Unchecked);
+            txtVIISameAsFirstHolder.Checked += new System.Windows.RoutedEventHandler(txtVIISameAsFirstHolder_Checked);
+            txtVIISameAsFirstHolder.IsEnabledChanged += new System.Windows.DependencyPropertyChangedEventHandler(txtVIISameAsFirstHolder_IsEnabledChanged);
         }
         /// <summary>
         /// Disables and unchecks the sixth holder's "same as first holder" box when the first
@@ -1147,10 +1147,10 @@ namespace BelmeRa.Masters.Client
                     switch (mCountryPinOption.Name)
                     {
                         case "txtVIIIPincode":
-                            lCountryName = Convert.ToString(this.Data.CSIXTHHOLDERCOUNTRY).Trim().ToUpper();
+                            lCountryName = Convert.ToString(this.Data.CSIXTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtVIIIIPincode" :
-                            lCountryName = Convert.ToString(this.Data.CSEVENTHHOLDERCOUNTRY).Trim().ToUpper();
+                            lCountryName = Convert.ToString(this.Data.CSEVENTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                     }
                     if ((lCountryName == "INDIA" && mCountryPinOption.Name == "txtVIIIPincode") || (lCountryName == "INDIA" && mCountryPinOption.Name == "txtVIIIIPincode"))
