@@ -413,8 +413,10 @@ namespace BelmeRa.Masters.Client
                 }
             }
 
-            if (regex.IsMatch(strPAN) == true)
+            if (regex.IsMatch(strPAN) == false)
             {
+                e.IsValid = false;
+                e.ErrorContent = "Invalid PAN";
                 return;
             }
 
@@ -592,7 +594,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void txtXUID_Validate(object sender, ValidationEventArgs e)
         {
-            if (this.Data == null || this.Data.CTENTHHOLDERUID == null || CurrParent.Data == null || CurrParent.Data.CCLIENTBOID == null)
+            if (this.Data == null || CurrParent.Data == null || CurrParent.Data.CCLIENTBOID == null)
             {
                 return;
             }
@@ -600,7 +602,7 @@ namespace BelmeRa.Masters.Client
             {
                 return;
             }
-            if (Data.CTENTHHOLDERUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -703,7 +705,7 @@ namespace BelmeRa.Masters.Client
 
                     if (mCountryPinOption.Name == "txtXPincode")
                     {
-                        countryName = this.Data.CTENTHHOLDERCOUNTRY.Trim().ToUpper();
+                        countryName = (this.Data.CTENTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper();
                     }
                     // Only For India 
                     if (countryName == "INDIA")
@@ -761,6 +763,7 @@ namespace BelmeRa.Masters.Client
                                 // handler fills the fields or sets the pin to "N.A".
                                 _wsProxyHelpers.GetPinCodelistCompleted +=
                               new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
+                                _isPinListCallLoadAll = false;
                                 _wsProxyHelpers.GetPinCodelistAsync(pinCode, true);
                                 e.IsValid = true;
                                 e.ErrorContent = null;
@@ -792,9 +795,10 @@ namespace BelmeRa.Masters.Client
                         e.ErrorContent = null;
                         if (mCountryPinOption.Name == "txtXCountry")
                         {
-                            if (this.Data.CTENTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
+                            string typedCountry = Convert.ToString(e.Value).Trim().ToUpper();
+                            if (typedCountry != "INDIA")
                             {
-                                this.Data.CTENTHHOLDERISDCODE = CountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CTENTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CTENTHHOLDERISDCODE = CountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == typedCountry).FirstOrDefault().CISDCODE;
                                 this.txtXState.IsEnabled = true;
                                 this.txtXCity.IsEnabled = true;
                                 this.Data.CTENTHHOLDERCITY = "N.A";
@@ -802,13 +806,13 @@ namespace BelmeRa.Masters.Client
                             }
                             else
                             {
-                                this.Data.CTENTHHOLDERISDCODE = CountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CTENTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CTENTHHOLDERISDCODE = CountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == typedCountry).FirstOrDefault().CISDCODE;
                                 this.txtXState.IsEnabled = false;
                                 this.txtXCity.IsEnabled = false;
                             }
 
                             // Pincode is required only for India.
-                            if (this.Data.CTENTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                            if (typedCountry == "INDIA")
                             {
                                 MyControlManager.SetIsRequired(this.txtXPincode, true);
                             }
@@ -825,6 +829,7 @@ namespace BelmeRa.Masters.Client
                         // and is accepted for now. The completion handler settles it.
                         _wsProxyHelpers.GetCountryListCompleted +=
                         new EventHandler<GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
+                        _isCountryListCallLoadAll = false;
                         _wsProxyHelpers.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
