@@ -218,7 +218,8 @@ namespace BelmeRa.Masters.Client
                 {
                     // A typed value of 0 drops the cached list so the next search reloads it from
                     // the service.
-                    if (Convert.ToInt64(e.Value) == 0)
+                    long typedValue;
+                    if (long.TryParse(Convert.ToString(e.Value), out typedValue) && typedValue == 0)
                     {
                         _ListClientDetailsSC = null;
                     }
@@ -475,10 +476,9 @@ namespace BelmeRa.Masters.Client
                 FreezeClientISINDetailsSC _UnClientISINDetailsSC = e.Row as FreezeClientISINDetailsSC;
                 if (_UnClientISINDetailsSC == null)
                     return;
-                // Convert.ToDateTime(null) returns DateTime.MinValue. Clearing a cell therefore
-                // stores MinValue, not null, and Validate_Click's null check will not count that
-                // row as empty.
-                _UnClientISINDetailsSC.DUNFREEZEDATE = Convert.ToDateTime(e.Value);
+                // Clearing a cell stores null, so Validate_Click's null check counts that row as
+                // empty.
+                _UnClientISINDetailsSC.DUNFREEZEDATE = string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) ? (DateTime?)null : Convert.ToDateTime(e.Value);
             }
         }
 
@@ -527,8 +527,8 @@ namespace BelmeRa.Masters.Client
                 // "no records". Slot 1 holds the grid rows, and slots 2 to 6 fill currency, value,
                 // numerator, denominator and frequency in that order, so the indexes must match
                 // the service's packing.
-                _FreezeClientISINSC = (((List<object>)listContainer)[0] is List<FreezeClientISINSC>) && (((List<object>)listContainer)[0] as List<FreezeClientISINSC>).Count != 0 ? (((List<object>)listContainer)[0] as List<FreezeClientISINSC>)[0] : null;
-                if (_FreezeClientISINSC == null)
+                FreezeClientISINSC _ResultHeader = (((List<object>)listContainer)[0] is List<FreezeClientISINSC>) && (((List<object>)listContainer)[0] as List<FreezeClientISINSC>).Count != 0 ? (((List<object>)listContainer)[0] as List<FreezeClientISINSC>)[0] : null;
+                if (_ResultHeader == null)
                 {
                     UpdateApplicationBarState();
                     ShowInformation("No Records available to display !!");
@@ -536,6 +536,7 @@ namespace BelmeRa.Masters.Client
                     CRUDHandle.AllowEditing = false;
                     return;
                 }
+                _FreezeClientISINSC = _ResultHeader;
                 _FreezeClientISINDetailsSCList = (((List<object>)listContainer)[1] as List<FreezeClientISINDetailsSC>)
                .ToObservableCollection<FreezeClientISINDetailsSC>();
                 cmbFCurrency.ItemsSource = (System.Collections.IEnumerable)((List<object>)listContainer)[2];
