@@ -89,7 +89,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else if (e.RowState == RowState.U)
             {
-                DgvAuthSignViewNew.SetCellValue(tableViewAssStatus.FocusedRowHandle, ColAssNameNew.FieldName, StatusType.Error.ToCode());
+                DgvAuthSignViewNew.SetCellValue(tableViewAssStatus.FocusedRowHandle, ColAssStatus.FieldName, StatusType.Error.ToCode());
             }
         }
 
