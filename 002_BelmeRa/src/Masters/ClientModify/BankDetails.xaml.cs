@@ -46,7 +46,7 @@ namespace BelmeRa.Masters.ClientModify
         }
 
         public List<BankMasterSC> BankMasterData = null;
-        public bool IsValidBank = false;
+        public bool IsValidBank = true;
         #endregion
 
 
