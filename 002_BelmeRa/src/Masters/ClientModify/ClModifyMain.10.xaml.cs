@@ -37,9 +37,9 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (_mMainList != null)
                     {
-                        // Codes shorter than 8 characters are zero-padded and matched as a prefix,
+                        // Codes of up to 8 characters are zero-padded and matched as a prefix,
                         // so "123" becomes "00000123".
-                        if (boid.Length < 8 & !String.IsNullOrWhiteSpace(boid))
+                        if (boid.Length <= 8 & !String.IsNullOrWhiteSpace(boid))
                         {
                             gsMasterName = boid.PadLeft(8, '0');
 
