@@ -153,48 +153,48 @@ namespace BelmeRa.Masters.ClientModify
             if (this.Holder2.Data == null || string.IsNullOrWhiteSpace(this.Holder2.Data.CSHFIRSTNAME))
             {
                 this.Holder2.IsEnabled = true;
-                this.Holder2.Data.BeginEdit();
+                this.Holder2.Data?.BeginEdit();
             }
             if (this.Holder3.Data == null || string.IsNullOrWhiteSpace(this.Holder3.Data.CTHFIRSTNAME))
             {
                 this.Holder3.IsEnabled = true;
-                this.Holder3.Data.BeginEdit();
+                this.Holder3.Data?.BeginEdit();
             }
             if (this.Holder4.Data == null || string.IsNullOrWhiteSpace(this.Holder4.Data.CFOURTHHOLDERFIRSTNAME))
             {
                 this.Holder4.IsEnabled = true;
-                this.Holder4.Data.BeginEdit();
+                this.Holder4.Data?.BeginEdit();
             }
 
             if (this.Holder5.Data == null || string.IsNullOrWhiteSpace(this.Holder5.Data.CFIFTHHOLDERFIRSTNAME))
             {
                 this.Holder5.IsEnabled = true;
-                this.Holder5.Data.BeginEdit();
+                this.Holder5.Data?.BeginEdit();
             }
             if (this.Holder6.Data == null || string.IsNullOrWhiteSpace(this.Holder6.Data.CSIXTHHOLDERFIRSTNAME))
             {
                 this.Holder6.IsEnabled = true;
-                this.Holder6.Data.BeginEdit();
+                this.Holder6.Data?.BeginEdit();
             }
             if (this.Holder7.Data == null || string.IsNullOrWhiteSpace(this.Holder7.Data.CSEVENTHHOLDERFIRSTNAME))
             {
                 this.Holder7.IsEnabled = true;
-                this.Holder7.Data.BeginEdit();
+                this.Holder7.Data?.BeginEdit();
             }
             if (this.Holder8.Data == null || string.IsNullOrWhiteSpace(this.Holder8.Data.CEIGHTHHOLDERFIRSTNAME))
             {
                 this.Holder8.IsEnabled = true;
-                this.Holder8.Data.BeginEdit();
+                this.Holder8.Data?.BeginEdit();
             }
             if (this.Holder9.Data == null || string.IsNullOrWhiteSpace(this.Holder9.Data.CNINETHHOLDERFIRSTNAME))
             {
                 this.Holder9.IsEnabled = true;
-                this.Holder9.Data.BeginEdit();
+                this.Holder9.Data?.BeginEdit();
             }
             if (this.Holder10.Data == null || string.IsNullOrWhiteSpace(this.Holder10.Data.CTENTHHOLDERFIRSTNAME))
             {
                 this.Holder10.IsEnabled = true;
-                this.Holder10.Data.BeginEdit();
+                this.Holder10.Data?.BeginEdit();
             }          
 
             // A section without data gets a fresh model before BeginEdit, so its bindings have a
