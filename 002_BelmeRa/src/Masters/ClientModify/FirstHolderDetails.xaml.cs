@@ -404,7 +404,7 @@ namespace BelmeRa.Masters.ClientModify
                             // Outside India the pin is no longer required, and city, state and pin
                             // are set to "NA". For India the pin becomes required and city and
                             // state are locked, since the pin lookup fills them.
-                            if (this.Data.CCLIENTCOUNTRY.Trim().ToUpper() != "INDIA")
+                            if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                             {
                                 AppControls.MyControlManager.SetIsRequired(this.txtCorrPinNew, false);
                                 // Country names match ignoring case and surrounding spaces, so "
@@ -431,7 +431,7 @@ namespace BelmeRa.Masters.ClientModify
                         // With no list loaded the value passes for now. A lookup filtered by the
                         // typed name decides later and may overwrite the country with "NA".
                         _HelpersSrvClient.GetCountryListCompleted += HelpersSrvClient_GetCountryListCompleted;
-                        this._HelpersSrvClient.GetCountryListAsync(this.CurrParent.Data.NFIRMNUMBER, this.Data.CCLIENTCOUNTRY, true);
+                        this._HelpersSrvClient.GetCountryListAsync(this.CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -889,9 +889,9 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    // An ambiguous code replaces the cached list with just these matches, and the
-                    // user picks one from the panel.
-                    this.ReasonCodeData = Hds;
+                    // An ambiguous code clears the cached list, so the full list is fetched again
+                    // when needed, and the user picks one of these matches from the panel.
+                    this.ReasonCodeData = null;
                     this.CurrParent.SearchPanel.Initialize(Hds, "ReasonCode");
                     this.CurrParent.SearchPanel.ShowSearchPanel();
                 }
