@@ -575,7 +575,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             // The pin grid opens only for INDIA. For other countries the search button does
             // nothing.
-            if (this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+            if ((this.Data.CFOURTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
             {
                 GetPinCodeNames();
             }
@@ -599,11 +599,11 @@ namespace BelmeRa.Masters.ClientModify
                         {
                             e.IsValid = true;
                             e.ErrorContent = null;
-                            if (this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
+                            if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                             {
                                 // A country other than INDIA takes its ISD code from the list.
                                 // City and state become editable and are preset to "NA".
-                                this.Data.CFOURTHHOLDERISDCODE = cCountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CFOURTHHOLDERISDCODE = cCountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 ((TextEdit)txtCityNew).IsEnabled = true; ((TextEdit)txtStateNew).IsEnabled = true;
                                 this.Data.CFOURTHHOLDERCITY = "NA";
                                 this.Data.CFOURTHHOLDERSTATE = "NA";
@@ -612,7 +612,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 // For INDIA, city and state are locked because the pin code fills
                                 // them.
-                                this.Data.CFOURTHHOLDERISDCODE = cCountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CFOURTHHOLDERISDCODE = cCountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 ((TextEdit)txtCityNew).IsEnabled = false; ((TextEdit)txtStateNew).IsEnabled = false;
                             }
                         }
@@ -622,7 +622,7 @@ namespace BelmeRa.Masters.ClientModify
                         // Without the cache, the typed country is sent as the filter and accepted
                         // for now. HelpersSrvClient_GetCountryListCompleted decides the result.
                         client1.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                        client1.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CFOURTHHOLDERCOUNTRY, true);
+                        client1.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true; e.ErrorContent = null;
                     }
                 }
@@ -636,7 +636,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     // Pin codes are checked only when the country is INDIA, compared trimmed and
                     // upper-cased. For any other country every pin is accepted.
-                    if (this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((this.Data.CFOURTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                     {
                         if (cPinCodeData != null)
                         {
@@ -685,7 +685,7 @@ namespace BelmeRa.Masters.ClientModify
                             // for now. The reply decides, either writing "NA" or filling state and
                             // city.
                             client1.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                            client1.GetPinCodelistAsync(this.Data.CFOURTHHOLDERPIN, true);
+                            client1.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
