@@ -82,7 +82,7 @@ namespace BelmeRa.Masters.ClientModify
         private void MUCCDetails_Loaded(object sender, RoutedEventArgs e)
         {
             _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
-            _HelpersSrvClient.GetUCCListCompleted += new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
+            _HelpersSrvClient.GetUCCListCompleted -= new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
             // CurrParent must be set before the control loads, since its search panel raises the
             // pick events handled below.
             CurrParent.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
@@ -456,6 +456,8 @@ namespace BelmeRa.Masters.ClientModify
 
         private void DgvUCCViewNew_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
+            foreach (var name in new[] { "CUCC", "CEXCHANGEDID", "CCONSENTFLAG", "CSEGMENTCODE", "CCMID", "CTMID" })
+                DgvUCCNew.Columns[name].AllowEditing = DevExpress.Utils.DefaultBoolean.Default;
             if (e.NewRow != null)
             {
                 // Delete is allowed only for rows whose CCOMPARER differs from UCCDataview. It is
@@ -506,8 +508,8 @@ namespace BelmeRa.Masters.ClientModify
         private void DgvUCCViewNew_ShowingEditor(object sender, ShowingEditorEventArgs e)
         {
             // Rows whose CCOMPARER equals UCCDataview cannot have their key fields edited.
-            // AllowEditing is set per column, so it locks these columns for every row. Nothing in
-            // this class sets it back to true.
+            // AllowEditing is set per column, so it locks these columns for every row until
+            // DgvUCCViewNew_FocusedRowChanged resets it on the next focus change.
             if ((e.Row as UCCSC).CCOMPARER == MyExtendedMethods.UCCDataview)
             {
                 if (e.Column.FieldName == "CUCC" ||
