@@ -167,9 +167,11 @@ namespace BelmeRa.Masters.ClientModify
 				}
 				else
 				{
-					// With no saved record the indicator and limits are cleared, but both dates
-					// keep their values.
+					// With no saved record the indicator, limits and both dates are cleared.
+					MarkForIncapacitationSC _oEmptySC = new MarkForIncapacitationSC();
 					Data.CFHINCAPINDICATOR = null;
+					Data.DINCAPDATEFROM = _oEmptySC.DINCAPDATEFROM;
+					Data.DINCAPDATETO = _oEmptySC.DINCAPDATETO;
 					Data.NABSLIMITFORINCAP = 0.0d;
 					Data.NBALABSLIMITFORINCAP = 0.0d;
 					Data.NINCAPNNOMINEENO = 0.0d;
