@@ -40,7 +40,7 @@ namespace BelmeRa.Masters.ClientModify
         bool isCountryDataLoaded = false;
         bool isPinCodeSearch = false;
         public List<HolderDetailSC> ReasonCodeData;
-         public bool IsValidReasonCode;
+         public bool IsValidReasonCode = true;
      
         /// <summary>
         /// The editor that last raised a reason code search or validation; its name is compared in
@@ -404,7 +404,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else if (e.UpdateSource == UpdateEditorSource.DoValidate)
             {
-                // With no cached list nothing is set here, so the editor keeps its current result.
+                // With no cached list the result of the server check decides.
                 if (ReasonCodeData != null)
                 {
                         if (ReasonCodeData.Any(a => a.CREASONCODE == Convert.ToString(e.Value)))
@@ -422,6 +422,12 @@ namespace BelmeRa.Masters.ClientModify
                     e.ErrorContent = "Invalid Reason Code";
                     ShowInformation("Invalid Reason Code");
                     return;
+                }
+                else if (!IsValidReasonCode && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                {
+                    e.IsValid = false;
+                    e.ErrorContent = "Invalid Reason Code";
+                    ShowInformation("Invalid Reason Code");
                 }
             }
             else if (e.UpdateSource == UpdateEditorSource.TextInput)
@@ -538,7 +544,7 @@ namespace BelmeRa.Masters.ClientModify
         private void cTxtCorrPinNew_SearchClicked(object sender, AppControls.SimpleSearchEditArgs e)
         {
             // Pincode help opens only for India; for any other country the button does nothing.
-            if (this.Data.CGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+            if ((this.Data.CGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
             {
                  
                 LoadPinCodeList();
@@ -553,7 +559,7 @@ namespace BelmeRa.Masters.ClientModify
 
                 if (e.UpdateSource == UpdateEditorSource.LostFocus)
                 {
-                    if (this.Data.CGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((this.Data.CGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                     {
                         if (PinCodeListData != null)
                         {
@@ -736,11 +742,12 @@ namespace BelmeRa.Masters.ClientModify
                         if (tCountrySC.Count() == 1)
                         {
                             this.Data.CGUARDIANCOUNTRY = tCountrySC.FirstOrDefault().CCOUNTRYNAME;
-                            // Unlike the validate path, this branch sets neither the ISD code nor
-                            // whether the pincode is required.
+                            // As in the validate path, this branch sets the ISD code and whether
+                            // the pincode is required.
+                            Data.CGUARDIANISDCODE = tCountrySC.FirstOrDefault().CISDCODE;
                             if (this.Data.CGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
                             {
-
+                                MyControlManager.SetIsRequired(cTxtCorrPinNew, false);
                                 txtCorrCityNew.IsEnabled = true;
                                 txtCorrStateNew.IsEnabled = true;
                                 Data.CGUARDIANCITY = "NA";
@@ -750,7 +757,7 @@ namespace BelmeRa.Masters.ClientModify
                             }
                             else
                             {
-
+                                MyControlManager.SetIsRequired(cTxtCorrPinNew, true);
                                 txtCorrCityNew.IsEnabled = false;
                                 txtCorrStateNew.IsEnabled = false;
                             }
