@@ -52,6 +52,8 @@ namespace BelmeRa.Masters.ClientModify
 
         bool _ChkRevertCountry = false;
         bool _ChkRevertPincode = false;
+        int _PendingCountryCalls = 0;
+        int _PendingPinCodeCalls = 0;
         private ClModifyMain _CurrParent;
         public NinethHolderDetails()
         {
@@ -131,11 +133,16 @@ namespace BelmeRa.Masters.ClientModify
         /// </summary>
         public void CheckReasonCode()
         {
+            CheckReasonCode(Data.CNINETHHOLDERREASONCODE);
+        }
+
+        private void CheckReasonCode(string pReasonCode)
+        {
             // The flag is cleared in the completion handler, on both success and error.
             CurrParent.IsLoading = true;
             BelmeRa.Model.Masters.HolderDetailSC rHolderDetail = new BelmeRa.Model.Masters.HolderDetailSC();
             // Only the code is sent, so the service matches on the code alone.
-            rHolderDetail.CREASONCODE = Data.CNINETHHOLDERREASONCODE;
+            rHolderDetail.CREASONCODE = pReasonCode;
             _MastersClient.CheckReasonCodeAsync(rHolderDetail);
         }
 
@@ -256,7 +263,10 @@ namespace BelmeRa.Masters.ClientModify
                 // The flag tells the completion handler to cache and show the list, not to resolve
                 // a typed country.
                 _ChkRevertCountry = true;
-                _HelperClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                if (_PendingCountryCalls++ == 0)
+                {
+                    _HelperClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                }
                 // An empty filter asks for the whole country list, which is then cached and shown.
                 _HelperClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, String.Empty, true);
                 return;
@@ -271,7 +281,10 @@ namespace BelmeRa.Masters.ClientModify
                 // The flag tells the completion handler to cache and show the list, not to resolve
                 // a typed PIN.
                 _ChkRevertPincode = true;
-                _HelperClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                if (_PendingPinCodeCalls++ == 0)
+                {
+                    _HelperClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                }
                 // An empty filter asks for the whole PIN list, which is then cached and shown.
                 _HelperClient.GetPinCodelistAsync(string.Empty, true);
                 return;
@@ -375,7 +388,7 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 if (CurrParent != null && CurrParent.CurrCRUDControl != null)
                 {
-                    CheckReasonCode();
+                    CheckReasonCode(Convert.ToString(e.Value));
                     return;
                 }
             }
@@ -480,9 +493,10 @@ namespace BelmeRa.Masters.ClientModify
                         }
                         e.IsValid = true; e.ErrorContent = null;
 
-                        if (this.Data.CNINETHHOLDERCOUNTRY.Trim().ToUpper() != INDIA)
+                        string rCountryName = Convert.ToString(e.Value).Trim().ToUpper();
+                        if (rCountryName != INDIA)
                         {
-                            Data.CNINETHHOLDERISDCODE = _CountryList.Where(ct => ct.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CNINETHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                            Data.CNINETHHOLDERISDCODE = _CountryList.Where(ct => ct.CCOUNTRYNAME.Trim().ToUpper() == rCountryName).FirstOrDefault().CISDCODE;
                             cTxtCorrCityNew.IsEnabled = true;
                             cTxtCorrStateNew.IsEnabled = true;
                             Data.CNINETHHOLDERCITY = NULL;
@@ -490,7 +504,7 @@ namespace BelmeRa.Masters.ClientModify
                         }
                         else
                         {
-                            Data.CNINETHHOLDERISDCODE = _CountryList.Where(ct => ct.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CNINETHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                            Data.CNINETHHOLDERISDCODE = _CountryList.Where(ct => ct.CCOUNTRYNAME.Trim().ToUpper() == rCountryName).FirstOrDefault().CISDCODE;
                             cTxtCorrCityNew.IsEnabled = false;
                             cTxtCorrStateNew.IsEnabled = false;
                         }
@@ -499,11 +513,14 @@ namespace BelmeRa.Masters.ClientModify
                     }
                     else
                     {
-                        _HelperClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                        if (_PendingCountryCalls++ == 0)
+                        {
+                            _HelperClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                        }
                         // With no cached list, the typed name goes to the service as a filter. The
                         // edit is accepted for now, and the completion handler later fixes or
                         // clears the country.
-                        _HelperClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CNINETHHOLDERCOUNTRY, true);
+                        _HelperClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
 
                         e.IsValid = true; e.ErrorContent = null;
                         return;
@@ -565,11 +582,14 @@ namespace BelmeRa.Masters.ClientModify
                         }
                         else
                         {
-                            _HelperClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                            if (_PendingPinCodeCalls++ == 0)
+                            {
+                                _HelperClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                            }
                             // With no cached list, the typed PIN goes to the service and the edit
                             // is accepted for now. The completion handler then resolves or clears
                             // it.
-                            _HelperClient.GetPinCodelistAsync(this.Data.CNINETHHOLDERPIN, true);
+                            _HelperClient.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true; e.ErrorContent = null;
                             return;
                         }
@@ -781,10 +801,13 @@ namespace BelmeRa.Masters.ClientModify
 
         private void HelpersSrvClient_GetPinCodelistCompleted(object sender, GetPinCodelistCompletedEventArgs e)
         {
-            // The completion handler detaches itself because each list request attaches it again
-            // just before calling the service. This keeps one subscription per request, so a later
-            // request does not run this handler twice for the same result.
-            _HelperClient.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            // The completion handler detaches itself once no list request is pending. A request
+            // attaches it only when none is pending, so one subscription serves all pending
+            // requests and no result runs this handler twice.
+            if (--_PendingPinCodeCalls == 0)
+            {
+                _HelperClient.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            }
             // The cache is cleared before the result is read. After an error or a null result it
             // stays null, and the next lookup asks the service again instead of using stale data.
             _PinCodeList = null;
@@ -849,10 +872,12 @@ namespace BelmeRa.Masters.ClientModify
         }
         private void HelpersSrvClient_GetCountryListCompleted(object sender, GetCountryListCompletedEventArgs e)
         {
-            // The completion handler detaches itself because each country request attaches it
-            // again first. Without this, every earlier request would add another call of this
-            // handler.
-            _HelperClient.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            // The completion handler detaches itself once no country request is pending. A request
+            // attaches it only when none is pending, so each result runs this handler once.
+            if (--_PendingCountryCalls == 0)
+            {
+                _HelperClient.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            }
             // The cache is cleared before the result is read. If the call fails, the next search
             // or validation fetches the list again.
             _CountryList = null;
@@ -931,6 +956,8 @@ namespace BelmeRa.Masters.ClientModify
             _MastersClient.GetRevertDetailsCompleted -= new EventHandler<GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
             _HelperClient.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
             _HelperClient.GetCountryListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            _PendingCountryCalls = 0;
+            _PendingPinCodeCalls = 0;
         }
         /// <summary>
         /// This control sits inside ClModifyMain, so it has no title, CRUD bar, back stage, focus
