@@ -262,7 +262,7 @@ namespace BelmeRa.Masters.ClientModify
                 // Here every piece of entered text is compared against the list, so a partly typed
                 // code is handled as unknown until it matches in full. When ReasonCodeData is
                 // null, nothing is checked in this branch.
-                if (ReasonCodeData != null)
+                if (ReasonCodeData != null && e.Value != null)
                 {
                     if (ReasonCodeData.Any(x => x.DocTypeCode == e.Value.ToString()))
                     {
