@@ -177,10 +177,10 @@ namespace BelmeRa.Masters.ClientModify
             // trimmed, upper-cased comparison, so FirstOrDefault finds an entry here. A new caller
             // that skips that check would dereference null.
             string isdCode = CountryData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == enteredCountry.Trim().ToUpper()).FirstOrDefault().CISDCODE;
-            // This test reads the bound country property, while the ISD lookup above uses the text
-            // just entered. The test ignores case and surrounding spaces, so " india " counts as
-            // INDIA. country must not be null, because Trim is called on it.
-            if (country.Trim().ToUpper() != "INDIA")
+            // This test reads the text just entered, the same value the ISD lookup above uses.
+            // The test ignores case and surrounding spaces, so " india " counts as
+            // INDIA.
+            if (enteredCountry.Trim().ToUpper() != "INDIA")
             {
                 MyControlManager.SetIsRequired(pinControl, false);
                 setIsdCode(isdCode);
