@@ -284,8 +284,8 @@ namespace BelmeRa.Masters.ClientModify
 
                         if (lStatus.Count == 1)
                         {
-                            this.Data.CCUSTOMERSTATUS = Status[0].CCUSTOMERSTATUS;
-                            this.Data.CCUSTOMERSTATUSCODE = Status[0].CCUSTOMERSTATUSCODE;
+                            this.Data.CCUSTOMERSTATUS = lStatus[0].CCUSTOMERSTATUS;
+                            this.Data.CCUSTOMERSTATUSCODE = lStatus[0].CCUSTOMERSTATUSCODE;
 
                         }
                         else if (lStatus.Count > 1 || (Status.Count > 1 && lStatus.Count == 0))
