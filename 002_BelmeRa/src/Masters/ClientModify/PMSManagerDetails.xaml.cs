@@ -228,7 +228,7 @@ namespace BelmeRa.Masters.ClientModify
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
-                        if (this.Data.CPMSCOUNTRY.Trim().ToUpper() != "INDIA")
+                        if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                         {
                             MyControlManager.SetIsRequired(this.cTxtCorrISD, false);
                             // FirstOrDefault cannot return null here, because the Any check above
@@ -260,7 +260,7 @@ namespace BelmeRa.Masters.ClientModify
                         // is missing or ambiguous. The handler is attached per request and removes
                         // itself when it runs.
                         this.moSrvcHelperClient.GetCountryListCompleted += new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                        this.moSrvcHelperClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CPMSCOUNTRY, true);
+                        this.moSrvcHelperClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
 
@@ -280,7 +280,7 @@ namespace BelmeRa.Masters.ClientModify
         private void cTxtCorrPin_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
             // The PIN search list is offered only when the country is India.
-            if (this.Data.CPMSCOUNTRY.Trim().ToUpper() == "INDIA")
+            if ((this.Data.CPMSCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
             {
                 LoadPinCodeList();
             }
@@ -294,7 +294,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     // PIN checks apply only to India. For any other country, any non-blank value
                     // is accepted.
-                    if (this.Data.CPMSCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((this.Data.CPMSCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                     {
                         if (this.mList_PinCodeHelpList != null)
                         {
@@ -338,10 +338,10 @@ namespace BelmeRa.Masters.ClientModify
                         }
                         else
                         {
-                            // With no cached PIN list, the request carries the bound PIN and the
+                            // With no cached PIN list, the request carries the typed PIN and the
                             // value is accepted until the completion handler checks it.
                             this.moSrvcHelperClient.GetPinCodelistCompleted += new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                            this.moSrvcHelperClient.GetPinCodelistAsync(this.Data.CPMSPINCODE, true);
+                            this.moSrvcHelperClient.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
