@@ -431,11 +431,11 @@ namespace BelmeRa.Masters.ClientModify
             IsLoading = false;
             if (e.Error != null)
             {
-                // The error is shown only when Data is in revert status "C", and the status then
-                // falls back to "S". Other errors return without a message.
+                // The error is always shown. When Data is in revert status "C", the status then
+                // falls back to "S".
+                ExceptionType? shutDown = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                 if (Data.CPOAHolderRevertStatus == "C")
                 {
-                    ExceptionType? shutDown = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                     Data.CPOAHolderRevertStatus = "S";
                 }
                 return;
@@ -445,7 +445,8 @@ namespace BelmeRa.Masters.ClientModify
                 var masters = Decompressor.DeSerialize(e.Result).GetSourceOfType<List<BOPOAHolderSC>>(0);
                 if (masters != null)
                 {
-                    // An empty result leaves the grid as it is, while a null result clears it.
+                    // An empty "C" result leaves the grid as it is, an empty "S" result empties it,
+                    // and a null result clears it.
                     if (masters.Count > 0)
                     {
                         if (POARevertstatus == "C")
@@ -466,6 +467,10 @@ namespace BelmeRa.Masters.ClientModify
                             }
                             BOPOAHoldersNew = MyExtendedMethods.ToObservableCollection<BOPOAHolderSC>(masters);
                         }
+                    }
+                    else if (POARevertstatus == "S")
+                    {
+                        BOPOAHoldersNew = new ObservableCollection<BOPOAHolderSC>();
                     }
                 }
                 else
