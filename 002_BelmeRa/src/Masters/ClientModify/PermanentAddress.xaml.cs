@@ -49,8 +49,8 @@ namespace BelmeRa.Masters.ClientModify
         public List<PinCodeSC> pinListData;
         /// <summary>
         /// Set when a search button asked for the full list. The completion handler then takes the
-        /// full-list branch instead of the typed-value lookup branch. The shown code never clears
-        /// these flags, so every later completion is handled as a full list.
+        /// full-list branch instead of the typed-value lookup branch. The completion handlers clear
+        /// these flags again.
         /// </summary>
         private bool m_CountryRequestedAlready = false;
         private bool m_PinRequestedAlready = false;
@@ -230,7 +230,7 @@ namespace BelmeRa.Masters.ClientModify
                             // India needs a pin code, and state and city are then filled from it
                             // and locked. Any other country makes the pin optional and clears
                             // state and city for manual entry.
-                            if (Data.CPCLIENTCOUNTRY.Trim().ToUpper() != "INDIA")
+                            if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                             {
                                 MyControlManager.SetIsRequired(cTxtCorrPinNew, false);
                                 cTxtCorrStateNew.IsEnabled = true;
@@ -238,7 +238,7 @@ namespace BelmeRa.Masters.ClientModify
                                 Data.CPCLIENTCITY = "";
                                 Data.CPCLIENTSTATE = "";
                             }
-                            else if (Data.CPCLIENTCOUNTRY.Trim().ToUpper() == "INDIA")
+                            else if (Convert.ToString(e.Value).Trim().ToUpper() == "INDIA")
                             {
                                 MyControlManager.SetIsRequired(cTxtCorrPinNew, true);
                                 cTxtCorrStateNew.IsEnabled = false;
@@ -254,7 +254,7 @@ namespace BelmeRa.Masters.ClientModify
                         _helperProxy.GetCountryListCompleted +=
                         new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(
                             HelpersSrvClient_GetCountryListCompleted);
-                        _helperProxy.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Data.CPCLIENTCOUNTRY, true);
+                        _helperProxy.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -420,6 +420,8 @@ namespace BelmeRa.Masters.ClientModify
             // Unsubscribing first means one subscription gives exactly one callback. Without it,
             // handlers added per request would pile up and run several times.
             _helperProxy.GetPinCodelistCompleted -= HelpersSrvClient_GetPinCodelistCompleted;
+            bool pinFullListRequested = m_PinRequestedAlready;
+            m_PinRequestedAlready = false;
             pinListData = null;
             CurrParent.IsLoading = false;
             if (e.Error != null)
@@ -429,7 +431,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             // A typed value with no search request means this result answers the filtered lookup
             // sent from Validate. It is not cached, because it is not the full list.
-            if (!string.IsNullOrWhiteSpace(this.Data.CPCLIENTPINCODE) && m_PinRequestedAlready == false)
+            if (!string.IsNullOrWhiteSpace(this.Data.CPCLIENTPINCODE) && pinFullListRequested == false)
             {
                 List<PinCodeSC> ForeachPincode = null;
                 ForeachPincode = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
@@ -486,6 +488,8 @@ namespace BelmeRa.Masters.ClientModify
         {
             // Same request and callback pattern as the pin code handler above.
             _helperProxy.GetCountryListCompleted -= HelpersSrvClient_GetCountryListCompleted;
+            bool countryFullListRequested = m_CountryRequestedAlready;
+            m_CountryRequestedAlready = false;
             CountryListData = null;
             CurrParent.IsLoading = false;
             if (e.Error != null)
@@ -495,7 +499,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             // Same routing as the pin code completion. A non-empty typed country with no search
             // request means a filtered lookup.
-            if (!string.IsNullOrWhiteSpace(this.Data.CPCLIENTCOUNTRY) && m_CountryRequestedAlready == false)
+            if (!string.IsNullOrWhiteSpace(this.Data.CPCLIENTCOUNTRY) && countryFullListRequested == false)
             {
                 List<CountrySC> ForeachCountry = null;
                 ForeachCountry = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
