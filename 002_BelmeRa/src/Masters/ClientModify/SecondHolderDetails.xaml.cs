@@ -318,10 +318,10 @@ namespace BelmeRa.Masters.ClientModify
                             e.IsValid = true;
                             e.ErrorContent = null;
                             // The ISD code comes from the cached list entry whose name matches the
-                            // bound country property, not e.Value.
-                            if (this.Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
+                            // typed value in e.Value.
+                            if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                             {
-                                this.Data.CSECONDHOLDERISDCODE = this.CorrCountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CSECONDHOLDERISDCODE = this.CorrCountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtCorrCityNew.IsEnabled = true;
                                 this.txtCorrStateNew.IsEnabled = true;
                                 this.Data.CSECONDHOLDERCITY = "NA";
@@ -329,7 +329,7 @@ namespace BelmeRa.Masters.ClientModify
                             }
                             else
                             {
-                                this.Data.CSECONDHOLDERISDCODE = this.CorrCountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CSECONDHOLDERISDCODE = this.CorrCountryListData.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtCorrCityNew.IsEnabled = false;
                                 this.txtCorrStateNew.IsEnabled = false;
 
@@ -343,7 +343,7 @@ namespace BelmeRa.Masters.ClientModify
                         // resolves it. The handler is attached for each request and detached first
                         // thing in the reply, so one request runs it once.
                         helperservice.GetCountryListCompleted += HelpersSrvClient_GetCountryListCompleted;
-                        helperservice.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CSECONDHOLDERCOUNTRY, true);
+                        helperservice.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -413,9 +413,9 @@ namespace BelmeRa.Masters.ClientModify
                         else
                         {
                             helperservice.GetPinCodelistCompleted += HelpersSrvClient_GetPinCodelistCompleted;
-                            // Nothing is cached yet, so the bound PIN is sent for lookup and the
+                            // Nothing is cached yet, so the typed PIN is sent for lookup and the
                             // value is provisionally valid. The reply decides the final state.
-                            helperservice.GetPinCodelistAsync(this.Data.CSECONDHOLDERPIN, true);
+                            helperservice.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
 
@@ -588,7 +588,7 @@ namespace BelmeRa.Masters.ClientModify
                     this.Data.CSHUID = null;
                     this.Data.CSHUIDSTATUS = "Y";
                     this.Data.CSECONDHOLDERMOBILE = null;
-                    this.Data.CSECONDHOLDERISDCODE = "Y";
+                    this.Data.CSECONDHOLDERISDCODE = null;
                     this.Data.CSECONDHOLDEREMAIL = null;
                 }
             }
