@@ -571,7 +571,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             // The pin search opens only when the country is India. Other countries get no pin
             // lookup.
-            if (this.Data.CSEVENTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+            if ((this.Data.CSEVENTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
             {
                 LoadPinCodeHelpList();
             }
@@ -589,7 +589,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
                 {
-                    if (this.Data.CSEVENTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((this.Data.CSEVENTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                     {
                         if (vPinData != null)
                         {
@@ -843,9 +843,8 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    // The narrowed list becomes the cache. Later searches and local checks use
-                    // only these rows until the cache is replaced.
-                    ReasonCodeData = ReasonCodeLst;
+                    // The narrowed list is shown in the search panel only. The cached list is
+                    // left as it is.
                     CurrParent.SearchPanel.Initialize(ReasonCodeLst, "ReasonCode");
                     CurrParent.SearchPanel.ShowSearchPanel();
                 }
@@ -879,7 +878,7 @@ namespace BelmeRa.Masters.ClientModify
                     List<PinCodeSC> vData = null;
 
                     vData = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
-                    if (vData == null)
+                    if (vData == null || vData.Count() == 0)
                     {
                         CurrParent.ShowInformation("Invalid Pincode");
                         this.Data.CSEVENTHHOLDERPIN = "NA";
@@ -947,7 +946,7 @@ namespace BelmeRa.Masters.ClientModify
                     List<CountrySC> vData = null;
 
                     vData = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
-                    if (vData == null)
+                    if (vData == null || vData.Count() == 0)
                     {
                         CurrParent.ShowInformation("Invalid Country in Seventh Row.");
                         this.Data.CSEVENTHHOLDERCOUNTRY = "NA";
