@@ -427,9 +427,10 @@ namespace BelmeRa.Masters.ClientModify
                         }
                         e.IsValid = true;
                         e.ErrorContent = null;
-                        if (Data.CSIXTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
+                        string typedCountry = Convert.ToString(e.Value).ToUpper().Trim();
+                        if (typedCountry != "INDIA")
                         {
-                            Data.CSIXTHHOLDERISDCODE = CountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Data.CSIXTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                            Data.CSIXTHHOLDERISDCODE = CountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == typedCountry).FirstOrDefault().CISDCODE;
                             txtCorrCityNew.IsEnabled = true;
                             txtCorrStateNew.IsEnabled = true;
                             Data.CSIXTHHOLDERCITY = "N.A.";
@@ -437,7 +438,7 @@ namespace BelmeRa.Masters.ClientModify
                         }
                         else
                         {
-                            Data.CSIXTHHOLDERISDCODE = CountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Data.CSIXTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                            Data.CSIXTHHOLDERISDCODE = CountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == typedCountry).FirstOrDefault().CISDCODE;
                             txtCorrCityNew.IsEnabled = false;
                             txtCorrStateNew.IsEnabled = false;
                         }
@@ -460,7 +461,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             // Pin search and pin validation run only for India. Other countries keep the typed pin
             // unchecked.
-            if (Data.CSIXTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+            if ((Data.CSIXTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
             {
                 ShowPinCodeSearchWindow();
             }
@@ -472,7 +473,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (e.UpdateSource == UpdateEditorSource.ValueChanging)
                 {
-                    if (Data.CSIXTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((Data.CSIXTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                     {
                         if (CorrPinCodeData != null)
                         {
