@@ -287,7 +287,8 @@ namespace BelmeRa.Masters.ClientModify
                     cTxtXLastNameNew.IsEnabled = false;
                     cboXStatusNew.IsEnabled = false;
                     txtXCorrTitleNew.IsEnabled = false;
-                    ShowInformation("Please enter the Valid Reason Code !");
+                    if (!ReasonCodeData.Any(x => Convert.ToString(x.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                        ShowInformation("Please enter the Valid Reason Code !");
 
                 }
 
@@ -436,7 +437,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             // The PIN search list is only offered when the country is India; other countries keep
             // a free-text PIN.
-            if (Data.CTENTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+            if ((Data.CTENTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
             {
                 ShowPinSearchPanel();
             }
@@ -448,7 +449,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
                 {
-                    if (Data.CTENTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((Data.CTENTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                     {
                         if (mPinData != null)
                         {
