@@ -168,9 +168,14 @@ namespace BelmeRa.Masters.ClientModify
         /// </summary>
         public void CheckReasonCode()
         {
+            CheckReasonCode(Data.CTHREASONCODE);
+        }
+
+        private void CheckReasonCode(string vReasonCode)
+        {
             this.CurrParent.IsLoading = true;
             HolderDetailSC objHolderDetailSC = new HolderDetailSC();
-            objHolderDetailSC.CREASONCODE = Data.CTHREASONCODE;
+            objHolderDetailSC.CREASONCODE = vReasonCode;
             this.MastersSrvClient.CheckReasonCodeAsync(objHolderDetailSC, null);
         }
 
@@ -416,7 +421,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (CurrParent.CurrCRUDControl != null)
                     {
-                        CheckReasonCode();
+                        CheckReasonCode(Convert.ToString(e.Value));
                     }
                 }
             }
@@ -560,9 +565,9 @@ namespace BelmeRa.Masters.ClientModify
                             // are disabled for India. Any other country enables them, presets them
                             // to "NA", and takes the ISD code from the country row. The match
                             // ignores case and spaces, so " india " and "INDIA" count as India.
-                            if (this.Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
+                            if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                             {
-                                Data.CTHIRDHOLDERISDCODE = mLstCountry.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                Data.CTHIRDHOLDERISDCODE = mLstCountry.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 cTxtCorrStateNew.IsEnabled = true;
                                 cTxtCorrCityNew.IsEnabled = true;
                                 this.Data.CTHIRDHOLDERCITY = "NA";
@@ -570,7 +575,7 @@ namespace BelmeRa.Masters.ClientModify
                             }
                             else
                             {
-                                Data.CTHIRDHOLDERISDCODE = mLstCountry.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                Data.CTHIRDHOLDERISDCODE = mLstCountry.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 cTxtCorrStateNew.IsEnabled = false;
                                 cTxtCorrCityNew.IsEnabled = false;
                             }
@@ -593,7 +598,7 @@ namespace BelmeRa.Masters.ClientModify
         private void cTxtCorrPinNew_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
             // The PIN help list opens only for India.
-            if (this.Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+            if ((this.Data.CTHIRDHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
             {
                 FetchPinCodeList();
             }
@@ -609,7 +614,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (e.UpdateSource == ValidationType.LostFocus)
                 {
-                    if (this.Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((this.Data.CTHIRDHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                     {
                         if (mLstPinCode != null)
                         {
@@ -635,7 +640,7 @@ namespace BelmeRa.Masters.ClientModify
                                 // still names the row's state so the user can pick it from help.
                                 if (string.IsNullOrWhiteSpace(pincodes.FirstOrDefault().CSTATECODEINBO))
                                 {
-                                    e.ErrorContent = "State Not Mapped for this PinCode,Kindly select State from Help and contact Admin for Mapping Pincode " + pincodes.FirstOrDefault().CSTATENAMEINBO.Trim() + "";
+                                    e.ErrorContent = "State Not Mapped for this PinCode,Kindly select State from Help and contact Admin for Mapping Pincode " + (pincodes.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + "";
                                     e.IsValid = false;
                                     return;
                                 }
@@ -652,7 +657,7 @@ namespace BelmeRa.Masters.ClientModify
                             // accepted for now. HelpersSrvClient_GetPinCodelistCompleted fills
                             // state and city or sets the PIN to "NA".
                             this.mHelpSrvClient.GetPinCodelistCompleted += new EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                            this.mHelpSrvClient.GetPinCodelistAsync(Data.CTHIRDHOLDERPIN, true);
+                            this.mHelpSrvClient.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
