@@ -440,7 +440,7 @@ namespace BelmeRa.Masters
                     e.ErrorContent = null;
                 }
             }
-            else if (e.UpdateSource == UpdateEditorSource.EditorLostFocus)
+            else if (e.UpdateSource == UpdateEditorSource.EditorLostFocus && (_ISIN == null || !_ISIN.Any(x => x.CISIN == System.Convert.ToString(e.Value))))
             {
                 SetComboSelectedValue(null);
                 e.IsValid = false;
