@@ -111,6 +111,7 @@ namespace BelmeRa.Masters
             // the bound object.
             exventitiesdetailpnl.IsEnabled = false;
             cboCriteriagrpadd.IsEnabled = true;
+            txtISINCode.IsEnabled = true;
             // The new object must be assigned before its date is set; setting the date first would
             // change the old row.
             ClosingRatesSC = new ClosingRatesSC();
@@ -205,7 +206,7 @@ namespace BelmeRa.Masters
             // The CRUD action is logged before editing starts. The ISIN box is locked so the row's
             // key cannot change during an edit.
             ClosingRatesSC.BeginEdit();
-            exventitiesdetailpnl.IsEnabled = true;
+            exventitiesdetailpnl.IsEnabled = false;
             txtISINCode.IsEnabled = false;
             ShowControls(Visibility.Visible);
 
@@ -319,10 +320,10 @@ namespace BelmeRa.Masters
             };
 
             StringBuilder _data = new StringBuilder();
+            double scClosingOrRate = 0;
+            scClosingOrRate = string.IsNullOrWhiteSpace(txtclscount.Text) ? 0 : System.Convert.ToDouble(txtclscount.Text);
             for (int i = 0; i < ClosingRateList.Count; i++)
             {
-                double scClosingOrRate = 0;
-                scClosingOrRate = System.Convert.ToDouble(txtclscount.Text);
                 // Each grid row becomes one line of five quoted fields joined by "~ ": date as
                 // dd-MMM-yyyy, ISIN, exchange short code, rate and old exchange id. A row rate of
                 // 0 is replaced by the txtclscount value when that value is above 0. For example,
