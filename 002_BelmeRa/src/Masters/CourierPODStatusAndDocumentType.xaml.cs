@@ -281,7 +281,7 @@ namespace BelmeRa.Masters
         {
             if (e.NewRow != null && CResDetail != null)
             {
-                Reportdata = new CourierPODStatusAndDocumentTypeSC();
+                Reportdata = new CourierPODStatusAndDocumentTypeSC() { CurrentWindowType = mWinType };
                 if (Reportdata.CurrentWindowType == WindowType.CourierPODStatusMaster)
                 {
                     CourierPODStatusAndDocumentTypeSC _SelectedCourierDetails = CResDetail.CurrentItem as CourierPODStatusAndDocumentTypeSC;
