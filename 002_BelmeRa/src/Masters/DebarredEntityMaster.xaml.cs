@@ -256,6 +256,8 @@ namespace BelmeRa.Masters
             // Shows the file dialog and uploads the workbook before the service is called. The
             // service receives only the file name.
             UpdateImportData();
+            if (string.IsNullOrEmpty(icimportfilename))
+                return true;
 
             // A fresh record carries the firm number and file name to the import call. It also
             // replaces the record the form is bound to.
@@ -358,6 +360,7 @@ namespace BelmeRa.Masters
         private void UpdateImportData()
         {
 
+            icimportfilename = string.Empty;
             OpenFileDialog openFileDlg = new OpenFileDialog();
             string openFileDefaultExt = "Excel Files (*.xls;*.xlsx)|*.xls;*.xlsx";
             openFileDlg.Multiselect = false;
