@@ -130,9 +130,13 @@ namespace BelmeRa.Masters
                 // Replaces the previous selection list rather than adding to it.
                 var SelectedRows = dgView.GetSelectedRows<PrintAutoDISClientDetailsSC>().ToList();
                 dgvSelectedRows = SelectedRows;
-                // CFILENAME is only assigned when rows are selected. With no selection it keeps
-                // whatever value it held before.
+                // CFILENAME is rebuilt from the current selection on every call. With no
+                // selection it is cleared, as it is before the first call.
                 mPrintAutoDISClientParamSC.CFILENAME = CSV(dgvSelectedRows);
+            }
+            else
+            {
+                mPrintAutoDISClientParamSC.CFILENAME = null;
             }
 
         }
