@@ -25,6 +25,8 @@ namespace BelmeRa.Masters
 
         private List<ISINDetailsSC> lstISIN;
 
+        private bool _isinLookupNotFound;
+
         private string _Amount2complode = string.Empty;
 
         #endregion 
@@ -125,6 +127,15 @@ namespace BelmeRa.Masters
             // An empty value is not checked at all, so it passes here.
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
             {
+                // A code that the helper service lookup did not find is rejected.
+                if (this._isinLookupNotFound)
+                {
+                    e.IsValid = false;
+                    e.ErrorContent = CommonMessages.Invalid;
+                    this.SetISINData(null);
+                    return;
+                }
+
                 // Validation runs only when focus leaves the field, not while the user types.
                 if (e.UpdateSource == UpdateEditorSource.LostFocus)
                 {
@@ -458,7 +469,9 @@ namespace BelmeRa.Masters
                 if (lstISIN == null || !lstISIN.HasRows())
                 {
                     // When the lookup finds no match, the editor's validation runs again.
+                    this._isinLookupNotFound = true;
                     this.txtISIN.DoValidate();
+                    this._isinLookupNotFound = false;
                 }
                 else
                 {
