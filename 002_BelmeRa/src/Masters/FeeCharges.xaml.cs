@@ -380,7 +380,7 @@ namespace BelmeRa.Masters
                                                                     && d.NFIRMNUMBER == ddlFirms.SelectedFirmNumber).ToList();
                 }
 
-                if (_DuplicateFees != null && _DuplicateFees.Count() > 1)
+                if (_DuplicateFees != null && _DuplicateFees.Count() > 0)
                 {
                     ShowInformation("Fee code already exists for the selected firm.");
                     return false;
