@@ -312,6 +312,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this._GroupMasterSC.EndEdit();
                 if (userstate == FormState.Add)
                 {
                     // The grid gets the same instance that is bound to the form, not a copy.
@@ -339,6 +341,11 @@ namespace BelmeRa.Masters
             {
                 //Specific Errors in Bll and DAL has been handled Here....
                 ExceptionType? ex = MyMessageHelperEx.ShowServiceError(this, e.Error);
+                if (userstate == FormState.Edit && this._GroupMasterSC != null)
+                {
+                    // A failed edit is rolled back to the values captured by BeginEdit.
+                    this._GroupMasterSC.CancelEdit();
+                }
             }
             //This method will only disable fields which will not be used when user save/delete the items.... 
             this.SetDataCollectionStatus(false);
@@ -408,7 +415,7 @@ namespace BelmeRa.Masters
                     if (Actions.CurrFormState == FormStates.AddingNew)
                     {
                         // 1. For checking firm level duplicate in add mode
-                        if (_GroupMasterSCList.Where(s => s.NFIRMNUMBER == _GroupMasterSC.NFIRMNUMBER).Any(c => c.CGROUPCODE == Convert.ToString(e.Value)))
+                        if (_GroupMasterSCList != null && _GroupMasterSCList.Where(s => s.NFIRMNUMBER == _GroupMasterSC.NFIRMNUMBER).Any(c => c.CGROUPCODE == Convert.ToString(e.Value)))
                         {
                             e.IsValid = false;
                             // The message is filled with the typed code and the DPID selected in
