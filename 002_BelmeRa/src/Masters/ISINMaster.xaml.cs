@@ -19,6 +19,7 @@ namespace BelmeRa.Masters
         List<RTAMasterSC> mRTAList;
         List<ISINMasterSC> mISINList;
         List<ISINMainSC> mISINMainList;
+        string mPendingISINCode;
         public Action CloseWindow;
         public bool lDematFlag;
 
@@ -83,9 +84,11 @@ namespace BelmeRa.Masters
         void LoadDetails(string isinCode, int pnRTAId)
         {
             IsLoading = true;
-            // A handler is attached on every call and detached in the completion handler, so each
-            // request has one subscription. Removing a new delegate instance works because
-            // delegates compare by target and method.
+            // Any earlier copy of the handler is removed before it is attached, so there is only
+            // one subscription. It is detached when the latest request completes. Removing a new
+            // delegate instance works because delegates compare by target and method.
+            mPendingISINCode = isinCode;
+            mServiceProxy.GetISINDetailsCompleted -= new EventHandler<GetISINDetailsCompletedEventArgs>(Master_GetISINDetailsCompleted);
             mServiceProxy.GetISINDetailsCompleted += new EventHandler<GetISINDetailsCompletedEventArgs>(Master_GetISINDetailsCompleted);
             // The ISIN code also goes as the user state. The completion handler compares that
             // state with ISINMainTable to tell the opening load apart from per-page loads.
@@ -104,6 +107,11 @@ namespace BelmeRa.Masters
         #region Events
         void Master_GetISINDetailsCompleted(object sender, GetISINDetailsCompletedEventArgs e)
         {
+            // A response to an earlier request is ignored; the latest one is still awaited.
+            if (Convert.ToString(e.UserState) != Convert.ToString(mPendingISINCode))
+            {
+                return;
+            }
             mServiceProxy.GetISINDetailsCompleted -= new EventHandler<GetISINDetailsCompletedEventArgs>(Master_GetISINDetailsCompleted);
             if (e.Error != null)
             {
