@@ -621,6 +621,7 @@ namespace BelmeRa.Masters
                     {
                         // The handler is held in a field so that Int_Closed can remove the same
                         // delegate.
+                        MyMessageHelper.Closed -= this.mMessageClosedHandler;
                         this.mMessageClosedHandler = this.Int_Closed;
                         MyMessageHelper.Closed += this.mMessageClosedHandler;
                         MyMessageHelper.ShowMessage("Inward date cannot be less than current date \n Are you sure want to Continue ?", LdMessageType.IsAlert);
