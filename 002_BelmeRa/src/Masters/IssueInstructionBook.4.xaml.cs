@@ -239,13 +239,12 @@ namespace BelmeRa.Masters {
 
                     if (_searchID == null || !_searchID.HasRows()) {
                         e.IsValid = false;
+                        e.ErrorContent = "Invalid Id. No details found";
                     } else {
                         IssueInstructionMst.CBRANCHCODE = _searchID[0].CBRANCHCODE;
                         IssueInstructionMst.CBRANCHNAME = _searchID[0].CBRANCHNAME;
                         e.IsValid = true;
                     }
-
-                    e.IsValid = true;
                 } else {
                     var _branchInstructions = IssueInstructions.Where(m => m.CBRANCHCODE == Convert.ToString(e.Value)).ToList();
 
