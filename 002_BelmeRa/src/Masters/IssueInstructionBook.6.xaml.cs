@@ -338,6 +338,7 @@ namespace BelmeRa.Masters
                     this.SlipDetails.Add(this.IssueInstructionBookSC);
                     this.navigator.PagerIndexChanged += new MyPager.PageIndexhandler(this.Navigator_PageIndexChanged);
                     this.navigator.RaisePageIndexChanged();
+                    this.navigator.PagerIndexChanged -= new MyPager.PageIndexhandler(this.Navigator_PageIndexChanged);
                 }
                 else
                 {
