@@ -219,6 +219,7 @@ namespace BelmeRa.Masters
             else
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
+                CRUDOperations.SetEnable(ButtonType.Save, true);
             }
           
         }
