@@ -581,7 +581,7 @@ namespace BelmeRa.Masters
                     {
                         // Codes are compared after trimming on both sides, so padded codes still
                         // match.
-                        if (!lstOpBalTransSC.Any(c => c.CACCOUNTCODE.Trim() == _OpeningBalMstrSCParam.CTEMPACC.Trim()))
+                        if (!lstOpBalTransSC.Any(c => c.CACCOUNTCODE.Trim() == Convert.ToString(e.Value).Trim()))
                         {
                             e.IsValid = false;
                             e.ErrorContent = "Invalid account!";
@@ -592,7 +592,7 @@ namespace BelmeRa.Masters
                         {
                             e.IsValid = true;
                             e.ErrorContent = string.Empty;
-                            _OpeningBalMstrSCParam.CACCOUNTNAME = lstOpBalTransSC.Where(c => c.CACCOUNTCODE.Trim() == _OpeningBalMstrSCParam.CTEMPACC.Trim()).Select(c => c.CACCOUNTNAME).FirstOrDefault();
+                            _OpeningBalMstrSCParam.CACCOUNTNAME = lstOpBalTransSC.Where(c => c.CACCOUNTCODE.Trim() == Convert.ToString(e.Value).Trim()).Select(c => c.CACCOUNTNAME).FirstOrDefault();
                         }
                     }
                 }
@@ -686,7 +686,7 @@ namespace BelmeRa.Masters
                 this.dgvOpeningBalView.AllowEditingColumns(false, gridColDepName, gridColCrdOrDbt);
                 ShowInformation(lstContainer.GetSourceOfType<string>(0));
             }
-            this.txtBranch.IsEnabled = false;
+            this.txtBranch.IsEnabled = e.Error != null;
             this.dgvOpeningBal.ShowLoadingPanel = false;
             this.IsLoading = false;
 
