@@ -245,11 +245,11 @@ namespace BelmeRa.Masters
 
             // For these DP ids the rows go up as a file first. The save call waits for
             // UploadControl_FileUploadCompleted, and IsLoading stays true until the save
-            // completes. The test reads Company.Current, not the NDPID set just above.
-            if (Company.Current.NDPID == 25100L ||
-                Company.Current.NDPID == 56600L ||
-                Company.Current.NDPID == 101500L ||
-                Company.Current.NDPID == 13300L )
+            // completes. The test reads the NDPID set just above.
+            if (_PromotersStockSC.NDPID == 25100L ||
+                _PromotersStockSC.NDPID == 56600L ||
+                _PromotersStockSC.NDPID == 101500L ||
+                _PromotersStockSC.NDPID == 13300L )
             {
                 Log(Cla.AsTranslate(3611), Cla.AsTranslate(3618), Cla.AsTranslate(454699));
                 uCtlAttachment.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Cla.AsTranslate(35693));
@@ -416,13 +416,13 @@ namespace BelmeRa.Masters
             // In multi-DP mode the request sends 0 in place of the current firm number.
             int NFirmNumber = Company.IsMultiDP ? 0 : Company.Current.NFIRMNUMBER;
 
-            if (_PromotersStockISINSC == null)
+            if (_ISINDetailsSCList == null)
             {
-                objClientHelpers.GetISINDetailsAsync(NFirmNumber, null, null);
+                objClientHelpers.GetISINDetailsAsync(NFirmNumber, null, true);
             }
             else
             {
-                ShowSearchPanel(_PromotersStockISINSCList, Cla.AsTranslate(41992));
+                ShowIsinSearchPanel();
                 IsLoading = false;
             }
         }
@@ -959,11 +959,12 @@ namespace BelmeRa.Masters
 
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
+            GenerateSC();
             objPromotersStockParam.FileName = XMLFilePath;
             // The handler is attached before the call so the completion cannot be missed, and the
             // handler removes itself.
             objMasters.SavePromotersStockCompleted += new EventHandler<SavePromotersStockCompletedEventArgs>(Master_SavePromotersStockCompleted);
-            objMasters.SavePromotersStockAsync(GenerateSC(), CurrentFormState);
+            objMasters.SavePromotersStockAsync(objPromotersStockParam, CurrentFormState);
             uCtlAttachment.Visibility = Visibility.Collapsed;
         }
 
