@@ -146,6 +146,8 @@ namespace BelmeRa.Masters
                 {
                     // Adds the same instance the form was bound to, so the grid shows exactly what
                     // was saved.
+                    if (mList == null)
+                        mList = new ObservableCollection<RemissierMasterSC>();
                     mList.Add(RemissierMasterSC);
                 }
                 if (actionType == Globals.DELETE_OPERATION)
@@ -211,7 +213,7 @@ namespace BelmeRa.Masters
                 // Only checked when adding, because the code box is locked during edit.
                 if (ctlOperations.CurrFormState == FormStates.AddingNew)
                 {
-                    if (mList.Where(c => c.NFIRMNUMBER == RemissierMasterSC.NFIRMNUMBER).Any(c => c.Icremissiercode == Convert.ToString(e.Value)))
+                    if (mList != null && mList.Where(c => c.NFIRMNUMBER == RemissierMasterSC.NFIRMNUMBER).Any(c => c.Icremissiercode == Convert.ToString(e.Value)))
                     {
                         e.ErrorContent = string.Format("Remissier Code {0} already exists for Company {1}.", Convert.ToString(e.Value), cmbDP.SelectedDPID);
                         e.IsValid = false;
