@@ -147,6 +147,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this._SMSMessageMasterSC.EndEdit();
                 DgvMessageDetails.RefreshData();
             }
             else
