@@ -125,7 +125,7 @@ namespace BelmeRa.Masters
                 VString = string.Join(Environment.NewLine, ecDSL.Select(p => string.Format("Please enter atleast 1 SPECIFIC CHARGES details.{0}{1}{2}-{3}-{4}-{5}{6}{7}{8}-{9}-{10}-{11}-{12}-{13}",
                                                     "", DateTime.Today.Year, FormMode,
                                                     _ApplicationName, _CMemberID, _CUserID, LogActionType.LogInformationType, _ApplicationName, _CMemberID, _CUserID,
-                                                    "N", "Y", "N")).ToArray());
+                                                    "N", "Y", "N", "")).ToArray());
             }
             return VString;
         }
@@ -139,7 +139,7 @@ namespace BelmeRa.Masters
             return VString = string.Join(Environment.NewLine, ecDSL.Select(p => string.Format("Service already exists for this document ID !{0}{1}{2}-{3}-{4}-{5}{6}{7}{8}-{9}-{10}-{11}-{12}-{13}",
                                                "", DateTime.Today.Year, FormMode,
                                                _ApplicationName, _CMemberID, _CUserID, LogActionType.LogInformationType, _ApplicationName, _CMemberID, _CUserID,
-                                               "N", "Y", "N")).ToArray());
+                                               "N", "Y", "N", "")).ToArray());
         }
         private string ValidateFormDates(SpecificCMChargesSC FirstSpecificCMChargesSC, SpecificCMChargesSC SecondSpecificCMChargesSC)
         {
@@ -258,9 +258,9 @@ namespace BelmeRa.Masters
         private void GetSpecificProcedureDetails(string vBOID)
         {
             SpecificChargesDPListSC _FDG = new SpecificChargesDPListSC();
-            // vBOID must be at least two characters long, or Substring throws before the length
-            // test is reached.
-            if (vBOID.Substring(0, 2) == "12" && vBOID.Length == 16)
+            // The length test runs first, so Substring is only reached for a 16-character
+            // vBOID.
+            if (vBOID.Length == 16 && vBOID.Substring(0, 2) == "12")
             {
                 _FDG = _ConainerList.Where(p => p.CDPVALUE == vBOID).FirstOrDefault();
             }
