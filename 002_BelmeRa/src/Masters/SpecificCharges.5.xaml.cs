@@ -68,7 +68,7 @@ namespace BelmeRa.Masters
                                     if (Convert.ToString(contReceivableGroupCode) == newChargesSC.CID)
                                     {
                                         // check if the cur row to date is earlier than the next record from date
-                                        if (DateTime.Compare(nextDtToDate, nextDtFromDate) < 0)
+                                        if (DateTime.Compare(nextDtToDate.AddDays(1), nextDtFromDate) < 0)
                                         {
                                             // Fill the gap: the new row starts the day after the current row To Date
                                             // and ends the day before the next row From Date
@@ -90,12 +90,13 @@ namespace BelmeRa.Masters
                                             // From Date on the 20th moves the next From Date to
                                             // the 26th.
                                             var newFromDate = curDtFromDate.AddDays(1);
+                                            var nextRowHandle = dgvFeeClientCharges.GetRowHandleByListIndex(luiRowIndex + luiRowIndex2);
                                             // Detached so the programmatic writes below do not
                                             // re-enter this handler and start another round of
                                             // date chaining.
                                             dgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
-                                            dgvFeeClientCharges.SetCellValue(luiRowIndex + luiRowIndex2, nameof(SpecificCMChargesSC.dFromDate), newFromDate);
-                                            dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.cIUAct), dgvFeeClientChargesView.GetRowState(luiRowIndex + luiRowIndex2));
+                                            dgvFeeClientCharges.SetCellValue(nextRowHandle, nameof(SpecificCMChargesSC.dFromDate), newFromDate);
+                                            dgvFeeClientCharges.SetCellValue(nextRowHandle, nameof(SpecificCMChargesSC.cIUAct), dgvFeeClientChargesView.GetRowState(nextRowHandle));
                                             dgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
                                         }
                                     }
@@ -158,10 +159,11 @@ namespace BelmeRa.Masters
                         }
                         else if (currentChargeSC.CID == "CHARGE_TYPE_B")
                         {
-                            // "n3" is a numeric mask with three decimals. This branch leaves
-                            // AllowEditing as it was.
+                            // "n3" is a numeric mask with three decimals. This branch enables
+                            // editing of the charge value.
                             teSpecificCharge.Mask = "n3";
                             teSpecificCharge.MaskType = DevExpress.Xpf.Editors.MaskType.Numeric;
+                            colSpecificCharge.AllowEditing = DefaultBoolean.True;
                         }
                         else
                         {
