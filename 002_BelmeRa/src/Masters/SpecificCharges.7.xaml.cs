@@ -53,9 +53,9 @@ namespace BelmeRa.Masters
                                     // its end, and its start and charge columns are locked.
                                     _newRow.dFromDate = ((dynamic)CMRow).dToDate.AddDays(1);
                                     _newRow.dToDate = Convert.ToDateTime("31-Dec-2099");
-                                    _newRow.CID = ((dynamic)CMRow).CTYPE;
-                                    _newRow.CNAME = ((dynamic)CMRow).CID;
-                                    _newRow.CTYPE = ((dynamic)CMRow).CNAME;
+                                    _newRow.CID = ((dynamic)CMRow).CID;
+                                    _newRow.CNAME = ((dynamic)CMRow).CNAME;
+                                    _newRow.CTYPE = ((dynamic)CMRow).CTYPE;
                                     _newRow.cIUAct = "I";
                                     dgvFeeClientChargesView.AllowEditingColumns(false, ctColFromDate, ctColCMName);
                                     dgvFeeClientChargesView.ShowEditor("dToBDate");
