@@ -158,7 +158,7 @@ namespace BelmeRa.Masters
                 m_FirmNumber,
                 ccceb28ca456ae3b5307fa1b76cbeafb3,
                 c7c8659aa34201d47fb75f9eacba12a00,
-                A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8476),
+                charge.cIUAct??A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8476),
                 charge.CFEMALEDISCOUNT,
                 charge.CMUTUALFUNDDISCOUNT
                 });
