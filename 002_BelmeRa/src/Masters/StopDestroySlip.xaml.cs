@@ -70,6 +70,7 @@ namespace BelmeRa.Masters
             }
 
             ClearData();
+            layoutOperations.AllowSaving = false;
             SetProgressBar(true);
             // The handler is attached for each request and detached in
             // Master_GetStopSlipCompleted, so each call pairs one subscription with one removal.
@@ -481,7 +482,7 @@ namespace BelmeRa.Masters
 
         public object GetExcelParameters()
         {
-            return new ExcelOptionSC(WindowType.Slip_Stop, StopSlipParamSC.NFIRMNUMBER);
+            return new ExcelOptionSC(CurrWindowType, StopSlipParamSC.NFIRMNUMBER);
         }
 
         public void Dispose()
@@ -490,6 +491,7 @@ namespace BelmeRa.Masters
             {
                 // Abort, unlike Close, ends the WCF channel at once without waiting for pending
                 // calls to finish.
+                _MastersSrvClient.GetStopSlipCompleted -= new EventHandler<BelmeRa.MastersRef.GetStopSlipCompletedEventArgs>(Master_GetStopSlipCompleted);
                 _MastersSrvClient.Abort();
             }
 
