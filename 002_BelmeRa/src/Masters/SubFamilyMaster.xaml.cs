@@ -211,7 +211,7 @@ namespace BelmeRa.Masters
                 }
             }
 
-            if (crudOperations != null)
+            if (crudOperations != null && ((DevExpress.Xpf.Editors.TextEdit)sender).Name == "txtCode")
             { 
                 // The uniqueness check is exact, case-sensitive string equality, scoped to the
                 // firm. Convert.ToString turns a null value into an empty string.
