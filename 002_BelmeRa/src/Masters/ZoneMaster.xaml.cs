@@ -225,6 +225,10 @@ namespace BelmeRa.Masters
                     }
                     ZoneMasterSC.EndEdit();
                 }
+                else
+                {
+                    ZoneMasterSC.EndEdit();
+                }
 
                 SetIsEnabled(false);
                 dgvZoneDetails.IsEnabled = true;
