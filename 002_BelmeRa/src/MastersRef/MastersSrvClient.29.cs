@@ -408,9 +408,11 @@ namespace BelmeRa.MastersRef {
 
                 System.Windows.Threading.DispatcherOperation b = System.Windows.Application.Current.Dispatcher.BeginInvoke(
                                             new System.Action(() => {
-                                                this.client.GetClientInfoDISZoomCompleted(this.client, new GetClientInfoDISZoomCompletedEventArgs(
-                                                            new object[] {
-                                                                        response}, error, false, userState));
+                                                if ((this.client.GetClientInfoDISZoomCompleted != null)) {
+                                                    this.client.GetClientInfoDISZoomCompleted(this.client, new GetClientInfoDISZoomCompletedEventArgs(
+                                                                new object[] {
+                                                                            response}, error, false, userState));
+                                                }
                                             }));
             }
         }
