@@ -1,5 +1,11 @@
 namespace BelmeRa.MastersRef {
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, MastersSrv {
+        private static void CloseProxy(MastersSrvClient client) {
+            if (client.State == System.ServiceModel.CommunicationState.Faulted) { client.Abort(); return; }
+            try { client.Close(); }
+            catch (System.ServiceModel.CommunicationException) { client.Abort(); }
+            catch (System.TimeoutException) { client.Abort(); }
+        }
         /// <summary>
         /// Fetches cheque-book issue details for a branch. refNo and clientRecId may be null and go
         /// unchanged to whichever backend is chosen.
@@ -30,7 +36,8 @@ namespace BelmeRa.MastersRef {
                  // A new proxy is made for each call, and its synchronous operation runs on the
                  // worker thread, which keeps the network call off the UI thread.
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                 invokeRes = client.GetChqBookIssuedTo(branchId, refNo, clientRecId);
+                 try { invokeRes = client.GetChqBookIssuedTo(branchId, refNo, clientRecId); }
+                 finally { CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetChqBookIssuedTo)
@@ -83,7 +90,8 @@ namespace BelmeRa.MastersRef {
                  else
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                 invokeRes = client.GetInstructionBookDetails(insBkPara, callingWindow);
+                 try { invokeRes = client.GetInstructionBookDetails(insBkPara, callingWindow); }
+                 finally { CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetInstructionBookDetails)
@@ -123,7 +131,8 @@ namespace BelmeRa.MastersRef {
                  else
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                 invokeRes = client.GetUnusedSlip(branchId, seriescode, statuscode, totalSlips, slipType, callingWindow);
+                 try { invokeRes = client.GetUnusedSlip(branchId, seriescode, statuscode, totalSlips, slipType, callingWindow); }
+                 finally { CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetUnusedSlip)
@@ -163,7 +172,8 @@ namespace BelmeRa.MastersRef {
                  else
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                 invokeRes = client.GetSlipInfoByNo(branchId, recId, slipNo, slipType, callingWindow);
+                 try { invokeRes = client.GetSlipInfoByNo(branchId, recId, slipNo, slipType, callingWindow); }
+                 finally { CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetSlipInfoByNo)
@@ -203,7 +213,8 @@ namespace BelmeRa.MastersRef {
                  else
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                 invokeRes = client.GetClientRecord(insBkPara);
+                 try { invokeRes = client.GetClientRecord(insBkPara); }
+                 finally { CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetClientRecord)
@@ -243,7 +254,8 @@ namespace BelmeRa.MastersRef {
                  else
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                 invokeRes = client.GetBranchRecord(insBkPara);
+                 try { invokeRes = client.GetBranchRecord(insBkPara); }
+                 finally { CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetBranchRecord)
@@ -283,7 +295,8 @@ namespace BelmeRa.MastersRef {
                  else
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                 invokeRes = client.GetPOARecord(insBkPara);
+                 try { invokeRes = client.GetPOARecord(insBkPara); }
+                 finally { CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetPOARecord)
@@ -323,7 +336,8 @@ namespace BelmeRa.MastersRef {
                 else
                 {
                 MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                invokeRes = client.GetBranchToClient(branchId, tempId);
+                try { invokeRes = client.GetBranchToClient(branchId, tempId); }
+                finally { CloseProxy(client); }
                 }
             }
             catch (System.Exception exGetBranchToClient)
@@ -363,7 +377,8 @@ namespace BelmeRa.MastersRef {
                  else
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                 invokeRes = client.CheckInternalRefNo(branchId, internalRefNo);
+                 try { invokeRes = client.CheckInternalRefNo(branchId, internalRefNo); }
+                 finally { CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetChqBookIssuedTo)
