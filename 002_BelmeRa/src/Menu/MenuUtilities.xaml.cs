@@ -36,7 +36,7 @@ namespace BelmeRa.Menu
         }
         public static void SetMenuDataContext(this DevExpress.Xpf.Bars.BarItem vBarItem, MenuSC vMenuSC)
         {
-            if (string.IsNullOrWhiteSpace(vMenuSC.KeyGesture))
+            if (!string.IsNullOrWhiteSpace(vMenuSC.KeyGesture))
                 vBarItem.SetValue(MyKeyGestureManager.KeyGestureProperty, vMenuSC.KeyGesture);
 
             // The entry takes its command and icon from the item as declared in the XAML.
