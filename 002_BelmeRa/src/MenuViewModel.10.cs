@@ -143,7 +143,7 @@ namespace BelmeRa
                 }
 
             }
-            return true;
+            return false;
         }
 
         /// <summary>
