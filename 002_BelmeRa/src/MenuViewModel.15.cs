@@ -300,7 +300,7 @@ namespace BelmeRa
                                     baseCtrl.CurrCRUDControl.SetVisible(AppControls.ButtonType.Delete, userRoleObj.ALLOWDELETE);
                                 }
 
-                                if (baseCtrl.CurrCRUDControl.ButtonSource.Count >= 0)
+                                if (baseCtrl.CurrCRUDControl.GetButton(AppControls.ButtonType.Separator) != null)
                                 {
                                     // The separator's index is always written back. In the
                                     // mixed-rights branch that is the same value that was read, so
