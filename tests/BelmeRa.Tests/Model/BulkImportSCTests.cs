@@ -36,6 +36,14 @@ namespace BelmeRa.Tests.Model
         }
 
         [Fact]
+        public void AFileWithNoStatusSetYetShowsNoStatus()
+        {
+            var row = new BulkImportSC { FileStreamInfo = new FileInfo("trades.csv") };
+            Assert.Equal(MessageStatus.None, row.Message);
+            Assert.Equal(string.Empty, ((IDataErrorInfo)row)["Message"]);
+        }
+
+        [Fact]
         public void AnyFailedRowFlagsTheFailedColumn()
         {
             var row = new BulkImportSC { Total = 10, Succeeded = 8 };

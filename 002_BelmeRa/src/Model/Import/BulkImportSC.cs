@@ -144,7 +144,7 @@ namespace BelmeRa.Model.Import
             get { return MyMethods.GetPercent(Failed, Total); }
         }
 
-        public MessageStatus _Message;
+        public MessageStatus _Message = MessageStatus.None;
         public MessageStatus Message
         {
             get
