@@ -191,8 +191,9 @@ namespace BelmeRa.Report
                 sbt = vCaddress5;
                 sbl.AppendLine(sbt);
 
-                // The name, the two address lines and the phone line count as four lines.
-                intPageo += 4;
+                // The name, the two address lines and the phone line count as four lines, plus one
+                // for each address line that holds a vc10 line break.
+                intPageo += 4 + (vCaddress1.Trim().Length > 0 ? 1 : 0) + (vCaddress3.Trim().Length > 0 ? 1 : 0);
 
                 if (vC4.Trim() + vC5.Trim() != string.Empty)
                 {
