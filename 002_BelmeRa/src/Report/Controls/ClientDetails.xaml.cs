@@ -36,13 +36,13 @@ namespace BelmeRa.Report.Controls
         public event SearchClickHandler SearchClicked;
         private bool _IsEnabled = false;
         /// <summary>
-        /// Every assignment, true or false, calls IsActive(false); the stored value is only
-        /// returned by the getter.
+        /// Every assignment calls IsActive with the assigned value, which is also returned by
+        /// the getter.
         /// </summary>
         public bool IsEnabled
         {
             get { return _IsEnabled; }
-            set { _IsEnabled = value; IsActive(false); }
+            set { _IsEnabled = value; IsActive(value); }
         }
         private double _HorizontalRadioItemSpace;
         public double HorizontalRadioItemSpace
