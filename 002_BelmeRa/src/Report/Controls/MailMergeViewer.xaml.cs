@@ -690,7 +690,7 @@ namespace BelmeRa.Report.Controls
             while (parser.ParseNext("img", out tag))
             {
                 string val;
-                if (tag.Attributes.TryGetValue("src", out val) && val != null)
+                if (tag.Attributes.TryGetValue("src", out val) && val != null && val.IndexOf("base64,") >= 0)
                 {
                     string base64TextPart = val.Substring(val.IndexOf("base64,") + 7);
                     emailBody = emailBody.Replace(val, string.Format("cid:image{0}", i));
@@ -804,6 +804,7 @@ namespace BelmeRa.Report.Controls
             {
                 // A new client is created for every message and disposed in its own SendCompleted,
                 // so concurrent sends do not share one client.
+                MailMessage mail = null;
                 SmtpClient _smtpClient = new SmtpClient(_theLstSmtpSetting.CHOSTNAME, _theLstSmtpSetting.NPORTNO);
                 _smtpClient.Credentials = new System.Net.NetworkCredential(_theLstSmtpSetting.CHOSTUSERNAME, _theLstSmtpSetting.CHOSTPASSWORD, _theLstSmtpSetting.CDOMAINNAME);
                 _smtpClient.EnableSsl = _theLstSmtpSetting.ENABLESSL;
@@ -839,6 +840,8 @@ namespace BelmeRa.Report.Controls
                     finally
                     {
                         (s as SmtpClient).Dispose();
+                        if (mail != null)
+                            mail.Dispose();
 
                         // Only the completion that brings the count to _RecordCount closes the
                         // writer and clears IsLoading.
@@ -852,7 +855,7 @@ namespace BelmeRa.Report.Controls
                 };
 
 
-                MailMessage mail = new MailMessage();
+                mail = new MailMessage();
                 mail.DeliveryNotificationOptions = DeliveryNotificationOptions.OnFailure;
 
                 if (!Directory.Exists(Path.Combine(pPath, CurrentReportType)))
