@@ -90,13 +90,13 @@ namespace BelmeRa.Report.Controls
         public bool IsEnabled
         {
             get { return _IsMainWindowLoaded; }
-            // The stored flag is only what the getter returns. The setter always calls
-            // IsActive(false), which disables the radios and leaves the editors following the All
-            // Clients state.
+            // The stored flag is only what the getter returns. The setter passes the value to
+            // IsActive, which enables or disables the radios and leaves the editors following the
+            // All Clients state.
             set
             {
                 _IsMainWindowLoaded = value;
-                IsActive(false);
+                IsActive(value);
             }
         }
 
