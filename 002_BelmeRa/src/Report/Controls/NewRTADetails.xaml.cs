@@ -29,6 +29,8 @@ namespace BelmeRa.Report.Controls
 
 		private bool _IsEnabled;
 
+		private int _PendingRTALookups;
+
 		private AppControls.BaseControl _CurrBaseControl;
 
 		public static readonly DependencyProperty ReportNameProperty = DependencyProperty.Register("ReportName", typeof(string), typeof(NewRTADetails), new PropertyMetadata(string.Empty, delegate
@@ -78,7 +80,7 @@ namespace BelmeRa.Report.Controls
 			set
 			{
 				_IsEnabled = value;
-				IsActive(false);
+				IsActive(value);
 			}
 		}
 
@@ -392,7 +394,10 @@ namespace BelmeRa.Report.Controls
 				else
 				{
 					CurrBaseControl.IsLoading = true;
-					ServiceClient.GetRTALISTDataCompleted += _MainReportSrvClient_GetRTALISTDataCompleted;
+					if (_PendingRTALookups++ == 0)
+					{
+						ServiceClient.GetRTALISTDataCompleted += _MainReportSrvClient_GetRTALISTDataCompleted;
+					}
 					// The editor name is passed as user state so the completed handler knows which
 					// end to fill.
 					ServiceClient.GetRTALISTDataAsync(RTACode, ((FrameworkElement)sender).Name);
@@ -431,7 +436,10 @@ namespace BelmeRa.Report.Controls
 				else
 				{
 					CurrBaseControl.IsLoading = true;
-					ServiceClient.GetRTALISTDataCompleted += _MainReportSrvClient_GetRTALISTDataCompleted;
+					if (_PendingRTALookups++ == 0)
+					{
+						ServiceClient.GetRTALISTDataCompleted += _MainReportSrvClient_GetRTALISTDataCompleted;
+					}
 					ServiceClient.GetRTALISTDataAsync(RTACode, ((FrameworkElement)sender).Name);
 					return;
 				}
@@ -446,10 +454,13 @@ namespace BelmeRa.Report.Controls
 
 		private void _MainReportSrvClient_GetRTALISTDataCompleted(object sender, GetRTALISTDataCompletedEventArgs e)
 		{
-			CurrBaseControl.IsLoading = false;
-			// Detached before the error check so every completion, failed or not, removes the
-			// handler added for its request.
-			ServiceClient.GetRTALISTDataCompleted -= _MainReportSrvClient_GetRTALISTDataCompleted;
+			// Counted before the error check so every completion, failed or not, releases its
+			// request; the last pending one clears loading and removes the handler.
+			if (--_PendingRTALookups == 0)
+			{
+				CurrBaseControl.IsLoading = false;
+				ServiceClient.GetRTALISTDataCompleted -= _MainReportSrvClient_GetRTALISTDataCompleted;
+			}
 			if (e.Error != null)
 			{
 				MyMessageHelperEx.ShowServiceError(CurrBaseControl, e.Error);
