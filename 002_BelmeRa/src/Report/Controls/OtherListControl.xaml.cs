@@ -30,7 +30,7 @@ namespace BelmeRa.Report.Controls
         public string[] GridColumnFieldNames;
 
         #region Property
-        public bool IsEnabled { get { return _IsEnabled; } set { _IsEnabled = value; IsActive(false); } }
+        public bool IsEnabled { get { return _IsEnabled; } set { _IsEnabled = value; IsActive(value); } }
 
         public ReportBaseSC ReportBase
         {
