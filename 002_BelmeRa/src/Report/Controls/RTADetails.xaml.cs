@@ -28,7 +28,7 @@ namespace BelmeRa.Report.Controls
             set
             {
                 _IsEnabled = value;
-                IsActive(false);
+                IsActive(value);
             }
         }
 
@@ -171,12 +171,13 @@ namespace BelmeRa.Report.Controls
             }
             else
             {
-                // Both radNone and radClalpha reach this branch; the pickers are enabled and both
-                // IDs become required.
-                IsActive(true);
+                // Both radNone and radClalpha reach this branch; under radClalpha the pickers are
+                // enabled and both IDs become required, under radNone they stay disabled and optional.
+                bool needsRange = ((RadioButton)sender).Name != "radNone";
+                IsActive(needsRange);
                 IsUDS(true);
-                MyControlManager.SetIsRequired(_RTAFrom.RTAIDTextEdit, true);
-                MyControlManager.SetIsRequired(_RTATo.RTAIDTextEdit, true);
+                MyControlManager.SetIsRequired(_RTAFrom.RTAIDTextEdit, needsRange);
+                MyControlManager.SetIsRequired(_RTATo.RTAIDTextEdit, needsRange);
             }
         }
         private void radNone_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
