@@ -173,7 +173,7 @@ namespace BelmeRa.Report.Controls
                     {
                         // DoWork runs off the UI thread. The completion handler above runs once
                         // the pages have been built.
-                        this.mReport.CreateDocument(true);
+                        this.mReport.CreateDocument(false);
                     };
                     worker.RunWorkerAsync();
                 }
