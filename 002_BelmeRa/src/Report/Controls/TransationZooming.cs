@@ -48,9 +48,9 @@ namespace BelmeRa.Report.Controls
 
             _vwTransactionInternal.FromIsin = cIsincode;
             _vwTransactionInternal.ToIsin = cIsincode;
-            // The query runs from 30 days before the current clock time up to the date passed in,
+            // The query runs from 30 days before the date passed in up to that date,
             // which is the date shown in txtDFROMDATE.
-            _vwTransactionInternal.DFROMDATE = DateTime.Now.AddDays(-30);
+            _vwTransactionInternal.DFROMDATE = DFROMDATE.AddDays(-30);
             _vwTransactionInternal.NFIRMNUMBER = nFirmnumber;
             _vwTransactionInternal.DTODATE = DFROMDATE;
             _vwTransactionInternal.ScreenClientID = ScreenClientID;
