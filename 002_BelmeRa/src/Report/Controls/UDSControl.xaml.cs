@@ -675,7 +675,6 @@ namespace BelmeRa.Report.Controls
             else
             {
                 _FilterClients(Message.All);
-                SetUDSClientCollection(_AllClients, Message.All);
             }
         }
 
@@ -944,7 +943,7 @@ namespace BelmeRa.Report.Controls
         /// </summary>
         private void btnImport_Click(object sender, RoutedEventArgs e)
         {
-            var n = UDSClientCollection.Count;
+            var n = UDSClientCollection == null ? 0 : UDSClientCollection.Count;
 
             if (UDSClientCollection != null)
             {
@@ -1024,6 +1023,7 @@ namespace BelmeRa.Report.Controls
                         ReportBase.IsImportedClient = false;
                         CurrBaseControl.IsLoading = false;
                         CurrBaseControl.ShowInformation(Message.ClientExcelMaxLimit);
+                        return;
                     }
 
                     // Builds a quoted list from the file lines, one ID per line, and doubles every
@@ -1482,7 +1482,6 @@ namespace BelmeRa.Report.Controls
                         else
                         {
                             _FilterClients(Message.All);
-                            SetUDSClientCollection(_AllClients, Message.All);
                         }
                     }
                 }
@@ -1765,7 +1764,8 @@ namespace BelmeRa.Report.Controls
                     // is set and does not match, or when a from-family code is set and does not
                     // match. Only the first result is checked, and the family is compared by exact
                     // match with the from-code, not by range.
-                    if (!string.IsNullOrWhiteSpace(ReportBase.CBRANCHCODE) && clientDetailsResult[0].CBRANCHCODE != ReportBase.CBRANCHCODE ||
+                    if (clientDetailsResult.Count == 0 ||
+                        !string.IsNullOrWhiteSpace(ReportBase.CBRANCHCODE) && clientDetailsResult[0].CBRANCHCODE != ReportBase.CBRANCHCODE ||
                         (!string.IsNullOrWhiteSpace(ReportBase.CFROMFAMILYCODE) && clientDetailsResult[0].CFAMILYCODE != ReportBase.CFROMFAMILYCODE))
                     {
                         CNoRecordFound();
