@@ -81,7 +81,10 @@ namespace BelmeRa.Report.Helper
                     this.startByte = 0L;
                     // The stream is closed before the event is raised, so handlers see a finished
                     // file.
-                    this.writeStream.Close();
+                    if (this.writeStream != null)
+                    {
+                        this.writeStream.Close();
+                    }
                     this.DownloadFileCompleted();
                     return;
                 }
@@ -128,7 +131,7 @@ namespace BelmeRa.Report.Helper
             try
             {
                 // Chunks that arrive before a file is chosen are dropped, and write errors are
-                // ignored.
+                // passed on to the caller.
                 if (this.writeStream != null)
                 {
                     this.writeStream.Write(data, 0, data.Length);
@@ -136,6 +139,7 @@ namespace BelmeRa.Report.Helper
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
