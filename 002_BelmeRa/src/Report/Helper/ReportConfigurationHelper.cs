@@ -32,7 +32,7 @@ namespace BelmeRa.Report.Helper
             // packetSize is rounded down, so the list can split into more groups than packetCount.
             // Example: count 7 with packetCount 3 gives packetSize 2 and four groups of 2, 2, 2
             // and 1.
-            dynamic packetSize = count / packetCount;
+            dynamic packetSize = Math.Max(1, count / packetCount.Value);
             var query = DistinctList.Select((x, Index) => new { Index, Row = x })
   .GroupBy(x => x.Index / packetSize, x => x.Row)
   .Select(g => g.ToList())
