@@ -143,7 +143,7 @@ namespace BelmeRa.Report.PrintFile
 						OrderBy(report => report.NOUTWARDDATE).ThenBy(report => report.CRTAFIRSTNAME).
 						ToList();
 				}
-				if (vListReportClientDestatLettersSC.Count > 0)
+				if (listdrf != null && listdrf.Count > 0)
 				{
 					cd331638e4f1ebf9c4056cdee1a952830 = letterClientDestatSC.CCLIENTBOID.ToString();
 					c9295b70cf69210a93deee7fb39e8ae43 = letterClientDestatSC.CCLIENTNAME.ToString();
