@@ -58,9 +58,9 @@ namespace BelmeRa.Report.PrintFile
 				{
 					list = letterRows.Where((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID).OrderBy((RptRTADestatLettersSC o) => o.DLOCKINEXPIRYDATE).ThenBy((RptRTADestatLettersSC o) => o.CFOLIONUMBER).ToList();
 				}
-				// This tests the remaining pool, not this registrar's list, so a registrar with no
-				// rows still gets its letter fields set and its method called with an empty list.
-				if (letterRows.Count > 0)
+				// This tests this registrar's own list, so a registrar with no rows gets no
+				// letter.
+				if (list != null && list.Count > 0)
 				{
 					cd331638e4f1ebf9c4056cdee1a952830 = current.NRTAID.ToString();
 					c9295b70cf69210a93deee7fb39e8ae43 = current.CRTAFIRSTNAME.ToString();
