@@ -137,7 +137,7 @@ namespace BelmeRa.Report.PrintFile
                 }
 
                 LetterId = string.Format("{0}", objBankBranch.NRTAID);
-                if (objBankBranch.DLOCKINRELEASEDATE != null && objBankBranch.DLOCKINRELEASEDATE != Convert.ToDateTime("00/00/0000"))
+                if (objBankBranch.DLOCKINRELEASEDATE != null && objBankBranch.DLOCKINRELEASEDATE != DateTime.MinValue)
                     ConfirmationDate = objBankBranch.DLOCKINRELEASEDATE.Value.ToString("dd-MMM-yyyy");
                 else
                     ConfirmationDate = string.Empty.PadLeft(11, ' ');
