@@ -58,13 +58,13 @@ namespace BelmeRa.Report.PrintFile
                 // client name, then transaction number.
                 if (strRematSetupOrSlipReject == enResources.Messages.RZCASH)
                 {
-                    obCollSortedRematSetupAndRejection = obCollRptClientRematSetupAndRejectionParam2.Where(x => x.CDEPOSITORYTYPE == enResources.Messages.CDSL).OrderBy(x => x.CCLIENTNAME).ThenBy(x => x.NTRANNO).ToList();
+                    obCollSortedRematSetupAndRejection = obCollRptClientRematSetupAndRejectionParam2.Where(x => x.CDEPOSITORYTYPE == enResources.Messages.CDSL && x.CCLIENTBOID == objRptClientRematSetupAndRejectionParamSC1.CCLIENTBOID && x.CRRFNUMBER == objRptClientRematSetupAndRejectionParamSC1.CRRFNUMBER).OrderBy(x => x.CCLIENTNAME).ThenBy(x => x.NTRANNO).ToList();
                 }
 
                 // Physical-document letters are ordered by operation date first, then client name.
                 if (strRematSetupOrSlipReject == enResources.Messages.RZSEMI)
                 {
-                    obCollSortedRematSetupAndRejection = obCollRptClientRematSetupAndRejectionParam2.Where(x => x.CDEPOSITORYTYPE == enResources.Messages.CDSL).OrderBy(x => x.DOPERATIONDATE).ThenBy(x => x.CCLIENTNAME).ToList();
+                    obCollSortedRematSetupAndRejection = obCollRptClientRematSetupAndRejectionParam2.Where(x => x.CDEPOSITORYTYPE == enResources.Messages.CDSL && x.CCLIENTBOID == objRptClientRematSetupAndRejectionParamSC1.CCLIENTBOID && x.CRRFNUMBER == objRptClientRematSetupAndRejectionParamSC1.CRRFNUMBER).OrderBy(x => x.DOPERATIONDATE).ThenBy(x => x.CCLIENTNAME).ToList();
                 }
 
                 // This tests the unfiltered remaining rows, so once every row has been removed the
