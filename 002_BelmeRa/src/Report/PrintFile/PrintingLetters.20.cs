@@ -54,8 +54,8 @@ namespace BelmeRa.Report.PrintFile
                 m_objStringBuilder.AppendLine(text);
                 m_intLinesOnPage++;
                 // PadRight then Substring(0, 24) always yields exactly 24 characters and cuts
-                // longer names. A null short name or client name throws.
-                text = "".PadRight(6, ' ') + "" + string.Format("{0}", current.CDRFNUMBER).PadRight(16, ' ') + " " + "".PadRight(10, ' ') + " " + current.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24) + "   " + "".PadRight(12, ' ') + current.CCLIENTNAME.PadRight(25, ' ').Substring(0, 24);
+                // longer names. A null short name or client name prints as blanks.
+                text = "".PadRight(6, ' ') + "" + string.Format("{0}", current.CDRFNUMBER).PadRight(16, ' ') + " " + "".PadRight(10, ' ') + " " + (current.CISINSHORTNAME ?? "").PadRight(25, ' ').Substring(0, 24) + "   " + "".PadRight(12, ' ') + (current.CCLIENTNAME ?? "").PadRight(25, ' ').Substring(0, 24);
                 m_objStringBuilder.AppendLine(text);
                 m_intLinesOnPage++;
             }
