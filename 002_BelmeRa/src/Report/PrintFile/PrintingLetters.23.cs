@@ -96,7 +96,7 @@ namespace BelmeRa.Report.PrintFile
 
                         PrintLine = entRptParam.CCoverMsg.Trim().PadRight(200, ' ');
 
-                        string strCurrentDate = "clsGlobal. SystemDate.ToString("+AppConstant.CDateFormat1+").Trim().PadRight(11, ' ')";
+                        string strCurrentDate = (entRptParam.DSystemDate ?? DateTime.Now).ToString(AppConstant.CDateFormat1).Trim().PadRight(11, ' ');
                         string strClosingDate;
 
                         if (drAccountInfo.DACCOUNTCLOSINGDATE.HasValue)
