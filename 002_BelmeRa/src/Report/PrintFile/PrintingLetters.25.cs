@@ -193,10 +193,10 @@ namespace BelmeRa.Report.PrintFile
             {
                 List<RptInternalRejectionAndClientModifyLetterSC> objFilterReportInternalRejectionAndClientModifyLetterSC = null; //material details
 
-                // Collects every row for this client from the full list, not just the pair.
-                objFilterReportInternalRejectionAndClientModifyLetterSC = ListReportInternalRejectionAndClientModifyLetterSC.Where(w => w.CCLIENTBOID == objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID).ToList();
+                // Collects every row for this letter number and client from the full list, not just the pair.
+                objFilterReportInternalRejectionAndClientModifyLetterSC = ListReportInternalRejectionAndClientModifyLetterSC.Where(w => w.CCLIENTBOID == objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID && w.NAUTONO == objRptInternalRejectionAndClientModifyLetterSC.NAUTONO).ToList();
 
-                if (ListReportInternalRejectionAndClientModifyLetterSC.Count > 0)
+                if (objFilterReportInternalRejectionAndClientModifyLetterSC.Count > 0)
                 {
                     cd331638e4f1ebf9c4056cdee1a952830 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID.ToString();
 
@@ -233,9 +233,9 @@ namespace BelmeRa.Report.PrintFile
                     lNCounter = lNCounter + objFilterReportInternalRejectionAndClientModifyLetterSC.Count;
                     WriteInternalRejectionAndClientModifyLetter(objFilterReportInternalRejectionAndClientModifyLetterSC);
                 }
-                // This removes rows from the caller's list, not a copy. A later letter with the
-                // same BO id therefore finds no rows for that client.
-                ListReportInternalRejectionAndClientModifyLetterSC.RemoveAll(r => r.CCLIENTBOID == objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID);
+                // This removes rows from the caller's list, not a copy. Only the rows of this
+                // letter number are removed, so later letters for the same BO id keep theirs.
+                ListReportInternalRejectionAndClientModifyLetterSC.RemoveAll(r => r.CCLIENTBOID == objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID && r.NAUTONO == objRptInternalRejectionAndClientModifyLetterSC.NAUTONO);
             }
 
             // Runs only while this pair is among the last two letters.
