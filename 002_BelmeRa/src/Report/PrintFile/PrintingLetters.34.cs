@@ -57,7 +57,7 @@ namespace BelmeRa.Report.PrintFile
                         PRINTADDRESS3 = c.CCLIENTADDRESS3,
                         PRINTADDRESS4 = c.CCLIENTCITYPIN.Trim() + ",  " + c.CCLIENTSTATE + ", " + c.CCLIENTCOUNTRY,
                         PRINTADDRESS5 = (string.IsNullOrEmpty(c.CCLIENTTELEPHONENO.Trim()) ? "" :
-                                                                      ((c.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "011") ? "" : " (O) ") + c.CCLIENTTELEPHONENO.Trim()
+                                                                      ((c.CCLIENTTELEPHONENO.Trim().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + c.CCLIENTTELEPHONENO.Trim()
                                                                         + (string.IsNullOrEmpty(c.CCLIENTFAXNO.Trim()) ? "" : "    Fax :" + c.CCLIENTFAXNO.Trim()))
                     };
                 }).ToList();
@@ -267,7 +267,7 @@ namespace BelmeRa.Report.PrintFile
                         PRINTADDRESS4 = c.CRTACITY.Trim() + ",  " + c.CRTAZIP + "     " + c.CRTASTATE
                                                                         + ", " + c.CRTACOUNTRY,
                         PRINTADDRESS5 = (String.IsNullOrEmpty(c.CRTAPHONE1.Trim()) ? "" :
-                                                                      ((c.CRTAPHONE1.Trim().Substring(0, 3) == "011") ? "" : " (O) ") + c.CRTAPHONE1.Trim()
+                                                                      ((c.CRTAPHONE1.Trim().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + c.CRTAPHONE1.Trim()
                                                                         + (String.IsNullOrEmpty(c.CRTAPHONE2.Trim()) ? "" : "       " + c.CRTAPHONE2.Trim()))
                     };
                 }).ToList();
@@ -444,7 +444,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS4 = lstRtadematsetup[i].CRTACITY.Trim() + ",  " + lstRtadematsetup[i].CRTAZIP + "     " + lstRtadematsetup[i].CRTASTATE
                                                                         + ", " + lstRtadematsetup[i].CRTACOUNTRY,
                             PRINTADDRESS5 = (String.IsNullOrEmpty(lstRtadematsetup[i].CRTAPHONE1.Trim()) ? "" :
-                                                                      ((lstRtadematsetup[i].CRTAPHONE1.Trim().Substring(0, 3) == "011") ? "" : " (O) ") + lstRtadematsetup[i].CRTAPHONE1.Trim()
+                                                                      ((lstRtadematsetup[i].CRTAPHONE1.Trim().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + lstRtadematsetup[i].CRTAPHONE1.Trim()
                                                                         + (String.IsNullOrEmpty(lstRtadematsetup[i].CRTAPHONE2.Trim()) ? "" : "     " + lstRtadematsetup[i].CRTAPHONE2.Trim()))
                         });
                     }
@@ -508,7 +508,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS4 = lstRtadematsetup[i].CRTACITY.Trim() + ",  " + lstRtadematsetup[i].CRTAZIP + "     " + lstRtadematsetup[i].CRTASTATE
                                                                         + ", " + lstRtadematsetup[i].CRTACOUNTRY,
                             PRINTADDRESS5 = (String.IsNullOrEmpty(lstRtadematsetup[i].CRTAPHONE1.Trim()) ? "" :
-                                                                      ((lstRtadematsetup[i].CRTAPHONE1.Trim().Substring(0, 3) == "011") ? "" : " (O) ") + lstRtadematsetup[i].CRTAPHONE1.Trim()
+                                                                      ((lstRtadematsetup[i].CRTAPHONE1.Trim().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + lstRtadematsetup[i].CRTAPHONE1.Trim()
                                                                         + (String.IsNullOrEmpty(lstRtadematsetup[i].CRTAPHONE2.Trim()) ? "" : "     " + lstRtadematsetup[i].CRTAPHONE2.Trim()))
                         });
                     }
