@@ -33,9 +33,9 @@ namespace BelmeRa.Report.PrintFile
             double ndematqty = 0;
             double nnoofcert = 0;
 
-            // One entry per distinct combination of number, address, city and pin, keeping the
+            // One entry per distinct registrar number, keeping the
             // first row of each. An empty list writes nothing.
-            var GRTA = VSetupList.GroupBy(x => new { x.NRTANO, x.RTAIDADDR, x.RTACITY, x.RTAPIN }).Select(a => a.First()).ToList();
+            var GRTA = VSetupList.GroupBy(x => x.NRTANO).Select(a => a.First()).ToList();
             foreach (var RTA in GRTA)
             {
                 // Reset for each registrar so totals never carry over. The empty sCurRTAAdd forces
