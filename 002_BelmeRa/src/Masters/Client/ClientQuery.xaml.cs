@@ -571,13 +571,12 @@ namespace BelmeRa.Masters.Client
                         }
                         foreach (var item in clientTableDetails4)
                         {
-                            // Both the array length and the property index range come from the
-                            // grid's column count. Matching values are packed to the front in
+                            // The array length comes from the table's column count and every
+                            // property is checked. Matching values are packed to the front in
                             // property order, which lines them up with the columns added above.
-                            // Unused slots stay null.
-                            var items = new object[dgvTableDetails4.Columns.Count];
+                            var items = new object[dtSmsdetails.Columns.Count];
                             int recordsCount = 0;
-                            for (int count = 0; count < items.Length; count++)
+                            for (int count = 0; count < properties3.Count; count++)
                             {
                                 if (dgvTableDetails4.Columns.Any(q => q.FieldName == properties3[count].Name))
                                 {
@@ -625,7 +624,7 @@ namespace BelmeRa.Masters.Client
                             // column count.
                             var items = new object[dtHolddetails.Columns.Count];
                             int recordsCount = 0;
-                            for (int count = 0; count < items.Length; count++)
+                            for (int count = 0; count < properties4.Count; count++)
                             {
                                 if (dgvTableDetails5.Columns.Any(q => q.FieldName == properties4[count].Name))
                                 {
