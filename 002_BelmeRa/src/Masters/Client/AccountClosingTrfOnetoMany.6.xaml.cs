@@ -238,6 +238,7 @@ namespace BelmeRa.Masters.Client
                         // transfer row, not from the row being validated.
                         CurrentRow.CISINCODE = source.CISINCODE;
                         CurrentRow.CISINSHORTNAME = source.CISINSHORTNAME;
+                        CurrentRow.CHOLDINGTYPE = source.CHOLDTYPECODE;
                         CurrentRow.CHOLDINGTYPEDESCRIPTION = source.CHOLDINGTYPEDESCRIPTION;
                         // The new row carries the remainder. With 100 held and 70 instructed it
                         // gets 30, valued at 30 × the closing rate, with nothing pending.
