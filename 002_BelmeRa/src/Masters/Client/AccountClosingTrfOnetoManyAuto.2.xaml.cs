@@ -176,7 +176,7 @@ namespace BelmeRa.Masters.Client
 			}
 			// With no holdings loaded, saving is allowed only for the two closure types compared
 			// below. Any other type is rejected.
-			if (this.HoldingList == null)
+			if (this.HoldingList == null || this.HoldingList.Count == 0)
 			{
 				if (this.AccountData.CCLOSURETYPE != A.cfe94212e3(10603))
 				{
