@@ -1684,11 +1684,11 @@ namespace BelmeRa.Masters.Client
                         {
                             if (gFormIdentity == WindowType.AccountClosingOffMarketTransfer)
                             {
-                                ShowSearchPanel(NSDLDpMasters, "ISINNSDLDP");
+                                ShowSearchPanel(result, "ISINNSDLDP");
                             }
                             else
                             {
-                                ShowSearchPanel(NSDLDpMasters, "NSDLDP");
+                                ShowSearchPanel(result, "NSDLDP");
                             }
                         }
                         else
