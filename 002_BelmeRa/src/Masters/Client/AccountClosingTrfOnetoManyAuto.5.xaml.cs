@@ -217,7 +217,7 @@ namespace BelmeRa.Masters.Client
             }
             if (e.Column.FieldName == "CBENEFICIARYCLIENTID")
             {
-                if (e.OldValue == e.Value)
+                if (object.Equals(e.OldValue, e.Value))
                 {
                     // Remembers the focused transfer row and attaches ValidateRow.
                     _SelectedRow = dgvIsin.CurrentItem as AcClsISINDetails;
