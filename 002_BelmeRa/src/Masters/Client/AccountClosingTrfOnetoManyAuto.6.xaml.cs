@@ -91,10 +91,12 @@ namespace BelmeRa.Masters.Client
             {
                 double dblTransferQty = InstructionISIN.Where(i => i.CISINCODE == oAcClsISINDetails.CISINCODE && i.CHOLDINGTYPEDESCRIPTION == oAcClsISINDetails.CHOLDINGTYPEDESCRIPTION).Sum(q => q.NQUANTITY);
                 double dblHoldingQty = HoldingList.Where(i => i.CISINCODE == oAcClsISINDetails.CISINCODE && i.CHOLDINGTYPEDESCRIPTION == oAcClsISINDetails.CHOLDINGTYPEDESCRIPTION).Sum(q => q.NBALANCE);
-                // Over-allocation only shows a message. The row is not marked invalid here.
+                // Over-allocation shows a message and rejects the row.
                 if (dblTransferQty > dblHoldingQty)
                 {
                     ShowInformation("Quantity should be less than or equal to pending quantity value");
+                    e.IsValid = false;
+                    e.ErrorContent = null;
                     return;
                 }
                 if (dblTransferQty < dblHoldingQty)
