@@ -153,9 +153,14 @@ namespace BelmeRa.Masters.ClientModify
         /// </summary>
         public void CheckReasonCode()
         {
+            CheckReasonCode(this.Data.CEIGHTHHOLDERREASONCODE);
+        }
+
+        private void CheckReasonCode(string vReasonCode)
+        {
             currparent.IsLoading = true;
             HolderDetailSC resetPwd = new HolderDetailSC();
-            resetPwd.CREASONCODE = this.Data.CEIGHTHHOLDERREASONCODE;
+            resetPwd.CREASONCODE = vReasonCode;
             mMastersClient.CheckReasonCodeAsync(resetPwd, null);
         }
 
@@ -376,7 +381,7 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 if ((CurrParent != null) && (CurrParent.CurrCRUDControl != null))
                 {
-                    CheckReasonCode(); 
+                    CheckReasonCode(Convert.ToString(e.Value)); 
                 }
             }
             else if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging)
@@ -395,7 +400,8 @@ namespace BelmeRa.Masters.ClientModify
                         txtEighthHolderdetailsPinCode.IsEnabled = false;
                         txtEighthHolderdetailsMobileNo.IsEnabled = false;
                         txtEighthHolderdetailsEmail.IsEnabled = false;
-                        ShowInformation("Give proper Reason Code or Click the search button for reference");
+                        if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                            ShowInformation("Give proper Reason Code or Click the search button for reference");
                     }
                 }
             }
@@ -520,9 +526,9 @@ namespace BelmeRa.Masters.ClientModify
                             // Outside India, state and city become editable and are reset to the
                             // "NA" placeholder, overwriting earlier entries. For India they are
                             // locked because the pin lookup fills them.
-                            if (Data.CEIGHTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
+                            if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                             {
-                                this.Data.CEIGHTHHOLDERISDCODE = findDataCountry.Where(cm => cm.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CEIGHTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CEIGHTHHOLDERISDCODE = findDataCountry.Where(cm => cm.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtEighthHolderdetailsState.IsEnabled = true;
                                 txtEighthHolderdetailsCity.IsEnabled = true;
                                 this.Data.CEIGHTHHOLDERCITY = "NA";
@@ -530,7 +536,7 @@ namespace BelmeRa.Masters.ClientModify
                             }
                             else
                             {
-                                this.Data.CEIGHTHHOLDERISDCODE = findDataCountry.Where(cm => cm.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CEIGHTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CEIGHTHHOLDERISDCODE = findDataCountry.Where(cm => cm.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtEighthHolderdetailsState.IsEnabled = false;
                                 txtEighthHolderdetailsCity.IsEnabled = false;
                             }
@@ -541,7 +547,7 @@ namespace BelmeRa.Masters.ClientModify
                         // With no cached list, the value passes for now and a lookup filtered by
                         // the typed country resolves it when the reply arrives.
                         mHelpersClient.GetCountryListCompleted += HelpersSrvClient_GetCountryListCompleted;
-                        mHelpersClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CEIGHTHHOLDERCOUNTRY, true);
+                        mHelpersClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
 
@@ -556,7 +562,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             // The pin help list is offered only when the country is India; for other countries the
             // button does nothing.
-            if (this.Data.CEIGHTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+            if ((this.Data.CEIGHTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
             {
                 this.GetPinCodelist();
             }
@@ -572,7 +578,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
                 {
-                    if (this.Data.CEIGHTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((this.Data.CEIGHTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                     {
                         if (findDatapinCode != null)
                         {
@@ -592,7 +598,7 @@ namespace BelmeRa.Masters.ClientModify
                             }
                             if (string.IsNullOrWhiteSpace(pinCodeData.FirstOrDefault().CSTATECODEINBO))
                             {
-                                e.ErrorContent = "Please update state code for " + (pinCodeData.FirstOrDefault().CSTATENAMEINBO).Trim() + " in state master";
+                                e.ErrorContent = "Please update state code for " + (pinCodeData.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " in state master";
                                 e.IsValid = false;
                                 return;
                             }
@@ -609,7 +615,7 @@ namespace BelmeRa.Masters.ClientModify
                             // Without a cached list, the pin passes for now; the completion
                             // handler checks it and may replace it with "NA".
                             mHelpersClient.GetPinCodelistCompleted += HelpersSrvClient_GetPinCodelistCompleted;
-                            mHelpersClient.GetPinCodelistAsync(this.Data.CEIGHTHHOLDERPIN, true);
+                            mHelpersClient.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
@@ -741,7 +747,7 @@ namespace BelmeRa.Masters.ClientModify
                     Data.CEIGHTHHOLDERUID = null;
                     Data.CEIGHTHHOLDERUIDSTATUS = "Y";
                     Data.CEIGHTHHOLDERMOBILE = null;
-                    Data.CEIGHTHHOLDERISDCODE = "Y";
+                    Data.CEIGHTHHOLDERISDCODE = null;
                     Data.CEIGHTHHOLDEREMAIL = null;
                 }
             }
@@ -803,9 +809,8 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    // This replaces the cached list with the matching subset, so later local
-                    // validations and searches only see these rows.
-                    ReasonCodeData = lresetPwd;
+                    // The narrowed list is shown in the search panel only. The cached list is
+                    // left as it is.
                     currparent.SearchPanel.Initialize(lresetPwd, "ReasonDescription");
                     currparent.SearchPanel.ShowSearchPanel();
                 }
@@ -821,6 +826,8 @@ namespace BelmeRa.Masters.ClientModify
         private void HelpersSrvClient_GetPinCodelistCompleted(object sender, HelpersRef.GetPinCodelistCompletedEventArgs e)
         {
             mHelpersClient.GetPinCodelistCompleted -= HelpersSrvClient_GetPinCodelistCompleted;
+            bool pinFullListRequested = _ispincode;
+            _ispincode = false;
             findDatapinCode = null;
             CurrParent.IsLoading = false;
             if (e.Error != null)
@@ -828,7 +835,7 @@ namespace BelmeRa.Masters.ClientModify
                 ExceptionType? exception = MyMessageHelperEx.ShowServiceError(CurrParent, e.Error);
                 return;
             }
-            if (!string.IsNullOrWhiteSpace(this.Data.CEIGHTHHOLDERPIN) && !_ispincode)
+            if (!string.IsNullOrWhiteSpace(this.Data.CEIGHTHHOLDERPIN) && !pinFullListRequested)
             {
                 List<PinCodeSC> lstpincod = null;
                 lstpincod = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
@@ -852,7 +859,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (string.IsNullOrWhiteSpace(lstpincod.FirstOrDefault().CSTATECODEINBO))
                     {
-                        CurrParent.ShowInformation("Please update state code for " + (lstpincod.FirstOrDefault().CSTATENAMEINBO).Trim() + " in state master");
+                        CurrParent.ShowInformation("Please update state code for " + (lstpincod.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " in state master");
                         this.Data.CEIGHTHHOLDERPIN = "NA";
                         return;
                     }
@@ -880,6 +887,8 @@ namespace BelmeRa.Masters.ClientModify
         private void HelpersSrvClient_GetCountryListCompleted(object sender, HelpersRef.GetCountryListCompletedEventArgs e)
         {
             mHelpersClient.GetCountryListCompleted -= HelpersSrvClient_GetCountryListCompleted;
+            bool countryFullListRequested = _iscountry;
+            _iscountry = false;
 
             findDataCountry = null;
             CurrParent.IsLoading = false;
@@ -888,7 +897,7 @@ namespace BelmeRa.Masters.ClientModify
                 ExceptionType? exception = MyMessageHelperEx.ShowServiceError(CurrParent, e.Error);
                 return;
             }
-            if (!string.IsNullOrWhiteSpace(this.Data.CEIGHTHHOLDERCOUNTRY) && !_iscountry)
+            if (!string.IsNullOrWhiteSpace(this.Data.CEIGHTHHOLDERCOUNTRY) && !countryFullListRequested)
             {
                 List<CountrySC> lstCountry = null;
                 lstCountry = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
