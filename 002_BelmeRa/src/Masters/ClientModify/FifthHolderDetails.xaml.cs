@@ -144,9 +144,14 @@ namespace BelmeRa.Masters.ClientModify
 
         public void CheckReasonCode()
         {
+            CheckReasonCode(this.Data.CFIFTHHOLDERREASONCODE);
+        }
+
+        private void CheckReasonCode(string vReasonCode)
+        {
             CurrParent.IsLoading = true;
             HolderDetailSC mholderdetailSc = new HolderDetailSC();
-            mholderdetailSc.CREASONCODE = this.Data.CFIFTHHOLDERREASONCODE;
+            mholderdetailSc.CREASONCODE = vReasonCode;
             svcMasters.CheckReasonCodeAsync(mholderdetailSc);
         }
 
@@ -384,7 +389,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (CurrParent.CurrCRUDControl != null)
                     {
-                        CheckReasonCode();
+                        CheckReasonCode(Convert.ToString(e.Value));
                     }
 
                 }
@@ -407,7 +412,8 @@ namespace BelmeRa.Masters.ClientModify
                         txtFirstNameNew.IsEnabled = false;
                         txtMiddleNameNew.IsEnabled = false;
                         txtLastNameNew.IsEnabled = false;
-                        base.ShowInformation(ConstantMessages.MLC1XV6HK3);
+                        if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                            base.ShowInformation(ConstantMessages.MLC1XV6HK3);
                     }
                 }
             }
@@ -429,7 +435,8 @@ namespace BelmeRa.Masters.ClientModify
                         txtFirstNameNew.IsEnabled = false;
                         txtMiddleNameNew.IsEnabled = false;
                         txtLastNameNew.IsEnabled = false;
-                        base.ShowInformation(ConstantMessages.MLC1XV6HK3);
+                        if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                            base.ShowInformation(ConstantMessages.MLC1XV6HK3);
                     }
 
                 }
@@ -523,9 +530,9 @@ namespace BelmeRa.Masters.ClientModify
                             e.IsValid = true;
                             e.ErrorContent = null;//Clear Error
 
-                            if (this.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIAN")
+                            if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIAN")
                             {
-                                this.Data.CFIFTHHOLDERISDCODE = mcountryFifthHolderDet.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.CurrParent.Holder5.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CFIFTHHOLDERISDCODE = mcountryFifthHolderDet.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtCorrStateNew.IsEnabled = true;
                                 txtCorrCityNew.IsEnabled = true;
                                 // Other countries get "NA" in city and state, since no PIN master
@@ -535,7 +542,7 @@ namespace BelmeRa.Masters.ClientModify
                             }
                             else
                             {
-                                this.Data.CFIFTHHOLDERISDCODE = mcountryFifthHolderDet.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == this.CurrParent.Holder5.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CFIFTHHOLDERISDCODE = mcountryFifthHolderDet.Where(x => x.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtCorrStateNew.IsEnabled = false;
                                 txtCorrCityNew.IsEnabled = false;
                             }
@@ -545,7 +552,7 @@ namespace BelmeRa.Masters.ClientModify
                     else
                     {
                         svcHelpers.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                        svcHelpers.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CFIFTHHOLDERCOUNTRY, true);
+                        svcHelpers.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         // With no cached list, validation passes at once. The server answer
                         // arrives later in the completion handler, which may then overwrite the
                         // country with the matched name or with "NA".
@@ -561,7 +568,7 @@ namespace BelmeRa.Masters.ClientModify
         {
             // The PIN list is offered only when the country is INDIAN. For other countries the
             // search button does nothing.
-            if (this.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIAN")
+            if ((this.Data.CFIFTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIAN")
             {
                 GetPinCodeListFifthHolderDet();
             }
@@ -574,7 +581,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     // PIN checking runs only for INDIAN addresses. Other countries accept any
                     // non-empty PIN.
-                    if (this.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIAN")
+                    if ((this.Data.CFIFTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIAN")
                     {
                         if (mPinCodeFifthHolderDet != null)
                         {
@@ -598,7 +605,7 @@ namespace BelmeRa.Masters.ClientModify
                                 // names the state from that row.
                                 if (string.IsNullOrWhiteSpace(pinCodeData.FirstOrDefault().CSTATECODEINBO))
                                 {
-                                    e.ErrorContent = "Mapping of State : " + pinCodeData.FirstOrDefault().CSTATENAMEINBO.Trim() + " Not Found.";
+                                    e.ErrorContent = "Mapping of State : " + (pinCodeData.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " Not Found.";
                                     e.IsValid = false;
                                 }
                                 else
@@ -618,7 +625,7 @@ namespace BelmeRa.Masters.ClientModify
                             // The typed PIN is sent as a filter. Validation passes for now, and
                             // the completion handler later fills state and city or sets the PIN to
                             // "NA".
-                            svcHelpers.GetPinCodelistAsync(this.Data.CFIFTHHOLDERPIN, true);
+                            svcHelpers.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;//Clear Error
                         }
@@ -794,8 +801,8 @@ namespace BelmeRa.Masters.ClientModify
 
 
         /// <summary>
-        /// This result is held in a local list. Only the multiple-match branch copies it into the
-        /// ReasonCodeData field for the search panel.
+        /// This result is held in a local list. The multiple-match branch shows it in the search
+        /// panel; the ReasonCodeData field is left as it is.
         /// </summary>
         void MastersSrvClient_CheckReasonCodeCompleted(object sender, CheckReasonCodeCompletedEventArgs e)
         {
@@ -838,7 +845,8 @@ namespace BelmeRa.Masters.ClientModify
                 else
                 {
                     //Multiple Records Return
-                    this.ReasonCodeData = ReasonCodeData;
+                    // The narrowed list is shown in the search panel only. The cached list is
+                    // left as it is.
                     CurrParent.SearchPanel.Initialize(ReasonCodeData, "fourthFifthnomineeStatusReasonCode");
                     CurrParent.SearchPanel.ShowSearchPanel();
                 }
@@ -851,6 +859,8 @@ namespace BelmeRa.Masters.ClientModify
             // The handler is attached before every PIN request and removed here, so each
             // completion runs it once.
             svcHelpers.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            bool pinFullListRequested = isPinLoadedFifthHolder;
+            isPinLoadedFifthHolder = false;
             // The cache is cleared before the result is read, so a failed call leaves it null and
             // the next search or validation requests the list again.
             mPinCodeFifthHolderDet = null;
@@ -865,7 +875,7 @@ namespace BelmeRa.Masters.ClientModify
                 // This mirrors the country handler. The flag set by the search-button path sends
                 // the result to the search panel. Without it, a typed PIN is matched against the
                 // returned rows and state and city are filled from the single match.
-                if (!string.IsNullOrWhiteSpace(this.Data.CFIFTHHOLDERPIN) && !isPinLoadedFifthHolder)
+                if (!string.IsNullOrWhiteSpace(this.Data.CFIFTHHOLDERPIN) && !pinFullListRequested)
                 {
                     List<PinCodeSC> lst_pinCode = null;
                     lst_pinCode = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
@@ -886,7 +896,7 @@ namespace BelmeRa.Masters.ClientModify
                     {
                         if (string.IsNullOrWhiteSpace(lst_pinCode.FirstOrDefault().CSTATECODEINBO))
                         {
-                            CurrParent.ShowInformation("Mapping of State : " + lst_pinCode.FirstOrDefault().CSTATENAMEINBO.Trim() + " Not Found.");
+                            CurrParent.ShowInformation("Mapping of State : " + (lst_pinCode.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " Not Found.");
                             this.Data.CFIFTHHOLDERPIN = "NA";
                         }
                         else
@@ -919,6 +929,8 @@ namespace BelmeRa.Masters.ClientModify
             // Each completion therefore runs it once, and a later request from either the search
             // button or validation starts from no subscription.
             svcHelpers.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            bool countryFullListRequested = isCountryLoadedFifthHolder;
+            isCountryLoadedFifthHolder = false;
             // The cache is cleared before the result is read, so a failed call leaves it null and
             // the next search or validation goes back to the server.
             mcountryFifthHolderDet = null;
@@ -934,7 +946,7 @@ namespace BelmeRa.Masters.ClientModify
                 // means. While it is false and a country has been typed, the result is treated as
                 // a lookup of that one value and is written back into the field. Otherwise it is
                 // cached as the full list and shown in the search panel.
-                if (!string.IsNullOrWhiteSpace(this.Data.CFIFTHHOLDERCOUNTRY) && !isCountryLoadedFifthHolder)
+                if (!string.IsNullOrWhiteSpace(this.Data.CFIFTHHOLDERCOUNTRY) && !countryFullListRequested)
                 {
 
                     List<CountrySC> lst_country = null;
