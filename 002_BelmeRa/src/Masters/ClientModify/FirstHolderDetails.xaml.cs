@@ -96,10 +96,15 @@ namespace BelmeRa.Masters.ClientModify
         }
         public void CheckReasonCode()
         {
+            CheckReasonCode(this.Data.CREASONCODE);
+        }
+
+        private void CheckReasonCode(string vReasonCode)
+        {
             this.CurrParent.IsLoading = true;
             HolderDetailSC sb = new HolderDetailSC();
             // Only the code is sent for checking.
-            sb.CREASONCODE = this.Data.CREASONCODE;
+            sb.CREASONCODE = vReasonCode;
             _MastersSrvClient.CheckReasonCodeAsync(sb);
         }
         #region Make txtReasonCode_EditValueChanged updatesource Independent Function
@@ -232,7 +237,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (this.CurrParent.CurrCRUDControl != null)
                     {
-                        this.CheckReasonCode();
+                        this.CheckReasonCode(Convert.ToString(e.Value));
                     }
                 }
             }
@@ -259,8 +264,8 @@ namespace BelmeRa.Masters.ClientModify
             }
             else if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging)
             {
-                // While typing, matching runs only when a list is cached. Each keystroke that does
-                // not match shows the message again.
+                // While typing, matching runs only when a list is cached. A keystroke that does not
+                // match locks the names; the message shows only when no code starts with it.
                 if (e.Value!=null&& this.ReasonCodeData!=null)
                 {
                     if (this.ReasonCodeData.Any(t1 => t1.CREASONCODE == Convert.ToString(e.Value)))
@@ -273,7 +278,8 @@ namespace BelmeRa.Masters.ClientModify
                         this.txtFirstNameNew.IsEnabled = false;
                         this.txtMiddleNameNew.IsEnabled = false;
                         this.txtLastNameNew.IsEnabled = false;
-                        ShowInformation("Invalid Reason Code.");
+                        if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                            ShowInformation("Invalid Reason Code.");
                         return;
                     }
                 }
@@ -485,7 +491,7 @@ namespace BelmeRa.Masters.ClientModify
                                 // pin itself exists.
                                 if (string.IsNullOrWhiteSpace(Pns.FirstOrDefault().CSTATECODEINBO))
                                 {
-                                    e.ErrorContent = "State :" + Pns.FirstOrDefault().CSTATENAMEINBO.Trim() + " not present in Inbound File .";
+                                    e.ErrorContent = "State :" + (Pns.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " not present in Inbound File .";
                                     e.IsValid = false;
                                 }
                                 else
@@ -502,7 +508,7 @@ namespace BelmeRa.Masters.ClientModify
                             // As with country, the value passes for now and the filtered lookup
                             // settles city and state when it returns.
                             _HelpersSrvClient.GetPinCodelistCompleted += HelpersSrvClient_GetPinCodelistCompleted;
-                            this._HelpersSrvClient.GetPinCodelistAsync(this.Data.CCLIENTPINCODE, true);
+                            this._HelpersSrvClient.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
 
@@ -683,6 +689,8 @@ namespace BelmeRa.Masters.ClientModify
             // Every lookup subscribes this handler again before calling the service. Removing it
             // first keeps one subscription per request, so a later request does not run it twice.
             this._HelpersSrvClient.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            bool pinFullListRequested = this._OnLoadPinCode;
+            this._OnLoadPinCode = false;
             // The cache is cleared before the result is read. After a single-value lookup it stays
             // null, so the next help request fetches the full list again.
             this._PinCodeData = null;
@@ -697,7 +705,7 @@ namespace BelmeRa.Masters.ClientModify
             // Same split as the country handler. A typed pin code, with no help request pending,
             // is resolved to a single row. Otherwise the result fills the search panel and becomes
             // the cached list.
-            if (!string.IsNullOrWhiteSpace(this.Data.CCLIENTPINCODE) && this._OnLoadPinCode == false)
+            if (!string.IsNullOrWhiteSpace(this.Data.CCLIENTPINCODE) && pinFullListRequested == false)
             {
                 List<PinCodeSC> Pns = null;
 
@@ -725,7 +733,7 @@ namespace BelmeRa.Masters.ClientModify
                     // file. The pin is set to "NA" instead of being accepted.
                     if (string.IsNullOrWhiteSpace(Pns.FirstOrDefault().CSTATECODEINBO))
                     {
-                        this.CurrParent.ShowInformation("State :" + Pns.FirstOrDefault().CSTATENAMEINBO.Trim() + " not present in Inbound File .");
+                        this.CurrParent.ShowInformation("State :" + (Pns.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " not present in Inbound File .");
                         this.Data.CCLIENTPINCODE = "NA";
                         return;
                     }
@@ -754,6 +762,8 @@ namespace BelmeRa.Masters.ClientModify
             // Removed for the same reason as the pin code handler: each country request subscribes
             // it anew.
             this._HelpersSrvClient.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            bool countryFullListRequested = this._OnLoadCounntry;
+            this._OnLoadCounntry = false;
             // Cleared here for the same reason; only the full-list branch below fills it again.
             this._CountryList = null;
             this.CurrParent.IsLoading = false;
@@ -767,7 +777,7 @@ namespace BelmeRa.Masters.ClientModify
             // value. Otherwise the result is treated as the whole list for the search panel. The
             // flag is set only by CountryHelp, which marks the call as coming from the search
             // button.
-            if (!string.IsNullOrWhiteSpace(this.Data.CCLIENTCOUNTRY) && this._OnLoadCounntry == false)
+            if (!string.IsNullOrWhiteSpace(this.Data.CCLIENTCOUNTRY) && countryFullListRequested == false)
             {
                 List<CountrySC> _CountryList = null;
                 _CountryList = (List<CountrySC>)Decompressor.DeSerialize<List<CountrySC>>(e.Result);
