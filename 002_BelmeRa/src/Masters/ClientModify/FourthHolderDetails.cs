@@ -41,6 +41,7 @@ namespace BelmeRa.Masters.ClientModify
         /// the grid.
         /// </summary>
         private bool mFourIsCountryGridClick = false, mFourIsPinGridClick = false;
+        private int mFourPendingCountryCalls = 0, mFourPendingPinCalls = 0;
         private ClModifyMain mMainDetails;
         /// <summary>
         /// "R" after the revert box is checked, "N" after it is unchecked, and empty until then. It
@@ -238,9 +239,14 @@ namespace BelmeRa.Masters.ClientModify
         }
         public void CheckReasonCode()
         {
+            CheckReasonCode(this.Data.CFOURTHHOLDERREASONCODE);
+        }
+
+        private void CheckReasonCode(string vReasonCode)
+        {
             CurrParent.IsLoading = true;
             HolderDetailSC data = new HolderDetailSC();
-            data.CREASONCODE = this.Data.CFOURTHHOLDERREASONCODE;
+            data.CREASONCODE = vReasonCode;
             // No callback is passed, so UserState is null. The reply is handled entirely in
             // MastersSrvClient_CheckReasonCodeCompleted.
             client.CheckReasonCodeAsync(data, null);
@@ -395,10 +401,9 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    // With several matches, the list becomes ReasonCodeData and the grid opens so
-                    // the user can pick one. Later validations then check against this cache
-                    // instead of calling the server.
-                    ReasonCodeData = _Data; CurrParent.SearchPanel.Initialize(_Data, Helpers.ReasonCodeLk);
+                    // The narrowed list is shown in the search panel only. The cached list is
+                    // left as it is.
+                    CurrParent.SearchPanel.Initialize(_Data, Helpers.ReasonCodeLk);
                     CurrParent.SearchPanel.ShowSearchPanel();
                 }
             }
@@ -427,7 +432,8 @@ namespace BelmeRa.Masters.ClientModify
                                 (txtIVStatusRequester as TextEdit).IsEnabled = false; (txtIVStatusComments as TextEdit).IsEnabled = false;
                                 // A rejected code is reported by a message and by locking the IV
                                 // fields. e.IsValid is not set.
-                                ShowInformation("Invalid Reason Code New");
+                                if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                                    ShowInformation("Invalid Reason Code New");
                                 return;
                             }
                         }
@@ -438,7 +444,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (this.CurrParent.CurrCRUDControl != null)
                     {
-                        CheckReasonCode();
+                        CheckReasonCode(Convert.ToString(e.Value));
                         return;
                     }
                 }
@@ -548,7 +554,10 @@ namespace BelmeRa.Masters.ClientModify
             {
                 // The grid flag must be set before the call so the reply opens the grid.
                 mFourIsCountryGridClick = true;
-                client1.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                if (mFourPendingCountryCalls++ == 0)
+                {
+                    client1.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                }
                 client1.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, string.Empty, true);
             }
             else
@@ -562,7 +571,10 @@ namespace BelmeRa.Masters.ClientModify
             if (cPinCodeData == null)
             {
                 mFourIsPinGridClick = true;
-                client1.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                if (mFourPendingPinCalls++ == 0)
+                {
+                    client1.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                }
                 client1.GetPinCodelistAsync(string.Empty, true);
             }
             else
@@ -621,7 +633,10 @@ namespace BelmeRa.Masters.ClientModify
                     {
                         // Without the cache, the typed country is sent as the filter and accepted
                         // for now. HelpersSrvClient_GetCountryListCompleted decides the result.
-                        client1.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                        if (mFourPendingCountryCalls++ == 0)
+                        {
+                            client1.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                        }
                         client1.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true; e.ErrorContent = null;
                     }
@@ -663,7 +678,7 @@ namespace BelmeRa.Masters.ClientModify
                                 // message names the row's state.
                                 if (string.IsNullOrWhiteSpace(_lstData.FirstOrDefault().CSTATECODEINBO))
                                 {
-                                    e.ErrorContent = "Please Select First From State : " + _lstData.FirstOrDefault().CSTATENAMEINBO.Trim() + " From List.";
+                                    e.ErrorContent = "Please Select First From State : " + (_lstData.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " From List.";
                                     e.IsValid = false;
                                     return;
                                 }
@@ -684,7 +699,10 @@ namespace BelmeRa.Masters.ClientModify
                             // Without the cache, the typed pin is sent as the filter and accepted
                             // for now. The reply decides, either writing "NA" or filling state and
                             // city.
-                            client1.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                            if (mFourPendingPinCalls++ == 0)
+                            {
+                                client1.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                            }
                             client1.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
@@ -725,9 +743,14 @@ namespace BelmeRa.Masters.ClientModify
         }
         private void HelpersSrvClient_GetPinCodelistCompleted(object sender, GetPinCodelistCompletedEventArgs e)
         {
-            // This handler is attached per request, in GetPinCodeNames and in
-            // cTxtCorrPinNew_Validate, and is detached on its first reply.
-            client1.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            // This handler is attached in GetPinCodeNames and in cTxtCorrPinNew_Validate only
+            // when no pin request is pending, and is detached once none is pending.
+            if (--mFourPendingPinCalls == 0)
+            {
+                client1.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            }
+            bool pinFullListRequested = mFourIsPinGridClick;
+            mFourIsPinGridClick = false;
             // As with countries, only the grid branch refills the pin cache.
             cPinCodeData = null;
             CurrParent.IsLoading = false;
@@ -739,7 +762,7 @@ namespace BelmeRa.Masters.ClientModify
             else
             {
                 // A typed pin is looked up here unless GetPinCodeNames set the grid flag.
-                if (!string.IsNullOrWhiteSpace(this.Data.CFOURTHHOLDERPIN) && mFourIsPinGridClick == false)
+                if (!string.IsNullOrWhiteSpace(this.Data.CFOURTHHOLDERPIN) && pinFullListRequested == false)
                 {
                     List<PinCodeSC> list = null;
                     list = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
@@ -765,7 +788,7 @@ namespace BelmeRa.Masters.ClientModify
                             // name is shown so the user can fix that state first.
                             if (string.IsNullOrWhiteSpace(list.FirstOrDefault().CSTATECODEINBO))
                             {
-                                CurrParent.ShowInformation("Please Select First From State : " + list.FirstOrDefault().CSTATENAMEINBO.Trim() + " From List.");
+                                CurrParent.ShowInformation("Please Select First From State : " + (list.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " From List.");
                                 this.Data.CFOURTHHOLDERPIN = "NA";
                                 return;
                             }
@@ -795,10 +818,15 @@ namespace BelmeRa.Masters.ClientModify
         }
         private void HelpersSrvClient_GetCountryListCompleted(object sender, GetCountryListCompletedEventArgs e)
         {
-            // This handler is attached per request, in GetCountryNames and in
-            // cTxtCorrCountryNew_Validate. Detaching it first means each attachment serves exactly
-            // one reply.
-            client1.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            // This handler is attached in GetCountryNames and in cTxtCorrCountryNew_Validate only
+            // when no country request is pending, and is detached once none is pending, so each
+            // reply runs it once.
+            if (--mFourPendingCountryCalls == 0)
+            {
+                client1.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            }
+            bool countryFullListRequested = mFourIsCountryGridClick;
+            mFourIsCountryGridClick = false;
             // The country cache is cleared on every reply and refilled only in the grid branch. A
             // reply to a typed-value lookup therefore never becomes the cached list.
             cCountryData = null;
@@ -810,7 +838,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             // The flag set in GetCountryNames selects the grid branch. Otherwise the reply is
             // treated as a lookup of the typed country.
-            if (!string.IsNullOrWhiteSpace(this.Data.CFOURTHHOLDERCOUNTRY) && mFourIsCountryGridClick == false)
+            if (!string.IsNullOrWhiteSpace(this.Data.CFOURTHHOLDERCOUNTRY) && countryFullListRequested == false)
             {
                 List<CountrySC> list = null;
                 list = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
@@ -882,6 +910,7 @@ namespace BelmeRa.Masters.ClientModify
                 client1.Abort();
                 client1.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
                 client1.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                mFourPendingCountryCalls = 0; mFourPendingPinCalls = 0;
                 client1 = null;
             }
         }
