@@ -41,6 +41,8 @@ namespace BelmeRa.Masters.ClientModify
         bool isPinCodeSearch = false;
         public List<HolderDetailSC> ReasonCodeData;
          public bool IsValidReasonCode = true;
+         // The code last sent to the server check; IsValidReasonCode tells of this code only.
+         string mCheckedReasonCode;
      
         /// <summary>
         /// The editor that last raised a reason code search or validation; its name is compared in
@@ -277,6 +279,7 @@ namespace BelmeRa.Masters.ClientModify
                     HolderDetailSC tHolderDetailSC = (HolderDetailSC)e.GridSelectedItem;
                     this.Data.CGUARDIANREASONCODE = tHolderDetailSC.CREASONCODE;
                     this.Data.CGUARDIANREASONDESCRIPTION = tHolderDetailSC.CDESCRIPTION;
+                    IsValidReasonCode = true;
                 }
             }
         }
@@ -382,10 +385,10 @@ namespace BelmeRa.Masters.ClientModify
                         {
                             if (!string.IsNullOrWhiteSpace(e.Value.ToString()))
                             {
-                                // The server check reads Data.CGUARDIANREASONCODE, the bound
-                                // value, not e.Value. The editor is left valid until the response
+                                // The server check reads the typed value in e.Value. The
+                                // editor is left valid until the response
                                 // calls DoValidate.
-                                CheckReasonCode();
+                                CheckReasonCode(Convert.ToString(e.Value));
                             
                                 return;
                             }
@@ -423,7 +426,7 @@ namespace BelmeRa.Masters.ClientModify
                     ShowInformation("Invalid Reason Code");
                     return;
                 }
-                else if (!IsValidReasonCode && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+                else if (!IsValidReasonCode && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && Convert.ToString(e.Value) == mCheckedReasonCode)
                 {
                     e.IsValid = false;
                     e.ErrorContent = "Invalid Reason Code";
@@ -433,7 +436,7 @@ namespace BelmeRa.Masters.ClientModify
             else if (e.UpdateSource == UpdateEditorSource.TextInput)
             {
                 // Runs on every typed character, so a partly typed code that matches no entry is
-                // marked invalid and shows the message each time.
+                // marked invalid; the message shows only when no code starts with it.
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     if (ReasonCodeData != null)
@@ -450,7 +453,8 @@ namespace BelmeRa.Masters.ClientModify
                         }
                         e.IsValid = false;
                         e.ErrorContent = "Invalid Reason Code";
-                        ShowInformation("Invalid Reason Code");
+                        if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                            ShowInformation("Invalid Reason Code");
                         
                     }
                 }
@@ -459,9 +463,15 @@ namespace BelmeRa.Masters.ClientModify
         }
         public void CheckReasonCode()
         {
+            CheckReasonCode(Data.CGUARDIANREASONCODE);
+        }
+
+        private void CheckReasonCode(string vReasonCode)
+        {
             CurrParent.IsLoading = true;
             var tHolderSC = new HolderDetailSC();
-            tHolderSC.CREASONCODE = Data.CGUARDIANREASONCODE;
+            mCheckedReasonCode = vReasonCode;
+            tHolderSC.CREASONCODE = vReasonCode;
             clientMastersServiceReference.CheckReasonCodeAsync(tHolderSC);
         }
 
@@ -493,15 +503,15 @@ namespace BelmeRa.Masters.ClientModify
                             e.ErrorContent = null;
                            
                              
-                            // This reads the bound Data.CGUARDIANCOUNTRY, not e.Value. Outside
+                            // This reads the typed value in e.Value. Outside
                             // India the pincode is optional, city and state become editable, and
                             // city, state and pincode are set to "NA". For India the pincode is
                             // required and city and state are locked, because the pincode lookup
                             // fills them.
-                            if (Data.CGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                            if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                             {
                                 MyControlManager.SetIsRequired(cTxtCorrPinNew, false);
-                                Data.CGUARDIANISDCODE = CountryListData.Where(a => a.CCOUNTRYNAME.Trim().ToUpper() == Data.CGUARDIANCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                Data.CGUARDIANISDCODE = CountryListData.Where(a => a.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtCorrCityNew.IsEnabled = true;
                                 txtCorrStateNew.IsEnabled = true;
                                 Data.CGUARDIANCITY = "NA";
@@ -512,7 +522,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                  
                                   MyControlManager.SetIsRequired(cTxtCorrPinNew, true);
-                                Data.CGUARDIANISDCODE = CountryListData.Where(a => a.CCOUNTRYNAME.Trim().ToUpper() == Data.CGUARDIANCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                Data.CGUARDIANISDCODE = CountryListData.Where(a => a.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 
                                   txtCorrCityNew.IsEnabled = false;
                                 txtCorrStateNew.IsEnabled = false;
@@ -527,7 +537,7 @@ namespace BelmeRa.Masters.ClientModify
                     // the lookup returns null or more than one row. Each request adds the handler
                     // and the handler removes itself, so the two stay paired.
                     clientHelperServiceReference.GetCountryListCompleted += new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted); 
-                    clientHelperServiceReference.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CGUARDIANCOUNTRY,true);
+                    clientHelperServiceReference.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value),true);
                     e.IsValid = true;
                     e.ErrorContent = null;
 
@@ -592,7 +602,7 @@ namespace BelmeRa.Masters.ClientModify
                                     // shows that row's state name.
                                     if (string.IsNullOrWhiteSpace(tPinCodeData.FirstOrDefault().CSTATECODEINBO))
                                     {
-                                        e.ErrorContent = "Unable to proceed, RTA STATE CODE is not available for " + tPinCodeData.FirstOrDefault().CSTATENAMEINBO.Trim() + " . Please contact Registrar to complete the configuration!";
+                                        e.ErrorContent = "Unable to proceed, RTA STATE CODE is not available for " + (tPinCodeData.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " . Please contact Registrar to complete the configuration!";
                                         e.IsValid = false;
                                         return;
                                     }
@@ -614,7 +624,7 @@ namespace BelmeRa.Masters.ClientModify
                             // passes for now. The response fills state and city or sets the
                             // pincode to "NA".
                             clientHelperServiceReference.GetPinCodelistCompleted += new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                            clientHelperServiceReference.GetPinCodelistAsync(this.Data.CGUARDIANPINCODE, true);
+                            clientHelperServiceReference.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                             return;
@@ -634,6 +644,8 @@ namespace BelmeRa.Masters.ClientModify
             // A fresh delegate removes the earlier one because delegates compare equal by target
             // and method; each request added exactly one.
             clientHelperServiceReference.GetPinCodelistCompleted -= new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            bool pinFullListRequested = isPinCodeSearch;
+            isPinCodeSearch = false;
             // The cache is cleared on every response, including single-pincode lookups, so after a
             // lookup the next help search fetches the full list again. On error it stays null.
             PinCodeListData = null;
@@ -648,10 +660,9 @@ namespace BelmeRa.Masters.ClientModify
 
                 // isPinCodeSearch selects the mode. False with a pincode present means a single
                 // lookup started from validation; anything else means a full list for the help
-                // panel. Only LoadPinCodeList sets it, and nothing here sets it back to false, so
-                // after the first help search every response, including one started from
-                // validation, fills the list and opens the panel.
-                if (!string.IsNullOrWhiteSpace(Data.CGUARDIANPINCODE) && isPinCodeSearch == false)
+                // panel. Only LoadPinCodeList sets it, and this handler clears it again on every
+                // response.
+                if (!string.IsNullOrWhiteSpace(Data.CGUARDIANPINCODE) && pinFullListRequested == false)
                 {
                     List<PinCodeSC> tPinCodeSC = null;
                     tPinCodeSC = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);  
@@ -677,7 +688,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (string.IsNullOrWhiteSpace(tPinCodeSC.FirstOrDefault().CSTATECODEINBO))
                             {
 
-                                CurrParent.ShowInformation( "Unable to proceed, RTA STATE CODE is not available for " + tPinCodeSC.FirstOrDefault().CSTATENAMEINBO.Trim() + " . Please contact Registrar to complete the configuration!");
+                                CurrParent.ShowInformation( "Unable to proceed, RTA STATE CODE is not available for " + (tPinCodeSC.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " . Please contact Registrar to complete the configuration!");
                                 Data.CGUARDIANPINCODE = "NA";
 
                                 return;
@@ -710,6 +721,8 @@ namespace BelmeRa.Masters.ClientModify
         void HelpersSrvClient_GetCountryListCompleted(object sender, HelpersRef.GetCountryListCompletedEventArgs e)
         {
             clientHelperServiceReference.GetCountryListCompleted -= new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            bool countryFullListRequested = isCountryDataLoaded;
+            isCountryDataLoaded = false;
             // Cleared before deserializing so an error leaves no stale list and the next search
             // fetches again.
             CountryListData = null;
@@ -723,8 +736,8 @@ namespace BelmeRa.Masters.ClientModify
             else
             {
                     // Same mode switch as for pincodes, driven by isCountryDataLoaded, which only
-                    // LoadCountryList sets and nothing here clears.
-                    if (!string.IsNullOrWhiteSpace(Data.CGUARDIANCOUNTRY) && isCountryDataLoaded == false)
+                    // LoadCountryList sets and this handler clears.
+                    if (!string.IsNullOrWhiteSpace(Data.CGUARDIANCOUNTRY) && countryFullListRequested == false)
                     {
                         List<CountrySC> tCountrySC = null;
                         tCountrySC = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
@@ -782,9 +795,7 @@ namespace BelmeRa.Masters.ClientModify
 
         /// <summary>
         /// Zero matches marks the code invalid, one match fills code and description, and several
-        /// matches open the search panel. Only the several-match case replaces ReasonCodeData, so
-        /// later lost-focus checks and searches then use just those returned rows instead of the
-        /// full list from GetReasonCode.
+        /// matches open the search panel. ReasonCodeData is left as it is in every case.
         /// </summary>
         void MastersSrvClient_CheckReasonCodeCompleted(object sender, MastersRef.CheckReasonCodeCompletedEventArgs e)
         {
@@ -810,7 +821,8 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    ReasonCodeData = tHolderDetailSC;
+                    // The narrowed list is shown in the search panel only. The cached list is
+                    // left as it is.
                     CurrParent.SearchPanel.Initialize(tHolderDetailSC, @"ReasonCode");
                     CurrParent.SearchPanel.ShowSearchPanel();
                 }
