@@ -380,7 +380,8 @@ namespace BelmeRa.Masters.ClientModify
                                 txtFirstNameNew.IsEnabled = false;
                                 txtMiddleNameNew.IsEnabled = false;
                                 txtLastNameNew.IsEnabled = false;
-                                ShowInformation("Reason code does not exist");
+                                if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                                    ShowInformation("Reason code does not exist");
                                 return;
                             }
                         }
@@ -410,7 +411,8 @@ namespace BelmeRa.Masters.ClientModify
                         txtFirstNameNew.IsEnabled = false;
                         txtMiddleNameNew.IsEnabled = false;
                         txtLastNameNew.IsEnabled = false;
-                        ShowInformation("Reason code does not exist");
+                        if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                            ShowInformation("Reason code does not exist");
                         return;
                     }
                 }
@@ -570,7 +572,7 @@ namespace BelmeRa.Masters.ClientModify
                             }
                             if (string.IsNullOrWhiteSpace(rPinCode.FirstOrDefault().CSTATECODEINBO))
                             {
-                                e.ErrorContent = "You have entered an invalid postal code for the selected city" + rPinCode.FirstOrDefault().CSTATENAMEINBO.Trim() + ".Please select pincode";
+                                e.ErrorContent = "You have entered an invalid postal code for the selected city" + (rPinCode.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + ".Please select pincode";
                                 e.IsValid = false; return;
 
                             }
@@ -749,7 +751,7 @@ namespace BelmeRa.Masters.ClientModify
         }
         /// <summary>
         /// An empty result locks the name fields. A single match is taken as the code with its
-        /// description and unlocks them. Several matches replace ReasonCodeData and open the panel
+        /// description and unlocks them. Several matches open the panel, leaving ReasonCodeData as it is,
         /// so the user can pick one.
         /// </summary>
         private void MastersSrvClient_CheckReasonCodeCompleted(object sender, CheckReasonCodeCompletedEventArgs e)
@@ -788,9 +790,8 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    // The multi-match result becomes the cache, so later local checks run only
-                    // against these codes.
-                    ReasonCodeData = holderDetail;
+                    // The narrowed list is shown in the search panel only. The cached list is
+                    // left as it is.
                     CurrParent.SearchPanel.Initialize(holderDetail, TITLE_REASONCODE);
                     CurrParent.SearchPanel.ShowSearchPanel();
                 }
@@ -801,6 +802,8 @@ namespace BelmeRa.Masters.ClientModify
 
         private void HelpersSrvClient_GetPinCodelistCompleted(object sender, GetPinCodelistCompletedEventArgs e)
         {
+            bool pinFullListRequested = _ChkRevertPincode;
+            _ChkRevertPincode = false;
             // The completion handler detaches itself once no list request is pending. A request
             // attaches it only when none is pending, so one subscription serves all pending
             // requests and no result runs this handler twice.
@@ -820,7 +823,7 @@ namespace BelmeRa.Masters.ClientModify
             // The flag picks the branch. A request from the search button caches the whole list
             // and opens the panel. A validation request looks up the typed PIN and accepts it only
             // if it matches exactly one entry.
-            if (!string.IsNullOrWhiteSpace(this.Data.CNINETHHOLDERPIN) && _ChkRevertPincode == false)
+            if (!string.IsNullOrWhiteSpace(this.Data.CNINETHHOLDERPIN) && pinFullListRequested == false)
             {
                 List<PinCodeSC> rPinCodesc = null;
                 rPinCodesc = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
@@ -844,7 +847,7 @@ namespace BelmeRa.Masters.ClientModify
                     // An entry without a state code cannot fill the state, so the PIN is refused.
                     if (string.IsNullOrWhiteSpace(rPinCodesc.FirstOrDefault().CSTATECODEINBO))
                     {
-                        CurrParent.ShowInformation("You have entered an invalid postal code for the selected city" + rPinCodesc.FirstOrDefault().CSTATENAMEINBO.Trim() + ".Please select pincode");
+                        CurrParent.ShowInformation("You have entered an invalid postal code for the selected city" + (rPinCodesc.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + ".Please select pincode");
                         this.Data.CNINETHHOLDERPIN = NULL;
                         return;
                     }
@@ -872,6 +875,8 @@ namespace BelmeRa.Masters.ClientModify
         }
         private void HelpersSrvClient_GetCountryListCompleted(object sender, GetCountryListCompletedEventArgs e)
         {
+            bool countryFullListRequested = _ChkRevertCountry;
+            _ChkRevertCountry = false;
             // The completion handler detaches itself once no country request is pending. A request
             // attaches it only when none is pending, so each result runs this handler once.
             if (--_PendingCountryCalls == 0)
@@ -891,7 +896,7 @@ namespace BelmeRa.Masters.ClientModify
             // The flag picks the branch. A request from the search button caches and shows the
             // full list. A validation request accepts a single matching country, applies its ISD
             // code and sets whether city and state can be edited.
-            if (!string.IsNullOrWhiteSpace(this.Data.CNINETHHOLDERCOUNTRY) && _ChkRevertCountry == false)
+            if (!string.IsNullOrWhiteSpace(this.Data.CNINETHHOLDERCOUNTRY) && countryFullListRequested == false)
             {
                 List<CountrySC> rCountrysc = null;
                 rCountrysc = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
