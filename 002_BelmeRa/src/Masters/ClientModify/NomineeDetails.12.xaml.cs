@@ -32,28 +32,28 @@ namespace BelmeRa.Masters.ClientModify
             switch (mReasonCodeOption.Name)
             {
                 // Nominee box N reads the nominee country from DataN.
-                case nameof(cTxtNomineePinNew): NomCountryForPinValidation = Data.CNOMINEECOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtNomineePinNew2): NomCountryForPinValidation = Data2.CNOMINEECOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtNomineePinNew3): NomCountryForPinValidation = Data3.CNOMINEECOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtNomineePinNew4): NomCountryForPinValidation = Data4.CNOMINEECOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtNomineePinNew5): NomCountryForPinValidation = Data5.CNOMINEECOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtNomineePinNew6): NomCountryForPinValidation = Data6.CNOMINEECOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtNomineePinNew7): NomCountryForPinValidation = Data7.CNOMINEECOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtNomineePinNew8): NomCountryForPinValidation = Data8.CNOMINEECOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtNomineePinNew9): NomCountryForPinValidation = Data9.CNOMINEECOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtNomineePinNew10): NomCountryForPinValidation = Data10.CNOMINEECOUNTRY.Trim().ToUpper(); break;
+                case nameof(cTxtNomineePinNew): NomCountryForPinValidation = (Data.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtNomineePinNew2): NomCountryForPinValidation = (Data2.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtNomineePinNew3): NomCountryForPinValidation = (Data3.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtNomineePinNew4): NomCountryForPinValidation = (Data4.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtNomineePinNew5): NomCountryForPinValidation = (Data5.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtNomineePinNew6): NomCountryForPinValidation = (Data6.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtNomineePinNew7): NomCountryForPinValidation = (Data7.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtNomineePinNew8): NomCountryForPinValidation = (Data8.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtNomineePinNew9): NomCountryForPinValidation = (Data9.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtNomineePinNew10): NomCountryForPinValidation = (Data10.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper(); break;
 
                 // Guardian box N reads the guardian country from the same DataN as nominee box N.
-                case nameof(cTxtGuardianPinNew): NomCountryForPinValidation = Data.CNMGUARDIANCOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtGuardianPinNew2): NomCountryForPinValidation = Data2.CNMGUARDIANCOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtGuardianPinNew3): NomCountryForPinValidation = Data3.CNMGUARDIANCOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtGuardianPinNew4): NomCountryForPinValidation = Data4.CNMGUARDIANCOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtGuardianPinNew5): NomCountryForPinValidation = Data5.CNMGUARDIANCOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtGuardianPinNew6): NomCountryForPinValidation = Data6.CNMGUARDIANCOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtGuardianPinNew7): NomCountryForPinValidation = Data7.CNMGUARDIANCOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtGuardianPinNew8): NomCountryForPinValidation = Data8.CNMGUARDIANCOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtGuardianPinNew9): NomCountryForPinValidation = Data9.CNMGUARDIANCOUNTRY.Trim().ToUpper(); break;
-                case nameof(cTxtGuardianPinNew10): NomCountryForPinValidation = Data10.CNMGUARDIANCOUNTRY.Trim().ToUpper(); break;
+                case nameof(cTxtGuardianPinNew): NomCountryForPinValidation = (Data.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtGuardianPinNew2): NomCountryForPinValidation = (Data2.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtGuardianPinNew3): NomCountryForPinValidation = (Data3.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtGuardianPinNew4): NomCountryForPinValidation = (Data4.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtGuardianPinNew5): NomCountryForPinValidation = (Data5.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtGuardianPinNew6): NomCountryForPinValidation = (Data6.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtGuardianPinNew7): NomCountryForPinValidation = (Data7.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtGuardianPinNew8): NomCountryForPinValidation = (Data8.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtGuardianPinNew9): NomCountryForPinValidation = (Data9.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper(); break;
+                case nameof(cTxtGuardianPinNew10): NomCountryForPinValidation = (Data10.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper(); break;
             }
             // The value was trimmed and upper-cased above, so " 00002059 " also matches. Any other
             // value, including empty, skips the search without a message.
