@@ -50,64 +50,64 @@ namespace BelmeRa.Masters.ClientModify
                     switch (mReasonCodeOption.Name)
                     {
                         case nameof(cTxtNomineePinNew):
-                            sName = Data.CNOMINEECOUNTRY.Trim().ToUpper();
+                            sName = (Data.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineePinNewII):
-                            sName = Data2.CNOMINEECOUNTRY.Trim().ToUpper();
+                            sName = (Data2.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineePinNewIII):
-                            sName = Data3.CNOMINEECOUNTRY.Trim().ToUpper();
+                            sName = (Data3.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineePinNewIV):
-                            sName = Data4.CNOMINEECOUNTRY.Trim().ToUpper();
+                            sName = (Data4.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineePinNewV):
-                            sName = Data5.CNOMINEECOUNTRY.Trim().ToUpper();
+                            sName = (Data5.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineePinNewVI):
-                            sName = Data6.CNOMINEECOUNTRY.Trim().ToUpper();
+                            sName = (Data6.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineePinNewVII):
-                            sName = Data7.CNOMINEECOUNTRY.Trim().ToUpper();
+                            sName = (Data7.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineePinNewVIII):
-                            sName = Data8.CNOMINEECOUNTRY.Trim().ToUpper();
+                            sName = (Data8.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineePinNewIX):
-                            sName = Data9.CNOMINEECOUNTRY.Trim().ToUpper();
+                            sName = (Data9.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineePinNewX):
-                            sName = Data10.CNOMINEECOUNTRY.Trim().ToUpper();
+                            sName = (Data10.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineeMinorPinNew):
-                            sName = Data.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            sName = (Data.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineeMinorPinNewII):
-                            sName = Data2.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            sName = (Data2.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineeMinorPinNewIII):
-                            sName = Data3.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            sName = (Data3.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineeMinorPinNewIV):
-                            sName = Data4.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            sName = (Data4.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineeMinorPinNewV):
-                            sName = Data5.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            sName = (Data5.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineeMinorPinNewVI):
-                            sName = Data6.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            sName = (Data6.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineeMinorPinNewVII):
-                            sName = Data7.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            sName = (Data7.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineeMinorPinNewVIII):
-                            sName = Data8.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            sName = (Data8.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineeMinorPinNewIX):
-                            sName = Data9.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            sName = (Data9.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case nameof(cTxtNomineeMinorPinNewX):
-                            sName = Data10.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            sName = (Data10.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                     }
 
@@ -161,11 +161,11 @@ namespace BelmeRa.Masters.ClientModify
 
                             // Exactly one row reaches this point. It is rejected when it has no
                             // state code, and the message names the state from CSTATENAMEINBO,
-                            // which is trimmed here and so must not be null.
+                            // which is trimmed here and may be null.
                             if (string.IsNullOrWhiteSpace(stateResult.FirstOrDefault().CSTATECODEINBO))
                             {
                                 e.ErrorContent = "The state code for the state : " +
-                                                 stateResult.FirstOrDefault().CSTATENAMEINBO.Trim() +
+                                                 (stateResult.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() +
                                                  " is not specified !";
                                 e.IsValid = false;
                                 return;
