@@ -393,9 +393,7 @@ namespace BelmeRa.Masters.ClientModify {
                 else {
                     // With two or more matches nothing is written to the Data objects and
                     // IsValidReasonCode is left unchanged. The choice is made in the search panel.
-                    // ReasonCodeData is replaced with the candidates, which discards any list
-                    // loaded by GetReasonCode.
-                    ReasonCodeData = lstSC;
+                    // ReasonCodeData is left as it is.
                     this.CurrParent.SearchPanel.Initialize(lstSC, "brcEdiNomineeReasonCodeGuardian");
                     this.CurrParent.SearchPanel.ShowSearchPanel();
                 }
