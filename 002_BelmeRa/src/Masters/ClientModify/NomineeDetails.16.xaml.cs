@@ -125,7 +125,7 @@ namespace BelmeRa.Masters.ClientModify
                                     PinStatus = "fail";
                                     // The state name is kept only to quote it in the warning shown
                                     // below.
-                                    Pinstate = dataList.FirstOrDefault().CSTATENAMEINBO.Trim();
+                                    Pinstate = (dataList.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim();
                                 }
                             }
                         }
