@@ -138,8 +138,8 @@ namespace BelmeRa.Masters.ClientModify
         {
             if (mList_PinCodeHelpList == null)
             {
-                // Once set, this flag stays true, so every later PIN completion takes the
-                // help-list branch.
+                // The flag sends the next PIN completion to the help-list branch; that
+                // completion clears it.
                 this.mbool_LoadPinCodeList = true;
                 this.moSrvcHelperClient.GetPinCodelistCompleted += new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
                 this.moSrvcHelperClient.GetPinCodelistAsync("", true);
@@ -155,8 +155,8 @@ namespace BelmeRa.Masters.ClientModify
         {
             if (mList_CountryHelpList == null)
             {
-                // Once set, this flag stays true, so every later country completion takes the
-                // help-list branch.
+                // The flag sends the next country completion to the help-list branch; that
+                // completion clears it.
                 this.mbool_LoadCountryList = true;
                 this.moSrvcHelperClient.GetCountryListCompleted += new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
                 this.moSrvcHelperClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, "", true);
@@ -327,7 +327,7 @@ namespace BelmeRa.Masters.ClientModify
                             // state name without a code is ever written.
                             if (string.IsNullOrWhiteSpace(oPinCodeSC.FirstOrDefault().CSTATECODEINBO))
                             {
-                                e.ErrorContent = "State not mapped to " + oPinCodeSC.FirstOrDefault().CSTATENAMEINBO.Trim() + " . Please contact administrator to map to the state.";
+                                e.ErrorContent = "State not mapped to " + (oPinCodeSC.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " . Please contact administrator to map to the state.";
                                 e.IsValid = false;
                                 return;
                             }
@@ -357,6 +357,8 @@ namespace BelmeRa.Masters.ClientModify
             // Handlers are attached once per request, so each one detaches first. Otherwise a
             // later request would run this code once for every earlier subscription.
             this.moSrvcHelperClient.GetCountryListCompleted -= new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            bool countryFullListRequested = this.mbool_LoadCountryList;
+            this.mbool_LoadCountryList = false;
             // The cache is cleared before the result is read, so an error or an empty result
             // leaves no list, and the next browse or validation fetches again.
             this.mList_CountryHelpList = null;
@@ -369,7 +371,7 @@ namespace BelmeRa.Masters.ClientModify
             // A non-blank country with the browse flag unset means this was a lookup for a typed
             // name. Otherwise the result becomes the cached help list and the search panel is
             // shown.
-            if (!string.IsNullOrWhiteSpace(this.Data.CPMSCOUNTRY) && !this.mbool_LoadCountryList)
+            if (!string.IsNullOrWhiteSpace(this.Data.CPMSCOUNTRY) && !countryFullListRequested)
             {
                 List<CountrySC> oList_LocalCountryHelpList = null;
                 oList_LocalCountryHelpList = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
@@ -481,6 +483,8 @@ namespace BelmeRa.Masters.ClientModify
         private void HelpersSrvClient_GetPinCodelistCompleted(object sender, HelpersRef.GetPinCodelistCompletedEventArgs e)
         {
             this.moSrvcHelperClient.GetPinCodelistCompleted -= new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            bool pinFullListRequested = this.mbool_LoadPinCodeList;
+            this.mbool_LoadPinCodeList = false;
             this.mList_PinCodeHelpList = null;
             CurrParent.IsLoading = false;
             if (e.Error != null)
@@ -489,7 +493,7 @@ namespace BelmeRa.Masters.ClientModify
                 return;
             }
             // A non-blank PIN with the browse flag unset means this was a lookup for a typed code.
-            if (!string.IsNullOrWhiteSpace(this.Data.CPMSPINCODE) && !this.mbool_LoadPinCodeList)
+            if (!string.IsNullOrWhiteSpace(this.Data.CPMSPINCODE) && !pinFullListRequested)
             {
                 List<PinCodeSC> oLocalPinCodeList = null;
                 oLocalPinCodeList = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
@@ -512,7 +516,7 @@ namespace BelmeRa.Masters.ClientModify
                     // cleared, in line with typed validation.
                     if (string.IsNullOrWhiteSpace(oLocalPinCodeList.FirstOrDefault().CSTATECODEINBO))
                     {
-                        CurrParent.ShowInformation("State not mapped to " + oLocalPinCodeList.FirstOrDefault().CSTATENAMEINBO.Trim()
+                        CurrParent.ShowInformation("State not mapped to " + (oLocalPinCodeList.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim()
                             + " . Please contact administrator to map to the state.");
                         this.Data.CPMSPINCODE = "";
                         return;
