@@ -267,7 +267,7 @@ namespace BelmeRa.Masters.ClientModify
         /// </summary>
         private void cTxtCorrPinNew_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            if (Data.CPCLIENTCOUNTRY.Trim().ToUpper() == "INDIA")
+            if ((Data.CPCLIENTCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
             {
                 CallPinCodeList();
             }
@@ -279,7 +279,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
                 {
-                    if (Data.CPCLIENTCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((Data.CPCLIENTCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                     {
                         if (pinListData != null)
                         {
@@ -315,7 +315,7 @@ namespace BelmeRa.Masters.ClientModify
                                 // is rejected.
                                 if (string.IsNullOrWhiteSpace(lstResult.FirstOrDefault().CSTATECODEINBO))
                                 {
-                                    e.ErrorContent = "Selected pincode has closed in state : " + lstResult.FirstOrDefault().CSTATENAMEINBO.Trim() + ". Kindly update valid pincode.";
+                                    e.ErrorContent = "Selected pincode has closed in state : " + (lstResult.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + ". Kindly update valid pincode.";
                                     e.IsValid = false;
                                     return;
                                 }
@@ -331,7 +331,7 @@ namespace BelmeRa.Masters.ClientModify
                             _helperProxy.GetPinCodelistCompleted +=
                         new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(
                             HelpersSrvClient_GetPinCodelistCompleted);
-                            _helperProxy.GetPinCodelistAsync(Data.CPCLIENTPINCODE, true);
+                            _helperProxy.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
@@ -457,7 +457,7 @@ namespace BelmeRa.Masters.ClientModify
                     {
                         if (string.IsNullOrWhiteSpace(ForeachPincode.FirstOrDefault().CSTATECODEINBO))
                         {
-                            CurrParent.ShowInformation("Selected pincode has closed in state : " + ForeachPincode.FirstOrDefault().CSTATENAMEINBO.Trim() + ". Kindly update valid pincode.");
+                            CurrParent.ShowInformation("Selected pincode has closed in state : " + (ForeachPincode.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + ". Kindly update valid pincode.");
                             this.Data.CPCLIENTPINCODE = "";
                             return;
                         }
