@@ -136,7 +136,8 @@ namespace BelmeRa.Masters.ClientModify
                                 txtCSHMNameNew.IsEnabled = false;
                                 txtCSHLNameNew.IsEnabled = false;
                                 txtCSHSuffixNew.IsEnabled = false;
-                                ShowInformation("Reason Code not exists!");
+                                if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                                    ShowInformation("Reason Code not exists!");
                                 return;
                             }
                         }
@@ -146,7 +147,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (CurrParent.CurrCRUDControl != null)
                     {
-                        CheckReasonCode();
+                        CheckReasonCode(Convert.ToString(e.Value));
                     }
                 }
             }
@@ -188,7 +189,8 @@ namespace BelmeRa.Masters.ClientModify
                             txtCSHMNameNew.IsEnabled = false;
                             txtCSHLNameNew.IsEnabled = false;
                             txtCSHSuffixNew.IsEnabled = false;
-                            ShowInformation("Reason Code not exists!");
+                            if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                                ShowInformation("Reason Code not exists!");
                         }
                     }
                 }
@@ -398,7 +400,7 @@ namespace BelmeRa.Masters.ClientModify
                                 if (string.IsNullOrWhiteSpace(pinCodeList.FirstOrDefault().CSTATECODEINBO))
                                 {
                                     e.ErrorContent = "We are unable to proceed as the State Code for entered PIN code not updated in back office master, kindly contact "
-                                                     + pinCodeList.FirstOrDefault().CSTATENAMEINBO.Trim()
+                                                     + (pinCodeList.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim()
                                                      + " Branch to update the state code of the State and proceed with EVMETOR request.";
                                     e.IsValid = false;
                                     return;
@@ -612,7 +614,7 @@ namespace BelmeRa.Masters.ClientModify
         }
         /// <summary>
         /// A server reason-code check has three outcomes. No rows disables the name fields and
-        /// revalidates. One row adopts its code and description. Several rows replace the cache and
+        /// revalidates. One row adopts its code and description. Several rows leave the cache as is and
         /// open the search panel under "second", where SearchPanel_RowSearchedClicked applies the
         /// user's pick.
         /// </summary>
@@ -650,7 +652,8 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    ReasonCodeData = data;
+                    // The narrowed list is shown in the search panel only. The cached list is
+                    // left as it is.
                     CurrParent.SearchPanel.Initialize(data, "second");
                     CurrParent.SearchPanel.ShowSearchPanel();
                 }
@@ -662,6 +665,8 @@ namespace BelmeRa.Masters.ClientModify
         void HelpersSrvClient_GetPinCodelistCompleted(object sender, GetPinCodelistCompletedEventArgs e)
         {
             helperservice.GetPinCodelistCompleted -= HelpersSrvClient_GetPinCodelistCompleted;
+            bool pinFullListRequested = CorrPinCodeCompleted;
+            CorrPinCodeCompleted = false;
             // Same pattern as the country reply: the list is cleared first and kept only when the
             // search path at the end runs.
             CorrpinCodeListData = null;
@@ -678,7 +683,7 @@ namespace BelmeRa.Masters.ClientModify
             // is refused. One match with a state code fills PIN, state and city.
             if (!string.IsNullOrWhiteSpace(this.Data.CSECONDHOLDERPIN))
             {
-                if (!CorrPinCodeCompleted)
+                if (!pinFullListRequested)
                 {
                     List<PinCodeSC> pinCodeList = null;
                     pinCodeList = e.Result.DeSerialize<List<PinCodeSC>>();
@@ -701,7 +706,7 @@ namespace BelmeRa.Masters.ClientModify
                         if (string.IsNullOrWhiteSpace(pinCodeList.FirstOrDefault().CSTATECODEINBO))
                         {
                             CurrParent.ShowInformation("We are unable to proceed as the State Code for entered PIN code not updated in back office master, kindly contact "
-                               + pinCodeList.FirstOrDefault().CSTATENAMEINBO.Trim()
+                               + (pinCodeList.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim()
                                + " Branch to update the state code of the State and proceed with EVMETOR request.");
                             this.Data.CSECONDHOLDERPIN = "NA";
                             return;
@@ -729,6 +734,8 @@ namespace BelmeRa.Masters.ClientModify
         {
 
             helperservice.GetCountryListCompleted -= HelpersSrvClient_GetCountryListCompleted;
+            bool countryFullListRequested = CorrCountryCompleted;
+            CorrCountryCompleted = false;
             // The cached list is cleared on every reply and refilled only by the search path at
             // the end. A typed-country lookup never leaves a list behind, so the next validation
             // calls the service again.
@@ -747,7 +754,7 @@ namespace BelmeRa.Masters.ClientModify
             // text with the stored name and ISD code.
             if (!string.IsNullOrWhiteSpace(this.Data.CSECONDHOLDERCOUNTRY))
             {
-                if (!CorrCountryCompleted)
+                if (!countryFullListRequested)
                 {
                     List<CountrySC> crList = null;
                     crList = e.Result.DeSerialize<List<CountrySC>>();
@@ -870,9 +877,14 @@ namespace BelmeRa.Masters.ClientModify
         /// </summary>
         public void CheckReasonCode()
         {
+            CheckReasonCode(this.Data.CSHREASONCODE);
+        }
+
+        private void CheckReasonCode(string vReasonCode)
+        {
             CurrParent.IsLoading = true;
             HolderDetailSC rolDetails = new HolderDetailSC();
-            rolDetails.CREASONCODE = this.Data.CSHREASONCODE;
+            rolDetails.CREASONCODE = vReasonCode;
             mastersserice.CheckReasonCodeAsync(rolDetails, null);
         }
         private void SetReasonCodeExist(HolderDetailSC advRow)
