@@ -154,9 +154,14 @@ namespace BelmeRa.Masters.ClientModify
         /// </summary>
         public void CheckReasonCode()
         {
+            CheckReasonCode(this.Data.CSEVENTHHOLDERREASONCODE);
+        }
+
+        private void CheckReasonCode(string vReasonCode)
+        {
             CurrParent.IsLoading = true;
             Model.Masters.HolderDetailSC Data1 = new Model.Masters.HolderDetailSC();
-            Data1.CREASONCODE = this.Data.CSEVENTHHOLDERREASONCODE;
+            Data1.CREASONCODE = vReasonCode;
             ProxyServRef.CheckReasonCodeAsync(Data1, null);
         }
 
@@ -395,7 +400,7 @@ namespace BelmeRa.Masters.ClientModify
                 // The server check is skipped when the parent has no CRUD control yet.
                 if (CurrParent != null && CurrParent.CurrCRUDControl != null)
                 {
-                    CheckReasonCode();
+                    CheckReasonCode(Convert.ToString(e.Value));
                 }
             }
 
@@ -437,7 +442,8 @@ namespace BelmeRa.Masters.ClientModify
                             txtSeventhHolderMiddleName.IsEnabled = false;
                             txtSeventhHolderLastName.IsEnabled = false;
 
-                            ShowInformation("Invalid Reason Code");
+                            if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                                ShowInformation("Invalid Reason Code");
                         }
                     }
                 }
@@ -538,16 +544,16 @@ namespace BelmeRa.Masters.ClientModify
                         {
                             e.IsValid = true;
                             e.ErrorContent = null;
-                            if (this.Data.CSEVENTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
+                            if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                             {
-                                this.Data.CSEVENTHHOLDERISDCODE = vCountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CSEVENTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CSEVENTHHOLDERISDCODE = vCountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtSeventhHolderState.IsEnabled = true;
                                 txtSeventhHolderCity.IsEnabled = true;
                                 this.Data.CSEVENTHHOLDERCITY = this.Data.CSEVENTHHOLDERSTATE = "NA";
                             }
                             else
                             {
-                                this.Data.CSEVENTHHOLDERISDCODE = vCountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CSEVENTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                this.Data.CSEVENTHHOLDERISDCODE = vCountryData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                 txtSeventhHolderState.IsEnabled = false;
                                 txtSeventhHolderCity.IsEnabled = false;
                             }
@@ -559,7 +565,7 @@ namespace BelmeRa.Masters.ClientModify
                         // the server. The completed handler sets the country to "NA" if the name
                         // does not resolve to exactly one row.
                         this.ProxyCommonRef.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                        this.ProxyCommonRef.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CSEVENTHHOLDERCOUNTRY, true);
+                        this.ProxyCommonRef.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -613,7 +619,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 if (string.IsNullOrWhiteSpace(PinData.FirstOrDefault().CSTATECODEINBO))
                                 {
-                                    e.ErrorContent = "Your Selected State :'" + PinData.FirstOrDefault().CSTATENAMEINBO.Trim() + "' is not linked with Boid Requisition Kit. Please Contact System Admin.";
+                                    e.ErrorContent = "Your Selected State :'" + (PinData.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + "' is not linked with Boid Requisition Kit. Please Contact System Admin.";
                                     e.IsValid = false;
                                     return;
                                 }
@@ -631,7 +637,7 @@ namespace BelmeRa.Masters.ClientModify
                             // Without a cached list, the pin is accepted for now and checked on
                             // the server. A failed check sets it to "NA" in the completed handler.
                             this.ProxyCommonRef.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                            this.ProxyCommonRef.GetPinCodelistAsync(this.Data.CSEVENTHHOLDERPIN, true);
+                            this.ProxyCommonRef.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
@@ -767,7 +773,7 @@ namespace BelmeRa.Masters.ClientModify
                     this.Data.CSEVENTHHOLDERUID = null;
                     this.Data.CSEVENTHHOLDERUIDSTATUS = "N";
                     this.Data.CSEVENTHHOLDERMOBILE = null;
-                    this.Data.CSEVENTHHOLDERISDCODE = "N";
+                    this.Data.CSEVENTHHOLDERISDCODE = null;
                     this.Data.CSEVENTHHOLDEREMAIL = null;
                 }
             }
@@ -859,6 +865,8 @@ namespace BelmeRa.Masters.ClientModify
         private void HelpersSrvClient_GetPinCodelistCompleted(object sender, GetPinCodelistCompletedEventArgs e)
         {
             this.ProxyCommonRef.GetPinCodelistCompleted -= HelpersSrvClient_GetPinCodelistCompleted;
+            bool pinFullListRequested = IsTxtSeventhHolderPinClicked;
+            IsTxtSeventhHolderPinClicked = false;
 
             // The cache is cleared before the result is read. After a single-pin check it stays
             // null, so the next validation queries the server again.
@@ -873,7 +881,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 // A pin present with no search click means this response answers a validation
                 // lookup, not a request for the full list.
-                if (!string.IsNullOrWhiteSpace(this.Data.CSEVENTHHOLDERPIN) && IsTxtSeventhHolderPinClicked == false)
+                if (!string.IsNullOrWhiteSpace(this.Data.CSEVENTHHOLDERPIN) && pinFullListRequested == false)
                 {
                     List<PinCodeSC> vData = null;
 
@@ -895,7 +903,7 @@ namespace BelmeRa.Masters.ClientModify
                     {
                         if (string.IsNullOrWhiteSpace(vData.FirstOrDefault().CSTATECODEINBO))
                         {
-                            CurrParent.ShowInformation("Your Selected State :'" + vData.FirstOrDefault().CSTATENAMEINBO.Trim() + "' is not linked with Boid Requisition Kit. Please Contact System Admin.");
+                            CurrParent.ShowInformation("Your Selected State :'" + (vData.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + "' is not linked with Boid Requisition Kit. Please Contact System Admin.");
                             this.Data.CSEVENTHHOLDERPIN = "NA";
                         }
                         else
@@ -930,6 +938,8 @@ namespace BelmeRa.Masters.ClientModify
         private void HelpersSrvClient_GetCountryListCompleted(object sender, GetCountryListCompletedEventArgs e)
         {
             this.ProxyCommonRef.GetCountryListCompleted -= HelpersSrvClient_GetCountryListCompleted;
+            bool countryFullListRequested = IsTxtSeventhHolderCountryClicked;
+            IsTxtSeventhHolderCountryClicked = false;
 
             vCountryData = null;
             CurrParent.IsLoading = false;
@@ -941,7 +951,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else
             {
-                if (!string.IsNullOrWhiteSpace(this.Data.CSEVENTHHOLDERCOUNTRY) && IsTxtSeventhHolderCountryClicked == false)
+                if (!string.IsNullOrWhiteSpace(this.Data.CSEVENTHHOLDERCOUNTRY) && countryFullListRequested == false)
                 {
                     List<CountrySC> vData = null;
 
