@@ -45,6 +45,7 @@ namespace BelmeRa.Masters.ClientModify
         public bool IsValidReasonCode;
         bool IsCorrCountrySearchClicked;
         bool IsCorrPinSearchClicked;
+        int PendingCountryCalls = 0, PendingPinCalls = 0;
         ClModifyMain mMainHolder;
         /// <summary>
         /// Holds REVERT_MODE or VIEW_EDIT_MODE once the revert box changes.
@@ -136,9 +137,14 @@ namespace BelmeRa.Masters.ClientModify
 
         public void CheckReasonCode()
         {
+            CheckReasonCode(Data.CSIXTHHOLDERREASONCODE);
+        }
+
+        private void CheckReasonCode(string vReasonCode)
+        {
             mMainHolder.IsLoading = true;
             HolderDetailSC reasonCodeSC = new HolderDetailSC();
-            reasonCodeSC.CREASONCODE = Data.CSIXTHHOLDERREASONCODE;
+            reasonCodeSC.CREASONCODE = vReasonCode;
             mService.CheckReasonCodeAsync(reasonCodeSC);
         }
 
@@ -217,7 +223,10 @@ namespace BelmeRa.Masters.ClientModify
                 // Makes the completion handler show the full list instead of resolving the typed
                 // country.
                 IsCorrCountrySearchClicked = true;
-                hService.GetCountryListCompleted += new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                if (PendingCountryCalls++ == 0)
+                {
+                    hService.GetCountryListCompleted += new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                }
                 hService.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, string.Empty, true);
                 return;
             }
@@ -232,7 +241,10 @@ namespace BelmeRa.Masters.ClientModify
                 // Makes the completion handler show the full pin list instead of resolving the
                 // typed pin.
                 IsCorrPinSearchClicked = true;
-                hService.GetPinCodelistCompleted += new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                if (PendingPinCalls++ == 0)
+                {
+                    hService.GetPinCodelistCompleted += new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                }
                 hService.GetPinCodelistAsync(string.Empty, true);
                 return;
             }
@@ -284,7 +296,8 @@ namespace BelmeRa.Masters.ClientModify
                                 txtCorrFirstNameNew.IsEnabled = false;
                                 txtCorrMiddleNameNew.IsEnabled = false;
                                 txtCorrLastNameNew.IsEnabled = false;
-                                ShowInformation("Invalid Reason Code");
+                                if (!ReasonCodeData.Any(vRc => Convert.ToString(vRc.CREASONCODE).StartsWith(Convert.ToString(e.Value))))
+                                    ShowInformation("Invalid Reason Code");
                                 return;
                             }
                         }
@@ -294,7 +307,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (CurrParent.CurrCRUDControl != null)
                     {
-                        CheckReasonCode();
+                        CheckReasonCode(Convert.ToString(e.Value));
                     }
                 }
             }
@@ -448,8 +461,11 @@ namespace BelmeRa.Masters.ClientModify
                         // The list is not loaded yet, so the value is accepted for now. A server
                         // lookup filtered by the typed name later replaces it, or sets it to
                         // "N.A.".
-                        hService.GetCountryListCompleted += new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                        hService.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Data.CSIXTHHOLDERCOUNTRY, true);
+                        if (PendingCountryCalls++ == 0)
+                        {
+                            hService.GetCountryListCompleted += new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+                        }
+                        hService.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -497,7 +513,7 @@ namespace BelmeRa.Masters.ClientModify
                             // found.
                             if (string.IsNullOrWhiteSpace(selectedPan.FirstOrDefault().CSTATECODEINBO))
                             {
-                                e.ErrorContent = "The pin code does not belong to any state in " + selectedPan.FirstOrDefault().CSTATENAMEINBO.Trim() + " in BO.";
+                                e.ErrorContent = "The pin code does not belong to any state in " + (selectedPan.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " in BO.";
                                 e.IsValid = false;
                                 return;
                             }
@@ -510,8 +526,11 @@ namespace BelmeRa.Masters.ClientModify
                         {
                             // Same provisional acceptance as for country: the completion handler
                             // later resolves the pin or sets it to "N.A.".
-                            hService.GetPinCodelistCompleted += new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                            hService.GetPinCodelistAsync(Data.CSIXTHHOLDERPIN, true);
+                            if (PendingPinCalls++ == 0)
+                            {
+                                hService.GetPinCodelistCompleted += new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+                            }
+                            hService.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
@@ -747,7 +766,7 @@ namespace BelmeRa.Masters.ClientModify
                 lst = Decompressor.DeSerialize<List<HolderDetailSC>>(e.Result);
 
                 // Zero codes disables the name fields. One code fills code and description and
-                // enables them. Several codes replace the cached list and open the search panel so
+                // enables them. Several codes leave the cached list as is and open the search panel so
                 // the user can choose.
                 if (lst == null || lst.Count == 0)
                 {
@@ -776,7 +795,8 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    ReasonCodeData = lst;
+                    // The narrowed list is shown in the search panel only. The cached list is
+                    // left as it is.
                     mMainHolder.SearchPanel.Initialize(lst, "REASON_CODE");
                     mMainHolder.SearchPanel.ShowSearchPanel();
                 }
@@ -786,9 +806,14 @@ namespace BelmeRa.Masters.ClientModify
 
         void HelpersSrvClient_GetPinCodelistCompleted(object sender, HelpersRef.GetPinCodelistCompletedEventArgs e)
         {
-            // Attached just before each pin request and detached here on completion, so this
-            // handler stays subscribed only while a request started by this control is pending.
-            hService.GetPinCodelistCompleted -= new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            // Attached when a pin request starts with none pending and detached here once none is
+            // pending, so this handler runs once per reply and only while a request is pending.
+            if (--PendingPinCalls == 0)
+            {
+                hService.GetPinCodelistCompleted -= new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            }
+            bool pinFullListRequested = IsCorrPinSearchClicked;
+            IsCorrPinSearchClicked = false;
             // Cleared before the reply is read, so an error or an empty reply leaves the cache
             // null and the next search asks the server again.
             CorrPinCodeData = null;
@@ -801,7 +826,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 // A typed pin without a search click resolves that one entry. After a search
                 // click, the whole list is cached and shown in the search panel instead.
-                if (!(string.IsNullOrWhiteSpace(Data.CSIXTHHOLDERPIN)) && !IsCorrPinSearchClicked)
+                if (!(string.IsNullOrWhiteSpace(Data.CSIXTHHOLDERPIN)) && !pinFullListRequested)
                 {
                     List<PinCodeSC> selectedPan = null;
                     selectedPan = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
@@ -823,7 +848,7 @@ namespace BelmeRa.Masters.ClientModify
                     {
                         if (string.IsNullOrWhiteSpace(selectedPan.FirstOrDefault().CSTATECODEINBO))
                         {
-                            CurrParent.ShowInformation("The pin code does not belong to any state in " + selectedPan.FirstOrDefault().CSTATENAMEINBO.Trim() + " in BO.");
+                            CurrParent.ShowInformation("The pin code does not belong to any state in " + (selectedPan.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " in BO.");
                             Data.CSIXTHHOLDERPIN = "N.A.";
                             return;
                         }
@@ -851,9 +876,14 @@ namespace BelmeRa.Masters.ClientModify
 
         void HelpersSrvClient_GetCountryListCompleted(object sender, HelpersRef.GetCountryListCompletedEventArgs e)
         {
-            // Same pattern as the pin handler: attached per request, detached on completion, and
-            // the cache is cleared first so a failed reply forces a new fetch.
-            hService.GetCountryListCompleted -= new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            // Same pattern as the pin handler: attached while requests are pending, and the cache
+            // is cleared first so a failed reply forces a new fetch.
+            if (--PendingCountryCalls == 0)
+            {
+                hService.GetCountryListCompleted -= new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            }
+            bool countryFullListRequested = IsCorrCountrySearchClicked;
+            IsCorrCountrySearchClicked = false;
             CountryData = null;
             CurrParent.IsLoading = false;
             if (e.Error != null)
@@ -864,7 +894,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 // A typed country without a search click resolves that name. After a search click,
                 // the full list is cached and shown.
-                if (!(string.IsNullOrWhiteSpace(Data.CSIXTHHOLDERCOUNTRY)) && !IsCorrCountrySearchClicked)
+                if (!(string.IsNullOrWhiteSpace(Data.CSIXTHHOLDERCOUNTRY)) && !countryFullListRequested)
                 {
                     List<CountrySC> selectedCountry = null;
                     selectedCountry = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
@@ -931,6 +961,7 @@ namespace BelmeRa.Masters.ClientModify
             mService.GetRevertDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
             hService.GetPinCodelistCompleted -= new EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
             hService.GetCountryListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            PendingCountryCalls = 0; PendingPinCalls = 0;
         }
 
         /// <summary>
