@@ -108,9 +108,14 @@ namespace BelmeRa.Masters.ClientModify
 
         public void CheckReasonCode()
         {
+            CheckReasonCode(this.Data.CTENTHHOLDERREASONCODE);
+        }
+
+        private void CheckReasonCode(string vReasonCode)
+        {
             CurrParent.IsLoading = true;
             HolderDetailSC lNomineeData = new HolderDetailSC();
-            lNomineeData.CREASONCODE = this.Data.CTENTHHOLDERREASONCODE;
+            lNomineeData.CREASONCODE = vReasonCode;
             mClient.CheckReasonCodeAsync(lNomineeData, null);
         }
 
@@ -264,7 +269,7 @@ namespace BelmeRa.Masters.ClientModify
                 if (CurrParent != null)
                 {
                     // The server check runs only when the parent has a current CRUD control.
-                    if (CurrParent.CurrCRUDControl != null) {  CheckReasonCode(); }
+                    if (CurrParent.CurrCRUDControl != null) {  CheckReasonCode(Convert.ToString(e.Value)); }
                 }
 
             }
@@ -409,16 +414,16 @@ namespace BelmeRa.Masters.ClientModify
                         // Same India rule as the typed-name lookup: a foreign country unlocks
                         // state and city with "NA" placeholders, and India locks them for
                         // PIN-driven values.
-                        if (Data.CTENTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
+                        if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                         {
-                            Data.CTENTHHOLDERISDCODE = mCountryData.Where(x => (x.CCOUNTRYNAME.Trim().ToUpper() == Data.CTENTHHOLDERCOUNTRY.Trim().ToUpper())).FirstOrDefault().CISDCODE;
+                            Data.CTENTHHOLDERISDCODE = mCountryData.Where(x => (x.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper())).FirstOrDefault().CISDCODE;
                             cTxtCorrStateNew.IsEnabled = true;
                             cTxtCorrCityNew.IsEnabled = true;
                             Data.CTENTHHOLDERCITY = "NA";
                             Data.CTENTHHOLDERSTATE = "NA";
                             return;
                         }
-                        Data.CTENTHHOLDERISDCODE = mCountryData.Where(x => (x.CCOUNTRYNAME.Trim().ToUpper() == Data.CTENTHHOLDERCOUNTRY.Trim().ToUpper())).FirstOrDefault().CISDCODE;
+                        Data.CTENTHHOLDERISDCODE = mCountryData.Where(x => (x.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper())).FirstOrDefault().CISDCODE;
                         cTxtCorrStateNew.IsEnabled = false;
                         cTxtCorrCityNew.IsEnabled = false;
                         return;
@@ -426,7 +431,7 @@ namespace BelmeRa.Masters.ClientModify
                     // With no cached list, validation passes for now and the server lookup for the
                     // typed name corrects or resets the country when it completes.
                     mHelperClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                    mHelperClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Data.CTENTHHOLDERCOUNTRY, true);
+                    mHelperClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                     e.IsValid = true;
                     e.ErrorContent = null;
                 }
@@ -475,7 +480,7 @@ namespace BelmeRa.Masters.ClientModify
                             {
                                 if (string.IsNullOrWhiteSpace(filterdata.FirstOrDefault().CSTATECODEINBO))
                                 {
-                                    e.ErrorContent = "We could not able to find '" + filterdata.FirstOrDefault().CSTATENAMEINBO.Trim() + "'! please fill it manually.";
+                                    e.ErrorContent = "We could not able to find '" + (filterdata.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + "'! please fill it manually.";
                                     e.IsValid = false;
                                     return;
                                 }
@@ -489,7 +494,7 @@ namespace BelmeRa.Masters.ClientModify
                         // Without a cached list the PIN is accepted for now, and the completed
                         // handler validates it on the server and writes state and city or "NA".
                         mHelperClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                        mHelperClient.GetPinCodelistAsync(Data.CTENTHHOLDERPIN, true);
+                        mHelperClient.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -741,7 +746,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 hdlList = Decompressor.DeSerialize<List<HolderDetailSC>>(e.Result);
                 // Server check outcomes: no match locks the name fields, one match fills code and
-                // description and unlocks them, several matches are cached and shown in the panel
+                // description and unlocks them, several matches are shown in the panel, uncached,
                 // for the user to choose.
                 if ((hdlList == null)|| (hdlList.Count ==0))
                 {
@@ -771,7 +776,8 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    ReasonCodeData = hdlList;
+                    // The narrowed list is shown in the search panel only. The cached list is
+                    // left as it is.
                     CurrParent.SearchPanel.Initialize(hdlList, "REASONCODE");
                     CurrParent.SearchPanel.ShowSearchPanel();
                 }
@@ -782,6 +788,8 @@ namespace BelmeRa.Masters.ClientModify
         private void HelpersSrvClient_GetPinCodelistCompleted(object sender, GetPinCodelistCompletedEventArgs e)
         {
             mHelperClient.GetPinCodelistCompleted -= HelpersSrvClient_GetPinCodelistCompleted;
+            bool pinFullListRequested = IsPinValidate;
+            IsPinValidate = false;
             // As with countries, the cached PIN list is dropped on every response, so a failed
             // call never leaves an old list behind.
             mPinData = null;
@@ -793,7 +801,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             // Typed-PIN path, taken when a PIN is present and the call did not come from the
             // search button; each failure outcome resets the PIN to "NA".
-            if ((!string.IsNullOrWhiteSpace(this.Data.CTENTHHOLDERPIN)) && (!IsPinValidate))
+            if ((!string.IsNullOrWhiteSpace(this.Data.CTENTHHOLDERPIN)) && (!pinFullListRequested))
             {
                 List<PinCodeSC> lData = null;
                 lData = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
@@ -814,7 +822,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (string.IsNullOrWhiteSpace(lData.FirstOrDefault().CSTATECODEINBO))
                     {
-                        CurrParent.ShowInformation("We could not able to find '" + lData.FirstOrDefault().CSTATENAMEINBO.Trim() + "'! please fill it manually.");
+                        CurrParent.ShowInformation("We could not able to find '" + (lData.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + "'! please fill it manually.");
                         this.Data.CTENTHHOLDERPIN = "NA";
                         return;
                     }
@@ -839,6 +847,8 @@ namespace BelmeRa.Masters.ClientModify
         private void HelpersSrvClient_GetCountryListCompleted(object sender, GetCountryListCompletedEventArgs e)
         {
             mHelperClient.GetCountryListCompleted -= HelpersSrvClient_GetCountryListCompleted;
+            bool countryFullListRequested = IsCountryValidate;
+            IsCountryValidate = false;
             // The cached list is cleared on every response before the error check, so after a
             // failed call the next search fetches again instead of showing an old list.
             mCountryData = null;
@@ -850,7 +860,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             // Typed-name lookup path: the response is used to confirm or correct the entered
             // country and is not kept as the search list.
-            if ((!string.IsNullOrWhiteSpace(this.Data.CTENTHHOLDERCOUNTRY)) && (!IsCountryValidate))
+            if ((!string.IsNullOrWhiteSpace(this.Data.CTENTHHOLDERCOUNTRY)) && (!countryFullListRequested))
             {
                 List<CountrySC> lData = null;
                 lData = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
