@@ -587,7 +587,7 @@ namespace BelmeRa.Masters.ClientModify
                         // accepted for now. HelpersSrvClient_GetCountryListCompleted then corrects
                         // the country or sets it to "NA".
                         this.mHelpSrvClient.GetCountryListCompleted += new EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                        this.mHelpSrvClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Data.CTHIRDHOLDERCOUNTRY, true);
+                        this.mHelpSrvClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
                     }
@@ -800,7 +800,7 @@ namespace BelmeRa.Masters.ClientModify
                     Data.CTHUID = null;
                     Data.CTHUIDSTATUS = "N";
                     Data.CTHIRDHOLDERMOBILE = null;
-                    Data.CTHIRDHOLDERISDCODE = "N";
+                    Data.CTHIRDHOLDERISDCODE = null;
                     Data.CTHIRDHOLDEREMAIL = null;
                 }
             }
@@ -828,7 +828,7 @@ namespace BelmeRa.Masters.ClientModify
 
         /// <summary>
         /// Zero matches mark the code invalid and lock the name fields. One match fills code and
-        /// description and unlocks them. Several matches become ReasonCodeData and are shown in the
+        /// description and unlocks them. Several matches leave ReasonCodeData as is and are shown in the
         /// search panel for the user to choose.
         /// </summary>
         private void MastersSrvClient_CheckReasonCodeCompleted(object sender, BelmeRa.MastersRef.CheckReasonCodeCompletedEventArgs e)
@@ -875,9 +875,8 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    // Storing the matches lets later validations check typed codes against this
-                    // list without another service call.
-                    ReasonCodeData = selectedList;
+                    // The narrowed list is shown in the search panel only. The cached list is
+                    // left as it is.
                     CurrParent.SearchPanel.Initialize(selectedList, "ReasonCode");
                     CurrParent.SearchPanel.ShowSearchPanel();
                 }
@@ -895,6 +894,8 @@ namespace BelmeRa.Masters.ClientModify
         private void HelpersSrvClient_GetPinCodelistCompleted(object sender, BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs e)
         {
             mHelpSrvClient.GetPinCodelistCompleted -= new EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
+            bool pinFullListRequested = mIsPinCodeByDefault;
+            mIsPinCodeByDefault = false;
             mLstPinCode = null;
             CurrParent.IsLoading = false;
             if (e.Error != null)
@@ -906,7 +907,7 @@ namespace BelmeRa.Masters.ClientModify
             // A typed PIN is resolved only when this request did not come from the search button.
             // Outcomes: no list puts "NA" in the PIN; several rows put "NA" and explain why; one
             // row with no state code puts "NA"; one mapped row fills PIN, state and city.
-            if (!string.IsNullOrWhiteSpace(Data.CTHIRDHOLDERPIN) && mIsPinCodeByDefault == false)
+            if (!string.IsNullOrWhiteSpace(Data.CTHIRDHOLDERPIN) && pinFullListRequested == false)
             {
                 List<PinCodeSC> lstPinCode = null;
                 lstPinCode = BelmeRa.Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
@@ -927,7 +928,7 @@ namespace BelmeRa.Masters.ClientModify
                 {
                     if (string.IsNullOrWhiteSpace(lstPinCode.FirstOrDefault().CSTATECODEINBO))
                     {
-                        CurrParent.ShowInformation("State Not Mapped for this PinCode,Kindly select State from Help and contact Admin for Mapping Pincode " + lstPinCode.FirstOrDefault().CSTATENAMEINBO.Trim() + "");
+                        CurrParent.ShowInformation("State Not Mapped for this PinCode,Kindly select State from Help and contact Admin for Mapping Pincode " + (lstPinCode.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + "");
                         Data.CTHIRDHOLDERPIN = "NA";
                         return;
                     }
@@ -962,6 +963,8 @@ namespace BelmeRa.Masters.ClientModify
         private void HelpersSrvClient_GetCountryListCompleted(object sender, BelmeRa.HelpersRef.GetCountryListCompletedEventArgs e)
         {
             mHelpSrvClient.GetCountryListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            bool countryFullListRequested = mIsCountryByDefault;
+            mIsCountryByDefault = false;
             mLstCountry = null;
             CurrParent.IsLoading = false;
             if (e.Error != null)
@@ -973,7 +976,7 @@ namespace BelmeRa.Masters.ClientModify
             // A typed country is resolved from the service result. No list or several matches put
             // "NA" in the country. Exactly one match sets the name, the ISD code and the
             // state/city rules used in validation.
-            if (!string.IsNullOrWhiteSpace(Data.CTHIRDHOLDERCOUNTRY) && mIsCountryByDefault == false)
+            if (!string.IsNullOrWhiteSpace(Data.CTHIRDHOLDERCOUNTRY) && countryFullListRequested == false)
             {
                 List<CountrySC> lstCountry = null;
                 lstCountry = BelmeRa.Decompressor.DeSerialize<List<CountrySC>>(e.Result);
