@@ -395,8 +395,8 @@ namespace BelmeRa.Masters.ClientModify
             VisibilityFlags(false);
             if (Holder2.Data != null || Holder3.Data != null || Holder4.Data != null || Holder5.Data != null || Holder6.Data != null || Holder7.Data != null || Holder8.Data != null || Holder9.Data != null || Holder10.Data != null)
             {
-                Holder2.Data.CancelEdit();
-                Holder3.Data.CancelEdit();
+                Holder2.Data?.CancelEdit();
+                Holder3.Data?.CancelEdit();
             }
             if (BankDetails.Data != null)
             {
