@@ -93,7 +93,7 @@ namespace BelmeRa.Report.Helper
                  packetCount = 1;
             }
 
-            dynamic packetSize = count / packetCount;
+            dynamic packetSize = Math.Max(1, count / packetCount.Value);
             var query = DistinctList.Select((x, Index) => new { Index, Row = x })
   .GroupBy(x => x.Index / packetSize, x => x.Row)
   .Select(g => g.ToList())
@@ -182,7 +182,7 @@ namespace BelmeRa.Report.Helper
                 packetCount = 1;
             }
 
-            dynamic packetSize = count / packetCount;
+            dynamic packetSize = Math.Max(1, count / packetCount.Value);
             var query = DistinctList.Select((x, Index) => new { Index, Row = x })
   .GroupBy(x => x.Index / packetSize, x => x.Row)
   .Select(g => g.ToList())
