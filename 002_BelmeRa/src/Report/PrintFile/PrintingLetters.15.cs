@@ -67,9 +67,9 @@ namespace BelmeRa.Report.PrintFile
                     obCollSortedRematSetupAndRejection = obCollRptClientRematSetupAndRejectionParam2.Where(x => x.CDEPOSITORYTYPE == enResources.Messages.CDSL && x.CCLIENTBOID == objRptClientRematSetupAndRejectionParamSC1.CCLIENTBOID && x.CRRFNUMBER == objRptClientRematSetupAndRejectionParamSC1.CRRFNUMBER).OrderBy(x => x.DOPERATIONDATE).ThenBy(x => x.CCLIENTNAME).ToList();
                 }
 
-                // This tests the unfiltered remaining rows, so once every row has been removed the
-                // client header fields are left as they were and no body is printed.
-                if (obCollRptClientRematSetupAndRejectionParam2.Count > 0)
+                // This tests this client's own rows, so a letter with no rows left for its client
+                // and RRF number is not printed.
+                if (obCollSortedRematSetupAndRejection != null && obCollSortedRematSetupAndRejection.Count > 0)
                 {
                     strClientBOId = objRptClientRematSetupAndRejectionParamSC1.CCLIENTBOID.ToString();
                     strClientName = objRptClientRematSetupAndRejectionParamSC1.CCLIENTNAME.ToString();
@@ -95,8 +95,6 @@ namespace BelmeRa.Report.PrintFile
                     strCmBeneficiaryID = objRptClientRematSetupAndRejectionParamSC1.CCLIENTBOID;
                     strDepParticipantID = ((CompanySC)objRptClientRematSetupAndRejectionParamSC).NDPID.ToString();
                     blnBackSideFirstLine = false;
-                    // strRematSetupOrSlipReject must be RZCASH or RZSEMI whenever rows remain,
-                    // otherwise the sorted list is still null here.
                     lNCounter += obCollSortedRematSetupAndRejection.Count;
 
                     if (strRematSetupOrSlipReject == enResources.Messages.RZCASH)
