@@ -47,9 +47,8 @@ namespace BelmeRa.Report.PrintFile
 				{
 					lstGroup = lstRptRTARestatLettersSC.Where((RptRTARestatLettersSC x) => x.DDISPATCHDATE == objRPT.DDISPATCHDATE).OrderBy((RptRTARestatLettersSC y) => y.DDISPATCHDATE).ThenBy((RptRTARestatLettersSC y) => y.CDRFNUMBER).ToList();
 				}
-				// This tests the remaining list, not the group, so it passes while any rows
-				// remain.
-				if (lstRptRTARestatLettersSC.Count > 0)
+				// This tests the group, so an entry with no rows left gets no letter.
+				if (lstGroup != null && lstGroup.Count > 0)
 				{
 					cd331638e4f1ebf9c4056cdee1a952830 = objRPT.NRTAID.ToString();
 					c9295b70cf69210a93deee7fb39e8ae43 = objRPT.CRTAFIRSTNAME.ToString();
