@@ -56,7 +56,7 @@ namespace BelmeRa.Report.PrintFile
                 List<RptInternalRejectionAndClientModifyLetterSC> LData = lstPaySlipFields
                     .Where(x => x.CCLIENTBOID == CData1.CCLIENTBOID).ToList();
 
-                if (lstPaySlipFields.Count > 0)
+                if (LData.Count > 0)
                 {
                     cd331638e4f1ebf9c4056cdee1a952830 = CData1.CCLIENTBOID.ToString();
                     c9295b70cf69210a93deee7fb39e8ae43 = CData1.CCLIENTNAME.ToString();
@@ -86,8 +86,7 @@ namespace BelmeRa.Report.PrintFile
                     addreportDetails(LData);
                 }
                 // This removes rows from the caller's list. A BOID repeated in lstPaySlips finds
-                // an empty LData on its second pass. Once the list is empty, the Count check above
-                // skips the remaining clients.
+                // an empty LData on its second pass, and the Count check above then skips it.
                 lstPaySlipFields.RemoveAll(x => x.CCLIENTBOID == CData1.CCLIENTBOID);
             }
 
@@ -146,7 +145,7 @@ namespace BelmeRa.Report.PrintFile
                     // cannot throw, since padding comes first. A zero quantity prints as 12 blanks
                     // instead of "0". Other quantities are right-aligned in 12.
                     AcDetails = CData.CDRFNUMBER.PadRight(16, ' ').Substring(0, 16) +
-                                CData.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) +
+                                (CData.CISINSHORTNAME ?? "").PadRight(25, ' ').Substring(0, 25) +
                                 (CData.NQUANTITY == 0 ? "".PadLeft(12) : string.Format("{0}", CData.NQUANTITY)).PadLeft(12, ' ') +
                                 CData.DREJECTDATE.ToString("dd/MM/yyyy") +
                                 CData.CREJECTIONDESC;
@@ -155,7 +154,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     // The column widths are 4, 16 and 20, followed by the 10-character date. The
                     // rejection text is trimmed but not cut.
-                    AcDetails = CData.CISINSHORTNAME.Trim().PadRight(4, ' ').Substring(0, 4) +
+                    AcDetails = (CData.CISINSHORTNAME ?? "").Trim().PadRight(4, ' ').Substring(0, 4) +
                                 string.Format("{0}", CData.NSERIALNO).PadRight(16, ' ').Substring(0, 16) +
                                 CData.CDESCRIPTION.Trim().PadRight(20, ' ').Substring(0, 20) +
                                 CData.DREJECTDATE.ToString("dd/MM/yyyy") +
@@ -165,7 +164,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     AcDetails = CData.CPRFNUMBER.PadRight(16, ' ').Substring(0, 16) +
                                 CData.CISINCODE +
-                                CData.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 25) +
+                                (CData.CISINSHORTNAME ?? "").PadRight(25, ' ').Substring(0, 25) +
                                 (CData.NQUANTITY == 0 ? "".PadLeft(12) : string.Format("{0}", CData.NQUANTITY)).PadLeft(12, ' ') +
                                 CData.DREJECTDATE.ToString("dd/MM/yyyy") +
                                 CData.CREJECTIONDESC;
