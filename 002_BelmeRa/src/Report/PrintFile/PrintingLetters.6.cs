@@ -214,7 +214,7 @@ namespace BelmeRa.Report.PrintFile
                         .OrderBy(song => song.SLIPNO).ToList();
                 }
 
-                if (vListReportClientDematLettersSC.Count > 0)
+                if (SingleclientletterDatas != null && SingleclientletterDatas.Count > 0)
                 {
                     cd331638e4f1ebf9c4056cdee1a952830 = item.CCLIENTBOID.ToString();
                     c9295b70cf69210a93deee7fb39e8ae43 = item.CCLIENTNAME.ToString();
