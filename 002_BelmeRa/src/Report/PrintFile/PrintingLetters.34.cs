@@ -115,7 +115,7 @@ namespace BelmeRa.Report.PrintFile
                                           PRINTADDRESS4 = row["cclientcitypin"].ToString() + ",  " + row["CCLIENTSTATE"].ToString()
                                                                     + ", " + row["CCLIENTCOUNTRY"].ToString(),
                                           PRINTADDRESS5 = (String.IsNullOrEmpty(row["CCLIENTTELEPHONENO"].ToString()) ? "" :
-                                                                      ((row["CCLIENTTELEPHONENO"].ToString().Substring(0, 3) == "011") ? "" : " (O) ") + row["CCLIENTTELEPHONENO"].ToString()
+                                                                      ((row["CCLIENTTELEPHONENO"].ToString().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + row["CCLIENTTELEPHONENO"].ToString()
                                                                         + (String.IsNullOrEmpty(row["CCLIENTFAXNO"].ToString()) ? "" : "    Fax :" + row["CCLIENTFAXNO"].ToString()))
                                       }).ToList();
                     }
@@ -164,7 +164,7 @@ namespace BelmeRa.Report.PrintFile
                         PRINTADDRESS3 = c.CCLIENTADDRESS3,
                         PRINTADDRESS4 = c.CCLIENTCITYPIN.Trim(),
                         PRINTADDRESS5 = (string.IsNullOrEmpty(c.CCLIENTTELEPHONENO.Trim()) ? "" :
-                                                                      ((c.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "011") ? "" : " (O) ") + c.CCLIENTTELEPHONENO.Trim()
+                                                                      ((c.CCLIENTTELEPHONENO.Trim().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + c.CCLIENTTELEPHONENO.Trim()
                                                                  + (string.IsNullOrEmpty(c.CCLIENTFAXNO.Trim()) ? "" : "    Fax :" + c.CCLIENTFAXNO.Trim()))
                     };
                 }).ToList();
@@ -218,7 +218,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS3 = x.CCLIENTADDRESS3,
                             PRINTADDRESS4 = x.CCLIENTCITYPIN.Trim(),
                             PRINTADDRESS5 = (string.IsNullOrEmpty(x.CCLIENTTELEPHONENO.Trim()) ? "" :
-                                                                      ((x.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "011") ? "" : " (O) ") + x.CCLIENTTELEPHONENO.Trim()
+                                                                      ((x.CCLIENTTELEPHONENO.Trim().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + x.CCLIENTTELEPHONENO.Trim()
                                                                         + (string.IsNullOrEmpty(x.CCLIENTFAXNO.Trim()) ? "" : "    Fax :" + x.CCLIENTFAXNO.Trim())),
                             PRINTADDRESS6 = x.BENTYPE,
                         };
@@ -319,7 +319,7 @@ namespace BelmeRa.Report.PrintFile
                                                                         + ", " + row["CRTASTATE"].ToString()
                                                                         + ", " + row["CRTACOUNTRY"].ToString(),
                                           PRINTADDRESS5 = (String.IsNullOrEmpty(row["CRTAPHONE1"].ToString()) ? "" :
-                                                                      ((row["CRTAPHONE1"].ToString().Substring(0, 3) == "011") ? "" : " (O) ") + row["CRTAPHONE1"].ToString()
+                                                                      ((row["CRTAPHONE1"].ToString().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + row["CRTAPHONE1"].ToString()
                                                                         + (String.IsNullOrEmpty(row["CRTAPHONE2"].ToString()) ? "" : "    " + row["CRTAPHONE2"].ToString())),
                                       }).ToList();
                     }
@@ -374,7 +374,7 @@ namespace BelmeRa.Report.PrintFile
                                           PRINTADDRESS3 = row["CRTAADDRESS3"].ToString(),
                                           PRINTADDRESS4 = row["CRTACITY"].ToString().Trim() + ",  " + row["CRTASTATE"].ToString(),
                                           PRINTADDRESS5 = (String.IsNullOrEmpty(row["CRTAPHONE1"].ToString()) ? "" :
-                                                                      ((row["CRTAPHONE1"].ToString().Substring(0, 3) == "011") ? "" : " (O) ") + row["CRTAPHONE1"].ToString()
+                                                                      ((row["CRTAPHONE1"].ToString().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + row["CRTAPHONE1"].ToString()
                                                                         + (String.IsNullOrEmpty(row["CRTAPHONE2"].ToString()) ? "" : "    " + row["CRTAPHONE2"].ToString())),
                                       }).ToList();
                     }
@@ -476,7 +476,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS4 = filterData[i].CRTACITY.Trim() + ",  " + filterData[i].CRTAZIP + "     " + filterData[i].CRTASTATE
                                                                         + ", " + filterData[i].CRTACOUNTRY,
                             PRINTADDRESS5 = (String.IsNullOrEmpty(filterData[i].CRTAPHONE1.Trim()) ? "" :
-                                                                      ((filterData[i].CRTAPHONE1.Trim().Substring(0, 3) == "011") ? "" : " (O) ") + filterData[i].CRTAPHONE1.Trim()
+                                                                      ((filterData[i].CRTAPHONE1.Trim().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + filterData[i].CRTAPHONE1.Trim()
                                                                         + (String.IsNullOrEmpty(filterData[i].CRTAPHONE2.Trim()) ? "" : "     " + filterData[i].CRTAPHONE2.Trim()))
                         });
                     }
@@ -537,7 +537,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS4 = filterData[i].CRTACITY.Trim() + ",  " + filterData[i].CRTAZIP + "     " + filterData[i].CRTASTATE
                                                                         + ", " + filterData[i].CRTACOUNTRY,
                             PRINTADDRESS5 = (String.IsNullOrEmpty(filterData[i].CRTAPHONE1.Trim()) ? "" :
-                                                                      ((filterData[i].CRTAPHONE1.Trim().Substring(0, 3) == "011") ? "" : " (O) ") + filterData[i].CRTAPHONE1.Trim()
+                                                                      ((filterData[i].CRTAPHONE1.Trim().StartsWith("011", StringComparison.Ordinal)) ? "" : " (O) ") + filterData[i].CRTAPHONE1.Trim()
                                                                         + (String.IsNullOrEmpty(filterData[i].CRTAPHONE2.Trim()) ? "" : "     " + filterData[i].CRTAPHONE2.Trim()))
                         });
                     }
