@@ -93,7 +93,7 @@ namespace BelmeRa.Report.PrintFile
                         PRINTADDRESS2 = itemLetter.CRTAADDRESS2,
                         PRINTADDRESS3 = itemLetter.CRTAADDRESS3,
                         PRINTADDRESS4 = itemLetter.CRTACITY.Trim() + ", " + itemLetter.CRTAZIP + "-" + itemLetter.CRTASTATE + "-" + itemLetter.CRTACOUNTRY,
-                        PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CRTAPHONE1.Trim()) ? "" : (itemLetter.CRTAPHONE1.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CRTAPHONE1.Trim() + (string.IsNullOrEmpty(itemLetter.CRTAPHONE2.Trim()) ? "" : "-" + itemLetter.CRTAPHONE2.Trim() + ""))
+                        PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CRTAPHONE1.Trim()) ? "" : (itemLetter.CRTAPHONE1.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CRTAPHONE1.Trim() + (string.IsNullOrEmpty(itemLetter.CRTAPHONE2.Trim()) ? "" : "-" + itemLetter.CRTAPHONE2.Trim() + ""))
                     });
                 }
                 else
@@ -111,7 +111,7 @@ namespace BelmeRa.Report.PrintFile
                        PRINTADDRESS2 = itemLetter.CRTAADDRESS2,
                        PRINTADDRESS3 = itemLetter.CRTAADDRESS3,
                        PRINTADDRESS4 = itemLetter.CRTACITY.Trim() + ", " + itemLetter.CRTAZIP + "-" + itemLetter.CRTASTATE + "-" + itemLetter.CRTACOUNTRY,
-                       PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CRTAPHONE1.Trim()) ? "" : (itemLetter.CRTAPHONE1.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CRTAPHONE1.Trim() + (string.IsNullOrEmpty(itemLetter.CRTAPHONE2.Trim()) ? "" : "-" + itemLetter.CRTAPHONE2.Trim() + ""))
+                       PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CRTAPHONE1.Trim()) ? "" : (itemLetter.CRTAPHONE1.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CRTAPHONE1.Trim() + (string.IsNullOrEmpty(itemLetter.CRTAPHONE2.Trim()) ? "" : "-" + itemLetter.CRTAPHONE2.Trim() + ""))
                    });
                 }
             }
@@ -242,7 +242,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                             PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                             PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                         });
 
                     }
@@ -285,7 +285,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                             PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                             PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                         });
                     }                  
                 }
@@ -328,7 +328,7 @@ namespace BelmeRa.Report.PrintFile
                         PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                         PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                         PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                        PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                        PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                     });
                 }
 
@@ -437,7 +437,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                             PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                             PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                         });
                     }
 
@@ -475,7 +475,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                             PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                             PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                         });
                     }
                 }
@@ -517,7 +517,7 @@ namespace BelmeRa.Report.PrintFile
                         PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                         PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                         PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                       PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                       PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                     });
                 }
 
@@ -621,7 +621,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS2 = itemLetter.CRTAADDRESS2,
                             PRINTADDRESS3 = itemLetter.CRTAADDRESS3,
                             PRINTADDRESS4 = itemLetter.CRTACITY.Trim() + ", " + itemLetter.CRTAZIP + "-" + itemLetter.CRTASTATE + "-" + itemLetter.CRTACOUNTRY,
-                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CRTAPHONE1.Trim()) ? "" : (itemLetter.CRTAPHONE1.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CRTAPHONE1.Trim() + (string.IsNullOrEmpty(itemLetter.CRTAPHONE2.Trim()) ? "" : "-" + itemLetter.CRTAPHONE2.Trim() + ""))
+                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CRTAPHONE1.Trim()) ? "" : (itemLetter.CRTAPHONE1.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CRTAPHONE1.Trim() + (string.IsNullOrEmpty(itemLetter.CRTAPHONE2.Trim()) ? "" : "-" + itemLetter.CRTAPHONE2.Trim() + ""))
                         });
                     }
                     else
@@ -638,7 +638,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS2 = itemLetter.CRTAADDRESS2,
                             PRINTADDRESS3 = itemLetter.CRTAADDRESS3,
                             PRINTADDRESS4 = itemLetter.CRTACITY.Trim() + ", " + itemLetter.CRTAZIP + "-" + itemLetter.CRTASTATE + "-" + itemLetter.CRTACOUNTRY,
-                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CRTAPHONE1.Trim()) ? "" : (itemLetter.CRTAPHONE1.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CRTAPHONE1.Trim() + (string.IsNullOrEmpty(itemLetter.CRTAPHONE2.Trim()) ? "" : "-" + itemLetter.CRTAPHONE2.Trim() + ""))
+                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CRTAPHONE1.Trim()) ? "" : (itemLetter.CRTAPHONE1.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CRTAPHONE1.Trim() + (string.IsNullOrEmpty(itemLetter.CRTAPHONE2.Trim()) ? "" : "-" + itemLetter.CRTAPHONE2.Trim() + ""))
                         });
                     }
                 }              
@@ -655,7 +655,7 @@ namespace BelmeRa.Report.PrintFile
                         PRINTADDRESS2 = itemLetter.CRTAADDRESS2,
                         PRINTADDRESS3 = itemLetter.CRTAADDRESS3,
                         PRINTADDRESS4 = itemLetter.CRTACITY.Trim() + ", " + itemLetter.CRTAZIP + "-" + itemLetter.CRTASTATE + "-" + itemLetter.CRTACOUNTRY,
-                        PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CRTAPHONE1.Trim()) ? "" : (itemLetter.CRTAPHONE1.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CRTAPHONE1.Trim() + (string.IsNullOrEmpty(itemLetter.CRTAPHONE2.Trim()) ? "" : "-" + itemLetter.CRTAPHONE2.Trim() + ""))
+                        PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CRTAPHONE1.Trim()) ? "" : (itemLetter.CRTAPHONE1.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CRTAPHONE1.Trim() + (string.IsNullOrEmpty(itemLetter.CRTAPHONE2.Trim()) ? "" : "-" + itemLetter.CRTAPHONE2.Trim() + ""))
                     });
                 }
             }
@@ -758,7 +758,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                             PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                             PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                         });
 
                     }
@@ -781,7 +781,7 @@ namespace BelmeRa.Report.PrintFile
                                 PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                                 PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                                 PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                                PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                                PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                             });
                         }
                         else
@@ -820,7 +820,7 @@ namespace BelmeRa.Report.PrintFile
                             PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                             PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                             PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                            PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                         });
                     }
                     else
@@ -939,7 +939,7 @@ namespace BelmeRa.Report.PrintFile
                         PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                         PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                         PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                        PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                        PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO.Trim()) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                     });
                 }
                 else
@@ -956,7 +956,7 @@ namespace BelmeRa.Report.PrintFile
                         PRINTADDRESS2 = itemLetter.CCLIENTADDRESS2,
                         PRINTADDRESS3 = itemLetter.CCLIENTADDRESS3,
                         PRINTADDRESS4 = itemLetter.CCLIENTCITYPIN.Trim() + ", " + itemLetter.CCLIENTSTATE + "-" + itemLetter.CCLIENTCOUNTRY,
-                        PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().Substring(0, 3) == "080" ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
+                        PRINTADDRESS5 = (string.IsNullOrEmpty(itemLetter.CCLIENTTELEPHONENO.Trim()) ? "" : (itemLetter.CCLIENTTELEPHONENO.Trim().StartsWith("080", StringComparison.Ordinal) ? "" : "+91-") + itemLetter.CCLIENTTELEPHONENO.Trim() + (string.IsNullOrEmpty(itemLetter.CCLIENTFAXNO) ? "" : "-" + itemLetter.CCLIENTFAXNO.Trim() + ""))
                     });
                 }
             }
