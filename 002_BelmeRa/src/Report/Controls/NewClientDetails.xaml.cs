@@ -46,6 +46,8 @@ namespace BelmeRa.Report.Controls
         List<SelectedClientSC> _FilteredClients;
         public List<SelectedClientSC> ActualClients;
         MainReportSrvClient _MainReportSrvClient;
+        int _PendingClientListLookups;
+        int _PendingClientDetailsLookups;
         bool _IsMainWindowLoaded;
 
         public ClientDetailsSC SelectedClientSC;
@@ -377,8 +379,8 @@ namespace BelmeRa.Report.Controls
         }
 
         /// <summary>
-        /// The service is called only when nothing is cached. Each call adds one Completed
-        /// subscription and the handler removes one, so the two must stay paired. In the state
+        /// The service is called only when nothing is cached. The first pending call adds the
+        /// Completed subscription and the last reply removes it. In the state
         /// tuple, Item2 is LoadAll and Item3 is the editor name that routes the reply.
         /// </summary>
         void DisPlayClients(string vPlaceHolder, string CompareBOID, bool LoadAll)
@@ -389,7 +391,10 @@ namespace BelmeRa.Report.Controls
                 // Item1 is not read by the completion handler.
                 var state = new Tuple<string, bool, string>(null, LoadAll, vPlaceHolder);
 
-                _MainReportSrvClient.GetNewClientDetailsListCompleted += _MainReportSrvClient_GetNewClientDetailsListCompleted;
+                if (_PendingClientDetailsLookups++ == 0)
+                {
+                    _MainReportSrvClient.GetNewClientDetailsListCompleted += _MainReportSrvClient_GetNewClientDetailsListCompleted;
+                }
 
                 var serData = new SelectedClientSC()
                 {
@@ -595,7 +600,10 @@ namespace BelmeRa.Report.Controls
                             return;
                         }
                         oBaseControl.IsLoading = true;
-                        _HelpersSrvClient.GetClientListCompleted += _HelpersSrvClient_GetClientListCompleted;
+                        if (_PendingClientListLookups++ == 0)
+                        {
+                            _HelpersSrvClient.GetClientListCompleted += _HelpersSrvClient_GetClientListCompleted;
+                        }
                         _HelpersSrvClient.GetClientListAsync(NFIRMNUMBER, seChange, ReportType != ReportNames.DelClientMst, ((AppControls.MySimpleSearchEdit)sender).Name);
 
                     }
@@ -737,7 +745,10 @@ namespace BelmeRa.Report.Controls
                             return;
                         }
                         oBaseControl.IsLoading = true;
-                        _HelpersSrvClient.GetClientListCompleted += _HelpersSrvClient_GetClientListCompleted;
+                        if (_PendingClientListLookups++ == 0)
+                        {
+                            _HelpersSrvClient.GetClientListCompleted += _HelpersSrvClient_GetClientListCompleted;
+                        }
                         _HelpersSrvClient.GetClientListAsync(NFIRMNUMBER, seChange, ReportType != ReportNames.DelClientMst, ((AppControls.MySimpleSearchEdit)sender).Name);
 
                     }
@@ -796,10 +807,13 @@ namespace BelmeRa.Report.Controls
 
         void _HelpersSrvClient_GetClientListCompleted(object sender, GetClientListCompletedEventArgs e)
         {
-            oBaseControl.IsLoading = false;
-            // Unsubscribing comes before the error check so every reply, failed or not, releases
-            // its subscription.
-            _HelpersSrvClient.GetClientListCompleted -= _HelpersSrvClient_GetClientListCompleted;
+            // Counted before the error check so every reply, failed or not, releases its
+            // request; the last pending one clears loading and removes the handler.
+            if (--_PendingClientListLookups == 0)
+            {
+                oBaseControl.IsLoading = false;
+                _HelpersSrvClient.GetClientListCompleted -= _HelpersSrvClient_GetClientListCompleted;
+            }
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(oBaseControl, e.Error);
@@ -905,9 +919,13 @@ namespace BelmeRa.Report.Controls
 
         void _MainReportSrvClient_GetNewClientDetailsListCompleted(object sender, GetNewClientDetailsListCompletedEventArgs e)
         {
-            oBaseControl.IsLoading = false;
-            // Unsubscribing comes before the error check so every reply releases its subscription.
-            _MainReportSrvClient.GetNewClientDetailsListCompleted -= _MainReportSrvClient_GetNewClientDetailsListCompleted;
+            // Counted before the error check so every reply releases its request; the last
+            // pending one clears loading and removes the handler.
+            if (--_PendingClientDetailsLookups == 0)
+            {
+                oBaseControl.IsLoading = false;
+                _MainReportSrvClient.GetNewClientDetailsListCompleted -= _MainReportSrvClient_GetNewClientDetailsListCompleted;
+            }
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(oBaseControl, e.Error);
