@@ -21,6 +21,7 @@ namespace BelmeRa.Report.Controls
         private ReportNames rpt;
         private HelpersSrvClient _HelperSrvClient;
         private MainReportSrvClient _MainReportSrvClient;
+        private int _PendingOtherDetailsLookups;
         private List<OtherDetailsSelectionSC> _AllData = null;
         private List<OtherDetailsSelectionSC> _Data;
         private string[] _GridColumnNames;
@@ -286,9 +287,12 @@ namespace BelmeRa.Report.Controls
                 // search button, and Item3 is the editor name that the grid and the completed
                 // handler key on.
                 Tuple<string, bool, string> state = new Tuple<string, bool, string>(null, IsCallForList, vIdentity);
-                // The completed handler removes itself after each reply, so the handler is
-                // attached again on every request.
-                _MainReportSrvClient.GetOtherDetailsListCompleted += _MainReportSrvClient_GetOtherDetailsListCompleted;
+                // The first pending request attaches the completed handler and the last reply
+                // removes it.
+                if (_PendingOtherDetailsLookups++ == 0)
+                {
+                    _MainReportSrvClient.GetOtherDetailsListCompleted += _MainReportSrvClient_GetOtherDetailsListCompleted;
+                }
                 var vParam = new OtherDetailsParamSC()
                 { NFIRMNUMBER = ReportBase.NFIRMNUMBER, FINANCIALYEAR = Company.Current.CFINANCIALYEAR, ReportType = ControlReportType, CODE = Value, FromDate = ReportBase.DFROMDATE, ToDate = ReportBase.DTODATE, BranchCode = ReportBase.CBRANCHCODE, FamilyCode = ReportBase.CFAMILYCODE, GroupCode = ReportBase.CGROUPCODE };
                 _MainReportSrvClient.GetOtherDetailsListAsync(vParam, state);
@@ -709,8 +713,11 @@ namespace BelmeRa.Report.Controls
         }
         private void _MainReportSrvClient_GetOtherDetailsListCompleted(object sender, GetOtherDetailsListCompletedEventArgs e)
         {
-            CurrBaseControl.IsLoading = false;
-            _MainReportSrvClient.GetOtherDetailsListCompleted -= _MainReportSrvClient_GetOtherDetailsListCompleted;
+            if (--_PendingOtherDetailsLookups == 0)
+            {
+                CurrBaseControl.IsLoading = false;
+                _MainReportSrvClient.GetOtherDetailsListCompleted -= _MainReportSrvClient_GetOtherDetailsListCompleted;
+            }
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(CurrBaseControl, e.Error);
