@@ -1801,7 +1801,7 @@ namespace BelmeRa.Report.Controls
             // current row.
             var rta = Decompressor.DeSerialize<ListContainer>(e.Result).GetSourceOfType<List<SelectedRTASC>>(0);
 
-            if (rta != null)
+            if (rta != null && rta.Count > 0)
             {
                 dgUDSSearchView.SetCellValue(CurrentRowHandle, RtaNameField, rta[0].CRTANAME);
             }
