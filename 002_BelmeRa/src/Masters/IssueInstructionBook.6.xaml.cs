@@ -216,9 +216,11 @@ namespace BelmeRa.Masters
                     }
                     this.SlipDetails.Add(this.IssueInstructionBookSC);
                     // The handler has to be attached before RaisePageIndexChanged so that this
-                    // refresh reaches Navigator_PageIndexChanged.
+                    // refresh reaches Navigator_PageIndexChanged. It is detached again, as it is
+                    // attached once more below.
                     this.navigator.PagerIndexChanged += new MyPager.PageIndexhandler(this.Navigator_PageIndexChanged);
                     this.navigator.RaisePageIndexChanged();
+                    this.navigator.PagerIndexChanged -= new MyPager.PageIndexhandler(this.Navigator_PageIndexChanged);
                 }
                 else
                 {
