@@ -85,6 +85,7 @@ namespace BelmeRa.Masters {
                         SlipDetails.Add(IssueInstructionBookSC);
                         navigator.PagerIndexChanged += Navigator_PageIndexChanged;
                         navigator.RaisePageIndexChanged();
+                        navigator.PagerIndexChanged -= Navigator_PageIndexChanged;
                     }
                     else
                     {
