@@ -294,11 +294,12 @@ namespace BelmeRa.Masters
         {
             CurrentFormState = Extensions.GetCurrentFormState(Ops);
 
+            _PromotersStockSC.NDPID = Data.Companies.Where(c => c.NFIRMNUMBER == _PromotersStockSC.NFIRMNUMBER).Select(c => c.NDPID).SingleOrDefault();
             IsLoading = true;
-            if (Company.Current.NDPID == 25100L ||
-                Company.Current.NDPID == 56600L ||
-                Company.Current.NDPID == 101500L ||
-                Company.Current.NDPID == 13300L )
+            if (_PromotersStockSC.NDPID == 25100L ||
+                _PromotersStockSC.NDPID == 56600L ||
+                _PromotersStockSC.NDPID == 101500L ||
+                _PromotersStockSC.NDPID == 13300L )
             {
                 Log(Cla.AsTranslate(3611), Cla.AsTranslate(3618), Cla.AsTranslate(454762));
                 uCtlAttachment.WebHandlerUri = ServiceFactory.GetWebHandlerUri(Cla.AsTranslate(35693));
