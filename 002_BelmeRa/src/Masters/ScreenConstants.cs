@@ -252,8 +252,8 @@ namespace BelmeRa.Masters
     /// <summary>Constants of RemissierMaster; their values are not in the source.</summary>
     public static class Globals
     {
-        public const string ADD_OPERATION = nameof(ADD_OPERATION);
-        public const string DELETE_OPERATION = nameof(DELETE_OPERATION);
+        public const string ADD_OPERATION = AppControls.MyStaticVariables.cAddNew;
+        public const string DELETE_OPERATION = AppControls.MyStaticVariables.cDelete;
     }
 
     /// <summary>Constants of SettlementMaster; their values are not in the source.</summary>
