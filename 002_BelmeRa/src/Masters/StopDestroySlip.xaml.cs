@@ -492,6 +492,7 @@ namespace BelmeRa.Masters
                 // Abort, unlike Close, ends the WCF channel at once without waiting for pending
                 // calls to finish.
                 _MastersSrvClient.GetStopSlipCompleted -= new EventHandler<BelmeRa.MastersRef.GetStopSlipCompletedEventArgs>(Master_GetStopSlipCompleted);
+                _MastersSrvClient.GetAllStoppedSlipCompleted -= new EventHandler<BelmeRa.MastersRef.GetAllStoppedSlipCompletedEventArgs>(Master_GetAllStoppedSlipCompleted);
                 _MastersSrvClient.Abort();
             }
 
