@@ -239,7 +239,7 @@ namespace BelmeRa.Masters
 
         private string GetTmpFile()
         {
-            c937de2cc28285248bf03c524b443a5a8 = string.Format("{0:yyyyMMddHHmmss}.xls", DateTime.Now, Guid.NewGuid().ToString() + "SpecificChargesTemplate");
+            c937de2cc28285248bf03c524b443a5a8 = string.Format("{0:yyyyMMddHHmmss}{1}.xls", DateTime.Now, Guid.NewGuid().ToString() + "SpecificChargesTemplate");
             return c937de2cc28285248bf03c524b443a5a8;
         }
     }
