@@ -382,6 +382,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this.GeneralAccountsSC.EndEdit();
 
                 // This matches only when the state string from the Operations control equals the
                 // enum name. After an edit neither branch runs, because the edited object is
