@@ -222,6 +222,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                HolidayMasterSC.EndEdit();
                 // The new record is added to the local list instead of reloading from the server.
                 if (frmState == BaseFormState.New)
                     HolidayMasterData.Add(HolidayMasterSC);
