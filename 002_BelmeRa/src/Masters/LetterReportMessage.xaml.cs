@@ -90,6 +90,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                _LetterReportMessageSC.EndEdit();
                 // The saved object is the grid's own row instance, so a refresh is enough to show
                 // the edits.
                 this.dgvLetterreportMessage.RefreshData();
