@@ -182,6 +182,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                _NSDLDPMasterSC.EndEdit();
                 if (aState == AddState)
                 {
                     // Edits need no list change because the grid row is the same instance that was
