@@ -181,6 +181,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 base.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                _PledgePreferenceMasterSC.EndEdit();
                 if (formState == FormState.Add)
                 {
                     _PledgePreferenceMasterSCList.Add(_PledgePreferenceMasterSC);
