@@ -142,6 +142,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                RemissierMasterSC.EndEdit();
                 if (actionType == Globals.ADD_OPERATION)
                 {
                     // Adds the same instance the form was bound to, so the grid shows exactly what
