@@ -283,6 +283,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this.SubFamilyMasterSC.EndEdit();
                 if (currentState == FormState.Add)
                 {
                     // The grid's ItemsSource is this collection, so the saved instance appears in
