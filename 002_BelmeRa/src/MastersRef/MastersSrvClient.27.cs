@@ -128,7 +128,8 @@ namespace BelmeRa.MastersRef
                         // The service client is obtained from ServiceFactory on every call. A
                         // failure while creating it or during the call is reported through Error,
                         // the same way as a local failure.
-                        result = serviceClient.GetIssueSlipDetails(vFirmnumber, vDPLTransPrefix, vDPLTransFromNumber, vSTACERTUSERID);
+                        try { result = serviceClient.GetIssueSlipDetails(vFirmnumber, vDPLTransPrefix, vDPLTransFromNumber, vSTACERTUSERID); }
+                        finally { CloseProxy(serviceClient); }
                     }
 
                 }
@@ -197,7 +198,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        result = serviceClient.GetNextBookNo(vfirmnumber, vDPLTransPrefix, vDPLTransFromNumber, loginID, frmactname);
+                        try { result = serviceClient.GetNextBookNo(vfirmnumber, vDPLTransPrefix, vDPLTransFromNumber, loginID, frmactname); }
+                        finally { CloseProxy(serviceClient); }
                     }
 
                 }
@@ -234,7 +236,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        result = serviceClient.GetNextBookNoDetails(vfirmnumber, vDPLTransFromNumber, frmactname, loginID);
+                        try { result = serviceClient.GetNextBookNoDetails(vfirmnumber, vDPLTransFromNumber, frmactname, loginID); }
+                        finally { CloseProxy(serviceClient); }
                     }
 
                 }
@@ -271,7 +274,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        result = serviceClient.GetClientFeeDetails(vfirmnumber, loginID);
+                        try { result = serviceClient.GetClientFeeDetails(vfirmnumber, loginID); }
+                        finally { CloseProxy(serviceClient); }
                     }
 
                 }
@@ -308,7 +312,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        result = serviceClient.GetAllClientDet(vFirmnumber);
+                        try { result = serviceClient.GetAllClientDet(vFirmnumber); }
+                        finally { CloseProxy(serviceClient); }
                     }
 
                 }
