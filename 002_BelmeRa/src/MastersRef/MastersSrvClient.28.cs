@@ -34,7 +34,8 @@ namespace BelmeRa.MastersRef {
                         // The remote path gets its client from ServiceFactory rather than using
                         // this instance.
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        completion.result = service.GetClientQueryColumns(c0644522edede8559891175b2eb37d0b0, cb4feee9609c3707f25dc10e35ea9d30c, c6de1477b3b699ec27bc30a3820adfcb8, cba01ec6907fc1604a48655de2cc0d226);
+                        try { completion.result = service.GetClientQueryColumns(c0644522edede8559891175b2eb37d0b0, cb4feee9609c3707f25dc10e35ea9d30c, c6de1477b3b699ec27bc30a3820adfcb8, cba01ec6907fc1604a48655de2cc0d226); }
+                        finally { CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
                     // Any exception, local or remote, becomes the completion's error and leaves
@@ -93,7 +94,8 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BLL.Masters.ClientQueryBLL(client.UserSC).GetQueryClients(queryData, columns, flag);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        completion.result = service.GetQueryClients(queryData, columns, flag);
+                        try { completion.result = service.GetQueryClients(queryData, columns, flag); }
+                        finally { CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
                     completion.error = ex;
@@ -135,7 +137,8 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BLL.Masters.ClientQueryBLL(client.UserSC).GetClientQueryHelp(number, text1, text2, text3);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        completion.result = service.GetClientQueryHelp(number, text1, text2, text3);
+                        try { completion.result = service.GetClientQueryHelp(number, text1, text2, text3); }
+                        finally { CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
                     completion.error = ex;
@@ -174,7 +177,8 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BLL.Masters.ClientQueryBLL(client.UserSC).GetDetails(id, key);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        completion.result = service.GetDetails(id, key);
+                        try { completion.result = service.GetDetails(id, key); }
+                        finally { CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
                     completion.error = ex;
@@ -217,7 +221,8 @@ namespace BelmeRa.MastersRef {
                         completion.result = feeChargesBll.SaveClientFeeDetailsList(feeCharges, value1, value2);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        completion.result = service.SaveClientFeeDetailsList(feeCharges, value1, value2);
+                        try { completion.result = service.SaveClientFeeDetailsList(feeCharges, value1, value2); }
+                        finally { CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
                     completion.error = ex;
