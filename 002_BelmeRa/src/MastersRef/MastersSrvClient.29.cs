@@ -30,7 +30,8 @@ namespace BelmeRa.MastersRef {
                         // owning client.
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
-                        response = gateClient.GetInitialIncrementalChargeData(c0644522edede8559891175b2eb37d0b0);
+                        try { response = gateClient.GetInitialIncrementalChargeData(c0644522edede8559891175b2eb37d0b0); }
+                        finally { CloseProxy(gateClient); }
                     } else {
 
                         // The local path builds a new business-layer object for each call, so no
@@ -102,8 +103,9 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
-                        response = gateClient.GetIncrementalChargeData(id, fromDate,
-                                                                toDate, option);
+                        try { response = gateClient.GetIncrementalChargeData(id, fromDate,
+                                                                toDate, option); }
+                        finally { CloseProxy(gateClient); }
 
                     } else {
                         response = new BLL.Masters.IncrementalChargesBLL(client.UserSC)
@@ -158,8 +160,9 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
-                        result = gateClient.SaveIncrementalChargeData(param1, param2
-                            , fromDate, toDate, id);
+                        try { result = gateClient.SaveIncrementalChargeData(param1, param2
+                            , fromDate, toDate, id); }
+                        finally { CloseProxy(gateClient); }
                     } else {
 
                         // Built with the owning client's UserSC, like
@@ -223,9 +226,10 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
-                        response = gateClient.GetClientInfo(id, param1,
+                        try { response = gateClient.GetClientInfo(id, param1,
                                                             param2, param3, param4
-                            , param5, param6, param7);
+                            , param5, param6, param7); }
+                        finally { CloseProxy(gateClient); }
                     } else {
                         BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.UserSC);
                         response = bll.GetClientInfo(id, param1,
@@ -273,7 +277,8 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
-                        response = gateClient.GetClientCode(id, param1, param2);
+                        try { response = gateClient.GetClientCode(id, param1, param2); }
+                        finally { CloseProxy(gateClient); }
                     } else {
 
                         BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.UserSC);
@@ -336,10 +341,11 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase) {
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
-                        response = gateClient.GetClientInfoType(infoType, id, param1,
+                        try { response = gateClient.GetClientInfoType(infoType, id, param1,
                                                             param2, param3, param4
                                                             , param5, param6, param7,
-                                                            param8);
+                                                            param8); }
+                        finally { CloseProxy(gateClient); }
                     } else {
 
                         BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.UserSC);
@@ -445,7 +451,8 @@ namespace BelmeRa.MastersRef {
 
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
-                        response = gateClient.GetChqBookInwardDet(searchCriteria);
+                        try { response = gateClient.GetChqBookInwardDet(searchCriteria); }
+                        finally { CloseProxy(gateClient); }
                     }
 
                 } catch (System.Exception ex) {
