@@ -43,7 +43,8 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         // The service reports its message through an out parameter into the same
                         // reply field the local path uses.
-                        reply.result = service.SaveChqBookInward(out reply.error, this.entity, this.LeafNos, this.groupName);
+                        try { reply.result = service.SaveChqBookInward(out reply.error, this.entity, this.LeafNos, this.groupName); }
+                        finally { CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -116,7 +117,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        reply.result = service.SaveClientInstructionBook(this.objEntity, this.mst, this.regNoFrom, this.regNoTo, this.strRptPath);
+                        try { reply.result = service.SaveClientInstructionBook(this.objEntity, this.mst, this.regNoFrom, this.regNoTo, this.strRptPath); }
+                        finally { CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -174,7 +176,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        reply.result = service.SavePOAInstructionBook(this.objEntity, this.mst, this.regNoFrom, this.regNoTo, this.strRptPath);
+                        try { reply.result = service.SavePOAInstructionBook(this.objEntity, this.mst, this.regNoFrom, this.regNoTo, this.strRptPath); }
+                        finally { CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -228,7 +231,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        reply.result = service.SaveBranchInstructionBook(this.objEntity, this.mst, this.strRptPath);
+                        try { reply.result = service.SaveBranchInstructionBook(this.objEntity, this.mst, this.strRptPath); }
+                        finally { CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -280,7 +284,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        reply.result = service.GetChqBookInwardMst(this.intBrID);
+                        try { reply.result = service.GetChqBookInwardMst(this.intBrID); }
+                        finally { CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -327,7 +332,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        reply.result = service.GetExchangeMaster();
+                        try { reply.result = service.GetExchangeMaster(); }
+                        finally { CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -378,7 +384,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        reply.result = service.GetBranchDetails(this.intBrID);
+                        try { reply.result = service.GetBranchDetails(this.intBrID); }
+                        finally { CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -432,7 +439,8 @@ namespace BelmeRa.MastersRef {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         // Unlike SaveChqBookInward, this save reports only a result string, with
                         // no separate error text.
-                        reply.result = service.saveBranchDetails(this.objEntity, this.strRptPath);
+                        try { reply.result = service.saveBranchDetails(this.objEntity, this.strRptPath); }
+                        finally { CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
