@@ -48,7 +48,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        completion.result = remoteClient.GetClientDetails(countryType, customerId, internalRefNo, regAddIssueId, regCityCode, regDistCode, regPincode, windowType);
+                        try { completion.result = remoteClient.GetClientDetails(countryType, customerId, internalRefNo, regAddIssueId, regCityCode, regDistCode, regPincode, windowType); }
+                        finally { CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -164,7 +165,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        completion.result = remoteClient.GetRevertDetails(conType, customerId, distinctiveFromNo, distinctiveToNo);
+                        try { completion.result = remoteClient.GetRevertDetails(conType, customerId, distinctiveFromNo, distinctiveToNo); }
+                        finally { CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -209,7 +211,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        completion.result = remoteClient.GetBankDetails();
+                        try { completion.result = remoteClient.GetBankDetails(); }
+                        finally { CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -256,7 +259,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        completion.result = remoteClient.CheckBankDetails(sqlParam);
+                        try { completion.result = remoteClient.CheckBankDetails(sqlParam); }
+                        finally { CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -303,7 +307,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        completion.result = remoteClient.GetDefaultOnAdd(conType);
+                        try { completion.result = remoteClient.GetDefaultOnAdd(conType); }
+                        finally { CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -359,7 +364,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        completion.result = remoteClient.SaveClientDetails(clientParams, actionNo, customerId);
+                        try { completion.result = remoteClient.SaveClientDetails(clientParams, actionNo, customerId); }
+                        finally { CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -415,7 +421,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        completion.result = remoteClient.IsValidPanCard(conType, panCard);
+                        try { completion.result = remoteClient.IsValidPanCard(conType, panCard); }
+                        finally { CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
