@@ -38,7 +38,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
-                        state.Result = proxy.GetReasonCode();
+                        try { state.Result = proxy.GetReasonCode(); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -121,7 +122,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
-                        state.Result = proxy.CheckReasonCode(HolderDetail);
+                        try { state.Result = proxy.CheckReasonCode(HolderDetail); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex)
@@ -185,7 +187,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
-                        proxy.ExportToExcelForClientMasterSetup(Argument1, Argument2, Argument3, Argument4);
+                        try { proxy.ExportToExcelForClientMasterSetup(Argument1, Argument2, Argument3, Argument4); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -254,7 +257,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
-                        state.Result = proxy.CheckDuplicateMobileNoAndEmailID(Id, Argument1, Argument2, Argument3);
+                        try { state.Result = proxy.CheckDuplicateMobileNoAndEmailID(Id, Argument1, Argument2, Argument3); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex)
@@ -321,7 +325,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
-                        state.Result = proxy.SaveClientModify(ClientParam, Id, Argument1, Argument2);
+                        try { state.Result = proxy.SaveClientModify(ClientParam, Id, Argument1, Argument2); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -386,7 +391,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
-                        state.Result = proxy.GetSubFamilyDetails(Id);
+                        try { state.Result = proxy.GetSubFamilyDetails(Id); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -448,7 +454,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
-                        state.Result = proxy.SaveSubFamilyMasterDetails(SubFamily, Argument);
+                        try { state.Result = proxy.SaveSubFamilyMasterDetails(SubFamily, Argument); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -512,7 +519,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
-                        state.Result = proxy.GetCourierMasterDetails();
+                        try { state.Result = proxy.GetCourierMasterDetails(); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -577,7 +585,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
-                        state.Result = proxy.SaveCourierDetails(Courier, Argument);
+                        try { state.Result = proxy.SaveCourierDetails(Courier, Argument); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
