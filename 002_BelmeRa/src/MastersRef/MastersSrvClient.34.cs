@@ -25,12 +25,14 @@ namespace BelmeRa.MastersRef {
                         else
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            retValue = client.GetFamilyDetails(OrgId);
+                            try { retValue = client.GetFamilyDetails(OrgId); }
+                            finally { CloseProxy(client); }
                         }
                     }
                     else {
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                    retValue = client.GetFamilyDetails(OrgId);
+                    try { retValue = client.GetFamilyDetails(OrgId); }
+                    finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -70,12 +72,14 @@ namespace BelmeRa.MastersRef {
                         else
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            retValue = client.SaveFamilyMasterDetails(familyMasterSC, ClientDate);
+                            try { retValue = client.SaveFamilyMasterDetails(familyMasterSC, ClientDate); }
+                            finally { CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                    retValue = client.SaveFamilyMasterDetails(familyMasterSC, ClientDate);
+                    try { retValue = client.SaveFamilyMasterDetails(familyMasterSC, ClientDate); }
+                    finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -112,12 +116,14 @@ namespace BelmeRa.MastersRef {
                         else
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            retValue = client.GetZoneDetails(OrgId);
+                            try { retValue = client.GetZoneDetails(OrgId); }
+                            finally { CloseProxy(client); }
                         }
                     }
                     else {
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                    retValue = client.GetZoneDetails(OrgId);
+                    try { retValue = client.GetZoneDetails(OrgId); }
+                    finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -155,12 +161,14 @@ namespace BelmeRa.MastersRef {
                         else
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            retValue = client.SaveZoneDetails(zoneMasterSC, ClientDate);
+                            try { retValue = client.SaveZoneDetails(zoneMasterSC, ClientDate); }
+                            finally { CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                    retValue = client.SaveZoneDetails(zoneMasterSC, ClientDate);
+                    try { retValue = client.SaveZoneDetails(zoneMasterSC, ClientDate); }
+                    finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -197,12 +205,14 @@ namespace BelmeRa.MastersRef {
                         else
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            retValue = client.GetRegionDetails(OrgId);
+                            try { retValue = client.GetRegionDetails(OrgId); }
+                            finally { CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                    retValue = client.GetRegionDetails(OrgId);
+                    try { retValue = client.GetRegionDetails(OrgId); }
+                    finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -240,12 +250,14 @@ namespace BelmeRa.MastersRef {
                         else
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            retValue = client.SaveRegionDetails(regionMasterSC, ClientDate);
+                            try { retValue = client.SaveRegionDetails(regionMasterSC, ClientDate); }
+                            finally { CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                    retValue = client.SaveRegionDetails(regionMasterSC, ClientDate);
+                    try { retValue = client.SaveRegionDetails(regionMasterSC, ClientDate); }
+                    finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -283,12 +295,14 @@ namespace BelmeRa.MastersRef {
                         else
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            retValue = client.GetStopSlip(out csmrText, stopSlipParamSC);
+                            try { retValue = client.GetStopSlip(out csmrText, stopSlipParamSC); }
+                            finally { CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                    retValue = client.GetStopSlip(out csmrText, stopSlipParamSC);
+                    try { retValue = client.GetStopSlip(out csmrText, stopSlipParamSC); }
+                    finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -327,12 +341,14 @@ namespace BelmeRa.MastersRef {
                         else
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            retValue = client.GetAllStoppedSlip(OrgId, ApplicaitonType);
+                            try { retValue = client.GetAllStoppedSlip(OrgId, ApplicaitonType); }
+                            finally { CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                    retValue = client.GetAllStoppedSlip(OrgId, ApplicaitonType);
+                    try { retValue = client.GetAllStoppedSlip(OrgId, ApplicaitonType); }
+                    finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -369,7 +385,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                    retValue = client.GetAllInstruction(slipInfoSC, OrgId, Branch_ID, ApplicaitonType);
+                    try { retValue = client.GetAllInstruction(slipInfoSC, OrgId, Branch_ID, ApplicaitonType); }
+                    finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
