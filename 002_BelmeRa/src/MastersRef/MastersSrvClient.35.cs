@@ -51,7 +51,8 @@ namespace BelmeRa.MastersRef
                         // In remote mode a client comes from ServiceFactory on each run, and the
                         // call blocks this background thread until the service replies.
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        result.Response = masterClient.StopCheck(Parameters, SlipNo, SlipCount, Reason);
+                        try { result.Response = masterClient.StopCheck(Parameters, SlipNo, SlipCount, Reason); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -116,7 +117,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        result.Response = masterClient.GetCancelComboList();
+                        try { result.Response = masterClient.GetCancelComboList(); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -179,7 +181,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        result.Response = masterClient.GetStoppedSlipToRevoke(ClientId, WindowType);
+                        try { result.Response = masterClient.GetStoppedSlipToRevoke(ClientId, WindowType); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -245,7 +248,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        result.Response = masterClient.SaveClientSlipToRevoke(ClientId, SlipNo, Remarks, WindowType);
+                        try { result.Response = masterClient.SaveClientSlipToRevoke(ClientId, SlipNo, Remarks, WindowType); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -308,7 +312,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        result.Response = masterClient.GetVoucherDetails(Id, VoucherNo, VoucherType);
+                        try { result.Response = masterClient.GetVoucherDetails(Id, VoucherNo, VoucherType); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -372,7 +377,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        result.Response = masterClient.SaveVoucherDetails(Voucher, Mode, VoucherType);
+                        try { result.Response = masterClient.SaveVoucherDetails(Voucher, Mode, VoucherType); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -431,7 +437,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        result.Response = masterClient.GetGeneralAccounts(Id);
+                        try { result.Response = masterClient.GetGeneralAccounts(Id); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -492,7 +499,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        result.Response = masterClient.SaveGeneralAccounts(Account, Mode);
+                        try { result.Response = masterClient.SaveGeneralAccounts(Account, Mode); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
