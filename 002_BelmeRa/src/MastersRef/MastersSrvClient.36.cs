@@ -31,7 +31,8 @@ namespace BelmeRa.MastersRef {
                         // The remote call goes through the client returned by ServiceFactory, not
                         // through this instance.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retValue = client.GetBoVerifyUnverify(branchId, pfxPass, windowType);
+                        try { retValue = client.GetBoVerifyUnverify(branchId, pfxPass, windowType); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception exception) {
                     // Exceptions from either path are captured rather than rethrown. The completed
@@ -73,7 +74,8 @@ namespace BelmeRa.MastersRef {
                         retValue = new BelmeRa.BLL.Masters.BoVerifyUnverifyBLL(this.UserSC).SaveBoVerifyUnverify(branchId, windowType, BoData);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retValue = client.SaveBoVerifyUnverify(branchId, windowType, BoData);
+                        try { retValue = client.SaveBoVerifyUnverify(branchId, windowType, BoData); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception exception) {
                     error = exception;
@@ -108,7 +110,8 @@ namespace BelmeRa.MastersRef {
                         retValue = new BelmeRa.BLL.Masters.BoVerifyUnverifyBLL(this.UserSC).GetCDSLSign(branchId, fileName, path);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retValue = client.GetCDSLSign(branchId, fileName, path);
+                        try { retValue = client.GetCDSLSign(branchId, fileName, path); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception exception) {
                     error = exception;
@@ -146,7 +149,8 @@ namespace BelmeRa.MastersRef {
                         retValue = new BelmeRa.BLL.Masters.HolidayMasterBLL(this.UserSC).GetHolidayDetails(Year, holidayName, Dates, ref msgString);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retValue = client.GetHolidayDetails(out msgString, Year, holidayName, Dates);
+                        try { retValue = client.GetHolidayDetails(out msgString, Year, holidayName, Dates); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -184,7 +188,8 @@ namespace BelmeRa.MastersRef {
                         retValue = new BelmeRa.BLL.Masters.HolidayMasterBLL(this.UserSC).SaveHolidayDetails(actionMode, holidayMasterSC);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retValue = client.saveHolidayDetails(actionMode, holidayMasterSC);
+                        try { retValue = client.saveHolidayDetails(actionMode, holidayMasterSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -220,7 +225,8 @@ namespace BelmeRa.MastersRef {
                         retValue = new BelmeRa.BLL.Masters.RemissierMasterBLL(this.UserSC).GetRemissiers(offSet, filter);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retValue = client.GetRemissiers(offSet, filter);
+                        try { retValue = client.GetRemissiers(offSet, filter); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -255,7 +261,8 @@ namespace BelmeRa.MastersRef {
                         retValue = new BelmeRa.BLL.Masters.RemissierMasterBLL(this.UserSC).SaveRemissiers(actionMode, remissierMasterSC);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retValue = client.SaveRemissiers(actionMode, remissierMasterSC);
+                        try { retValue = client.SaveRemissiers(actionMode, remissierMasterSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -291,7 +298,8 @@ namespace BelmeRa.MastersRef {
                         retValue = new BelmeRa.BLL.Masters.ViewBLL(this.UserSC).GetViewDetails(viewType);
                     } else {
                         BelmeRa.MastersRef.MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retValue = client.GetViewDetails(viewType);
+                        try { retValue = client.GetViewDetails(viewType); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
