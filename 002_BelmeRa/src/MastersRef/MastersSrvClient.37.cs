@@ -24,7 +24,8 @@ namespace BelmeRa.MastersRef {
                 try
                 {
                     MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
-                    taskResult = cClient.GetRTADetails(year);
+                    try { taskResult = cClient.GetRTADetails(year); }
+                    finally { CloseProxy((MastersSrvClient)cClient); }
                 }
                 catch (Exception ex)
                 {
@@ -74,7 +75,8 @@ namespace BelmeRa.MastersRef {
                         // A service channel is fetched on each request instead of being held on
                         // the client.
                         MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
-                        taskResult = cClient.GetISINDetails(isin, year);
+                        try { taskResult = cClient.GetISINDetails(isin, year); }
+                        finally { CloseProxy((MastersSrvClient)cClient); }
                     }
                 }
                 catch (Exception ex)
@@ -113,7 +115,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
-                        taskResult = cClient.GetClosingRates(idtFrom, idtTo, rType, workDate);
+                        try { taskResult = cClient.GetClosingRates(idtFrom, idtTo, rType, workDate); }
+                        finally { CloseProxy((MastersSrvClient)cClient); }
                     }
                 }
                 catch (Exception ex)
@@ -198,7 +201,8 @@ namespace BelmeRa.MastersRef {
                         // The remote path uses the same service operation as GetISINDetailsAsync,
                         // so both methods return the same shape of response from the service.
                         MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
-                        taskResult = cClient.GetISINDetails(isin, year);
+                        try { taskResult = cClient.GetISINDetails(isin, year); }
+                        finally { CloseProxy((MastersSrvClient)cClient); }
                     }
                 }
                 catch (Exception ex)
@@ -237,7 +241,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
-                        taskResult = cClient.GetClosingRatesNew(idtFrom, idtTo);
+                        try { taskResult = cClient.GetClosingRatesNew(idtFrom, idtTo); }
+                        finally { CloseProxy((MastersSrvClient)cClient); }
                     }
                 }
                 catch (Exception ex)
@@ -314,7 +319,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
-                        taskResult = cClient.GetRemissierCharges(year, bType);
+                        try { taskResult = cClient.GetRemissierCharges(year, bType); }
+                        finally { CloseProxy((MastersSrvClient)cClient); }
                     }
                 }
                 catch (Exception ex)
@@ -357,7 +363,8 @@ namespace BelmeRa.MastersRef {
                         // This remote path takes its client from ServiceFactory, unlike the two
                         // closing-rate saves.
                         MastersSrv service = ServiceFactory.GetMastersSrvClient();
-                        taskResult = service.SaveRemissierCharges(closingRates, userLogin);
+                        try { taskResult = service.SaveRemissierCharges(closingRates, userLogin); }
+                        finally { CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (Exception ex)
