@@ -29,7 +29,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        result = (service.GetNSDLDPMaster());
+                        try { result = (service.GetNSDLDPMaster()); }
+                        finally { CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -79,7 +80,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        result = (service.SaveNSDLDPMaster(credential, toBeSaved));
+                        try { result = (service.SaveNSDLDPMaster(credential, toBeSaved)); }
+                        finally { CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -119,7 +121,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        result = (service.GetChequebookMaster(id));
+                        try { result = (service.GetChequebookMaster(id)); }
+                        finally { CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -163,7 +166,8 @@ namespace BelmeRa.MastersRef {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         // The service contract takes credential first. Keep this order separate
                         // from the local call above, or each argument lands in the wrong slot.
-                        result = (service.SaveChequebookMaster(credential, toBeSaved));
+                        try { result = (service.SaveChequebookMaster(credential, toBeSaved)); }
+                        finally { CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -203,7 +207,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        result = (service.GetPledgePreferenceMaster(id));
+                        try { result = (service.GetPledgePreferenceMaster(id)); }
+                        finally { CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -247,7 +252,8 @@ namespace BelmeRa.MastersRef {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         // The service contract takes credential first, the reverse of the local
                         // call above.
-                        result = (service.SavePledgePreferenceMaster(credential, toBeSaved));
+                        try { result = (service.SavePledgePreferenceMaster(credential, toBeSaved)); }
+                        finally { CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -287,7 +293,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        result = (service.GetExcludeISINBilling(id));
+                        try { result = (service.GetExcludeISINBilling(id)); }
+                        finally { CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -331,7 +338,8 @@ namespace BelmeRa.MastersRef {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         // The service contract takes credential first, the reverse of the local
                         // call above.
-                        result = (service.SaveExcludeISINBilling(credential, toBeSaved));
+                        try { result = (service.SaveExcludeISINBilling(credential, toBeSaved)); }
+                        finally { CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -372,7 +380,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        result = (service.GetPromotersStock(id, productCode));
+                        try { result = (service.GetPromotersStock(id, productCode)); }
+                        finally { CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
