@@ -25,7 +25,8 @@ namespace BelmeRa.MastersRef {
                         // A separate client from ServiceFactory makes the remote call. This
                         // instance only schedules the work and reports the outcome.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetGroupMaster(GroupId);
+                        try { result = client.GetGroupMaster(GroupId); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     // Any failure, local or remote, is caught here and reported in the event args
@@ -64,7 +65,8 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.GroupMasterBLL(this.UserSC).SaveGroupMaster(groupMaster, userName);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveGroupMaster(groupMaster, userName);
+                        try { result = client.SaveGroupMaster(groupMaster, userName); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -90,7 +92,8 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.DebarredEntityMasterBLL(this.UserSC).GetDebarredEntityMaster(EntityMasterId);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetDebarredEntityMaster(EntityMasterId);
+                        try { result = client.GetDebarredEntityMaster(EntityMasterId); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -116,7 +119,8 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.DebarredEntityMasterBLL(this.UserSC).SaveDebarredEntityMaster(debarredEntityMaster, userName);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveDebarredEntityMaster(debarredEntityMaster, userName);
+                        try { result = client.SaveDebarredEntityMaster(debarredEntityMaster, userName); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -143,7 +147,8 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.DebarredEntityMasterBLL(this.UserSC).ImportDebarred(debarredEntityMaster);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.ImportDebarred(debarredEntityMaster);
+                        try { result = client.ImportDebarred(debarredEntityMaster); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -169,7 +174,8 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.SMSMessageMasterBLL(this.UserSC).GetSMSMessageMaster();
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetSMSMessageMaster();
+                        try { result = client.GetSMSMessageMaster(); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -196,7 +202,8 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.SMSMessageMasterBLL(this.UserSC).SaveSMSMessageMaster(sMSMessageMaster, userName);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveSMSMessageMaster(sMSMessageMaster, userName);
+                        try { result = client.SaveSMSMessageMaster(sMSMessageMaster, userName); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -223,7 +230,8 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.LetterReportMessageBLL(this.UserSC).GetReportMsgList(letterReportMessage);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetReportMsgList(letterReportMessage);
+                        try { result = client.GetReportMsgList(letterReportMessage); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -249,7 +257,8 @@ namespace BelmeRa.MastersRef {
                         result = new BLL.Masters.LetterReportMessageBLL(this.UserSC).SaveReportMsgList(letterReportMessage, userName);
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveReportMsgList(letterReportMessage, userName);
+                        try { result = client.SaveReportMsgList(letterReportMessage, userName); }
+                        finally { CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
