@@ -22,7 +22,8 @@ namespace BelmeRa.MastersRef {
                         // Each remote call takes a client from ServiceFactory and calls it
                         // synchronously, since it already runs off the UI thread.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retVal = client.GetAutoEmailMaster(CompanyRID, CampCode);
+                        try { retVal = client.GetAutoEmailMaster(CompanyRID, CampCode); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -64,7 +65,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retVal = client.SaveAutoEmailMaster(AutoEmailMasterDS, LogInsert);
+                        try { retVal = client.SaveAutoEmailMaster(AutoEmailMasterDS, LogInsert); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -135,7 +137,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retVal = client.GetOpeningBalanceMaster(CompanyRID, YearSuffix, CurrencyCode);
+                        try { retVal = client.GetOpeningBalanceMaster(CompanyRID, YearSuffix, CurrencyCode); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -169,7 +172,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retVal = client.SaveOpeningBalanceMaster(OpeningBalanceDS);
+                        try { retVal = client.SaveOpeningBalanceMaster(OpeningBalanceDS); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -204,7 +208,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retVal = client.ImportOpeningBalanceMaster(OpeningBalanceDS);
+                        try { retVal = client.ImportOpeningBalanceMaster(OpeningBalanceDS); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -272,7 +277,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retVal = client.GetIssuerDetails(IssuerRID);
+                        try { retVal = client.GetIssuerDetails(IssuerRID); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -304,7 +310,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        retVal = client.GetNarrationMasterDetails();
+                        try { retVal = client.GetNarrationMasterDetails(); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
