@@ -56,7 +56,8 @@ namespace BelmeRa.MastersRef
                         if (ModuleHelper.IsCloudDatabase)
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            returnValue = client.SaveNarrationMasterDetails(reqData, connectionString);
+                            try { returnValue = client.SaveNarrationMasterDetails(reqData, connectionString); }
+                            finally { CloseProxy(client); }
                         }
                         else
                         {
@@ -67,7 +68,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        returnValue = client.SaveNarrationMasterDetails(reqData, connectionString);
+                        try { returnValue = client.SaveNarrationMasterDetails(reqData, connectionString); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -100,7 +102,8 @@ namespace BelmeRa.MastersRef
                         if (ModuleHelper.IsCloudDatabase)
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            returnValue = client.GetAccountClosingTransferDetails(clsTranfOnetoOneParam);
+                            try { returnValue = client.GetAccountClosingTransferDetails(clsTranfOnetoOneParam); }
+                            finally { CloseProxy(client); }
                         }
                         else
                         {
@@ -111,7 +114,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        returnValue = client.GetAccountClosingTransferDetails(clsTranfOnetoOneParam);
+                        try { returnValue = client.GetAccountClosingTransferDetails(clsTranfOnetoOneParam); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -143,7 +147,8 @@ namespace BelmeRa.MastersRef
                         if (ModuleHelper.IsCloudDatabase)
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            returnValue = client.GetAccountClosingDefaultDetails(loggedInDpmID);
+                            try { returnValue = client.GetAccountClosingDefaultDetails(loggedInDpmID); }
+                            finally { CloseProxy(client); }
                         }
                         else
                         {
@@ -154,7 +159,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        returnValue = client.GetAccountClosingDefaultDetails(loggedInDpmID);
+                        try { returnValue = client.GetAccountClosingDefaultDetails(loggedInDpmID); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -186,7 +192,8 @@ namespace BelmeRa.MastersRef
                         if (ModuleHelper.IsCloudDatabase)
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            returnValue = client.SaveAcClosingTrnsfOneToOne(clsTransferOneSC, entId);
+                            try { returnValue = client.SaveAcClosingTrnsfOneToOne(clsTransferOneSC, entId); }
+                            finally { CloseProxy(client); }
                         }
                         else
                         {
@@ -197,7 +204,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        returnValue = client.SaveAcClosingTrnsfOneToOne(clsTransferOneSC, entId);
+                        try { returnValue = client.SaveAcClosingTrnsfOneToOne(clsTransferOneSC, entId); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -229,7 +237,8 @@ namespace BelmeRa.MastersRef
                         if (ModuleHelper.IsCloudDatabase)
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            returnValue = client.GettransfertoBoName(entId, reqData);
+                            try { returnValue = client.GettransfertoBoName(entId, reqData); }
+                            finally { CloseProxy(client); }
                         }
                         else
                         {
@@ -240,7 +249,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        returnValue = client.GettransfertoBoName(entId, reqData);
+                        try { returnValue = client.GettransfertoBoName(entId, reqData); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -272,7 +282,8 @@ namespace BelmeRa.MastersRef
                         if (ModuleHelper.IsCloudDatabase)
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            returnValue = client.GetBoDetails(entityId, boId, dpmId);
+                            try { returnValue = client.GetBoDetails(entityId, boId, dpmId); }
+                            finally { CloseProxy(client); }
                         }
                         else
                         {
@@ -283,7 +294,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        returnValue = client.GetBoDetails(entityId, boId, dpmId);
+                        try { returnValue = client.GetBoDetails(entityId, boId, dpmId); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -315,7 +327,8 @@ namespace BelmeRa.MastersRef
                         if (ModuleHelper.IsCloudDatabase)
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            returnValue = client.GetBOFreezeLederBal(entityId, paytype, boId, dpmId);
+                            try { returnValue = client.GetBOFreezeLederBal(entityId, paytype, boId, dpmId); }
+                            finally { CloseProxy(client); }
                         }
                         else
                         {
@@ -326,7 +339,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        returnValue = client.GetBOFreezeLederBal(entityId, paytype, boId, dpmId);
+                        try { returnValue = client.GetBOFreezeLederBal(entityId, paytype, boId, dpmId); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -358,7 +372,8 @@ namespace BelmeRa.MastersRef
                         if (ModuleHelper.IsCloudDatabase)
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            returnValue = client.GetAccountClosingTransferDetailsAuto(clsTranfOnetoOneParam);
+                            try { returnValue = client.GetAccountClosingTransferDetailsAuto(clsTranfOnetoOneParam); }
+                            finally { CloseProxy(client); }
                         }
                         else
                         {
@@ -369,7 +384,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        returnValue = client.GetAccountClosingTransferDetailsAuto(clsTranfOnetoOneParam);
+                        try { returnValue = client.GetAccountClosingTransferDetailsAuto(clsTranfOnetoOneParam); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -401,7 +417,8 @@ namespace BelmeRa.MastersRef
                         if (ModuleHelper.IsCloudDatabase)
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                            returnValue = client.GetACCLSISINDET(reqData);
+                            try { returnValue = client.GetACCLSISINDET(reqData); }
+                            finally { CloseProxy(client); }
                         }
                         else
                         {
@@ -412,7 +429,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        returnValue = client.GetACCLSISINDET(reqData);
+                        try { returnValue = client.GetACCLSISINDET(reqData); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
