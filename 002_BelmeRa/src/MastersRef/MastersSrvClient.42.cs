@@ -22,7 +22,8 @@ namespace BelmeRa.MastersRef {
                             }
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                                SaveResult = client.SaveDocumentReceivedDetails(searchCriteria, _UserName);
+                                try { SaveResult = client.SaveDocumentReceivedDetails(searchCriteria, _UserName); }
+                                finally { CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -56,12 +57,14 @@ namespace BelmeRa.MastersRef {
                                 }
                                 else {
                                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                                    ServResponse = client.GetDocumentReceivedDetails(searchCriteria);
+                                    try { ServResponse = client.GetDocumentReceivedDetails(searchCriteria); }
+                                    finally { CloseProxy(client); }
                                 }
                             }
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                                ServResponse = client.GetDocumentReceivedDetails(searchCriteria);
+                                try { ServResponse = client.GetDocumentReceivedDetails(searchCriteria); }
+                                finally { CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -93,12 +96,14 @@ namespace BelmeRa.MastersRef {
                                 }
                                 else {
                                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                                    ServResponse = client.GetFreezeAccountsDetails(searchCriteria);
+                                    try { ServResponse = client.GetFreezeAccountsDetails(searchCriteria); }
+                                    finally { CloseProxy(client); }
                                 }
                             }
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                                ServResponse = client.GetFreezeAccountsDetails(searchCriteria);
+                                try { ServResponse = client.GetFreezeAccountsDetails(searchCriteria); }
+                                finally { CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -131,7 +136,8 @@ namespace BelmeRa.MastersRef {
                             }
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                                SaveResult = client.SaveFreezeAccountsDetails(searchCriteria, _UserName);
+                                try { SaveResult = client.SaveFreezeAccountsDetails(searchCriteria, _UserName); }
+                                finally { CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -166,12 +172,14 @@ namespace BelmeRa.MastersRef {
                                 }
                                 else {
                                     var client = ServiceFactory.GetMastersSrvClient();
-                                    count = client.CheckRefNo(deptId, control);
+                                    try { count = client.CheckRefNo(deptId, control); }
+                                    finally { CloseProxy(client); }
                                 }
                             }
                             else {
                                 var client = ServiceFactory.GetMastersSrvClient();
-                                count = client.CheckRefNo(deptId, control);
+                                try { count = client.CheckRefNo(deptId, control); }
+                                finally { CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -282,7 +290,8 @@ namespace BelmeRa.MastersRef {
                             }
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                                ServResponse = client.GetPOAVerifyUnverifyDetails(deptId, control, windowType);
+                                try { ServResponse = client.GetPOAVerifyUnverifyDetails(deptId, control, windowType); }
+                                finally { CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
