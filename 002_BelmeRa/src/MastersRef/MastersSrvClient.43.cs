@@ -47,7 +47,8 @@ namespace BelmeRa.MastersRef
                         // through this instance. This instance only supplies ConnectionString on
                         // the local path.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveFreezeAccountsDetails(freezeAccountDetails, userCode);
+                        try { result = client.SaveFreezeAccountsDetails(freezeAccountDetails, userCode); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -96,7 +97,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveUnFreezeAccountsDetails(freezeAccountDetails);
+                        try { result = client.SaveUnFreezeAccountsDetails(freezeAccountDetails); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -135,7 +137,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetFreezeUnFreezeVerifyUnverify(freezeUnFreezeVerifyUnverifyParam);
+                        try { result = client.GetFreezeUnFreezeVerifyUnverify(freezeUnFreezeVerifyUnverifyParam); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -173,7 +176,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveFreezeUnFreezeVerifyUnverify(freezeUnFreezeVerifyUnverifyParam, userCode);
+                        try { result = client.SaveFreezeUnFreezeVerifyUnverify(freezeUnFreezeVerifyUnverifyParam, userCode); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -212,7 +216,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveFreezeClientISINDetails(freezeClientIsinSC, userCode);
+                        try { result = client.SaveFreezeClientISINDetails(freezeClientIsinSC, userCode); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -247,7 +252,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveUnFreezeClientISINDetails(freezeClientISINSC);
+                        try { result = client.SaveUnFreezeClientISINDetails(freezeClientISINSC); }
+                        finally { CloseProxy(client); }
                     }
 
                 }
@@ -286,7 +292,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetFreezeClientISINDetails(freezeClientIsinSC);
+                        try { result = client.GetFreezeClientISINDetails(freezeClientIsinSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -324,7 +331,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetClientISINFreezeUnFreezeVerifyUnverify(clientISINFreezeUnFreezeVerifyUnverifyParam);
+                        try { result = client.GetClientISINFreezeUnFreezeVerifyUnverify(clientISINFreezeUnFreezeVerifyUnverifyParam); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -362,7 +370,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveClientISINFreezeUnFreezeVerifyUnverify(clientISINFreezeUnFreezeVerifyUnverifyParam, userCode);
+                        try { result = client.SaveClientISINFreezeUnFreezeVerifyUnverify(clientISINFreezeUnFreezeVerifyUnverifyParam, userCode); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
