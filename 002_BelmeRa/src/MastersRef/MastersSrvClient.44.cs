@@ -42,7 +42,8 @@ namespace BelmeRa.MastersRef {
                         // this.Client. The completed event is still raised on this.Client, so
                         // subscribers attach there.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.GetScanDetails(this.BranchCode, this.DpNo);
+                        try { result.Result = client.GetScanDetails(this.BranchCode, this.DpNo); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -114,7 +115,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.SaveBOScanDetails(this.BranchCode, this.Data, this.DocumentList, this.Mode);
+                        try { result.Result = client.SaveBOScanDetails(this.BranchCode, this.Data, this.DocumentList, this.Mode); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -165,7 +167,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.SaveCDSLChargesVariationDetails(this.ChargesVariationSC, this.Action);
+                        try { result.Result = client.SaveCDSLChargesVariationDetails(this.ChargesVariationSC, this.Action); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -216,7 +219,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.ImportCDSLChargesVariationFile(this.WindowType, this.ChargesVariationSC);
+                        try { result.Result = client.ImportCDSLChargesVariationFile(this.WindowType, this.ChargesVariationSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -261,7 +265,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.GetQueryFinderData(this.QueryFinderSC);
+                        try { result.Result = client.GetQueryFinderData(this.QueryFinderSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -318,7 +323,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.GetDataForClientImport(this.BranchCode, this.LlName, this.Userid, this.Password, this.IsFreezeREMISIN);
+                        try { result.Result = client.GetDataForClientImport(this.BranchCode, this.LlName, this.Userid, this.Password, this.IsFreezeREMISIN); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -366,7 +372,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.GetDetailForPODStatusAndCorierCode(this.SearchCriteria);
+                        try { result.Result = client.GetDetailForPODStatusAndCorierCode(this.SearchCriteria); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -419,7 +426,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.GetCourierAndDocumentTypeDetail(this.SearchCriteria);
+                        try { result.Result = client.GetCourierAndDocumentTypeDetail(this.SearchCriteria); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
