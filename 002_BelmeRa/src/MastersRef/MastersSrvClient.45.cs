@@ -29,7 +29,8 @@ namespace BelmeRa.MastersRef
                     {
                         // A new channel is taken on every call; none is cached on this client.
                         var cli = ServiceFactory.GetMastersSrvClient();
-                        result = cli.SaveUpdateDeleteCourierPODAndDocumentType(req);
+                        try { result = cli.SaveUpdateDeleteCourierPODAndDocumentType(req); }
+                        finally { CloseProxy(cli); }
                     }
                     else
                     {
@@ -80,7 +81,8 @@ namespace BelmeRa.MastersRef
                         var cli = ServiceFactory.GetMastersSrvClient();
                         // Only TokenNo goes to the service. The local path below gets both TokenNo
                         // and this.Token.
-                        result = cli.GetMarketType(TokenNo);
+                        try { result = cli.GetMarketType(TokenNo); }
+                        finally { CloseProxy(cli); }
                     }
                     else
                     {
@@ -123,7 +125,8 @@ namespace BelmeRa.MastersRef
                         var cli = ServiceFactory.GetMastersSrvClient();
                         // TokenNo and UserID are forwarded as given. On the local path the
                         // business layer also holds this.Token.
-                        result = cli.SaveMarketTypeDetails(TokenNo, UserID, req);
+                        try { result = cli.SaveMarketTypeDetails(TokenNo, UserID, req); }
+                        finally { CloseProxy(cli); }
                     }
                     else
                     {
@@ -162,7 +165,8 @@ namespace BelmeRa.MastersRef
                         var cli = ServiceFactory.GetMastersSrvClient();
                         // This call takes no arguments, so the local path depends only on
                         // this.Token.
-                        result = cli.GetCMIDDetails();
+                        try { result = cli.GetCMIDDetails(); }
+                        finally { CloseProxy(cli); }
                     }
                     else
                     {
@@ -204,7 +208,8 @@ namespace BelmeRa.MastersRef
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         var cli = ServiceFactory.GetMastersSrvClient();
-                        result = cli.SaveCMIDDetails(req, userID);
+                        try { result = cli.SaveCMIDDetails(req, userID); }
+                        finally { CloseProxy(cli); }
                     }
                     else
                     {
@@ -247,7 +252,8 @@ namespace BelmeRa.MastersRef
                         var cli = ServiceFactory.GetMastersSrvClient();
                         // id, code and userID are passed through unchecked to whichever side runs
                         // the lookup.
-                        result = cli.GetBSDAChargesDetails(id, code, userID);
+                        try { result = cli.GetBSDAChargesDetails(id, code, userID); }
+                        finally { CloseProxy(cli); }
                     }
                     else
                     {
@@ -288,7 +294,8 @@ namespace BelmeRa.MastersRef
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         var cli = ServiceFactory.GetMastersSrvClient();
-                        result = cli.SaveBSDAChargesDetails(req);
+                        try { result = cli.SaveBSDAChargesDetails(req); }
+                        finally { CloseProxy(cli); }
                     }
                     else
                     {
@@ -331,7 +338,8 @@ namespace BelmeRa.MastersRef
                         var cli = ServiceFactory.GetMastersSrvClient();
                         // The screen name, key value and column are forwarded unchanged. Any
                         // filtering by them happens on the service or business-layer side.
-                        result = cli.GetDISVerifyUnverify(tokenNo, screenName, screenKeyValue, screenColoumn);
+                        try { result = cli.GetDISVerifyUnverify(tokenNo, screenName, screenKeyValue, screenColoumn); }
+                        finally { CloseProxy(cli); }
                     }
                     else
                     {
@@ -376,7 +384,8 @@ namespace BelmeRa.MastersRef
                         var cli = ServiceFactory.GetMastersSrvClient();
                         // Both paths take the same three arguments. The local path also uses
                         // this.Token.
-                        result = cli.SaveDISVerifyUnverify(tokenNo, screenName, screenKeyValue);
+                        try { result = cli.SaveDISVerifyUnverify(tokenNo, screenName, screenKeyValue); }
+                        finally { CloseProxy(cli); }
                     }
                     else
                     {
