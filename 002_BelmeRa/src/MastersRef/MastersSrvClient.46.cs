@@ -349,12 +349,14 @@ namespace BelmeRa.MastersRef {
                             // Like the stamp-duty save, the remote path calls through a client
                             // from ServiceFactory, not through this.client.
                             BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
-                            callResult.result = masterClient.GetAutoDISClientDetails(this.branchCode, this.autoDISBookSerialNo, this.fromDate, this.toDate);
+                            try { callResult.result = masterClient.GetAutoDISClientDetails(this.branchCode, this.autoDISBookSerialNo, this.fromDate, this.toDate); }
+                            finally { CloseProxy((MastersSrvClient)masterClient); }
                         }
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
-                        callResult.result = masterClient.GetAutoDISClientDetails(this.branchCode, this.autoDISBookSerialNo, this.fromDate, this.toDate);
+                        try { callResult.result = masterClient.GetAutoDISClientDetails(this.branchCode, this.autoDISBookSerialNo, this.fromDate, this.toDate); }
+                        finally { CloseProxy((MastersSrvClient)masterClient); }
                     }
                 }
                 catch (System.Exception e) {
@@ -398,12 +400,14 @@ namespace BelmeRa.MastersRef {
                         }
                         else {
                             BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
-                            callResult.result = masterClient.SaveAutoDISClientDetails(this.autoDISBookIssueSC);
+                            try { callResult.result = masterClient.SaveAutoDISClientDetails(this.autoDISBookIssueSC); }
+                            finally { CloseProxy((MastersSrvClient)masterClient); }
                         }
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
-                        callResult.result = masterClient.SaveAutoDISClientDetails(this.autoDISBookIssueSC);
+                        try { callResult.result = masterClient.SaveAutoDISClientDetails(this.autoDISBookIssueSC); }
+                        finally { CloseProxy((MastersSrvClient)masterClient); }
                     }
                 }
                 catch (System.Exception e) {
@@ -447,12 +451,14 @@ namespace BelmeRa.MastersRef {
                         }
                         else {
                             BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
-                            callResult.c7fe1f50503af2f6be875a4b2239caa84 = masterClient.PrintAutoDISClientDetails(this.printAutoDisClientParamSC);
+                            try { callResult.c7fe1f50503af2f6be875a4b2239caa84 = masterClient.PrintAutoDISClientDetails(this.printAutoDisClientParamSC); }
+                            finally { CloseProxy((MastersSrvClient)masterClient); }
                         }
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
-                        callResult.c7fe1f50503af2f6be875a4b2239caa84 = masterClient.PrintAutoDISClientDetails(this.printAutoDisClientParamSC);
+                        try { callResult.c7fe1f50503af2f6be875a4b2239caa84 = masterClient.PrintAutoDISClientDetails(this.printAutoDisClientParamSC); }
+                        finally { CloseProxy((MastersSrvClient)masterClient); }
                     }
                 }
                 catch (System.Exception e) {
