@@ -37,7 +37,8 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase){
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        callback.Result = svcClient.GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
+                        try { callback.Result = svcClient.GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c); }
+                        finally { CloseProxy(svcClient); }
                     }else{
                         callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
                     }
@@ -90,7 +91,8 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase){
                       BelmeRa.MastersRef.MastersSrvClient svcClient  =  BelmeRa.ServiceFactory.GetMastersSrvClient();
-                     callback.Result = svcClient.SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
+                     try { callback.Result = svcClient.SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b); }
+                     finally { CloseProxy(svcClient); }
                     }else{
                      callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
                 }
@@ -145,7 +147,8 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        callback.Result = svcClient.GetBulkModFeesDateforSave(c2a5bf9bf649d7815c0dcd78de08ce49b);
+                        try { callback.Result = svcClient.GetBulkModFeesDateforSave(c2a5bf9bf649d7815c0dcd78de08ce49b); }
+                        finally { CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -202,7 +205,8 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        callback.Result = svcClient.GetPincodeMaster();
+                        try { callback.Result = svcClient.GetPincodeMaster(); }
+                        finally { CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -260,7 +264,8 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        callback.Result = svcClient.GetCountryMasater(c0644522edede8559891175b2eb37d0b0);
+                        try { callback.Result = svcClient.GetCountryMasater(c0644522edede8559891175b2eb37d0b0); }
+                        finally { CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -318,7 +323,8 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        callback.Result = svcClient.GetCDSLMasters(c369be5e4ac7250caf09d8f1b747e7206);
+                        try { callback.Result = svcClient.GetCDSLMasters(c369be5e4ac7250caf09d8f1b747e7206); }
+                        finally { CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -374,7 +380,8 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        callback.Result = svcClient.GetCategoryMasterDetails();
+                        try { callback.Result = svcClient.GetCategoryMasterDetails(); }
+                        finally { CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -432,7 +439,8 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        callback.Result = svcClient.SaveCategoryMasterDetails(c8313ceae5efbd43587ef9be52befa8f0);
+                        try { callback.Result = svcClient.SaveCategoryMasterDetails(c8313ceae5efbd43587ef9be52befa8f0); }
+                        finally { CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -487,7 +495,8 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        callback.Result = svcClient.GetProductMasterDetails();
+                        try { callback.Result = svcClient.GetProductMasterDetails(); }
+                        finally { CloseProxy(svcClient); }
                     }
                     else
                     {
