@@ -27,7 +27,8 @@ namespace BelmeRa.MastersRef {
                         // On the remote path the call goes through the client returned by
                         // ServiceFactory, not through this instance.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveProductMasterDetails(_ProductMasterSC);
+                        try { result = client.SaveProductMasterDetails(_ProductMasterSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -63,7 +64,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetStatusMasterDetails();
+                        try { result = client.GetStatusMasterDetails(); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -92,7 +94,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveStatusMasterDetails(_spFilter);
+                        try { result = client.SaveStatusMasterDetails(_spFilter); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -116,7 +119,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetSubStatusMasterDetails();
+                        try { result = client.GetSubStatusMasterDetails(); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -142,7 +146,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveSubStatusMasterDetails(_SubStatusMasterSC);
+                        try { result = client.SaveSubStatusMasterDetails(_SubStatusMasterSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -165,7 +170,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetEducationMasterDetails();
+                        try { result = client.GetEducationMasterDetails(); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -191,7 +197,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveEducationMasterDetails(_EducationMasterSC);
+                        try { result = client.SaveEducationMasterDetails(_EducationMasterSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -214,7 +221,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetNationalityMasterDetails();
+                        try { result = client.GetNationalityMasterDetails(); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -240,7 +248,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveNationalityMasterDetails(_NationalityMasterSC);
+                        try { result = client.SaveNationalityMasterDetails(_NationalityMasterSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -265,7 +274,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetLanguageLookup();
+                        try { result = client.GetLanguageLookup(); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
