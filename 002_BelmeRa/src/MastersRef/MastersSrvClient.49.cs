@@ -37,7 +37,8 @@ namespace BelmeRa.MastersRef
                         // The save goes through a client taken from ServiceFactory, not through
                         // the _Prx proxy that the language lookup uses.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        Result = client.SaveLanguageLookup(value);
+                        try { Result = client.SaveLanguageLookup(value); }
+                        finally { CloseProxy(client); }
                     }
 
                 }
@@ -79,7 +80,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        Result = client.GetAnnualLookup();
+                        try { Result = client.GetAnnualLookup(); }
+                        finally { CloseProxy(client); }
                     }
 
                 }
@@ -116,7 +118,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        Result = client.SaveAnnualLookup(value);
+                        try { Result = client.SaveAnnualLookup(value); }
+                        finally { CloseProxy(client); }
                     }
 
                 }
@@ -156,7 +159,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        Result = client.GetBillingFrequencyMaster();
+                        try { Result = client.GetBillingFrequencyMaster(); }
+                        finally { CloseProxy(client); }
                     }
 
                 }
@@ -193,7 +197,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        Result = client.SaveBillingFrequencyMaster(value);
+                        try { Result = client.SaveBillingFrequencyMaster(value); }
+                        finally { CloseProxy(client); }
                     }
 
                 }
@@ -232,7 +237,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        Result = client.GetCaseModeMaster();
+                        try { Result = client.GetCaseModeMaster(); }
+                        finally { CloseProxy(client); }
                     }
 
                 }
@@ -270,7 +276,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        Result = client.SaveCaseModeMaster(value);
+                        try { Result = client.SaveCaseModeMaster(value); }
+                        finally { CloseProxy(client); }
                     }
 
                 }
@@ -310,7 +317,8 @@ namespace BelmeRa.MastersRef
                     {
 
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        Result = client.GetPreferedDPMaster();
+                        try { Result = client.GetPreferedDPMaster(); }
+                        finally { CloseProxy(client); }
                     }
 
 
@@ -350,7 +358,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        Result = client.SavePreferedDPMaster(value);
+                        try { Result = client.SavePreferedDPMaster(value); }
+                        finally { CloseProxy(client); }
 
                     }
 
