@@ -19,7 +19,8 @@ namespace BelmeRa.MastersRef {
                     result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetBOClosureReasonMaster();
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                    result = serviceProxy.GetBOClosureReasonMaster();
+                    try { result = serviceProxy.GetBOClosureReasonMaster(); }
+                    finally { CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -43,7 +44,8 @@ namespace BelmeRa.MastersRef {
                     result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveBOClosureReasonMaster(bOClosureReasonMasterSC);
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                    result = serviceProxy.SaveBOClosureReasonMaster(bOClosureReasonMasterSC);
+                    try { result = serviceProxy.SaveBOClosureReasonMaster(bOClosureReasonMasterSC); }
+                    finally { CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -66,7 +68,8 @@ namespace BelmeRa.MastersRef {
                     result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetChangeNameReasonMaster();
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                    result = serviceProxy.GetChangeNameReasonMaster();
+                    try { result = serviceProxy.GetChangeNameReasonMaster(); }
+                    finally { CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -90,7 +93,8 @@ namespace BelmeRa.MastersRef {
                     result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveChangeNameReasonMaster(changeNameReasonMasterSC);
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                    result = serviceProxy.SaveChangeNameReasonMaster(changeNameReasonMasterSC);
+                    try { result = serviceProxy.SaveChangeNameReasonMaster(changeNameReasonMasterSC); }
+                    finally { CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -113,7 +117,8 @@ namespace BelmeRa.MastersRef {
                     result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetDocumentTypeMaster();
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                    result = serviceProxy.GetDocumentTypeMaster();
+                    try { result = serviceProxy.GetDocumentTypeMaster(); }
+                    finally { CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -137,7 +142,8 @@ namespace BelmeRa.MastersRef {
                     result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SaveDocumentTypeMaster(documentTypeMasterSC);
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                    result = serviceProxy.SaveDocumentTypeMaster(documentTypeMasterSC);
+                    try { result = serviceProxy.SaveDocumentTypeMaster(documentTypeMasterSC); }
+                    finally { CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -160,7 +166,8 @@ namespace BelmeRa.MastersRef {
                     result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetpledgetypeMaster();
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                    result = serviceProxy.GetpledgetypeMaster();
+                    try { result = serviceProxy.GetpledgetypeMaster(); }
+                    finally { CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -184,7 +191,8 @@ namespace BelmeRa.MastersRef {
                     result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).SavepledgetypeMaster(pledgetypeMasterSC);
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                    result = serviceProxy.SavepledgetypeMaster(pledgetypeMasterSC);
+                    try { result = serviceProxy.SavepledgetypeMaster(pledgetypeMasterSC); }
+                    finally { CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -207,7 +215,8 @@ namespace BelmeRa.MastersRef {
                     result = new BelmeRa.BLL.Masters.CategoryMasterBLL(this.UserSC).GetpledgeSubtypeMaster();
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                    result = serviceProxy.GetpledgeSubtypeMaster();
+                    try { result = serviceProxy.GetpledgeSubtypeMaster(); }
+                    finally { CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
