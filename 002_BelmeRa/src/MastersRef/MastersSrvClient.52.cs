@@ -14,12 +14,14 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
-                        result = WCFclient.SavepledgeSubtypeMaster(pledgeSubtypeMasterSC);
+                        try { result = WCFclient.SavepledgeSubtypeMaster(pledgeSubtypeMasterSC); }
+                        finally { CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
-                    result = WCFclient2.SavepledgeSubtypeMaster(pledgeSubtypeMasterSC);
+                    try { result = WCFclient2.SavepledgeSubtypeMaster(pledgeSubtypeMasterSC); }
+                    finally { CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -46,12 +48,14 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
-                        result = WCFclient.GetClientDocumentTypeMaster();
+                        try { result = WCFclient.GetClientDocumentTypeMaster(); }
+                        finally { CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
-                    result = WCFclient2.GetClientDocumentTypeMaster();
+                    try { result = WCFclient2.GetClientDocumentTypeMaster(); }
+                    finally { CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -78,12 +82,14 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
-                        result = WCFclient.SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC);
+                        try { result = WCFclient.SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC); }
+                        finally { CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
-                    result = WCFclient2.SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC);
+                    try { result = WCFclient2.SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC); }
+                    finally { CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -109,12 +115,14 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
-                        result = WCFclient.GetDISCancelMaster();
+                        try { result = WCFclient.GetDISCancelMaster(); }
+                        finally { CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
-                    result = WCFclient2.GetDISCancelMaster();
+                    try { result = WCFclient2.GetDISCancelMaster(); }
+                    finally { CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -141,12 +149,14 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
-                        result = WCFclient.SaveDISCancelMaster(disCancelMasterSC);
+                        try { result = WCFclient.SaveDISCancelMaster(disCancelMasterSC); }
+                        finally { CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
-                    result = WCFclient2.SaveDISCancelMaster(disCancelMasterSC);
+                    try { result = WCFclient2.SaveDISCancelMaster(disCancelMasterSC); }
+                    finally { CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -172,7 +182,8 @@ namespace BelmeRa.MastersRef {
                 }
                 else {
                     MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
-                    result = WCFclient.GetDispatchModeMaster();
+                    try { result = WCFclient.GetDispatchModeMaster(); }
+                    finally { CloseProxy(WCFclient); }
                 }
             }
             catch (Exception ex) {
@@ -199,12 +210,14 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
-                        result = WCFclient.SaveDispatchModeMaster(dispatchModeMasterSC);
+                        try { result = WCFclient.SaveDispatchModeMaster(dispatchModeMasterSC); }
+                        finally { CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
-                    result = WCFclient2.SaveDispatchModeMaster(dispatchModeMasterSC);
+                    try { result = WCFclient2.SaveDispatchModeMaster(dispatchModeMasterSC); }
+                    finally { CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -231,12 +244,14 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
-                        result = WCFclient.GetDISStatusMaster();
+                        try { result = WCFclient.GetDISStatusMaster(); }
+                        finally { CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
-                    result = WCFclient2.GetDISStatusMaster();
+                    try { result = WCFclient2.GetDISStatusMaster(); }
+                    finally { CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -262,7 +277,8 @@ namespace BelmeRa.MastersRef {
                 }
                 else {
                     MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
-                    result = WCFclient.SaveDISStatusMaster(disStatusMasterSC);
+                    try { result = WCFclient.SaveDISStatusMaster(disStatusMasterSC); }
+                    finally { CloseProxy(WCFclient); }
                 }
             }
             catch (Exception ex) {
@@ -289,12 +305,14 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
-                        result = WCFclient.GetFreezeActivationTypeMaster();
+                        try { result = WCFclient.GetFreezeActivationTypeMaster(); }
+                        finally { CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
-                    result = WCFclient2.GetFreezeActivationTypeMaster();
+                    try { result = WCFclient2.GetFreezeActivationTypeMaster(); }
+                    finally { CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
