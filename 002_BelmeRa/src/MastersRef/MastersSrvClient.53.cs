@@ -40,7 +40,8 @@ namespace BelmeRa.MastersRef {
                         // every call; this request's Client is used only for its event and, on the
                         // local path, for the business layer argument.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.SaveFreezeActivationTypeMaster(this.Criteria);
+                        try { result.Result = client.SaveFreezeActivationTypeMaster(this.Criteria); }
+                        finally { CloseProxy(client); }
                     }
                     
                 }
@@ -105,7 +106,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.GetFreezedForMaster();
+                        try { result.Result = client.GetFreezedForMaster(); }
+                        finally { CloseProxy(client); }
                     }
                     
                 }
@@ -157,7 +159,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.SaveFreezedForMaster(this.Criteria);
+                        try { result.Result = client.SaveFreezedForMaster(this.Criteria); }
+                        finally { CloseProxy(client); }
                     }
                     
                 }
@@ -209,7 +212,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.GetFreezeInitiatedBy();
+                        try { result.Result = client.GetFreezeInitiatedBy(); }
+                        finally { CloseProxy(client); }
                     }
                     
                 }
@@ -260,7 +264,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.SaveFreezeInitiatedBy(this.Criteria);
+                        try { result.Result = client.SaveFreezeInitiatedBy(this.Criteria); }
+                        finally { CloseProxy(client); }
                     }
                     
                 }
@@ -306,7 +311,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.GetFreezeQuantityType();
+                        try { result.Result = client.GetFreezeQuantityType(); }
+                        finally { CloseProxy(client); }
                     }
                     
                 }
@@ -358,7 +364,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.SaveFreezeQuantityType(this.Criteria);
+                        try { result.Result = client.SaveFreezeQuantityType(this.Criteria); }
+                        finally { CloseProxy(client); }
                     }
                     
                 }
@@ -408,7 +415,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.GetInstructionPaymentMode();
+                        try { result.Result = client.GetInstructionPaymentMode(); }
+                        finally { CloseProxy(client); }
                     }
                     
                 }
@@ -456,7 +464,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result.Result = client.SaveInstructionPaymentMode(this.Criteria);
+                        try { result.Result = client.SaveInstructionPaymentMode(this.Criteria); }
+                        finally { CloseProxy(client); }
                     }
                     
                 }
