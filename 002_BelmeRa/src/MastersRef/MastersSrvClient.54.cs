@@ -26,7 +26,8 @@ namespace BelmeRa.MastersRef {
                         // A service client is fetched from the factory on every call, and its
                         // synchronous save runs here on the worker thread.
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
-                        msg = server.SaveInstructionMode(cInstructionMode);
+                        try { msg = server.SaveInstructionMode(cInstructionMode); }
+                        finally { CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveInstructionMode(cInstructionMode);
                 } catch (System.Exception e) { exception = e; }
@@ -57,7 +58,8 @@ namespace BelmeRa.MastersRef {
                     // logins, the local business layer otherwise.
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
-                        msg = server.GetInstructionMode();
+                        try { msg = server.GetInstructionMode(); }
+                        finally { CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetInstructionMode();
                 } catch (System.Exception e) { exception = e; }
@@ -88,7 +90,8 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
-                        msg = server.SaveFreezeReasonMaster(cFreezeReasonMaster);
+                        try { msg = server.SaveFreezeReasonMaster(cFreezeReasonMaster); }
+                        finally { CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveFreezeReasonMaster(cFreezeReasonMaster);
                 } catch (System.Exception e) { exception = e; }
@@ -111,7 +114,8 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
-                        msg = server.GetFreezeReasonMaster();
+                        try { msg = server.GetFreezeReasonMaster(); }
+                        finally { CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetFreezeReasonMaster();
                 } catch (System.Exception e) { exception = e; }
@@ -133,7 +137,8 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
-                        msg = server.GetFreezeSubOptionMaster();
+                        try { msg = server.GetFreezeSubOptionMaster(); }
+                        finally { CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetFreezeSubOptionMaster();
                 } catch (System.Exception e) { exception = e; }
@@ -161,7 +166,8 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
-                        msg = server.SaveFreezeSubOptionMaster(cFreezeSubOptionMaster);
+                        try { msg = server.SaveFreezeSubOptionMaster(cFreezeSubOptionMaster); }
+                        finally { CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveFreezeSubOptionMaster(cFreezeSubOptionMaster);
                 } catch (System.Exception e) { exception = e; }
@@ -183,7 +189,8 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
-                        msg = server.GetGeographicalMaster();
+                        try { msg = server.GetGeographicalMaster(); }
+                        finally { CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetGeographicalMaster();
                 } catch (System.Exception e) { exception = e; }
@@ -211,7 +218,8 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
-                        msg = server.SaveGeographicalMaster(cGeographicalMaster);
+                        try { msg = server.SaveGeographicalMaster(cGeographicalMaster); }
+                        finally { CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveGeographicalMaster(cGeographicalMaster);
                 } catch (System.Exception e) { exception = e; }
@@ -233,7 +241,8 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
-                        msg = server.GetStatementFrequencyMaster();
+                        try { msg = server.GetStatementFrequencyMaster(); }
+                        finally { CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetStatementFrequencyMaster();
                 } catch (System.Exception e) { exception = e; }
