@@ -24,7 +24,8 @@ namespace BelmeRa.MastersRef {
                         // Every other mode goes through the remote service, using a client taken
                         // from ServiceFactory on each call rather than this instance.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveStatementFrequencyMaster(modelSC);
+                        try { result = client.SaveStatementFrequencyMaster(modelSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -63,7 +64,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetAccountTypeMaster();
+                        try { result = client.GetAccountTypeMaster(); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -93,7 +95,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveAccountTypeMaster(modelSC);
+                        try { result = client.SaveAccountTypeMaster(modelSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -123,7 +126,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetInstructionTransfer();
+                        try { result = client.GetInstructionTransfer(); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -153,7 +157,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveInstructionTransfer(modelSC);
+                        try { result = client.SaveInstructionTransfer(modelSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -186,7 +191,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetCdslPledgeType();
+                        try { result = client.GetCdslPledgeType(); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -219,7 +225,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveCdslPledgeType(modelSC);
+                        try { result = client.SaveCdslPledgeType(modelSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -252,7 +259,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.GetCdslPledgeSubType();
+                        try { result = client.GetCdslPledgeSubType(); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -285,7 +293,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
-                        result = client.SaveCdslPledgeSubType(modelSC);
+                        try { result = client.SaveCdslPledgeSubType(modelSC); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
