@@ -68,7 +68,8 @@ namespace BelmeRa.MastersRef {
             try {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                    GetSegmentMasterRetVal = _serviceClient.GetSegmentMaster();
+                    try { GetSegmentMasterRetVal = _serviceClient.GetSegmentMaster(); }
+                    finally { CloseProxy(_serviceClient); }
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
                         BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
@@ -76,7 +77,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                        GetSegmentMasterRetVal = _serviceClient.GetSegmentMaster();
+                        try { GetSegmentMasterRetVal = _serviceClient.GetSegmentMaster(); }
+                        finally { CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -104,7 +106,8 @@ namespace BelmeRa.MastersRef {
             try {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                    SaveSegmentMasterRetVal = _serviceClient.SaveSegmentMaster(objSegmentMasterSC);
+                    try { SaveSegmentMasterRetVal = _serviceClient.SaveSegmentMaster(objSegmentMasterSC); }
+                    finally { CloseProxy(_serviceClient); }
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
                         BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
@@ -112,7 +115,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                        SaveSegmentMasterRetVal = _serviceClient.SaveSegmentMaster(objSegmentMasterSC);
+                        try { SaveSegmentMasterRetVal = _serviceClient.SaveSegmentMaster(objSegmentMasterSC); }
+                        finally { CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -138,7 +142,8 @@ namespace BelmeRa.MastersRef {
             try {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                    GetConsentFlagRetVal = _serviceClient.GetConsentFlag();
+                    try { GetConsentFlagRetVal = _serviceClient.GetConsentFlag(); }
+                    finally { CloseProxy(_serviceClient); }
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
                         BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
@@ -146,7 +151,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                        GetConsentFlagRetVal = _serviceClient.GetConsentFlag();
+                        try { GetConsentFlagRetVal = _serviceClient.GetConsentFlag(); }
+                        finally { CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -172,7 +178,8 @@ namespace BelmeRa.MastersRef {
             try {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                    SaveConsentFlagRetVal = _serviceClient.SaveConsentFlag(objConsentFlagSC);
+                    try { SaveConsentFlagRetVal = _serviceClient.SaveConsentFlag(objConsentFlagSC); }
+                    finally { CloseProxy(_serviceClient); }
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
                         BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
@@ -180,7 +187,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                        SaveConsentFlagRetVal = _serviceClient.SaveConsentFlag(objConsentFlagSC);
+                        try { SaveConsentFlagRetVal = _serviceClient.SaveConsentFlag(objConsentFlagSC); }
+                        finally { CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -207,7 +215,8 @@ namespace BelmeRa.MastersRef {
             try {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                    GetFatcaDetailsRetVal = _serviceClient.GetFatcaDetails(FatherId, ClientCode);
+                    try { GetFatcaDetailsRetVal = _serviceClient.GetFatcaDetails(FatherId, ClientCode); }
+                    finally { CloseProxy(_serviceClient); }
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -216,7 +225,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                        GetFatcaDetailsRetVal = _serviceClient.GetFatcaDetails(FatherId, ClientCode);
+                        try { GetFatcaDetailsRetVal = _serviceClient.GetFatcaDetails(FatherId, ClientCode); }
+                        finally { CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -242,7 +252,8 @@ namespace BelmeRa.MastersRef {
             try {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                    SaveFatcaDetailsRetVal = _serviceClient.SaveFatcaDetails(objFatcaParam, FatherId, ClientCode);
+                    try { SaveFatcaDetailsRetVal = _serviceClient.SaveFatcaDetails(objFatcaParam, FatherId, ClientCode); }
+                    finally { CloseProxy(_serviceClient); }
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -251,7 +262,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                        SaveFatcaDetailsRetVal = _serviceClient.SaveFatcaDetails(objFatcaParam, FatherId, ClientCode);
+                        try { SaveFatcaDetailsRetVal = _serviceClient.SaveFatcaDetails(objFatcaParam, FatherId, ClientCode); }
+                        finally { CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -277,7 +289,8 @@ namespace BelmeRa.MastersRef {
             try {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                    GetClientAMCChargesMasterDetailsListRetVal = _serviceClient.GetClientAMCChargesMasterDetailsList(FatherId, ClientCode);
+                    try { GetClientAMCChargesMasterDetailsListRetVal = _serviceClient.GetClientAMCChargesMasterDetailsList(FatherId, ClientCode); }
+                    finally { CloseProxy(_serviceClient); }
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -286,7 +299,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                        GetClientAMCChargesMasterDetailsListRetVal = _serviceClient.GetClientAMCChargesMasterDetailsList(FatherId, ClientCode);
+                        try { GetClientAMCChargesMasterDetailsListRetVal = _serviceClient.GetClientAMCChargesMasterDetailsList(FatherId, ClientCode); }
+                        finally { CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -312,7 +326,8 @@ namespace BelmeRa.MastersRef {
             try {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                    SaveAMCChargesMasterListRetVal = _serviceClient.SaveAMCChargesMasterList(objAMCChargesMasterSC, fatherType, activity);
+                    try { SaveAMCChargesMasterListRetVal = _serviceClient.SaveAMCChargesMasterList(objAMCChargesMasterSC, fatherType, activity); }
+                    finally { CloseProxy(_serviceClient); }
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -321,7 +336,8 @@ namespace BelmeRa.MastersRef {
                     }
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
-                        SaveAMCChargesMasterListRetVal = _serviceClient.SaveAMCChargesMasterList(objAMCChargesMasterSC, fatherType, activity);
+                        try { SaveAMCChargesMasterListRetVal = _serviceClient.SaveAMCChargesMasterList(objAMCChargesMasterSC, fatherType, activity); }
+                        finally { CloseProxy(_serviceClient); }
                     }
                 }
             }
