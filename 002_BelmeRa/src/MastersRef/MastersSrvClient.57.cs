@@ -145,7 +145,8 @@ namespace BelmeRa.MastersRef
                         // A separate client instance per call, so this call does not share channel
                         // state with this client.
                         MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
-                        RetVal = sClient.GetDataForBOHolderDeletion(sBO_ID, BranchDBName);
+                        try { RetVal = sClient.GetDataForBOHolderDeletion(sBO_ID, BranchDBName); }
+                        finally { CloseProxy(sClient); }
                     }
                     else
                     {
@@ -184,7 +185,8 @@ namespace BelmeRa.MastersRef
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
-                        RetVal = sClient.SaveDataForBOHolderDeletion(objBOHolderDelParamSC);
+                        try { RetVal = sClient.SaveDataForBOHolderDeletion(objBOHolderDelParamSC); }
+                        finally { CloseProxy(sClient); }
                     }
                     else
                     {
@@ -218,7 +220,8 @@ namespace BelmeRa.MastersRef
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
-                        RetVal = sClient.GetBOHolderDelModifyList(objSC);
+                        try { RetVal = sClient.GetBOHolderDelModifyList(objSC); }
+                        finally { CloseProxy(sClient); }
                     }
                     else
                     {
@@ -255,7 +258,8 @@ namespace BelmeRa.MastersRef
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
-                        RetVal = sClient.GetBoidBuyerhelpdata(companyid, nsdlclientid, branchdbname);
+                        try { RetVal = sClient.GetBoidBuyerhelpdata(companyid, nsdlclientid, branchdbname); }
+                        finally { CloseProxy(sClient); }
                     }
                     else
                     {
