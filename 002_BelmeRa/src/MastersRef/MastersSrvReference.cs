@@ -35,7 +35,8 @@ namespace BelmeRa.MastersRef
                 try
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
-                    result = Client.GetOffmktBuyersRegData(clientid, ModuleHelper.ConnectedClient.ClientCode);
+                    try { result = Client.GetOffmktBuyersRegData(clientid, ModuleHelper.ConnectedClient.ClientCode); }
+                    finally { CloseProxy(Client); }
                 }
                 catch (Exception ex)
                 {
@@ -82,7 +83,8 @@ namespace BelmeRa.MastersRef
                 else
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
-                    result = Client.GetOffmktBuyersRegData(aclientcode, excludesebistatusflg);
+                    try { result = Client.GetOffmktBuyersRegData(aclientcode, excludesebistatusflg); }
+                    finally { CloseProxy(Client); }
                 }
             }
             catch (Exception ex)
@@ -161,7 +163,8 @@ namespace BelmeRa.MastersRef
                 else
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
-                    result = Client.GetBenBuyerVerifyUnverify(aCode, windowType);
+                    try { result = Client.GetBenBuyerVerifyUnverify(aCode, windowType); }
+                    finally { CloseProxy(Client); }
                 }
             }
             catch (Exception ex)
@@ -235,7 +238,8 @@ namespace BelmeRa.MastersRef
                 else
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
-                    result = Client.SaveLabelIdentifierDetails(clientCode, identifierData);
+                    try { result = Client.SaveLabelIdentifierDetails(clientCode, identifierData); }
+                    finally { CloseProxy(Client); }
                 }
             }
             catch (Exception ex)
@@ -273,7 +277,8 @@ namespace BelmeRa.MastersRef
                 else
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
-                    result = Client.GetDISClientDetailsGalvetro(objSearch);
+                    try { result = Client.GetDISClientDetailsGalvetro(objSearch); }
+                    finally { CloseProxy(Client); }
                 }
             }
             catch (Exception ex)
@@ -307,7 +312,8 @@ namespace BelmeRa.MastersRef
                 else
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
-                    result = Client.ExportDisBookGalvetro(dispatch);
+                    try { result = Client.ExportDisBookGalvetro(dispatch); }
+                    finally { CloseProxy(Client); }
                 }
             }
             catch (Exception ex)
