@@ -409,7 +409,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        output = masterClient.SavePromotersStock(param, requestid);
+                        try { output = masterClient.SavePromotersStock(param, requestid); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -444,7 +445,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         BelmeRa.MastersRef.MastersSrvClient objPromotersStock = ServiceFactory.GetMastersSrvClient();
-                        output = objPromotersStock.GetExternalPledgeeMaster();
+                        try { output = objPromotersStock.GetExternalPledgeeMaster(); }
+                        finally { CloseProxy(objPromotersStock); }
                     }
                 }
                 catch (Exception ex)
@@ -477,7 +479,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        output = masterClient.SaveExternalPledgeeMaster(requestid, param);
+                        try { output = masterClient.SaveExternalPledgeeMaster(requestid, param); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -510,7 +513,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        output = masterClient.GetDPNameList (dpId);
+                        try { output = masterClient.GetDPNameList (dpId); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -545,7 +549,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        output = masterClient.GetExternalPledgorMaster();
+                        try { output = masterClient.GetExternalPledgorMaster(); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -578,7 +583,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        output = masterClient.SaveExternalPledgorMaster(requestid, param);
+                        try { output = masterClient.SaveExternalPledgorMaster(requestid, param); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -611,7 +617,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        output = masterClient.GetPledgorDPNameList(dpId);                       
+                        try { output = masterClient.GetPledgorDPNameList(dpId); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -646,7 +653,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        output = masterClient.GetRejectionMaster();                       
+                        try { output = masterClient.GetRejectionMaster(); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -680,7 +688,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
-                        output = masterClient.SaveRejectionMaster(param, requestid);                        
+                        try { output = masterClient.SaveRejectionMaster(param, requestid); }
+                        finally { CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
