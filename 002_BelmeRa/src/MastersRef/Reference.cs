@@ -64,7 +64,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
-                        result = SrvMasters.GetFilteredClientFeeDetails(compID, userLoginName);
+                        try { result = SrvMasters.GetFilteredClientFeeDetails(compID, userLoginName); }
+                        finally { CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -99,7 +100,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
-                        result = SrvMasters.GetSpecificFeesDetails(branchID, orgCode, orgType, clientID);
+                        try { result = SrvMasters.GetSpecificFeesDetails(branchID, orgCode, orgType, clientID); }
+                        finally { CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -134,7 +136,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
-                        result = SrvMasters.GetSpecificDiscountDetails(branchID, orgCode, orgType, clientID);
+                        try { result = SrvMasters.GetSpecificDiscountDetails(branchID, orgCode, orgType, clientID); }
+                        finally { CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -169,7 +172,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
-                        result = SrvMasters.SaveSpecificFeeCMChargeDetails(cmSC, orgCode, orgType, clientID);
+                        try { result = SrvMasters.SaveSpecificFeeCMChargeDetails(cmSC, orgCode, orgType, clientID); }
+                        finally { CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -238,7 +242,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
-                        result = SrvMasters.GetSingleCMChargeList(fyID, orgCode);
+                        try { result = SrvMasters.GetSingleCMChargeList(fyID, orgCode); }
+                        finally { CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -273,7 +278,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
-                        result = SrvMasters.GetSingleCMPOAChargeList(bankBranchID, fyID, orgCode);
+                        try { result = SrvMasters.GetSingleCMPOAChargeList(bankBranchID, fyID, orgCode); }
+                        finally { CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -308,7 +314,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
-                        result = SrvMasters.GetAllIncrementalChargesDateRange(clientID);
+                        try { result = SrvMasters.GetAllIncrementalChargesDateRange(clientID); }
+                        finally { CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
