@@ -216,7 +216,7 @@ namespace BelmeRa.Masters
                 // The uniqueness check is exact, case-sensitive string equality, scoped to the
                 // firm. Convert.ToString turns a null value into an empty string.
                 if (crudOperations.CurrFormState == FormStates.AddingNew)
-                    if (SubFamilyMasterList.Where(o => o.NFIRMNUMBER == SubFamilyMasterSC.NFIRMNUMBER).Any(i => i.CSUBFAMILYCODE == Convert.ToString(e.Value)))
+                    if (SubFamilyMasterList != null && SubFamilyMasterList.Where(o => o.NFIRMNUMBER == SubFamilyMasterSC.NFIRMNUMBER).Any(i => i.CSUBFAMILYCODE == Convert.ToString(e.Value)))
                     {
                         e.ErrorContent = string.Format("{0} sub family code already exists in {1} !!", Convert.ToString(e.Value), cboDP.SelectedDPID);
                         e.IsValid = false;
@@ -289,6 +289,8 @@ namespace BelmeRa.Masters
                 {
                     // The grid's ItemsSource is this collection, so the saved instance appears in
                     // the grid at once.
+                    if (SubFamilyMasterList == null)
+                        SubFamilyMasterList = new ObservableCollection<SubFamilyMasterSC>();
                     SubFamilyMasterList.Add(SubFamilyMasterSC);
                 }
                 else if (currentState == FormState.Delete)
