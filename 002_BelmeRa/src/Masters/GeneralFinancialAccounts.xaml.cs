@@ -352,7 +352,7 @@ namespace BelmeRa.Masters
                 // Duplicates are checked only while adding, and only among accounts with the same
                 // firm number as the record in the form. In edit mode the code box is disabled, so
                 // the code cannot change.
-                if (this.GeneralAccounts.Where(c => c.NFIRMNUMBER == this.GeneralAccountsSC.NFIRMNUMBER).Any(a => a.CACCOUNTCODE == Convert.ToString(e.Value)))
+                if (this.GeneralAccounts != null && this.GeneralAccounts.Where(c => c.NFIRMNUMBER == this.GeneralAccountsSC.NFIRMNUMBER).Any(a => a.CACCOUNTCODE == Convert.ToString(e.Value)))
                 {
                     e.ErrorContent = string.Format("Account Code {0} already exists in the {1} database", Convert.ToString(e.Value), this.cmbDP.SelectedDPID);
                     e.IsValid = false;
@@ -406,6 +406,8 @@ namespace BelmeRa.Masters
                 else if (lOp == FormState.Add)
                 {
                     // A saved new record is appended, so it appears in the grid without a reload.
+                    if (this.GeneralAccounts == null)
+                        this.GeneralAccounts = new ObservableCollection<GeneralAccountsSC>();
                     this.GeneralAccounts.Add(this.GeneralAccountsSC);
                 }
 
