@@ -208,6 +208,8 @@ namespace BelmeRa.Masters
                 this.ShowSavedSuccessfully(e.Result);
                 if (currFormState == FormState.Add)
                 {
+                    if (this.Zones == null)
+                        this.Zones = new ObservableCollection<ZoneMasterSC>();
                     this.Zones.Add(ZoneMasterSC);
                 }
                 else if (currFormState == FormState.Delete)
@@ -351,7 +353,7 @@ namespace BelmeRa.Masters
             if (buttonControl.CurrFormState == FormStates.AddingNew)
             {
                 // Codes need only be unique within the same firm number.
-                if (Zones.Where(x => x.NFIRMNUMBER == ZoneMasterSC.NFIRMNUMBER).Any(x => x.CZONECODE == Convert.ToString(e.Value)))
+                if (Zones != null && Zones.Where(x => x.NFIRMNUMBER == ZoneMasterSC.NFIRMNUMBER).Any(x => x.CZONECODE == Convert.ToString(e.Value)))
                 {
                     e.IsValid = false;
                     e.ErrorContent = string.Format("Zonecode [{0}] already exist with the Dp [{1}]", e.Value, cmbDP.SelectedDPID);
