@@ -261,7 +261,11 @@ namespace BelmeRa.Masters
                     }
                 }
                 else if (state == FormState.Add)
+                {
+                    if (Regions == null)
+                        Regions = new ObservableCollection<RegionMasterSC>();
                     Regions.Add(RegionMasterSC);
+                }
 
                 dgvRegionDetails.RefreshData();
                 SetOpeningState(false);
@@ -280,7 +284,7 @@ namespace BelmeRa.Masters
 
         /// <summary>
         /// Both txtRegionCode and txtZone use this handler. The zone branch runs only for txtZone,
-        /// but the duplicate-code check below runs for whichever editor raised the event.
+        /// and the duplicate-code check below only for txtRegionCode.
         /// </summary>
         private void txtCode_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
@@ -309,9 +313,9 @@ namespace BelmeRa.Masters
             }
             // The duplicate check applies only to new records, because EditFunc disables the code
             // box.
-            if (this.Data != null && this.Data.CurrFormState == FormStates.AddingNew)
+            if (this.Data != null && this.Data.CurrFormState == FormStates.AddingNew && ((DevExpress.Xpf.Editors.TextEdit)sender).Name == "txtRegionCode")
             {
-                if (Regions.Where(item => item.NFIRMNUMBER == RegionMasterSC.NFIRMNUMBER).Any(item => item.CREGIONCODE == Convert.ToString(e.Value)))
+                if (Regions != null && Regions.Where(item => item.NFIRMNUMBER == RegionMasterSC.NFIRMNUMBER).Any(item => item.CREGIONCODE == Convert.ToString(e.Value)))
                 {
                     e.ErrorContent = "Region Code- " + Convert.ToString(e.Value) + " Already Exits in the Company-" + cboCompany.SelectedDPID;
                     e.IsValid = false;
