@@ -20,6 +20,7 @@ namespace BelmeRa.Masters
     public partial class RTAMaster : BaseControl,IBaseControl
     {
         MastersSrvClient client;
+        object mPendingRTAId;
 
         List<RTAMasterSC> _List;
         public List<RTAMasterSC> mList
@@ -69,13 +70,14 @@ namespace BelmeRa.Masters
         void LoadDetails()
         {
             this.IsLoading = true;
-            // Each call adds the handler once, and the completed handler removes it again. Keep
-            // the two paired, or repeated page moves would stack handlers and run each completion
-            // several times.
+            // Any earlier copy of the handler is removed before it is attached, so there is only
+            // one subscription. It is detached when the latest request completes.
+            client.GetRTADetailsCompleted -= Master_GetRTADetailsCompleted;
             client.GetRTADetailsCompleted += Master_GetRTADetailsCompleted;
             if (RTAMasterSC != null)
             {
-                client.GetRTADetailsAsync(RTAMasterSC.NRTAID);
+                mPendingRTAId = RTAMasterSC.NRTAID;
+                client.GetRTADetailsAsync(RTAMasterSC.NRTAID, RTAMasterSC.NRTAID);
             }
         }
         private void GoToISIN()
@@ -95,6 +97,11 @@ namespace BelmeRa.Masters
         #region Backend Events
         void Master_GetRTADetailsCompleted(object sender, GetRTADetailsCompletedEventArgs e)
         {
+            // A response to an earlier request is ignored; the latest one is still awaited.
+            if (!Equals(e.UserState, mPendingRTAId))
+            {
+                return;
+            }
             // The handler is removed before the error check so the error path stays balanced too.
             client.GetRTADetailsCompleted -= Master_GetRTADetailsCompleted;
             if (e.Error != null)
