@@ -2,6 +2,12 @@ namespace BelmeRa.AdminRef {
     
     
     public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
+        private static void CloseProxy(AdminSrvClient client) {
+            if (client.State == System.ServiceModel.CommunicationState.Faulted) { client.Abort(); return; }
+            try { client.Close(); }
+            catch (System.ServiceModel.CommunicationException) { client.Abort(); }
+            catch (System.TimeoutException) { client.Abort(); }
+        }
 
         /// <remarks/>
         public event System.EventHandler<AddEditDeleteUserCompletedEventArgs> AddEditDeleteUserCompleted;
@@ -216,7 +222,8 @@ namespace BelmeRa.AdminRef {
                         else
                         {
                             AdminSrvClient adminClient = ServiceFactory.GetAdminSrvClient();
-                            rcvdResponse = adminClient.SaveCDSLAPISettings(aPISettingsSC, vLoginUserName);
+                            try { rcvdResponse = adminClient.SaveCDSLAPISettings(aPISettingsSC, vLoginUserName); }
+                            finally { CloseProxy(adminClient); }
                         }
                     }
                     catch (System.Exception ex)
