@@ -2,6 +2,12 @@ namespace BelmeRa.MISReportRef {
     
     
     public partial class MISReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MISReportRef.MISReportSrv>, BelmeRa.MISReportRef.MISReportSrv {
+        private static void CloseProxy(MISReportSrvClient client) {
+            if (client.State == System.ServiceModel.CommunicationState.Faulted) { client.Abort(); return; }
+            try { client.Close(); }
+            catch (System.ServiceModel.CommunicationException) { client.Abort(); }
+            catch (System.TimeoutException) { client.Abort(); }
+        }
 
         /// <summary>
         /// Starts the report on a background task and returns at once. The outcome arrives only
@@ -162,11 +168,15 @@ namespace BelmeRa.MISReportRef {
                             // Unlike most methods here, the remote path calls through the client
                             // from ServiceFactory.CreateIBOMISReportSrvClient rather than this
                             // proxy.
-                            result = (ServiceFactory.GetMISReportSrvClient().GetDataForDPJ9(oData));
+                            MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
+                            try { result = (proxy.GetDataForDPJ9(oData)); }
+                            finally { CloseProxy(proxy); }
                         }
                     }
                     else {
-                        result = (ServiceFactory.GetMISReportSrvClient().GetDataForDPJ9(oData));
+                        MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
+                        try { result = (proxy.GetDataForDPJ9(oData)); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -225,11 +235,15 @@ namespace BelmeRa.MISReportRef {
                             // The remote path goes through
                             // ServiceFactory.CreateIBOMISReportSrvClient, not this proxy, as in
                             // GetDataForDPJ9Async.
-                            result = (ServiceFactory.GetMISReportSrvClient().GetDataForAUMReport(oData));
+                            MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
+                            try { result = (proxy.GetDataForAUMReport(oData)); }
+                            finally { CloseProxy(proxy); }
                         }
                     }
                     else {
-                        result = (ServiceFactory.GetMISReportSrvClient().GetDataForAUMReport(oData));
+                        MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
+                        try { result = (proxy.GetDataForAUMReport(oData)); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -288,11 +302,15 @@ namespace BelmeRa.MISReportRef {
                         }
                         else {
                             // The remote path uses the ServiceFactory client, not this proxy.
-                            result = (ServiceFactory.GetMISReportSrvClient().GetOffmktBuyersRegData(iPartyCategoryCode, sClientName));
+                            MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
+                            try { result = (proxy.GetOffmktBuyersRegData(iPartyCategoryCode, sClientName)); }
+                            finally { CloseProxy(proxy); }
                         }
                     }
                     else {
-                        result = (ServiceFactory.GetMISReportSrvClient().GetOffmktBuyersRegData(iPartyCategoryCode, sClientName));
+                        MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
+                        try { result = (proxy.GetOffmktBuyersRegData(iPartyCategoryCode, sClientName)); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex) {
