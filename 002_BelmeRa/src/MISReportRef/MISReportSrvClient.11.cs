@@ -232,7 +232,8 @@ namespace BelmeRa.MISReportRef
                         // obtained from ServiceFactory, not the owning instance. The completed
                         // event is still raised on the owning instance.
                         MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
-                        c.Response = client.GetDataForDPG1(this.c253e6dbbe71bacb3c39ed3477349ef64);
+                        try { c.Response = client.GetDataForDPG1(this.c253e6dbbe71bacb3c39ed3477349ef64); }
+                        finally { CloseProxy(client); }
                     }
                 }
                 catch (Exception exception)
