@@ -1,5 +1,11 @@
 namespace BelmeRa.MainReportRef {
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
+        private static void CloseProxy(MainReportSrvClient client) {
+            if (client.State == System.ServiceModel.CommunicationState.Faulted) { client.Abort(); return; }
+            try { client.Close(); }
+            catch (System.ServiceModel.CommunicationException) { client.Abort(); }
+            catch (System.TimeoutException) { client.Abort(); }
+        }
         
         /// <summary>
         /// Starts the request on the thread pool and returns at once. The completed event is raised
@@ -132,7 +138,9 @@ namespace BelmeRa.MainReportRef {
                     else {
                         // The remote branch goes through ServiceFactory.GetMainReportSrvClient() instead
                         // of this client's own operation.
-                        ServiceFactory.GetMainReportSrvClient().ExportToExcelForTranState(username, conditionJson, branchId, lastUpdateTime, cultureInfoJson, printDateTime, logo);
+                        MainReportSrvClient proxy = ServiceFactory.GetMainReportSrvClient();
+                        try { proxy.ExportToExcelForTranState(username, conditionJson, branchId, lastUpdateTime, cultureInfoJson, printDateTime, logo); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception e) {
