@@ -103,7 +103,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        ServiceFactory.GetMastersSrvClient().GetOpeningBalanceDate(CompanyRID, YearSuffix);
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { proxy.GetOpeningBalanceDate(CompanyRID, YearSuffix); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex) {
