@@ -215,11 +215,15 @@ namespace BelmeRa.MastersRef {
                                     ServiceResponse = new BLL.Masters.POAMasterBLL(UserSC).GetPOAMasterDetails(deptId, fromFunction);
                                 }
                                 else {
-                                    ServiceResponse = ServiceFactory.GetMastersSrvClient().GetPOAMasterDetails(deptId, fromFunction);
+                                    MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                                    try { ServiceResponse = proxy.GetPOAMasterDetails(deptId, fromFunction); }
+                                    finally { CloseProxy(proxy); }
                                 }
                             }
                             else {
-                                ServiceResponse = ServiceFactory.GetMastersSrvClient().GetPOAMasterDetails(deptId, fromFunction);
+                                MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                                try { ServiceResponse = proxy.GetPOAMasterDetails(deptId, fromFunction); }
+                                finally { CloseProxy(proxy); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -252,11 +256,15 @@ namespace BelmeRa.MastersRef {
                                     SaveReuslt = new BLL.Masters.POAMasterBLL(UserSC).SavePOAMasterDetails(poaMasterSC, userName);
                                 }
                                 else {
-                                    SaveReuslt = ServiceFactory.GetMastersSrvClient().SavePOAMasterDetails(poaMasterSC, userName);
+                                    MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                                    try { SaveReuslt = proxy.SavePOAMasterDetails(poaMasterSC, userName); }
+                                    finally { CloseProxy(proxy); }
                                 }
                             }
                             else {
-                                SaveReuslt = ServiceFactory.GetMastersSrvClient().SavePOAMasterDetails(poaMasterSC, userName);
+                                MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                                try { SaveReuslt = proxy.SavePOAMasterDetails(poaMasterSC, userName); }
+                                finally { CloseProxy(proxy); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -324,11 +332,15 @@ namespace BelmeRa.MastersRef {
                                     SaveResult = new BLL.Masters.POAMasterVerifyUnverifyBLL(UserSC).SavePOAVerifyUnverify(DeptId, window, _UserName);
                                 }
                                 else {
-                                    SaveResult = ServiceFactory.GetMastersSrvClient().SavePOAVerifyUnverify(DeptId, window, _UserName);
+                                    MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                                    try { SaveResult = proxy.SavePOAVerifyUnverify(DeptId, window, _UserName); }
+                                    finally { CloseProxy(proxy); }
                                 }
                             }
                             else {
-                                SaveResult = ServiceFactory.GetMastersSrvClient().SavePOAVerifyUnverify(DeptId, window, _UserName);
+                                MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                                try { SaveResult = proxy.SavePOAVerifyUnverify(DeptId, window, _UserName); }
+                                finally { CloseProxy(proxy); }
                             }
                         }
                         catch (System.Exception ex) {
