@@ -293,13 +293,15 @@ namespace BelmeRa.MastersRef {
                             // instead of calling through this.client. The completed event is still
                             // raised on this.client.
                             stampDutySrvClient = ServiceFactory.GetMastersSrvClient();
-                            callResult.result = stampDutySrvClient.SaveStampDutyDetails(this.stampDutyMasterSC, this.strXmlGSTGroupDetails);
+                            try { callResult.result = stampDutySrvClient.SaveStampDutyDetails(this.stampDutyMasterSC, this.strXmlGSTGroupDetails); }
+                            finally { CloseProxy((MastersSrvClient)stampDutySrvClient); }
                         }
                     }
                     else {
                         // A branch login takes the same service path as a cloud database.
                         stampDutySrvClient = ServiceFactory.GetMastersSrvClient();
-                        callResult.result = stampDutySrvClient.SaveStampDutyDetails(this.stampDutyMasterSC, this.strXmlGSTGroupDetails);
+                        try { callResult.result = stampDutySrvClient.SaveStampDutyDetails(this.stampDutyMasterSC, this.strXmlGSTGroupDetails); }
+                        finally { CloseProxy((MastersSrvClient)stampDutySrvClient); }
                     }
                 }
                 catch (System.Exception e) {
