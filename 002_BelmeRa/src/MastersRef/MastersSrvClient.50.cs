@@ -33,7 +33,9 @@ namespace BelmeRa.MastersRef {
                             // Remote calls use the client from ServiceFactory. They never pass
                             // through this ClientBase channel or the MastersSrv operations
                             // declared above.
-                            retVal = ServiceFactory.GetMastersSrvClient().GetCaseFlagMaster();
+                            MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                            try { retVal = proxy.GetCaseFlagMaster(); }
+                            finally { CloseProxy(proxy); }
                         }
                         else
                         {
@@ -45,7 +47,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersSrvClient().GetCaseFlagMaster();
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { retVal = proxy.GetCaseFlagMaster(); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -99,7 +103,9 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersSrvClient().SaveCaseFlagMaster(caseflagmaster);
+                            MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                            try { retVal = proxy.SaveCaseFlagMaster(caseflagmaster); }
+                            finally { CloseProxy(proxy); }
                         }
                         else
                         {
@@ -108,7 +114,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersSrvClient().SaveCaseFlagMaster(caseflagmaster);
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { retVal = proxy.SaveCaseFlagMaster(caseflagmaster); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -145,7 +153,9 @@ namespace BelmeRa.MastersRef {
                         {
                             // The remote method is GetAMCDesriptionMaster and the local one is
                             // GetAMCDescriptionMaster. Each name must match its own target.
-                            retVal = ServiceFactory.GetMastersSrvClient().GetAMCDesriptionMaster();
+                            MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                            try { retVal = proxy.GetAMCDesriptionMaster(); }
+                            finally { CloseProxy(proxy); }
                         }
                         else
                         {
@@ -154,7 +164,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersSrvClient().GetAMCDesriptionMaster();
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { retVal = proxy.GetAMCDesriptionMaster(); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -188,7 +200,9 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersSrvClient().SaveAMCDescriptionMasterSC(caseflagmaster);
+                            MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                            try { retVal = proxy.SaveAMCDescriptionMasterSC(caseflagmaster); }
+                            finally { CloseProxy(proxy); }
                         }
                         else
                         {
@@ -197,7 +211,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersSrvClient().SaveAMCDescriptionMasterSC(caseflagmaster);
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { retVal = proxy.SaveAMCDescriptionMasterSC(caseflagmaster); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -230,7 +246,9 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersSrvClient().GetBonafiedFlagMaster();
+                            MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                            try { retVal = proxy.GetBonafiedFlagMaster(); }
+                            finally { CloseProxy(proxy); }
                         }
                         else
                         {
@@ -239,7 +257,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersSrvClient().GetBonafiedFlagMaster();
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { retVal = proxy.GetBonafiedFlagMaster(); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -273,7 +293,9 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersSrvClient().SaveBonafiedFlagMaster(bonafiedFlagMasterSC);
+                            MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                            try { retVal = proxy.SaveBonafiedFlagMaster(bonafiedFlagMasterSC); }
+                            finally { CloseProxy(proxy); }
                         }
                         else
                         {
@@ -282,7 +304,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersSrvClient().SaveBonafiedFlagMaster(bonafiedFlagMasterSC);
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { retVal = proxy.SaveBonafiedFlagMaster(bonafiedFlagMasterSC); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -315,7 +339,9 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersSrvClient().GetBOClosureBalanceMaster();
+                            MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                            try { retVal = proxy.GetBOClosureBalanceMaster(); }
+                            finally { CloseProxy(proxy); }
                         }
                         else
                         {
@@ -324,7 +350,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersSrvClient().GetBOClosureBalanceMaster();
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { retVal = proxy.GetBOClosureBalanceMaster(); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -358,7 +386,9 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersSrvClient().SaveBOClosureBalanceMaster(bOClosureBalanceSC);
+                            MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                            try { retVal = proxy.SaveBOClosureBalanceMaster(bOClosureBalanceSC); }
+                            finally { CloseProxy(proxy); }
                         }
                         else
                         {
@@ -367,7 +397,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersSrvClient().SaveBOClosureBalanceMaster(bOClosureBalanceSC);
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { retVal = proxy.SaveBOClosureBalanceMaster(bOClosureBalanceSC); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -400,7 +432,9 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersSrvClient().GetBOClosureTypeMaster();
+                            MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                            try { retVal = proxy.GetBOClosureTypeMaster(); }
+                            finally { CloseProxy(proxy); }
                         }
                         else
                         {
@@ -409,7 +443,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersSrvClient().GetBOClosureTypeMaster();
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { retVal = proxy.GetBOClosureTypeMaster(); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -443,7 +479,9 @@ namespace BelmeRa.MastersRef {
                     {
                         if (ModuleHelper.IsCloudDatabase)
                         {
-                            retVal = ServiceFactory.GetMastersSrvClient().SaveBOClosureTypeMaster(bOClosureBalanceSC);
+                            MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                            try { retVal = proxy.SaveBOClosureTypeMaster(bOClosureBalanceSC); }
+                            finally { CloseProxy(proxy); }
                         }
                         else
                         {
@@ -452,7 +490,9 @@ namespace BelmeRa.MastersRef {
                     }
                     else
                     {
-                        retVal = ServiceFactory.GetMastersSrvClient().SaveBOClosureTypeMaster(bOClosureBalanceSC);
+                        MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
+                        try { retVal = proxy.SaveBOClosureTypeMaster(bOClosureBalanceSC); }
+                        finally { CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
