@@ -144,7 +144,7 @@ namespace BelmeRa.Masters.Client
         }
         private string Getfilename()
         {
-            strFilename = string.Format("{0:yyyyMMddHHmmss}_PoaVerificationLogs.txt", DateTime.Now, Guid.NewGuid().ToString() + ".txt");
+            strFilename = string.Format("{0:yyyyMMddHHmmss}_{1}_PoaVerificationLogs.txt", DateTime.Now, Guid.NewGuid().ToString());
             return strFilename;
         }
 
