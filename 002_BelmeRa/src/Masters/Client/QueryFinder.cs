@@ -296,8 +296,8 @@ namespace BelmeRa.Masters.Client
         void vMastersSrvClient_GetQueryFinderDataCompleted(object sender, MastersRef.GetQueryFinderDataCompletedEventArgs e)
         {
             IsLoading = false;
-            // When e.Error is set, the grid, buttons and columns keep whatever state they had
-            // before the request.
+            // When e.Error is set, the error is shown and the grid is cleared. The buttons and
+            // columns keep whatever state they had before the request.
             if (e.Error == null)
             {
                 ListContainer loListContainer = BelmeRa.Decompressor.DeSerialize<ListContainer>(e.Result);
@@ -325,6 +325,11 @@ namespace BelmeRa.Masters.Client
                         grdCustomFileName.Columns[Constants.CLIENTINDEX].Visible = true;
                     }
                 }
+            }
+            else
+            {
+                grdCustomFileName.ItemsSource = null;
+                ShowInformation(e.Error.Message);
             }
         }
 
