@@ -71,7 +71,7 @@ namespace BelmeRa.Masters.Client
         {
             // The GUID makes every call return a new name. The result is also kept in
             // _generatedFileName.
-            _generatedFileName = string.Format("BOTS_{0:yyyyMMddHHmmss}-{1}.xls", System.DateTime.Now, (Guid.NewGuid().ToString()) + ".xls");
+            _generatedFileName = string.Format("BOTS_{0:yyyyMMddHHmmss}-{1}.xls", System.DateTime.Now, Guid.NewGuid().ToString());
             return _generatedFileName;
         }
         private void LoadValuesIntoValidationSummary(System.Collections.IList _Container)
