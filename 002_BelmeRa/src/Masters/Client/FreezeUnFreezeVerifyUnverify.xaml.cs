@@ -201,7 +201,7 @@ namespace BelmeRa.Masters.Client
                     {
                         if (item.CFREEZEINTREFNO == _FreezeUnFreezeVerifyUnverifySC.CFREEZEINTREFNO)
                         {
-                            if (_FreezeUnFreezeVerifyUnverifySC.CMAKER.ToUpper() != User.Current.LoginName.ToUpper())
+                            if (item.CMAKER.ToUpper() != User.Current.LoginName.ToUpper())
                             {
                                 item.CVERIFY =
                                     ((bool)e.Value ? "TRUE" : "FALSE");
