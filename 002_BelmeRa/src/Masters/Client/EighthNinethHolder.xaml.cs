@@ -150,10 +150,10 @@ namespace BelmeRa.Masters.Client
                         }
                     }
                 }
-                txtIXSameAsFirstHolder.Unchecked += txtIXSameAsFirstHolder_Unchecked;
-                txtIXSameAsFirstHolder.Checked += txtIXSameAsFirstHolder_Checked;
-                txtIXSameAsFirstHolder.IsEnabledChanged += txtIXSameAsFirstHolder_IsEnabledChanged;
             }
+            txtIXSameAsFirstHolder.Unchecked += txtIXSameAsFirstHolder_Unchecked;
+            txtIXSameAsFirstHolder.Checked += txtIXSameAsFirstHolder_Checked;
+            txtIXSameAsFirstHolder.IsEnabledChanged += txtIXSameAsFirstHolder_IsEnabledChanged;
         }
 
         /// <summary>
