@@ -141,11 +141,11 @@ namespace BelmeRa.Masters.Client
                         }
                     }
                 }
-                txtVSameAsFirstHolder.Unchecked += txtVSameAsFirstHolder_Unchecked;
-                txtVSameAsFirstHolder.Checked += txtVSameAsFirstHolder_Checked;
-
-                txtVSameAsFirstHolder.IsEnabledChanged += txtVSameAsFirstHolder_IsEnabledChanged;
             }
+            txtVSameAsFirstHolder.Unchecked += txtVSameAsFirstHolder_Unchecked;
+            txtVSameAsFirstHolder.Checked += txtVSameAsFirstHolder_Checked;
+
+            txtVSameAsFirstHolder.IsEnabledChanged += txtVSameAsFirstHolder_IsEnabledChanged;
         }
 
         /// <summary>
