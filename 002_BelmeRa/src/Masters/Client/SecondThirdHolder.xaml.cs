@@ -132,11 +132,11 @@ namespace BelmeRa.Masters.Client
                          }
                      }
                  }
-
-                 txtTSameAsFirstHolder.Unchecked += new RoutedEventHandler(txtTSameAsFirstHolder_Unchecked);
-                 txtTSameAsFirstHolder.Checked += new RoutedEventHandler(txtTSameAsFirstHolder_Checked);
-                 txtTSameAsFirstHolder.IsEnabledChanged += new DependencyPropertyChangedEventHandler(txtTSameAsFirstHolder_IsEnabledChanged);
               }
+
+             txtTSameAsFirstHolder.Unchecked += new RoutedEventHandler(txtTSameAsFirstHolder_Unchecked);
+             txtTSameAsFirstHolder.Checked += new RoutedEventHandler(txtTSameAsFirstHolder_Checked);
+             txtTSameAsFirstHolder.IsEnabledChanged += new DependencyPropertyChangedEventHandler(txtTSameAsFirstHolder_IsEnabledChanged);
          }
          /// <summary>
          /// The checkbox is unchecked and disabled only when all three first-holder address lines
