@@ -131,7 +131,7 @@ namespace BelmeRa.Masters.Client
                                 // txtD2 state and city editors.
                                 case "txtD2_Country":
                                     {
-                                        if (Data2.CNOMINEECOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data2.CNOMINEEISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtD2StateID.IsEnabled = true;
@@ -148,7 +148,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data2.CNOMINEECOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtD2CityID, true);
                                         }
@@ -161,7 +161,7 @@ namespace BelmeRa.Masters.Client
                                 // Third nominee row: it writes Data3's nominee fields.
                                 case "txtD3_Country":
                                     {
-                                        if (Data3.CNOMINEECOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data3.CNOMINEEISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtD3StateID.IsEnabled = true;
@@ -178,7 +178,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data3.CNOMINEECOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtD3CityID, true);
                                         }
@@ -191,7 +191,7 @@ namespace BelmeRa.Masters.Client
                                 // Fourth nominee row: it writes Data4's nominee fields.
                                 case "txtD4_Country":
                                     {
-                                        if (Data4.CNOMINEECOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data4.CNOMINEEISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtD4StateID.IsEnabled = true;
@@ -208,7 +208,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data4.CNOMINEECOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtD4CityID, true);
                                         }
@@ -221,7 +221,7 @@ namespace BelmeRa.Masters.Client
                                 // Fifth nominee row: it writes Data5's nominee fields.
                                 case "txtD5_Country":
                                     {
-                                        if (Data5.CNOMINEECOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data5.CNOMINEEISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtD5StateID.IsEnabled = true;
@@ -238,7 +238,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data5.CNOMINEECOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtD5CityID, true);
                                         }
@@ -251,7 +251,7 @@ namespace BelmeRa.Masters.Client
                                 // Sixth nominee row: it writes Data6's nominee fields.
                                 case "txtD6_Country":
                                     {
-                                        if (Data6.CNOMINEECOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data6.CNOMINEEISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtD6StateID.IsEnabled = true;
@@ -268,7 +268,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data6.CNOMINEECOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtD6CityID, true);
                                         }
@@ -281,7 +281,7 @@ namespace BelmeRa.Masters.Client
                                 // Seventh nominee row: it writes Data7's nominee fields.
                                 case "txtD7_Country":
                                     {
-                                        if (Data7.CNOMINEECOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data7.CNOMINEEISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtD7StateID.IsEnabled = true;
@@ -298,7 +298,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data7.CNOMINEECOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtD7CityID, true);
                                         }
@@ -311,7 +311,7 @@ namespace BelmeRa.Masters.Client
                                 // Eighth nominee row: it writes Data8's nominee fields.
                                 case "txtD8_Country":
                                     {
-                                        if (Data8.CNOMINEECOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data8.CNOMINEEISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtD8StateID.IsEnabled = true;
@@ -328,7 +328,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data8.CNOMINEECOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtD8CityID, true);
                                         }
@@ -341,7 +341,7 @@ namespace BelmeRa.Masters.Client
                                 // Ninth nominee row: it writes Data9's nominee fields.
                                 case "txtD9_Country":
                                     {
-                                        if (Data9.CNOMINEECOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data9.CNOMINEEISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtD9StateID.IsEnabled = true;
@@ -358,7 +358,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data9.CNOMINEECOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtD9CityID, true);
                                         }
@@ -371,7 +371,7 @@ namespace BelmeRa.Masters.Client
                                 // Tenth nominee row: it writes Data10's nominee fields.
                                 case "txtD10_Country":
                                     {
-                                        if (Data10.CNOMINEECOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data10.CNOMINEEISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtD10StateID.IsEnabled = true;
@@ -388,7 +388,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data10.CNOMINEECOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtD10CityID, true);
                                         }
@@ -406,10 +406,9 @@ namespace BelmeRa.Masters.Client
                                 case "txtGdnCountryID":
                                     {
                                         // The guardian cases follow the same rules as the nominee
-                                        // cases, but they test CNMGUARDIANCOUNTRY. The nominee's
-                                        // own country has no effect on the guardian's state and
-                                        // city.
-                                        if (Data1.CNMGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        // cases. The nominee's own country has no effect on the
+                                        // guardian's state and city.
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data1.CNMGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtG1StateID.IsEnabled = true;
@@ -428,7 +427,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data1.CNMGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtG1CityID, true);
                                         }
@@ -442,7 +441,7 @@ namespace BelmeRa.Masters.Client
                                 // on Data2.
                                 case "txtG2_Country":
                                     {
-                                        if (Data2.CNMGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data2.CNMGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtG2StateID.IsEnabled = true;
@@ -459,7 +458,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data2.CNMGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtG2CityID, true);
                                         }
@@ -473,7 +472,7 @@ namespace BelmeRa.Masters.Client
                                 // on Data3.
                                 case "txtG3_Country":
                                     {
-                                        if (Data3.CNMGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data3.CNMGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtG3StateID.IsEnabled = true;
@@ -490,7 +489,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data3.CNMGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtG3CityID, true);
                                         }
@@ -504,7 +503,7 @@ namespace BelmeRa.Masters.Client
                                 // on Data4.
                                 case "txtG4_Country":
                                     {
-                                        if (Data4.CNMGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data4.CNMGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtG4StateID.IsEnabled = true;
@@ -521,7 +520,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data4.CNMGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtG4CityID, true);
                                         }
@@ -535,7 +534,7 @@ namespace BelmeRa.Masters.Client
                                 // on Data5.
                                 case "txtG5_Country":
                                     {
-                                        if (Data5.CNMGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data5.CNMGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtG5StateID.IsEnabled = true;
@@ -552,7 +551,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data5.CNMGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtG5CityID, true);
                                         }
@@ -566,7 +565,7 @@ namespace BelmeRa.Masters.Client
                                 // on Data6.
                                 case "txtG6_Country":
                                     {
-                                        if (Data6.CNMGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data6.CNMGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtG6StateID.IsEnabled = true;
@@ -583,7 +582,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data6.CNMGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtG6CityID, true);
                                         }
@@ -597,7 +596,7 @@ namespace BelmeRa.Masters.Client
                                 // fields on Data7.
                                 case "txtG7_Country":
                                     {
-                                        if (Data7.CNMGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data7.CNMGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtG7StateID.IsEnabled = true;
@@ -614,7 +613,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data7.CNMGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtG7CityID, true);
                                         }
@@ -628,7 +627,7 @@ namespace BelmeRa.Masters.Client
                                 // on Data8.
                                 case "txtG8_Country":
                                     {
-                                        if (Data8.CNMGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data8.CNMGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtG8StateID.IsEnabled = true;
@@ -645,7 +644,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data8.CNMGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtG8CityID, true);
                                         }
@@ -659,7 +658,7 @@ namespace BelmeRa.Masters.Client
                                 // on Data9.
                                 case "txtG9_Country":
                                     {
-                                        if (Data9.CNMGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data9.CNMGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtG9StateID.IsEnabled = true;
@@ -676,7 +675,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data9.CNMGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtG9CityID, true);
                                         }
@@ -690,7 +689,7 @@ namespace BelmeRa.Masters.Client
                                 // on Data10.
                                 case "txtG10_Country":
                                     {
-                                        if (Data10.CNMGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data10.CNMGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtG10StateID.IsEnabled = true;
@@ -707,7 +706,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data10.CNMGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtG10CityID, true);
                                         }
@@ -722,10 +721,7 @@ namespace BelmeRa.Masters.Client
                                 // properties from the nominee guardians above.
                                 case "txtGCountryID":
                                     {
-                                        // As in the other cases, the stored CGUARDIANCOUNTRY text
-                                        // must not be null here, or Trim throws before anything is
-                                        // set.
-                                        if (Data11.CGUARDIANCOUNTRY.Trim().ToUpper() != "INDIA")
+                                        if (lEnteredCountry != "INDIA")
                                         {
                                             Data11.CGUARDIANISDCODE = CountryListData.Where(x => x.CCOUNTRYCODE == Convert.ToString(e.Value)).FirstOrDefault().CISDCODE;
                                             this.txtGStateID.IsEnabled = true;
@@ -742,7 +738,7 @@ namespace BelmeRa.Masters.Client
 
 
 
-                                        if (Data11.CGUARDIANCOUNTRY.Trim().ToUpper() == "INDIA")
+                                        if (lEnteredCountry == "INDIA")
                                         {
                                             MyControlManager.SetIsRequired(txtGCityID, true);
                                         }
