@@ -54,46 +54,46 @@ namespace BelmeRa.Masters.Client
                     switch (mCountryPinOption.Name)
                     {
                         case "txtDPincode":
-                            CountryData = Data1.CNOMINEECOUNTRY.Trim().ToUpper();
+                            CountryData = (Data1.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtN2_DPincode":
-                            CountryData = Data2.CNOMINEECOUNTRY.Trim().ToUpper();
+                            CountryData = (Data2.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtN3_DPincode":
-                            CountryData = Data3.CNOMINEECOUNTRY.Trim().ToUpper();
+                            CountryData = (Data3.CNOMINEECOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtGpincode":
-                            CountryData = Data1.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data1.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtG2_DPincode":
-                            CountryData = Data2.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data2.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtG3_DPincode":
-                            CountryData = Data3.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data3.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtG4_Pincode":
-                            CountryData = Data4.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data4.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtG5_Pincode":
-                            CountryData = Data5.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data5.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtG6_Pincode":
-                            CountryData = Data6.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data6.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtG7_Pincode":
-                            CountryData = Data7.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data7.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtG8_Pincode":
-                            CountryData = Data8.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data8.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtG9_Pincode":
-                            CountryData = Data9.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data9.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtG10_Pincode":
-                            CountryData = Data10.CNMGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data10.CNMGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtGDPincode":
-                            CountryData = Data11.CGUARDIANCOUNTRY.Trim().ToUpper();
+                            CountryData = (Data11.CGUARDIANCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                     }
                     // Each clause pairs INDIA with one of the editor names from the switch above.
