@@ -368,10 +368,9 @@ namespace BelmeRa.Masters.Client
                     return;
                 }
 
-                // Convert.ToDateTime turns a null cell value into DateTime.MinValue rather than
-                // null. A cleared cell therefore still passes the DUNFREEZEDATE != null filters
-                // used in the CSV and in ValidateAll.
-                _freezeaccountsSC.DUNFREEZEDATE = Convert.ToDateTime(e.Value);
+                // A cleared cell stays null, so it is left out by the DUNFREEZEDATE != null
+                // filters used in the CSV and in ValidateAll.
+                _freezeaccountsSC.DUNFREEZEDATE = string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) ? (DateTime?)null : Convert.ToDateTime(e.Value);
             }
         }
         /// <summary>
