@@ -1089,7 +1089,7 @@ namespace BelmeRa.Masters.Client
                 // Pin codes are checked only for India and only on ValueChanging. Any other
                 // country accepts anything here.
                 if (e.UpdateSource == UpdateEditorSource.ValueChanging)
-                    if (this.Data.CCLIENTCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((this.Data.CCLIENTCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                         if (PinListData != null)
                         {
                             List<PinCodeSC> pin = PinListData.Where(x => x.CPINCODE == Convert.ToString(e.Value)).ToList();
