@@ -574,12 +574,11 @@ namespace BelmeRa.Masters.Client
                     switch(mCountryPinOption.Name)
                     {
                         case "txtVIIIPincode":
-                            // The holder's country must be set before its pin, since Trim is
-                            // called on it directly.
-                            mCountryName = Data.CEIGHTHHOLDERCOUNTRY.Trim().ToUpper();
+                            // A holder with no country yet counts as outside India.
+                            mCountryName = (Data.CEIGHTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case "txtIXPincode":
-                            mCountryName = Data.CNINETHHOLDERCOUNTRY.Trim().ToUpper();
+                            mCountryName = (Data.CNINETHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                     }
                     // Pins are checked only for India. Any other country accepts the pin
@@ -681,9 +680,9 @@ namespace BelmeRa.Masters.Client
                                 // Outside India, phone and fax are opened and city and state are
                                 // cleared, since only the Indian pin lookup fills them. For India,
                                 // phone and fax are locked.
-                                if (!(this.Data.CEIGHTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA"))
+                                if (!(Convert.ToString(e.Value).Trim().ToUpper() == "INDIA"))
                                 {
-                                    this.Data.CEIGHTHHOLDERISDCODE = CountryListData.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CEIGHTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                    this.Data.CEIGHTHHOLDERISDCODE = CountryListData.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                     txtVIIIPhone.IsEnabled = true;
                                     txtVIIIFax.IsEnabled = true;
                                     this.Data.CEIGHTHHOLDERCITY = "";
@@ -691,12 +690,12 @@ namespace BelmeRa.Masters.Client
                                 }
                                 else
                                 {
-                                    this.Data.CEIGHTHHOLDERISDCODE = CountryListData.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CEIGHTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                    this.Data.CEIGHTHHOLDERISDCODE = CountryListData.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                     txtVIIIPhone.IsEnabled = false;
                                     txtVIIIFax.IsEnabled = false;
                                 }
                                 // A pin is required only for India.
-                                if (this.Data.CEIGHTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                                if (Convert.ToString(e.Value).Trim().ToUpper() == "INDIA")
                                 {
                                     MyControlManager.SetIsRequired(txtVIIIPincode, true);
                                 }
@@ -708,9 +707,9 @@ namespace BelmeRa.Masters.Client
                             case "txtIXCountry":
                                 // Same rules as the eighth holder: outside India, phone and fax
                                 // open and city and state are cleared; for India they are locked.
-                                if (!(this.Data.CNINETHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA"))
+                                if (!(Convert.ToString(e.Value).Trim().ToUpper() == "INDIA"))
                                 {
-                                    this.Data.CNINETHHOLDERISDCODE = CountryListData.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CNINETHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                    this.Data.CNINETHHOLDERISDCODE = CountryListData.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                     txtIXPhone.IsEnabled = true;
                                     txtIXFax.IsEnabled = true;
                                     this.Data.CNINETHHOLDERCITY = "";
@@ -718,11 +717,11 @@ namespace BelmeRa.Masters.Client
                                 }
                                 else
                                 {
-                                    this.Data.CNINETHHOLDERISDCODE = CountryListData.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CNINETHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                    this.Data.CNINETHHOLDERISDCODE = CountryListData.Where(p => p.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                     txtIXPhone.IsEnabled = false;
                                     txtIXFax.IsEnabled = false;
                                 }
-                                if (this.Data.CNINETHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                                if (Convert.ToString(e.Value).Trim().ToUpper() == "INDIA")
                                 {
                                     MyControlManager.SetIsRequired(txtIXPincode, true);
                                 }
