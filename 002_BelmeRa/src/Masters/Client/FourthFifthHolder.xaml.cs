@@ -1216,10 +1216,10 @@ namespace BelmeRa.Masters.Client
                     switch (mName)
                     {
                         case Constants.TxtGrid03Pincode:
-                            enteredCountry = Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper();
+                            enteredCountry = (Data.CFOURTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                         case Constants.TxtGrid05Pincode:
-                            enteredCountry = Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper();
+                            enteredCountry = (Data.CFIFTHHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper();
                             break;
                     }
                     // The && operators bind tighter than ||, so this reads as "the country is
@@ -1328,9 +1328,9 @@ namespace BelmeRa.Masters.Client
                                     // city are opened and blanked. For India they are disabled
                                     // because the pincode fills them. The ISD code comes from the
                                     // matched row in both cases.
-                                    if (this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper() != Constants.INDIA)
+                                    if (Convert.ToString(e.Value).Trim().ToUpper() != Constants.INDIA)
                                     {
-                                        this.Data.CFOURTHHOLDERISDCODE = (CountryListData.Where(f => f.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper())).FirstOrDefault().CISDCODE;
+                                        this.Data.CFOURTHHOLDERISDCODE = (CountryListData.Where(f => f.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper())).FirstOrDefault().CISDCODE;
                                         txtIVState.IsEnabled = true;
                                         txtIVCity.IsEnabled = true;
                                         this.Data.CFOURTHHOLDERCITY = "";
@@ -1339,13 +1339,13 @@ namespace BelmeRa.Masters.Client
                                     }
                                     else
                                     {
-                                        this.Data.CFOURTHHOLDERISDCODE = (CountryListData.Where(f => f.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper())).FirstOrDefault().CISDCODE;
+                                        this.Data.CFOURTHHOLDERISDCODE = (CountryListData.Where(f => f.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper())).FirstOrDefault().CISDCODE;
                                         this.txtIVState.IsEnabled = false;
                                         this.txtIVCity.IsEnabled = false;
                                     }
                                     // Pincode is required only for India. This matches the pincode
                                     // search and validation, which look pincodes up only there.
-                                    if (this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper() == Constants.INDIA)
+                                    if (Convert.ToString(e.Value).Trim().ToUpper() == Constants.INDIA)
                                     {
                                         MyControlManager.SetIsRequired(this.txtIVPincode, true);
                                     }
@@ -1356,9 +1356,9 @@ namespace BelmeRa.Masters.Client
                                     break;
 
                                 case Constants.TxtGrid05Country:                                
-                                    if (this.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper() != Constants.INDIA)
+                                    if (Convert.ToString(e.Value).Trim().ToUpper() != Constants.INDIA)
                                     {
-                                        this.Data.CFIFTHHOLDERISDCODE = (CountryListData.Where(f => f.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper())).FirstOrDefault().CISDCODE;
+                                        this.Data.CFIFTHHOLDERISDCODE = (CountryListData.Where(f => f.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper())).FirstOrDefault().CISDCODE;
                                         txtVState.IsEnabled = true;
                                         txtVCity.IsEnabled = true;
                                         this.Data.CFIFTHHOLDERCITY = "";
@@ -1366,11 +1366,11 @@ namespace BelmeRa.Masters.Client
                                     }
                                     else
                                     {
-                                        this.Data.CFIFTHHOLDERISDCODE = (CountryListData.Where(f => f.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper())).FirstOrDefault().CISDCODE;
+                                        this.Data.CFIFTHHOLDERISDCODE = (CountryListData.Where(f => f.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper())).FirstOrDefault().CISDCODE;
                                         this.txtVState.IsEnabled = false;
                                         this.txtVCity.IsEnabled = false;
                                     }
-                                    if (this.Data.CFIFTHHOLDERCOUNTRY.Trim().ToUpper() == Constants.INDIA)
+                                    if (Convert.ToString(e.Value).Trim().ToUpper() == Constants.INDIA)
                                     {
                                         MyControlManager.SetIsRequired(this.txtVPincode, true);
                                     }
