@@ -1162,13 +1162,12 @@ namespace BelmeRa.Masters.Client
                      txtPinValueEntered = e.Value.ToString();
                      if (mCountryPinOption.Name == global::A.cfe94212e3(507438))
                      {
-                         // The holder's country must be non-null here, because it is trimmed
-                         // without a check.
-                         txtCountryCodeEntered =Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper();
+                         // A holder with no country yet counts as outside the pin-check country.
+                         txtCountryCodeEntered =(Data.CSECONDHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper();
                      }
                      else if (mCountryPinOption.Name == global::A.cfe94212e3(507461))
                      {
-                         txtCountryCodeEntered = Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper();
+                         txtCountryCodeEntered = (Data.CTHIRDHOLDERCOUNTRY ?? string.Empty).Trim().ToUpper();
                      }
                      // The pin check applies only to the country in global::A.cfe94212e3(467132). For other
                      // countries, Enter is accepted with no lookup.
@@ -1249,13 +1248,11 @@ namespace BelmeRa.Masters.Client
                                                 e.ErrorContent = null;
                                                 if (mCountryPinOption.Name == global::A.cfe94212e3(507392))
                                                 {
-                                                    // These branches read the stored country, not
-                                                    // e.Value. FirstOrDefault() is dereferenced
-                                                    // directly, so the stored name must be present in
-                                                    // CountryListData.
-                                                    if (Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() != global::A.cfe94212e3(467132))
+                                                    // These branches read the typed country, which
+                                                    // the check above found in CountryListData.
+                                                    if (Convert.ToString(e.Value).Trim().ToUpper() != global::A.cfe94212e3(467132))
                                                     {
-                                                        Data.CSECONDHOLDERISDCODE = CountryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                                        Data.CSECONDHOLDERISDCODE = CountryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                                         txtSState.IsEnabled = true;
                                                         txtSCity.IsEnabled = true;
                                                         Data.CSECONDHOLDERCITY = "-";
@@ -1263,14 +1260,14 @@ namespace BelmeRa.Masters.Client
                                                     }
                                                     else
                                                     {
-                                                        Data.CSECONDHOLDERISDCODE = CountryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                                        Data.CSECONDHOLDERISDCODE = CountryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                                         txtSState.IsEnabled = false;
                                                         txtSCity.IsEnabled = false;
                                                     }
                                                     // Pincode is required only for the country in
                                                     // global::A.cfe94212e3(467132), the only country whose pin lookup
                                                     // fills state and city.
-                                                    if (Data.CSECONDHOLDERCOUNTRY.Trim().ToUpper() == global::A.cfe94212e3(467132))
+                                                    if (Convert.ToString(e.Value).Trim().ToUpper() == global::A.cfe94212e3(467132))
                                                     {
                                                         MyControlManager.SetIsRequired(txtSPincode, true);
                                                     }
@@ -1281,9 +1278,9 @@ namespace BelmeRa.Masters.Client
                                                 }
                                                 else if (mCountryPinOption.Name == global::A.cfe94212e3(507415))
                                                 {
-                                                    if (Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() != global::A.cfe94212e3(467132))
+                                                    if (Convert.ToString(e.Value).Trim().ToUpper() != global::A.cfe94212e3(467132))
                                                     {
-                                                        Data.CTHIRDHOLDERISDCODE = CountryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                                        Data.CTHIRDHOLDERISDCODE = CountryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                                         txtTState.IsEnabled = true;
                                                         txtTCity.IsEnabled = true;
                                                         Data.CTHIRDHOLDERCITY = "-";
@@ -1291,11 +1288,11 @@ namespace BelmeRa.Masters.Client
                                                     }
                                                     else
                                                     {
-                                                        Data.CTHIRDHOLDERISDCODE = CountryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                                        Data.CTHIRDHOLDERISDCODE = CountryListData.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                                         txtTState.IsEnabled = false;
                                                         txtTCity.IsEnabled = false;
                                                     }
-                                                    if (Data.CTHIRDHOLDERCOUNTRY.Trim().ToUpper() == global::A.cfe94212e3(467132))
+                                                    if (Convert.ToString(e.Value).Trim().ToUpper() == global::A.cfe94212e3(467132))
                                                     {
                                                         MyControlManager.SetIsRequired(txtTPincode, true);
                                                     }
