@@ -1243,9 +1243,9 @@ namespace BelmeRa.Masters.Client
                                     // Outside India the ISD code and state become editable, and
                                     // city and state are set to "-". For India both editors are
                                     // locked and the ISD code comes from the list.
-                                    if (this.Data.CSIXTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
+                                    if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                                     {
-                                        this.Data.CSIXTHHOLDERISDCODE = CountryListData.Where(d => d.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CSIXTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                        this.Data.CSIXTHHOLDERISDCODE = CountryListData.Where(d => d.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                         txtVIISDCode.IsEnabled = true;
                                         txtVIThirdState.IsEnabled = true;
                                         this.Data.CSIXTHHOLDERCITY = "-";
@@ -1253,12 +1253,12 @@ namespace BelmeRa.Masters.Client
                                     }
                                     else
                                     {
-                                        this.Data.CSIXTHHOLDERISDCODE = CountryListData.Where(d => d.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CSIXTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                        this.Data.CSIXTHHOLDERISDCODE = CountryListData.Where(d => d.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                         txtVIISDCode.IsEnabled = false;
                                         txtVIThirdState.IsEnabled = false;
                                     }
                                     // A PIN is required only when the country is India.
-                                    if (this.Data.CSIXTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                                    if (Convert.ToString(e.Value).Trim().ToUpper() == "INDIA")
                                     {
                                         AppControls.MyControlManager.SetIsRequired(txtVIIIPincode, true);
                                     }
@@ -1268,9 +1268,9 @@ namespace BelmeRa.Masters.Client
                                     }
                                     break;
                                 case "txtVIIIThirdCountry":
-                                    if (this.Data.CSEVENTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
+                                    if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                                     {
-                                        this.Data.CSEVENTHHOLDERISDCODE = CountryListData.Where(d => d.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CSEVENTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                        this.Data.CSEVENTHHOLDERISDCODE = CountryListData.Where(d => d.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                         txtVIIISDCode.IsEnabled = true;
                                         txtVIIThirdState.IsEnabled = true;
                                         this.Data.CSEVENTHHOLDERCITY = "-";
@@ -1278,11 +1278,11 @@ namespace BelmeRa.Masters.Client
                                     }
                                     else
                                     {
-                                        this.Data.CSEVENTHHOLDERISDCODE = CountryListData.Where(d => d.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CSEVENTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                                        this.Data.CSEVENTHHOLDERISDCODE = CountryListData.Where(d => d.CCOUNTRYNAME.Trim().ToUpper() == Convert.ToString(e.Value).Trim().ToUpper()).FirstOrDefault().CISDCODE;
                                         txtVIIISDCode.IsEnabled = false;
                                         txtVIIThirdState.IsEnabled = false;
                                     }
-                                    if (this.Data.CSEVENTHHOLDERCOUNTRY.Trim().ToUpper() == "INDIA")
+                                    if (Convert.ToString(e.Value).Trim().ToUpper() == "INDIA")
                                     {
                                         AppControls.MyControlManager.SetIsRequired(txtVIIIIPincode, true);
                                     }
