@@ -1294,7 +1294,7 @@ namespace BelmeRa.Masters.Client
         #region UID Validation
         private void txtVIIIUID_Validate(object sender, ValidationEventArgs e)
         {
-            if (this.Data == null || this.Data.CEIGHTHHOLDERUID == null || CurrParent.Data == null || CurrParent.Data.CCLIENTBOID == null)
+            if (this.Data == null || CurrParent.Data == null || CurrParent.Data.CCLIENTBOID == null)
             {
                 return;
             }
@@ -1304,7 +1304,7 @@ namespace BelmeRa.Masters.Client
             {
                 return;
             }
-            if (this.Data.CEIGHTHHOLDERUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                 {
@@ -1323,7 +1323,7 @@ namespace BelmeRa.Masters.Client
         }
         private void txtIXUID_Validate(object sender, ValidationEventArgs e)
         {
-            if (this.Data == null || this.Data.CNINETHHOLDERUID == null || CurrParent.Data == null || CurrParent.Data.CCLIENTBOID == null)
+            if (this.Data == null || CurrParent.Data == null || CurrParent.Data.CCLIENTBOID == null)
             {
                 return;
             }
@@ -1333,7 +1333,7 @@ namespace BelmeRa.Masters.Client
             {
                 return;
             }
-            if (this.Data.CNINETHHOLDERUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.Verify)
                 {
@@ -1411,10 +1411,12 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             }
-            // A well-formed PAN with no pending verification returns here. It never reaches the
-            // duplicate checks or CheckPanType.
-            if (!mVerificationRequired && regex.IsMatch(mPan))
+            // A malformed PAN with no pending verification is rejected here. A well-formed one
+            // goes on to the duplicate checks and CheckPanType.
+            if (!mVerificationRequired && !regex.IsMatch(mPan))
             {
+                e.IsValid = false;
+                e.ErrorContent = "Invalid PAN";
                 return;
             }
             if (CurrParent.mdlCLFGLHLJHOINT3.Data != null)
@@ -1505,12 +1507,14 @@ namespace BelmeRa.Masters.Client
                 }
             }
 
-            // As with the ninth holder, a well-formed PAN with no pending verification skips the
-            // duplicate checks.
+            // As with the ninth holder, a malformed PAN with no pending verification is rejected
+            // and a well-formed one goes on to the duplicate checks.
             if (!mVerificationRequired)
             {
-                if (regex.IsMatch(mPan))
+                if (!regex.IsMatch(mPan))
                 {
+                    e.IsValid = false;
+                    e.ErrorContent = "Invalid PAN";
                     return;
                 }
                 if (this.Data.CNINETHHOLDERITPANNUMBER == mPan && !mIsCheckITPANVerification)
