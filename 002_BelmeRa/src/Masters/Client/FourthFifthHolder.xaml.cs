@@ -559,10 +559,12 @@ namespace BelmeRa.Masters.Client
                  }
              }
 
-            // A verified PAN that matches Constants.PanCardPattern returns here, before the repeat
-            // checks.
-            if (!panNotVerified && rg.IsMatch(enteredText))
+            // A verified PAN that does not match Constants.PanCardPattern is rejected here. One
+            // that matches goes on to the repeat checks.
+            if (!panNotVerified && !rg.IsMatch(enteredText))
             {
+                e.IsValid = false;
+                e.ErrorContent = "Invalid PAN";
                 return;
             }
 
@@ -670,12 +672,14 @@ namespace BelmeRa.Masters.Client
                     }
                 }
             }
-            // The repeat checks run only after the verification check passed. A value matching the
-            // pattern returns before reaching them.
+            // The repeat checks run only after the verification check passed. A value not
+            // matching the pattern is rejected before reaching them.
             if (!panNotVerified)
             {
-                if (rg.IsMatch(enteredText))
+                if (!rg.IsMatch(enteredText))
                 {
+                    e.IsValid = false;
+                    e.ErrorContent = "Invalid PAN";
                     return;
                 }
                 if (Data.CFIFTHHOLDERITPANNUMBER == enteredText && (!isvalidpincode))
@@ -1023,13 +1027,13 @@ namespace BelmeRa.Masters.Client
         /// <summary>
         /// When the parent's BOID is exactly 16 characters, the UID is not checked. Otherwise, in
         /// Add or Edit, a non-empty UID must be exactly 12 characters; an 11-character UID fails.
-        /// Nothing is checked while the stored UID or BOID is null.
+        /// Nothing is checked while the BOID is null.
         /// </summary>
         private void txtIVUID_Validate(object sender, ValidationEventArgs e)
         {
             if (this.Data != null)
             {
-                if (this.Data.CFOURTHHOLDERUID != null)
+                if (e.Value != null)
                 {
                     if (CurrParent.Data != null)
                     {
@@ -1043,7 +1047,7 @@ namespace BelmeRa.Masters.Client
                             }
                             else
                             {
-                                if (this.Data.CFOURTHHOLDERUID != null)
+                                if (e.Value != null)
                                 {
                                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                                     {
@@ -1072,7 +1076,7 @@ namespace BelmeRa.Masters.Client
         {            
             if (this.Data != null)
             {
-                if (this.Data.CFIFTHHOLDERUID != null)
+                if (e.Value != null)
                 {
                     if (CurrParent.Data != null)
                     {
@@ -1086,7 +1090,7 @@ namespace BelmeRa.Masters.Client
                             }
                             else
                             {
-                                if (this.Data.CFIFTHHOLDERUID != null)
+                                if (e.Value != null)
                                 {
                                     if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                                     {
