@@ -572,10 +572,12 @@ namespace BelmeRa.Masters.Client
                  }
              }
             
-             // A verified value that matches the pattern returns here, skipping the duplicate
-             // checks and CheckPanType. Every other value goes on to them.
-             if (!mNotVerified && r.IsMatch(txtValue))
+             // A verified value that does not match the pattern is rejected here. One that
+             // matches goes on to the duplicate checks and CheckPanType.
+             if (!mNotVerified && !r.IsMatch(txtValue))
              {
+                 e.IsValid = false;
+                 e.ErrorContent = "Invalid PAN";
                  return;
              }
              // mFromValidatePANVerified is a field shared with txtSPan_Validate, and this method
@@ -680,12 +682,14 @@ namespace BelmeRa.Masters.Client
                      }
                  }
              }
-             // Duplicate checks run only for a verified value that fails the pattern. A verified
-             // value that matches returns before both them and CheckPanType.
+             // Duplicate checks run only for a verified value that matches the pattern. A verified
+             // value that fails it is rejected before both them and CheckPanType.
              if (!mNotVerified)
              {
-                 if (r.IsMatch(txtValue))
+                 if (!r.IsMatch(txtValue))
                  {
+                     e.IsValid = false;
+                     e.ErrorContent = "Invalid PAN";
                      return;
                  }
                  if (Data.CTHITPANNUMBER == txtValue && !mFromValidatePANVerified)
@@ -1003,9 +1007,7 @@ namespace BelmeRa.Masters.Client
          /// </summary>
          private void txtSUID_Validate(object sender, ValidationEventArgs e)
          {
-             // The gate reads the stored CSHUID, not e.Value, so nothing is checked while that
-             // field is null.
-             if (Data == null || Data.CSHUID == null)
+             if (Data == null)
                  return;
 
              if (CurrParent.Data != null)
@@ -1014,7 +1016,7 @@ namespace BelmeRa.Masters.Client
                  {
                      if (CurrParent.Data.CCLIENTBOID.Length != 16)
                      {
-                         if (Data.CSHUID != null)
+                         if (e.Value != null)
                          {
                              if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                              {
@@ -1034,8 +1036,8 @@ namespace BelmeRa.Masters.Client
          }
          private void txtTUID_Validate(object sender, ValidationEventArgs e)
          {
-             // Same rule as txtSUID_Validate, gated on the stored CTHUID.
-             if (Data == null || Data.CTHUID == null)
+             // Same rule as txtSUID_Validate.
+             if (Data == null)
                  return;
 
              if (CurrParent.Data != null)
@@ -1044,7 +1046,7 @@ namespace BelmeRa.Masters.Client
                  {
                      if (CurrParent.Data.CCLIENTBOID.Length != 16)
                      {
-                         if (Data.CTHUID != null)
+                         if (e.Value != null)
                          {
                              if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                              {
