@@ -977,17 +977,13 @@ namespace BelmeRa.Masters.Client
 
         }
         /// <summary>
-        /// Skipped when Data, the UID, the parent Data or the BOID is null, and when the BOID is 16
+        /// Skipped when Data, the parent Data or the BOID is null, and when the BOID is 16
         /// characters long. Otherwise, in New or Edit, a non-blank value must be exactly 12
         /// characters: "123456789012" passes and "1234 5678 9012" (14 characters) fails.
         /// </summary>
         void txtVIUID_Validate(object sender, ValidationEventArgs e)
         {
             if (this.Data == null)
-            {
-                return;
-            }
-            if (this.Data.CSIXTHHOLDERUID == null)
             {
                 return;
             }
@@ -1004,7 +1000,7 @@ namespace BelmeRa.Masters.Client
                 return;
             }
 
-            if (this.Data.CSIXTHHOLDERUID != null)
+            if (e.Value != null)
             {
 
                 if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
@@ -1028,10 +1024,6 @@ namespace BelmeRa.Masters.Client
             {
                 return;
             }
-            if (this.Data.CSEVENTHHOLDERUID == null)
-            {
-                return;
-            }
             if (CurrParent.Data == null)
             {
                 return;
@@ -1045,7 +1037,7 @@ namespace BelmeRa.Masters.Client
                 return;
             }
 
-            if (this.Data.CSEVENTHHOLDERUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == AppControls.FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == AppControls.FormStates.UpdatingPrevious)
                 {
