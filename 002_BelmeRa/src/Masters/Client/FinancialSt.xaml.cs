@@ -238,8 +238,10 @@ namespace BelmeRa.Masters.Client
             // Using the same BO id as both limits restricts the report to this one client.
             lreport.FinancialSC.CFROMCLIENTID = this._BOID;
             lreport.FinancialSC.CTOCLIENTID = this._BOID;
-            lreport.FinancialSC.DFROMDATE = Convert.ToDateTime(this._STARTDATE);
-            lreport.FinancialSC.DTODATE = Convert.ToDateTime(this._ENDDATE);
+            // FillData's caller formats both dates as dd/MM/yyyy, so they are read back with that
+            // format rather than the culture's own date order.
+            lreport.FinancialSC.DFROMDATE = DateTime.ParseExact(this._STARTDATE, "dd/MM/yyyy", System.Globalization.CultureInfo.CurrentCulture);
+            lreport.FinancialSC.DTODATE = DateTime.ParseExact(this._ENDDATE, "dd/MM/yyyy", System.Globalization.CultureInfo.CurrentCulture);
             lreport.FinancialSC.CFINANCIALYEAR = this._CFINANCIALYEAR;
             lreport.FinancialSC.ExcludeDigital = false;
             lreport.FinancialSC.IncludeDigital = false;
