@@ -1131,11 +1131,11 @@ namespace BelmeRa.Masters.Client
                         }
                         else
                         {
-                            // With no pin code list cached, the current pin code is sent to the
+                            // With no pin code list cached, the typed pin code is sent to the
                             // server and accepted for now. Helpers_GetPinCodelistCompleted then
                             // fills state and city or clears the pin code.
                             _HelpersSrvClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
-                            _HelpersSrvClient.GetPinCodelistAsync(this.Data.CCLIENTPINCODE, true);
+                            _HelpersSrvClient.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
