@@ -293,7 +293,7 @@ namespace BelmeRa.Masters.Client
 
                         // Outside India, state and city are cleared and opened for manual entry.
                         // For India they are locked, because the pin code lookup fills them.
-                        if (this.Data.CPMSCOUNTRY.Trim().ToUpper() != "INDIA")
+                        if (Convert.ToString(e.Value).Trim().ToUpper() != "INDIA")
                         {
                             // The ISD code is filled only for new records, so editing a record
                             // keeps its stored code.
@@ -313,7 +313,7 @@ namespace BelmeRa.Masters.Client
                         }
 
                         // A pin code becomes required only for India.
-                        if (this.Data.CPMSCOUNTRY.Trim().ToUpper() == "INDIA")
+                        if (Convert.ToString(e.Value).Trim().ToUpper() == "INDIA")
                         {
                             MyControlManager.SetIsRequired(cTxtCorrPin, true);
                         }
@@ -323,7 +323,7 @@ namespace BelmeRa.Masters.Client
                     {
                         // Call Service and Get List From It and fill it with CountryListData
                         Helpers.GetCountryListCompleted += Helpers_GetCountryListCompleted;
-                        Helpers.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, this.Data.CPMSCOUNTRY, true);
+                        Helpers.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
 
                         e.IsValid = true;
                         e.ErrorContent = null;
@@ -344,7 +344,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (e.UpdateSource == UpdateEditorSource.ValueChanging)
                 {
-                    if (this.Data.CPMSCOUNTRY.Trim().ToUpper() == "INDIA")
+                    if ((this.Data.CPMSCOUNTRY ?? string.Empty).Trim().ToUpper() == "INDIA")
                     {
                         if (_pinListData != null)
                         {
@@ -395,7 +395,7 @@ namespace BelmeRa.Masters.Client
                             // With no list cached, the pin is looked up remotely and accepted for
                             // now. The completed handler fills it in or clears it.
                             Helpers.GetPinCodelistCompleted += Helpers_GetPinCodelistCompleted;
-                            Helpers.GetPinCodelistAsync(this.Data.CPMSPINCODE, true);
+                            Helpers.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
                             return;
