@@ -247,14 +247,15 @@ namespace BelmeRa.Masters.Client
             {
                 if (e.RowState == RowState.I)
                 {
-                    // A new fee period begins the day after the last visible row's To date and
-                    // stays open until 9999-12-31. If the last row already ends on 9999-12-31, the
+                    // A new fee period begins the day after the To date of the period with the latest
+                    // To date in the underlying collection, whatever the grid's sort or filter, and
+                    // stays open until 9999-12-31. If that period already ends on 9999-12-31, the
                     // new row is cancelled, so only one open-ended period can exist. For example,
                     // a last period ending on the 31st makes the new one start on the 1st of the
                     // next month.
-                    if (DgvFeesDetails.VisibleRowCount - 1 >= 0)
+                    if ((FeesMainCode == null ? -1 : FeesMainCode.Count - 1) >= 0)
                     {
-                        FeesMainCodeSC row = DgvFeesDetails.GetRow(DgvFeesDetails.VisibleRowCount - 1) as FeesMainCodeSC;
+                        FeesMainCodeSC row = GetLatestPeriod(e.NewItem);
                         if (row != null)
                         {
                             if (row.DTODATE == Convert.ToDateTime("9999-12-31"))
@@ -263,6 +264,7 @@ namespace BelmeRa.Masters.Client
                                 return;
                             }
                         }
+                        if (row == null) return;
                         FeesMainCodeSC focusedRow = (FeesMainCodeSC)e.NewItem;
                         focusedRow.DFROMDATE = row.DTODATE.AddDays(1);
                         focusedRow.DTODATE = Convert.ToDateTime("9999-12-31");
@@ -270,6 +272,18 @@ namespace BelmeRa.Masters.Client
                 }
             }
         }
+        private FeesMainCodeSC GetLatestPeriod(object newItem)
+        {
+            FeesMainCodeSC latest = null;
+            if (FeesMainCode == null) return null;
+            foreach (FeesMainCodeSC item in FeesMainCode)
+            {
+                if (item != null && !ReferenceEquals(item, newItem) && (latest == null || item.DTODATE > latest.DTODATE))
+                    latest = item;
+            }
+            return latest;
+        }
+
         private void DgvFeesView_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             if (e.Column.FieldName == "CFROMFEESDATE")
