@@ -378,7 +378,7 @@ namespace BelmeRa.Masters.Client
                             // state is never saved.
                             if (string.IsNullOrWhiteSpace(lst.FirstOrDefault().CSTATECODEINBO))
                             {
-                                e.ErrorContent = "Please Map State Code for this State in System Config - State Code Map\r\n" + lst.FirstOrDefault().CSTATENAMEINBO.Trim() + " is Not Mapped";
+                                e.ErrorContent = "Please Map State Code for this State in System Config - State Code Map\r\n" + lst.FirstOrDefault().CSTATENAMEINBO?.Trim() + " is Not Mapped";
                                 e.IsValid = false;
                                 return;
                             }
@@ -593,7 +593,7 @@ namespace BelmeRa.Masters.Client
                     // filling state and city.
                     if (string.IsNullOrWhiteSpace(PinData.FirstOrDefault().CSTATECODEINBO))
                     {
-                        _currParent.ShowInformation("Please Map State Code for this State in System Config - State Code Map\r\n" + PinData.FirstOrDefault().CSTATENAMEINBO.Trim() + " is Not Mapped");
+                        _currParent.ShowInformation("Please Map State Code for this State in System Config - State Code Map\r\n" + PinData.FirstOrDefault().CSTATENAMEINBO?.Trim() + " is Not Mapped");
                         this.Data.CPMSPINCODE = Helper.Constants.Empty;
                         return;
                     }
