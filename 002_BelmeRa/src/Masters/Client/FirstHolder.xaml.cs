@@ -1119,7 +1119,7 @@ namespace BelmeRa.Masters.Client
                             // state name shown in the error.
                             if (string.IsNullOrWhiteSpace(pin.FirstOrDefault().CSTATECODEINBO))
                             {
-                                e.ErrorContent = "State : " + pin.FirstOrDefault().CSTATENAMEINBO.Trim() + " is not mapped with CDSL DP state code";
+                                e.ErrorContent = "State : " + pin.FirstOrDefault().CSTATENAMEINBO?.Trim() + " is not mapped with CDSL DP state code";
                                 e.IsValid = false;
                                 return;
                             }
@@ -1653,7 +1653,7 @@ namespace BelmeRa.Masters.Client
                     // the pin code instead of filling the address.
                     if (string.IsNullOrWhiteSpace(vPinList.FirstOrDefault().CSTATECODEINBO))
                     {
-                        CurrParent.ShowInformation("State : " + vPinList.FirstOrDefault().CSTATENAMEINBO.Trim() + " is not mapped with CDSL DP state code");
+                        CurrParent.ShowInformation("State : " + vPinList.FirstOrDefault().CSTATENAMEINBO?.Trim() + " is not mapped with CDSL DP state code");
                         this.Data.CCLIENTPINCODE = "";
                         return;
                     }
