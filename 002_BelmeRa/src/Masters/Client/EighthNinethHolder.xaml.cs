@@ -613,7 +613,7 @@ namespace BelmeRa.Masters.Client
                             else
                             if (string.IsNullOrWhiteSpace(_pinCodelist.FirstOrDefault().CSTATECODEINBO))
                             {
-                                e.ErrorContent = "The State [" + _pinCodelist.FirstOrDefault().CSTATENAMEINBO.Trim() + "] Corresponding to the pin-code, is not present in ApplicationData";
+                                e.ErrorContent = "The State [" + _pinCodelist.FirstOrDefault().CSTATENAMEINBO?.Trim() + "] Corresponding to the pin-code, is not present in ApplicationData";
                                 e.IsValid = false;
                             }
                             else
@@ -815,7 +815,7 @@ namespace BelmeRa.Masters.Client
                                 if (mCountryNametemp.Trim().ToUpper() == "INDIA")
                                 {
                                     mCountryType = "Invalid";
-                                    mStateName = _pinCodelist.FirstOrDefault().CSTATENAMEINBO.Trim();
+                                    mStateName = _pinCodelist.FirstOrDefault().CSTATENAMEINBO?.Trim();
                                 }
                             }
                         }
