@@ -743,7 +743,7 @@ namespace BelmeRa.Masters.Client
                                 // state name is null goto branch master..
                                 if (string.IsNullOrWhiteSpace(data.FirstOrDefault().CSTATECODEINBO))
                                 {
-                                    e.ErrorContent = "Pin Code Belongs To  State -  " + data.FirstOrDefault().CSTATENAMEINBO.Trim() + ", Please Contact Fabrikam";
+                                    e.ErrorContent = "Pin Code Belongs To  State -  " + data.FirstOrDefault().CSTATENAMEINBO?.Trim() + ", Please Contact Fabrikam";
                                     e.IsValid = false;
                                     return;
                                 }
@@ -895,7 +895,7 @@ namespace BelmeRa.Masters.Client
                             if (countryName.Trim().ToUpper() == "INDIA")
                             {
                                 _pinCode = "Please Select Pincode from help";
-                                stateName = found.FirstOrDefault().CSTATENAMEINBO.Trim();
+                                stateName = found.FirstOrDefault().CSTATENAMEINBO?.Trim();
                             }
                         }
                     }
