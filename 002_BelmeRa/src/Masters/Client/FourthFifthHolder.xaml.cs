@@ -1256,7 +1256,7 @@ namespace BelmeRa.Masters.Client
                             }
                             else if (string.IsNullOrWhiteSpace(pinlist.FirstOrDefault().CSTATECODEINBO))
                             {
-                                e.ErrorContent = "Pincode " + pinlist.FirstOrDefault().CSTATENAMEINBO.Trim() + " not mapped to InBO Identifier >> validation will fail.";
+                                e.ErrorContent = "Pincode " + pinlist.FirstOrDefault().CSTATENAMEINBO?.Trim() + " not mapped to InBO Identifier >> validation will fail.";
                                 e.IsValid = false;
 
                             }
@@ -1477,7 +1477,7 @@ namespace BelmeRa.Masters.Client
                                 if (filledCountry.Trim().ToUpper()==Constants.INDIA)
                                 {
                                     searchMode = "StateCodErr";
-                                    typedstate = pinlist.FirstOrDefault().CSTATENAMEINBO.Trim();
+                                    typedstate = pinlist.FirstOrDefault().CSTATENAMEINBO?.Trim();
                                 }
                             }
                         }
