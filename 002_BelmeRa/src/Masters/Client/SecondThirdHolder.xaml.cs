@@ -1199,7 +1199,7 @@ namespace BelmeRa.Masters.Client
                              }
                              else if (string.IsNullOrWhiteSpace(getResult.FirstOrDefault().CSTATECODEINBO))
                              {
-                                 e.ErrorContent = global::A.cfe94212e3(467328) + getResult.FirstOrDefault().CSTATENAMEINBO.Trim() + global::A.cfe94212e3(467405); 
+                                 e.ErrorContent = global::A.cfe94212e3(467328) + getResult.FirstOrDefault().CSTATENAMEINBO?.Trim() + global::A.cfe94212e3(467405); 
                                  e.IsValid = false;
                              }
                              else
@@ -1388,7 +1388,7 @@ namespace BelmeRa.Masters.Client
                                  mFailure = global::A.cfe94212e3(467231);
                                  // StateCode carries the state name only in this case. Otherwise
                                  // the message below is built without it.
-                                 StateCode = objpin.FirstOrDefault().CSTATENAMEINBO.Trim();
+                                 StateCode = objpin.FirstOrDefault().CSTATENAMEINBO?.Trim();
                              }
 
                          }
