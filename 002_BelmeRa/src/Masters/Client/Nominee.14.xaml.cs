@@ -153,7 +153,7 @@ namespace BelmeRa.Masters.Client
                             }
                             else if (String.IsNullOrWhiteSpace(List.FirstOrDefault().CSTATECODEINBO))
                             {
-                                e.ErrorContent = "Invalid state code : " + List.FirstOrDefault().CSTATENAMEINBO.Trim() + ". Please contact to support.";
+                                e.ErrorContent = "Invalid state code : " + List.FirstOrDefault().CSTATENAMEINBO?.Trim() + ". Please contact to support.";
                                 e.IsValid = false;
                             }
                             else
