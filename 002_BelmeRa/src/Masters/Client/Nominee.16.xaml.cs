@@ -149,7 +149,7 @@ namespace BelmeRa.Masters.Client
                                     // statecode is only ever set here, so the state name appears
                                     // in the rejection message only for the "YES1" case. In every
                                     // other case the message shows an empty state.
-                                    statecode = pindetail.FirstOrDefault().CSTATENAMEINBO.Trim();
+                                    statecode = pindetail.FirstOrDefault().CSTATENAMEINBO?.Trim();
                                 }
                             }
                         }
