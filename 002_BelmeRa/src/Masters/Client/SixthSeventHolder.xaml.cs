@@ -1172,7 +1172,7 @@ namespace BelmeRa.Masters.Client
                             {
                                 e.ErrorContent = string.Concat(
                                                                 CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.SixthSeventhHolderSCValidation.PINCODE_FOR),
-                                                                ldata.FirstOrDefault().CSTATENAMEINBO.Trim(),
+                                                                ldata.FirstOrDefault().CSTATENAMEINBO?.Trim(),
                                                                 CSQLHELP.Helpers.GetDisplayValue(BelmeRa.Model.SixthSeventhHolderSCValidation.STATE_NOT_FOUND_PLZ_ENTER_MANUALLY)
                                                                 );
                                 e.IsValid = false;
@@ -1364,7 +1364,7 @@ namespace BelmeRa.Masters.Client
                                 if (lCountryName.Trim().ToUpper() == "INDIA")
                                 {
                                     lStatus = "Error";
-                                    lStateName = ls1.FirstOrDefault().CSTATENAMEINBO.Trim();
+                                    lStateName = ls1.FirstOrDefault().CSTATENAMEINBO?.Trim();
                                 }
                             }
                         }
