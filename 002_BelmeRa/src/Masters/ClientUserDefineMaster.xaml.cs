@@ -79,6 +79,8 @@ namespace BelmeRa.Masters
         private bool ProcessSave()
         {
             string LabelText = string.Empty;
+            if (CurrLabelIdentifierMastDetails == null)
+                return false;
             // This stays set until the save completes. On the upload path, that is after the
             // upload finishes and the follow-up save returns.
             IsLoading = true;
