@@ -258,14 +258,14 @@ namespace BelmeRa.Masters
         {
             if (e.Value != null)
             {
-                mDISVerifyUnverifySC = e.Row as DISVerifyUnverifySC;
-                if (mDISVerifyUnverifySC == null)
+                DISVerifyUnverifySC oRowSC = e.Row as DISVerifyUnverifySC;
+                if (oRowSC == null)
                 {
                     return;
                 }
                 // The entering operator may not verify their own slip. The comparison ignores
                 // case, and cancelling the editor keeps the checkbox from changing.
-                if (mDISVerifyUnverifySC.COPERATOR.ToUpper() == User.Current.LoginName.ToUpper())
+                if (oRowSC.COPERATOR.ToUpper() == User.Current.LoginName.ToUpper())
                 {
                     ShowInformation("This data is not verified to the same as Entry");
                     e.Cancel = true;
@@ -281,9 +281,9 @@ namespace BelmeRa.Masters
             for (int nRowHandle = 0; nRowHandle < DgcViewDISRecords.VisibleRowCount; nRowHandle++)
             {
                 DISVerifyUnverifySC oLockinHoldingSC = DgcViewDISRecords.GetRow(nRowHandle) as DISVerifyUnverifySC;
-                if (mDISVerifyUnverifySC == null)
+                if (oLockinHoldingSC == null)
                 {
-                    return;
+                    continue;
                 }
                 // On select-all, rows entered by the current user are forced to unchecked and
                 // NotActivated whatever the header says. This keeps the same-operator rule that
