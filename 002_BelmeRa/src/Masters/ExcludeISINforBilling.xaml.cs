@@ -509,6 +509,9 @@ namespace BelmeRa.Masters
 
             //Enable account Grid
             this.dgvExcludeISIN.IsEnabled = true;
+            // Edit locks the ISIN code and firm; a new record needs both again.
+            this.txtISIN.IsEnabled = true;
+            this.ucCompanySearch.IsEnabled = true;
 
             //Default Object Creation, assign to Layout
             this._ExcludeISINforBillingSC = new ExcludeISINforBillingSC();
