@@ -451,7 +451,7 @@ namespace BelmeRa.Masters
                                             c.NFIRMNUMBER == CmdDpId.SelectedFirmNumber)
                                     ?.ToList();
 
-                if (List != null && List.Count() > 1)
+                if (List != null && List.Count() > 0)
                 {
                     ShowInformation(ConfigurationManager.Current.AMC_AMCChargesMaster_Exists);
                     return false;
