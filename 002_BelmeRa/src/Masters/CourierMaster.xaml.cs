@@ -313,6 +313,8 @@ namespace BelmeRa.Masters
                 {
                     // The saved record is appended and made current, which raises
                     // CurrentItemChanged and rebinds the form.
+                    if (this.CourierMasterList == null)
+                        this.CourierMasterList = new ObservableCollection<CourierMasterSC>();
                     this.CourierMasterList.Add(this.CourierMasterSC);
                     this.dgvCourierDetails.CurrentItem = this.CourierMasterSC;
                 }
