@@ -360,6 +360,8 @@ namespace BelmeRa.Masters
                 // current row. A delete removes it from both.
                 if (currentState == AddRecordXml)
                 {
+                    if (this.BranchMasterList == null)
+                        this.BranchMasterList = new ObservableCollection<BranchMasterSC>();
                     this.BranchMasterList.Add(this.BranchMasterSC);
 
                     Data.Branches.Add(this.BranchMasterSC);
