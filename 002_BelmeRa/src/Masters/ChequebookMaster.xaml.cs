@@ -176,6 +176,8 @@ namespace BelmeRa.Masters
                 if (FormAction == DBMode.Add)
                 {
                     //Add this item to the current list
+                    if (_ChequebookMasterList == null)
+                        _ChequebookMasterList = new ObservableCollection<ChequebookMasterSC>();
                     _ChequebookMasterList.Add(_ChequebookMasterSC);
                 }
                 //If this is save after delete operation
