@@ -226,6 +226,8 @@ namespace BelmeRa.Masters
                 else if(state == FormState.Add)
                 {
                     // A new row joins the grid only after the service confirms the save.
+                    if (this.AcSubGroup == null)
+                        this.AcSubGroup = new ObservableCollection<SubGroupSC>();
                     this.AcSubGroup.Add(this.SubGroupSC);
                 }
                 // On success the form goes back to read-only. On error it stays editable so the
