@@ -207,6 +207,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this.SubGroupSC.EndEdit();
 
                 if (state == FormState.DELETE)
                 {
