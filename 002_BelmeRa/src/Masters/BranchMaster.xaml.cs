@@ -356,6 +356,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 base.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this.BranchMasterSC.EndEdit();
                 // A new record goes into both the grid list and Data.Branches and becomes the
                 // current row. A delete removes it from both.
                 if (currentState == AddRecordXml)
