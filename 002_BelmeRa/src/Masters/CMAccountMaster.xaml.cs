@@ -144,6 +144,8 @@ namespace BelmeRa.Masters
                 // SaveCMIDDetailsAsync, so it tells which operation this save answered.
                 string OperationMode = (string)e.UserState;
                 ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                CMAccountMasterData.EndEdit();
                 if (OperationMode == ViewOperationModes.New)
                 {                   
                     // The record created in OnAdd becomes a grid row only once the service has
