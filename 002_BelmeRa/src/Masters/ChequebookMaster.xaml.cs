@@ -171,6 +171,8 @@ namespace BelmeRa.Masters
                 //Everything is Fine
                 //Show Save Confirmation as MsgBox
                 ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                _ChequebookMasterSC.EndEdit();
 
                 //If this is save after new operation
                 if (FormAction == DBMode.Add)
