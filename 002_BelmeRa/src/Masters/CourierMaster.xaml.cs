@@ -306,6 +306,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this.CourierMasterSC.EndEdit();
                 // The user state is matched against two entries of LanguageStrings. If the form
                 // state text differs from both, the list is left as it is and only the form is
                 // refreshed.
