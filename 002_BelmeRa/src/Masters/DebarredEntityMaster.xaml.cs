@@ -146,6 +146,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this._DebarredEntityMasterSC.EndEdit();
                 if (state == FormActions.Add)
                 {
                     // A new record joins the grid only after the service confirms the save.
