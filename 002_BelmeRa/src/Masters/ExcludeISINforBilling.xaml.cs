@@ -385,6 +385,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 this.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this._ExcludeISINforBillingSC.EndEdit();
 
                 // A new record is added to the grid as the same instance the form is bound to, so
                 // the row and the form share one object.
