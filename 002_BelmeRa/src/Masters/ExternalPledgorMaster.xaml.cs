@@ -289,6 +289,8 @@ namespace BelmeRa.Masters
             if (e.Error == null)
             {
                 base.ShowSavedSuccessfully(e.Result);
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this._ExternalPledgorMasterSC.EndEdit();
                 if (partUploadState == FormState.Add)
                 {
                     _ExternalPledgorMasterSCList.Add(_ExternalPledgorMasterSC);
