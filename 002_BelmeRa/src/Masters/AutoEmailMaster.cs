@@ -329,6 +329,8 @@ namespace BelmeRa.Masters
             this.objclnt.SaveAutoEmailMasterCompleted -= new EventHandler<BelmeRa.MastersRef.SaveAutoEmailMasterCompletedEventArgs>(this.Master_SaveAutoEmailMasterCompleted);
             if (e.Error == null)
             {
+                // The saved values are kept, so a later edit's cancel does not bring back older ones.
+                this._AutoEmailMasterSC.EndEdit();
                 if (this.crudcontrol.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     if (this.pager.IsEditingItem)
