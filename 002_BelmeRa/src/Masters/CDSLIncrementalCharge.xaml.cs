@@ -465,11 +465,12 @@ namespace BelmeRa.Masters
         {
             if (!e.HasErrors && e.RowState == RowState.I)
             {
-                if (grdCDSLCharges.VisibleRowCount - 1 >= 0)
+                if (CurrIncrementalChargesSC != null && CurrIncrementalChargesSC.Count > 0)
                 {
-                    // The last visible row is the slab just before the one being inserted, so its
-                    // bounds are checked and its To amount is carried forward.
-                    var obj = grdCDSLCharges.GetRow(grdCDSLCharges.VisibleRowCount - 1) as IncrementalChargesSC;
+                    // The new row is appended to the list, so the list's last slab is the one just
+                    // before it, whatever the grid's sort, group or filter. Its bounds are checked
+                    // and its To amount is carried forward.
+                    var obj = CurrIncrementalChargesSC[CurrIncrementalChargesSC.Count - 1];
                     long lFromAmt = obj.FromBillAmt;
                     long lToAmt = obj.ToBillAmt;
                     if (lToAmt < 0)
@@ -500,7 +501,7 @@ namespace BelmeRa.Masters
                         // It gets the next serial number, From = last To + 1, and To = 999999999.
                         // A last row ending at 50000 gives a new row of 50001 to 999999999.
                         IncrementalChargesSC vNoticeChargesSC = (IncrementalChargesSC)e.NewItem;
-                        vNoticeChargesSC.TransactionNo = grdCDSLCharges.VisibleRowCount + 1;
+                        vNoticeChargesSC.TransactionNo = CurrIncrementalChargesSC.Count + 1;
                         vNoticeChargesSC.FromBillAmt = lToAmt + 1;
                         vNoticeChargesSC.ToBillAmt = 999999999;
                     }
