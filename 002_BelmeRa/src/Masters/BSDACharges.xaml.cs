@@ -215,14 +215,15 @@ namespace BelmeRa.Masters
         private void DgvBSDAChargesView_GridRowStateChanged(object sender, GridRowStateChangedArgs e)
         {
             // With no rows in the grid there is no earlier slab, so a new row keeps its defaults.
-            if (this.gdcsBSDACharges.VisibleRowCount > 0)
+            if (this.BSDAChargesList != null && this.BSDAChargesList.Count > 0)
             {
                 if (e.NewItem != null)
                 {
                     BSDAChargesDetailsSC newItem = e.NewItem as BSDAChargesDetailsSC;
-                    BSDAChargesDetailsSC lastItem = this.gdcsBSDACharges.GetRow(this.gdcsBSDACharges.VisibleRowCount - 1) as BSDAChargesDetailsSC;
+                    BSDAChargesDetailsSC lastItem = this.BSDAChargesList[this.BSDAChargesList.Count - 1];
 
-                    // Slabs are chained from the last visible row, not the focused one. If the
+                    // Slabs are chained from the list's last row, where the new row is appended,
+                    // not the focused one nor the last row of a sorted or filtered grid. If the
                     // last row ends at 5000, the new row runs from 5001 to 999999999, which leaves
                     // the top slab open-ended.
                     newItem.NFROMVALUE = lastItem.NTOVALUE + 1;
