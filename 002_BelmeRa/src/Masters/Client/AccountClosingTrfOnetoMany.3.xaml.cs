@@ -392,6 +392,7 @@ namespace BelmeRa.Masters.Client
                         // and "7757" returning different strings. If they matched, every row would
                         // be marked.
                         row.CREVERIFY = NoteIsv == Languages.FunctionResourceMessage.Message("4407") ? Languages.FunctionResourceMessage.Message("4407") : item.NVALUE >= chargeamt ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("10297");
+                        row.CHOLDINGTYPE = item.CHOLDTYPECODE;
                         row.CHOLDINGTYPEDESCRIPTION = item.CHOLDINGTYPEDESCRIPTION;
                         if (NoteIsv == Languages.FunctionResourceMessage.Message("4407") || item.NVALUE >= chargeamt)
                         {
@@ -419,6 +420,7 @@ namespace BelmeRa.Masters.Client
                         row.NQUANTITY = item.NHOLDINGQTY;
                         row.NCLVALUE = item.NVALUE;
                         row.CREVERIFY = NoteIsv == Languages.FunctionResourceMessage.Message("4407") ? Languages.FunctionResourceMessage.Message("4407") : item.NVALUE >= chargeamt ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("10297");
+                        row.CHOLDINGTYPE = item.CHOLDTYPECODE;
                         row.CHOLDINGTYPEDESCRIPTION = item.CHOLDINGTYPEDESCRIPTION;
                         if (NoteIsv == Languages.FunctionResourceMessage.Message("4407") || item.NVALUE >= chargeamt)
                         {
