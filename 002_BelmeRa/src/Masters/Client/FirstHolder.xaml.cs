@@ -1686,14 +1686,14 @@ namespace BelmeRa.Masters.Client
 
         private void TxtUID_Validate(object sender, ValidationEventArgs e)
         {
-            if (CurrParent != null && CurrParent.Data != null && CurrParent.Data.CUID != null && CurrParent.Data.CCLIENTBOID != null)
+            if (CurrParent != null && CurrParent.Data != null && CurrParent.Data.CCLIENTBOID != null)
             {
                 // A 12-character UID is enforced only in New or Edit, only while the BOID is not
                 // 16 characters long, and only when the UID is non-blank. For example, an 11-digit
                 // UID is rejected.
                 if (CurrParent.Data.CCLIENTBOID.Length != 16)
                 {
-                    if (CurrParent.Data.CUID != null)
+                    if (e.Value != null)
                     {
                         if (CurrParent.CurrCRUDControl.CurrFormState == FormStates.AddingNew || CurrParent.CurrCRUDControl.CurrFormState == FormStates.UpdatingPrevious)
                         {
