@@ -162,12 +162,12 @@ namespace BelmeRa.Masters.Client
         {
         }
         /// <summary>
-        /// The length rule applies only when the parent holds both a UID and a BO ID and the form
-        /// is in edit or new state. An empty value always passes.
+        /// The length rule applies only when the parent holds a BO ID and the form is in edit or
+        /// new state. An empty value always passes.
         /// </summary>
         private void TxtUID_Validate(object sender, ValidationEventArgs e)
         {
-            if ((_currParent == null) || (_currParent.Data == null) || (_currParent.Data.CUID == null || _currParent.Data.CCLIENTBOID == null))
+            if ((_currParent == null) || (_currParent.Data == null) || (_currParent.Data.CCLIENTBOID == null))
             {
                 return;
             }
@@ -176,7 +176,7 @@ namespace BelmeRa.Masters.Client
             if (_currParent.Data.CCLIENTBOID.Length == 16)
                 return;
 
-            if (_currParent.Data.CUID != null)
+            if (e.Value != null)
             {
                 if (_currParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || _currParent.itemOperations.CurrFormState == FormStates.AddingNew)
                 {
