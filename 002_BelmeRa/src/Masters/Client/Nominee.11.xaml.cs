@@ -549,16 +549,15 @@ namespace BelmeRa.Masters.Client
         private void TxtNomineeUID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
 
-            // No check runs if the slot is empty, if the bound CNOMINEEUID is still null, or if
-            // the account holder has no CCLIENTBOID yet. A value typed before the model field is
-            // first set is therefore not checked.
-            if (Data1 == null || Data1.CNOMINEEUID == null || CurrParent.Data.CCLIENTBOID == null)
+            // No check runs if the slot is empty or if the account holder has no CCLIENTBOID
+            // yet. A value typed before the model field is first set is checked as well.
+            if (Data1 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // A 16-character CCLIENTBOID skips the length rule entirely, whatever is typed.
             if (CurrParent.Data.CCLIENTBOID.Length == 16)
                 return;
-            if (Data1.CNOMINEEUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -588,12 +587,12 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void TxtNominee2UID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
-            if (Data2 == null || Data2.CNOMINEEUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data2 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             if (CurrParent.Data.CCLIENTBOID.Length == 16)
                 return;
-            if (Data2.CNOMINEEUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -613,13 +612,13 @@ namespace BelmeRa.Masters.Client
 
         private void TxtNominee3UID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
-            if (Data3 == null || Data3.CNOMINEEUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data3 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             if (CurrParent.Data.CCLIENTBOID.Length == 16)
                 return;
 
-            if (Data3.CNOMINEEUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -639,13 +638,13 @@ namespace BelmeRa.Masters.Client
 
         private void TxtNominee4UID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
-            if (Data4 == null || Data4.CNOMINEEUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data4 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             if (CurrParent.Data.CCLIENTBOID.Length == 16)
                 return;
 
-            if (Data4.CNOMINEEUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -664,13 +663,13 @@ namespace BelmeRa.Masters.Client
 
         private void TxtNominee5UID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
-            if (Data5 == null || Data5.CNOMINEEUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data5 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             if (CurrParent.Data.CCLIENTBOID.Length == 16)
                 return;
 
-            if (Data5.CNOMINEEUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -690,13 +689,13 @@ namespace BelmeRa.Masters.Client
 
         private void TxtNominee6UID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
-            if (Data6 == null || Data6.CNOMINEEUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data6 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             if (CurrParent.Data.CCLIENTBOID.Length == 16)
                 return;
 
-            if (Data6.CNOMINEEUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -715,13 +714,13 @@ namespace BelmeRa.Masters.Client
 
         private void TxtNominee7UID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
-            if (Data7 == null || Data7.CNOMINEEUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data7 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             if (CurrParent.Data.CCLIENTBOID.Length == 16)
                 return;
 
-            if (Data7.CNOMINEEUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -740,13 +739,13 @@ namespace BelmeRa.Masters.Client
 
         private void TxtNominee8UID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
-            if (Data8 == null || Data8.CNOMINEEUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data8 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             if (CurrParent.Data.CCLIENTBOID.Length == 16)
                 return;
 
-            if (Data8.CNOMINEEUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -765,13 +764,13 @@ namespace BelmeRa.Masters.Client
 
         private void TxtNominee9UID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
-            if (Data9 == null || Data9.CNOMINEEUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data9 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             if (CurrParent.Data.CCLIENTBOID.Length == 16)
                 return;
 
-            if (Data9.CNOMINEEUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -790,13 +789,13 @@ namespace BelmeRa.Masters.Client
 
         private void TxtNominee10UID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
-            if (Data10 == null || Data10.CNOMINEEUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data10 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             if (CurrParent.Data.CCLIENTBOID.Length == 16)
                 return;
 
-            if (Data10.CNOMINEEUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
