@@ -62,19 +62,18 @@ namespace BelmeRa.Masters.Client {
         }
         /// <summary>
         /// Runs only for individual clients while the form is in New or Edit state. The check is
-        /// skipped whenever Data1, its stored CNMGUARDIANUID or the client BOID is null, whatever
-        /// the user has typed.
+        /// skipped whenever Data1 or the client BOID is null, whatever the user has typed.
         /// </summary>
         private void TxtNomineeGUID1_Validate(object sender, ValidationEventArgs e) {
             // Checking the Data Not Equal to Null
-            if (Data1 == null || Data1.CNMGUARDIANUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data1 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // Checking if not Individual
             if (CurrParent.Data.CCLIENTBOID.Length == 16) // 16 denotes Non-Individual
                 return;
 
-                if (Data1.CNMGUARDIANUID != null)
+                if (e.Value != null)
             {
                 // In any other form state the value is accepted without checking.
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
@@ -103,14 +102,14 @@ namespace BelmeRa.Masters.Client {
         /// </summary>
         private void TxtNomineeG2UID_Validate(object sender, ValidationEventArgs e) {
             // Checking the Data Not Equal to Null
-            if (Data2 == null || Data2.CNMGUARDIANUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data2 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // Checking if not Individual
             if (CurrParent.Data.CCLIENTBOID.Length == 16) // 16 denotes Non-Individual
                 return;
 
-                if (Data2.CNMGUARDIANUID != null)
+                if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -130,14 +129,14 @@ namespace BelmeRa.Masters.Client {
         /// </summary>
         private void TxtNomineeG3UID_Validate(object sender, ValidationEventArgs e) {
             // Checking the Data Not Equal to Null
-            if (Data3 == null || Data3.CNMGUARDIANUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data3 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // Checking if not Individual
             if (CurrParent.Data.CCLIENTBOID.Length == 16) // 16 denotes Non-Individual
                 return;
 
-                if (Data3.CNMGUARDIANUID != null)
+                if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -157,14 +156,14 @@ namespace BelmeRa.Masters.Client {
         /// </summary>
         private void TxtNomineeG4UID_Validate(object sender, ValidationEventArgs e) {
             // Checking the Data Not Equal to Null
-            if (Data4 == null || Data4.CNMGUARDIANUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data4 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // Checking if not Individual
             if (CurrParent.Data.CCLIENTBOID.Length == 16) // 16 denotes Non-Individual
                 return;
 
-                if (Data4.CNMGUARDIANUID != null)
+                if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -184,14 +183,14 @@ namespace BelmeRa.Masters.Client {
         /// </summary>
         private void TxtNomineeG5UID_Validate(object sender, ValidationEventArgs e) {
             // Checking the Data Not Equal to Null
-            if (Data5 == null || Data5.CNMGUARDIANUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data5 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // Checking if not Individual
             if (CurrParent.Data.CCLIENTBOID.Length == 16) // 16 denotes Non-Individual
                 return;
 
-                if (Data5.CNMGUARDIANUID != null)
+                if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -212,14 +211,14 @@ namespace BelmeRa.Masters.Client {
         /// </summary>
         private void TxtNomineeG6UID_Validate(object sender, ValidationEventArgs e) {
             // Checking the Data Not Equal to Null
-            if (Data6 == null || Data6.CNMGUARDIANUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data6 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // Checking if not Individual
             if (CurrParent.Data.CCLIENTBOID.Length == 16) // 16 denotes Non-Individual
                 return;
 
-                if (Data6.CNMGUARDIANUID != null)
+                if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -239,14 +238,14 @@ namespace BelmeRa.Masters.Client {
         /// </summary>
         private void TxtNomineeG7UID_Validate(object sender, ValidationEventArgs e) {
             // Checking the Data Not Equal to Null
-            if (Data7 == null || Data7.CNMGUARDIANUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data7 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // Checking if not Individual
             if (CurrParent.Data.CCLIENTBOID.Length == 16) // 16 denotes Non-Individual
                 return;
 
-                if (Data7.CNMGUARDIANUID != null)
+                if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -266,14 +265,14 @@ namespace BelmeRa.Masters.Client {
         /// </summary>
         private void TxtNomineeG8UID_Validate(object sender, ValidationEventArgs e) {
             // Checking the Data Not Equal to Null
-            if (Data8 == null || Data8.CNMGUARDIANUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data8 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // Checking if not Individual
             if (CurrParent.Data.CCLIENTBOID.Length == 16) // 16 denotes Non-Individual
                 return;
 
-                if (Data8.CNMGUARDIANUID != null)
+                if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -293,14 +292,14 @@ namespace BelmeRa.Masters.Client {
         /// </summary>
         private void TxtNomineeG9UID_Validate(object sender, ValidationEventArgs e) {
             // Checking the Data Not Equal to Null
-            if (Data9 == null || Data9.CNMGUARDIANUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data9 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // Checking if not Individual
             if (CurrParent.Data.CCLIENTBOID.Length == 16) // 16 denotes Non-Individual
                 return;
 
-                if (Data9.CNMGUARDIANUID != null)
+                if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
@@ -320,14 +319,14 @@ namespace BelmeRa.Masters.Client {
         /// </summary>
         private void TxtNomineeG10UID_Validate(object sender, ValidationEventArgs e) {
             // Checking the Data Not Equal to Null
-            if (Data10 == null || Data10.CNMGUARDIANUID == null || CurrParent.Data.CCLIENTBOID == null)
+            if (Data10 == null || CurrParent.Data.CCLIENTBOID == null)
                 return;
 
             // Checking if not Individual
             if (CurrParent.Data.CCLIENTBOID.Length == 16) // 16 denotes Non-Individual
                 return;
 
-                if (Data10.CNMGUARDIANUID != null)
+                if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.AddingNew || CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
