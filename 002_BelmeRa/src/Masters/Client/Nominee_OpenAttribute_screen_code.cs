@@ -42,9 +42,8 @@ namespace BelmeRa.Masters.Client
 
         private void TxtMinorUID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
-            // Nothing is checked without a minor record, a stored identity number and an account
-            // identifier.
-            if (Data11 == null || Data11.CMINORUID == null || CurrParent.Data.CCLIENTBOID == null)
+            // Nothing is checked without a minor record and an account identifier.
+            if (Data11 == null || CurrParent.Data.CCLIENTBOID == null)
             {
                 return;
             }
@@ -55,7 +54,7 @@ namespace BelmeRa.Masters.Client
                 return;
             }
 
-            if (Data11.CMINORUID != null)
+            if (e.Value != null)
             {
                 if (CurrParent.itemOperations.CurrFormState == FormStates.UpdatingPrevious || CurrParent.itemOperations.CurrFormState == FormStates.AddingNew)
                 {
