@@ -257,8 +257,7 @@ namespace BelmeRa.Masters.Client
             if (CountryListData == null)
             {
                 // This flag makes Helpers_GetCountryListCompleted treat the reply as the full list
-                // for the search panel. Nothing here clears it, so once set, every later country
-                // reply goes down that path.
+                // for the search panel. A lookup started by validation clears it again.
                 CountryListGet = true;
                 _HelpersSrvClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
                 _HelpersSrvClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, string.Empty, true);
@@ -274,8 +273,7 @@ namespace BelmeRa.Masters.Client
         {
             if (PinListData == null)
             {
-                // As with countries, this flag is never cleared here, so later pin code replies
-                // always fill the search panel.
+                // As with countries, a lookup started by validation clears this flag again.
                 PinListGet = true;
                 _HelpersSrvClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
                 _HelpersSrvClient.GetPinCodelistAsync(string.Empty, true);
@@ -1076,6 +1074,7 @@ namespace BelmeRa.Masters.Client
                     // accepted for now. Helpers_GetCountryListCompleted then normalises it or
                     // clears it.
                     _HelpersSrvClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(Helpers_GetCountryListCompleted);
+                    CountryListGet = false;
                     _HelpersSrvClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                     e.IsValid = true;
                     e.ErrorContent = null;
@@ -1135,6 +1134,7 @@ namespace BelmeRa.Masters.Client
                             // server and accepted for now. Helpers_GetPinCodelistCompleted then
                             // fills state and city or clears the pin code.
                             _HelpersSrvClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(Helpers_GetPinCodelistCompleted);
+                            PinListGet = false;
                             _HelpersSrvClient.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
