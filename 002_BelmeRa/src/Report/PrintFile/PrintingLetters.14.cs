@@ -155,8 +155,9 @@ namespace BelmeRa.Report.PrintFile
         {
             int retVal = 0;
             _pageState = -1;
-            // Keeps only the first entry for each NRTAID, so each RTA ID produces one letter.
-            var objRTADematMasterDataSC = vListReportClientRematLettersSC.GroupBy(item => item.NRTAID).Select(g => g.FirstOrDefault()).ToList();
+            // Keeps only the first entry for each client BO ID and RRF number, the pair each
+            // letter prints and removes, so each client and RRF number produces one letter.
+            var objRTADematMasterDataSC = vListReportClientRematLettersSC.GroupBy(item => new { item.CCLIENTBOID, item.CRRFNUMBER }).Select(g => g.FirstOrDefault()).ToList();
 
             List<ReportClientListSC> objReportClientList = null;
             // Keeps only the first entry for each client BO ID, so the client list has no
