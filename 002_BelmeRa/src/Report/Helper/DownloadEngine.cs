@@ -128,18 +128,11 @@ namespace BelmeRa.Report.Helper
 
         public void WriteIntoFile(byte[] data)
         {
-            try
+            // Chunks that arrive before a file is chosen are dropped, and write errors are
+            // passed on to the caller.
+            if (this.writeStream != null)
             {
-                // Chunks that arrive before a file is chosen are dropped, and write errors are
-                // passed on to the caller.
-                if (this.writeStream != null)
-                {
-                    this.writeStream.Write(data, 0, data.Length);
-                }
-            }
-            catch (Exception)
-            {
-                throw;
+                this.writeStream.Write(data, 0, data.Length);
             }
         }
 
