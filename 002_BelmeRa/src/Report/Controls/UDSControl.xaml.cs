@@ -943,8 +943,6 @@ namespace BelmeRa.Report.Controls
         /// </summary>
         private void btnImport_Click(object sender, RoutedEventArgs e)
         {
-            var n = UDSClientCollection == null ? 0 : UDSClientCollection.Count;
-
             if (UDSClientCollection != null)
             {
                 if (UDSClientCollection.Count != 0)
