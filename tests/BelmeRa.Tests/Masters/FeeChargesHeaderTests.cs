@@ -1,10 +1,9 @@
-using System;
 using System.ComponentModel.DataAnnotations;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using BelmeRa.Model.Masters;
+using BelmeRa.Tests.Support;
 using Xunit;
 
 namespace BelmeRa.Tests.Masters
@@ -17,10 +16,7 @@ namespace BelmeRa.Tests.Masters
         [Fact]
         public void EveryMemberAColumnHeaderNamesHasOneDisplayName()
         {
-            string root = AppContext.BaseDirectory;
-            while (!System.IO.File.Exists(Path.Combine(root, "BelmeRa.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string view = System.IO.File.ReadAllText(Path.Combine(root, "002_BelmeRa", "src", "Masters", "FeeCharges.xaml"));
+            string view = System.IO.File.ReadAllText(RepoFile.Of("002_BelmeRa", "src", "Masters", "FeeCharges.xaml"));
 
             var headers = Regex.Matches(view, "<dxg:GridColumn [^>]*Header=\"(\\w+)\"").Select(m => m.Groups[1].Value).ToList();
             var named = headers.Select(h => typeof(FeeChargesDetSC).GetProperty(h)).Where(p => p != null).ToList();

@@ -1,7 +1,6 @@
-using System;
-using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using BelmeRa.Tests.Support;
 using Xunit;
 
 namespace BelmeRa.Tests.Masters
@@ -17,11 +16,8 @@ namespace BelmeRa.Tests.Masters
         [InlineData("Transactions/JournalVoucher.xaml", "FIRM")]
         public void TheViewDeclaresTheGroupItsCodeEnables(string view, string key)
         {
-            string root = AppContext.BaseDirectory;
-            while (!System.IO.File.Exists(Path.Combine(root, "BelmeRa.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
             XNamespace x = "http://schemas.microsoft.com/winfx/2006/xaml";
-            var xaml = XDocument.Load(Path.Combine(root, "002_BelmeRa", "src", view));
+            var xaml = XDocument.Load(RepoFile.Of("002_BelmeRa", "src", view));
 
             Assert.Contains(xaml.Root.Elements().Where(e => e.Name.LocalName.EndsWith(".Resources")).Elements(),
                 e => e.Name.LocalName == "ControlSettings" && (string)e.Attribute(x + "Key") == key);

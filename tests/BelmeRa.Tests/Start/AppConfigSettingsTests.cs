@@ -1,7 +1,6 @@
-using System;
-using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+using BelmeRa.Tests.Support;
 using Xunit;
 
 namespace BelmeRa.Tests.Start
@@ -14,10 +13,7 @@ namespace BelmeRa.Tests.Start
         [Fact]
         public void TheSettingsTheUploadBoxAndMainWindowReadAreInAppConfig()
         {
-            string root = AppContext.BaseDirectory;
-            while (!System.IO.File.Exists(Path.Combine(root, "BelmeRa.sln")))
-                root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            var keys = XDocument.Load(Path.Combine(root, "002_BelmeRa", "App.config"))
+            var keys = XDocument.Load(RepoFile.Of("002_BelmeRa", "App.config"))
                 .Descendants("appSettings").Elements("add").Select(e => (string)e.Attribute("key")).ToList();
 
             Assert.Subset(keys.ToHashSet(), new[] { "IsBranchLogin", "UploadPath", "IsSFTP", "ServerPath" }.ToHashSet());
