@@ -70,14 +70,7 @@ namespace BelmeRa.Masters.Client
                    {
                        List<ExtUnPledgeSC> lstPledgeSetupApproveSC = lstExtUnPledgeSC.Where(x => x.NTRANSACTION == lnTransaction).ToList();
                        // The unpledge grid is rebound on every row change; an empty list clears it.
-                       if(lstPledgeSetupApproveSC.Count>0)
-                       {
-                           dgvExtPledgeSetupApprove.ItemsSource = lstPledgeSetupApproveSC;
-                       }
-                       else
-                       {
-                           dgvExtPledgeSetupApprove.ItemsSource = lstPledgeSetupApproveSC;
-                       }
+                       dgvExtPledgeSetupApprove.ItemsSource = lstPledgeSetupApproveSC;
                      
                    }
                  

@@ -62,14 +62,7 @@ namespace BelmeRa.Masters.Client
                 if (oUnPledgeDetSC != null)
                 {
                     var filteredListUnPledgeDetSC = oUnPledgeDetSC.Where(filterUnPledgeDetSC => filterUnPledgeDetSC.NSERIALNO == serialNo).ToList();
-                    if (filteredListUnPledgeDetSC.Count > 0)
-                    {
-                        dgvUnPledgeDet.ItemsSource = filteredListUnPledgeDetSC;
-                    }
-                    else
-                    {
-                        dgvUnPledgeDet.ItemsSource = filteredListUnPledgeDetSC;
-                    }
+                    dgvUnPledgeDet.ItemsSource = filteredListUnPledgeDetSC;
                 }
             }
         }
