@@ -71,31 +71,23 @@ namespace BelmeRa.Masters.Client
                 {
                     // The period with the latest To Date in the underlying collection supplies the
                     // start date, whatever the grid's sort or filter.
-                    int rowHandle = ClientAMCFees == null ? -1 : ClientAMCFees.Count - 1;
-
-                    if (rowHandle >= 0)
+                    CLIENTAMCFEESSC cf = GetLatestPeriod(e.NewItem);
+                    if (cf == null) return;
+                    // If the latest period already ends on the system date, there is no
+                    // gap left, so adding a row is cancelled. The comparison includes the
+                    // time part.
+                    if (cf.DTODATE == Convert.ToDateTime(MyBase.SystemDate))
                     {
-                        CLIENTAMCFEESSC cf = GetLatestPeriod(e.NewItem);
-                        if (cf != null)
-                        {
-                            // If the latest period already ends on the system date, there is no
-                            // gap left, so adding a row is cancelled. The comparison includes the
-                            // time part.
-                            if (cf.DTODATE == Convert.ToDateTime(MyBase.SystemDate))
-                            {
-                                e.Cancel = true;
-                                return;
-                            }
-                        }
-
-                        if (cf == null) return;
-                        CLIENTAMCFEESSC nItem = (CLIENTAMCFEESSC)e.NewItem;
-                        // The new period starts the day after the last row's To Date and ends on
-                        // the system date. For example, a last To Date of 31 March gives 1 April
-                        // up to the system date.
-                        nItem.DFROMDATE = cf.DTODATE.AddDays(1);
-                        nItem.DTODATE = Convert.ToDateTime(MyBase.SystemDate);
+                        e.Cancel = true;
+                        return;
                     }
+
+                    CLIENTAMCFEESSC nItem = (CLIENTAMCFEESSC)e.NewItem;
+                    // The new period starts the day after the last row's To Date and ends on
+                    // the system date. For example, a last To Date of 31 March gives 1 April
+                    // up to the system date.
+                    nItem.DFROMDATE = cf.DTODATE.AddDays(1);
+                    nItem.DTODATE = Convert.ToDateTime(MyBase.SystemDate);
                 }
             }
         }

@@ -253,22 +253,16 @@ namespace BelmeRa.Masters.Client
                     // new row is cancelled, so only one open-ended period can exist. For example,
                     // a last period ending on the 31st makes the new one start on the 1st of the
                     // next month.
-                    if ((FeesMainCode == null ? -1 : FeesMainCode.Count - 1) >= 0)
+                    FeesMainCodeSC row = GetLatestPeriod(e.NewItem);
+                    if (row == null) return;
+                    if (row.DTODATE == Convert.ToDateTime("9999-12-31"))
                     {
-                        FeesMainCodeSC row = GetLatestPeriod(e.NewItem);
-                        if (row != null)
-                        {
-                            if (row.DTODATE == Convert.ToDateTime("9999-12-31"))
-                            {
-                                e.Cancel = true;
-                                return;
-                            }
-                        }
-                        if (row == null) return;
-                        FeesMainCodeSC focusedRow = (FeesMainCodeSC)e.NewItem;
-                        focusedRow.DFROMDATE = row.DTODATE.AddDays(1);
-                        focusedRow.DTODATE = Convert.ToDateTime("9999-12-31");
+                        e.Cancel = true;
+                        return;
                     }
+                    FeesMainCodeSC focusedRow = (FeesMainCodeSC)e.NewItem;
+                    focusedRow.DFROMDATE = row.DTODATE.AddDays(1);
+                    focusedRow.DTODATE = Convert.ToDateTime("9999-12-31");
                 }
             }
         }
