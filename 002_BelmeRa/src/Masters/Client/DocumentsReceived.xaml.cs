@@ -659,20 +659,18 @@ namespace BelmeRa.Masters.Client
         #region HelpersSrvClient
         void Helpers_GetClientListCompleted(object sender, GetClientListCompletedEventArgs e)
         {
-            // Results that arrive while accHoldSearch is set are dropped, the flag is cleared, and
-            // no search panel is shown for them.
-            if (accHoldSearch)
-            {
-                accHoldSearch = false;
-                _HelpersSrvClient.GetClientListCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
-                IsLoading = false;
-                return;
-            }
             // Each GetClientList call adds this handler, so it is removed here to keep one
             // subscription per request.
             _HelpersSrvClient.GetClientListCompleted -= new System.EventHandler<BelmeRa.HelpersRef.GetClientListCompletedEventArgs>(Helpers_GetClientListCompleted);
             
             IsLoading = false;
+            // Results that arrive while accHoldSearch is set are dropped, the flag is cleared, and
+            // no search panel is shown for them.
+            if (accHoldSearch)
+            {
+                accHoldSearch = false;
+                return;
+            }
             List<ClientDetailsSC> oclientDetailsSCs = null;
             if (e.Error != null)
             {
