@@ -629,8 +629,6 @@ namespace BelmeRa.Masters.Client
 
         private void colGross_Validate(object sender, GridCellValidationEventArgs e)
         {
-            colGross.Validate -= new DevExpress.Xpf.Grid.GridCellValidationEventHandler(colGross_Validate);
-            colGross.Validate += new DevExpress.Xpf.Grid.GridCellValidationEventHandler(colGross_Validate);
         }
 
         private void colNet_Validate(object sender, GridCellValidationEventArgs e)
