@@ -140,14 +140,24 @@ namespace BelmeRa.Masters.Client
             string lsFileName = AppDomain.CurrentDomain.BaseDirectory + "\\Log\\"+ fileName + DateTime.Today.ToString("yyyyMMdd") + ".log";
 
             // FileShare.ReadWrite lets other instances append to the same daily file at the same
-            // time. Disposing the StreamWriter also closes this stream.
-            FileStream fileStream = System.IO.File.Open(lsFileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
-
-            using (StreamWriter loStreamWriter = new StreamWriter(fileStream))
+            // time. Disposing the StreamWriter also closes this stream. A log that cannot be
+            // written is skipped, so the save or delete goes on.
+            try
             {
+                FileStream fileStream = System.IO.File.Open(lsFileName, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 
-                loStreamWriter.WriteLine(lsLogText);
-                loStreamWriter.Close();
+                using (StreamWriter loStreamWriter = new StreamWriter(fileStream))
+                {
+
+                    loStreamWriter.WriteLine(lsLogText);
+                    loStreamWriter.Close();
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
 
@@ -637,16 +647,7 @@ namespace BelmeRa.Masters.Client
             IsLoading = true;
             if (Company.Current.NDPID == 25100L || Company.Current.NDPID == 56600L || Company.Current.NDPID == 101500L || Company.Current.NDPID == 13300L)
             {
-                try
-                {
-                    WriteLogFile(MethodBase.GetCurrentMethod().ReflectedType.Name, "FreezeClientISIN", DateTime.Now.ToString());
-                }
-                catch (IOException)
-                {
-                }
-                catch (UnauthorizedAccessException)
-                {
-                }
+                WriteLogFile(MethodBase.GetCurrentMethod().ReflectedType.Name, "FreezeClientISIN", DateTime.Now.ToString());
                 uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler");
                 uploader.Visibility = Visibility.Visible;
                 csvfileName = string.Empty;
@@ -674,16 +675,7 @@ namespace BelmeRa.Masters.Client
             {
                 // ReflectedType.Name here is the class name, so each log line starts with
                 // FreezeClientISIN.
-                try
-                {
-                    WriteLogFile(MethodBase.GetCurrentMethod().ReflectedType.Name, "FreezeClientISIN", DateTime.Now.ToString());
-                }
-                catch (IOException)
-                {
-                }
-                catch (UnauthorizedAccessException)
-                {
-                }
+                WriteLogFile(MethodBase.GetCurrentMethod().ReflectedType.Name, "FreezeClientISIN", DateTime.Now.ToString());
                 uploader.WebHandlerUri = ServiceFactory.GetWebHandlerUri("UploadHandler");
                 uploader.Visibility = Visibility.Visible;
                 csvfileName = string.Empty;
