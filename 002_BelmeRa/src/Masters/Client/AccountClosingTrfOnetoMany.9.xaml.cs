@@ -115,12 +115,12 @@ namespace BelmeRa.Masters.Client
                      // Drops the last five characters of the shared path before adding the dated
                      // folder.
                      string destinationPath = AppControls.MyMethods.GetSharedPath().Substring(0, AppControls.MyMethods.GetSharedPath().Length - 5) + User.Current.FutureDate.ToString("dd_MM_yyyy") + @"\Incoming\HOLDING";
+                    // The callback folder stays under the shared path, for the Windows service
+                    // application too.
                     destinationPathCBK = destinationPath + @"\MISCELLANEOUS";
                     if (User.Current.ApplicationValues.IsWindowsServiceAppliccation)
                     {
                         destinationPath = User.Current.ApplicationValues.SyncPath2 + User.Current.FutureDate.ToString("dd_MM_yyy") + @"\Incoming\HOLDING";
-                        // For the Windows service application, the callback folder stays under the shared path.
-                        destinationPathCBK = MyMethods.GetSharedPath().Substring(0, MyMethods.GetSharedPath().Length - 5) + User.Current.FutureDate.ToString("dd_MM_yyyy") + @"\Incoming\HOLDING\MISCELLANEOUS";
                     }
                     
                     if (!Directory.Exists(destinationPath))
