@@ -141,10 +141,6 @@ namespace BelmeRa.Masters.Client
                                             // fills with the value and the data type. Ampersands and
                                             // angle brackets are escaped, so "A&B" is written as "A&amp;B".
                                             expHeader.AppendFormat(string.Format("\t\t\t\t<Cell{0}><Data ss:Type=\"{{1}}\">{{0}}</Data></Cell>{1}", cellstyle, Environment.NewLine), mHoldValue.ToString().Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"), vDataType);
-                                            // s62 is added per cell by getCellValue for numeric
-                                            // values. Stripping it here keeps the next column from
-                                            // inheriting the numeric style.
-                                            rowstyle = rowstyle.Replace(" ss:StyleID=\"s62\"", string.Empty);
                                         }
                                         catch (Exception)
                                         {
