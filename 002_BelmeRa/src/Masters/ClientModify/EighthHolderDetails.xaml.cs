@@ -151,11 +151,6 @@ namespace BelmeRa.Masters.ClientModify
         /// The code is sent as typed; the completion handler decides what to do based on how many
         /// rows come back.
         /// </summary>
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(this.Data.CEIGHTHHOLDERREASONCODE);
-        }
-
         private void CheckReasonCode(string vReasonCode)
         {
             currparent.IsLoading = true;

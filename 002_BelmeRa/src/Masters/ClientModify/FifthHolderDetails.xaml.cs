@@ -142,11 +142,6 @@ namespace BelmeRa.Masters.ClientModify
             svcMasters.GetReasonCodeAsync(vCallBack);
         }
 
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(this.Data.CFIFTHHOLDERREASONCODE);
-        }
-
         private void CheckReasonCode(string vReasonCode)
         {
             CurrParent.IsLoading = true;

@@ -94,11 +94,6 @@ namespace BelmeRa.Masters.ClientModify
             // The callback rides along as user state and runs after the list arrives.
             _MastersSrvClient.GetReasonCodeAsync( vCallBack);
         }
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(this.Data.CREASONCODE);
-        }
-
         private void CheckReasonCode(string vReasonCode)
         {
             this.CurrParent.IsLoading = true;

@@ -237,11 +237,6 @@ namespace BelmeRa.Masters.ClientModify
             CurrParent.IsLoading = true;
             client.GetReasonCodeAsync(vCallBack);
         }
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(this.Data.CFOURTHHOLDERREASONCODE);
-        }
-
         private void CheckReasonCode(string vReasonCode)
         {
             CurrParent.IsLoading = true;

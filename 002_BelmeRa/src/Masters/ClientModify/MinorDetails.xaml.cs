@@ -461,11 +461,6 @@ namespace BelmeRa.Masters.ClientModify
             }
 
         }
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(Data.CGUARDIANREASONCODE);
-        }
-
         private void CheckReasonCode(string vReasonCode)
         {
             CurrParent.IsLoading = true;

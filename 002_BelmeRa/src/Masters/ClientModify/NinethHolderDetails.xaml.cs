@@ -131,11 +131,6 @@ namespace BelmeRa.Masters.ClientModify
         /// <summary>
         /// Checks whether the reason code is valid
         /// </summary>
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(Data.CNINETHHOLDERREASONCODE);
-        }
-
         private void CheckReasonCode(string pReasonCode)
         {
             // The flag is cleared in the completion handler, on both success and error.

@@ -872,14 +872,8 @@ namespace BelmeRa.Masters.ClientModify
         }
 
         /// <summary>
-        /// The check sends only the code, and the reply handler shapes the UI, so this call must
-        /// follow a change to CSHREASONCODE.
+        /// The check sends only the code, and the reply handler shapes the UI.
         /// </summary>
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(this.Data.CSHREASONCODE);
-        }
-
         private void CheckReasonCode(string vReasonCode)
         {
             CurrParent.IsLoading = true;

@@ -152,11 +152,6 @@ namespace BelmeRa.Masters.ClientModify
         /// Only the code is sent. The completed handler branches on whether zero, one or several
         /// reason codes come back.
         /// </summary>
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(this.Data.CSEVENTHHOLDERREASONCODE);
-        }
-
         private void CheckReasonCode(string vReasonCode)
         {
             CurrParent.IsLoading = true;

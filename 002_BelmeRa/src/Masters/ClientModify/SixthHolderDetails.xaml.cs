@@ -135,11 +135,6 @@ namespace BelmeRa.Masters.ClientModify
             mService.GetReasonCodeAsync(vCallBack);
         }
 
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(Data.CSIXTHHOLDERREASONCODE);
-        }
-
         private void CheckReasonCode(string vReasonCode)
         {
             mMainHolder.IsLoading = true;

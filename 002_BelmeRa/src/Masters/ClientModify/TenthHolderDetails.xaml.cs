@@ -106,11 +106,6 @@ namespace BelmeRa.Masters.ClientModify
             mClient.GetReasonCodeAsync(vCallBack);
         }
 
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(this.Data.CTENTHHOLDERREASONCODE);
-        }
-
         private void CheckReasonCode(string vReasonCode)
         {
             CurrParent.IsLoading = true;

@@ -166,11 +166,6 @@ namespace BelmeRa.Masters.ClientModify
         /// The typed code is checked on the server. MastersSrvClient_CheckReasonCodeCompleted
         /// handles zero, one or several matches.
         /// </summary>
-        public void CheckReasonCode()
-        {
-            CheckReasonCode(Data.CTHREASONCODE);
-        }
-
         private void CheckReasonCode(string vReasonCode)
         {
             this.CurrParent.IsLoading = true;
