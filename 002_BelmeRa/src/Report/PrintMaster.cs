@@ -543,8 +543,8 @@ namespace BelmeRa.Report
                 compAdd3 = string.Format("{0}-{1} {2}", vBoSetupMasterSC.CCITY.Trim(), vBoSetupMasterSC.CPIN.Trim(), vBoSetupMasterSC.CSTATE.Trim());
                 compPhoneFaxMail = "PHONE NO:" + vBoSetupMasterSC.CTELEPHONE + " FAX NO:" + vBoSetupMasterSC.CFAX + " E-MAIL ID:";
                 compPhoneFaxMail1 = "USER ID:";
-                compPANSTREGNO = "     ST.R.NO.\\DATE:" + vBoSetupMasterSC.CSTREGNUMBER.Trim() + vBoSetupMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                    || vBoSetupMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vBoSetupMasterSC.DSTREGDDATE.Date.GetString().Trim();
+                compPANSTREGNO = "     ST.R.NO.\\DATE:" + vBoSetupMasterSC.CSTREGNUMBER.Trim() + (vBoSetupMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
+                    || vBoSetupMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vBoSetupMasterSC.DSTREGDDATE.Date.GetString().Trim());
             }
             int setrow = 1000;
             if (this.remrecno < 1000)
@@ -719,8 +719,8 @@ namespace BelmeRa.Report
             compAdd3 = string.Format("{0}-{1} {2}", vBranchMasterSC.CCITY.Trim(), vBranchMasterSC.CPIN.Trim(), vBranchMasterSC.CSTATE.Trim());
             compPhoneFaxMail = "PHONE NO:" + vBranchMasterSC.CTELEPHONE + " FAX NO:" + vBranchMasterSC.CFAX + " E-MAIL ID:";
             compPhoneFaxMail1 = "USER ID:";
-            compPANSTREGNO = "     ST.R.NO.\\DATE:" + vBranchMasterSC.CSTREGNUMBER.Trim() + vBranchMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                || vBranchMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vBranchMasterSC.DSTREGDDATE.Date.GetString().Trim();
+            compPANSTREGNO = "     ST.R.NO.\\DATE:" + vBranchMasterSC.CSTREGNUMBER.Trim() + (vBranchMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
+                || vBranchMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vBranchMasterSC.DSTREGDDATE.Date.GetString().Trim());
 
             string printstr = string.Empty;
             foreach (ReportBranchMasterSC m in vListReportBranchMasterSC)
@@ -854,8 +854,8 @@ namespace BelmeRa.Report
                 compAdd3 = string.Format("{0}-{1} {2}", vVoucherSeriesSC.CCITY.Trim(), vVoucherSeriesSC.CPIN.Trim(), vVoucherSeriesSC.CSTATE.Trim());
                 compPhoneFaxMail = "PHONE NO:" + vVoucherSeriesSC.CTELEPHONE + " FAX NO:" + vVoucherSeriesSC.CFAX + " E-MAIL ID:";
                 compPhoneFaxMail1 = "USER ID:";
-                compPANSTREGNO = "     ST.R.NO.\\DATE:" + vVoucherSeriesSC.CSTREGNUMBER.Trim() + vVoucherSeriesSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                    || vVoucherSeriesSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vVoucherSeriesSC.DSTREGDDATE.Date.GetString().Trim();
+                compPANSTREGNO = "     ST.R.NO.\\DATE:" + vVoucherSeriesSC.CSTREGNUMBER.Trim() + (vVoucherSeriesSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
+                    || vVoucherSeriesSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vVoucherSeriesSC.DSTREGDDATE.Date.GetString().Trim());
             }
             int setrow = 1000;
             if (this.remrecno < 1000) setrow = (this.remrecno) / 2 + 1;
@@ -897,7 +897,7 @@ namespace BelmeRa.Report
                     InitialWebPageAutoDISClient(true, "VOUCHERSERIES");
                     currslno = 0;
                 }
-                // Each record appends two lines below, so two lines are reserved.
+                // Each record appends one line below; two lines are reserved.
                 if (currlineno + 2 > pagecount)
                 {
                     PrintPageEndPara();
@@ -938,8 +938,6 @@ namespace BelmeRa.Report
                 printstr += m.CACCOUNTNAME.PadRight(18).Substring(0, 18);
                 sb.AppendLine(printstr);
                 currlineno = currlineno + 1;
-                sb.AppendLine(printstr);
-                currlineno = currlineno + 1;
             }
             if (this.totrecno <= vProgressCount && this.currlineno >= 0 & this.currlineno < 70) PrintPageEndPara();
         }
@@ -978,8 +976,8 @@ namespace BelmeRa.Report
                 compAdd3 = string.Format("{0}-{1} {2}", vPoaAndNomineeRegisterParamSCData.CCITY.Trim(), vPoaAndNomineeRegisterParamSCData.CPIN.Trim(), vPoaAndNomineeRegisterParamSCData.CSTATE.Trim());
                 compPhoneFaxMail = "PHONE NO:" + vPoaAndNomineeRegisterParamSCData.CTELEPHONE + " FAX NO:" + vPoaAndNomineeRegisterParamSCData.CFAX + " E-MAIL ID:";
                 compPhoneFaxMail1 = "USER ID:";
-                compPANSTREGNO = "     ST.R.NO.\\DATE:" + vPoaAndNomineeRegisterParamSCData.CSTREGNUMBER.Trim() + vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                    || vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim();
+                compPANSTREGNO = "     ST.R.NO.\\DATE:" + vPoaAndNomineeRegisterParamSCData.CSTREGNUMBER.Trim() + (vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty
+                    || vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim());
                 tpsdtl = vPoaAndNomineeRegisterParamSCData.DFROMDATE.ToString("dd-MM-yyyy");
                 tpsdtl2 = vPoaAndNomineeRegisterParamSCData.DTODATE.ToString("dd-MM-yyyy");
             }
@@ -1020,8 +1018,8 @@ namespace BelmeRa.Report
                 compAdd3 = string.Format("{0}-{1} {2}", vPoaAndNomineeRegisterParamSCData.CCITY.Trim(), vPoaAndNomineeRegisterParamSCData.CPIN.Trim(), vPoaAndNomineeRegisterParamSCData.CSTATE.Trim());
                 compPhoneFaxMail = "PHONE NO:" + vPoaAndNomineeRegisterParamSCData.CTELEPHONE + " FAX NO:" + vPoaAndNomineeRegisterParamSCData.CFAX + " E-MAIL ID:";
                 compPhoneFaxMail1 = "USER ID:";
-                compPANSTREGNO = "     ST.R.NO.\\DATE:" + vPoaAndNomineeRegisterParamSCData.CSTREGNUMBER.Trim() + vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                    || vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim();
+                compPANSTREGNO = "     ST.R.NO.\\DATE:" + vPoaAndNomineeRegisterParamSCData.CSTREGNUMBER.Trim() + (vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty
+                    || vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim());
                 tpsdtl = vPoaAndNomineeRegisterParamSCData.DFROMDATE.ToString("dd-MM-yyyy");
                 tpsdtl2 = vPoaAndNomineeRegisterParamSCData.DTODATE.ToString("dd-MM-yyyy");
             }
@@ -1257,8 +1255,8 @@ namespace BelmeRa.Report
             compAdd3 = string.Format("{0}-{1} {2}", vFamilyMasterSC.CCITY.Trim(), vFamilyMasterSC.CPIN.Trim(), vFamilyMasterSC.CSTATE.Trim());
             compPhoneFaxMail = "PHONE NO:" + vFamilyMasterSC.CTELEPHONE + " FAX NO:" + vFamilyMasterSC.CFAX + " E-MAIL ID:";
             compPhoneFaxMail1 = "USER ID:";
-            compPANSTREGNO = "     ST.R.NO.\\DATE:" + vFamilyMasterSC.CSTREGNUMBER.Trim() + vFamilyMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                || vFamilyMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vFamilyMasterSC.DSTREGDDATE.Date.GetString().Trim();
+            compPANSTREGNO = "     ST.R.NO.\\DATE:" + vFamilyMasterSC.CSTREGNUMBER.Trim() + (vFamilyMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
+                || vFamilyMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vFamilyMasterSC.DSTREGDDATE.Date.GetString().Trim());
 
 
             this.progresscount = vListReportFamilyMasterSC.Count;
@@ -1396,8 +1394,8 @@ namespace BelmeRa.Report
                 compAdd3 = string.Format("{0}-{1} {2}", vChargeMasterSC.CCITY.Trim(), vChargeMasterSC.CPIN.Trim(), vChargeMasterSC.CSTATE.Trim());
                 compPhoneFaxMail = "PHONE NO:" + vChargeMasterSC.CTELEPHONE + " FAX NO:" + vChargeMasterSC.CFAX + " E-MAIL ID:";
                 compPhoneFaxMail1 = "USER ID:";
-                compPANSTREGNO = "     ST.R.NO.\\DATE:" + vChargeMasterSC.CSTREGNUMBER.Trim() + vChargeMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                    || vChargeMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vChargeMasterSC.DSTREGDDATE.Date.GetString().Trim();
+                compPANSTREGNO = "     ST.R.NO.\\DATE:" + vChargeMasterSC.CSTREGNUMBER.Trim() + (vChargeMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
+                    || vChargeMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vChargeMasterSC.DSTREGDDATE.Date.GetString().Trim());
             }
             int setrow = 1000;
             if (this.remrecno < 1000) setrow = (this.remrecno) / 2 + 1;
