@@ -149,9 +149,9 @@ lineCount++;
 cReference1 = sett.Key.cTransactiontype;
 nDebit = 0;
 nCredit = 0;
-// This walks every non-total row of lcSubString, not only the rows in this group. The ISIN check
-// below decides which rows are printed.
-foreach (var BelmeRaInstanceRow in lcSubString.Where(a=>a.cCdslDescription!=Strings.TOTAL_HOLDING_STRING).ToList())
+// This walks only the non-total rows of this group. The ISIN check below always matches for
+// these rows.
+foreach (var BelmeRaInstanceRow in sett.Where(a=>a.cCdslDescription!=Strings.TOTAL_HOLDING_STRING).ToList())
 {
 nDebit = 0;
 nCredit = 0;
