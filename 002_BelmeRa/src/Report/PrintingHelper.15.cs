@@ -80,7 +80,7 @@ namespace BelmeRa.Report
                 long lcFeescodeLast = 0;
 
                 var tmpFees = (from data in lstData
-                              where data.cIsincode == lcChgIsin
+                              where data.cIsincode == lcChgIsin && data.cClientBoId == lcCmdCode
                               select data).ToList();
 
                 // Each row's text is built at the bottom of this loop but printed on the next
