@@ -287,20 +287,19 @@ namespace BelmeRa.Report
                             {
                                 string sCaption = string.Empty;
                                 string sValue = string.Empty;
-                                // Cinvbuyadd3 takes precedence over Cinvbuyadd. The trimmed
-                                // Cinvbuyadd3 must be at least 8 characters, or Substring throws.
+                                // Cinvbuyadd3 takes precedence over Cinvbuyadd. Only the part of
+                                // the trimmed Cinvbuyadd3 after its first 8 characters is kept.
                                 if (draftCustInfo.Cinvbuyadd3.Trim() != string.Empty)
                                 {
                                     sCaption = "GSTin : ";
-                                    sValue = draftCustInfo.Cinvbuyadd3.Trim().Substring(8);
+                                    sValue = draftCustInfo.Cinvbuyadd3.Trim().Length > 8 ? draftCustInfo.Cinvbuyadd3.Trim().Substring(8) : string.Empty;
                                 }
-                                // This branch is reached only when Cinvbuyadd3 is blank. The
-                                // trimmed Cinvbuyadd must then be at least 9 characters for
-                                // Substring(9).
+                                // This branch is reached only when Cinvbuyadd3 is blank. Only the
+                                // trimmed Cinvbuyadd after its first 9 characters is kept.
                                 if (draftCustInfo.Cinvbuyadd3.Trim() == string.Empty && draftCustInfo.Cinvbuyadd.Trim() != string.Empty)
                                 {
                                     sCaption = "Inv Dt: ";
-                                    sValue = draftCustInfo.Cinvbuyadd.Trim().Substring(9);
+                                    sValue = draftCustInfo.Cinvbuyadd.Trim().Length > 9 ? draftCustInfo.Cinvbuyadd.Trim().Substring(9) : string.Empty;
                                 }
                                 else
                                 {
