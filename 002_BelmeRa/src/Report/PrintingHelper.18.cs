@@ -109,10 +109,10 @@ namespace BelmeRa.Report
                         Difference_Amt = Convert.ToDouble(context.nLedgerDebitAmt);
                         narration = Convert.ToString(context.cLedgerNarration);
 
-                        // A zero debit means the row is read as a credit. Only the variable for
-                        // the side found is assigned here.
-                        if (Difference_Amt == 0) { credit_amt = Convert.ToDouble(context.nLedgerCreditAmt); }
-                        else { debit_amt = Difference_Amt; }
+                        // A zero debit means the row is read as a credit. The other side is set
+                        // to zero.
+                        if (Difference_Amt == 0) { credit_amt = Convert.ToDouble(context.nLedgerCreditAmt); debit_amt = 0; }
+                        else { debit_amt = Difference_Amt; credit_amt = 0; }
 
                         ContinuPrint = false;
                        
@@ -179,7 +179,7 @@ namespace BelmeRa.Report
                                 break;
                         }
 
-                        narration2 = context.cLedgerNarration ?? null;
+                        narration2 = context.cLedgerNarration ?? string.Empty;
                         // Only one leading "#" is removed. A "#" anywhere else stays in the
                         // printed narration.
                         narration2 = Regex.Replace(narration2, @"^#", string.Empty);
