@@ -34,7 +34,10 @@ namespace BelmeRa.Report
                 lntot = 0;
                 lnddkb = 0;
 
-                mnote = " ".PadLeft(LeftPad);
+                if (mscoit == 0)
+                {
+                    mnote = " ".PadLeft(LeftPad);
+                }
                 foreach (var sp in ar)
                 {
                     if (string.IsNullOrWhiteSpace(sp))
@@ -105,6 +108,7 @@ namespace BelmeRa.Report
                     mReportnoteHold.AppendLine(mnote);
 
                 }
+                mscoit = 0;
             }
         }
 
