@@ -412,7 +412,7 @@ namespace BelmeRa.Report
                                 if (CMAKERGREAT.Trim() != string.Empty)
                                 {
                                     T1 = "製單 "; //10
-                                    T2 = CMAKERGREAT.Trim().Substring(8);
+                                    T2 = CMAKERGREAT.Trim().PadRight(8, ' ').Substring(8);
                                 }
 
                                 // When CMAKERGREAT is present it keeps the first label, and
@@ -423,7 +423,7 @@ namespace BelmeRa.Report
                                     if (CMAKERMIDDLE.Trim() != string.Empty)
                                     {
                                         T1 = "會計　"; //10
-                                        T2 = CMAKERMIDDLE.Trim().Substring(9);
+                                        T2 = CMAKERMIDDLE.Trim().PadRight(9, ' ').Substring(9);
                                     }
                                 }
                                 else
@@ -492,7 +492,7 @@ namespace BelmeRa.Report
                     {
                         if (!String.IsNullOrEmpty(CMEMO))
                         {
-                            tempStr = "備　註 " + CCOMMENT;
+                            tempStr = "備　註 " + CMEMO;
                             lReport.AppendLine(lcDosstr + tempStr);
                             lineCount++;
                         }
