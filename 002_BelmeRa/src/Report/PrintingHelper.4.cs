@@ -147,6 +147,7 @@ namespace BelmeRa.Report
                 nclientboid1 = item.CCLIENTBOID;
                 lcFileSuffix = string.Empty;
                 lbDigitalrecord = false;
+                BillComp = false;
                 // The holding bill section runs only when the client has a bill BOID and at least
                 // one first-page row.
                 HoldBillCalculate = item.CBILLCLBOID.Trim().Length > 0;
@@ -650,13 +651,12 @@ namespace BelmeRa.Report
                             }
                             else
                             {
-                                // The difference charges of all bills are folded into
-                                // nBillGrandTotal before it is printed. For LorsaRa that value
-                                // later becomes nBillTotal, which feeds the account balance and
-                                // the slip.
+                                // The printed grand total adds the difference charges of all
+                                // bills, while nBillGrandTotal itself stays without them. For
+                                // LorsaRa that value later becomes nBillTotal, which feeds the
+                                // account balance and the slip.
                                 nBilledTranTot = nBilledTranTot + nPrevDiffChg;
-                                nBillGrandTotal = nBillGrandTotal + nDiffChgAmount;
-                                lctemp = GetBillGstTotalLine(StringTable.Get(99810), nBillGrandTotal, nTaxableGrandTot, nCGSTGrandTot, nSGSTGrandTot, nIGSTGrandTot, nUGSTGrandTot);
+                                lctemp = GetBillGstTotalLine(StringTable.Get(99810), nBillGrandTotal + nDiffChgAmount, nTaxableGrandTot, nCGSTGrandTot, nSGSTGrandTot, nIGSTGrandTot, nUGSTGrandTot);
                             }
                             AppendBillLine(lctemp);
                             AppendBillSeparator();
