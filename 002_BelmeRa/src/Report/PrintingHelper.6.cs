@@ -135,7 +135,7 @@ namespace BelmeRa.Report
                 cDPSubStatus = (row.CCUSTOMERSUBSTATUS).PadRight(40, ' ').Substring(0, 40);
                 // PadLeft(15) on the two-character newline puts 13 spaces before each break. The
                 // next label therefore starts at column 0.
-                cDPStatusInfo = "DP SubStatus : " + cDPSubStatus + Environment.NewLine.PadLeft(15, ' ') + "DP Status : " + cCustomerStatus + Environment.NewLine.PadLeft(15, ' ') + "Cust Status : " + cDPStatus;
+                cDPStatusInfo = "DP SubStatus : " + cDPSubStatus + Environment.NewLine.PadLeft(15, ' ') + "DP Status : " + cDPStatus + Environment.NewLine.PadLeft(15, ' ') + "Cust Status : " + cCustomerStatus;
 
                 sSHName1 = row.CCLIENTSHNAME.Trim();
                 sSHName2 = row.CCLIENTTHNAME.Trim();
