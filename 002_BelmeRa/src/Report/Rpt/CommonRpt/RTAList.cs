@@ -100,16 +100,7 @@ namespace BelmeRa.Report.Rpt.CommonRpt {
 
             // PrOutputType is matched by the enum member's name as text and must be non-null, or
             // ToString throws.
-            if (Parameters["PrOutputType"].Value.ToString() == ReportOutputType.Download.ToString())
-            {
-                String fileName = ""; 
-
-                // Folder "Reports" with file name "RTA" gives "Reports\RTA.pdf"; the ".pdf"
-                // extension is always appended.
-                fileName = $@"{PrFolderPath.Value}\{PrFileName.Value}.pdf";
-
-                thisObj.ExportToPdf(fileName);
-            }
+            bool isDownload = Parameters["PrOutputType"].Value.ToString() == ReportOutputType.Download.ToString();
             
             
             // Convert.ToBoolean treats a null value as false, so an unset PrDeclaration also
@@ -124,7 +115,18 @@ namespace BelmeRa.Report.Rpt.CommonRpt {
             }
 
             // Footer changes are made before the base call so the pages built here use them.
-            base.CreateDocument(buildPagesInBackground);
+            base.CreateDocument(buildPagesInBackground && !isDownload);
+
+            if (isDownload)
+            {
+                String fileName = ""; 
+
+                // Folder "Reports" with file name "RTA" gives "Reports\RTA.pdf"; the ".pdf"
+                // extension is always appended.
+                fileName = $@"{PrFolderPath.Value}\{PrFileName.Value}.pdf";
+
+                thisObj.ExportToPdf(fileName);
+            }
         }
 
         private void XRTableCell2_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
