@@ -233,11 +233,10 @@ namespace BelmeRa.Report.Rpt.InspectionRpt
                                 else if (Convert.ToInt32(Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(136957)].Value) == 3)
                                     passord = currentItem.CITPANNUMBER;
 
-                                // An empty or null id or PAN leaves OpenPassword untouched for
-                                // this client.
-                                if (!string.IsNullOrEmpty(passord))
+                                // An empty or null id or PAN clears OpenPassword for this client.
+                                if (pdfOptions != null)
                                 {
-                                    pdfOptions.PasswordSecurityOptions.OpenPassword = passord;
+                                    pdfOptions.PasswordSecurityOptions.OpenPassword = passord ?? string.Empty;
                                 }
                             }
                             ReportHelper.CreateDigitalSignature(this, fileNameTXT, pdfOptions, lstCurrinstitutionRecord);
