@@ -671,7 +671,7 @@ namespace BelmeRa.Report.Rpt.MISReports
             // tcDate
             // 
             this.tcDate.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TRANDATE", "Total: {0:0,0.000000}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TRANDATE", "{0:d}")});
             this.tcDate.Name = "tcDate";
             this.tcDate.Weight = 0.3252550749319838D;
             // 
