@@ -173,9 +173,9 @@ namespace BelmeRa.Report.Rpt.MISReports
                     if (!param.ISCLIENTWISEPDF)
                     {
                         // The file name puts the to-date before the from-date, for example
-                        // ClientDormantAccount_31/03/2024_01/04/2023.pdf. The relative name is
+                        // ClientDormantAccount_31-03-2024_01-04-2023.pdf. The relative name is
                         // resolved against the current directory.
-                        string strfileNameClosedBO = string.Format("ClientDormantAccount_{0}_{1}.pdf", param_ToDate.Value, param_FromDate.Value);
+                        string strfileNameClosedBO = string.Format("ClientDormantAccount_{0}_{1}.pdf", Convert.ToString(param_ToDate.Value).Replace("/", "-"), Convert.ToString(param_FromDate.Value).Replace("/", "-"));
                         this.ExportToPdf(strfileNameClosedBO, null);
                     }
                 }
@@ -533,7 +533,7 @@ namespace BelmeRa.Report.Rpt.MISReports
             // xrTableCell57
             // 
             this.xrTableCell57.Name = "xrTableCell57";
-            this.xrTableCell57.Text = " ";
+            this.xrTableCell57.Text = "Client Name";
             this.xrTableCell57.Weight = 0.9551576980229147D;
             // 
             // GroupHeader3
@@ -572,19 +572,19 @@ namespace BelmeRa.Report.Rpt.MISReports
             // xrTableCell118
             // 
             this.xrTableCell118.Name = "xrTableCell118";
-            this.xrTableCell118.Text = "DP ID";
+            this.xrTableCell118.Text = "Client ID";
             this.xrTableCell118.Weight = 0.4885197646437428D;
             // 
             // xrTableCell119
             // 
             this.xrTableCell119.Name = "xrTableCell119";
-            this.xrTableCell119.Text = "Client ID";
+            this.xrTableCell119.Text = "Account Open Date";
             this.xrTableCell119.Weight = 0.3865203278185355D;
             // 
             // xrTableCell120
             // 
             this.xrTableCell120.Name = "xrTableCell120";
-            this.xrTableCell120.Text = "Client Name";
+            this.xrTableCell120.Text = "Last Transaction Date";
             this.xrTableCell120.Weight = 0.370690807439949D;
             // 
             // xrTableCell121
