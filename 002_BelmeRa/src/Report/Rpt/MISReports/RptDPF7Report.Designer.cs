@@ -202,6 +202,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                     if (parameter.ISCLIENTWISEPDF == false)
                     {
                         string filePath = string.Format(@"DPF7ReportSC_{0}_{1}.pdf", xrTABRUNDATE.Value, xrTABUSER.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(filePath);
                     }
                 }
