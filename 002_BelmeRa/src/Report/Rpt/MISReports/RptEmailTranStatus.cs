@@ -39,7 +39,7 @@ namespace BelmeRa.Report.Rpt.MISReports
 
         /// <summary>
         /// Sets up the header and footer from the report parameters, then either writes a PDF file
-        /// or builds pages for printing. Any failure leaves as a FaultException.
+        /// or builds pages for printing or preview. Any failure leaves as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -93,8 +93,8 @@ namespace BelmeRa.Report.Rpt.MISReports
                     xrPageInfo3.Visible = false;
                 }
 
-                // Only these two output types do anything. For any other type no file is written
-                // and the base document is not built here.
+                // Only password-protected PDF output writes a file, after building the pages.
+                // Every other output type builds them through the base call below.
                 if (obj.REPORTOUTPUTTYPE == ReportOutputType.PasswordProtectedPdf)
                 {
                     #region Individual Print PDF
@@ -104,13 +104,14 @@ namespace BelmeRa.Report.Rpt.MISReports
                         // For example, TempPath "C:\Temp" and BaseFileName "Rpt1" give
                         // "C:\Temp\Rpt1.pdf".
                         string tmp = string.Format("{0}\\{1}.pdf", Parameters["TempPath"].Value, Parameters["BaseFileName"].Value);
+                        base.CreateDocument(false);
                         oReport.ExportToPdf(tmp, null);
                     }
                     #endregion Individual Print PDF
                 }
-                else if (obj.REPORTOUTPUTTYPE == ReportOutputType.Printer)
+                else
                 {
-                    // The base build runs only for printer output.
+                    // The base build runs for printer and every other non-PDF output.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
