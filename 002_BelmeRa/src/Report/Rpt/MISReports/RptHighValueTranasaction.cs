@@ -602,7 +602,7 @@ namespace BelmeRa.Report.Rpt.MISReports
             this.tVALUE.Name = "tVALUE";
             this.tVALUE.StylePriority.UseTextAlignment = false;
             xrSummary1.FormatString = "{0:n2}";
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.tVALUE.Summary = xrSummary1;
             this.tVALUE.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.tVALUE.Weight = 0.3854821289052197D;
@@ -1043,7 +1043,8 @@ namespace BelmeRa.Report.Rpt.MISReports
             this.tSERIALNUMBER.Name = "tSERIALNUMBER";
             this.tSERIALNUMBER.StylePriority.UseTextAlignment = false;
             xrSummary2.FormatString = "{0:d}";
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.tSERIALNUMBER.Summary = xrSummary2;
             this.tSERIALNUMBER.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.tSERIALNUMBER.Weight = 0.34387024382588194D;
@@ -1200,8 +1201,8 @@ namespace BelmeRa.Report.Rpt.MISReports
         private DevExpress.XtraReports.UI.XRTable xrTable4;
         private DevExpress.XtraReports.UI.XRTableRow xrTableRow7;
         /// <summary>
-        /// Page-running sum of STP_TRAN_DETAILS_AMT shown as {0:n2}. Example: rows of 1500 and
-        /// 250.5 on one page print 1,750.50.
+        /// Report-running sum of STP_TRAN_DETAILS_AMT shown as {0:n2}. Example: rows of 1500 and
+        /// 250.5 print 1,750.50.
         /// </summary>
         private DevExpress.XtraReports.UI.XRTableCell tVALUE;
         private DevExpress.XtraReports.UI.XRTableCell tSERIALNUMBER;
