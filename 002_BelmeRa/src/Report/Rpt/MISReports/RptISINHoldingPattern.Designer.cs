@@ -337,7 +337,7 @@ namespace BelmeRa.Report.Rpt.MISReports
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "NoOfAccounts")});
             this.TotalAccountsCell.Name = "TotalAccountsCell";
             xrSummary1.FormatString = "";
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.TotalAccountsCell.Summary = xrSummary1;
             this.TotalAccountsCell.Weight = 0.5013401661567272D;
             // 
@@ -445,7 +445,7 @@ namespace BelmeRa.Report.Rpt.MISReports
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "Quantity")});
             this.xrTableCell94.Name = "xrTableCell94";
             xrSummary2.FormatString = "";
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.xrTableCell94.Summary = xrSummary2;
             this.xrTableCell94.Weight = 0.4943345700365819D;
             // 
