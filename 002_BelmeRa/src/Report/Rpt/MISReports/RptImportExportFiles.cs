@@ -163,14 +163,16 @@ namespace  BelmeRa.Report.Rpt.MISReports
                     xrTableCellFooterLoginDate.Visible = false;
                 }
 
-                // The two output types are exclusive. PDF goes straight to the file without
-                // calling base.CreateDocument, and any other output type builds nothing here.
+                // The two output types are exclusive. PDF builds the document with
+                // base.CreateDocument and then writes it to the file, and any other output type
+                // builds nothing here.
                 if (repBase.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     // The full path is built from the folder and file name parameters using the
                     // format string.
                     string fileName = string.Format(A.Q(188210), prmFilePathForPDF.Value, prmPDFFileName.Value);
 
+                    base.CreateDocument(false);
                     ExportToPdf(fileName);
                 }
 
