@@ -91,9 +91,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                     password = a.CITPANNUMBERORIGINAL;
                                 }
 
-                                // Mode 2 never sets a password, so the null options are not
-                                // touched here.
-                                if (!string.IsNullOrEmpty(password))
+                                // Mode 2 leaves the options null, so they are not touched
+                                // here.
+                                if (_exportOptions != null)
                                 {
                                     _exportOptions.PasswordSecurityOptions.OpenPassword = password;
                                 }
@@ -110,10 +110,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             strBody = string.Format("{0} - {1} - {2}", strBody, a.CCLIENTNAME.Trim(), DateTime.Now.ToString("dd/MM/yyyy").Substring(0, 2) + "/" + DateTime.Now.ToString("dd/MM/yyyy").Substring(3, 2) + "/" + DateTime.Now.ToString("dd/MM/yyyy").Substring(6, 4));
                             // The first Email slot is left blank; the second carries the CC
                             // address.
-                            strBody = string.Format("{0}<br>{1}<br>Email: {2}<br>Email: {3}", strBody, strTempPath, string.Empty, a.CEMAILADDRESSCC.Trim());
+                            strBody = string.Format("{0}<br>{1}<br>Email: {2}<br>Email: {3}", strBody, strTempPath, string.Empty, (a.CEMAILADDRESSCC ?? string.Empty).Trim());
 
                             strBody = string.Format("{0}<br><br>Note: This mail is system generated. Please do not reply.<br>{1}<br><br>{2}<br><br>{3} | {4}", strBody,
-                            a.CEMAILADDRESSBCC.Trim(),
+                            (a.CEMAILADDRESSBCC ?? string.Empty).Trim(),
                             a.CEMAILADDRESSORIGINAL.Trim(),
                             a.CITPANNUMBERORIGINAL,
                             a.CBRANCHCODE);
