@@ -132,7 +132,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
                         string lsDPId = Convert.ToString(rpbF1DPID.Value);
                         // The folder name is taken from the clock once, so every account in one
                         // run writes its delivery record to the same folder.
-                        string lsUpcFolderPath = string.Format("COMPLETEUPC\\{0}", DateTime.Now);
+                        string lsUpcFolderPath = string.Format("COMPLETEUPC\\{0:yyyyMMddHHmmss}", DateTime.Now);
 
                         // Takes one representative row per distinct CCLIENTBOID, ordered by
                         // NDPSID. That row supplies the file name and the delivery details for the
