@@ -91,10 +91,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                     Password = objreptholding.CITPANNUMBERORIGINAL;
                                 }
 
-                                // An empty password leaves the open password untouched. This
-                                // covers NoPassword, when pdfOpt is null and is not dereferenced,
-                                // and an empty BOID or PAN.
-                                if (!String.IsNullOrEmpty(Password)) pdfOpt.PasswordSecurityOptions.OpenPassword = Password;
+                                // The open password is set for every client, so an empty BOID or
+                                // PAN clears the one left by the previous client. For NoPassword
+                                // pdfOpt is null and is not dereferenced.
+                                if (pdfOpt != null) pdfOpt.PasswordSecurityOptions.OpenPassword = Password;
                             }
 
                             ReportHelper.CreateDigitalSignature(this, outputfilename, pdfOpt, holdingDpClient);
