@@ -37,17 +37,17 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 string basePath = Convert.ToString(Parameters[RptParameterHelper.PARAM_EXPORT_PATH].Value);
                 var orderedData = ForRptData.OrderBy(item => item.NFIRMNUMBER);
 
-                // Keeps one representative row per distinct PERIOD. The data is ordered by firm
-                // number first and OrderBy is stable, so this is the first row with the lowest
-                // firm number in that period.
+                // Keeps one representative row per client (firm number, financial year and BO ID).
+                // The data is ordered by firm number first and OrderBy is stable, so this is the
+                // first such row.
                 var periodData = orderedData
-                .GroupBy(it => it.PERIOD)
+                .GroupBy(it => new { it.NFIRMNUMBER, it.CFINANCIALYEAR, it.CCLIENTBOID })
                 .Select(g => g.FirstOrDefault())
                 .ToList();
 
 
-                string zipPath = string.Format(@"{0}\Statement_{1}.txt", basePath, DateTime.Now);
-                string zipPath2 = string.Format(@"{0}\Statement_{1}.txt", basePath, DateTime.Now);
+                string zipPath = string.Format(@"{0}\Statement_{1:yyyyMMddHHmmss}.txt", basePath, DateTime.Now);
+                string zipPath2 = string.Format(@"{0}\Statement_NonElectronic_{1:yyyyMMddHHmmss}.txt", basePath, DateTime.Now);
 
                 FileList.Add(string.Format(@"{0}\digital.txt", zipPath));
 
@@ -91,9 +91,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                     pwd = objPeriodVarious.CITPANNUMBERORIGINAL;
                                 }
 
-                                // Mode 2 leaves pwd empty, so this guard keeps the null options
+                                // Mode 2 sets the options to null, so this guard keeps them
                                 // from being dereferenced.
-                                if (!string.IsNullOrEmpty(pwd))
+                                if (ExportOptions != null)
                                 {
                                     ExportOptions.PasswordSecurityOptions.OpenPassword = pwd;
                                 }
