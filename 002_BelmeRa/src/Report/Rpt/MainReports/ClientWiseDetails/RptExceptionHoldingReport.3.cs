@@ -72,9 +72,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             {
                                 cpassword = cCLIENTBOID.CITPANNUMBER;
                             }
-                            // An empty value leaves the options unchanged, which also keeps the
-                            // null options of choice 2 from being used.
-                            if (!string.IsNullOrEmpty(cpassword))
+                            // The null options of choice 2 are left as they are; an empty value
+                            // clears the password set for an earlier client.
+                            if (options != null)
                             {
                                 options.PasswordSecurityOptions.OpenPassword = cpassword;
                             }
