@@ -8,9 +8,9 @@ using DevExpress.XtraPrinting;
 namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     /// <summary>
-    /// Declares no members, so all its behavior comes from XtraReport.
+    /// This part declares no members; the rest comes from the other part and XtraReport.
     /// </summary>
-    public class RptExceptionHoldingReport : DevExpress.XtraReports.UI.XtraReport
+    public partial class RptExceptionHoldingReport : DevExpress.XtraReports.UI.XtraReport
     {
     }
 }
