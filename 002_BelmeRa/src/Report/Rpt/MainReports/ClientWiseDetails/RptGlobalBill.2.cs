@@ -121,7 +121,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 this.reportFooterBand1.Visible = false;
                 return;
             }
-            if (this._objItem.CBILLCLBOID.Trim().Length == 0)
+            if (string.IsNullOrWhiteSpace(this._objItem.CBILLCLBOID))
             {
                 // With a blank bill BO id, the footer stays hidden when previous, pay and other
                 // balances are all zero.
@@ -155,7 +155,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     // Shown only with a bill BO id, IsShowFirstPageValue off, and first-page other
                     // charges summing to zero.
-                    if (this._objItem.CBILLCLBOID.Trim().Length > 0 && !(bool)this.IsShowFirstPageValue.Value & this._objItem.ReportGlobalBillFirstPageSC.Sum(i => i.NOTHERCHRGS) == 0)
+                    if (this._objItem.CBILLCLBOID.Trim().Length > 0 && !(bool)this.IsShowFirstPageValue.Value && this._objItem.ReportGlobalBillFirstPageSC != null && this._objItem.ReportGlobalBillFirstPageSC.Sum(i => i.NOTHERCHRGS) == 0)
                     { this.reportFooterBand1.Visible = true; }
                     else if (this._objItem.CBILLCLBOID.Trim().Length == 0)
                     { this.reportFooterBand1.Visible = true; }
