@@ -43,7 +43,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 sDownloadPath = Convert.ToString(Parameters["ParameterPath"].Value) + "/";
                 // Named once before the loop so every client's line goes into the same upload
                 // file.
-                string fileName = string.Format("_UPLOAD_TO_EBILL_{0}.qf77", DateTime.Now);
+                string fileName = string.Format("_UPLOAD_TO_EBILL_{0}.qf77", DateTime.Now.ToString("dd-MM-yyyy_HH-mm-ss"));
 
                 // Keeps one record per client: the one with the lowest NENTRYNUMBER. Clients are
                 // processed in the order of their first entry number.
@@ -90,11 +90,15 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             {
                                 timestr = currentGlobalBillMainSC.CITPANNUMBER;
                             }
-                            // An empty BO id or tax number leaves the PDF without a password
-                            // instead of setting an empty one.
+                            // An empty BO id or tax number leaves the PDF without a password,
+                            // clearing any set for an earlier client.
                             if (String.IsNullOrEmpty(timestr) == false)
                             {
                                 pdfExportOptions.PasswordSecurityOptions.OpenPassword = timestr;
+                            }
+                            else if (pdfExportOptions != null)
+                            {
+                                pdfExportOptions.PasswordSecurityOptions.OpenPassword = string.Empty;
                             }
                         }
 
