@@ -166,7 +166,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 			}
 			// With no bill client ID, the band shows only if the previous, pay or other balance is
 			// non-zero.
-			if (global_bill.CBILLCLBOID.Trim().Length == 0)
+			if (string.IsNullOrWhiteSpace(global_bill.CBILLCLBOID))
 			{
 				if (global_bill.NPREVBAL == 0 & global_bill.NPAYBAL == 0 & global_bill.NOTHERBAL == 0)
 				{						
