@@ -52,7 +52,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             string objReportPath = Convert.ToString(Parameters[AppControlConstants.ReportColumnParameters.CREPORTPATH].Value) + "\\";
             string objSourcePathArchive = Convert.ToString(Parameters[AppControlConstants.ReportColumnParameters.CREPORTPATH].Value);
             // Built once before the loop so every client's record goes to the same file.
-            string fileName = string.Format("GlobalBill_{0}.pdf", DateTime.Now);
+            string fileName = string.Format("GlobalBill_{0:yyyyMMddHHmmss}.pdf", DateTime.Now);
             // Makes one pass per distinct CREPORTBY value. Each pass exports the client BOID of
             // that group's first row, where rows are ordered by INORDERByID.
             foreach (var item in c4bc1cdd79a3f2ca43be28696c7ff7d76.OrderBy(m => m.INORDERByID).GroupBy(m => m.CREPORTBY).Select(m => m.FirstOrDefault()).ToList())
@@ -63,7 +63,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                     // Scopes the report to this client's rows before exporting.
                     DataSource = result;
-                    string FinalFolderPath = string.Format("{0}{1}", objReportPath, item.CCLIENTBOID);
+                    string FinalFolderPath = string.Format("{0}{1}.{2}", objReportPath, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                     string reportfilename = string.Format("{0}\\{1}.{2}", objSourcePathArchive, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                     ExportToPdf(FinalFolderPath, null);
                     if (Convert.ToBoolean(Parameters[AppControlConstants.ReportColumnParameters.CSERVEASEMAIL].Value))
@@ -125,6 +125,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         // This is a reference to the report's own PDF options, not a copy, so the
                         // password is set on the report itself.
                         PdfExportOptions exportOptions = ExportOptions.Pdf;
+                        exportOptions.PasswordSecurityOptions.OpenPassword = string.Empty;
                         string pdfPasword = string.Empty;
                         // A setting of 0 skips all password handling.
                         if (Convert.ToInt32(Parameters[AppControlConstants.ReportColumnParameters.CEMAILPASSWORDSETTING].Value) != 0)
@@ -165,8 +166,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         emailresult = string.Format("{0}|{1}|{2}|{3}", DataRefCV, objSourcePathNew, string.Empty, item.CEMAILADDRESSCC.Trim());
                         emailresult = string.Format("{0}|{1}|{2}|{3}|{4}", emailresult, item.CEMAILADDRESSBCC.Trim(), item.CEMAILADDRESSORIGINAL.Trim(), item.CITPANNUMBERORIGINAL, item.CBRANCHCODE);
 
-                        // In email mode the record above is replaced by the address layout. That
-                        // same replaced record is then also written to fileName below.
+                        // In email mode the record above is replaced by the address layout and
+                        // written to fileNameG instead of fileName below.
                         if (Convert.ToBoolean(Parameters[AppControlConstants.ReportColumnParameters.CSERVEASEMAIL].Value))
                         {
                             emailresult = string.Empty;
@@ -177,7 +178,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             bool isresultemail = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(emailresult, fileNameG, objReportPath1 + "\\", null);
                         }
                         Pages.Clear();
-                        bool isresultemailfile = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(emailresult, fileName, objReportPath1, null);
+                        if (!Convert.ToBoolean(Parameters[AppControlConstants.ReportColumnParameters.CSERVEASEMAIL].Value))
+                        {
+                            bool isresultemailfile = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(emailresult, fileName, objReportPath1, null);
+                        }
                     }
                 }
             }
