@@ -57,7 +57,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 		{
             string sBarCodeText = string.Empty;
             GlobalBillMainSC oBillMainSC = (this.GetCurrentRow() as GlobalBillMainSC);
-            if(oBillMainSC.ReportGlobalBillFirstPageSC != null)
+            if(oBillMainSC.ReportGlobalBillFirstPageSC != null && oBillMainSC.ReportGlobalBillFirstPageSC.Any())
             {
                 // Only the first first-page row's signed QR bytes are used.
                 cb0c6153acb6ee5e2fdb774583c84b6ca = oBillMainSC.ReportGlobalBillFirstPageSC[0].PSIGNEDQRCODE;
@@ -73,7 +73,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             c9c5df56f7f6daf64c5176ac54cd1754e.Text = string.Empty;
             string sCgstNumber = String.Empty;
             GlobalBillMainSC oBillMainSC = (this.GetCurrentRow() as GlobalBillMainSC);
-            if(oBillMainSC.ReportGlobalBillFirstPageSC != null)
+            if(oBillMainSC.ReportGlobalBillFirstPageSC != null && oBillMainSC.ReportGlobalBillFirstPageSC.Any())
             {
                 sCgstNumber = oBillMainSC.ReportGlobalBillFirstPageSC[0].CACKNOWLEDGEMENTNUMBER;
 
