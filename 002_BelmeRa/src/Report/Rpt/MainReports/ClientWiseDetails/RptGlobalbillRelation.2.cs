@@ -60,6 +60,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // The tag cell is cleared along with this cell, so only xrTableCell6_BeforePrint
                 // sets it again.
                 cell.Text = cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Empty;
+                ceffe31d8acc536e00a7f8a69bc3bc44c.Text = c45c251e1c699dc5220ed8980e7551f96.Text = string.Empty;
 
                 // "Dr" is tested before "Cr", so text containing both goes to the Dr column. The
                 // last two characters are cut off, so "150.00Dr" leaves "150.00".
@@ -135,7 +136,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     ccd0e2972972aa3ea444f51280afdcdd7.Visible = false; return;
                 }
 
-                if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length == 0)
+                if (string.IsNullOrWhiteSpace(cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID))
                 {
                     // A client with no previous, pay or other balance is hidden even when TOTAL is
                     // positive.
@@ -180,7 +181,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         {
                             // Shows the band only when the transaction amounts of the first-page
                             // records sum to exactly 0.
-                            if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length > 0 & !((bool)c722f09ca91038dc64666e6638c497369.Value) & cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC.Sum(record => record.NTXNAMOUNT) == 0)
+                            if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length > 0 & !((bool)c722f09ca91038dc64666e6638c497369.Value) && cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC != null && cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC.Sum(record => record.NTXNAMOUNT) == 0)
                             {
                                 ccd0e2972972aa3ea444f51280afdcdd7.Visible = true;
                             }
