@@ -90,11 +90,11 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 List<string> listFileText = new List<string>();
                 string filefolder = Convert.ToString(this.Parameters[ReportParameterDeclaration.AccountClosingLetter.ReportOutputTypeFolder].Value);
 
-                // Keeps one row per distinct CFINANCIALYEAR: the one with the lowest NFIRMNUMBER,
-                // because OrderBy is stable and GroupBy keeps that order. Rows (firm 3, year A),
-                // (firm 1, year A), (firm 2, year B) yield firm 1 for year A and firm 2 for year
-                // B.
-                var results = this.tranMainSCDataModelList.OrderBy(c => c.NFIRMNUMBER).GroupBy(c => c.CFINANCIALYEAR).Select(d => d.FirstOrDefault()).ToList();
+                // Keeps one row per distinct CCLIENTBOID: the one with the lowest NFIRMNUMBER,
+                // because OrderBy is stable and GroupBy keeps that order. Rows (firm 3, client A),
+                // (firm 1, client A), (firm 2, client B) yield firm 1 for client A and firm 2 for
+                // client B.
+                var results = this.tranMainSCDataModelList.OrderBy(c => c.NFIRMNUMBER).GroupBy(c => c.CCLIENTBOID).Select(d => d.FirstOrDefault()).ToList();
 
                 // One stamp per run. Every client's dispatch text below is written under this same
                 // name.
@@ -139,11 +139,15 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                 passwordbl = itemData.CITPANNUMBER;
                             }
 
-                            // A missing BO ID or PAN leaves the letter without an open password
-                            // rather than setting an empty one.
+                            // A missing BO ID or PAN leaves the letter without an open password,
+                            // clearing any set for an earlier letter.
                             if (!string.IsNullOrEmpty(passwordbl))
                             {
                                 options.PasswordSecurityOptions.OpenPassword = passwordbl;
+                            }
+                            else if (options != null)
+                            {
+                                options.PasswordSecurityOptions.OpenPassword = string.Empty;
                             }
                         }
 
