@@ -75,8 +75,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             }
                             else if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == 2)
                             {
-                                // The key stays empty here, so the password assignment below is
-                                // skipped for the null options.
+                                // The options are null here, so the password assignment below is
+                                // skipped.
                                 exportOption = null;
                             }
                             else if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == 3)
@@ -84,9 +84,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 encryptKey = item.CITPANNUMBERORIGNAL;
                             }
 
-                            // A blank id or tax number leaves OpenPassword as it already was on
-                            // the shared options object.
-                            if (!string.IsNullOrEmpty(encryptKey))
+                            // A blank id or tax number clears OpenPassword on the shared options
+                            // object.
+                            if (exportOption != null)
                             {
                                 exportOption.PasswordSecurityOptions.OpenPassword = encryptKey;
                             }
