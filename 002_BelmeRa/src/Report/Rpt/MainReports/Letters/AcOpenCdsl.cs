@@ -288,6 +288,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 {
                                     pdfExportOptions.PasswordSecurityOptions.OpenPassword = strPwd;
                                 }
+                                else if (pdfExportOptions != null)
+                                {
+                                    pdfExportOptions.PasswordSecurityOptions.OpenPassword = string.Empty;
+                                }
                             }
 
                             ReportHelper.CreateDigitalSignature(this, strFileName, pdfExportOptions, listResult);
@@ -299,7 +303,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             // "IN301151", otherwise the trimmed client name. The label is "Branch:
                             // " unless PAGEHEADERDISTCODE starts with "0", in which case it is
                             // "Sent By: ".
-                            strEmailBody = string.Format("{0}.\r\nUser Name: {1}.\r\nSent From: {2}\r\n{3}", strEmailBody, groupClientBoID.CCLIENTBOID.Substring(0, 8) == "IN301151" ? groupClientBoID.cixrevancode : groupClientBoID.CCLIENTNAME.Trim(), DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"), Convert.ToString(this.Parameters["PAGEHEADERDISTCODE"].Value).Substring(0, 1) != "0" ? "Branch: " : "Sent By: ");
+                            strEmailBody = string.Format("{0}.\r\nUser Name: {1}.\r\nSent From: {2}\r\n{3}", strEmailBody, groupClientBoID.CCLIENTBOID.Substring(0, 8) == "IN301151" ? groupClientBoID.cixrevancode : groupClientBoID.CCLIENTNAME.Trim(), DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"), !Convert.ToString(this.Parameters["PAGEHEADERDISTCODE"].Value).StartsWith("0", StringComparison.Ordinal) ? "Branch: " : "Sent By: ");
                             // Placeholder {2} is always an empty string, so this step only appends
                             // the header line and the compliance address.
                             strEmailBody = string.Format("{0}{2}.\r\n{1}.\r\nCompliant Email Id: {3}", strEmailBody, strHeader, string.Empty, groupClientBoID.CEMAILADDRESSCC.Trim());
