@@ -420,7 +420,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             ExcelOutputFilePath.Add(string.Format("*_{0}_{1}.pdf", item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
                             tspid = string.Format("{0}\\{1}_{2}.pdf", tspid, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                             // This is the report's own PDF options object, not a copy. A password
-                            // set here stays on it for later exports in this loop.
+                            // set here stays on it until the next client sets or clears it.
                             PdfExportOptions pdfExportOptions = ExportOptions.Pdf;
 
                             string bPassword = string.Empty;
@@ -445,6 +445,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 if (!string.IsNullOrEmpty(bPassword))
                                 {
                                     pdfExportOptions.PasswordSecurityOptions.OpenPassword = bPassword;
+                                }
+                                else if (pdfExportOptions != null)
+                                {
+                                    pdfExportOptions.PasswordSecurityOptions.OpenPassword = string.Empty;
                                 }
                             }
                             ReportHelper.CreateDigitalSignature(this, strFileName, pdfExportOptions, objNDPL_DP);
