@@ -389,7 +389,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.xrTableCell11.Weight = 0.5028424859414126D;
             // xrTableCell12
             this.xrTableCell12.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ACCOUNTS.ACC_DEALNG_CD", "Page {0} of {1}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ACCOUNTS.ACC_DEALNG_CD")});
             this.xrTableCell12.Font = new DevExpress.Drawing.DXFont("Tahoma", 7.8F);
             this.xrTableCell12.Name = "xrTableCell12";
             this.xrTableCell12.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 0, 0, 0, 100F);
