@@ -40,11 +40,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         if (lstDetail1.Count > 0)
                         {
                             string sGuID=string.Empty;
-                            sGuID = string.Format(@"{0}.rtgeneratedpassword.pdf",stempfolderPath);
 
-                            string sFilePath = string.Format(@"{0}.rtgeneratedpassword.pdf", stempfolderPath, objBusi.NRTAID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                            string sFilePath = string.Format(@"{0}{1}.rtgeneratedpassword.pdf", stempfolderPath, objBusi.NRTAID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                             lstStringStore.Add(string.Format("{0}.rtgeneratedpassword.pdf\t{0}.PDF\t1\n", objBusi.NRTAID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
-                            sGuID= string.Format(@"{0}.rtgeneratedpassword.pdf", sGuID, objBusi.NRTAID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                            sGuID= string.Format(@"{0}.rtgeneratedpassword.pdf", objBusi.NRTAID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
 
                             PdfExportOptions objPdfExportOptions = this.ExportOptions.Pdf;
                             string sFilePassword = string.Empty;
