@@ -287,7 +287,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                     // Clearing Pages afterwards stops one client's pages from
                                     // being carried into the next file.
                                     this.DataSource = list;
-                                    string strFileName = string.Format(ReportFileHelper.UploadPath + @"RTADematRejLetter_{0}.pdf", Path, curitem.CCLIENTBOID);
+                                    string strFileName = string.Format(ReportFileHelper.UploadPath + @"RTADematRejLetter_{1}.pdf", Path, curitem.CCLIENTBOID);
                                     this.ExportToPdf(strFileName);
 
                                     // Each exported file is recorded in the "<PATH>.txt" file for
