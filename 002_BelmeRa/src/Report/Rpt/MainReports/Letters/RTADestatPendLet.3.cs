@@ -433,7 +433,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             // xrTableCell14
             // 
             xrTableCell14.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "LastPDRequestDate", "Page {0} of {1}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "LastPDRequestDate", "{0:dd-MMM-yyyy}")});
             xrTableCell14.Font = new DevExpress.Drawing.DXFont("Arial", 7.8F);
             xrTableCell14.Name = "xrTableCell14";
             xrTableCell14.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 0, 0, 0, 100F);
@@ -632,10 +632,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             xrPageInfo3.LocationFloat = new DevExpress.Utils.PointFloat(355.5723F, 3.999996F);
             xrPageInfo3.Name = "xrPageInfo3";
             xrPageInfo3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            xrPageInfo3.PageInfo = DevExpress.XtraPrinting.PageInfo.NumberOfTotal;
+            xrPageInfo3.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
             xrPageInfo3.SizeF = new System.Drawing.SizeF(57.5F, 13.33333F);
             xrPageInfo3.StylePriority.UseFont = false;
-            xrPageInfo3.TextFormatString = "{0}-of-{1}";
+            xrPageInfo3.TextFormatString = "{0:dd-MMM-yyyy}";
             // 
             // xrPageInfo4
             // 
