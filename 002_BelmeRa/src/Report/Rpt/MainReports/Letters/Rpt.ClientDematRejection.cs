@@ -971,7 +971,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 			((global::DevExpress.XtraReports.UI.XRControl)this.groupFooter).HeightF = 252.0416f;
 			this.groupFooter.Level = 1;
 			((global::DevExpress.XtraReports.UI.XRControl)this.groupFooter).Name = StringTable.Get(196418);
-			this.groupFooter.PageBreak = global::DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+			this.groupFooter.PageBreak = global::DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
 			((global::DevExpress.XtraReports.UI.XRControl)this.footerTable).EvenStyleName = StringTable.Get(189942);
 			((global::DevExpress.XtraReports.UI.XRControl)this.footerTable).LocationFloat = new global::DevExpress.Utils.PointFloat(3.33333f, 144.75f);
 			((global::DevExpress.XtraReports.UI.XRControl)this.footerTable).Name = StringTable.Get(190562);
