@@ -112,7 +112,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 footerTextSC = parameter.CFooterMsg;
 
                 //Hide transaction sub type column if TransactionType != 16000
-                if (Convert.ToInt64(Parameters["TransactionType"].Value) != 16000)
+                if (string.IsNullOrWhiteSpace(Convert.ToString(Parameters["TransactionType"].Value)) || Convert.ToInt64(Parameters["TransactionType"].Value) != 16000)
                 {
                     // The sub-type column is dropped for every type except 16000.
                     ColTransactionSubType.Dispose();
@@ -303,8 +303,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 }
                                 else if (Convert.ToInt32(Parameters["PDFPasswordType"].Value) == 2)
                                 {
-                                    // With null options, passwords stays empty, so the password
-                                    // assignment below is skipped.
+                                    // With null options, the password assignment below is
+                                    // skipped.
                                     pdfOptions = null;
                                 }
                                 else if (Convert.ToInt32(Parameters["PDFPasswordType"].Value) == 3)
@@ -312,7 +312,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                     passwords = item.CITPANNUMBERORIGNAL;
                                 }
 
-                                if (!string.IsNullOrEmpty(passwords))
+                                if (pdfOptions != null)
                                 {
                                     pdfOptions.PasswordSecurityOptions.OpenPassword = passwords;
                                 }
