@@ -248,7 +248,7 @@ public partial class RptClientDematConfirmation : DevExpress.XtraReports.UI.Xtra
             // tableCell62
             // 
             this.tableCell62.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DEMAT.COL10", "{0:d}ä")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DEMAT.COL10", "{0:d}")});
             this.tableCell62.Font = new System.Drawing.Font("Arial", 8F);
             this.tableCell62.Name = "tableCell62";
             this.tableCell62.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 5, 0, 0, 100F);
@@ -263,7 +263,7 @@ public partial class RptClientDematConfirmation : DevExpress.XtraReports.UI.Xtra
             // tableCell63
             // 
             this.tableCell63.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DEMAT.COL9", "{0:d}ä")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DEMAT.COL9", "{0:d}")});
             this.tableCell63.Font = new System.Drawing.Font("Arial", 8F);
             this.tableCell63.Name = "tableCell63";
             this.tableCell63.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 5, 0, 0, 100F);
@@ -1335,7 +1335,7 @@ public partial class RptClientDematConfirmation : DevExpress.XtraReports.UI.Xtra
             this.xrPageInfo2.LocationFloat = new DevExpress.Utils.PointFloat(354.1977F, 0F);
             this.xrPageInfo2.Name = "xrPageInfo2";
             this.xrPageInfo2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrPageInfo2.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
+            this.xrPageInfo2.PageInfo = DevExpress.XtraPrinting.PageInfo.NumberOfTotal;
             this.xrPageInfo2.SizeF = new System.Drawing.SizeF(57.5F, 13.33333F);
             this.xrPageInfo2.StylePriority.UseFont = false;
             this.xrPageInfo2.TextFormatString = "{0} of {1}";
