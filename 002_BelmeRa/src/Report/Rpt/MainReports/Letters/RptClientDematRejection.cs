@@ -148,7 +148,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (imgCount > 0)
                     {
                         xrPictureBox2.Visible = true;
-                        xrLabel344.Text = lblFooterPanelValue.Text.Substring((imgCount + 16));
+                        xrLabel344.Text = lblFooterPanelValue.Text.Substring((imgCount + "#{SeasonGreeting_Image}".Length));
                         lblFooterPanelValue.Text = lblFooterPanelValue.Text.Substring(0, imgCount);
                     }
 
@@ -290,7 +290,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             #region For Common Flat Fields
 
                             string key = string.Empty;
-                            key = string.Format(@"{0}\{1}.pdf", compName);
+                            key = string.Format(@"{0}", compName);
 
                             //To generate unique file name
                             string fileToWrite = string.Format(@"{0}\{1}.pdf", compName, grpRow.CCLIENTBOID, System.Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
@@ -300,6 +300,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             key = string.Format(@"{0}\{1}.pdf", key, grpRow.CCLIENTBOID, System.Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
 
                             PdfExportOptions options = this.ExportOptions.Pdf;
+                            options.PasswordSecurityOptions.OpenPassword = string.Empty;
 
                             // PDF password settings.
                             string strPassword = string.Empty;
