@@ -23,7 +23,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 _subReport = this;
                 _List_Clients = DataSource as List<RptClientDematLettersSC>;
 
-                if (Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value) == "N")
+                if (Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value) == "N" || Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value) == bool.FalseString)
                 {
                     // This DP ID gets its logo moved and resized with zoom sizing. Other IDs keep
                     // the designed layout.
@@ -63,7 +63,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         this.TopMargin.HeightF = Convert.ToInt32(Parameters[Constants.PageHeightParameter].Value);
                 }
 
-                if (!(bool)this.Parameters[Constants.IS_FROM_BACK_DATE].Value)
+                if (Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value) == "N" || Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value) == bool.FalseString)
                 {
 
                     // When not on the back-date path, the script and voucher payment labels are
