@@ -69,9 +69,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 pwdSettings = itemMst.CITPANNUMBER;
                             }
 
-                            // An empty value sets no password. Mode 2 always arrives here empty,
-                            // so the null options object is never dereferenced.
-                            if (!String.IsNullOrEmpty(pwdSettings))
+                            // An empty value clears any password left from an earlier client.
+                            // Mode 2 passes null options, so they are not touched.
+                            if (pdfSetting != null)
                             {
                                 pdfSetting.PasswordSecurityOptions.OpenPassword = pwdSettings;
                             }
