@@ -86,6 +86,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             {
                                 _preportPDFExportPassword.PasswordSecurityOptions.OpenPassword = strPDFpassword;
                             }
+                            else if (_preportPDFExportPassword != null)
+                            {
+                                _preportPDFExportPassword.PasswordSecurityOptions.OpenPassword = string.Empty;
+                            }
                         }
 
                         ReportHelper.CreateDigitalSignature(this, strFileNameDigital, _preportPDFExportPassword, lstClientData);
