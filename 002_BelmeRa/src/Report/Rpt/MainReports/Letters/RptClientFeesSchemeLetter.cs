@@ -1169,7 +1169,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.SignatureGroupFooter.HeightF = 145.9586F;
             this.SignatureGroupFooter.Level = 1;
             this.SignatureGroupFooter.Name = "SignatureGroupFooter";
-            this.SignatureGroupFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.SignatureGroupFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // XRLabel1
             // 
