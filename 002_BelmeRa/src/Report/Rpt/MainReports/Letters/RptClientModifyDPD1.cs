@@ -183,6 +183,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                             if (!string.IsNullOrEmpty(pdfOpenPasswordType)) {
                                 pdfExportOptions.PasswordSecurityOptions.OpenPassword = pdfOpenPasswordType;
                             }
+                            else if (pdfExportOptions != null) {
+                                pdfExportOptions.PasswordSecurityOptions.OpenPassword = string.Empty;
+                            }
                         }
                         ReportHelper.CreateDigitalSignature(this, PDFPath, pdfExportOptions, renderer);
                         string MailBody = string.Empty;
