@@ -76,6 +76,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             {
                                 pdfOptionForDP.PasswordSecurityOptions.OpenPassword = pass;
                             }
+                            else if (pdfOptionForDP != null)
+                            {
+                                pdfOptionForDP.PasswordSecurityOptions.OpenPassword = string.Empty;
+                            }
                         }
 
                         ReportHelper.CreateDigitalSignature(this, filePath, pdfOptionForDP, checkRow);
@@ -84,9 +88,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // Fields are joined with '#', so their order is fixed for whatever reads
                         // the file.
                         mailBody = string.Format("ClientCode : {0}#{1}#{2}", Convert.ToString(item.NFIRMNUMBER).Trim(), this.Parameters["pHeaderTitle"].Value, item.CPLEDGORBOID);
-                        mailBody = string.Format("{0}{1}#<html><head></head><body><p style='font-family:Calibri; font-size: 10pt'>Dear {2},<br/><br/>Date of SC Generation : {3}", mailBody, item.CCLIENTNAME.Trim(), DateTime.Now.ToString("dd MMMM, yyyy"), "<br/> E-statement of Holdings for the Period of: 03-01-2018 To 15-05-2023<br/><br/>");
+                        mailBody = string.Format("{0}#{1}#<html><head></head><body><p style='font-family:Calibri; font-size: 10pt'>Dear {1},<br/><br/>Date of SC Generation : {2}{3}", mailBody, item.CCLIENTNAME.Trim(), DateTime.Now.ToString("dd MMMM, yyyy"), "<br/> E-statement of Holdings for the Period of: 03-01-2018 To 15-05-2023<br/><br/>");
                         mailBody = string.Format("{0}{1}#Please find corresponding CDSL Pledge SC attached with the mail.<br/><br/>{2}<br/><br/>{3}<br/><br/>Statement of Holding has been sent to District Magistrate letter number REF/0000/00-00/0000 dated 01/01/2000.<br/><br/>", mailBody, reportPath, string.Empty, item.CEMAILADDRESSCC.Trim());
-                        mailBody = string.Format("{0}{1}#<p style='font-family:Calibri; font-size: 10pt'>EMAIL IDs:{2}BOID DP: {3}<br/><br/>Client Code: {4}(Sample Custody Services)<br/> Do not reply back to this system generated email. If there is any Query, Please Email to <a href='mailto:grievance@custody.example' style='color: #668cff; text-decoration: none'>grievance@custody.example</a> or call at 24 * 7 Customer Care Number <a href='tel:+910000000000' style='color: #668cff; text-decoration: none'>+91 0000000000.</a><br/>Sample Custody Services Firm.No(s)-NSDL-IN-DP-000-0000 CDSL-000-00<br/> Regd. Off. : 1, Sample Street, Sample City-000000", mailBody, item.CEMAILADDRESSBCC.Trim(), item.CEMAILADDRESSORIGNAL.Trim(), item.CITPANNUMBERORIGNAL, item.CBRANCHCODE);
+                        mailBody = string.Format("{0}{1}#<p style='font-family:Calibri; font-size: 10pt'>EMAIL IDs:{2}BOID DP: {3}<br/><br/>Client Code: {4}(Sample Custody Services)<br/> Do not reply back to this system generated email. If there is any Query, Please Email to <a href='mailto:grievance@custody.example' style='color: #668cff; text-decoration: none'>grievance@custody.example</a> or call at 24 * 7 Customer Care Number <a href='tel:+910000000000' style='color: #668cff; text-decoration: none'>+91 0000000000.</a><br/>Sample Custody Services Firm.No(s)-NSDL-IN-DP-000-0000 CDSL-000-00<br/> Regd. Off. : 1, Sample Street, Sample City-000000", mailBody, item.CEMAILADDRESSBCC.Trim(), item.CEMAILADDRESSORIGNAL.Trim(), item.CPLEDGORBOID, Convert.ToString(item.NFIRMNUMBER).Trim());
 
                         bool status = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(mailBody, hashKey, mainName + "needMail.txt", null);
 
