@@ -17,6 +17,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     {
         private List<RptPledgeSetupLetterSC> RptData;
         private XtraReport currentReport;
+        private bool isCreating;
         private UserSC LocalUserObj;
         private IContainer components = null;
         private XRTableCell xrTableCell16;
@@ -189,6 +190,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
+            if (isCreating)
+            {
+                base.CreateDocument(buildPagesInBackground);
+                return;
+            }
+            isCreating = true;
             try
             {
                 // The "as" cast yields null when LetterObjParam is missing or of another type. The
@@ -261,7 +268,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
 
                 // Each run produces only one output. A client-wise PDF request produces no file
-                // here. Only Preview calls base.CreateDocument.
+                // here. The export, email or print call comes back into this method to build its
+                // document; that inner call only builds the pages.
                 if (pledgeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     if (!pledgeLetterParamSC.ISCLIENTWISEPDF)
@@ -295,6 +303,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             catch (Exception ex)
             {
                 throw new FaultException(ex.ToString());
+            }
+            finally
+            {
+                isCreating = false;
             }
         }
     }
