@@ -282,9 +282,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 pdfPassword = item.CITPANNUMBERORIGNAL;
                             }
 
-                            // An empty BOID or PAN leaves the options unchanged rather than
-                            // setting an empty password.
-                            if (!string.IsNullOrEmpty(pdfPassword))
+                            // An empty BOID or PAN clears any password left by an earlier client.
+                            if (pdfOption != null)
                             {
                                 pdfOption.PasswordSecurityOptions.OpenPassword = pdfPassword;
                             }
@@ -297,12 +296,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             this.Parameters[ParameterConstant.NBITASMASTERID].Value, item.CCLIENTBOID);
                         // Each template below wraps the result of the previous one as its first
                         // argument, so the order of these steps matters. The Trim calls need the
-                        // name and all three email fields to be non-null.
+                        // name and the original email field to be non-null.
                         string tempCheckText = ParameterConstant.TemplateEmailDetails;
                         tempCheckText = string.Format(tempCheckText, rptChkFilePath, item.CCLIENTNAME.Trim(), DateTime.Now.ToString(ParameterConstant.DateFormatExpected), ParameterConstant.Signature_JPG);
-                        tempCheckText = string.Format(ParameterConstant.TemplateEmailAddContent, tempCheckText, pdfName, string.Empty, item.CEMAILADDRESSCC.Trim());
+                        tempCheckText = string.Format(ParameterConstant.TemplateEmailAddContent, tempCheckText, pdfName, string.Empty, (item.CEMAILADDRESSCC ?? string.Empty).Trim());
                         tempCheckText = string.Format(ParameterConstant.TemplateEmailAdd1Content, tempCheckText,
-                             item.CEMAILADDRESSBCC.Trim(), item.CEMAILADDRESSORIGNAL.Trim(), item.CITPANNUMBERORIGNAL, item.CBRANCHCODE);
+                             (item.CEMAILADDRESSBCC ?? string.Empty).Trim(), item.CEMAILADDRESSORIGNAL.Trim(), item.CITPANNUMBERORIGNAL, item.CBRANCHCODE);
 
                         ReportFileHelper.WriteFileForDigital(tempCheckText, statementDate, exportPath + ParameterConstant.DefaultLoggingExt, null);
                     }
