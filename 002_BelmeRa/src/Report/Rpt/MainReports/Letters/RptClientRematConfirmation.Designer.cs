@@ -1230,7 +1230,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
             xrPageInfo2.LocationFloat = new DevExpress.Utils.PointFloat(354.1977F, 0F);
             xrPageInfo2.Name = "xrPageInfo2";
             xrPageInfo2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            xrPageInfo2.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
+            xrPageInfo2.PageInfo = DevExpress.XtraPrinting.PageInfo.NumberOfTotal;
             xrPageInfo2.SizeF = new System.Drawing.SizeF(57.5F, 13.33333F);
             xrPageInfo2.StylePriority.UseFont = false;
             xrPageInfo2.TextFormatString = "Page {0} of {1}";
