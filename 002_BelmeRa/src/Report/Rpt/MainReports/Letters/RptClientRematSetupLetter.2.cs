@@ -306,8 +306,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             PdfExportOptions newdefaultPdfExportOptions = ExportOptions.Pdf;
                             string passworddp = string.Empty;
                             // A value of 0 keeps the default export options. None passes null
-                            // options, and because no password is set in that case, nothing is
-                            // dereferenced.
+                            // options, which the password line below skips.
                             if (Convert.ToInt32(Parameters["DISPLAYPASSWORD"].Value) != 0)
                             {
                                 if (Convert.ToInt32(Parameters["DISPLAYPASSWORD"].Value) == (int)DisplayPasswordType.Beneficiary_ID)
@@ -322,7 +321,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 {
                                     passworddp = lItemGroup.CITPANNUMBERORIGNAL;
                                 }
-                                if (!string.IsNullOrEmpty(passworddp))
+                                if (newdefaultPdfExportOptions != null)
                                 {
                                     newdefaultPdfExportOptions.PasswordSecurityOptions.OpenPassword = passworddp;
                                 }
