@@ -85,6 +85,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             // here.
                             if (!string.IsNullOrEmpty(strPwd))
                                 pdfExportOption.PasswordSecurityOptions.OpenPassword = strPwd;
+                            else if (pdfExportOption != null)
+                                pdfExportOption.PasswordSecurityOptions.OpenPassword = string.Empty;
 
 
                             ReportHelper.CreateDigitalSignature(this, sRptFileName, pdfExportOption, lstPledgeSetup);
