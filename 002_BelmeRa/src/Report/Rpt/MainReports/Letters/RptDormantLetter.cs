@@ -204,17 +204,17 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // "1203" and type text "x", it becomes "D:\run\1203_x.pdf". This is the
                         // path written into the request line.
                         destPath = string.Format("{0}\\", destinationZipFile);
-                        // The file name is appended to destinationZipFile with no separator.
-                        string pdfPath = string.Format("{0}{1}_{2}.pdf", destinationZipFile, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                        // The file name is appended to destinationZipFile after a backslash.
+                        string pdfPath = string.Format("{0}\\{1}_{2}.pdf", destinationZipFile, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                         logData.Add(string.Format("Client File Processing for Clent BO ID : {0}{1}", item.CCLIENTBOID,Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
                         destPath = string.Format("{0}{1}_{2}.pdf", destPath, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
-                        // This is the report's own PDF options object, so a password set here
-                        // stays on it for the following clients.
+                        // This is the report's own PDF options object, so the password set here
+                        // replaces the previous client's.
                         PdfExportOptions pdfOptions = this.ExportOptions.Pdf;
                         string reason = string.Empty;
                         // Selector 0 sets no password. 1 uses the client BO id, 3 uses
-                        // citpannumber, and 2 passes null options. Selector 2 leaves reason empty,
-                        // so the null options are never dereferenced.
+                        // citpannumber, and 2 passes null options. Selector 2 leaves the options
+                        // null, so they are never dereferenced.
                         if(Convert.ToInt32(Parameters["rptPassProtectedSel"].Value) != 0)
                         {
                             if(Convert.ToInt32(Parameters["rptPassProtectedSel"].Value) == 1)
@@ -229,8 +229,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             {
                                 reason = item.citpannumber;
                             }
-                            // An empty reason leaves OpenPassword as it already is.
-                            if(!string.IsNullOrEmpty(reason))
+                            // An empty reason clears OpenPassword.
+                            if(pdfOptions != null)
                             {
                                 pdfOptions.PasswordSecurityOptions.OpenPassword = reason;
                             }
