@@ -398,17 +398,17 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 }
                                 else if (Convert.ToInt32(Parameters["pPdfPassowrd"].Value) == 2)//None
                                 {
-                                    // For option 2 the password stays empty, so the null options
-                                    // are never dereferenced at the password assignment below.
+                                    // For option 2 the options are null, so the password
+                                    // assignment below is skipped.
                                     pdfOption = null;
                                 }
                                 else if (Convert.ToInt32(Parameters["pPdfPassowrd"].Value) == 3)//PAN
                                 {
                                     password = rec.CITPANNUMBER;
                                 }
-                                if (!string.IsNullOrEmpty(password))
+                                if (pdfOption != null)
                                 {
-                                    pdfOption.PasswordSecurityOptions.OpenPassword = password;
+                                    pdfOption.PasswordSecurityOptions.OpenPassword = password ?? string.Empty;
                                 }
                             }
 
@@ -454,7 +454,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         /// <summary>
         /// Every group header groups on NCLIENTID, so each client gets its own letter: title,
         /// address, subject, details and column header, with instructions sorted by CINSTRUCTIONNO.
-        /// The signature footer starts a new page except for the first entry. Quantity is shown
+        /// A new page follows the signature footer except for the last entry. Quantity is shown
         /// with three decimals and value with two, so 1234.5 prints as "1,234.500" and "1,234.50".
         /// </summary>
         private void InitializeComponent()
@@ -1294,7 +1294,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.GroupFooterSignature.HeightF = 145.9586F;
             this.GroupFooterSignature.Level = 1;
             this.GroupFooterSignature.Name = "GroupFooterSignature";
-            this.GroupFooterSignature.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooterSignature.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // lblApprovedBy
             // 
