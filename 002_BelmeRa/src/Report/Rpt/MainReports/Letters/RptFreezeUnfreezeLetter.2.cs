@@ -59,10 +59,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 else if (Convert.ToInt32(this.Parameters["pdfPassOption"].Value) == 2) pdfOptions = null;
                                 else if (Convert.ToInt32(this.Parameters["pdfPassOption"].Value) == 3) password = item.citpannumber;
 
-                                // Option 2 leaves the password empty, so the null options are
-                                // never touched here. This writes onto the report's shared export
-                                // options, so the value stays for later firms.
-                                if (!string.IsNullOrEmpty(password)) pdfOptions.PasswordSecurityOptions.OpenPassword = password;
+                                // Option 2 has no options to touch here. This writes onto the
+                                // report's shared export options, so every firm sets its own value.
+                                if (pdfOptions != null) pdfOptions.PasswordSecurityOptions.OpenPassword = password;
                             }
                             ReportHelper.CreateDigitalSignature(this, pdfsignname, pdfOptions, itemList);
 
