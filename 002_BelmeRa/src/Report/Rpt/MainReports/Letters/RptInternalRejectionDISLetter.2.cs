@@ -54,9 +54,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             else if (Convert.ToInt32(Parameters[ReportFileHelper.PDFPassword].Value) == 3)
                                 password = letter.CITPANNUMBER;
 
-                            // An empty account or tax number leaves the open password unset. This
+                            // An empty account or tax number clears any earlier open password. This
                             // guard also keeps the null options of value 2 from being touched.
-                            if (!string.IsNullOrEmpty(password))
+                            if (options != null)
                             {
                                 options.PasswordSecurityOptions.OpenPassword = password;
                             }
