@@ -234,8 +234,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             string password = string.Empty;
                             // securityPassword modes: 1 uses the BO ID as the open password, 3
                             // uses the PAN, and 2 passes no PDF options at all. Zero or any other
-                            // value sets no password. Mode 2 leaves the password empty, so the
-                            // null options are never dereferenced here.
+                            // value sets no password. Mode 2 leaves the options null, so they are
+                            // not touched here.
                             if (Convert.ToInt32(Parameters["securityPassword"].Value) != 0)
                             {
                                 if (Convert.ToInt32(Parameters["securityPassword"].Value) == 1)
@@ -250,7 +250,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 {
                                     password = _summary.CITPANNUMBER;
                                 }
-                                if (!string.IsNullOrEmpty(password))
+                                if (pdfOptions != null)
                                 {
                                     pdfOptions.PasswordSecurityOptions.OpenPassword = password;
                                 }
