@@ -502,7 +502,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
             this.ItemFooter.HeightF = 178.2503F;
             this.ItemFooter.Level = 1;
             this.ItemFooter.Name = "ItemFooter";
-            this.ItemFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.ItemFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             this.signatoryNameLabel.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.signatoryNameLabel.LocationFloat = new DevExpress.Utils.PointFloat(207.5507F, 137.0836F);
             this.signatoryNameLabel.Name = "signatoryNameLabel";
