@@ -49,6 +49,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             erroFile.Add(string.Format(@"{0}\{1}", lstInternal.CCLIENTBOID, Convert.ToString(BelmeRa.Report.ReportHelper.GetReportOutputType()).ToLowerInvariant()));
                             outputPath = string.Format(@"{0}\{1}\{2}", outputPath, lstInternal.CCLIENTBOID, Convert.ToString(BelmeRa.Report.ReportHelper.GetReportOutputType()).ToLowerInvariant());
                             var exportOptions = ExportOptions.Pdf;
+                            exportOptions.PasswordSecurityOptions.OpenPassword = string.Empty;
                             string password = string.Empty;
                             // Option 0 exports without a password, 1 uses the client BO ID as the
                             // open password, 3 uses the ITPAN, and 2 clears the export options.
