@@ -209,6 +209,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                         vPDFFileName = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(305361), vPDFFileName, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
 
                         PdfExportOptions pdfOptions = this.ExportOptions.Pdf;
+                        pdfOptions.PasswordSecurityOptions.OpenPassword = string.Empty;
                         String password = string.Empty;
 
                         if (Convert.ToInt32(this.Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(136957)].Value) != 0) {
