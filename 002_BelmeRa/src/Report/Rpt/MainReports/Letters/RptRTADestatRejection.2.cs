@@ -30,7 +30,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         RemarkHtmlValue = string.Format("<span class=TrxFileLinks  onclick=\"FileLinkPopupOnClick('{0}','", EncodeScriptArgument(FirmName));
                         string NewFileName = string.Format("<span class=TrxFileLinks  onclick=\"FileLinkPopupOnClick('{0}','{1}_{2}.pdf','", FirmName, item.NRTAID.ToString(), Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                         lstTrxLog.Add(string.Format("{0}_{1}.pdf", item.NRTAID.ToString(), Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
-                        RemarkHtmlValue = string.Format("<span class=TrxFileLinks  onclick=\"FileLinkPopupOnClick('{0}','{1}_{2}.pdf','", RemarkHtmlValue, item.NRTAID.ToString(), Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                        RemarkHtmlValue = string.Format("{0}{1}_{2}.pdf','", RemarkHtmlValue, item.NRTAID.ToString(), Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                         DevExpress.XtraPrinting.PdfExportOptions PdfExportOptions = ExportOptions.Pdf;
                         string Password = string.Empty;
                         if (Convert.ToInt32(Parameters["FileDownLoadSecurity"].Value) != 0)
