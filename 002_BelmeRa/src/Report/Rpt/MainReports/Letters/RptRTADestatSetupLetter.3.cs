@@ -8,7 +8,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 	{
 
 		/// <summary>
-		/// Builds the letter layout; each closing footer except the first starts a new page.
+		/// Builds the letter layout; each closing footer except the last ends its page.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -1281,7 +1281,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 			this.letterGroupFooter.HeightF = 229.0418F;
 			this.letterGroupFooter.Level = 1;
 			this.letterGroupFooter.Name = StringTable.Get(196418);
-			this.letterGroupFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+			this.letterGroupFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
 			// 
 			// signaturePictureBox
 			// 
