@@ -109,7 +109,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             string.Empty,
                             "\r\n");
 
-                            MESSAGEBODY = String.Format(@"{0}\r\n\r\n{1}\r\n\r\n---\r\n{2}\r\n{3}",
+                            MESSAGEBODY = String.Format("{0}\r\n\r\n{1}\r\n\r\n---\r\n{2}\r\n{3}",
                             MESSAGEBODY,
                             "\r\n",
                             item.CEMAILADDRESS.Trim(),
