@@ -108,7 +108,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     if (!((BelmeRa.Model.Reports.ReportBaseSC)rptParam).ISCLIENTWISEPDF)
                     {
-                        string AttachmentFIleName = string.Format(@"{0}.pdf", cclientboid.Value, cpdffilepath.Value);
+                        string AttachmentFIleName = System.IO.Path.Combine(Convert.ToString(cpdffilepath.Value), string.Format(@"{0}.pdf", cclientboid.Value));
                         base.ExportToPdf(AttachmentFIleName);
                     }
                     else
