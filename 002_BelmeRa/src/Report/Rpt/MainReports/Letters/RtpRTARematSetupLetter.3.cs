@@ -29,7 +29,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     // Red is fixed at 0xFF and green and blue both equal cin, e.g. cin 51 gives
                     // 0xFF3333.
                     var xc = (0xFF << 16) | (cin << 8) | cin;
-                    var colour = Color.FromArgb(xc);
+                    var colour = Color.FromArgb(255, Color.FromArgb(xc));
 
                     cin += 25;
                     if (cin > 255)
@@ -58,7 +58,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 foreach (var foliosl in sameclientFolios7)
                 {
                     var xc = (0xFF << 16) | (cin << 8) | cin;
-                    var colour = Color.FromArgb(xc);
+                    var colour = Color.FromArgb(255, Color.FromArgb(xc));
 
                     cin -= 25;
                     if (cin < 10)
