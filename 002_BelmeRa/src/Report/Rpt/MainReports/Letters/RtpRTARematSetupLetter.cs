@@ -100,7 +100,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     // lblRTAAddress as designed and clears the second picture box.
                     if (!(string.IsNullOrWhiteSpace(Convert.ToString(Parameters[BelmeRa.Model.Enums.GlobalParam.pstrIsRTAReport.ToString()].Value))) && Convert.ToString(Parameters[BelmeRa.Model.Enums.GlobalParam.pstrIsRTAReport.ToString()].Value) == "Y")
                     {
-                        lblRTAAddress.Text = "Registrar | 12 Example Street, Example City – 000 000. " + Convert.ToString(Parameters[BelmeRa.Model.Enums.GlobalParam.REPORT_DIRECTORY_PATH.ToString()].Value).Trim() + "";
+                        lblRTAAddress.Text = "Registrar | 12 Example Street, Example City – 000 000. ";
                         // Logo and logo are two separate picture boxes. This one loads a file from
                         // the Images folder under the application base directory.
                         Logo.ImageUrl = string.Format("{0}Images\\CDSL_25012022.png", AppDomain.CurrentDomain.BaseDirectory);
