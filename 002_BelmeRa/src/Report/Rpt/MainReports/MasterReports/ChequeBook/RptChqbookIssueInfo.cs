@@ -151,16 +151,17 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
 
 
             // This exports to "{Param_EntryUser}\{Param_CompanyName}.pdf", for example user1 and
-            // Acme give "user1\Acme.pdf". ExportToPdf builds the pages itself, so
-            // base.CreateDocument is not needed on this path.
+            // Acme give "user1\Acme.pdf". The pages are built through the base class first, so
+            // ExportToPdf writes the finished document.
             if (m_prm.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.PdfEmail)
             {
+                base.CreateDocument(false);
                 String fileNamee = String.Format(@"{0}\{1}.pdf", PrmEntryUserName.Value, prmCompanyName.Value);
                 report.ExportToPdf(fileNamee);
 
             }
 
-            // Only Preview builds the document through the base class. Output types other than
+            // Preview and PdfEmail build the document through the base class. Output types other than
             // Preview and PdfEmail neither export nor build pages.
             if (m_prm.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.Preview)
             {
