@@ -119,12 +119,10 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook {
                 xrLabel4.Visible = false;
                 xrPageInfo13.Visible = false;
             }
+            base.CreateDocument(buildPagesInBackground);
             if ((obj.REPORTOUTPUTTYPE) == BelmeRa.Model.Reports.ReportOutputType.PDF) {
                 var sunggeststr = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188210), reportName.Value, fdate.Value);
                 ExportToPdf(sunggeststr, null);
-            }
-            if ((obj.REPORTOUTPUTTYPE) == BelmeRa.Model.Reports.ReportOutputType.EXCEL) {
-                base.CreateDocument(buildPagesInBackground);
             }
             #endregion
         }
@@ -640,6 +638,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook {
             this.cellFooterCount.StylePriority.UseFont = false;
             this.cellFooterCount.StylePriority.UsePadding = false;
             this.cellFooterCount.StylePriority.UseTextAlignment = false;
+            xrSummary2.Func = SummaryFunc.Count;
             xrSummary2.Running = SummaryRunning.Group;
             this.cellFooterCount.Summary = xrSummary2;
             this.cellFooterCount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
