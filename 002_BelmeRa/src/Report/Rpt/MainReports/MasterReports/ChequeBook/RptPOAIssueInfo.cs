@@ -361,7 +361,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
             // 3, so a weight of 0.3 takes about a tenth of 791, roughly 79 units. The header and
             // body weights are nearly equal position by position, which keeps the column edges
             // aligned.
-            this.cellHeaderAccountNo.Weight = 0.30574283231459076D;
+            this.cellHeaderAccountNo.Weight = 0.5361241007700132D;
             // 
             // xrPageInfo3
             // 
@@ -511,8 +511,8 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
             // 
             this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
             this.cellHeaderPoaSlno,
-            this.cellHeaderAccountNo,
             this.cellHeaderIssueDate,
+            this.cellHeaderAccountNo,
             this.cellHeaderBranchCode,
             this.cellHeaderAccountType,
             this.xrTableCell6,
@@ -729,7 +729,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
             // 
             this.cellHeaderIssueDate.Name = "cellHeaderIssueDate";
             this.cellHeaderIssueDate.Text = "POA/ST Date";
-            this.cellHeaderIssueDate.Weight = 0.5361241007700132D;
+            this.cellHeaderIssueDate.Weight = 0.30574283231459076D;
             // 
             // pIsPrintDate
             // 
