@@ -186,9 +186,10 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
                     this.l_createdDate.Visible = false;
                 }
 
-                // ExportToPdf builds the pages itself, so base.CreateDocument is not called on
-                // this path.
+                // The pages are built synchronously through the base implementation first, so
+                // ExportToPdf finds a populated document on this path.
                 if (submitParameters.REPORTOUTPUTTYPE == ReportOutputType.pdf) {
+                    base.CreateDocument(false);
                     string path = string.Format("家你ǌ亂칓䳳䙺呴㝷๼賀Ƃ䩰쵇㏕㹋츌", printedBy.Value, loggedUser.Value);
                     this.ExportToPdf(path);
                 }
