@@ -349,11 +349,11 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             // xrPageInfo3
             // 
             xrPageInfo3.Font = new DevExpress.Drawing.DXFont("Times New Roman", 7.8F);
-            xrPageInfo3.Format = "{0:dd-MMM-yyyy h:mm tt}";
+            xrPageInfo3.Format = "{0}";
             xrPageInfo3.LocationFloat = new DevExpress.Utils.PointFloat(72.50001F, 0F);
             xrPageInfo3.Name = "xrPageInfo3";
             xrPageInfo3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            xrPageInfo3.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
+            xrPageInfo3.PageInfo = DevExpress.XtraPrinting.PageInfo.UserName;
             xrPageInfo3.SizeF = new System.Drawing.SizeF(71.66667F, 13.33333F);
             xrPageInfo3.StylePriority.UseFont = false;
             // 
