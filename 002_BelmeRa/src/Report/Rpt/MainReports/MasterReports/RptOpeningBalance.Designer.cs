@@ -148,7 +148,8 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 if (reportBase.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
 
-                    string targetPdfPath = string.Format("\\{0}_{1}.pdf", pReportName.Value, pPath.Value);
+                    string targetPdfPath = System.IO.Path.Combine(System.Convert.ToString(pPath.Value), string.Format("{0}.pdf", pReportName.Value));
+                    base.CreateDocument(false);
                     this.ExportToPdf(targetPdfPath);
 
                 }
