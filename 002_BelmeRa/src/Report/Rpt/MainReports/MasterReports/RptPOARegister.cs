@@ -236,6 +236,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 string fileName = string.Format(@"{0}\{1}.pdf", DealerCap.Value, Parameter1.Value);
                 // The folder comes from DealerCap and the file name from Parameter1, so "Reports"
                 // and "POA" give "Reports\POA.pdf".
+                base.CreateDocument(false);
                 this.ExportToPdf(fileName, null);
             }            
             if (Convert.ToString(ProjectId.Value) == BelmeRa.Model.Reports.ReportOutputType.Preview.ToString())
