@@ -85,10 +85,11 @@ namespace BelmeRa.Report.Rpt.MainReports
                 {
                     string lsFilePath = string.Format(GlobalVariables.VARTEMPLATELOCATION + "\\{0}\\" + GlobalVariables.VARREPORTS + "\\MainReports\\DematSlipReconciliation\\DematSlipReconciliationDetailPDF_{1}.pdf", ParamBrokerId.Value, ParamClientNo.Value);
 
+                    base.CreateDocument(false);
                     ExportToPdf(lsFilePath);
                 }
 
-                // Pages are built here only for PRINT.
+                // Pages are built here for PRINT; the PDF branch above builds them before export.
                 if (loDematSlipReconciliationParam.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
                 {
                     base.CreateDocument(buildPagesInBackground);
