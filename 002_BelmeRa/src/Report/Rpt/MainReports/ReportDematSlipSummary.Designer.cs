@@ -724,7 +724,7 @@ namespace BelmeRa.Report.Rpt.MainReports
             this.xrPageInfoPageOf.LocationFloat = new DevExpress.Utils.PointFloat(354.1977F, 0F);
             this.xrPageInfoPageOf.Name = "xrPageInfoPageOf";
             this.xrPageInfoPageOf.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.xrPageInfoPageOf.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
+            this.xrPageInfoPageOf.PageInfo = DevExpress.XtraPrinting.PageInfo.NumberOfTotal;
             this.xrPageInfoPageOf.SizeF = new System.Drawing.SizeF(57.5F, 13.33333F);
             this.xrPageInfoPageOf.StylePriority.UseFont = false;
             this.xrPageInfoPageOf.TextFormatString = "{0} [ Of {1} Pgs.] ";
