@@ -54,12 +54,15 @@ namespace BelmeRa.Report.Rpt.MainReports
                 xrTableCell20.Text = param.CFROMCODE;
 
                 lstObj = this.DataSource as List<BankReconcilationReportSC>;
-                // Missing amounts become 0 so that the sums below give a number rather than null.
-                this._opbal0 = lstObj[0].OPBALANCE.HasValue ? lstObj[0].OPBALANCE : 0.00;
-                this._rec0 = lstObj[0].NBankRecoReceipt == null ? 0.00 : lstObj[0].NBankRecoReceipt;
-                this._pay0 = lstObj[0].NBankRecoPayment == null ? 0.00 : lstObj[0].NBankRecoPayment;
-                this._deb0 = lstObj[0].NBankRecoDebit == null ? 0.00 : lstObj[0].NBankRecoDebit;
-                this._cred0 = lstObj[0].NBankRecoCredit == null ? 0.00 : lstObj[0].NBankRecoCredit;
+                if (lstObj != null && lstObj.Count > 0)
+                {
+                    // Missing amounts become 0 so that the sums below give a number rather than null.
+                    this._opbal0 = lstObj[0].OPBALANCE.HasValue ? lstObj[0].OPBALANCE : 0.00;
+                    this._rec0 = lstObj[0].NBankRecoReceipt == null ? 0.00 : lstObj[0].NBankRecoReceipt;
+                    this._pay0 = lstObj[0].NBankRecoPayment == null ? 0.00 : lstObj[0].NBankRecoPayment;
+                    this._deb0 = lstObj[0].NBankRecoDebit == null ? 0.00 : lstObj[0].NBankRecoDebit;
+                    this._cred0 = lstObj[0].NBankRecoCredit == null ? 0.00 : lstObj[0].NBankRecoCredit;
+                }
 
                 // Each detail band is bound to a list property of the row, so these names must
                 // match the properties of BankReconcilationReportSC.
