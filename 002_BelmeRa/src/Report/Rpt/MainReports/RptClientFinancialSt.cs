@@ -157,7 +157,7 @@ namespace BelmeRa.Report.Rpt.MainReports
                         string tempEmailServerRoot = Convert.ToString(Parameters[crypt.Set(strings.EmailServerRoot)].Value);
                         // The name is computed once, so every client in this run appends to the
                         // same log file.
-                        string tempFinancialFileName = string.Format("FINANCIAL_CLIENTLOG_{0}.txt", DateTime.Now);
+                        string tempFinancialFileName = string.Format("FINANCIAL_CLIENTLOG_{0:yyyyMMddHHmmss}.txt", DateTime.Now);
                         var tempFinancialFilePath = Convert.ToString(xLabel_Cdsl.Value);
 
                         #region GROUPINGCODE
@@ -185,7 +185,7 @@ namespace BelmeRa.Report.Rpt.MainReports
                                 string newfileLocation__;
                                 string tempExportFileNameCDSL = string.Empty;
 
-                                tempExportFileNameCDSL = string.Format("{0}{1}", tempEmailServerRoot, OBJItem.CCLIENTBOID);
+                                tempExportFileNameCDSL = string.Format("{0}{1}_{2}_{3}.pdf", tempEmailServerRoot, "CDSLRefDoc", OBJItem.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
 
                                 // Example: root "C:\Stmt\", ID "123", output type "Pdf" gives
                                 // "C:\Stmt\CDSLRefDoc_123_pdf.pdf".
@@ -292,11 +292,11 @@ namespace BelmeRa.Report.Rpt.MainReports
             {
                 reportDataList = DataSource as List<ReportFinancialSC>;
                 string tempEmailServerRoot = Convert.ToString(Parameters[crypt.Set(strings.EmailServerRoot)].Value);
-                string tempFinancialFileName = string.Format("FINANCIAL_CLIENTLOG_{0}.txt", DateTime.Now);
+                string tempFinancialFileName = string.Format("FINANCIAL_CLIENTLOG_{0:yyyyMMddHHmmss}.txt", DateTime.Now);
                 List<string> fContents = new List<string>();
 
                 string tempExportFileNameCDSL = string.Empty;
-                string filename = string.Format("FINANCIALMONTHLY_CLIENTLOG_{0}.txt", DateTime.Now);
+                string filename = string.Format("FINANCIALMONTHLY_CLIENTLOG_{0:yyyyMMddHHmmss}.txt", DateTime.Now);
                 fContents.Add(string.Format("{0}|C", filename));
 
                 #region GROUPINGCODE
@@ -349,10 +349,12 @@ namespace BelmeRa.Report.Rpt.MainReports
                                 password = OBJItem.CITPANNUMBER;
                             }
                             // NORECORD always leaves the password empty, so the null options are
-                            // never dereferenced here. An empty account ID or tax number sets no
-                            // open password.
+                            // never dereferenced here. An empty account ID or tax number clears
+                            // the open password set for an earlier client.
                             if (!string.IsNullOrEmpty(password))
                                 uExportOpt.PasswordSecurityOptions.OpenPassword = password;
+                            else if (uExportOpt != null)
+                                uExportOpt.PasswordSecurityOptions.OpenPassword = string.Empty;
                         }
                         #endregion
                         ReportHelper.CreateDigitalSignature(this, newfileLocation__, uExportOpt, Collection02);
