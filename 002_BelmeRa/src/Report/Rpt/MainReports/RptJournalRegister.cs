@@ -182,12 +182,13 @@ namespace BelmeRa.Report.Rpt.MainReports {
                         // joined by an underscore. pToDate is formatted with its default string
                         // form, so its type decides the date text in the file name.
                         string saveFilePath = string.Format("E:\\TestData\\{0}_{1}.pdf", Parameters["pOutputFileName"].Value, Parameters["pToDate"].Value);
+                        base.CreateDocument(false);
                         report.ExportToPdf(saveFilePath);
                     }
                 }
 
-                // Pages are built through the base call only for Preview. Other output types end
-                // without building a document here.
+                // Pages are built through the base call for Preview here. Other output types end
+                // without building a document here, apart from the PDF export above.
                 if (reportParam.REPORTOUTPUTTYPE == ReportOutputType.Preview) {
                     base.CreateDocument(buildPagesInBackground);
                 }
