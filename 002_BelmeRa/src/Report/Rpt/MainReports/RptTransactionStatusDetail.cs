@@ -134,11 +134,13 @@ namespace BelmeRa.Report.Rpt.MainReports
                         // For example, "D:\Out" and "Acme" give "D:\Out\Acme Final".
                         string FolderName = string.Format("{0}\\{1} Final", c6fcc66f00697a7ca26be1697d5b6618a.Value, cd47307e51133ca07b7f4759cf1e4654e.Value);
 
+                        base.CreateDocument(false);
                         this.ExportToPdf(FolderName, null);
                     }
                 }
 
-                // The document is built here only for BLANK output.
+                // The document is built here for BLANK output; the PDF branch above builds it
+                // before its export.
                 if (oStatusParam.REPORTOUTPUTTYPE == ReportOutputType.BLANK)
                 {
                     base.CreateDocument(buildPagesInBackground);
