@@ -102,6 +102,9 @@ namespace BelmeRa.Report.Rpt.MainReports
                 lblGroupHeaderName.Visible = true;
                 GroupDetailRow.Visible = true;
                 #endregion
+                // Pages are built through the base method for every output type; a direct PDF
+                // export builds them in the foreground so they exist before the export.
+                base.CreateDocument(buildPagesInBackground && !(ItemReportData.REPORTOUTPUTTYPE == ReportOutputType.Pdf && !ItemReportData.ISCLIENTWISEPDF));
                 if (ItemReportData.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
                 {
                     if (!ItemReportData.ISCLIENTWISEPDF)
@@ -110,13 +113,6 @@ namespace BelmeRa.Report.Rpt.MainReports
                         string pdfFile = string.Format(@"{0}\{1}.pdf", prmExportPath.Value, prmExportFileName.Value);
                         Rpt.ExportToPdf(pdfFile);
                     }
-                }
-
-                // Only this output type builds pages through the base method; other types return
-                // without it.
-                if (ItemReportData.REPORTOUTPUTTYPE == ReportOutputType.WebToAdobe)
-                {
-                    base.CreateDocument(buildPagesInBackground);
                 }
             }
             catch (BelmeRa.Model.CustomException cEx)
