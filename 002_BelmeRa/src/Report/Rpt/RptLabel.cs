@@ -69,8 +69,8 @@ namespace BelmeRa.Report.Rpt
                 Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
         }
         /// <summary>
-        /// Exactly one output is produced per call. PDF export builds the document itself, and
-        /// preview builds it through the base call. Any other output type builds nothing.
+        /// Exactly one output is produced per call. PDF export and preview both build the document
+        /// through the base call. Any other output type builds nothing.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -97,6 +97,7 @@ namespace BelmeRa.Report.Rpt
                     // ReportsPath is joined without a separator, so it must end with one. For
                     // example, name "Labels" and suffix 42 give "Labels_42.pdf".
                     var path = string.Format(ApplicationSC.ReportsPath + "{0}_{1}" + ".pdf", this.pParam_FileName.Value, this.pParam_FileSuffix.Value);
+                    base.CreateDocument(false);
                     this.ExportToPdf(path);
                 }
                 if (Convert.ToString(this.Parameters["pParam_outputType"].Value) == ReportOutputType.PREVIEW.ToString())
