@@ -146,8 +146,8 @@ namespace BelmeRa.Report.Type
             // The handler is attached for each export and detached when it completes, so one click
             // gives one download and handlers do not pile up.
             oMainReportSrvClient.ExportToExcelBankRecoReportCompleted += _MainReportSrvClient_ExportToExcelBankRecoReportCompleted;
-            // The export uses the company's DP, while Refresh uses the DP picked in the combo.
-            ReportData.NSELECTEDDP = Company.Current.NDPID;
+            // The export uses the DP picked in the combo, as Refresh does.
+            ReportData.NSELECTEDDP = cmbCompanyDP.SelectedDPID;
             oMainReportSrvClient.ExportToExcelBankRecoReportAsync(ReportData, ExcelFileName);
             return true;
         }
