@@ -165,6 +165,7 @@ namespace BelmeRa.Report.Type
             // Going through the property re-enables the criteria and resets the buttons together
             // with the rows.
             ReportBillSummarySCList = new List<ReportBillSummarySC>();
+            DgvReportBillSummaryClientView.ItemsSource = null;
             PART59.Content = null;
             PART60.Content = null;
             PART61.Content = null;
@@ -694,6 +695,7 @@ namespace BelmeRa.Report.Type
                             if (this.lcClientList == null)
                             {
                                 this.lcClientList2 = null;
+                                _MastersSrvClient.GetClientCodeCompleted -= Master_GetClientCodeCompleted;
                                 _MastersSrvClient.GetClientCodeCompleted += Master_GetClientCodeCompleted;
                                 _MastersSrvClient.GetClientCodeAsync(Company.IsMultiDP ? 0 : Company.CurrentFirmNumber, strCLIENTBOID, strSearchCriteria, null);
                                 IsLoading = true;
@@ -843,13 +845,16 @@ namespace BelmeRa.Report.Type
                     // are.
                     ListContainer Source = Decompressor.DeSerialize<ListContainer>(e.Result);
                      FinalReportHoldSCList = new List<ReportClientBillTranFeeSummarySC>();
-                    FinalReportHoldSCList =  Source.GetSourceOfType<List<ReportClientBillTranFeeSummarySC>>(0);
+                    if (Source != null)
+                    {
+                        FinalReportHoldSCList =  Source.GetSourceOfType<List<ReportClientBillTranFeeSummarySC>>(0);
+                    }
                     this.DgvReportBillSummaryClientView.ItemsSource = FinalReportHoldSCList;
                 }
                 else
                 {
                     ListContainer Source = Decompressor.DeSerialize<ListContainer>(e.Result);
-                    ReportBillSummarySCList = Source.GetSourceOfType<List<ReportBillSummarySC>>(0);
+                    ReportBillSummarySCList = Source != null ? Source.GetSourceOfType<List<ReportBillSummarySC>>(0) : new List<ReportBillSummarySC>();
 
                     if (ReportBillSummarySCList != null)
                     {
@@ -903,7 +908,7 @@ namespace BelmeRa.Report.Type
                     }
                     else
                     {
-                        ComboBoxSource combo = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
+                        ComboBoxSource combo = Source != null ? Source.GetSourceOfType<ComboBoxSource>(0) : null;
                         if (combo != null && combo.Count > 1)
                         {
                             ReportSummerySearchInitialise(combo, Texts[21]);
@@ -1008,8 +1013,8 @@ namespace BelmeRa.Report.Type
         /// <param name="e">GetClientCodeCompletedEventArgs e</param>
         private void Master_GetClientCodeCompleted(object sender, GetClientCodeCompletedEventArgs e)
         {
-            // The handler is unsubscribed before anything else, so each GetClientCodeAsync call
-            // made from TxtBOID_Validate is paired with exactly one subscription.
+            // The handler is unsubscribed before anything else, and TxtBOID_Validate keeps at most
+            // one subscription, so a reply runs it once; replies to calls made meanwhile go unhandled.
             _MastersSrvClient.GetClientCodeCompleted -= Master_GetClientCodeCompleted;
             IsLoading = false;
             ListContainer Source = null;
