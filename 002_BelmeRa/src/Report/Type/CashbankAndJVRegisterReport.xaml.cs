@@ -613,9 +613,9 @@ namespace BelmeRa.Report.Type
 
                     if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Export)
                     {
-                        // The suggested name is the file name plus the current time in the default
-                        // DateTime format, for example "{CFILENAME}_{time}.xls".
-                        string strFileName = String.Format(@"/\{0}_{1}.xls", ReportData.CFILENAME, DateTime.Now);
+                        // The suggested name is the file name plus the current time in a format
+                        // valid in file names, for example "{CFILENAME}_{time}.xls".
+                        string strFileName = String.Format("{0}_{1}.xls", ReportData.CFILENAME, DateTime.Now.ToString("yyyyMMdd_HHmmss"));
                         SaveFileDialog dlg = new SaveFileDialog { FileName = strFileName };
                         var result = dlg.ShowDialog();
 
@@ -632,7 +632,7 @@ namespace BelmeRa.Report.Type
                             else
                                 FilePath = System.IO.File.Exists(dlg.FileName) ? Path.GetDirectoryName(dlg.FileName) : dlg.FileName;
 
-                            _ShowReport(_oBranchListObject, FilePath, strFileName);
+                            _ShowReport(_oBranchListObject, FilePath, @"\" + strFileName);
                         }
                         else
                             return;
