@@ -220,16 +220,6 @@ namespace BelmeRa.Report.Type
         }
         #endregion
 
-        private void AddReportToTabItem(string DefaultFileDirectory = null)
-        {
-            // Each folder entry gets its own set of reports. DataList must be a
-            // List<BranchFAMISINHoldSC>, or the as cast passes null.
-            foreach (var rBase in folderList)
-            {
-                _AddReportToTabItem(rBase.DataList as List<BranchFAMISINHoldSC>, DefaultFileDirectory, rBase.FileName);
-            }
-        }
-
         private void _AddReportToTabItem(List<BranchFAMISINHoldSC> resList, string DefaultFileDirectory = null, string strFileName = null)
         {
             // Category and subcategory windows produce two reports each, detail then summary. ISIN
@@ -279,7 +269,6 @@ namespace BelmeRa.Report.Type
                     AddTabItem(holdReview, "Report" + (++TabCount).ToString());
                     this.IsLoading = false;
                 }
-                resList = null;
                 holdReport = null;
 
                 var summaryReport = new RptBranchFamilyHoldingSummaryReport();
@@ -787,13 +776,13 @@ namespace BelmeRa.Report.Type
                                 }
                                 else
                                     strFileName = System.IO.File.Exists(folderSave.FileName) ? Path.GetDirectoryName(folderSave.FileName) : folderSave.FileName;
-                                AddReportToTabItem(strFileName);
+                                _AddReportToTabItem(resList, strFileName);
                             }
                         }
                     }
                     else
                     {
-                        AddReportToTabItem();
+                        _AddReportToTabItem(resList);
                     }
                 }
             }
