@@ -260,8 +260,8 @@ namespace BelmeRa.Report.Type
             crudOperations.SetEnable(ButtonType.Export, false);
             crudOperations.SetEnable(ButtonType.Grouping, false);
             ClientDetails.DisableClients(true);
-            grdHoldingSummary.Columns.Clear();
-            grdHoldingDetails.Columns.Clear();
+            grdHoldingSummary.ItemsSource = null;
+            grdHoldingDetails.ItemsSource = null;
             SetFocus(cboDP);
             ToggleView(true);
             return true;
