@@ -196,7 +196,7 @@ namespace BelmeRa.Report.Type.DOSFile
                 string CSTDATA = string.Empty;
                 // Each field is padded and then cut to its column width, so detail lines stay
                 // aligned with the header columns. A null text field throws here.
-                CSTDATA = string.Format("{0}", System.Convert.ToString(item.DVOUCHERDATE.ToString("dd-MMM-yyyy").PadRight(10).Substring(0, 10)));
+                CSTDATA = string.Format("{0}", System.Convert.ToString(item.DVOUCHERDATE.ToString("dd-MMM-yyyy").PadRight(11).Substring(0, 11)));
                 CSTDATA = string.Format("{0} {1}", CSTDATA, item.CVOUCHERNO.PadRight(14).Substring(0, 14));
                 CSTDATA = string.Format("{0} {1}", CSTDATA, item.CACCOUNTCODE.PadRight(16).Substring(0, 16));
                 CSTDATA = string.Format("{0} {1}", CSTDATA, item.CACCOUNTNAME.PadRight(23).Substring(0, 23));
@@ -250,7 +250,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     // Print the new page header.
                     PrintPageHeader();
                 }
-                fnPrintDetails(nVal);
+                fnPrintDetails(nValue);
                 // The title prints only for a group whose list was supplied.
                 if (((nVal == 1 && nRecPayAmt != null) ||
                      nVal == 2 && nRecAmt != null ||
@@ -307,7 +307,7 @@ namespace BelmeRa.Report.Type.DOSFile
         private void PrintPageHeader()
         {
             var segment = sbl.AppendLine(new string('-', 135));
-            var result = string.Format("{0}", LanguageEnUs.ResourceValues.LanguageSelection.LngMsgSubTotalWON.PadRight(10));
+            var result = string.Format("{0}", LanguageEnUs.ResourceValues.LanguageSelection.LngMsgSubTotalWON.PadRight(11));
             result = string.Format("{0} {1}", result, LanguageEnUs.ResourceValues.LanguageSelection.LngMsgWON.PadRight(14));
             result = string.Format("{0} {1}", result, LanguageEnUs.ResourceValues.LanguageSelection.LngMsgWON.PadRight(16));
             result = string.Format("{0} {1}", result, LanguageEnUs.ResourceValues.LanguageSelection.LngMsgWON.PadRight(23));
