@@ -145,11 +145,11 @@ namespace BelmeRa.Report.Type.DOSFile
                 vOutString = string.Format("{0}{1}", vOutString, item.CCHEQUENUMBER.PadRight(10).Substring(0, 9));
                 vOutString = string.Format("{0}{1}", vOutString, item.CENTRYDESCRIPTION.PadRight(12).Substring(0, 12));
                 // A zero amount prints as 11 blanks. Other amounts use the current culture's
-                // thousands separator and two decimals, right-aligned in 11 characters.
-                vOutString = string.Format("{0}{1}", vOutString, Convert.ToString(item.NCREDITAMOUNT == 0 ? "".PadLeft(11, ' ') : string.Format("{0:n2}", item.NCREDITAMOUNT).PadLeft(11).Substring(0, 11)));
-                vOutString = string.Format("{0}{1}", vOutString, Convert.ToString(item.NDEBITAMOUNT == 0 ? "".PadLeft(11, ' ') : string.Format("{0:n2}", item.NDEBITAMOUNT).PadLeft(11).Substring(0, 11)));
-                vOutString = string.Format("{0}{1}", vOutString, string.Format("{0:n2}", item.CVOUCHERAMOUNT).PadLeft(11).Substring(0, 11));
-                vOutString = string.Format("{0}{1}", vOutString, string.Format("{0:n2}", item.CBALANCE).PadLeft(11).Substring(0, 11));                
+                // thousands separator and two decimals, right-aligned in at least 11 characters.
+                vOutString = string.Format("{0}{1}", vOutString, Convert.ToString(item.NCREDITAMOUNT == 0 ? "".PadLeft(11, ' ') : string.Format("{0:n2}", item.NCREDITAMOUNT).PadLeft(11)));
+                vOutString = string.Format("{0}{1}", vOutString, Convert.ToString(item.NDEBITAMOUNT == 0 ? "".PadLeft(11, ' ') : string.Format("{0:n2}", item.NDEBITAMOUNT).PadLeft(11)));
+                vOutString = string.Format("{0}{1}", vOutString, string.Format("{0:n2}", item.CVOUCHERAMOUNT).PadLeft(11));
+                vOutString = string.Format("{0}{1}", vOutString, string.Format("{0:n2}", item.CBALANCE).PadLeft(11));                
                 sbl.AppendLine(vOutString);
                 intLineno++;
             }
