@@ -163,8 +163,8 @@ namespace BelmeRa.Report.Type.DOSFile
             // PadRight followed by Substring gives exactly 48 characters: short names are padded
             // and long names are cut.
             lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat, vClientName.PadRight(48).Substring(0, 48));
-            lStrFormat = string.Format(stringResource.PadRight, lStrFormat, stringResource.BranchFill.PadRight(14));
-            lStrFormat = string.Format(stringResource.PadRight, lStrFormat, vBranchCode.PadRight(48).Substring(0, 48));
+            lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat, stringResource.BranchFill.PadRight(14));
+            lStrFormat = string.Format(stringResource.HeaderStrFillFormat, lStrFormat, vBranchCode.PadRight(48).Substring(0, 48));
             var lClientName = sbl.AppendLine(lStrFormat);
             var lspace = sbl.AppendLine();
             // The heading line plus the blank line that follows it.
