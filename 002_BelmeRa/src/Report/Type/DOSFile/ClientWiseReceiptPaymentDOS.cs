@@ -60,14 +60,14 @@ namespace BelmeRa.Report.Type.DOSFile
             if (_sHeaderVoucherNo.Substring(0, 2) == "CR")
             {
                 _TotalAmt = string.Format("{0}", "Total On ".PadRight(124));
-                // PadLeft(10).Substring(0, 10) keeps the first ten characters, so a longer amount
-                // such as "12345678.90" loses its last digit.
-                _TotalAmt = string.Format("{0}{1}", _TotalAmt, string.Format("{0:0.00}", _CBVoucharPrintSC.Sum(x => x.NCREDITAMOUNT)).PadLeft(10).Substring(0, 10));
+                // PadLeft(10) right-aligns the amount in ten characters; a longer amount such as
+                // "12345678.90" is printed whole and widens the line.
+                _TotalAmt = string.Format("{0}{1}", _TotalAmt, string.Format("{0:0.00}", _CBVoucharPrintSC.Sum(x => x.NCREDITAMOUNT)).PadLeft(10));
             }
             else
             {
                 _TotalAmt = string.Format("{0}", "Total On ".PadRight(124));
-                _TotalAmt = string.Format("{0}{1}", _TotalAmt, string.Format("{0:0.00}", _CBVoucharPrintSC.Sum(x => x.NDEBITAMOUNT)).PadLeft(10).Substring(0, 10));
+                _TotalAmt = string.Format("{0}{1}", _TotalAmt, string.Format("{0:0.00}", _CBVoucharPrintSC.Sum(x => x.NDEBITAMOUNT)).PadLeft(10));
             }
             sbl.AppendLine(_TotalAmt);
             sbl.AppendLine(new String('-', 135));
@@ -108,7 +108,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
         /// <summary>
         /// Address lines are cut to 40 characters, while voucher number, code and branch are padded
-        /// to 20 but not cut. Only the time of the date is printed. None of the strings may be
+        /// to 20 but not cut. Only the date part of the date is printed. None of the strings may be
         /// null.
         /// </summary>
         private void PrintHeaderData(string _Current_sHeaderVoucherNo, DateTime _Current_dtHeaderDate, string _sCode, string _Current_sHeaderClientAdddress1,
@@ -116,7 +116,7 @@ namespace BelmeRa.Report.Type.DOSFile
         {
             StringBuilder sb = new StringBuilder();
             StringBuilder Header1 = sb.AppendLine(string.Format("{0}    [{1}]", _Current_sHeaderClientAdddress1.PadRight(40).Substring(0, 40), _Current_sHeaderVoucherNo.PadRight(20)));
-            StringBuilder Header2 = sb.AppendLine(string.Format("{0}{1}{2}", string.Empty.PadRight(7), _Current_sHeaderClientAdddress2.PadRight(40).Substring(0, 40), _Current_dtHeaderDate.ToString("HH:mm:ss").PadRight(15)));
+            StringBuilder Header2 = sb.AppendLine(string.Format("{0}{1}{2}", string.Empty.PadRight(7), _Current_sHeaderClientAdddress2.PadRight(40).Substring(0, 40), _Current_dtHeaderDate.ToShortDateString().PadRight(15)));
             StringBuilder Header3 = sb.AppendLine(string.Format("{0}{1}{2}", string.Empty.PadRight(7), _Current_sHeaderClientAdddress3.PadRight(40).Substring(0, 40), _sCode.PadRight(20)));
             StringBuilder Header4 = sb.AppendLine(string.Format("{0}{1}{2}", string.Empty.PadRight(7), _Current_sHeaderClientCity.PadRight(40).Substring(0, 40), _Current_CurrBranchName.PadRight(20)));
             StringBuilder Header5 = sb.AppendLine(string.Empty);
@@ -226,9 +226,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     intPageo = 0;
                 }
-                // Entries are matched on voucher number only, then ordered by entry number within
-                // the voucher.
-                selList = vCBVoucharPrintSC.Where(c => c.CVOUCHERNUMBER == _CBVoucharPrintSC.CVOUCHERNUMBER).ToList();
+                // Entries are matched on client, account code and voucher number, then ordered by
+                // entry number within the voucher.
+                selList = vCBVoucharPrintSC.Where(c => c.CVOUCHERNUMBER == _CBVoucharPrintSC.CVOUCHERNUMBER && c.CACCOUNTCODE == _CBVoucharPrintSC.CACCOUNTCODE && c.CCLIENTNAME == _CBVoucharPrintSC.CCLIENTNAME).ToList();
                 selList = selList.OrderBy(a => a.CACCOUNTCODE).ThenBy(a => a.CVOUCHERNUMBER).ThenBy(x => x.NORDERENTRYNUMBER).ToList();
 
                 foreach (CBVoucharPrintSC vCBVoucharPrintSC1 in selList)
@@ -270,9 +270,9 @@ namespace BelmeRa.Report.Type.DOSFile
                     }
                     string _Particulars = string.Empty;
                     // Entry line layout is a 90-character description plus a space, a 21-character
-                    // cheque number, and a 21-character right-aligned amount. That makes 133
-                    // characters when the description fits.
-                    _Particulars = vCBVoucharPrintSC1.CENTRYDESCRIPTION.PadRight(90) + " ";
+                    // cheque number, and a 21-character right-aligned amount: 133 characters. A
+                    // description over 90 characters is left blank here and printed by the wrap below.
+                    _Particulars = (vCBVoucharPrintSC1.CENTRYDESCRIPTION.Trim().Length > 90 ? string.Empty : vCBVoucharPrintSC1.CENTRYDESCRIPTION).PadRight(90).Substring(0, 90) + " ";
 
                     if (_sHeaderVoucherNo.Substring(0, 2) == "CR")
                     {
@@ -318,9 +318,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 _NPageChange++;
                 PrintHeaderSection(selList, _sHeaderVoucherNo);
                 _NPageChange = _NPageChange == 2 ? 0 : _NPageChange;
-                // Removes this voucher's rows from the list passed to PrintDOSFile, so the
-                // caller's list shrinks as vouchers print and later lookups scan fewer rows.
-                int chkcnt = vCBVoucharPrintSC.RemoveAll(c => c.CVOUCHERNUMBER == _CBVoucharPrintSC.CVOUCHERNUMBER);
+                // Removes this client, account and voucher group's rows from the list passed to
+                // PrintDOSFile, so the caller's list shrinks as vouchers print and later lookups scan fewer rows.
+                int chkcnt = vCBVoucharPrintSC.RemoveAll(c => c.CVOUCHERNUMBER == _CBVoucharPrintSC.CVOUCHERNUMBER && c.CACCOUNTCODE == _CBVoucharPrintSC.CACCOUNTCODE && c.CCLIENTNAME == _CBVoucharPrintSC.CCLIENTNAME);
             }
             return sbl.ToString();
         }
