@@ -751,9 +751,9 @@ namespace BelmeRa.Report.Type.DOSFile
                 dbldebit = 0;
 
                 dblcredit = 0;
-                // Deferred query, run again over the full list for each group and matched on ISIN
-                // and transaction type.
-                IEnumerable<TranSC> _tranSC = vlistTransaction.Where(x => x.CISINCODE == gl.Key.CISINCODE && x.CTRANSACTIONTYPE == gl.Key.CTRANSACTIONTYPE);
+                // Deferred query, run again over the full list for each group and matched on ISIN,
+                // transaction type and free-order flag.
+                IEnumerable<TranSC> _tranSC = vlistTransaction.Where(x => x.CISINCODE == gl.Key.CISINCODE && x.CTRANSACTIONTYPE == gl.Key.CTRANSACTIONTYPE && x.CFREEORDER == gl.Key.CFREEORDER);
                 foreach (TranSC ts in _tranSC)
                 {
                     // Reset per row, so each line shows only its debit or its credit.
@@ -799,7 +799,7 @@ namespace BelmeRa.Report.Type.DOSFile
                         }
                         _Casslectdesc = _Casslectdesc.PadRight(50, ' ').Substring(0, 49);
 
-                        transdt = string.Format("   Trans Date: {0}", ts.DTRANSACTIONDATE);
+                        transdt = string.Format("{0:yyyy/MM/dd}", ts.DTRANSACTIONDATE);
                         Counterset = ts.CCOUNTERSETTLEMENTID.PadRight(13, ' ');
                         // An empty transaction number prints 8 blanks. Otherwise it is zero-filled
                         // to 8 digits, so 1234 prints 00001234; longer numbers are not cut.
