@@ -245,7 +245,7 @@ namespace BelmeRa.Report.Type.DOSFile
                     if (rBill.CJOURNALDESCRIPTION.Trim().Length > 51)
                     {
                         sb_TempPrint = new StringBuilder();
-                        this.WrapText(rBill.CJOURNALDESCRIPTION.Trim().Substring(50), 51, 49, sb_TempPrint);
+                        this.WrapText(rBill.CJOURNALDESCRIPTION.Trim().Substring(50), 49 + 51, 49, sb_TempPrint);
 
                         foreach (string rRow in sb_TempPrint.ToString().Split('\n'))
                         {
