@@ -426,9 +426,8 @@ namespace BelmeRa.Report.Type.DOSFile
             rsStmt = string.Format("{0}{1}", rsStmt, string.Format("{0}", filterData.Sum(x => x.NQUANTITY)));
             if (vRPOANormalInstListSC.BVALUATION)
             {
-                // The value total is appended straight after the quantity total with nothing
-                // between them.
-                rsStmt = string.Format("{0}{1}", rsStmt, filterData.Sum(x => x.NVALUE));
+                // The value total is appended after the quantity total, separated by a space.
+                rsStmt = string.Format("{0} {1}", rsStmt, filterData.Sum(x => x.NVALUE));
             }
             sbl.AppendLine(rsStmt);
             sbl.AppendLine(new string('-', 140));
@@ -514,7 +513,7 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 rsStmt = string.Format("{0}{1}", rsStmt, "Clearing CM ID".PadRight(17));
             }
-            else if (vCFileType == 4)
+            else
             {
                 rsStmt = string.Format("{0}{1}", rsStmt, "Clearing CM ID".PadRight(17));
             }
@@ -546,7 +545,6 @@ namespace BelmeRa.Report.Type.DOSFile
             //CISINCODE
             rsStmt = string.Format("{0}{1}", rsStmt, "COMPANY".PadRight(20));
             //CISINNAME
-            rsStmt = string.Format("{0}{1}", rsStmt, "Clearing CM ID".PadRight(17));
             rsStmt = string.Format("{0}{1}", rsStmt, "Qty.".PadLeft(11));
             //NQUANTITY
             rsStmt = string.Format("{0}{1}", rsStmt, "Allowed Qty.".PadRight(11));
