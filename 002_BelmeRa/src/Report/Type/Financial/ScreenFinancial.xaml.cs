@@ -932,12 +932,14 @@ namespace BelmeRa.Report.Type.Financial
 
         /// <summary>
         /// Balance is a running figure, so a plain Sum would add balances together. This item shows
-        /// _sum instead, which keeps the last non-null value seen at finalize.
+        /// _sum instead, which keeps the last non-null value seen while the rows are calculated.
         /// </summary>
         private void DgvFinancial_CustomSummary(object sender, CustomSummaryEventArgs e)
         {
             if (((GridSummaryItem)e.Item).FieldName == "nLedgerBalance")
             {
+                if (e.IsTotalSummary && e.SummaryProcess == CustomSummaryProcess.Calculate && e.FieldValue != null)
+                    _sum = Convert.ToDouble(e.FieldValue);
                 if (e.IsTotalSummary && e.SummaryProcess == CustomSummaryProcess.Finalize)
                 {
                     if (e.FieldValue != null)
@@ -1411,6 +1413,12 @@ namespace BelmeRa.Report.Type.Financial
         /// </summary>
         private void _MainReportSrvClient_GetScreenFinancialStDataPreviewCompleted(object sender, GetScreenFinancialStDataPreviewCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+                this.IsLoading = false;
+                return;
+            }
             var reportData = Decompressor.DeSerialize<ListContainer>(e.Result).GetSourceOfType<List<ReportFinancialSC>>(0);
             var statementConfig = new FinancialStatementConfig();
             _Response = statementConfig.FinanacialStatementReportConfiguration(reportData, FinancialSC);
