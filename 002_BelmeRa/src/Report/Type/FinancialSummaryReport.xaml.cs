@@ -278,7 +278,6 @@ namespace BelmeRa.Report.Type
 
         void _MainReportSrvClient_GetDataForClientFinanceCompleted(object sender, GetDataForClientFinanceCompletedEventArgs e)
         {
-            _MainReportSrvClient.GetDataForClientFinanceCompleted -= new EventHandler<GetDataForClientFinanceCompletedEventArgs>(_MainReportSrvClient_GetDataForClientFinanceCompleted);
             // Loading is cleared before the error check, so a failed call does not leave the form
             // in the loading state.
             IsLoading = false;
