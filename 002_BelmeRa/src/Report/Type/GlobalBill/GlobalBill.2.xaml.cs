@@ -252,7 +252,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 this.ReportCriteria.EditValueChanged += ReportCriteria_EditValueChanged;
             }
             var reportDates = this.ReportCriteria._ReportDates.Where(r => !string.IsNullOrWhiteSpace(r.txtFrom)).ToList();
-            if (reportDates != null)
+            if (reportDates != null && reportDates.Count > 0)
             {
                 // The range spans every row that has a from text: the start is the earliest
                 // from-date and the end is the latest to-date. Rows on days 3–10 and 1–5 give day
