@@ -57,7 +57,7 @@ namespace BelmeRa.Report.Type.Holding
                 this._Families = Data.Families;
                 this._CompanyDetails = Data.Companies;
                 // _ClosingDates is assigned only when this asynchronous call succeeds. The
-                // report-date list reads it, so it cannot be opened before that.
+                // report-date list reads it and reports no dates before that.
                 this.GetCompanyAddrData();
 
                 // Expects Data.Companies to hold an entry for the current firm. FirstOrDefault
@@ -89,9 +89,8 @@ namespace BelmeRa.Report.Type.Holding
             set { base.DataContext = value; }
         }
         /// <summary>
-        /// The setter ignores null and empty lists, so the grid keeps its previous rows when a
-        /// fetch or filter yields nothing. ClearContext clears the grid by writing ItemsSource
-        /// directly.
+        /// A null or empty list clears the grid's previous rows. ClearContext clears the grid by
+        /// writing ItemsSource directly.
         /// </summary>
         public List<ReportGlobHoldSC> DgvHoldingList
         {
@@ -100,11 +99,8 @@ namespace BelmeRa.Report.Type.Holding
             get { return this.DgvHolding.ItemsSource as List<ReportGlobHoldSC>; }
             set
             {
-                if (value != null && value.Count != 0)
-                {
-                    this.DgvHolding.ItemsSource = value;
-                    ToolTipService.SetToolTip(DgvHolding, value != null && value.Count > 0 ? "Double click to get transaction details." : string.Empty);
-                }
+                this.DgvHolding.ItemsSource = value;
+                ToolTipService.SetToolTip(DgvHolding, value != null && value.Count > 0 ? "Double click to get transaction details." : string.Empty);
             }
         }
         #endregion
@@ -137,7 +133,7 @@ namespace BelmeRa.Report.Type.Holding
             this.cboEasyDetails.SelectedIndex = 0;
             this.cboPOADetails.SelectedIndex = 0;
             this.cboDigitalDetails.SelectedIndex = 0;
-            // Assigned directly because the DgvHoldingList setter ignores null.
+            // Assigned directly on the grid.
             this.DgvHolding.ItemsSource = null;
             return true;
         }
@@ -228,12 +224,12 @@ namespace BelmeRa.Report.Type.Holding
         private void DgvHolding_MasterRowExpanded(object sender, DevExpress.Xpf.Grid.RowEventArgs e)
         {
             var itemCount = sender as DevExpress.Xpf.Grid.GridControl;
-            var rowObj = this.DgvHoldingView.FocusedRowData.Row as vwRptClHoldingReportSC;
+            var rowObj = this.DgvHoldingView.FocusedRowData.Row as ReportGlobHoldSC;
             TransactionSC m_TransactionSC = new TransactionSC
             {
                 NFIRMNUMBER = this.HoldingSC.NFIRMNUMBER,
-                FromIsin = rowObj.cIsincode,
-                ToIsin = rowObj.cIsincode,
+                FromIsin = rowObj.CISINCODE,
+                ToIsin = rowObj.CISINCODE,
                 DFROMDATE = Convert.ToDateTime("11Apr2023"),
                 DTODATE = this.HoldingSC.DFROMDATE,
                 CFROMCLIENTID = this.HoldingSC.ScreenClientID,
@@ -357,7 +353,7 @@ namespace BelmeRa.Report.Type.Holding
             if (searchedFor == "FromDate")
             {
                 // An empty list shows a message instead of an empty panel.
-                if (this._ClosingDates.Count == 0)
+                if (this._ClosingDates == null || this._ClosingDates.Count == 0)
                 {
                     base.ShowInformation("No Report Date Found...");
                     return;
@@ -496,7 +492,7 @@ namespace BelmeRa.Report.Type.Holding
         }
         /// <summary>
         /// Errors are reported through the shared service-error helper. Only success stores the
-        /// closing dates and clears IsLoading.
+        /// closing dates. IsLoading is cleared in both cases.
         /// </summary>
         private void MainReport_GetCompanyAddrDataCompleted(object sender, MainReportRef.GetCompanyAddrDataCompletedEventArgs e)
         {
@@ -504,6 +500,7 @@ namespace BelmeRa.Report.Type.Holding
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
+                this.IsLoading = false;
             }
             else
             {
@@ -523,6 +520,7 @@ namespace BelmeRa.Report.Type.Holding
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
+                this.IsLoading = false;
             }
             else
             {
