@@ -97,8 +97,8 @@ namespace BelmeRa.Report.Type.Holding
             get { return this.DgvHoldingData.ItemsSource as List<ReportGlobHoldSC>; }
             set 
             {
-                // A null or empty list leaves the grid's current rows in place. Only a non-empty
-                // list replaces ItemsSource.
+                // A null or empty list clears the grid's rows and its tooltip. A non-empty list
+                // replaces ItemsSource.
                 if (value != null && value.Count > 0) 
                 {
                     DgvHoldingData.ItemsSource = value;
@@ -110,6 +110,11 @@ namespace BelmeRa.Report.Type.Holding
                     {
                         ToolTipService.SetToolTip(DgvHoldingData,string.Empty);
                     }
+                }
+                else
+                {
+                    DgvHoldingData.ItemsSource = value;
+                    ToolTipService.SetToolTip(DgvHoldingData, string.Empty);
                 }
             }
         }
@@ -219,14 +224,14 @@ namespace BelmeRa.Report.Type.Holding
         {
             GridControl grid = (GridControl)sender;
 
-            vwRptClHoldingReportSC _vwRptClHoldingReportSC = this.tbl.FocusedRowData.Row as vwRptClHoldingReportSC;
+            ReportGlobHoldSC _vwRptClHoldingReportSC = this.tbl.FocusedRowData.Row as ReportGlobHoldSC;
 
 
 
             var objModel = new TransactionSC {
                 NFIRMNUMBER = HoldingSC.NFIRMNUMBER,
-                FromIsin = _vwRptClHoldingReportSC.cIsincode,
-                ToIsin = _vwRptClHoldingReportSC.cIsincode,
+                FromIsin = _vwRptClHoldingReportSC.CISINCODE,
+                ToIsin = _vwRptClHoldingReportSC.CISINCODE,
                 DFROMDATE = Convert.ToDateTime("01/01/1900"),
                 DTODATE = this.HoldingSC.DFROMDATE,
                 CFROMCLIENTID = this.HoldingSC.ScreenClientID, 
@@ -327,7 +332,7 @@ namespace BelmeRa.Report.Type.Holding
             {
                 // With no closing dates for the firm, an information message is shown and the
                 // panel stays closed.
-                if (_ClosingDates.Count == 0) 
+                if (_ClosingDates == null || _ClosingDates.Count == 0) 
                 {
 
                     base.ShowInformation("No ReportGlobHoldSC MarketType data for selected Family and Date ");
@@ -494,6 +499,7 @@ namespace BelmeRa.Report.Type.Holding
 
             if (e.Error != null) //Show Error If Any
             {
+                this.IsLoading = false;
                 this.ShowServiceError(e.Error); return;
             }
 
@@ -511,6 +517,7 @@ namespace BelmeRa.Report.Type.Holding
 
             if (e.Error != null) //Show Error If Any
             {
+                this.IsLoading = false;
                 ExceptionType? exType = this.ShowServiceError(e.Error); 
                 return;
             }
@@ -531,6 +538,7 @@ namespace BelmeRa.Report.Type.Holding
 
             if (e.Error != null) //Show Error If Any
             {
+                this.IsLoading = false;
                 ExceptionType? exType = this.ShowServiceError(e.Error); 
                 return;
             }
