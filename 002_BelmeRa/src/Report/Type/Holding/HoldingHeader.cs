@@ -23,7 +23,7 @@ namespace BelmeRa.Report.Type.Holding
         public string ClientBOID
         {
             get { return clientBOID; }
-            set { this.SetValue(ref clientBOID, value, "Client/"); }
+            set { this.SetValue(ref clientBOID, value, "Client/BOID"); }
         }
 
         public string ClientName
