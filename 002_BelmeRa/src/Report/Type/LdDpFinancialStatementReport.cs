@@ -202,6 +202,7 @@ namespace BelmeRa.Report.Type
         bool Clear()
         {
             lstLDDPFinancialData = new List<LdDpFinantialStSC>();
+            grdMainGrid.ItemsSource = lstLDDPFinancialData;
             // Re-enables the input panel and returns the buttons to their opening state.
             this.IF(true);
             this.CRUD.SetEnable(ButtonType.Save, false);
