@@ -107,6 +107,10 @@ namespace BelmeRa.Report.Type.Letters
                 return;
             }
             var container = Decompressor.DeSerialize<ListContainer>(e.Result);
+            if (container == null)
+            {
+                return;
+            }
             // This is the client-modify list. It is replaced below only when the window type has
             // its own key. A window type that matches no branch keeps this list.
             List<RptInternalRejectionAndClientModifyLetterSC> _InternalRejectionsLetterList = container.GetSourceOfType<List<RptInternalRejectionAndClientModifyLetterSC>>(Var.INTERNAL_CLIENT_MODIFY_LETTER_LIST);
