@@ -29,20 +29,16 @@ namespace BelmeRa.Report.Type.Letters
             // other type gets the welcome letter.
             MailMergeViewer objmailview = new MailMergeViewer((WindowType == WindowType.RptAccountOpeningLetter || WindowType == WindowType.RptAccountOpeningLetterSymetal) ? "Account_Opening_Confirmation_Letter" : "Welcome_Letter");
 
-            List<RptAccountOpeningAndWelComeLetterSC> lstMailMerge = null;
+            List<RptAccountOpeningAndWelComeLetterSC> lstMailMerge = _lstRptAccountOpeningAndWelCome;
 
             if (WindowType == WindowType.RptAccountOpeningLetter || WindowType == WindowType.RptAccountOpeningLetterSymetal)
             {
                 objmailview.ShowDetails = false;
-
-                lstMailMerge = _lstRptAccountOpeningAndWelCome;
             }
             else
                 if (WindowType == WindowType.RptAccountProfile)
                 {
                     objmailview.ShowDetails = false;
-
-                    lstMailMerge = _lstRptAccountOpeningAndWelCome;
                 }
             objmailview.ListFileName = "RptAccountOpeningAndWelComeLetter";
             // The client list panel follows the IsClientList parameter.
