@@ -150,9 +150,9 @@ namespace BelmeRa.Report.Type.Letters
                         string strPath = string.Empty;
                         if (RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Pdf || RptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.FolderWise)
                         {
-                            // The name joins the fixed title, CFILENAME and DateTime.Now in the
-                            // current culture's default format.
-                            string FileName = string.Format("Account Opening & Welcome Letter{0}{1}", RptAccountOpeningAndWelComeLetterParamSC.CFILENAME, DateTime.Now);
+                            // The name joins the fixed title, CFILENAME and DateTime.Now written
+                            // as yyyyMMddHHmmss.
+                            string FileName = string.Format("Account Opening & Welcome Letter{0}{1:yyyyMMddHHmmss}", RptAccountOpeningAndWelComeLetterParamSC.CFILENAME, DateTime.Now);
                             SaveFileDialog dlg = new SaveFileDialog() { FileName = FileName };
                             if (dlg.ShowDialog() == true)
                             {
