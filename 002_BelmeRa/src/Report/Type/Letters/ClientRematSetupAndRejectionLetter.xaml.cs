@@ -955,8 +955,8 @@ namespace BelmeRa.Report.Type.Letters
                 return;
             }
             ListContainer ListCont = Decompressor.DeSerialize<ListContainer>(e.Result);
-            List<RptClientRematSetupAndRejectionSC> oRptClientRematSetupAndRejectionSC = ListCont.GetSourceOfType<List<RptClientRematSetupAndRejectionSC>>(0);
-            cPrintSignature = ListCont.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+            List<RptClientRematSetupAndRejectionSC> oRptClientRematSetupAndRejectionSC = ListCont?.GetSourceOfType<List<RptClientRematSetupAndRejectionSC>>(0);
+            cPrintSignature = ListCont?.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
             if (ListCont != null)
             {
                 Stream vStrm = null;
