@@ -316,6 +316,11 @@ namespace BelmeRa.Report.Type.Letters
                 uc.ShowDetails = true;
                 tabTitle = "BO Internal Rejection";
             }
+            else if (CurrWindowType == WindowType.RTAInternalRejection)
+            {
+                uc.ShowDetails = true;
+                tabTitle = "Record Updation Pending Inward Letter";
+            }
 
             // The same list file name is used for every letter type.
             uc.ListFileName = "InternalRejectionLetteritem_id";
