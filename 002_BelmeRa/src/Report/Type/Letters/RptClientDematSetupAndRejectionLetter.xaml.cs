@@ -1597,28 +1597,28 @@ namespace BelmeRa.Report.Type.Letters
             {
                 LetterReportMessageSC _LetterReportMessageSC = null;
                 _LetterReportMessageSC = _lstLetterReportMessageSC.Where(x => x.NFIRMNUMBER == RptClientDematLetterParamSC.NFIRMNUMBER && x.NCODE == 13).FirstOrDefault();
-                RptClientDematLetterParamSC.CDetailsMsg = _LetterReportMessageSC.CCODEDATA;
+                RptClientDematLetterParamSC.CDetailsMsg = _LetterReportMessageSC?.CCODEDATA;
 
                 _LetterReportMessageSC = _lstLetterReportMessageSC.Where(x => x.NFIRMNUMBER == RptClientDematLetterParamSC.NFIRMNUMBER && x.NCODE == 14).FirstOrDefault();
-                RptClientDematLetterParamSC.CFooterMsg = _LetterReportMessageSC.CCODEDATA;
+                RptClientDematLetterParamSC.CFooterMsg = _LetterReportMessageSC?.CCODEDATA;
             }
             if (vWindowType == WindowType.ReportSetupClientDematLetter)
             {
                 LetterReportMessageSC _LetterReportMessageSC = null;
                 _LetterReportMessageSC = _lstLetterReportMessageSC.Where(x => x.NFIRMNUMBER == RptClientDematLetterParamSC.NFIRMNUMBER && x.NCODE == 15).FirstOrDefault();
-                RptClientDematLetterParamSC.CDetailsMsg = _LetterReportMessageSC.CCODEDATA;
+                RptClientDematLetterParamSC.CDetailsMsg = _LetterReportMessageSC?.CCODEDATA;
 
                 _LetterReportMessageSC = _lstLetterReportMessageSC.Where(x => x.NFIRMNUMBER == RptClientDematLetterParamSC.NFIRMNUMBER && x.NCODE == 16).FirstOrDefault();
-                RptClientDematLetterParamSC.CFooterMsg = _LetterReportMessageSC.CCODEDATA;
+                RptClientDematLetterParamSC.CFooterMsg = _LetterReportMessageSC?.CCODEDATA;
             }
             if (vWindowType == WindowType.ReportCloseClientDematLetter)
             {
                 LetterReportMessageSC _LetterReportMessageSC = null;
                 _LetterReportMessageSC = _lstLetterReportMessageSC.Where(x => x.NFIRMNUMBER == RptClientDematLetterParamSC.NFIRMNUMBER && x.NCODE == 32).FirstOrDefault();
-                RptClientDematLetterParamSC.CDetailsMsg = _LetterReportMessageSC.CCODEDATA;
+                RptClientDematLetterParamSC.CDetailsMsg = _LetterReportMessageSC?.CCODEDATA;
 
                 _LetterReportMessageSC = _lstLetterReportMessageSC.Where(x => x.NFIRMNUMBER == RptClientDematLetterParamSC.NFIRMNUMBER && x.NCODE == 33).FirstOrDefault();
-                RptClientDematLetterParamSC.CFooterMsg = _LetterReportMessageSC.CCODEDATA;
+                RptClientDematLetterParamSC.CFooterMsg = _LetterReportMessageSC?.CCODEDATA;
             }
         }
 
