@@ -440,7 +440,7 @@ public partial class RptClientDestatLetters : IBaseControl
         {
             object actualRTAs = vListContainer.GetSourceOfKey(WindowType.RptClientRematConfirmationLetter.ToString());
         }
-        List<RptClientRematSetupAndRejectionSC> RptClientRematSetupAndRejectionLetterSC = null;
+        List<RptClientRematSetupAndRejectionSC> RptClientRematSetupAndRejectionLetterSC = vListContainer.GetSourceOfKey(_Window.ToString()) as List<RptClientRematSetupAndRejectionSC>;
 
         _MailMerge.ShowDetails = true;
         _MailMerge.ListFileName = FileName.CLIENTLIST;
