@@ -1246,11 +1246,11 @@ namespace BelmeRa.Report.Type.Letters
             {
                 DataObjects dataOjb = Decompressor.DeSerialize<DataObjects>(e.Result);
 
-                var pledgeClientLetterList = dataOjb.GetSourceOfType<List<RptPledgeSetupLetterSC>>(0);
+                var pledgeClientLetterList = dataOjb != null ? dataOjb.GetSourceOfType<List<RptPledgeSetupLetterSC>>(0) : null;
 
                 // The signatory info read here is used by both report classes when the letters are
                 // built.
-                AuthorisedInfo = dataOjb.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                AuthorisedInfo = dataOjb != null ? dataOjb.GetSourceOfType<PrintAuthoriseSignNameSC>(0) : null;
 
                 if (dataOjb != null)
                 {
@@ -1392,9 +1392,9 @@ namespace BelmeRa.Report.Type.Letters
             {
                 DataObjects dataOjb = Decompressor.DeSerialize<DataObjects>(e.Result);
 
-                var pledgeClientLetterList = dataOjb.GetSourceOfType<List<RptPledgeSetupLetterSC>>(0);
+                var pledgeClientLetterList = dataOjb != null ? dataOjb.GetSourceOfType<List<RptPledgeSetupLetterSC>>(0) : null;
 
-                AuthorisedInfo = dataOjb.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                AuthorisedInfo = dataOjb != null ? dataOjb.GetSourceOfType<PrintAuthoriseSignNameSC>(0) : null;
 
                 if (dataOjb != null)
                 {
