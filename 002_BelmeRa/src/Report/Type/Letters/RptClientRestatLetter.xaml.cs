@@ -1096,8 +1096,8 @@ namespace BelmeRa.Report.Type.Letters
                 // PrintAuthoriseSignNameSC is looked up by type at index 0. When the service sends
                 // none, printAuthoriseSignName is null and ProcessPrint leaves the signature
                 // parameters at the report defaults.
-                List<RptClientRestatLettersSC> unProcessedData = dataContainer.GetSourceOfType<List<RptClientRestatLettersSC>>(0);
-                printAuthoriseSignName = dataContainer.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                List<RptClientRestatLettersSC> unProcessedData = dataContainer != null ? dataContainer.GetSourceOfType<List<RptClientRestatLettersSC>>(0) : null;
+                printAuthoriseSignName = dataContainer != null ? dataContainer.GetSourceOfType<PrintAuthoriseSignNameSC>(0) : null;
 
                 if (null != dataContainer)
                 {
