@@ -281,7 +281,7 @@ namespace BelmeRa.Report.Type.Letters
                 if (!string.IsNullOrWhiteSpace(_RptDormantCommonDebitDISCloseNoteLetterParamSC.CTOFAMILYCODE))
                 {
                     _RptDormantCommonDebitDISCloseNoteLetterParamSC.FilteredClients =
-                        _RptDormantCommonDebitDISCloseNoteLetterParamSC.FilteredClients.Where(d => d.FamilyCode == _RptDormantCommonDebitDISCloseNoteLetterParamSC.CFROMFAMILYCODE || d.FamilyCode == _RptDormantCommonDebitDISCloseNoteLetterParamSC.CTOFAMILYCODE).ToList();
+                        _RptDormantCommonDebitDISCloseNoteLetterParamSC.FilteredClients.Where(d => string.Compare(d.FamilyCode, _RptDormantCommonDebitDISCloseNoteLetterParamSC.CFROMFAMILYCODE, StringComparison.Ordinal) >= 0 && string.Compare(d.FamilyCode, _RptDormantCommonDebitDISCloseNoteLetterParamSC.CTOFAMILYCODE, StringComparison.Ordinal) <= 0).ToList();
                 }
             }
 
