@@ -370,6 +370,10 @@ namespace BelmeRa.Report.Type.Letters
                 List<RptDormantCommonDebitDISCloseNoteLetterSC> _LstData = null;
                 List<RptCommonLetterSC> _LstCommLetterSC = null;
                 ListContainer objList = Decompressor.DeSerialize<ListContainer>(e.Result);
+                if (objList == null)
+                {
+                    return;
+                }
 
                 // The list found by type is the default. Each keyed window type below replaces it
                 // with its own list, and a window type that matches none keeps the default.
@@ -454,7 +458,7 @@ namespace BelmeRa.Report.Type.Letters
                         {
                             // The suggested name is CFILENAME followed by the current date and
                             // time, so each save offers a different default.
-                            string Fileshare = string.Format("{0}_{1}", _RptDormantCommonDebitDISCloseNoteLetterParamSC.CFILENAME, DateTime.Now);
+                            string Fileshare = string.Format("{0}_{1}", _RptDormantCommonDebitDISCloseNoteLetterParamSC.CFILENAME, DateTime.Now.ToString("yyyyMMdd_HHmmss"));
                             SaveFileDialog ObjSFD = new SaveFileDialog() { FileName = Fileshare };
                             if (ObjSFD.ShowDialog() == true)
                             {
