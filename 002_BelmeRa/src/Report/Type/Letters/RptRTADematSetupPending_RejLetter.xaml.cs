@@ -121,11 +121,11 @@ namespace BelmeRa.Report.Type.Letters
                         base.ShowInformation(A.cfe94212e3(168196));
                     return false;
                 }
-                if (!string.IsNullOrWhiteSpace(RRptRTADematLetterSC.NFROMRTAID.ToString()))
+                if (!string.IsNullOrWhiteSpace(RRptRTADematLetterSC.CFROMRTANAME))
                 {
-                    if (!string.IsNullOrWhiteSpace(RRptRTADematLetterSC.NTORTAID.ToString()))
+                    if (!string.IsNullOrWhiteSpace(RRptRTADematLetterSC.CTORTANAME))
                     {
-                        if (string.Compare(RRptRTADematLetterSC.CTORTANAME, RRptRTADematLetterSC.CFROMRTANAME, StringComparison.Ordinal) > (int)MagicNumbers.Zero)
+                        if (string.Compare(RRptRTADematLetterSC.CTORTANAME, RRptRTADematLetterSC.CFROMRTANAME, StringComparison.Ordinal) < (int)MagicNumbers.Zero)
                         {
                             base.ShowInformation(A.cfe94212e3(168351));
                             return false;
