@@ -398,7 +398,7 @@ namespace BelmeRa.Report.Type.Letters
                 {
                     if (!string.IsNullOrWhiteSpace(_RptRTADestatLettersParamSC.NTORTAID.ToString()))
                     {
-                        if (string.Compare(_RptRTADestatLettersParamSC.CTORTANAME, _RptRTADestatLettersParamSC.CFROMRTANAME, StringComparison.Ordinal) > 0)
+                        if (string.Compare(_RptRTADestatLettersParamSC.CTORTANAME, _RptRTADestatLettersParamSC.CFROMRTANAME, StringComparison.Ordinal) < 0)
                         {
                             ShowInformation("To RTA Name does not match the From RTA Name range.");
                             return false;
@@ -771,7 +771,7 @@ namespace BelmeRa.Report.Type.Letters
                         {
                             SaveFileDialog saveFileDialog = new SaveFileDialog()
                             {
-                                FileName = string.Format("{0}_{1}.pdf", _RptRTADestatLettersParamSC.CFILENAME, DateTime.Now)
+                                FileName = string.Format("{0}_{1}.pdf", _RptRTADestatLettersParamSC.CFILENAME, DateTime.Now.ToString("yyyyMMdd_HHmmss"))
                             };
                             if (saveFileDialog.ShowDialog().GetValueOrDefault())
                             {
