@@ -582,6 +582,7 @@ namespace BelmeRa.Report.Type.MasterReports
 							e.IsValid = false;
 							// Only the To side is cleared. From is kept.
 							FromToBlankSelection1();
+							return;
 						}
 					}
 
@@ -592,6 +593,7 @@ namespace BelmeRa.Report.Type.MasterReports
 							ShowInformation(InformationMessages.ar_FromBranchIsGreater);
 							e.IsValid = false;
 							FromToBlankSelection1();
+							return;
 						}
 					}
 					e.IsValid = true;
