@@ -115,7 +115,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // Assumes Data.Companies holds an entry for the current firm number; FirstOrDefault
             // returns null otherwise.
             sb.Append(string.Format("Cust/Minor Report for :-  {0}", Data.Companies.Where(x => x.NFIRMNUMBER == ClientAndNomineeMinorReportSCP.NFIRMNUMBER).FirstOrDefault().NDPID));
-            StringBuilder stringBuilder = sb.Append(string.Format("{0}" + "Report From Date : {1} to Date : {2}", Environment.NewLine, ClientAndNomineeMinorReportSCP.DFROMDATE, ClientAndNomineeMinorReportSCP.DTODATE));
+            StringBuilder stringBuilder = sb.Append(string.Format("{0}" + "Report From Date : {1} to Date : {2}", Environment.NewLine, ClientAndNomineeMinorReportSCP.dteFromDate, ClientAndNomineeMinorReportSCP.dteToDate));
             // Header lines are added only for filters that are not blank, in this fixed order,
             // each on its own line.
             if (!string.IsNullOrWhiteSpace(ClientAndNomineeMinorReportSCP.CBRANCHCODE))
