@@ -262,17 +262,19 @@ namespace BelmeRa.Report.Type.MasterReports
                             ShowInformation("FROM-SECURITY CODE CANNOT BE GREATER THAN TO-SECURITY CODE");
                             e.IsValid = false;
                             RefreshAccountCodeValues();
+                            return;
                         }
                     }
                     if (ReportData.CODE)
                     {
                         // Codes are compared ordinally, character by character, so "10" sorts
                         // before "9".
-                        if (string.CompareOrdinal(ReportData.CFROMFAMILYCODE, ReportData.CTOFAMILYCODE) > 0)
+                        if (string.CompareOrdinal(ReportData.CFROMFAMILYCODE, strFamilycode) > 0)
                         {
                             ShowInformation("FROM-SECURITY CODE CANNOT BE GREATER THAN TO-SECURITY CODE");
                             e.IsValid = false;
                             RefreshAccountCodeValues();
+                            return;
                         }
                     }
                     e.IsValid = true;
