@@ -419,6 +419,8 @@ namespace BelmeRa.Report.Type.MasterReports
                 {
                     MyMessageHelper.Closed -= _Close;
                     _Close = null;
+                    if (MyMessageHelper.DialogResult != true)
+                        return;
                     Stream MyStream = null;
                     SaveFileDialog MySaveFileDialog = new SaveFileDialog { FileName = ReportData.CFILENAME };
                     MySaveFileDialog.Filter = "Doss Files (*.doss)|*.doss";
