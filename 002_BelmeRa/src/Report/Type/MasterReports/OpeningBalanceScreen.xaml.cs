@@ -40,6 +40,7 @@ namespace BelmeRa.Report.Type.MasterReports
             ReportData.CODE = true;
         }
         int _iCounter; //to create unique tab item
+        bool _bPrintPending; //set when a print request is waiting for its data
 
         public List<ReportOpeningBalanceMasterSC> _ReportOpeningBalanceMasterSCList
         {
@@ -95,6 +96,7 @@ namespace BelmeRa.Report.Type.MasterReports
             IsLoading = true;
 
             ReportData.REPORTOUTPUTTYPE = ReportOutputType.PreviewInInternalScreen;
+            _bPrintPending = true;
             _MainReportSrvClient.GetDataForOpeningBalanceMasterReportAsync(SerializationHelper.Serialize(ReportData));
         }
         #endregion
@@ -186,6 +188,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 // The grid is emptied on error so rows from an earlier query are not shown.
                 this._ReportOpeningBalanceMasterSCList = null;
+                _bPrintPending = false;
                 return;
             }
             ListContainer _ListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
@@ -193,10 +196,10 @@ namespace BelmeRa.Report.Type.MasterReports
             // The rows are the first entry of the returned container.
             this._ReportOpeningBalanceMasterSCList = _ListContainer.GetSourceOfType<List<ReportOpeningBalanceMasterSC>>(0);
 
-            // REPORTOUTPUTTYPE is set only in PrintToScreen and is not cleared, so after one print
-            // every later completion, refresh included, also opens a report tab.
-            if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.PreviewInInternalScreen)
+            // A report tab is opened only for a completion that answers a print request.
+            if (_bPrintPending && ReportData.REPORTOUTPUTTYPE == ReportOutputType.PreviewInInternalScreen)
             {
+                _bPrintPending = false;
                 LoadReport(_ReportOpeningBalanceMasterSCList);
             }
 
