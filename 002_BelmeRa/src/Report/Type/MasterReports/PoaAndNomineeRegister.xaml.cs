@@ -976,8 +976,11 @@ namespace BelmeRa.Report.Type.MasterReports
                 _MainReportSrvClient = null;
             }
             // _ChkNormalAdvancedSlider is set only once the header check box has loaded.
-            _ChkNormalAdvancedSlider.Loaded -= chkSlider_Loaded;
-            _ChkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+            if (_ChkNormalAdvancedSlider != null)
+            {
+                _ChkNormalAdvancedSlider.Loaded -= chkSlider_Loaded;
+                _ChkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+            }
             _ReportSelectionCriteria.EditValueChanged -= ReportCriteria_EditValueChanged;
             _NewClientDetails.SearchClicked -= ClientDetails_SearchClicked;
             _UDSControl.ClientSearchClicked -= UDSControl_ClientSearchClicked;
