@@ -430,6 +430,7 @@ namespace BelmeRa.Report.Type.MasterReports
             // A null container means the service returned no rows, and no report is built.
             if (_ListContainer == null)
             {
+                this.IsLoading = false;
                 ShowInformation(_LangCulture.GetInnerText(LanguageConstants.ValidationReportSummaryNoRecordFound));
                 return;
             }
@@ -447,7 +448,7 @@ namespace BelmeRa.Report.Type.MasterReports
             {
                 string sPath = string.Empty;
                 //Define PDF File name
-                string TempPdfFileName = String.Format("{0} - {1}.pdf", ReportSelectionCriteria1.DefaultFileName, System.DateTime.Now);
+                string TempPdfFileName = String.Format("{0} - {1}.pdf", ReportSelectionCriteria1.DefaultFileName, System.DateTime.Now.ToString("dd-MM-yyyy HH-mm-ss"));
                 SaveFileDialog _SaveFileRPT = new SaveFileDialog()
                 {
                     FileName = TempPdfFileName
