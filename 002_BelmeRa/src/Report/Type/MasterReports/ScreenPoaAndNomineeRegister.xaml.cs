@@ -137,13 +137,19 @@ namespace BelmeRa.Report.Type.MasterReports
                             _LstPoa1 = new List<POAClientDetailsSC>() { };
                             string strSlNo = string.Empty;
                             _LstPoa1 = _LstPoa.Where(s => s.Metadata is true).ToList<POAClientDetailsSC>();
+                            if (_LstPoa1.Count == 0)
+                            {
+                                IsLoading = false;
+                                ShowInformation(Dictionary.Message.Msg_NO_RECORDS_FOUND);
+                                return false;
+                            }
                             foreach (var lst1 in _LstPoa1)
                             {
                                 POAClientDetailsSC objvalue = lst1;
                                 strSlNo = strSlNo + objvalue.CCMID + ",";
                             }
 
-                            _PoaAndNomineeRegisterParamSC.CMID = "(" + strSlNo.Remove(strSlNo.Length - 2) + ")";
+                            _PoaAndNomineeRegisterParamSC.CMID = "(" + strSlNo.TrimEnd(',') + ")";
                         }
                     }
                 }
