@@ -231,7 +231,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 if (UDSControl.UDSOtherDetailsCollection.Count > 0)
                 {
                     string[] OtherDetailsCodeArray = UDSControl.UDSOtherDetailsCollection.Select(UDSOtherDetailsCollectionItem => UDSOtherDetailsCollectionItem.CCODE).ToArray();
-                    this.ReportData.UDSOTHERS = string.Format(" HAVING MIN (MI.CCODE) IN ({0}) ", string.Join(" , ", OtherDetailsCodeArray));
+                    this.ReportData.UDSOTHERS = string.Format(" HAVING MIN (MI.CCODE) IN ({0}) ", string.Join(" , ", OtherDetailsCodeArray.Select(code => "'" + (code ?? string.Empty).Replace("'", "''") + "'")));
                 }
                 return UDSControl.UDSOtherDetailsCollection.Count;
             }
