@@ -210,7 +210,7 @@ namespace BelmeRa.Report.Type
                 {
                     TextEditSettings textEditSettings = new TextEditSettings();
                     textEditSettings.Mask = @"f3";
-                    textEditSettings.MaskType = MaskType.DateTimeOffset;
+                    textEditSettings.MaskType = MaskType.Numeric;
                     textEditSettings.MaskUseAsDisplayFormat = true;
                     column.EditSettings = new TextEditSettings();
                     column.EditSettings = textEditSettings;
