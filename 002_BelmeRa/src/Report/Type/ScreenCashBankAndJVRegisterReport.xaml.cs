@@ -197,7 +197,8 @@ namespace BelmeRa.Report.Type
                 colHead.Append(string.Format("Op Bal: {0}    Closing Bal: {1}{2}", this.tileOPBalance.Content, this.tileCVBALANCE.Content, Environment.NewLine));
             }
             // The company is looked up by NFIRMNUMBER, which is 0 when all DPs are chosen.
-            colHead.Append(string.Format("Company: {0}", Data.Companies.Where(c => c.NFIRMNUMBER == this.ReportDataParam.NFIRMNUMBER).FirstOrDefault().NDPID));
+            var company = Data.Companies.Where(c => c.NFIRMNUMBER == this.ReportDataParam.NFIRMNUMBER).FirstOrDefault();
+            colHead.Append(string.Format("Company: {0}", company != null ? (object)company.NDPID : string.Empty));
             this.dgvScreenCashBankAndJVRegisterReportView.CustomReportHeader = colHead.ToString();
             this.dgvScreenCashBankAndJVRegisterReportView.ExportToExcel(true);
             return true;
@@ -448,6 +449,12 @@ namespace BelmeRa.Report.Type
             {
                 List<CashBankRegisterReportSC> viewData2 = viewData.GetSourceOfType<List<CashBankRegisterReportSC>>(0);
                 CashBankAndJVRegisterReportDatalist = viewData2;
+                if (viewData2.Count == 0)
+                {
+                    this.tileOPBalance.Content = string.Empty;
+                    this.tileCVBALANCE.Content = string.Empty;
+                    return;
+                }
                 // The closing balance is taken as text from the last row's CBALANCE. The tile
                 // turns red when that text contains "CR" and blue otherwise.
                 this.tileCVBALANCE.Content = viewData2[viewData2.Count - 1].CBALANCE;
