@@ -173,7 +173,7 @@ namespace BelmeRa.Report.Type
                     this.ShowInformation(Properties.Resources.Msg_Combo_NoRecord);
                     // An empty result also empties the grid, so earlier rows are not left on
                     // screen.
-                    StatusofTransactionsSCList = null;
+                    StatusofTransactionsSCList = new List<StatusTranSC>();
                     return;
                 }
                 else
@@ -225,7 +225,7 @@ namespace BelmeRa.Report.Type
             ln3in1.IsEnabled = true;
 
             // Restores the parameters kept at construction and rebinds the date editors to them.
-            ScreenReportData = _StatusPrm_LastValid;
+            ScreenReportData = _StatusPrm_LastValid.Clone() as StatusofTransactionsParam;
             StatusofTransactionsSCList = new List<StatusTranSC>();
             cbOperations.SetEnable(ButtonType.Excel, false); ;
             return true;
@@ -235,7 +235,7 @@ namespace BelmeRa.Report.Type
         {
             StringBuilder sMessage = new StringBuilder();
             // The window type picks the report code at the start of the first header line.
-            sMessage.Append(String.Format("{0}:{2}{1}{3}", (this.ScreenReportData.CURRWINDOWTYPE == WindowType.TransactionStatus ? "SEBSTR190" : "SEBSTR200"), ScreenReportData.DFROMDATE.ToString("dd/MM/yyyy"), ScreenReportData.DTODATE.ToString("dd/MM/yyyy"), Environment.NewLine));
+            sMessage.Append(String.Format("{0}:{1} - {2}{3}", (this.ScreenReportData.CURRWINDOWTYPE == WindowType.TransactionStatus ? "SEBSTR190" : "SEBSTR200"), ScreenReportData.DFROMDATE.ToString("dd/MM/yyyy"), ScreenReportData.DTODATE.ToString("dd/MM/yyyy"), Environment.NewLine));
             sMessage.Append(String.Format(Properties.Resources.Exl_Shared_CompanyBranchDetail, this.ScreenReportData.CBRANCHCODE, this.ScreenReportData.CBRANCHNAME, Environment.NewLine));
             sMessage.Append(String.Format(Properties.Resources.Exl_Shared_TransCount_Txt, _sJournalBook, this.StatusofTransactionsSCList.Count, Environment.NewLine));
             // Shows the DP id of the company whose firm number matches the report parameters.
