@@ -260,8 +260,8 @@ namespace BelmeRa.Report.Type
 
         /// <summary>
         /// Grand totals are not computed from the rows here. Level-0 group summaries add into
-        /// totalPrice, totalBrokarge and footerAmount, and the total-summary Finalize only reads
-        /// those fields. If the grid is not grouped, no group events fire and the footer shows "0".
+        /// totalPrice, totalBrokarge and footerAmount, and the total-summary Finalize reads those
+        /// fields and then clears them. If the grid is not grouped, no group events fire and the footer shows "0".
         /// </summary>
         private void DgvTransIPOISINStatement_CustomSummary(object sender, CustomSummaryEventArgs e)
         {
@@ -284,6 +284,7 @@ namespace BelmeRa.Report.Type
                         e.TotalValue = "0";
                         //Calculation for Footer (Grand Total)
                         if (totalPrice != 0) { e.TotalValue = totalPrice; }
+                        totalPrice = 0;
                     }
                 }
 
@@ -292,6 +293,7 @@ namespace BelmeRa.Report.Type
                     e.TotalValue = "0";
                     //Calculation for Footer (Grand Total)
                     if (totalBrokarge != 0) { e.TotalValue = totalBrokarge; }
+                    totalBrokarge = 0;
                 }
 
                 if (((GridSummaryItem)e.Item).FieldName == "NSHARES" && e.SummaryProcess == CustomSummaryProcess.Finalize)
@@ -300,6 +302,7 @@ namespace BelmeRa.Report.Type
                     e.TotalValue = "0";
                     //Calculation for Footer (Grand Total)
                     if (footerAmount != 0) { e.TotalValue = footerAmount; }
+                    footerAmount = 0;
                 }
             }
             #endregion
