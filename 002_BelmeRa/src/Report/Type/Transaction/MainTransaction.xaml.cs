@@ -55,7 +55,7 @@ namespace BelmeRa.Report.Type.Transaction
         private string _reportOutputName = string.Empty;
         /// <summary>
         /// Marker read by GetISINCompleted: ".FromISIN" means open the search panel, ".I001" means
-        /// check a typed code. Only the From search button and the validator set it.
+        /// check a typed code. Only the search buttons and the validator set it.
         /// </summary>
         private string _clickedControl = string.Empty;
 
@@ -456,7 +456,7 @@ namespace BelmeRa.Report.Type.Transaction
                 TransactionSC.FilteredClients = TransactionSC.FilteredClients.Where(c => c.cEasiFacility == "Y" || c.cOmitBoHoldingStatement == "Y").ToList();
 
             if (TransactionSC.ExcludeEasy)
-                TransactionSC.FilteredClients = TransactionSC.FilteredClients.Where(c => c.cEasiFacility == "N" || c.cOmitBoHoldingStatement == "N").ToList();
+                TransactionSC.FilteredClients = TransactionSC.FilteredClients.Where(c => c.cEasiFacility == "N" && c.cOmitBoHoldingStatement == "N").ToList();
 
             if (chkAddressChanged.IsChecked.GetValueOrDefault())
             {
@@ -909,6 +909,7 @@ namespace BelmeRa.Report.Type.Transaction
 
         private void seToISIN_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
+            _clickedControl = nameof(MainTransaction) + ".FromISIN";
             IsLoading = true;
             if (_ISIN == null)
             {
@@ -1080,7 +1081,7 @@ namespace BelmeRa.Report.Type.Transaction
 
         /// <summary>
         /// Shared by both date editors. On lost focus, with bounce mail on and a from date stored,
-        /// a date before that from date is rejected; the same day passes.
+        /// a to date before that from date is rejected; the same day passes.
         /// </summary>
         private void DtpBounceMailFromDate_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
@@ -1089,7 +1090,7 @@ namespace BelmeRa.Report.Type.Transaction
 
             if (TransactionSC != null && e.UpdateSource == UpdateEditorSource.LostFocus)
             {
-                if (e.Value != null && TransactionSC.IsDigitalBounceMail
+                if (e.Value != null && sender == ToDDate && TransactionSC.IsDigitalBounceMail
                     && TransactionSC.dDigitalBounceMailFromDate.HasValue
                     && Convert.ToDateTime(e.Value).Date < TransactionSC.dDigitalBounceMailFromDate.Value.Date)
                 {
@@ -1142,7 +1143,7 @@ namespace BelmeRa.Report.Type.Transaction
 
             _ISIN = Decompressor.DeSerialize<List<IsinSC>>(e.Result);
 
-            // When the From search button triggered the fetch, the panel opens with the sender
+            // When a search button triggered the fetch, the panel opens with the sender
             // kept as user state. Otherwise the user state is compared with the From editor's name
             // to decide which code to check.
             if (_clickedControl == nameof(MainTransaction) + ".FromISIN")
