@@ -569,6 +569,7 @@ namespace BelmeRa.Report.Type.Transaction
             _MainReportSrvClient.ExportToExcelForTranStateCompleted -= new EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(_MainReportSrvClient_ExportToExcelForTranStateCompleted);
             if (e.Error != null)
             {
+                IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
             }
             else
@@ -692,6 +693,7 @@ namespace BelmeRa.Report.Type.Transaction
                 report.CreateDocument(false);
                 report.ExportToPdf(newFile);
                 var emailResult = new BLL.SendMailBLL().SendEmail(emailsc, _SmtpSettings, false, true);
+                this.IsLoading = false;
             }
             else
             {
@@ -705,8 +707,8 @@ namespace BelmeRa.Report.Type.Transaction
                     if (!_BaseControl.ContainsTab(tabname))
                     {
                         DevExpress.Xpf.Core.DXTabItem ritem = _BaseControl.AddTabItem(RptModel, tabname);
-                        this.IsLoading = false;
                     }
+                    this.IsLoading = false;
                 }
                 else if (TransactionSC.REPORTOUTPUTTYPE == ReportOutputType.Email)
                 {
@@ -772,7 +774,7 @@ namespace BelmeRa.Report.Type.Transaction
             }
             if (this.TransactionSC.ExcludeEasy)
             {
-                client = client.Where(c => c.cEasiFacility == "N" || c.cOmitBoHoldingStatement == "N").ToList();
+                client = client.Where(c => c.cEasiFacility == "N" && c.cOmitBoHoldingStatement == "N").ToList();
             }
             // Keeps clients whose alternate first address line is present and differs from the
             // primary one.
@@ -991,6 +993,9 @@ namespace BelmeRa.Report.Type.Transaction
             var cboSelisted = cboISINCode.SelectedItem as vwRptTranAllSC;
             if (cboSelisted != null)
             {
+                _TotalLedgerBalance = 0;
+                _TotalQuantity = 0;
+                _TotalValuation = 0;
                 if (cboSelisted.cIsincode == "Isin:")
                 {
                     this.dgvTransaction.ItemsSource = _TransactionList;
