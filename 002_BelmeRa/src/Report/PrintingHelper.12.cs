@@ -262,11 +262,10 @@ namespace BelmeRa.Report
                                 if (customerTaxNumber.Trim() != string.Empty)
                                 {
                                     m = "CASA SCA-NO:";
-                                    // Requires the trimmed tax number to have at least 8
-                                    // characters, or Substring throws; the label is followed by
-                                    // the part from the ninth character on, then the untrimmed ID
-                                    // number.
-                                    o = customerTaxNumber.Trim().Substring(8);
+                                    // The label is followed by the part of the trimmed tax number
+                                    // from the ninth character on (empty when shorter), then the
+                                    // untrimmed ID number.
+                                    o = customerTaxNumber.Trim().PadRight(8, ' ').Substring(8);
                                     o += customerIdNumber;
                                 }
 
@@ -275,10 +274,10 @@ namespace BelmeRa.Report
                                     if (customerIdNumber.Trim() != string.Empty)
                                     {
                                         m = "TARMIN NO:";
-                                        // Requires the trimmed ID number to have at least 9
-                                        // characters, or Substring throws. This label is used only
-                                        // when the tax number is blank.
-                                        o = customerIdNumber.Trim().Substring(9);
+                                        // Drops the first 9 characters of the trimmed ID number
+                                        // (empty when shorter). This label is used only when the
+                                        // tax number is blank.
+                                        o = customerIdNumber.Trim().PadRight(9, ' ').Substring(9);
 
                                     }
                                 }
