@@ -235,9 +235,8 @@ namespace BelmeRa.Report
 								{
 									co9 = StringTable.Get(103075);
 									// Drops the first 8 characters of the trimmed ccomment9. A
-									// trimmed value shorter than 8 characters makes Substring
-									// throw ArgumentOutOfRangeException.
-									co9_val = ccomment9.Trim().Substring(8);
+									// trimmed value shorter than 8 characters leaves it empty.
+									co9_val = ccomment9.Trim().PadRight(8, ' ').Substring(8);
 								}
 
 								// ccomment10 stands in only when ccomment9 is blank, with its
@@ -246,7 +245,7 @@ namespace BelmeRa.Report
 								if (ccomment9.Trim() == string.Empty && ccomment10.Trim() != string.Empty)
 								{
 									co9 = StringTable.Get(103096);
-									co9_val = ccomment10.Trim().Substring(9);
+									co9_val = ccomment10.Trim().PadRight(9, ' ').Substring(9);
 								}
 								else
 									co9_val += ccomment10;
