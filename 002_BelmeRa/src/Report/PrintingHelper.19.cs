@@ -240,17 +240,16 @@ namespace BelmeRa.Report {
 								if ((partyPhone.Trim() != string.Empty)) {
 									m = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103075);
 									// Substring(8) drops the first 8 characters of the trimmed
-									// phone. A trimmed phone shorter than 8 characters throws
-									// ArgumentOutOfRangeException, and one of exactly 8 characters
-									// prints an empty number.
-									o = partyPhone.Trim().Substring(8);
+									// phone. A trimmed phone of 8 characters or fewer prints an
+									// empty number.
+									o = partyPhone.Trim().PadRight(8, ' ').Substring(8);
 								}
 								if (((partyPhone.Trim() == string.Empty) 
 											&& (partyMobile.Trim() != string.Empty))) {
 									m = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(103096);
 									// Substring(9) drops the first 9 characters of the trimmed
-									// mobile and throws when it is shorter than that.
-									o = partyMobile.Trim().Substring(9);
+									// mobile, leaving it empty when it is shorter than that.
+									o = partyMobile.Trim().PadRight(9, ' ').Substring(9);
 								}
 								else {
 									o = (o + partyMobile);
