@@ -101,6 +101,7 @@ namespace BelmeRa.Report.Rpt.InspectionRpt
                         // One merged file for all clients, named from the xrPoneNo and master name
                         // parameter values.
                         string mergedPdfPath = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188210), this.xrPoneNo.Value, this.xrMasterName.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(mergedPdfPath);
                     }
                     else
@@ -164,9 +165,9 @@ namespace BelmeRa.Report.Rpt.InspectionRpt
                         }
                     }
                 }
-                // Only HTML output builds pages through the base class. The other output types
-                // produce their files, mails or signing records above and return without calling
-                // it.
+                // HTML output builds pages through the base class here, and the merged PDF above
+                // before its export. The other output types produce their files, mails or signing
+                // records above without calling it.
                 if (Parameter.REPORTOUTPUTTYPE == ReportOutputType.HTML)
                 {
                     base.CreateDocument(buildPagesInBackground);
