@@ -69,13 +69,14 @@ namespace BelmeRa.Report.Rpt.MISReports
                 if (reportParam.REPORTOUTPUTTYPE == ReportOutputType.PDFW && !reportParam.ISCLIENTWISEPDF)
                 {
                     string filename = string.Format(@"c:\SymetixReports\{0}\{1}", Convert.ToString(Parameters["UserId"].Value), Convert.ToString(Parameters["FileName"].Value));
+                    base.CreateDocument(false);
                     ExportToPdf(filename);
                 }
 
 
                 if (reportParam.REPORTOUTPUTTYPE == ReportOutputType.WEBW)
                 {
-                    // Pages are built only for WEBW output.
+                    // Pages are built here for WEBW output, and above for the PDFW export.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
