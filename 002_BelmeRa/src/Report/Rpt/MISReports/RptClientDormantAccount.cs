@@ -176,6 +176,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                         // ClientDormantAccount_31-03-2024_01-04-2023.pdf. The relative name is
                         // resolved against the current directory.
                         string strfileNameClosedBO = string.Format("ClientDormantAccount_{0}_{1}.pdf", Convert.ToString(param_ToDate.Value).Replace("/", "-"), Convert.ToString(param_FromDate.Value).Replace("/", "-"));
+                        base.CreateDocument(false);
                         this.ExportToPdf(strfileNameClosedBO, null);
                     }
                 }
