@@ -72,6 +72,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                     if (!ArgObj.ISCLIENTWISEPDF)
                     {
                         string uri = string.Format(StringTable.Get(188210), this.prmFileNamePart1.Value, this.prmFileNamePart2.Value);
+                        base.CreateDocument(false);
                         base.ExportToPdf(uri);
                     }
                 }
