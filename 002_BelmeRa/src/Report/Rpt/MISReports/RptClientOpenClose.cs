@@ -193,14 +193,15 @@ namespace BelmeRa.Report.Rpt.MISReports
                         // D\42, relative to the working directory unless LoginDate is a rooted
                         // path. Client-wise PDFs are not written here.
                         string fileName = $@"{LoginDate.Value}\{LOGID.Value}";
+                        base.CreateDocument(false);
                         ExportToPdf(fileName, null);
                     }
                 }
 
                 if (parameters.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
                 {
-                    // Only PRINT builds pages here. ExportToPdf produces its own document, so the
-                    // PDF path never calls the base method.
+                    // PRINT builds pages here. The PDF path builds them through the base method
+                    // just before its export.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
