@@ -77,9 +77,10 @@ namespace BelmeRa.Report.Rpt.MISReports {
 				// C:\CentralPDFTemp\A_B.pdf.
 				if (ReportParam.REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.PDF && !ReportParam.ISCLIENTWISEPDF) {
 					var Filename = $"C:\\CentralPDFTemp\\{PFileNamePart1.Value}_{PFileNamePart2.Value}.pdf";
+					base.CreateDocument(false);
 					ExportToPdf(Filename);
 				}
-				// Only the EMAIL output type builds pages through the base call here.
+				// The EMAIL output type builds pages through the base call here; PDF does so above.
 				if (ReportParam.REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.EMAIL) {
 					base.CreateDocument(buildPagesInBackground);
 				}
