@@ -320,6 +320,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
                 }
                 if ((_ReportDematRegParamSC.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.PDF)) {
                     string SaveFile = string.Format(global::A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188210), this.paramExportFolder.Value, this.paramExportFile.Value);
+                    base.CreateDocument(false);
                     base.ExportToPdf(SaveFile);
                 }
                 if ((_ReportDematRegParamSC.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.SCR)) {
