@@ -216,6 +216,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                         string path = string.Format(@"{0}\{1}_Instructions.pdf",
                                                      this.paramFileCreatePath.Value,
                                                      this.paramPDFName.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(path);
                     }
                 }
