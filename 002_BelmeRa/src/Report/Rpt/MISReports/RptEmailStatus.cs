@@ -162,9 +162,9 @@ namespace BelmeRa.Report.Rpt.MISReports
 
         UserSC CurrUserObj { get { return this.currUserObj; } set { this.currUserObj = value; } }
         /// <summary>
-        /// Builds the report according to the output type. Pdf without client-wise PDF is written
-        /// straight to a file, and Print builds pages through the base class. Any other combination
-        /// builds no pages here.
+        /// Builds the report according to the output type. Pdf without client-wise PDF builds
+        /// pages through the base class and writes them to a file, and Print builds pages through
+        /// the base class. Any other combination builds no pages here.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -218,6 +218,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                     // Plain concatenation with no separator, so lblBranch must end with one. For
                     // example, "C:\Out\" + "a.pdf".
                     string exportFilePath = string.Format(@"{0}{1}", Convert.ToString(lblBranch.Value), Convert.ToString(paramExportName.Value));
+                    base.CreateDocument(false);
                     this.ExportToPdf(exportFilePath, null);
                 }
 
