@@ -65,11 +65,12 @@ namespace BelmeRa.Report.Rpt.MISReports
                     xrlbl_FooterCalc.Visible = false;
                 }
 
-                // Writes "{reportFileDir}\AttStatusReportByEmail_{Param_EmailDate}.pdf". This
-                // export does not call base.CreateDocument.
+                // Writes "{reportFileDir}\AttStatusReportByEmail_{Param_EmailDate}.pdf". The
+                // pages are built through base.CreateDocument first.
                 if (reportParam.REPORTOUTPUTTYPE == ReportOutputType.PDF && !reportParam.ISCLIENTWISEPDF)
                 {
                     string fileNam = string.Format(@"{0}\AttStatusReportByEmail_{1}.pdf", Parameters["reportFileDir"].Value, Parameters["Param_EmailDate"].Value);
+                    base.CreateDocument(false);
                     this.ExportToPdf(fileNam);
                 }
 
