@@ -100,6 +100,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                         // Example: path "C:\Out" and order 42 give "C:\Out\ReportsPDFs\42.pdf".
                         string filepathwithname = string.Format("{0}\\ReportsPDFs\\{1}.pdf", pREPORTOUTPUTRPATH.Value, pOrderID.Value);
 
+                        base.CreateDocument(false);
                         this.ExportToPdf(filepathwithname);
 
 
@@ -107,8 +108,8 @@ namespace BelmeRa.Report.Rpt.MISReports
                     }
 
                 }
-                // Only HTMLPREVIEW builds pages through the base class. Other output types leave
-                // the document unbuilt.
+                // HTMLPREVIEW builds pages through the base class here, and PDF above before its
+                // export. Other output types leave the document unbuilt.
                 if (search.REPORTOUTPUTTYPE == ReportOutputType.HTMLPREVIEW)
                 {
                     base.CreateDocument(buildPagesInBackground);
