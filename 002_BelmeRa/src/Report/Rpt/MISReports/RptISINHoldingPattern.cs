@@ -76,12 +76,13 @@ namespace BelmeRa.Report.Rpt.MISReports
                         // This is a relative path, so the file lands in the process's current
                         // directory.
                         string filePath = string.Format("{0}_{1}.pdf", DpId.Value, AsOnDate.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(filePath);
                     }
 
                 }
 
-                // Pages are built only for on-screen output.
+                // Pages are built here for on-screen output, and above for the PDF export.
                 if (objISINHoldingPatternParamSC.REPORTOUTPUTTYPE == ReportOutputType.REPORT)
                 {
                     base.CreateDocument(buildPagesInBackground);
