@@ -123,11 +123,12 @@ namespace BelmeRa.Report.Rpt.MISReports
                 {
                     string fileName = string.Format(@"{0}\{1}.pdf", this.strOutputPath.Value, this.strFileName.Value);
 
+                    base.CreateDocument(false);
                     this.ExportToPdf(fileName);
                 }
 
-                // Only Print builds pages through the base class. Output types other than PDF or
-                // Print do neither.
+                // Print builds pages through the base class here, and PDF above before its
+                // export. Output types other than PDF or Print do neither.
                 if (tkReportParam.REPORTOUTPUTTYPE == ReportOutputType.Print)
                 {
                     base.CreateDocument(buildPagesInBackground);
