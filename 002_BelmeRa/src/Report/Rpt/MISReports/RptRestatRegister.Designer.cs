@@ -62,6 +62,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
                 }
                 if (((BelmeRa.Model.Reports.ReportBaseSC)objreportReportDematRegParam).REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.FileOutput) {
                     string strFileFullPath = string.Format(Model.Constants.RFM_EXPORTFILEPATH, filePathParameter.Value, fileNameParameter.Value);
+                    base.CreateDocument(false);
                     ExportToPdf(strFileFullPath);
                 }
                 if (((BelmeRa.Model.Reports.ReportBaseSC)objreportReportDematRegParam).REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.Printer) {
