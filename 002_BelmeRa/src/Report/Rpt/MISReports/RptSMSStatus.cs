@@ -213,8 +213,9 @@ namespace BelmeRa.Report.Rpt.MISReports
                         // "D:\merge" and PDFMERGENAME "sms.pdf" give "D:\merge/sms.pdf". Windows
                         // accepts this mixed form.
                         string strPdfPath = string.Format(@"{0}/{1}", Parameters["MERGEPATH"].Value, Parameters["PDFMERGENAME"].Value);
-                        // ExportToPdf builds the pages itself, so base.CreateDocument is not
-                        // called on this path.
+                        // The pages are built through the base method first, so ExportToPdf
+                        // does not call this override again.
+                        base.CreateDocument(false);
                         ExportToPdf(strPdfPath);
                     }
                 }
