@@ -105,6 +105,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                 {
                     // Example: DpIdCodeParam "A1" and ClientCodeParam "C7" give "A1\C7.pdf".
                     string outputFilename = string.Format(@"{0}\{1}.pdf", DpIdCodeParam.Value, ClientCodeParam.Value);
+                    base.CreateDocument(false);
                     this.ExportToPdf(outputFilename);
                 }
                 if (strReportDisplayParamObj.REPORTOUTPUTTYPE == ReportOutputType.ScreenView)
