@@ -150,6 +150,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                 if (BillParam.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.PDFSTATEMENTDIRECTLY && !BillParam.ISCLIENTWISEPDF)
                 {
                     string ReportName = string.Format("{0}_{1}.pdf", ReportNamePdf.Value, FORMATTED.Value);
+                    base.CreateDocument(false);
                     CurrReport.ExportToPdf(ReportName);
                 }
                 if (BillParam.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.BINARY)
