@@ -105,8 +105,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 c4bc1cdd79a3f2ca43be28696c7ff7d76 = DataSource as List<BelmeRa.Model.Reports.GlobalBillMainSC>;
 
                 string objReportPath1 = Convert.ToString(Parameters[AppControlConstants.ReportColumnParameters.CREPORTPATH].Value) + "\\";
-                string fileNameG = string.Format("GlobalBill_{0}.pdf", DateTime.Now);
-                string fileName = string.Format("GlobalBill_{0}.pdf", DateTime.Now);
+                string fileNameG = string.Format("GlobalBill_{0:yyyyMMddHHmmss}.pdf", DateTime.Now);
+                string fileName = string.Format("GlobalBill_{0:yyyyMMddHHmmss}.pdf", DateTime.Now);
                 // Yields one entry per client BOID, ordered by the INORDERByID of each client's
                 // first row.
                 List<BelmeRa.Model.Reports.GlobalBillMainSC> listdata = c4bc1cdd79a3f2ca43be28696c7ff7d76.OrderBy(m => m.INORDERByID).GroupBy(m => m.CCLIENTBOID).Select(m => m.FirstOrDefault()).ToList();
