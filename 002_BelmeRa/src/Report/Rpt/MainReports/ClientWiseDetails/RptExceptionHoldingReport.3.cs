@@ -34,7 +34,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                                     group item by item.CCLIENTBOID into clientGroup
                                                     select clientGroup.FirstOrDefault<ExceptionHoldTransSC>()).ToList<ExceptionHoldTransSC>();
                 // Built once, so every record written in this run carries the same value.
-                string text = string.Format("D{0}", DateTime.Now);
+                string text = string.Format("D{0:yyyyMMddHHmmss}", DateTime.Now);
                 list.Add(text + ".csv");
                 foreach (ExceptionHoldTransSC cCLIENTBOID in list2)
                 {
