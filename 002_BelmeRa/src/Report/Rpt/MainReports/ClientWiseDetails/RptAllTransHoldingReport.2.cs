@@ -266,7 +266,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                 {
                                     PDFFilePassword = trfClientIst.CITPANNUMBER;
                                 }
-                                if (!string.IsNullOrEmpty(PDFFilePassword))
+                                if (objPDFOption != null)
                                 {
                                     objPDFOption.PasswordSecurityOptions.OpenPassword = PDFFilePassword;
                                 }
