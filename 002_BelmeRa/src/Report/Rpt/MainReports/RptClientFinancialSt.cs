@@ -363,9 +363,9 @@ namespace BelmeRa.Report.Rpt.MainReports
                         // dd-MM-yyyy|pdf path|CFILENAME|cc|bcc|to|tax number|branch code.
                         tempFinancialContent = string.Format("CDSL|{0}|{1}|{2}|EMAILEXCEL", Convert.ToString(OBJItem.NFIRMNUMBER).Trim(), OBJItem.CFINANCIALYEAR, OBJItem.CCLIENTBOID);
                         tempFinancialContent = string.Format("{0}|{1}|{2:dd/MM/yyyy}", tempFinancialContent, OBJItem.CCLIENTNAME.Trim(), DateTime.Now.ToString("dd-MM-yyyy"));
-                        tempFinancialContent = string.Format("{0}|{1}|{2}|{3}", tempFinancialContent, tempExportFileNameCDSL, OBJItem.CFILENAME, OBJItem.CEMAILADDRESSCC.Trim());
+                        tempFinancialContent = string.Format("{0}|{1}|{2}|{3}", tempFinancialContent, tempExportFileNameCDSL, OBJItem.CFILENAME, (OBJItem.CEMAILADDRESSCC ?? string.Empty).Trim());
 
-                        tempFinancialContent = string.Format("{0}|{1}|{2}|{3}|{4}", tempFinancialContent, OBJItem.CEMAILADDRESSBCC.Trim(), OBJItem.CEMAILADDRESS.Trim(), OBJItem.CITPANNUMBER, OBJItem.CBRANCHCODE);
+                        tempFinancialContent = string.Format("{0}|{1}|{2}|{3}|{4}", tempFinancialContent, (OBJItem.CEMAILADDRESSBCC ?? string.Empty).Trim(), OBJItem.CEMAILADDRESS.Trim(), OBJItem.CITPANNUMBER, OBJItem.CBRANCHCODE);
 
                         bool success_cdsl = ReportFileHelper.WriteFileForDigital(tempFinancialContent, filename, string.Format("{0}email.txt", tempEmailServerRoot), null);
                         #region EMAIL EXCEL
