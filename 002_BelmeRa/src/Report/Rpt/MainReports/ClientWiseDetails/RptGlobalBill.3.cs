@@ -115,8 +115,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             DateTime.Now.ToString("dd-MM-yyyy").Substring(6, 4)));
                         // The upload line is pipe-separated: name, PDF path, two empty fields, CC,
                         // BCC, e-mail, tax number and branch code.
-                        resultstr = String.Format("{0}|{1}|{2}||{3}|", resultstr, UserSavePath, string.Empty, currentGlobalBillMainSC.CEMAILADDRESSCC.Trim());
-                        resultstr = String.Format("{0}{1}|{2}|{3}|{4}|", resultstr, currentGlobalBillMainSC.CEMAILADDRESSBCC.Trim(),
+                        resultstr = String.Format("{0}|{1}|{2}||{3}|", resultstr, UserSavePath, string.Empty, (currentGlobalBillMainSC.CEMAILADDRESSCC ?? string.Empty).Trim());
+                        resultstr = String.Format("{0}{1}|{2}|{3}|{4}|", resultstr, (currentGlobalBillMainSC.CEMAILADDRESSBCC ?? string.Empty).Trim(),
                             currentGlobalBillMainSC.CEMAILADDRESS.Trim(), currentGlobalBillMainSC.CITPANNUMBER, currentGlobalBillMainSC.CBRANCHCODE);
 
                         // Clearing pages keeps this client's pages out of the next client's
