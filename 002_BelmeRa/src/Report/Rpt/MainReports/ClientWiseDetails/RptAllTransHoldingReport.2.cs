@@ -284,10 +284,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             // year (6-9) of the dd/MM/yyyy text, joined with "/".
                             MailMsg = string.Format(MailAttachment.ToLog, MailMsg, trfClientIst.CCLIENTNAME.Trim(), DateTime.Now.ToString("dd/MM/yyyy").Substring(0, 2) + "/" + DateTime.Now.ToString("dd/MM/yyyy").Substring(3, 2) + "/" + DateTime.Now.ToString("dd/MM/yyyy").Substring(6, 4));
 
-                            // Trim is called on the client name and the CC, BCC and email
-                            // addresses, so these must not be null for any client.
-                            MailMsg = string.Format(MailAttachment.MAILMESSAGEFUTHER, MailMsg, AttachmentName, string.Empty, trfClientIst.CEMAILADDRESSCC.Trim());
-                            MailMsg = string.Format(MailAttachment.MAILMESSAGEFOOTER, MailMsg, trfClientIst.CEMAILADDRESSBCC.Trim(), trfClientIst.CEMAILADDRESS.Trim(), trfClientIst.CITPANNUMBER, trfClientIst.CBRANCHCODE);
+                            // Trim is called on the client name and the email address, so these
+                            // must not be null for any client; a null CC or BCC is written empty.
+                            MailMsg = string.Format(MailAttachment.MAILMESSAGEFUTHER, MailMsg, AttachmentName, string.Empty, (trfClientIst.CEMAILADDRESSCC ?? string.Empty).Trim());
+                            MailMsg = string.Format(MailAttachment.MAILMESSAGEFOOTER, MailMsg, (trfClientIst.CEMAILADDRESSBCC ?? string.Empty).Trim(), trfClientIst.CEMAILADDRESS.Trim(), trfClientIst.CITPANNUMBER, trfClientIst.CBRANCHCODE);
 
 
                             this.Pages.Clear();
