@@ -163,8 +163,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         string DataRefCV = string.Format("SBID{0}|{1}|{2}", emailresult, item.CCLIENTNAME.Trim(), string.Concat(DateTime.Now.ToString("dd/MM/yyyy").Substring(0, 2), "-", DateTime.Now.ToString("dd/MM/yyyy").Substring(3, 2), "-", DateTime.Now.ToString("dd/MM/yyyy").Substring(6, 4)));
                         // Layout: SBID+firm|year|BOID|name|date|file
                         // path||cc|bcc|email|PAN|branch.
-                        emailresult = string.Format("{0}|{1}|{2}|{3}", DataRefCV, objSourcePathNew, string.Empty, item.CEMAILADDRESSCC.Trim());
-                        emailresult = string.Format("{0}|{1}|{2}|{3}|{4}", emailresult, item.CEMAILADDRESSBCC.Trim(), item.CEMAILADDRESSORIGINAL.Trim(), item.CITPANNUMBERORIGINAL, item.CBRANCHCODE);
+                        emailresult = string.Format("{0}|{1}|{2}|{3}", DataRefCV, objSourcePathNew, string.Empty, (item.CEMAILADDRESSCC ?? string.Empty).Trim());
+                        emailresult = string.Format("{0}|{1}|{2}|{3}|{4}", emailresult, (item.CEMAILADDRESSBCC ?? string.Empty).Trim(), item.CEMAILADDRESSORIGINAL.Trim(), item.CITPANNUMBERORIGINAL, item.CBRANCHCODE);
 
                         // In email mode the record above is replaced by the address layout and
                         // written to fileNameG instead of fileName below.
