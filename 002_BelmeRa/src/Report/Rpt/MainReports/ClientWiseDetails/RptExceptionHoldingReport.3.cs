@@ -95,18 +95,18 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             DateTime.Now.ToString("dd/MM/yyyy").Substring(6, 4)
                         };
                         digididata = string.Format(str2, str3, cCLIENTBOID.CCLIENTNAME.Trim(), string.Concat(value));
-                        // Trim throws if CC, BCC, e-mail or name is null.
+                        // Trim throws if the e-mail or name is null; a null CC or BCC is written empty.
                         digididata = string.Format("{0}Enclosed {1} Report based on Data as on {2}. EMAIL CC - {3}", new object[]
                         {
                             digididata,
                             password,
                             string.Empty,
-                            cCLIENTBOID.CEMAILADDRESSCC.Trim()
+                            (cCLIENTBOID.CEMAILADDRESSCC ?? string.Empty).Trim()
                         });
                         digididata = string.Format("{0} EMAIL BCC - {1} {2} | PAN : {3} | BO DP ID : {4}.", new object[]
                         {
                             digididata,
-                            cCLIENTBOID.CEMAILADDRESSBCC.Trim(),
+                            (cCLIENTBOID.CEMAILADDRESSBCC ?? string.Empty).Trim(),
                             cCLIENTBOID.CEMAILADDRESS.Trim(),
                             cCLIENTBOID.CITPANNUMBER,
                             cCLIENTBOID.CBRANCHCODE
