@@ -110,8 +110,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                 DateTime.Now.ToString(Constants.ShortDateFormat).Substring(0, 2) + "," + DateTime.Now.ToString(Constants.ShortDateFormat).Substring(3, 2) + "," + DateTime.Now.ToString(Constants.ShortDateFormat).Substring(6, 4));
 
                             // The field after the file name is always left blank.
-                            sb = string.Format(@"{0}~{1}~{2}~{3}`", sb, outputfilename, "", objreptholding.CEMAILADDRESSCC.Trim());
-                            sb = string.Format(@"{0}~{1}~{2}~{3}~{4}`", sb, objreptholding.CEMAILADDRESSBCC.Trim(), objreptholding.CEMAILADDRESSORIGINAL.Trim(), objreptholding.CITPANNUMBERORIGINAL, objreptholding.CBRANCHCODE);
+                            sb = string.Format(@"{0}~{1}~{2}~{3}`", sb, outputfilename, "", (objreptholding.CEMAILADDRESSCC ?? string.Empty).Trim());
+                            sb = string.Format(@"{0}~{1}~{2}~{3}~{4}`", sb, (objreptholding.CEMAILADDRESSBCC ?? string.Empty).Trim(), objreptholding.CEMAILADDRESSORIGINAL.Trim(), objreptholding.CITPANNUMBERORIGINAL, objreptholding.CBRANCHCODE);
 
                             // The e-mail index record goes under key into the file named after the
                             // Paramcredit value.
