@@ -162,10 +162,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                         // Trim throws on a null name or address field, which ends the whole run
                         // through the catch.
-                        strTextData = string.Format(ConstStore.WriteTextTemplateTwo, strTextData, paramFilePath, string.Empty, itemData.CEMAILADDRESSCC.Trim());
+                        strTextData = string.Format(ConstStore.WriteTextTemplateTwo, strTextData, paramFilePath, string.Empty, (itemData.CEMAILADDRESSCC ?? string.Empty).Trim());
 
                         strTextData = string.Format(ConstStore.ContentData, strTextData,
-                            itemData.CEMAILADDRESSBCC.Trim(),
+                            (itemData.CEMAILADDRESSBCC ?? string.Empty).Trim(),
                             itemData.CEMAILADDRESS.Trim(),
                             itemData.CITPANNUMBER,
                             itemData.CBRANCHCODE
