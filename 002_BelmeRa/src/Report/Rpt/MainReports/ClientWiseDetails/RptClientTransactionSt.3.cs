@@ -103,7 +103,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                             ReportHelper.CreateDigitalSignature(this, digSignPath, ExportOptions, varPDFSBList);
 
-                            // Name, CC, BCC, e-mail, city/pin and state are trimmed, so a null in
+                            // Name, e-mail, city/pin and state are trimmed, so a null in
                             // any of them throws and stops the run. Files already written remain.
                             string printString = string.Empty;
 
@@ -127,12 +127,12 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                 printString,
                                 varSBByIN,
                                 objPeriodVarious.CFILENAME,
-                                objPeriodVarious.CEMAILADDRESSCC.Trim()
+                                (objPeriodVarious.CEMAILADDRESSCC ?? string.Empty).Trim()
                                 );
 
                             printString = string.Format("{0}|{1}||||{2}||||||||||||||||||||||||||||||||||||||||||||||||||||||||||||||||{3}|{4}|||||||||||||||||||||||||||||||||||||||||||||||||||||||",
                                 printString,
-                                objPeriodVarious.CEMAILADDRESSBCC.Trim(),
+                                (objPeriodVarious.CEMAILADDRESSBCC ?? string.Empty).Trim(),
                                  objPeriodVarious.CEMAILADDRESSORIGINAL.Trim(),
                                  objPeriodVarious.CITPANNUMBERORIGINAL,
                                  objPeriodVarious.CBRANCHCODE
