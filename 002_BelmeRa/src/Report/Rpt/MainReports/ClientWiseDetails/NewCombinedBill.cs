@@ -334,8 +334,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // Generate Printed
                 else if (GLOBALBILL.REPORTOUTPUTTYPE == ReportOutputType.DMAT)
                 {   
-                    // Only this branch calls the base CreateDocument; the single-file PDF branch
-                    // relies on ExportToPdf to build the pages itself.
+                    // This branch builds the pages for printing; the single-file PDF branch builds
+                    // them through the base CreateDocument just before its export.
                     base.CreateDocument(buildPagesInBackground);
                 }
 
@@ -351,6 +351,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         // gives "D:\Out\Bill_3_7.pdf". A placeholder index above 1 throws
                         // FormatException.
                         string pdfFile = string.Format(GLOBALBILL.OUTPUTLOCATION, this.P_D_BILL.Value, this.P_B_BILL.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(pdfFile);
                     }
                     else
