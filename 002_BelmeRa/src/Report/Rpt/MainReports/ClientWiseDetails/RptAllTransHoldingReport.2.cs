@@ -148,6 +148,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         // The non-client-wise email output is one PDF named after the email-to
                         // value, written to the folder held in ldptNSDLHoldingTransVoilation.
                         string destinationpath = string.Format("{0}\\{1}.pdf", this.ldptNSDLHoldingTransVoilation.Value, this.lblEmailTo.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(destinationpath);
 
                     }
@@ -193,8 +194,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     string errormsg = ReportHelper.SendEmail(this, Parameters[PARAMS.EMAILID].Value.ToString());
                 }
 
-                // Only BROWSER output builds the document for on-screen viewing. EMAIL, MAIL and
-                // EMAILLINK do their work and return without calling the base method.
+                // BROWSER output builds the document here for on-screen viewing. EMAIL, MAIL and
+                // EMAILLINK do their own work; only EMAIL's single file calls the base method.
                 if (objsrc.REPORTOUTPUTTYPE == ReportOutputType.BROWSER)
                 {
                     base.CreateDocument(buildPagesInBackground);
