@@ -24,10 +24,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
             }
         }
         /// <summary>
-        /// Picks the output path from REPORTOUTPUTTYPE. The PDF and Excel branches never call
-        /// base.CreateDocument here, while CSV builds synchronously and window output honours
-        /// buildPagesInBackground. Only a CustomException is wrapped and rethrown; any other
-        /// exception propagates unchanged.
+        /// Picks the output path from REPORTOUTPUTTYPE. The PDF branch calls base.CreateDocument
+        /// only before its single file and the Excel branch never does, while CSV builds
+        /// synchronously and window output honours buildPagesInBackground. Only a CustomException
+        /// is wrapped and rethrown; any other exception propagates unchanged.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -122,6 +122,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
                 if (((ReportBaseSC)loComp).REPORTOUTPUTTYPE == ReportOutputType.PdfO) {
                     if (!((ReportBaseSC)loComp).ISCLIENTWISEPDF) {
                         string lsMemeberCode = string.Format("{0}_{1}.PDF", rpbBOName.Value, rpbF1DPID.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(lsMemeberCode, null);
                     } else {
                         // The full list is kept here because DataSource is replaced with one
