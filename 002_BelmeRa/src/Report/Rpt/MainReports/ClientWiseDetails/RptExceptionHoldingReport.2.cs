@@ -120,9 +120,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // Grouping and the transaction-type columns are set here, before any export below,
                 // because they are read when the pages are built.
                 CaseReportRelatedData(Convert.ToInt32(Parameters["parGroupBy"].Value));
-                // Only one output branch runs, since REPORTOUTPUTTYPE has a single value. Only the
-                // Web branch calls the base CreateDocument, while the HTML branch writes PDF files
-                // directly.
+                // Only one output branch runs, since REPORTOUTPUTTYPE has a single value. The Web
+                // branch calls the base CreateDocument, while the HTML branch writes PDF files, its
+                // single file after building the pages.
                 if (setting.REPORTOUTPUTTYPE == ReportOutputType.HTML)
                 {
                     if (setting.ISCLIENTWISEPDF)
@@ -167,6 +167,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     else
                     {
                         string filename = string.Format(@"{0}{1}.PDF", Parameters["parFileName"].Value, Parameters["parFilePath"].Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(filename);
                     }
 
