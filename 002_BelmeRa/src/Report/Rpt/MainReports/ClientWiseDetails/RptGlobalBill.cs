@@ -215,8 +215,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 }
                 else if (reportPara.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
-                    // Only this branch builds the document through the base class; the other
-                    // outputs hand off to their own helpers.
+                    // This branch builds the document through the base class; the single-file
+                    // FilePrinter export builds it just before exporting, and the other outputs hand
+                    // off to their own helpers.
                     base.CreateDocument(buildPagesInBackground);
                 }
                 else if (reportPara.REPORTOUTPUTTYPE == ReportOutputType.RAWPRINTING)
@@ -229,6 +230,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     {
                         // Folder and file name are joined with a forward slash.
                         var fileNamePDF = string.Format("{0}/{1}", FolderNameSC.Value, ReportFileNameSC.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(fileNamePDF, null);
                     }
                     else
