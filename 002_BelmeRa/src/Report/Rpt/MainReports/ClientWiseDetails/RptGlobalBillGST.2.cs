@@ -32,9 +32,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             this.vLogo = vLogo;
         }
         /// <summary>
-        /// Every setting below must be applied before output. Only Print builds the document
-        /// through the base class, while the other output types hand the report to mail, SMS or PDF
-        /// export routines.
+        /// Every setting below must be applied before output. Print and the single-file PDF export
+        /// build the document through the base class, while the other output types hand the report
+        /// to mail, SMS or PDF export routines.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -248,6 +248,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         // with a path separator. For example, "D:\Out\" and "Bill_01.pdf" give
                         // "D:\Out\Bill_01.pdf".
                         string vPDFFileName = string.Format("{0}{1}", Parameters["vBillFileName"].Value, Parameters["vBillPDFFileName"].Value);
+                        base.CreateDocument(false);
                         ExportToPdf(vPDFFileName);
                     }
                     else
