@@ -261,13 +261,14 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             {
                 new XRBinding("Text",null,string.Format("{0}.{1}",nameof(TranMainSC),nameof(TranMainSC.CCLIENTBOID)), "{0}")
             });
-                // Only the Report output type builds pages through the base class. PDF, print and
-                // mail output end once their own export or send is done.
+                // The Report output type builds pages through the base class, as does the single PDF
+                // export. PDF, print and mail output end once their own export or send is done.
                 if (mainReportParam.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
                 {
                     if (!mainReportParam.ISCLIENTWISEPDF)
                     {
                         string fileName = string.Format(@"Templates\Reports\Loop\DPID_{0}.pdf", lblReportFileName.Value, lblSourcePath.Value);
+                        base.CreateDocument(false);
                         base.ExportToPdf(fileName);
                     }
                     else
