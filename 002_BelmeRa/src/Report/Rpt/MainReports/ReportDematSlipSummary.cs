@@ -93,11 +93,12 @@ namespace BelmeRa.Report.Rpt.MainReports
                     // one: "C:\Out\" and "Slips" give "C:\Out\Slips.pdf".
                     string fileNameWithFolderPath = string.Format(@"{0}{1}.pdf", prmPdfExportPath.Value, prmPdfExportFileName.Value);
 
+                    base.CreateDocument(false);
                     this.ExportToPdf(fileNameWithFolderPath, null);
                 }
 
-                // Only printer output builds pages. Any other output type returns without a built
-                // document.
+                // Printer output builds pages here and the PDF branch above before its export. Any
+                // other output type returns without a built document.
                 if (objParam.REPORTOUTPUTTYPE == ReportOutputType.PRINTER)
                 {
                     base.CreateDocument(buildPagesInBackground);
