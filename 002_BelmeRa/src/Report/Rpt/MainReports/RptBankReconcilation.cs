@@ -156,13 +156,14 @@ namespace BelmeRa.Report.Rpt.MainReports
                         // The session id is part of the file name, so each session writes its own
                         // PDF.
                         string pdfFilePath = string.Format(@"{0}\XtraReport_{1}.pdf", Parameters["PDFDestinationPath"].Value, Parameters["SessionId"].Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(pdfFilePath);
                     }
                 }
                 if (param.REPORTOUTPUTTYPE == ReportOutputType.Preview)
                 {
-                    // Pages are built here only for preview. The PDF branch exports without this
-                    // call.
+                    // Pages are built here for preview. The PDF branch builds them just before its
+                    // export.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
