@@ -238,8 +238,8 @@ namespace BelmeRa.Report.Rpt.MainReports
                 // rendered pages.
                 xrNoticeType.Text = paramObj.ReportTypeDesc;
 
-                // Excel output with ISCLIENTWISEPDF false writes a PDF copy to disk instead of
-                // building the report pages. Excel output with the flag set does neither.
+                // Excel output with ISCLIENTWISEPDF false builds the pages and writes a PDF copy to
+                // disk. Excel output with the flag set does neither.
                 if (paramObj.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.Exl)
                 {
                     if (!paramObj.ISCLIENTWISEPDF)
@@ -249,12 +249,13 @@ namespace BelmeRa.Report.Rpt.MainReports
                         // "C:\out\R01_HoldTransWise_switchB0.pdf".
                         string pathFilename = string.Format(@"{0}{1}_HoldTransWise_switchB0.pdf", this.PViewFilePath.Value, this.PViewFileNameReport.Value);
                         PdfExportOptions pdfopts = null;
+                        base.CreateDocument(false);
                         this.ExportToPdf(pathFilename, pdfopts);
                     }
                 }
 
-                // Only this branch builds the document through the base class. Any other output
-                // type returns with no pages built here.
+                // This branch builds the document through the base class, as does the Excel export
+                // above. Any other output type returns with no pages built here.
                 if (paramObj.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.Pdf)
                     base.CreateDocument(buildPagesInBackground);
             }
