@@ -54,8 +54,9 @@ namespace BelmeRa.Report.Rpt.MainReports
 
         /// <summary>
         /// Builds the statement according to the requested output type. EMAIL and DATABASE produce
-        /// one output per account ID themselves instead of calling the base build. Any exception
-        /// reaches the caller as a FaultException.
+        /// one output per account ID themselves instead of calling the base build; an EMAIL run
+        /// that is not client-wise builds through the base class and writes one file. Any
+        /// exception reaches the caller as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -146,6 +147,7 @@ namespace BelmeRa.Report.Rpt.MainReports
                     {
                         var tempExportFileNameCDSL = string.Format("{0}{1}", location_xrLabel.Value, xLabel_Cdsl.Value);
 
+                        base.CreateDocument(false);
                         ExportToPdf(tempExportFileNameCDSL, null);
                     }
                     else
