@@ -47,8 +47,8 @@ namespace BelmeRa.Report.Rpt.MainReports
         #region Public Methods
 
         /// <summary>
-        /// Only Print output builds pages through the base call. PDF output is written by
-        /// ExportToPdf instead, and any other output type builds nothing here.
+        /// Print output builds pages through the base call. A PDF that is not client-wise is built
+        /// the same way, then written by ExportToPdf; any other output type builds nothing here.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -111,6 +111,7 @@ namespace BelmeRa.Report.Rpt.MainReports
                         // directory. Client-wise PDFs are not exported from here.
                         string filePath = string.Format("PDFs\\{0}\\{1}.pdf", hdnPdfGuid.Value, hdnPDFPath.Value);
 
+                        base.CreateDocument(false);
                         this.ExportToPdf(filePath);
                     }
                 }
