@@ -175,11 +175,12 @@ namespace BelmeRa.Report.Rpt.MainReports {
 					this.c743758605404d0010052e612adf202de.Visible = false;
 				}
 
-				// Only PDF output that is not client-wise is exported here, without building the
-				// print document; PRINT builds it, and any other output type does neither.
+				// Only PDF output that is not client-wise is exported here, after building the
+				// document; PRINT builds it, and any other output type does neither.
 				if (this.c4f420062b0b679eda25b9cf050de8b52.REPORTOUTPUTTYPE == ReportOutputType.PDF && !this.c4f420062b0b679eda25b9cf050de8b52.ISCLIENTWISEPDF)
 				{
 					string fileName = string.Format(Constants.FilePath.LI_REPORT_LAYOUTLIST, this.c6fcc66f00697a7ca26be1697d5b6618a.Value, this.cd47307e51133ca07b7f4759cf1e4654e.Value);
+					base.CreateDocument(false);
 					this.ExportToPdf(fileName);
 				}
 
