@@ -97,10 +97,12 @@ namespace BelmeRa.Report.Rpt.MainReports
                         // The file name is the two parameter values joined by a space, followed by
                         // a fixed suffix.
                         string FileName = string.Format("{0} {1}" + ResolveConstant.Explode("IDzOiwawkLPimxLLhoBV5w=="), c6fcc66f00697a7ca26be1697d5b6618a.Value, cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(FileName);
                     }
                 }
-                // Only screen output builds the document through the base class.
+                // Screen output builds the document through the base class; the PDF export above
+                // builds it just before exporting.
                 if (pMyObj.REPORTOUTPUTTYPE == ReportOutputType.SCREEN)
                     base.CreateDocument(buildPagesInBackground);
             }
