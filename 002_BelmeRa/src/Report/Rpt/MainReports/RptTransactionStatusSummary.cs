@@ -171,11 +171,12 @@ namespace BelmeRa.Report.Rpt.MainReports
                         string strFile = string.Format(Constants.Reports_Default_SavePath + @"\ReportSummary_{0}_{1}.pdf",
                                                        Parameters["CurrStatementId"].Value,
                                                        Parameters["CurrStatementDate"].Value);
+                        base.CreateDocument(false);
                         ExportToPdf(strFile);
                     }
                 }
-                // Only this output type builds the pages. Output types other than the two handled
-                // here return without output.
+                // This output type builds the pages, as the PDF file export above does before it
+                // exports. Output types other than the two handled here return without output.
                 if (rptParam.REPORTOUTPUTTYPE == ReportOutputType.ReportObject)
                 {
                     base.CreateDocument(buildPagesInBackground);
