@@ -40,8 +40,8 @@ namespace BelmeRa.Report.Rpt.MainReports.VoucherPrint
         #region LoadReport
         /// <summary>
         /// Sets up the layout from the report parameters, then either exports or builds pages. PDF
-        /// output is exported only when ISCLIENTWISEPDF is false. base.CreateDocument runs only for
-        /// print output, so other output types build no pages here.
+        /// output is exported only when ISCLIENTWISEPDF is false, after base.CreateDocument builds the
+        /// pages. Otherwise base.CreateDocument runs only for print output.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -116,6 +116,7 @@ namespace BelmeRa.Report.Rpt.MainReports.VoucherPrint
                     {
                         // The file name comes only from clientCTrfOrDisEntry and setnumbers.
                         string exportPath = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188210), clientCTrfOrDisEntry.Value, setnumbers.Value);
+                        base.CreateDocument(false);
                         SubRep.ExportToPdf(exportPath);
                     }
                 }
