@@ -70,7 +70,7 @@ namespace BelmeRa.Report.Rpt.MainReports.VoucherPrint
                     this.xrTableCell11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                     new DevExpress.XtraReports.UI.XRBinding("Text", null, "CBREQUIRMENTDT")});
                 }
-                // In PDF mode the export builds the pages itself. When ISCLIENTWISEPDF is true,
+                // In PDF mode the pages are built just before the export. When ISCLIENTWISEPDF is true,
                 // this method produces no output at all.
                 if (_ReportParamObj.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
@@ -79,6 +79,7 @@ namespace BelmeRa.Report.Rpt.MainReports.VoucherPrint
                         // The two values are joined with no separator, so the folder value must
                         // end with one, as in "D:\out\" plus "v1.pdf".
                         string strPath = string.Format("{0}{1}", this.xrParam19.Value, this.xrParam18.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(strPath);
                     }
                 }
