@@ -1064,7 +1064,7 @@ public partial class RptClientDematConfirmation : DevExpress.XtraReports.UI.Xtra
             this.GroupFooter1.HeightF = 252.0416F;
             this.GroupFooter1.Level = 1;
             this.GroupFooter1.Name = "GroupFooter1";
-            this.GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // xrTable12
             // 
