@@ -173,7 +173,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (endIndex > 0)
                     {
                         imgDgSignature.Visible = true;
-                        xrLabelSalutation.Text = lblFooterMessage.Text.Substring(endIndex + 16);
+                        xrLabelSalutation.Text = lblFooterMessage.Text.Substring(endIndex + "%DigitalSignature%".Length);
                         // The text before the placeholder stays above the signature image, and the
                         // rest goes to xrLabelSalutation.
                         lblFooterMessage.Text = lblFooterMessage.Text.Substring(0, endIndex);
