@@ -246,6 +246,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             {
                                 exportOptions.PasswordSecurityOptions.OpenPassword = pdfPassword;
                             }
+                            else if (exportOptions != null)
+                            {
+                                exportOptions.PasswordSecurityOptions.OpenPassword = string.Empty;
+                            }
                         }
                         ReportHelper.CreateDigitalSignature(this, reportDestinationPath, exportOptions, lstData);
 
