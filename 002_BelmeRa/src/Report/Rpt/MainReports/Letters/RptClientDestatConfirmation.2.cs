@@ -216,6 +216,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 								{
 									opts.PasswordSecurityOptions.OpenPassword = _OpenPassword;
 								}
+								else if (opts != null)
+								{
+									opts.PasswordSecurityOptions.OpenPassword = string.Empty;
+								}
 							}
 
 							ReportHelper.CreateDigitalSignature(this, _RTFPDFPath, opts, _SelectedItems);
