@@ -347,6 +347,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             {
                                 options.PasswordSecurityOptions.OpenPassword = PWD;
                             }
+                            else if (options != null)
+                            {
+                                options.PasswordSecurityOptions.OpenPassword = string.Empty;
+                            }
                             ReportHelper.CreateDigitalSignature(this, PdfPath, options, _ClsEmailSc);
                             #endregion
                             #region code for generating PDF
