@@ -65,6 +65,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 								exportOptions.PasswordSecurityOptions.OpenPassword = password;
 
 							}
+							else if (exportOptions != null)
+							{
+								exportOptions.PasswordSecurityOptions.OpenPassword = string.Empty;
+							}
 						}
 
 						ReportHelper.CreateDigitalSignature(this, pdfFileCommonPath, exportOptions, itemlistData);
