@@ -290,7 +290,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             numberToStoreAsOpenPassword =clientDataRecord.CITPANNUMBERORIGNAL;
                         }
                         // An empty BOID or PAN means no open password is set.
-                        if (!string.IsNullOrEmpty(numberToStoreAsOpenPassword))
+                        if (exportToPdfOptions != null)
                         {
                             exportToPdfOptions.PasswordSecurityOptions.OpenPassword = numberToStoreAsOpenPassword;
                         }
