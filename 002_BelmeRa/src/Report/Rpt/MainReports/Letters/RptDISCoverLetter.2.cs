@@ -58,7 +58,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 expt = null;
                             else if (Convert.ToInt32(this.Parameters["iEncryptFile"].Value) == 3)
                                 CCLIENTBOID = dClient.citpannumber;
-                            if (!string.IsNullOrEmpty(CCLIENTBOID))
+                            if (expt != null)
                                 expt.PasswordSecurityOptions.OpenPassword = CCLIENTBOID;
                         }
 
