@@ -109,7 +109,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                     pass = group.CITPANNUMBER;
                                 }
 
-                                if (!string.IsNullOrEmpty(pass))
+                                if (pdfExportOptions != null)
                                 {
                                     pdfExportOptions.PasswordSecurityOptions.OpenPassword = pass;
                                 }
