@@ -246,9 +246,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The "d" format uses the current culture's short date, so the text
                         // depends on the machine's culture.
                         certReqPath = string.Format("{0}|{1}|||||||||||||||||{2}|{3}", certReqPath, item.CCLIENTNAME.Trim(),DateTime.Now.ToString("d"), "V1.0");
-                        certReqPath= string.Format("{0}|{1}|{2}|{3}", certReqPath, destPath, string.Empty, item.CEMAILADDRESSCC.Trim());
+                        certReqPath= string.Format("{0}|{1}|{2}|{3}", certReqPath, destPath, string.Empty, (item.CEMAILADDRESSCC ?? string.Empty).Trim());
                         certReqPath = string.Format("{0}|{1}|{2}||||||||||||||||||{3}|{4}|||||||||||",
-                            certReqPath,item.CEMAILADDRESSBCC.Trim(),item.CEMAILADDRESS.Trim(),item.citpannumber,item.cbranchcode);
+                            certReqPath,(item.CEMAILADDRESSBCC ?? string.Empty).Trim(),item.CEMAILADDRESS.Trim(),item.citpannumber,item.cbranchcode);
                         bool printSuccess = ReportFileHelper.WriteFileForDigital(certReqPath, logstart, destinationZipFile + ".zip", null);
                     }
                 }
