@@ -69,8 +69,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // codes must stay in this order across all four pieces.
                         contentinFile = string.Format("{0}|{1}|{2}|3|43|20|#", Convert.ToString(dClient.NFIRMNUMBER).Trim(), this.Parameters["nALERTNO"].Value, dClient.CCLIENTBOID);
                         contentinFile = string.Format("{0}WEALTH|{1}|{2}|TXN|{3}||||||||||||||||||", contentinFile, dClient.CCLIENTNAME.Trim(), DateTime.Now.ToString("yyyy-MM-dd"), "BULK INTIMATE OF NO COMMON BO IDS/ PHYSICAL FOLIOS FOR DECAMLATION OF FOREIGNERS");
-                        contentinFile = string.Format("{0}|RPT{1}|@aPdfAudLogPath={2}|PDF||||||||||||||{3}/", contentinFile, PdfFileName, string.Empty, dClient.CEMAILADDRESSCC.Trim());
-                        contentinFile = string.Format("{0}|{1}{2}|Y{3}{4}|||||||||||", contentinFile, dClient.CEMAILADDRESSBCC.Trim(), dClient.CEMAILADDRESS.Trim(), dClient.citpannumber, dClient.cbranchcode);
+                        contentinFile = string.Format("{0}|RPT{1}|@aPdfAudLogPath={2}|PDF||||||||||||||{3}/", contentinFile, PdfFileName, string.Empty, (dClient.CEMAILADDRESSCC ?? string.Empty).Trim());
+                        contentinFile = string.Format("{0}|{1}{2}|Y{3}{4}|||||||||||", contentinFile, (dClient.CEMAILADDRESSBCC ?? string.Empty).Trim(), dClient.CEMAILADDRESS.Trim(), dClient.citpannumber, dClient.cbranchcode);
                         
                         bool IsCreated = ReportFileHelper.WriteFileForDigital(contentinFile, FileName, lstAccountNo + ".txt", null);
                     }
