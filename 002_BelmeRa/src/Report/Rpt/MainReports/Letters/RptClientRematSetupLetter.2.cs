@@ -335,13 +335,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             // "12_Name_1234--CLIENT-Statement-05-03-2024-10-15-30-pdf". The second
                             // line holds the file name, an empty field and the CC address. The
                             // third line holds BCC, the original e-mail, PAN and branch code. Trim
-                            // throws on a null name or address.
+                            // throws on a null name or original address.
                             lText = string.Format("{0}_{1}_{2}", System.Convert.ToString(lItemGroup.NFIRMNUMBER).Trim(), Parameters["pcmpnyname"].Value, lItemGroup.CCLIENTBOID);
 
                             lText = string.Format("{0}--{1}-Statement-{2}-{3}", lText, lItemGroup.CCLIENTNAME.Trim(), System.DateTime.Now.ToString("dd-MM-yyyy-HH-mm-ss"), "pdf");
 
-                            lText = string.Format("{0}\r\n{1},{2},{3}", lText, lfilename, string.Empty, lItemGroup.CEMAILADDRESSCC.Trim());
-                            lText = string.Format("{0}\r\n{1},{2},{3},{4}", lText, lItemGroup.CEMAILADDRESSBCC.Trim(), lItemGroup.CEMAILADDRESSORIGNAL.Trim(), lItemGroup.CITPANNUMBERORIGNAL, lItemGroup.CBRANCHCODE);
+                            lText = string.Format("{0}\r\n{1},{2},{3}", lText, lfilename, string.Empty, (lItemGroup.CEMAILADDRESSCC ?? string.Empty).Trim());
+                            lText = string.Format("{0}\r\n{1},{2},{3},{4}", lText, (lItemGroup.CEMAILADDRESSBCC ?? string.Empty).Trim(), lItemGroup.CEMAILADDRESSORIGNAL.Trim(), lItemGroup.CITPANNUMBERORIGNAL, lItemGroup.CBRANCHCODE);
 
                             bool lIsfileCreated = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(lText, ltxtfileformat, lFileExtension + ApplicationExtentsionConstants.DIGITAL_FILEEXTENSION, null);
                         }
