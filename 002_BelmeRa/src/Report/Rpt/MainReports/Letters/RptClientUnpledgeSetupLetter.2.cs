@@ -96,11 +96,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             sMailBody = string.Format(Ice5dp14fbadckMzOK9V.pny7ck1NPwS06eiAXLg6("抾绽抺絳抰毿抑拹缻抳鏰詵鈪抝絯"), Convert.ToString(objClient.NFIRMNUMBER).Trim(), Parameters[Ice5dp14fbadckMzOK9V.pny7ck1NPwS06eiAXLg6("抾绽抺絳抰毿抑拹缻抳鏧")].Value, objClient.CPLEDGORBOID);
 
                             // Each step passes the previous body as the first format argument. A
-                            // null name or address throws here, which ends the run for all
+                            // null name or original address throws here, which ends the run for all
                             // remaining clients.
                             sMailBody = string.Format(Ice5dp14fbadckMzOK9V.pny7ck1NPwS06eiAXLg6("鏄絮鏽絮詵鈕抭缕抷緷抾绽抝缕抽絯鏧絯抝缕抽絯鏙絯詵鏪絯抭缕抽絯鏕絯抭缕抽絯鏬絯鏭絯抾绽抝缕抸絯鏽絯詵鏝絯抭缕択絯抾绽抝缕抰絯抾绽抝缕抽絯詵紷纉"), sMailBody, objClient.CCLIENTNAME.Trim(), DateTime.Now.ToString(Ice5dp14fbadckMzOK9V.pny7ck1NPwS06eiAXLg6("鏍絮扄没挓鐕")), Ice5dp14fbadckMzOK9V.pny7ck1NPwS06eiAXLg6("译抪詵鏿絃詵鏧絃詵鏧絃詵鏧絮抙詵鏧絧詵鏄絔抳鏢絃詵鏧絃詵鐗絯"));
                             
-                            sMailBody = string.Format(Ice5dp14fbadckMzOK9V.pny7ck1NPwS06eiAXLg6("抾絟採絔詵鏿絧詵鏄絯綂绱抾绽抸絯鏐絃詵鏫絃抾绽抝缕抰絯鏉絯詵鏐絧抾绽抸絯鏐絃詵鏪絧抾绽抸絯鏐絃詵鏡絛詵鏎絔抭缕抸絯鏭絯抾绽抝缕抰絯詵鏚絯抾绽抸絯鏯絧詵鏬絃抾绽抸絯鏐絃详抭缕抷緷"), sMailBody, sNsdlEntryAmt, string.Empty, objClient.CEMAILADDRESSCC.Trim(), objClient.CEMAILADDRESSBCC.Trim(), objClient.CEMAILADDRESSORIGNAL.Trim(), objClient.CITPANNUMBERORIGNAL, objClient.CBRANCHCODE);
+                            sMailBody = string.Format(Ice5dp14fbadckMzOK9V.pny7ck1NPwS06eiAXLg6("抾絟採絔詵鏿絧詵鏄絯綂绱抾绽抸絯鏐絃詵鏫絃抾绽抝缕抰絯鏉絯詵鏐絧抾绽抸絯鏐絃詵鏪絧抾绽抸絯鏐絃詵鏡絛詵鏎絔抭缕抸絯鏭絯抾绽抝缕抰絯詵鏚絯抾绽抸絯鏯絧詵鏬絃抾绽抸絯鏐絃详抭缕抷緷"), sMailBody, sNsdlEntryAmt, string.Empty, (objClient.CEMAILADDRESSCC ?? string.Empty).Trim(), (objClient.CEMAILADDRESSBCC ?? string.Empty).Trim(), objClient.CEMAILADDRESSORIGNAL.Trim(), objClient.CITPANNUMBERORIGNAL, objClient.CBRANCHCODE);
                             
                             bool bStatus = ReportFileHelper.WriteFileForDigital(sMailBody, sLogTrailName, sEmailSubject + Ice5dp14fbadckMzOK9V.pny7ck1NPwS06eiAXLg6("颎紛纉"), null);  
                         }
