@@ -300,15 +300,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
 
                     var memoText = string.Empty;
-                    // The Trim calls here and below throw on null client fields. That aborts the
-                    // whole run.
+                    // The Trim calls here and below, except on CC and BCC, throw on null client
+                    // fields. That aborts the whole run.
                     memoText = string.Format(@"Dear sir/madam,<br/><br/>CDSL DP Client Beneficiary :{0} {1} {2}", System.Convert.ToString(clientDataRecord.NFIRMNUMBER).Trim(), this.Parameters["paragrmESigner"].Value, clientDataRecord.CCLIENTBOID);
                     // "hh" gives a 12-hour clock with no AM/PM marker, and the date runs straight
                     // into the time.
                     memoText = string.Format(@"{0} {1}<br/>Login Date and Time :{2}<br/>{3}", memoText, clientDataRecord.CCLIENTNAME.Trim(), DateTime.Now.ToString("ddMMMyyyyhh:mm:ss"), @"</b><br/>");
 
-                    memoText = string.Format(@"{0} <p style=""line-height: 1.5"">We enclose herewith a safe online copy of your client statement of holdings in CDSL DP Client Beneficiary account <b> {1}{2}<br/>{3}</p>", memoText, reportName, string.Empty, clientDataRecord.CEMAILADDRESSCC.Trim());
-                    memoText = string.Format(@"{0}<br/><br/>Total File size:<br/><p style=""font-size:11px""> Website Access (PDF) will not exceed 70 KB.</p>{1}{2}{3}{4}<p style=""color:#646464; font-size:10px; line-height:15px;line-height: 0.1;"">Regards,<br/>Example Broking Co.<br/> Customer Service - CDSL Division.<br/> Tel:+ 00-00-0000-0000<br/>Fax:+ 00-00-00000000<br/>Email:dpsupport@broker.example<br/>Website: www.broker.example<br/> Time Schedule for CDSL online Services:<br/> Working days of the CDSL Branch (Mon-Fri): Everyday from<br/> Monday to Friday will be treated as normal working days for<br/> CDSL services provided the Depository is functional that day.<br/> All online Services: 7 am  9pm (IST),<br/> Saturday All online Services: 7 am  7pm (IST),<br/> NSDL Only Services (instructions): 10 am  5pm (IST)<br/> NSDL Only Services (enquiries): 7 am  10pm (IST) </p>", memoText, clientDataRecord.CEMAILADDRESSBCC.Trim(), clientDataRecord.CEMAILADDRESSORIGNAL.Trim(), clientDataRecord.CITPANNUMBERORIGNAL, clientDataRecord.CBRANCHCODE);
+                    memoText = string.Format(@"{0} <p style=""line-height: 1.5"">We enclose herewith a safe online copy of your client statement of holdings in CDSL DP Client Beneficiary account <b> {1}{2}<br/>{3}</p>", memoText, reportName, string.Empty, (clientDataRecord.CEMAILADDRESSCC ?? string.Empty).Trim());
+                    memoText = string.Format(@"{0}<br/><br/>Total File size:<br/><p style=""font-size:11px""> Website Access (PDF) will not exceed 70 KB.</p>{1}{2}{3}{4}<p style=""color:#646464; font-size:10px; line-height:15px;line-height: 0.1;"">Regards,<br/>Example Broking Co.<br/> Customer Service - CDSL Division.<br/> Tel:+ 00-00-0000-0000<br/>Fax:+ 00-00-00000000<br/>Email:dpsupport@broker.example<br/>Website: www.broker.example<br/> Time Schedule for CDSL online Services:<br/> Working days of the CDSL Branch (Mon-Fri): Everyday from<br/> Monday to Friday will be treated as normal working days for<br/> CDSL services provided the Depository is functional that day.<br/> All online Services: 7 am  9pm (IST),<br/> Saturday All online Services: 7 am  7pm (IST),<br/> NSDL Only Services (instructions): 10 am  5pm (IST)<br/> NSDL Only Services (enquiries): 7 am  10pm (IST) </p>", memoText, (clientDataRecord.CEMAILADDRESSBCC ?? string.Empty).Trim(), clientDataRecord.CEMAILADDRESSORIGNAL.Trim(), clientDataRecord.CITPANNUMBERORIGNAL, clientDataRecord.CBRANCHCODE);
                     // The memo HTML, not the PDF, is written under reportFolderPath into basePath
                     // + ".zip".
                     var isSuccess = ReportFileHelper.WriteFileForDigital(memoText, reportFolderPath,
