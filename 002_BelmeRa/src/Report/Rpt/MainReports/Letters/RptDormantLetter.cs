@@ -1091,7 +1091,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.lblLetterName});
             this.GFLetter.HeightF = 337.5F;
             this.GFLetter.Name = "GFLetter";
-            this.GFLetter.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GFLetter.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // pb
             // 
