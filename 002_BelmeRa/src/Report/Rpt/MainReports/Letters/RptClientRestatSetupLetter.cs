@@ -351,8 +351,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         /// <summary>
         /// Group headers nest by Level, with the highest outermost: Company (5, repeated on every
         /// page), Client (4), Address (3), Blank (2), Subject (1) and Columns (0). All of them
-        /// except Blank group on CCLIENTBOID ascending. The group footer starts a new page before
-        /// every entry except the first.
+        /// except Blank group on CCLIENTBOID ascending. The group footer ends its page for every
+        /// entry except the last.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1015,7 +1015,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
             this.xrLblSignatory});
             this.GroupFooter.HeightF = 201.9585F;
             this.GroupFooter.Name = "GroupFooter";
-            this.GroupFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // xrLblAttendedBy
             // 
