@@ -1276,7 +1276,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
             this.designatedGroupFooter.HeightF = 123.1251F;
             this.designatedGroupFooter.Level = 1;
             this.designatedGroupFooter.Name = "cd773dc7bfab2d96e436e25fe64f60713";
-            this.designatedGroupFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.designatedGroupFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // signaturePictureBox
             // 
