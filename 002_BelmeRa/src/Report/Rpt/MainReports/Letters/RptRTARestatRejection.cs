@@ -355,7 +355,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         /// <summary>
         /// Group levels nest from outer to inner: Client 5 (zero height, grouping only), Company 4,
         /// Title 3 (repeated every page), Address 2, Subject 1, Columns 0 (repeated every page).
-        /// The level 1 signature footer starts a new page before every entry except the first. On
+        /// The level 1 signature footer ends its page for every entry except the last. On
         /// A4 the page is 827 wide, and 827 - 25 - 12 = 790 is usable, so the 784-wide tables
         /// placed at x 4 end at 788 and fit.
         /// </summary>
@@ -1276,7 +1276,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.GroupFooterSignature.HeightF = 142.5835F;
             this.GroupFooterSignature.Level = 1;
             this.GroupFooterSignature.Name = "GroupFooterSignature";
-            this.GroupFooterSignature.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooterSignature.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // lblSignature1
             // 
