@@ -1120,7 +1120,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.GroupFooter3.HeightF = 248.8335F;
             this.GroupFooter3.Level = 1;
             this.GroupFooter3.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(196418);
-            this.GroupFooter3.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter3.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             //
             // xrPictureBox4
             //
