@@ -312,7 +312,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.GroupFooter3.HeightF = 105.4167F;
             this.GroupFooter3.Level = 1;
             this.GroupFooter3.Name = "GroupFooter3";
-            this.GroupFooter3.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter3.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             this.FC_Logo.ImageAlignment = DevExpress.XtraPrinting.ImageAlignment.MiddleCenter;
             this.FC_Logo.LocationFloat = new DevExpress.Utils.PointFloat(5.916656F, 57.16666F);
             this.FC_Logo.Name = "FC_Logo";
