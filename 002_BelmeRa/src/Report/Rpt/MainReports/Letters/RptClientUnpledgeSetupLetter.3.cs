@@ -1040,10 +1040,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             // from about 66.08 to 85.25.
             this.GroupFooter1.HeightF = 134.2501f;
             this.GroupFooter1.Name = "GroupFooter3";
-            // BeforeBandExceptFirstEntry adds a page break before every printing of this footer
-            // except the first. From the second setup on, the signature block starts on a new page
-            // of its own instead of following that setup's details.
-            this.GroupFooter1.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            // AfterBandExceptLastEntry adds a page break after every printing of this footer
+            // except the last, so each setup's signature block follows its details and the next
+            // setup starts on a new page.
+            this.GroupFooter1.PageBreak = PageBreak.AfterBandExceptLastEntry;
             this.lblLetterHeadDetails.Font = new Font("Segoe UI", 9.0f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblLetterHeadDetails.LocationFloat = new DevExpress.Utils.PointFloat(137.5104f, 67.25012f);
             this.lblLetterHeadDetails.Name = "xrLabel28";
