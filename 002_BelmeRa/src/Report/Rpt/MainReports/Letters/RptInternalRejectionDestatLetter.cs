@@ -317,7 +317,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private GroupHeaderBand GroupHeaderCompany;
         private GroupHeaderBand GroupHeaderClient;
         /// <summary>
-        /// PageBreak.BeforeBandExceptFirstEntry starts every letter footer after the first on a new
+        /// PageBreak.AfterBandExceptLastEntry ends every letter footer but the last with a new
         /// page.
         /// </summary>
         private GroupFooterBand GroupFooterLetter;
@@ -1134,7 +1134,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.GroupFooterLetter.HeightF = 178.2503F;
             this.GroupFooterLetter.Level = 1;
             this.GroupFooterLetter.Name = "GroupFooterLetter";
-            this.GroupFooterLetter.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooterLetter.PageBreak = PageBreak.AfterBandExceptLastEntry;
             // 
             // lblDigilockerNSDL
             // 
