@@ -400,7 +400,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
             this.xrLabel15});
             this.GroupFooter1.HeightF = 155.0836F;
             this.GroupFooter1.Name = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(196418);
-            this.GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // xrLabel16
             // 
