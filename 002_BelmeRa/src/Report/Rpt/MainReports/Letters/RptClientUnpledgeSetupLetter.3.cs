@@ -660,7 +660,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.xrPageInfo2.LocationFloat = new DevExpress.Utils.PointFloat(354.1977f, 0.0f);
             this.xrPageInfo2.Name = "xrPageInfo2";
             this.xrPageInfo2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100.0f);
-            this.xrPageInfo2.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
+            this.xrPageInfo2.PageInfo = DevExpress.XtraPrinting.PageInfo.Number;
             this.xrPageInfo2.SizeF = new SizeF(57.5f, 13.33333f);
             this.xrPageInfo2.StylePriority.UseFont = false;
             this.xrPageInfo2.TextFormatString = "Page {0:d} of";
@@ -879,7 +879,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.lbl15H.LocationFloat = new DevExpress.Utils.PointFloat(0.0f, 2.500026f);
             this.lbl15H.Name = "xrPageInfo4";
             this.lbl15H.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100.0f);
-            this.lbl15H.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
+            this.lbl15H.PageInfo = DevExpress.XtraPrinting.PageInfo.Number;
             this.lbl15H.SizeF = new SizeF(66.67467f, 17.49999f);
             this.lbl15H.StylePriority.UseFont = false;
             this.lbl15H.StylePriority.UseTextAlignment = false;
@@ -1165,7 +1165,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.xrPageInfo1.LocationFloat = new DevExpress.Utils.PointFloat(60.0f, 0.0f);
             this.xrPageInfo1.Name = "xrPageInfo1";
             this.xrPageInfo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100.0f);
-            this.xrPageInfo1.PageInfo = DevExpress.XtraPrinting.PageInfo.DateTime;
+            this.xrPageInfo1.PageInfo = DevExpress.XtraPrinting.PageInfo.Number;
             this.xrPageInfo1.SizeF = new SizeF(71.66667f, 13.33333f);
             this.xrPageInfo1.StylePriority.UseFont = false;
             this.xrPageInfo1.TextFormatString = "Page {0:d} of";
