@@ -58,10 +58,11 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 {
                     // For example, path C:\Out and name Fam give C:\Out\Fam.pdf.
                     string filePath = string.Format("{0}\\{1}.pdf", pExportPath.Value, pExportFileName.Value);
+                    base.CreateDocument(false);
                     ExportToPdf(filePath, null);
                 }
 
-                // Only Preview builds pages here. PDF export skips this step, and other output
+                // Preview builds pages here; PDF export builds them just above, and other output
                 // types do neither.
                 if (criteria.REPORTOUTPUTTYPE == ReportOutputType.Preview)
                 {
