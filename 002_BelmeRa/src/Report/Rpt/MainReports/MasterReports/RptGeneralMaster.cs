@@ -130,10 +130,11 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
                     // and "North" give ExportPDFs\Assets-North.pdf, and null values format as
                     // empty, giving ExportPDFs\-.pdf.
                     string fileName = string.Format(@"ExportPDFs\{0}-{1}.pdf", hdnpnlreportgroupheaderlabel.Value, pnlDivisionlabel.Value);
+                    base.CreateDocument(false);
                     base.ExportToPdf(fileName);
                 }
-                // Pages are built here only for the PivotTable output type. For other types this
-                // override returns without calling the base method.
+                // Pages are built here for the PivotTable output type, and above for ExportPDF. For
+                // other types this override returns without calling the base method.
                 if (proParam.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.PivotTable) {
                     base.CreateDocument(buildPagesInBackground);
                 }
