@@ -152,13 +152,13 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             }
             #endregion
 
+            base.CreateDocument(buildPagesInBackground);
             if (Rdata.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
             {
                 string PdfFilename = String.Format(@"{0}Trial Balance - {1}.pdf", this.CompanyInitials.Value, this.ReportFilename.Value);
 
                 this.ExportToPdf(PdfFilename, null);
             }
-            base.CreateDocument(buildPagesInBackground);
         }
 
         protected override void Dispose(bool disposing)
