@@ -124,6 +124,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 {
                     string fileName = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188210), filePathParameter.Value, fileNameParameter.Value);
 
+                    base.CreateDocument(false);
                     ExportToPdf(fileName);
                 }
 
