@@ -53,12 +53,13 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 this.xrPageInfo2.Visible = false;
             }
 
-            // Pdf writes a file and skips the base CreateDocument; Print builds the document. Any
-            // other value builds nothing here.
+            // Pdf builds the document and writes a file; Print builds the document. Any other
+            // value builds nothing here.
             if (System.Convert.ToString(this.Parameters["xrp_PdfOrHtml"].Value) == ReportOutputType.Pdf.ToString())
             {
                 // Folder C:\Out and name Reg give C:\Out\Reg.Pdf.
                 string saveAsFileName = string.Format(@"{0}\{1}.Pdf", this.Parameters["xrp_SaveFilePath"].Value, this.Parameters["xrp_SaveFileName"].Value);
+                base.CreateDocument(false);
                 this.ExportToPdf(saveAsFileName);
             }
             if (System.Convert.ToString(this.Parameters["xrp_PdfOrHtml"].Value) == ReportOutputType.Print.ToString())
