@@ -149,12 +149,13 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
             if (lsc.REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.PFAnsGMail)
             {
                 string fileName = string.Format("{0}{1}.pdf", xrparam6.Value, xrparam8.Value);
+                base.CreateDocument(false);
                 this.ExportToPdf(fileName);
             }
 
             // This is a separate test from the PDF branch, so no single output type runs both.
-            // Only Print builds the document through the base class. Any other output type leaves
-            // this method without building or exporting anything.
+            // Print and the PDF branch build the document through the base class. Any other output
+            // type leaves this method without building or exporting anything.
             if (lsc.REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.Print)
             {
                 base.CreateDocument(buildPagesInBackground);
