@@ -222,8 +222,8 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
                     this.xrPageInfo2.Visible = false;
                 }
 
-                // The two output types are checked one after the other. A PDF run writes the file
-                // and does not call the base build here. Only a preview builds pages through the
+                // The two output types are checked one after the other. A PDF run builds the pages
+                // through the base class and writes the file. A preview builds pages through the
                 // base class, and any other type does neither.
                 if (reportInfo.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
@@ -233,6 +233,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
                     // to the same file name.
                     string reportFile = string.Format("{0}\\ErrorFile\\PDF_File_{1}.pdf", this.pOutput.Value, this.pUserId.Value);
 
+                    base.CreateDocument(false);
                     this.ExportToPdf(reportFile);
                 }
 
