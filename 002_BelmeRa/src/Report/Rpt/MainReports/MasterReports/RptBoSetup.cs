@@ -165,12 +165,13 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 this.c_xrPageInfo_2.Visible = false;
             }
 
-            // Only Preview calls base.CreateDocument. The PDF branch writes a file and nothing
-            // more, and any other output type does neither.
+            // Preview calls base.CreateDocument. The PDF branch builds the document and writes a
+            // file, and any other output type does neither.
             if (rpt.REPORTOUTPUTTYPE == ReportOutputType.PDF)
             {
                 // Placeholder {0} takes the user code and {1} the printer code.
                 string filePath = string.Format(Convert.ToString(RPT_PDF_FILE_PATH.Value), pUserCd.Value, pPrinterCd.Value);
+                base.CreateDocument(false);
                 this.ExportToPdf(filePath);
             }
 
