@@ -106,8 +106,8 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 ListContainer lst = Decompressor.DeSerialize<ListContainer>(e.Result);
-                PrintAuthoriseSignNameSC = lst.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
-                List<RptAccountOpeningAndWelComeLetterSC> lstFile = lst.GetSourceOfType<List<RptAccountOpeningAndWelComeLetterSC>>(0);
+                PrintAuthoriseSignNameSC = lst?.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                List<RptAccountOpeningAndWelComeLetterSC> lstFile = lst?.GetSourceOfType<List<RptAccountOpeningAndWelComeLetterSC>>(0);
 
                 if (lst != null)
                 {
