@@ -1141,8 +1141,8 @@ public partial class RptClientDestatLetters : IBaseControl
             // Each source is taken by type at index 0 of the container: the letter rows and the
             // sign-name object.
             ListContainer _ListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
-            List<RptClientDestatLettersSC> _RptClientDestatLetterSC_List = _ListContainer.GetSourceOfType<List<RptClientDestatLettersSC>>(0);
-            _PrintAuthoriseSignNameSC = _ListContainer.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+            List<RptClientDestatLettersSC> _RptClientDestatLetterSC_List = _ListContainer?.GetSourceOfType<List<RptClientDestatLettersSC>>(0);
+            _PrintAuthoriseSignNameSC = _ListContainer?.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
             if (_ListContainer != null)
             {
                 Stream _PrintStream = null;
