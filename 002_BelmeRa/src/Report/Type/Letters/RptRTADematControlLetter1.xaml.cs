@@ -488,11 +488,11 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 var lstcontain = Decompressor.DeSerialize<ListContainer>(e.Result);
-                var _rtaDrnList = lstcontain.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
+                var _rtaDrnList = lstcontain?.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
                 //authorise person name
-                _printAuthoriseSignName = lstcontain.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
-                // This check runs after lstcontain has already been used to read _rtaDrnList and
-                // _printAuthoriseSignName.
+                _printAuthoriseSignName = lstcontain?.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                // A null lstcontain leaves _rtaDrnList and _printAuthoriseSignName null and skips
+                // this block.
                 if (lstcontain != null)
                 {
                     if (this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Preview)
@@ -568,9 +568,9 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 var lstcontain = Decompressor.DeSerialize<ListContainer>(e.Result);
-                var _rtaDrnList = lstcontain.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
+                var _rtaDrnList = lstcontain?.GetSourceOfType<List<RptRTADematRejLetSC>>(0);
                 //authorise person name
-                _printAuthoriseSignName = lstcontain.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                _printAuthoriseSignName = lstcontain?.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
                 if (lstcontain != null)
                 {
                     if (this.RRptRTADematLetterSC.REPORTOUTPUTTYPE == ReportOutputType.Preview)
