@@ -1208,8 +1208,8 @@ namespace BelmeRa.Report.Type.Letters
             {
                 var resultSet = Decompressor.DeSerialize<ListContainer>(res.Result);
 
-                var DataSource = resultSet.GetSourceOfType<List<RptClientDematLettersSC>>(0);
-                PrintParamData = resultSet.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                var DataSource = resultSet?.GetSourceOfType<List<RptClientDematLettersSC>>(0);
+                PrintParamData = resultSet?.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
                 if (resultSet != null)
                 {
                     if (RptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Print)
@@ -1291,8 +1291,8 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 var resultSet = Decompressor.DeSerialize<ListContainer>(res.Result);
-                var DataSource = resultSet.GetSourceOfType<List<RptClientDematLettersSC>>(0);
-                PrintParamData = resultSet.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                var DataSource = resultSet?.GetSourceOfType<List<RptClientDematLettersSC>>(0);
+                PrintParamData = resultSet?.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
                 if (resultSet != null)
                 {
                     if (RptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Print)
@@ -1361,8 +1361,8 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 var resultSet = Decompressor.DeSerialize<ListContainer>(res.Result);
-                var DataSource = resultSet.GetSourceOfType<List<RptClientDematLettersSC>>(0);
-                PrintParamData = resultSet.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
+                var DataSource = resultSet?.GetSourceOfType<List<RptClientDematLettersSC>>(0);
+                PrintParamData = resultSet?.GetSourceOfType<PrintAuthoriseSignNameSC>(0);
                 if (resultSet != null)
                 {
                     if (RptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Print)
