@@ -394,9 +394,9 @@ namespace BelmeRa.Report.Type.Letters
                     return false;
                 }
 
-                if (!string.IsNullOrWhiteSpace(_RptRTADestatLettersParamSC.NFROMRTAID.ToString()))
+                if (!string.IsNullOrWhiteSpace(_RptRTADestatLettersParamSC.CFROMRTANAME))
                 {
-                    if (!string.IsNullOrWhiteSpace(_RptRTADestatLettersParamSC.NTORTAID.ToString()))
+                    if (!string.IsNullOrWhiteSpace(_RptRTADestatLettersParamSC.CTORTANAME))
                     {
                         if (string.Compare(_RptRTADestatLettersParamSC.CTORTANAME, _RptRTADestatLettersParamSC.CFROMRTANAME, StringComparison.Ordinal) < 0)
                         {
