@@ -1213,7 +1213,7 @@ public partial class RptClientDestatLetters : IBaseControl
                     {
                         // The current time's text is appended so the suggested name differs
                         // between runs.
-                        string FolderNameFromUser = string.Format("{0}{1}", _RptClientDestatLettersParamSC.CFILENAME, DateTime.Now);
+                        string FolderNameFromUser = string.Format("{0}{1:yyyyMMdd_HHmmss}", _RptClientDestatLettersParamSC.CFILENAME, DateTime.Now);
                         SaveFileDialog dialog = new SaveFileDialog { FileName = FolderNameFromUser };
                         if (dialog.ShowDialog().GetValueOrDefault())
                         {
