@@ -588,7 +588,7 @@ namespace BelmeRa.Report.Type.MasterReports
 
 					if (ReportData.BCODE)
 					{
-						if (string.CompareOrdinal(ReportData.CFROMBRANCHCODE, ReportData.CTOBRANCHCODE) > 0)
+						if (string.CompareOrdinal(ReportData.CFROMBRANCHCODE, cBranchCode) > 0)
 						{
 							ShowInformation(InformationMessages.ar_FromBranchIsGreater);
 							e.IsValid = false;
