@@ -41,6 +41,7 @@ namespace BelmeRa.Report.Type.MasterReports
     		    msMainService = ServiceFactory.GetMainReportSrvClient();
     		    msMainService.GetReportCheckBookMasterCompleted += new EventHandler<GetReportCheckBookMasterCompletedEventArgs>(_MainReportSrvClient_GetReportCheckBookMasterCompleted);
     		    CurrWindowType = vCurrWindowType;
+    		    _ReportCheckBookMasterParam = RCheqbookIssueInfoSC;
     
     
     		    GetGridColumns(CurrWindowType);
