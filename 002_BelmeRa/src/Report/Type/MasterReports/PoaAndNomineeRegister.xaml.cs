@@ -855,6 +855,8 @@ namespace BelmeRa.Report.Type.MasterReports
                     {
                         MyMessageHelper.Closed -= _MessageBoxClosed;
                         _MessageBoxClosed = null;
+                        if (MyMessageHelper.DialogResult != true)
+                            return;
                         BelmeRa.Report.Controls.PrintLoader cPrintLoader ;
                         Stream cstock = null;
                         Microsoft.Win32.SaveFileDialog vSaveFileDialog = new Microsoft.Win32.SaveFileDialog
