@@ -396,8 +396,11 @@ namespace BelmeRa.Report.Type.MasterReports
                 service.GetDataForGeneralMasterReportCompleted -= new EventHandler<GetDataForGeneralMasterReportCompletedEventArgs>(_MainReportSrvClient_GetDataForGeneralMasterReportCompleted);
                 service = null;
             }
-            this.ChkNormalAdvancedSlider.Loaded -= chkSlider_Loaded;
-            this.ChkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+            if (this.ChkNormalAdvancedSlider != null)
+            {
+                this.ChkNormalAdvancedSlider.Loaded -= chkSlider_Loaded;
+                this.ChkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+            }
             ReportController = null;
             selectedCompany = null;
             ChkNormalAdvancedSlider = null;
