@@ -463,7 +463,8 @@ namespace BelmeRa.Report.Type.MasterReports
 
             ucSelectionCriteria.EditValueChanged -= ReportCriteria_EditValueChanged;
 
-            _chkUDS.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+            if (_chkUDS != null)
+                _chkUDS.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
 
             _ReportType = null;
             _xReportParameters = null;
