@@ -798,9 +798,12 @@ namespace BelmeRa.Report.Type.MasterReports
 			rbCode.Checked -= SelectionChecked;
 			rbAlpha.Unchecked -= SelectionUnChecked;
 			rbCode.Unchecked -= SelectionUnChecked;
-			chkSlider.Loaded -= new RoutedEventHandler(chkSlider_Loaded);
-			chkSlider.EditValueChanged -= new EditValueChangedEventHandler
-			(_ChkNormalAdvancedSlider_EditValueChanged);
+			if (chkSlider != null)
+			{
+				chkSlider.Loaded -= new RoutedEventHandler(chkSlider_Loaded);
+				chkSlider.EditValueChanged -= new EditValueChangedEventHandler
+				(_ChkNormalAdvancedSlider_EditValueChanged);
+			}
 			txtBranchFrom.Validate -= BranchFrom_Validate;
 			txtBranchTo.Validate -= BranchTo_Validate;
 
