@@ -447,8 +447,11 @@ namespace BelmeRa.Report.Type.MasterReports
                 _MainReportSrvClient.GetDataForCourierMasterCompleted -= new EventHandler<BelmeRa.MainReportRef.GetDataForCourierMasterCompletedEventArgs>(_MainReportSrvClient_GetDataForCourierMasterCompleted);
                 _MainReportSrvClient = null;
             }
-            _cmpAdvancedSlider.Loaded -= new RoutedEventHandler(chkSlider_Loaded);
-            _cmpAdvancedSlider.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
+            if (_cmpAdvancedSlider != null)
+            {
+                _cmpAdvancedSlider.Loaded -= new RoutedEventHandler(chkSlider_Loaded);
+                _cmpAdvancedSlider.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
+            }
 
             _Parameters = null;
             _Company = null;
