@@ -517,8 +517,11 @@ namespace BelmeRa.Report.Type.MasterReports
                 _MainReportSrvClient = null;
             }
 
-            this.ConvertionChk.Loaded -= chkSlider_Loaded;
-            this.ConvertionChk.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+            if (this.ConvertionChk != null)
+            {
+                this.ConvertionChk.Loaded -= chkSlider_Loaded;
+                this.ConvertionChk.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+            }
             oReportParameters = null;
             cmp = null;
             ConvertionChk = null;
