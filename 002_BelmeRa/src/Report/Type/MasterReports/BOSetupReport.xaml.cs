@@ -983,8 +983,11 @@ namespace BelmeRa.Report.Type.MasterReports
             this.clientDetails.Rad_Select_CLIENTDOB.Unchecked -= new RoutedEventHandler(SelectionUnchecked);
             ucUDSControl.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
             this.ucUDSControl.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
-            this._Chk1.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
-            this._Chk1.Loaded -= new System.Windows.RoutedEventHandler(chkSlider_Loaded);
+            if (this._Chk1 != null)
+            {
+                this._Chk1.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
+                this._Chk1.Loaded -= new System.Windows.RoutedEventHandler(chkSlider_Loaded);
+            }
             this.clientDetails.SearchClicked -= new Controls.NewClientDetails.SearchClickHandler(ClientDetails_SearchClicked);
             _RPT = null;
             tab = null;
