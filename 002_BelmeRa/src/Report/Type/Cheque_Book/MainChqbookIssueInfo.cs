@@ -1253,8 +1253,11 @@ namespace BelmeRa.Report.Type.Cheque_Book
             UDSControl.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
             UDSControl.dgvUDSSearchView.CellValueChanged -= DgvUDSSearchView_CellValueChanged;
             UDSControl.dgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
-            ChkNormalAdvanced.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
-            ChkNormalAdvanced.Loaded -= chkSlider_Loaded;
+            if (ChkNormalAdvanced != null)
+            {
+                ChkNormalAdvanced.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+                ChkNormalAdvanced.Loaded -= chkSlider_Loaded;
+            }
             ClientDetails.SearchClicked -= ClientDetails_SearchClicked;
             UDSControl.ClientSearchClicked -= ClientDetails_SearchClicked;
 
