@@ -45,9 +45,10 @@ namespace BelmeRa.Report.Type.MasterReports
             this.txtFamilyFrom.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(FamilyFrom_Validate);
             txtFamilyTo.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(FamilyTo_SearchClicked);
             this.txtFamilyTo.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(FamilyTo_Validate);
-            // This needs the UDS check box to have loaded, since the field is set only in
-            // chkSlider_Loaded.
-            _ChkNormalAdvancedSlider.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
+            // The field is set only in chkSlider_Loaded, so it is null if the UDS check box never
+            // loaded.
+            if (_ChkNormalAdvancedSlider != null)
+                _ChkNormalAdvancedSlider.EditValueChanged -= new EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
             SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
 
             ReportData = null;
