@@ -237,9 +237,8 @@ namespace BelmeRa.Report.Type.MasterReports
                 string folderName = string.Empty;
                 if ((ReportData as ReportBaseSC).REPORTOUTPUTTYPE == ReportOutputType.PRINTFULLDATA)
                 {
-                    // Joins CFILENAME with the current local time, formatted by the current
-                    // culture.
-                    string fileName = $"{(ReportData as ReportBaseSC).CFILENAME}_{DateTime.Now}";
+                    // Joins CFILENAME with the current local time as yyyyMMdd_HHmmss.
+                    string fileName = $"{(ReportData as ReportBaseSC).CFILENAME}_{DateTime.Now:yyyyMMdd_HHmmss}";
                     SaveFileDialog dialog = new SaveFileDialog { FileName = fileName };
 
                     if (dialog.ShowDialog() == true)
