@@ -185,10 +185,14 @@ namespace BelmeRa.Report.Type.Financial
             List<GeneralCategorySC> categories = this.rptCriteria.SortCategories.Take(2).ToList();
             // Screen output ignores UDS clients and always includes the general account. The flag
             // is written back on this form's criteria, so the bound checkbox shows checked
-            // afterwards.
+            // afterwards, except where the option is hidden and stays off.
             this.FinancialSC.UDSClients = null;
             this.FinancialSC.IsIncludeGeneralAc = true;
             ScreenFinancial screen = new ScreenFinancial(this.FinancialSC.Clone() as FinancialSC, this.rptCriteria.ReportDates, categories, ref this._strCOM);
+            if (this.grpGeneralAccount.Visibility == Visibility.Collapsed)
+            {
+                this.FinancialSC.IsIncludeGeneralAc = false;
+            }
             this.AddTabItem(screen, "Screen");
             return true;
         }
@@ -613,8 +617,12 @@ namespace BelmeRa.Report.Type.Financial
                              {
                                  path = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                                  // An existing file that the user chose to overwrite exports into its folder.
-                                 if (System.IO.File.Exists(saveFileDialog.FileName)) this.PrintFinancial(path);
+                                 this.PrintFinancial(path);
                              }
+                        }
+                        else
+                        {
+                            this.IsLoading = false;
                         }
                     }
                     else
