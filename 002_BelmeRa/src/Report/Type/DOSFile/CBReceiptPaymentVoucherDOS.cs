@@ -67,17 +67,17 @@ namespace BelmeRa.Report.Type.DOSFile
 
             sbl.AppendLine(new string('-', 135));
             string vMessageCommon = string.Format("{0}", Constant.Total.PadRight(105));
-            // The credit total comes before the debit total. PadLeft then Substring keeps each
-            // field exactly 10 characters wide.
-            vMessageCommon = string.Format("{0}{1}", vMessageCommon, String.Format("{0:#,0.00}", varArrItem.Sum(i => i.NCREDITAMOUNT)).PadLeft(10).Substring(0, 10) + Constant.Credit);
-            vMessageCommon = string.Format("{0}{1}", vMessageCommon, String.Format("{0:#,0.00}", varArrItem.Sum(i => i.NDEBITAMOUNT)).PadLeft(10).Substring(0, 10));
+            // The credit total comes before the debit total. PadLeft right-aligns each in at
+            // least 10 characters; a wider amount is printed whole.
+            vMessageCommon = string.Format("{0}{1}", vMessageCommon, String.Format("{0:#,0.00}", varArrItem.Sum(i => i.NCREDITAMOUNT)).PadLeft(10) + Constant.Credit);
+            vMessageCommon = string.Format("{0}{1}", vMessageCommon, String.Format("{0:#,0.00}", varArrItem.Sum(i => i.NDEBITAMOUNT)).PadLeft(10));
 
             sbl.AppendLine(vMessageCommon);
 
 
             // The amount and its words come from the first row only, so every row of a voucher is
             // expected to carry the same voucher amount.
-            sbl.AppendLine(string.Format(Constant.AmtInWord, String.Format("{0:#,0.00}", varArrItem.Select(i => i.NVOUCHERAMOUNT).FirstOrDefault()).PadLeft(10).Substring(0, 10)) + " " + "  Rupees " +
+            sbl.AppendLine(string.Format(Constant.AmtInWord, String.Format("{0:#,0.00}", varArrItem.Select(i => i.NVOUCHERAMOUNT).FirstOrDefault()).PadLeft(10)) + " " + "  Rupees " +
                                                                           Constant.Words + varArrItem.Select(i => i.BalnanceInWord).FirstOrDefault());
 
             sbl.AppendLine(new string('-', 135));
