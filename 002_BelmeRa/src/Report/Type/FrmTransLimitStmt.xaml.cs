@@ -919,7 +919,7 @@ namespace BelmeRa.Report.Type
                                 // type. The normal list passes the number of rows. Status and
                                 // response lists pass the size of the first row's
                                 // SuccessResponceList.
-                                POANormalInstListDOSFile _mDOSFile = new POANormalInstListDOSFile(ReportData.CurrWindowType == WindowType.POANORMALINSTLIST ? reportList.Count : reportList.FirstOrDefault().SuccessResponceList.Count, this);
+                                POANormalInstListDOSFile _mDOSFile = new POANormalInstListDOSFile(ReportData.CurrWindowType == WindowType.POANORMALINSTLIST ? reportList.Count : (reportList.FirstOrDefault()?.SuccessResponceList.Count ?? 0), this);
                                 _mDOSFile.PrintDOSFile(reportList, _mPrintFile, ReportData);
                                 return;
                             }
@@ -935,9 +935,9 @@ namespace BelmeRa.Report.Type
                 string pdfFilename = string.Empty;
                 if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
-                    // The PDF name is CFILENAME followed by the current date and time in the
-                    // current culture's default format.
-                    string FileName = String.Format("{0} {1}.PDF", ReportData.CFILENAME, DateTime.Now);
+                    // The PDF name is CFILENAME followed by the current date and time, written
+                    // without path separator characters.
+                    string FileName = String.Format("{0} {1}.PDF", ReportData.CFILENAME, DateTime.Now.ToString("dd-MMM-yyyy HH-mm-ss"));
                     SaveFileDialog _mSaveFileDialog = new SaveFileDialog() { FileName = FileName };
                     if (_mSaveFileDialog.ShowDialog().GetValueOrDefault())
                     {
