@@ -775,7 +775,7 @@ namespace BelmeRa.Report.Type
             {
                 // Remove the Event for avoiding the Infinite loop
                 this.ChkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
-                this.ChkNormalAdvancedSlider.IsChecked = false;
+                this.ChkNormalAdvancedSlider.IsChecked = _ReportData.UDS;
                 // Attach the Event for Future purpose
                 this.ChkNormalAdvancedSlider.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
             }
