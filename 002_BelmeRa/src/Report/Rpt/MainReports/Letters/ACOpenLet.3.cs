@@ -102,10 +102,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The channel is "BRJTS" when the branch code starts with "B", otherwise
                         // "OFFLINE". An empty branch code makes Substring throw.
                         mailDataExport = $"{mailDataExport};;02-12-2023;1;1;{(Convert.ToString(this.Parameters[objWrapper[0]._BRANCHCODE]!.Value).Substring(0, 1) != "B" ? "OFFLINE" : "BRJTS")};{item.CCLIENTNAME.Trim()} ;;{DateTime.Now.ToString("dd-MM-yyyy")};;;;;;;;;;;;";
-                        mailDataExport = $"{mailDataExport};{filePath1};{string.Empty}{item.CEMAILADDRESSCC.Trim()}";
+                        mailDataExport = $"{mailDataExport};{filePath1};{string.Empty}{(item.CEMAILADDRESSCC ?? string.Empty).Trim()}";
                         // One record spans two text lines joined by "\n". The second line starts
                         // with the tax number.
-                        mailDataExport = $"{mailDataExport};{item.CEMAILADDRESSBCC.Trim()};{item.CEMAILADDRESSORIGNAL.Trim()}" + "\n" + $"{item.CITPANNUMBERORIGNAL};DEMO_TMPLATE1_NSDLORA;{item.CBRANCHCODE};{item.CCLIENTTELNODIGITAL};.FWD2ETERIT.;.FWD2ETERIT.;.FWD2ETERIT.;";
+                        mailDataExport = $"{mailDataExport};{(item.CEMAILADDRESSBCC ?? string.Empty).Trim()};{item.CEMAILADDRESSORIGNAL.Trim()}" + "\n" + $"{item.CITPANNUMBERORIGNAL};DEMO_TMPLATE1_NSDLORA;{item.CBRANCHCODE};{item.CCLIENTTELNODIGITAL};.FWD2ETERIT.;.FWD2ETERIT.;.FWD2ETERIT.;";
 
                         ReportFileHelper.WriteFileForDigital(mailDataExport, nowDateTime, $"{folderPath}\\_Mail.csv", null);
                     }
