@@ -306,10 +306,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             strEmailBody = string.Format("{0}.\r\nUser Name: {1}.\r\nSent From: {2}\r\n{3}", strEmailBody, groupClientBoID.CCLIENTBOID.Substring(0, 8) == "IN301151" ? groupClientBoID.cixrevancode : groupClientBoID.CCLIENTNAME.Trim(), DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"), !Convert.ToString(this.Parameters["PAGEHEADERDISTCODE"].Value).StartsWith("0", StringComparison.Ordinal) ? "Branch: " : "Sent By: ");
                             // Placeholder {2} is always an empty string, so this step only appends
                             // the header line and the compliance address.
-                            strEmailBody = string.Format("{0}{2}.\r\n{1}.\r\nCompliant Email Id: {3}", strEmailBody, strHeader, string.Empty, groupClientBoID.CEMAILADDRESSCC.Trim());
+                            strEmailBody = string.Format("{0}{2}.\r\n{1}.\r\nCompliant Email Id: {3}", strEmailBody, strHeader, string.Empty, (groupClientBoID.CEMAILADDRESSCC ?? string.Empty).Trim());
                             // The original-address line joins the e-mail, PAN, branch code and
                             // digital phone number with hyphens.
-                            strEmailBody = string.Format("{0}.\r\nAdvisory Email Id: {1}.\r\nOriginal Email Id: {2}-{3}-{4}-{5}", strEmailBody, groupClientBoID.CEMAILADDRESSBCC.Trim(), groupClientBoID.CEMAILADDRESSORIGNAL.Trim(), groupClientBoID.CITPANNUMBERORIGNAL, groupClientBoID.CBRANCHCODE, groupClientBoID.CCLIENTTELNODIGITAL);
+                            strEmailBody = string.Format("{0}.\r\nAdvisory Email Id: {1}.\r\nOriginal Email Id: {2}-{3}-{4}-{5}", strEmailBody, (groupClientBoID.CEMAILADDRESSBCC ?? string.Empty).Trim(), groupClientBoID.CEMAILADDRESSORIGNAL.Trim(), groupClientBoID.CITPANNUMBERORIGNAL, groupClientBoID.CBRANCHCODE, groupClientBoID.CCLIENTTELNODIGITAL);
                             // Each client's detail block is appended to
                             // "{CompDBCode}_emailinfo.txt" under the same run timestamp.
                             bool isMailCreated = ReportFileHelper.WriteFileForDigital(strEmailBody, strDate, strCompDBCode + "_emailinfo" + ".txt");
