@@ -456,13 +456,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             // Builds a CRLF-separated record: firm\year\BOID, name, timestamp,
                             // "Regards", file path, a blank line, CC, BCC, To, PAN and branch
                             // code. The last line has no trailing CRLF. Trim throws if the name or
-                            // any address field is null.
+                            // the To address is null; a null CC or BCC is written as empty.
                             data = string.Format(@"{0}\{1}\{2}", Convert.ToString(_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.NFIRMNUMBER).Trim(), _ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.FinancialYear, item.CCLIENTBOID);
                             // The leading '#' is copied literally into the timestamp. hh is a
                             // 12-hour clock with no AM/PM marker.
                             data = string.Format("{0}\r\n{1}\r\n{2}\r\n{3}\r\n", data, item.CCLIENTNAME.Trim(), DateTime.Now.ToString("#dd-MM-yyyy hh:mm:ss"), "Regards");
-                            data = string.Format("{0}{1}\r\n{2}\r\n{3}\r\n", data, tspid, string.Empty, item.CEMAILADDRESSCC.Trim());
-                            data = string.Format("{0}{1}\r\n{2}\r\n{3}\r\n{4}", data, item.CEMAILADDRESSBCC.Trim(), item.CEMAILADDRESS.Trim(), item.citpannumber, item.cbranchcode);
+                            data = string.Format("{0}{1}\r\n{2}\r\n{3}\r\n", data, tspid, string.Empty, (item.CEMAILADDRESSCC ?? string.Empty).Trim());
+                            data = string.Format("{0}{1}\r\n{2}\r\n{3}\r\n{4}", data, (item.CEMAILADDRESSBCC ?? string.Empty).Trim(), item.CEMAILADDRESS.Trim(), item.citpannumber, item.cbranchcode);
                             bool WriteStaus = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(data, strDate, CHOSTPATH + ReportConstants.ZIPEXTENSION, null);
                         }
                     }
