@@ -87,9 +87,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The placeholders are out of order: the date fills {2} and "SOR_DATE"
                         // fills {3}, so the label comes before the date in the record.
                         string strSecondRow = string.Format("~{0}~{1}~{3}~{2}", strDynTemp, rptData.CRTAFIRSTNAME.Trim(), DateTime.Now.ToString("ddMMyyyy"), "SOR_DATE");
-                        strSecondRow = string.Format("{0}~{1}~TO~{2}~TO_NAME~{3}", strSecondRow, strReportFoldername, string.Empty, rptData.CEMAILADDRESSCC.Trim());
+                        strSecondRow = string.Format("{0}~{1}~TO~{2}~TO_NAME~{3}", strSecondRow, strReportFoldername, string.Empty, (rptData.CEMAILADDRESSCC ?? string.Empty).Trim());
 
-                        strSecondRow = string.Format("{0}~CC~{1}~BCC~{2}~EMAIL~{3}~ND~~{4}", strSecondRow, rptData.CEMAILADDRESSBCC.Trim(), rptData.CEMAILADDRESSORIGNAL.Trim(), rptData.CITPANNUMBERORIGNAL, "R_EOR");
+                        strSecondRow = string.Format("{0}~CC~{1}~BCC~{2}~EMAIL~{3}~ND~~{4}", strSecondRow, (rptData.CEMAILADDRESSBCC ?? string.Empty).Trim(), rptData.CEMAILADDRESSORIGNAL.Trim(), rptData.CITPANNUMBERORIGNAL, "R_EOR");
 
                         // Every record is written with the same header row built before the loop.
                         bool isFileWritten = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(strSecondRow, strFirstRow, CDSLID + "Sor", null);
