@@ -76,8 +76,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         xmlStr = string.Format(@"{0} AccountName=""{1}"" FileCreationDateTime=""{2}"" RTADisplayName=""{3}"">", xmlStr, System.Security.SecurityElement.Escape(entity.CRTAFIRSTNAME.Trim()), DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss tt"), "CDSL RTA");
                         // The Email attribute of CC carries the PDF path, not an address, and
                         // EmailToRTA is always empty.
-                        xmlStr = string.Format(@"{0}<CC Email=""{1}"" EmailToRTA=""{2}"" EmailBCC=""{3}"" />", xmlStr, System.Security.SecurityElement.Escape(pdfFilepath), string.Empty, System.Security.SecurityElement.Escape(entity.CEMAILADDRESSCC.Trim()));
-                        xmlStr = string.Format(@"{0}<BCC Email=""{1}"" /><Original Email=""{2}"" PAN=""{3}"" FormType=""{4}"" /></UploadAck_002>", xmlStr, System.Security.SecurityElement.Escape(entity.CEMAILADDRESSBCC.Trim()), System.Security.SecurityElement.Escape(entity.CEMAILADDRESSORIGNAL.Trim()), System.Security.SecurityElement.Escape(Convert.ToString(entity.CITPANNUMBERORIGNAL)), "Form Type");
+                        xmlStr = string.Format(@"{0}<CC Email=""{1}"" EmailToRTA=""{2}"" EmailBCC=""{3}"" />", xmlStr, System.Security.SecurityElement.Escape(pdfFilepath), string.Empty, System.Security.SecurityElement.Escape((entity.CEMAILADDRESSCC ?? string.Empty).Trim()));
+                        xmlStr = string.Format(@"{0}<BCC Email=""{1}"" /><Original Email=""{2}"" PAN=""{3}"" FormType=""{4}"" /></UploadAck_002>", xmlStr, System.Security.SecurityElement.Escape((entity.CEMAILADDRESSBCC ?? string.Empty).Trim()), System.Security.SecurityElement.Escape(entity.CEMAILADDRESSORIGNAL.Trim()), System.Security.SecurityElement.Escape(Convert.ToString(entity.CITPANNUMBERORIGNAL)), "Form Type");
                         // Every registrar writes to the same acknowledgement name, stamped once
                         // before the loop.
                         bool xResult = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(xmlStr, DigFilePath, CMBBSYSCODE + ".txt", null);
