@@ -82,13 +82,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                             // The record's second E line carries the primary address, the PAN and
                             // the salutation. The E line here carries the file name, an empty
-                            // field, CC and BCC. The address fields are trimmed, so they must not
-                            // be null.
+                            // field, CC and BCC. The address fields are trimmed; a null CC or BCC
+                            // is written as empty, the others must not be null.
                             sIDRAString = string.Format("IDRA\t" + "{0}\t{1}\tEmail Address for Depository Communication :- {2}\t{3}",
                                         sIDRAString, objBusi.CRTAFIRSTNAME.Trim(), DateTime.Now.ToString("dd/MM/yyyy"), "\n");
-                            sIDRAString = string.Format("{0}E\t{1}\t{2}\t{3}\t", sIDRAString, sGuID, string.Empty, objBusi.CEMAILADDRESSCC.Trim());
+                            sIDRAString = string.Format("{0}E\t{1}\t{2}\t{3}\t", sIDRAString, sGuID, string.Empty, (objBusi.CEMAILADDRESSCC ?? string.Empty).Trim());
                             sIDRAString = string.Format("{0}{1}\nE\t{2}\t{3}\tDear Sir,{4}", sIDRAString,
-                                objBusi.CEMAILADDRESSBCC.Trim(), objBusi.CEMAILADDRESSORIGNAL.Trim(), objBusi.CITPANNUMBERORIGNAL, "\n");
+                                (objBusi.CEMAILADDRESSBCC ?? string.Empty).Trim(), objBusi.CEMAILADDRESSORIGNAL.Trim(), objBusi.CITPANNUMBERORIGNAL, "\n");
 
                             // Every registrar's record shares the run timestamp taken once before
                             // the loop.
