@@ -261,10 +261,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             // The message is built in stages, each format wrapping the text from
                             // the previous step.
                             messageText = string.Format(message, messageText, item1.CRTAFIRSTNAME.Trim(), DateTime.Now.ToString(A.cfe94212e3(7434)), A.cfe94212e3(329239));
-                            // Trim throws on a null address. The catch below rethrows that as a
-                            // plain exception.
-                            messageText = string.Format(A.cfe94212e3(219173), messageText, filepathfolder, "", item1.CEMAILADDRESSCC.Trim());
-                            messageText = string.Format(A.cfe94212e3(219224), messageText, item1.CEMAILADDRESSBCC.Trim(), item1.CEMAILADDRESSORIGNAL.Trim(), item1.CITPANNUMBERORIGNAL, A.cfe94212e3(7757));
+                            // Trim throws on a null original address (a null CC or BCC is written
+                            // as empty). The catch below rethrows that as a plain exception.
+                            messageText = string.Format(A.cfe94212e3(219173), messageText, filepathfolder, "", (item1.CEMAILADDRESSCC ?? string.Empty).Trim());
+                            messageText = string.Format(A.cfe94212e3(219224), messageText, (item1.CEMAILADDRESSBCC ?? string.Empty).Trim(), item1.CEMAILADDRESSORIGNAL.Trim(), item1.CITPANNUMBERORIGNAL, A.cfe94212e3(7757));
                             var result = ReportFileHelper.WriteFileForDigital(messageText, nstrheader, examsymbol + A.cfe94212e3(4555), null);
                         }
                     }
