@@ -110,10 +110,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             strMailContentForDigital = string.Format("{0}~{1}~{2}~{3}", strMailContentForDigital,
                                                                                         strFileName,
                                                                                          string.Empty,
-                                                                                          objReport.CEMAILADDRESSCC.Trim());
+                                                                                          (objReport.CEMAILADDRESSCC ?? string.Empty).Trim());
 
                             strMailContentForDigital = string.Format("{0}~{1}\r\n~{2}~{3}~{4}", strMailContentForDigital,
-                                                                                                objReport.CEMAILADDRESSBCC.Trim(),
+                                                                                                (objReport.CEMAILADDRESSBCC ?? string.Empty).Trim(),
                                                                                                  objReport.CEMAILADDRESSORIGNAL.Trim(),
                                                                                                   Convert.ToString(objReport.CITPANNUMBERORIGNAL),
                                                                                                    "None");
