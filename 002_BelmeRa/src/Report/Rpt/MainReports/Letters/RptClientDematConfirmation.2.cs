@@ -326,14 +326,14 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             firmNoClientNo = string.Format(@"{0}|{1}|{2}", Convert.ToString(item.NFIRMNUMBER).Trim(), Parameters["DPInternalRefNo"].Value,item.CCLIENTBOID);
                             string fileNameToWrite = @"{0}_{1}_On_{2:dd-MMM-yyyy HH-mm-ss}|{3}";
                             // The record starts as firm|refno|BOID_name_On_timestamp|D1|N|N|.
-                            // Client name, CC, BCC and email must not be null, because Trim is
-                            // called on them.
+                            // Client name and email must not be null, because Trim is called on
+                            // them; a null CC or BCC is written as empty.
                             firmNoClientNo = string.Format(fileNameToWrite, firmNoClientNo, item.CCLIENTNAME.Trim(), DateTime.Now, "D1|N|N|");
 
                             // The trailing |N| plus the separator gives an empty field before the
                             // PDF name. Four more pipes then separate CC from BCC.
-                            string emails = string.Format(@"{0}|{1}|{2}|{3}||||", firmNoClientNo, pdfFileToCreate, string.Empty, item.CEMAILADDRESSCC.Trim());
-                            emails = string.Format(@"{0}{1}|{2}|{3}|{4}", emails, item.CEMAILADDRESSBCC.Trim(), item.CEMAILADDRESSORIGNAL.Trim(), item.CITPANNUMBERORIGNAL, item.CBRANCHCODE);
+                            string emails = string.Format(@"{0}|{1}|{2}|{3}||||", firmNoClientNo, pdfFileToCreate, string.Empty, (item.CEMAILADDRESSCC ?? string.Empty).Trim());
+                            emails = string.Format(@"{0}{1}|{2}|{3}|{4}", emails, (item.CEMAILADDRESSBCC ?? string.Empty).Trim(), item.CEMAILADDRESSORIGNAL.Trim(), item.CITPANNUMBERORIGNAL, item.CBRANCHCODE);
 
                             bool isFileCreated = ReportFileHelper.WriteFileForDigital(emails, zipFileName, clientNoWrite + ".xml", null);
                         }
