@@ -359,7 +359,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                    , FlatfileRow
                                    , key
                                    , string.Empty
-                                   , grpRow.CEMAILADDRESSCC.Trim()//CC MailId
+                                   , (grpRow.CEMAILADDRESSCC ?? string.Empty).Trim()//CC MailId
                             );
 
                             // BCC padded to 36, original e-mail to 120, original PAN to 10 and
@@ -367,7 +367,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             FlatfileRow = string.Format(
                                    "{0}{1,-36}{2,-120}{3,-10}{4,-15}{5,-21}"
                                    , FlatfileRow
-                                   , grpRow.CEMAILADDRESSBCC.Trim()//BCC MailId
+                                   , (grpRow.CEMAILADDRESSBCC ?? string.Empty).Trim()//BCC MailId
                                    , grpRow.CEMAILADDRESSORIGNAL.Trim()//Original Mail ID
                                    , grpRow.CITPANNUMBERORIGNAL//Original PAN
                                    , grpRow.CBRANCHCODE//Original Branch
