@@ -260,8 +260,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // followed by the BOID.
                         strcol = string.Format(@"{0} {1}\{2}",System.Convert.ToString(rptLetters.NFIRMNUMBER).Trim() , this.Parameters[Constants.REPORT_PDF_FOLDER_NAME].Value , rptLetters.CCLIENTBOID);
                         strcol = string.Format(@"{0}^{1}^{2}^{3}", strcol, rptLetters.CCLIENTNAME.Trim(), DateTime.Now.ToString("dd/MM/yyyy"), "1");
-                        strcol = string.Format(@"{0}^{1}^{2}^{3}", strcol, actualFile, string.Empty, rptLetters.CEMAILADDRESSCC.Trim());
-                        strcol = string.Format(@"{0}^{1}^{2}^{3}^{4}", strcol, rptLetters.CEMAILADDRESSBCC.Trim(), rptLetters.CEMAILADDRESSORIGNAL.Trim(), rptLetters.CITPANNUMBERORIGNAL, rptLetters.CBRANCHCODE);
+                        strcol = string.Format(@"{0}^{1}^{2}^{3}", strcol, actualFile, string.Empty, (rptLetters.CEMAILADDRESSCC ?? string.Empty).Trim());
+                        strcol = string.Format(@"{0}^{1}^{2}^{3}^{4}", strcol, (rptLetters.CEMAILADDRESSBCC ?? string.Empty).Trim(), rptLetters.CEMAILADDRESSORIGNAL.Trim(), rptLetters.CITPANNUMBERORIGNAL, rptLetters.CBRANCHCODE);
                         
                         var writeAccess = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(strcol,logDirectoryName, filepath + "\\" + Constants.Temp , null);
 
