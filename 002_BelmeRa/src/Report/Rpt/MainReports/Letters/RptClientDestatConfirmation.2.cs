@@ -246,12 +246,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 								, _MailItemInfo
 								, _OutputFile
 								, string.Empty
-								, grpItem.CEMAILADDRESSCC.Trim()
+								, (grpItem.CEMAILADDRESSCC ?? string.Empty).Trim()
 								);
 
 							_MailItemInfo = string.Format("{0}|{1}|{2}|{3}|{4}"
 								, _MailItemInfo
-								, grpItem.CEMAILADDRESSBCC.Trim()
+								, (grpItem.CEMAILADDRESSBCC ?? string.Empty).Trim()
 								, grpItem.CEMAILADDRESSORIGNAL.Trim()
 								, grpItem.CITPANNUMBERORIGNAL
 								, grpItem.CBRANCHCODE
