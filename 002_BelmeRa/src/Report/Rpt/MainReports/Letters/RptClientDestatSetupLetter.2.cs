@@ -98,8 +98,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         EmailData = string.Format(@"1^{0}|{1}|88005555", Convert.ToString(objCommon.NFIRMNUMBER).Trim(), Parameters["FirmName"].Value, objCommon.CCLIENTBOID);
                         // Fields are separated by '^'; the current date fills two of them.
                         EmailData = string.Format(@"{0}^CDSL^DESTAT^{2}^20231008^Detailed CDSL^1^^^No^^VIEW^^{1}^AC.pdf^Yes^^250108^^^^DESTAT^^{2}^New Document Upload^9999999999^Yes^^^^^^^^^^^{3}", EmailData, objCommon.CCLIENTNAME.Trim(), DateTime.Now.ToString("dd-MMMM-yyyy"), "ATTCH");
-                        EmailData = string.Format(@"{0}^CorpService@cdslindia.com^CDSL CORPORATE FACILITATION SERVICE^{1}^{2}^12:00:00^1^0^^^121000^^1^{3}", EmailData, strFileName, string.Empty, objCommon.CEMAILADDRESSCC.Trim());
-                        EmailData = string.Format(@"{0}^{1}^{2}^^^^^^^^^^{3}^{4}^^", EmailData, objCommon.CEMAILADDRESSBCC.Trim(), objCommon.CEMAILADDRESS.Trim(), objCommon.CITPANNUMBERORIGNAL, objCommon.CBRANCHCODE);
+                        EmailData = string.Format(@"{0}^CorpService@cdslindia.com^CDSL CORPORATE FACILITATION SERVICE^{1}^{2}^12:00:00^1^0^^^121000^^1^{3}", EmailData, strFileName, string.Empty, (objCommon.CEMAILADDRESSCC ?? string.Empty).Trim());
+                        EmailData = string.Format(@"{0}^{1}^{2}^^^^^^^^^^{3}^{4}^^", EmailData, (objCommon.CEMAILADDRESSBCC ?? string.Empty).Trim(), objCommon.CEMAILADDRESS.Trim(), objCommon.CITPANNUMBERORIGNAL, objCommon.CBRANCHCODE);
                         // One record per letter, in a file named after the firm.
                         ReportFileHelper.WriteFileForDigital(EmailData, strFilePath, strFirmNumber + "_AllFileNameForUpload.txt", null);
                     }
