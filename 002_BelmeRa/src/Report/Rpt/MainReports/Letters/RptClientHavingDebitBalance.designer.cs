@@ -82,10 +82,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 							fileData,
 							filePath,
 							string.Empty,
-							item.CEMAILADDRESSCC.Trim());
+							(item.CEMAILADDRESSCC ?? string.Empty).Trim());
 						fileData = string.Format("{0},{1},{2},{3}",
 							fileData,
-							item.CEMAILADDRESSBCC.Trim(),
+							(item.CEMAILADDRESSBCC ?? string.Empty).Trim(),
 							item.CEMAILADDRESS.Trim(),
 							item.CITPANNUMBERORIGINAL,
 							item.cbranchcode);
