@@ -1236,7 +1236,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             GroupFooter3.HeightF = 101.25F;
             GroupFooter3.Level = 2;
             GroupFooter3.Name = "GroupFooter3";
-            GroupFooter3.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            GroupFooter3.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // xrPictureBox2
             // 
