@@ -619,6 +619,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // Without per-client files, the whole data source goes into one PDF named
                         // after pAPLOCATION in the pFILEPATH folder.
                         string FileName = string.Format(@"{0}\{1}.pdf", pFILEPATH.Value, pAPLOCATION.Value);
+                        base.CreateDocument(false);
                         base.ExportToPdf(FileName);
                     }
                     else
@@ -664,9 +665,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     // mail is sent.
                     var emailStatus = ReportHelper.SendEmail(this, Parameters["EmailAddress"].Value.ToString());
                 }
-                // This is a separate if, not part of the chain above. Only VIEWER reaches
-                // base.CreateDocument from this method; the other output types return after their
-                // export or send.
+                // This is a separate if, not part of the chain above. Only VIEWER builds
+                // pages for display here; the other output types return after their export or
+                // send (the single PDF builds its pages just before its export).
                 if (rptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.VIEWER)
                 {
                     base.CreateDocument(buildPagesInBackground);
