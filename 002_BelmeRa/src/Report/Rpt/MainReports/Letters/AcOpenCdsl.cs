@@ -32,7 +32,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         /// <summary>
         /// Applies header, logo and identity-card settings from the report parameters, sets the
-        /// client grouping, then acts on REPORTOUTPUTTYPE. Only Print reaches base.CreateDocument.
+        /// client grouping, then acts on REPORTOUTPUTTYPE. Only Print builds pages for display; the
+        /// single PDF builds them just before its export.
         /// The PDF, PDFDIGITAL and EmailPDF paths export, sign or mail the report instead. Any
         /// exception is rethrown as FaultException so it can cross the WCF boundary, and a
         /// CustomException passes on only its fault header text.
@@ -162,6 +163,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (!paramObj.ISCLIENTWISEPDF)
                     {
                         string strFileName = string.Format(@"d:\{0}_finalout.{1}", xrIdentificationCode.Value, xrReportOutPutType.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(strFileName);
                     }
                     else
@@ -215,8 +217,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     ReportHelper.SendEmail(this, this.Parameters["FILEEXTRACTIONPATH"].Value.ToString());
                 }
-                // Only Print builds pages through the base class. The export paths above produce
-                // their output without it.
+                // Only Print builds pages for display here. The export paths above produce their
+                // own output.
                 if (paramObj.REPORTOUTPUTTYPE == ReportOutputType.Print)
                 {
                     base.CreateDocument(buildPagesInBackground);
