@@ -275,9 +275,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 if (_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.REPORTOUTPUTTYPE == ReportOutputType.PDF && !_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.ISCLIENTWISEPDF)
                 {
                     // Single-file mode: blCFolderName holds the file name under CHostPath.
-                    // ExportToPdf builds the pages itself.
+                    // The pages are built just before the export.
                     string pdffilename = string.Format("{0}\\{1}", blCHostPath.Value, blCFolderName.Value);
 
+                    base.CreateDocument(false);
                     ExportToPdf(pdffilename);
                 }
                 else if (_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.REPORTOUTPUTTYPE == ReportOutputType.PDF && _ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.ISCLIENTWISEPDF)
@@ -363,7 +364,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 }
 
-                // Only screen output builds pages through the base class. The other modes clear
+                // Only screen output builds pages for display here. The other modes clear
                 // the pages after each export.
                 if (_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.REPORTOUTPUTTYPE == ReportOutputType.SCREEN)
                 {
