@@ -239,6 +239,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                 if (_Param.REPORTOUTPUTTYPE == ReportOutputType.PDF) {
                     if (!_Param.ISCLIENTWISEPDF) {
                         String pdfFile = string.Format("{0}{1}.PDF", this.REPORTPATH.Value, this.REPORTFILENAME.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(pdfFile);
                     }
                     else {
