@@ -290,6 +290,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     {
                         // Single-file output is named after the session ID inside CPDFPath.
                         String _iExportPath = String.Format(@"{0}//{1}.pdf", this.CPDFPath.Value, this.CSESSIONID.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(_iExportPath);
                     }
                     else
