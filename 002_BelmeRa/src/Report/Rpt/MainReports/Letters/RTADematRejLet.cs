@@ -256,6 +256,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         string strFileName = string.Format(ReportFileHelper.UploadPath + @"RTADematRejLetter{0}.pdf",
                                                                 this.pFileName.Value,
                                                                 this.pDocumentName.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(strFileName);
                     }
                     else
