@@ -132,8 +132,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     }
                }
 
-                // For DIGITAL, EMAIL and TEXT output, base.CreateDocument is never called here;
-                // those branches export, send or write files themselves, and only PDF output
+                // DIGITAL, EMAIL and TEXT output export, send or write files themselves (the single
+                // DIGITAL file builds its pages just before its export), and only PDF output
                 // builds the pages through the base class below.
                 if (rpt.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.DIGITAL)
                 {
@@ -142,6 +142,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // Without client-wise output, one PDF is exported, named from the DP id
                         // and DP client id parameters.
                         string path = string.Format(A.cfe94212e3(188210), dpIdParameter.Value, dpClientIdParameter.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(path);
                     }
                     else
