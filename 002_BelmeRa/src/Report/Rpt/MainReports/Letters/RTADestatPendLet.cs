@@ -435,6 +435,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                         // heading.
                         string path = string.Format(BelmeRa.Model.Reports.ReportHelper.PdfPathFormat, paramCompanyName1.Value, paramIsFormattedGroup.Value);
 
+                        base.CreateDocument(false);
                         ExportToPdf(path);
                     }
                     else
@@ -489,8 +490,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 
                 // print
                 if (((BelmeRa.Model.Reports.ReportBaseSC)param).REPORTOUTPUTTYPE == ReportOutputType.Print) {
-                    // Only Print builds pages through the base class. Download, Email and Sms
-                    // return without calling base.CreateDocument here.
+                    // Only Print builds pages for printing here. Download, Email and Sms return
+                    // without it (the single Download file builds its pages before its export).
                     base.CreateDocument(buildPagesInBackground);
                 }
 
