@@ -171,6 +171,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     {
                         // A single PDF is named from the client number followed by the client ID.
                         string clientBOID = string.Format("{0}{1}", lblClientNo.Value, lblClientID.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(clientBOID);
                     }
                     else
