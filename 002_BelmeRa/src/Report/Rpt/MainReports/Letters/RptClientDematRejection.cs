@@ -17,7 +17,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         /// <summary>
         /// Fills the letter's logo, greeting, body and footer, then acts on REPORTOUTPUTTYPE. PDF,
         /// digital signature and mail export from inside this method; only PREVIEW builds pages
-        /// through the base class. Errors are rethrown as FaultException so they cross the WCF
+        /// for display. Errors are rethrown as FaultException so they cross the WCF
         /// boundary.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
@@ -171,6 +171,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The single combined PDF goes to the folder in xrLabel3, named by
                         // xrLabel2.
                         string pdfFile = string.Format("{0}\\{1}", xrLabel3.Value, xrLabel2.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(pdfFile, null);
                     }
                     else
