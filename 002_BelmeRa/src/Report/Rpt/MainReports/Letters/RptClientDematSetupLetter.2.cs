@@ -139,6 +139,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // In non-client-wise mode, all letters go into one PDF named after the
                         // report.
                         string fileName = string.Format(@"{0}\{1}.PDF", pdfPath.Value, reportName.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(fileName);
                     }
                     else
@@ -176,7 +177,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     string result = ReportHelper.SendEmail(this, this.Parameters[Constants.EMAIL_ATTACHMENT_FILENAME].Value.ToString());
                 }
-                // Only PRINT builds pages through the base class. The other outputs export or send
+                // Only PRINT builds pages for printing here. The other outputs export or send
                 // from here.
                 if (_reportParameter.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
                     base.CreateDocument(buildPagesInBackground);
