@@ -93,6 +93,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 						// The location is concatenated directly, so it must end with a path
 						// separator.
 						string savepdfpath = string.Format("{0}{1}", parameterpdffilelocation.Value, parameterpdffilename.Value);
+						base.CreateDocument(false);
 						this.ExportToPdf(savepdfpath);
 					}
 					else
