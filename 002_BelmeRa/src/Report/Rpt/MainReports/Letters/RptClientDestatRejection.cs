@@ -275,6 +275,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                         // No separator is inserted, so DefaultFilePath must end with one. For
                         // "C:\Out\" and "Rejection", the file is "C:\Out\Rejection.PDF".
                         string fileName = string.Format(@"{0}{1}.PDF", DefaultFilePath.Value, ReportFileName.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(fileName);
                     }
                     else
