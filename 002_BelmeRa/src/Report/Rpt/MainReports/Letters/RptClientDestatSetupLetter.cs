@@ -180,7 +180,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
       /// <summary>
       /// The header is set up by report source, then the work branches on REPORTOUTPUTTYPE. Only
-      /// Print builds pages through the base call. Every exception leaves as a FaultException.
+      /// Print builds pages for printing; the single DBExport file builds them before its
+      /// export. Every exception leaves as a FaultException.
       /// </summary>
       public override void CreateDocument(bool buildPagesInBackground)
       {
@@ -283,6 +284,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                   // The single PDF goes under the pParameter5 folder with the same fixed file name
                   // on every run.
                   var pdfFileName = string.Format(@"{0}DPM\MainReports\Reports\Letters\DesTatSetupLetter.pdf", pParameter5.Value, pUid.Value);
+                  base.CreateDocument(false);
                   ExportToPdf(pdfFileName);
                }
                else
@@ -334,7 +336,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             }
 
             // This is a separate if, but since the types are distinct it only runs for Print.
-            // DBExport, Email and Sms never reach base.CreateDocument.
+            // DBExport, Email and Sms never reach this print build.
             if (ReportParams.REPORTOUTPUTTYPE == ReportOutputType.Print)
             {
                base.CreateDocument(buildPagesInBackground);
