@@ -152,7 +152,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         #region Methods
         /// <summary>
         /// Dispatches on REPORTOUTPUTTYPE. Pdf writes one file or one per client, DigitalSignature
-        /// writes a signed PDF and a log line per client, and only Preview calls the base build.
+        /// writes a signed PDF and a log line per client, and only Preview builds for display.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -231,6 +231,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // FileName supplies the folder and FilePath the file name, so FileName
                         // "C:\Out" and FilePath "Fees" give "C:\Out\Fees.pdf".
                         string paths = string.Format("{0}\\{1}.pdf", FileNameParam.Value, FilePathParam.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(paths);
                     }
                     else
