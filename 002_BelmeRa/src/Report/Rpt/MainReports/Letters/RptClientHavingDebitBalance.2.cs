@@ -193,6 +193,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The prefix and RMID are joined directly. "B01" and "12" give
                         // "B01PDF_12.pdf".
                         string lPdfFile = string.Format(@"{0}PDF_{1}.pdf", prmLetterFor.Value, prmEmailRMID.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(lPdfFile);
                     }
                     else
@@ -238,8 +239,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 if (reportParams.REPORTOUTPUTTYPE == ReportOutputType.SCREEN)
                 {
-                    // Only screen output builds through the base class. The other output types
-                    // export, mail or merge-print and return without a base build.
+                    // Only screen output builds for display here. The other output types
+                    // export, mail or merge-print above.
                     base.CreateDocument(buildPagesInBackground);
                     return;
                 }
