@@ -15,8 +15,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         private string msgFooter;
         /// <summary>
         /// Only the Print output type builds pages for display. The other types export, save or
-        /// mail per client and return without a built document. Every failure reaches the caller as
-        /// a FaultException.
+        /// mail; the single file builds its pages just before its export. Every failure reaches
+        /// the caller as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground) {
             try {
@@ -88,6 +88,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                 if (fromValue.REPORTOUTPUTTYPE == ReportOutputType.Generate_File) {
                     if (!fromValue.ISCLIENTWISEPDF) {                        
                         FileExtension = string.Format("{0}{1}.pdf", Parameters["DownloadFolderPath"].Value, Parameters["CFileName"].Value);
+                        base.CreateDocument(false);
                         ExportToPdf(FileExtension);
                     }
                     else {                        
