@@ -159,6 +159,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (!rptHdrParam.ISCLIENTWISEPDF)
                     {
                         string filePath = string.Format("{0}_{1}.pdf", this.c6fcc66f00697a7ca26be1697d5b6618a.Value, this.cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(filePath);
                     }
                     else
@@ -208,8 +209,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     }
                 }
 
-                // Only DIRECT_PRINT builds the document through the base class; the other output
-                // types return from this call without it.
+                // Besides the single PDF above, only DIRECT_PRINT builds the document through the base
+                // class; the other output types return from this call without it.
                 if (rptHdrParam.REPORTOUTPUTTYPE == ReportOutputType.DIRECT_PRINT)
                 {
                     base.CreateDocument(buildPagesInBackground);
