@@ -141,6 +141,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (!parameters.ISCLIENTWISEPDF)
                     {
                         var reportName = string.Format(@"{0}\{1}.pdf", lblReportPath.Value, lblReportName.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(reportName);
                     }
                     else
