@@ -185,6 +185,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (!lRptrepository.ISCLIENTWISEPDF)
                     {
                         var lfilename = string.Format(@"{0}\{1}.pdf", c6fcc66f00697a7ca26be1697d5b6618a.Value, cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(lfilename);
                     }
                     else
