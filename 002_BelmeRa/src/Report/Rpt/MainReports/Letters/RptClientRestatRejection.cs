@@ -123,6 +123,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // A single file for all rows. For example, logText1 "Out" and logText
                         // "Batch" give "Out\Batch_.pdf".
                         string filename = string.Format("{0}\\{1}_.pdf", Parameters["logText1"].Value, Parameters["logText"].Value);
+                        base.CreateDocument(false);
                         ExportToPdf(filename);
                     }
                     else
