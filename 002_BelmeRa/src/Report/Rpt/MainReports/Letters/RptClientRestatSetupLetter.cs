@@ -253,6 +253,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                         // One combined file named from the path, the user name and a fixed suffix.
                         // For example, "C:\out\" and "jdoe" give "C:\out\jdoeRPTCLIENTRESTAT.pdf".
                         string fileName = string.Format(@"{0}{1}RPTCLIENTRESTAT.pdf", this.cClientFilePath.Value, this.cCurrUserName.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(fileName);
                     }
                     else
@@ -318,8 +319,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 
                 if (oRptClientRestatParamSC.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.PRINT)
                 {
-                    // Only PRINT builds the document through the base class. The PDF and EMAIL
-                    // branches produce their output above without calling it.
+                    // PRINT builds the document through the base class here. The single PDF builds it
+                    // above before its export; EMAIL produces its output without calling it.
                     base.CreateDocument(buildPagesInBackground);
                 }            
             }
