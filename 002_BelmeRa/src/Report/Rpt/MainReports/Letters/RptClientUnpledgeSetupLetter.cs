@@ -282,6 +282,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The relative name resolves against the process working directory, e.g.
                         // copy "Original" and button "Unpledge" give "Original-Unpledge.pdf".
                         var fileName = string.Format("{0}-{1}.pdf", paramCopyName.Value, paramReportButtonName.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(fileName);
                     }
 
@@ -296,9 +297,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     GenerateClientLetters();
                 }
 
-                // Only the View output calls base.CreateDocument. The PDF, Email and Print
-                // branches hand the report to export, e-mail or print code instead, so this is a
-                // separate check rather than part of the chain above.
+                // Besides the single PDF above, only the View output calls base.CreateDocument. The
+                // PDF, Email and Print branches hand the report to export, e-mail or print code
+                // instead, so this is a separate check rather than part of the chain above.
                 if (objParams.REPORTOUTPUTTYPE == ReportOutputType.View)
                 {
                     base.CreateDocument(buildPagesInBackground);
