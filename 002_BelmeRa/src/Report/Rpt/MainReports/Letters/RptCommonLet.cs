@@ -304,10 +304,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     if (_CompanyInfo.ISCLIENTWISEPDF == false)
                     {
-                        // Single-file export goes straight to PDF without calling
-                        // base.CreateDocument. For example, inPath "out" and rptSaveName "Letters"
+                        // Single-file export builds the pages with base.CreateDocument, then writes
+                        // the PDF. For example, inPath "out" and rptSaveName "Letters"
                         // give "out\Letters.pdf".
                         var f = string.Format(@"{0}\{1}.pdf", Parameters["inPath"].Value, Parameters["rptSaveName"].Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(@f);
                     }
                     else
