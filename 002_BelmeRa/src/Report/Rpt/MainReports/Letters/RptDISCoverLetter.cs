@@ -188,8 +188,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         }
         /// <summary>
         /// Builds or sends the letters according to the output type in the export parameter object.
-        /// Only DraftView calls the base CreateDocument. PDF, Email and Telegram rely on their
-        /// helpers instead. Any failure reaches the caller as a FaultException.
+        /// DraftView and the single PDF call the base CreateDocument. PDF, Email and Telegram
+        /// rely on their helpers for the rest. Any failure reaches the caller as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -273,6 +273,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The single combined PDF is named from the year and the process date
                         // through the shared format string.
                         string exportPath = String.Format(PropertyHelper.BeftnExportFormat, LdcYear.Value, CurrentProcessDate.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(exportPath);
                     }
                     else
