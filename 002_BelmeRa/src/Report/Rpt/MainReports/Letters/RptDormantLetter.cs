@@ -38,8 +38,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         #endregion
 
         /// <summary>
-        /// Output depends on REPORTOUTPUTTYPE. Only Print builds pages through the base class. The
-        /// other types export or send files directly.
+        /// Output depends on REPORTOUTPUTTYPE. Print and the single PDF build pages through the base
+        /// class. The other types export or send files directly.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -116,6 +116,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // gives "C:\out\batch.pdf".
                         string strDestFile = string.Format("{0}.pdf", pDestinationZipFile.Value,
                             pZipFileName.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(strDestFile);
                     }
                     else
