@@ -269,6 +269,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // A single PDF holds every client's letter. For example, folder "F1" and
                         // file "L" give Export\F1\L.pdf.
                         string _fileName = string.Format(@"Export\{0}\{1}.pdf", pFolderName.Value, pFileName.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(_fileName);
                         #endregion
                     }
@@ -323,8 +324,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 #endregion
                 #endregion
-                // Only Print builds the document through the base class. Pdf and Email produce
-                // their output themselves and leave Pages as they are.
+                // Print builds the document through the base class here; the single Pdf builds it
+                // above before its export. Email produces its output itself.
                 if (rptParam.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.Print)
                 {
                     base.CreateDocument(buildPagesInBackground);
