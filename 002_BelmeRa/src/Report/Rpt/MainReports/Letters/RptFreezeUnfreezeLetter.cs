@@ -276,6 +276,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // Single-file PDF name is paramFilePath\paramNdpZipPwd.pdf. For example,
                         // "Out" and "A1" give "Out\A1.pdf".
                         string strFileName = string.Format("{0}\\{1}.pdf", paramFilePath.Value, paramNdpZipPwd.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(strFileName);
                     }
                     else
@@ -324,8 +325,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     CreatePDFForDigitalSign();
                 }
 
-                // Only print preview builds pages through the base class. The PDF paths export
-                // directly and return without calling base.CreateDocument.
+                // Only print preview builds pages for display here. The single PDF builds its pages
+                // above before the export; the client-wise PDFs export directly.
                 if (reportparam.REPORTOUTPUTTYPE == ReportOutputType.PrintPreview)
                 {
                     base.CreateDocument(buildPagesInBackground);
