@@ -265,6 +265,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // end with one. For example, "C:\Out\" and "Letters" give
                         // "C:\Out\Letters.pdf".
                         var strFileNameWithPath = string.Format(@"{0}{1}.pdf", this.paramFilePath.Value, this.paramFileName.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(strFileNameWithPath);
                     }
                     else
