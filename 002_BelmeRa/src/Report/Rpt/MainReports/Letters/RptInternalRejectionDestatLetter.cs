@@ -132,6 +132,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     {
                         // For example, member "1001" and report type "R" give "1001_R.pdf".
                         string fileName = string.Format("{0}_{1}.pdf", CmbNSDLCDSL.Value, this.CbmReportType.Value);
+                        base.CreateDocument(false);
                         _xtraRpt.ExportToPdf(fileName);
                     }
                     else
@@ -174,8 +175,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     CopySignatureWaterMarkExcelCDSL();
                 }
 
-                // Only DEFAULT builds pages through the base class. The PDF and EXCEL branches
-                // only write files.
+                // DEFAULT builds pages through the base class here; the single PDF builds them above
+                // before its export. The other branches only write files.
                 if (_objParam.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.DEFAULT)
                 {
                     base.CreateDocument(buildPagesInBackground);
