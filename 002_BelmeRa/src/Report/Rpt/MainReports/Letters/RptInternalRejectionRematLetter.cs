@@ -259,6 +259,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // Closure month and financial year are joined with no separator and no
                         // directory part. For example, "Mar" and "2023-24" give "Mar2023-24.pdf".
                         string pdfFilename = string.Format(@"{0}{1}.pdf", FromDateLable3.Value, HobliName3.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(pdfFilename);
                     }
                     else
