@@ -158,8 +158,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         }
         /// <summary>
         /// Builds or exports the letter depending on the main parameter's output type. Only
-        /// RESULTLESS reaches base.CreateDocument, so the PDF and EXCEL paths export without
-        /// building preview pages here. Every failure leaves as a FaultException.
+        /// RESULTLESS builds preview pages; the single PDF calls base.CreateDocument just before
+        /// its export. Every failure leaves as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -254,6 +254,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The whole data set goes into a single PDF named by AKAM2 under
                         // FolderPath.
                         string path = string.Format(@"{0}\{1}", FolderPath.Value, AKAM2.Value);
+                        base.CreateDocument(false);
                         MainReport.ExportToPdf(path);
 
                     }
