@@ -128,6 +128,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 
                     if (!objRptParameterandSigning.ISCLIENTWISEPDF) {
                         string vPDFFileName = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188210), pGroupNameForPDF.Value, pCycleDate.Value);
+                        base.CreateDocument(false);
                         ExportToPdf(vPDFFileName);
                     }
                     else {
