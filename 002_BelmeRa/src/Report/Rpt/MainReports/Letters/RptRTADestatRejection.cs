@@ -163,9 +163,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = "ParamSC", Type = typeof(object), Visible = false });
         }
         /// <summary>
-        /// Picks the output by REPORTOUTPUTTYPE. Only PREVIEW calls base.CreateDocument; the PDF,
-        /// EMAIL and SEND_FILE branches export or send and return with no preview pages built. Any
-        /// exception is rethrown as a FaultException so the WCF caller gets a message.
+        /// Picks the output by REPORTOUTPUTTYPE. Only PREVIEW and the single PDF call
+        /// base.CreateDocument; the PDF, EMAIL and SEND_FILE branches export or send and return
+        /// with no preview pages built. Any exception is rethrown as a FaultException so the WCF
+        /// caller gets a message.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -244,6 +245,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // Single-file export, e.g. idText__3 "C:\Out" and idText__2 "Batch1"
                         // give "C:\Out\Batch1.pdf".
                         string strPdfFullFileName = string.Format("{0}\\{1}.pdf", idText__3.Value, idText__2.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(strPdfFullFileName);
                     }
                     else
