@@ -171,8 +171,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private XRTableCell titleCell3;
 
         /// <summary>
-        /// Only the View output builds pages through the base call. PDF, Mail and Printer produce
-        /// their output here instead. Any failure is rethrown as a FaultException for the WCF
+        /// The View output and the single PDF build pages through the base call. PDF, Mail and
+        /// Printer produce their output here. Any failure is rethrown as a FaultException for the WCF
         /// caller. A CustomException passes on only its FaultDetail header, and anything else
         /// passes on its full ToString text.
         /// </summary>
@@ -254,6 +254,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (!_param.ISCLIENTWISEPDF)
                     {
 
+                        base.CreateDocument(false);
                         // The folder in parameter20 and the file name in parameter1 are joined with
                         // a backslash. For example, "D:\out" and "a.pdf" give "D:\out\a.pdf".
                         this.ExportToPdf(string.Format(@"{0}\{1}", parameter20.Value, parameter1.Value));
