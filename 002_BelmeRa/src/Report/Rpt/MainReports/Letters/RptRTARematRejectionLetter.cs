@@ -64,8 +64,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
 
         /// <summary>
-        /// The report's own pages are built only for designer preview; the other output types are
-        /// produced by the export, email and disc calls below.
+        /// The report's own pages are built for designer preview and before the single PDF export;
+        /// the other output types are produced by the export, email and disc calls below.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -146,6 +146,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The single file is named from the folder date and client BOID
                         // parameters.
                         string ReportFileName = string.Format(@"{0}\RTARematSetupChangeRejectionLetter_{1}.pdf", nfolderdate.Value, nclientboid.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(ReportFileName);
                     }
                     else
