@@ -61,8 +61,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         #region Methods
         /// <summary>
         /// Every failure is rethrown as a WCF FaultException, so a caller across the service
-        /// boundary gets a fault rather than an unhandled exception. Only the VIEW output calls the
-        /// base CreateDocument; PDF and EMAIL rely on the export or send call to build the pages.
+        /// boundary gets a fault rather than an unhandled exception. The VIEW output and the single
+        /// PDF call the base CreateDocument; EMAIL relies on the send call to build the pages.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -131,6 +131,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // The configured path is formatted with the process ID as argument 0 and
                         // the TERMINALNO parameter as argument 1.
                         string fullpath = string.Format(MstBankFileSettings.ReportPDFPath(), paramProcessID.Value, Parameters["TERMINALNO"].Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(fullpath);
                     }
                     else
