@@ -109,6 +109,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     if (!((BelmeRa.Model.Reports.ReportBaseSC)rptParam).ISCLIENTWISEPDF)
                     {
                         string AttachmentFIleName = System.IO.Path.Combine(Convert.ToString(cpdffilepath.Value), string.Format(@"{0}.pdf", cclientboid.Value));
+                        base.CreateDocument(false);
                         base.ExportToPdf(AttachmentFIleName);
                     }
                     else
