@@ -143,6 +143,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // In this mode all rows go into a single file named RtaRematsetup.pdf
                         // under pReportFilePath, which must end with a separator.
                         string reportFilePath = string.Format("{0}RtaRematsetup.pdf", pReportFilePath.Value, pstrSubDirectory.Value);
+                        base.CreateDocument(false);
                         this.ExportToPdf(reportFilePath);
                     }
                     else
@@ -210,8 +211,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
 
                 // This is a separate if, not part of the chain above. Only preview builds pages
-                // through the base class; the PDF, Excel and e-mail paths produce their output
-                // without it.
+                // for display; the single PDF builds them above before its export.
                 if (ParamSC.REPORTOUTPUTTYPE == ReportOutputType.WINDOWPREVIEW)
                 {
                     base.CreateDocument(buildPagesInBackground);
