@@ -516,8 +516,8 @@ namespace BelmeRa.Report.Controls
 
                             string cEmailBody = string.Empty;
                             // This body is only passed to the file log; it is not mailed. The
-                            // client name and the TO, CC and BCC addresses are trimmed, so none of
-                            // them may be null.
+                            // client name and the TO address are trimmed, so neither may be null;
+                            // a null CC or BCC is logged as empty.
                             cEmailBody = string.Format(@"Dear {0} - {1}, <br/><br/>The enclosed statement is as on {2}. <br/><br/>In case you have any queries, please contact your branch. <br/><br/>This is a system generated document.",
                                                                                 Convert.ToString(Company.Current.NFIRMNUMBER).Trim(),
                                                                                 Company.Current.CFINANCIALYEAR,
@@ -530,11 +530,11 @@ namespace BelmeRa.Report.Controls
                                                                                 cEmailBody,
                                                                                 ReportFileName + "_" + _iItemSource.CCLIENTBOID + ".pdf",
                                                                                 string.Empty,
-                                                                                _iItemSource.CEMAILADDRESSCC.Trim());
+                                                                                (_iItemSource.CEMAILADDRESSCC ?? string.Empty).Trim());
 
                             cEmailBody = string.Format(@"{0}<br/> BCC = {1}, <br/> TO = {2}, <br/> PAN = {3}, <br/> Branch = {4}",
                                                                                     cEmailBody,
-                                                                                    _iItemSource.CEMAILADDRESSBCC.Trim(),
+                                                                                    (_iItemSource.CEMAILADDRESSBCC ?? string.Empty).Trim(),
                                                                                     _iItemSource.CEMAILADDRESS.Trim(),
                                                                                     _iItemSource.citpannumber,
                                                                                     _iItemSource.cbranchcode);
