@@ -941,8 +941,8 @@ namespace BelmeRa.Report
                         // main email address.
                         lctemp = Convert.ToString(lnfirmnumber).Trim() + StringTable.Get(84382) + ((ReportBaseSC)oGlobalBillSC).FinancialYear + StringTable.Get(84382) + ClientBoid + StringTable.Get(84382);
                         lctemp = lctemp + item.CCLIENTNAME.Trim() + StringTable.Get(100820) + Extensions.GetString(DateTime.Now) + StringTable.Get(100839);
-                        lctemp = lctemp + ((ReportBaseSC)oGlobalBillSC).LocalOutputFolder + ((ReportBaseSC)oGlobalBillSC).CFILENAME + lcFileSuffix + StringTable.Get(100854) + Convert.ToString(item.CEMAILADDRESSCC).Trim() + StringTable.Get(84382);
-                        lctemp = lctemp + Convert.ToString(item.CEMAILADDRESSBCC).Trim() + StringTable.Get(84382) + Convert.ToString(item.CEMAILADDRESS).Trim() + StringTable.Get(100865);
+                        lctemp = lctemp + ((ReportBaseSC)oGlobalBillSC).LocalOutputFolder + ((ReportBaseSC)oGlobalBillSC).CFILENAME + lcFileSuffix + StringTable.Get(100854) + (item.CEMAILADDRESSCC ?? string.Empty).Trim() + StringTable.Get(84382);
+                        lctemp = lctemp + (item.CEMAILADDRESSBCC ?? string.Empty).Trim() + StringTable.Get(84382) + Convert.ToString(item.CEMAILADDRESS).Trim() + StringTable.Get(100865);
                         MailListBuilder.AppendLine(lctemp);
                     }
                     lReport.Clear();
