@@ -19,10 +19,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
     public partial class RptClientTransactionSt : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
-        /// Picks the output from REPORTOUTPUTTYPE. The Pdf path exports files itself and never
-        /// calls base.CreateDocument. Excel goes through ExportExcelMethod, while CSV and Email
-        /// build the document through the base class. Any failure reaches the caller as a
-        /// FaultException.
+        /// Picks the output from REPORTOUTPUTTYPE. The Pdf path exports files itself, and calls
+        /// base.CreateDocument only before the single combined file. Excel goes through
+        /// ExportExcelMethod, while CSV and Email build the document through the base class. Any
+        /// failure reaches the caller as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -161,6 +161,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                         // One combined file named "<POutputPath>\<pFileName>_B.pdf".
                         string outputFileName = string.Format(@"{0}\{1}_B.pdf", this.cde4feb2fe15591f7a03289351d371a20.Parameters["POutputPath"].Value, this.cde4feb2fe15591f7a03289351d371a20.Parameters["pFileName"].Value);
+                        base.CreateDocument(false);
                         this.cde4feb2fe15591f7a03289351d371a20.ExportToPdf(outputFileName, (PdfExportOptions)null);
                     }
                     else
