@@ -126,9 +126,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         }
 
         /// <summary>
-        /// Picks the output by REPORTOUTPUTTYPE. Bulk e-mail writes a PDF file, preview builds
-        /// pages, and any other type builds nothing here. It then sets the logo, header parameters
-        /// and footer.
+        /// Picks the output by REPORTOUTPUTTYPE. Bulk e-mail builds pages and writes a PDF file,
+        /// preview builds pages, and any other type builds nothing here. It then sets the logo,
+        /// header parameters and footer.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -146,6 +146,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     // The file name joins the two values with no separator, so "X" and "101" give
                     // "X101.pdf". A relative name resolves against the process working directory.
                     string pdfToSave = String.Format(@"{0}{1}.pdf", companyname.Value, cpclientcode.Value);
+                    base.CreateDocument(false);
                     rptClientPledgeInformation.ExportToPdf(pdfToSave);
                 }
                 else if (objparam.REPORTOUTPUTTYPE == ReportOutputType.Preview)
