@@ -893,7 +893,7 @@ namespace BelmeRa.Report.Type
                 return;
             }
             ListContainer container = Decompressor.DeSerialize<ListContainer>(e.Result);
-            List<ReportPOANormalInstListSC> reportList = container.GetSourceOfType<List<ReportPOANormalInstListSC>>(0);
+            List<ReportPOANormalInstListSC> reportList = container?.GetSourceOfType<List<ReportPOANormalInstListSC>>(0);
             if (container != null)
             {
                 Stream _mPrintFile = null;
