@@ -694,7 +694,7 @@ namespace BelmeRa.Report.Type
             }
             System.IO.Stream stream = null;
             var returnsc = Decompressor.DeSerialize<ListContainer>(e.Result);
-            object obj = returnsc.GetSourceOfKey("errormessage");
+            object obj = returnsc?.GetSourceOfKey("errormessage");
             if (returnsc != null)
             {
                 // Print asks for confirmation first, then a PDF save location, and shows a
