@@ -248,7 +248,7 @@ this.SetBranchEditable(true);
                 return;
             }
             var container = Decompressor.DeSerialize<ListContainer>(e.Result);
-            var trialBalanceList = container.GetSourceOfType<List<TrialBalanceReportSC>>();
+            var trialBalanceList = container?.GetSourceOfType<List<TrialBalanceReportSC>>();
             if (container != null)
             {
                 if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Dos)
