@@ -508,7 +508,7 @@ namespace BelmeRa.Report.Type
             {
                 Stream fileStream = null;
                 oContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
-                List<TransIPOISINStatementReportSC> _ReportSC = oContainer.GetSourceOfKey("TransIPOISINStatementReportSC") as List<TransIPOISINStatementReportSC>;
+                List<TransIPOISINStatementReportSC> _ReportSC = oContainer?.GetSourceOfKey("TransIPOISINStatementReportSC") as List<TransIPOISINStatementReportSC>;
 
                 if (oContainer != null)
                 {
