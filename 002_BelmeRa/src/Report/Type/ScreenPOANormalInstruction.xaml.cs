@@ -706,7 +706,7 @@ namespace BelmeRa.Report.Type
                     _ReportPOALSList = _ReportPOALSList.Select(x => (new ReportPOANormalInstListSC() { SuccessResponceList = x.SuccessResponceList })).ToList();
                     // The success-response collection is bound through the second property,
                     // changing the grid's element type.
-                    CurrSuccessResponseList = _ReportPOALSList.First().SuccessResponceList.ToObservableCollection();
+                    CurrSuccessResponseList = _ReportPOALSList.FirstOrDefault()?.SuccessResponceList.ToObservableCollection();
                 }
             }
             IsLoading = false;
