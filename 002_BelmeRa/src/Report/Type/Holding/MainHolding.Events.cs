@@ -286,9 +286,9 @@ namespace BelmeRa.Report.Type.Holding
 
         /// <summary>
         /// Shared by the From and To bounce-mail editors. On typed input with bounce mail on, a
-        /// date earlier than the stored From date is rejected; for example, with From set to 10
-        /// March, a To of 5 March fails. Both editors compare with the stored From date, so
-        /// retyping From to an earlier day is rejected too. Other update sources always pass.
+        /// To date earlier than the stored From date is rejected; for example, with From set to 10
+        /// March, a To of 5 March fails. A typed From date always passes, so From can be moved
+        /// earlier. Other update sources always pass.
         /// </summary>
         private void DtpBounceMailFromDate_Validate(object sender, ValidationEventArgs e)
         {
@@ -304,7 +304,7 @@ namespace BelmeRa.Report.Type.Holding
                     if (e.Value != null)
                     {
 
-                        if (HoldingSC.IsDigitalBounceMail)
+                        if (HoldingSC.IsDigitalBounceMail && control == dtBounceMailToDate)
                         {
                             if (!HoldingSC.dDigitalBounceMailFromDate.HasValue ||
                                 !(System.Convert.ToDateTime(e.Value).Date < HoldingSC.dDigitalBounceMailFromDate.Value.Date))
