@@ -107,7 +107,7 @@ namespace BelmeRa.Report
                     if (context.cDebitCredit == "D")
                     {
                         Difference_Amt = Convert.ToDouble(context.nLedgerDebitAmt);
-                        narration = Convert.ToString(context.cLedgerNarration);
+                        narration = context.cLedgerNarration ?? string.Empty;
 
                         // A zero debit means the row is read as a credit. The other side is set
                         // to zero.
