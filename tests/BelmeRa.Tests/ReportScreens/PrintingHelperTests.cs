@@ -92,6 +92,27 @@ namespace BelmeRa.Tests.ReportScreens
             Assert.Equal(1, LinesWith(Printed(helper), "JV0001"));
         }
 
+        // A "D" row shows only its own debit: the credit of the row before it is not carried into its line.
+        [Fact]
+        public void ADebitRowDoesNotCarryThePreviousCredit()
+        {
+            var helper = new PrintingHelper();
+            Set(helper, "IsPrintEmptyLedger", true);
+            var rows = new List<vwRptGlobBillLedgerSC>
+            {
+                new vwRptGlobBillLedgerSC
+                {
+                    cDebitCredit = "C", cLedgerVoucherNumber = "JV0001", cLedgerNarration = "",
+                    cDLedgerDate = "01/04/2026", cBankChequeNo = "", nLedgerCreditAmt = 100
+                },
+                new vwRptGlobBillLedgerSC { cDebitCredit = "D", cLedgerNarration = "", nLedgerDebitAmt = 500 }
+            };
+
+            Call(helper, "PrintSubLedgerNew", "01", "G1", "", "CASH", rows, false, "", "");
+
+            Assert.DoesNotContain("100.00", Lines(Printed(helper)).Single(line => line.Contains("500.00")));
+        }
+
         // In the transaction statement each row is printed once, under its own group, also when two
         // groups (two transaction types) share an ISIN.
         [Fact]
