@@ -48,9 +48,9 @@ namespace BelmeRa.Report.Type.DOSFile
             }
             else
             {
-                // Only the first entry's SuccessResponceList is written. This path needs a
-                // non-empty list, since FirstOrDefault gives null otherwise.
-                passData.Add(vReportPOANormalInstListSC.FirstOrDefault().SuccessResponceList);
+                // Only the first entry's SuccessResponceList is written. An empty list writes no
+                // rows.
+                passData.Add(vReportPOANormalInstListSC.FirstOrDefault()?.SuccessResponceList ?? new List<SuccessResponseSC>());
             }
             // DoWork reads these by position: 0 is the rows, 1 the criteria, 2 the stream.
             passData.Add(vRPOANormalInstListSC);
