@@ -177,11 +177,11 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             emailresult = string.Format("{0}|{1}|{2}", emailresult, item.CCLIENTSTATECOUNTRY.Trim(), string.Empty);
                             bool isresultemail = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(emailresult, fileNameG, objReportPath1 + "\\", null);
                         }
-                        Pages.Clear();
-                        if (!Convert.ToBoolean(Parameters[AppControlConstants.ReportColumnParameters.CSERVEASEMAIL].Value))
+                        else
                         {
                             bool isresultemailfile = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(emailresult, fileName, objReportPath1, null);
                         }
+                        Pages.Clear();
                     }
                 }
             }
