@@ -99,23 +99,8 @@ namespace BelmeRa.Report.Type.Holding
             {
                 // A null or empty list clears the grid's rows and its tooltip. A non-empty list
                 // replaces ItemsSource.
-                if (value != null && value.Count > 0) 
-                {
-                    DgvHoldingData.ItemsSource = value;
-                    if (value != null && value.Count > 0)
-                    {
-                        ToolTipService.SetToolTip(DgvHoldingData, "Double Click To View Summary");
-                    }
-                    else
-                    {
-                        ToolTipService.SetToolTip(DgvHoldingData,string.Empty);
-                    }
-                }
-                else
-                {
-                    DgvHoldingData.ItemsSource = value;
-                    ToolTipService.SetToolTip(DgvHoldingData, string.Empty);
-                }
+                DgvHoldingData.ItemsSource = value;
+                ToolTipService.SetToolTip(DgvHoldingData, value != null && value.Count > 0 ? "Double Click To View Summary" : string.Empty);
             }
         }
 
