@@ -611,14 +611,13 @@ namespace BelmeRa.Report.Type.Financial
                              {
                                  System.IO.Directory.CreateDirectory(saveFileDialog.FileName);
                                  path=saveFileDialog.FileName;
-                                 this.PrintFinancial(path);
                              }
                              else
                              {
-                                 path = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                                  // An existing file that the user chose to overwrite exports into its folder.
-                                 this.PrintFinancial(path);
+                                 path = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
                              }
+                             this.PrintFinancial(path);
                         }
                         else
                         {
