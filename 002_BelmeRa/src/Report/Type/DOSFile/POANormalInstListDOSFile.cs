@@ -509,10 +509,6 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 rsStmt = string.Format("{0}{1}", rsStmt, "ISIN CM-ID".PadRight(17));
             }
-            else if (vCFileType == 5)
-            {
-                rsStmt = string.Format("{0}{1}", rsStmt, "Clearing CM ID".PadRight(17));
-            }
             else
             {
                 rsStmt = string.Format("{0}{1}", rsStmt, "Clearing CM ID".PadRight(17));
