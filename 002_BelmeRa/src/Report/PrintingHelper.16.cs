@@ -292,14 +292,14 @@ namespace BelmeRa.Report
                                 if (draftCustInfo.Cinvbuyadd3.Trim() != string.Empty)
                                 {
                                     sCaption = "GSTin : ";
-                                    sValue = draftCustInfo.Cinvbuyadd3.Trim().Length > 8 ? draftCustInfo.Cinvbuyadd3.Trim().Substring(8) : string.Empty;
+                                    sValue = draftCustInfo.Cinvbuyadd3.Trim().PadRight(8, ' ').Substring(8);
                                 }
                                 // This branch is reached only when Cinvbuyadd3 is blank. Only the
                                 // trimmed Cinvbuyadd after its first 9 characters is kept.
                                 if (draftCustInfo.Cinvbuyadd3.Trim() == string.Empty && draftCustInfo.Cinvbuyadd.Trim() != string.Empty)
                                 {
                                     sCaption = "Inv Dt: ";
-                                    sValue = draftCustInfo.Cinvbuyadd.Trim().Length > 9 ? draftCustInfo.Cinvbuyadd.Trim().Substring(9) : string.Empty;
+                                    sValue = draftCustInfo.Cinvbuyadd.Trim().PadRight(9, ' ').Substring(9);
                                 }
                                 else
                                 {
