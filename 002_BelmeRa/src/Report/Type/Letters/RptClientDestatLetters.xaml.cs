@@ -424,23 +424,7 @@ public partial class RptClientDestatLetters : IBaseControl
             return;
         }
         MailMergeViewer _MailMerge = new MailMergeViewer(_reportHeadingTitle);
-        if (_Window == WindowType.RptClientRematSetupAndRejectionLetters)
-        {
-            object RptClientRematSetupAndRejectionLetter = vListContainer.GetSourceOfKey(WindowType.RptClientRematSetupAndRejectionLetters.ToString());
-        }
-        else if (_Window == WindowType.RptClientDestatLetters)
-        {
-            object actualRTAs = vListContainer.GetSourceOfKey(WindowType.RptClientDestatLetters.ToString());
-        }
-        else if (_Window == WindowType.RptClientDestatConfirmationLetter)
-        {
-            object actualRTAs = vListContainer.GetSourceOfKey(WindowType.RptClientDestatConfirmationLetter.ToString());
-        }
-        else if (_Window == WindowType.RptClientRematConfirmationLetter)
-        {
-            object actualRTAs = vListContainer.GetSourceOfKey(WindowType.RptClientRematConfirmationLetter.ToString());
-        }
-        List<RptClientRematSetupAndRejectionSC> RptClientRematSetupAndRejectionLetterSC = vListContainer.GetSourceOfKey(_Window.ToString()) as List<RptClientRematSetupAndRejectionSC>;
+        List<RptClientRematSetupAndRejectionSC> RptClientRematSetupAndRejectionLetterSC = vListContainer.GetSourceOfKey<List<RptClientRematSetupAndRejectionSC>>(_Window.ToString());
 
         _MailMerge.ShowDetails = true;
         _MailMerge.ListFileName = FileName.CLIENTLIST;
