@@ -106,11 +106,21 @@ namespace BelmeRa.Masters
             // One file per day in the application folder, named as the transaction name followed
             // by the date in yyyyMMdd form and ".txt". Lines are appended.
             var filePath = AppDomain.CurrentDomain.BaseDirectory + "\\" + transactionName + Convert.ToDateTime(DateTime.Today).ToString("yyyyMMdd") + ".txt";
-            // FileShare.ReadWrite lets the file be opened by others while this line is written.
-            using (var sw = new StreamWriter(System.IO.File.Open(filePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            // FileShare.ReadWrite lets the file be opened by others while this line is written. A
+            // log that cannot be written is skipped, so the save goes on.
+            try
             {
-                sw.WriteLine(contentLine);
-                sw.Close();
+                using (var sw = new StreamWriter(System.IO.File.Open(filePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    sw.WriteLine(contentLine);
+                    sw.Close();
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
 
@@ -544,16 +554,7 @@ namespace BelmeRa.Masters
             // UploadControl_FileUploadCompleted.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                try
-                {
-                    WriteToFile(ConfigurationManager.Current.APPMODULE, ConfigurationManager.Current.SaveTransaction, "DiscountBroker");
-                }
-                catch (IOException)
-                {
-                }
-                catch (UnauthorizedAccessException)
-                {
-                }
+                WriteToFile(ConfigurationManager.Current.APPMODULE, ConfigurationManager.Current.SaveTransaction, "DiscountBroker");
                 UpldCtrl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(CS.Upload);
                 UpldCtrl1.Visibility = Visibility.Visible;
                 strUploadPath = GetFileName();
@@ -583,16 +584,7 @@ namespace BelmeRa.Masters
             // service which operation it is.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                try
-                {
-                    WriteToFile(ConfigurationManager.Current.APPMODULE, ConfigurationManager.Current.SaveTransaction, "DiscountBroker");
-                }
-                catch (IOException)
-                {
-                }
-                catch (UnauthorizedAccessException)
-                {
-                }
+                WriteToFile(ConfigurationManager.Current.APPMODULE, ConfigurationManager.Current.SaveTransaction, "DiscountBroker");
                 UpldCtrl1.WebHandlerUri = ServiceFactory.GetWebHandlerUri(CS.Upload);
                 UpldCtrl1.Visibility = Visibility.Visible;
                 strUploadPath = GetFileName();
