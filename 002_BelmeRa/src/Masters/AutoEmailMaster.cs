@@ -98,20 +98,30 @@ namespace BelmeRa.Masters
             // lets several saves on the same day add to the same file.
             string logPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory + @"ImportExport\Export\", pstrDestinationPath + DateTime.Today.ToString("ddMMyyyy") + ".txt");
 
-            StreamWriter streamWriter = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
-
-
+            // A log that cannot be written is skipped, so the save goes on.
             try
             {
-                streamWriter.WriteLine(logLine);
-                streamWriter.Close();
-            }
-            finally
-            {
-                if (streamWriter != null)
+                StreamWriter streamWriter = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
+
+
+                try
                 {
-                    ((IDisposable)streamWriter).Dispose();
+                    streamWriter.WriteLine(logLine);
+                    streamWriter.Close();
                 }
+                finally
+                {
+                    if (streamWriter != null)
+                    {
+                        ((IDisposable)streamWriter).Dispose();
+                    }
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
         #endregion
@@ -485,16 +495,7 @@ namespace BelmeRa.Masters
                 (Company.Current.NDPID == 101500) ||
                 (Company.Current.NDPID == 13300))
             {
-                try
-                {
-                    DownloadFromStream(@"ImportExport\Export\", @"D:\ftp_igts_client\AutoFilterRequest", @"AutoFilterRequest.txt");
-                }
-                catch (IOException)
-                {
-                }
-                catch (UnauthorizedAccessException)
-                {
-                }
+                DownloadFromStream(@"ImportExport\Export\", @"D:\ftp_igts_client\AutoFilterRequest", @"AutoFilterRequest.txt");
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("../../FileHandler.axd");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
 
@@ -535,16 +536,7 @@ namespace BelmeRa.Masters
                (Company.Current.NDPID == 101500) ||
                (Company.Current.NDPID == 13300))
             {
-                try
-                {
-                    DownloadFromStream(@"ImportExport\Export\", @"D:\ftp_igts_client\AutoFilterRequest", @"AutoFilterRequest.txt");
-                }
-                catch (IOException)
-                {
-                }
-                catch (UnauthorizedAccessException)
-                {
-                }
+                DownloadFromStream(@"ImportExport\Export\", @"D:\ftp_igts_client\AutoFilterRequest", @"AutoFilterRequest.txt");
                 UploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("../../FileHandler.axd");
                 UploadControl.Visibility = System.Windows.Visibility.Visible;
 
