@@ -107,10 +107,20 @@ namespace BelmeRa.Masters
             // Each line holds the file name, today's date, the send time to the second, and the
             // last argument.
             string logLine = CFILENAME + GlobalConstants.LOG_SEPARATOR + Convert.ToDateTime(DateTime.Today.ToString()).ToString(GlobalConstants.DATE_FORMAT) + GlobalConstants.FILE_SENT_SUCCESSFULLY + Convert.ToDateTime(DateTime.Now.ToString()).ToString(GlobalConstants.DATETIME_WITH_SECONDS_FORMAT) + GlobalConstants.WINSERVICE_LOG + _fileMapTransId;
-            using (StreamWriter file = new StreamWriter(System.IO.File.Open(logLinePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            // A log that cannot be written is skipped, so the save goes on.
+            try
             {
-                file.WriteLine(logLine);
-                file.Close();
+                using (StreamWriter file = new StreamWriter(System.IO.File.Open(logLinePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    file.WriteLine(logLine);
+                    file.Close();
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
 
@@ -531,16 +541,7 @@ namespace BelmeRa.Masters
                     Company.Current.NDPID == 101500 ||
                     Company.Current.NDPID == 13300)
                 {
-                    try
-                    {
-                        WriteLogInUploadFolderPath(GlobalConstants.FEEMASTER, GlobalConstants.FM, GlobalConstants.INHOUSE_WEBSITE_LOG_PATH);
-                    }
-                    catch (IOException)
-                    {
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                    }
+                    WriteLogInUploadFolderPath(GlobalConstants.FEEMASTER, GlobalConstants.FM, GlobalConstants.INHOUSE_WEBSITE_LOG_PATH);
                     Uploadcontrol.WebHandlerUri = ServiceFactory.GetWebHandlerUri(ServiceURIType.FEE_MASTER_UPLOAD_HANDLER);
                     Uploadcontrol.Visibility = System.Windows.Visibility.Visible;
                     _uploadFileName = string.Empty;
@@ -571,16 +572,7 @@ namespace BelmeRa.Masters
                     Company.Current.NDPID == 101500 ||
                     Company.Current.NDPID == 13300)
                 {
-                    try
-                    {
-                        WriteLogInUploadFolderPath(GlobalConstants.FEEMASTER, GlobalConstants.FM, GlobalConstants.INHOUSE_WEBSITE_LOG_PATH);
-                    }
-                    catch (IOException)
-                    {
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                    }
+                    WriteLogInUploadFolderPath(GlobalConstants.FEEMASTER, GlobalConstants.FM, GlobalConstants.INHOUSE_WEBSITE_LOG_PATH);
                     Uploadcontrol.WebHandlerUri = ServiceFactory.GetWebHandlerUri(ServiceURIType.FEE_MASTER_UPLOAD_HANDLER);
                     Uploadcontrol.Visibility = System.Windows.Visibility.Visible;
                     _uploadFileName = string.Empty;
