@@ -179,10 +179,20 @@ namespace BelmeRa.Masters
             // name. FileMode.Append creates the file when it is missing, and FileShare.ReadWrite
             // lets other writers keep it open.
             string LogFile = AppDomain.CurrentDomain.BaseDirectory + @"\IncrementalChargeLog_" + string.Join("_", aOutputDir.Split(Path.GetInvalidFileNameChars())) + string.Format("{0:dd_MM_yyyy}", DateTime.Today) + ".tmp";
-            using (StreamWriter SW = new StreamWriter(System.IO.File.Open(LogFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            // A log that cannot be written is skipped, so the upload goes on.
+            try
             {
-                SW.WriteLine(Header);
-                SW.Close();
+                using (StreamWriter SW = new StreamWriter(System.IO.File.Open(LogFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    SW.WriteLine(Header);
+                    SW.Close();
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
 
@@ -763,16 +773,7 @@ namespace BelmeRa.Masters
                 {
                     // The same path is passed for all three arguments, so it is logged as both
                     // input and error dir and also forms part of the log file name.
-                    try
-                    {
-                        GetImportHistoryPath(Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath,Properties.Resources.CDSLFilePath);
-                    }
-                    catch (IOException)
-                    {
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                    }
+                    GetImportHistoryPath(Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath,Properties.Resources.CDSLFilePath);
                     uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("DocumentUploadHandller.ashx");
                     uploadControl.Visibility = Visibility.Visible;
                     mUploadKey = string.Empty;
@@ -806,16 +807,7 @@ namespace BelmeRa.Masters
                     mFileExtnPath = cFormState;
                     if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                     {
-                        try
-                        {
-                            GetImportHistoryPath(Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath);
-                        }
-                        catch (IOException)
-                        {
-                        }
-                        catch (UnauthorizedAccessException)
-                        {
-                        }
+                        GetImportHistoryPath(Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath, Properties.Resources.CDSLFilePath);
                         uploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("DocumentUploadHandller.ashx");
                         uploadControl.Visibility = Visibility.Visible;
                         mUploadKey = string.Empty;
