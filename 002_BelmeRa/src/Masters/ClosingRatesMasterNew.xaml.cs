@@ -151,16 +151,7 @@ namespace BelmeRa.Masters
             // and the service is called only from UploadControl_FileUploadCompleted.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                try
-                {
-                    LogFileModel("INFO", "ErrorLog_", "Page - ClosingRatesMasterNew.xaml.cs, M - btnSave_Click");
-                }
-                catch (IOException)
-                {
-                }
-                catch (UnauthorizedAccessException)
-                {
-                }
+                LogFileModel("INFO", "ErrorLog_", "Page - ClosingRatesMasterNew.xaml.cs, M - btnSave_Click");
 
                 _FileName = string.Empty;
                 _FileName = Extensions.GenerateUploadFileName();
@@ -352,16 +343,7 @@ namespace BelmeRa.Masters
             // instead of a single row.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                try
-                {
-                    LogFileModel("INFO", "ErrorLog_", "Page - ClosingRatesMasterNew.xaml.cs, M - SaveRates");
-                }
-                catch (IOException)
-                {
-                }
-                catch (UnauthorizedAccessException)
-                {
-                }
+                LogFileModel("INFO", "ErrorLog_", "Page - ClosingRatesMasterNew.xaml.cs, M - SaveRates");
 
                 _FileName = string.Empty;
                 _FileName = Extensions.GenerateUploadFileName();
@@ -388,11 +370,21 @@ namespace BelmeRa.Masters
             // day as ddMMyyyy.
             string _logfullpath = AppDomain.CurrentDomain.BaseDirectory + "Log_" + _logname + System.Convert.ToDateTime(System.DateTime.Today.ToString()).ToString("ddMMyyyy") + ".txt";
             // Append creates the file when missing. ReadWrite sharing lets other writers and
-            // readers keep it open at the same time.
-            using (StreamWriter _logwrite = new StreamWriter(System.IO.File.Open(_logfullpath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            // readers keep it open at the same time. A log that cannot be written is skipped, so
+            // the save goes on.
+            try
             {
-                _logwrite.WriteLine(_line);
-                _logwrite.Close();
+                using (StreamWriter _logwrite = new StreamWriter(System.IO.File.Open(_logfullpath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    _logwrite.WriteLine(_line);
+                    _logwrite.Close();
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
 
