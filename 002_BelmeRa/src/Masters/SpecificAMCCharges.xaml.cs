@@ -183,16 +183,7 @@ namespace BelmeRa.Masters
             // UploadControl_FileUploadCompleted, after the upload finishes.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                try
-                {
-                    UpdateAmendmentText("REN1", "AMC", "Saved");
-                }
-                catch (IOException)
-                {
-                }
-                catch (UnauthorizedAccessException)
-                {
-                }
+                UpdateAmendmentText("REN1", "AMC", "Saved");
                 uflUploadFile.WebHandlerUri = ServiceFactory.GetWebHandlerUri(AppNames.Amendment);
                 uflUploadFile.Visibility = Visibility.Visible;
                 mRowActionState = string.Empty;
@@ -232,16 +223,7 @@ namespace BelmeRa.Masters
                 object _NextRow = dgvFeeClientCharges.GetRowByListIndex(CurrSelectedRow + 1);
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
                 {
-                    try
-                    {
-                        UpdateAmendmentText("REN1", "AMC", "Deleted");
-                    }
-                    catch (IOException)
-                    {
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                    }
+                    UpdateAmendmentText("REN1", "AMC", "Deleted");
                     uflUploadFile.WebHandlerUri = ServiceFactory.GetWebHandlerUri(AppNames.Amendment);
                     uflUploadFile.Visibility = Visibility.Visible;
                     mRowActionState = string.Empty;
@@ -307,10 +289,20 @@ namespace BelmeRa.Masters
             // application base directory.
             string lcFilePath = AppDomain.CurrentDomain.BaseDirectory + "Amendment_" + lcModule + "_" + DateTime.Today.ToString("ddMMyyyy") + ".txt";
             // Append mode creates the day's file if it is missing. FileShare.ReadWrite lets other
-            // instances write to the same log at the same time.
-            using (StreamWriter lswWriter = new StreamWriter(System.IO.File.Open(lcFilePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+            // instances write to the same log at the same time. A log that cannot be written is
+            // skipped, so the save or delete goes on.
+            try
             {
-                lswWriter.WriteLine(lcLine);
+                using (StreamWriter lswWriter = new StreamWriter(System.IO.File.Open(lcFilePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
+                {
+                    lswWriter.WriteLine(lcLine);
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
 
