@@ -41,7 +41,6 @@ namespace BelmeRa.Masters.ClientModify
         /// the grid.
         /// </summary>
         private bool mFourIsCountryGridClick = false, mFourIsPinGridClick = false;
-        private int mFourPendingCountryCalls = 0, mFourPendingPinCalls = 0;
         private ClModifyMain mMainDetails;
         /// <summary>
         /// "R" after the revert box is checked, "N" after it is unchecked, and empty until then. It
@@ -53,10 +52,12 @@ namespace BelmeRa.Masters.ClientModify
             InitializeComponent();
             client = ServiceFactory.GetMastersSrvClient();
             client1 = ServiceFactory.GetHelpersSrvClient();
-            // Masters-client handlers stay attached for the control's life and are removed in
-            // Dispose. Helpers-client handlers are attached per request.
+            // The handlers of both clients stay attached for the control's life and are removed
+            // in Dispose, so each reply runs its handler once.
             client.GetReasonCodeCompleted += new EventHandler<GetReasonCodeCompletedEventArgs>(MastersSrvClient_GetReasonCodeCompleted); client.CheckReasonCodeCompleted += new EventHandler<CheckReasonCodeCompletedEventArgs>(MastersSrvClient_CheckReasonCodeCompleted);
             client.GetRevertDetailsCompleted += new EventHandler<GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
+            client1.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            client1.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
             Loaded += new RoutedEventHandler(FourthHolderDetails_Loaded);
 
         }
@@ -549,10 +550,6 @@ namespace BelmeRa.Masters.ClientModify
             {
                 // The grid flag must be set before the call so the reply opens the grid.
                 mFourIsCountryGridClick = true;
-                if (mFourPendingCountryCalls++ == 0)
-                {
-                    client1.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                }
                 client1.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, string.Empty, true);
             }
             else
@@ -566,10 +563,6 @@ namespace BelmeRa.Masters.ClientModify
             if (cPinCodeData == null)
             {
                 mFourIsPinGridClick = true;
-                if (mFourPendingPinCalls++ == 0)
-                {
-                    client1.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                }
                 client1.GetPinCodelistAsync(string.Empty, true);
             }
             else
@@ -628,10 +621,6 @@ namespace BelmeRa.Masters.ClientModify
                     {
                         // Without the cache, the typed country is sent as the filter and accepted
                         // for now. HelpersSrvClient_GetCountryListCompleted decides the result.
-                        if (mFourPendingCountryCalls++ == 0)
-                        {
-                            client1.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                        }
                         client1.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true; e.ErrorContent = null;
                     }
@@ -694,10 +683,6 @@ namespace BelmeRa.Masters.ClientModify
                             // Without the cache, the typed pin is sent as the filter and accepted
                             // for now. The reply decides, either writing "NA" or filling state and
                             // city.
-                            if (mFourPendingPinCalls++ == 0)
-                            {
-                                client1.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                            }
                             client1.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
@@ -738,12 +723,6 @@ namespace BelmeRa.Masters.ClientModify
         }
         private void HelpersSrvClient_GetPinCodelistCompleted(object sender, GetPinCodelistCompletedEventArgs e)
         {
-            // This handler is attached in GetPinCodeNames and in cTxtCorrPinNew_Validate only
-            // when no pin request is pending, and is detached once none is pending.
-            if (--mFourPendingPinCalls == 0)
-            {
-                client1.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-            }
             bool pinFullListRequested = mFourIsPinGridClick;
             mFourIsPinGridClick = false;
             // As with countries, only the grid branch refills the pin cache.
@@ -813,13 +792,6 @@ namespace BelmeRa.Masters.ClientModify
         }
         private void HelpersSrvClient_GetCountryListCompleted(object sender, GetCountryListCompletedEventArgs e)
         {
-            // This handler is attached in GetCountryNames and in cTxtCorrCountryNew_Validate only
-            // when no country request is pending, and is detached once none is pending, so each
-            // reply runs it once.
-            if (--mFourPendingCountryCalls == 0)
-            {
-                client1.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-            }
             bool countryFullListRequested = mFourIsCountryGridClick;
             mFourIsCountryGridClick = false;
             // The country cache is cleared on every reply and refilled only in the grid branch. A
@@ -905,7 +877,6 @@ namespace BelmeRa.Masters.ClientModify
                 client1.Abort();
                 client1.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
                 client1.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                mFourPendingCountryCalls = 0; mFourPendingPinCalls = 0;
                 client1 = null;
             }
         }
