@@ -23,8 +23,8 @@ namespace BelmeRa.Masters.ClientModify
     public partial class SixthHolderDetails : BaseControl, IBaseControl
     {
         /// <summary>
-        /// The mService handlers are attached in the constructor and removed in Dispose. The
-        /// hService handlers are attached per request and removed on completion.
+        /// The mService and hService handlers are attached in the constructor and removed in
+        /// Dispose, so each reply runs its handler once.
         /// </summary>
         MastersRef.MastersSrvClient mService;
         HelpersRef.HelpersSrvClient hService;
@@ -45,7 +45,6 @@ namespace BelmeRa.Masters.ClientModify
         public bool IsValidReasonCode;
         bool IsCorrCountrySearchClicked;
         bool IsCorrPinSearchClicked;
-        int PendingCountryCalls = 0, PendingPinCalls = 0;
         ClModifyMain mMainHolder;
         /// <summary>
         /// Holds REVERT_MODE or VIEW_EDIT_MODE once the revert box changes.
@@ -63,6 +62,8 @@ namespace BelmeRa.Masters.ClientModify
             mService.GetReasonCodeCompleted += new EventHandler<BelmeRa.MastersRef.GetReasonCodeCompletedEventArgs>(MastersSrvClient_GetReasonCodeCompleted);
             mService.CheckReasonCodeCompleted += new EventHandler<BelmeRa.MastersRef.CheckReasonCodeCompletedEventArgs>(MastersSrvClient_CheckReasonCodeCompleted);
             mService.GetRevertDetailsCompleted += new EventHandler<BelmeRa.MastersRef.GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
+            hService.GetCountryListCompleted += new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            hService.GetPinCodelistCompleted += new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
             Loaded += new RoutedEventHandler(SixthHolderDetails_Loaded);
         }
 
@@ -218,10 +219,6 @@ namespace BelmeRa.Masters.ClientModify
                 // Makes the completion handler show the full list instead of resolving the typed
                 // country.
                 IsCorrCountrySearchClicked = true;
-                if (PendingCountryCalls++ == 0)
-                {
-                    hService.GetCountryListCompleted += new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                }
                 hService.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, string.Empty, true);
                 return;
             }
@@ -236,10 +233,6 @@ namespace BelmeRa.Masters.ClientModify
                 // Makes the completion handler show the full pin list instead of resolving the
                 // typed pin.
                 IsCorrPinSearchClicked = true;
-                if (PendingPinCalls++ == 0)
-                {
-                    hService.GetPinCodelistCompleted += new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                }
                 hService.GetPinCodelistAsync(string.Empty, true);
                 return;
             }
@@ -456,10 +449,6 @@ namespace BelmeRa.Masters.ClientModify
                         // The list is not loaded yet, so the value is accepted for now. A server
                         // lookup filtered by the typed name later replaces it, or sets it to
                         // "N.A.".
-                        if (PendingCountryCalls++ == 0)
-                        {
-                            hService.GetCountryListCompleted += new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                        }
                         hService.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, Convert.ToString(e.Value), true);
                         e.IsValid = true;
                         e.ErrorContent = null;
@@ -521,10 +510,6 @@ namespace BelmeRa.Masters.ClientModify
                         {
                             // Same provisional acceptance as for country: the completion handler
                             // later resolves the pin or sets it to "N.A.".
-                            if (PendingPinCalls++ == 0)
-                            {
-                                hService.GetPinCodelistCompleted += new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                            }
                             hService.GetPinCodelistAsync(Convert.ToString(e.Value), true);
                             e.IsValid = true;
                             e.ErrorContent = null;
@@ -801,12 +786,6 @@ namespace BelmeRa.Masters.ClientModify
 
         void HelpersSrvClient_GetPinCodelistCompleted(object sender, HelpersRef.GetPinCodelistCompletedEventArgs e)
         {
-            // Attached when a pin request starts with none pending and detached here once none is
-            // pending, so this handler runs once per reply and only while a request is pending.
-            if (--PendingPinCalls == 0)
-            {
-                hService.GetPinCodelistCompleted -= new EventHandler<HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-            }
             bool pinFullListRequested = IsCorrPinSearchClicked;
             IsCorrPinSearchClicked = false;
             // Cleared before the reply is read, so an error or an empty reply leaves the cache
@@ -871,12 +850,8 @@ namespace BelmeRa.Masters.ClientModify
 
         void HelpersSrvClient_GetCountryListCompleted(object sender, HelpersRef.GetCountryListCompletedEventArgs e)
         {
-            // Same pattern as the pin handler: attached while requests are pending, and the cache
-            // is cleared first so a failed reply forces a new fetch.
-            if (--PendingCountryCalls == 0)
-            {
-                hService.GetCountryListCompleted -= new EventHandler<HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-            }
+            // As in the pin handler, the cache is cleared first so a failed reply forces a new
+            // fetch.
             bool countryFullListRequested = IsCorrCountrySearchClicked;
             IsCorrCountrySearchClicked = false;
             CountryData = null;
@@ -946,8 +921,7 @@ namespace BelmeRa.Masters.ClientModify
         #region Implementing IBaseControl Interface
 
         /// <summary>
-        /// Removing a handler that is not attached does nothing, so the helper handlers can be
-        /// removed here whether or not a request is pending.
+        /// Detaches every completion handler.
         /// </summary>
         public void Dispose()
         {
@@ -956,7 +930,6 @@ namespace BelmeRa.Masters.ClientModify
             mService.GetRevertDetailsCompleted -= new EventHandler<BelmeRa.MastersRef.GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
             hService.GetPinCodelistCompleted -= new EventHandler<BelmeRa.HelpersRef.GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
             hService.GetCountryListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-            PendingCountryCalls = 0; PendingPinCalls = 0;
         }
 
         /// <summary>
