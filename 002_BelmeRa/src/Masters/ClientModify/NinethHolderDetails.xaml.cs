@@ -52,8 +52,6 @@ namespace BelmeRa.Masters.ClientModify
 
         bool _ChkRevertCountry = false;
         bool _ChkRevertPincode = false;
-        int _PendingCountryCalls = 0;
-        int _PendingPinCodeCalls = 0;
         private ClModifyMain _CurrParent;
         public NinethHolderDetails()
         {
@@ -63,6 +61,10 @@ namespace BelmeRa.Masters.ClientModify
             _MastersClient.GetReasonCodeCompleted += new EventHandler<BelmeRa.MastersRef.GetReasonCodeCompletedEventArgs>(MastersSrvClient_GetReasonCodeCompleted);
             _MastersClient.CheckReasonCodeCompleted += new EventHandler<CheckReasonCodeCompletedEventArgs>(MastersSrvClient_CheckReasonCodeCompleted);
             _MastersClient.GetRevertDetailsCompleted += new EventHandler<GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
+            // The helper handlers stay attached, like the masters ones, so each list reply runs
+            // its handler once; Dispose removes them.
+            _HelperClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
+            _HelperClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
             this.Loaded += new RoutedEventHandler(NinethHolderDetails_Loaded);
         }
 
@@ -258,10 +260,6 @@ namespace BelmeRa.Masters.ClientModify
                 // The flag tells the completion handler to cache and show the list, not to resolve
                 // a typed country.
                 _ChkRevertCountry = true;
-                if (_PendingCountryCalls++ == 0)
-                {
-                    _HelperClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                }
                 // An empty filter asks for the whole country list, which is then cached and shown.
                 _HelperClient.GetCountryListAsync(CurrParent.Data.NFIRMNUMBER, String.Empty, true);
                 return;
@@ -276,10 +274,6 @@ namespace BelmeRa.Masters.ClientModify
                 // The flag tells the completion handler to cache and show the list, not to resolve
                 // a typed PIN.
                 _ChkRevertPincode = true;
-                if (_PendingPinCodeCalls++ == 0)
-                {
-                    _HelperClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                }
                 // An empty filter asks for the whole PIN list, which is then cached and shown.
                 _HelperClient.GetPinCodelistAsync(string.Empty, true);
                 return;
@@ -510,10 +504,6 @@ namespace BelmeRa.Masters.ClientModify
                     }
                     else
                     {
-                        if (_PendingCountryCalls++ == 0)
-                        {
-                            _HelperClient.GetCountryListCompleted += new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-                        }
                         // With no cached list, the typed name goes to the service as a filter. The
                         // edit is accepted for now, and the completion handler later fixes or
                         // clears the country.
@@ -579,10 +569,6 @@ namespace BelmeRa.Masters.ClientModify
                         }
                         else
                         {
-                            if (_PendingPinCodeCalls++ == 0)
-                            {
-                                _HelperClient.GetPinCodelistCompleted += new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-                            }
                             // With no cached list, the typed PIN goes to the service and the edit
                             // is accepted for now. The completion handler then resolves or clears
                             // it.
@@ -799,13 +785,6 @@ namespace BelmeRa.Masters.ClientModify
         {
             bool pinFullListRequested = _ChkRevertPincode;
             _ChkRevertPincode = false;
-            // The completion handler detaches itself once no list request is pending. A request
-            // attaches it only when none is pending, so one subscription serves all pending
-            // requests and no result runs this handler twice.
-            if (--_PendingPinCodeCalls == 0)
-            {
-                _HelperClient.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
-            }
             // The cache is cleared before the result is read. After an error or a null result it
             // stays null, and the next lookup asks the service again instead of using stale data.
             _PinCodeList = null;
@@ -872,12 +851,6 @@ namespace BelmeRa.Masters.ClientModify
         {
             bool countryFullListRequested = _ChkRevertCountry;
             _ChkRevertCountry = false;
-            // The completion handler detaches itself once no country request is pending. A request
-            // attaches it only when none is pending, so each result runs this handler once.
-            if (--_PendingCountryCalls == 0)
-            {
-                _HelperClient.GetCountryListCompleted -= new EventHandler<GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-            }
             // The cache is cleared before the result is read. If the call fails, the next search
             // or validation fetches the list again.
             _CountryList = null;
@@ -946,8 +919,7 @@ namespace BelmeRa.Masters.ClientModify
         }
         #region Dispose method
         /// <summary>
-        /// Detaches every completion handler. The helper handlers may already be gone, and removing
-        /// an absent handler does nothing.
+        /// Detaches every completion handler.
         /// </summary>
         public void Dispose()
         {
@@ -956,8 +928,6 @@ namespace BelmeRa.Masters.ClientModify
             _MastersClient.GetRevertDetailsCompleted -= new EventHandler<GetRevertDetailsCompletedEventArgs>(MastersSrvClient_GetRevertDetailsCompleted);
             _HelperClient.GetPinCodelistCompleted -= new EventHandler<GetPinCodelistCompletedEventArgs>(HelpersSrvClient_GetPinCodelistCompleted);
             _HelperClient.GetCountryListCompleted -= new EventHandler<BelmeRa.HelpersRef.GetCountryListCompletedEventArgs>(HelpersSrvClient_GetCountryListCompleted);
-            _PendingCountryCalls = 0;
-            _PendingPinCodeCalls = 0;
         }
         /// <summary>
         /// This control sits inside ClModifyMain, so it has no title, CRUD bar, back stage, focus
