@@ -82,7 +82,6 @@ namespace BelmeRa.Masters.ClientModify
         private void MUCCDetails_Loaded(object sender, RoutedEventArgs e)
         {
             _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
-            _HelpersSrvClient.GetUCCListCompleted -= new EventHandler<GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
             // CurrParent must be set before the control loads, since its search panel raises the
             // pick events handled below.
             CurrParent.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
