@@ -23,23 +23,6 @@ namespace BelmeRa.File.Export
             DevExpress.Xpf.Ribbon.BackstageTabItem backstageItem;
             if (((DevExpress.Xpf.Editors.CheckEdit)sender).IsChecked.GetValueOrDefault())
             {
-                backstageItem = Get_ActiveTabItem();
-                if (backstageItem != null)
-                {
-                    var childrenList = ((LayoutGroup)((FrameworkElement)sender).Parent).GetChildren(true)
-                           .Where(c => c.GetType() == typeof(TextBlock))
-                           .ToList();
-
-                    // SingleOrDefault throws if the group holds more than one TextBlock, and gives
-                    // null if it holds none. The label's DataContext and the active tab's Content
-                    // are compared as strings.
-                    var dDataContext = childrenList.Where(c => c.GetType() == typeof(TextBlock))
-                                 .Select(c => Convert.ToString(c.DataContext))
-                                 .SingleOrDefault();
-
-                    // A group whose label matches the active menu goes on to the upload below.
-                }
-
                 DevExpress.Xpf.Ribbon.BackstageTabItem activebackstageItem = Get_ActiveTabItem();
                 if (activebackstageItem != null)
                 {
@@ -47,6 +30,9 @@ namespace BelmeRa.File.Export
                     .Where(c => c.GetType() == typeof(TextBlock))
                     .ToList();
 
+                    // SingleOrDefault throws if the group holds more than one TextBlock, and gives
+                    // null if it holds none. The label's DataContext and the active tab's Content
+                    // are compared as strings.
                     var dDataContext = childrenList.Where(c => c.GetType() == typeof(TextBlock))
                                  .Select(c => Convert.ToString(c.DataContext))
                                  .SingleOrDefault();
