@@ -32,7 +32,6 @@ namespace BelmeRa.File.Import
         private List<BelmeRa.Model.Import.eInvoiceResponseSCForcsv> CSVRows = new List<BelmeRa.Model.Import.eInvoiceResponseSCForcsv>();
         private List<BelmeRa.Model.Authentication.UserSC> Users = new List<BelmeRa.Model.Authentication.UserSC>();
         private string cDocumentType = string.Empty;
-        private bool importAfterPick;
         #endregion
 
         #region Public
@@ -157,8 +156,6 @@ namespace BelmeRa.File.Import
                 {
                     MyMessageHelper.Closed -= MsgEvent_DeActivate;
                     MsgEvent_DeActivate = null;
-                    bool _Upload = importAfterPick;
-                    importAfterPick = false;
                     // Only Yes continues. The grid is cleared before picking, so a cancelled
                     // dialog leaves it empty.
                     if (MyMessageHelper.DialogResult == true)
@@ -186,7 +183,7 @@ namespace BelmeRa.File.Import
                         if (objOpenFileDialog.ShowDialog().Value)
                         {
                             GetPickedFileRecord(objOpenFileDialog);
-                            if (_Upload && ListInvoice != null)
+                            if (ListInvoice != null)
                             {
                                 UploadInvoices();
                             }
@@ -531,7 +528,6 @@ namespace BelmeRa.File.Import
 
         private void BtnImport_Click(object sender, MouseButtonEventArgs e)
         {
-            importAfterPick = true;
             getFileRecord();
         }
 
