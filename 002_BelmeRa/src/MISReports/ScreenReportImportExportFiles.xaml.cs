@@ -128,7 +128,6 @@ namespace BelmeRa.MISReports
             if (_ReportImpExpZoomList != null)
             {
                 mReportImpExpZoom = new ReportImpExpZoom(_ReportImpExpZoomList);
-                mReportImpExpZoom.dgvReportImpExpZoom.ItemsSource = _ReportImpExpZoomList;
 
                 mReportImpExpZoom.Closed += mReportImpExpZoom_Closed;
                 // ShowDialog blocks until the dialog closes, and the Closed handler then detaches
