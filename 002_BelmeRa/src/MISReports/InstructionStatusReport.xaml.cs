@@ -102,7 +102,6 @@ namespace BelmeRa.MISReports
             if (listInstructionStatusReport != null && listInstructionStatusReport.Count > 0)
             {
                 dgvInstructionStatus.ItemsSource = listInstructionStatusReport;
-                this.IsLoading = false;
                 bckStage_CRUD.SetEnable(ButtonType.Delete, true);
                 bckStage_CRUD.SetEnable(ButtonType.Print, true);
                 bckStage_CRUD.SetEnable(ButtonType.Excel, true);
