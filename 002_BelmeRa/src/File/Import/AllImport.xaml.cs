@@ -696,7 +696,6 @@ namespace BelmeRa.File.Import
                     else if (CurrImportType == WindowType.ImportGalvetroDISFile)
                     {
                         IsLoading = false;
-                        DetailsControl.IsLoading = false;
                         DetailsControl.DetailsSource = res.GetSourceOfType<List<ImportDISBookGalvetroSC>>(0);
                         ImportStatsSC objImportStats = res.GetSourceOfType<ImportStatsSC>(0);
                         // The chart shows successful lines out of total lines, for example 95 of
@@ -709,7 +708,6 @@ namespace BelmeRa.File.Import
                     else if (CurrImportType == WindowType.ImportMarginPledgeFile || CurrImportType == WindowType.ImportCMPledgeCDSL || CurrImportType == WindowType.ImportMarginUnpledgeFile || CurrImportType == WindowType.ImportMarginConfiscateFile)
                     {
                         IsLoading = false;
-                        DetailsControl.IsLoading = false;
                         if (CurrImportType == WindowType.ImportMarginUnpledgeFile)
                         {
                             DetailsControl.DetailsSource = res.GetSourceOfType<List<MarginUnPledgeFromLDSC>>(0);
