@@ -322,7 +322,6 @@ namespace BelmeRa.Admin
                 if (lstAccord.Count > 0)
                 {
                     grdAccord.ItemsSource = lstAccord;
-                    IsLoading = false;
                     Operations1.SetEnable(ButtonType.Save, true);
                     return;
                 }
