@@ -11,11 +11,9 @@ namespace AppControls
             LayoutControl lcntrlBox = new LayoutControl();
             LayoutGroup lgrpBox = new LayoutGroup();
 
-            grpBox.Content = this;
             // Header is read once here, so later Header changes do not reach the frame.
             grpBox.Header = this.Header;
             grpBox.Background = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.Red);
-            grpBox.Content = null;
         }
     }
 }
