@@ -26,6 +26,18 @@ namespace BelmeRa
         public ServiceFactory() { }
 
         /// <summary>
+        /// Closes a client returned here once its call is done; a faulted client, or one whose close
+        /// fails, is aborted instead.
+        /// </summary>
+        internal static void CloseProxy(ICommunicationObject client)
+        {
+            if (client.State == CommunicationState.Faulted) { client.Abort(); return; }
+            try { client.Close(); }
+            catch (CommunicationException) { client.Abort(); }
+            catch (TimeoutException) { client.Abort(); }
+        }
+
+        /// <summary>
         /// Returns null unless IsBranchLogin is not "Y" or IsCloudDatabase equals false, so callers must
         /// handle a null Uri. The setting and reportType are joined with no separator: a setting
         /// ending in "/Reports/" plus "Daily" gives ".../Reports/Daily". If the setting is missing,

@@ -2,12 +2,6 @@ namespace BelmeRa.AdminRef {
     
     
     public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
-        private static void CloseProxy(AdminSrvClient client) {
-            if (client.State == System.ServiceModel.CommunicationState.Faulted) { client.Abort(); return; }
-            try { client.Close(); }
-            catch (System.ServiceModel.CommunicationException) { client.Abort(); }
-            catch (System.TimeoutException) { client.Abort(); }
-        }
 
         /// <remarks/>
         public event System.EventHandler<AddEditDeleteUserCompletedEventArgs> AddEditDeleteUserCompleted;
@@ -223,7 +217,7 @@ namespace BelmeRa.AdminRef {
                         {
                             AdminSrvClient adminClient = ServiceFactory.GetAdminSrvClient();
                             try { rcvdResponse = adminClient.SaveCDSLAPISettings(aPISettingsSC, vLoginUserName); }
-                            finally { CloseProxy(adminClient); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(adminClient); }
                         }
                     }
                     catch (System.Exception ex)

@@ -233,7 +233,7 @@ namespace BelmeRa.MISReportRef
                         // event is still raised on the owning instance.
                         MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
                         try { c.Response = client.GetDataForDPG1(this.c253e6dbbe71bacb3c39ed3477349ef64); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception exception)

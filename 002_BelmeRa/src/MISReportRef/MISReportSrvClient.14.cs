@@ -2,12 +2,6 @@ namespace BelmeRa.MISReportRef {
     
     
     public partial class MISReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MISReportRef.MISReportSrv>, BelmeRa.MISReportRef.MISReportSrv {
-        private static void CloseProxy(MISReportSrvClient client) {
-            if (client.State == System.ServiceModel.CommunicationState.Faulted) { client.Abort(); return; }
-            try { client.Close(); }
-            catch (System.ServiceModel.CommunicationException) { client.Abort(); }
-            catch (System.TimeoutException) { client.Abort(); }
-        }
 
         /// <summary>
         /// Starts the report on a background task and returns at once. The outcome arrives only
@@ -170,13 +164,13 @@ namespace BelmeRa.MISReportRef {
                             // proxy.
                             MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
                             try { result = (proxy.GetDataForDPJ9(oData)); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                     }
                     else {
                         MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
                         try { result = (proxy.GetDataForDPJ9(oData)); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -237,13 +231,13 @@ namespace BelmeRa.MISReportRef {
                             // GetDataForDPJ9Async.
                             MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
                             try { result = (proxy.GetDataForAUMReport(oData)); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                     }
                     else {
                         MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
                         try { result = (proxy.GetDataForAUMReport(oData)); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -304,13 +298,13 @@ namespace BelmeRa.MISReportRef {
                             // The remote path uses the ServiceFactory client, not this proxy.
                             MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
                             try { result = (proxy.GetOffmktBuyersRegData(iPartyCategoryCode, sClientName)); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                     }
                     else {
                         MISReportSrvClient proxy = ServiceFactory.GetMISReportSrvClient();
                         try { result = (proxy.GetOffmktBuyersRegData(iPartyCategoryCode, sClientName)); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex) {

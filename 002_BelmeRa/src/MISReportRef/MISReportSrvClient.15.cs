@@ -35,7 +35,7 @@ namespace BelmeRa.MISReportRef {
                     else {
                         MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
                         try { result.Response = client.GetDPU9Data(this.c8684d409c65fa5db26dc851e234b5de0, this.cf467d1cb46b2b95276c001e8027a026a, this.c3843df4cc3a2dc301834692fa7cd522d, this.cf943fc5fb7daa1a5872607c28e407969); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -102,7 +102,7 @@ namespace BelmeRa.MISReportRef {
                     else {
                         MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
                         try { result.Response = client.GetDupAndMissingIntRefNos(this.ClientCodeGroupId); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {

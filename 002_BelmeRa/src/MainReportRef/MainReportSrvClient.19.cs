@@ -1,11 +1,5 @@
 namespace BelmeRa.MainReportRef {
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<MainReportSrv>, MainReportSrv {
-        private static void CloseProxy(MainReportSrvClient client) {
-            if (client.State == System.ServiceModel.CommunicationState.Faulted) { client.Abort(); return; }
-            try { client.Close(); }
-            catch (System.ServiceModel.CommunicationException) { client.Abort(); }
-            catch (System.TimeoutException) { client.Abort(); }
-        }
         
         /// <summary>
         /// Starts the request on the thread pool and returns at once. The completed event is raised
@@ -140,7 +134,7 @@ namespace BelmeRa.MainReportRef {
                         // of this client's own operation.
                         MainReportSrvClient proxy = ServiceFactory.GetMainReportSrvClient();
                         try { proxy.ExportToExcelForTranState(username, conditionJson, branchId, lastUpdateTime, cultureInfoJson, printDateTime, logo); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception e) {

@@ -129,7 +129,7 @@ namespace BelmeRa.MastersRef
                         // failure while creating it or during the call is reported through Error,
                         // the same way as a local failure.
                         try { result = serviceClient.GetIssueSlipDetails(vFirmnumber, vDPLTransPrefix, vDPLTransFromNumber, vSTACERTUSERID); }
-                        finally { CloseProxy(serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(serviceClient); }
                     }
 
                 }
@@ -199,7 +199,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { result = serviceClient.GetNextBookNo(vfirmnumber, vDPLTransPrefix, vDPLTransFromNumber, loginID, frmactname); }
-                        finally { CloseProxy(serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(serviceClient); }
                     }
 
                 }
@@ -237,7 +237,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { result = serviceClient.GetNextBookNoDetails(vfirmnumber, vDPLTransFromNumber, frmactname, loginID); }
-                        finally { CloseProxy(serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(serviceClient); }
                     }
 
                 }
@@ -275,7 +275,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { result = serviceClient.GetClientFeeDetails(vfirmnumber, loginID); }
-                        finally { CloseProxy(serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(serviceClient); }
                     }
 
                 }
@@ -313,7 +313,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { result = serviceClient.GetAllClientDet(vFirmnumber); }
-                        finally { CloseProxy(serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(serviceClient); }
                     }
 
                 }

@@ -35,7 +35,7 @@ namespace BelmeRa.MastersRef {
                         // this instance.
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { completion.result = service.GetClientQueryColumns(c0644522edede8559891175b2eb37d0b0, cb4feee9609c3707f25dc10e35ea9d30c, c6de1477b3b699ec27bc30a3820adfcb8, cba01ec6907fc1604a48655de2cc0d226); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
                     // Any exception, local or remote, becomes the completion's error and leaves
@@ -95,7 +95,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { completion.result = service.GetQueryClients(queryData, columns, flag); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
                     completion.error = ex;
@@ -138,7 +138,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { completion.result = service.GetClientQueryHelp(number, text1, text2, text3); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
                     completion.error = ex;
@@ -178,7 +178,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { completion.result = service.GetDetails(id, key); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
                     completion.error = ex;
@@ -222,7 +222,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { completion.result = service.SaveClientFeeDetailsList(feeCharges, value1, value2); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
                     completion.error = ex;

@@ -31,7 +31,7 @@ namespace BelmeRa.MastersRef {
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
                         try { response = gateClient.GetInitialIncrementalChargeData(c0644522edede8559891175b2eb37d0b0); }
-                        finally { CloseProxy(gateClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(gateClient); }
                     } else {
 
                         // The local path builds a new business-layer object for each call, so no
@@ -105,7 +105,7 @@ namespace BelmeRa.MastersRef {
 
                         try { response = gateClient.GetIncrementalChargeData(id, fromDate,
                                                                 toDate, option); }
-                        finally { CloseProxy(gateClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(gateClient); }
 
                     } else {
                         response = new BLL.Masters.IncrementalChargesBLL(client.UserSC)
@@ -162,7 +162,7 @@ namespace BelmeRa.MastersRef {
 
                         try { result = gateClient.SaveIncrementalChargeData(param1, param2
                             , fromDate, toDate, id); }
-                        finally { CloseProxy(gateClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(gateClient); }
                     } else {
 
                         // Built with the owning client's UserSC, like
@@ -229,7 +229,7 @@ namespace BelmeRa.MastersRef {
                         try { response = gateClient.GetClientInfo(id, param1,
                                                             param2, param3, param4
                             , param5, param6, param7); }
-                        finally { CloseProxy(gateClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(gateClient); }
                     } else {
                         BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.UserSC);
                         response = bll.GetClientInfo(id, param1,
@@ -278,7 +278,7 @@ namespace BelmeRa.MastersRef {
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
                         try { response = gateClient.GetClientCode(id, param1, param2); }
-                        finally { CloseProxy(gateClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(gateClient); }
                     } else {
 
                         BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.UserSC);
@@ -345,7 +345,7 @@ namespace BelmeRa.MastersRef {
                                                             param2, param3, param4
                                                             , param5, param6, param7,
                                                             param8); }
-                        finally { CloseProxy(gateClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(gateClient); }
                     } else {
 
                         BLL.Masters.ClientInfoBLL bll = new BLL.Masters.ClientInfoBLL(client.UserSC);
@@ -452,7 +452,7 @@ namespace BelmeRa.MastersRef {
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
                         try { response = gateClient.GetChqBookInwardDet(searchCriteria); }
-                        finally { CloseProxy(gateClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(gateClient); }
                     }
 
                 } catch (System.Exception ex) {

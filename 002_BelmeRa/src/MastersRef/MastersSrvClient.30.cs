@@ -44,7 +44,7 @@ namespace BelmeRa.MastersRef {
                         // The service reports its message through an out parameter into the same
                         // reply field the local path uses.
                         try { reply.result = service.SaveChqBookInward(out reply.error, this.entity, this.LeafNos, this.groupName); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -118,7 +118,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { reply.result = service.SaveClientInstructionBook(this.objEntity, this.mst, this.regNoFrom, this.regNoTo, this.strRptPath); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -177,7 +177,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { reply.result = service.SavePOAInstructionBook(this.objEntity, this.mst, this.regNoFrom, this.regNoTo, this.strRptPath); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -232,7 +232,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { reply.result = service.SaveBranchInstructionBook(this.objEntity, this.mst, this.strRptPath); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -285,7 +285,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { reply.result = service.GetChqBookInwardMst(this.intBrID); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -333,7 +333,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { reply.result = service.GetExchangeMaster(); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -385,7 +385,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
                         try { reply.result = service.GetBranchDetails(this.intBrID); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -440,7 +440,7 @@ namespace BelmeRa.MastersRef {
                         // Unlike SaveChqBookInward, this save reports only a result string, with
                         // no separate error text.
                         try { reply.result = service.saveBranchDetails(this.objEntity, this.strRptPath); }
-                        finally { CloseProxy(service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 }
                 catch (System.Exception ex) {

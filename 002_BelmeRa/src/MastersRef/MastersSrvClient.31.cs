@@ -1,11 +1,5 @@
 namespace BelmeRa.MastersRef {
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, MastersSrv {
-        private static void CloseProxy(MastersSrvClient client) {
-            if (client.State == System.ServiceModel.CommunicationState.Faulted) { client.Abort(); return; }
-            try { client.Close(); }
-            catch (System.ServiceModel.CommunicationException) { client.Abort(); }
-            catch (System.TimeoutException) { client.Abort(); }
-        }
         /// <summary>
         /// Fetches cheque-book issue details for a branch. refNo and clientRecId may be null and go
         /// unchanged to whichever backend is chosen.
@@ -37,7 +31,7 @@ namespace BelmeRa.MastersRef {
                  // worker thread, which keeps the network call off the UI thread.
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  try { invokeRes = client.GetChqBookIssuedTo(branchId, refNo, clientRecId); }
-                 finally { CloseProxy(client); }
+                 finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetChqBookIssuedTo)
@@ -91,7 +85,7 @@ namespace BelmeRa.MastersRef {
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  try { invokeRes = client.GetInstructionBookDetails(insBkPara, callingWindow); }
-                 finally { CloseProxy(client); }
+                 finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetInstructionBookDetails)
@@ -132,7 +126,7 @@ namespace BelmeRa.MastersRef {
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  try { invokeRes = client.GetUnusedSlip(branchId, seriescode, statuscode, totalSlips, slipType, callingWindow); }
-                 finally { CloseProxy(client); }
+                 finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetUnusedSlip)
@@ -173,7 +167,7 @@ namespace BelmeRa.MastersRef {
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  try { invokeRes = client.GetSlipInfoByNo(branchId, recId, slipNo, slipType, callingWindow); }
-                 finally { CloseProxy(client); }
+                 finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetSlipInfoByNo)
@@ -214,7 +208,7 @@ namespace BelmeRa.MastersRef {
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  try { invokeRes = client.GetClientRecord(insBkPara); }
-                 finally { CloseProxy(client); }
+                 finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetClientRecord)
@@ -255,7 +249,7 @@ namespace BelmeRa.MastersRef {
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  try { invokeRes = client.GetBranchRecord(insBkPara); }
-                 finally { CloseProxy(client); }
+                 finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetBranchRecord)
@@ -296,7 +290,7 @@ namespace BelmeRa.MastersRef {
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  try { invokeRes = client.GetPOARecord(insBkPara); }
-                 finally { CloseProxy(client); }
+                 finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetPOARecord)
@@ -337,7 +331,7 @@ namespace BelmeRa.MastersRef {
                 {
                 MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                 try { invokeRes = client.GetBranchToClient(branchId, tempId); }
-                finally { CloseProxy(client); }
+                finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                 }
             }
             catch (System.Exception exGetBranchToClient)
@@ -378,7 +372,7 @@ namespace BelmeRa.MastersRef {
                  {
                  MastersSrvClient client = BelmeRa.ServiceFactory.GetMastersSrvClient();
                  try { invokeRes = client.CheckInternalRefNo(branchId, internalRefNo); }
-                 finally { CloseProxy(client); }
+                 finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                  }
             }
             catch (System.Exception exGetChqBookIssuedTo)

@@ -49,7 +49,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { completion.result = remoteClient.GetClientDetails(countryType, customerId, internalRefNo, regAddIssueId, regCityCode, regDistCode, regPincode, windowType); }
-                        finally { CloseProxy(remoteClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -166,7 +166,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { completion.result = remoteClient.GetRevertDetails(conType, customerId, distinctiveFromNo, distinctiveToNo); }
-                        finally { CloseProxy(remoteClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -212,7 +212,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { completion.result = remoteClient.GetBankDetails(); }
-                        finally { CloseProxy(remoteClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -260,7 +260,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { completion.result = remoteClient.CheckBankDetails(sqlParam); }
-                        finally { CloseProxy(remoteClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -308,7 +308,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { completion.result = remoteClient.GetDefaultOnAdd(conType); }
-                        finally { CloseProxy(remoteClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -365,7 +365,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { completion.result = remoteClient.SaveClientDetails(clientParams, actionNo, customerId); }
-                        finally { CloseProxy(remoteClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -422,7 +422,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { completion.result = remoteClient.IsValidPanCard(conType, panCard); }
-                        finally { CloseProxy(remoteClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {

@@ -39,7 +39,7 @@ namespace BelmeRa.MastersRef {
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
                         try { state.Result = proxy.GetReasonCode(); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -123,7 +123,7 @@ namespace BelmeRa.MastersRef {
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
                         try { state.Result = proxy.CheckReasonCode(HolderDetail); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex)
@@ -188,7 +188,7 @@ namespace BelmeRa.MastersRef {
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
                         try { proxy.ExportToExcelForClientMasterSetup(Argument1, Argument2, Argument3, Argument4); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -258,7 +258,7 @@ namespace BelmeRa.MastersRef {
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
                         try { state.Result = proxy.CheckDuplicateMobileNoAndEmailID(Id, Argument1, Argument2, Argument3); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex)
@@ -326,7 +326,7 @@ namespace BelmeRa.MastersRef {
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
                         try { state.Result = proxy.SaveClientModify(ClientParam, Id, Argument1, Argument2); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -392,7 +392,7 @@ namespace BelmeRa.MastersRef {
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
                         try { state.Result = proxy.GetSubFamilyDetails(Id); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -455,7 +455,7 @@ namespace BelmeRa.MastersRef {
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
                         try { state.Result = proxy.SaveSubFamilyMasterDetails(SubFamily, Argument); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -520,7 +520,7 @@ namespace BelmeRa.MastersRef {
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
                         try { state.Result = proxy.GetCourierMasterDetails(); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)
@@ -586,7 +586,7 @@ namespace BelmeRa.MastersRef {
                     {
                         var proxy = ServiceFactory.GetMastersSrvClient();
                         try { state.Result = proxy.SaveCourierDetails(Courier, Argument); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception ex)

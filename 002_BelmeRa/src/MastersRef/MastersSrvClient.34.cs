@@ -26,13 +26,13 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { retValue = client.GetFamilyDetails(OrgId); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                     }
                     else {
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     try { retValue = client.GetFamilyDetails(OrgId); }
-                    finally { CloseProxy(client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -73,13 +73,13 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { retValue = client.SaveFamilyMasterDetails(familyMasterSC, ClientDate); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     try { retValue = client.SaveFamilyMasterDetails(familyMasterSC, ClientDate); }
-                    finally { CloseProxy(client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -117,13 +117,13 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { retValue = client.GetZoneDetails(OrgId); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                     }
                     else {
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     try { retValue = client.GetZoneDetails(OrgId); }
-                    finally { CloseProxy(client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -162,13 +162,13 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { retValue = client.SaveZoneDetails(zoneMasterSC, ClientDate); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     try { retValue = client.SaveZoneDetails(zoneMasterSC, ClientDate); }
-                    finally { CloseProxy(client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -206,13 +206,13 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { retValue = client.GetRegionDetails(OrgId); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     try { retValue = client.GetRegionDetails(OrgId); }
-                    finally { CloseProxy(client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -251,13 +251,13 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { retValue = client.SaveRegionDetails(regionMasterSC, ClientDate); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     try { retValue = client.SaveRegionDetails(regionMasterSC, ClientDate); }
-                    finally { CloseProxy(client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -296,13 +296,13 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { retValue = client.GetStopSlip(out csmrText, stopSlipParamSC); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     try { retValue = client.GetStopSlip(out csmrText, stopSlipParamSC); }
-                    finally { CloseProxy(client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -342,13 +342,13 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { retValue = client.GetAllStoppedSlip(OrgId, ApplicaitonType); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                     }
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     try { retValue = client.GetAllStoppedSlip(OrgId, ApplicaitonType); }
-                    finally { CloseProxy(client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -386,7 +386,7 @@ namespace BelmeRa.MastersRef {
                     else { 
                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                     try { retValue = client.GetAllInstruction(slipInfoSC, OrgId, Branch_ID, ApplicaitonType); }
-                    finally { CloseProxy(client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)

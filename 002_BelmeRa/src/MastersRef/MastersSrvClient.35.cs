@@ -52,7 +52,7 @@ namespace BelmeRa.MastersRef
                         // call blocks this background thread until the service replies.
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { result.Response = masterClient.StopCheck(Parameters, SlipNo, SlipCount, Reason); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -118,7 +118,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { result.Response = masterClient.GetCancelComboList(); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -182,7 +182,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { result.Response = masterClient.GetStoppedSlipToRevoke(ClientId, WindowType); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -249,7 +249,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { result.Response = masterClient.SaveClientSlipToRevoke(ClientId, SlipNo, Remarks, WindowType); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -313,7 +313,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { result.Response = masterClient.GetVoucherDetails(Id, VoucherNo, VoucherType); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -378,7 +378,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { result.Response = masterClient.SaveVoucherDetails(Voucher, Mode, VoucherType); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -438,7 +438,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { result.Response = masterClient.GetGeneralAccounts(Id); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -500,7 +500,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { result.Response = masterClient.SaveGeneralAccounts(Account, Mode); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)

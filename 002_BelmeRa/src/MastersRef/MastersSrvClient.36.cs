@@ -32,7 +32,7 @@ namespace BelmeRa.MastersRef {
                         // through this instance.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retValue = client.GetBoVerifyUnverify(branchId, pfxPass, windowType); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception exception) {
                     // Exceptions from either path are captured rather than rethrown. The completed
@@ -75,7 +75,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retValue = client.SaveBoVerifyUnverify(branchId, windowType, BoData); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception exception) {
                     error = exception;
@@ -111,7 +111,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retValue = client.GetCDSLSign(branchId, fileName, path); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception exception) {
                     error = exception;
@@ -150,7 +150,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retValue = client.GetHolidayDetails(out msgString, Year, holidayName, Dates); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -189,7 +189,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retValue = client.saveHolidayDetails(actionMode, holidayMasterSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -226,7 +226,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retValue = client.GetRemissiers(offSet, filter); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -262,7 +262,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retValue = client.SaveRemissiers(actionMode, remissierMasterSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -299,7 +299,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         BelmeRa.MastersRef.MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retValue = client.GetViewDetails(viewType); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {

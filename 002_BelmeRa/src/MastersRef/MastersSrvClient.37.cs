@@ -25,7 +25,7 @@ namespace BelmeRa.MastersRef {
                 {
                     MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                     try { taskResult = cClient.GetRTADetails(year); }
-                    finally { CloseProxy((MastersSrvClient)cClient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)cClient); }
                 }
                 catch (Exception ex)
                 {
@@ -76,7 +76,7 @@ namespace BelmeRa.MastersRef {
                         // the client.
                         MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                         try { taskResult = cClient.GetISINDetails(isin, year); }
-                        finally { CloseProxy((MastersSrvClient)cClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)cClient); }
                     }
                 }
                 catch (Exception ex)
@@ -116,7 +116,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                         try { taskResult = cClient.GetClosingRates(idtFrom, idtTo, rType, workDate); }
-                        finally { CloseProxy((MastersSrvClient)cClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)cClient); }
                     }
                 }
                 catch (Exception ex)
@@ -202,7 +202,7 @@ namespace BelmeRa.MastersRef {
                         // so both methods return the same shape of response from the service.
                         MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                         try { taskResult = cClient.GetISINDetails(isin, year); }
-                        finally { CloseProxy((MastersSrvClient)cClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)cClient); }
                     }
                 }
                 catch (Exception ex)
@@ -242,7 +242,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                         try { taskResult = cClient.GetClosingRatesNew(idtFrom, idtTo); }
-                        finally { CloseProxy((MastersSrvClient)cClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)cClient); }
                     }
                 }
                 catch (Exception ex)
@@ -320,7 +320,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrv cClient = ServiceFactory.GetMastersSrvClient();
                         try { taskResult = cClient.GetRemissierCharges(year, bType); }
-                        finally { CloseProxy((MastersSrvClient)cClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)cClient); }
                     }
                 }
                 catch (Exception ex)
@@ -364,7 +364,7 @@ namespace BelmeRa.MastersRef {
                         // closing-rate saves.
                         MastersSrv service = ServiceFactory.GetMastersSrvClient();
                         try { taskResult = service.SaveRemissierCharges(closingRates, userLogin); }
-                        finally { CloseProxy((MastersSrvClient)service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (Exception ex)

@@ -30,7 +30,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { result = (service.GetNSDLDPMaster()); }
-                        finally { CloseProxy((MastersSrvClient)service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -81,7 +81,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { result = (service.SaveNSDLDPMaster(credential, toBeSaved)); }
-                        finally { CloseProxy((MastersSrvClient)service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -122,7 +122,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { result = (service.GetChequebookMaster(id)); }
-                        finally { CloseProxy((MastersSrvClient)service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -167,7 +167,7 @@ namespace BelmeRa.MastersRef {
                         // The service contract takes credential first. Keep this order separate
                         // from the local call above, or each argument lands in the wrong slot.
                         try { result = (service.SaveChequebookMaster(credential, toBeSaved)); }
-                        finally { CloseProxy((MastersSrvClient)service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -208,7 +208,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { result = (service.GetPledgePreferenceMaster(id)); }
-                        finally { CloseProxy((MastersSrvClient)service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -253,7 +253,7 @@ namespace BelmeRa.MastersRef {
                         // The service contract takes credential first, the reverse of the local
                         // call above.
                         try { result = (service.SavePledgePreferenceMaster(credential, toBeSaved)); }
-                        finally { CloseProxy((MastersSrvClient)service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -294,7 +294,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { result = (service.GetExcludeISINBilling(id)); }
-                        finally { CloseProxy((MastersSrvClient)service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -339,7 +339,7 @@ namespace BelmeRa.MastersRef {
                         // The service contract takes credential first, the reverse of the local
                         // call above.
                         try { result = (service.SaveExcludeISINBilling(credential, toBeSaved)); }
-                        finally { CloseProxy((MastersSrvClient)service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -381,7 +381,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         BelmeRa.MastersRef.MastersSrv service = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { result = (service.GetPromotersStock(id, productCode)); }
-                        finally { CloseProxy((MastersSrvClient)service); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)service); }
                     }
                 }
                 catch (System.Exception ex) {

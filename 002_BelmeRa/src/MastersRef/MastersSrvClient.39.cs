@@ -26,7 +26,7 @@ namespace BelmeRa.MastersRef {
                         // instance only schedules the work and reports the outcome.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetGroupMaster(GroupId); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     // Any failure, local or remote, is caught here and reported in the event args
@@ -66,7 +66,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveGroupMaster(groupMaster, userName); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -93,7 +93,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetDebarredEntityMaster(EntityMasterId); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -120,7 +120,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveDebarredEntityMaster(debarredEntityMaster, userName); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -148,7 +148,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.ImportDebarred(debarredEntityMaster); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -175,7 +175,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetSMSMessageMaster(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -203,7 +203,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveSMSMessageMaster(sMSMessageMaster, userName); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -231,7 +231,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetReportMsgList(letterReportMessage); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;
@@ -258,7 +258,7 @@ namespace BelmeRa.MastersRef {
                     } else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveReportMsgList(letterReportMessage, userName); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 } catch (System.Exception ex) {
                     error = ex;

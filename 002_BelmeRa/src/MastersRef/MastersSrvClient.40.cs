@@ -23,7 +23,7 @@ namespace BelmeRa.MastersRef {
                         // synchronously, since it already runs off the UI thread.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retVal = client.GetAutoEmailMaster(CompanyRID, CampCode); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -66,7 +66,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retVal = client.SaveAutoEmailMaster(AutoEmailMasterDS, LogInsert); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -105,7 +105,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { proxy.GetOpeningBalanceDate(CompanyRID, YearSuffix); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -140,7 +140,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retVal = client.GetOpeningBalanceMaster(CompanyRID, YearSuffix, CurrencyCode); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -175,7 +175,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retVal = client.SaveOpeningBalanceMaster(OpeningBalanceDS); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -211,7 +211,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retVal = client.ImportOpeningBalanceMaster(OpeningBalanceDS); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -280,7 +280,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retVal = client.GetIssuerDetails(IssuerRID); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -313,7 +313,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { retVal = client.GetNarrationMasterDetails(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {

@@ -57,7 +57,7 @@ namespace BelmeRa.MastersRef
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { returnValue = client.SaveNarrationMasterDetails(reqData, connectionString); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                         else
                         {
@@ -69,7 +69,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { returnValue = client.SaveNarrationMasterDetails(reqData, connectionString); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -103,7 +103,7 @@ namespace BelmeRa.MastersRef
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { returnValue = client.GetAccountClosingTransferDetails(clsTranfOnetoOneParam); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                         else
                         {
@@ -115,7 +115,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { returnValue = client.GetAccountClosingTransferDetails(clsTranfOnetoOneParam); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -148,7 +148,7 @@ namespace BelmeRa.MastersRef
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { returnValue = client.GetAccountClosingDefaultDetails(loggedInDpmID); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                         else
                         {
@@ -160,7 +160,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { returnValue = client.GetAccountClosingDefaultDetails(loggedInDpmID); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -193,7 +193,7 @@ namespace BelmeRa.MastersRef
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { returnValue = client.SaveAcClosingTrnsfOneToOne(clsTransferOneSC, entId); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                         else
                         {
@@ -205,7 +205,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { returnValue = client.SaveAcClosingTrnsfOneToOne(clsTransferOneSC, entId); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -238,7 +238,7 @@ namespace BelmeRa.MastersRef
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { returnValue = client.GettransfertoBoName(entId, reqData); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                         else
                         {
@@ -250,7 +250,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { returnValue = client.GettransfertoBoName(entId, reqData); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -283,7 +283,7 @@ namespace BelmeRa.MastersRef
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { returnValue = client.GetBoDetails(entityId, boId, dpmId); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                         else
                         {
@@ -295,7 +295,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { returnValue = client.GetBoDetails(entityId, boId, dpmId); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -328,7 +328,7 @@ namespace BelmeRa.MastersRef
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { returnValue = client.GetBOFreezeLederBal(entityId, paytype, boId, dpmId); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                         else
                         {
@@ -340,7 +340,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { returnValue = client.GetBOFreezeLederBal(entityId, paytype, boId, dpmId); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -373,7 +373,7 @@ namespace BelmeRa.MastersRef
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { returnValue = client.GetAccountClosingTransferDetailsAuto(clsTranfOnetoOneParam); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                         else
                         {
@@ -385,7 +385,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { returnValue = client.GetAccountClosingTransferDetailsAuto(clsTranfOnetoOneParam); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -418,7 +418,7 @@ namespace BelmeRa.MastersRef
                         {
                             MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                             try { returnValue = client.GetACCLSISINDET(reqData); }
-                            finally { CloseProxy(client); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                         }
                         else
                         {
@@ -430,7 +430,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { returnValue = client.GetACCLSISINDET(reqData); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)

@@ -23,7 +23,7 @@ namespace BelmeRa.MastersRef {
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                                 try { SaveResult = client.SaveDocumentReceivedDetails(searchCriteria, _UserName); }
-                                finally { CloseProxy(client); }
+                                finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -58,13 +58,13 @@ namespace BelmeRa.MastersRef {
                                 else {
                                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                                     try { ServResponse = client.GetDocumentReceivedDetails(searchCriteria); }
-                                    finally { CloseProxy(client); }
+                                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                                 }
                             }
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                                 try { ServResponse = client.GetDocumentReceivedDetails(searchCriteria); }
-                                finally { CloseProxy(client); }
+                                finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -97,13 +97,13 @@ namespace BelmeRa.MastersRef {
                                 else {
                                     MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                                     try { ServResponse = client.GetFreezeAccountsDetails(searchCriteria); }
-                                    finally { CloseProxy(client); }
+                                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                                 }
                             }
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                                 try { ServResponse = client.GetFreezeAccountsDetails(searchCriteria); }
-                                finally { CloseProxy(client); }
+                                finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -137,7 +137,7 @@ namespace BelmeRa.MastersRef {
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                                 try { SaveResult = client.SaveFreezeAccountsDetails(searchCriteria, _UserName); }
-                                finally { CloseProxy(client); }
+                                finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -173,13 +173,13 @@ namespace BelmeRa.MastersRef {
                                 else {
                                     var client = ServiceFactory.GetMastersSrvClient();
                                     try { count = client.CheckRefNo(deptId, control); }
-                                    finally { CloseProxy(client); }
+                                    finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                                 }
                             }
                             else {
                                 var client = ServiceFactory.GetMastersSrvClient();
                                 try { count = client.CheckRefNo(deptId, control); }
-                                finally { CloseProxy(client); }
+                                finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -217,13 +217,13 @@ namespace BelmeRa.MastersRef {
                                 else {
                                     MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                                     try { ServiceResponse = proxy.GetPOAMasterDetails(deptId, fromFunction); }
-                                    finally { CloseProxy(proxy); }
+                                    finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                                 }
                             }
                             else {
                                 MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                                 try { ServiceResponse = proxy.GetPOAMasterDetails(deptId, fromFunction); }
-                                finally { CloseProxy(proxy); }
+                                finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -258,13 +258,13 @@ namespace BelmeRa.MastersRef {
                                 else {
                                     MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                                     try { SaveReuslt = proxy.SavePOAMasterDetails(poaMasterSC, userName); }
-                                    finally { CloseProxy(proxy); }
+                                    finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                                 }
                             }
                             else {
                                 MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                                 try { SaveReuslt = proxy.SavePOAMasterDetails(poaMasterSC, userName); }
-                                finally { CloseProxy(proxy); }
+                                finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -299,7 +299,7 @@ namespace BelmeRa.MastersRef {
                             else {
                                 MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                                 try { ServResponse = client.GetPOAVerifyUnverifyDetails(deptId, control, windowType); }
-                                finally { CloseProxy(client); }
+                                finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                             }
                         }
                         catch (System.Exception ex) {
@@ -334,13 +334,13 @@ namespace BelmeRa.MastersRef {
                                 else {
                                     MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                                     try { SaveResult = proxy.SavePOAVerifyUnverify(DeptId, window, _UserName); }
-                                    finally { CloseProxy(proxy); }
+                                    finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                                 }
                             }
                             else {
                                 MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                                 try { SaveResult = proxy.SavePOAVerifyUnverify(DeptId, window, _UserName); }
-                                finally { CloseProxy(proxy); }
+                                finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                             }
                         }
                         catch (System.Exception ex) {

@@ -48,7 +48,7 @@ namespace BelmeRa.MastersRef
                         // the local path.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveFreezeAccountsDetails(freezeAccountDetails, userCode); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -98,7 +98,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveUnFreezeAccountsDetails(freezeAccountDetails); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -138,7 +138,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetFreezeUnFreezeVerifyUnverify(freezeUnFreezeVerifyUnverifyParam); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -177,7 +177,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveFreezeUnFreezeVerifyUnverify(freezeUnFreezeVerifyUnverifyParam, userCode); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -217,7 +217,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveFreezeClientISINDetails(freezeClientIsinSC, userCode); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -253,7 +253,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveUnFreezeClientISINDetails(freezeClientISINSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
 
                 }
@@ -293,7 +293,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetFreezeClientISINDetails(freezeClientIsinSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -332,7 +332,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetClientISINFreezeUnFreezeVerifyUnverify(clientISINFreezeUnFreezeVerifyUnverifyParam); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)
@@ -371,7 +371,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveClientISINFreezeUnFreezeVerifyUnverify(clientISINFreezeUnFreezeVerifyUnverifyParam, userCode); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (Exception ex)

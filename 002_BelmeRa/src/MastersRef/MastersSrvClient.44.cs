@@ -43,7 +43,7 @@ namespace BelmeRa.MastersRef {
                         // subscribers attach there.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.GetScanDetails(this.BranchCode, this.DpNo); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -116,7 +116,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.SaveBOScanDetails(this.BranchCode, this.Data, this.DocumentList, this.Mode); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -168,7 +168,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.SaveCDSLChargesVariationDetails(this.ChargesVariationSC, this.Action); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -220,7 +220,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.ImportCDSLChargesVariationFile(this.WindowType, this.ChargesVariationSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -266,7 +266,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.GetQueryFinderData(this.QueryFinderSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -324,7 +324,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.GetDataForClientImport(this.BranchCode, this.LlName, this.Userid, this.Password, this.IsFreezeREMISIN); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -373,7 +373,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.GetDetailForPODStatusAndCorierCode(this.SearchCriteria); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {
@@ -427,7 +427,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.GetCourierAndDocumentTypeDetail(this.SearchCriteria); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception exception) {

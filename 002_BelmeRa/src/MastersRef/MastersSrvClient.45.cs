@@ -30,7 +30,7 @@ namespace BelmeRa.MastersRef
                         // A new channel is taken on every call; none is cached on this client.
                         var cli = ServiceFactory.GetMastersSrvClient();
                         try { result = cli.SaveUpdateDeleteCourierPODAndDocumentType(req); }
-                        finally { CloseProxy(cli); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(cli); }
                     }
                     else
                     {
@@ -82,7 +82,7 @@ namespace BelmeRa.MastersRef
                         // Only TokenNo goes to the service. The local path below gets both TokenNo
                         // and this.Token.
                         try { result = cli.GetMarketType(TokenNo); }
-                        finally { CloseProxy(cli); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(cli); }
                     }
                     else
                     {
@@ -126,7 +126,7 @@ namespace BelmeRa.MastersRef
                         // TokenNo and UserID are forwarded as given. On the local path the
                         // business layer also holds this.Token.
                         try { result = cli.SaveMarketTypeDetails(TokenNo, UserID, req); }
-                        finally { CloseProxy(cli); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(cli); }
                     }
                     else
                     {
@@ -166,7 +166,7 @@ namespace BelmeRa.MastersRef
                         // This call takes no arguments, so the local path depends only on
                         // this.Token.
                         try { result = cli.GetCMIDDetails(); }
-                        finally { CloseProxy(cli); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(cli); }
                     }
                     else
                     {
@@ -209,7 +209,7 @@ namespace BelmeRa.MastersRef
                     {
                         var cli = ServiceFactory.GetMastersSrvClient();
                         try { result = cli.SaveCMIDDetails(req, userID); }
-                        finally { CloseProxy(cli); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(cli); }
                     }
                     else
                     {
@@ -253,7 +253,7 @@ namespace BelmeRa.MastersRef
                         // id, code and userID are passed through unchecked to whichever side runs
                         // the lookup.
                         try { result = cli.GetBSDAChargesDetails(id, code, userID); }
-                        finally { CloseProxy(cli); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(cli); }
                     }
                     else
                     {
@@ -295,7 +295,7 @@ namespace BelmeRa.MastersRef
                     {
                         var cli = ServiceFactory.GetMastersSrvClient();
                         try { result = cli.SaveBSDAChargesDetails(req); }
-                        finally { CloseProxy(cli); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(cli); }
                     }
                     else
                     {
@@ -339,7 +339,7 @@ namespace BelmeRa.MastersRef
                         // The screen name, key value and column are forwarded unchanged. Any
                         // filtering by them happens on the service or business-layer side.
                         try { result = cli.GetDISVerifyUnverify(tokenNo, screenName, screenKeyValue, screenColoumn); }
-                        finally { CloseProxy(cli); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(cli); }
                     }
                     else
                     {
@@ -385,7 +385,7 @@ namespace BelmeRa.MastersRef
                         // Both paths take the same three arguments. The local path also uses
                         // this.Token.
                         try { result = cli.SaveDISVerifyUnverify(tokenNo, screenName, screenKeyValue); }
-                        finally { CloseProxy(cli); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(cli); }
                     }
                     else
                     {

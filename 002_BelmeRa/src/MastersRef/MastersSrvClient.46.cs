@@ -294,14 +294,14 @@ namespace BelmeRa.MastersRef {
                             // raised on this.client.
                             stampDutySrvClient = ServiceFactory.GetMastersSrvClient();
                             try { callResult.result = stampDutySrvClient.SaveStampDutyDetails(this.stampDutyMasterSC, this.strXmlGSTGroupDetails); }
-                            finally { CloseProxy((MastersSrvClient)stampDutySrvClient); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)stampDutySrvClient); }
                         }
                     }
                     else {
                         // A branch login takes the same service path as a cloud database.
                         stampDutySrvClient = ServiceFactory.GetMastersSrvClient();
                         try { callResult.result = stampDutySrvClient.SaveStampDutyDetails(this.stampDutyMasterSC, this.strXmlGSTGroupDetails); }
-                        finally { CloseProxy((MastersSrvClient)stampDutySrvClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)stampDutySrvClient); }
                     }
                 }
                 catch (System.Exception e) {
@@ -352,13 +352,13 @@ namespace BelmeRa.MastersRef {
                             // from ServiceFactory, not through this.client.
                             BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
                             try { callResult.result = masterClient.GetAutoDISClientDetails(this.branchCode, this.autoDISBookSerialNo, this.fromDate, this.toDate); }
-                            finally { CloseProxy((MastersSrvClient)masterClient); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)masterClient); }
                         }
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
                         try { callResult.result = masterClient.GetAutoDISClientDetails(this.branchCode, this.autoDISBookSerialNo, this.fromDate, this.toDate); }
-                        finally { CloseProxy((MastersSrvClient)masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)masterClient); }
                     }
                 }
                 catch (System.Exception e) {
@@ -403,13 +403,13 @@ namespace BelmeRa.MastersRef {
                         else {
                             BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
                             try { callResult.result = masterClient.SaveAutoDISClientDetails(this.autoDISBookIssueSC); }
-                            finally { CloseProxy((MastersSrvClient)masterClient); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)masterClient); }
                         }
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
                         try { callResult.result = masterClient.SaveAutoDISClientDetails(this.autoDISBookIssueSC); }
-                        finally { CloseProxy((MastersSrvClient)masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)masterClient); }
                     }
                 }
                 catch (System.Exception e) {
@@ -454,13 +454,13 @@ namespace BelmeRa.MastersRef {
                         else {
                             BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
                             try { callResult.c7fe1f50503af2f6be875a4b2239caa84 = masterClient.PrintAutoDISClientDetails(this.printAutoDisClientParamSC); }
-                            finally { CloseProxy((MastersSrvClient)masterClient); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)masterClient); }
                         }
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
                         try { callResult.c7fe1f50503af2f6be875a4b2239caa84 = masterClient.PrintAutoDISClientDetails(this.printAutoDisClientParamSC); }
-                        finally { CloseProxy((MastersSrvClient)masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)masterClient); }
                     }
                 }
                 catch (System.Exception e) {

@@ -38,7 +38,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase){
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { callback.Result = svcClient.GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c); }
-                        finally { CloseProxy(svcClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }else{
                         callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
                     }
@@ -92,7 +92,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase){
                       BelmeRa.MastersRef.MastersSrvClient svcClient  =  BelmeRa.ServiceFactory.GetMastersSrvClient();
                      try { callback.Result = svcClient.SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b); }
-                     finally { CloseProxy(svcClient); }
+                     finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }else{
                      callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
                 }
@@ -148,7 +148,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { callback.Result = svcClient.GetBulkModFeesDateforSave(c2a5bf9bf649d7815c0dcd78de08ce49b); }
-                        finally { CloseProxy(svcClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -206,7 +206,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { callback.Result = svcClient.GetPincodeMaster(); }
-                        finally { CloseProxy(svcClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -265,7 +265,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { callback.Result = svcClient.GetCountryMasater(c0644522edede8559891175b2eb37d0b0); }
-                        finally { CloseProxy(svcClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -324,7 +324,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { callback.Result = svcClient.GetCDSLMasters(c369be5e4ac7250caf09d8f1b747e7206); }
-                        finally { CloseProxy(svcClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -381,7 +381,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { callback.Result = svcClient.GetCategoryMasterDetails(); }
-                        finally { CloseProxy(svcClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -440,7 +440,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { callback.Result = svcClient.SaveCategoryMasterDetails(c8313ceae5efbd43587ef9be52befa8f0); }
-                        finally { CloseProxy(svcClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {
@@ -496,7 +496,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
                         try { callback.Result = svcClient.GetProductMasterDetails(); }
-                        finally { CloseProxy(svcClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {

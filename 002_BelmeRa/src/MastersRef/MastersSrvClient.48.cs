@@ -28,7 +28,7 @@ namespace BelmeRa.MastersRef {
                         // ServiceFactory, not through this instance.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveProductMasterDetails(_ProductMasterSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -65,7 +65,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetStatusMasterDetails(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -95,7 +95,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveStatusMasterDetails(_spFilter); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -120,7 +120,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetSubStatusMasterDetails(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -147,7 +147,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveSubStatusMasterDetails(_SubStatusMasterSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -171,7 +171,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetEducationMasterDetails(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -198,7 +198,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveEducationMasterDetails(_EducationMasterSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -222,7 +222,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetNationalityMasterDetails(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -249,7 +249,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveNationalityMasterDetails(_NationalityMasterSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -275,7 +275,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetLanguageLookup(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {

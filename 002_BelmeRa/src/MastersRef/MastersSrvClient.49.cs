@@ -38,7 +38,7 @@ namespace BelmeRa.MastersRef
                         // the _Prx proxy that the language lookup uses.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { Result = client.SaveLanguageLookup(value); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
 
                 }
@@ -81,7 +81,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { Result = client.GetAnnualLookup(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
 
                 }
@@ -119,7 +119,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { Result = client.SaveAnnualLookup(value); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
 
                 }
@@ -160,7 +160,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { Result = client.GetBillingFrequencyMaster(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
 
                 }
@@ -198,7 +198,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { Result = client.SaveBillingFrequencyMaster(value); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
 
                 }
@@ -238,7 +238,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { Result = client.GetCaseModeMaster(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
 
                 }
@@ -277,7 +277,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { Result = client.SaveCaseModeMaster(value); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
 
                 }
@@ -318,7 +318,7 @@ namespace BelmeRa.MastersRef
 
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { Result = client.GetPreferedDPMaster(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
 
 
@@ -359,7 +359,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { Result = client.SavePreferedDPMaster(value); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
 
                     }
 

@@ -35,7 +35,7 @@ namespace BelmeRa.MastersRef {
                             // declared above.
                             MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                             try { retVal = proxy.GetCaseFlagMaster(); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                         else
                         {
@@ -49,7 +49,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { retVal = proxy.GetCaseFlagMaster(); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -105,7 +105,7 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                             try { retVal = proxy.SaveCaseFlagMaster(caseflagmaster); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                         else
                         {
@@ -116,7 +116,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { retVal = proxy.SaveCaseFlagMaster(caseflagmaster); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -155,7 +155,7 @@ namespace BelmeRa.MastersRef {
                             // GetAMCDescriptionMaster. Each name must match its own target.
                             MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                             try { retVal = proxy.GetAMCDesriptionMaster(); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                         else
                         {
@@ -166,7 +166,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { retVal = proxy.GetAMCDesriptionMaster(); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -202,7 +202,7 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                             try { retVal = proxy.SaveAMCDescriptionMasterSC(caseflagmaster); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                         else
                         {
@@ -213,7 +213,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { retVal = proxy.SaveAMCDescriptionMasterSC(caseflagmaster); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -248,7 +248,7 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                             try { retVal = proxy.GetBonafiedFlagMaster(); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                         else
                         {
@@ -259,7 +259,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { retVal = proxy.GetBonafiedFlagMaster(); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -295,7 +295,7 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                             try { retVal = proxy.SaveBonafiedFlagMaster(bonafiedFlagMasterSC); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                         else
                         {
@@ -306,7 +306,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { retVal = proxy.SaveBonafiedFlagMaster(bonafiedFlagMasterSC); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -341,7 +341,7 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                             try { retVal = proxy.GetBOClosureBalanceMaster(); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                         else
                         {
@@ -352,7 +352,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { retVal = proxy.GetBOClosureBalanceMaster(); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -388,7 +388,7 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                             try { retVal = proxy.SaveBOClosureBalanceMaster(bOClosureBalanceSC); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                         else
                         {
@@ -399,7 +399,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { retVal = proxy.SaveBOClosureBalanceMaster(bOClosureBalanceSC); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -434,7 +434,7 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                             try { retVal = proxy.GetBOClosureTypeMaster(); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                         else
                         {
@@ -445,7 +445,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { retVal = proxy.GetBOClosureTypeMaster(); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)
@@ -481,7 +481,7 @@ namespace BelmeRa.MastersRef {
                         {
                             MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                             try { retVal = proxy.SaveBOClosureTypeMaster(bOClosureBalanceSC); }
-                            finally { CloseProxy(proxy); }
+                            finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                         }
                         else
                         {
@@ -492,7 +492,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient proxy = ServiceFactory.GetMastersSrvClient();
                         try { retVal = proxy.SaveBOClosureTypeMaster(bOClosureBalanceSC); }
-                        finally { CloseProxy(proxy); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(proxy); }
                     }
                 }
                 catch (Exception e)

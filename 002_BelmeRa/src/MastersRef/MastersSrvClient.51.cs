@@ -20,7 +20,7 @@ namespace BelmeRa.MastersRef {
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     try { result = serviceProxy.GetBOClosureReasonMaster(); }
-                    finally { CloseProxy(serviceProxy); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -45,7 +45,7 @@ namespace BelmeRa.MastersRef {
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     try { result = serviceProxy.SaveBOClosureReasonMaster(bOClosureReasonMasterSC); }
-                    finally { CloseProxy(serviceProxy); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -69,7 +69,7 @@ namespace BelmeRa.MastersRef {
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     try { result = serviceProxy.GetChangeNameReasonMaster(); }
-                    finally { CloseProxy(serviceProxy); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -94,7 +94,7 @@ namespace BelmeRa.MastersRef {
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     try { result = serviceProxy.SaveChangeNameReasonMaster(changeNameReasonMasterSC); }
-                    finally { CloseProxy(serviceProxy); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -118,7 +118,7 @@ namespace BelmeRa.MastersRef {
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     try { result = serviceProxy.GetDocumentTypeMaster(); }
-                    finally { CloseProxy(serviceProxy); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -143,7 +143,7 @@ namespace BelmeRa.MastersRef {
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     try { result = serviceProxy.SaveDocumentTypeMaster(documentTypeMasterSC); }
-                    finally { CloseProxy(serviceProxy); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -167,7 +167,7 @@ namespace BelmeRa.MastersRef {
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     try { result = serviceProxy.GetpledgetypeMaster(); }
-                    finally { CloseProxy(serviceProxy); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -192,7 +192,7 @@ namespace BelmeRa.MastersRef {
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     try { result = serviceProxy.SavepledgetypeMaster(pledgetypeMasterSC); }
-                    finally { CloseProxy(serviceProxy); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {
@@ -216,7 +216,7 @@ namespace BelmeRa.MastersRef {
                 } else {
                     BelmeRa.MastersRef.MastersSrvClient serviceProxy = BelmeRa.ServiceFactory.GetMastersSrvClient();
                     try { result = serviceProxy.GetpledgeSubtypeMaster(); }
-                    finally { CloseProxy(serviceProxy); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(serviceProxy); }
                 }
             }
             catch (System.Exception ex) {

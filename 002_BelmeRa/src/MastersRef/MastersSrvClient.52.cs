@@ -15,13 +15,13 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         try { result = WCFclient.SavepledgeSubtypeMaster(pledgeSubtypeMasterSC); }
-                        finally { CloseProxy(WCFclient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     try { result = WCFclient2.SavepledgeSubtypeMaster(pledgeSubtypeMasterSC); }
-                    finally { CloseProxy(WCFclient2); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -49,13 +49,13 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         try { result = WCFclient.GetClientDocumentTypeMaster(); }
-                        finally { CloseProxy(WCFclient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     try { result = WCFclient2.GetClientDocumentTypeMaster(); }
-                    finally { CloseProxy(WCFclient2); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -83,13 +83,13 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         try { result = WCFclient.SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC); }
-                        finally { CloseProxy(WCFclient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     try { result = WCFclient2.SaveClientDocumentTypeMaster(clientDocumentTypeMasterSC); }
-                    finally { CloseProxy(WCFclient2); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -116,13 +116,13 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         try { result = WCFclient.GetDISCancelMaster(); }
-                        finally { CloseProxy(WCFclient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     try { result = WCFclient2.GetDISCancelMaster(); }
-                    finally { CloseProxy(WCFclient2); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -150,13 +150,13 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         try { result = WCFclient.SaveDISCancelMaster(disCancelMasterSC); }
-                        finally { CloseProxy(WCFclient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     try { result = WCFclient2.SaveDISCancelMaster(disCancelMasterSC); }
-                    finally { CloseProxy(WCFclient2); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -183,7 +183,7 @@ namespace BelmeRa.MastersRef {
                 else {
                     MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                     try { result = WCFclient.GetDispatchModeMaster(); }
-                    finally { CloseProxy(WCFclient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient); }
                 }
             }
             catch (Exception ex) {
@@ -211,13 +211,13 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         try { result = WCFclient.SaveDispatchModeMaster(dispatchModeMasterSC); }
-                        finally { CloseProxy(WCFclient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     try { result = WCFclient2.SaveDispatchModeMaster(dispatchModeMasterSC); }
-                    finally { CloseProxy(WCFclient2); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -245,13 +245,13 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         try { result = WCFclient.GetDISStatusMaster(); }
-                        finally { CloseProxy(WCFclient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     try { result = WCFclient2.GetDISStatusMaster(); }
-                    finally { CloseProxy(WCFclient2); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {
@@ -278,7 +278,7 @@ namespace BelmeRa.MastersRef {
                 else {
                     MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                     try { result = WCFclient.SaveDISStatusMaster(disStatusMasterSC); }
-                    finally { CloseProxy(WCFclient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient); }
                 }
             }
             catch (Exception ex) {
@@ -306,13 +306,13 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient WCFclient = ServiceFactory.GetMastersSrvClient();
                         try { result = WCFclient.GetFreezeActivationTypeMaster(); }
-                        finally { CloseProxy(WCFclient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient); }
                     }
                 }
                 else {
                     MastersSrvClient WCFclient2 = ServiceFactory.GetMastersSrvClient();
                     try { result = WCFclient2.GetFreezeActivationTypeMaster(); }
-                    finally { CloseProxy(WCFclient2); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(WCFclient2); }
                 }
             }
             catch (Exception ex) {

@@ -41,7 +41,7 @@ namespace BelmeRa.MastersRef {
                         // local path, for the business layer argument.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.SaveFreezeActivationTypeMaster(this.Criteria); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                     
                 }
@@ -107,7 +107,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.GetFreezedForMaster(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                     
                 }
@@ -160,7 +160,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.SaveFreezedForMaster(this.Criteria); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                     
                 }
@@ -213,7 +213,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.GetFreezeInitiatedBy(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                     
                 }
@@ -265,7 +265,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.SaveFreezeInitiatedBy(this.Criteria); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                     
                 }
@@ -312,7 +312,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.GetFreezeQuantityType(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                     
                 }
@@ -365,7 +365,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.SaveFreezeQuantityType(this.Criteria); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                     
                 }
@@ -416,7 +416,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.GetInstructionPaymentMode(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                     
                 }
@@ -465,7 +465,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result.Result = client.SaveInstructionPaymentMode(this.Criteria); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                     
                 }

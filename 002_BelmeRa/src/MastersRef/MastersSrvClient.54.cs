@@ -27,7 +27,7 @@ namespace BelmeRa.MastersRef {
                         // synchronous save runs here on the worker thread.
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         try { msg = server.SaveInstructionMode(cInstructionMode); }
-                        finally { CloseProxy(server); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveInstructionMode(cInstructionMode);
                 } catch (System.Exception e) { exception = e; }
@@ -59,7 +59,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         try { msg = server.GetInstructionMode(); }
-                        finally { CloseProxy(server); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetInstructionMode();
                 } catch (System.Exception e) { exception = e; }
@@ -91,7 +91,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         try { msg = server.SaveFreezeReasonMaster(cFreezeReasonMaster); }
-                        finally { CloseProxy(server); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveFreezeReasonMaster(cFreezeReasonMaster);
                 } catch (System.Exception e) { exception = e; }
@@ -115,7 +115,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         try { msg = server.GetFreezeReasonMaster(); }
-                        finally { CloseProxy(server); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetFreezeReasonMaster();
                 } catch (System.Exception e) { exception = e; }
@@ -138,7 +138,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         try { msg = server.GetFreezeSubOptionMaster(); }
-                        finally { CloseProxy(server); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetFreezeSubOptionMaster();
                 } catch (System.Exception e) { exception = e; }
@@ -167,7 +167,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         try { msg = server.SaveFreezeSubOptionMaster(cFreezeSubOptionMaster); }
-                        finally { CloseProxy(server); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveFreezeSubOptionMaster(cFreezeSubOptionMaster);
                 } catch (System.Exception e) { exception = e; }
@@ -190,7 +190,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         try { msg = server.GetGeographicalMaster(); }
-                        finally { CloseProxy(server); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetGeographicalMaster();
                 } catch (System.Exception e) { exception = e; }
@@ -219,7 +219,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         try { msg = server.SaveGeographicalMaster(cGeographicalMaster); }
-                        finally { CloseProxy(server); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).SaveGeographicalMaster(cGeographicalMaster);
                 } catch (System.Exception e) { exception = e; }
@@ -242,7 +242,7 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase == true) {
                         MastersSrvClient server = ServiceFactory.GetMastersSrvClient();
                         try { msg = server.GetStatementFrequencyMaster(); }
-                        finally { CloseProxy(server); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(server); }
                     } else
                         msg = new BLL.Masters.CategoryMasterBLL(this.UserSC).GetStatementFrequencyMaster();
                 } catch (System.Exception e) { exception = e; }

@@ -25,7 +25,7 @@ namespace BelmeRa.MastersRef {
                         // from ServiceFactory on each call rather than this instance.
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveStatementFrequencyMaster(modelSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -65,7 +65,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetAccountTypeMaster(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -96,7 +96,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveAccountTypeMaster(modelSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -127,7 +127,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetInstructionTransfer(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -158,7 +158,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveInstructionTransfer(modelSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -192,7 +192,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetCdslPledgeType(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -226,7 +226,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveCdslPledgeType(modelSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -260,7 +260,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.GetCdslPledgeSubType(); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {
@@ -294,7 +294,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient client = ServiceFactory.GetMastersSrvClient();
                         try { result = client.SaveCdslPledgeSubType(modelSC); }
-                        finally { CloseProxy(client); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
                 catch (System.Exception ex) {

@@ -69,7 +69,7 @@ namespace BelmeRa.MastersRef {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     try { GetSegmentMasterRetVal = _serviceClient.GetSegmentMaster(); }
-                    finally { CloseProxy(_serviceClient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
                         BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
@@ -78,7 +78,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         try { GetSegmentMasterRetVal = _serviceClient.GetSegmentMaster(); }
-                        finally { CloseProxy(_serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -107,7 +107,7 @@ namespace BelmeRa.MastersRef {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     try { SaveSegmentMasterRetVal = _serviceClient.SaveSegmentMaster(objSegmentMasterSC); }
-                    finally { CloseProxy(_serviceClient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
                         BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
@@ -116,7 +116,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         try { SaveSegmentMasterRetVal = _serviceClient.SaveSegmentMaster(objSegmentMasterSC); }
-                        finally { CloseProxy(_serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -143,7 +143,7 @@ namespace BelmeRa.MastersRef {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     try { GetConsentFlagRetVal = _serviceClient.GetConsentFlag(); }
-                    finally { CloseProxy(_serviceClient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
                         BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
@@ -152,7 +152,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         try { GetConsentFlagRetVal = _serviceClient.GetConsentFlag(); }
-                        finally { CloseProxy(_serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -179,7 +179,7 @@ namespace BelmeRa.MastersRef {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     try { SaveConsentFlagRetVal = _serviceClient.SaveConsentFlag(objConsentFlagSC); }
-                    finally { CloseProxy(_serviceClient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                 } else {
                     if (ModuleHelper.IsCloudDatabase == false) {
                         BLL.Masters.CategoryMasterBLL _objBLL = new BLL.Masters.CategoryMasterBLL(UserSC);
@@ -188,7 +188,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         try { SaveConsentFlagRetVal = _serviceClient.SaveConsentFlag(objConsentFlagSC); }
-                        finally { CloseProxy(_serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -216,7 +216,7 @@ namespace BelmeRa.MastersRef {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     try { GetFatcaDetailsRetVal = _serviceClient.GetFatcaDetails(FatherId, ClientCode); }
-                    finally { CloseProxy(_serviceClient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -226,7 +226,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         try { GetFatcaDetailsRetVal = _serviceClient.GetFatcaDetails(FatherId, ClientCode); }
-                        finally { CloseProxy(_serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -253,7 +253,7 @@ namespace BelmeRa.MastersRef {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     try { SaveFatcaDetailsRetVal = _serviceClient.SaveFatcaDetails(objFatcaParam, FatherId, ClientCode); }
-                    finally { CloseProxy(_serviceClient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -263,7 +263,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         try { SaveFatcaDetailsRetVal = _serviceClient.SaveFatcaDetails(objFatcaParam, FatherId, ClientCode); }
-                        finally { CloseProxy(_serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -290,7 +290,7 @@ namespace BelmeRa.MastersRef {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     try { GetClientAMCChargesMasterDetailsListRetVal = _serviceClient.GetClientAMCChargesMasterDetailsList(FatherId, ClientCode); }
-                    finally { CloseProxy(_serviceClient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -300,7 +300,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         try { GetClientAMCChargesMasterDetailsListRetVal = _serviceClient.GetClientAMCChargesMasterDetailsList(FatherId, ClientCode); }
-                        finally { CloseProxy(_serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                     }
                 }
             }
@@ -327,7 +327,7 @@ namespace BelmeRa.MastersRef {
                 if (ModuleHelper.IsBranchLogin) {
                     MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                     try { SaveAMCChargesMasterListRetVal = _serviceClient.SaveAMCChargesMasterList(objAMCChargesMasterSC, fatherType, activity); }
-                    finally { CloseProxy(_serviceClient); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                 }
                 else {
                     if (ModuleHelper.IsCloudDatabase == false) {
@@ -337,7 +337,7 @@ namespace BelmeRa.MastersRef {
                     else {
                         MastersSrvClient _serviceClient = ServiceFactory.GetMastersSrvClient();
                         try { SaveAMCChargesMasterListRetVal = _serviceClient.SaveAMCChargesMasterList(objAMCChargesMasterSC, fatherType, activity); }
-                        finally { CloseProxy(_serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(_serviceClient); }
                     }
                 }
             }

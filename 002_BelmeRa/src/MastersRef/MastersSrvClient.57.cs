@@ -146,7 +146,7 @@ namespace BelmeRa.MastersRef
                         // state with this client.
                         MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
                         try { RetVal = sClient.GetDataForBOHolderDeletion(sBO_ID, BranchDBName); }
-                        finally { CloseProxy(sClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(sClient); }
                     }
                     else
                     {
@@ -186,7 +186,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
                         try { RetVal = sClient.SaveDataForBOHolderDeletion(objBOHolderDelParamSC); }
-                        finally { CloseProxy(sClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(sClient); }
                     }
                     else
                     {
@@ -221,7 +221,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
                         try { RetVal = sClient.GetBOHolderDelModifyList(objSC); }
-                        finally { CloseProxy(sClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(sClient); }
                     }
                     else
                     {
@@ -259,7 +259,7 @@ namespace BelmeRa.MastersRef
                     {
                         MastersSrvClient sClient = ServiceFactory.GetMastersSrvClient();
                         try { RetVal = sClient.GetBoidBuyerhelpdata(companyid, nsdlclientid, branchdbname); }
-                        finally { CloseProxy(sClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(sClient); }
                     }
                     else
                     {

@@ -36,7 +36,7 @@ namespace BelmeRa.MastersRef
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     try { result = Client.GetOffmktBuyersRegData(clientid, ModuleHelper.ConnectedClient.ClientCode); }
-                    finally { CloseProxy(Client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(Client); }
                 }
                 catch (Exception ex)
                 {
@@ -84,7 +84,7 @@ namespace BelmeRa.MastersRef
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     try { result = Client.GetOffmktBuyersRegData(aclientcode, excludesebistatusflg); }
-                    finally { CloseProxy(Client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(Client); }
                 }
             }
             catch (Exception ex)
@@ -164,7 +164,7 @@ namespace BelmeRa.MastersRef
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     try { result = Client.GetBenBuyerVerifyUnverify(aCode, windowType); }
-                    finally { CloseProxy(Client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(Client); }
                 }
             }
             catch (Exception ex)
@@ -239,7 +239,7 @@ namespace BelmeRa.MastersRef
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     try { result = Client.SaveLabelIdentifierDetails(clientCode, identifierData); }
-                    finally { CloseProxy(Client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(Client); }
                 }
             }
             catch (Exception ex)
@@ -278,7 +278,7 @@ namespace BelmeRa.MastersRef
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     try { result = Client.GetDISClientDetailsGalvetro(objSearch); }
-                    finally { CloseProxy(Client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(Client); }
                 }
             }
             catch (Exception ex)
@@ -313,7 +313,7 @@ namespace BelmeRa.MastersRef
                 {
                     MastersSrvClient Client = ServiceFactory.GetMastersSrvClient();
                     try { result = Client.ExportDisBookGalvetro(dispatch); }
-                    finally { CloseProxy(Client); }
+                    finally { BelmeRa.ServiceFactory.CloseProxy(Client); }
                 }
             }
             catch (Exception ex)

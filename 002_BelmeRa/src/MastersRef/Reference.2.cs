@@ -410,7 +410,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { output = masterClient.SavePromotersStock(param, requestid); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -446,7 +446,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient objPromotersStock = ServiceFactory.GetMastersSrvClient();
                         try { output = objPromotersStock.GetExternalPledgeeMaster(); }
-                        finally { CloseProxy(objPromotersStock); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(objPromotersStock); }
                     }
                 }
                 catch (Exception ex)
@@ -480,7 +480,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { output = masterClient.SaveExternalPledgeeMaster(requestid, param); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -514,7 +514,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { output = masterClient.GetDPNameList (dpId); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -550,7 +550,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { output = masterClient.GetExternalPledgorMaster(); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -584,7 +584,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { output = masterClient.SaveExternalPledgorMaster(requestid, param); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -618,7 +618,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { output = masterClient.GetPledgorDPNameList(dpId); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -654,7 +654,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { output = masterClient.GetRejectionMaster(); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)
@@ -689,7 +689,7 @@ namespace BelmeRa.MastersRef {
                     {
                         BelmeRa.MastersRef.MastersSrvClient masterClient = ServiceFactory.GetMastersSrvClient();
                         try { output = masterClient.SaveRejectionMaster(param, requestid); }
-                        finally { CloseProxy(masterClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(masterClient); }
                     }
                 }
                 catch (Exception ex)

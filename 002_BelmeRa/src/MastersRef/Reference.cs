@@ -65,7 +65,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         try { result = SrvMasters.GetFilteredClientFeeDetails(compID, userLoginName); }
-                        finally { CloseProxy(SrvMasters); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -101,7 +101,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         try { result = SrvMasters.GetSpecificFeesDetails(branchID, orgCode, orgType, clientID); }
-                        finally { CloseProxy(SrvMasters); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -137,7 +137,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         try { result = SrvMasters.GetSpecificDiscountDetails(branchID, orgCode, orgType, clientID); }
-                        finally { CloseProxy(SrvMasters); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -173,7 +173,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         try { result = SrvMasters.SaveSpecificFeeCMChargeDetails(cmSC, orgCode, orgType, clientID); }
-                        finally { CloseProxy(SrvMasters); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -243,7 +243,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         try { result = SrvMasters.GetSingleCMChargeList(fyID, orgCode); }
-                        finally { CloseProxy(SrvMasters); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -279,7 +279,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         try { result = SrvMasters.GetSingleCMPOAChargeList(bankBranchID, fyID, orgCode); }
-                        finally { CloseProxy(SrvMasters); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
@@ -315,7 +315,7 @@ namespace BelmeRa.MastersRef {
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
                         try { result = SrvMasters.GetAllIncrementalChargesDateRange(clientID); }
-                        finally { CloseProxy(SrvMasters); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)

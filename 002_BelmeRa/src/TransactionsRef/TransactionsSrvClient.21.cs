@@ -1,11 +1,5 @@
 namespace BelmeRa.TransactionsRef {
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
-        private static void CloseProxy(TransactionsSrvClient client) {
-            if (client.State == System.ServiceModel.CommunicationState.Faulted) { client.Abort(); return; }
-            try { client.Close(); }
-            catch (System.ServiceModel.CommunicationException) { client.Abort(); }
-            catch (System.TimeoutException) { client.Abort(); }
-        }
         
         private sealed partial class c3d565339e55ff7cf4b850b96ffa811e2 {
             public string c10ee0c4e2fdced03afccf11211a86b54;
@@ -457,7 +451,7 @@ namespace BelmeRa.TransactionsRef {
                         // takes the out argument before the inputs, unlike the business-layer call
                         // where the ref comes last.
                         try { d.result = serviceClient.CheckDematDetails(out errors, this.fanNo, this.fromDate, this.toDate, this.exchangeSegment); }
-                        finally { CloseProxy(serviceClient); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(serviceClient); }
                         // The list is copied to an array so both paths report the same type. A
                         // null list stays null rather than becoming an empty array.
                         d.errors = errors == null ? null : errors.ToArray();
