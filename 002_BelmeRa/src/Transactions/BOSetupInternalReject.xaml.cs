@@ -281,7 +281,8 @@ namespace BelmeRa.Transactions
                 {
                     if (_ReasonCode != null)
                     {
-                        if (!_ReasonCode.Any(m => m.NValueMember == System.Convert.ToInt32(e.Value)))
+                        int _code;
+                        if (!int.TryParse(Convert.ToString(e.Value), out _code) || !_ReasonCode.Any(m => m.NValueMember == _code))
                         {
                             e.IsValid = false;
                             e.ErrorContent = "Invalid Reject Code";
@@ -491,7 +492,7 @@ namespace BelmeRa.Transactions
                             {
                                 if (crud.CurrFormState == FormStates.AddingNew)
                                 {
-                                    if (CurrBOSetupInternalRejectSC.Any(m => m.CINTERNALREFERENCENO == (_ClientList.FirstOrDefault(n => n.CCLIENTBOID == BOSetupRejectData.CCLIENTBOID).CINTERNALREFERENCENO) && m.CREJECTSTATUS == "Rejected"))
+                                    if (_ClientList.Any(n => n.CCLIENTBOID == BOSetupRejectData.CCLIENTBOID) && CurrBOSetupInternalRejectSC.Any(m => m.CINTERNALREFERENCENO == (_ClientList.FirstOrDefault(n => n.CCLIENTBOID == BOSetupRejectData.CCLIENTBOID).CINTERNALREFERENCENO) && m.CREJECTSTATUS == "Rejected"))
                                     {
                                         this.ShowInformation("Details Already Updated");
                                         BOSetupRejectData = new BOSetupInternalRejectSC();
