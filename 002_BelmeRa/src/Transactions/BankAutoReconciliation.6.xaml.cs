@@ -241,10 +241,10 @@ namespace BelmeRa.Transactions
                             {
                                 if (dReconciliationSum != 0)
                                 {
-                                    // isValidC records whether the previous validation succeeded.
-                                    // After a rejected tick the amount was never added to the
-                                    // total, so a following untick must not subtract it.
-                                    if (isValidC)
+                                    // The sum above includes this row only when its CCASHCHECK is
+                                    // "T", that is, when its tick was accepted. Only then is its
+                                    // amount subtracted.
+                                    if (((CashBankDetailsParamSC)e.Row).CCASHCHECK == "T")
                                     {
                                         dReconciliationSum = dReconciliationSum - ((CashBankDetailsParamSC)e.Row).NCREDITAMOUNT;
                                     }
