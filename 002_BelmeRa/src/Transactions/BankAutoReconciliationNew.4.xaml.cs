@@ -53,10 +53,9 @@ namespace BelmeRa.Transactions {
                 // when change to Reco/UnReco to data will change in local collection and not save in model sc
                 if (e.Column.FieldName == "CBANKVOUCHERNO") {
                     DgViewBankStatementReco.Columns["CBANKVOUCHERNO"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-                    // Read before Metadata is overwritten with e.Value, so CCHECK reflects the
-                    // state the line had before this edit. Metadata must hold a bool here because
-                    // the cast does not accept null.
-                    mBankStatementSC1.CCHECK = ((bool)mBankStatementSC1.Metadata == true) ? "Reco" : "UnReco";
+                    // Taken from e.Value, so CCHECK reflects the state the line has after this
+                    // edit. A null tick state counts as unticked.
+                    mBankStatementSC1.CCHECK = ((e.Value as bool?) == true) ? "Reco" : "UnReco";
 
                     if (mIsRefrshModelSc == true) {
                         mBankStatementSC1.Metadata = (bool)e.Value;
@@ -207,8 +206,7 @@ namespace BelmeRa.Transactions {
                 }
             }
             // In this view, unmatched lines and cash rows of payment type 0 get a null Metadata
-            // set to false. They then show unticked, and the bool cast above succeeds on their
-            // next edit.
+            // set to false. They then show unticked.
             if (cmboAutoReco.Text == "Bank Statement(s)") {
                 ObservableCollection<BankStatementDetailsParamSC> lstBankUnReco = mObserBankStmt.ToObservableCollection().ToList().
                         Where(x => x.NBANKENTRYNO == 0 && x.NPAYMENTTYPE == 0).ToObservableCollection();
