@@ -83,11 +83,11 @@ namespace BelmeRa.Transactions
                 mObserCollCash = (from n in mBankPostPreparationdSCBackUp
                                   where n.CVOUCHERTYPE.In("JV", "CN", "DN")
                                   select n).ToList().ToObservableCollection();
+                dgCCashBankReco.ItemsSource = mObserCollCash;
             }
             else
             {
-                // Only this branch assigns the cash grid's source. The filtered branch leaves the
-                // grid's current ItemsSource unchanged.
+                // This branch binds the unfiltered collection to the cash grid.
                 dgCCashBankReco.ItemsSource = mObserCollCash;
             }
             // The selection controls stay locked after a successful load. In this file only the
