@@ -133,11 +133,20 @@ using BelmeRa.Model.Reports;
             // Editors stay disabled while loading. The completed handler re-enables them only when
             // the form is not Idle.
             setControlsEnabledState(false);
+            // A grid row bound to the form is neither stamped nor sent; a fresh request is.
+            var vRequest = mAdditionalChargesSC;
+            if (mAdditionalChargesCol != null && mAdditionalChargesCol.Contains(vRequest))
+            {
+                vRequest = new AdditionalChgParamSC();
+                vRequest.NFIRMNUMBER = cboDPID.SelectedFirmNumber;
+                vRequest.DFROMDATE = Company.Current.DSTARTDATE;
+                vRequest.DTODATE = Company.Current.DENDDATE;
+            }
             // The entry date defaults to the current time, overriding the period start set in the
             // constructor.
-            mAdditionalChargesSC.dTrandate = DateTime.Now;
+            vRequest.dTrandate = DateTime.Now;
             IsLoading = true;
-            mService.GetdataforadditionalchargesAsync(mAdditionalChargesSC);
+            mService.GetdataforadditionalchargesAsync(vRequest);
 
         }
 
@@ -366,6 +375,11 @@ using BelmeRa.Model.Reports;
         bool cancelFunc()
         {
             this.setControlsEnabledState(false);
+            mAdditionalChargesSC = new AdditionalChgParamSC();
+            mAdditionalChargesSC.NFIRMNUMBER = cboDPID.SelectedFirmNumber;
+            mAdditionalChargesSC.DFROMDATE = Company.Current.DSTARTDATE;
+            mAdditionalChargesSC.DTODATE = Company.Current.DENDDATE;
+            loadDatafromService();
 
             return true;
         }
