@@ -163,7 +163,7 @@ namespace BelmeRa.Transactions.BillData
             // Deletion is blocked when any row in the full loaded list, not only the selection,
             // has a trimmed invoice number longer than 8 characters and a Metadata value that
             // converts to true.
-            if (_FilteredLstSCGST.Count > 0)
+            if (rdobtnDelete.IsChecked == true && _FilteredLstSCGST.Count > 0)
             {
                 var _FilteredLst2 = _FilteredLst.Where(m => m.CLDINVOICENO != null && m.CLDINVOICENO.Trim().Length > 8 && Convert.ToBoolean(m.Metadata)).ToList();
                 if (_FilteredLst2.Count > 0)
@@ -330,7 +330,7 @@ namespace BelmeRa.Transactions.BillData
 
         private void txtSearchBOID_Validate(object sender, ValidationEventArgs e)
         {
-            if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
+            if (_FilteredLst != null)
             {
                 string strclientboid = Convert.ToString(e.Value);
                 if (_DgvAccountCodeCheckRegenSC != null)
