@@ -355,7 +355,7 @@ namespace BelmeRa.Transactions.BillData
 				if (_BulkAdditionalChargesData.cUact == DefaultValues.SECURITYADDACT)
 				{
 					// The count is read before the grid is cleared on the next lines.
-					tlpRecordCount.Content = DefaultValues.TILERECORDCOUNT + DgvBulkAdditionalChargesData.Count.ToString();
+					tlpRecordCount.Content = DefaultValues.TILERECORDCOUNT + (DgvBulkAdditionalChargesData != null ? DgvBulkAdditionalChargesData.Count : 0).ToString();
 					dgvBulkAdditionalCharges.RefreshData();
 					DgvBulkAdditionalChargesData = null;
 					bool dat = LoadDataEntryCntrols();
