@@ -317,6 +317,8 @@ namespace BelmeRa.Transactions.BillData
                 GetListData(vvalue);
                 return;
             }
+            short vChargeCode;
+            int vBillNo;
             switch (vvalue)
             {
                 case "BranchGroup":
@@ -394,7 +396,7 @@ namespace BelmeRa.Transactions.BillData
                 case "ChargeCode":
                     if (this.vSelectControl == "seChargeCodeFrom")
                     {
-                        if (string.IsNullOrEmpty(seChargeCodeFrom.Text) || vLstchargesListSc.Any(x => x.NFEESCODE == Convert.ToInt16(seChargeCodeFrom.Text)))
+                        if (string.IsNullOrEmpty(seChargeCodeFrom.Text) || (short.TryParse(seChargeCodeFrom.Text, out vChargeCode) && vLstchargesListSc.Any(x => x.NFEESCODE == vChargeCode)))
                         { }
                         else
                         {
@@ -405,7 +407,7 @@ namespace BelmeRa.Transactions.BillData
                     }
                     else
                     {
-                        if (string.IsNullOrEmpty(seChargeCodeTo.Text) || vLstchargesListSc.Any(x => x.NFEESCODE == Convert.ToInt16(seChargeCodeTo.Text)))
+                        if (string.IsNullOrEmpty(seChargeCodeTo.Text) || (short.TryParse(seChargeCodeTo.Text, out vChargeCode) && vLstchargesListSc.Any(x => x.NFEESCODE == vChargeCode)))
                         { }
                         else
                         {
@@ -420,7 +422,7 @@ namespace BelmeRa.Transactions.BillData
                 case "ClientName":
                     if (this.vSelectControl == "txtBillNoFrom")
                     {
-                        if (string.IsNullOrEmpty(txtBillNoFrom.Text) || VLstClientAndbillListSC.Any(x => x.NBILLNUMBER == Convert.ToInt32(txtBillNoFrom.Text)))
+                        if (string.IsNullOrEmpty(txtBillNoFrom.Text) || (int.TryParse(txtBillNoFrom.Text, out vBillNo) && VLstClientAndbillListSC.Any(x => x.NBILLNUMBER == vBillNo)))
                         { }
                         else
                         {
@@ -431,7 +433,7 @@ namespace BelmeRa.Transactions.BillData
                     }
                     else
                     {
-                        if (string.IsNullOrEmpty(txtBillNoTo.Text) || VLstClientAndbillListSC.Any(x => x.NBILLNUMBER == Convert.ToInt32(txtBillNoTo.Text)))
+                        if (string.IsNullOrEmpty(txtBillNoTo.Text) || (int.TryParse(txtBillNoTo.Text, out vBillNo) && VLstClientAndbillListSC.Any(x => x.NBILLNUMBER == vBillNo)))
                         { }
                         else
                         {
@@ -459,11 +461,6 @@ namespace BelmeRa.Transactions.BillData
                             {
                                 ClientAndBillListSC vClient = VLstClientAndbillListSC.Where(x => x.CCLIENTBOID == vBoid).FirstOrDefault();
                                 _BillAmendmentParamData.CCLIENTCODEFROM = vClient.CCLIENTBOID;
-                                if (!VLstClientAndbillListSC.Any(x => x.CCLIENTBOID == txtClientNameFrom.Text))
-                                {
-                                    this.ShowInformation("No Records Found!");
-                                    txtClientNameFrom.Text = string.Empty;
-                                }
                             }
                         }
                     }
@@ -481,11 +478,6 @@ namespace BelmeRa.Transactions.BillData
                             {
                                 ClientAndBillListSC vClient = VLstClientAndbillListSC.Where(x => x.CCLIENTBOID == vBoid).FirstOrDefault();
                                 _BillAmendmentParamData.CCLIENTCODETO = vClient.CCLIENTBOID;
-                                if (!VLstClientAndbillListSC.Any(x => x.CCLIENTBOID == txtClientNameTo.Text))
-                                {
-                                    this.ShowInformation("No Records Found!");
-                                    txtClientNameTo.Text = string.Empty;
-                                }
                             }
                         }
                     }
