@@ -187,6 +187,7 @@ namespace BelmeRa.Transactions
                 if (this.crudControl.CurrFormState == FormStates.AddingNew || this.crudControl.CurrFormState == FormStates.UpdatingPrevious)
                 {
                     this.Data.NFIRMNUMBER = ((DpComboEdit)sender).SelectedFirmNumber;
+                    PopulateOthers();
                     GetSeries();
                 }
             }
