@@ -327,9 +327,9 @@ namespace BelmeRa.Transactions
                     e.IsValid = true;
                     e.ErrorContent = null;
 
-                    // Both bounds are exclusive. The financial year's start and end dates
-                    // themselves are rejected.
-                    if (_SelectedDate <= Company.Current.DSTARTDATE || _SelectedDate >= Company.Current.DENDDATE)
+                    // Both bounds are inclusive. The financial year's start and end dates
+                    // themselves are accepted.
+                    if (_SelectedDate < Company.Current.DSTARTDATE || _SelectedDate > Company.Current.DENDDATE)
                     {
                         e.IsValid = false;
                         e.ErrorContent = FormErrorMessageConstants.ENTEREDDATESHOULDBEWITHINFINANCIALYEAR;
@@ -489,6 +489,7 @@ namespace BelmeRa.Transactions
                                         ShowInformation(FormErrorMessageConstants.STOCKREVERSEENTRIESHAVEBEENPASSEDINCURRENTRP);
                                         ClearForm();
                                         cboFirmNo.IsEnabled = false;
+                                        IsLoading = false;
                                         return;
                                     }
                                 }
@@ -498,6 +499,7 @@ namespace BelmeRa.Transactions
                                     ShowInformation(FormErrorMessageConstants.NOINWARDSTATEMENTSAVAILABLE);
                                     ClearForm();
                                     cboFirmNo.IsEnabled = false;
+                                    IsLoading = false;
                                     return;
                                 }
                                 // This sets the field, not IsLoading. Both series validators
