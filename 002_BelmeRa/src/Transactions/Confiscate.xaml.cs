@@ -337,8 +337,8 @@ namespace BelmeRa.Transactions
             }
             FormState(true);
             this.Data.BeginEdit();
-            // This is captured before the record is replaced, because the quantity validator adds
-            // it back or restores it on rejection.
+            // This is captured before the record is replaced. For the new record the quantity
+            // validator uses zero in its place, both in the balance and on rejection.
             mDAmountzero1 = this.Data.NCONFISCATEQTY;
             this.Data = new ConfiscateSC();
             this.Data.NSERIALNO = mConfiscatePledgeDetailsSC.NSERIALNO;
@@ -852,6 +852,7 @@ namespace BelmeRa.Transactions
                     {
                         e.IsValid = false;
                         e.ErrorContent = Properties.Resources.MsgConfisDt;
+                        return;
                     }
 
                     if (e.UpdateSource == UpdateEditorSource.EditValueChanged || e.UpdateSource == UpdateEditorSource.LostFocus)
@@ -1019,10 +1020,10 @@ namespace BelmeRa.Transactions
                     if (doublevalue > mDAmountzero)
                     {
                         base.ShowInformation(Properties.Resources.InvalidConfiscateSecQty);
-                        // A rejected quantity is put back to the value captured at Add or Edit.
-                        // The remaining-quantity box then shows the full loaded availability
-                        // again.
-                        this.Data.NCONFISCATEQTY = mDAmountzero1;
+                        // A rejected quantity is put back to zero on a new record, or to the
+                        // value captured at Edit. The remaining-quantity box then shows the full
+                        // loaded availability again.
+                        this.Data.NCONFISCATEQTY = this.Data.CPLEDGESTATUS == Properties.Resources.NewRecord ? 0 : mDAmountzero1;
                         txtNoOfSecQty.Text = Convert.ToString(mDAmountzero);
 
                     }
@@ -1490,6 +1491,7 @@ namespace BelmeRa.Transactions
         {
             if (e.Error != null)
             {
+                base.IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
@@ -1584,6 +1586,7 @@ namespace BelmeRa.Transactions
                     {
                         // With no earlier confiscations, a blank record is prepared that already
                         // carries the pledge's sequence and serial numbers.
+                        mDAmountzero4 = 0;
                         this.Data = new ConfiscateSC();
                         this.Data.NPLEDGESEQUENCENO = mConfiscatePledgeDetailsSC.NSEQUENCENO;
                         this.Data.NSERIALNO = mConfiscatePledgeDetailsSC.NSERIALNO;
@@ -1604,6 +1607,7 @@ namespace BelmeRa.Transactions
         {
             if (e.Error != null)
             {
+                base.IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
