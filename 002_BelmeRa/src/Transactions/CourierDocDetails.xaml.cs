@@ -619,7 +619,7 @@ namespace BelmeRa.Transactions
                         // The typed text goes through ConvertToBOID before the lookup, and the
                         // cell is then overwritten with the matching client's stored id.
                         string Cid = AppHelpers.ConvertToBOID(Convert.ToString(e.Value), null);
-                        if (ActualClients.Any(c => c.cClientBoId == Cid))
+                        if (ActualClients != null && ActualClients.Any(c => c.cClientBoId == Cid))
                         {
                             // The handler is detached while the cell is rewritten, so the
                             // SetCellValue below does not fire this case again and loop.
