@@ -106,7 +106,7 @@ namespace BelmeRa.Transactions
                     DematData.CISINLISTED = SelectedItem.CISINSTATUS;
                     // A suspended or frozen security forces the selection checkbox on, which also
                     // switches the grid's editable columns.
-                    if (DematData.CISINLISTED.Contains("Suspended") || DematData.CISINLISTED.Contains("Frozen"))
+                    if (DematData.CISINLISTED != null && (DematData.CISINLISTED.Contains("Suspended") || DematData.CISINLISTED.Contains("Frozen")))
                     {
                         chkRescFields.IsChecked = true;
                     }                
