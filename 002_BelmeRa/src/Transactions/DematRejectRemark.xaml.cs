@@ -379,7 +379,7 @@ namespace BelmeRa.Transactions
                 // ValueMember and DisplayMember set on the courier column's ComboBoxEditSettings.
                 List<CourierListSC> CL = new List<CourierListSC>();
                 _Courier = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
-                for (int i = 0; i < _Courier.Count; i++)
+                for (int i = 0; _Courier != null && i < _Courier.Count; i++)
                 {
                     CL.Add(new CourierListSC()
                     {
@@ -599,14 +599,14 @@ namespace BelmeRa.Transactions
                 dgvDematRejectDetails.Columns[Extensions.GetString(48181)].EditSettings = Edit;
 
                 dgvDematRejectDetails.SetCellValue(e.RowHandle, Extensions.GetString(48031), Extensions.GetString(48243));
-                if (!string.IsNullOrWhiteSpace((e.Value).ToString()))
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     if (dgvDematRejectDetails.GetCellValue(e.RowHandle, Extensions.GetString(48246)) == null)
                     {
                         dgvDematRejectDetails.SetCellValue(e.RowHandle, Extensions.GetString(48246), DateTime.Now);
                     }
                 }
-                if (string.IsNullOrWhiteSpace((e.Value).ToString()))
+                if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     dgvDematRejectDetails.SetCellValue(e.RowHandle, Extensions.GetString(48246), null);
                 }
@@ -619,25 +619,25 @@ namespace BelmeRa.Transactions
                 Edit.MaskUseAsDisplayFormat = true;
                 dgvDematRejectDetails.Columns[Extensions.GetString(48275)].EditSettings = Edit;
                 dgvDematRejectDetails.SetCellValue(e.RowHandle, Extensions.GetString(48031), Extensions.GetString(48243));
-                if (!string.IsNullOrWhiteSpace((e.Value).ToString()))
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     if (dgvDematRejectDetails.GetCellValue(e.RowHandle, Extensions.GetString(48294)) == null)
                     {
                         dgvDematRejectDetails.SetCellValue(e.RowHandle, Extensions.GetString(48294), DateTime.Now);
                     }
                 }
-                if (string.IsNullOrWhiteSpace((e.Value).ToString()))
+                if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     dgvDematRejectDetails.SetCellValue(e.RowHandle, Extensions.GetString(48294), null);
                 }
-                if (!string.IsNullOrWhiteSpace((e.Value).ToString()))
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     if (dgvDematRejectDetails.GetCellValue(e.RowHandle, Extensions.GetString(48319)) == null)
                     {
                         dgvDematRejectDetails.SetCellValue(e.RowHandle, Extensions.GetString(48319), DateTime.Now);
                     }
                 }
-                if (string.IsNullOrWhiteSpace((e.Value).ToString()))
+                if (string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
                     dgvDematRejectDetails.SetCellValue(e.RowHandle, Extensions.GetString(48319), null);
                 }
@@ -773,14 +773,14 @@ namespace BelmeRa.Transactions
             if ((e.NewColumn.FieldName) == Extensions.GetString(48246))
             {
                 dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48031), Extensions.GetString(48243));
-                if (!string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     if (dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48246)) == null)
                     {
                         dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48246), DateTime.Now);
                     }
                 }
-                if (string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48246), null);
                 }
@@ -793,18 +793,18 @@ namespace BelmeRa.Transactions
                 // instead of the column entered, so 48246 is dealt with first.
                 string Result = Extensions.GetString(10297);
                 dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48031), Extensions.GetString(48243));
-                if (!string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     if (dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48294)) == null)
                     {
                         dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48294), DateTime.Now);
                     }
                 }
-                if (string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48294), null);
                 }
-                if (!string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     if (dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48246)) == null)
                     {
@@ -812,7 +812,7 @@ namespace BelmeRa.Transactions
                         Result = Extensions.GetString(4407);
                     }
                 }
-                if (string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48246), null);
                     Result = Extensions.GetString(4407);
@@ -835,18 +835,18 @@ namespace BelmeRa.Transactions
             {
                 string Result = Extensions.GetString(10297);
                 dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48031), Extensions.GetString(48243));
-                if (!string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     if (dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48319)) == null)
                     {
                         dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48319), DateTime.Now);
                     }
                 }
-                if (string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48319), null);
                 }
-                if (!string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     if (dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48319)) == null)
                     {
@@ -854,7 +854,7 @@ namespace BelmeRa.Transactions
                         Result = Extensions.GetString(4407);
                     }
                 }
-                if (string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48246), null);
                     Result = Extensions.GetString(4407);
@@ -879,7 +879,7 @@ namespace BelmeRa.Transactions
             {
                 string Result = Extensions.GetString(10297);
                 dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48031), Extensions.GetString(48243));
-                if (!string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     if (dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48246)) == null)
                     {
@@ -887,7 +887,7 @@ namespace BelmeRa.Transactions
                         Result = Extensions.GetString(4407);
                     }
                 }
-                if (string.IsNullOrWhiteSpace((dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)).ToString())))
+                if (string.IsNullOrWhiteSpace(Convert.ToString(dgvDematRejectDetails.GetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48181)))))
                 {
                     dgvDematRejectDetails.SetCellValue(dgvDematRejectDetailsView.FocusedRowHandle, Extensions.GetString(48246), null);
                     Result = Extensions.GetString(4407);
