@@ -87,9 +87,9 @@ namespace BelmeRa.Transactions
 
         private void cboReasonCode_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
-            // An empty value leaves the stored code untouched here; clearing an empty box is
-            // handled in cboReasonCode_Validate.
-            if (!string.IsNullOrWhiteSpace(Convert.ToString(e.NewValue)))
+            // An empty value, or one typed before the reason list arrives, leaves the stored code
+            // untouched here; clearing an empty box is handled in cboReasonCode_Validate.
+            if (!string.IsNullOrWhiteSpace(Convert.ToString(e.NewValue)) && _ReasonCode != null)
             {
                 // SingleOrDefault throws if two reasons share a display name, so display names in
                 // the server list must be unique.
