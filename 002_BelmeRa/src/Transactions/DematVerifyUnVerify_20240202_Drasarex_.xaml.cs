@@ -159,7 +159,7 @@ namespace BelmeRa.Transactions
             // rejections are sent even when the checker only ticked other rows.
             foreach (var item in _DematCollection)
             {
-                if (item.CSTATUSFLAG == "Y")
+                if (item.CSTATUSFLAG == "Y" && !lstUpdate.Contains(item))
                     lstUpdate.Add(item);
             }
 
