@@ -126,10 +126,14 @@ namespace BelmeRa.Transactions
         #region Public Methods
         /// <summary>
         /// _Detailssc must already hold a row from a sequence-number lookup. It is null until the
-        /// first lookup, and reading CPLEDGORBOID from it would then throw.
+        /// first lookup, and Add then returns false.
         /// </summary>
         private bool Add()
         {
+            if (_Detailssc == null)
+            {
+                return false;
+            }
             Showevent(true);
             bday = true;
             Data.BeginEdit();
