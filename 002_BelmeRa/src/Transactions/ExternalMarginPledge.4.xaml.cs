@@ -450,10 +450,10 @@ namespace BelmeRa.Transactions
                 {
                     e.IsValid = true;
                     e.ErrorContent = null;
-                    // The pledgor and pledgee are compared on the bound PledgeData values. If they
+                    // The bound pledgor value is compared with the typed pledgee value. If they
                     // match, the user is sent back to the pledgee field and no name lookup is
                     // made.
-                    if (PledgeData.CPLEDGORBOID == PledgeData.CPLEDGEEBOID)
+                    if (PledgeData.CPLEDGORBOID == Convert.ToString(e.Value))
                     {
                         ShowInformation("Pledger BOID and Pledgee BOID cannot be the same.");
                         SetFocus(TxtPledgeeBOID);
