@@ -199,8 +199,10 @@ namespace BelmeRa.Transactions
                     {
                         this.gridViewAllotment.DeleteRow(row);
                     }
-
-                    row++;
+                    else
+                    {
+                        row++;
+                    }
                 }
             }
             ShowSavedSuccessfully(e.Result);
