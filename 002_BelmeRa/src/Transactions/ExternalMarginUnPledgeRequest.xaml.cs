@@ -663,7 +663,7 @@ namespace BelmeRa.Transactions
                     // The new available figure is the old pool, plus what the edited row already
                     // held, minus the new quantity. For example, 100 + 30 - 50 = 80 when editing,
                     // or 100 + 0 - 50 = 50 for a new request.
-                    this.Data.NAVAILABLEQTY = objbgfCPAvailQty + nQtyValueDiff - this.Data.NQUANTITY;
+                    this.Data.NAVAILABLEQTY = objbgfCPAvailQty + nQtyValueDiff - vPledgeReqValue;
                     txtAvailableqty.Text = Convert.ToString(this.Data.NAVAILABLEQTY);
 
                     if (this.Data.CPLEDGESTATUS == AbsConstants.PLEDGE_STATUS_OPEN)
