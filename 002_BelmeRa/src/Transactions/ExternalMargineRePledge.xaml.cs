@@ -425,7 +425,7 @@ namespace BelmeRa.Transactions
         {
             _param = CreateParam();
             _param.CFilename = _uploadFileName;
-            _transSrvClient.SaveExternalMargineRePledgeDetailsAsync(CreateParam(), _mOperations.GetCurrentFormState().ToString(), null);
+            _transSrvClient.SaveExternalMargineRePledgeDetailsAsync(_param, _mOperations.GetCurrentFormState().ToString(), null);
             uploadControl.Visibility = System.Windows.Visibility.Collapsed;
         }
         /// <summary>
@@ -858,6 +858,7 @@ namespace BelmeRa.Transactions
             else
             {
                 queryoption = _SearchParam.ICoption;
+                queryescape = Messages.cMarginPledgeSetting0043;
                 IntializeSerialno();
             }
 
@@ -885,7 +886,7 @@ namespace BelmeRa.Transactions
                 {
                     var SearchCcTmid = (UCCCEXCH)e.GridSelectedItem;
 
-                    this.Data.CEXCHANGEDID = SearchCcTmid.CEXCHANGEID;
+                    this.Data.CEXCHNGEID = SearchCcTmid.CEXCHANGEID;
                     this.Data.CEXCHANGEDID = SearchCcTmid.CEXCHANGEID;
 
                 }
@@ -970,10 +971,10 @@ namespace BelmeRa.Transactions
                         _lQtyTOTCNFRMQty = Data.CPLEDGESTATUS == "I" ?0: _lQtyTOTCNFRMQty;
                         // Edit example: available 100, held 30, new quantity 50 gives 100 + 30 -
                         // 50 = 80. For a new row with 50 the result is 100 - 50 = 50.
-                        this.Data.NAVAILABLEQTY = _lExistTranQty + _lQtyTOTCNFRMQty - this.Data.NUNPLEDGEQUANTITY;
+                        this.Data.NAVAILABLEQTY = _lExistTranQty + _lQtyTOTCNFRMQty - dValue;
                         // The total swaps the old held quantity for the new one. With 30 held and
                         // 50 entered, the total rises by 20.
-                        this.Data.NTOTUNPLEDGEQUANTITY = _nLQtyTotConfirmQty - _lQtyTOTCNFRMQty + this.Data.NUNPLEDGEQUANTITY;
+                        this.Data.NTOTUNPLEDGEQUANTITY = _nLQtyTotConfirmQty - _lQtyTOTCNFRMQty + dValue;
                         txtRePlegeQty.Text = Convert.ToString(this.Data.NAVAILABLEQTY);
 
                     }
@@ -1432,6 +1433,7 @@ namespace BelmeRa.Transactions
                         // Sets the quantity limit used by txtMRePledgeQty_Validate. It is re-read
                         // on every serial lookup.
                         _lExistTranQty = _ExternalMargineRePledgeDetailsSC.NAVAILABLEQTY;
+                        _nLQtyTotConfirmQty = _ExternalMargineRePledgeDetailsSC.NTOTUNPLEDGEQTY;
                         // Makes the first row current, which copies it into Data through
                         // DgvMargineRePledge_CurrentItemChanged.
                         tvMargineRePledge.FocusedRowHandle = 0;
