@@ -64,7 +64,7 @@ namespace BelmeRa.Transactions
 				{
 					TextEditSettings textEditSettings = new TextEditSettings();
 					textEditSettings.Mask = "00-00-000000";
-					textEditSettings.MaskType = MaskType.TimeSpan;
+					textEditSettings.MaskType = MaskType.Simple;
 					// The mask also formats the value when the cell is not being edited.
 					textEditSettings.MaskUseAsDisplayFormat = true;
 					g.EditSettings = textEditSettings;
