@@ -512,8 +512,8 @@ namespace BelmeRa.Transactions
             }
         }
         /// <summary>
-        /// Checks a typed reason code on Enter or loss of focus. Codes are compared after
-        /// Convert.ToInt32, so non-numeric text throws FormatException. A blank value on those
+        /// Checks a typed reason code on Enter or loss of focus. Codes are compared as integers,
+        /// so non-numeric text is reported as invalid. A blank value on those
         /// events clears both code and description.
         /// </summary>
         private void txtReasonCode_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
@@ -524,7 +524,8 @@ namespace BelmeRa.Transactions
                 {
                     if (_ReasonCode != null)
                     {
-                        if (!_ReasonCode.Any(c => c.NValueMember == Convert.ToInt32(e.Value)))
+                        int mCode;
+                        if (!int.TryParse(Convert.ToString(e.Value), out mCode) || !_ReasonCode.Any(c => c.NValueMember == mCode))
                         {
                             e.IsValid = false;
                             e.ErrorContent = StaticResources.ReasonCodeVal;
@@ -553,6 +554,13 @@ namespace BelmeRa.Transactions
             }
             if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
             {
+                int mValidateCode;
+                if (_ReasonCode != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && (!int.TryParse(Convert.ToString(e.Value), out mValidateCode) || !_ReasonCode.Any(c => c.NValueMember == mValidateCode)))
+                {
+                    e.IsValid = false;
+                    e.ErrorContent = StaticResources.ReasonCodeVal;
+                    return;
+                }
                 e.IsValid = true;
                 e.ErrorContent = null;
             }
@@ -816,6 +824,7 @@ namespace BelmeRa.Transactions
 
         private void _TransactionsSrvClient_GetInstructionRejectHelpDetailsCompleted(object sender, GetInstructionRejectHelpDetailsCompletedEventArgs e)
         {
+            _TransactionsSrvClient.GetInstructionRejectHelpDetailsCompleted -= new EventHandler<GetInstructionRejectHelpDetailsCompletedEventArgs>(_TransactionsSrvClient_GetInstructionRejectHelpDetailsCompleted);
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
@@ -877,8 +886,8 @@ namespace BelmeRa.Transactions
 
         /// <summary>
         /// Same pattern as the ISIN handler. UserState false caches the reason list and opens help.
-        /// True checks the typed code against the reply, fills the description on a match, and
-        /// otherwise reruns validation on the field.
+        /// True caches it too, checks the typed code against it, fills the description on a
+        /// match, and otherwise reruns validation on the field.
         /// </summary>
         private void HelpersSrvClient_GetRejectionDetailsCompleted(object sender, GetRejectionDetailsCompletedEventArgs e)
         {
@@ -909,6 +918,7 @@ namespace BelmeRa.Transactions
                     ComboBoxSource Temp = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
                     if (Temp != null)
                     {
+                        _ReasonCode = Temp;
                         if (!Temp.HasRows())
                         {
                             txtReasonCode.DoValidate();
