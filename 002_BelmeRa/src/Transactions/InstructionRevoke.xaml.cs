@@ -134,7 +134,7 @@ namespace BelmeRa.Transactions
 
 			// The first selected row alone decides the new slip number and execution date sent for
 			// the whole batch.
-			if (lstInstructionRevokeSC.FirstOrDefault().CREJECTEDUSING == "USING")
+			if (lstInstructionRevokeSC.FirstOrDefault() != null && lstInstructionRevokeSC.FirstOrDefault().CREJECTEDUSING == "USING")
 			{
 			// ToString on a null Nullable gives an empty string, so this test is a null check on
 			// NNEWSLIPNO.
@@ -248,8 +248,7 @@ namespace BelmeRa.Transactions
 				{
 					if (InstructionRevokeData.CREJECTEDBY.ToUpper() != User.Current.LoginName.ToUpper())
 					{
-						if ((bool)InstructionRevokeData.Metadata)
-							grFrame.IsEnabled = true;
+						grFrame.IsEnabled = (InstructionRevokeData.Metadata as bool?) == true;
 					}
 				}
 			}
@@ -279,7 +278,7 @@ namespace BelmeRa.Transactions
 					if (instructionRevokeSC.CSLIPNO == itemInstructionRevokeSC.CSLIPNO)
 						if (instructionRevokeSC.NSLIPNO == itemInstructionRevokeSC.NSLIPNO)
 							if (instructionRevokeSC.DREJECTDATE == itemInstructionRevokeSC.DREJECTDATE)
-								if (instructionRevokeSC.CREJECTEDBY.ToUpper() != User.Current.LoginName.ToUpper())
+								if (itemInstructionRevokeSC.CREJECTEDBY.ToUpper() != User.Current.LoginName.ToUpper())
                                     if (instructionRevokeSC.NTRANSACTION == itemInstructionRevokeSC.NTRANSACTION)
                                     {
                                         itemInstructionRevokeSC.CVERIFY = (bool)e.Value ? "VERIFIED" : "REJECTED";
