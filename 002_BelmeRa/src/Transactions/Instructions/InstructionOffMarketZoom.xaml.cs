@@ -26,8 +26,8 @@ namespace BelmeRa.Transactions.Instructions
             cboPaymentMode.ItemsSource = PaymentModelist;
             // The order of PaymentModelist decides the default payment mode.
             cboPaymentMode.SelectedIndex = 0;
-            // Bindings start against a new InstructionsSC.
-            CurrInstructions = new InstructionsSC();
+            // Bindings start against the chosen instruction.
+            CurrInstructions = mCurrsingleInstructions;
         }
 
         /// <summary>
