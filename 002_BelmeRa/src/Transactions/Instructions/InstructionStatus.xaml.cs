@@ -486,6 +486,12 @@ namespace BelmeRa.Transactions.Instructions
         {
             IsLoading = false;
 
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+                return;
+            }
+
             ListContainer vListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
 
             dgcInstructionStatusDetails.ItemsSource = vListContainer.GetSourceOfType<List<InstructionStatusDetailsSC>>(0);
