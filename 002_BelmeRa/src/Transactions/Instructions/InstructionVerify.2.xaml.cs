@@ -130,10 +130,10 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // In the Verify window, every loaded row flagged CREJECTED Yes is appended to the
                 // selection, whether it was selected or not, so rejections go out with the chosen
-                // rows. A rejected row that is also selected is added a second time.
+                // rows. A rejected row that is already selected is not added again.
                 foreach (InstructionVerifySC i in CurrInstructionVerify)
                 {
-                    if (i.CREJECTED == BelmeRa.Model.YesNo.Yes.DisplayText)
+                    if (i.CREJECTED == BelmeRa.Model.YesNo.Yes.DisplayText && !selectedRows.Contains(i))
                     {
                         selectedRows.Add(i);
                     }
