@@ -366,6 +366,7 @@ namespace BelmeRa.Transactions.Instructions
 
                 WriteInFile("UploadInstructionPDF", "instructionPdfReadLog", "Express pay start Intra started for 356b1" + mSaveInstVerifyParamSC.CFILENAME);
                 // Subscribed before the async call so the completion cannot be missed.
+                mClient.SaveInstructionVerifyCompleted -= new EventHandler<SaveInstructionVerifyCompletedEventArgs>(Transaction_SaveInstructionVerifyCompleted);
                 mClient.SaveInstructionVerifyCompleted += new EventHandler<SaveInstructionVerifyCompletedEventArgs>(Transaction_SaveInstructionVerifyCompleted);
                 mClient.SaveInstructionVerifyAsync(Decompressor.Serialize(mSaveInstVerifyParamSC), cmdVerification.GetCurrentFormState(), null);
             }
