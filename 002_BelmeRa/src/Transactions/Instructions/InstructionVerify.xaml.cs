@@ -132,7 +132,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             // The new GUID keeps two names distinct even when DateTime.Now repeats. The name is
             // also kept in cUploadedFile, so only the latest one is remembered.
-            cUploadedFile = string.Format("{0}{1}", DateTime.Now, Guid.NewGuid().ToString() + ".zip");
+            cUploadedFile = string.Format("{0}{1}", DateTime.Now.ToString("yyyyMMddHHmmssfff"), Guid.NewGuid().ToString() + ".zip");
             return cUploadedFile;
         }
 
