@@ -391,7 +391,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     if (operations.CurrFormState == FormStates.UpdatingPrevious || operations.CurrFormState == FormStates.AddingNew)
                     {
-                        if (InstructionISIN.Count != 0)
+                        if (InstructionISIN != null && InstructionISIN.Count != 0)
                         {
                             for (int i = 0; i < InstructionISIN.Count; i++)
                             {
