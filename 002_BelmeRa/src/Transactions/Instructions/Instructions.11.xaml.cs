@@ -113,9 +113,9 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         double NComsqty = Convert.ToDouble(e.Value);
                         double NComamt = NCONQTY * NPRICE;
-                        // The list is indexed by the grid row handle, so this relies on the handle
-                        // matching the row's position in InstructionISIN.
-                        InstructionISIN[e.RowHandle].NCONAMT = NComamt;
+                        // The amount is written to the edited row object itself, whatever its
+                        // position in the grid.
+                        row.NCONAMT = NComamt;
 
                         double NcAbnsqty = 0;
 
