@@ -159,9 +159,9 @@ namespace BelmeRa.Transactions.Instructions
                     }
                 }
             }
-            // A ValueChanged pass clears both early pay-in fields, flags the editor and returns
-            // focus to it.
-            if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
+            // When the value is blank, a ValueChanged pass clears both early pay-in fields, flags
+            // the editor and returns focus to it.
+            else if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged)
             {
                 if (CurrInstructions != null)
                 {
