@@ -55,7 +55,7 @@ namespace BelmeRa.Transactions.Instructions
                                     CurrInstructions.NSETTLEMENTNUMBER;
                         break;
                     case nameof(CurrInstructions.ELECTRONICCONFIRMATION):
-                        strRetMsg = validationOptionCode + " " + nameof(CurrInstructions.ELECTRONICCONFIRMATIONACCEPTED) + CurrInstructions.CMARKETCODE + CurrInstructions.CSETTLEMENTYEAR +
+                        strRetMsg = validationOptionCode + " " + nameof(CurrInstructions.ELECTRONICCONFIRMATION) + CurrInstructions.CMARKETCODE + CurrInstructions.CSETTLEMENTYEAR +
                                     CurrInstructions.NSETTLEMENTNUMBER;
                         break;
                     default:
