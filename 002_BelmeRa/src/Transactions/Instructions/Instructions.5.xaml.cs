@@ -12,6 +12,10 @@ namespace BelmeRa.Transactions.Instructions
     {
         private void ConfigureColumns()
         {
+            // MessageType, Price and MaturityDate start editable; the switch may make them read-only.
+            this.colSaxoMessageType.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            this.colPrice.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
+            this.colMaturityDate.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             // Only the four instruction kinds below change column layout. Any other window type
             // keeps each column's current Visible and VisibleIndex values.
             switch (CurrWindowType)
@@ -122,9 +126,6 @@ namespace BelmeRa.Transactions.Instructions
             {
                 this.colQuantityOnOffer.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             }
-            this.colSaxoMessageType.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            this.colPrice.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
-            this.colMaturityDate.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             this.colConditionToPay.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             this.colPayAgainst.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             this.colTransactionType.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
