@@ -62,8 +62,10 @@ namespace BelmeRa.Transactions.Instructions
                 if (result != null && result.Count > 0)
                 {
                     CurrPOAInstruction.CCMIDBOID = result[0];
-                    CurrPOAInstruction.CCMIDNAME = result[1];
-                    CurrPOAInstruction.CEARLYPAYINBOID = result[2];
+                    if (result.Count > 1)
+                        CurrPOAInstruction.CCMIDNAME = result[1];
+                    if (result.Count > 2)
+                        CurrPOAInstruction.CEARLYPAYINBOID = result[2];
                 }
             }
         }
