@@ -283,7 +283,7 @@ namespace BelmeRa.Transactions.Instructions
 									e.IsValid = true;
 									e.ErrorContent = null;
 									ComboBoxData comboBoxData2 = (from x in this.mCMIDList
-																  where x.DisplayMember == e.Text
+																  where x.CValueMember == e.Text
 																  select x).FirstOrDefault<ComboBoxData>();
 									this.CurrPOAInstruction.CCMIDBOID = comboBoxData2.CValueMember;
 									this.CurrPOAInstruction.CCMIDNAME = comboBoxData2.DisplayMember;
