@@ -680,7 +680,7 @@ namespace BelmeRa.Transactions.Instructions
 
                     using (ZipFile zip = new ZipFile(targetFile))
                     {
-                        foreach (ScanInstructionSC item in list[0] as ObservableCollection<ScanInstructionSC>)
+                        foreach (ScanInstructionSC item in (list[0] as ObservableCollection<ScanInstructionSC>).Where(x => x.CSCANIMAGEBYTE != null))
                         {
                             string imageFileName = Path.Combine(path, item.CSCANFILENAME);
                             using (Stream imageFile = new FileStream(imageFileName, FileMode.CreateNew, FileAccess.Write, FileShare.ReadWrite))
@@ -721,7 +721,7 @@ namespace BelmeRa.Transactions.Instructions
                         string zipName = "";
                         if (dialog.FileName.Contains("."))
                         {
-                            zipName = dialog.FileName.Substring(dialog.FileName.IndexOf('.') + 1).Replace("*", "");
+                            zipName = Path.GetFileName(dialog.FileName).Replace("*", "");
                             strZipFileName = zipName;
                         }
                         WriteToBackupTextFile("BatchData", "export fileup", "Generate zip file name");
