@@ -34,6 +34,7 @@ namespace BelmeRa.Transactions.Instructions
         /// This holds the remarks of the last row whose result column was edited.
         /// </summary>
         object lastSelected;
+        SlipReconciliationSC lastSelectedRow;
         private List<SlipDetailsSC> mlstSlipDetailsSC = new List<SlipDetailsSC>();
 
         #endregion
@@ -117,6 +118,8 @@ namespace BelmeRa.Transactions.Instructions
 
         bool SaveSlipRecoSing()
         {
+            if (ObserColSlipReconciliationSC == null)
+                return false;
             IsLoading = true;
             AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, Operation.CurrButtonState.ToString(), User.Current.IsBranchLogin == "N" ? 0 : 1);
             var firmNumber = dpFirm.SelectedFirmNumber;
@@ -368,9 +371,9 @@ namespace BelmeRa.Transactions.Instructions
                 // Only rows flagged "YES" here are sent by SaveSlipRecoSing, so a change made any
                 // other way is not saved.
                 srselect.CSLIPSCHANGED = "YES";
-                // This restores the remarks captured when the result column was last edited. The
-                // previous handler branch stores them in lastSelected.
-                if (string.IsNullOrWhiteSpace(lastSelected as string))
+                // This restores the remarks captured when this row's result column was last
+                // edited. The previous handler branch stores them in lastSelected.
+                if (string.IsNullOrWhiteSpace(lastSelected as string) || lastSelectedRow != srselect)
                 {
                     srselect.CREMARKS = "";
                 }
@@ -403,6 +406,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 gcCRemarks.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                 lastSelected = srselect.CREMARKS;
+                lastSelectedRow = srselect;
             }
         }
 
@@ -484,6 +488,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             if (e.Error != null)
             {
+                IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
