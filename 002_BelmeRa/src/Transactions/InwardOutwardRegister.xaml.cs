@@ -98,7 +98,7 @@ namespace BelmeRa.Transactions
             _ServiceMethodNM = "AddNewInwardOutwardRegister";
             // The new record replaces the DataContext but never enters the grid list. Cancel
             // rebinds the grid's current row, which drops it.
-            InwardOutwardRegisterSC = new InwardOutwardRegisterSC { DDATE = DateTime.Today, CINOUTCBO = "INWARD", DRTODATE = DateTime.Today };
+            InwardOutwardRegisterSC = new InwardOutwardRegisterSC { DDATE = DateTime.Today, CINOUTCBO = "INWARD", DRTODATE = DateTime.Today, NFIRMNUMBER = Company.CurrentFirmNumber };
             this.EnableEdit(true);
             return true;
         }
@@ -352,10 +352,12 @@ namespace BelmeRa.Transactions
         public void Dispose()
         {
             if (_TransactionsSrvClient != null)
+            {
                 _TransactionsSrvClient.Abort();
 
-            _TransactionsSrvClient.GetDataForInwardOutwardCompleted -= new EventHandler<GetDataForInwardOutwardCompletedEventArgs>(_TransactionsSrvClient_GetDataForInwardOutwardCompleted);
-            _TransactionsSrvClient.SaveInwardOutwardRegisterCompleted -= new EventHandler<SaveInwardOutwardRegisterCompletedEventArgs>(_TransactionsSrvClient_SaveInwardOutwardRegisterCompleted);
+                _TransactionsSrvClient.GetDataForInwardOutwardCompleted -= new EventHandler<GetDataForInwardOutwardCompletedEventArgs>(_TransactionsSrvClient_GetDataForInwardOutwardCompleted);
+                _TransactionsSrvClient.SaveInwardOutwardRegisterCompleted -= new EventHandler<SaveInwardOutwardRegisterCompletedEventArgs>(_TransactionsSrvClient_SaveInwardOutwardRegisterCompleted);
+            }
             this.cboInOut.SelectedIndexChanged -= new RoutedEventHandler(cboInOut_SelectedIndexChanged);
             this.grdInOutRegister.CurrentItemChanged -= new DevExpress.Xpf.Grid.CurrentItemChangedEventHandler(grdInOutRegister_CurrentItemChanged);
             this.txtBOID.CustomEventOnGettingCorrectBOID -= new EventHandler<CustomEventOnGettingCorrectBOIDArgs>(txtBOID_CustomEventOnGettingCorrectBOID);
