@@ -1278,6 +1278,12 @@ namespace BelmeRa.Transactions
         {
             IsLoading = false;
 
+            if (e.Error != null)
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+                return;
+            }
+
             var exList = e.Result;
             if (exList != null)
             {
