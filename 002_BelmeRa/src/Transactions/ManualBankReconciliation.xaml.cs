@@ -298,9 +298,9 @@ namespace BelmeRa.Transactions
 
         private void chkMarkAll_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
-            // Checking Mark All first clears Unmark All. Each row with a positive receipt adds to
-            // the balance and each with a positive payment subtracts, with the clearance date as
-            // value date.
+            // Checking Mark All first clears Unmark All. Each row without a value date adds its
+            // positive receipt to the balance or subtracts its positive payment, with the
+            // clearance date as value date.
             if (chkMarkAll.IsChecked == true)
             {
                 if (chkUnmarkAll.IsChecked == true)
@@ -310,17 +310,17 @@ namespace BelmeRa.Transactions
                 {
                     foreach (BankRecoManualSC obj in mObsColManualReco)
                     {
-                        if (obj.CRECEIPT > 0)
+                        if (string.IsNullOrWhiteSpace(obj.DVALUEDATE) && obj.CRECEIPT > 0)
                         {
                             mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL + obj.CRECEIPT, 2);
-                            mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL + obj.CRECEIPT), 2);
+                            mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
                             obj.DVALUEDATE = mBankRecoManualParamSC.DClearanceDate.ToString("dd-MM-yyyy");
                             obj.CCOL10 = "1";
                         }
-                        else if (obj.CPAYMENT > 0)
+                        else if (string.IsNullOrWhiteSpace(obj.DVALUEDATE) && obj.CPAYMENT > 0)
                         {
                             mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL - obj.CPAYMENT, 2);
-                            mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL - obj.CPAYMENT), 2);
+                            mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
                             obj.DVALUEDATE = mBankRecoManualParamSC.DClearanceDate.ToString("dd-MM-yyyy");
                             obj.CCOL10 = "1";
                         }
@@ -336,14 +336,14 @@ namespace BelmeRa.Transactions
                         if (obj.CRECEIPT > 0)
                         {
                             mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL - obj.CRECEIPT, 2);
-                            mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL - obj.CRECEIPT), 2);
+                            mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
                             obj.DVALUEDATE = null;
                             obj.CCOL10 = "0";
                         }
                         else if (obj.CPAYMENT > 0)
                         {
                             mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL + obj.CPAYMENT, 2);
-                            mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL + obj.CPAYMENT), 2);
+                            mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
                             obj.DVALUEDATE = null;
                             obj.CCOL10 = "0";
                         }
@@ -369,14 +369,14 @@ namespace BelmeRa.Transactions
                             if (obj.CRECEIPT > 0)
                             {
                                 mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL - obj.CRECEIPT, 2);
-                                mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL - obj.CRECEIPT), 2);
+                                mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
                                 obj.DVALUEDATE = null;
                                 obj.CCOL10 = "0";
                             }
                             else if (obj.CPAYMENT > 0)
                             {
                                 mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL + obj.CPAYMENT, 2);
-                                mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL + obj.CPAYMENT), 2);
+                                mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
                                 obj.DVALUEDATE = null;
                                 obj.CCOL10 = "0";
                             }
@@ -399,28 +399,28 @@ namespace BelmeRa.Transactions
                     objSolnoLixBankRecoManualSC.DVALUEDATE = mBankRecoManualParamSC.DClearanceDate.ToString("dd-MM-yyyy");
                     objSolnoLixBankRecoManualSC.CCOL10 = "1";
                     mBankRecoManualParamSC.NBANKBAL = mBankRecoManualParamSC.NBANKBAL + objSolnoLixBankRecoManualSC.CRECEIPT;
-                    mBankRecoManualParamSC.NTEMPBANKBAL = Math.Abs(mBankRecoManualParamSC.NBANKBAL + objSolnoLixBankRecoManualSC.CRECEIPT);
+                    mBankRecoManualParamSC.NTEMPBANKBAL = Math.Abs(mBankRecoManualParamSC.NBANKBAL);
                 }
                 else if (string.IsNullOrWhiteSpace(objSolnoLixBankRecoManualSC.DVALUEDATE) && objSolnoLixBankRecoManualSC.CRECEIPT == 0 && objSolnoLixBankRecoManualSC.CPAYMENT != 0)
                 {
                     objSolnoLixBankRecoManualSC.DVALUEDATE = mBankRecoManualParamSC.DClearanceDate.ToString("dd-MM-yyyy");
                     objSolnoLixBankRecoManualSC.CCOL10 = "1";
                     mBankRecoManualParamSC.NBANKBAL = mBankRecoManualParamSC.NBANKBAL - objSolnoLixBankRecoManualSC.CPAYMENT;
-                    mBankRecoManualParamSC.NTEMPBANKBAL = Math.Abs(mBankRecoManualParamSC.NBANKBAL - objSolnoLixBankRecoManualSC.CPAYMENT);
+                    mBankRecoManualParamSC.NTEMPBANKBAL = Math.Abs(mBankRecoManualParamSC.NBANKBAL);
                 }
                 else if (!string.IsNullOrWhiteSpace(objSolnoLixBankRecoManualSC.DVALUEDATE) && objSolnoLixBankRecoManualSC.CRECEIPT != 0 && objSolnoLixBankRecoManualSC.CPAYMENT == 0)
                 {
                     objSolnoLixBankRecoManualSC.DVALUEDATE = null;
                     objSolnoLixBankRecoManualSC.CCOL10 = "0";
                     mBankRecoManualParamSC.NBANKBAL = mBankRecoManualParamSC.NBANKBAL - objSolnoLixBankRecoManualSC.CRECEIPT;
-                    mBankRecoManualParamSC.NTEMPBANKBAL = Math.Abs(mBankRecoManualParamSC.NBANKBAL - objSolnoLixBankRecoManualSC.CRECEIPT);
+                    mBankRecoManualParamSC.NTEMPBANKBAL = Math.Abs(mBankRecoManualParamSC.NBANKBAL);
                 }
                 else if (!string.IsNullOrWhiteSpace(objSolnoLixBankRecoManualSC.DVALUEDATE) && objSolnoLixBankRecoManualSC.CRECEIPT == 0 && objSolnoLixBankRecoManualSC.CPAYMENT != 0)
                 {
                     objSolnoLixBankRecoManualSC.DVALUEDATE = null;
                     objSolnoLixBankRecoManualSC.CCOL10 = "0";
                     mBankRecoManualParamSC.NBANKBAL = mBankRecoManualParamSC.NBANKBAL + objSolnoLixBankRecoManualSC.CPAYMENT;
-                    mBankRecoManualParamSC.NTEMPBANKBAL = Math.Abs(mBankRecoManualParamSC.NBANKBAL + objSolnoLixBankRecoManualSC.CPAYMENT);
+                    mBankRecoManualParamSC.NTEMPBANKBAL = Math.Abs(mBankRecoManualParamSC.NBANKBAL);
                 }
             }
 
