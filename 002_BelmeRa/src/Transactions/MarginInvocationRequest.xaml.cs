@@ -302,6 +302,10 @@ namespace BelmeRa.Transactions
 
         private bool AddFunction()
         {
+            if (_MCurrentMarginInvocationReqDetailsSCSC == null)
+            {
+                return false;
+            }
 
             EnableControls(true);
             // This must be true before cboType.SelectedItem is set below, because the type
@@ -317,9 +321,8 @@ namespace BelmeRa.Transactions
             Data.CINTERNALSLIPNO = null;
             Data.NPLEDGESEQUENCENO = MarginInvocationReqParamP.NPLEDGESEQUENCENO;
             // This needs a pledge loaded by the sequence-number lookup. Before any lookup,
-            // _MCurrentMarginInvocationReqDetailsSCSC is null and this line throws
-            // NullReferenceException. After a save it is an empty object, so these fields come out
-            // empty.
+            // _MCurrentMarginInvocationReqDetailsSCSC is null and Add returns false at the top.
+            // After a save it is an empty object, so these fields come out empty.
             Data.CPLEDGORBOID = _MCurrentMarginInvocationReqDetailsSCSC.CPLEDGORBOID;
             _MAvailableQty = _MCurrentMarginInvocationReqDetailsSCSC.NAVAILABLEQTY;
             txtSCMAvailableQty.Text = _MAvailableQty.ToString();
@@ -942,7 +945,7 @@ namespace BelmeRa.Transactions
                 // A pledge is accepted when its sequence number is in the loaded help list.
                 // Failing that, it is accepted when the first detail row returned carries the
                 // requested number. Otherwise the number is reset to 0 below.
-                if (mlistHelp.Any(a => a.NPLEDGESEQUENCENO == Data.NPLEDGESEQUENCENO))
+                if (mlistHelp != null && mlistHelp.Any(a => a.NPLEDGESEQUENCENO == Data.NPLEDGESEQUENCENO))
                 {
                     createnew1 = true;
                 }
@@ -1421,7 +1424,7 @@ namespace BelmeRa.Transactions
                     // A new request has no earlier quantity to give back, so it is zeroed before
                     // the remainder is computed.
                     _MConfQty = Data.CPLEDGESTATUS == App.Messages.GetMessageBykey(8473) ? 0 : _MConfQty;
-                    Data.NAVAILABLEQTY = _MAvailableQty + _MConfQty - Data.NQUANTITY;
+                    Data.NAVAILABLEQTY = _MAvailableQty + _MConfQty - value1;
                     txtSCMAvailableQty.Text = Convert.ToString(Data.NAVAILABLEQTY);
                 }
 
