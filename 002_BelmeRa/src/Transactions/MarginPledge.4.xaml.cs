@@ -361,9 +361,9 @@ namespace BelmeRa.Transactions
                 {
                     e.IsValid = true;
                     e.ErrorContent = null;
-                    // The comparison uses the bound pledge data, not the value being validated.
+                    // The comparison uses the value being validated against the bound pledgor account.
                     // Equal pledgor and pledgee accounts stop the pledgee name lookup.
-                    if (PledgeData.CPLEDGORBOID == PledgeData.CPLEDGEEBOID)
+                    if (PledgeData.CPLEDGORBOID == Convert.ToString(e.Value))
                     {
                         ShowInformation(AppErrors.DPID_SAME);
                         SetFocus(txtPledgeeBOID);
