@@ -211,7 +211,7 @@ namespace BelmeRa.Transactions
                 {
                     // After a delete, the record whose reference number matches PledgeRefNo is
                     // reselected. If it is no longer in the list, only a notice is shown.
-                    if (MarginPledgeList.Any(c => c.CREFERENCENO == PledgeRefNo))
+                    if (MarginPledgeList != null && MarginPledgeList.Any(c => c.CREFERENCENO == PledgeRefNo))
                     {
                         var po = MarginPledgeList.Where(c => c.CREFERENCENO == PledgeRefNo).ToList().FirstOrDefault();
                         PledgeSeries(po, "AUTOSELECT", null);
