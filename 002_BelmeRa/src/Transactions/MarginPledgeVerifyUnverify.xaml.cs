@@ -705,8 +705,10 @@ namespace BelmeRa.Transactions
         {
             if (this.mSvcClient != null)
             {
-                // Abort ends the client without waiting for calls still running, and their
-                // completion handlers are not expected to run after this.
+                // Abort ends the client without waiting for calls still running. Their
+                // completion handlers are detached first so they do not run after this.
+                this.mSvcClient.GetMarginePledgeVerifyUnverifyDetailsCompleted -= _TransactionsSrvClient_GetMarginePledgeVerifyUnverifyDetailsCompleted;
+                this.mSvcClient.SaveMarginePledgeVerifyUnverifyDetailsCompleted -= _TransactionsSrvClient_SaveMarginePledgeVerifyUnverifyDetailsCompleted;
                 this.mSvcClient.Abort();
             }            
             this.dgvMargineVerifyUnverifyView.ShowingEditor -= this.DgvMargineVerifyUnverifyView_ShowingEditor;
