@@ -88,6 +88,7 @@ namespace BelmeRa.Transactions
 
             MargineRPledgeDetails = new List<MargineRePledgeSC>();
             SRNOHelpList = new List<MargineRePledgeHelpSC>();
+            _CurrWindowType = vWindowType;
             Initial();
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked);
             CurrWindowType = vWindowType;
@@ -237,7 +238,7 @@ namespace BelmeRa.Transactions
             {
                 ShowInformation(Messages.RecordPoaTransaction);
                 SetFocus(txtSequenceNo);
-                return true;
+                return false;
 
             }
 
@@ -562,7 +563,7 @@ namespace BelmeRa.Transactions
                             MyMessageBox msgBox = MyMessageHelper.ShowMessage("Date should be lesser than or equal to date of expiry", LdMessageType.IsInformation);
                         }
                     }
-                    else
+                    else if (Convert.ToDateTime(e.Value).Date >= _MargineRePledgeDetailsSC.DDATEOFPLEDGE)
                     { e.IsValid = true; }
                 }
             }
@@ -730,6 +731,7 @@ namespace BelmeRa.Transactions
             else
             {
                 _MessageType = temp.ICoption;
+                _whichCall = Converters.NosToCase2;
                 LoadSRNOHelp();
             }
         }
@@ -861,12 +863,12 @@ namespace BelmeRa.Transactions
                         // from the pool. For a reversal with 100 available, 40 held and 60
                         // entered, this gives 100 + 40 - 60 = 80. For a new pledge oldValue is
                         // zero, so 100 - 60 = 40.
-                        this.Data.NAVAILABLEQTY = (dblNewQty + oldValue) - this.Data.NUNPLEDGEQUANTITY;
+                        this.Data.NAVAILABLEQTY = (dblNewQty + oldValue) - num;
 
                         // The running total removes the record's previous quantity and adds the
                         // new one. With a total of 500, 40 held and 60 entered, the result is 500
                         // - 40 + 60 = 520.
-                        this.Data.NTOTUNPLEDGEQUANTITY = _UnplQty - oldValue + this.Data.NUNPLEDGEQUANTITY;
+                        this.Data.NTOTUNPLEDGEQUANTITY = _UnplQty - oldValue + num;
                         txtMRePledgeQty.Text = Convert.ToString(this.Data.NAVAILABLEQTY);
 
                     }
@@ -964,7 +966,7 @@ namespace BelmeRa.Transactions
 
                 // CCALLFROM "NEW" asks for a list for the help panel. The callback opens the panel
                 // whenever CCALLFROM differs from the validating identity.
-                _UCCParam = new UCCPARAMSC { COPTION = "UCC", CCHKDATA = e.Value.ToString(), CCALLFROM = "NEW", CNEWVALUE = null };
+                _UCCParam = new UCCPARAMSC { COPTION = "UCC", CCHKDATA = Convert.ToString(e.Value), CCALLFROM = "NEW", CNEWVALUE = null };
                 _Helpers.GetUCCListCompleted += new EventHandler<BelmeRa.HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
                 _Helpers.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam, null);
             }
