@@ -98,7 +98,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
-                        SearchPanel.Initialize((object)mCurrentCCCEXCHSC, "TxtTransType");//Initalise SearchPanel
+                        SearchPanel.Initialize((object)mCurrentCCCEXCHSC, "TxtExDMCode");//Initalise SearchPanel
                         this.SearchPanel.ShowSearchPanel();
                     }
                 }
@@ -269,9 +269,9 @@ namespace BelmeRa.Transactions
 
                             // Maker-checker approval opens a pledge at once, but only when some
                             // pledge has a non-zero CDEFQTY. Otherwise it just shows a message.
-                            if (PledgeList.Any(_obj => _obj.CDEFQTY != 0))
+                            if (PledgeList != null && PledgeList.Any(_obj => _obj.CDEFQTY != 0))
                             {
-                                var filter = PledgeList.Where(_obj => _obj.CDEFQTY != null).ToList().FirstOrDefault();
+                                var filter = PledgeList.Where(_obj => _obj.CDEFQTY != 0).ToList().FirstOrDefault();
                                 PopulateGridControl(filter, "New", null);
                             }
                             else
