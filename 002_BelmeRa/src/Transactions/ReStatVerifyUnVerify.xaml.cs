@@ -98,14 +98,14 @@ namespace BelmeRa.Transactions
             // selection.
             foreach (Model.Transactions.RestatVerifyUnVerifySC item in CurrRestatVerifyUnVerifySC)
             {
-                if (item.CSTATUSFLAG == BelmeRa.Model.Constants.INACTIVE)
+                if (item.CSTATUSFLAG == BelmeRa.Model.Constants.INACTIVE && !lrestaSC.Contains(item))
                 { lrestaSC.Add(item); }
             }
             // Rows whose status is INACTIVE were added above even when not selected. This filter
-            // then keeps only rows whose CVERIFY or CSTATUSFLAG equals YES, so the filter alone
-            // decides what is written.
+            // then keeps only rows whose CVERIFY equals YES or whose CSTATUSFLAG equals YES or
+            // INACTIVE, so the filter alone decides what is written.
             lrestaSC = (from row in lrestaSC
-                        where row.CVERIFY == BelmeRa.Model.Constants.YES || row.CSTATUSFLAG == BelmeRa.Model.Constants.YES
+                        where row.CVERIFY == BelmeRa.Model.Constants.YES || row.CSTATUSFLAG == BelmeRa.Model.Constants.YES || row.CSTATUSFLAG == BelmeRa.Model.Constants.INACTIVE
                         select row).ToList();
 
             // In the direct path FileName carries the CSV text itself, not a name. In the upload
@@ -435,7 +435,7 @@ namespace BelmeRa.Transactions
             // the rejection remark dialog.
             if (this.mWindowType == Model.WindowType.ReStatVerification)
             {
-                if (CurrRestatVerifyUnVerifySC.Count > 0)
+                if (CurrRestatVerifyUnVerifySC != null && CurrRestatVerifyUnVerifySC.Count > 0)
                 {
                     if (e.KeyEventArgs.Key == System.Windows.Input.Key.F8)
                     {
