@@ -88,6 +88,7 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
             if (this.Data.ccreditinv == Modules.ACCOUNTS && this.Data.cdebitinv == Modules.ACCOUNTS ||
                 this.Data.ccreditinv == Modules.FINANCIALSTOCK && this.Data.cdebitinv == Modules.FINANCIALSTOCK)
             {
+                base.IsLoading = false;
                 ShowInformation("Please select state.");
                 return false;
             }
