@@ -1473,6 +1473,11 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
         private void _TransactionsSrvClient_GetJournalVoucherOtherDetailsCompleted(object sender, GetJournalVoucherOtherDetailsCompletedEventArgs e)
         {
             IsLoading = false;
+            if (e.Error != null)
+            {
+                var state = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+                return;
+            }
             List<JournalVoucherDetailsSC> olJournalVoucher = e.Result;
             if (olJournalVoucher != null)
             {
@@ -1507,10 +1512,10 @@ namespace BelmeRa.Transactions.ReceiptPaymentJV
                     {
                         DgvJournalVoucher.CurrentItemChanged -= new DevExpress.Xpf.Grid.CurrentItemChangedEventHandler(DgvJournalVoucher_CurrentItemChanged);
                         // Reloading for edit sorts the lines by order and drops the tax lines. The
-                        // third line is removed, and the next one too if three lines still remain,
-                        // leaving the client line and the second line. RemoveAt throws if fewer
-                        // than three lines came back.
-                        olJournalVoucher.RemoveAt(2);
+                        // third line, if any, is removed, and the next one too if three lines still
+                        // remain, leaving the client line and the second line.
+                        if (olJournalVoucher.Count > 2)
+                            olJournalVoucher.RemoveAt(2);
                         if (olJournalVoucher.Count == 3)
                         {
                             olJournalVoucher.RemoveAt(2);
