@@ -244,6 +244,13 @@ namespace BelmeRa.Transactions
                     return false;
                 }
 
+                if (this.RematData.CStatusFlag == "E")
+                {
+                    this.ShowInformation(Resources.RematMessages.CannotTransfer_Pending);
+                    this.txtRequestFormNo.Focus();
+                    return false;
+                }
+
                 // Only the maker may edit, compared without regard to case.
                 if (this.RematData.CMAKER.ToUpper() != User.Current.LoginName.ToUpper())
                 {
@@ -756,8 +763,12 @@ namespace BelmeRa.Transactions
                         long nvalue = Convert.ToInt64(e.Value);
                         var quantity = this.RematData.NQuantity;
 
-                        value = Convert.ToInt32(nvalue / quantity);
-                        this.RematData.NCertificateNo = value;
+                        if (quantity != 0)
+                        {
+                            value = Convert.ToInt32(nvalue / quantity);
+                            this.RematData.NCertificateNo = value;
+                        }
+
                         return;
                     }
 
@@ -932,7 +943,7 @@ namespace BelmeRa.Transactions
             if (this._CurrentRematActionType != "S" ||
                 (Convert.ToString(e.UserState) == "Search" && this._CurrentRematActionType == "S"))
             {
-                this._resultList = Decompressor.DeSerialize(e.Result);
+                this._resultList = Decompressor.DeSerialize<ListContainer>(e.Result);
                 RematSC Remat = this._resultList.GetSourceOfType<RematSC>(0);
 
                 if (Remat != null)
@@ -959,7 +970,8 @@ namespace BelmeRa.Transactions
                     {
                         this.ShowInformation(Resources.CommonMessages.RecordExists);
                         this.RematData.CReqFormNo = null;
-                        this.slkDP.IsEnabled = false;
+                        this.txtRequestFormNo.IsEnabled = true;
+                        this.slkDP.IsEnabled = Company.IsMultiDP;
                         return;
                     }
                     else
