@@ -166,10 +166,17 @@ namespace BelmeRa.Transactions
             else
             {
                 // A record already loaded is checked here before editing; the completion handler
-                // applies the same checks, plus the processed check, when the record is fetched.
+                // applies the same checks when the record is fetched.
                 if (RestatData.CSTATUSFLAG == "C")
                 {
                     ShowInformation("RRF already cancelled, Cancelled RRF cannot be edited");
+                    txtRRFNo.Focus();
+                    return false;
+                }
+
+                if (RestatData.CSTATUSFLAG == "P")
+                {
+                    ShowInformation("RRF already processed, Processed RRF cannot be edited");
                     txtRRFNo.Focus();
                     return false;
                 }
@@ -457,7 +464,7 @@ namespace BelmeRa.Transactions
         private void txtRRFNo_Validate(object sender, ValidationEventArgs e)
         {
             if (!string.IsNullOrWhiteSpace(e.Value as string))
-                if (e.UpdateSource == UpdateEditorSource.LostFocus || e.UpdateSource == UpdateEditorSource.TextInput)
+                if (e.UpdateSource == UpdateEditorSource.LostFocus)
                 {
                     e.IsValid = true;
                     e.ErrorContent = null;
@@ -470,10 +477,10 @@ namespace BelmeRa.Transactions
         {
             if (e.ClientDetailsSC != null)
             {
-                // Comparisons are case-insensitive. "REJECTED IN CDAS" is accepted without a
-                // message, "INACTIVE" is accepted with a warning, and every other status clears
-                // the client fields and is refused.
-                if (e.ClientDetailsSC.CDPSTATUSDESCRIPTION.ToUpper() != "REJECTED IN CDAS")
+                // Comparisons are case-insensitive. "ACTIVE" is accepted without a message,
+                // "INACTIVE" is accepted with a warning, and every other status clears the client
+                // fields and is refused.
+                if (e.ClientDetailsSC.CDPSTATUSDESCRIPTION.ToUpper() != "ACTIVE")
                 {
                     if (e.ClientDetailsSC.CDPSTATUSDESCRIPTION.ToUpper() != "INACTIVE")
                     {
@@ -671,10 +678,9 @@ namespace BelmeRa.Transactions
                         {
                             ComboBoxData selectedLockIn = _LockIn.Where(c => c.CValueMember == Convert.ToString(e.Value)).SingleOrDefault();
 
-                            // The description is stored in CREMARKS here, while a grid pick stores
-                            // it in CLOCKINREASON.
+                            // The description is stored in CLOCKINREASON, as a grid pick stores it.
                             RestatData.CLOCKINCODE = selectedLockIn.CValueMember;
-                            RestatData.CREMARKS = selectedLockIn.DisplayMember;
+                            RestatData.CLOCKINREASON = selectedLockIn.DisplayMember;
 
                             e.IsValid = true;
                             e.ErrorContent = null;
