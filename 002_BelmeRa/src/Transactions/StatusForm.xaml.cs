@@ -120,7 +120,7 @@ namespace BelmeRa.Transactions
                         }
                         else if (_vWindowType == WindowType.STATUS_OFF_MARKET_BUY)
                         {
-                            dgvDetails.ItemsSource = _lstDetails.Where(x => !string.IsNullOrWhiteSpace(x.CDEMATPENDINGSTATUS) || x.CDEMATPENDINGSTATUS == TRNConstants.pp).ToList();
+                            dgvDetails.ItemsSource = _lstDetails.Where(x => !string.IsNullOrWhiteSpace(x.CDEMATPENDINGSTATUS) && x.CDEMATPENDINGSTATUS == TRNConstants.pp).ToList();
                         }
                         else if (_vWindowType == WindowType.STATUS_ISSUER_ACCEPTANCE_CDSL)
                         {
