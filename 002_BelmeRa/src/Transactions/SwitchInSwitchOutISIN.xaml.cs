@@ -267,7 +267,7 @@ namespace BelmeRa.Transactions
                     this._TransactionsSrvClient.CheckSwitchinOutRefNoCompleted += _TransactionsSrvClient_CheckSwitchinOutRefNoCompleted;
                     // The form state is passed as user state so the completion handler knows
                     // whether to load the record.
-                    this._TransactionsSrvClient.CheckSwitchinOutRefNoAsync(this.Data.NFIRMNUMBER, this.Data.CSWITCHINREFNO, this.OperationsControl.GetCurrentFormState(), this.OperationsControl.CurrFormState);
+                    this._TransactionsSrvClient.CheckSwitchinOutRefNoAsync(this.Data.NFIRMNUMBER, Convert.ToString(e.Value), this.OperationsControl.GetCurrentFormState(), this.OperationsControl.CurrFormState);
                 }
             }
         }
@@ -561,7 +561,7 @@ namespace BelmeRa.Transactions
         private bool Validate()
         {
             bool isvalid = MyValidationHelper.IsValid(this);
-            isvalid = MyValidationHelper.IsValid(DgvSwitchInOutDetailsView, this);
+            isvalid = MyValidationHelper.IsValid(DgvSwitchInOutDetailsView, this) && isvalid;
 
             IList<Model.Transactions.SwitchInSwitchOutISINDetailsSC> d = this.DgvSwitchInOutDetailsView.GetSelectedRows<Model.Transactions.SwitchInSwitchOutISINDetailsSC>();
             if (d == null || d.Count == 0)
