@@ -251,6 +251,7 @@ namespace BelmeRa.Transactions
 
             if (e.Error != null)
             {
+                IsLoading = false;
                 MyMessageHelperEx.ShowServiceError(this, e.Error);
                 SwitchInDetails = null;
                 SwitchInISINDetails = null;
@@ -283,6 +284,7 @@ namespace BelmeRa.Transactions
             // On error the grids and selection are kept, so the save can be retried.
             if (e.Error != null)
             {
+                IsLoading = false;
                 var _exceptionType = MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
@@ -377,8 +379,8 @@ namespace BelmeRa.Transactions
         public string GetTitle()
         {
             // Besides returning the title, this hides the checker column when verifying and the
-            // maker column when unverifying. The column keys are field names, so "CHECKER" is not
-            // "CCHECKER".
+            // maker column when unverifying. The column keys are field names; the checker
+            // column's is "CHECKER" (bound to CCHECKER, see the XAML).
             if (_CurrWindowType == WindowType.SWITCH_IN_ISIN_VERIFY_UNVERIFY)
             {
                 DgvVerifyDetails.Columns["CHECKER"].Visible = false;
