@@ -934,7 +934,7 @@ namespace BelmeRa.Transactions
                     if (_Operations.CurrFormState == FormStates.UpdatingPrevious)
                     {
                         DestatCertificateDetailsSC currentlyInsertedRow = (DestatCertificateDetailsSC)_dgvCertDetails.GetRowByListIndex(CurrCertDetails.Count - 1);
-                        newlyInsertedRow.NSUBTRANSACTION = InternalDocumentID + 1;
+                        newlyInsertedRow.NSUBTRANSACTION = (currentlyInsertedRow != null && currentlyInsertedRow != newlyInsertedRow ? Math.Max(InternalDocumentID, currentlyInsertedRow.NSUBTRANSACTION) : InternalDocumentID) + 1;
                     }
                 }
                 // In Add mode the first row starts at InternalDocumentID + 1, and each later row
@@ -1324,7 +1324,7 @@ namespace BelmeRa.Transactions
                         ShowInformation(BelmeRa.Properties.Resources.PROCESSED_TRANSACTIONS);
                         _Operations.CommitTransaction();
                     }
-                    else if (_Destat.CMAKER.ToUpper() != User.Current.LoginName.ToUpper())
+                    else if (_Destat.CMAKER != null && _Destat.CMAKER.ToUpper() != User.Current.LoginName.ToUpper())
                     {
                         ShowInformation(BelmeRa.Properties.Resources.EDIT_TRANSACTIONS);
                         _Operations.CommitTransaction();
