@@ -123,7 +123,7 @@ namespace BelmeRa.Transactions
         {
             // An empty value leaves the previous code in place. Clearing an empty reason happens
             // in cboReasonCode_Validate when focus leaves.
-            if (!string.IsNullOrWhiteSpace(Convert.ToString(e.NewValue)))
+            if (_ReasonCode != null && !string.IsNullOrWhiteSpace(Convert.ToString(e.NewValue)))
             {
                 // Display names must be unique. SingleOrDefault throws if two reasons share one.
                 var _ReasonCodeName = _ReasonCode.Where(b => b.DisplayMember == Convert.ToString(e.NewValue)).SingleOrDefault();
