@@ -103,7 +103,7 @@ namespace BelmeRa.TransactionsRef {
                 // Always dispatch invoke for calling invoked event every time as expected
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.MPGetPledgeeNameCompleted(this, new MPGetPledgeeNameCompletedEventArgs(new object[]
+                    this.MPGetPledgeeNameCompleted?.Invoke(this, new MPGetPledgeeNameCompletedEventArgs(new object[]
                     {
                         result
                     }, ex, false, userState));
@@ -238,7 +238,7 @@ namespace BelmeRa.TransactionsRef {
                 // Always dispatch invoke for calling invoked event every time as expected
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.SavePledgeDetailsCompleted(this, new SavePledgeDetailsCompletedEventArgs(new object[]
+                    this.SavePledgeDetailsCompleted?.Invoke(this, new SavePledgeDetailsCompletedEventArgs(new object[]
                     {
                                 result
                     }, ex, false, userState));
@@ -306,7 +306,7 @@ namespace BelmeRa.TransactionsRef {
                 // Always dispatch invoke for calling invoked event every time as expected
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.GetHoldingDetailsCompleted(this, new GetHoldingDetailsCompletedEventArgs(new object[]
+                    this.GetHoldingDetailsCompleted?.Invoke(this, new GetHoldingDetailsCompletedEventArgs(new object[]
                     {
                                 result
                     }, ex, false, userState));
@@ -376,7 +376,7 @@ namespace BelmeRa.TransactionsRef {
                 // Always dispatch invoke for calling invoked event every time as expected
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.CheckPRFNoCompleted(this, new CheckPRFNoCompletedEventArgs(new object[]
+                    this.CheckPRFNoCompleted?.Invoke(this, new CheckPRFNoCompletedEventArgs(new object[]
                     {
                                 result
                     }, ex, false, userState));
@@ -444,7 +444,7 @@ namespace BelmeRa.TransactionsRef {
                 // Always dispatch invoke for calling invoked event every time as expected
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.CheckPRFNoForMarginCompleted(this, new CheckPRFNoForMarginCompletedEventArgs(
+                    this.CheckPRFNoForMarginCompleted?.Invoke(this, new CheckPRFNoForMarginCompletedEventArgs(
                         new object[]
                         {
                                 result
@@ -516,7 +516,7 @@ namespace BelmeRa.TransactionsRef {
                 // Always dispatch invoke for calling invoked event every time as expected
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.GetBONameCompleted(this, new GetBONameCompletedEventArgs(
+                    this.GetBONameCompleted?.Invoke(this, new GetBONameCompletedEventArgs(
                         new object[]
                         {
                                 result
@@ -587,7 +587,7 @@ namespace BelmeRa.TransactionsRef {
                 // Always dispatch invoke for calling invoked event every time as expected
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.LogDataCompleted(this, new LogDataCompletedEventArgs(new object[] {
+                    this.LogDataCompleted?.Invoke(this, new LogDataCompletedEventArgs(new object[] {
                                 }, ex, false, userState));
                     ex = null;
                 }));
@@ -651,7 +651,7 @@ namespace BelmeRa.TransactionsRef {
                 // Always dispatch invoke for calling invoked event every time as expected
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.GetPledgeVerifyUnverifyDetailsCompleted(this, new GetPledgeVerifyUnverifyDetailsCompletedEventArgs(
+                    this.GetPledgeVerifyUnverifyDetailsCompleted?.Invoke(this, new GetPledgeVerifyUnverifyDetailsCompletedEventArgs(
                         new object[]
                         {
                                 result
