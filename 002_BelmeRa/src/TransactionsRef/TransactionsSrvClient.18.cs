@@ -256,11 +256,14 @@ namespace BelmeRa.TransactionsRef
                     // generic FaultException<T>, unlike the exact-name switch below.
                     if (ex is FaultException)
                     {
-                        // The fault code's Name has to be a decimal integer string. Anything else
-                        // makes Convert.ToInt32 throw FormatException inside this catch, which
-                        // leaves the delegate before the Completed event is raised. A null Name
-                        // converts to 0.
-                        HelpLogOutput.ThrowBasedOnExceptionCode(Convert.ToInt32((ex as FaultException).Code.Name));
+                        // The fault code's Name is passed on only when it is a decimal integer
+                        // string. Anything else leaves error as the original fault, which is
+                        // reported through the Completed event below. A null Name converts to 0.
+                        int codeNumber;
+                        if (int.TryParse((ex as FaultException).Code.Name, out codeNumber) || (ex as FaultException).Code.Name == null)
+                        {
+                            HelpLogOutput.ThrowBasedOnExceptionCode(codeNumber);
+                        }
                     }
                     else if (ex is SqlException)
                     {
