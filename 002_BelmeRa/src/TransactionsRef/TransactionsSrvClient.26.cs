@@ -37,7 +37,9 @@ namespace BelmeRa.TransactionsRef {
                     // Reading Result on these args rethrows the captured failure wrapped in a
                     // TargetInvocationException, so handlers should check Error before reading it.
                     // Cancelled is always false here.
-                    this.SaveInstructionVerifyCompleted(this, new SaveInstructionVerifyCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (this.SaveInstructionVerifyCompleted != null) {
+                        this.SaveInstructionVerifyCompleted(this, new SaveInstructionVerifyCompletedEventArgs(new object[] { result }, error, false, userState));
+                    }
                     // The args already hold the exception, so clearing the captured variable
                     // afterwards does not change what the handler received.
                     error = null;
@@ -135,7 +137,9 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveMargineUnPledgeCompleted(this, new SaveMargineUnPledgeCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (this.SaveMargineUnPledgeCompleted != null) {
+                        this.SaveMargineUnPledgeCompleted(this, new SaveMargineUnPledgeCompletedEventArgs(new object[] { result }, error, false, userState));
+                    }
                     error = null;
                 }));
             });
@@ -155,7 +159,9 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveMargineUnPledgeDetailsCompleted(this, new SaveMargineUnPledgeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (this.SaveMargineUnPledgeDetailsCompleted != null) {
+                        this.SaveMargineUnPledgeDetailsCompleted(this, new SaveMargineUnPledgeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    }
                     error = null;
                 }));
             });
@@ -201,7 +207,9 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveMarginPledgeDetailsCompleted(this, new SaveMarginPledgeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (this.SaveMarginPledgeDetailsCompleted != null) {
+                        this.SaveMarginPledgeDetailsCompleted(this, new SaveMarginPledgeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    }
                     error = null;
                 }));
             });
