@@ -19,7 +19,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
-                    this.GetListForDoucumentIdPodStatusCompleted(this, new GetListForDoucumentIdPodStatusCompletedEventArgs(new object[] {
+                    this.GetListForDoucumentIdPodStatusCompleted?.Invoke(this, new GetListForDoucumentIdPodStatusCompletedEventArgs(new object[] {
                     publicResponse}, error, false, userState));
                     error = null;
                 }));
@@ -42,7 +42,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
-                    this.GetBillFrequencyDataCompleted(this, new GetBillFrequencyDataCompletedEventArgs(new object[] {
+                    this.GetBillFrequencyDataCompleted?.Invoke(this, new GetBillFrequencyDataCompletedEventArgs(new object[] {
                     publicResponse}, error, false, userState));
                     error = null;
                 }));
@@ -65,7 +65,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
-                    this.GetdataforadditionalchargesCompleted(this, new GetdataforadditionalchargesCompletedEventArgs(new object[] {
+                    this.GetdataforadditionalchargesCompleted?.Invoke(this, new GetdataforadditionalchargesCompletedEventArgs(new object[] {
                     publicResponse}, error, false, userState));
                     error = null;
                 }));
@@ -88,7 +88,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
-                    this.SavedataforadditionalchargesCompleted(this, new SavedataforadditionalchargesCompletedEventArgs(new object[] {
+                    this.SavedataforadditionalchargesCompleted?.Invoke(this, new SavedataforadditionalchargesCompletedEventArgs(new object[] {
                     publicResponse}, error, false, userState));
                     error = null;
                 }));
@@ -111,7 +111,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
-                    this.GetdataforBulkadditionalchargesCompleted(this, new GetdataforBulkadditionalchargesCompletedEventArgs(new object[] {
+                    this.GetdataforBulkadditionalchargesCompleted?.Invoke(this, new GetdataforBulkadditionalchargesCompletedEventArgs(new object[] {
                     publicResponse}, error, false, userState));
                     error = null;
                 }));
@@ -134,7 +134,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
-                    this.SavedataforBulkadditionalchargesCompleted(this, new SavedataforBulkadditionalchargesCompletedEventArgs(new object[] {
+                    this.SavedataforBulkadditionalchargesCompleted?.Invoke(this, new SavedataforBulkadditionalchargesCompletedEventArgs(new object[] {
                     publicResponse}, error, false, userState));
                     error = null;
                 }));
@@ -157,7 +157,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
-                    this.GetDataCourierDetailsCompleted(this, new GetDataCourierDetailsCompletedEventArgs(new object[] {
+                    this.GetDataCourierDetailsCompleted?.Invoke(this, new GetDataCourierDetailsCompletedEventArgs(new object[] {
                     publicResponse}, error, false, userState));
                     error = null;
                 }));
@@ -180,7 +180,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
-                    this.SavecourierDocdetailsCompleted(this, new SavecourierDocdetailsCompletedEventArgs(new object[] {
+                    this.SavecourierDocdetailsCompleted?.Invoke(this, new SavecourierDocdetailsCompletedEventArgs(new object[] {
                     publicResponse}, error, false, userState));
                     error = null;
                 }));
@@ -203,7 +203,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
-                    this.GetBillDataCompleted(this, new GetBillDataCompletedEventArgs(new object[] {
+                    this.GetBillDataCompleted?.Invoke(this, new GetBillDataCompletedEventArgs(new object[] {
                     publicResponse}, error, false, userState));
                     error = null;
                 }));
@@ -226,7 +226,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Delegate)new System.Action(() => {
-                    this.GetBillRefreshCheckforMissDataCompleted(this, new GetBillRefreshCheckforMissDataCompletedEventArgs(new object[] {
+                    this.GetBillRefreshCheckforMissDataCompleted?.Invoke(this, new GetBillRefreshCheckforMissDataCompletedEventArgs(new object[] {
                     publicResponse}, error, false, userState));
                     error = null;
                 }));
