@@ -101,7 +101,7 @@ namespace BelmeRa.Utilities
             // A null value leaves every row unchanged, and so does an empty list.
             if (e.NewValue != null)
             {
-                if (source.Count > 0)
+                if (source != null && source.Count > 0)
                 {
                     ChangeSelection((bool)e.NewValue);
                 }
@@ -164,10 +164,14 @@ namespace BelmeRa.Utilities
                     //Initialize custom summary processing  
                     count = 0;
                 }
-                if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
+                if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Calculate)
                 {
                     //Calculates a summary value  
-                    count++;
+                    if (e.FieldValue is bool && (bool)e.FieldValue)
+                        count++;
+                }
+                if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
+                {
                     e.TotalValue = count;
                 }
             }
