@@ -282,7 +282,7 @@ namespace BelmeRa.Utilities
             {
                 BranchChangeSC row = e.Row as BranchChangeSC;
 
-                List<FamilyMasterSC> familyList = BelmeRa.Data.Families.Where(x => x.CBRANCHCODE.Trim() == e.Value.ToString().Trim()).ToList();
+                List<FamilyMasterSC> familyList = BelmeRa.Data.Families.Where(x => x.CBRANCHCODE.Trim() == e.Value?.ToString().Trim()).ToList();
 
                 row.CFAMILYCODENEW = familyList.Select(x => x.CFAMILYCODE).FirstOrDefault();
 
@@ -343,9 +343,11 @@ namespace BelmeRa.Utilities
                 // "A,B,C\r\nD,E,F" gives 2 rows.
                 allrows = strBranches.Split(Environment.NewLine.ToArray(), StringSplitOptions.RemoveEmptyEntries);
 
-                // Only the first line's comma count is checked. An empty file gives 0 and is
-                // rejected as invalid.
+                // The first line must have three columns and no later line may have fewer. An
+                // empty file gives 0 and is rejected as invalid.
                 int columnCount = allrows.Length > 0 ? allrows[0].Split(',').Count() : 0;
+                if (allrows.Any(r => r.Split(',').Length < 3))
+                    columnCount = 0;
 
                 if (columnCount == 3)
                 {
@@ -490,6 +492,7 @@ namespace BelmeRa.Utilities
 
                         Ribbon.SetEnable(ButtonType.Save, false);
                     }
+                    this.gridControl.ItemsSource = null;
                 }
                 else
                 {
@@ -506,7 +509,6 @@ namespace BelmeRa.Utilities
                     Ribbon.SetEnable(ButtonType.Clear, true);
                 }
                 txtSearchBOID.Text = null;
-                this.gridControl.ItemsSource = null;
             }
 
             IsLoading = false;
@@ -575,7 +577,11 @@ namespace BelmeRa.Utilities
                     // A client whose BOID already appears in the collected rows is not added a
                     // second time; the user gets a message instead. Only the first row of the
                     // reply is used.
-                    if (!DuplicateRows.Any(y => y.CCLIENTBOID.Contains(_branchChangeSConSearch.ElementAt(0).CCLIENTBOID)))
+                    if (_branchChangeSConSearch == null || _branchChangeSConSearch.Count == 0)
+                    {
+                        ShowInformation("No Such BOID in the list");
+                    }
+                    else if (!DuplicateRows.Any(y => y.CCLIENTBOID.Contains(_branchChangeSConSearch.ElementAt(0).CCLIENTBOID)))
                     {
                         DuplicateRows.Add(_branchChangeSConSearch.ElementAt(0));
                         // The grid is given the same list instance it already holds after Add, so
