@@ -188,6 +188,7 @@ namespace BelmeRa.Utilities
 					  where u.CFINANCIALYEAR == mstrFinalFinancialYear
 					  select u).Any())
 				{
+					IsLoading = false;
 					ShowInformation("Invalid destination Financial Year");
 					mCRUDOperation.SetEnable(ButtonType.Refresh, false);
 					mCRUDOperation.SetEnable(ButtonType.Excel, true);
@@ -209,6 +210,7 @@ namespace BelmeRa.Utilities
 			}
 			else
 			{
+				IsLoading = false;
 				ShowInformation("Please Select Balance Account");
 				return false;
 			}
@@ -350,6 +352,8 @@ namespace BelmeRa.Utilities
 					string strMessage = "Do you want to choose Multi- Branch";
 
 					IsLoading = false;
+					// A handler left by an earlier question that is still open is removed.
+					MyMessageHelper.Closed -= mainWindow_Closed;
 					// The handler unsubscribes itself first, so it runs for this question only and
 					// not when a later message closes.
 					mainWindow_Closed = (o, ee) =>
