@@ -48,7 +48,7 @@ namespace BelmeRa.Utilities
         #region Value Type
         /// <summary>
         /// Counts detail requests still in flight. Each change of the firm or DP combo adds one and
-        /// each successful completion removes one, so the busy overlay clears only once both have
+        /// each completion removes one, so the busy overlay clears only once both have
         /// returned.
         /// </summary>
         int cntLockCnt_1;
@@ -285,6 +285,8 @@ namespace BelmeRa.Utilities
 
             // The search lists only the control codes of the firm on the voucher. The CDSL details
             // must have loaded first, since this list comes from them.
+            if (listTranferofCDSLOffsetSC == null)
+                return;
             __TranferofCDSLOffsetSC = listTranferofCDSLOffsetSC.Where(x => x.NFIRMNUMBER == vFinancialTransferToLDSC.NFIRMNUMBER).ToList();
 
             SearchPanel.Initialize(__TranferofCDSLOffsetSC, ((MySimpleSearchEdit)sender).Name, vFinancialTransferToLDSC.CDSLCACCCODE);
@@ -406,6 +408,9 @@ namespace BelmeRa.Utilities
             }
             else
             {
+                cntLockCnt_1 = cntLockCnt_1 - 1;
+                if (cntLockCnt_1 == 0)
+                    IsLoading = false;
                 var _Message = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                 return;
             }
@@ -453,6 +458,9 @@ namespace BelmeRa.Utilities
             }
             else
             {
+                cntLockCnt_1 = cntLockCnt_1 - 1;
+                if (cntLockCnt_1 == 0)
+                    IsLoading = false;
                 var _Message = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                 return;
             }
@@ -523,6 +531,7 @@ namespace BelmeRa.Utilities
 
         private void vUtilitiesSrv_SaveCreditFinancialTransferToLDCompleted(object sender, BelmeRa.UtilitiesRef.SaveCreditFinancialTransferToLDCompletedEventArgs e)
         {
+            IsLoading = false;
             if (e.Error == null)
             {
 
@@ -570,7 +579,10 @@ namespace BelmeRa.Utilities
                         vFinancialTransferToLDSC.IJVNUMBER = _temp + 1;
 
 
-                        vFinancialTransferToLDSC.LDLASTNUMBER = "JV" + cboLDJVSeries.Text.Trim().PadRight(5, ' ').Substring(0, 5) + txtLDJVNumber.Text.Trim().PadLeft(7, '0').Substring(0, 7);
+                        if (cboCBJVSeries.Text.Trim().Length > 5)
+                            vFinancialTransferToLDSC.LASTNUMBER = "JV" + cboCBJVSeries.Text.Trim().PadRight(8, ' ').Substring(0, 8) + txtJVNumber.Text.Trim().PadLeft(4, '0').Substring(0, 4);
+                        else
+                            vFinancialTransferToLDSC.LASTNUMBER = "JV" + cboCBJVSeries.Text.Trim().PadRight(5, ' ').Substring(0, 5) + txtJVNumber.Text.Trim().PadLeft(7, '0').Substring(0, 7);
                     }
                 }
                 // The credit side is read only when the debit list also came back non-null, even
@@ -1155,7 +1167,7 @@ namespace BelmeRa.Utilities
                 {
                     var ListMultiBranch = this.MultiBranchChangeDetails.Where(x => x.NFIRMNUMBER == vFinancialTransferToLDSC.NFIRMNUMBER).ToList();
 
-                    if (ListMultiBranchSYSCheckSC != null || ListMultiBranchSYSCheckSC.Count > 0)
+                    if (ListMultiBranchSYSCheckSC != null && ListMultiBranchSYSCheckSC.Count > 0)
                     {
                         if (ListMultiBranchSYSCheckSC.Any(x => x.NFIRMNUMBER == vFinancialTransferToLDSC.NFIRMNUMBER))
                         {
