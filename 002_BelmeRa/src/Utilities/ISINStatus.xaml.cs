@@ -145,11 +145,29 @@ namespace BelmeRa.Utilities
                 // The full list is kept so the radio buttons can filter locally without calling
                 // the service again.
                 listIsinStatus = mListContainer.GetSourceOfType<List<Model.Utilities.IsinStatusSC>>(0);
-                // Checking rdbUnmatched during the refresh fired its handler before this data
-                // arrived. A button that is already checked raises no Checked event, so the
-                // unmatched view is applied here.
-                listISUnmatched = GetUnMatchedList();
-                grdIsinStatus.ItemsSource = listISUnmatched;
+                // Checking a filter button before this data arrived fired its handler too early.
+                // A button that is already checked raises no Checked event, so the checked
+                // view is applied here.
+                if (rdbAll.IsChecked.GetValueOrDefault())
+                {
+                    grdIsinStatus.ItemsSource = listIsinStatus;
+                }
+                else if (rdbMatched.IsChecked.GetValueOrDefault())
+                {
+                    listISmatched = GetMatchedList();
+                    grdIsinStatus.ItemsSource = listISmatched;
+                }
+                else
+                {
+                    listISUnmatched = GetUnMatchedList();
+                    grdIsinStatus.ItemsSource = listISUnmatched;
+                }
+            }
+            else
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+                mOperations.SetEnable(ButtonType.Save, false);
+                mOperations.SetEnable(ButtonType.Excel, false);
             }
         }
 
@@ -201,7 +219,11 @@ namespace BelmeRa.Utilities
             mDpId = dpID.SelectedFirmNumber;
             var tSelectedFirm = lkpFirm.SelectedItem as FirmSC;
             // When no firm is selected, no service call is made and the buttons keep their state.
-            if (tSelectedFirm == null) return false;
+            if (tSelectedFirm == null)
+            {
+                this.IsLoading = false;
+                return false;
+            }
             var tDpID = "IN" + Company.Current.CDPTYPE + dpID.SelectedDPID.ToString().Trim().PadLeft(6, '0');
             user_id = tSelectedFirm.cuserfirmcode;
             this.vUtilitiessrv.GetIsinStatusAsync(this.mDpId, tSelectedFirm.cuserfirmcode);
