@@ -77,6 +77,10 @@ namespace BelmeRa.Utilities
                 grdLDFinancialTranStatus.ItemsSource = lstSrcCont.GetSourceOfType<List<LDFinancialTranStatusReportSC>>(0);
                 listFinTranStatusSC = lstSrcCont.GetSourceOfType<List<LDFinancialTranStatusReportSC>>(0);
             }
+            else
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+            }
         }
 
         #endregion
