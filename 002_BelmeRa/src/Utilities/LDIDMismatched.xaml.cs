@@ -79,7 +79,10 @@ namespace BelmeRa.Utilities
             // With no firm selected, no request is sent; the grid has already been emptied above.
             FirmSC vSelectedFirm = AllFirm.SelectedItem as FirmSC;
             if (vSelectedFirm == null)
+            {
+                IsLoading = false;
                 return false;
+            }
             string vDpIdStr = null;
             // The DPID is left-padded with zeros to six characters, so 1234 becomes "001234".
             // Longer IDs pass through unchanged.
@@ -119,6 +122,10 @@ namespace BelmeRa.Utilities
                 }
                 grdIDMismatchedDetails.ItemsSource = lstSrcCont.GetSourceOfType<List<LDIDMismatchedSC>>(0);
                 listIDMismatchedSC = lstSrcCont.GetSourceOfType<List<LDIDMismatchedSC>>(0);
+            }
+            else
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error, null);
             }
         }
         void _AdminSrvClient_GetFirmListCompleted(object sender, GetFirmListCompletedEventArgs e)
