@@ -126,19 +126,17 @@ namespace BelmeRa.Utilities
 
         private bool OnRefresh()
         {
-            if (dtpFrom.Text == "")
+            if (dtpFrom.Text == "" || dtpTo.Text == "")
             {
-                if (dtpTo.Text == "")
-                {
-                    ShowInformation(AppMessages.MessageErrDateRange, () => dtpFrom.Focus());
-                    return false;
-                }
+                ShowInformation(AppMessages.MessageErrDateRange, () => dtpFrom.Focus());
+                return false;
             }
 
 
 
             dgvReconcileDetails.ItemsSource = null;
             IsLoading = true;
+            strAction = "";
             FirmNumber = Company.IsMultiDP ? 0 : Company.Current.NFIRMNUMBER;
 
          
@@ -172,6 +170,7 @@ namespace BelmeRa.Utilities
                 // An empty message means no process type was chosen.
                 if (strMessage == "")
                 {
+                    IsLoading = false;
                     ShowInformation(AppMessages.MessageSelectOption, () => cboProcessType.Focus());
                     return false;
                 }
