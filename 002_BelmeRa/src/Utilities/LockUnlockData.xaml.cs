@@ -16,6 +16,7 @@ namespace BelmeRa.Utilities
 		UtilitiesSrvClient vUtilitiesSrv;
 		ObservableCollection<LockUnlockDetailsSC> vLockUnlockDetails;
 		List<LockUnlockDetailsSC> vLocalLockUnlockDetails;
+		LockUnlockDetailsSC vAddedLockUnlockDetailsSC;
 		
 		#region Constructor
 
@@ -81,6 +82,7 @@ namespace BelmeRa.Utilities
 
 			// The blank record is added to the grid collection before it is saved.
 			vLockUnlockDetails.Add(vLockUnlockDetailsSC);
+			vAddedLockUnlockDetailsSC = vLockUnlockDetailsSC;
 
 			chkAllDP.IsEnabled = true;
 			currentDPNo.IsEnabled = true;
@@ -95,6 +97,8 @@ namespace BelmeRa.Utilities
 		private bool Edit()
 		{
 			dgvLockUnlockDetails.IsEnabled = false;
+
+			vLockUnlockDetailsSC?.BeginEdit();
 
 			ChangeCurrentFormObjectsAccessability(true);
 
@@ -118,6 +122,9 @@ namespace BelmeRa.Utilities
 			// at once, and IsLoading is cleared in the completed handler.
 			vUtilitiesSrv.SaveLockUnlockDetailsAsync(vLockUnlockDetailsSC, operationCRUD.GetCurrentFormState(), Company.Current.CFINANCIALYEAR);
 
+			vLockUnlockDetailsSC?.EndEdit();
+			vAddedLockUnlockDetailsSC = null;
+
 			// The form is locked again without waiting for the save result.
 			Cancel();
 
@@ -130,6 +137,13 @@ namespace BelmeRa.Utilities
 		/// <returns></returns>
 		private bool Cancel()
 		{
+			if (vAddedLockUnlockDetailsSC != null)
+			{
+				vLockUnlockDetails.Remove(vAddedLockUnlockDetailsSC);
+				vAddedLockUnlockDetailsSC = null;
+			}
+			vLockUnlockDetailsSC?.CancelEdit();
+
 			ChangeCurrentFormObjectsAccessability(false);
 
 			currentDPNo.IsEnabled = false;
