@@ -394,7 +394,7 @@ namespace BelmeRa.Utilities
             if (e.Column.VisibleIndex == 4)
             {
                 BranchChangeSC CurrentRow = e.Row as BranchChangeSC;
-                List<FamilyMasterSC> currfamilylst = BelmeRa.Data.Families.Where(c => c.CBRANCHCODE.Trim() == e.Value.ToString().Trim()).ToList<FamilyMasterSC>();
+                List<FamilyMasterSC> currfamilylst = BelmeRa.Data.Families.Where(c => c.CBRANCHCODE.Trim() == e.Value?.ToString().Trim()).ToList<FamilyMasterSC>();
 
                 // The first family whose trimmed branch code matches becomes the new family. When
                 // no family matches, the family code is set to null and the message below is
@@ -456,9 +456,9 @@ namespace BelmeRa.Utilities
                 // The split is on each newline character separately with empty entries removed.
                 // CRLF and LF files therefore split the same way, and blank lines are dropped.
                 contents = content.Split(Environment.NewLine.ToArray(), StringSplitOptions.RemoveEmptyEntries);
-                // Only the first line is checked for exactly three comma-separated fields: BO ID,
-                // new branch and new family.
-                if (contents.Length > 0 && contents[0].Split(',').Count() == 3)
+                // The first line is checked for exactly three comma-separated fields: BO ID,
+                // new branch and new family. Every line must have at least three.
+                if (contents.Length > 0 && contents[0].Split(',').Count() == 3 && contents.All(l => l.Split(',').Count() >= 3))
                 {
                     if (contents != null)
                     {
@@ -670,10 +670,14 @@ namespace BelmeRa.Utilities
                 else if (SearchText == ControlNames.NewSearchBoid)
                 {
                     _FilterBranchList = LstContainer.GetSourceOfType<List<BranchChangeSC>>(0);
-                    // The result must hold at least one row, because ElementAt(0) throws
-                    // otherwise. The duplicate check is a substring match, so a BO ID contained in
-                    // an already listed one also counts as a duplicate.
-                    if (!_BranchChange.Any(c => c.CCLIENTBOID.Contains(_FilterBranchList.ElementAt(0).CCLIENTBOID)))
+                    // An empty or missing result is reported as not found. The duplicate check is
+                    // a substring match, so a BO ID contained in an already listed one also
+                    // counts as a duplicate.
+                    if (_FilterBranchList == null || _FilterBranchList.Count == 0)
+                    {
+                        ShowInformation(LangResource.Instance["NoSearchRecord"]);
+                    }
+                    else if (!_BranchChange.Any(c => c.CCLIENTBOID.Contains(_FilterBranchList.ElementAt(0).CCLIENTBOID)))
                     {
                         _BranchChange.Add(_FilterBranchList.ElementAt(0));
                         // The same List instance is reassigned, so RefreshData is needed for the
