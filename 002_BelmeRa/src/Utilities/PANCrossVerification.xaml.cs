@@ -23,7 +23,7 @@ namespace BelmeRa.Utilities
         private CompanyParametersSC vcompanyparametersmodelinstance;
         #endregion
         #region Private Properties
-        private List<PANCrossVerificationSC> listPANCrossVerify;
+        private List<PANCrossVerificationSC> listPANCrossVerify = new List<PANCrossVerificationSC>();
         private List<PANCrossVerificationSC> listPANmatched;
         private List<PANCrossVerificationSC> listPANUnmatched;
         #endregion
@@ -204,6 +204,8 @@ namespace BelmeRa.Utilities
                 // so the user can choose another DP or firm.
                 if (vCnt[0] == null)
                 {
+                    listPANCrossVerify = new List<PANCrossVerificationSC>();
+                    gridPANCrossVerify.ItemsSource = null;
                     ShowInformation("No Records Found");
                     PanelEnable(true);
                     return;
@@ -215,6 +217,12 @@ namespace BelmeRa.Utilities
                 // The filters read from this list, so it must hold the latest result before
                 // Matched or UnMatched is picked.
                 listPANCrossVerify = vCnt.GetSourceOfType<List<PANCrossVerificationSC>>(0);
+            }
+            else
+            {
+                gridPANCrossVerify.ItemsSource = null;
+                PanelEnable(true);
+                ExceptionType? vExpType = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
             }
         }
         #endregion
