@@ -75,6 +75,7 @@ namespace BelmeRa.Utilities
             FirmSC objFirm = cboFirm.SelectedItem as FirmSC;
             if (objFirm == null)
             {
+                IsLoading = false;
                 return false;
             }
             string sDPID = null;
@@ -86,11 +87,13 @@ namespace BelmeRa.Utilities
             // range is accepted.
             if (DateTime.Compare(this.InitData.cToDate, this.InitData.cFromDate) < 0)
             {
+                IsLoading = false;
                 ShowInformation("To date Should be Greater or equal to From date");
                 return false;
             }
             if (string.IsNullOrWhiteSpace(cboBranch.Text))
             {
+                IsLoading = false;
                 ShowInformation("Branch Parameter should Have Value");
                 return false;
             }
