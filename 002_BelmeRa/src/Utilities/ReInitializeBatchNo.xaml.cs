@@ -144,6 +144,11 @@ namespace BelmeRa.Utilities
 			CO.AllowSelection = true;
 			ST.IsEnabled = true;
 			ST.AllowSelection = true;
+			LiSlId.IsEnabled = true;
+			LiSlId.AllowSelection = true;
+			BB.IsEnabled = true;
+			BB.AllowSelection = true;
+			DateOfIssueSelection.Visibility = System.Windows.Visibility.Collapsed;
 
 			// BuyerEmailOrders is collapsed for Shoetech in the constructor, so it is only
 			// re-enabled here for FBM.
