@@ -150,11 +150,9 @@ namespace BelmeRa.Utilities
         /// <returns>Return boolean value</returns>
         private bool btnSend_Click()
             {
-            // Slices the short date at positions 0, 3 and 6. This assumes a culture format with a
-            // two-digit day and month and a four-digit year, so "dd/MM/yyyy" becomes "ddMMyyyy". A
-            // string shorter than 10 characters throws ArgumentOutOfRangeException.
-            string _CurWindow = DateTime.Now.ToShortDateString().Substring(0, 2) +
-                                        DateTime.Now.ToShortDateString().Substring(3, 2) + DateTime.Now.ToShortDateString().Substring(6, 4);
+            // Formats today's date as "ddMMyyyy" with a two-digit day and month and a four-digit
+            // year, whatever the machine culture.
+            string _CurWindow = DateTime.Now.ToString("ddMMyyyy", System.Globalization.CultureInfo.InvariantCulture);
             string _TextPath = System.AppDomain.CurrentDomain.BaseDirectory + @"\Logs\MailSending\" + _CurWindow;
             // Any folder for the same day is deleted with all its contents, so only the logs of
             // the latest send that day remain.
