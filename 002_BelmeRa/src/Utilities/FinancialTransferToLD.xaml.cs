@@ -302,6 +302,8 @@ namespace BelmeRa.Utilities
 
             // The search lists only offsets of the LD firm on the voucher, taken from the LD
             // details.
+            if (listTransferofLDOffsetSC == null)
+                return;
             _TransferofLDOffsetSC = listTransferofLDOffsetSC.Where(x => x.LDFIRMNUMBER == vFinancialTransferToLDSC.LDFIRMNUMBER).ToList();
 
             SearchPanel.Initialize(_TransferofLDOffsetSC, ((MySimpleSearchEdit)sender).Name, vFinancialTransferToLDSC.OWNCODE);
