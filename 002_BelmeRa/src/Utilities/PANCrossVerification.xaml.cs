@@ -138,7 +138,10 @@ namespace BelmeRa.Utilities
             int vDpId = dpcIDDpId.SelectedFirmNumber;
             FirmSC SelectedFirmCode = cmbFirms.SelectedItem as FirmSC;
             if (SelectedFirmCode == null)
+            {
+                IsLoading = false;
                 return false;
+            }
 
             string RecordCode = "IN" + Company.Current.CDPTYPE + dpcIDDpId.SelectedDPID.ToString().Trim().PadLeft(6, '0');
 
