@@ -101,7 +101,10 @@ namespace BelmeRa.Utilities
             // Without a selected firm the service is not called, and false is returned to the
             // toolbar.
             if (objFirmSC == null)
+            {
+                IsLoading = false;
                 return false;
+            }
             string strCDPBOID = null;
             // The DP BO ID prefix is "13", then the company's CDPTYPE, then the selected DP ID
             // trimmed and left-padded with zeros to six digits. For example, DP ID 1234 gives "13"
