@@ -603,6 +603,10 @@ namespace BelmeRa.Utilities
                 fvOperations.SetEnable(ButtonType.Save, true);
                 fvOperations.SetEnable(ButtonType.Print, false);
             }
+            else
+            {
+                var _Message = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+            }
 
         }
 
