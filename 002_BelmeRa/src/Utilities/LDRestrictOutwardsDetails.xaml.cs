@@ -122,7 +122,6 @@ namespace BelmeRa.Utilities
         private void vUtilitiesSrv_GetRestrictOutwardDetailsCompleted(object sender, GetRestrictOutwardDetailsCompletedEventArgs e)
         {
             IsLoading = false;
-            // On a load error nothing is shown, and the grid stays as the refresh cleared it.
             if (e.Error == null)
             {
                 ListContainer listContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
@@ -139,6 +138,10 @@ namespace BelmeRa.Utilities
                 // off.
                 crudOperationsControl.AllowSaving = true;
                 RestOutDetailsList = listContainer.GetSourceOfType<List<LDRestrictOutwardsDetailsSC>>(0);
+            }
+            else
+            {
+                ExceptionType? _exceptionType = MyMessageHelperEx.ShowServiceError(this, e.Error);
             }
         }
 
