@@ -67,9 +67,9 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         double nqt = Convert.ToDouble(e.Value);
                         double total = qtyold * newval;
-                        // The list is indexed by the row handle, so this relies on row handles
-                        // matching list positions.
-                        POAInstructionISIN[e.RowHandle].NCONAMT = total;
+                        // The amount is written to the edited row object itself, whatever its
+                        // position in the grid.
+                        obj.NCONAMT = total;
                         double finalValue = 0;
                         // The total covers every row's NCONAMT, not just the edited row.
                         for (int i = 0; i < POAInstructionISIN.Count; i++)
