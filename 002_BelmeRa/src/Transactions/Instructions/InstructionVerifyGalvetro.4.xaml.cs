@@ -277,8 +277,8 @@ namespace BelmeRa.Transactions.Instructions
                 uploadControl.Visibility = Visibility.Collapsed;
                 WriteLines("processs", "uploadfilePath", "Transaction_SaveInstructionVerifyAsync started" + currInstVerifyParam.CFILENAME);
                 // The handler is attached before the async call so the completion cannot be
-                // missed. Each pass adds one more subscription, so repeated uploads on the same
-                // client stack the handler unless it is removed elsewhere.
+                // missed; it is removed first so repeated uploads never stack it.
+                Transaction.SaveInstructionVerifyCompleted -= new EventHandler<SaveInstructionVerifyCompletedEventArgs>(Transaction_SaveInstructionVerifyCompleted);
                 Transaction.SaveInstructionVerifyCompleted += new EventHandler<SaveInstructionVerifyCompletedEventArgs>(Transaction_SaveInstructionVerifyCompleted);
                 // The parameters are sent serialized, together with the current form state.
                 Transaction.SaveInstructionVerifyAsync(Decompressor.Serialize(currInstVerifyParam), ButtonControl.GetCurrentFormState());
