@@ -266,9 +266,9 @@ namespace BelmeRa.Transactions.Instructions
                 }
             }
 
-            // This check is separate from the lost-focus block above. Any PreviewKeyDown
-            // validation is rejected, clears the early pay-in BOID and name, and moves focus.
-            if (e.UpdateSource == UpdateEditorSource.PreviewKeyDown)
+            // When the value is blank, a PreviewKeyDown validation is rejected, clears the early
+            // pay-in BOID and name, and moves focus.
+            else if (e.UpdateSource == UpdateEditorSource.PreviewKeyDown)
             {
                 if (CurrPOAInstruction != null)
                 {
