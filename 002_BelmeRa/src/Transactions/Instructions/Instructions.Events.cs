@@ -89,8 +89,10 @@ namespace BelmeRa.Transactions.Instructions
                 if (_Result.Count > 0)
                 {
                     CurrInstructions.CCMIDBOID = _Result[0];
-                    CurrInstructions.CCMIDNAME = _Result[1];
-                    CurrInstructions.CEARLYPAYINBOID = _Result[2];                
+                    if (_Result.Count > 1)
+                        CurrInstructions.CCMIDNAME = _Result[1];
+                    if (_Result.Count > 2)
+                        CurrInstructions.CEARLYPAYINBOID = _Result[2];                
                 }
             }
 
