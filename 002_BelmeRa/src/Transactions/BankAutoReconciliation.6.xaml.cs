@@ -23,8 +23,8 @@ namespace BelmeRa.Transactions
 	{
 		/// <summary>
 		/// Validates a tick in the book-entry grid against the selected statement line. It sets
-		/// e.IsValid and also isValidC, which the next untick reads to decide whether to subtract
-		/// the entry's amount.
+		/// e.IsValid and also isValidC. An untick subtracts the entry's amount only when the
+		/// entry's CCASHCHECK is "T".
 		/// </summary>
 		private void DgViewCashBankStatement_ValidateCell(object sender, GridCellValidationEventArgs e)
         {
@@ -330,7 +330,7 @@ namespace BelmeRa.Transactions
                             {
                                 if (dReconciliationSum != 0)
                                 {
-                                    if (isValidC)
+                                    if (((CashBankDetailsParamSC)e.Row).CCASHCHECK == "T")
                                     {
                                         dReconciliationSum = dReconciliationSum - Convert.ToDouble(dgViewCashBankReco.GetCellValue(e.RowHandle, "NDEBITAMOUNT"));
                                     }
