@@ -21,7 +21,7 @@ namespace BelmeRa.Transactions
         // Running total of the ticked book entries (DgViewCashBankStatement_ValidateCell).
         private double dReconciliationSum;
 
-        // Whether the last book-entry validation passed; an untick subtracts only then.
+        // Whether the last book-entry validation passed.
         private bool isValidC;
 
         // Texts that the screen reads and sets and that its view (InitializeComponent) does not lay
