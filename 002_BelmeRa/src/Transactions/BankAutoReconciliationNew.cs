@@ -18,9 +18,9 @@ namespace BelmeRa.Transactions
     {
         /// <summary>
         /// Validates a tick in the cash/bank grid and pairs cash entries with bank statement lines.
-        /// Every path that sets e.IsValid also sets IsValidationTrue. The untick branches read
-        /// IsValidationTrue to decide whether to take a row's amount back out of TotalSum, so both
-        /// must stay in step.
+        /// Every path that sets e.IsValid also sets IsValidationTrue. The untick branches take a
+        /// row's amount back out of TotalSum only when the row's CCASHCHECK is MSG_TRUE, that is,
+        /// when TotalSum includes it.
         /// </summary>
         private void DgViewCashBankStatement_ValidateCell(object sender, GridCellValidationEventArgs e)
         {
@@ -222,10 +222,10 @@ namespace BelmeRa.Transactions
                             {
                                 if (TotalSum != 0)
                                 {
-                                    // The row's amount is taken back only when the last validation
-                                    // passed. A rejected tick was never added, so it must not be
+                                    // The row's amount is taken back only when its tick was
+                                    // accepted. A rejected tick was never added, so it must not be
                                     // subtracted.
-                                    if (IsValidationTrue == true)
+                                    if (((CashBankDetailsParamSC)e.Row).CCASHCHECK == MsgTransactionCaption.MSG_TRUE)
                                     {
                                         // This cast needs grid rows of type
                                         // CashBankDetailsParamSC.
@@ -320,7 +320,7 @@ namespace BelmeRa.Transactions
                             {
                                 if (TotalSum != 0)
                                 {
-                                    if (IsValidationTrue == true)
+                                    if (((CashBankDetailsParamSC)e.Row).CCASHCHECK == MsgTransactionCaption.MSG_TRUE)
                                     {
                                         // Here the amount taken back is read from the row's
                                         // NBANKDEBITAMT cell, not from the cash entry.
