@@ -131,10 +131,10 @@ namespace BelmeRa.Transactions
             // location.
             _ConfiscateVerifyUnverifyParam.FileName = slelectedRows.CSV(y => MyMethods.GetCSV(y.NSERIALNO, y.NSUBTRANSACTION, y.NSERIALNO, "Y"));
 
-            // Each call adds the number of selected rows to Failed. The save-completed handler
-            // subtracts Failed from the total count and shows it as the failed count. Failed goes
-            // back to zero only when a save returns an error.
-            Failed += slelectedRows.Count;
+            // Each call sets Failed to the number of selected rows. The save-completed handler
+            // subtracts Failed from the total count and shows it as the failed count. A save
+            // that returns an error sets it back to zero.
+            Failed = slelectedRows.Count;
             return _ConfiscateVerifyUnverifyParam;
         }
         #endregion PrivateMethods
@@ -247,6 +247,7 @@ namespace BelmeRa.Transactions
             if (e.Error != null)
             {
                 MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+                IsLoading = false;
             }
             else
             {
