@@ -548,15 +548,15 @@ namespace BelmeRa.Transactions
             // out by GetRowStates. Each row becomes one NISIN element, and NRNO carries the
             // RowState name from string.Format, such as "Added", not a row number. CISINSHORTNAME
             // is forced to exactly 20 characters: "ABC" gets 17 trailing spaces and a 25-character
-            // name keeps only its first 20. It must not be null on a row that has an ISIN code,
-            // because PadRight is called on it. The elements are joined with Environment.NewLine,
+            // name keeps only its first 20. A null name is sent as 20 spaces, and code and name
+            // are XML-escaped. The elements are joined with Environment.NewLine,
             // so no qualifying rows gives an empty string.
             IEnumerable<string> RowStatesISINDetails = from kvp in RowStatesDict
                                                        where kvp.Key.CISINCODE != null
                                                        select kvp.Key into item
                                                        select new { item, RState = RowStatesDict[item] } into r
                                                        select string.Format("<NISIN><NRNO>{0}</NRNO><NSUBTRANSACTION>{1}</NSUBTRANSACTION><CISINCODE>{2}</CISINCODE><CISINSHORTNAME>{3}</CISINSHORTNAME><NQUANTITY>{4}</NQUANTITY></NISIN>"
-                                                        , r.RState, r.item.NSUBTRANSACTION, r.item.CISINCODE, r.item.CISINSHORTNAME.PadRight(20).Substring(0, 20), r.item.NQUANTITY);
+                                                        , r.RState, r.item.NSUBTRANSACTION, System.Security.SecurityElement.Escape(r.item.CISINCODE), System.Security.SecurityElement.Escape((r.item.CISINSHORTNAME ?? string.Empty).PadRight(20).Substring(0, 20)), r.item.NQUANTITY);
             return string.Join(Environment.NewLine, RowStatesISINDetails);
         }
         #endregion
@@ -713,13 +713,14 @@ namespace BelmeRa.Transactions
         {
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
             {
-                if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EnterKeyPressed)
+                if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.EnterKeyPressed || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                 {
                     if (_ReasonCode != null)
                     {
-                        // The entered text must convert with Convert.ToInt32. Non-numeric text
-                        // throws FormatException here.
-                        if (!_ReasonCode.Any(c1 => c1.NValueMember == Convert.ToInt32(e.Value)))
+                        // The entered text must be an integer. Non-numeric text is reported as
+                        // not found.
+                        int nReasonCode;
+                        if (!int.TryParse(Convert.ToString(e.Value), out nReasonCode) || !_ReasonCode.Any(c1 => c1.NValueMember == nReasonCode))
                         {
                             e.IsValid = false;
                             e.ErrorContent = CommonValidations.Messages.ReasonCodeDescNotFound;
@@ -1073,7 +1074,8 @@ namespace BelmeRa.Transactions
                 }
                 else
                 {
-                    // A list fetched for validation is not stored in _ReasonCode, so the next
+                    // A list fetched for validation is stored in _ReasonCode only when the code is
+                    // not found, so the re-validation checks against it. Otherwise the next
                     // validation or search fetches again.
                     ComboBoxSource ReasonCode = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
                     if (ReasonCode != null)
@@ -1082,6 +1084,7 @@ namespace BelmeRa.Transactions
                         {
                             // Re-runs the editor's validation when the service returns no rows or
                             // the entered code is not among them.
+                            _ReasonCode = ReasonCode;
                             cmbReasonCode.DoValidate();
                         }
                         else
@@ -1092,6 +1095,7 @@ namespace BelmeRa.Transactions
                             }
                             else
                             {
+                                _ReasonCode = ReasonCode;
                                 cmbReasonCode.DoValidate();
                             }
                         }
