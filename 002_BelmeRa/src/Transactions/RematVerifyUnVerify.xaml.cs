@@ -114,7 +114,7 @@ namespace BelmeRa.Transactions
 
             foreach (RematVerifyUnverifySC item in CurrRematVerifyUnverifySC)
             {
-                if (item.CSTATUSFLAG == "Y")
+                if (item.CSTATUSFLAG == "Y" && !SelectedRows.Contains(item))
                 {
                     SelectedRows.Add(item);
                 }
@@ -422,7 +422,7 @@ namespace BelmeRa.Transactions
         {
             if (mWindowType == WindowType.RematVerify)
             {
-                if (CurrRematVerifyUnverifySC.Count > 0)
+                if (CurrRematVerifyUnverifySC != null && CurrRematVerifyUnverifySC.Count > 0)
                 {
                     if (e.KeyEventArgs.Key == Key.F8)
                     {
