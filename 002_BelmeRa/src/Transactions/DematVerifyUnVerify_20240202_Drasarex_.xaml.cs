@@ -501,7 +501,7 @@ namespace BelmeRa.Transactions
             if (mWinType == WindowType.DematVerUnverDelivery
                 || mWinType == WindowType.DematVerUnverElectronicDelivery)
             {
-                if (this._DematCollection.Count > 0)
+                if (this._DematCollection != null && this._DematCollection.Count > 0)
                 {
                     // F8 rejects the current row (DematData) and works only in delivery and
                     // electronic delivery with rows loaded. Verified rows cannot be rejected;
