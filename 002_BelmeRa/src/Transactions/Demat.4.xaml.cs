@@ -48,7 +48,7 @@ namespace BelmeRa.Transactions
                     #region CFROMNO
                     if (e.Column.FieldName == ModelCommanConstants.ModelTransaction_CFROMNO)
                     {
-                        if (long.TryParse(e.Value.ToString(), out dgvCertFrom))
+                        if (long.TryParse(Convert.ToString(e.Value), out dgvCertFrom))
                         {
                             e.Handled = true;
                             // A new From number also resets To to the same value, so the row
@@ -81,7 +81,7 @@ namespace BelmeRa.Transactions
                     if (e.Column.FieldName == ModelCommanConstants.ModelTransaction_CTONO)
                     {
                         // This only checks that the To cell holds a whole number.
-                        if (long.TryParse(gridEdit.GetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_CTONO]).ToString(), out dgvCertFrom))
+                        if (long.TryParse(Convert.ToString(gridEdit.GetCellValue(e.RowHandle, gridEdit.Columns[ModelCommanConstants.ModelTransaction_CTONO])), out dgvCertFrom))
                         {
                             e.Handled = true;
                             if (dgvCertDetailsView.FocusedRowHandle > 0)
