@@ -729,9 +729,8 @@ namespace BelmeRa.Transactions
                     {
                         beforeQty = Data.CPLEDGESTATUS == "F" ? 0 : beforeQty;
                         // Remaining quantity shown to the user. Example under "F" with available
-                        // 100 and NQUANTITY 30: beforeQty becomes 0, so 100 + 0 - 30 = 70. It uses
-                        // Data.NQUANTITY, not QtyEnter.
-                        Data.NAVAILABLEQTY = (QtyWithexisted + beforeQty) - Data.NQUANTITY;
+                        // 100 and QtyEnter 30: beforeQty becomes 0, so 100 + 0 - 30 = 70.
+                        Data.NAVAILABLEQTY = (QtyWithexisted + beforeQty) - QtyEnter;
                         txtMRConfiQty.Text = Convert.ToString(Data.NAVAILABLEQTY);
                     }
 
