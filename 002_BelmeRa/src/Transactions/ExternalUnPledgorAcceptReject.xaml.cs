@@ -37,6 +37,7 @@ namespace BelmeRa.Transactions
 
         string currentuploadfilenames = string.Empty, currentslipfilename = string.Empty;
         List<ExternalUnPledgorAcceptRejectSC> _Srs = null;
+        int _SrsFirmNumber;
 
         private EventHandler Handler;
 
@@ -467,7 +468,7 @@ namespace BelmeRa.Transactions
                     MyMessageHelper.Closed += Handler;
                     MyMessageHelper.ShowMessage("Requested Date is greater than Expiry Date! Requested Date Will be changed! Click OK to proceed", LdMessageType.IsAlert);
                 }
-                else
+                else if (dt.Date >= _ExternalUnPledgorAcceptRejectPledgeSC.DDATEOFPLEDGE)
                 {
                     e.IsValid = true;
                 }
@@ -602,10 +603,13 @@ namespace BelmeRa.Transactions
 
         private void TxtSequenceNo_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            // The search list is fetched once. Later clicks reuse the cached _Srs list.
-            if (_Srs == null)
+            // The search list is fetched once per firm. Later clicks for the same firm reuse the
+            // cached _Srs list.
+            if (_Srs == null || _SrsFirmNumber != cboCDSLs.SelectedFirmNumber)
             {
                IsLoading = true;
+               _Srs = null;
+               _SrsFirmNumber = cboCDSLs.SelectedFirmNumber;
                _HelpersSrvClient.GetExternalUnpledgorAcceptRejectDetailsAsync(cboCDSLs.SelectedFirmNumber, Convert.ToString(0));     
             }
             else
@@ -630,8 +634,7 @@ namespace BelmeRa.Transactions
                         SeqNo = Convert.ToInt32(e.Value);
 
                         // A fetch happens only when EditValueChanged recorded a different old and
-                        // new number. Both values keep their previous contents whenever the old
-                        // value was empty.
+                        // new number. An empty old value is recorded as 0.
                         if (OldSeqNo != NewSeqNo)
                         {
                             ExternalUnPledgorAcceptRejectParam objAccept = new ExternalUnPledgorAcceptRejectParam()
@@ -656,6 +659,11 @@ namespace BelmeRa.Transactions
             {
                 // Both values are captured together so that Validate can compare them.
                 OldSeqNo = Convert.ToInt32(e.OldValue);
+                NewSeqNo = Convert.ToInt32(e.NewValue);
+            }
+            else if (!string.IsNullOrWhiteSpace(Convert.ToString(e.NewValue)))
+            {
+                OldSeqNo = 0;
                 NewSeqNo = Convert.ToInt32(e.NewValue);
             }
         }
@@ -728,7 +736,7 @@ namespace BelmeRa.Transactions
 
             // The save runs only after the upload has finished, and it is sent with the same
             // "EXTERNALUNPLEDGEACCEPT" key as the direct path.
-            _TransactionsSrvClient.SaveExternalUnPledgorAcceptRejectDetailsAsync(GetCurrentFields(), "EXTERNALUNPLEDGEACCEPT");
+            _TransactionsSrvClient.SaveExternalUnPledgorAcceptRejectDetailsAsync(objupload, "EXTERNALUNPLEDGEACCEPT");
 
             fileupload.Visibility = Visibility.Collapsed;
         }
