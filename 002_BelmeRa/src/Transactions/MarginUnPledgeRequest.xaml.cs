@@ -967,7 +967,7 @@ namespace BelmeRa.Transactions
                 // A fetched sequence is accepted if it appears in the cached help list, or if it
                 // matches the sequence of the first pledge detail row. Otherwise the screen
                 // reports it as blocked and resets the sequence to 0.
-                bool IsFND = lstMargineUnPledgeHelpSC.Any(x => x.NPLEDGESEQUENCENO == this.Data.NPLEDGESEQUENCENO);
+                bool IsFND = lstMargineUnPledgeHelpSC != null && lstMargineUnPledgeHelpSC.Any(x => x.NPLEDGESEQUENCENO == this.Data.NPLEDGESEQUENCENO);
                 if (!IsFND && objbuynopledgable != null)
                 {
                     if (mMargineUnPledgeParam.NPLEDGESEQUENCENO == objbuynopledgable.NPLEDGESEQUENCENO)
@@ -1460,7 +1460,7 @@ namespace BelmeRa.Transactions
                         // Remaining = pending + quantity previously on this row - new quantity. A
                         // new row with pending 100 and entry 30 leaves 70. An edited row with
                         // pending 100, old 40 and entry 50 leaves 90.
-                        this.Data.NAVAILABLEQTY = UnPledgePendingQty + oldQty - this.Data.NQUANTITY;
+                        this.Data.NAVAILABLEQTY = UnPledgePendingQty + oldQty - enterQty;
                         txtExistingQty.Text = Convert.ToString(this.Data.NAVAILABLEQTY);
                         if (this.Data.CPLEDGESTATUS == "P")
                         {
