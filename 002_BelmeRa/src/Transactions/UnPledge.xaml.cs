@@ -125,6 +125,7 @@ namespace BelmeRa.Transactions
             UnPledgeSC_List = new List<UnPledgeSC>();
             ComboList = new List<UnPledgeHelpSC>();
 
+            _CurrWindowType = vWindowType;
             Initialize();
             SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
 
@@ -606,7 +607,7 @@ namespace BelmeRa.Transactions
                             AppControls.MyMessageHelper.Closed += OnMessageBoxClosed;
                             MyMessageBox MyMsg = AppControls.MyMessageHelper.ShowMessage(A.cfe94212e3(59499), LdMessageType.IsConfirmation);
                         }
-                        else
+                        else if (EnteredDate.Date >= Data.DDATEOFPLEDGE)
                         {
                             e.IsValid = true;
                         }
@@ -773,9 +774,9 @@ namespace BelmeRa.Transactions
                         // available and a total of 65. Editing a row from 30 to 50 gives 100 + 30
                         // - 50 = 80 available and 40 - 30 + 50 = 60 total.
                         _oldQty = Data.CPLEDGESTATUS == "NEW" ? 0 : _oldQty;
-                        Data.NAVAILABLEQTY = _minvalue + _oldQty - Data.NUNPLEDGEQUANTITY;
+                        Data.NAVAILABLEQTY = _minvalue + _oldQty - Qty;
 
-                        Data.NTOTUNPLEDGEQUANTITY = _totUnpledgeQty - _oldQty + Data.NUNPLEDGEQUANTITY;
+                        Data.NTOTUNPLEDGEQUANTITY = _totUnpledgeQty - _oldQty + Qty;
                         txtAvalQty.Text = Convert.ToString(Data.NAVAILABLEQTY);                     //Converts NAVAILABLE Qty to String and Displays in Available Qty Textbox
                     }
 
