@@ -82,6 +82,7 @@ namespace BelmeRa.Transactions
             #region LIST INITIALIZE
             _ExternalMargineRePledgeList = new List<ExternalMargineRePledgeSC>();
             _ExternalMargineRePledgeHelpList = new List<ExternalMargineRePledgeHelpSC>();
+            _currWindowType = vWindowType;
             // The startup request loads the type lists and the sequence list, and its reply opens
             // the sequence list.
             IntializeReLedgerData();
@@ -699,7 +700,7 @@ namespace BelmeRa.Transactions
                             MyMessageBox ck = MyMessageHelper.ShowMessage(Messages.cMarginPledgeSetting0012, LdMessageType.IsConfirmation);
                         }
                     }
-                    else
+                    else if (Convert.ToDateTime(e.Value).Date >= _ExternalMargineRePledgeDetailsSC.DDATEOFPLEDGE)
                     {
                         e.IsValid = true;
                     }
@@ -1112,7 +1113,7 @@ namespace BelmeRa.Transactions
             var con = sender as Control;
             if ((sender as Control).Name == Messages.cMarginPledgeSettingUcc)
             {                
-                _newUCC = new UCCPARAMSC { COPTION = Messages.cUccParamSegmentfilename, CCHKDATA = e.Value.ToString(), CCALLFROM = Messages.cCommonValidNo, CNEWVALUE = null };
+                _newUCC = new UCCPARAMSC { COPTION = Messages.cUccParamSegmentfilename, CCHKDATA = Convert.ToString(e.Value), CCALLFROM = Messages.cCommonValidNo, CNEWVALUE = null };
                 _HelperSrv.GetUCCListCompleted += new EventHandler<HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
                 _HelperSrv.GetUCCListAsync(Company.Current.NFIRMNUMBER, _newUCC, null);
             }
