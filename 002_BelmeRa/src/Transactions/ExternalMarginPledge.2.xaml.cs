@@ -348,7 +348,7 @@ namespace BelmeRa.Transactions
             Param = GetSaveParams();
             Param.IFileName = PdfAgreementFilePath;
             mTransactionsSrvClient.SaveExternalMarginPledgeDetailsCompleted += new EventHandler<SaveExternalMarginPledgeDetailsCompletedEventArgs>(Transaction_SaveExternalMarginPledgeDetailsCompleted);
-            mTransactionsSrvClient.SaveExternalMarginPledgeDetailsAsync(GetSaveParams(), null);
+            mTransactionsSrvClient.SaveExternalMarginPledgeDetailsAsync(Param, null);
             uploadAgreement.Visibility = Visibility.Collapsed;
         }
         private void DtpEffective_Validate(object sender, ValidationEventArgs e)
