@@ -679,7 +679,10 @@ namespace BelmeRa.Transactions
         {
             if (_client != null)
             {
-                // Abort ends the channel at once, including any request still pending.
+                // Abort ends the channel at once, including any request still pending. Its
+                // completion handlers are detached first so they do not run after this.
+                _client.GetMarginePledgeVerifyUnverifyDetailsCompleted -= _TransactionsSrvClient_GetMarginePledgeVerifyUnverifyDetailsCompleted;
+                _client.SaveMarginePledgeVerifyUnverifyDetailsCompleted -= _TransactionsSrvClient_SaveMarginePledgeVerifyUnverifyDetailsCompleted;
                 _client.Abort();
             }
             dgvMargineVerifyUnverifyView.ShowingEditor -= new ShowingEditorEventHandler(DgvMargineVerifyUnverifyView_ShowingEditor);
