@@ -341,6 +341,7 @@ namespace BelmeRa.Transactions
                     if (dgvISINView.GetRowState(i) == RowState.DeleteCommited)
                     {
                         dgvISINView.DeleteRow(i);
+                        i--;
                     }
                 }
             }
