@@ -115,6 +115,10 @@ namespace BelmeRa.Transactions
 
         bool AddFunc()
         {
+            if (_MarginePledgeDetails == null)
+            {
+                return false;
+            }
             SetControlsState(true);
             _IsNew = true;
             this.Data.BeginEdit();
@@ -127,8 +131,8 @@ namespace BelmeRa.Transactions
             this.Data.CINTERNALSLIPNO = null;
             this.Data.NPLEDGESEQUENCENO = cb.NPLEDGESEQUENCENO;
             this.Data.NSERIALNO = cb.NSerialNo;
-            // Requires a completed sequence-number lookup. Both _MarginePledgeDetails and
-            // _MargineUnPledgeSubType are dereferenced without null checks.
+            // Requires a completed sequence-number lookup; without one Add returns false at the
+            // top. _MargineUnPledgeSubType is dereferenced without a null check.
             this.Data.CPLEDGORBOID = _MarginePledgeDetails.CPLEDGORBOID;
             objbgfCPAvailQty = _MarginePledgeDetails.NAVAILABLEQTY;
 
