@@ -342,7 +342,7 @@ namespace BelmeRa.Transactions
                 _textEditSettings.MaskUseAsDisplayFormat = true;
                 DgvDematRejectDetails.Columns["CCLIENTBOID"].EditSettings = _textEditSettings;
                 _textEditSettings = null;
-                DgvDematRejectDetails.SetCellValue(e.RowHandle, "CPURPOSE", "U");
+                DgvDematRejectDetails.SetCellValue(e.RowHandle, "CEDITSTATUS", "U");
             }
         }
                  
