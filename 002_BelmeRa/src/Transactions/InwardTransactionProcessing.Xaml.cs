@@ -325,9 +325,9 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
                 var Temp = (DateTime)e.Value;
                 e.IsValid = true;
                 e.ErrorContent = null;
-                // Both bounds are exclusive, so a date equal to DSTARTDATE or DENDDATE is
-                // rejected.
-                if(Temp <= Company.Current.DSTARTDATE || Temp >= Company.Current.DENDDATE) {
+                // Both bounds are inclusive, so a date equal to DSTARTDATE or DENDDATE is
+                // accepted.
+                if(Temp < Company.Current.DSTARTDATE || Temp > Company.Current.DENDDATE) {
                     e.IsValid = false;
                     e.ErrorContent = A.cfe94212e3(36279);
                 }
