@@ -369,6 +369,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
                             this.ShowInformation(A.cfe94212e3(36421));
                             ResetSearchMode();
                             cboFirm.IsEnabled = false;
+                            IsLoading = false;
                             return;
                         }
                     }
@@ -398,6 +399,7 @@ public partial class InwardTransactionProcessing:BaseControl, IBaseControl {
                         this.ShowInformation(A.cfe94212e3(36478));
                         ResetSearchMode();
                         cboFirm.IsEnabled = false;
+                        IsLoading = false;
                         return;
                     } else {
                         // Any series validation raised while the stored record is bound returns
