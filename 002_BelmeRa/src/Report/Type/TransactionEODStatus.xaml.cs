@@ -510,13 +510,13 @@ namespace BelmeRa.Report.Type
         }
         private void _MainReportSrvClient_GetStatusofTransactionDetailEODCompleted(object sender, GetStatusofTransactionDetailEODCompletedEventArgs e)
         {
+            IsLoading = false;
             if (e.Error != null)
             {
                 ExceptionType? _exceptionType = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
             }
             else
             {
-                IsLoading = false;
                 // The result is decompressed, and the first source in the container holds the
                 // detail rows.
                 List<StatusofTransactionDetailEODSC> results = Decompressor.DeSerialize<ListContainer>(e.Result).GetSourceOfType<List<StatusofTransactionDetailEODSC>>(0);
