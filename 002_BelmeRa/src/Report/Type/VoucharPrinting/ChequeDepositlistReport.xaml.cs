@@ -167,7 +167,7 @@ namespace BelmeRa.Report.Type.VoucharPrinting
         {
             RptChequeDepositListReport CollectionVoucherList = new RptChequeDepositListReport();
             CollectionVoucherList.Parameters["VoucherFromNo"].Value = _ReportData.CFROMCODE;
-            CollectionVoucherList.Parameters["VoucherToNo"].Value = _ReportData.CFROMDESC;
+            CollectionVoucherList.Parameters["VoucherToNo"].Value = _ReportData.CTOCODE;
             CollectionVoucherList.Parameters["DateForFileName"].Value = fileName;
             CollectionVoucherList.Parameters["FilePath"].Value = FilePath;
             CollectionVoucherList.Parameters["bRunDateRunTime"].Value = _ReportData.bRunDateRunTime;
