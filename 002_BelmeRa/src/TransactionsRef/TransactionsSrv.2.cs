@@ -106,7 +106,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    ValidateSlipNoCompleted(this, new ValidateSlipNoCompletedEventArgs(new object[] { retVal }, ex, false, userState));
+                    ValidateSlipNoCompleted?.Invoke(this, new ValidateSlipNoCompletedEventArgs(new object[] { retVal }, ex, false, userState));
                     ex = null;
                 }));
             });
@@ -143,7 +143,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    GetTotalSlipDetailsCompleted(this, new GetTotalSlipDetailsCompletedEventArgs(new object[] { retVal }, ex, false, userState));
+                    GetTotalSlipDetailsCompleted?.Invoke(this, new GetTotalSlipDetailsCompletedEventArgs(new object[] { retVal }, ex, false, userState));
                     ex = null;
                 }));
             });
@@ -180,7 +180,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    GetInstructionRevokeDetailsCompleted(this, new GetInstructionRevokeDetailsCompletedEventArgs(new object[] { retVal }, ex, false, userState));
+                    GetInstructionRevokeDetailsCompleted?.Invoke(this, new GetInstructionRevokeDetailsCompletedEventArgs(new object[] { retVal }, ex, false, userState));
                     ex = null;
                 }));
             });
@@ -217,7 +217,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    SaveInstructionRejectCompleted(this, new SaveInstructionRejectCompletedEventArgs(new object[] { retVal }, ex, false, userState));
+                    SaveInstructionRejectCompleted?.Invoke(this, new SaveInstructionRejectCompletedEventArgs(new object[] { retVal }, ex, false, userState));
                     ex = null;
                 }));
             });
@@ -255,7 +255,7 @@ namespace BelmeRa.TransactionsRef {
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    GetInstructionRejectDetailsCompleted(this, new GetInstructionRejectDetailsCompletedEventArgs(new object[] { retVal }, ex, false, userState));
+                    GetInstructionRejectDetailsCompleted?.Invoke(this, new GetInstructionRejectDetailsCompletedEventArgs(new object[] { retVal }, ex, false, userState));
                     ex = null;
                 }));
             });
@@ -292,7 +292,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    GetEditInstructionRejectDetailsCompleted(this, new GetEditInstructionRejectDetailsCompletedEventArgs(new object[] { retVal }, ex, false, userState));
+                    GetEditInstructionRejectDetailsCompleted?.Invoke(this, new GetEditInstructionRejectDetailsCompletedEventArgs(new object[] { retVal }, ex, false, userState));
                     ex = null;
                 }));
             });
@@ -322,7 +322,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    CheckInternalRefNoCompleted(this, new CheckInternalRefNoCompletedEventArgs(new object[] { retVal }, ex, false, userState));
+                    CheckInternalRefNoCompleted?.Invoke(this, new CheckInternalRefNoCompletedEventArgs(new object[] { retVal }, ex, false, userState));
                     ex = null;
                 }));
             });
@@ -359,7 +359,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    SaveBOInternalRevokeCompleted(this, new SaveBOInternalRevokeCompletedEventArgs(new object[] { retVal }, ex, false, userState));
+                    SaveBOInternalRevokeCompleted?.Invoke(this, new SaveBOInternalRevokeCompletedEventArgs(new object[] { retVal }, ex, false, userState));
                     ex = null;
                 }));
             });
@@ -396,7 +396,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    GetBOInternalRevokeDataCompleted(this, new GetBOInternalRevokeDataCompletedEventArgs(new object[] { retVal }, ex, false, userState));
+                    GetBOInternalRevokeDataCompleted?.Invoke(this, new GetBOInternalRevokeDataCompletedEventArgs(new object[] { retVal }, ex, false, userState));
                     ex = null;
                 }));
             });
