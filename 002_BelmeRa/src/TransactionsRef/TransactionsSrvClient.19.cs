@@ -65,7 +65,7 @@ namespace BelmeRa.TransactionsRef {
                     // Cancelled is always false because this path has no cancellation. The result
                     // is wrapped in a one-element array, and userState is passed through unchanged
                     // so the caller can match the reply to its request.
-                    this.GetJournalVoucherDetailsForGSTNIncomeCompleted(this, new GetJournalVoucherDetailsForGSTNIncomeCompletedEventArgs(new object[] {
+                    this.GetJournalVoucherDetailsForGSTNIncomeCompleted?.Invoke(this, new GetJournalVoucherDetailsForGSTNIncomeCompletedEventArgs(new object[] {
                             vGetJournalVoucherDetailsForGSTNIncome_Result }, ex, false, userState));
                 }));
             });
@@ -96,7 +96,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    this.GetJournalVoucherDataForGSTNIncomeCompleted(this, new GetJournalVoucherDataForGSTNIncomeCompletedEventArgs(new object[] {
+                    this.GetJournalVoucherDataForGSTNIncomeCompleted?.Invoke(this, new GetJournalVoucherDataForGSTNIncomeCompletedEventArgs(new object[] {
                             vGetJournalVoucherDataForGSTNIncome_Result }, ex, false, userState));
                 }));
             });
@@ -132,7 +132,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    this.GetJournalVoucherOtherDetailsForGSTNIncomeCompleted(this, new GetJournalVoucherOtherDetailsForGSTNIncomeCompletedEventArgs(new object[] {
+                    this.GetJournalVoucherOtherDetailsForGSTNIncomeCompleted?.Invoke(this, new GetJournalVoucherOtherDetailsForGSTNIncomeCompletedEventArgs(new object[] {
                             vGetJournalVoucherOtherDetailsForGSTNIncome_Result }, ex, false, userState));
                 }));
             });
@@ -165,7 +165,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    this.GetJVSeriesSearchFilterForGSTNIncomeCompleted(this, new GetJVSeriesSearchFilterForGSTNIncomeCompletedEventArgs(new object[] {
+                    this.GetJVSeriesSearchFilterForGSTNIncomeCompleted?.Invoke(this, new GetJVSeriesSearchFilterForGSTNIncomeCompletedEventArgs(new object[] {
                             vGetJVSeriesSearchFilterForGSTNIncome_Result }, ex, false, userState));
                 }));
             });
