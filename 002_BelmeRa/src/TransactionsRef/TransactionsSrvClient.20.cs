@@ -49,7 +49,7 @@ namespace BelmeRa.TransactionsRef {
                 // after this action has finished. Any exception a handler throws is outside the
                 // try above and is not reported through the event args.
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveJournalVoucherDetailsForGSTNIncomeCompleted(this, new SaveJournalVoucherDetailsForGSTNIncomeCompletedEventArgs(new object[] { serviceResponse }, error, false, userState));
+                    this.SaveJournalVoucherDetailsForGSTNIncomeCompleted?.Invoke(this, new SaveJournalVoucherDetailsForGSTNIncomeCompletedEventArgs(new object[] { serviceResponse }, error, false, userState));
                 }));
             }
             ));
@@ -87,7 +87,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    CheckPRFNoForExternalMarginCompleted(this, new CheckPRFNoForExternalMarginCompletedEventArgs(new object[] { blnvalue }, error, false, userState));
+                    CheckPRFNoForExternalMarginCompleted?.Invoke(this, new CheckPRFNoForExternalMarginCompletedEventArgs(new object[] { blnvalue }, error, false, userState));
                 }));
             }
             ));
@@ -155,7 +155,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    SaveExternalMarginPledgeDetailsCompleted(this, new SaveExternalMarginPledgeDetailsCompletedEventArgs(new object[] { strETRefNo }, error, false, userState));
+                    SaveExternalMarginPledgeDetailsCompleted?.Invoke(this, new SaveExternalMarginPledgeDetailsCompletedEventArgs(new object[] { strETRefNo }, error, false, userState));
                 }));
             }
             ));
@@ -226,7 +226,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    ExternalMPGetPledgeeNameCompleted(this, new ExternalMPGetPledgeeNameCompletedEventArgs(new object[] { strValue }, error, false, userState));
+                    ExternalMPGetPledgeeNameCompleted?.Invoke(this, new ExternalMPGetPledgeeNameCompletedEventArgs(new object[] { strValue }, error, false, userState));
                 }));
             }
              ));
@@ -268,7 +268,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveExtMargineUnPledgeCompleted(this, new SaveExtMargineUnPledgeCompletedEventArgs(new object[] { serviceResponse }, error, false, userState));
+                    this.SaveExtMargineUnPledgeCompleted?.Invoke(this, new SaveExtMargineUnPledgeCompletedEventArgs(new object[] { serviceResponse }, error, false, userState));
                 }));
             }
             ));
