@@ -34,10 +34,10 @@ namespace BelmeRa.TransactionsRef {
                 // dispatcher, even when the caller is already on the UI thread. The event
                 // therefore never runs before this method returns.
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    // The event is invoked without a null check, so a handler has to be attached
+                    // The event is raised only when a handler is attached
                     // by the time the dispatcher runs this. Results[0] carries the string result,
                     // and Cancelled is always false.
-                    this.SaveUnPledgeVerifyUnVerifyDetailsCompleted(this, new SaveUnPledgeVerifyUnVerifyDetailsCompletedEventArgs(new object[] {
+                    this.SaveUnPledgeVerifyUnVerifyDetailsCompleted?.Invoke(this, new SaveUnPledgeVerifyUnVerifyDetailsCompletedEventArgs(new object[] {
                                 result}, exception_1, false, userState));
                     // Clears the captured exception after the event has been raised. The lambda
                     // runs once and the event args already hold their own reference, so the
@@ -55,7 +55,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_2 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveUnPledgeVerifyUnVerifyDetailsCompleted(this, new SaveUnPledgeVerifyUnVerifyDetailsCompletedEventArgs(new object[] {
+                    this.SaveUnPledgeVerifyUnVerifyDetailsCompleted?.Invoke(this, new SaveUnPledgeVerifyUnVerifyDetailsCompletedEventArgs(new object[] {
                                 result}, exception_2, false, userState));
                     exception_2 = null;
                 }));
@@ -77,7 +77,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_1 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetUnPledgeAcceptRejectDetailsCompleted(this, new GetUnPledgeAcceptRejectDetailsCompletedEventArgs(new object[] {
+                    this.GetUnPledgeAcceptRejectDetailsCompleted?.Invoke(this, new GetUnPledgeAcceptRejectDetailsCompletedEventArgs(new object[] {
                                 result}, exception_1, false, userState));
                     exception_1 = null;
                 }));
@@ -90,7 +90,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_2 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetUnPledgeAcceptRejectDetailsCompleted(this, new GetUnPledgeAcceptRejectDetailsCompletedEventArgs(new object[] {
+                    this.GetUnPledgeAcceptRejectDetailsCompleted?.Invoke(this, new GetUnPledgeAcceptRejectDetailsCompletedEventArgs(new object[] {
                                 result}, exception_2, false, userState));
                     exception_2 = null;
                 }));
@@ -112,7 +112,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_1 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveUnPledgeAcceptRejectDetailsCompleted(this, new SaveUnPledgeAcceptRejectDetailsCompletedEventArgs(new object[] {
+                    this.SaveUnPledgeAcceptRejectDetailsCompleted?.Invoke(this, new SaveUnPledgeAcceptRejectDetailsCompletedEventArgs(new object[] {
                                 result}, exception_1, false, userState));
                     exception_1 = null;
                 }));
@@ -125,7 +125,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_2 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveUnPledgeAcceptRejectDetailsCompleted(this, new SaveUnPledgeAcceptRejectDetailsCompletedEventArgs(new object[] {
+                    this.SaveUnPledgeAcceptRejectDetailsCompleted?.Invoke(this, new SaveUnPledgeAcceptRejectDetailsCompletedEventArgs(new object[] {
                                 result}, exception_2, false, userState));
                     exception_2 = null;
                 }));
@@ -147,7 +147,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_1 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetCashBankDetailsCompleted(this, new GetCashBankDetailsCompletedEventArgs(new object[] {
+                    this.GetCashBankDetailsCompleted?.Invoke(this, new GetCashBankDetailsCompletedEventArgs(new object[] {
                                 result}, exception_1, false, userState));
                     exception_1 = null;
                 }));
@@ -160,7 +160,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_2 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetCashBankDetailsCompleted(this, new GetCashBankDetailsCompletedEventArgs(new object[] {
+                    this.GetCashBankDetailsCompleted?.Invoke(this, new GetCashBankDetailsCompletedEventArgs(new object[] {
                                 result}, exception_2, false, userState));
                     exception_2 = null;
                 }));
@@ -182,7 +182,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_1 = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetCashBankDataCompleted(this, new GetCashBankDataCompletedEventArgs(new object[] {
+                    this.GetCashBankDataCompleted?.Invoke(this, new GetCashBankDataCompletedEventArgs(new object[] {
                                 result}, exception_1, false, userState));
                     exception_1 = null;
                 }));
@@ -195,7 +195,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_2 = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetCashBankDataCompleted(this, new GetCashBankDataCompletedEventArgs(new object[] {
+                    this.GetCashBankDataCompleted?.Invoke(this, new GetCashBankDataCompletedEventArgs(new object[] {
                                 result}, exception_2, false, userState));
                     exception_2 = null;
                 }));
@@ -219,7 +219,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_1 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetCashBankOtherDetailsCompleted(this, new GetCashBankOtherDetailsCompletedEventArgs(new object[] {
+                    this.GetCashBankOtherDetailsCompleted?.Invoke(this, new GetCashBankOtherDetailsCompletedEventArgs(new object[] {
                                 result}, exception_1, false, userState));
                     exception_1 = null;
                 }));
@@ -232,7 +232,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_2 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetCashBankOtherDetailsCompleted(this, new GetCashBankOtherDetailsCompletedEventArgs(new object[] {
+                    this.GetCashBankOtherDetailsCompleted?.Invoke(this, new GetCashBankOtherDetailsCompletedEventArgs(new object[] {
                                 result}, exception_2, false, userState));
                     exception_2 = null;
                 }));
@@ -254,7 +254,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_1 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetLedgerBalanceCompleted(this, new GetLedgerBalanceCompletedEventArgs(new object[] {
+                    this.GetLedgerBalanceCompleted?.Invoke(this, new GetLedgerBalanceCompletedEventArgs(new object[] {
                                 result}, exception_1, false, userState));
                     exception_1 = null;
                 }));
@@ -267,7 +267,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_2 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetLedgerBalanceCompleted(this, new GetLedgerBalanceCompletedEventArgs(new object[] {
+                    this.GetLedgerBalanceCompleted?.Invoke(this, new GetLedgerBalanceCompletedEventArgs(new object[] {
                                 result}, exception_2, false, userState));
                     exception_2 = null;
                 }));
@@ -289,7 +289,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_1 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetCBSeriesSearchFilterCompleted(this, new GetCBSeriesSearchFilterCompletedEventArgs(new object[] {
+                    this.GetCBSeriesSearchFilterCompleted?.Invoke(this, new GetCBSeriesSearchFilterCompletedEventArgs(new object[] {
                                 result}, exception_1, false, userState));
                     exception_1 = null;
                 }));
@@ -302,7 +302,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_2 = ex;
                 }
                 System.Windows.Threading.DispatcherOperation op = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetCBSeriesSearchFilterCompleted(this, new GetCBSeriesSearchFilterCompletedEventArgs(new object[] {
+                    this.GetCBSeriesSearchFilterCompleted?.Invoke(this, new GetCBSeriesSearchFilterCompletedEventArgs(new object[] {
                                 result}, exception_2, false, userState));
                     exception_2 = null;
                 }));
@@ -325,7 +325,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_1 = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveCashBankReceiptPaymentCompleted(this, new SaveCashBankReceiptPaymentCompletedEventArgs(new object[] {
+                    this.SaveCashBankReceiptPaymentCompleted?.Invoke(this, new SaveCashBankReceiptPaymentCompletedEventArgs(new object[] {
                                 result}, exception_1, false, userState));
                     exception_1 = null;
                 }));
@@ -338,7 +338,7 @@ namespace BelmeRa.TransactionsRef {
                     exception_2 = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveCashBankReceiptPaymentCompleted(this, new SaveCashBankReceiptPaymentCompletedEventArgs(new object[] {
+                    this.SaveCashBankReceiptPaymentCompleted?.Invoke(this, new SaveCashBankReceiptPaymentCompletedEventArgs(new object[] {
                                 result}, exception_2, false, userState));
                     exception_2 = null;
                 }));
