@@ -12,7 +12,7 @@ namespace BelmeRa.TransactionsRef {
                     else __result = this.GetCashBankBOID(pGlMasterId, pBOID);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Threading.DispatcherOperation Do1 = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetCashBankBOIDCompleted(this, new GetCashBankBOIDCompletedEventArgs(new object[] { __result }, exp, false,
+                    this.GetCashBankBOIDCompleted?.Invoke(this, new GetCashBankBOIDCompletedEventArgs(new object[] { __result }, exp, false,
                         userState));
                     exp = null;
                 }));
@@ -29,7 +29,7 @@ namespace BelmeRa.TransactionsRef {
                     else __result = this.GetJournalVoucherDetails(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetJournalVoucherDetailsCompleted(this, new GetJournalVoucherDetailsCompletedEventArgs(new object[] { __result }, exp, false,
+                    this.GetJournalVoucherDetailsCompleted?.Invoke(this, new GetJournalVoucherDetailsCompletedEventArgs(new object[] { __result }, exp, false,
                         userState));
                     exp = null;
                 }));
@@ -46,7 +46,7 @@ namespace BelmeRa.TransactionsRef {
                     else __result = this.GetJVInvoiceCreationDetails(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetJVInvoiceCreationDetailsCompleted(this, new GetJVInvoiceCreationDetailsCompletedEventArgs(new object[] { __result }, exp, false,
+                    this.GetJVInvoiceCreationDetailsCompleted?.Invoke(this, new GetJVInvoiceCreationDetailsCompletedEventArgs(new object[] { __result }, exp, false,
                         userState));
                     exp = null;
                 }));
@@ -65,7 +65,7 @@ namespace BelmeRa.TransactionsRef {
                 }
                 catch (Exception ex) { exp = ex; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetJournalVoucherDataCompleted(this, new GetJournalVoucherDataCompletedEventArgs(new object[] { __result }, exp, false,
+                    this.GetJournalVoucherDataCompleted?.Invoke(this, new GetJournalVoucherDataCompletedEventArgs(new object[] { __result }, exp, false,
                         userState));
                     exp = null;
                 }));
@@ -81,7 +81,7 @@ namespace BelmeRa.TransactionsRef {
                     else __result = this.GetJournalVoucherOtherDetails(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Threading.DispatcherOperation Do1 = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetJournalVoucherOtherDetailsCompleted(this, new GetJournalVoucherOtherDetailsCompletedEventArgs(new object[] { __result }, exp, false,
+                    this.GetJournalVoucherOtherDetailsCompleted?.Invoke(this, new GetJournalVoucherOtherDetailsCompletedEventArgs(new object[] { __result }, exp, false,
                         userState));
                     exp = null;
                 }));
@@ -97,7 +97,7 @@ namespace BelmeRa.TransactionsRef {
                     else __result = this.GetJVSeriesSearchFilter(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Threading.DispatcherOperation Do = System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetJVSeriesSearchFilterCompleted(this, new GetJVSeriesSearchFilterCompletedEventArgs(new object[] { __result }, exp, false,
+                    this.GetJVSeriesSearchFilterCompleted?.Invoke(this, new GetJVSeriesSearchFilterCompletedEventArgs(new object[] { __result }, exp, false,
                         userState));
                     exp = null;
                 }));
@@ -113,7 +113,7 @@ namespace BelmeRa.TransactionsRef {
                     else __result = this.SaveInvoice(Values);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveInvoiceCompleted(this, new SaveInvoiceCompletedEventArgs(new object[] { __result }, exp, false,
+                    this.SaveInvoiceCompleted?.Invoke(this, new SaveInvoiceCompletedEventArgs(new object[] { __result }, exp, false,
                         userState));
                     exp = null;
                 }));
@@ -129,7 +129,7 @@ namespace BelmeRa.TransactionsRef {
                     else __result = this.SaveJournalVoucherDetails(ModelObj);
                 } catch (Exception ex) { exp = ex; }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveJournalVoucherDetailsCompleted(this, new SaveJournalVoucherDetailsCompletedEventArgs(new object[] { __result }, exp, false,
+                    this.SaveJournalVoucherDetailsCompleted?.Invoke(this, new SaveJournalVoucherDetailsCompletedEventArgs(new object[] { __result }, exp, false,
                         userState));
                     exp = null;
                 }));
