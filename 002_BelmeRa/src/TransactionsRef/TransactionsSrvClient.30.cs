@@ -48,10 +48,10 @@ namespace BelmeRa.TransactionsRef {
                 // Application.Current must be set when this runs.
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
 
-                    // The event is raised without a null check, so a handler has to be attached
-                    // before the operation starts. The result array holds the single response at
+                    // The event is raised only when a handler is attached by the time the
+                    // dispatcher runs this. The result array holds the single response at
                     // index 0, and the cancelled flag is always false.
-                    this.GetConfiscateDetailsCompleted(this, new GetConfiscateDetailsCompletedEventArgs(new object[] {
+                    this.GetConfiscateDetailsCompleted?.Invoke(this, new GetConfiscateDetailsCompletedEventArgs(new object[] {
                                 lResponse
                             }, lException, false, state));
                     lException = null;
@@ -81,7 +81,7 @@ namespace BelmeRa.TransactionsRef {
             } finally {
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
 
-                    this.GetConfiscateEditDetailsCompleted(this, new GetConfiscateEditDetailsCompletedEventArgs(new object[] {
+                    this.GetConfiscateEditDetailsCompleted?.Invoke(this, new GetConfiscateEditDetailsCompletedEventArgs(new object[] {
                                 lResponse
                             }, lException, false, state));
                     lException = null;
@@ -111,7 +111,7 @@ namespace BelmeRa.TransactionsRef {
             } finally {
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
 
-                    this.SaveConfiscateDetailsCompleted(this, new SaveConfiscateDetailsCompletedEventArgs(new object[] {
+                    this.SaveConfiscateDetailsCompleted?.Invoke(this, new SaveConfiscateDetailsCompletedEventArgs(new object[] {
                                 lResponse
                             }, lException, false, state));
                     lException = null;
@@ -140,7 +140,7 @@ namespace BelmeRa.TransactionsRef {
                 lException = ex;
             } finally {
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetConfiscateVerifyUnverifyDetailsCompleted(this, new GetConfiscateVerifyUnverifyDetailsCompletedEventArgs(new object[] {
+                    this.GetConfiscateVerifyUnverifyDetailsCompleted?.Invoke(this, new GetConfiscateVerifyUnverifyDetailsCompletedEventArgs(new object[] {
                                 lResponse
                             }, lException, false, state));
                     lException = null;
@@ -170,7 +170,7 @@ namespace BelmeRa.TransactionsRef {
             } finally {
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
 
-                    this.SaveConfiscateVerifyUnVerifyDetailsCompleted(this, new SaveConfiscateVerifyUnVerifyDetailsCompletedEventArgs(new object[] {
+                    this.SaveConfiscateVerifyUnVerifyDetailsCompleted?.Invoke(this, new SaveConfiscateVerifyUnVerifyDetailsCompletedEventArgs(new object[] {
                                 lResponse
                             }, lException, false, state));
                     lException = null;
@@ -200,7 +200,7 @@ namespace BelmeRa.TransactionsRef {
             } finally {
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
 
-                    this.GetExternalUnPledgorAcceptRejectDetailsCompleted(this, new GetExternalUnPledgorAcceptRejectDetailsCompletedEventArgs(new object[] {
+                    this.GetExternalUnPledgorAcceptRejectDetailsCompleted?.Invoke(this, new GetExternalUnPledgorAcceptRejectDetailsCompletedEventArgs(new object[] {
                                 lResponse
                             }, lException, false, state));
                     lException = null;
@@ -229,7 +229,7 @@ namespace BelmeRa.TransactionsRef {
             } finally {
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
 
-                    this.SaveExternalUnPledgorAcceptRejectDetailsCompleted(this, new SaveExternalUnPledgorAcceptRejectDetailsCompletedEventArgs(new object[] {
+                    this.SaveExternalUnPledgorAcceptRejectDetailsCompleted?.Invoke(this, new SaveExternalUnPledgorAcceptRejectDetailsCompletedEventArgs(new object[] {
                                 lResponse
                             }, lException, false, state));
                     lException = null;
@@ -259,7 +259,7 @@ namespace BelmeRa.TransactionsRef {
             } finally {
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
 
-                    this.GetBOInternalRejectDataCompleted(this, new GetBOInternalRejectDataCompletedEventArgs(new object[] {
+                    this.GetBOInternalRejectDataCompleted?.Invoke(this, new GetBOInternalRejectDataCompletedEventArgs(new object[] {
                                 lResponse
                             }, lException, false, state));
                     lException = null;
@@ -290,7 +290,7 @@ namespace BelmeRa.TransactionsRef {
             } finally {
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
 
-                    this.SaveBOInternalRejectCompleted(this, new SaveBOInternalRejectCompletedEventArgs(new object[] {
+                    this.SaveBOInternalRejectCompleted?.Invoke(this, new SaveBOInternalRejectCompletedEventArgs(new object[] {
                                 lResponse
                             }, lException, false, state));
                     lException = null;
