@@ -47,7 +47,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     // The cancelled flag is always false because these requests have no cancel
                     // path.
-                    this.GetPledgeInternalRevokeDataCompleted(this, new GetPledgeInternalRevokeDataCompletedEventArgs(new object[] { result }, exception, false, userState));
+                    this.GetPledgeInternalRevokeDataCompleted?.Invoke(this, new GetPledgeInternalRevokeDataCompletedEventArgs(new object[] { result }, exception, false, userState));
                     exception = null;
                 }));
             });
@@ -78,7 +78,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.SavePledgeInternalRevokeCompleted(this, new SavePledgeInternalRevokeCompletedEventArgs(new object[] { result }, exception, false, userState));
+                    this.SavePledgeInternalRevokeCompleted?.Invoke(this, new SavePledgeInternalRevokeCompletedEventArgs(new object[] { result }, exception, false, userState));
                     exception = null;
                 }));
             });
@@ -109,7 +109,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.GetRematInternalRejectDetailsCompleted(this, new GetRematInternalRejectDetailsCompletedEventArgs(new object[] { result }, exception, false, userState));
+                    this.GetRematInternalRejectDetailsCompleted?.Invoke(this, new GetRematInternalRejectDetailsCompletedEventArgs(new object[] { result }, exception, false, userState));
                     exception = null;
                 }));
             });
@@ -140,7 +140,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.SaveRematInternalRejectCompleted(this, new SaveRematInternalRejectCompletedEventArgs(new object[] { result }, exception, false, userState));
+                    this.SaveRematInternalRejectCompleted?.Invoke(this, new SaveRematInternalRejectCompletedEventArgs(new object[] { result }, exception, false, userState));
                     exception = null;
                 }));
             });
@@ -171,7 +171,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.GetRematInternalRevokeDataCompleted(this, new GetRematInternalRevokeDataCompletedEventArgs(new object[] { result }, exception, false, userState));
+                    this.GetRematInternalRevokeDataCompleted?.Invoke(this, new GetRematInternalRevokeDataCompletedEventArgs(new object[] { result }, exception, false, userState));
                     exception = null;
                 }));
             });
@@ -201,7 +201,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.SaveRematInternalRevokeCompleted(this, new SaveRematInternalRevokeCompletedEventArgs(new object[] { result }, exception, false, userState));
+                    this.SaveRematInternalRevokeCompleted?.Invoke(this, new SaveRematInternalRevokeCompletedEventArgs(new object[] { result }, exception, false, userState));
                     exception = null;
                 }));
             });
@@ -232,7 +232,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.GetDestatInternalRejectDetailsCompleted(this, new GetDestatInternalRejectDetailsCompletedEventArgs(new object[] { result }, exception, false, userState));
+                    this.GetDestatInternalRejectDetailsCompleted?.Invoke(this, new GetDestatInternalRejectDetailsCompletedEventArgs(new object[] { result }, exception, false, userState));
                     exception = null;
                 }));
             });
@@ -263,7 +263,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.SaveDestatInternalRejectCompleted(this, new SaveDestatInternalRejectCompletedEventArgs(new object[] { result }, exception, false, userState));
+                    this.SaveDestatInternalRejectCompleted?.Invoke(this, new SaveDestatInternalRejectCompletedEventArgs(new object[] { result }, exception, false, userState));
                     exception = null;
                 }));
             });
@@ -294,7 +294,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    this.GetDestatInternalRevokeDataCompleted(this, new GetDestatInternalRevokeDataCompletedEventArgs(new object[] { result }, exception, false, userState));
+                    this.GetDestatInternalRevokeDataCompleted?.Invoke(this, new GetDestatInternalRevokeDataCompletedEventArgs(new object[] { result }, exception, false, userState));
                     exception = null;
                 }));
             });
