@@ -32,11 +32,11 @@ namespace BelmeRa.TransactionsRef
 					// called on the UI thread.
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						// The event is raised without a null check, so a handler must be
+						// The event is raised only when a handler is
 						// subscribed before this queued callback runs. Cancelled is always false,
 						// and userState is null in this overload. An exception thrown by a handler
 						// surfaces on the dispatcher, not in the method that queued it.
-						this.SaveDestatInternalRevokeCompleted(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.SaveDestatInternalRevokeCompleted?.Invoke(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -51,7 +51,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveDestatInternalRevokeCompleted(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.SaveDestatInternalRevokeCompleted?.Invoke(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -64,7 +64,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(string); }
 				System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.SaveDestatInternalRevokeCompleted(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
+					this.SaveDestatInternalRevokeCompleted?.Invoke(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
 					Error = null;
 				}));
 			}
@@ -90,7 +90,7 @@ namespace BelmeRa.TransactionsRef
 					// therefore raise their events in call order.
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveDestatInternalRevokeCompleted(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.SaveDestatInternalRevokeCompleted?.Invoke(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -105,7 +105,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveDestatInternalRevokeCompleted(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.SaveDestatInternalRevokeCompleted?.Invoke(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -118,7 +118,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(string); }
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.SaveDestatInternalRevokeCompleted(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
+					this.SaveDestatInternalRevokeCompleted?.Invoke(this, new SaveDestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
 					Error = null;
 				}));
 			}
@@ -142,7 +142,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation ds = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetRestatInternalRejectDetailsCompleted(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.GetRestatInternalRejectDetailsCompleted?.Invoke(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -156,7 +156,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation ds = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetRestatInternalRejectDetailsCompleted(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.GetRestatInternalRejectDetailsCompleted?.Invoke(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -169,7 +169,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 				System.Windows.Threading.DispatcherOperation ds = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.GetRestatInternalRejectDetailsCompleted(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
+					this.GetRestatInternalRejectDetailsCompleted?.Invoke(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
 					Error = null;
 				}));
 			}
@@ -191,7 +191,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetRestatInternalRejectDetailsCompleted(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.GetRestatInternalRejectDetailsCompleted?.Invoke(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -203,7 +203,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetRestatInternalRejectDetailsCompleted(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.GetRestatInternalRejectDetailsCompleted?.Invoke(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -216,7 +216,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.GetRestatInternalRejectDetailsCompleted(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
+					this.GetRestatInternalRejectDetailsCompleted?.Invoke(this, new GetRestatInternalRejectDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
 					Error = null;
 				}));
 			}
@@ -240,7 +240,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveRestatInternalRejectCompleted(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.SaveRestatInternalRejectCompleted?.Invoke(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -254,7 +254,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveRestatInternalRejectCompleted(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.SaveRestatInternalRejectCompleted?.Invoke(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -267,7 +267,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(string); }
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.SaveRestatInternalRejectCompleted(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, null));
+					this.SaveRestatInternalRejectCompleted?.Invoke(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, null));
 					Error = null;
 				}));
 			}
@@ -289,7 +289,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveRestatInternalRejectCompleted(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.SaveRestatInternalRejectCompleted?.Invoke(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -301,7 +301,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveRestatInternalRejectCompleted(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.SaveRestatInternalRejectCompleted?.Invoke(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -314,7 +314,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(string); }
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.SaveRestatInternalRejectCompleted(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, userState));
+					this.SaveRestatInternalRejectCompleted?.Invoke(this, new SaveRestatInternalRejectCompletedEventArgs(new object[] { Response }, Error, false, userState));
 					Error = null;
 				}));
 			}
@@ -336,7 +336,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetRestatInternalRevokeDataCompleted(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.GetRestatInternalRevokeDataCompleted?.Invoke(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -350,7 +350,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetRestatInternalRevokeDataCompleted(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.GetRestatInternalRevokeDataCompleted?.Invoke(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -363,7 +363,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 				System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.GetRestatInternalRevokeDataCompleted(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, null));
+					this.GetRestatInternalRevokeDataCompleted?.Invoke(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, null));
 					Error = null;
 				}));
 			}
@@ -385,7 +385,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetRestatInternalRevokeDataCompleted(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.GetRestatInternalRevokeDataCompleted?.Invoke(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -397,7 +397,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetRestatInternalRevokeDataCompleted(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.GetRestatInternalRevokeDataCompleted?.Invoke(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -410,7 +410,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.GetRestatInternalRevokeDataCompleted(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, userState));
+					this.GetRestatInternalRevokeDataCompleted?.Invoke(this, new GetRestatInternalRevokeDataCompletedEventArgs(new object[] { Response }, Error, false, userState));
 					Error = null;
 				}));
 			}
@@ -433,7 +433,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveRestatInternalRevokeCompleted(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.SaveRestatInternalRevokeCompleted?.Invoke(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -447,7 +447,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveRestatInternalRevokeCompleted(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.SaveRestatInternalRevokeCompleted?.Invoke(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -460,7 +460,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(string); }
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.SaveRestatInternalRevokeCompleted(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
+					this.SaveRestatInternalRevokeCompleted?.Invoke(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, null));
 					Error = null;
 				}));
 			}
@@ -482,7 +482,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveRestatInternalRevokeCompleted(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.SaveRestatInternalRevokeCompleted?.Invoke(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -494,7 +494,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveRestatInternalRevokeCompleted(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.SaveRestatInternalRevokeCompleted?.Invoke(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -507,7 +507,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(string); }
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.SaveRestatInternalRevokeCompleted(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
+					this.SaveRestatInternalRevokeCompleted?.Invoke(this, new SaveRestatInternalRevokeCompletedEventArgs(new object[] { Response }, Error, false, userState));
 					Error = null;
 				}));
 			}
@@ -529,7 +529,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation by = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetInwardTransactionProcessingDetailsCompleted(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.GetInwardTransactionProcessingDetailsCompleted?.Invoke(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -543,7 +543,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation by = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetInwardTransactionProcessingDetailsCompleted(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.GetInwardTransactionProcessingDetailsCompleted?.Invoke(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -556,7 +556,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 				System.Windows.Threading.DispatcherOperation by = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.GetInwardTransactionProcessingDetailsCompleted(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
+					this.GetInwardTransactionProcessingDetailsCompleted?.Invoke(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
 					Error = null;
 				}));
 			}
@@ -578,7 +578,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetInwardTransactionProcessingDetailsCompleted(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.GetInwardTransactionProcessingDetailsCompleted?.Invoke(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -590,7 +590,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetInwardTransactionProcessingDetailsCompleted(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.GetInwardTransactionProcessingDetailsCompleted?.Invoke(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -603,7 +603,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.GetInwardTransactionProcessingDetailsCompleted(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
+					this.GetInwardTransactionProcessingDetailsCompleted?.Invoke(this, new GetInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
 					Error = null;
 				}));
 			}
@@ -619,7 +619,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					System.Windows.Threading.DispatcherOperation @do = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetDataForInwardOutwardCompleted(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.GetDataForInwardOutwardCompleted?.Invoke(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -633,7 +633,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Threading.DispatcherOperation @do = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetDataForInwardOutwardCompleted(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.GetDataForInwardOutwardCompleted?.Invoke(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -644,7 +644,7 @@ namespace BelmeRa.TransactionsRef
 				System.Exception Error = null;
 				System.Windows.Threading.DispatcherOperation @do = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.GetDataForInwardOutwardCompleted(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, null));
+					this.GetDataForInwardOutwardCompleted?.Invoke(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, null));
 					Error = null;
 				}));
 			}
@@ -660,7 +660,7 @@ namespace BelmeRa.TransactionsRef
 					System.Exception Error = null;
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetDataForInwardOutwardCompleted(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.GetDataForInwardOutwardCompleted?.Invoke(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -674,7 +674,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(BelmeRa.Model.ServiceResponse); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.GetDataForInwardOutwardCompleted(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.GetDataForInwardOutwardCompleted?.Invoke(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -685,7 +685,7 @@ namespace BelmeRa.TransactionsRef
 				System.Exception Error = null;
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.GetDataForInwardOutwardCompleted(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, userState));
+					this.GetDataForInwardOutwardCompleted?.Invoke(this, new GetDataForInwardOutwardCompletedEventArgs(new object[] { Response }, Error, false, userState));
 					Error = null;
 				}));
 			}
@@ -707,7 +707,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveInwardOutwardRegisterCompleted(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.SaveInwardOutwardRegisterCompleted?.Invoke(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -721,7 +721,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveInwardOutwardRegisterCompleted(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.SaveInwardOutwardRegisterCompleted?.Invoke(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -734,7 +734,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(string); }
 				System.Windows.Threading.DispatcherOperation dt = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.SaveInwardOutwardRegisterCompleted(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, null));
+					this.SaveInwardOutwardRegisterCompleted?.Invoke(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, null));
 					Error = null;
 				}));
 			}
@@ -756,7 +756,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveInwardOutwardRegisterCompleted(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.SaveInwardOutwardRegisterCompleted?.Invoke(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -768,7 +768,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveInwardOutwardRegisterCompleted(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.SaveInwardOutwardRegisterCompleted?.Invoke(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -781,7 +781,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(string); }
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.SaveInwardOutwardRegisterCompleted(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, userState));
+					this.SaveInwardOutwardRegisterCompleted?.Invoke(this, new SaveInwardOutwardRegisterCompletedEventArgs(new object[] { Response }, Error, false, userState));
 					Error = null;
 				}));
 			}
@@ -803,7 +803,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation @do = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveInwardTransactionProcessingDetailsCompleted(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.SaveInwardTransactionProcessingDetailsCompleted?.Invoke(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -817,7 +817,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Threading.DispatcherOperation @do = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveInwardTransactionProcessingDetailsCompleted(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
+						this.SaveInwardTransactionProcessingDetailsCompleted?.Invoke(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
 						Error = null;
 					}));
 				}
@@ -830,7 +830,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(string); }
 				System.Windows.Threading.DispatcherOperation @do = System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.SaveInwardTransactionProcessingDetailsCompleted(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
+					this.SaveInwardTransactionProcessingDetailsCompleted?.Invoke(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, null));
 					Error = null;
 				}));
 			}
@@ -852,7 +852,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveInwardTransactionProcessingDetailsCompleted(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.SaveInwardTransactionProcessingDetailsCompleted?.Invoke(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -864,7 +864,7 @@ namespace BelmeRa.TransactionsRef
 					catch (System.Exception exc) { Error = exc; Response = default(string); }
 					System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 					{
-						this.SaveInwardTransactionProcessingDetailsCompleted(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
+						this.SaveInwardTransactionProcessingDetailsCompleted?.Invoke(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
 						Error = null;
 					}));
 				}
@@ -877,7 +877,7 @@ namespace BelmeRa.TransactionsRef
 				catch (System.Exception exc) { Error = exc; Response = default(string); }
 				System.Windows.Application.Current.Dispatcher.BeginInvoke((System.Action)(() =>
 				{
-					this.SaveInwardTransactionProcessingDetailsCompleted(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
+					this.SaveInwardTransactionProcessingDetailsCompleted?.Invoke(this, new SaveInwardTransactionProcessingDetailsCompletedEventArgs(new object[] { Response }, Error, false, userState));
 					Error = null;
 				}));
 			}
