@@ -46,7 +46,7 @@ namespace BelmeRa.TransactionsRef {
                                 // Results carry the single return value at index 0. The cancelled
                                 // flag is always false, and userState is handed back unchanged so
                                 // callers can match replies to requests.
-                                this.GetCBAndJVSeriesDetailsCompleted(this, new GetCBAndJVSeriesDetailsCompletedEventArgs(new object[] {
+                                this.GetCBAndJVSeriesDetailsCompleted?.Invoke(this, new GetCBAndJVSeriesDetailsCompletedEventArgs(new object[] {
                                                 GetCBAndJVSeriesDetails}, error, false, userState));
                                 // The event args already hold the exception, so clearing the
                                 // captured variable after the handler returns does not change what
@@ -78,7 +78,7 @@ namespace BelmeRa.TransactionsRef {
                                 GetInwardClientDetails = null;
                             }
                             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                                this.GetInwardClientDetailsCompleted(this, new GetInwardClientDetailsCompletedEventArgs(new object[] {
+                                this.GetInwardClientDetailsCompleted?.Invoke(this, new GetInwardClientDetailsCompletedEventArgs(new object[] {
                                                 GetInwardClientDetails}, error, false, userState));
                                 error = null;
                             }));
@@ -107,7 +107,7 @@ namespace BelmeRa.TransactionsRef {
                                 SaveInwardClientDetails = null;
                             }
                             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                                this.SaveInwardClientDetailsCompleted(this, new SaveInwardClientDetailsCompletedEventArgs(new object[] {
+                                this.SaveInwardClientDetailsCompleted?.Invoke(this, new SaveInwardClientDetailsCompletedEventArgs(new object[] {
                                                 SaveInwardClientDetails}, error, false, userState));
                                 error = null;
                             }));
@@ -135,7 +135,7 @@ namespace BelmeRa.TransactionsRef {
                                 GetListForBankReco = null;
                             }
                             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                                this.GetListForBankRecoCompleted(this, new GetListForBankRecoCompletedEventArgs(new object[] {
+                                this.GetListForBankRecoCompleted?.Invoke(this, new GetListForBankRecoCompletedEventArgs(new object[] {
                                                 GetListForBankReco}, error, false, userState));
                                 error = null;
                             }));
@@ -164,7 +164,7 @@ namespace BelmeRa.TransactionsRef {
                                 GetDataForAutoBankReco = null;
                             }
                             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                                this.GetDataForAutoBankRecoCompleted(this, new GetDataForAutoBankRecoCompletedEventArgs(new object[] {
+                                this.GetDataForAutoBankRecoCompleted?.Invoke(this, new GetDataForAutoBankRecoCompletedEventArgs(new object[] {
                                                 GetDataForAutoBankReco}, error, false, userState));
                                 error = null;
                             }));
@@ -192,7 +192,7 @@ namespace BelmeRa.TransactionsRef {
                                 SaveBankAutoReco = null;
                             }
                             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                                this.SaveBankAutoRecoCompleted(this, new SaveBankAutoRecoCompletedEventArgs(new object[] {
+                                this.SaveBankAutoRecoCompleted?.Invoke(this, new SaveBankAutoRecoCompletedEventArgs(new object[] {
                                                 SaveBankAutoReco}, error, false, userState));
                                 error = null;
                             }));
@@ -216,7 +216,7 @@ namespace BelmeRa.TransactionsRef {
                                 GetListForManualBankReco = null;
                             }
                             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                                this.GetListForManualBankRecoCompleted(this, new GetListForManualBankRecoCompletedEventArgs(new object[] {
+                                this.GetListForManualBankRecoCompleted?.Invoke(this, new GetListForManualBankRecoCompletedEventArgs(new object[] {
                                                 GetListForManualBankReco}, error, false, userState));
                                 error = null;
                             }));
@@ -251,7 +251,7 @@ namespace BelmeRa.TransactionsRef {
                             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                                 // Results order is fixed: index 0 is the response, then DrAmount,
                                 // CrAmount and RecoAmount at indexes 1 to 3.
-                                this.GetDataForManualBankRecoCompleted(this, new GetDataForManualBankRecoCompletedEventArgs(new object[] {
+                                this.GetDataForManualBankRecoCompleted?.Invoke(this, new GetDataForManualBankRecoCompletedEventArgs(new object[] {
                                                 GetDataForManualBankReco,
                                                 DrAmount,
                                                 CrAmount,
@@ -280,7 +280,7 @@ namespace BelmeRa.TransactionsRef {
                                 SaveManualReco = null;
                             }
                             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                                this.SaveManualRecoCompleted(this, new SaveManualRecoCompletedEventArgs(new object[] {
+                                this.SaveManualRecoCompleted?.Invoke(this, new SaveManualRecoCompletedEventArgs(new object[] {
                                                 SaveManualReco}, error, false, userState));
                                 error = null;
                             }));
