@@ -8,7 +8,7 @@ namespace BelmeRa.AddOnUtilityRef {
         
         private sealed partial class GetReportInfoForAuthorisedSignResultState {
             internal void RaiseCompleted() {
-                this.Request.Client.GetReportInfoForAuthorisedSignCompleted.Invoke(this.Request.Client, new GetReportInfoForAuthorisedSignCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
+                this.Request.Client.GetReportInfoForAuthorisedSignCompleted?.Invoke(this.Request.Client, new GetReportInfoForAuthorisedSignCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
             }
         }
         
