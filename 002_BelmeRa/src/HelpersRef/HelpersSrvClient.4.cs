@@ -71,7 +71,7 @@ namespace BelmeRa.HelpersRef {
 
             // Raised exactly once per call. On failure Result is null and Error is set, so
             // handlers must check Error before reading Result. Cancelled is always false here.
-            GetGlobalDataCompleted.Invoke(this, new GetGlobalDataCompletedEventArgs(new object[] {result}, error, false, userState));
+            GetGlobalDataCompleted?.Invoke(this, new GetGlobalDataCompletedEventArgs(new object[] {result}, error, false, userState));
         }
 
         public void GetISINDetailsAsync(int vFirmNumber, string vISINCode, object userState = null) {
