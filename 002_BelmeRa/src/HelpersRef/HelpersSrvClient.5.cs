@@ -92,7 +92,7 @@ namespace BelmeRa.HelpersRef {
             // run on the UI thread and can touch WPF controls. This method does not wait for them
             // to finish. Cancelled is always false, and userState comes back unchanged so callers
             // can match overlapping requests.
-            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetISINDetailsCompleted.Invoke(this, new GetISINDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetISINDetailsCompleted?.Invoke(this, new GetISINDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
         }
 
         private void InvokeGetAllISINDetailsOperation(int vFirmNumber, string vNameQuery, BelmeRa.Model.SearchType vSearchType, object userState) {
@@ -109,7 +109,7 @@ namespace BelmeRa.HelpersRef {
             }
             // This raises GetAllISINDetailsCompleted but builds GetISINDetailsCompletedEventArgs,
             // so handlers of this event receive that type.
-            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetAllISINDetailsCompleted.Invoke(this, new GetISINDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetAllISINDetailsCompleted?.Invoke(this, new GetISINDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
         }
 
         private void InvokeGetNSDLDPDetailsOperation(int vFirmNumber, string vDepositoryID, object userState) {
@@ -124,7 +124,7 @@ namespace BelmeRa.HelpersRef {
             } catch (Exception e) {
                 error = e;
             }
-            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetNSDLDPDetailsCompleted.Invoke(this, new GetNSDLDPDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetNSDLDPDetailsCompleted?.Invoke(this, new GetNSDLDPDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace BelmeRa.HelpersRef {
             } catch (Exception e) {
                 error = e;
             }
-            Application.Current.Dispatcher.BeginInvoke(new Action(() => CheckAndRetrieveISINCompleted.Invoke(this, new CheckAndRetrieveISINCompletedEventArgs(new object[] { result }, error, false, userState))));
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => CheckAndRetrieveISINCompleted?.Invoke(this, new CheckAndRetrieveISINCompletedEventArgs(new object[] { result }, error, false, userState))));
         }
 
         private void InvokeGetCMIDDetailsOperation(int vFirmNumber, object userState) {
@@ -157,7 +157,7 @@ namespace BelmeRa.HelpersRef {
             } catch (Exception e) {
                 error = e;
             }
-            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetCMIDDetailsCompleted.Invoke(this, new GetCMIDDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetCMIDDetailsCompleted?.Invoke(this, new GetCMIDDetailsCompletedEventArgs(new object[] { result }, error, false, userState))));
         }
 
         private void InvokeGetClientListOperation(int vFIRMNUMBER, string vBOID, bool ConvertBOID, object userState) {
@@ -175,7 +175,7 @@ namespace BelmeRa.HelpersRef {
             } catch (Exception e) {
                 error = e;
             }
-            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetClientListCompleted.Invoke(this, new GetClientListCompletedEventArgs(new object[] { result }, error, false, userState))));
+            Application.Current.Dispatcher.BeginInvoke(new Action(() => GetClientListCompleted?.Invoke(this, new GetClientListCompletedEventArgs(new object[] { result }, error, false, userState))));
         }
 
         private void InvokeGetOtherClientListOperation(int vFirmNumber, string vBOID, string vExchangeID, BelmeRa.Model.Authentication.UserSC vUserSC, BelmeRa.Model.SearchType vSearchOption, object userState) {
