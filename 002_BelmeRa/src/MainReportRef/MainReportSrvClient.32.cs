@@ -132,9 +132,9 @@ namespace BelmeRa.MainReportRef
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    // The event is invoked without a subscriber check, so a handler must be
-                    // attached before this method is called.
-                    GetTransactionTypeDetailsCompleted.Invoke(this, new GetTransactionTypeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    // The event is raised only when a handler is attached by the time the
+                    // dispatcher runs this.
+                    GetTransactionTypeDetailsCompleted?.Invoke(this, new GetTransactionTypeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                 }));
             });
         }
@@ -158,9 +158,9 @@ namespace BelmeRa.MainReportRef
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    // A handler must already be attached, since the event is invoked without a
-                    // subscriber check.
-                    GetTransactionTypeWiseDataCompleted.Invoke(this, new GetTransactionTypeWiseDataCompletedEventArgs(new object[] { result }, error, false, userState));
+                    // The event is raised only when a handler is attached by the time the
+                    // dispatcher runs this.
+                    GetTransactionTypeWiseDataCompleted?.Invoke(this, new GetTransactionTypeWiseDataCompletedEventArgs(new object[] { result }, error, false, userState));
                 }));
             });
         }
@@ -184,9 +184,9 @@ namespace BelmeRa.MainReportRef
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    // A handler must already be attached, since the event is invoked without a
-                    // subscriber check.
-                    GetHoldingTypeDetailsCompleted.Invoke(this, new GetHoldingTypeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    // The event is raised only when a handler is attached by the time the
+                    // dispatcher runs this.
+                    GetHoldingTypeDetailsCompleted?.Invoke(this, new GetHoldingTypeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                 }));
             });
         }
@@ -210,9 +210,9 @@ namespace BelmeRa.MainReportRef
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    // A handler must already be attached, since the event is invoked without a
-                    // subscriber check.
-                    GetHoldingTypeWiseDataCompleted.Invoke(this, new GetHoldingTypeWiseDataCompletedEventArgs(new object[] { result }, error, false, userState));
+                    // The event is raised only when a handler is attached by the time the
+                    // dispatcher runs this.
+                    GetHoldingTypeWiseDataCompleted?.Invoke(this, new GetHoldingTypeWiseDataCompletedEventArgs(new object[] { result }, error, false, userState));
                 }));
             });
         }
@@ -240,9 +240,9 @@ namespace BelmeRa.MainReportRef
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    // A handler must already be attached, since the event is invoked without a
-                    // subscriber check.
-                    GetObligationBillClientDetailsCompleted.Invoke(this, new GetObligationBillClientDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    // The event is raised only when a handler is attached by the time the
+                    // dispatcher runs this.
+                    GetObligationBillClientDetailsCompleted?.Invoke(this, new GetObligationBillClientDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                 }));
             });
         }
@@ -268,9 +268,9 @@ namespace BelmeRa.MainReportRef
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    // A handler must already be attached, since the event is invoked without a
-                    // subscriber check.
-                    DeleteObligationReportDetailsCompleted.Invoke(this, new DeleteObligationReportDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    // The event is raised only when a handler is attached by the time the
+                    // dispatcher runs this.
+                    DeleteObligationReportDetailsCompleted?.Invoke(this, new DeleteObligationReportDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                 }));
             });
         }
