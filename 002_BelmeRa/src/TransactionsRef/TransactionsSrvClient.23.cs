@@ -34,10 +34,10 @@ namespace BelmeRa.TransactionsRef {
                 // directly. This needs a running WPF Application, because Application.Current is
                 // dereferenced.
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    // The event is invoked without a null check, so a handler must be subscribed
-                    // before the Async call is made. Cancelled is always false, and userState is
+                    // The event is raised only when a handler is subscribed by the time the
+                    // dispatcher runs this. Cancelled is always false, and userState is
                     // handed back unchanged so callers can match a completion to its request.
-                    this.SaveRematCompleted.Invoke(this, new SaveRematCompletedEventArgs(new object[] { result }, error, false, userState));
+                    this.SaveRematCompleted?.Invoke(this, new SaveRematCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
@@ -61,7 +61,7 @@ namespace BelmeRa.TransactionsRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetDestatCompleted.Invoke(this, new GetDestatCompletedEventArgs(new object[] { result }, error, false, userState));
+                    this.GetDestatCompleted?.Invoke(this, new GetDestatCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
@@ -87,7 +87,7 @@ namespace BelmeRa.TransactionsRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.CheckDestatDRFNoCompleted.Invoke(this, new CheckDestatDRFNoCompletedEventArgs(new object[] { result }, error, false, userState));
+                    this.CheckDestatDRFNoCompleted?.Invoke(this, new CheckDestatDRFNoCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
@@ -111,7 +111,7 @@ namespace BelmeRa.TransactionsRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveDestatCompleted.Invoke(this, new SaveDestatCompletedEventArgs(new object[] { result }, error, false, userState));
+                    this.SaveDestatCompleted?.Invoke(this, new SaveDestatCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
@@ -131,7 +131,7 @@ namespace BelmeRa.TransactionsRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetDestatVerifyUnverifyCompleted.Invoke(this, new GetDestatVerifyUnverifyCompletedEventArgs(new object[] { result }, error, false, userState));
+                    this.GetDestatVerifyUnverifyCompleted?.Invoke(this, new GetDestatVerifyUnverifyCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
@@ -155,7 +155,7 @@ namespace BelmeRa.TransactionsRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveDestatVerifyUnverifyCompleted.Invoke(this, new SaveDestatVerifyUnverifyCompletedEventArgs(new object[] { result }, error, false, userState));
+                    this.SaveDestatVerifyUnverifyCompleted?.Invoke(this, new SaveDestatVerifyUnverifyCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
@@ -175,7 +175,7 @@ namespace BelmeRa.TransactionsRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetRematVerifyUnverifyCompleted.Invoke(this, new GetRematVerifyUnverifyCompletedEventArgs(new object[] { result }, error, false, userState));
+                    this.GetRematVerifyUnverifyCompleted?.Invoke(this, new GetRematVerifyUnverifyCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
@@ -199,7 +199,7 @@ namespace BelmeRa.TransactionsRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.SaveRematVerifyUnverifyCompleted.Invoke(this, new SaveRematVerifyUnverifyCompletedEventArgs(new object[] { result }, error, false, userState));
+                    this.SaveRematVerifyUnverifyCompleted?.Invoke(this, new SaveRematVerifyUnverifyCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
@@ -223,7 +223,7 @@ namespace BelmeRa.TransactionsRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    this.GetRestatDetailsCompleted.Invoke(this, new GetRestatDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    this.GetRestatDetailsCompleted?.Invoke(this, new GetRestatDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
