@@ -44,7 +44,7 @@ namespace BelmeRa.TransactionsRef {
                 // this task has finished. It relies on Application.Current, so these methods
                 // expect a running WPF application.
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    this.GetNSDLDPNameCompleted.Invoke(this, new GetNSDLDPNameCompletedEventArgs(new object[] {
+                    this.GetNSDLDPNameCompleted?.Invoke(this, new GetNSDLDPNameCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
                 }));
             });
@@ -67,7 +67,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    this.GetCMIDNameCompleted.Invoke(this, new GetCMIDNameCompletedEventArgs(new object[] {
+                    this.GetCMIDNameCompleted?.Invoke(this, new GetCMIDNameCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
                 }));
             });
@@ -92,7 +92,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    this.GetEarlyPayInBOIDAndCMIDCompleted.Invoke(this, new GetEarlyPayInBOIDAndCMIDCompletedEventArgs(new object[] {
+                    this.GetEarlyPayInBOIDAndCMIDCompleted?.Invoke(this, new GetEarlyPayInBOIDAndCMIDCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
                 }));
             });
@@ -115,7 +115,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    this.CheckCMIDDetailsCompleted.Invoke(this, new CheckCMIDDetailsCompletedEventArgs(new object[] {
+                    this.CheckCMIDDetailsCompleted?.Invoke(this, new CheckCMIDDetailsCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
                 }));
             });
@@ -138,7 +138,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    this.CheckSettlementDetailsCompleted.Invoke(this, new CheckSettlementDetailsCompletedEventArgs(new object[] {
+                    this.CheckSettlementDetailsCompleted?.Invoke(this, new CheckSettlementDetailsCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
                 }));
             });
@@ -163,7 +163,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    this.CheckISINDetailsCompleted.Invoke(this, new CheckISINDetailsCompletedEventArgs(new object[] {
+                    this.CheckISINDetailsCompleted?.Invoke(this, new CheckISINDetailsCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
                 }));
             });
@@ -189,7 +189,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    // This is the only event here that is checked for a subscriber before it is
+                    // Like every event here, it is checked for a subscriber before it is
                     // raised, so this call may be made with no handler attached.
                     if (this.GetSlipReconciliationCompleted != null) {
                         this.GetSlipReconciliationCompleted.Invoke(this, new GetSlipReconciliationCompletedEventArgs(new object[] {
@@ -216,7 +216,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    this.GetSlipGridDetailsCompleted.Invoke(this, new GetSlipGridDetailsCompletedEventArgs(new object[] {
+                    this.GetSlipGridDetailsCompleted?.Invoke(this, new GetSlipGridDetailsCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
                 }));
             });
@@ -241,7 +241,7 @@ namespace BelmeRa.TransactionsRef {
                     error = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    this.SaveSlipRecoCompleted.Invoke(this, new SaveSlipRecoCompletedEventArgs(new object[] {
+                    this.SaveSlipRecoCompleted?.Invoke(this, new SaveSlipRecoCompletedEventArgs(new object[] {
                                 result}, error, false, userState));
                 }));
             });
