@@ -18,7 +18,7 @@ namespace BelmeRa.TransactionsRef
 		/// </summary>
 		private void RaiseGetMarginePledgeVerifyUnverifyDetailsCompleted(ServiceResponse ReturnValue, Exception e, object asyncState)
 		{
-			GetMarginePledgeVerifyUnverifyDetailsCompleted.Invoke(this, new GetMarginePledgeVerifyUnverifyDetailsCompletedEventArgs(new object[] {ReturnValue}, e, false, asyncState));
+			GetMarginePledgeVerifyUnverifyDetailsCompleted?.Invoke(this, new GetMarginePledgeVerifyUnverifyDetailsCompletedEventArgs(new object[] {ReturnValue}, e, false, asyncState));
 		}
 
 		/// <summary>
@@ -59,7 +59,7 @@ namespace BelmeRa.TransactionsRef
 			Application.Current.Dispatcher.BeginInvoke((Action)delegate
 			{
 				// The string result travels as the only element of the results array.
-				SavePledgeVerifyUnverifyDetailsCompleted.Invoke(this, new SavePledgeVerifyUnverifyDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
+				SavePledgeVerifyUnverifyDetailsCompleted?.Invoke(this, new SavePledgeVerifyUnverifyDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
 
 				e = null;
 			});
@@ -92,7 +92,7 @@ namespace BelmeRa.TransactionsRef
 
 			Application.Current.Dispatcher.BeginInvoke((Action)delegate
 			{
-				SaveMarginePledgeVerifyUnverifyDetailsCompleted.Invoke(this, new SaveMarginePledgeVerifyUnverifyDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
+				SaveMarginePledgeVerifyUnverifyDetailsCompleted?.Invoke(this, new SaveMarginePledgeVerifyUnverifyDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
 
 				e = null;
 			});
@@ -163,7 +163,7 @@ namespace BelmeRa.TransactionsRef
 
 			Application.Current.Dispatcher.BeginInvoke((Action)delegate
 			{
-				SaveUnPledgeDetailsCompleted.Invoke(this, new SaveUnPledgeDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
+				SaveUnPledgeDetailsCompleted?.Invoke(this, new SaveUnPledgeDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
 
 				e = null;
 			});
@@ -234,7 +234,7 @@ namespace BelmeRa.TransactionsRef
 
 			Application.Current.Dispatcher.BeginInvoke((Action)delegate
 			{
-				SaveMargineRePledgeDetailsCompleted.Invoke(this, new SaveMargineRePledgeDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
+				SaveMargineRePledgeDetailsCompleted?.Invoke(this, new SaveMargineRePledgeDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
 
 				e = null;
 			});
@@ -268,7 +268,7 @@ namespace BelmeRa.TransactionsRef
 
 			Application.Current.Dispatcher.BeginInvoke((Action)delegate
 			{
-				GetUnPledgeEditDetailsCompleted.Invoke(this, new GetUnPledgeEditDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
+				GetUnPledgeEditDetailsCompleted?.Invoke(this, new GetUnPledgeEditDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
 
 				e = null;
 			});
@@ -301,7 +301,7 @@ namespace BelmeRa.TransactionsRef
 
 			Application.Current.Dispatcher.BeginInvoke((Action)delegate
 			{
-				SaveUnPledgeEditDetailsCompleted.Invoke(this, new SaveUnPledgeEditDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
+				SaveUnPledgeEditDetailsCompleted?.Invoke(this, new SaveUnPledgeEditDetailsCompletedEventArgs(new object[] {ReturnValue}, e, cancelled, asyncState));
 
 				e = null;
 			});
