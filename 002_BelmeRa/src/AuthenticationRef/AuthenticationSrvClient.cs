@@ -321,7 +321,7 @@ namespace BelmeRa.AuthenticationRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate()
                 {
-                    this.GetAppSettingsDetailsCompleted((this), new GetAppSettingsDetailsCompletedEventArgs(new object[] {vResponseSC2}, error, false, userState));
+                    this.GetAppSettingsDetailsCompleted?.Invoke((this), new GetAppSettingsDetailsCompletedEventArgs(new object[] {vResponseSC2}, error, false, userState));
                 }));
             });
         }
@@ -353,7 +353,7 @@ namespace BelmeRa.AuthenticationRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate()
                 {
-                    this.GetAppSettingsDetailsForSFTPCompleted((this), new GetAppSettingsDetailsForSFTPCompletedEventArgs(new object[] {vResponseSC2}, error, false, userState));
+                    this.GetAppSettingsDetailsForSFTPCompleted?.Invoke((this), new GetAppSettingsDetailsForSFTPCompletedEventArgs(new object[] {vResponseSC2}, error, false, userState));
                 }));
             });
         }
@@ -386,7 +386,7 @@ namespace BelmeRa.AuthenticationRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate()
                 {
-                    this.getAppSettingsFormDetailsCompleted((this), new getAppSettingsFormDetailsCompletedEventArgs(new object[] {vResponseSC2}, error, false, userState));
+                    this.getAppSettingsFormDetailsCompleted?.Invoke((this), new getAppSettingsFormDetailsCompletedEventArgs(new object[] {vResponseSC2}, error, false, userState));
                 }));
             });
         }
