@@ -52,10 +52,9 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                // The handler is invoked with no null check, so one must be attached before Run or
-                // this throws on the UI thread. Cancelled is always false, and Result travels as
-                // the only element of the results array.
-                Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCourierDetailsCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetCourierDetailsCompletedEventArgs(new System.Object[] {
+                // The event is skipped when nothing is subscribed. Cancelled is always false, and
+                // Result travels as the only element of the results array.
+                Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCourierDetailsCompleted?.Invoke(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetCourierDetailsCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
             }
         }
@@ -110,7 +109,7 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                Request.Client.GetPanCardListCompleted(Request.Client, new GetPanCardListCompletedEventArgs(new System.Object[] {
+                Request.Client.GetPanCardListCompleted?.Invoke(Request.Client, new GetPanCardListCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
             }
         }
@@ -170,8 +169,7 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                // The event is skipped when nothing is subscribed. The courier, PAN card, lock-in,
-                // rejection, Excel and template-select results have no such check.
+                // The event is skipped when nothing is subscribed.
                 if ((Request.Client.GetSignatureListCompleted != null)) {
                     Request.Client.GetSignatureListCompleted(Request.Client, new GetSignatureListCompletedEventArgs(new System.Object[] {
                                 Result}, Error, false, Request.UserState));
@@ -226,7 +224,7 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                Request.Client.GetLockInDetailsCompleted(Request.Client, new GetLockInDetailsCompletedEventArgs(new System.Object[] {
+                Request.Client.GetLockInDetailsCompleted?.Invoke(Request.Client, new GetLockInDetailsCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
             }
         }
@@ -278,7 +276,7 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                Request.Client.GetRejectionDetailsCompleted(Request.Client, new GetRejectionDetailsCompletedEventArgs(new System.Object[] {
+                Request.Client.GetRejectionDetailsCompleted?.Invoke(Request.Client, new GetRejectionDetailsCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
             }
         }
@@ -333,7 +331,7 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                Request.Client.GenerateExcelCompleted(Request.Client, new GenerateExcelCompletedEventArgs(new System.Object[] {
+                Request.Client.GenerateExcelCompleted?.Invoke(Request.Client, new GenerateExcelCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
                 // Error is cleared only after the event args were built. The args keep their own
                 // reference to the exception, so handlers still see it.
@@ -514,8 +512,8 @@ namespace BelmeRa.HelpersRef {
             }
 
             internal void RaiseCompleted() {
-                // There is no null check here, so a handler must be attached before Run.
-                Request.Client.UpdateSelectedTemplateCompleted(Request.Client, new UpdateSelectedTemplateCompletedEventArgs(new System.Object[] {
+                // The event is skipped when nothing is subscribed.
+                Request.Client.UpdateSelectedTemplateCompleted?.Invoke(Request.Client, new UpdateSelectedTemplateCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
                 // Cleared after the args captured it, as in the other template results.
                 Error = null;
