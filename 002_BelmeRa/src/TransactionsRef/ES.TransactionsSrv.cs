@@ -134,7 +134,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.cb6e2a928b1478d7b09985a8adc608cfd Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionStatusGridCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionStatusGridCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionStatusGridCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionStatusGridCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -191,7 +191,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.ce6a872d4e319958861e8877a6d6d183c Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlipCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetBOHoldingDetailsForLooseSlipCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlipCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetBOHoldingDetailsForLooseSlipCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -243,7 +243,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.ced0e02dec0c910a0010873d562150054 Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.CheckSlipNoForLooseSlipCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new CheckSlipNoForLooseSlipCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.CheckSlipNoForLooseSlipCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new CheckSlipNoForLooseSlipCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -291,7 +291,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.c738a770c9c9ae09ae443557ceaece15b Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetScanInstructionDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetScanInstructionDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetScanInstructionDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetScanInstructionDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -350,7 +350,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.c7a1de37cdde354ff655b78b3ced0f2c7 Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveScanInstructionDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveScanInstructionDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -468,7 +468,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.c23a612a3b75c0c5ffbeb5a7daef638ff Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSettlementDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSettlementDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
@@ -530,7 +530,7 @@ namespace BelmeRa.TransactionsRef {
                 internal void RaiseCompleted() {
                     // The handler and the user state are read at raise time from the owner
                     // captured when the request was made.
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionCMIDDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionCMIDDetailsCompletedEventArgs(new object[] {
+                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionCMIDDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionCMIDDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
                     this.Error = null;
                 }
