@@ -724,7 +724,7 @@ namespace BelmeRa.TransactionsRef {
                 {
                     try
                     {
-                        this.GetMarginePledgeVerifyUnverifyDetailsCompleted(this, new GetMarginePledgeVerifyUnverifyDetailsCompletedEventArgs(
+                        this.GetMarginePledgeVerifyUnverifyDetailsCompleted?.Invoke(this, new GetMarginePledgeVerifyUnverifyDetailsCompletedEventArgs(
                             new object[]
                             {
                                     result
