@@ -65,7 +65,7 @@ namespace BelmeRa.TransactionsRef {
                 // Cancelled is always false because no path here cancels a call. The request's
                 // user state goes back unchanged so the caller can match this reply to its own
                 // call.
-                this.request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExternalMarginInvocationReqDetailsCompleted(this.request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.TransactionsRef.SaveExternalMarginInvocationReqDetailsCompletedEventArgs(new object[] {
+                this.request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExternalMarginInvocationReqDetailsCompleted?.Invoke(this.request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.TransactionsRef.SaveExternalMarginInvocationReqDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 // The event args already hold their own reference to the error, so clearing it
                 // afterwards does not change what handlers saw.
@@ -119,7 +119,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.GetFIUTransactionRemarkDetailsCompleted(this.request.client, new BelmeRa.TransactionsRef.GetFIUTransactionRemarkDetailsCompletedEventArgs(new object[] {
+                this.request.client.GetFIUTransactionRemarkDetailsCompleted?.Invoke(this.request.client, new BelmeRa.TransactionsRef.GetFIUTransactionRemarkDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -164,7 +164,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.SaveFIUTransactionRemarkDetailsCompleted(this.request.client, new BelmeRa.TransactionsRef.SaveFIUTransactionRemarkDetailsCompletedEventArgs(new object[] {
+                this.request.client.SaveFIUTransactionRemarkDetailsCompleted?.Invoke(this.request.client, new BelmeRa.TransactionsRef.SaveFIUTransactionRemarkDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -212,8 +212,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                // Only this completion checks for a subscriber. With no handler attached, the
-                // result and any error are dropped without a raise.
+                // With no handler attached, the result and any error are dropped without a raise.
                 if ((this.request.client.GetExternalMargineRePledgeDetailsCompleted != null)) {
                     this.request.client.GetExternalMargineRePledgeDetailsCompleted(this.request.client, new BelmeRa.TransactionsRef.GetExternalMargineRePledgeDetailsCompletedEventArgs(new object[] {
                                         this.result}, this.error, false, this.request.userState));
@@ -265,7 +264,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.SaveExternalMargineRePledgeDetailsCompleted(this.request.client, new BelmeRa.TransactionsRef.SaveExternalMargineRePledgeDetailsCompletedEventArgs(new object[] {
+                this.request.client.SaveExternalMargineRePledgeDetailsCompleted?.Invoke(this.request.client, new BelmeRa.TransactionsRef.SaveExternalMargineRePledgeDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -313,7 +312,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.GetAdvcalstampdutyCompleted(this.request.client, new BelmeRa.TransactionsRef.GetAdvcalstampdutyCompletedEventArgs(new object[] {
+                this.request.client.GetAdvcalstampdutyCompleted?.Invoke(this.request.client, new BelmeRa.TransactionsRef.GetAdvcalstampdutyCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -359,7 +358,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.GetDematCompleted(this.request.client, new BelmeRa.TransactionsRef.GetDematCompletedEventArgs(new object[] {
+                this.request.client.GetDematCompleted?.Invoke(this.request.client, new BelmeRa.TransactionsRef.GetDematCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -408,7 +407,7 @@ namespace BelmeRa.TransactionsRef {
             }
             
             internal void RaiseCompleted() {
-                this.request.client.SaveDematCompleted(this.request.client, new BelmeRa.TransactionsRef.SaveDematCompletedEventArgs(new object[] {
+                this.request.client.SaveDematCompleted?.Invoke(this.request.client, new BelmeRa.TransactionsRef.SaveDematCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.userState));
                 this.error = null;
             }
@@ -484,7 +483,7 @@ namespace BelmeRa.TransactionsRef {
             internal void RaiseCompleted() {
                 // The results array holds the result first and the errors second. The event args
                 // receive them in that order, so swapping them would change what handlers read.
-                this.request.client.CheckDematDetailsCompleted(this.request.client, new BelmeRa.TransactionsRef.CheckDematDetailsCompletedEventArgs(new object[] {
+                this.request.client.CheckDematDetailsCompleted?.Invoke(this.request.client, new BelmeRa.TransactionsRef.CheckDematDetailsCompletedEventArgs(new object[] {
                                 this.result,
                                 this.errors}, this.error, false, this.request.userState));
                 this.error = null;
