@@ -52,7 +52,7 @@ namespace BelmeRa.TransactionsRef {
                     // Cancelled is always passed as false. userState is passed back unchanged so
                     // callers can match a reply to its request. The result array always holds
                     // exactly one element.
-                    CheckDRFNoCompleted((object)this, new CheckDRFNoCompletedEventArgs(new object[] { ret }, x, false, userState));
+                    CheckDRFNoCompleted?.Invoke((object)this, new CheckDRFNoCompletedEventArgs(new object[] { ret }, x, false, userState));
                     // Clears the captured exception after the handler has run; the event args
                     // already hold their own reference to it.
                     x = null;
@@ -93,7 +93,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    CheckPanStatusCompleted((object)this, new CheckPanStatusCompletedEventArgs(new object[] { ret }, x, false, userState));
+                    CheckPanStatusCompleted?.Invoke((object)this, new CheckPanStatusCompletedEventArgs(new object[] { ret }, x, false, userState));
                     x = null;
                 }));
             });
@@ -133,7 +133,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    GetDrStatusDetailsCompleted((object)this, new GetDrStatusDetailsCompletedEventArgs(new object[] { ret }, x, false, userState));
+                    GetDrStatusDetailsCompleted?.Invoke((object)this, new GetDrStatusDetailsCompletedEventArgs(new object[] { ret }, x, false, userState));
                     x = null;
                 }));
             });
@@ -171,7 +171,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    GetDematVerifyUnverifyCompleted((object)this, new GetDematVerifyUnverifyCompletedEventArgs(new object[] { ret }, x, false, userState));
+                    GetDematVerifyUnverifyCompleted?.Invoke((object)this, new GetDematVerifyUnverifyCompletedEventArgs(new object[] { ret }, x, false, userState));
                     x = null;
                 }));
             });
@@ -210,7 +210,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    SaveDematVerifyUnverifyCompleted((object)this, new SaveDematVerifyUnverifyCompletedEventArgs(new object[] { ret }, x, false, userState));
+                    SaveDematVerifyUnverifyCompleted?.Invoke((object)this, new SaveDematVerifyUnverifyCompletedEventArgs(new object[] { ret }, x, false, userState));
                     x = null;
                 }));
             });
@@ -247,7 +247,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    SaveDematVerifyRejectionCompleted((object)this, new SaveDematVerifyRejectionCompletedEventArgs(new object[] { ret }, x, false, userState));
+                    SaveDematVerifyRejectionCompleted?.Invoke((object)this, new SaveDematVerifyRejectionCompletedEventArgs(new object[] { ret }, x, false, userState));
                     x = null;
                 }));
             });
@@ -285,7 +285,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    SaveDematRejectRemarkDetailsCompleted((object)this, new SaveDematRejectRemarkDetailsCompletedEventArgs(new object[] { ret }, x, false, userState));
+                    SaveDematRejectRemarkDetailsCompleted?.Invoke((object)this, new SaveDematRejectRemarkDetailsCompletedEventArgs(new object[] { ret }, x, false, userState));
                     x = null;
                 }));
             });
@@ -323,7 +323,7 @@ namespace BelmeRa.TransactionsRef {
 
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    GetDematRejectRemarkDetailsCompleted((object)this, new GetDematRejectRemarkDetailsCompletedEventArgs(new object[] { ret }, x, false, userState));
+                    GetDematRejectRemarkDetailsCompleted?.Invoke((object)this, new GetDematRejectRemarkDetailsCompletedEventArgs(new object[] { ret }, x, false, userState));
                     x = null;
                 }));
             });
