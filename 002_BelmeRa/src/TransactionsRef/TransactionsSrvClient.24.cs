@@ -21,7 +21,7 @@ namespace BelmeRa.TransactionsRef {
                 }
 #endregion
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
-                    client.SaveRestatCompleted(client, new SaveRestatCompletedEventArgs(new object[] {result}, error, false, userState));
+                    client.SaveRestatCompleted?.Invoke(client, new SaveRestatCompletedEventArgs(new object[] {result}, error, false, userState));
                     error = null;
                 }));
             });
@@ -48,7 +48,7 @@ namespace BelmeRa.TransactionsRef {
                 }
 #endregion
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
-                    client.GetRestatVerifyUnverifyCompleted(client, new GetRestatVerifyUnverifyCompletedEventArgs(new object[] {result}, error, false, userState));
+                    client.GetRestatVerifyUnverifyCompleted?.Invoke(client, new GetRestatVerifyUnverifyCompletedEventArgs(new object[] {result}, error, false, userState));
                     error = null;
                 }));
             });
@@ -74,7 +74,7 @@ namespace BelmeRa.TransactionsRef {
                 }
 #endregion
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
-                    client.SaveRestatVerifyUnverifyCompleted(client, new SaveRestatVerifyUnverifyCompletedEventArgs(new object[] {error}, result, false, userState));
+                    client.SaveRestatVerifyUnverifyCompleted?.Invoke(client, new SaveRestatVerifyUnverifyCompletedEventArgs(new object[] {error}, result, false, userState));
                     result = null;
                 }));
             });
@@ -110,7 +110,7 @@ namespace BelmeRa.TransactionsRef {
                 }
 #endregion
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
-                    client.CheckInstructionEntryDateCompleted(client, new CheckInstructionEntryDateCompletedEventArgs(new object[] {result}, error, false, userState));
+                    client.CheckInstructionEntryDateCompleted?.Invoke(client, new CheckInstructionEntryDateCompletedEventArgs(new object[] {result}, error, false, userState));
                     error = null;
                 }));
             });
@@ -137,7 +137,7 @@ namespace BelmeRa.TransactionsRef {
                 }
 #endregion
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
-                    client.SaveInstructionCompleted(client, new SaveInstructionCompletedEventArgs(new object[] {result}, error, false, userState));
+                    client.SaveInstructionCompleted?.Invoke(client, new SaveInstructionCompletedEventArgs(new object[] {result}, error, false, userState));
                     error = null;
                 }));
             });
@@ -164,7 +164,7 @@ namespace BelmeRa.TransactionsRef {
                 }
 #endregion
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
-                    client.GetInstructionDetailsCompleted(client, new GetInstructionDetailsCompletedEventArgs(new object[] {result}, error, false, userState));
+                    client.GetInstructionDetailsCompleted?.Invoke(client, new GetInstructionDetailsCompletedEventArgs(new object[] {result}, error, false, userState));
                     error = null;
                 }));
             });
@@ -191,7 +191,7 @@ namespace BelmeRa.TransactionsRef {
                 }
 #endregion
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
-                    client.GetPOAInstructionDetailsCompleted(client, new GetPOAInstructionDetailsCompletedEventArgs(new object[] {result}, error, false, userState));
+                    client.GetPOAInstructionDetailsCompleted?.Invoke(client, new GetPOAInstructionDetailsCompletedEventArgs(new object[] {result}, error, false, userState));
                     error = null;
                 }));
             });
@@ -218,7 +218,7 @@ namespace BelmeRa.TransactionsRef {
                 }
 #endregion
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
-                    client.GetImportPOAInstCSVCompleted(client, new GetImportPOAInstCSVCompletedEventArgs(new object[] {result}, error, false, userState));
+                    client.GetImportPOAInstCSVCompleted?.Invoke(client, new GetImportPOAInstCSVCompletedEventArgs(new object[] {result}, error, false, userState));
                     error = null;
                 }));
             });
@@ -245,7 +245,7 @@ namespace BelmeRa.TransactionsRef {
                 }
 #endregion
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate {
-                    client.GetImportNormalInstCSVCompleted(client, new GetImportNormalInstCSVCompletedEventArgs(new object[] {result}, error, false, userState));
+                    client.GetImportNormalInstCSVCompleted?.Invoke(client, new GetImportNormalInstCSVCompletedEventArgs(new object[] {result}, error, false, userState));
                     error = null;
                 }));
             });
