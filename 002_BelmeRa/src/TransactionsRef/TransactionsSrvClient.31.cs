@@ -52,7 +52,7 @@ namespace BelmeRa.TransactionsRef {
                 // The result travels as the single element of the results array, and Cancelled is
                 // always false. The user state goes back unchanged so a caller can tell concurrent
                 // requests apart.
-                call.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevokeCompleted(call.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveInstructionRevokeCompletedEventArgs(new object[] {
+                call.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevokeCompleted?.Invoke(call.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveInstructionRevokeCompletedEventArgs(new object[] {
                             result}, error, false, call.c6e1094addce3a73eb8fc9bb0220ae5c9));
                 // Once the handlers have returned, the exception can no longer be reached through
                 // this object. Handlers must take it from the event args while they run.
@@ -107,7 +107,7 @@ namespace BelmeRa.TransactionsRef {
             public GetDematInternalRejectDetailsResult() {
             }
             internal void RaiseCompleted() {
-                call.client.GetDematInternalRejectDetailsCompleted(call.client, new GetDematInternalRejectDetailsCompletedEventArgs(new object[] {
+                call.client.GetDematInternalRejectDetailsCompleted?.Invoke(call.client, new GetDematInternalRejectDetailsCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -154,7 +154,7 @@ namespace BelmeRa.TransactionsRef {
             internal void RaiseCompleted() {
                 // The help result is handed over as received. An empty or null response reaches
                 // the handler unchanged.
-                call.client.GetInternalRejectHelpDetailsCompleted(call.client, new GetInternalRejectHelpDetailsCompletedEventArgs(new object[] {
+                call.client.GetInternalRejectHelpDetailsCompleted?.Invoke(call.client, new GetInternalRejectHelpDetailsCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -198,7 +198,7 @@ namespace BelmeRa.TransactionsRef {
             public GetInstructionRejectHelpDetailsResult() {
             }
             internal void RaiseCompleted() {
-                call.client.GetInstructionRejectHelpDetailsCompleted(call.client, new GetInstructionRejectHelpDetailsCompletedEventArgs(new object[] {
+                call.client.GetInstructionRejectHelpDetailsCompleted?.Invoke(call.client, new GetInstructionRejectHelpDetailsCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -244,7 +244,7 @@ namespace BelmeRa.TransactionsRef {
             internal void RaiseCompleted() {
                 // The save result string is passed through unchanged. A null string with a null
                 // error means the call returned null rather than failed.
-                call.client.SaveDematInternalRejectCompleted(call.client, new SaveDematInternalRejectCompletedEventArgs(new object[] {
+                call.client.SaveDematInternalRejectCompleted?.Invoke(call.client, new SaveDematInternalRejectCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -287,7 +287,7 @@ namespace BelmeRa.TransactionsRef {
             internal void RaiseCompleted() {
                 // The revoke data reaches the handler on the UI thread with the originating user
                 // state.
-                call.client.GetDematInternalRevokeDataCompleted(call.client, new GetDematInternalRevokeDataCompletedEventArgs(new object[] {
+                call.client.GetDematInternalRevokeDataCompleted?.Invoke(call.client, new GetDematInternalRevokeDataCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -299,7 +299,7 @@ namespace BelmeRa.TransactionsRef {
             public SaveDematInternalRevokeResult() {
             }
             internal void RaiseCompleted() {
-                call.client.SaveDematInternalRevokeCompleted(call.client, new SaveDematInternalRevokeCompletedEventArgs(new object[] {
+                call.client.SaveDematInternalRevokeCompleted?.Invoke(call.client, new SaveDematInternalRevokeCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -384,7 +384,7 @@ namespace BelmeRa.TransactionsRef {
             public GetPledgeInternalRejectDetailsResult() {
             }
             internal void RaiseCompleted() {
-                call.client.GetPledgeInternalRejectDetailsCompleted(call.client, new GetPledgeInternalRejectDetailsCompletedEventArgs(new object[] {
+                call.client.GetPledgeInternalRejectDetailsCompleted?.Invoke(call.client, new GetPledgeInternalRejectDetailsCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
@@ -432,7 +432,7 @@ namespace BelmeRa.TransactionsRef {
             public SavePledgeInternalRejectResult() {
             }
             internal void RaiseCompleted() {
-                call.client.SavePledgeInternalRejectCompleted(call.client, new SavePledgeInternalRejectCompletedEventArgs(new object[] {
+                call.client.SavePledgeInternalRejectCompleted?.Invoke(call.client, new SavePledgeInternalRejectCompletedEventArgs(new object[] {
                             result}, error, false, call.userState));
                 error = null;
             }
