@@ -146,6 +146,10 @@ namespace BelmeRa.MISReports
                     ClientDetailsGrid.CustomReportHeader = _sbHeaderText.ToString();
                 }
             }
+            else
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+            }
         }
         /// <summary>
         /// The reply goes to the details grid in mode 456 and to the history grid in any other
@@ -189,6 +193,10 @@ namespace BelmeRa.MISReports
                     _sbHeaderText.Append(string.Format("BILLING HISTORY OF: " + _mdlClientBillingFreqDetails.CBILLINGDESCRIPTION));
                     BillInvHistoryGrid.CustomReportHeader = _sbHeaderText.ToString();
                 }
+            }
+            else
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
             }
 
 
