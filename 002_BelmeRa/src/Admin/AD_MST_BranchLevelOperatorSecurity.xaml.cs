@@ -286,6 +286,10 @@ namespace BelmeRa.Admin
                 // On error Operators stays null.
                 Operators = e.Result;
             }
+            else
+            {
+                MyMessageHelperEx.ShowServiceError(this, e.Error);
+            }
             IsLoading = false;
         }
 
