@@ -139,8 +139,8 @@ namespace BelmeRa.Transactions.Instructions
         private string GenerateToken()
         {
             // The result has the form "Token_<current date and time>-<new guid>_0". The date part
-            // follows the current culture's DateTime format.
-            GeneratedToken = string.Format("Token_{0}-{1}", DateTime.Now, Guid.NewGuid().ToString() + "_0");
+            // is yyyyMMddHHmmssfff, so the upload file name holds no slashes or colons.
+            GeneratedToken = string.Format("Token_{0}-{1}", DateTime.Now.ToString("yyyyMMddHHmmssfff"), Guid.NewGuid().ToString() + "_0");
             return GeneratedToken;
         }
 
