@@ -40,11 +40,9 @@ namespace BelmeRa.Transactions
                         // The tick column stays locked from here on unless one of the branches
                         // below, or a null row, opens it again.
                         dgViewBankStatementReco.Columns[nameof(BankStatementDetailsParamSC.CCHECK)].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
-                        // The order matters. CCHECK is taken from Metadata before Metadata
-                        // receives the new cell value, so CCHECK holds the state from before this
-                        // click. The branches below test that earlier state: True leads to a link
-                        // or reset, False leads to an unlink.
-                        mDataSCBank.CCHECK = (bool?)mDataSCBank.Metadata == true ? Protect.True : Protect.False;
+                        // CCHECK is taken from the new cell value, so it holds the state after
+                        // this click: True leads to a link or reset, False leads to an unlink.
+                        mDataSCBank.CCHECK = (bool?)((DevExpress.Xpf.Grid.CellValueEventArgs)e).Value == true ? Protect.True : Protect.False;
                         if(checked1)
                         {
                             // checked1 is always true, so Metadata always takes the ticked value.
@@ -124,7 +122,7 @@ namespace BelmeRa.Transactions
                                         
                                     }
                                 }
-                                // If the line was unticked before this click, it is unlinked, but
+                                // If the line is unticked by this click, it is unlinked, but
                                 // only when a cash entry is selected. Without a selection nothing
                                 // changes here.
                                 if (mDataSCBank.CCHECK == Protect.False)
