@@ -157,6 +157,12 @@ namespace BelmeRa.Transactions
                     txtDRFNo.Focus();
                     return false;
                 }
+                if (DestatData.CSTATUSFLAG == MasterTableType.ExtendStatus.Processed)
+                {
+                    ShowInformation(BelmeRa.Properties.Resources.PROCESSED_TRANSACTIONS);
+                    txtDRFNo.Focus();
+                    return false;
+                }
                 // A null maker skips the ownership check. Otherwise the comparison ignores case.
                 if (DestatData.CMAKER != null)
                 {
