@@ -871,6 +871,7 @@ namespace BelmeRa.Transactions
                         if (_RestatSC != null)
                         {
                             ShowInformation("RRF Document is already available");
+                            txtRRFNo.IsEnabled = true;
                             txtRRFNo.Text = null;
                             txtRRFNo.Focus();
                         }
