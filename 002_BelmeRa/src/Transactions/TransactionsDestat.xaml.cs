@@ -1297,6 +1297,7 @@ namespace BelmeRa.Transactions
                         ShowInformation(BelmeRa.Properties.Resources.DRF_EXIST);
                         CurrCertDetails = new ObservableCollection<DestatCertificateDetailsSC>();
                         DestatData.CDRFNUMBER = null;
+                        txtDRFNo.IsEnabled = true;
                         txtDRFNo.Focus();
                     }
                     else
