@@ -663,9 +663,9 @@ namespace BelmeRa.Transactions
         {
             if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
             {
-                // && binds tighter than ||, so TextInput always goes on to the lookup, while
-                // LostFocus does so only when the lock-in status is "L".
-                if (e.UpdateSource == UpdateEditorSource.TextInput || e.UpdateSource == UpdateEditorSource.LostFocus && RestatData.CLOCKINSTATUS == "L")
+                // && binds tighter than ||, so TextInput and DoValidate always go on to the lookup,
+                // while LostFocus does so only when the lock-in status is "L".
+                if (e.UpdateSource == UpdateEditorSource.TextInput || e.UpdateSource == UpdateEditorSource.DoValidate || e.UpdateSource == UpdateEditorSource.LostFocus && RestatData.CLOCKINSTATUS == "L")
                 {
                     if (_LockIn != null)
                     {
@@ -1097,7 +1097,10 @@ namespace BelmeRa.Transactions
                 if (selectedData != null)
                 {
                     if (!selectedData.HasRows())
+                    {
+                        _LockIn = selectedData;
                         txtLockinCode.DoValidate();
+                    }
                     else
                     {
                         // The reason is taken from the row whose code matches the one on the
@@ -1105,7 +1108,10 @@ namespace BelmeRa.Transactions
                         if (selectedData.Any(c => c.CValueMember == RestatData.CLOCKINCODE))
                             RestatData.CLOCKINREASON = selectedData.Where(c => c.CValueMember == RestatData.CLOCKINCODE).FirstOrDefault().DisplayMember;
                         else
+                        {
+                            _LockIn = selectedData;
                             txtLockinCode.DoValidate();
+                        }
                     }
                 }
             }
