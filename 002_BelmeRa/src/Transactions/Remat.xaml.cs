@@ -1219,8 +1219,8 @@ namespace BelmeRa.Transactions
             else
             {
                 // This request carries no code and returns the whole list, so the typed code is
-                // looked up in it. The list is not kept in _LockIn, and a null reply leaves the
-                // code as it is.
+                // looked up in it. The list is kept in _LockIn when the code is not found, so the
+                // re-validation checks against it, and a null reply leaves the code as it is.
                 ComboBoxSource _LockInValidate = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
                 if (_LockInValidate != null)
                 {
@@ -1228,6 +1228,7 @@ namespace BelmeRa.Transactions
                     {
                         // Runs the editor's validation again when the reply has no rows or does
                         // not contain the code.
+                        this._LockIn = _LockInValidate;
                         this.TxtLockinCode.DoValidate();
                     }
                     else if (_LockInValidate.Any(rec => rec.CValueMember == this.RematData.CLockingCode))
@@ -1236,6 +1237,7 @@ namespace BelmeRa.Transactions
                     }
                     else
                     {
+                        this._LockIn = _LockInValidate;
                         this.TxtLockinCode.DoValidate();
                     }
                 }
