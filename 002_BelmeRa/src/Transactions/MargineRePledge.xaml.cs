@@ -1223,6 +1223,7 @@ namespace BelmeRa.Transactions
                         // The available quantity becomes the cap that the quantity validation
                         // checks against.
                         dblNewQty = _MargineRePledgeDetailsSC.NAVAILABLEQTY;
+                        _UnplQty = _MargineRePledgeDetailsSC.NTOTUNPLEDGEQTY;
                         tvMargineRePledge.FocusedRowHandle = 0;
                     }
                     else
