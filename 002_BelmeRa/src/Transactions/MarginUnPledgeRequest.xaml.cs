@@ -235,6 +235,10 @@ namespace BelmeRa.Transactions
 
         private bool AddFuncExec()
         {
+            if (objbuynopledgable == null)
+            {
+                return false;
+            }
             EnableFormForEditing(true);
             isFirstTime = true;
             Data.BeginEdit();
@@ -249,8 +253,8 @@ namespace BelmeRa.Transactions
             Data.CINTERNALSLIPNO = null;
             Data.NPLEDGESEQUENCENO = mMargineUnPledgeParam.NPLEDGESEQUENCENO;
             Data.NSERIALNO = mMargineUnPledgeParam.NSerialNo;
-            // Requires a pledge loaded by a sequence lookup; objbuynopledgable is read here
-            // without a null check.
+            // Requires a pledge loaded by a sequence lookup; without one Add returns false at the
+            // top.
             Data.CPLEDGORBOID = objbuynopledgable.CPLEDGORBOID;
             UnPledgePendingQty = objbuynopledgable.NAVAILABLEQTY;
             txtISIN.Text = objbuynopledgable.NSERIALNO.ToString();
