@@ -1131,7 +1131,7 @@ namespace BelmeRa.Transactions
                 _newUCC = new UCCPARAMSC
                 {
                     COPTION = Messages.cUccParamclearinghouseidfilename,
-                    CCHKDATA = e.Value.ToString(),
+                    CCHKDATA = Convert.ToString(e.Value),
                     CCALLFROM = Messages.cCommonValidNo,
                     CNEWVALUE = null,
                     CEXCHANGEDID = this.Data.CEXCHNGEID
@@ -1147,7 +1147,7 @@ namespace BelmeRa.Transactions
                 _newUCC = new UCCPARAMSC
                 {
                     COPTION = Messages.cUccParamcurrencyminorfilename,
-                    CCHKDATA = e.Value.ToString(),
+                    CCHKDATA = Convert.ToString(e.Value),
                     CCALLFROM = Messages.cCommonValidNo,
                     CNEWVALUE = null,
                     CEXCHANGEDID = exchgid
@@ -1161,7 +1161,7 @@ namespace BelmeRa.Transactions
                 _newUCC = new UCCPARAMSC
                 {
                     COPTION = Messages.cUccParamensitynoEfilename,
-                    CCHKDATA = e.Value.ToString(),
+                    CCHKDATA = Convert.ToString(e.Value),
                     CCALLFROM = Messages.cCommonValidNo,
                     CEXCHANGEDID = exchgid
                 };
