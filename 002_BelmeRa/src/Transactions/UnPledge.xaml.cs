@@ -863,7 +863,7 @@ namespace BelmeRa.Transactions
                     UnPledgeSC_List = lists.GetSourceOfType<List<UnPledgeSC>>(0);
                     // The response's detail object, type lists, CUSPA flags and entities replace
                     // those held from earlier lookups.
-                    if (ComboList.Any(x => x.NPLEDGESEQUENCENO == Data.NPLEDGESEQUENCENO))
+                    if (ComboList != null && ComboList.Any(x => x.NPLEDGESEQUENCENO == Data.NPLEDGESEQUENCENO))
                     {
                         _UnPledgeDetailsSC = lists.GetSourceOfType<UnPledgeDetailsSC>(0);
                         cboSubTypeSC = lists.GetSourceOfType<List<PledgeSubTypeSC>>(0);
