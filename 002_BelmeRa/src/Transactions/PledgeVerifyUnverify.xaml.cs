@@ -569,7 +569,10 @@ namespace BelmeRa.Transactions
         {
             if (vTransactionProxy != null)
             {
-                // Abort drops the channel at once, without waiting for calls still in flight.
+                // Abort drops the channel at once, without waiting for calls still in flight. Their
+                // completion handlers are detached first so they do not run after this.
+                vTransactionProxy.GetPledgeVerifyUnverifyDetailsCompleted -= Transaction_GetPledgeVerifyUnverifyDetailsCompleted;
+                vTransactionProxy.SavePledgeVerifyUnverifyDetailsCompleted -= Transaction_SavePledgeVerifyUnverifyDetailsCompleted;
                 vTransactionProxy.Abort();
             }
 
