@@ -23,7 +23,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 _subReport = this;
                 _List_Clients = DataSource as List<RptClientDematLettersSC>;
 
-                if (Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value) == "N" || Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value) == bool.FalseString)
+                string fromBackDate = Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value);
+                bool notFromBackDate = fromBackDate == "N" || fromBackDate == bool.FalseString;
+                if (notFromBackDate)
                 {
                     // This DP ID gets its logo moved and resized with zoom sizing. Other IDs keep
                     // the designed layout.
@@ -63,7 +65,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         this.TopMargin.HeightF = Convert.ToInt32(Parameters[Constants.PageHeightParameter].Value);
                 }
 
-                if (Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value) == "N" || Convert.ToString(this.Parameters[Constants.IS_FROM_BACK_DATE].Value) == bool.FalseString)
+                if (notFromBackDate)
                 {
 
                     // When not on the back-date path, the script and voucher payment labels are
