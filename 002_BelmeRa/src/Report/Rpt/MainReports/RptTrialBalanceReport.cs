@@ -104,15 +104,13 @@ namespace BelmeRa.Report.Rpt.MainReports
                 #endregion
                 // Pages are built through the base method for every output type; a direct PDF
                 // export builds them in the foreground so they exist before the export.
-                base.CreateDocument(buildPagesInBackground && !(ItemReportData.REPORTOUTPUTTYPE == ReportOutputType.Pdf && !ItemReportData.ISCLIENTWISEPDF));
-                if (ItemReportData.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
+                bool exportsPdf = ItemReportData.REPORTOUTPUTTYPE == ReportOutputType.Pdf && !ItemReportData.ISCLIENTWISEPDF;
+                base.CreateDocument(buildPagesInBackground && !exportsPdf);
+                if (exportsPdf)
                 {
-                    if (!ItemReportData.ISCLIENTWISEPDF)
-                    {
-                        // For example, "C:\Out" and "TB" give "C:\Out\TB.pdf".
-                        string pdfFile = string.Format(@"{0}\{1}.pdf", prmExportPath.Value, prmExportFileName.Value);
-                        Rpt.ExportToPdf(pdfFile);
-                    }
+                    // For example, "C:\Out" and "TB" give "C:\Out\TB.pdf".
+                    string pdfFile = string.Format(@"{0}\{1}.pdf", prmExportPath.Value, prmExportFileName.Value);
+                    Rpt.ExportToPdf(pdfFile);
                 }
             }
             catch (BelmeRa.Model.CustomException cEx)
