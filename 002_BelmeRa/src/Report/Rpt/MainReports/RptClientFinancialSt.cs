@@ -187,11 +187,10 @@ namespace BelmeRa.Report.Rpt.MainReports
                                 string newfileLocation__;
                                 string tempExportFileNameCDSL = string.Empty;
 
-                                tempExportFileNameCDSL = string.Format("{0}{1}_{2}_{3}.pdf", tempEmailServerRoot, "CDSLRefDoc", OBJItem.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
-
                                 // Example: root "C:\Stmt\", ID "123", output type "Pdf" gives
                                 // "C:\Stmt\CDSLRefDoc_123_pdf.pdf".
                                 newfileLocation__ = string.Format("{0}{1}_{2}_{3}.pdf", tempEmailServerRoot, "CDSLRefDoc", OBJItem.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                                tempExportFileNameCDSL = newfileLocation__;
 
                                 ExportToPdf(tempExportFileNameCDSL, null);
 
