@@ -205,10 +205,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // "1203" and type text "x", it becomes "D:\run\1203_x.pdf". This is the
                         // path written into the request line.
                         destPath = string.Format("{0}\\", destinationZipFile);
-                        // The file name is appended to destinationZipFile after a backslash.
-                        string pdfPath = string.Format("{0}\\{1}_{2}.pdf", destinationZipFile, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                         logData.Add(string.Format("Client File Processing for Clent BO ID : {0}{1}", item.CCLIENTBOID,Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
                         destPath = string.Format("{0}{1}_{2}.pdf", destPath, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                        // The PDF is written to the path the request line names.
+                        string pdfPath = destPath;
                         // This is the report's own PDF options object, so the password set here
                         // replaces the previous client's.
                         PdfExportOptions pdfOptions = this.ExportOptions.Pdf;
