@@ -49,7 +49,6 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             // Later filters always read from this copy.
             c4bc1cdd79a3f2ca43be28696c7ff7d76 = DataSource as List<BelmeRa.Model.Reports.GlobalBillMainSC>;
 
-            string objReportPath = Convert.ToString(Parameters[AppControlConstants.ReportColumnParameters.CREPORTPATH].Value) + "\\";
             string objSourcePathArchive = Convert.ToString(Parameters[AppControlConstants.ReportColumnParameters.CREPORTPATH].Value);
             // Built once before the loop so every client's record goes to the same file.
             string fileName = string.Format("GlobalBill_{0:yyyyMMddHHmmss}.pdf", DateTime.Now);
@@ -63,8 +62,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                     // Scopes the report to this client's rows before exporting.
                     DataSource = result;
-                    string FinalFolderPath = string.Format("{0}{1}.{2}", objReportPath, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                     string reportfilename = string.Format("{0}\\{1}.{2}", objSourcePathArchive, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                    string FinalFolderPath = reportfilename;
                     ExportToPdf(FinalFolderPath, null);
                     if (Convert.ToBoolean(Parameters[AppControlConstants.ReportColumnParameters.CSERVEASEMAIL].Value))
                     {
