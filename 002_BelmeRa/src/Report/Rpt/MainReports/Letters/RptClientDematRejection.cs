@@ -291,7 +291,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             #region For Common Flat Fields
 
                             string key = string.Empty;
-                            key = string.Format(@"{0}", compName);
+                            key = compName;
 
                             //To generate unique file name
                             string fileToWrite = string.Format(@"{0}\{1}.pdf", compName, grpRow.CCLIENTBOID, System.Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
