@@ -109,7 +109,6 @@ namespace BelmeRa.Masters.Client
 
                 // Name is the six-digit month, day and two-digit year of FutureDate, then ".HLD".
                 string strZipFile = User.Current.FutureDate.ToString("MMddyy") + ".HLD";
-                string destinationPathCBK=null;
                 if (User.Current.ApplicationValues.IsExternalIntegrationActive)
                 {
                      // Drops the last five characters of the shared path before adding the dated
@@ -117,7 +116,7 @@ namespace BelmeRa.Masters.Client
                      string destinationPath = AppControls.MyMethods.GetSharedPath().Substring(0, AppControls.MyMethods.GetSharedPath().Length - 5) + User.Current.FutureDate.ToString("dd_MM_yyyy") + @"\Incoming\HOLDING";
                     // The callback folder stays under the shared path, for the Windows service
                     // application too.
-                    destinationPathCBK = destinationPath + @"\MISCELLANEOUS";
+                    string destinationPathCBK = destinationPath + @"\MISCELLANEOUS";
                     if (User.Current.ApplicationValues.IsWindowsServiceAppliccation)
                     {
                         destinationPath = User.Current.ApplicationValues.SyncPath2 + User.Current.FutureDate.ToString("dd_MM_yyy") + @"\Incoming\HOLDING";
@@ -129,13 +128,10 @@ namespace BelmeRa.Masters.Client
                     }
 
 
-                    if (destinationPathCBK != null)
+                    if (!Directory.Exists(destinationPathCBK))
                     {
-                        if (!Directory.Exists(destinationPathCBK))
-                        {
-                            Directory.CreateDirectory(destinationPathCBK);
-                        } 
-                    }
+                        Directory.CreateDirectory(destinationPathCBK);
+                    } 
                    
                     // Only merger or demerger closures with exchange id 323 get the callback file
                     // and the archive. All others get the single .HLD file.
