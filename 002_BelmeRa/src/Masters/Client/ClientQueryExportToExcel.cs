@@ -134,7 +134,7 @@ namespace BelmeRa.Masters.Client
                                             mHoldValue = null;
                                             string vDataType = "String";
                                             string cellstyle;
-                                            getCellValue(i, holditem.FieldName, out mHoldValue, string.Empty, out cellstyle, out vDataType, dt);
+                                            getCellValue(i, holditem.FieldName, out mHoldValue, out cellstyle, out vDataType, dt);
                                             // The inner string.Format runs first. It puts the cell style
                                             // and the newline into {0} and {1}, and turns
                                             // {{0}}/{{1}} into the {0}/{1} slots AppendFormat then
@@ -244,12 +244,12 @@ namespace BelmeRa.Masters.Client
 
         /// <summary>
         /// Formats one cell of row index for column Columnname. It returns the text, the Excel data
-        /// type ("String" or "Number") and the row style, with s62 added for numeric cells.
+        /// type ("String" or "Number") and the cell style: s62 for numeric cells, empty otherwise.
         /// </summary>
-        void getCellValue(int index, string Columnname, out dynamic mHoldValue,string rowstyle,out string mRowStyle,out string vDataType,DataTable dt)
+        void getCellValue(int index, string Columnname, out dynamic mHoldValue,out string mRowStyle,out string vDataType,DataTable dt)
         {
             mHoldValue = null;
-            mRowStyle = rowstyle;
+            mRowStyle = string.Empty;
             vDataType = "String";
 
             if (dt.Rows[index][Columnname] != null)
@@ -262,10 +262,7 @@ namespace BelmeRa.Masters.Client
                 }
                 else if ((dt.Rows[index][Columnname].GetType() == typeof(decimal) || dt.Rows[index][Columnname].GetType() == typeof(double) || dt.Rows[index][Columnname].GetType() == typeof(Int32)) || (dt.Rows[index][Columnname].GetType() == typeof(Int32) || dt.Rows[index][Columnname].GetType() == typeof(Int64)))
                 {
-                    // Removing before appending keeps s62 in the string once, even if the incoming
-                    // style already carried it.
-                    mRowStyle = mRowStyle.Replace(" ss:StyleID=\"s62\"", string.Empty);
-                    mRowStyle = mRowStyle + " ss:StyleID=\"s62\"";
+                    mRowStyle = " ss:StyleID=\"s62\"";
                     if (dt.Rows[index][Columnname].GetType() == typeof(decimal) || dt.Rows[index][Columnname].GetType() == typeof(double))
                     {
                         // Decimal and double keep two places, so 1234.5 becomes "1234.50".
