@@ -129,7 +129,7 @@ namespace BelmeRa.Masters.Client
 			oFeesMainCodeSCCSVString = string.Empty;
 			if (oRemissierSC != null)
 			{
-				oFeesMainCodeSCCSVString = oRemissierSC.Where(_ => _.RemissierIndividual != null).SelectMany(_ => _.RemissierIndividual).ToList().CSV(_ => _.CREMISSIERINDIVNAME);
+				oFeesMainCodeSCCSVString = oRemissierSC.Where(_ => _.RemissierIndividual != null).SelectMany(_ => _.RemissierIndividual).CSV(_ => _.CREMISSIERINDIVNAME);
 			}
 			// Whitespace-only text is stored as empty, so summary 3 holds either names or nothing.
 			oFeesMainCodeSCCSVString = string.IsNullOrWhiteSpace(oFeesMainCodeSCCSVString) ? string.Empty : oFeesMainCodeSCCSVString;
