@@ -544,7 +544,7 @@ namespace BelmeRa.Report
                 compPhoneFaxMail = "PHONE NO:" + vBoSetupMasterSC.CTELEPHONE + " FAX NO:" + vBoSetupMasterSC.CFAX + " E-MAIL ID:";
                 compPhoneFaxMail1 = "USER ID:";
                 compPANSTREGNO = "     ST.R.NO.\\DATE:" + vBoSetupMasterSC.CSTREGNUMBER.Trim() + (vBoSetupMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                    || vBoSetupMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vBoSetupMasterSC.DSTREGDDATE.Date.GetString().Trim());
+                    ? "" : "\\" + vBoSetupMasterSC.DSTREGDDATE.Date.GetString().Trim());
             }
             int setrow = 1000;
             if (this.remrecno < 1000)
@@ -720,7 +720,7 @@ namespace BelmeRa.Report
             compPhoneFaxMail = "PHONE NO:" + vBranchMasterSC.CTELEPHONE + " FAX NO:" + vBranchMasterSC.CFAX + " E-MAIL ID:";
             compPhoneFaxMail1 = "USER ID:";
             compPANSTREGNO = "     ST.R.NO.\\DATE:" + vBranchMasterSC.CSTREGNUMBER.Trim() + (vBranchMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                || vBranchMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vBranchMasterSC.DSTREGDDATE.Date.GetString().Trim());
+                ? "" : "\\" + vBranchMasterSC.DSTREGDDATE.Date.GetString().Trim());
 
             string printstr = string.Empty;
             foreach (ReportBranchMasterSC m in vListReportBranchMasterSC)
@@ -855,7 +855,7 @@ namespace BelmeRa.Report
                 compPhoneFaxMail = "PHONE NO:" + vVoucherSeriesSC.CTELEPHONE + " FAX NO:" + vVoucherSeriesSC.CFAX + " E-MAIL ID:";
                 compPhoneFaxMail1 = "USER ID:";
                 compPANSTREGNO = "     ST.R.NO.\\DATE:" + vVoucherSeriesSC.CSTREGNUMBER.Trim() + (vVoucherSeriesSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                    || vVoucherSeriesSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vVoucherSeriesSC.DSTREGDDATE.Date.GetString().Trim());
+                    ? "" : "\\" + vVoucherSeriesSC.DSTREGDDATE.Date.GetString().Trim());
             }
             int setrow = 1000;
             if (this.remrecno < 1000) setrow = (this.remrecno) / 2 + 1;
@@ -977,7 +977,7 @@ namespace BelmeRa.Report
                 compPhoneFaxMail = "PHONE NO:" + vPoaAndNomineeRegisterParamSCData.CTELEPHONE + " FAX NO:" + vPoaAndNomineeRegisterParamSCData.CFAX + " E-MAIL ID:";
                 compPhoneFaxMail1 = "USER ID:";
                 compPANSTREGNO = "     ST.R.NO.\\DATE:" + vPoaAndNomineeRegisterParamSCData.CSTREGNUMBER.Trim() + (vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                    || vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim());
+                    ? "" : "\\" + vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim());
                 tpsdtl = vPoaAndNomineeRegisterParamSCData.DFROMDATE.ToString("dd-MM-yyyy");
                 tpsdtl2 = vPoaAndNomineeRegisterParamSCData.DTODATE.ToString("dd-MM-yyyy");
             }
@@ -1019,7 +1019,7 @@ namespace BelmeRa.Report
                 compPhoneFaxMail = "PHONE NO:" + vPoaAndNomineeRegisterParamSCData.CTELEPHONE + " FAX NO:" + vPoaAndNomineeRegisterParamSCData.CFAX + " E-MAIL ID:";
                 compPhoneFaxMail1 = "USER ID:";
                 compPANSTREGNO = "     ST.R.NO.\\DATE:" + vPoaAndNomineeRegisterParamSCData.CSTREGNUMBER.Trim() + (vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                    || vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim());
+                    ? "" : "\\" + vPoaAndNomineeRegisterParamSCData.DSTREGDDATE.Date.GetString().Trim());
                 tpsdtl = vPoaAndNomineeRegisterParamSCData.DFROMDATE.ToString("dd-MM-yyyy");
                 tpsdtl2 = vPoaAndNomineeRegisterParamSCData.DTODATE.ToString("dd-MM-yyyy");
             }
@@ -1256,7 +1256,7 @@ namespace BelmeRa.Report
             compPhoneFaxMail = "PHONE NO:" + vFamilyMasterSC.CTELEPHONE + " FAX NO:" + vFamilyMasterSC.CFAX + " E-MAIL ID:";
             compPhoneFaxMail1 = "USER ID:";
             compPANSTREGNO = "     ST.R.NO.\\DATE:" + vFamilyMasterSC.CSTREGNUMBER.Trim() + (vFamilyMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                || vFamilyMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vFamilyMasterSC.DSTREGDDATE.Date.GetString().Trim());
+                ? "" : "\\" + vFamilyMasterSC.DSTREGDDATE.Date.GetString().Trim());
 
 
             this.progresscount = vListReportFamilyMasterSC.Count;
@@ -1395,7 +1395,7 @@ namespace BelmeRa.Report
                 compPhoneFaxMail = "PHONE NO:" + vChargeMasterSC.CTELEPHONE + " FAX NO:" + vChargeMasterSC.CFAX + " E-MAIL ID:";
                 compPhoneFaxMail1 = "USER ID:";
                 compPANSTREGNO = "     ST.R.NO.\\DATE:" + vChargeMasterSC.CSTREGNUMBER.Trim() + (vChargeMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty
-                    || vChargeMasterSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty ? "" : "\\" + vChargeMasterSC.DSTREGDDATE.Date.GetString().Trim());
+                    ? "" : "\\" + vChargeMasterSC.DSTREGDDATE.Date.GetString().Trim());
             }
             int setrow = 1000;
             if (this.remrecno < 1000) setrow = (this.remrecno) / 2 + 1;
