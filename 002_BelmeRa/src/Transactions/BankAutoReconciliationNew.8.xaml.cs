@@ -83,13 +83,8 @@ namespace BelmeRa.Transactions
                 mObserCollCash = (from n in mBankPostPreparationdSCBackUp
                                   where n.CVOUCHERTYPE.In("JV", "CN", "DN")
                                   select n).ToList().ToObservableCollection();
-                dgCCashBankReco.ItemsSource = mObserCollCash;
             }
-            else
-            {
-                // This branch binds the unfiltered collection to the cash grid.
-                dgCCashBankReco.ItemsSource = mObserCollCash;
-            }
+            dgCCashBankReco.ItemsSource = mObserCollCash;
             // The selection controls stay locked after a successful load. In this file only the
             // error path above turns them back on.
             cboBankName.IsEnabled = false;
