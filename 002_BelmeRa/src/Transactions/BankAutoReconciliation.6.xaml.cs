@@ -23,8 +23,8 @@ namespace BelmeRa.Transactions
 	{
 		/// <summary>
 		/// Validates a tick in the book-entry grid against the selected statement line. It sets
-		/// e.IsValid and also isValidC. An untick subtracts the entry's amount only when the
-		/// entry's CCASHCHECK is "T".
+		/// e.IsValid. An untick subtracts the entry's amount only when the entry's CCASHCHECK is
+		/// "T".
 		/// </summary>
 		private void DgViewCashBankStatement_ValidateCell(object sender, GridCellValidationEventArgs e)
         {
@@ -85,7 +85,6 @@ namespace BelmeRa.Transactions
                     // again straight away.
                     dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                     e.IsValid = true;
-                    isValidC = true;
                     return;
                 }
 
@@ -134,7 +133,6 @@ namespace BelmeRa.Transactions
                             }
 
                             e.IsValid = true;
-                            isValidC = true;
                             return;
 
                         }
@@ -155,7 +153,6 @@ namespace BelmeRa.Transactions
 
                             dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                             e.IsValid = true;
-                            isValidC = true;
                             return;
                         }
                         else if (mBankStatementSC.NBANKENTRYNO != mDataSCBank.NBANKENTRYNO)
@@ -201,7 +198,6 @@ namespace BelmeRa.Transactions
 
                             dgViewCashBankReco.Columns["ExistItem"].AllowEditing = DevExpress.Utils.DefaultBoolean.False;
                             e.IsValid = true;
-                            isValidC = true;
                             return;
                         }
                     }
@@ -265,7 +261,6 @@ namespace BelmeRa.Transactions
                                 }
 
                                 e.IsValid = true;
-                                isValidC = true;
                                 return;
                             }
 
@@ -300,7 +295,6 @@ namespace BelmeRa.Transactions
                                         mBankRecoParamSC.CLIENTNAME = _cashBankDetails.CACCOUNTNAME;
                                         _cashBankDetails.CCASHCHECK = "T";
                                         e.IsValid = true;
-                                        isValidC = true;
                                         return;
                                     }
                                     else if(_cashBankDetails.NCREDITAMOUNT == 0)
@@ -308,7 +302,6 @@ namespace BelmeRa.Transactions
                                         dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidCreditLessthanR;
                                         e.IsValid = false;
-                                        isValidC = false;
                                         return;
                                     }
                                     else
@@ -318,7 +311,6 @@ namespace BelmeRa.Transactions
                                         dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidCreditLessthanBankCredit;
                                         e.IsValid = false;
-                                        isValidC = false;
                                         return;
                                     }
                                 }
@@ -347,7 +339,6 @@ namespace BelmeRa.Transactions
                                     }
 
                                     e.IsValid = true;
-                                    isValidC = true;
                                     return;
                                 }
                             }
@@ -374,7 +365,6 @@ namespace BelmeRa.Transactions
                                             mBankRecoParamSC.CLIENTNAME = _cashBankDetails.CACCOUNTNAME;
                                             _cashBankDetails.CCASHCHECK = "T";
                                             e.IsValid = true;
-                                            isValidC = true;
                                             return;
                                         }
                                     }
@@ -386,7 +376,6 @@ namespace BelmeRa.Transactions
                                         dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidDebitLessthanR;
                                         e.IsValid = false;
-                                        isValidC = false;
                                         return;
                                     }
                                     else
@@ -398,7 +387,6 @@ namespace BelmeRa.Transactions
                                         dgViewCashBankReco.SetCellValue(e.RowHandle, "ExistItem", false);
                                         e.ErrorContent = TransactionMessages.InvalidCreditLessthanBankCredit;
                                         e.IsValid = false;
-                                        isValidC = false;
                                         return;
                                     }
                                 }
