@@ -21,9 +21,6 @@ namespace BelmeRa.Transactions
         // Running total of the ticked book entries (DgViewCashBankStatement_ValidateCell).
         private double dReconciliationSum;
 
-        // Whether the last book-entry validation passed.
-        private bool isValidC;
-
         // Texts that the screen reads and sets and that its view (InitializeComponent) does not lay
         // out: the pairing mode ("T"/"F"), the status shown for the filter, the bank's name (the
         // names BankAutoReconciliationNew gives the last two: txtFilterName, txtBankName).
