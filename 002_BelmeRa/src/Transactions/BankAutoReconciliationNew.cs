@@ -18,9 +18,8 @@ namespace BelmeRa.Transactions
     {
         /// <summary>
         /// Validates a tick in the cash/bank grid and pairs cash entries with bank statement lines.
-        /// Every path that sets e.IsValid also sets IsValidationTrue. The untick branches take a
-        /// row's amount back out of TotalSum only when the row's CCASHCHECK is MSG_TRUE, that is,
-        /// when TotalSum includes it.
+        /// The untick branches take a row's amount back out of TotalSum only when the row's
+        /// CCASHCHECK is MSG_TRUE, that is, when TotalSum includes it.
         /// </summary>
         private void DgViewCashBankStatement_ValidateCell(object sender, GridCellValidationEventArgs e)
         {
@@ -32,7 +31,6 @@ namespace BelmeRa.Transactions
                 {
                     e.IsValid = true;
                     e.Handled = false;
-                    IsValidationTrue = false;
                     mBankStatementSC1.Metadata = false;
                     return;
                 }
@@ -84,7 +82,6 @@ namespace BelmeRa.Transactions
                     // a mismatched pair is undone.
                     DgViewCashBankStatement.Columns[MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK].AllowEditing = DefaultBoolean.False;
                     e.IsValid = true;
-                    IsValidationTrue = true;
                     return;
                 }
             }
@@ -122,7 +119,6 @@ namespace BelmeRa.Transactions
                                 DgViewCashBankStatement.Columns[MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK].AllowEditing = DefaultBoolean.True;
                             }
                             e.IsValid = true;
-                            IsValidationTrue = true;
                             return;
                         }
 
@@ -146,7 +142,6 @@ namespace BelmeRa.Transactions
 
                             DgViewCashBankStatement.Columns[MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK].AllowEditing = DefaultBoolean.False;
                             e.IsValid = true;
-                            IsValidationTrue = true;
                             return;
                         }
 
@@ -184,7 +179,6 @@ namespace BelmeRa.Transactions
 
                             DgViewCashBankStatement.Columns[MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK].AllowEditing = DefaultBoolean.False;
                             e.IsValid = true;
-                            IsValidationTrue = true;
                             return;
                         }
                     }
@@ -250,7 +244,6 @@ namespace BelmeRa.Transactions
                                     }
                                 }
                                 e.IsValid = true;
-                                IsValidationTrue = true;
                                 return;
                             }
                             if (YesorNo == true)
@@ -287,7 +280,6 @@ namespace BelmeRa.Transactions
 
                                             mCurCashRow.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
                                             e.IsValid = true;
-                                            IsValidationTrue = true;
                                             return;
                                         }
                                     }
@@ -300,13 +292,11 @@ namespace BelmeRa.Transactions
                                         DgViewCashBankStatement.SetCellValue(e.RowHandle, MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK, false);
                                         e.ErrorContent = MsgTransactionCaption.MSG_NO_CREDITAMOUNT;
                                         e.IsValid = false;
-                                        IsValidationTrue = false;
                                         return;
                                     }
                                     DgViewCashBankStatement.SetCellValue(e.RowHandle, MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK, false);
                                     e.ErrorContent = MsgTransactionCaption.MSG_NO_AMOUNT;
                                     e.IsValid = false;
-                                    IsValidationTrue = false;
                                     return;
                                 }
                             }
@@ -342,7 +332,6 @@ namespace BelmeRa.Transactions
                                     }
 
                                     e.IsValid = true;
-                                    IsValidationTrue = true;
                                     return;
                                 }
                             }
@@ -374,7 +363,6 @@ namespace BelmeRa.Transactions
 
                                             mCurCashRow.CCASHCHECK = MsgTransactionCaption.MSG_TRUE;
                                             e.IsValid = true;
-                                            IsValidationTrue = true;
                                             return;
                                         }
                                     }
@@ -385,7 +373,7 @@ namespace BelmeRa.Transactions
                                     {
                                         DgViewCashBankStatement.SetCellValue(e.RowHandle, MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK, false);
                                         e.ErrorContent = MsgTransactionCaption.MSG_NO_DEBITAMOUNT;
-                                        e.IsValid = false; IsValidationTrue = false;
+                                        e.IsValid = false;
                                         return;
                                     }
                                     // On this rejection the cash entry's check and Metadata are
@@ -394,7 +382,7 @@ namespace BelmeRa.Transactions
                                     mCurCashRow.Metadata = false;
                                     DgViewCashBankStatement.SetCellValue(e.RowHandle, MsgTransactionCaption.MSG_STRING_CC_CASH_CHECK, false);
                                     e.ErrorContent = MsgTransactionCaption.MSG_NO_AMOUNT;
-                                    e.IsValid = false; IsValidationTrue = false;
+                                    e.IsValid = false;
                                     return;
                                 }
                             }
