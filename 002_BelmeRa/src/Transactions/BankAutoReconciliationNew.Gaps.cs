@@ -23,10 +23,8 @@ namespace BelmeRa.Transactions
         // the book-entry validation pairs with it when no statement line is current.
         private BankStatementDetailsParamSC mBankStatementSC1;
 
-        // Running total of the ticked book entries and whether the last validation passed
-        // (DgViewCashBankStatement_ValidateCell).
+        // Running total of the ticked book entries (DgViewCashBankStatement_ValidateCell).
         private double TotalSum;
-        private bool IsValidationTrue;
 
         // Amount booked against the changed statement line, and that line's entry number
         // (DgViewBankStatementReco_CellValueChanged, SumOfCashBankRecoAmt).
