@@ -12,10 +12,7 @@ namespace BelmeRa.Tests.Support
             string root = AppContext.BaseDirectory;
             while (!System.IO.File.Exists(Path.Combine(root, "BelmeRa.sln")))
                 root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
-            string[] all = new string[parts.Length + 1];
-            all[0] = root;
-            parts.CopyTo(all, 1);
-            return Path.Combine(all);
+            return Path.Combine(root, Path.Combine(parts));
         }
     }
 }
