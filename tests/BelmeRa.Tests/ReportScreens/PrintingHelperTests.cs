@@ -61,6 +61,15 @@ namespace BelmeRa.Tests.ReportScreens
             return Lines(text).Count(line => line.Contains(part));
         }
 
+        // The text of a sub-ledger print of the rows, with empty ledgers printed.
+        private static string PrintedSubLedger(List<vwRptGlobBillLedgerSC> rows)
+        {
+            var helper = new PrintingHelper();
+            Set(helper, "IsPrintEmptyLedger", true);
+            Call(helper, "PrintSubLedgerNew", "01", "G1", "", "CASH", rows, false, "", "");
+            return Printed(helper);
+        }
+
         // Statement and bill notes are printed numbered: the number passed in starts the first line.
         [Fact]
         public void ANumberedNoteStartsWithItsNumber()
@@ -76,8 +85,6 @@ namespace BelmeRa.Tests.ReportScreens
         [Fact]
         public void ALedgerEntryWithoutNarrationIsPrinted()
         {
-            var helper = new PrintingHelper();
-            Set(helper, "IsPrintEmptyLedger", true);
             var rows = new List<vwRptGlobBillLedgerSC>
             {
                 new vwRptGlobBillLedgerSC
@@ -87,17 +94,13 @@ namespace BelmeRa.Tests.ReportScreens
                 }
             };
 
-            Call(helper, "PrintSubLedgerNew", "01", "G1", "", "CASH", rows, false, "", "");
-
-            Assert.Equal(1, LinesWith(Printed(helper), "JV0001"));
+            Assert.Equal(1, LinesWith(PrintedSubLedger(rows), "JV0001"));
         }
 
         // A "D" row shows only its own debit: the credit of the row before it is not carried into its line.
         [Fact]
         public void ADebitRowDoesNotCarryThePreviousCredit()
         {
-            var helper = new PrintingHelper();
-            Set(helper, "IsPrintEmptyLedger", true);
             var rows = new List<vwRptGlobBillLedgerSC>
             {
                 new vwRptGlobBillLedgerSC
@@ -108,9 +111,7 @@ namespace BelmeRa.Tests.ReportScreens
                 new vwRptGlobBillLedgerSC { cDebitCredit = "D", cLedgerNarration = "", nLedgerDebitAmt = 500 }
             };
 
-            Call(helper, "PrintSubLedgerNew", "01", "G1", "", "CASH", rows, false, "", "");
-
-            Assert.DoesNotContain("100.00", Lines(Printed(helper)).Single(line => line.Contains("500.00")));
+            Assert.DoesNotContain("100.00", Lines(PrintedSubLedger(rows)).Single(line => line.Contains("500.00")));
         }
 
         // In the transaction statement each row is printed once, under its own group, also when two
