@@ -168,10 +168,9 @@ namespace BelmeRa.Masters.ClientModify
 				else
 				{
 					// With no saved record the indicator, limits and both dates are cleared.
-					MarkForIncapacitationSC _oEmptySC = new MarkForIncapacitationSC();
 					Data.CFHINCAPINDICATOR = null;
-					Data.DINCAPDATEFROM = _oEmptySC.DINCAPDATEFROM;
-					Data.DINCAPDATETO = _oEmptySC.DINCAPDATETO;
+					Data.DINCAPDATEFROM = null;
+					Data.DINCAPDATETO = null;
 					Data.NABSLIMITFORINCAP = 0.0d;
 					Data.NBALABSLIMITFORINCAP = 0.0d;
 					Data.NINCAPNNOMINEENO = 0.0d;
