@@ -149,19 +149,11 @@ namespace BelmeRa.Utilities
                 // A button that is already checked raises no Checked event, so the checked
                 // view is applied here.
                 if (rdbAll.IsChecked.GetValueOrDefault())
-                {
-                    grdIsinStatus.ItemsSource = listIsinStatus;
-                }
+                    rdbAll_Checked(rdbAll, null);
                 else if (rdbMatched.IsChecked.GetValueOrDefault())
-                {
-                    listISmatched = GetMatchedList();
-                    grdIsinStatus.ItemsSource = listISmatched;
-                }
+                    rdbMatched_Checked(rdbMatched, null);
                 else
-                {
-                    listISUnmatched = GetUnMatchedList();
-                    grdIsinStatus.ItemsSource = listISUnmatched;
-                }
+                    rdbUnmatched_Checked(rdbUnmatched, null);
             }
             else
             {
