@@ -349,13 +349,13 @@ namespace BelmeRa.Utilities
         #region Transfer from CDSL to LD
         private void vUtilitiesSrv_GetTransferTOCDSLDetailsCompleted(object sender, BelmeRa.UtilitiesRef.GetTransferTOCDSLDetailsCompletedEventArgs e)
         {
+            cntLockCnt_1 = cntLockCnt_1 - 1;
+
+            if (cntLockCnt_1 == 0)
+                IsLoading = false;
+
             if (e.Error == null)
             {
-                cntLockCnt_1 = cntLockCnt_1 - 1;
-
-                if (cntLockCnt_1 == 0)
-                    IsLoading = false;
-
                 List<string> liststrResult = new List<string>();
 
                 ListContainer _Container = Decompressor.DeSerialize<ListContainer>(e.Result);
@@ -410,9 +410,6 @@ namespace BelmeRa.Utilities
             }
             else
             {
-                cntLockCnt_1 = cntLockCnt_1 - 1;
-                if (cntLockCnt_1 == 0)
-                    IsLoading = false;
                 var _Message = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                 return;
             }
@@ -422,13 +419,13 @@ namespace BelmeRa.Utilities
         #region Transfer from  to CDSL
         private void vUtilitiesSrv_GetTransferToLDdetailsCompleted(object sender, BelmeRa.UtilitiesRef.GetTransferToLDdetailsCompletedEventArgs e)
         {
+            cntLockCnt_1 = cntLockCnt_1 - 1;
+
+            if (cntLockCnt_1 == 0)
+                IsLoading = false;
+
             if (e.Error == null)
             {
-                cntLockCnt_1 = cntLockCnt_1 - 1;
-
-                if (cntLockCnt_1 == 0)
-                    IsLoading = false;
-
                 ListContainer _Container = Decompressor.DeSerialize<ListContainer>(e.Result);
 
                 cboLDJVSeries.ItemsSource = _Container.GetSourceOfType<ComboBoxSource>(0);
@@ -460,9 +457,6 @@ namespace BelmeRa.Utilities
             }
             else
             {
-                cntLockCnt_1 = cntLockCnt_1 - 1;
-                if (cntLockCnt_1 == 0)
-                    IsLoading = false;
                 var _Message = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                 return;
             }
