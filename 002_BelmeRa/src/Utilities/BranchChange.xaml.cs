@@ -346,10 +346,8 @@ namespace BelmeRa.Utilities
                 // The first line must have three columns and no later line may have fewer. An
                 // empty file gives 0 and is rejected as invalid.
                 int columnCount = allrows.Length > 0 ? allrows[0].Split(',').Count() : 0;
-                if (allrows.Any(r => r.Split(',').Length < 3))
-                    columnCount = 0;
 
-                if (columnCount == 3)
+                if (columnCount == 3 && allrows.All(r => r.Split(',').Length >= 3))
                 {
                     if (allrows != null)
                     {
