@@ -48,7 +48,7 @@ namespace BelmeRa.Masters
                 Message.Unsuccessful);
             }
 
-            return string.Join(Environment.NewLine, CurrSpecificCMChargesSC.Select(cc => CurrSpecificCMChargesSC.Where(o => !ReferenceEquals(o, cc)).Select(o => ValidateDuplicateChargesSpecificDiscount(cc, o)).Contains(Message.Unsuccessful) ? Message.Unsuccessful : Message.Successful).ToArray());
+            return string.Join(Environment.NewLine, CurrSpecificCMChargesSC.Select(cc => CurrSpecificCMChargesSC.Any(o => !ReferenceEquals(o, cc) && ValidateDuplicateChargesSpecificDiscount(cc, o) == Message.Unsuccessful) ? Message.Unsuccessful : Message.Successful).ToArray());
             #endregion
         }
 
