@@ -53,9 +53,11 @@ namespace AppControls
         private Dictionary<string, object> _GridLayouts = new Dictionary<string, object>();
 
         /// <summary>
-        /// Static, so it is shared by every instance and the whole process.
+        /// Static, so it is shared by every instance and the whole process. Keys are
+        /// case-insensitive, as App.config's appSettings are, so one entry serves every spelling
+        /// the code reads.
         /// </summary>
-        public static Dictionary<string, object> AppSettings = new Dictionary<string, object>();
+        public static Dictionary<string, object> AppSettings = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
         /// The program's settings file of NAME=value lines, which the Resolution window also reads and
