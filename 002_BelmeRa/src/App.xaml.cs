@@ -42,8 +42,6 @@ namespace BelmeRa
             ReadApplicationSettingsFile();
             // App.config's settings, which ServiceFactory and the screens read from ApplicationSettings, and the
             // session's data string before anyone signs in (the login window's service client needs it).
-            // App.config's keys are case-insensitive, so one entry serves every spelling the code reads.
-            ApplicationSettings.AppSettings = new Dictionary<string, object>(ApplicationSettings.AppSettings, StringComparer.OrdinalIgnoreCase);
             foreach (string key in System.Configuration.ConfigurationManager.AppSettings)
                 ApplicationSettings.AppSettings[key] = System.Configuration.ConfigurationManager.AppSettings[key];
             User.Current = new BelmeRa.Model.Authentication.UserSC { DataString = System.Configuration.ConfigurationManager.AppSettings["DataString"] };
