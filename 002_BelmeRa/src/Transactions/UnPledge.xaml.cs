@@ -105,9 +105,8 @@ namespace BelmeRa.Transactions
         #region Initialization
 
         /// <summary>
-        /// Initialize sends its startup request before CurrWindowType is assigned below, so that
-        /// request carries the WindowType default value. Save and Copy stay disabled until a pledge
-        /// is loaded.
+        /// Initialize sends its startup request with the window type already set in
+        /// _CurrWindowType. Save and Copy stay disabled until a pledge is loaded.
         /// </summary>
         public UnPledge(WindowType vWindowType)
         {
