@@ -124,9 +124,9 @@ namespace BelmeRa.Masters
                 // The two conditions together force editing on only when the end date differs from
                 // "String_446790" and the flag set by ValidateRow is true. This keeps a row that
                 // failed validation editable.
-                if (!(dTString2 != "String_446790") || cea00ff9211f3b77df5a9195233ad3c4d)
+                if (!(dTString2 != "String_446790") || isRowInvalid)
                 {
-                    if (dTString2 != "String_446790" && cea00ff9211f3b77df5a9195233ad3c4d)
+                    if (dTString2 != "String_446790" && isRowInvalid)
                     {
                         e.Cancel = false;
                         e.Handled = false;
@@ -163,7 +163,7 @@ namespace BelmeRa.Masters
                 if (DateTime.Compare(Convert.ToDateTime(dgvDiscountClientCharges.GetCellValue(e.RowHandle, "String_452270")), d) < 0)
                 {
                     // Read by ShowingEditor so the invalid row can still be edited.
-                    cea00ff9211f3b77df5a9195233ad3c4d = true;
+                    isRowInvalid = true;
                     e.IsValid = false;
                     e.ErrorContent = "String_151566";
                     // Focus is moved to the first visible column and an editor is opened, so the
@@ -191,13 +191,13 @@ namespace BelmeRa.Masters
             if (e.NewRow != null)
             {
                 // A null NewRow keeps the last focused row.
-                c2e24ff338c5633058e128aef77ab1d51 = e.NewRow;
+                focusedRow = e.NewRow;
             }
         }
 
         /// <summary>
         /// Runs after a row is removed and keeps neighbouring periods contiguous.
-        /// c2ec9af76ed9b2d072fd70a3bd3db5b87 and c8f457676b98f4a913cd9865166ec41e7 are offsets kept
+        /// previousRowOffset and nextRowOffset are offsets kept
         /// between deletions. Each grows by one when the row at that offset is in the Added state,
         /// so later lookups reach past it.
         /// </summary>
@@ -207,21 +207,21 @@ namespace BelmeRa.Masters
             // With one row or none there is no neighbour to adjust, so only the state is set.
             if (CurrSpecificCMChargesSC.Count > 1)
             {
-                string previousRowState = Convert.ToString(dgvDiscountClientCharges.GetCellDisplayTextByListIndex(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285"));
-                string nextRowState = Convert.ToString(dgvDiscountClientCharges.GetCellDisplayTextByListIndex(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452285"));
+                string previousRowState = Convert.ToString(dgvDiscountClientCharges.GetCellDisplayTextByListIndex(focusedRowHandle - previousRowOffset, "String_452285"));
+                string nextRowState = Convert.ToString(dgvDiscountClientCharges.GetCellDisplayTextByListIndex(focusedRowHandle + nextRowOffset, "String_452285"));
                 if (previousRowState == Convert.ToString(RowState.I))
                 {
-                    c2ec9af76ed9b2d072fd70a3bd3db5b87++;
+                    previousRowOffset++;
                 }
 
                 if (nextRowState == Convert.ToString(RowState.I))
                 {
-                    c8f457676b98f4a913cd9865166ec41e7++;
+                    nextRowOffset++;
                 }
 
                 string currentCharge = Convert.ToString(dgvDiscountClientCharges.GetCellValue(focusedRowHandle, "String_452791"));
-                string previousCharge = Convert.ToString(dgvDiscountClientCharges.GetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452791"));
-                string nextCharge = Convert.ToString(dgvDiscountClientCharges.GetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452791"));
+                string previousCharge = Convert.ToString(dgvDiscountClientCharges.GetCellValue(focusedRowHandle - previousRowOffset, "String_452791"));
+                string nextCharge = Convert.ToString(dgvDiscountClientCharges.GetCellValue(focusedRowHandle + nextRowOffset, "String_452791"));
                 // The previous row is checked first, so when both neighbours carry the same charge
                 // only the previous one absorbs the deleted period.
                 if (currentCharge == previousCharge)
@@ -235,17 +235,17 @@ namespace BelmeRa.Masters
                     // previous one "String_9899".
                     if (dateTime == Convert.ToDateTime("String_446790"))
                     {
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452270", dateTime);
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle - previousRowOffset, "String_452270", dateTime);
                         dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452285", "String_8476");
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285", "String_9899");
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle - previousRowOffset, "String_452285", "String_9899");
                     }
                     else
                     {
-                        DateTime dateTime2 = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle - c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452270"));
+                        DateTime dateTime2 = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle - previousRowOffset, "String_452270"));
                         DateTime dateTime3 = dateTime2.AddDays(1d);
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452251", dateTime3);
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + previousRowOffset, "String_452251", dateTime3);
                         dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452285", "String_8476");
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + c2ec9af76ed9b2d072fd70a3bd3db5b87, "String_452285", "String_9899");
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + previousRowOffset, "String_452285", "String_9899");
                     }
 
                     dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
@@ -258,9 +258,9 @@ namespace BelmeRa.Masters
                     if (dateTime4 == Convert.ToDateTime("String_29827"))
                     {
                         dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452251", dateTime4);
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + nextRowOffset, "String_452251", dateTime4);
                         dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452285", "String_8476");
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + c8f457676b98f4a913cd9865166ec41e7, "String_452285", "String_9899");
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + nextRowOffset, "String_452285", "String_9899");
                         dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
                     }
                 }

@@ -93,7 +93,7 @@ namespace BelmeRa.Masters
             mSpecificChargesCMListSC = null;
             mSpecificChargesDPListSC = null;
             caa8751042ff7b5ee5387ef310f64a105 = null;
-            c2e24ff338c5633058e128aef77ab1d51 = null;
+            focusedRow = null;
             strFormState = null;
             c3b4c56da97539946a7984a58f19b51f5 = null;
         }

@@ -42,16 +42,16 @@ namespace BelmeRa.Masters
         private int intClCode;
 
         // Names of the other version of the screen (SpecificDiscountCharges.6/.7) that have no readable counterpart.
-        private object c2e24ff338c5633058e128aef77ab1d51;
-        private int c2ec9af76ed9b2d072fd70a3bd3db5b87;
-        private int c8f457676b98f4a913cd9865166ec41e7;
+        private object focusedRow;
+        private int previousRowOffset;
+        private int nextRowOffset;
         private string c3b4c56da97539946a7984a58f19b51f5;
         private object c4674a38222e29a337b88085a5670831c;
         private string c7c8659aa34201d47fb75f9eacba12a00;
         private object c9349c325a5dbe3c6b3a6b84978643e14;
         private object c945dcc5cf879be384a974d351c935958;
         private object caa8751042ff7b5ee5387ef310f64a105;
-        private bool cea00ff9211f3b77df5a9195233ad3c4d;
+        private bool isRowInvalid;
 
         /// <summary>The current local time, which a new row takes as its from date.</summary>
         private DateTime GetBrowserDateTime
