@@ -239,8 +239,8 @@ namespace BelmeRa.Masters
 
         private string GetTmpFile()
         {
-            c937de2cc28285248bf03c524b443a5a8 = string.Format("{0:yyyyMMddHHmmss}{1}.xls", DateTime.Now, Guid.NewGuid().ToString() + "SpecificChargesTemplate");
-            return c937de2cc28285248bf03c524b443a5a8;
+            tempFileName = string.Format("{0:yyyyMMddHHmmss}{1}.xls", DateTime.Now, Guid.NewGuid().ToString() + "SpecificChargesTemplate");
+            return tempFileName;
         }
     }
 }

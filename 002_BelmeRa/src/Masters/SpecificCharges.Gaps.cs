@@ -90,7 +90,7 @@ namespace BelmeRa.Masters
 
         // Names of the other version of the screen (SpecificCharges.2/.9) that have no readable counterpart.
         private string c3b4c56da97539946a7984a58f19b51f5;
-        private string c937de2cc28285248bf03c524b443a5a8;
+        private string tempFileName;
         private object c7c8659aa34201d47fb75f9eacba12a00;
         private object c945dcc5cf879be384a974d351c935958;
         private object ccceb28ca456ae3b5307fa1b76cbeafb3;

@@ -90,7 +90,7 @@ namespace BelmeRa.Masters.Client
                     // This is stored before the blank check, so clearing the field also clears the
                     // stored value, to an empty string because Convert.ToString turns null into
                     // "".
-                    c8f0dea08bc601c97586f26d0196a4e6e = Convert.ToString(e.Value);
+                    transferToClientName = Convert.ToString(e.Value);
                     if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && e.UpdateSource == Editors.Validation.Native.UpdateEditorSource.EditValueChanging)
                     {
                         // A closing account cannot transfer to itself. The chosen target is
@@ -122,7 +122,7 @@ namespace BelmeRa.Masters.Client
             cd840799df8e20d149a7a1705a221cfef.IsEnabled = true;
             c8dd26621649454dbf7b328f5926c86bc.IsEnabled = true;
             AccountData.CTRANSFERCODE = null;
-            cbf56495809933a3083823052554bdc1c.IsEnabled = true;
+            dtClosureApprovalDate.IsEnabled = true;
             EnableControl();
             // The one-to-many screen shows a different set of columns for each option. The
             // off-market option reverses these three visibilities.
@@ -151,11 +151,11 @@ namespace BelmeRa.Masters.Client
         /// <param name="e">The <see cref="RoutedEventArgs"/> instance containing the event data.</param>
         private void OptOffMrkt_Checked(object sender, RoutedEventArgs e)
         {
-            cbf56495809933a3083823052554bdc1c.IsEnabled = false;
+            dtClosureApprovalDate.IsEnabled = false;
             c8dd26621649454dbf7b328f5926c86bc.IsEnabled = true;
             // The disabled control is also made not required, so form validation does not demand a
             // value the user cannot enter.
-            MyControlManager.SetIsRequired(cbf56495809933a3083823052554bdc1c, false);
+            MyControlManager.SetIsRequired(dtClosureApprovalDate, false);
             // The closure approval date is cleared so a date entered under the other option does
             // not carry over.
             AccountData.CCLOSUREAPPROVALDATE = null;
@@ -368,7 +368,7 @@ namespace BelmeRa.Masters.Client
                 var NoteIsv = AccountData.NVALUE >= chargeamt ? Languages.FunctionResourceMessage.Message("4407") : Languages.FunctionResourceMessage.Message("7757");
                 var VerifyRemark = Languages.FunctionResourceMessage.Message("10297");
                 // The row counter is reset so row numbers start at 1 on each build.
-                cc6d0c8cf1d15af504fc4902b0bd07d8a = 0;
+                rowNo = 0;
                 if (AccountData.CMARKETTYPE == "CP")
                 {
                     foreach (var item in HoldingList)
@@ -377,13 +377,13 @@ namespace BelmeRa.Masters.Client
                         AcClsISINDetails row = null;
                         if (row == null)
                         {
-                            ccbc0d1c6c2def84b10aed28beda57aff = true;
+                            addingNewRow = true;
                             row = new AcClsISINDetails();
                             dgvIsinView.AddNewEmptyRow(row);
-                            ccbc0d1c6c2def84b10aed28beda57aff = false;
+                            addingNewRow = false;
                         }
-                        cc6d0c8cf1d15af504fc4902b0bd07d8a++;
-                        row.ROWNO = cc6d0c8cf1d15af504fc4902b0bd07d8a;
+                        rowNo++;
+                        row.ROWNO = rowNo;
                         row.CISINCODE = item.CISINCODE;
                         row.CISINSHORTNAME = item.CISINSHORTNAME;
                         row.NQUANTITY = item.NHOLDINGQTY;
@@ -408,13 +408,13 @@ namespace BelmeRa.Masters.Client
                         AcClsISINDetails row = null;
                         if (row == null)
                         {
-                            ccbc0d1c6c2def84b10aed28beda57aff = true;
+                            addingNewRow = true;
                             row = new AcClsISINDetails();
                             dgvIsinView.AddNewEmptyRow(row);
-                            ccbc0d1c6c2def84b10aed28beda57aff = false;
+                            addingNewRow = false;
                         }
-                        cc6d0c8cf1d15af504fc4902b0bd07d8a++;
-                        row.ROWNO = cc6d0c8cf1d15af504fc4902b0bd07d8a;
+                        rowNo++;
+                        row.ROWNO = rowNo;
                         row.CISINCODE = item.CISINCODE;
                         row.CISINSHORTNAME = item.CISINSHORTNAME;
                         row.NQUANTITY = item.NHOLDINGQTY;

@@ -93,7 +93,7 @@ namespace BelmeRa.Masters.Client
 
                             // The picked client is checked again only in edit state. In other
                             // states the three assignments above are all that happens.
-                            if (caab53336ce393bbcd8dd35896d093b2c == CConstantsSC.EditState)
+                            if (closureMode == CConstantsSC.EditState)
                             {
                                 if (!IsValidClient(AccountData.CCLIENTBOID))
                                 {
@@ -241,9 +241,9 @@ namespace BelmeRa.Masters.Client
 
                         // The flag is raised only while the empty row is inserted, and cleared
                         // right after.
-                        ccbc0d1c6c2def84b10aed28beda57aff = true;
+                        addingNewRow = true;
                         dgvIsinView.AddNewEmptyRow(existingRow);
-                        ccbc0d1c6c2def84b10aed28beda57aff = false;
+                        addingNewRow = false;
                     }
 
                     // The fields are filled after the row is already in the grid, so RefreshData

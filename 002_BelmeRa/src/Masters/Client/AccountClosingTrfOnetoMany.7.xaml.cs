@@ -44,7 +44,7 @@ namespace BelmeRa.Masters.Client
 
                 // Read-only applies to any value other than "DMAT". For "DMAT" it applies only
                 // while the form is in Modify.
-                if (caab53336ce393bbcd8dd35896d093b2c != "DMAT" || (caab53336ce393bbcd8dd35896d093b2c == "DMAT" && Extensions.GetCurrentFormState(operations) == "Modify"))
+                if (closureMode != "DMAT" || (closureMode == "DMAT" && Extensions.GetCurrentFormState(operations) == "Modify"))
                 {
                     ReadOnlyDMAT(true);
                 }
@@ -100,13 +100,13 @@ namespace BelmeRa.Masters.Client
                         cd840799df8e20d149a7a1705a221cfef.IsEnabled = false;
                         ce4084df20b3b1b25f7de82521110b5e9.IsEnabled = false;
 
-                        ce5278aaba84412ab6ce2af3f3e488930.Focus();
+                        cmbTransferFilter.Focus();
                     }
                 }
 
                 // This is true only when the holdings branch above ran, meaning holdings are
                 // non-null and the form is not in Modify.
-                cbf56495809933a3083823052554bdc1c.IsEnabled = enableholding;
+                dtClosureApprovalDate.IsEnabled = enableholding;
 
                 if (Extensions.GetCurrentFormState(operations) == "Add")
                 {
@@ -244,7 +244,7 @@ namespace BelmeRa.Masters.Client
             }
             var list = Decompressor.DeSerialize(e.Result);
 
-            ce5278aaba84412ab6ce2af3f3e488930.ItemsSource = list.GetSourceOfKey<ComboBoxSource>("TRANFILTER");
+            cmbTransferFilter.ItemsSource = list.GetSourceOfKey<ComboBoxSource>("TRANFILTER");
             _ComboBoxSource = list.GetSourceOfKey<ComboBoxSource>("PRODUCTTYPE");
 
             c3bb012d9db37fcf5887a6f9c76fd6c4f.ItemsSource = list.GetSourceOfKey<ComboBoxSource>("REASON");
@@ -373,7 +373,7 @@ namespace BelmeRa.Masters.Client
                     ShowInformation("SA_WRONG_INSTR_3048");
                 }
 
-                AccountData.TRANSFERTOCLIENTNAME = c8f0dea08bc601c97586f26d0196a4e6e;
+                AccountData.TRANSFERTOCLIENTNAME = transferToClientName;
             }
         }
 

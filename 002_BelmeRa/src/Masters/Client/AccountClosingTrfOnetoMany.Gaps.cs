@@ -21,7 +21,7 @@ namespace BelmeRa.Masters.Client
         #region Controls the pieces use that the view lacks
         internal TextEdit cd840799df8e20d149a7a1705a221cfef = new TextEdit();
         internal TextEdit c8dd26621649454dbf7b328f5926c86bc = new TextEdit();
-        internal DateEdit cbf56495809933a3083823052554bdc1c = new DateEdit();
+        internal DateEdit dtClosureApprovalDate = new DateEdit();
         internal ComboBoxEdit c3bb012d9db37fcf5887a6f9c76fd6c4f = new ComboBoxEdit();
         internal TextEdit ce4084df20b3b1b25f7de82521110b5e9 = new TextEdit();
         internal ComboBoxEdit cd8cc7b4ba45801eedd8258d2997e709c = new ComboBoxEdit();
@@ -32,7 +32,7 @@ namespace BelmeRa.Masters.Client
         internal TextEdit c84db2fb5379d087c8d04353f4df21663 = new TextEdit();
         internal TextEdit cac810a6525aeb9de97a243184aefc965 = new TextEdit();
         internal TextEdit c2561f12b0cca02dea08f4097223eb9b3 = new TextEdit();
-        internal ComboBoxEdit ce5278aaba84412ab6ce2af3f3e488930 = new ComboBoxEdit();
+        internal ComboBoxEdit cmbTransferFilter = new ComboBoxEdit();
         internal ComboBoxEdit c66343cdd4574b454c23c56776531a239 = new ComboBoxEdit();
         internal RadioButton c51ad02796433b6a66c7cb815dec6516e = new RadioButton();
         internal RadioButton c84a17cacaa326c2c01217643361b51cf = new RadioButton();
@@ -58,17 +58,17 @@ namespace BelmeRa.Masters.Client
 
         #region State the pieces share
         /// <summary>Closure mode of the screen (edit state, "DMAT", or a closure type).</summary>
-        private string caab53336ce393bbcd8dd35896d093b2c;
+        private string closureMode;
         /// <summary>Transfer-to client name as typed, the fallback when the service finds none.</summary>
-        private string c8f0dea08bc601c97586f26d0196a4e6e;
+        private string transferToClientName;
         /// <summary>Running row number of the instruction rows being built.</summary>
-        private int cc6d0c8cf1d15af504fc4902b0bd07d8a;
+        private int rowNo;
         /// <summary>True while the instruction rows are being added.</summary>
-        private bool ccbc0d1c6c2def84b10aed28beda57aff;
+        private bool addingNewRow;
         /// <summary>True when the loaded account has no holdings.</summary>
         private bool c2119e40cb0fb5aa1ecbee552523ba937;
         /// <summary>Last generated upload file name.</summary>
-        private string c937de2cc28285248bf03c524b443a5a8;
+        private string tempFileName;
         /// <summary>Name of the file uploaded with the instruction.</summary>
         private string strFileName;
         private bool IsNewRow;
@@ -183,7 +183,7 @@ namespace BelmeRa.Masters.Client
             return Save();
         }
 
-        private string c2963ab231f8ea63f51c1051c3f0b18e9()
+        private string GetNewFileName()
         {
             return fnNewFileName();
         }

@@ -100,10 +100,10 @@ namespace BelmeRa.Masters.Client
             }
             // Rows are renumbered from 1 after the removal above, so three remaining rows get 1, 2
             // and 3. This runs for every window type and form state.
-            cc6d0c8cf1d15af504fc4902b0bd07d8a = 0;
+            rowNo = 0;
             foreach (var item in InstructionISIN)
             {
-                item.ROWNO = cc6d0c8cf1d15af504fc4902b0bd07d8a + 1; cc6d0c8cf1d15af504fc4902b0bd07d8a++;
+                item.ROWNO = rowNo + 1; rowNo++;
             }
 
             return true;
@@ -116,7 +116,7 @@ namespace BelmeRa.Masters.Client
         {
             // The closure type is set to MAF before the window type is checked, so it applies to
             // every window.
-            caab53336ce393bbcd8dd35896d093b2c = ClosureTypes.MAF;
+            closureMode = ClosureTypes.MAF;
             if (WindowType == WindowType.AccountClosing)
             {
                 // A loaded BO list is reused. Otherwise the list is requested asynchronously and
@@ -167,8 +167,8 @@ namespace BelmeRa.Masters.Client
         {
             // The name is the 14-digit timestamp, then a GUID, then ".pdf". The GUID keeps names
             // unique within the same second.
-            c937de2cc28285248bf03c524b443a5a8 = (String.Format(@"{0:yyyyMMddHHmmss}" + "{1}", DateTime.Now, Guid.NewGuid().ToString().ToString() + ".pdf"));
-            return c937de2cc28285248bf03c524b443a5a8;
+            tempFileName = (String.Format(@"{0:yyyyMMddHHmmss}" + "{1}", DateTime.Now, Guid.NewGuid().ToString().ToString() + ".pdf"));
+            return tempFileName;
         }
         /// <summary>
         /// Initializing the function to save the data
@@ -179,7 +179,7 @@ namespace BelmeRa.Masters.Client
             c2119e40cb0fb5aa1ecbee552523ba937 = true;
             if (c2119e40cb0fb5aa1ecbee552523ba937)
             {
-                var _vFilePath = c2963ab231f8ea63f51c1051c3f0b18e9();
+                var _vFilePath = GetNewFileName();
                 // For these DP IDs the instruction goes through the upload handler and no server
                 // save call is made. All other DP IDs take the asynchronous save below.
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
