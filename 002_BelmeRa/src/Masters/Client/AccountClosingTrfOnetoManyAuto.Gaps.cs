@@ -211,7 +211,7 @@ namespace BelmeRa.Masters.Client
             new c99428ffdb5eee8bc8827265a212bee8b
             {
                 c4dd10d732a11c82fb9c8c3d13f0a358a = this,
-                c3a4f3e423d5db01f15379e6e7b2d70b4 = vFormState
+                saveFormState = vFormState
             }.c7b991257955b6da96f9b2b8e1e851f59(sender, e);
         }
 

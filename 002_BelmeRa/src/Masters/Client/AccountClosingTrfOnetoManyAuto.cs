@@ -157,7 +157,7 @@ namespace BelmeRa.Masters.Client
 
         private sealed class c3172efb1bbf5e53ab6d126d5499b59d4
         {
-            public InstructionBOHoldingSC c6c1785df20213a068ae299bcb8a3780d;
+            public InstructionBOHoldingSC boHolding;
 
             public c3172efb1bbf5e53ab6d126d5499b59d4()
             {
@@ -167,22 +167,22 @@ namespace BelmeRa.Masters.Client
             /// A holding matches only when both the security code and the holding type description
             /// are equal. The same code under another holding type counts as a separate line.
             /// String == is ordinal and case-sensitive, and it treats two nulls as equal.
-            /// c6c1785df20213a068ae299bcb8a3780d must be assigned before this runs.
+            /// boHolding must be assigned before this runs.
             /// </summary>
             internal bool ca0b0b440c41eeab7a3e5c727a58ae6d1(AcClsISINDetails item)
             {
-                if (item.CISINCODE == c6c1785df20213a068ae299bcb8a3780d.CISINCODE)
+                if (item.CISINCODE == boHolding.CISINCODE)
                 {
-                    return item.CHOLDINGTYPEDESCRIPTION == c6c1785df20213a068ae299bcb8a3780d.CHOLDINGTYPEDESCRIPTION;
+                    return item.CHOLDINGTYPEDESCRIPTION == boHolding.CHOLDINGTYPEDESCRIPTION;
                 }
                 return false;
             }
 
             internal bool c02df1ccc71df61714d6ff38c6374a974(AcClsISINDetails item)
             {
-                if (item.CISINCODE == c6c1785df20213a068ae299bcb8a3780d.CISINCODE)
+                if (item.CISINCODE == boHolding.CISINCODE)
                 {
-                    return item.CHOLDINGTYPEDESCRIPTION == c6c1785df20213a068ae299bcb8a3780d.CHOLDINGTYPEDESCRIPTION;
+                    return item.CHOLDINGTYPEDESCRIPTION == boHolding.CHOLDINGTYPEDESCRIPTION;
                 }
                 return false;
             }
@@ -192,7 +192,7 @@ namespace BelmeRa.Masters.Client
         {
             public AccountClosingTrfOnetoManyAuto c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public string c3a4f3e423d5db01f15379e6e7b2d70b4;
+            public string saveFormState;
 
             public c99428ffdb5eee8bc8827265a212bee8b()
             {
@@ -223,14 +223,14 @@ namespace BelmeRa.Masters.Client
                         }
                         // These are two separate ifs, not else-if. A mode string that matches
                         // neither value commits and then leaves the screen as it is.
-                        if (c3a4f3e423d5db01f15379e6e7b2d70b4 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473))
+                        if (saveFormState == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473))
                         {
                             // Save is disabled before the new add starts, and it stays disabled
                             // whatever ExecuteAdd returns.
                             c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
                             bool added = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteAdd();
                         }
-                        if (c3a4f3e423d5db01f15379e6e7b2d70b4 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(44903))
+                        if (saveFormState == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(44903))
                         {
                             c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
                             bool edited = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteEdit();
@@ -246,13 +246,13 @@ namespace BelmeRa.Masters.Client
                     {
                         c4dd10d732a11c82fb9c8c3d13f0a358a.CurrCRUDControl.CommitTransaction();
                     }
-                    if (c3a4f3e423d5db01f15379e6e7b2d70b4 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473))
+                    if (saveFormState == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473))
                     {
                         c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
                         bool added = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteAdd();
                         BaseControl.SetFocus(c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm);
                     }
-                    if (c3a4f3e423d5db01f15379e6e7b2d70b4 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(44903))
+                    if (saveFormState == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(44903))
                     {
                         c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
                         bool edited = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteEdit();
@@ -264,7 +264,7 @@ namespace BelmeRa.Masters.Client
 
         private sealed class cf2b16d46f01b69a3a970331458198eaa
         {
-            public InstructionBOHoldingSC c6c1785df20213a068ae299bcb8a3780d;
+            public InstructionBOHoldingSC boHolding;
 
             public cf2b16d46f01b69a3a970331458198eaa()
             {
@@ -272,9 +272,9 @@ namespace BelmeRa.Masters.Client
 
             internal bool c9ca6b6ca5b91f4f94da384019e7a3a3e(AcClsISINDetails item)
             {
-                if (item.CISINCODE == c6c1785df20213a068ae299bcb8a3780d.CISINCODE)
+                if (item.CISINCODE == boHolding.CISINCODE)
                 {
-                    return item.CHOLDINGTYPEDESCRIPTION == c6c1785df20213a068ae299bcb8a3780d.CHOLDINGTYPEDESCRIPTION;
+                    return item.CHOLDINGTYPEDESCRIPTION == boHolding.CHOLDINGTYPEDESCRIPTION;
                 }
                 return false;
             }
