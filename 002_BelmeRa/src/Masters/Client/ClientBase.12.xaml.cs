@@ -16,14 +16,14 @@ namespace BelmeRa.Masters.Client
     {
         /// <summary>
         /// Rebuilds the AMC fees help list as a new ComboBoxSource from the items in
-        /// c85b756500681d975b11c3038fdf9f55c. If that source is null, the existing help list is
+        /// amcFeesHelpSource. If that source is null, the existing help list is
         /// left unchanged.
         /// </summary>
         private void LoadAMCFeesHelp()
         {
-            if (c85b756500681d975b11c3038fdf9f55c != null)
+            if (amcFeesHelpSource != null)
             {
-                List<ComboBoxData> amcFeesHelpList = c85b756500681d975b11c3038fdf9f55c.ToList();
+                List<ComboBoxData> amcFeesHelpList = amcFeesHelpSource.ToList();
                 ComboBoxSource clientAMCFeesHelp = new ComboBoxSource();
                 clientAMCFeesHelp.AddRange(amcFeesHelpList);
                 ucAMCFeesDetails.ClientAMCFeesHelp = clientAMCFeesHelp;

@@ -58,11 +58,11 @@ namespace BelmeRa.Masters.Client
         private void OptByBoid_Checked(object sender, RoutedEventArgs e)
         {
             // A BOID search allows 16 characters.
-            if (cabced224e1bc9afd2276110cb476609f != null)
+            if (txtSearchValue != null)
             {
-                MyControlManager.SetStringLength(cabced224e1bc9afd2276110cb476609f, "16");
+                MyControlManager.SetStringLength(txtSearchValue, "16");
 
-                cabced224e1bc9afd2276110cb476609f.Style = Application.Current.Resources["MyTextEditStyle"] as Style;
+                txtSearchValue.Style = Application.Current.Resources["MyTextEditStyle"] as Style;
             }
         }
 
@@ -70,12 +70,12 @@ namespace BelmeRa.Masters.Client
         {
             // A reference number search allows 20 characters. The mask accepts only letters,
             // digits and spaces.
-            if (cabced224e1bc9afd2276110cb476609f != null)
+            if (txtSearchValue != null)
             {
-                MyControlManager.SetStringLength(cabced224e1bc9afd2276110cb476609f, "20");
+                MyControlManager.SetStringLength(txtSearchValue, "20");
 
-                cabced224e1bc9afd2276110cb476609f.MaskType = MaskType.Custom;
-                cabced224e1bc9afd2276110cb476609f.Mask = @"^[a-zA-Z0-9 ]*";
+                txtSearchValue.MaskType = MaskType.Custom;
+                txtSearchValue.Mask = @"^[a-zA-Z0-9 ]*";
             }
         }
 

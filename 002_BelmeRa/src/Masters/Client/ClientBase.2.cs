@@ -72,7 +72,7 @@ namespace BelmeRa.Masters.Client
 		{
 			c1d3c17487a1ce7b031e4a221811376d1.IsEnabled = false;
 			c34de06fe1889f9997995847125bab603.IsEnabled = false;
-			cabced224e1bc9afd2276110cb476609f.IsEnabled = false;
+			txtSearchValue.IsEnabled = false;
 			itemOperations.IsEnabled = false;
 			_CalledOption = true;
 			SetHolderOptionsEnabled(false);
@@ -88,7 +88,7 @@ namespace BelmeRa.Masters.Client
 		{
 			c1d3c17487a1ce7b031e4a221811376d1.IsEnabled = isEnabled;
 			c34de06fe1889f9997995847125bab603.IsEnabled = isEnabled;
-			cabced224e1bc9afd2276110cb476609f.IsEnabled = isEnabled;
+			txtSearchValue.IsEnabled = isEnabled;
 		}
 		string GetFormStateCode()
 		{

@@ -31,7 +31,7 @@ namespace BelmeRa.Masters.Client
 			cmbFirm.IsEnabled = true;
 			c1d3c17487a1ce7b031e4a221811376d1.IsEnabled = false;
 			c34de06fe1889f9997995847125bab603.IsEnabled = false;
-			cabced224e1bc9afd2276110cb476609f.IsEnabled = false;
+			txtSearchValue.IsEnabled = false;
 			// This must run before anything below that reads Data, including the firm number
 			// passed to the default request.
 			Data = SetDefaults();
@@ -157,7 +157,7 @@ namespace BelmeRa.Masters.Client
                 // Substring(8, 2) takes the ninth and tenth characters as the account type, so the
                 // ID must be at least 10 characters or this throws. Only entries for the current
                 // branch with an empty CSUBCD are offered.
-                this.PrimaryDetail.txtCopyfromBranch.ItemsSource = this.ca632a8ef50cce1816dacf84db9a7be64.Where(x => x.NBRANCHID == BranchSetting.BranchCode &&
+                this.PrimaryDetail.txtCopyfromBranch.ItemsSource = this.copyAccounts.Where(x => x.NBRANCHID == BranchSetting.BranchCode &&
                                                                                x.CACCTYPE == this.Data.CCLIENTBOID.Substring(8, 2) &&
                                                                                x.CSUBCD == "").ToList();
             }

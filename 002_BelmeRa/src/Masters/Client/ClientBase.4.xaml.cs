@@ -26,8 +26,8 @@ namespace BelmeRa.Masters.Client
         /// <returns>This method returns whether the first step of edit operation is succeeded or not.</returns>
         private bool Edit()
         {
-            cd42a5f80d56956b0752eccd6bec112b6 = Company.Parameters.CUsingCcmSoftware;
-            c2e0ec3b83881de73bc4fb0f1981a781a = Company.Parameters.CCCMCDSLDataMerged;
+            usingCcmSoftware = Company.Parameters.CUsingCcmSoftware;
+            ccmCdslDataMerged = Company.Parameters.CCCMCDSLDataMerged;
             // A record with no maker is refused silently, with no message; this also keeps the
             // later maker comparison from calling ToUpper on a null value.
             if (string.IsNullOrEmpty(Data.CMAKER))
@@ -183,11 +183,11 @@ namespace BelmeRa.Masters.Client
             // accepts. Any other length lists the rest.
             if (Data.CCLIENTBOID.Trim().Length == 16)
             {
-                PrimaryDetail.ataCodeGrid.ItemsSource = ca632a8ef50cce1816dacf84db9a7be64.Where(IsBseAICode).ToList();
+                PrimaryDetail.ataCodeGrid.ItemsSource = copyAccounts.Where(IsBseAICode).ToList();
             }
             else
             {
-                PrimaryDetail.ataCodeGrid.ItemsSource = ca632a8ef50cce1816dacf84db9a7be64.Where(IsNotBseAICode).ToList();
+                PrimaryDetail.ataCodeGrid.ItemsSource = copyAccounts.Where(IsNotBseAICode).ToList();
             }
             // Guardian details are unlocked only when all three hold: status is DE or DD, the form
             // state is New, and the parent/sub-holder box is checked.

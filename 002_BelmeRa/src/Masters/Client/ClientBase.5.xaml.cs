@@ -109,7 +109,7 @@ public partial class ClientBase : BaseControl
 			// A new client has nothing saved to roll back, so the draft is replaced with an empty
 			// record.
 			Data = new ClientBaseSC();
-			cabced224e1bc9afd2276110cb476609f.IsEnabled = true;
+			txtSearchValue.IsEnabled = true;
 		}
 
 		// These run in every state, so grid edits are cancelled even when the state is neither

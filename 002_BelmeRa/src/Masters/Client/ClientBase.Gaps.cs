@@ -51,16 +51,16 @@ namespace BelmeRa.Masters.Client
 
         #region State the pieces share
         /// <summary>AMC fees help source.</summary>
-        private ComboBoxSource c85b756500681d975b11c3038fdf9f55c;
+        private ComboBoxSource amcFeesHelpSource;
         /// <summary>True while a client is loaded only to be copied; the loaded values are then discarded.</summary>
         private bool c6f77766fd0318ab51a15a3394774e567;
-        private string cd42a5f80d56956b0752eccd6bec112b6;
-        private string c2e0ec3b83881de73bc4fb0f1981a781a;
+        private string usingCcmSoftware;
+        private string ccmCdslDataMerged;
         private object clControl;
         private List<object> _lstActiveCustCategory;
         private List<ModUserDefined> ModUserDefinedList;
         /// <summary>Accounts a new client can be copied from (branch, account type, sub-code).</summary>
-        private List<CopyAccount> ca632a8ef50cce1816dacf84db9a7be64 = new List<CopyAccount>();
+        private List<CopyAccount> copyAccounts = new List<CopyAccount>();
 
         internal sealed class CopyAccount
         {
