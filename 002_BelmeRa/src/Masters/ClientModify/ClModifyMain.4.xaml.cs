@@ -176,16 +176,16 @@ namespace BelmeRa.Masters.ClientModify
 
         private void CheckClientReg(string CReg)
         {
-            this.cabced224e1bc9afd2276110cb476609f.IsEnabled = true;
+            this.txtSearchValue.IsEnabled = true;
 
             this.cba922e2099bda90da68f9457bc9d21b8.IsEnabled = false;
-            if (this.cabced224e1bc9afd2276110cb476609f != null)
+            if (this.txtSearchValue != null)
             {
-                if (this.cabced224e1bc9afd2276110cb476609f.Text.Trim() != "")
-                    this.cabced224e1bc9afd2276110cb476609f.Text = "";
+                if (this.txtSearchValue.Text.Trim() != "")
+                    this.txtSearchValue.Text = "";
 
-                MyControlManager.SetStringLength(this.cabced224e1bc9afd2276110cb476609f, CReg);
-                this.cabced224e1bc9afd2276110cb476609f.Focus();
+                MyControlManager.SetStringLength(this.txtSearchValue, CReg);
+                this.txtSearchValue.Focus();
             }
         }
 
