@@ -69,38 +69,38 @@ public partial class ClientBase : BaseControl
 			// means the second assignment is always a real change, even when the text already
 			// equals the restored value, so the box redraws.
 			string MaskedPAN = PrimaryDetail.Data.CITPANNUMBER;
-			PrimaryDetail.c0223f0f3a9681104905181a613797097.Text = "";
-			PrimaryDetail.c0223f0f3a9681104905181a613797097.Text = MaskedPAN;
+			PrimaryDetail.txtMaskedPan.Text = "";
+			PrimaryDetail.txtMaskedPan.Text = MaskedPAN;
 			string MaskedPAN_1 = oclientBasePMSDetails.Data.CPMSITPAN;
-			oclientBasePMSDetails.c0223f0f3a9681104905181a613797097.Text = "";
-			oclientBasePMSDetails.c0223f0f3a9681104905181a613797097.Text = MaskedPAN_1;
+			oclientBasePMSDetails.txtMaskedPan.Text = "";
+			oclientBasePMSDetails.txtMaskedPan.Text = MaskedPAN_1;
 			string MaskedPAN_2 = mdlCLFGSHSJOINT.Data.CSHITPANNUMBER;
-			mdlCLFGSHSJOINT.cf849b632ff584b10cd1a3876136e58f3.Text = "";
-			mdlCLFGSHSJOINT.cf849b632ff584b10cd1a3876136e58f3.Text = MaskedPAN_2;
+			mdlCLFGSHSJOINT.txtMaskedIIPan.Text = "";
+			mdlCLFGSHSJOINT.txtMaskedIIPan.Text = MaskedPAN_2;
 			string MaskedPAN_3 = mdlCLFGSHSJOINT.Data.CTHITPANNUMBER;
-			mdlCLFGSHSJOINT.c722ececec09ef87da2bf32c335f19185.Text = "";
-			mdlCLFGSHSJOINT.c722ececec09ef87da2bf32c335f19185.Text = MaskedPAN_3;
+			mdlCLFGSHSJOINT.txtMaskedIIIPan.Text = "";
+			mdlCLFGSHSJOINT.txtMaskedIIIPan.Text = MaskedPAN_3;
 			string MaskedPAN_4 = mdlCLFGLHLJHOINT.Data.CFOURTHHOLDERITPANNUMBER;
-			mdlCLFGLHLJHOINT.c8980bf9747849efe20771112414dd998.Text = "";
-			mdlCLFGLHLJHOINT.c8980bf9747849efe20771112414dd998.Text = MaskedPAN_4;
+			mdlCLFGLHLJHOINT.txtMaskedIVPan.Text = "";
+			mdlCLFGLHLJHOINT.txtMaskedIVPan.Text = MaskedPAN_4;
 			string MaskedPAN_5 = mdlCLFGLHLJHOINT.Data.CFIFTHHOLDERITPANNUMBER;
-			mdlCLFGLHLJHOINT.c98daf71c0e99d43dddd862b86ee66822.Text = "";
-			mdlCLFGLHLJHOINT.c98daf71c0e99d43dddd862b86ee66822.Text = MaskedPAN_5;
+			mdlCLFGLHLJHOINT.txtMaskedVPan.Text = "";
+			mdlCLFGLHLJHOINT.txtMaskedVPan.Text = MaskedPAN_5;
 			string MaskedPAN_6 = mdlCLFGLHLJHOINT2.Data.CSIXTHHOLDERITPANNUMBER;
-			mdlCLFGLHLJHOINT2.c8f41230eda9acb07716dd4033910a0d6.Text = "";
-			mdlCLFGLHLJHOINT2.c8f41230eda9acb07716dd4033910a0d6.Text = MaskedPAN_6;
+			mdlCLFGLHLJHOINT2.txtMaskedVIPan.Text = "";
+			mdlCLFGLHLJHOINT2.txtMaskedVIPan.Text = MaskedPAN_6;
 			string MaskedPAN_7 = mdlCLFGLHLJHOINT2.Data.CSEVENTHHOLDERITPANNUMBER;
-			mdlCLFGLHLJHOINT2.cb8c4c48d9c585272dd7b95e5dfd131d2.Text = "";
-			mdlCLFGLHLJHOINT2.cb8c4c48d9c585272dd7b95e5dfd131d2.Text = MaskedPAN_7;
+			mdlCLFGLHLJHOINT2.txtMaskedVIIPan.Text = "";
+			mdlCLFGLHLJHOINT2.txtMaskedVIIPan.Text = MaskedPAN_7;
 			string MaskedPAN_8 = mdlCLFGLHLJHOINT3.Data.CEIGHTHHOLDERITPANNUMBER;
-			mdlCLFGLHLJHOINT3.c80e43ea16bc129f6bafbeb56cd530994.Text = "";
-			mdlCLFGLHLJHOINT3.c80e43ea16bc129f6bafbeb56cd530994.Text = MaskedPAN_8;
+			mdlCLFGLHLJHOINT3.txtMaskedVIIIPan.Text = "";
+			mdlCLFGLHLJHOINT3.txtMaskedVIIIPan.Text = MaskedPAN_8;
 			string MaskedPAN_9 = mdlCLFGLHLJHOINT3.Data.CNINETHHOLDERITPANNUMBER;
-			mdlCLFGLHLJHOINT3.ca0b1d57eeff87a66c00d5075bca85b7c.Text = "";
-			mdlCLFGLHLJHOINT3.ca0b1d57eeff87a66c00d5075bca85b7c.Text = MaskedPAN_9;
+			mdlCLFGLHLJHOINT3.txtMaskedIXPan.Text = "";
+			mdlCLFGLHLJHOINT3.txtMaskedIXPan.Text = MaskedPAN_9;
 			string MaskedPAN_10 = mdlCLFGLHLJHOINT4.Data.CTENTHHOLDERITPANNUMBER;
-			mdlCLFGLHLJHOINT4.ca9529f7c260166ac3e669e42ed2c09b2.Text = "";
-			mdlCLFGLHLJHOINT4.ca9529f7c260166ac3e669e42ed2c09b2.Text = MaskedPAN_10;
+			mdlCLFGLHLJHOINT4.txtMaskedXPan.Text = "";
+			mdlCLFGLHLJHOINT4.txtMaskedXPan.Text = MaskedPAN_10;
 
 		}
 		else if (itemOperations.OldFormState == FormStates.AddingNew)

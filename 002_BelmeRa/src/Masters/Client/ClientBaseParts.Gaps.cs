@@ -30,7 +30,7 @@ namespace BelmeRa.Masters.Client
         internal TextEdit ctrlTxtSurname = new TextEdit();
         internal CheckBox ckBHolder = new CheckBox();
         internal TextEdit ctrlTxtDpRefNo = new TextEdit();
-        internal TextEdit c0223f0f3a9681104905181a613797097 = new TextEdit();
+        internal TextEdit txtMaskedPan = new TextEdit();
 
         public void SetHolderCheckBox() { }
 
@@ -39,7 +39,7 @@ namespace BelmeRa.Masters.Client
 
     public partial class PMSDetails
     {
-        internal TextEdit c0223f0f3a9681104905181a613797097 = new TextEdit();
+        internal TextEdit txtMaskedPan = new TextEdit();
         public void Dispose() { DataContext = null; }
     }
 
@@ -167,8 +167,8 @@ namespace BelmeRa.Masters.Client
 
     public partial class SecondThirdHolder
     {
-        internal TextEdit cf849b632ff584b10cd1a3876136e58f3 = new TextEdit();
-        internal TextEdit c722ececec09ef87da2bf32c335f19185 = new TextEdit();
+        internal TextEdit txtMaskedIIPan = new TextEdit();
+        internal TextEdit txtMaskedIIIPan = new TextEdit();
         internal TextEdit ctrlTxtSearchPinSec = new TextEdit();
         public void SetFirst_SecondHolderAddress() { }
         public void Dispose() { DataContext = null; }
@@ -176,31 +176,31 @@ namespace BelmeRa.Masters.Client
 
     public partial class FourthFifthHolder
     {
-        internal TextEdit c8980bf9747849efe20771112414dd998 = new TextEdit();
-        internal TextEdit c98daf71c0e99d43dddd862b86ee66822 = new TextEdit();
+        internal TextEdit txtMaskedIVPan = new TextEdit();
+        internal TextEdit txtMaskedVPan = new TextEdit();
         internal TextEdit cTxtForthAccountHolderName = new TextEdit();
         public void Dispose() { DataContext = null; }
     }
 
     public partial class SixthSeventhHolder
     {
-        internal TextEdit c8f41230eda9acb07716dd4033910a0d6 = new TextEdit();
-        internal TextEdit cb8c4c48d9c585272dd7b95e5dfd131d2 = new TextEdit();
+        internal TextEdit txtMaskedVIPan = new TextEdit();
+        internal TextEdit txtMaskedVIIPan = new TextEdit();
         internal CheckBox ckBSixthSameAddr = new CheckBox();
         public void Dispose() { DataContext = null; }
     }
 
     public partial class EighthNinethHolder
     {
-        internal TextEdit ca0b1d57eeff87a66c00d5075bca85b7c = new TextEdit();
-        internal TextEdit c80e43ea16bc129f6bafbeb56cd530994 = new TextEdit();
+        internal TextEdit txtMaskedIXPan = new TextEdit();
+        internal TextEdit txtMaskedVIIIPan = new TextEdit();
         internal TextEdit ctrlTxtSearchPinTen = new TextEdit();
         public void Dispose() { DataContext = null; }
     }
 
     public partial class TenthHolder
     {
-        internal TextEdit ca9529f7c260166ac3e669e42ed2c09b2 = new TextEdit();
+        internal TextEdit txtMaskedXPan = new TextEdit();
         internal CheckBox ckNomineesame1 = new CheckBox();
         public void Dispose() { DataContext = null; }
     }
