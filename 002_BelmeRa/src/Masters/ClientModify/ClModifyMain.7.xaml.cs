@@ -113,10 +113,10 @@ namespace BelmeRa.Masters.ClientModify
             // until it runs the list is empty, so the dropdown gets no entries.
             _mAICODEDetails ??= new System.Collections.Generic.List<BelmeRa.Model.Masters.Client.AICODESC>();
             System.Collections.Generic.List<BelmeRa.Model.Masters.Client.AICODESC> list = _mAICODEDetails.Where(a => a.CSTATUSFLAG == "C" || a.CSTATUSFLAG == "N").ToList();
-            OtherDetails.c1a95075979de6ac967ee66c3df0af220.ItemsSource = _mAICODEDetails.Where(a => a.CSTATUSFLAG == "C" || a.CSTATUSFLAG == "N").ToList();
+            OtherDetails.cboAICode.ItemsSource = _mAICODEDetails.Where(a => a.CSTATUSFLAG == "C" || a.CSTATUSFLAG == "N").ToList();
             if (list.Count == 0)
             {
-                OtherDetails.c1a95075979de6ac967ee66c3df0af220.ItemsSource = _mAICODEDetails.ToList();
+                OtherDetails.cboAICode.ItemsSource = _mAICODEDetails.ToList();
             }
             MUCCDetails.UCCSCNew = searchData.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.UCCSC>>("WESTB_UCCSCDetails").ToObservableCollection();
             MUCCDetails.UCCSCOld = searchData.GetSourceOfKey<System.Collections.Generic.List<BelmeRa.Model.Masters.Client.UCCSC>>("WESTB_UCCSCDetails").ToObservableCollection();
