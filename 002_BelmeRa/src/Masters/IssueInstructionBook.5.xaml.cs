@@ -336,7 +336,7 @@ namespace BelmeRa.Masters
 
             var dtlList = Decompressor.DeSerialize<List<long>>(e.Result);
 
-            cf0ede5303c80d9cee96e82732cb27dc2.ItemsSource = dtlList;
+            cboUnusedSlips.ItemsSource = dtlList;
         }
 
 
@@ -378,7 +378,7 @@ namespace BelmeRa.Masters
                 BranchToClient = sourceContainer.GetSourceOfType<List<ClientDetailsSC>>(0);
             }
 
-            cf0ede5303c80d9cee96e82732cb27dc2.ItemsSource = UnBookedSlps;
+            cboUnusedSlips.ItemsSource = UnBookedSlps;
 
             c68a1fb994ba13cc0e84c5903199a0a72.ItemsSource = comboBoxData;
 
