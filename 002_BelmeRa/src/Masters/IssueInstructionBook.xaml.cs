@@ -31,7 +31,7 @@ namespace BelmeRa.Masters
         private List<BelmeRa.Model.HelpList.BookNoSC> DisIssueNoList;
 
         /// <summary>Keys and messages of IssueInstructionBook; their values are not in the source (each is its own name), but the
-        /// search key, which takes the one the permanent pick handler (.4) passes over.</summary>
+        /// search key, which takes the one the permanent pick handler (IssueInstructionBook.SearchAndValidateHandlers.cs) passes over.</summary>
         internal static class RegisterResources
         {
             internal const string ChangeControlEnableState = nameof(ChangeControlEnableState);
