@@ -88,7 +88,7 @@ namespace BelmeRa.Masters
         private string TempChargesTypeDetails;
         private string ValidationMessage;
 
-        // Names of the other version of the screen (SpecificCharges.2/.9) that have no readable counterpart.
+        // Names of the other version of the screen (SpecificCharges.Operations.cs and SpecificCharges.LayoutAndFormatting.cs) that have no readable counterpart.
         private string c3b4c56da97539946a7984a58f19b51f5;
         private string tempFileName;
         private object c7c8659aa34201d47fb75f9eacba12a00;
