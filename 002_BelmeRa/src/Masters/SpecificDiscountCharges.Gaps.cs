@@ -41,7 +41,7 @@ namespace BelmeRa.Masters
         private int intBranchID;
         private int intClCode;
 
-        // Names of the other version of the screen (SpecificDiscountCharges.6/.7) that have no readable counterpart.
+        // Names of the other version of the screen (SpecificDiscountCharges.GridViewAndServiceReplies.cs and SpecificDiscountCharges.BaseControlAndQueries.cs) that have no readable counterpart.
         private object focusedRow;
         private int previousRowOffset;
         private int nextRowOffset;
