@@ -14,7 +14,7 @@ namespace BelmeRa.Masters.Client
 {
     /// <summary>
     /// Members of AccountClosingTrfOnetoMany that its pieces use and that no piece declares: the
-    /// controls the code-built view (.8) lacks, the state the pieces share, and the search helpers.
+    /// controls the code-built view (AccountClosingTrfOnetoMany.Layout.cs) lacks, the state the pieces share, and the search helpers.
     /// </summary>
     public partial class AccountClosingTrfOnetoMany
     {
