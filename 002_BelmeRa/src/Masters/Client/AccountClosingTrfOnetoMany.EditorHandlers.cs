@@ -134,7 +134,7 @@ namespace BelmeRa.Masters.Client
             }
             else if (WindowType == WindowType.AccountClosingTransfer)
             {
-                c3bb012d9db37fcf5887a6f9c76fd6c4f.IsEnabled = true;
+                cmbReason.IsEnabled = true;
                 cd840799df8e20d149a7a1705a221cfef.IsEnabled = true;
                 ce4084df20b3b1b25f7de82521110b5e9.IsEnabled = true;
             }
@@ -169,7 +169,7 @@ namespace BelmeRa.Masters.Client
             }
             else if (WindowType == WindowType.AccountClosingTransfer)
             {
-                c3bb012d9db37fcf5887a6f9c76fd6c4f.IsEnabled = true;
+                cmbReason.IsEnabled = true;
                 cd840799df8e20d149a7a1705a221cfef.IsEnabled = false;
                 ce4084df20b3b1b25f7de82521110b5e9.IsEnabled = true;
             }
@@ -432,7 +432,7 @@ namespace BelmeRa.Masters.Client
                 // sets it back to another colour, so it stays red for later runs.
                 if (VerifyRemark == Languages.FunctionResourceMessage.Message("4407"))
                 {
-                    cdbfe21e25be3ab91d56f53acfd42e46a.Foreground = new SolidColorBrush(Colors.Red);
+                    txtHoldingValue.Foreground = new SolidColorBrush(Colors.Red);
                 }
             }
         }

@@ -79,7 +79,7 @@ namespace BelmeRa.Masters.Client
                 if (HoldingList == null || Extensions.GetCurrentFormState(operations) == "Modify")
                 {
                     enableholding = false;
-                    c3bb012d9db37fcf5887a6f9c76fd6c4f.IsEnabled = enableholding;
+                    cmbReason.IsEnabled = enableholding;
                     cd840799df8e20d149a7a1705a221cfef.IsEnabled = enableholding;
                     ce4084df20b3b1b25f7de82521110b5e9.IsEnabled = enableholding;
                 }
@@ -89,14 +89,14 @@ namespace BelmeRa.Masters.Client
                     // The header value is the sum over all holdings. For example, holdings valued
                     // 100 and 250 give 350.
                     AccountData.NVALUE = HoldingList.Sum(m => m.NVALUE);
-                    cdbfe21e25be3ab91d56f53acfd42e46a.Text = Convert.ToString(AccountData.NVALUE);
-                    cac810a6525aeb9de97a243184aefc965.Text = Convert.ToString(HoldingList.Sum(m => m.NTOTVALUE));
+                    txtHoldingValue.Text = Convert.ToString(AccountData.NVALUE);
+                    txtHoldingTotalValue.Text = Convert.ToString(HoldingList.Sum(m => m.NTOTVALUE));
 
                     // In approval, the three reason controls are locked and focus moves to the
                     // filter combo.
                     if (WindowType == WindowType.Approval)
                     {
-                        c3bb012d9db37fcf5887a6f9c76fd6c4f.IsEnabled = false;
+                        cmbReason.IsEnabled = false;
                         cd840799df8e20d149a7a1705a221cfef.IsEnabled = false;
                         ce4084df20b3b1b25f7de82521110b5e9.IsEnabled = false;
 
@@ -196,17 +196,17 @@ namespace BelmeRa.Masters.Client
                 if (AccountData.NLEDGERBALANCE < 0)
                 {
                     AccountData.CLEDGERBALANCE = $"{AccountData.NLEDGERBALANCE} [Dr]";
-                    c7b4246c19f15a61b1dca2853145d33e3.Foreground = new SolidColorBrush(Colors.Red);
+                    txtLedgerBalance.Foreground = new SolidColorBrush(Colors.Red);
                 }
                 else if (AccountData.NLEDGERBALANCE > 0)
                 {
                     AccountData.CLEDGERBALANCE = $"{AccountData.NLEDGERBALANCE} [Cr]";
-                    c7b4246c19f15a61b1dca2853145d33e3.Foreground = new SolidColorBrush(Colors.Blue);
+                    txtLedgerBalance.Foreground = new SolidColorBrush(Colors.Blue);
                 }
                 else if (AccountData.NLEDGERBALANCE == 0 || AccountData.NLEDGERBALANCE == null)
                 {
                     AccountData.CLEDGERBALANCE = "0.00";
-                    c7b4246c19f15a61b1dca2853145d33e3.Foreground = new SolidColorBrush(Colors.Red);
+                    txtLedgerBalance.Foreground = new SolidColorBrush(Colors.Red);
                 }
 
                 // The CDSL ledger balance follows the same Dr/Cr/zero rules and colours as the
@@ -214,17 +214,17 @@ namespace BelmeRa.Masters.Client
                 if (AccountData.NCDSLLEDGERBAL < 0)
                 {
                     AccountData.CCDSLLEDGERBAL = $"{AccountData.NCDSLLEDGERBAL} [Dr]";
-                    c84db2fb5379d087c8d04353f4df21663.Foreground = new SolidColorBrush(Colors.Red);
+                    txtCdslLedgerBalance.Foreground = new SolidColorBrush(Colors.Red);
                 }
                 else if (AccountData.NCDSLLEDGERBAL > 0)
                 {
                     AccountData.CCDSLLEDGERBAL = $"{AccountData.NCDSLLEDGERBAL} [Cr]";
-                    c84db2fb5379d087c8d04353f4df21663.Foreground = new SolidColorBrush(Colors.Blue);
+                    txtCdslLedgerBalance.Foreground = new SolidColorBrush(Colors.Blue);
                 }
                 else if (AccountData.NCDSLLEDGERBAL == 0 || AccountData.NCDSLLEDGERBAL == null)
                 {
                     AccountData.CCDSLLEDGERBAL = "0.00";
-                    c84db2fb5379d087c8d04353f4df21663.Foreground = new SolidColorBrush(Colors.Red);
+                    txtCdslLedgerBalance.Foreground = new SolidColorBrush(Colors.Red);
                 }
             }
         }
@@ -247,7 +247,7 @@ namespace BelmeRa.Masters.Client
             cmbTransferFilter.ItemsSource = list.GetSourceOfKey<ComboBoxSource>("TRANFILTER");
             _ComboBoxSource = list.GetSourceOfKey<ComboBoxSource>("PRODUCTTYPE");
 
-            c3bb012d9db37fcf5887a6f9c76fd6c4f.ItemsSource = list.GetSourceOfKey<ComboBoxSource>("REASON");
+            cmbReason.ItemsSource = list.GetSourceOfKey<ComboBoxSource>("REASON");
             batchgrid = list.GetSourceOfType<List<AcTransferReasonSC>>(0);
         }
 
