@@ -597,8 +597,7 @@ namespace BelmeRa.Masters.Client
 
         bool Validation(object sender, int vValidationType)
         {
-            bool vReturnValue = true;
-            return vReturnValue;
+            return true;
         }
 
         private void chkMinor_EditValueChanged(object sender, EditValueChangedEventArgs e)
