@@ -269,8 +269,7 @@ namespace BelmeRa.Masters
 
         public object GetExcelParameters()
         {
-            ExcelOptionSC _ExcelOptionSC = new ExcelOptionSC(WindowType.m_clientudefinedmstr);
-            return _ExcelOptionSC;
+            return new ExcelOptionSC(WindowType.m_clientudefinedmstr);
         }
 
         public void Dispose()
