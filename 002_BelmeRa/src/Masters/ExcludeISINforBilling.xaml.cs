@@ -650,8 +650,7 @@ namespace BelmeRa.Masters
         /// <returns>Excel Option Object</returns>
         public object GetExcelParameters()
         {
-            ExcelOptionSC Excel = new ExcelOptionSC(WindowType.Form);
-            return Excel;
+            return new ExcelOptionSC(WindowType.Form);
         }
 
         /// <summary>
