@@ -329,8 +329,7 @@ namespace BelmeRa.Masters
 
         public object GetExcelParameters()
         {
-            ExcelOptionSC lcSC = new ExcelOptionSC(Model.WindowType.SUBFAMILYMASTER);
-            return lcSC;
+            return new ExcelOptionSC(Model.WindowType.SUBFAMILYMASTER);
         }
 
         #region IDisposable Members
