@@ -167,7 +167,7 @@ namespace BelmeRa.Masters.Client
         {
             // The name is the 14-digit timestamp, then a GUID, then ".pdf". The GUID keeps names
             // unique within the same second.
-            tempFileName = (String.Format(@"{0:yyyyMMddHHmmss}" + "{1}", DateTime.Now, Guid.NewGuid().ToString().ToString() + ".pdf"));
+            tempFileName = (String.Format(@"{0:yyyyMMddHHmmss}" + "{1}", DateTime.Now, Guid.NewGuid().ToString() + ".pdf"));
             return tempFileName;
         }
         /// <summary>
