@@ -8,42 +8,42 @@ namespace BelmeRa.AdminRef {
     public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
         public void SaveReportNotesAsync(System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNoteLines> mReportNotesSC, int vINFIRMNUMBER, string vICUACT, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new c6dd1a7f5256aa2beb92a7026a165e4f2 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, cf66d0588898484a5686c87f18cb5f9db = mReportNotesSC, cf15ef657b975b0ea3b8da9b9eab27631 = vINFIRMNUMBER, c8852da804700375832f9165711b9bd4c = vICUACT, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.ca6b12b355eaa3e0e63ed951412d832d3();
+                new SaveReportNotesRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ReportNotes = mReportNotesSC, INFIRMNUMBER = vINFIRMNUMBER, ICUACT = vICUACT, UserState = userState }.Execute();
             });
         }
         public void GetProfileSettingsAsync(int vInfirmNumber, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new c3e5c405d68ea314e72ed0636b0115a72 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, cdbd56ffa81f2d7c1dbadcd967c0b9d35 = vInfirmNumber, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c281bb7af0beb712fb0a2f0e5d7117a8b();
+                new GetProfileSettingsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, InfirmNumber = vInfirmNumber, UserState = userState }.Execute();
             });
         }
         public void SaveProfileSettingsAsync(BelmeRa.Model.Admin.ProfileSettingsSC mProfileSettingsSC, int vINFIRMNUMBER, string vICUACT, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new c1d85eef6758cc5f9afc82f82fa87c2fc { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c9bae083a1e3488b773ce01b47d69a355 = mProfileSettingsSC, cf15ef657b975b0ea3b8da9b9eab27631 = vINFIRMNUMBER, c8852da804700375832f9165711b9bd4c = vICUACT, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.cfeb9a603ade0b2dcd7b1940dde2381a7();
+                new SaveProfileSettingsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ProfileSettings = mProfileSettingsSC, INFIRMNUMBER = vINFIRMNUMBER, ICUACT = vICUACT, UserState = userState }.Execute();
             });
         }
         public void GetFirmLevelSecurityAsync(string vICUSER, int vINFIRMNUMBER, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new c56eec1a21d358c808832814213ea21a0 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c5b2533411db9c5282059824cedb0efe1 = vICUSER, cf15ef657b975b0ea3b8da9b9eab27631 = vINFIRMNUMBER, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.cd2b0f62e328462c79f753838e0a25607();
+                new GetFirmLevelSecurityRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ICUSER = vICUSER, INFIRMNUMBER = vINFIRMNUMBER, UserState = userState }.Execute();
             });
         }
         public void SaveFirmLevelSecurityAsync(string vUSERNAME, string vICUACT, string vICFILENAME, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new cd7a5bf853304bb32434d3f2e105d2e18 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c1980187385e159dd6540dbf6d3aabc8d = vUSERNAME, c8852da804700375832f9165711b9bd4c = vICUACT, cd84ea4fd4e8348490cdf7a3c099efad1 = vICFILENAME, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c772e946af672b11c3625a118a888593d();
+                new SaveFirmLevelSecurityRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, USERNAME = vUSERNAME, ICUACT = vICUACT, ICFILENAME = vICFILENAME, UserState = userState }.Execute();
             });
         }
         public void GetUserListAsync(int vFirmNumber, string VUserName, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new cd588f4579d3e81f60e558866f2f6aa37 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c13a20dca3e087d2adcd17e2eadf550ed = VUserName, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c22c13efb4e49c12e1b95169915c1f38d();
+                new GetUserListRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, UserName = VUserName, UserState = userState }.Execute();
             });
         }
         public void GetUserMenuRolesAsync(int vFirmNumber, string vUserID, string icisdbauser, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new c00ca96c836b8f563a2ff17df21db77fa { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, caa15a501c0360a306e387168735d860c = vUserID, ca3ab7c7eb1ad2837983a5f9ca6855679 = icisdbauser, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c918d29195dd0a3d6fa4ee85edda2253e();
+                new GetUserMenuRolesRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, UserID = vUserID, IsDbaUser = icisdbauser, UserState = userState }.Execute();
             });
         }
         public void AddEditDeleteUserMenuRolesAsync(BelmeRa.Model.ServiceRequest vMenuSC, int vInFirmNumber, string vIUAct, string vICFileName, string vICFileDirectory, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new c2d167712985c13ef6b6837b14373cf93 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c8a76a3211048feb75906b80770d1087c = vMenuSC, ccf942ce948615992af18ea3a329b60c5 = vInFirmNumber, cff3e57b95ad96f48c633697c9e913929 = vIUAct, cef367c5877e4aaa88bd9d6e925595c2d = vICFileName, c8cff66af123e6555ee2cc7dfa588601e = vICFileDirectory, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c59af44689537badba8321cb17d38382b();
+                new AddEditDeleteUserMenuRolesRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, MenuSC = vMenuSC, InFirmNumber = vInFirmNumber, IUAct = vIUAct, ICFileName = vICFileName, ICFileDirectory = vICFileDirectory, UserState = userState }.Execute();
             });
         }
 

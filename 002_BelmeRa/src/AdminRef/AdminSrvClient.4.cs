@@ -5,23 +5,23 @@ namespace BelmeRa.AdminRef {
     
     public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
         // The request that SetComparametersCompletion reports back to; no file declared it.
-        private sealed class c7a0745619001c4e0b27e85aadb31fbe7
+        private sealed class SetComparametersRequest
         {
             public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
         }
         private sealed class SetComparametersCompletion
         {
             public string Result;
             public System.Exception Error;
-            public AdminSrvClient.c7a0745619001c4e0b27e85aadb31fbe7 Request;
+            public AdminSrvClient.SetComparametersRequest Request;
             public SetComparametersCompletion()
             {
             }
             internal void RaiseCompleted()
             {
                 if (Request.c4dd10d732a11c82fb9c8c3d13f0a358a.setComparametersCompleted != null)
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.setComparametersCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.AdminRef.SetComparametersCompletedEventArgs(new object[] { Result }, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.setComparametersCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.AdminRef.SetComparametersCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
                 Error = null;
             }
         }

@@ -3,28 +3,28 @@ namespace BelmeRa.AdminRef {
 
     public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
 
-        private sealed partial class ccfd048c691c5154da7ba59d04561e66c {
+        private sealed partial class GetReportNotesCompletion {
             // The fields of this GetReportNotes completion that no file declared; its owner is a request
             // holding the client and the caller state, as c7a0745… (AdminSrvClient.4.cs).
             public System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNotesSC> c7fe1f50503af2f6be875a4b2239caa84;
 
-            public System.Exception c37c9a10616bfd6b0e032279db1274020;
+            public System.Exception Error;
 
-            public AdminSrvClient.c7a0745619001c4e0b27e85aadb31fbe7 c5608de518901ca3097883e6918249711;
+            public AdminSrvClient.SetComparametersRequest Request;
 
             /// <summary>
             /// Raises the GetReportNotes completed event the same way as the other completions. It
             /// fires only if a handler is attached, passing the stored result, error and user
             /// state, with cancelled set to false.
             /// </summary>
-            internal void c6190a1a65633185e33c080c966e59675() {
-                if ((this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReportNotesCompleted != null)) {
-                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReportNotesCompleted(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetReportNotesCompletedEventArgs(new object[] {
-                                this.c7fe1f50503af2f6be875a4b2239caa84}, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
+            internal void RaiseCompleted() {
+                if ((this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReportNotesCompleted != null)) {
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReportNotesCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetReportNotesCompletedEventArgs(new object[] {
+                                this.c7fe1f50503af2f6be875a4b2239caa84}, this.Error, false, this.Request.UserState));
                 }
                 // Cleared after raising, so the exception is not held by this object once it has
                 // been reported.
-                this.c37c9a10616bfd6b0e032279db1274020 = null;
+                this.Error = null;
             }
         }
 
@@ -32,23 +32,23 @@ namespace BelmeRa.AdminRef {
         /// Carries the arguments and user state of one SaveReportNotes call. Its method does the
         /// blocking work off the UI thread and then hands the outcome to the dispatcher.
         /// </summary>
-        private sealed class c6dd1a7f5256aa2beb92a7026a165e4f2 {
+        private sealed class SaveReportNotesRequest {
 
             public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNoteLines> cf66d0588898484a5686c87f18cb5f9db;
+            public System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNoteLines> ReportNotes;
 
-            public int cf15ef657b975b0ea3b8da9b9eab27631;
+            public int INFIRMNUMBER;
 
-            public string c8852da804700375832f9165711b9bd4c;
+            public string ICUACT;
 
             /// <summary>
             /// Returned to the caller unchanged as the completed event's user state; nothing here
             /// reads it.
             /// </summary>
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            internal void ca6b12b355eaa3e0e63ed951412d832d3() {
+            internal void Execute() {
                 SaveReportNotesCompletion completion = new SaveReportNotesCompletion();
                 completion.Owner = this;
                 completion.Error = null;
@@ -60,10 +60,10 @@ namespace BelmeRa.AdminRef {
                     // The flags are read on every call, so a change takes effect on the next save.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.ReportNotesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveReportNotes(this.cf66d0588898484a5686c87f18cb5f9db, this.cf15ef657b975b0ea3b8da9b9eab27631, this.c8852da804700375832f9165711b9bd4c);
+                        completion.Result = new BLL.Admin.ReportNotesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveReportNotes(this.ReportNotes, this.INFIRMNUMBER, this.ICUACT);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveReportNotes(this.cf66d0588898484a5686c87f18cb5f9db, this.cf15ef657b975b0ea3b8da9b9eab27631, this.c8852da804700375832f9165711b9bd4c);
+                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveReportNotes(this.ReportNotes, this.INFIRMNUMBER, this.ICUACT);
                     }
                 }
                 catch (System.Exception e) {
@@ -88,7 +88,7 @@ namespace BelmeRa.AdminRef {
 
             public System.Exception Error;
 
-            public c6dd1a7f5256aa2beb92a7026a165e4f2 Owner;
+            public SaveReportNotesRequest Owner;
 
             /// <summary>
             /// Runs on the UI thread, queued by the worker through the dispatcher.
@@ -100,7 +100,7 @@ namespace BelmeRa.AdminRef {
                     // always false because these calls have no cancel path. The caller's user
                     // state is passed back unchanged.
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveReportNotesCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveReportNotesCompletedEventArgs(new object[] {
-                                this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 // Clearing Error after the event drops this object's reference to the exception;
                 // Result is left as it was.
@@ -112,15 +112,15 @@ namespace BelmeRa.AdminRef {
         /// Carries the arguments and user state of one GetProfileSettings call, following the same
         /// worker pattern as SaveReportNotes.
         /// </summary>
-        private sealed class c3e5c405d68ea314e72ed0636b0115a72 {
+        private sealed class GetProfileSettingsRequest {
 
             public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public int cdbd56ffa81f2d7c1dbadcd967c0b9d35;
+            public int InfirmNumber;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            internal void c281bb7af0beb712fb0a2f0e5d7117a8b() {
+            internal void Execute() {
                 GetProfileSettingsCompletion completion = new GetProfileSettingsCompletion();
                 completion.Owner = this;
                 completion.Error = null;
@@ -130,10 +130,10 @@ namespace BelmeRa.AdminRef {
                     // the GetProfileSettings service operation otherwise.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetProfileSettings(this.cdbd56ffa81f2d7c1dbadcd967c0b9d35);
+                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetProfileSettings(this.InfirmNumber);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProfileSettings(this.cdbd56ffa81f2d7c1dbadcd967c0b9d35);
+                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProfileSettings(this.InfirmNumber);
                     }
                 }
                 catch (System.Exception e) {
@@ -153,30 +153,30 @@ namespace BelmeRa.AdminRef {
 
             public System.Exception Error;
 
-            public c3e5c405d68ea314e72ed0636b0115a72 Owner;
+            public GetProfileSettingsRequest Owner;
 
             internal void RaiseCompleted() {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProfileSettingsCompleted != null)) {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProfileSettingsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetProfileSettingsCompletedEventArgs(new object[] {
-                                this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class c1d85eef6758cc5f9afc82f82fa87c2fc {
+        private sealed class SaveProfileSettingsRequest {
 
             public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Admin.ProfileSettingsSC c9bae083a1e3488b773ce01b47d69a355;
+            public BelmeRa.Model.Admin.ProfileSettingsSC ProfileSettings;
 
-            public int cf15ef657b975b0ea3b8da9b9eab27631;
+            public int INFIRMNUMBER;
 
-            public string c8852da804700375832f9165711b9bd4c;
+            public string ICUACT;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            internal void cfeb9a603ade0b2dcd7b1940dde2381a7() {
+            internal void Execute() {
                 SaveProfileSettingsCompletion completion = new SaveProfileSettingsCompletion();
                 completion.Owner = this;
                 completion.Error = null;
@@ -186,10 +186,10 @@ namespace BelmeRa.AdminRef {
                     // them, built fresh for this call.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveProfileSettings(this.c9bae083a1e3488b773ce01b47d69a355, this.cf15ef657b975b0ea3b8da9b9eab27631, this.c8852da804700375832f9165711b9bd4c);
+                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveProfileSettings(this.ProfileSettings, this.INFIRMNUMBER, this.ICUACT);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveProfileSettings(this.c9bae083a1e3488b773ce01b47d69a355, this.cf15ef657b975b0ea3b8da9b9eab27631, this.c8852da804700375832f9165711b9bd4c);
+                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveProfileSettings(this.ProfileSettings, this.INFIRMNUMBER, this.ICUACT);
                     }
                 }
                 catch (System.Exception e) {
@@ -205,28 +205,28 @@ namespace BelmeRa.AdminRef {
 
             public System.Exception Error;
 
-            public c1d85eef6758cc5f9afc82f82fa87c2fc Owner;
+            public SaveProfileSettingsRequest Owner;
 
             internal void RaiseCompleted() {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveProfileSettingsCompleted != null)) {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveProfileSettingsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveProfileSettingsCompletedEventArgs(new object[] {
-                                this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class c56eec1a21d358c808832814213ea21a0 {
+        private sealed class GetFirmLevelSecurityRequest {
 
             public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public string c5b2533411db9c5282059824cedb0efe1;
+            public string ICUSER;
 
-            public int cf15ef657b975b0ea3b8da9b9eab27631;
+            public int INFIRMNUMBER;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            internal void cd2b0f62e328462c79f753838e0a25607() {
+            internal void Execute() {
                 GetFirmLevelSecurityCompletion completion = new GetFirmLevelSecurityCompletion();
                 completion.Owner = this;
                 completion.Error = null;
@@ -237,10 +237,10 @@ namespace BelmeRa.AdminRef {
                     // handler sees the same shape either way.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetFirmLevels(this.c5b2533411db9c5282059824cedb0efe1, this.cf15ef657b975b0ea3b8da9b9eab27631);
+                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetFirmLevels(this.ICUSER, this.INFIRMNUMBER);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetFirmLevelSecurity(this.c5b2533411db9c5282059824cedb0efe1, this.cf15ef657b975b0ea3b8da9b9eab27631);
+                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetFirmLevelSecurity(this.ICUSER, this.INFIRMNUMBER);
                     }
                 }
                 catch (System.Exception e) {
@@ -260,30 +260,30 @@ namespace BelmeRa.AdminRef {
 
             public System.Exception Error;
 
-            public c56eec1a21d358c808832814213ea21a0 Owner;
+            public GetFirmLevelSecurityRequest Owner;
 
             internal void RaiseCompleted() {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetFirmLevelSecurityCompleted != null)) {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetFirmLevelSecurityCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetFirmLevelSecurityCompletedEventArgs(new object[] {
-                                this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class cd7a5bf853304bb32434d3f2e105d2e18 {
+        private sealed class SaveFirmLevelSecurityRequest {
 
             public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public string c1980187385e159dd6540dbf6d3aabc8d;
+            public string USERNAME;
 
-            public string c8852da804700375832f9165711b9bd4c;
+            public string ICUACT;
 
-            public string cd84ea4fd4e8348490cdf7a3c099efad1;
+            public string ICFILENAME;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            internal void c772e946af672b11c3625a118a888593d() {
+            internal void Execute() {
                 SaveFirmLevelSecurityCompletion completion = new SaveFirmLevelSecurityCompletion();
                 completion.Owner = this;
                 completion.Error = null;
@@ -293,10 +293,10 @@ namespace BelmeRa.AdminRef {
                     // always saves firm-level security through the service.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveFirmLevelSecurity(this.c1980187385e159dd6540dbf6d3aabc8d, this.c8852da804700375832f9165711b9bd4c, this.cd84ea4fd4e8348490cdf7a3c099efad1);
+                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveFirmLevelSecurity(this.USERNAME, this.ICUACT, this.ICFILENAME);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveFirmLevelSecurity(this.c1980187385e159dd6540dbf6d3aabc8d, this.c8852da804700375832f9165711b9bd4c, this.cd84ea4fd4e8348490cdf7a3c099efad1);
+                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveFirmLevelSecurity(this.USERNAME, this.ICUACT, this.ICFILENAME);
                     }
                 }
                 catch (System.Exception e) {
@@ -312,28 +312,28 @@ namespace BelmeRa.AdminRef {
 
             public System.Exception Error;
 
-            public cd7a5bf853304bb32434d3f2e105d2e18 Owner;
+            public SaveFirmLevelSecurityRequest Owner;
 
             internal void RaiseCompleted() {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveFirmLevelSecurityCompleted != null)) {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveFirmLevelSecurityCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveFirmLevelSecurityCompletedEventArgs(new object[] {
-                                this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class cd588f4579d3e81f60e558866f2f6aa37 {
+        private sealed class GetUserListRequest {
 
             public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
 
-            public string c13a20dca3e087d2adcd17e2eadf550ed;
+            public string UserName;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            internal void c22c13efb4e49c12e1b95169915c1f38d() {
+            internal void Execute() {
                 GetUserListCompletion completion = new GetUserListCompletion();
                 completion.Owner = this;
                 completion.Error = null;
@@ -343,10 +343,10 @@ namespace BelmeRa.AdminRef {
                     // SetUserMenuRolesBLL when local. Each call builds its own instance.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetUserList(this.c0644522edede8559891175b2eb37d0b0, this.c13a20dca3e087d2adcd17e2eadf550ed);
+                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetUserList(this.FirmNumber, this.UserName);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetUserList(this.c0644522edede8559891175b2eb37d0b0, this.c13a20dca3e087d2adcd17e2eadf550ed);
+                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetUserList(this.FirmNumber, this.UserName);
                     }
                 }
                 catch (System.Exception e) {
@@ -362,30 +362,30 @@ namespace BelmeRa.AdminRef {
 
             public System.Exception Error;
 
-            public cd588f4579d3e81f60e558866f2f6aa37 Owner;
+            public GetUserListRequest Owner;
 
             internal void RaiseCompleted() {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserListCompleted != null)) {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserListCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetUserListCompletedEventArgs(new object[] {
-                                this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class c00ca96c836b8f563a2ff17df21db77fa {
+        private sealed class GetUserMenuRolesRequest {
 
             public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
 
-            public string caa15a501c0360a306e387168735d860c;
+            public string UserID;
 
-            public string ca3ab7c7eb1ad2837983a5f9ca6855679;
+            public string IsDbaUser;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            internal void c918d29195dd0a3d6fa4ee85edda2253e() {
+            internal void Execute() {
                 GetUserMenuRolesCompletion completion = new GetUserMenuRolesCompletion();
                 completion.Owner = this;
                 completion.Error = null;
@@ -395,10 +395,10 @@ namespace BelmeRa.AdminRef {
                     // call.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetUserMenuRoles(this.c0644522edede8559891175b2eb37d0b0, this.caa15a501c0360a306e387168735d860c, this.ca3ab7c7eb1ad2837983a5f9ca6855679);
+                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetUserMenuRoles(this.FirmNumber, this.UserID, this.IsDbaUser);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetUserMenuRoles(this.c0644522edede8559891175b2eb37d0b0, this.caa15a501c0360a306e387168735d860c, this.ca3ab7c7eb1ad2837983a5f9ca6855679);
+                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetUserMenuRoles(this.FirmNumber, this.UserID, this.IsDbaUser);
                     }
                 }
                 catch (System.Exception e) {
@@ -414,35 +414,35 @@ namespace BelmeRa.AdminRef {
 
             public System.Exception Error;
 
-            public c00ca96c836b8f563a2ff17df21db77fa Owner;
+            public GetUserMenuRolesRequest Owner;
 
             internal void RaiseCompleted() {
                 // Fired on the UI thread; without a handler the loaded roles are discarded.
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserMenuRolesCompleted != null)) {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserMenuRolesCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetUserMenuRolesCompletedEventArgs(new object[] {
-                                this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class c2d167712985c13ef6b6837b14373cf93 {
+        private sealed class AddEditDeleteUserMenuRolesRequest {
 
             public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.ServiceRequest c8a76a3211048feb75906b80770d1087c;
+            public BelmeRa.Model.ServiceRequest MenuSC;
 
-            public int ccf942ce948615992af18ea3a329b60c5;
+            public int InFirmNumber;
 
-            public string cff3e57b95ad96f48c633697c9e913929;
+            public string IUAct;
 
-            public string cef367c5877e4aaa88bd9d6e925595c2d;
+            public string ICFileName;
 
-            public string c8cff66af123e6555ee2cc7dfa588601e;
+            public string ICFileDirectory;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            internal void c59af44689537badba8321cb17d38382b() {
+            internal void Execute() {
                 AddEditDeleteUserMenuRolesCompletion completion = new AddEditDeleteUserMenuRolesCompletion();
                 completion.Owner = this;
                 completion.Error = null;
@@ -452,10 +452,10 @@ namespace BelmeRa.AdminRef {
                     // values stored on this worker.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).AddEditDeleteUserMenuRoles(this.c8a76a3211048feb75906b80770d1087c, this.ccf942ce948615992af18ea3a329b60c5, this.cff3e57b95ad96f48c633697c9e913929, this.cef367c5877e4aaa88bd9d6e925595c2d, this.c8cff66af123e6555ee2cc7dfa588601e);
+                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).AddEditDeleteUserMenuRoles(this.MenuSC, this.InFirmNumber, this.IUAct, this.ICFileName, this.ICFileDirectory);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.AddEditDeleteUserMenuRoles(this.c8a76a3211048feb75906b80770d1087c, this.ccf942ce948615992af18ea3a329b60c5, this.cff3e57b95ad96f48c633697c9e913929, this.cef367c5877e4aaa88bd9d6e925595c2d, this.c8cff66af123e6555ee2cc7dfa588601e);
+                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.AddEditDeleteUserMenuRoles(this.MenuSC, this.InFirmNumber, this.IUAct, this.ICFileName, this.ICFileDirectory);
                     }
                 }
                 catch (System.Exception e) {
@@ -474,12 +474,12 @@ namespace BelmeRa.AdminRef {
 
             public System.Exception Error;
 
-            public c2d167712985c13ef6b6837b14373cf93 Owner;
+            public AddEditDeleteUserMenuRolesRequest Owner;
 
             internal void RaiseCompleted() {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.addEditDeleteUserMenuRolesCompleted != null)) {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.addEditDeleteUserMenuRolesCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new AddEditDeleteUserMenuRolesCompletedEventArgs(new object[] {
-                                this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
@@ -489,9 +489,9 @@ namespace BelmeRa.AdminRef {
 
             public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
 
-            public string caa15a501c0360a306e387168735d860c;
+            public string UserID;
 
             public object caa053e62bbba62e9d5b415d2c6aa80a0;
         }
