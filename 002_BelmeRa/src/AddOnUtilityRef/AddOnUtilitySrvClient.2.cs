@@ -52,168 +52,168 @@ namespace BelmeRa.AddOnUtilityRef
             while (current != seen);
         }
 
-        private System.EventHandler<ImportJVFileCompletedEventArgs> c432f35ef2edc0bd580e4768acc5160e9;
+        private System.EventHandler<ImportJVFileCompletedEventArgs> importJVFileCompleted;
 
         /// <remarks/>
         public event System.EventHandler<ImportJVFileCompletedEventArgs> ImportJVFileCompleted
         {
             // Each completion event has its own backing field, and both accessors go through the
             // retry helpers, so handlers may be attached or detached from any thread.
-            add { AddHandler(ref c432f35ef2edc0bd580e4768acc5160e9, value); }
-            remove { RemoveHandler(ref c432f35ef2edc0bd580e4768acc5160e9, value); }
+            add { AddHandler(ref importJVFileCompleted, value); }
+            remove { RemoveHandler(ref importJVFileCompleted, value); }
         }
 
-        private System.EventHandler<GetResetSignatureDetailsCompletedEventArgs> c71221eae80453080622e9e8008099cb2;
+        private System.EventHandler<GetResetSignatureDetailsCompletedEventArgs> getResetSignatureDetailsCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GetResetSignatureDetailsCompletedEventArgs> GetResetSignatureDetailsCompleted
         {
-            add { AddHandler(ref c71221eae80453080622e9e8008099cb2, value); }
-            remove { RemoveHandler(ref c71221eae80453080622e9e8008099cb2, value); }
+            add { AddHandler(ref getResetSignatureDetailsCompleted, value); }
+            remove { RemoveHandler(ref getResetSignatureDetailsCompleted, value); }
         }
 
-        private System.EventHandler<SaveResetSignatureDetailsCompletedEventArgs> ca46f255521d5e96f165d80b35ff033c7;
+        private System.EventHandler<SaveResetSignatureDetailsCompletedEventArgs> saveResetSignatureDetailsCompleted;
 
         /// <remarks/>
         public event System.EventHandler<SaveResetSignatureDetailsCompletedEventArgs> SaveResetSignatureDetailsCompleted
         {
-            add { AddHandler(ref ca46f255521d5e96f165d80b35ff033c7, value); }
-            remove { RemoveHandler(ref ca46f255521d5e96f165d80b35ff033c7, value); }
+            add { AddHandler(ref saveResetSignatureDetailsCompleted, value); }
+            remove { RemoveHandler(ref saveResetSignatureDetailsCompleted, value); }
         }
 
-        private System.EventHandler<GetDeleteBulkImportCompletedEventArgs> c37b6c57c01d2c149352245bfacac17fe;
+        private System.EventHandler<GetDeleteBulkImportCompletedEventArgs> getDeleteBulkImportCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GetDeleteBulkImportCompletedEventArgs> GetDeleteBulkImportCompleted
         {
-            add { AddHandler(ref c37b6c57c01d2c149352245bfacac17fe, value); }
-            remove { RemoveHandler(ref c37b6c57c01d2c149352245bfacac17fe, value); }
+            add { AddHandler(ref getDeleteBulkImportCompleted, value); }
+            remove { RemoveHandler(ref getDeleteBulkImportCompleted, value); }
         }
 
-        private System.EventHandler<SaveDeleteBulkImportCompletedEventArgs> c45f47427a4b8c4d5e520f0c0b16a3302;
+        private System.EventHandler<SaveDeleteBulkImportCompletedEventArgs> saveDeleteBulkImportCompleted;
 
         /// <remarks/>
         public event System.EventHandler<SaveDeleteBulkImportCompletedEventArgs> SaveDeleteBulkImportCompleted
         {
-            add { AddHandler(ref c45f47427a4b8c4d5e520f0c0b16a3302, value); }
-            remove { RemoveHandler(ref c45f47427a4b8c4d5e520f0c0b16a3302, value); }
+            add { AddHandler(ref saveDeleteBulkImportCompleted, value); }
+            remove { RemoveHandler(ref saveDeleteBulkImportCompleted, value); }
         }
 
-        private System.EventHandler<SaveCashBankDeleteCompletedEventArgs> c0bfe7faf351ff614df7e63272a1c6b1d;
+        private System.EventHandler<SaveCashBankDeleteCompletedEventArgs> saveCashBankDeleteCompleted;
 
         /// <remarks/>
         public event System.EventHandler<SaveCashBankDeleteCompletedEventArgs> SaveCashBankDeleteCompleted
         {
-            add { AddHandler(ref c0bfe7faf351ff614df7e63272a1c6b1d, value); }
-            remove { RemoveHandler(ref c0bfe7faf351ff614df7e63272a1c6b1d, value); }
+            add { AddHandler(ref saveCashBankDeleteCompleted, value); }
+            remove { RemoveHandler(ref saveCashBankDeleteCompleted, value); }
         }
 
-        private System.EventHandler<ImportCashBankFileCompletedEventArgs> c0e73613f795011d2e2ab422bb8e03d1e;
+        private System.EventHandler<ImportCashBankFileCompletedEventArgs> importCashBankFileCompleted;
 
         /// <remarks/>
         public event System.EventHandler<ImportCashBankFileCompletedEventArgs> ImportCashBankFileCompleted
         {
-            add { AddHandler(ref c0e73613f795011d2e2ab422bb8e03d1e, value); }
-            remove { RemoveHandler(ref c0e73613f795011d2e2ab422bb8e03d1e, value); }
+            add { AddHandler(ref importCashBankFileCompleted, value); }
+            remove { RemoveHandler(ref importCashBankFileCompleted, value); }
         }
 
-        private System.EventHandler<GetClientListForPasswordGenerationCompletedEventArgs> c6de8aef94c979ad49caedda7590b9592;
+        private System.EventHandler<GetClientListForPasswordGenerationCompletedEventArgs> getClientListForPasswordGenerationCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GetClientListForPasswordGenerationCompletedEventArgs> GetClientListForPasswordGenerationCompleted
         {
-            add { AddHandler(ref c6de8aef94c979ad49caedda7590b9592, value); }
-            remove { RemoveHandler(ref c6de8aef94c979ad49caedda7590b9592, value); }
+            add { AddHandler(ref getClientListForPasswordGenerationCompleted, value); }
+            remove { RemoveHandler(ref getClientListForPasswordGenerationCompleted, value); }
         }
 
-        private System.EventHandler<GeneratePasswordCompletedEventArgs> c47cfadae19bb39ee7e7fd1c1e358f752;
+        private System.EventHandler<GeneratePasswordCompletedEventArgs> generatePasswordCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GeneratePasswordCompletedEventArgs> GeneratePasswordCompleted
         {
-            add { AddHandler(ref c47cfadae19bb39ee7e7fd1c1e358f752, value); }
-            remove { RemoveHandler(ref c47cfadae19bb39ee7e7fd1c1e358f752, value); }
+            add { AddHandler(ref generatePasswordCompleted, value); }
+            remove { RemoveHandler(ref generatePasswordCompleted, value); }
         }
 
-        private System.EventHandler<GetChangeExeDateCompletedEventArgs> c8620e370f056c3a5f09d8e61cc40afb1;
+        private System.EventHandler<GetChangeExeDateCompletedEventArgs> getChangeExeDateCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GetChangeExeDateCompletedEventArgs> GetChangeExeDateCompleted
         {
-            add { AddHandler(ref c8620e370f056c3a5f09d8e61cc40afb1, value); }
-            remove { RemoveHandler(ref c8620e370f056c3a5f09d8e61cc40afb1, value); }
+            add { AddHandler(ref getChangeExeDateCompleted, value); }
+            remove { RemoveHandler(ref getChangeExeDateCompleted, value); }
         }
 
-        private System.EventHandler<SaveChangeExeDateCompletedEventArgs> c91442f7311d575572bf5cac305b18d18;
+        private System.EventHandler<SaveChangeExeDateCompletedEventArgs> saveChangeExeDateCompleted;
 
         /// <remarks/>
         public event System.EventHandler<SaveChangeExeDateCompletedEventArgs> SaveChangeExeDateCompleted
         {
-            add { AddHandler(ref c91442f7311d575572bf5cac305b18d18, value); }
-            remove { RemoveHandler(ref c91442f7311d575572bf5cac305b18d18, value); }
+            add { AddHandler(ref saveChangeExeDateCompleted, value); }
+            remove { RemoveHandler(ref saveChangeExeDateCompleted, value); }
         }
 
-        private System.EventHandler<GetCBListCompletedEventArgs> c9d80d6406c0838c58625142bdc515925;
+        private System.EventHandler<GetCBListCompletedEventArgs> getCBListCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GetCBListCompletedEventArgs> GetCBListCompleted
         {
-            add { AddHandler(ref c9d80d6406c0838c58625142bdc515925, value); }
-            remove { RemoveHandler(ref c9d80d6406c0838c58625142bdc515925, value); }
+            add { AddHandler(ref getCBListCompleted, value); }
+            remove { RemoveHandler(ref getCBListCompleted, value); }
         }
 
-        private System.EventHandler<GetDataCompletedEventArgs> c2ac9965f66adf9acabc23abc4f84d0e1;
+        private System.EventHandler<GetDataCompletedEventArgs> getDataCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GetDataCompletedEventArgs> GetDataCompleted
         {
-            add { AddHandler(ref c2ac9965f66adf9acabc23abc4f84d0e1, value); }
-            remove { RemoveHandler(ref c2ac9965f66adf9acabc23abc4f84d0e1, value); }
+            add { AddHandler(ref getDataCompleted, value); }
+            remove { RemoveHandler(ref getDataCompleted, value); }
         }
 
-        private System.EventHandler<DeleteDataCompletedEventArgs> cd2a6f3bbb7e9b7871cd9a5d3cfa60bad;
+        private System.EventHandler<DeleteDataCompletedEventArgs> deleteDataCompleted;
 
         /// <remarks/>
         public event System.EventHandler<DeleteDataCompletedEventArgs> DeleteDataCompleted
         {
-            add { AddHandler(ref cd2a6f3bbb7e9b7871cd9a5d3cfa60bad, value); }
-            remove { RemoveHandler(ref cd2a6f3bbb7e9b7871cd9a5d3cfa60bad, value); }
+            add { AddHandler(ref deleteDataCompleted, value); }
+            remove { RemoveHandler(ref deleteDataCompleted, value); }
         }
 
-        private System.EventHandler<GetBillDeleteDatecheckCompletedEventArgs> c9d198b7dbd358a2decf876cd2a0105ed;
+        private System.EventHandler<GetBillDeleteDatecheckCompletedEventArgs> getBillDeleteDatecheckCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GetBillDeleteDatecheckCompletedEventArgs> GetBillDeleteDatecheckCompleted
         {
-            add { AddHandler(ref c9d198b7dbd358a2decf876cd2a0105ed, value); }
-            remove { RemoveHandler(ref c9d198b7dbd358a2decf876cd2a0105ed, value); }
+            add { AddHandler(ref getBillDeleteDatecheckCompleted, value); }
+            remove { RemoveHandler(ref getBillDeleteDatecheckCompleted, value); }
         }
 
-        private System.EventHandler<SaveBillDeleteCompletedEventArgs> c8eba742a6e3565e5c24e79b38124857f;
+        private System.EventHandler<SaveBillDeleteCompletedEventArgs> saveBillDeleteCompleted;
 
         /// <remarks/>
         public event System.EventHandler<SaveBillDeleteCompletedEventArgs> SaveBillDeleteCompleted
         {
-            add { AddHandler(ref c8eba742a6e3565e5c24e79b38124857f, value); }
-            remove { RemoveHandler(ref c8eba742a6e3565e5c24e79b38124857f, value); }
+            add { AddHandler(ref saveBillDeleteCompleted, value); }
+            remove { RemoveHandler(ref saveBillDeleteCompleted, value); }
         }
 
-        private System.EventHandler<CASFileDeletionCompletedEventArgs> c0a59ebedcc5be4c1253ca46a7ca6bd43;
+        private System.EventHandler<CASFileDeletionCompletedEventArgs> cASFileDeletionCompleted;
 
         /// <remarks/>
         public event System.EventHandler<CASFileDeletionCompletedEventArgs> CASFileDeletionCompleted
         {
-            add { AddHandler(ref c0a59ebedcc5be4c1253ca46a7ca6bd43, value); }
-            remove { RemoveHandler(ref c0a59ebedcc5be4c1253ca46a7ca6bd43, value); }
+            add { AddHandler(ref cASFileDeletionCompleted, value); }
+            remove { RemoveHandler(ref cASFileDeletionCompleted, value); }
         }
 
-        private System.EventHandler<SaveCASFileDeleteCompletedEventArgs> ce79cefe4ecfd8106a4d66737c34c018c;
+        private System.EventHandler<SaveCASFileDeleteCompletedEventArgs> saveCASFileDeleteCompleted;
 
         /// <remarks/>
         public event System.EventHandler<SaveCASFileDeleteCompletedEventArgs> SaveCASFileDeleteCompleted
         {
-            add { AddHandler(ref ce79cefe4ecfd8106a4d66737c34c018c, value); }
-            remove { RemoveHandler(ref ce79cefe4ecfd8106a4d66737c34c018c, value); }
+            add { AddHandler(ref saveCASFileDeleteCompleted, value); }
+            remove { RemoveHandler(ref saveCASFileDeleteCompleted, value); }
         }
     }
 }

@@ -272,7 +272,7 @@ namespace BelmeRa.AddOnUtilityRef {
                         AddOnUtilitySrvClient.AddOnUtilitySrvClient_ImportJVFile_CompletedEventArgs eStar = ((AddOnUtilitySrvClient.AddOnUtilitySrvClient_ImportJVFile_CompletedEventArgs)(e));
                         // Import failures arrive only here, through Error, on whatever thread the
                         // captured context posts to.
-                        this.c432f35ef2edc0bd580e4768acc5160e9?.Invoke(this, new ImportJVFileCompletedEventArgs(eStar.Results, eStar.Error, eStar.Cancelled, eStar.UserState));
+                        this.importJVFileCompleted?.Invoke(this, new ImportJVFileCompletedEventArgs(eStar.Results, eStar.Error, eStar.Cancelled, eStar.UserState));
                     }, args);
                 }, null);
             });

@@ -44,14 +44,14 @@ namespace BelmeRa.AddOnUtilityRef {
                     // The subscriber list is read when the queued action runs on the UI thread,
                     // not when the call started. A handler added in between still receives this
                     // result. With no subscribers the result is dropped without notice.
-                    if (c71221eae80453080622e9e8008099cb2 != null) {
+                    if (getResetSignatureDetailsCompleted != null) {
                         // The result travels as a one-element array, the shape these event args
                         // are built from. Cancelled is always false because nothing here cancels a
                         // call. userState comes back unchanged, so a handler can tell overlapping
                         // calls of the same operation apart, since they all raise the same event.
                         // An exception thrown by a handler surfaces on the UI thread, not in this
                         // delegate.
-                        c71221eae80453080622e9e8008099cb2(this, new GetResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                        getResetSignatureDetailsCompleted(this, new GetResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -71,8 +71,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (ca46f255521d5e96f165d80b35ff033c7 != null) {
-                        ca46f255521d5e96f165d80b35ff033c7(this, new SaveResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (saveResetSignatureDetailsCompleted != null) {
+                        saveResetSignatureDetailsCompleted(this, new SaveResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -88,8 +88,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c37b6c57c01d2c149352245bfacac17fe != null) {
-                        c37b6c57c01d2c149352245bfacac17fe(this, new GetDeleteBulkImportCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (getDeleteBulkImportCompleted != null) {
+                        getDeleteBulkImportCompleted(this, new GetDeleteBulkImportCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -105,8 +105,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c45f47427a4b8c4d5e520f0c0b16a3302 != null) {
-                        c45f47427a4b8c4d5e520f0c0b16a3302(this, new SaveDeleteBulkImportCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (saveDeleteBulkImportCompleted != null) {
+                        saveDeleteBulkImportCompleted(this, new SaveDeleteBulkImportCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -127,8 +127,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c0bfe7faf351ff614df7e63272a1c6b1d != null) {
-                        c0bfe7faf351ff614df7e63272a1c6b1d(this, new SaveCashBankDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (saveCashBankDeleteCompleted != null) {
+                        saveCashBankDeleteCompleted(this, new SaveCashBankDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -144,8 +144,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c0e73613f795011d2e2ab422bb8e03d1e != null) {
-                        c0e73613f795011d2e2ab422bb8e03d1e(this, new ImportCashBankFileCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (importCashBankFileCompleted != null) {
+                        importCashBankFileCompleted(this, new ImportCashBankFileCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -165,8 +165,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c6de8aef94c979ad49caedda7590b9592 != null) {
-                        c6de8aef94c979ad49caedda7590b9592(this, new GetClientListForPasswordGenerationCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (getClientListForPasswordGenerationCompleted != null) {
+                        getClientListForPasswordGenerationCompleted(this, new GetClientListForPasswordGenerationCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -182,8 +182,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c47cfadae19bb39ee7e7fd1c1e358f752 != null) {
-                        c47cfadae19bb39ee7e7fd1c1e358f752(this, new GeneratePasswordCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (generatePasswordCompleted != null) {
+                        generatePasswordCompleted(this, new GeneratePasswordCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -204,8 +204,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c8620e370f056c3a5f09d8e61cc40afb1 != null) {
-                        c8620e370f056c3a5f09d8e61cc40afb1(this, new GetChangeExeDateCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (getChangeExeDateCompleted != null) {
+                        getChangeExeDateCompleted(this, new GetChangeExeDateCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -226,8 +226,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c91442f7311d575572bf5cac305b18d18 != null) {
-                        c91442f7311d575572bf5cac305b18d18(this, new SaveChangeExeDateCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (saveChangeExeDateCompleted != null) {
+                        saveChangeExeDateCompleted(this, new SaveChangeExeDateCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -243,8 +243,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c9d80d6406c0838c58625142bdc515925 != null) {
-                        c9d80d6406c0838c58625142bdc515925(this, new GetCBListCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (getCBListCompleted != null) {
+                        getCBListCompleted(this, new GetCBListCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -264,8 +264,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c2ac9965f66adf9acabc23abc4f84d0e1 != null) {
-                        c2ac9965f66adf9acabc23abc4f84d0e1(this, new GetDataCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (getDataCompleted != null) {
+                        getDataCompleted(this, new GetDataCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -285,8 +285,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (cd2a6f3bbb7e9b7871cd9a5d3cfa60bad != null) {
-                        cd2a6f3bbb7e9b7871cd9a5d3cfa60bad(this, new DeleteDataCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (deleteDataCompleted != null) {
+                        deleteDataCompleted(this, new DeleteDataCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -302,8 +302,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c9d198b7dbd358a2decf876cd2a0105ed != null) {
-                        c9d198b7dbd358a2decf876cd2a0105ed(this, new GetBillDeleteDatecheckCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (getBillDeleteDatecheckCompleted != null) {
+                        getBillDeleteDatecheckCompleted(this, new GetBillDeleteDatecheckCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -319,8 +319,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c8eba742a6e3565e5c24e79b38124857f != null) {
-                        c8eba742a6e3565e5c24e79b38124857f(this, new SaveBillDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (saveBillDeleteCompleted != null) {
+                        saveBillDeleteCompleted(this, new SaveBillDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -563,8 +563,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (c0a59ebedcc5be4c1253ca46a7ca6bd43 != null) {
-                        c0a59ebedcc5be4c1253ca46a7ca6bd43(this, new CASFileDeletionCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (cASFileDeletionCompleted != null) {
+                        cASFileDeletionCompleted(this, new CASFileDeletionCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });
@@ -580,8 +580,8 @@ namespace BelmeRa.AddOnUtilityRef {
                     error = e;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                    if (ce79cefe4ecfd8106a4d66737c34c018c != null) {
-                        ce79cefe4ecfd8106a4d66737c34c018c(this, new SaveCASFileDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (saveCASFileDeleteCompleted != null) {
+                        saveCASFileDeleteCompleted(this, new SaveCASFileDeleteCompletedEventArgs(new object[] { result }, error, false, userState));
                     }
                 }));
             });

@@ -210,8 +210,8 @@ namespace BelmeRa.AddOnUtilityRef {
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                if (c432f35ef2edc0bd580e4768acc5160e9 != null)
-                    c432f35ef2edc0bd580e4768acc5160e9(this, new ImportJVFileCompletedEventArgs(new object[] { result }, error, false, userState));
+                if (importJVFileCompleted != null)
+                    importJVFileCompleted(this, new ImportJVFileCompletedEventArgs(new object[] { result }, error, false, userState));
                 error = null;
             }));
         }
@@ -235,8 +235,8 @@ namespace BelmeRa.AddOnUtilityRef {
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
-                if (c71221eae80453080622e9e8008099cb2 != null)
-                    c71221eae80453080622e9e8008099cb2(this, new GetResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                if (getResetSignatureDetailsCompleted != null)
+                    getResetSignatureDetailsCompleted(this, new GetResetSignatureDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
                 error = null;
             }));
         }

@@ -3,15 +3,15 @@ namespace BelmeRa.AddOnUtilityRef {
     
     public partial class AddOnUtilitySrvClient : System.ServiceModel.ClientBase<AddOnUtilitySrv>, AddOnUtilitySrv {
         
-        private sealed partial class cde826e643fa8e4f56996ce3bbebbebba {
-            public string c03ac592042f190b36fafae5e08e57c3e;
-            public int c0644522edede8559891175b2eb37d0b0;
-            public string c0a8a48cde1a9062d63b77551156b1cf5;
-            public string c1e6e4ab90c58e6d649cb5fde4388ed14;
-            public string c3733f3626f513e6a3c31576d65a19851;
+        private sealed partial class SaveChangeExeDateRequest {
+            public string IMultiDP;
+            public int FirmNumber;
+            public string IDExeDate;
+            public string ICUAct;
+            public string ICOption;
             public AddOnUtilitySrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
-            public string ce7f5a3ce53f7cd5e19f58d0ef7c6086c;
+            public object UserState;
+            public string IDDateOfIssue;
 
             
             /// <summary>
@@ -35,12 +35,12 @@ namespace BelmeRa.AddOnUtilityRef {
                         // A new business-layer object is built for each request from the client's
                         // CurrentUser value, so no state carries over
                         // between requests.
-                        completion.Result = new BLL.AddOnUtility.ChangeExecutionDateBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveChangeExeDate(this.c0644522edede8559891175b2eb37d0b0, this.c1e6e4ab90c58e6d649cb5fde4388ed14, this.c3733f3626f513e6a3c31576d65a19851, this.ce7f5a3ce53f7cd5e19f58d0ef7c6086c, this.c0a8a48cde1a9062d63b77551156b1cf5, this.c03ac592042f190b36fafae5e08e57c3e);
+                        completion.Result = new BLL.AddOnUtility.ChangeExecutionDateBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveChangeExeDate(this.FirmNumber, this.ICUAct, this.ICOption, this.IDDateOfIssue, this.IDExeDate, this.IMultiDP);
                     }
                     else {
                         // This is the synchronous service operation on the same client. Its string
                         // result is available before the dispatch below.
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveChangeExeDate(this.c0644522edede8559891175b2eb37d0b0, this.c1e6e4ab90c58e6d649cb5fde4388ed14, this.c3733f3626f513e6a3c31576d65a19851, this.ce7f5a3ce53f7cd5e19f58d0ef7c6086c, this.c0a8a48cde1a9062d63b77551156b1cf5, this.c03ac592042f190b36fafae5e08e57c3e);
+                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveChangeExeDate(this.FirmNumber, this.ICUAct, this.ICOption, this.IDDateOfIssue, this.IDExeDate, this.IMultiDP);
                     }
                 }
                 catch (System.Exception ex) {
@@ -66,7 +66,7 @@ namespace BelmeRa.AddOnUtilityRef {
             
             public System.Exception Error;
             
-            public cde826e643fa8e4f56996ce3bbebbebba Request;
+            public SaveChangeExeDateRequest Request;
             
             /// <summary>
             /// This must run on the dispatcher thread, where it is queued by Execute.
@@ -75,12 +75,12 @@ namespace BelmeRa.AddOnUtilityRef {
                 AddOnUtilitySrvClient client = this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a;
                 // With no subscriber, the outcome is dropped silently. Subscribe before starting
                 // the request to receive it.
-                if (client.c91442f7311d575572bf5cac305b18d18 != null) {
+                if (client.saveChangeExeDateCompleted != null) {
                     // The result is wrapped in a one-element array to match the generated
                     // completed-event arguments. The cancelled flag is always false because this
                     // path has no cancellation. The user state is passed back unchanged so a
                     // handler can match the reply to its call.
-                    client.c91442f7311d575572bf5cac305b18d18(client, new SaveChangeExeDateCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    client.saveChangeExeDateCompleted(client, new SaveChangeExeDateCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
                 }
                 // The error is released once handlers have run, so the completion no longer
                 // references the exception.
@@ -138,8 +138,8 @@ namespace BelmeRa.AddOnUtilityRef {
             
             internal void RaiseCompleted() {
                 AddOnUtilitySrvClient client = this.Request.Client;
-                if (client.c9d80d6406c0838c58625142bdc515925 != null) {
-                    client.c9d80d6406c0838c58625142bdc515925(client, new GetCBListCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
+                if (client.getCBListCompleted != null) {
+                    client.getCBListCompleted(client, new GetCBListCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -199,8 +199,8 @@ namespace BelmeRa.AddOnUtilityRef {
             
             internal void RaiseCompleted() {
                 AddOnUtilitySrvClient client = this.Request.Client;
-                if (client.c2ac9965f66adf9acabc23abc4f84d0e1 != null) {
-                    client.c2ac9965f66adf9acabc23abc4f84d0e1(client, new GetDataCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
+                if (client.getDataCompleted != null) {
+                    client.getDataCompleted(client, new GetDataCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -262,8 +262,8 @@ namespace BelmeRa.AddOnUtilityRef {
             
             internal void RaiseCompleted() {
                 AddOnUtilitySrvClient client = this.Request.Client;
-                if (client.cd2a6f3bbb7e9b7871cd9a5d3cfa60bad != null) {
-                    client.cd2a6f3bbb7e9b7871cd9a5d3cfa60bad(client, new DeleteDataCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
+                if (client.deleteDataCompleted != null) {
+                    client.deleteDataCompleted(client, new DeleteDataCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -313,8 +313,8 @@ namespace BelmeRa.AddOnUtilityRef {
             
             internal void RaiseCompleted() {
                 AddOnUtilitySrvClient client = this.Request.Client;
-                if (client.c9d198b7dbd358a2decf876cd2a0105ed != null) {
-                    client.c9d198b7dbd358a2decf876cd2a0105ed(client, new GetBillDeleteDatecheckCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
+                if (client.getBillDeleteDatecheckCompleted != null) {
+                    client.getBillDeleteDatecheckCompleted(client, new GetBillDeleteDatecheckCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -362,8 +362,8 @@ namespace BelmeRa.AddOnUtilityRef {
             
             internal void RaiseCompleted() {
                 AddOnUtilitySrvClient client = this.Request.Client;
-                if (client.c8eba742a6e3565e5c24e79b38124857f != null) {
-                    client.c8eba742a6e3565e5c24e79b38124857f(client, new SaveBillDeleteCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
+                if (client.saveBillDeleteCompleted != null) {
+                    client.saveBillDeleteCompleted(client, new SaveBillDeleteCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }

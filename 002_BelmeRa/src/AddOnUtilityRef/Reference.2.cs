@@ -3,11 +3,11 @@ namespace BelmeRa.AddOnUtilityRef {
 
     public partial class AddOnUtilitySrvClient : System.ServiceModel.ClientBase<AddOnUtilitySrv>, AddOnUtilitySrv {
         
-        private sealed partial class ca056908e2e5be852936802b045fcbbba {
+        private sealed partial class SaveMTFInstructionDeleteDetailsRequest {
             public object userState;
-            public string c2e005fea632afe34028f18071ece0877;
+            public string CUact;
             public AddOnUtilitySrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public BelmeRa.Model.AddOnUtility.MTFImportedfromJallaLorDetailSC ca022a1446569acec50be25ea6fce6875;
+            public BelmeRa.Model.AddOnUtility.MTFImportedfromJallaLorDetailSC ImportedfromJallaLorDetail;
 
             internal void Run() {
                 SaveMTFInstructionDeleteDetailsResult completion = new SaveMTFInstructionDeleteDetailsResult();
@@ -20,9 +20,9 @@ namespace BelmeRa.AddOnUtilityRef {
                     // service client instead. Both branches must return the type of
                     // completion.result.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.AddOnUtility.DeleteMTFInstrucImportedfromJallaLorBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveMTFInstructionDeleteDetails(ca022a1446569acec50be25ea6fce6875, c2e005fea632afe34028f18071ece0877);
+                        completion.result = new BLL.AddOnUtility.DeleteMTFInstrucImportedfromJallaLorBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveMTFInstructionDeleteDetails(ImportedfromJallaLorDetail, CUact);
                     } else {
-                        completion.result = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveMTFInstructionDeleteDetails(ca022a1446569acec50be25ea6fce6875, c2e005fea632afe34028f18071ece0877);
+                        completion.result = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveMTFInstructionDeleteDetails(ImportedfromJallaLorDetail, CUact);
                     }
                 } catch (System.Exception e) {
                     // The exception is stored, not rethrown, so the subscriber sees it as the
@@ -45,7 +45,7 @@ namespace BelmeRa.AddOnUtilityRef {
         private sealed class SaveMTFInstructionDeleteDetailsResult {
             public string result;
             public System.Exception error;
-            public ca056908e2e5be852936802b045fcbbba state;
+            public SaveMTFInstructionDeleteDetailsRequest state;
             
             internal void RaiseCompleted() {
                 // With no subscriber attached, the outcome is dropped without notice, including
@@ -104,8 +104,8 @@ namespace BelmeRa.AddOnUtilityRef {
             
             internal void RaiseCompleted() {
                 // No subscriber means the result and any error are discarded.
-                if (state.client.c0a59ebedcc5be4c1253ca46a7ca6bd43 != null) {
-                    state.client.c0a59ebedcc5be4c1253ca46a7ca6bd43.Invoke(state.client, new CASFileDeletionCompletedEventArgs(new object[] { result }, error, false, state.userState));
+                if (state.client.cASFileDeletionCompleted != null) {
+                    state.client.cASFileDeletionCompleted.Invoke(state.client, new CASFileDeletionCompletedEventArgs(new object[] { result }, error, false, state.userState));
                 }
                 // The raised args keep their own reference to the exception.
                 error = null;
@@ -154,8 +154,8 @@ namespace BelmeRa.AddOnUtilityRef {
             internal void RaiseCompleted() {
                 // cancelled is always false. userState comes back unchanged for correlating
                 // requests.
-                if (state.client.ce79cefe4ecfd8106a4d66737c34c018c != null) {
-                    state.client.ce79cefe4ecfd8106a4d66737c34c018c.Invoke(state.client, new SaveCASFileDeleteCompletedEventArgs(new object[] { result }, error, false, state.userState));
+                if (state.client.saveCASFileDeleteCompleted != null) {
+                    state.client.saveCASFileDeleteCompleted.Invoke(state.client, new SaveCASFileDeleteCompletedEventArgs(new object[] { result }, error, false, state.userState));
                 }
                 error = null;
             }
