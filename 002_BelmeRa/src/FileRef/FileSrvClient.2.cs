@@ -2,10 +2,10 @@ namespace BelmeRa.FileRef
 {
     public partial class FileSrvClient : System.ServiceModel.ClientBase<FileSrv>, FileSrv
     {
-        private System.EventHandler<ImportBankStatementCompletedEventArgs> c0ee1c38cc906bf709d68e135219b3654;
+        private System.EventHandler<ImportBankStatementCompletedEventArgs> importBankStatementCompleted;
 
         /// <summary>
-        /// Subscribers are held in the field c0ee1c38cc906bf709d68e135219b3654, not in a
+        /// Subscribers are held in the field importBankStatementCompleted, not in a
         /// compiler-generated one. Each event below follows the same rule: add and remove must name
         /// the same field, or unsubscribing leaves the handler attached.
         /// </summary>
@@ -13,13 +13,13 @@ namespace BelmeRa.FileRef
         {
             // Adding null leaves the subscriber list as it was, because combining a delegate with
             // null returns the other delegate.
-            add { c0ee1c38cc906bf709d68e135219b3654 += value; }
+            add { importBankStatementCompleted += value; }
             // Removing a handler that was never added changes nothing. If the same handler was
             // added twice, one remove drops only its last copy, so it still runs once.
-            remove { c0ee1c38cc906bf709d68e135219b3654 -= value; }
+            remove { importBankStatementCompleted -= value; }
         }
 
-        private System.EventHandler<GetFailedInstructionCompletedEventArgs> cfb1929ce6620dcf86c92928e4714e55e;
+        private System.EventHandler<GetFailedInstructionCompletedEventArgs> getFailedInstructionCompleted;
 
         /// <summary>
         /// Each event has its own field, so subscribers to one completion never receive another
@@ -27,140 +27,140 @@ namespace BelmeRa.FileRef
         /// </summary>
         public event System.EventHandler<GetFailedInstructionCompletedEventArgs> GetFailedInstructionCompleted
         {
-            add { cfb1929ce6620dcf86c92928e4714e55e += value; }
-            remove { cfb1929ce6620dcf86c92928e4714e55e -= value; }
+            add { getFailedInstructionCompleted += value; }
+            remove { getFailedInstructionCompleted -= value; }
         }
 
-        private System.EventHandler<GetImportBillFilecodeDataCompletedEventArgs> c0363218032b4435eaeeba0374062bc72;
+        private System.EventHandler<GetImportBillFilecodeDataCompletedEventArgs> getImportBillFilecodeDataCompleted;
 
         public event System.EventHandler<GetImportBillFilecodeDataCompletedEventArgs> GetImportBillFilecodeDataCompleted
         {
-            add { c0363218032b4435eaeeba0374062bc72 += value; }
-            remove { c0363218032b4435eaeeba0374062bc72 -= value; }
+            add { getImportBillFilecodeDataCompleted += value; }
+            remove { getImportBillFilecodeDataCompleted -= value; }
         }
 
-        private System.EventHandler<GetImportCashBankExcelDetailsCompletedEventArgs> c7af04a2a6020999eb54af5dbcf03774e;
+        private System.EventHandler<GetImportCashBankExcelDetailsCompletedEventArgs> getImportCashBankExcelDetailsCompleted;
 
         public event System.EventHandler<GetImportCashBankExcelDetailsCompletedEventArgs> GetImportCashBankExcelDetailsCompleted
         {
-            add { c7af04a2a6020999eb54af5dbcf03774e += value; }
-            remove { c7af04a2a6020999eb54af5dbcf03774e -= value; }
+            add { getImportCashBankExcelDetailsCompleted += value; }
+            remove { getImportCashBankExcelDetailsCompleted -= value; }
         }
 
-        private System.EventHandler<CheckImportCashBankFileCompletedEventArgs> c9a5be682c96396e66ab550bbd4ce0f9a;
+        private System.EventHandler<CheckImportCashBankFileCompletedEventArgs> checkImportCashBankFileCompleted;
 
         public event System.EventHandler<CheckImportCashBankFileCompletedEventArgs> CheckImportCashBankFileCompleted
         {
-            add { c9a5be682c96396e66ab550bbd4ce0f9a += value; }
-            remove { c9a5be682c96396e66ab550bbd4ce0f9a -= value; }
+            add { checkImportCashBankFileCompleted += value; }
+            remove { checkImportCashBankFileCompleted -= value; }
         }
 
-        private System.EventHandler<ImportCashBankExcelCompletedEventArgs> c7160d598a617c4ceced4ae08b43105dc;
+        private System.EventHandler<ImportCashBankExcelCompletedEventArgs> importCashBankExcelCompleted;
 
         public event System.EventHandler<ImportCashBankExcelCompletedEventArgs> ImportCashBankExcelCompleted
         {
-            add { c7160d598a617c4ceced4ae08b43105dc += value; }
-            remove { c7160d598a617c4ceced4ae08b43105dc -= value; }
+            add { importCashBankExcelCompleted += value; }
+            remove { importCashBankExcelCompleted -= value; }
         }
 
-        private System.EventHandler<GetInstTranReasonCodeCompletedEventArgs> c5f7e0029d223335ff172fa888819078d;
+        private System.EventHandler<GetInstTranReasonCodeCompletedEventArgs> getInstTranReasonCodeCompleted;
 
         public event System.EventHandler<GetInstTranReasonCodeCompletedEventArgs> GetInstTranReasonCodeCompleted
         {
-            add { c5f7e0029d223335ff172fa888819078d += value; }
-            remove { c5f7e0029d223335ff172fa888819078d -= value; }
+            add { getInstTranReasonCodeCompleted += value; }
+            remove { getInstTranReasonCodeCompleted -= value; }
         }
 
-        private System.EventHandler<UpdateEInvoiceDetCompletedEventArgs> ce662f4bcb920b52d28e8447058b201cf;
+        private System.EventHandler<UpdateEInvoiceDetCompletedEventArgs> updateEInvoiceDetCompleted;
 
         public event System.EventHandler<UpdateEInvoiceDetCompletedEventArgs> UpdateEInvoiceDetCompleted
         {
-            add { ce662f4bcb920b52d28e8447058b201cf += value; }
-            remove { ce662f4bcb920b52d28e8447058b201cf -= value; }
+            add { updateEInvoiceDetCompleted += value; }
+            remove { updateEInvoiceDetCompleted -= value; }
         }
 
-        private System.EventHandler<GetBoModifyFilesDataCompletedEventArgs> c0922cb42fbc7cd27d78e91094d7d1764;
+        private System.EventHandler<GetBoModifyFilesDataCompletedEventArgs> getBoModifyFilesDataCompleted;
 
         public event System.EventHandler<GetBoModifyFilesDataCompletedEventArgs> GetBoModifyFilesDataCompleted
         {
-            add { c0922cb42fbc7cd27d78e91094d7d1764 += value; }
-            remove { c0922cb42fbc7cd27d78e91094d7d1764 -= value; }
+            add { getBoModifyFilesDataCompleted += value; }
+            remove { getBoModifyFilesDataCompleted -= value; }
         }
 
-        private System.EventHandler<CheckUploadStatusCompletedEventArgs> cebac5a4a3d81cca642119b2baa8e55a2;
+        private System.EventHandler<CheckUploadStatusCompletedEventArgs> checkUploadStatusCompleted;
 
         public event System.EventHandler<CheckUploadStatusCompletedEventArgs> CheckUploadStatusCompleted
         {
-            add { cebac5a4a3d81cca642119b2baa8e55a2 += value; }
-            remove { cebac5a4a3d81cca642119b2baa8e55a2 -= value; }
+            add { checkUploadStatusCompleted += value; }
+            remove { checkUploadStatusCompleted -= value; }
         }
 
-        private System.EventHandler<GetExportBoRecordsCompletedEventArgs> c34949dfeab35ed5aad9cea6f0682e8d0;
+        private System.EventHandler<GetExportBoRecordsCompletedEventArgs> getExportBoRecordsCompleted;
 
         public event System.EventHandler<GetExportBoRecordsCompletedEventArgs> GetExportBoRecordsCompleted
         {
-            add { c34949dfeab35ed5aad9cea6f0682e8d0 += value; }
-            remove { c34949dfeab35ed5aad9cea6f0682e8d0 -= value; }
+            add { getExportBoRecordsCompleted += value; }
+            remove { getExportBoRecordsCompleted -= value; }
         }
 
-        private System.EventHandler<ExportBoRecordsCompletedEventArgs> cb81679131450d0db0fbdf43593105235;
+        private System.EventHandler<ExportBoRecordsCompletedEventArgs> exportBoRecordsCompleted;
 
         public event System.EventHandler<ExportBoRecordsCompletedEventArgs> ExportBoRecordsCompleted
         {
-            add { cb81679131450d0db0fbdf43593105235 += value; }
-            remove { cb81679131450d0db0fbdf43593105235 -= value; }
+            add { exportBoRecordsCompleted += value; }
+            remove { exportBoRecordsCompleted -= value; }
         }
 
-        private System.EventHandler<GetExportBOPOASinaturesCompletedEventArgs> c9688099778d1fc72284b508ada50f84d;
+        private System.EventHandler<GetExportBOPOASinaturesCompletedEventArgs> getExportBOPOASinaturesCompleted;
 
         public event System.EventHandler<GetExportBOPOASinaturesCompletedEventArgs> GetExportBOPOASinaturesCompleted
         {
-            add { c9688099778d1fc72284b508ada50f84d += value; }
-            remove { c9688099778d1fc72284b508ada50f84d -= value; }
+            add { getExportBOPOASinaturesCompleted += value; }
+            remove { getExportBOPOASinaturesCompleted -= value; }
         }
 
-        private System.EventHandler<GetExportCommonFileUploadRecordsCompletedEventArgs> c15f7df601315908c2047f79e814fd97e;
+        private System.EventHandler<GetExportCommonFileUploadRecordsCompletedEventArgs> getExportCommonFileUploadRecordsCompleted;
 
         public event System.EventHandler<GetExportCommonFileUploadRecordsCompletedEventArgs> GetExportCommonFileUploadRecordsCompleted
         {
-            add { c15f7df601315908c2047f79e814fd97e += value; }
-            remove { c15f7df601315908c2047f79e814fd97e -= value; }
+            add { getExportCommonFileUploadRecordsCompleted += value; }
+            remove { getExportCommonFileUploadRecordsCompleted -= value; }
         }
 
-        private System.EventHandler<GetFtpAutoResponseCompletedEventArgs> c07227a50e37f5da3325e180fc0c7d1d5;
+        private System.EventHandler<GetFtpAutoResponseCompletedEventArgs> getFtpAutoResponseCompleted;
 
         public event System.EventHandler<GetFtpAutoResponseCompletedEventArgs> GetFtpAutoResponseCompleted
         {
-            add { c07227a50e37f5da3325e180fc0c7d1d5 += value; }
-            remove { c07227a50e37f5da3325e180fc0c7d1d5 -= value; }
+            add { getFtpAutoResponseCompleted += value; }
+            remove { getFtpAutoResponseCompleted -= value; }
         }
 
-        private System.EventHandler<ExportCommonFileRecordsCompletedEventArgs> ccedd251df06dcbfe8b12e2f55e13723d;
+        private System.EventHandler<ExportCommonFileRecordsCompletedEventArgs> exportCommonFileRecordsCompleted;
 
         public event System.EventHandler<ExportCommonFileRecordsCompletedEventArgs> ExportCommonFileRecordsCompleted
         {
-            add { ccedd251df06dcbfe8b12e2f55e13723d += value; }
-            remove { ccedd251df06dcbfe8b12e2f55e13723d -= value; }
+            add { exportCommonFileRecordsCompleted += value; }
+            remove { exportCommonFileRecordsCompleted -= value; }
         }
 
-        private System.EventHandler<ExportODINFileCompletedEventArgs> c5483e397df832110391b704370dfdf36;
+        private System.EventHandler<ExportODINFileCompletedEventArgs> exportODINFileCompleted;
 
         /// <summary>
-        /// Add and remove here must both name c5483e397df832110391b704370dfdf36. Pointing remove at
+        /// Add and remove here must both name exportODINFileCompleted. Pointing remove at
         /// another field would leave handlers subscribed with no error.
         /// </summary>
         public event System.EventHandler<ExportODINFileCompletedEventArgs> ExportODINFileCompleted
         {
-            add { c5483e397df832110391b704370dfdf36 += value; }
-            remove { c5483e397df832110391b704370dfdf36 -= value; }
+            add { exportODINFileCompleted += value; }
+            remove { exportODINFileCompleted -= value; }
         }
 
-        private System.EventHandler<ExportOtherFrontEndFileCompletedEventArgs> cf49bebfc96cc500ee97a7fdacd26df2f;
+        private System.EventHandler<ExportOtherFrontEndFileCompletedEventArgs> exportOtherFrontEndFileCompleted;
 
         public event System.EventHandler<ExportOtherFrontEndFileCompletedEventArgs> ExportOtherFrontEndFileCompleted
         {
-            add { cf49bebfc96cc500ee97a7fdacd26df2f += value; }
-            remove { cf49bebfc96cc500ee97a7fdacd26df2f -= value; }
+            add { exportOtherFrontEndFileCompleted += value; }
+            remove { exportOtherFrontEndFileCompleted -= value; }
         }
     }
 }

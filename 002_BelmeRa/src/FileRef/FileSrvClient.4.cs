@@ -6,51 +6,51 @@ namespace BelmeRa.FileRef {
     /// </summary>
     public partial class FileSrvClient : System.ServiceModel.ClientBase<BelmeRa.FileRef.FileSrv>, BelmeRa.FileRef.FileSrv {
         
-        private System.EventHandler<BelmeRa.FileRef.GetTransHistoryCompareDP57CompletedEventArgs> cc7bfd4ff5c326a7762341af8f7c37c9c;
+        private System.EventHandler<BelmeRa.FileRef.GetTransHistoryCompareDP57CompletedEventArgs> getTransHistoryCompareDP57Completed;
 
         /// <remarks/>
         public event System.EventHandler<BelmeRa.FileRef.GetTransHistoryCompareDP57CompletedEventArgs> GetTransHistoryCompareDP57Completed {
             // The handler is added to the backing field with +=, which is a Delegate.Combine. A
             // handler added twice runs twice. The read, combine and store on the field is not
             // atomic, so add and remove handlers from one thread at a time.
-            add { this.cc7bfd4ff5c326a7762341af8f7c37c9c += value; }
+            add { this.getTransHistoryCompareDP57Completed += value; }
             // Removing a handler that was never added leaves the field unchanged. Removing the
             // last handler sets the field to null, so anything that later invokes the field
             // directly must allow for null.
-            remove { this.cc7bfd4ff5c326a7762341af8f7c37c9c -= value; }
+            remove { this.getTransHistoryCompareDP57Completed -= value; }
         }
         
-        private System.EventHandler<BelmeRa.FileRef.GetBillAssociatedRecentDataCompletedEventArgs> c987cb99b46a855b583ee2bddee58d0cf;
+        private System.EventHandler<BelmeRa.FileRef.GetBillAssociatedRecentDataCompletedEventArgs> getBillAssociatedRecentDataCompleted;
 
         /// <remarks/>
         public event System.EventHandler<BelmeRa.FileRef.GetBillAssociatedRecentDataCompletedEventArgs> GetBillAssociatedRecentDataCompleted {
             // This uses the same add pattern as GetTransHistoryCompareDP57Completed, with the
-            // handler combined into the c987cb99b46a855b583ee2bddee58d0cf field.
-            add { this.c987cb99b46a855b583ee2bddee58d0cf += value; }
+            // handler combined into the getBillAssociatedRecentDataCompleted field.
+            add { this.getBillAssociatedRecentDataCompleted += value; }
             // Removal takes out the last matching occurrence only, so a handler added twice stays
             // attached once.
-            remove { this.c987cb99b46a855b583ee2bddee58d0cf -= value; }
+            remove { this.getBillAssociatedRecentDataCompleted -= value; }
         }
         
-        private System.EventHandler<BelmeRa.FileRef.GetBillImportDetailsCompletedEventArgs> c5b267004af5b8c9c92a8f8c4efadf3c1;
+        private System.EventHandler<BelmeRa.FileRef.GetBillImportDetailsCompletedEventArgs> getBillImportDetailsCompleted;
 
         /// <remarks/>
         public event System.EventHandler<BelmeRa.FileRef.GetBillImportDetailsCompletedEventArgs> GetBillImportDetailsCompleted {
-            // This uses the same add pattern, here on the c5b267004af5b8c9c92a8f8c4efadf3c1 field.
+            // This uses the same add pattern, here on the getBillImportDetailsCompleted field.
             // The event is independent of the other three bill and history events.
-            add { this.c5b267004af5b8c9c92a8f8c4efadf3c1 += value; }
-            remove { this.c5b267004af5b8c9c92a8f8c4efadf3c1 -= value; }
+            add { this.getBillImportDetailsCompleted += value; }
+            remove { this.getBillImportDetailsCompleted -= value; }
         }
         
-        private System.EventHandler<BelmeRa.FileRef.GetCompareBillDataCompletedEventArgs> c483271bbf513075502cdf4afd50305d7;
+        private System.EventHandler<BelmeRa.FileRef.GetCompareBillDataCompletedEventArgs> getCompareBillDataCompleted;
 
         /// <remarks/>
         public event System.EventHandler<BelmeRa.FileRef.GetCompareBillDataCompletedEventArgs> GetCompareBillDataCompleted {
-            // This uses the same add pattern, here on the c483271bbf513075502cdf4afd50305d7 field.
-            add { this.c483271bbf513075502cdf4afd50305d7 += value; }
+            // This uses the same add pattern, here on the getCompareBillDataCompleted field.
+            add { this.getCompareBillDataCompleted += value; }
             // Removal follows the same rules as the other accessors: it is a no-op when the
             // handler is absent, and the field becomes null once empty.
-            remove { this.c483271bbf513075502cdf4afd50305d7 -= value; }
+            remove { this.getCompareBillDataCompleted -= value; }
         }
         
         /// <summary>
@@ -284,7 +284,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportOtherFrontEndFileAsync(BelmeRa.Model.Export.TempExportOtherFrontEndFileParam vTempExportOtherFrontEndFileParam, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new ExportOtherFrontEndFileState { client = this, param = vTempExportOtherFrontEndFileParam, userState = userState }.c3ef815543c8430b08b66abdc36304c92();
+                    new ExportOtherFrontEndFileState { client = this, param = vTempExportOtherFrontEndFileParam, userState = userState }.Execute();
             });
         }
         
@@ -295,7 +295,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportMilesTransactionAsync(BelmeRa.Model.Export.TempExportMilesTransSC vTempExportMilesTransSC, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new c3f7bef872ab81170a407ab4b171e14d9 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c5a2e6543999801ea705e7357a821e56e = vTempExportMilesTransSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c90455f45f96270a7db42f10304dbfce6();
+                    new ExportMilesTransactionRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, TempExportMilesTrans = vTempExportMilesTransSC, UserState = userState }.Execute();
             });
         }
         
@@ -306,7 +306,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportMilesHoldingAsync(BelmeRa.Model.Export.TempExportMilesTransSC vTempExportMilesTransSC, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new ccf464488f7fdb2c76401a56b13e5bdd8 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c5a2e6543999801ea705e7357a821e56e = vTempExportMilesTransSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.ce777a95f094a3ca422e3bb2c541c31f8();
+                    new ExportMilesHoldingRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, TempExportMilesTrans = vTempExportMilesTransSC, UserState = userState }.Execute();
             });
         }
         
@@ -329,7 +329,7 @@ namespace BelmeRa.FileRef {
                     string vCompanyNachid, 
                     object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new c66c4f875ab2f1cf48df7bb5c0d83446d { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c117664ef7260100cf36e8f59b20f0b8f = vOptionType, c90ab7f69e41cca5cf36b8b67072d0d06 = vBsda, ce0b42b8f2fd4c406897f6245a6e24da0 = vLedgerdate, c69bfc2c0c9fa1da77f44bd70e51f23c8 = vFinancialyear, c4f9e2011f9a29b0cb65aec42eb0b1d82 = vCompanyNachid, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c5028bd609ceae0b76e8c511bdc73509b();
+                    new GetExportBSDAPANDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, OptionType = vOptionType, Bsda = vBsda, Ledgerdate = vLedgerdate, Financialyear = vFinancialyear, CompanyNachid = vCompanyNachid, UserState = userState }.Execute();
             });
         }
         
@@ -342,7 +342,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportBSDAListAsync(int vFirmNumber, string voptionType, string vBsda, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new c9ad576901b7668eeff45ad428734c4d9 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c8d4fce1dec22aa934bf3c943c47ad06d = voptionType, c90ab7f69e41cca5cf36b8b67072d0d06 = vBsda, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.ce10337aea6da781303855ed7cf023f96();
+                    new ExportBSDAListRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, OptionTypeCode = voptionType, Bsda = vBsda, UserState = userState }.Execute();
             });
         }
         
@@ -355,7 +355,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetExportBoRecordsDetailsAsync(int vFirmNumber, string vclientboid, BelmeRa.Model.ExportType vExportType, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new cdc9f7a4a3ff83b88e394e9d6fc698fe3 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, ca226fdbe938506da4982d971a877603d = vclientboid, cf2c5b62f5786797048bb18db5266e779 = vExportType, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.cb96f593b0b0dd8a47f5007d40ebfc218();
+                    new GetExportBoRecordsDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, ClientBoId = vclientboid, ExportType = vExportType, UserState = userState }.Execute();
             });
         }
         
@@ -366,7 +366,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportOffMktLTCGAsync(BelmeRa.Model.Export.ExportAldeRiaSC vvExportAldeRiaSC, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new ca75d01b170c51dc143ec385fa9958722 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c3636d3e37faaa533d5036dcfe480b23d = vvExportAldeRiaSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c02c21affb24232c6dbbf6ba62f5e334d();
+                    new ExportOffMktLTCGRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ExportAldeRia = vvExportAldeRiaSC, UserState = userState }.Execute();
             });
         }
     }

@@ -159,8 +159,8 @@ namespace BelmeRa.FileRef {
                     readException = ex;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if ((ce662f4bcb920b52d28e8447058b201cf != null)) {
-                        ce662f4bcb920b52d28e8447058b201cf(this, new UpdateEInvoiceDetCompletedEventArgs(new object[] {
+                    if ((updateEInvoiceDetCompleted != null)) {
+                        updateEInvoiceDetCompleted(this, new UpdateEInvoiceDetCompletedEventArgs(new object[] {
                                         lcResult}, readException, false, userState));
                     }
                     readException = null;
@@ -200,7 +200,7 @@ namespace BelmeRa.FileRef {
         /// raises ExportRightsLTCGCompleted on the UI thread.
         /// </summary>
         public void ExportRightsLTCGAsync(BelmeRa.Model.Export.ExportAldeRiaSC vExportAldeRiaSC, object userState = null) {
-            this.onInvokeBackgroundWorker.Task(() => new c4cc676375d52219a574d67b054bb0f3b { c4dd10d732a11c82fb9c8c3d13f0a358a = this, cb557dc5155e608705a656393c39a230a = vExportAldeRiaSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c234f0f95aee85adf385893b460ef4faf());
+            this.onInvokeBackgroundWorker.Task(() => new ExportRightsLTCGRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ExportAldeRia = vExportAldeRiaSC, UserState = userState }.Execute());
         }
 
         /// <summary>

@@ -194,9 +194,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.c0ee1c38cc906bf709d68e135219b3654 != null)
+                if (Worker.Client.importBankStatementCompleted != null)
                 {
-                    Worker.Client.c0ee1c38cc906bf709d68e135219b3654(Worker.Client, new ImportBankStatementCompletedEventArgs(new object[]
+                    Worker.Client.importBankStatementCompleted(Worker.Client, new ImportBankStatementCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -260,9 +260,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.cfb1929ce6620dcf86c92928e4714e55e != null)
+                if (Worker.Client.getFailedInstructionCompleted != null)
                 {
-                    Worker.Client.cfb1929ce6620dcf86c92928e4714e55e(Worker.Client, new GetFailedInstructionCompletedEventArgs(new object[]
+                    Worker.Client.getFailedInstructionCompleted(Worker.Client, new GetFailedInstructionCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -324,9 +324,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.c0363218032b4435eaeeba0374062bc72 != null)
+                if (Worker.Client.getImportBillFilecodeDataCompleted != null)
                 {
-                    Worker.Client.c0363218032b4435eaeeba0374062bc72(Worker.Client, new GetImportBillFilecodeDataCompletedEventArgs(new object[]
+                    Worker.Client.getImportBillFilecodeDataCompleted(Worker.Client, new GetImportBillFilecodeDataCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -390,9 +390,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.c7af04a2a6020999eb54af5dbcf03774e != null)
+                if (Worker.Client.getImportCashBankExcelDetailsCompleted != null)
                 {
-                    Worker.Client.c7af04a2a6020999eb54af5dbcf03774e(Worker.Client, new GetImportCashBankExcelDetailsCompletedEventArgs(new object[]
+                    Worker.Client.getImportCashBankExcelDetailsCompleted(Worker.Client, new GetImportCashBankExcelDetailsCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -455,9 +455,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.c5f7e0029d223335ff172fa888819078d != null)
+                if (Worker.Client.getInstTranReasonCodeCompleted != null)
                 {
-                    Worker.Client.c5f7e0029d223335ff172fa888819078d(Worker.Client, new GetInstTranReasonCodeCompletedEventArgs(new object[]
+                    Worker.Client.getInstTranReasonCodeCompleted(Worker.Client, new GetInstTranReasonCodeCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -526,9 +526,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.c9a5be682c96396e66ab550bbd4ce0f9a != null)
+                if (Worker.Client.checkImportCashBankFileCompleted != null)
                 {
-                    Worker.Client.c9a5be682c96396e66ab550bbd4ce0f9a(Worker.Client, new CheckImportCashBankFileCompletedEventArgs(new object[]
+                    Worker.Client.checkImportCashBankFileCompleted(Worker.Client, new CheckImportCashBankFileCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -597,9 +597,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.c7160d598a617c4ceced4ae08b43105dc != null)
+                if (Worker.Client.importCashBankExcelCompleted != null)
                 {
-                    Worker.Client.c7160d598a617c4ceced4ae08b43105dc(Worker.Client, new ImportCashBankExcelCompletedEventArgs(new object[]
+                    Worker.Client.importCashBankExcelCompleted(Worker.Client, new ImportCashBankExcelCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));
@@ -664,9 +664,9 @@ namespace BelmeRa.FileRef {
 
             internal void RaiseCompleted()
             {
-                if (Worker.Client.c0922cb42fbc7cd27d78e91094d7d1764 != null)
+                if (Worker.Client.getBoModifyFilesDataCompleted != null)
                 {
-                    Worker.Client.c0922cb42fbc7cd27d78e91094d7d1764(Worker.Client, new GetBoModifyFilesDataCompletedEventArgs(new object[]
+                    Worker.Client.getBoModifyFilesDataCompleted(Worker.Client, new GetBoModifyFilesDataCompletedEventArgs(new object[]
                     {
                         Result
                     }, Error, false, Worker.UserState));

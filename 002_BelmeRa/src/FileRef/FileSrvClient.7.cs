@@ -76,8 +76,8 @@ namespace BelmeRa.FileRef {
             internal void RaiseCompleted() {
                 // The cancelled flag is always false here. Results are wrapped in an object array,
                 // and the event args read them by position.
-                if (state.client.cebac5a4a3d81cca642119b2baa8e55a2 != null)
-                    state.client.cebac5a4a3d81cca642119b2baa8e55a2(state.client, new global::BelmeRa.FileRef.CheckUploadStatusCompletedEventArgs(new object[] {
+                if (state.client.checkUploadStatusCompleted != null)
+                    state.client.checkUploadStatusCompleted(state.client, new global::BelmeRa.FileRef.CheckUploadStatusCompletedEventArgs(new object[] {
                         result}, error, false, state.userState));
                 // The event args already hold the exception, so clearing this field does not
                 // change what the handler received.
@@ -125,8 +125,8 @@ namespace BelmeRa.FileRef {
 
             public GetExportBoRecordsResult() { }
             internal void RaiseCompleted() {
-                if (state.client.c34949dfeab35ed5aad9cea6f0682e8d0 != null)
-                    state.client.c34949dfeab35ed5aad9cea6f0682e8d0(state.client, new global::BelmeRa.FileRef.GetExportBoRecordsCompletedEventArgs(new object[] {
+                if (state.client.getExportBoRecordsCompleted != null)
+                    state.client.getExportBoRecordsCompleted(state.client, new global::BelmeRa.FileRef.GetExportBoRecordsCompletedEventArgs(new object[] {
                         result}, error, false, state.userState));
                 error = null;
             }
@@ -183,8 +183,8 @@ namespace BelmeRa.FileRef {
             /// depend on this order.
             /// </summary>
             internal void RaiseCompleted() {
-                if (state.client.cb81679131450d0db0fbdf43593105235 != null)
-                    state.client.cb81679131450d0db0fbdf43593105235(state.client, new global::BelmeRa.FileRef.ExportBoRecordsCompletedEventArgs(new object[] {
+                if (state.client.exportBoRecordsCompleted != null)
+                    state.client.exportBoRecordsCompleted(state.client, new global::BelmeRa.FileRef.ExportBoRecordsCompletedEventArgs(new object[] {
                         result,
                         outParam}, error, false, state.userState));
                 error = null;
@@ -228,8 +228,8 @@ namespace BelmeRa.FileRef {
 
             public GetExportBOPOASinaturesResult() { }
             internal void RaiseCompleted() {
-                if (state.client.c9688099778d1fc72284b508ada50f84d != null)
-                    state.client.c9688099778d1fc72284b508ada50f84d(state.client, new global::BelmeRa.FileRef.GetExportBOPOASinaturesCompletedEventArgs(new object[] {
+                if (state.client.getExportBOPOASinaturesCompleted != null)
+                    state.client.getExportBOPOASinaturesCompleted(state.client, new global::BelmeRa.FileRef.GetExportBOPOASinaturesCompletedEventArgs(new object[] {
                         result}, error, false, state.userState));
                 error = null;
             }
@@ -271,8 +271,8 @@ namespace BelmeRa.FileRef {
 
             public GetExportCommonFileUploadRecordsResult() { }
             internal void RaiseCompleted() {
-                if (state.client.c15f7df601315908c2047f79e814fd97e != null)
-                    state.client.c15f7df601315908c2047f79e814fd97e(state.client, new global::BelmeRa.FileRef.GetExportCommonFileUploadRecordsCompletedEventArgs(new object[] {
+                if (state.client.getExportCommonFileUploadRecordsCompleted != null)
+                    state.client.getExportCommonFileUploadRecordsCompleted(state.client, new global::BelmeRa.FileRef.GetExportCommonFileUploadRecordsCompletedEventArgs(new object[] {
                         result}, error, false, state.userState));
                 error = null;
             }
@@ -319,8 +319,8 @@ namespace BelmeRa.FileRef {
 
             public GetFtpAutoResponseResult() { }
             internal void RaiseCompleted() {
-                if (state.client.c07227a50e37f5da3325e180fc0c7d1d5 != null)
-                    state.client.c07227a50e37f5da3325e180fc0c7d1d5(state.client, new global::BelmeRa.FileRef.GetFtpAutoResponseCompletedEventArgs(new object[] {
+                if (state.client.getFtpAutoResponseCompleted != null)
+                    state.client.getFtpAutoResponseCompleted(state.client, new global::BelmeRa.FileRef.GetFtpAutoResponseCompletedEventArgs(new object[] {
                         result}, error, false, state.userState));
                 error = null;
             }
@@ -363,8 +363,8 @@ namespace BelmeRa.FileRef {
 
             public ExportCommonFileRecordsResult() { }
             internal void RaiseCompleted() {
-                if (state.client.ccedd251df06dcbfe8b12e2f55e13723d != null)
-                    state.client.ccedd251df06dcbfe8b12e2f55e13723d(state.client, new global::BelmeRa.FileRef.ExportCommonFileRecordsCompletedEventArgs(new object[] {
+                if (state.client.exportCommonFileRecordsCompleted != null)
+                    state.client.exportCommonFileRecordsCompleted(state.client, new global::BelmeRa.FileRef.ExportCommonFileRecordsCompletedEventArgs(new object[] {
                         result}, error, false, state.userState));
                 error = null;
             }
@@ -415,8 +415,8 @@ namespace BelmeRa.FileRef {
 
             public ExportODINFileResult() { }
             internal void RaiseCompleted() {
-                if (state.client.c5483e397df832110391b704370dfdf36 != null)
-                    state.client.c5483e397df832110391b704370dfdf36(state.client, new global::BelmeRa.FileRef.ExportODINFileCompletedEventArgs(new object[] {
+                if (state.client.exportODINFileCompleted != null)
+                    state.client.exportODINFileCompleted(state.client, new global::BelmeRa.FileRef.ExportODINFileCompletedEventArgs(new object[] {
                         result,
                         message}, error, false, state.userState));
                 error = null;

@@ -4,7 +4,7 @@ namespace BelmeRa.FileRef {
         private sealed partial class ExportOtherFrontEndFileState
         {
             
-            internal void c3ef815543c8430b08b66abdc36304c92()
+            internal void Execute()
             {
                 // Result and Error both start null. A failed export leaves Result null with Error
                 // set, and a successful one leaves Error null. Both stay null if the export itself
@@ -47,7 +47,7 @@ namespace BelmeRa.FileRef {
         /// <summary>
         /// This carries one export's outcome from the worker to the UI thread. Owner links back to
         /// the worker, so RaiseCompleted can reach the client, its handler and the worker's
-        /// c6e1094addce3a73eb8fc9bb0220ae5c9.
+        /// UserState.
         /// </summary>
         private sealed class ExportOtherFrontEndFileCallback
         {
@@ -57,7 +57,7 @@ namespace BelmeRa.FileRef {
             public System.Exception Error;
             
             /// <summary>
-            /// The client and c6e1094addce3a73eb8fc9bb0220ae5c9 are reached through this reference
+            /// The client and UserState are reached through this reference
             /// when the event is raised.
             /// </summary>
             public BelmeRa.FileRef.FileSrvClient.ExportOtherFrontEndFileState Owner;
@@ -72,11 +72,11 @@ namespace BelmeRa.FileRef {
                 // export starts. A handler attached or removed in between therefore decides
                 // whether anything is raised. With no handler the outcome is dropped, including
                 // any captured exception.
-                if ((this.Owner.client.cf49bebfc96cc500ee97a7fdacd26df2f != null))
+                if ((this.Owner.client.exportOtherFrontEndFileCompleted != null))
                 {
                     // Result travels as the single element of the object array. The third argument
                     // is always false, because nothing on this path cancels.
-                    this.Owner.client.cf49bebfc96cc500ee97a7fdacd26df2f(this.Owner.client, new BelmeRa.FileRef.ExportOtherFrontEndFileCompletedEventArgs(new object[] {
+                    this.Owner.client.exportOtherFrontEndFileCompleted(this.Owner.client, new BelmeRa.FileRef.ExportOtherFrontEndFileCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.userState));
                 }
                 // Error is reset only after the handler has returned, so the handler still sees
@@ -87,19 +87,19 @@ namespace BelmeRa.FileRef {
         
         /// <summary>
         /// This holds the per-call state for ExportMilesTransaction: the client, the
-        /// TempExportMilesTransSC argument and c6e1094addce3a73eb8fc9bb0220ae5c9. The last of these
+        /// TempExportMilesTransSC argument and UserState. The last of these
         /// is passed unchanged into the completed event arguments.
         /// </summary>
-        private sealed class c3f7bef872ab81170a407ab4b171e14d9
+        private sealed class ExportMilesTransactionRequest
         {
             
             public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public BelmeRa.Model.Export.TempExportMilesTransSC c5a2e6543999801ea705e7357a821e56e;
+            public BelmeRa.Model.Export.TempExportMilesTransSC TempExportMilesTrans;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
             
-            public c3f7bef872ab81170a407ab4b171e14d9()
+            public ExportMilesTransactionRequest()
             {
             }
             
@@ -107,7 +107,7 @@ namespace BelmeRa.FileRef {
             /// This follows the same flow as the other workers. It runs the export locally or
             /// remotely, captures any exception, then posts the callback to the UI dispatcher.
             /// </summary>
-            internal void c90455f45f96270a7db42f10304dbfce6()
+            internal void Execute()
             {
                 BelmeRa.FileRef.FileSrvClient.ExportMilesTransactionCallback callback = new BelmeRa.FileRef.FileSrvClient.ExportMilesTransactionCallback();
                 callback.Owner = this;
@@ -125,13 +125,13 @@ namespace BelmeRa.FileRef {
                         // The local and remote signatures differ. The BLL takes the
                         // TempExportMilesTransSC first and errorMessage by ref, while the service
                         // takes errorMessage as out first.
-                        callback.Result = new BelmeRa.BLL.File.ExportMilesTransactionBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportMilesTransaction(this.c5a2e6543999801ea705e7357a821e56e, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportMilesTransactionBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportMilesTransaction(this.TempExportMilesTrans, ref errorMessage);
                     }
                     else
                     {
                         // This uses the remote signature, with errorMessage as out ahead of the
                         // TempExportMilesTransSC argument.
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesTransaction(out errorMessage, this.c5a2e6543999801ea705e7357a821e56e);
+                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesTransaction(out errorMessage, this.TempExportMilesTrans);
                     }
                 }
                 catch (System.Exception exception)
@@ -153,7 +153,7 @@ namespace BelmeRa.FileRef {
             
             public System.Exception Error;
             
-            public BelmeRa.FileRef.FileSrvClient.c3f7bef872ab81170a407ab4b171e14d9 Owner;
+            public BelmeRa.FileRef.FileSrvClient.ExportMilesTransactionRequest Owner;
             
             public ExportMilesTransactionCallback()
             {
@@ -164,30 +164,30 @@ namespace BelmeRa.FileRef {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesTransactionCompleted != null))
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesTransactionCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportMilesTransactionCompletedEventArgs(new object[] {
-                                    this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
             }
         }
         
         /// <summary>
-        /// This has the same field layout as c3f7bef872ab81170a407ab4b171e14d9 but drives
+        /// This has the same field layout as ExportMilesTransactionRequest but drives
         /// ExportMilesHolding and raises its own completion handler.
         /// </summary>
-        private sealed class ccf464488f7fdb2c76401a56b13e5bdd8
+        private sealed class ExportMilesHoldingRequest
         {
             
             public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public BelmeRa.Model.Export.TempExportMilesTransSC c5a2e6543999801ea705e7357a821e56e;
+            public BelmeRa.Model.Export.TempExportMilesTransSC TempExportMilesTrans;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
             
-            public ccf464488f7fdb2c76401a56b13e5bdd8()
+            public ExportMilesHoldingRequest()
             {
             }
             
-            internal void ce777a95f094a3ca422e3bb2c541c31f8()
+            internal void Execute()
             {
                 BelmeRa.FileRef.FileSrvClient.ExportMilesHoldingCallback callback = new BelmeRa.FileRef.FileSrvClient.ExportMilesHoldingCallback();
                 callback.Owner = this;
@@ -202,11 +202,11 @@ namespace BelmeRa.FileRef {
                     {
                         // The local holding export takes errorMessage by ref, while the remote
                         // call below takes it as out.
-                        callback.Result = new BelmeRa.BLL.File.ExportMilesHoldingBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportMilesHolding(this.c5a2e6543999801ea705e7357a821e56e, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportMilesHoldingBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportMilesHolding(this.TempExportMilesTrans, ref errorMessage);
                     }
                     else
                     {
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesHolding(out errorMessage, this.c5a2e6543999801ea705e7357a821e56e);
+                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesHolding(out errorMessage, this.TempExportMilesTrans);
                     }
                 }
                 catch (System.Exception exception)
@@ -225,7 +225,7 @@ namespace BelmeRa.FileRef {
             
             public System.Exception Error;
             
-            public BelmeRa.FileRef.FileSrvClient.ccf464488f7fdb2c76401a56b13e5bdd8 Owner;
+            public BelmeRa.FileRef.FileSrvClient.ExportMilesHoldingRequest Owner;
             
             public ExportMilesHoldingCallback()
             {
@@ -236,7 +236,7 @@ namespace BelmeRa.FileRef {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesHoldingCompleted != null))
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesHoldingCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportMilesHoldingCompletedEventArgs(new object[] {
-                                    this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
             }
@@ -247,30 +247,30 @@ namespace BelmeRa.FileRef {
         /// fields go in the same order to both the local and the remote call, so reordering them
         /// changes both paths together.
         /// </summary>
-        private sealed class c66c4f875ab2f1cf48df7bb5c0d83446d
+        private sealed class GetExportBSDAPANDetailsRequest
         {
             
             public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
             
-            public string c117664ef7260100cf36e8f59b20f0b8f;
+            public string OptionType;
             
-            public string c90ab7f69e41cca5cf36b8b67072d0d06;
+            public string Bsda;
             
-            public string ce0b42b8f2fd4c406897f6245a6e24da0;
+            public string Ledgerdate;
             
-            public string c69bfc2c0c9fa1da77f44bd70e51f23c8;
+            public string Financialyear;
             
-            public string c4f9e2011f9a29b0cb65aec42eb0b1d82;
+            public string CompanyNachid;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
             
-            public c66c4f875ab2f1cf48df7bb5c0d83446d()
+            public GetExportBSDAPANDetailsRequest()
             {
             }
             
-            internal void c5028bd609ceae0b76e8c511bdc73509b()
+            internal void Execute()
             {
                 BelmeRa.FileRef.FileSrvClient.GetExportBSDAPANDetailsCallback callback = new BelmeRa.FileRef.FileSrvClient.GetExportBSDAPANDetailsCallback();
                 callback.Owner = this;
@@ -285,13 +285,13 @@ namespace BelmeRa.FileRef {
                                 || BelmeRa.ModuleHelper.IsCloudDatabase) 
                                 == false))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetExportBSDAPANDetails(this.c0644522edede8559891175b2eb37d0b0, this.c117664ef7260100cf36e8f59b20f0b8f, this.c90ab7f69e41cca5cf36b8b67072d0d06, this.ce0b42b8f2fd4c406897f6245a6e24da0, this.c69bfc2c0c9fa1da77f44bd70e51f23c8, this.c4f9e2011f9a29b0cb65aec42eb0b1d82);
+                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetExportBSDAPANDetails(this.FirmNumber, this.OptionType, this.Bsda, this.Ledgerdate, this.Financialyear, this.CompanyNachid);
                     }
                     else
                     {
                         // The arguments match the local call one for one, so both modes receive
                         // identical input.
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBSDAPANDetails(this.c0644522edede8559891175b2eb37d0b0, this.c117664ef7260100cf36e8f59b20f0b8f, this.c90ab7f69e41cca5cf36b8b67072d0d06, this.ce0b42b8f2fd4c406897f6245a6e24da0, this.c69bfc2c0c9fa1da77f44bd70e51f23c8, this.c4f9e2011f9a29b0cb65aec42eb0b1d82);
+                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBSDAPANDetails(this.FirmNumber, this.OptionType, this.Bsda, this.Ledgerdate, this.Financialyear, this.CompanyNachid);
                     }
                 }
                 catch (System.Exception exception)
@@ -315,7 +315,7 @@ namespace BelmeRa.FileRef {
             
             public System.Exception Error;
             
-            public BelmeRa.FileRef.FileSrvClient.c66c4f875ab2f1cf48df7bb5c0d83446d Owner;
+            public BelmeRa.FileRef.FileSrvClient.GetExportBSDAPANDetailsRequest Owner;
             
             public GetExportBSDAPANDetailsCallback()
             {
@@ -326,7 +326,7 @@ namespace BelmeRa.FileRef {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBSDAPANDetailsCompleted != null))
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBSDAPANDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetExportBSDAPANDetailsCompletedEventArgs(new object[] {
-                                    this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
             }
@@ -336,24 +336,24 @@ namespace BelmeRa.FileRef {
         /// This holds the per-call state for ExportBSDAList. It uses the same ExportBSDABLL as the
         /// PAN details worker but passes only the int and two strings.
         /// </summary>
-        private sealed class c9ad576901b7668eeff45ad428734c4d9
+        private sealed class ExportBSDAListRequest
         {
             
             public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
             
-            public string c8d4fce1dec22aa934bf3c943c47ad06d;
+            public string OptionTypeCode;
             
-            public string c90ab7f69e41cca5cf36b8b67072d0d06;
+            public string Bsda;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
             
-            public c9ad576901b7668eeff45ad428734c4d9()
+            public ExportBSDAListRequest()
             {
             }
             
-            internal void ce10337aea6da781303855ed7cf023f96()
+            internal void Execute()
             {
                 BelmeRa.FileRef.FileSrvClient.ExportBSDAListCallback callback = new BelmeRa.FileRef.FileSrvClient.ExportBSDAListCallback();
                 callback.Owner = this;
@@ -365,11 +365,11 @@ namespace BelmeRa.FileRef {
                     if ((!(BelmeRa.ModuleHelper.IsBranchLogin 
                                 || BelmeRa.ModuleHelper.IsCloudDatabase)))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportBSDAList(this.c0644522edede8559891175b2eb37d0b0, this.c8d4fce1dec22aa934bf3c943c47ad06d, this.c90ab7f69e41cca5cf36b8b67072d0d06);
+                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportBSDAList(this.FirmNumber, this.OptionTypeCode, this.Bsda);
                     }
                     else
                     {
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportBSDAList(this.c0644522edede8559891175b2eb37d0b0, this.c8d4fce1dec22aa934bf3c943c47ad06d, this.c90ab7f69e41cca5cf36b8b67072d0d06);
+                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportBSDAList(this.FirmNumber, this.OptionTypeCode, this.Bsda);
                     }
                 }
                 catch (System.Exception exception)
@@ -389,10 +389,10 @@ namespace BelmeRa.FileRef {
             public System.Exception Error;
             
             /// <summary>
-            /// The ExportBSDAList client, handler and c6e1094addce3a73eb8fc9bb0220ae5c9 are reached
+            /// The ExportBSDAList client, handler and UserState are reached
             /// through this reference when the event is raised.
             /// </summary>
-            public BelmeRa.FileRef.FileSrvClient.c9ad576901b7668eeff45ad428734c4d9 Owner;
+            public BelmeRa.FileRef.FileSrvClient.ExportBSDAListRequest Owner;
             
             public ExportBSDAListCallback()
             {
@@ -403,7 +403,7 @@ namespace BelmeRa.FileRef {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportBSDAListCompleted != null))
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportBSDAListCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportBSDAListCompletedEventArgs(new object[] {
-                                    this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
             }
@@ -413,24 +413,24 @@ namespace BelmeRa.FileRef {
         /// This holds the per-call state for GetExportBORecordsDetails. The ExportType field is
         /// passed unchanged to both the local ExportBoBLL call and the service call.
         /// </summary>
-        private sealed class cdc9f7a4a3ff83b88e394e9d6fc698fe3
+        private sealed class GetExportBoRecordsDetailsRequest
         {
             
             public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
             
-            public string ca226fdbe938506da4982d971a877603d;
+            public string ClientBoId;
             
-            public BelmeRa.Model.ExportType cf2c5b62f5786797048bb18db5266e779;
+            public BelmeRa.Model.ExportType ExportType;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
             
-            public cdc9f7a4a3ff83b88e394e9d6fc698fe3()
+            public GetExportBoRecordsDetailsRequest()
             {
             }
             
-            internal void cb96f593b0b0dd8a47f5007d40ebfc218()
+            internal void Execute()
             {
                 BelmeRa.FileRef.FileSrvClient.GetExportBORecordsDetailsCallback callback = new BelmeRa.FileRef.FileSrvClient.GetExportBORecordsDetailsCallback();
                 callback.Owner = this;
@@ -443,11 +443,11 @@ namespace BelmeRa.FileRef {
                                 || BelmeRa.ModuleHelper.IsCloudDatabase) 
                                 == false))
                     {
-                        callback.Result = new BelmeRa.BLL.ExportBoBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetExportBORecordsDetails(this.c0644522edede8559891175b2eb37d0b0, this.ca226fdbe938506da4982d971a877603d, this.cf2c5b62f5786797048bb18db5266e779);
+                        callback.Result = new BelmeRa.BLL.ExportBoBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetExportBORecordsDetails(this.FirmNumber, this.ClientBoId, this.ExportType);
                     }
                     else
                     {
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBORecordsDetails(this.c0644522edede8559891175b2eb37d0b0, this.ca226fdbe938506da4982d971a877603d, this.cf2c5b62f5786797048bb18db5266e779);
+                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBORecordsDetails(this.FirmNumber, this.ClientBoId, this.ExportType);
                     }
                 }
                 catch (System.Exception exception)
@@ -466,7 +466,7 @@ namespace BelmeRa.FileRef {
             
             public System.Exception Error;
             
-            public BelmeRa.FileRef.FileSrvClient.cdc9f7a4a3ff83b88e394e9d6fc698fe3 Owner;
+            public BelmeRa.FileRef.FileSrvClient.GetExportBoRecordsDetailsRequest Owner;
             
             public GetExportBORecordsDetailsCallback()
             {
@@ -477,7 +477,7 @@ namespace BelmeRa.FileRef {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBoRecordsDetailsCompleted != null))
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBoRecordsDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetExportBoRecordsDetailsCompletedEventArgs(new object[] {
-                                    this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
             }
@@ -488,20 +488,20 @@ namespace BelmeRa.FileRef {
         /// ExportAldeRiaSC with the rights worker below and differs only in the operation and the
         /// handler it raises.
         /// </summary>
-        private sealed class ca75d01b170c51dc143ec385fa9958722
+        private sealed class ExportOffMktLTCGRequest
         {
             
             public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public BelmeRa.Model.Export.ExportAldeRiaSC c3636d3e37faaa533d5036dcfe480b23d;
+            public BelmeRa.Model.Export.ExportAldeRiaSC ExportAldeRia;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
             
-            public ca75d01b170c51dc143ec385fa9958722()
+            public ExportOffMktLTCGRequest()
             {
             }
             
-            internal void c02c21affb24232c6dbbf6ba62f5e334d()
+            internal void Execute()
             {
                 BelmeRa.FileRef.FileSrvClient.ExportOffMktLTCGCallback callback = new BelmeRa.FileRef.FileSrvClient.ExportOffMktLTCGCallback();
                 callback.Owner = this;
@@ -514,13 +514,13 @@ namespace BelmeRa.FileRef {
                     if ((!(BelmeRa.ModuleHelper.IsBranchLogin 
                                 || BelmeRa.ModuleHelper.IsCloudDatabase)))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportOffMktLTCG(this.c3636d3e37faaa533d5036dcfe480b23d, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportOffMktLTCG(this.ExportAldeRia, ref errorMessage);
                     }
                     else
                     {
                         // The remote signature puts errorMessage as out before the ExportAldeRiaSC
                         // argument, the reverse of the local call.
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportOffMktLTCG(out errorMessage, this.c3636d3e37faaa533d5036dcfe480b23d);
+                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportOffMktLTCG(out errorMessage, this.ExportAldeRia);
                     }
                 }
                 catch (System.Exception exception)
@@ -539,7 +539,7 @@ namespace BelmeRa.FileRef {
             
             public System.Exception Error;
             
-            public BelmeRa.FileRef.FileSrvClient.ca75d01b170c51dc143ec385fa9958722 Owner;
+            public BelmeRa.FileRef.FileSrvClient.ExportOffMktLTCGRequest Owner;
             
             public ExportOffMktLTCGCallback()
             {
@@ -550,7 +550,7 @@ namespace BelmeRa.FileRef {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportOffMktLTCGCompleted != null))
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportOffMktLTCGCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportOffMktLTCGCompletedEventArgs(new object[] {
-                                    this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
             }
@@ -560,20 +560,20 @@ namespace BelmeRa.FileRef {
         /// This holds the per-call state for ExportRightsLTCG. Apart from the operation and handler
         /// names, its flow matches the off-market worker.
         /// </summary>
-        private sealed class c4cc676375d52219a574d67b054bb0f3b
+        private sealed class ExportRightsLTCGRequest
         {
             
             public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public BelmeRa.Model.Export.ExportAldeRiaSC cb557dc5155e608705a656393c39a230a;
+            public BelmeRa.Model.Export.ExportAldeRiaSC ExportAldeRia;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
             
-            public c4cc676375d52219a574d67b054bb0f3b()
+            public ExportRightsLTCGRequest()
             {
             }
             
-            internal void c234f0f95aee85adf385893b460ef4faf()
+            internal void Execute()
             {
                 BelmeRa.FileRef.FileSrvClient.ExportRightsLTCGCallback callback = new BelmeRa.FileRef.FileSrvClient.ExportRightsLTCGCallback();
                 callback.Owner = this;
@@ -587,12 +587,12 @@ namespace BelmeRa.FileRef {
                                 || BelmeRa.ModuleHelper.IsCloudDatabase) 
                                 == false))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportRightsLTCG(this.cb557dc5155e608705a656393c39a230a, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportRightsLTCG(this.ExportAldeRia, ref errorMessage);
                     }
                     else
                     {
                         // This mirrors the off-market remote call, with errorMessage as out first.
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportRightsLTCG(out errorMessage, this.cb557dc5155e608705a656393c39a230a);
+                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportRightsLTCG(out errorMessage, this.ExportAldeRia);
                     }
                 }
                 catch (System.Exception exception)
@@ -611,7 +611,7 @@ namespace BelmeRa.FileRef {
             
             public System.Exception Error;
             
-            public BelmeRa.FileRef.FileSrvClient.c4cc676375d52219a574d67b054bb0f3b Owner;
+            public BelmeRa.FileRef.FileSrvClient.ExportRightsLTCGRequest Owner;
             
             public ExportRightsLTCGCallback()
             {
@@ -622,7 +622,7 @@ namespace BelmeRa.FileRef {
                 if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportRightsLTCGCompleted != null))
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportRightsLTCGCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportRightsLTCGCompletedEventArgs(new object[] {
-                                    this.Result}, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
             }
@@ -630,30 +630,30 @@ namespace BelmeRa.FileRef {
         
         /// <summary>
         /// This holds the per-call state for GetDataFileTOExport. Completion goes through
-        /// c3400271980c1e18583b96467002317bc rather than a named callback class.
+        /// GetDataFileTOExportCompletion rather than a named callback class.
         /// </summary>
-        private sealed class c4f322cabb6e8de460f5489551be06b18
+        private sealed class GetDataFileTOExportRequest
         {
             
             public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
             public string cd47307e51133ca07b7f4759cf1e4654e;
             
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
             
-            public c4f322cabb6e8de460f5489551be06b18()
+            public GetDataFileTOExportRequest()
             {
             }
             
-            internal void c9515ff70483309f19a8b78f1c8ef927b()
+            internal void Execute()
             {
-                BelmeRa.FileRef.FileSrvClient.c3400271980c1e18583b96467002317bc callback = new BelmeRa.FileRef.FileSrvClient.c3400271980c1e18583b96467002317bc();
+                BelmeRa.FileRef.FileSrvClient.GetDataFileTOExportCompletion callback = new BelmeRa.FileRef.FileSrvClient.GetDataFileTOExportCompletion();
                 // This sets up the same three fields as the named callbacks: a back-link to this
                 // worker, no error and no result.
-                callback.c5608de518901ca3097883e6918249711 = this;
-                callback.c37c9a10616bfd6b0e032279db1274020 = null;
+                callback.Request = this;
+                callback.Error = null;
                 callback.c7fe1f50503af2f6be875a4b2239caa84 = null;
                 
                 try
@@ -663,25 +663,25 @@ namespace BelmeRa.FileRef {
                     {
                         // The local path builds ExportMultiBSDABLL from the same client member as
                         // every other worker, so both modes take the same string and int.
-                        callback.c7fe1f50503af2f6be875a4b2239caa84 = new BelmeRa.BLL.ExportMultiBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetDataFileTOExport(this.cd47307e51133ca07b7f4759cf1e4654e, this.c0644522edede8559891175b2eb37d0b0);
+                        callback.c7fe1f50503af2f6be875a4b2239caa84 = new BelmeRa.BLL.ExportMultiBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetDataFileTOExport(this.cd47307e51133ca07b7f4759cf1e4654e, this.FirmNumber);
                     }
                     else
                     {
-                        callback.c7fe1f50503af2f6be875a4b2239caa84 = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExport(this.cd47307e51133ca07b7f4759cf1e4654e, this.c0644522edede8559891175b2eb37d0b0);
+                        callback.c7fe1f50503af2f6be875a4b2239caa84 = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExport(this.cd47307e51133ca07b7f4759cf1e4654e, this.FirmNumber);
                     }
                 }
                 catch (System.Exception exception)
                 {
-                    callback.c37c9a10616bfd6b0e032279db1274020 = exception;
+                    callback.Error = exception;
                 }
                 
                 // Like the other workers, this posts the completion step to the UI dispatcher and
                 // does not wait for it.
-                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(callback.c2d09ab61f041d7d19a8edad4266edf4b));
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(callback.RaiseCompleted));
             }
         }
         
-        private sealed partial class c3400271980c1e18583b96467002317bc
+        private sealed partial class GetDataFileTOExportCompletion
         {
             
             /// <summary>
@@ -693,27 +693,27 @@ namespace BelmeRa.FileRef {
             /// <summary>
             /// This is set only when the local or remote call throws.
             /// </summary>
-            public System.Exception c37c9a10616bfd6b0e032279db1274020;
+            public System.Exception Error;
             
             /// <summary>
             /// This is the back-link to the worker that created this object.
             /// </summary>
-            public BelmeRa.FileRef.FileSrvClient.c4f322cabb6e8de460f5489551be06b18 c5608de518901ca3097883e6918249711;
+            public BelmeRa.FileRef.FileSrvClient.GetDataFileTOExportRequest Request;
             
-            public c3400271980c1e18583b96467002317bc()
+            public GetDataFileTOExportCompletion()
             {
             }
 
             // Posted to the UI thread by the worker above; it raises GetDataFileTOExportCompleted as
             // the named callbacks in this file raise theirs.
-            internal void c2d09ab61f041d7d19a8edad4266edf4b()
+            internal void RaiseCompleted()
             {
-                if ((this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExportCompleted != null))
+                if ((this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExportCompleted != null))
                 {
-                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExportCompleted(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetDataFileTOExportCompletedEventArgs(new object[] {
-                                    this.c7fe1f50503af2f6be875a4b2239caa84}, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetDataFileTOExportCompletedEventArgs(new object[] {
+                                    this.c7fe1f50503af2f6be875a4b2239caa84}, this.Error, false, this.Request.UserState));
                 }
-                c37c9a10616bfd6b0e032279db1274020 = null;
+                Error = null;
             }
         }
     }

@@ -72,8 +72,8 @@ namespace BelmeRa.FileRef {
                     backgroundException = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (this.c5b267004af5b8c9c92a8f8c4efadf3c1 != null)
-                        this.c5b267004af5b8c9c92a8f8c4efadf3c1(this,
+                    if (this.getBillImportDetailsCompleted != null)
+                        this.getBillImportDetailsCompleted(this,
                         new GetBillImportDetailsCompletedEventArgs(new object[] { serviceResponse },
                         backgroundException, false,
                         userState));
@@ -97,8 +97,8 @@ namespace BelmeRa.FileRef {
                     backgroundException = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (this.c483271bbf513075502cdf4afd50305d7 != null)
-                        this.c483271bbf513075502cdf4afd50305d7(this,
+                    if (this.getCompareBillDataCompleted != null)
+                        this.getCompareBillDataCompleted(this,
                         new GetCompareBillDataCompletedEventArgs(new object[] { serviceResponse },
                         backgroundException, false,
                         userState));
@@ -122,8 +122,8 @@ namespace BelmeRa.FileRef {
                     backgroundException = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (this.cc7bfd4ff5c326a7762341af8f7c37c9c != null)
-                        this.cc7bfd4ff5c326a7762341af8f7c37c9c(this,
+                    if (this.getTransHistoryCompareDP57Completed != null)
+                        this.getTransHistoryCompareDP57Completed(this,
                         new GetTransHistoryCompareDP57CompletedEventArgs(new object[] { serviceResponse },
                         backgroundException, false,
                         userState));
@@ -216,8 +216,8 @@ namespace BelmeRa.FileRef {
                     backgroundException = ex;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                    if (this.c987cb99b46a855b583ee2bddee58d0cf != null)
-                        this.c987cb99b46a855b583ee2bddee58d0cf(this,
+                    if (this.getBillAssociatedRecentDataCompleted != null)
+                        this.getBillAssociatedRecentDataCompleted(this,
                         new GetBillAssociatedRecentDataCompletedEventArgs(new object[] { serviceResponse },
                         backgroundException, false,
                         userState));
