@@ -5,7 +5,7 @@ namespace BelmeRa.HelpersRef {
     
     public partial class HelpersSrvClient : System.ServiceModel.ClientBase<HelpersSrv>, HelpersSrv {
 
-        private System.EventHandler<GetOtherClientListCompletedEventArgs> c0140f76bbdd22e647601cb2b21e45efe;
+        private System.EventHandler<GetOtherClientListCompletedEventArgs> getOtherClientListCompleted;
 
         /// <summary>
         /// These accessors forward subscriptions to private delegate fields rather than
@@ -13,29 +13,29 @@ namespace BelmeRa.HelpersRef {
         /// Async methods invoke.
         /// </summary>
         public event System.EventHandler<GetOtherClientListCompletedEventArgs> GetOtherClientListCompleted {
-            add { c0140f76bbdd22e647601cb2b21e45efe += value; }
-            remove { c0140f76bbdd22e647601cb2b21e45efe -= value; }
+            add { getOtherClientListCompleted += value; }
+            remove { getOtherClientListCompleted -= value; }
         }
 
-        private System.EventHandler<GetFeesCodeDetailsCompletedEventArgs> ce642862bf8e8e1d9706ba4a0de68f650;
+        private System.EventHandler<GetFeesCodeDetailsCompletedEventArgs> getFeesCodeDetailsCompleted;
 
         public event System.EventHandler<GetFeesCodeDetailsCompletedEventArgs> GetFeesCodeDetailsCompleted {
-            add { ce642862bf8e8e1d9706ba4a0de68f650 += value; }
-            remove { ce642862bf8e8e1d9706ba4a0de68f650 -= value; }
+            add { getFeesCodeDetailsCompleted += value; }
+            remove { getFeesCodeDetailsCompleted -= value; }
         }
 
-        private System.EventHandler<GetOperatorDetailsCompletedEventArgs> cfb2242ab51177595dfeb81055620e42f;
+        private System.EventHandler<GetOperatorDetailsCompletedEventArgs> getOperatorDetailsCompleted;
 
         public event System.EventHandler<GetOperatorDetailsCompletedEventArgs> GetOperatorDetailsCompleted {
-            add { cfb2242ab51177595dfeb81055620e42f += value; }
-            remove { cfb2242ab51177595dfeb81055620e42f -= value; }
+            add { getOperatorDetailsCompleted += value; }
+            remove { getOperatorDetailsCompleted -= value; }
         }
 
-        private System.EventHandler<GetAutoImportInstructionsCompletedEventArgs> c7b74982959dde6554c6d33d109be064c;
+        private System.EventHandler<GetAutoImportInstructionsCompletedEventArgs> getAutoImportInstructionsCompleted;
 
         public event System.EventHandler<GetAutoImportInstructionsCompletedEventArgs> GetAutoImportInstructionsCompleted {
-            add { c7b74982959dde6554c6d33d109be064c += value; }
-            remove { c7b74982959dde6554c6d33d109be064c -= value; }
+            add { getAutoImportInstructionsCompleted += value; }
+            remove { getAutoImportInstructionsCompleted -= value; }
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace BelmeRa.HelpersRef {
 
         public void GetCourierDetailsAsync(int vFirmNumber, string vCourierCode, object userState = null) {
             Extensions.Task(backgroundWorker, () => {
-                new c87021568eebbe1b5a25fa30c6428d050 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c19e052dd0ba02902c521c18301c531df = vCourierCode, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.Run();
+                new GetCourierDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, c19e052dd0ba02902c521c18301c531df = vCourierCode, UserState = userState }.Run();
             });
         }
 

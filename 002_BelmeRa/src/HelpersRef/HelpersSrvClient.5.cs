@@ -193,8 +193,8 @@ namespace BelmeRa.HelpersRef {
             // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
             // raised through its handler field.
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                if (c0140f76bbdd22e647601cb2b21e45efe != null)
-                    c0140f76bbdd22e647601cb2b21e45efe.Invoke(this, new GetOtherClientListCompletedEventArgs(new object[] { result }, error, false, userState));
+                if (getOtherClientListCompleted != null)
+                    getOtherClientListCompleted.Invoke(this, new GetOtherClientListCompletedEventArgs(new object[] { result }, error, false, userState));
             }));
         }
 
@@ -213,8 +213,8 @@ namespace BelmeRa.HelpersRef {
             // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
             // raised through its handler field.
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                if (ce642862bf8e8e1d9706ba4a0de68f650 != null)
-                    ce642862bf8e8e1d9706ba4a0de68f650.Invoke(this, new GetFeesCodeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                if (getFeesCodeDetailsCompleted != null)
+                    getFeesCodeDetailsCompleted.Invoke(this, new GetFeesCodeDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
             }));
         }
 
@@ -233,8 +233,8 @@ namespace BelmeRa.HelpersRef {
             // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
             // raised through its handler field.
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                if (cfb2242ab51177595dfeb81055620e42f != null)
-                    cfb2242ab51177595dfeb81055620e42f.Invoke(this, new GetOperatorDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
+                if (getOperatorDetailsCompleted != null)
+                    getOperatorDetailsCompleted.Invoke(this, new GetOperatorDetailsCompletedEventArgs(new object[] { result }, error, false, userState));
             }));
         }
 
@@ -253,8 +253,8 @@ namespace BelmeRa.HelpersRef {
             // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
             // raised through its handler field.
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
-                if (c7b74982959dde6554c6d33d109be064c != null)
-                    c7b74982959dde6554c6d33d109be064c.Invoke(this, new GetAutoImportInstructionsCompletedEventArgs(new object[] { result }, error, false, userState));
+                if (getAutoImportInstructionsCompleted != null)
+                    getAutoImportInstructionsCompleted.Invoke(this, new GetAutoImportInstructionsCompletedEventArgs(new object[] { result }, error, false, userState));
             }));
         }
     }

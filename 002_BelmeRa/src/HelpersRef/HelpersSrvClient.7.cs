@@ -3,7 +3,7 @@ namespace BelmeRa.HelpersRef {
     
     
     public partial class HelpersSrvClient : System.ServiceModel.ClientBase<BelmeRa.HelpersRef.HelpersSrv>, BelmeRa.HelpersRef.HelpersSrv {
-        private sealed partial class c87021568eebbe1b5a25fa30c6428d050 {
+        private sealed partial class GetCourierDetailsRequest {
             internal void Run() {
                 // Both fields start null, so a failed call reports a null Result alongside the
                 // exception.
@@ -19,10 +19,10 @@ namespace BelmeRa.HelpersRef {
                     // made in all of them.
                     if (!(ModuleHelper.IsBranchLogin) || (!(ModuleHelper.IsPlantID == 1) &&
                         !(ModuleHelper.IsCloudDatabase))) {
-                        strongTyping.Result = BLL.BLLHelpList.GetCourierDetails(c0644522edede8559891175b2eb37d0b0, c19e052dd0ba02902c521c18301c531df, c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser);
+                        strongTyping.Result = BLL.BLLHelpList.GetCourierDetails(FirmNumber, c19e052dd0ba02902c521c18301c531df, c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser);
                     }
                     else {
-                        strongTyping.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetCourierDetails(c0644522edede8559891175b2eb37d0b0, c19e052dd0ba02902c521c18301c531df);
+                        strongTyping.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetCourierDetails(FirmNumber, c19e052dd0ba02902c521c18301c531df);
                     }
                 }
                 catch (Exception e) {
@@ -46,7 +46,7 @@ namespace BelmeRa.HelpersRef {
 
             public System.Exception Error;
 
-            public HelpersSrvClient.c87021568eebbe1b5a25fa30c6428d050 Request;
+            public HelpersSrvClient.GetCourierDetailsRequest Request;
 
             public CourierDetailsResult() {
             }
@@ -55,7 +55,7 @@ namespace BelmeRa.HelpersRef {
                 // The event is skipped when nothing is subscribed. Cancelled is always false, and
                 // Result travels as the only element of the results array.
                 Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCourierDetailsCompleted?.Invoke(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetCourierDetailsCompletedEventArgs(new System.Object[] {
-                            Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                            Result}, Error, false, Request.UserState));
             }
         }
 
@@ -520,20 +520,20 @@ namespace BelmeRa.HelpersRef {
             }
         }
 
-        private sealed partial class c87021568eebbe1b5a25fa30c6428d050 {
+        private sealed partial class GetCourierDetailsRequest {
             /// <summary>
             /// Holds a client, an int, a string and a caller state object, mirroring the request
             /// classes above.
             /// </summary>
             public HelpersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
 
             public string c19e052dd0ba02902c521c18301c531df;
 
-            public System.Object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public System.Object UserState;
 
-            public c87021568eebbe1b5a25fa30c6428d050() {
+            public GetCourierDetailsRequest() {
             }
         }
     }

@@ -20,7 +20,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.c5a750df464af94e79a11285eda523a39(this, new GetClientNameCompletedEventArgs(new object[] { clientName }, error, false, userState));
+                    this.getClientNameCompleted(this, new GetClientNameCompletedEventArgs(new object[] { clientName }, error, false, userState));
                     error = null;
                 })
                );
@@ -44,7 +44,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.c58b0cba4358455409d90a451c15a306f(this, new GetDPNameCompletedEventArgs(new object[] { dpName }, error, false, userState));
+                    this.getDPNameCompleted(this, new GetDPNameCompletedEventArgs(new object[] { dpName }, error, false, userState));
                 })
                );
             });
@@ -67,7 +67,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.c7c949ec459eee0d8361e6b51500e3fb0(this, new GetServerDateCompletedEventArgs(new object[] { serverDate }, error, false, userState));
+                    this.getServerDateCompleted(this, new GetServerDateCompletedEventArgs(new object[] { serverDate }, error, false, userState));
                 })
                );
             });
@@ -90,7 +90,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.ca816b837b489706412444d41ce6fa59a(this, new GetValidDateCompletedEventArgs(new object[] { validDate }, error, false, userState));
+                    this.getValidDateCompleted(this, new GetValidDateCompletedEventArgs(new object[] { validDate }, error, false, userState));
                 })
                );
             });
@@ -113,7 +113,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.c2ed7ed8c60a890173052bd10a92e1dca(this, new GetBanksCompletedEventArgs(new object[] { banks }, error, false, userState));
+                    this.getBanksCompleted(this, new GetBanksCompletedEventArgs(new object[] { banks }, error, false, userState));
                 })
                );
             });
@@ -136,7 +136,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.cae1a483b5d2f958f49b2539885b651c0(this, new GetSettlementDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
+                    this.getSettlementDetailsCompleted(this, new GetSettlementDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
                 })
                );
             });
@@ -159,7 +159,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.c0a51071f102c423670f8a8d706bbe65e(this, new GetSlipBookNoListCompletedEventArgs(new object[] { response }, error, false, userState));
+                    this.getSlipBookNoListCompleted(this, new GetSlipBookNoListCompletedEventArgs(new object[] { response }, error, false, userState));
                 })
                );
             });
@@ -183,7 +183,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.cff6f31b717ffe6abdc6899cd644ea2f4(this, new GetExternalUnpledgorAcceptRejectDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
+                    this.getExternalUnpledgorAcceptRejectDetailsCompleted(this, new GetExternalUnpledgorAcceptRejectDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
                 })
                );
             });
@@ -206,7 +206,7 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    this.c51efda89b40679beee6343cb8e7c353e(this, new GetUnpledgeAcceptRejectSeqDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
+                    this.getUnpledgeAcceptRejectSeqDetailsCompleted(this, new GetUnpledgeAcceptRejectSeqDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
                 })
                );
             });
@@ -229,8 +229,8 @@ namespace BelmeRa.HelpersRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(
                          new Action(() => {
-                    if (this.c5d09c090021cf8b81a51d1e597bc2a4f != null)
-                        this.c5d09c090021cf8b81a51d1e597bc2a4f(this, new GetBankDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
+                    if (this.getBankDetailsCompleted != null)
+                        this.getBankDetailsCompleted(this, new GetBankDetailsCompletedEventArgs(new object[] { response }, error, false, userState));
                 })
                );
             });

@@ -29,7 +29,7 @@ namespace BelmeRa.HelpersRef {
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                 // The handler reads the result as element 0 of the array. When the call failed,
                 // that element is null and the error is set.
-                this.c54940e1938a250a250e4b12485f25f4b(this, new GetUnFreezeClientListCompletedEventArgs(new object[] {
+                this.getUnFreezeClientListCompleted(this, new GetUnFreezeClientListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -57,7 +57,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.c6085b2365192f61b5880f7beb508c8de(this, new GetUnFreezeISINClientListCompletedEventArgs(new object[] {
+                this.getUnFreezeISINClientListCompleted(this, new GetUnFreezeISINClientListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -77,7 +77,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.c865093efd2749c4e98698205514f1890(this, new GetCDSLChargeCodeCompletedEventArgs(new object[] {
+                this.getCDSLChargeCodeCompleted(this, new GetCDSLChargeCodeCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -106,7 +106,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.c0a53bcf8f764c530b0d1f427b3872fed(this, new GetChangeNameReasonListCompletedEventArgs(new object[] {
+                this.getChangeNameReasonListCompleted(this, new GetChangeNameReasonListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -131,7 +131,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.c683182340da21b8e3fdaea6bbff047b6(this, new GetPanExemptionListCompletedEventArgs(new object[] {
+                this.getPanExemptionListCompleted(this, new GetPanExemptionListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -156,7 +156,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.c7788c2af0f112b3092a496bc64b2883f(this, new GetFileBytesCompletedEventArgs(new object[] {
+                this.getFileBytesCompleted(this, new GetFileBytesCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -183,7 +183,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.c81cc3fb5d756cc9b093d5048b5cd1420(this, new SendSmsCompletedEventArgs(new object[] {
+                this.sendSmsCompleted(this, new SendSmsCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -208,7 +208,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.ccffb930012b595195bf487ea663db1ef(this, new SendingSMSCompletedEventArgs(new object[] {
+                this.sendingSMSCompleted(this, new SendingSMSCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -237,7 +237,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.cda78af792e51eb779261c4927a8b0e40(this, new SendingReportEmailCompletedEventArgs(new object[] {
+                this.sendingReportEmailCompleted(this, new SendingReportEmailCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
