@@ -8,7 +8,7 @@ namespace BelmeRa.MISReportRef
             // Each call builds its own unstarted Task in the field and starts it, so the client
             // can run the operation again once a call has been made.
             {
-                this.cddf3e019cbd3989eea4d34d602b8d7df = new System.Threading.Tasks.Task(delegate()
+                this.getDataForPledgeTask = new System.Threading.Tasks.Task(delegate()
                     {
                         BelmeRa.Model.ServiceResponse result = null;
                         System.Exception error = null;
@@ -80,7 +80,7 @@ namespace BelmeRa.MISReportRef
             // Start queues the task on the default scheduler (the thread pool), so this method
             // returns before the report is fetched. Callers get the data only through the
             // completed event.
-            this.cddf3e019cbd3989eea4d34d602b8d7df.Start();
+            this.getDataForPledgeTask.Start();
         }
         
         /// <summary>
@@ -91,7 +91,7 @@ namespace BelmeRa.MISReportRef
         public void GetDataForPledgeZoomAsync(BelmeRa.Model.MISReports.ReportPledgeParamSC paramPledgeReport, object userState = null)
         {
             {
-                this.cf1e48885c21236b8e7e1e8b95794dbce = new System.Threading.Tasks.Task(delegate()
+                this.getDataForPledgeZoomTask = new System.Threading.Tasks.Task(delegate()
                     {
                         BelmeRa.Model.ServiceResponse result = null;
                         System.Exception error = null;
@@ -134,7 +134,7 @@ namespace BelmeRa.MISReportRef
                             });
                     });
             }
-            this.cf1e48885c21236b8e7e1e8b95794dbce.Start();
+            this.getDataForPledgeZoomTask.Start();
         }
         
         /// <summary>
@@ -144,7 +144,7 @@ namespace BelmeRa.MISReportRef
         public void GetDataForBillAnalysisReportAsync(BelmeRa.Model.MISReports.ReportBillAnalysisReportParamSC paramBillAnalysisReport, object userState = null)
         {
             {
-                this.c044de07eee8633fe5713fcef97829f3d = new System.Threading.Tasks.Task(delegate()
+                this.getDataForBillAnalysisReportTask = new System.Threading.Tasks.Task(delegate()
                     {
                         BelmeRa.Model.ServiceResponse result = null;
                         System.Exception error = null;
@@ -189,7 +189,7 @@ namespace BelmeRa.MISReportRef
                             });
                     });
             }
-            this.c044de07eee8633fe5713fcef97829f3d.Start();
+            this.getDataForBillAnalysisReportTask.Start();
         }
         
         /// <summary>
@@ -199,7 +199,7 @@ namespace BelmeRa.MISReportRef
         public void GetDataForBillAnalysisReportZoomAsync(BelmeRa.Model.MISReports.ReportBillAnalysisReportParamSC paramBillAnalysisReport, object userState = null)
         {
             {
-                this.cea7f67d20716e2e1867bb31a5a3f5fdb = new System.Threading.Tasks.Task(delegate()
+                this.getDataForBillAnalysisReportZoomTask = new System.Threading.Tasks.Task(delegate()
                     {
                         BelmeRa.Model.ServiceResponse result = null;
                         System.Exception error = null;
@@ -242,7 +242,7 @@ namespace BelmeRa.MISReportRef
                             });
                     });
             }
-            this.cea7f67d20716e2e1867bb31a5a3f5fdb.Start();
+            this.getDataForBillAnalysisReportZoomTask.Start();
         }
         
         /// <summary>
@@ -252,7 +252,7 @@ namespace BelmeRa.MISReportRef
         public void GetDataForSMSEmailReportAsync(BelmeRa.Model.MISReports.ReportSMSEmailStatusParamSC paramSMSEmailReport, object userState = null)
         {
             {
-                this.c3eb6dcd3a4b31638af630218b1478ab5 = new System.Threading.Tasks.Task(delegate()
+                this.getDataForSMSEmailReportTask = new System.Threading.Tasks.Task(delegate()
                     {
                         BelmeRa.Model.ServiceResponse result = null;
                         System.Exception error = null;
@@ -295,7 +295,7 @@ namespace BelmeRa.MISReportRef
                             });
                     });
             }
-            this.c3eb6dcd3a4b31638af630218b1478ab5.Start();
+            this.getDataForSMSEmailReportTask.Start();
         }
         
         /// <summary>
@@ -306,7 +306,7 @@ namespace BelmeRa.MISReportRef
         public void GetListForDPSMSSTATUSAsync(int FromAppMonths_DP_SMS_ST, object userState = null)
         {
             {
-                this.cddd7166e6d8398ea15b26f2b5f8ccf71 = new System.Threading.Tasks.Task(delegate()
+                this.getListForDPSMSSTATUSTask = new System.Threading.Tasks.Task(delegate()
                     {
                         BelmeRa.Model.ServiceResponse result = null;
                         System.Exception error = null;
@@ -349,7 +349,7 @@ namespace BelmeRa.MISReportRef
                             });
                     });
             }
-            this.cddd7166e6d8398ea15b26f2b5f8ccf71.Start();
+            this.getListForDPSMSSTATUSTask.Start();
         }
         
         /// <summary>
@@ -359,7 +359,7 @@ namespace BelmeRa.MISReportRef
         public void GetDataForHighValueTransactionReportAsync(BelmeRa.Model.MISReports.ReportHighValueParamSC paramReportHighValue, object userState = null)
         {
             {
-                this.c2b88057e1471684bf6601bc87c5465bd = new System.Threading.Tasks.Task(delegate()
+                this.getDataForHighValueTransactionReportTask = new System.Threading.Tasks.Task(delegate()
                     {
                         BelmeRa.Model.ServiceResponse result = null;
                         System.Exception error = null;
@@ -402,7 +402,7 @@ namespace BelmeRa.MISReportRef
                             });
                     });
             }
-            this.c2b88057e1471684bf6601bc87c5465bd.Start();
+            this.getDataForHighValueTransactionReportTask.Start();
         }
         
         /// <summary>
@@ -412,7 +412,7 @@ namespace BelmeRa.MISReportRef
         public void GetDataReportAmcRefundAsync(BelmeRa.Model.MISReports.ReportAmcRefundParamSC paramReportAmcRefund, object userState = null)
         {
             {
-                this.cf4fda6a71d2717acca69e2ee22164d67 = new System.Threading.Tasks.Task(delegate()
+                this.getDataReportAmcRefundTask = new System.Threading.Tasks.Task(delegate()
                     {
                         BelmeRa.Model.ServiceResponse result = null;
                         System.Exception error = null;
@@ -455,7 +455,7 @@ namespace BelmeRa.MISReportRef
                             });
                     });
             }
-            this.cf4fda6a71d2717acca69e2ee22164d67.Start();
+            this.getDataReportAmcRefundTask.Start();
         }
         
         /// <summary>
@@ -465,7 +465,7 @@ namespace BelmeRa.MISReportRef
         public void GetDataForImportBatchReportAsync(BelmeRa.Model.MISReports.ReportImportBatchParamSC paramReportImportBatch, object userState = null)
         {
             {
-                this.c60d3d5ecc9ff86f937483351f5b34468 = new System.Threading.Tasks.Task(delegate()
+                this.getDataForImportBatchReportTask = new System.Threading.Tasks.Task(delegate()
                     {
                         BelmeRa.Model.ServiceResponse result = null;
                         System.Exception error = null;
@@ -508,7 +508,7 @@ namespace BelmeRa.MISReportRef
                             });
                     });
             }
-            this.c60d3d5ecc9ff86f937483351f5b34468.Start();
+            this.getDataForImportBatchReportTask.Start();
         }
     }
 }

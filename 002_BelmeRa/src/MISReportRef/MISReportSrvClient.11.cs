@@ -13,17 +13,17 @@ namespace BelmeRa.MISReportRef
         /// Holds one digital instruction report request: the owning client, its parameters and the
         /// caller's user state.
         /// </summary>
-        private sealed class ceef8af2ea02a763154b396a7ee2797fe
+        private sealed class GetDataForDigitalInstructionReportRequest
         {
             public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public ReportDigitalStatusParamSC cd5d0d62c13ae46c027a2436a2755d8e3;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public ReportDigitalStatusParamSC ReportDigitalStatusParam;
+            public object UserState;
 
             /// <summary>
             /// Runs the report synchronously on the calling thread, then posts the outcome to the
             /// dispatcher.
             /// </summary>
-            internal void c26970f5cf885cac033a2b29e2d11373d()
+            internal void Execute()
             {
                 // Response and Error start null, so at most one of them is set afterwards. Both
                 // stay null if the call returns null without throwing.
@@ -40,11 +40,11 @@ namespace BelmeRa.MISReportRef
                     {
                         // The business object is built from a value held by the owning client. The
                         // same parameter object is passed unchanged to either path.
-                        c.Response = new BLL.MISReports.ReportDigitalStatusBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDigitalInstructionReport(this.cd5d0d62c13ae46c027a2436a2755d8e3);
+                        c.Response = new BLL.MISReports.ReportDigitalStatusBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDigitalInstructionReport(this.ReportDigitalStatusParam);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDigitalInstructionReport(this.cd5d0d62c13ae46c027a2436a2755d8e3);
+                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDigitalInstructionReport(this.ReportDigitalStatusParam);
                     }
                 }
                 catch (Exception exception)
@@ -69,7 +69,7 @@ namespace BelmeRa.MISReportRef
         {
             public ServiceResponse Response;
             public Exception Error;
-            public ceef8af2ea02a763154b396a7ee2797fe Request;
+            public GetDataForDigitalInstructionReportRequest Request;
 
             internal void RaiseCompleted()
             {
@@ -80,7 +80,7 @@ namespace BelmeRa.MISReportRef
                     // Cancelled is always false. The single-element result array carries the
                     // response. The user state given with the request is handed back unchanged, so
                     // callers can tell overlapping requests apart.
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDigitalInstructionReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDigitalInstructionReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDigitalInstructionReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDigitalInstructionReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 // Only Error is cleared after the handlers run; Response stays referenced by this
                 // callback.
@@ -92,13 +92,13 @@ namespace BelmeRa.MISReportRef
         /// Holds one DPF7 report request: the owning client, its parameters and the caller's user
         /// state.
         /// </summary>
-        private sealed class c357b8b033514c564dc1b74ee36d88d4c
+        private sealed class GetDataDPF7ReportRequest
         {
             public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public ReportDPF7ParamSC c7fe76dc22d73cef8da9c25ed2d949275;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public ReportDPF7ParamSC ReportDPF7Param;
+            public object UserState;
 
-            internal void ca225ba1aa20e95197ea94c460b40a8ba()
+            internal void Execute()
             {
                 // Same flow as the other reports: capture the response or exception, then post the
                 // completion to the interface thread.
@@ -110,13 +110,13 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportDPF7BLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDPF7(this.c7fe76dc22d73cef8da9c25ed2d949275);
+                        c.Response = new BLL.MISReports.ReportDPF7BLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDPF7(this.ReportDPF7Param);
                     }
                     else
                     {
                         // The remote operation is GetDataDPF7Report; the local one is
                         // GetDataForDPF7.
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataDPF7Report(this.c7fe76dc22d73cef8da9c25ed2d949275);
+                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataDPF7Report(this.ReportDPF7Param);
                     }
                 }
                 catch (Exception exception)
@@ -134,13 +134,13 @@ namespace BelmeRa.MISReportRef
         {
             public ServiceResponse Response;
             public Exception Error;
-            public c357b8b033514c564dc1b74ee36d88d4c Request;
+            public GetDataDPF7ReportRequest Request;
 
             internal void RaiseCompleted()
             {
                 if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataDPF7ReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataDPF7ReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataDPF7ReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataDPF7ReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataDPF7ReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -149,15 +149,15 @@ namespace BelmeRa.MISReportRef
         /// <summary>
         /// Holds one billing request, made of an int, two strings and the caller's user state.
         /// </summary>
-        private sealed class cafd9a41501632d3c359f5f54dd0d4c1f
+        private sealed class GetDataBLNGReportRequest
         {
             public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public int c0b8a17524673179c7927a3765a3491da;
-            public string c9875c6cd61ec78952dc39971228441fd;
-            public string c6d7184df1e0e9114f9c2253bf3879a16;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public int FirmNumberValue;
+            public string AcFromDate;
+            public string AcToDate;
+            public object UserState;
 
-            internal void c0c7002a2b07f1af2803123d551a9b223()
+            internal void Execute()
             {
                 BlngReportCallback c = new BlngReportCallback();
                 c.Request = this;
@@ -170,11 +170,11 @@ namespace BelmeRa.MISReportRef
                         // Both paths take the same three arguments in the same order. Changing the
                         // order in one call but not the other changes which value each side
                         // receives.
-                        c.Response = new BLL.MISReports.BLNGReportBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForBLNG(this.c0b8a17524673179c7927a3765a3491da, this.c9875c6cd61ec78952dc39971228441fd, this.c6d7184df1e0e9114f9c2253bf3879a16);
+                        c.Response = new BLL.MISReports.BLNGReportBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForBLNG(this.FirmNumberValue, this.AcFromDate, this.AcToDate);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataBLNGReport(this.c0b8a17524673179c7927a3765a3491da, this.c9875c6cd61ec78952dc39971228441fd, this.c6d7184df1e0e9114f9c2253bf3879a16);
+                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataBLNGReport(this.FirmNumberValue, this.AcFromDate, this.AcToDate);
                     }
                 }
                 catch (Exception exception)
@@ -192,13 +192,13 @@ namespace BelmeRa.MISReportRef
         {
             public ServiceResponse Response;
             public Exception Error;
-            public cafd9a41501632d3c359f5f54dd0d4c1f Request;
+            public GetDataBLNGReportRequest Request;
 
             internal void RaiseCompleted()
             {
                 if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataBLNGReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataBLNGReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataBLNGReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataBLNGReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataBLNGReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -208,13 +208,13 @@ namespace BelmeRa.MISReportRef
         /// Holds one DPG1 report request: the owning client, its parameters and the caller's user
         /// state.
         /// </summary>
-        private sealed class ccc10f7a56dac46233a88d191dd03d4d4
+        private sealed class GetDataForDPG1Request
         {
             public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public ReportDPG1ParamSC c253e6dbbe71bacb3c39ed3477349ef64;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public ReportDPG1ParamSC ReportDPG1Param;
+            public object UserState;
 
-            internal void c905e8e44b530480e44d78db997f54926()
+            internal void Execute()
             {
                 Dpg1ReportCallback c = new Dpg1ReportCallback();
                 c.Request = this;
@@ -224,7 +224,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportDPG1BLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDPG1Report(this.c253e6dbbe71bacb3c39ed3477349ef64);
+                        c.Response = new BLL.MISReports.ReportDPG1BLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDPG1Report(this.ReportDPG1Param);
                     }
                     else
                     {
@@ -232,7 +232,7 @@ namespace BelmeRa.MISReportRef
                         // obtained from ServiceFactory, not the owning instance. The completed
                         // event is still raised on the owning instance.
                         MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
-                        try { c.Response = client.GetDataForDPG1(this.c253e6dbbe71bacb3c39ed3477349ef64); }
+                        try { c.Response = client.GetDataForDPG1(this.ReportDPG1Param); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
@@ -251,13 +251,13 @@ namespace BelmeRa.MISReportRef
         {
             public ServiceResponse Response;
             public Exception Error;
-            public ccc10f7a56dac46233a88d191dd03d4d4 Request;
+            public GetDataForDPG1Request Request;
 
             internal void RaiseCompleted()
             {
                 if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDPG1Completed != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDPG1Completed(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDPG1CompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDPG1Completed(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDPG1CompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -267,13 +267,13 @@ namespace BelmeRa.MISReportRef
         /// Holds one net worth report request: the owning client, its parameters and the caller's
         /// user state.
         /// </summary>
-        private sealed class cf6ea1bcf3aa01accbc1101e73afbfefc
+        private sealed class GetDataForNetworthRequest
         {
             public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public ReportNetworthParamSC c104fc72fde0814ce4ad4380f8830c0d8;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public ReportNetworthParamSC ReportNetworthParam;
+            public object UserState;
 
-            internal void c5fbd4b2fdc84ec9c947a2b020cd6761e()
+            internal void Execute()
             {
                 NetworthReportCallback c = new NetworthReportCallback();
                 c.Request = this;
@@ -283,11 +283,11 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportNetworthBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForNetworth(this.c104fc72fde0814ce4ad4380f8830c0d8);
+                        c.Response = new BLL.MISReports.ReportNetworthBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForNetworth(this.ReportNetworthParam);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForNetworth(this.c104fc72fde0814ce4ad4380f8830c0d8);
+                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForNetworth(this.ReportNetworthParam);
                     }
                 }
                 catch (Exception exception)
@@ -305,13 +305,13 @@ namespace BelmeRa.MISReportRef
         {
             public ServiceResponse Response;
             public Exception Error;
-            public cf6ea1bcf3aa01accbc1101e73afbfefc Request;
+            public GetDataForNetworthRequest Request;
 
             internal void RaiseCompleted()
             {
                 if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForNetworthCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForNetworthCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForNetworthCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForNetworthCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForNetworthCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -321,13 +321,13 @@ namespace BelmeRa.MISReportRef
         /// Holds one courier report request: the owning client, its parameters and the caller's
         /// user state.
         /// </summary>
-        private sealed class cc21fed4fe9e771ba25305bb3aa205fb0
+        private sealed class GetDataForCourierReportRequest
         {
             public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public ReportCourierParamSC cbea9d16b5f9fb16771996e7cf64c07b9;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public ReportCourierParamSC ReportCourierParam;
+            public object UserState;
 
-            internal void cbdb0ed1763f5a8c7bbcd2e044a18ef3b()
+            internal void Execute()
             {
                 CourierReportCallback c = new CourierReportCallback();
                 c.Request = this;
@@ -337,11 +337,11 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportCourierBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForCourierReport(this.cbea9d16b5f9fb16771996e7cf64c07b9);
+                        c.Response = new BLL.MISReports.ReportCourierBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForCourierReport(this.ReportCourierParam);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForCourierReport(this.cbea9d16b5f9fb16771996e7cf64c07b9);
+                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForCourierReport(this.ReportCourierParam);
                     }
                 }
                 catch (Exception exception)
@@ -359,13 +359,13 @@ namespace BelmeRa.MISReportRef
         {
             public ServiceResponse Response;
             public Exception Error;
-            public cc21fed4fe9e771ba25305bb3aa205fb0 Request;
+            public GetDataForCourierReportRequest Request;
 
             internal void RaiseCompleted()
             {
                 if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForCourierReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForCourierReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForCourierReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForCourierReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForCourierReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -375,13 +375,13 @@ namespace BelmeRa.MISReportRef
         /// Holds one income report request: the owning client, its parameters and the caller's user
         /// state.
         /// </summary>
-        private sealed class c3ba8e08f16edda10a6dc52792ed88462
+        private sealed class GetDataForDpIncomeReportRequest
         {
             public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public DpIncomeReportSC cad7652e1aaf8dd23fcd02539f841a2e3;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public DpIncomeReportSC DpIncomeReport;
+            public object UserState;
 
-            internal void c549d1a3bc912d55f620912b84f1c9390()
+            internal void Execute()
             {
                 DpIncomeReportCallback c = new DpIncomeReportCallback();
                 c.Request = this;
@@ -393,11 +393,11 @@ namespace BelmeRa.MISReportRef
                     {
                         // Locally the business method is GetDpIncomeReport. Remotely the operation
                         // is GetDataForDpIncomeReport.
-                        c.Response = new BLL.MISReports.DpIncomeReportBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDpIncomeReport(this.cad7652e1aaf8dd23fcd02539f841a2e3);
+                        c.Response = new BLL.MISReports.DpIncomeReportBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDpIncomeReport(this.DpIncomeReport);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpIncomeReport(this.cad7652e1aaf8dd23fcd02539f841a2e3);
+                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpIncomeReport(this.DpIncomeReport);
                     }
                 }
                 catch (Exception exception)
@@ -415,13 +415,13 @@ namespace BelmeRa.MISReportRef
         {
             public ServiceResponse Response;
             public Exception Error;
-            public c3ba8e08f16edda10a6dc52792ed88462 Request;
+            public GetDataForDpIncomeReportRequest Request;
 
             internal void RaiseCompleted()
             {
                 if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpIncomeReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpIncomeReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDpIncomeReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpIncomeReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDpIncomeReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -431,13 +431,13 @@ namespace BelmeRa.MISReportRef
         /// Holds one DRF list request. It reuses the courier parameter type, and locally the
         /// courier business object.
         /// </summary>
-        private sealed class ce127ed67e19339fe6224764c1ac9557a
+        private sealed class GetListForDrfRequest
         {
             public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public ReportCourierParamSC cbea9d16b5f9fb16771996e7cf64c07b9;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public ReportCourierParamSC ReportCourierParam;
+            public object UserState;
 
-            internal void cfc6d1c3e15ba30a267ad4f1e76e4d113()
+            internal void Execute()
             {
                 DrfListCallback c = new DrfListCallback();
                 c.Request = this;
@@ -449,11 +449,11 @@ namespace BelmeRa.MISReportRef
                     {
                         // This is a different method on the courier business object, so courier
                         // and DRF list results stay separate.
-                        c.Response = new BLL.MISReports.ReportCourierBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetListForDrf(this.cbea9d16b5f9fb16771996e7cf64c07b9);
+                        c.Response = new BLL.MISReports.ReportCourierBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetListForDrf(this.ReportCourierParam);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetListForDrf(this.cbea9d16b5f9fb16771996e7cf64c07b9);
+                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetListForDrf(this.ReportCourierParam);
                     }
                 }
                 catch (Exception exception)
@@ -472,13 +472,13 @@ namespace BelmeRa.MISReportRef
         {
             public ServiceResponse Response;
             public Exception Error;
-            public ce127ed67e19339fe6224764c1ac9557a Request;
+            public GetListForDrfRequest Request;
 
             internal void RaiseCompleted()
             {
                 if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetListForDrfCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetListForDrfCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetListForDrfCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetListForDrfCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetListForDrfCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -488,40 +488,40 @@ namespace BelmeRa.MISReportRef
         /// Holds one performance report request: the owning client, its parameters and the caller's
         /// user state.
         /// </summary>
-        private sealed class c1a73f71ba76056a84cfcb8468b4455c8
+        private sealed class GetDataForDpperformenceRequest
         {
             public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public ReportDpperformenceParamSC c518443799999bf619ef7dd47ad6734bc;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public ReportDpperformenceParamSC ReportDpperformenceParam;
+            public object UserState;
 
-            internal void cfdb899a0ec689d6a9127b769dc07790c()
+            internal void Execute()
             {
                 // The outcome is collected in the same way as the other reports and raised by this
                 // callback type on the interface thread.
-                cd6d4d9aafbe41bf2befb2804785b73b8 c = new cd6d4d9aafbe41bf2befb2804785b73b8();
-                c.c5608de518901ca3097883e6918249711 = this;
-                c.c37c9a10616bfd6b0e032279db1274020 = null;
+                GetDataForDpperformenceCompletion c = new GetDataForDpperformenceCompletion();
+                c.Request = this;
+                c.Error = null;
                 c.c7fe1f50503af2f6be875a4b2239caa84 = null;
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.c7fe1f50503af2f6be875a4b2239caa84 = new BLL.MISReports.ReportDpperformenceBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDpperformence(this.c518443799999bf619ef7dd47ad6734bc);
+                        c.c7fe1f50503af2f6be875a4b2239caa84 = new BLL.MISReports.ReportDpperformenceBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDpperformence(this.ReportDpperformenceParam);
                     }
                     else
                     {
-                        c.c7fe1f50503af2f6be875a4b2239caa84 = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformence(this.c518443799999bf619ef7dd47ad6734bc);
+                        c.c7fe1f50503af2f6be875a4b2239caa84 = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformence(this.ReportDpperformenceParam);
                     }
                 }
                 catch (Exception exception)
                 {
-                    c.c37c9a10616bfd6b0e032279db1274020 = exception;
+                    c.Error = exception;
                 }
-                DispatcherOperation operation = Application.Current.Dispatcher.BeginInvoke(new Action(c.c6caacd1493fd587541868c4462509a2e), new object[0]);
+                DispatcherOperation operation = Application.Current.Dispatcher.BeginInvoke(new Action(c.RaiseCompleted), new object[0]);
             }
         }
 
-        private sealed partial class cd6d4d9aafbe41bf2befb2804785b73b8
+        private sealed partial class GetDataForDpperformenceCompletion
         {
             /// <summary>
             /// The response is set only when the call returns without throwing.
@@ -530,18 +530,18 @@ namespace BelmeRa.MISReportRef
             /// <summary>
             /// The exception is set only when either path throws; it is null otherwise.
             /// </summary>
-            public Exception c37c9a10616bfd6b0e032279db1274020;
-            public c1a73f71ba76056a84cfcb8468b4455c8 c5608de518901ca3097883e6918249711;
+            public Exception Error;
+            public GetDataForDpperformenceRequest Request;
 
             // Posted to the UI thread by c1a73f71…; raises GetDataForDpperformenceCompleted as the named
             // callbacks in this file raise theirs.
-            internal void c6caacd1493fd587541868c4462509a2e()
+            internal void RaiseCompleted()
             {
-                if (this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformenceCompleted != null)
+                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformenceCompleted != null)
                 {
-                    this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformenceCompleted(this.c5608de518901ca3097883e6918249711.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDpperformenceCompletedEventArgs(new object[] { this.c7fe1f50503af2f6be875a4b2239caa84 }, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformenceCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDpperformenceCompletedEventArgs(new object[] { this.c7fe1f50503af2f6be875a4b2239caa84 }, this.Error, false, this.Request.UserState));
                 }
-                this.c37c9a10616bfd6b0e032279db1274020 = null;
+                this.Error = null;
             }
         }
     }

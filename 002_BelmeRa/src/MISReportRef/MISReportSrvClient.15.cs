@@ -7,13 +7,13 @@ namespace BelmeRa.MISReportRef {
     
     public partial class MISReportSrvClient : System.ServiceModel.ClientBase<MISReportSrv>, MISReportSrv {
         
-        private sealed partial class c9db57e7c02aa6b39fcd0c1ac4ed2da5c {
-            public System.DateTime c3843df4cc3a2dc301834692fa7cd522d;
+        private sealed partial class GetDPU9DataRequest {
+            public System.DateTime Todate;
             public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
-            public int c8684d409c65fa5db26dc851e234b5de0;
-            public System.DateTime cf467d1cb46b2b95276c001e8027a026a;
-            public string cf943fc5fb7daa1a5872607c28e407969;
+            public object UserState;
+            public int Firmnumber;
+            public System.DateTime Fromdate;
+            public string Clientboid;
 
             
             /// <summary>
@@ -30,11 +30,11 @@ namespace BelmeRa.MISReportRef {
                     // non-cloud database. Either flag sends the call through the remote report
                     // service instead.
                     if ((!ModuleHelper.IsBranchLogin) && (!ModuleHelper.IsCloudDatabase)) {
-                        result.Response = new BLL.MISReports.BuyerDetailsLogBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDPU9Data(this.c8684d409c65fa5db26dc851e234b5de0, this.cf467d1cb46b2b95276c001e8027a026a, this.c3843df4cc3a2dc301834692fa7cd522d, this.cf943fc5fb7daa1a5872607c28e407969);
+                        result.Response = new BLL.MISReports.BuyerDetailsLogBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDPU9Data(this.Firmnumber, this.Fromdate, this.Todate, this.Clientboid);
                     }
                     else {
                         MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
-                        try { result.Response = client.GetDPU9Data(this.c8684d409c65fa5db26dc851e234b5de0, this.cf467d1cb46b2b95276c001e8027a026a, this.c3843df4cc3a2dc301834692fa7cd522d, this.cf943fc5fb7daa1a5872607c28e407969); }
+                        try { result.Response = client.GetDPU9Data(this.Firmnumber, this.Fromdate, this.Todate, this.Clientboid); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(client); }
                     }
                 }
@@ -59,7 +59,7 @@ namespace BelmeRa.MISReportRef {
             
             public System.Exception Error;
             
-            public MISReportSrvClient.c9db57e7c02aa6b39fcd0c1ac4ed2da5c Request;
+            public MISReportSrvClient.GetDPU9DataRequest Request;
             
             internal void RaiseCompleted() {
                 MISReportSrvClient client = this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a;
@@ -69,7 +69,7 @@ namespace BelmeRa.MISReportRef {
                     // always false, and the response is wrapped as the single element that Result
                     // reads.
                     client.GetDPU9DataCompleted.Invoke(client, new BelmeRa.MastersRef.GetDPU9DataCompletedEventArgs(new object[] {
-                                this.Response}, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Response}, this.Error, false, this.Request.UserState));
                 }
                 // Error is cleared only after the handlers have run, so it is null when read from
                 // this object afterwards.

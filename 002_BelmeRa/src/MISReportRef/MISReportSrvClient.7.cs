@@ -8,7 +8,7 @@ namespace BelmeRa.MISReportRef {
         }
         
         public void GetDPU9DataAsync(int vFirmnumber, System.DateTime vFromdate, System.DateTime vTodate, string vClientboid, object userState = null) {
-            this.onInvokeMethodCompletedWorker.Task(() => new c9db57e7c02aa6b39fcd0c1ac4ed2da5c { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c8684d409c65fa5db26dc851e234b5de0 = vFirmnumber, cf467d1cb46b2b95276c001e8027a026a = vFromdate, c3843df4cc3a2dc301834692fa7cd522d = vTodate, cf943fc5fb7daa1a5872607c28e407969 = vClientboid, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.LoadDPU9Data());
+            this.onInvokeMethodCompletedWorker.Task(() => new GetDPU9DataRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, Firmnumber = vFirmnumber, Fromdate = vFromdate, Todate = vTodate, Clientboid = vClientboid, UserState = userState }.LoadDPU9Data());
         }
         
         public void GetDupAndMissingIntRefNosAsync(int tnfirmnumber, object userState = null) {

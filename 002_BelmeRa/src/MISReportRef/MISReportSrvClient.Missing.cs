@@ -72,23 +72,23 @@ namespace BelmeRa.MISReportRef {
     // Fields the pieces use and no file declares, under their hashed names: the unstarted tasks .10 keeps per
     // operation.
     public partial class MISReportSrvClient {
-        private System.Threading.Tasks.Task c044de07eee8633fe5713fcef97829f3d;
+        private System.Threading.Tasks.Task getDataForBillAnalysisReportTask;
 
-        private System.Threading.Tasks.Task c2b88057e1471684bf6601bc87c5465bd;
+        private System.Threading.Tasks.Task getDataForHighValueTransactionReportTask;
 
-        private System.Threading.Tasks.Task c3eb6dcd3a4b31638af630218b1478ab5;
+        private System.Threading.Tasks.Task getDataForSMSEmailReportTask;
 
-        private System.Threading.Tasks.Task c60d3d5ecc9ff86f937483351f5b34468;
+        private System.Threading.Tasks.Task getDataForImportBatchReportTask;
 
-        private System.Threading.Tasks.Task cddd7166e6d8398ea15b26f2b5f8ccf71;
+        private System.Threading.Tasks.Task getListForDPSMSSTATUSTask;
 
-        private System.Threading.Tasks.Task cddf3e019cbd3989eea4d34d602b8d7df;
+        private System.Threading.Tasks.Task getDataForPledgeTask;
 
-        private System.Threading.Tasks.Task cea7f67d20716e2e1867bb31a5a3f5fdb;
+        private System.Threading.Tasks.Task getDataForBillAnalysisReportZoomTask;
 
-        private System.Threading.Tasks.Task cf1e48885c21236b8e7e1e8b95794dbce;
+        private System.Threading.Tasks.Task getDataForPledgeZoomTask;
 
-        private System.Threading.Tasks.Task cf4fda6a71d2717acca69e2ee22164d67;
+        private System.Threading.Tasks.Task getDataReportAmcRefundTask;
     }
 
     // Raisers the pieces call and no file declares.
