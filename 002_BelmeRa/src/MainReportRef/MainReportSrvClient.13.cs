@@ -13,7 +13,7 @@ namespace BelmeRa.MainReportRef {
             // The parameter keeps the RTA rejection name even though it feeds the client rejection
             // call. Only the ServiceRequest type is enforced.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                new cd595109c06c3b288d487ac93fb5c012c { c4dd10d732a11c82fb9c8c3d13f0a358a = this, cf2ffff7bdef85afc247bee632d9fd242 = vRRptRTADematRejLetSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.Run();
+                new GetRptClientDematRejectionDataRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, RRptRTADematRejLetSC = vRRptRTADematRejLetSC, UserState = userState }.Run();
             });
         }
         

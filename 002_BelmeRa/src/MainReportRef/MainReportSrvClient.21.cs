@@ -3,10 +3,10 @@ namespace BelmeRa.MainReportRef {
     
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
         
-        private sealed partial class cd595109c06c3b288d487ac93fb5c012c {
+        private sealed partial class GetRptClientDematRejectionDataRequest {
             public MainReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
-            public BelmeRa.Model.ServiceRequest cf2ffff7bdef85afc247bee632d9fd242;
+            public object UserState;
+            public BelmeRa.Model.ServiceRequest RRptRTADematRejLetSC;
 
             
             internal void Run() {
@@ -23,7 +23,7 @@ namespace BelmeRa.MainReportRef {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
                         // The local path first turns the request into a letter parameter object.
                         // The service path forwards the request unchanged.
-                        BelmeRa.Model.Reports.RptClientDematLetterParamSC param = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptClientDematLetterParamSC>(this.cf2ffff7bdef85afc247bee632d9fd242);
+                        BelmeRa.Model.Reports.RptClientDematLetterParamSC param = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptClientDematLetterParamSC>(this.RRptRTADematRejLetSC);
                         // A new business object is built for each call, while localContext belongs
                         // to the owning client and is shared by every call made through it.
                         result.response = new BLL.Reports.RptClientDematRejectionLetterBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetRptClientDematRejectionData(param);
@@ -31,7 +31,7 @@ namespace BelmeRa.MainReportRef {
                     else {
                         // This is a synchronous proxy call, so the thread running Run is blocked
                         // until the service answers or fails.
-                        result.response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetRptClientDematRejectionData(this.cf2ffff7bdef85afc247bee632d9fd242);
+                        result.response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetRptClientDematRejectionData(this.RRptRTADematRejLetSC);
                     }
                 }
                 catch (System.Exception ex) {
@@ -53,7 +53,7 @@ namespace BelmeRa.MainReportRef {
         private sealed class GetRptClientDematRejectionDataResult {
             public BelmeRa.Model.ServiceResponse response;
             public System.Exception error;
-            public MainReportSrvClient.cd595109c06c3b288d487ac93fb5c012c call;
+            public MainReportSrvClient.GetRptClientDematRejectionDataRequest call;
             
             internal void Raise() {
                 MainReportSrvClient client = this.call.c4dd10d732a11c82fb9c8c3d13f0a358a;
@@ -62,7 +62,7 @@ namespace BelmeRa.MainReportRef {
                     // The cancelled flag is always false here. The response is the only element of
                     // the results array.
                     client.GetRptClientDematRejectionDataCompleted(client, new GetRptClientDematRejectionDataCompletedEventArgs(new object[] {
-                                this.response}, this.error, false, this.call.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.response}, this.error, false, this.call.UserState));
                 }
                 // Handlers received the error through the event args, so clearing the field
                 // afterwards does not change what they saw.

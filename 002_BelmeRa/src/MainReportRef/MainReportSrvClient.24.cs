@@ -4,13 +4,13 @@ namespace BelmeRa.MainReportRef {
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
 
         #region Async GetDRFDetailsForInternalRejectionDestatLetter
-        private sealed partial class ccaccbd52261128c1f5d4375411d238b9 {
-            public int c0644522edede8559891175b2eb37d0b0;
-            public string c24f1f82805f5ac3166b0c9dc515de410;
-            public System.DateTime c3843df4cc3a2dc301834692fa7cd522d;
+        private sealed partial class GetDRFDetailsForInternalRejectionDestatLetterRequest {
+            public int FirmNumber;
+            public string CDRFNO;
+            public System.DateTime Todate;
             public MainReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
-            public System.DateTime cf467d1cb46b2b95276c001e8027a026a;
+            public object UserState;
+            public System.DateTime Fromdate;
 
             internal void Execute() {
                 DestatLetterResult result = new DestatLetterResult();
@@ -20,9 +20,9 @@ namespace BelmeRa.MainReportRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC)
-                        .GetDRFDetailsForInternalRejectionDestatLetter(c0644522edede8559891175b2eb37d0b0, cf467d1cb46b2b95276c001e8027a026a, c3843df4cc3a2dc301834692fa7cd522d, c24f1f82805f5ac3166b0c9dc515de410);
+                        .GetDRFDetailsForInternalRejectionDestatLetter(FirmNumber, Fromdate, Todate, CDRFNO);
                     } else {
-                        result.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetter(c0644522edede8559891175b2eb37d0b0, cf467d1cb46b2b95276c001e8027a026a, c3843df4cc3a2dc301834692fa7cd522d, c24f1f82805f5ac3166b0c9dc515de410);
+                        result.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetter(FirmNumber, Fromdate, Todate, CDRFNO);
                     }
                 } catch (System.Exception ex) {
                     result.Error = ex;
@@ -35,14 +35,14 @@ namespace BelmeRa.MainReportRef {
         private sealed class DestatLetterResult {
             public BelmeRa.Model.ServiceResponse Response;
             public System.Exception Error;
-            public ccaccbd52261128c1f5d4375411d238b9 State;
+            public GetDRFDetailsForInternalRejectionDestatLetterRequest State;
             public DestatLetterResult() {
             }
             internal void Complete() {
                 if (State.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetterCompleted != null) {
                     State.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetterCompleted(State.c4dd10d732a11c82fb9c8c3d13f0a358a,
                     new GetDRFDetailsForInternalRejectionDestatLetterCompletedEventArgs(new object[] {
-                                    Response}, Error, false, State.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    Response}, Error, false, State.UserState));
                 }
 
                 Error = null;

@@ -119,8 +119,8 @@ namespace BelmeRa.MainReportRef {
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.c94b6e964da7692ca398b145e31476e4c != null)
-                        this.c94b6e964da7692ca398b145e31476e4c(this, new System.ComponentModel.AsyncCompletedEventArgs(ex, false, userState));
+                    if (this.exportToExcelBankRecoReportCompleted != null)
+                        this.exportToExcelBankRecoReportCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(ex, false, userState));
                     ex = null;
                 }
                 ));
