@@ -95,7 +95,7 @@ namespace BelmeRa.MastersRef {
         /// GetCourierMasterDetailsAsync.
         /// </summary>
         public void GetReasonCodeAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => new c69f3000e2d9a68b043a3312e79725d70 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new GetReasonCodeRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, UserState = userState }.Execute());
         }
         
         /// <summary>

@@ -125,11 +125,11 @@ namespace BelmeRa.MastersRef {
         }
         
         public void GetBulkFeesCodeDataAsync(int vFirmnumber, string coption, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new c746478d087922788b2aaf7e4293f899a { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c8684d409c65fa5db26dc851e234b5de0 = vFirmnumber, caf836101aa84121fbacf9927c16e8f6c = coption, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c543d46c82cbadfe055b5e2d69a9ab784());
+            Extensions.Task(backgroundWorker, () => new GetBulkFeesCodeDataRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, Firmnumber = vFirmnumber, Option = coption, UserState = userState }.Execute());
         }
         
         public void SaveBulkModFeesCodeAsync(BelmeRa.Model.Masters.BulkModFeesCodeSC vBulkModFeesCodeSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new c9a5f85ae5de09e717c120ff974b0ff0f { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c2a5bf9bf649d7815c0dcd78de08ce49b = vBulkModFeesCodeSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c848ac55df4da62e2f7cd62c7d91d81d2());
+            Extensions.Task(backgroundWorker, () => new SaveBulkModFeesCodeRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, BulkModFeesCode = vBulkModFeesCodeSC, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -137,31 +137,31 @@ namespace BelmeRa.MastersRef {
         /// SaveBulkModFeesCodeAsync sends.
         /// </summary>
         public void GetBulkModFeesDateforSaveAsync(BelmeRa.Model.Masters.BulkModFeesCodeSC vBulkModFeesCodeSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new cabd28ac26916c807ddcf51cf8f5c3e6b { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c2a5bf9bf649d7815c0dcd78de08ce49b = vBulkModFeesCodeSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c41f6ee620ddd7f4396ef22ba942bfae4());
+            Extensions.Task(backgroundWorker, () => new GetBulkModFeesDateforSaveRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, BulkModFeesCode = vBulkModFeesCodeSC, UserState = userState }.Execute());
         }
         
         public void GetPincodeMasterAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => new c1f85ead9568914a7e7a559f2cb5f4e14 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.cb2b48af78cefe9a058fb164224444462());
+            Extensions.Task(backgroundWorker, () => new GetPincodeMasterRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, UserState = userState }.Execute());
         }
         
         public void GetCountryMasaterAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new c429fe001969d7020d2dab3c245e8fb04 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.ca73a9ad69ed5eea0ecf586bc42f4a85a());
+            Extensions.Task(backgroundWorker, () => new GetCountryMasaterRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, UserState = userState }.Execute());
         }
         
         public void GetCDSLMastersAsync(BelmeRa.Model.Masters.CDSLLookUpMasterSC vCDSLLookUpMasterSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new c83d0261f7edef4bd23b2f8928ae711cf { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c369be5e4ac7250caf09d8f1b747e7206 = vCDSLLookUpMasterSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c03da1831f7910ea7492a53cce0745023());
+            Extensions.Task(backgroundWorker, () => new GetCDSLMastersRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, CDSLLookUpMaster = vCDSLLookUpMasterSC, UserState = userState }.Execute());
         }
         
         public void GetCategoryMasterDetailsAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => new ceed5f72b38a1ee07c75d159d47cc20a7 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.cd1783a4c4d2892bab97cf602767a31d2());
+            Extensions.Task(backgroundWorker, () => new GetCategoryMasterDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, UserState = userState }.Execute());
         }
         
         public void SaveCategoryMasterDetailsAsync(BelmeRa.Model.Masters.CategoryMasterSC vCategoryMasterSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new c66db948859938266e39251e781617498 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c8313ceae5efbd43587ef9be52befa8f0 = vCategoryMasterSC, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c24e95697ae59acb96622085fd9046b11());
+            Extensions.Task(backgroundWorker, () => new SaveCategoryMasterDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, CategoryMaster = vCategoryMasterSC, UserState = userState }.Execute());
         }
         
         public void GetProductMasterDetailsAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => new c16ade67513b42a62739f386493c06668 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c4643aed48bcdc2d00ed973c462a51841());
+            Extensions.Task(backgroundWorker, () => new GetProductMasterDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, UserState = userState }.Execute());
         }
     }
 }

@@ -6,10 +6,10 @@ namespace BelmeRa.MastersRef {
         
         private sealed partial class GetClientQueryColumnsRequest {
             public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public int c0644522edede8559891175b2eb37d0b0;
-            public string cb4feee9609c3707f25dc10e35ea9d30c;
-            public string c6de1477b3b699ec27bc30a3820adfcb8;
-            public string cba01ec6907fc1604a48655de2cc0d226;
+            public int FirmNumber;
+            public string Query1;
+            public string CalledFrom;
+            public string Query2;
             public object userState;
             
             /// <summary>
@@ -29,12 +29,12 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         // A new business-layer object is built per call from the owning client's
                         // connection string. No state is carried between calls.
-                        completion.result = new BLL.Masters.ClientQueryBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetClientQueryColumns(c0644522edede8559891175b2eb37d0b0, cb4feee9609c3707f25dc10e35ea9d30c, c6de1477b3b699ec27bc30a3820adfcb8, cba01ec6907fc1604a48655de2cc0d226);
+                        completion.result = new BLL.Masters.ClientQueryBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetClientQueryColumns(FirmNumber, Query1, CalledFrom, Query2);
                     } else {
                         // The remote path gets its client from ServiceFactory rather than using
                         // this instance.
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        try { completion.result = service.GetClientQueryColumns(c0644522edede8559891175b2eb37d0b0, cb4feee9609c3707f25dc10e35ea9d30c, c6de1477b3b699ec27bc30a3820adfcb8, cba01ec6907fc1604a48655de2cc0d226); }
+                        try { completion.result = service.GetClientQueryColumns(FirmNumber, Query1, CalledFrom, Query2); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {

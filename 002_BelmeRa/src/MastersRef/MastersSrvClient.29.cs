@@ -5,10 +5,10 @@ namespace BelmeRa.MastersRef {
     /// <para>Client side (typed) proxy for the service defining the operations available.</para>
     /// </summary>
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
-        private sealed partial class cb4a7a4fbadf97ab4db0396c0b0120b0d {
+        private sealed partial class GetInitialIncrementalChargeDataRequest {
             public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public int c0644522edede8559891175b2eb37d0b0;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public int FirmNumber;
+            public object UserState;
             
             /// <summary>
             /// Fetches the initial incremental-charge data, then raises
@@ -30,14 +30,14 @@ namespace BelmeRa.MastersRef {
                         // owning client.
                         BelmeRa.MastersRef.MastersSrvClient gateClient = ServiceFactory.GetMastersSrvClient();
 
-                        try { response = gateClient.GetInitialIncrementalChargeData(c0644522edede8559891175b2eb37d0b0); }
+                        try { response = gateClient.GetInitialIncrementalChargeData(FirmNumber); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(gateClient); }
                     } else {
 
                         // The local path builds a new business-layer object for each call, so no
                         // state carries over between requests.
                         response = new BLL.Masters.IncrementalChargesBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC)
-                            .GetIncrementalChargesInitialData(c0644522edede8559891175b2eb37d0b0);
+                            .GetIncrementalChargesInitialData(FirmNumber);
                     }
 
                 } catch (System.Exception ex) {
@@ -58,7 +58,7 @@ namespace BelmeRa.MastersRef {
                             // unchanged.
                             this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInitialIncrementalChargeDataCompleted(this.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInitialIncrementalChargeDataCompletedEventArgs(
                                         new object[] {
-                                            response}, error, false, c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                            response}, error, false, UserState));
                         }
                         // The lambda captures error, so clearing it here happens only after the
                         // event args already hold the exception.

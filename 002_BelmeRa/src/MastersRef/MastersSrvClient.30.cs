@@ -471,17 +471,17 @@ namespace BelmeRa.MastersRef {
             
             /// <summary>
             /// Only two of these fields are read in the code above. RaiseCompleted reads this field
-            /// as the client and passes c6e1094addce3a73eb8fc9bb0220ae5c9 as the userState.
+            /// as the client and passes UserState as the userState.
             /// </summary>
             public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
             
             public long? c84d29160a29e109bdb00d2efbd4de447;
             
-            public long? c373579e47ea27c5bd99fc603782d2261;
+            public long? FileType;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
         }
     }
 }

@@ -8,10 +8,10 @@ namespace BelmeRa.MastersRef {
     
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
         
-        private sealed partial class c69f3000e2d9a68b043a3312e79725d70
+        private sealed partial class GetReasonCodeRequest
         {
             public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             /// <summary>
             /// This follows the same pattern as the other requests. It runs one call, records
@@ -67,7 +67,7 @@ namespace BelmeRa.MastersRef {
         {
             public BelmeRa.Model.ServiceResponse Result;
             public System.Exception Error;
-            public c69f3000e2d9a68b043a3312e79725d70 Request;
+            public GetReasonCodeRequest Request;
             public GetReasonCodeState()
             {
             }
@@ -82,7 +82,7 @@ namespace BelmeRa.MastersRef {
                     // The completed event args take results as an object array. This call's single
                     // return value sits at index 0.
                     object[] results = new object[] {this.Result};
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReasonCodeCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetReasonCodeCompletedEventArgs(results, this.Error, false, this.Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReasonCodeCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetReasonCodeCompletedEventArgs(results, this.Error, false, this.Request.UserState));
                 }
                 // The event args already hold their own reference to the exception, so clearing
                 // Error here does not change what handlers received. It only resets this state

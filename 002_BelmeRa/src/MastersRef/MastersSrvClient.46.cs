@@ -438,14 +438,14 @@ namespace BelmeRa.MastersRef {
             public object userState;
             
             internal void Run() {
-                // Print keeps its outcome in cb3efdc3527ba7bde91a6e5d9cb769d46, which has the same
+                // Print keeps its outcome in PrintAutoDISClientCompletion, which has the same
                 // three roles as the other holders: a ServiceResponse, an Exception and the
                 // originating call.
-                MastersSrvClient.cb3efdc3527ba7bde91a6e5d9cb769d46 callResult = new MastersSrvClient.cb3efdc3527ba7bde91a6e5d9cb769d46();
-                callResult.c5608de518901ca3097883e6918249711 = this;
+                MastersSrvClient.PrintAutoDISClientCompletion callResult = new MastersSrvClient.PrintAutoDISClientCompletion();
+                callResult.Request = this;
                 // Both fields start as null, so after a failure only the exception field is set.
                 callResult.c7fe1f50503af2f6be875a4b2239caa84 = null;
-                callResult.c37c9a10616bfd6b0e032279db1274020 = null;
+                callResult.Error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
@@ -464,22 +464,22 @@ namespace BelmeRa.MastersRef {
                     }
                 }
                 catch (System.Exception e) {
-                    callResult.c37c9a10616bfd6b0e032279db1274020 = e;
+                    callResult.Error = e;
                 }
                 // The completion is queued on the UI dispatcher in the same way as the other
-                // calls, using c89b1736f1e12acd465104be8d72dddf1 as the callback.
-                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(callResult.c89b1736f1e12acd465104be8d72dddf1), new object[0]);
+                // calls, using RaiseCompleted as the callback.
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(callResult.RaiseCompleted), new object[0]);
             }
         }
         
-        private sealed partial class cb3efdc3527ba7bde91a6e5d9cb769d46 {
+        private sealed partial class PrintAutoDISClientCompletion {
             /// <summary>
             /// This stays null when the print call throws, and the exception field below is set
             /// instead.
             /// </summary>
             public BelmeRa.Model.ServiceResponse c7fe1f50503af2f6be875a4b2239caa84;
-            public System.Exception c37c9a10616bfd6b0e032279db1274020;
-            public MastersSrvClient.PrintAutoDISClientDetailsCall c5608de518901ca3097883e6918249711;
+            public System.Exception Error;
+            public MastersSrvClient.PrintAutoDISClientDetailsCall Request;
         }
     }
 }

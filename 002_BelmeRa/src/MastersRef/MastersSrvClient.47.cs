@@ -3,30 +3,30 @@ namespace BelmeRa.MastersRef {
     
     /// <remarks/>
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
-        private sealed partial class cb3efdc3527ba7bde91a6e5d9cb769d46
+        private sealed partial class PrintAutoDISClientCompletion
         {
-            public void c89b1736f1e12acd465104be8d72dddf1()
+            public void RaiseCompleted()
             {
-                if ((this.c5608de518901ca3097883e6918249711.client.printAutoDISClientCompletedHandler != null))
+                if ((this.Request.client.printAutoDISClientCompletedHandler != null))
                 {
-                    this.c5608de518901ca3097883e6918249711.client.printAutoDISClientCompletedHandler.Invoke(( object)(this.c5608de518901ca3097883e6918249711.client), new PrintAutoDISClientCompletedEventArgs(new object[] {
+                    this.Request.client.printAutoDISClientCompletedHandler.Invoke(( object)(this.Request.client), new PrintAutoDISClientCompletedEventArgs(new object[] {
                                     this.c7fe1f50503af2f6be875a4b2239caa84
-                                }, this.c37c9a10616bfd6b0e032279db1274020, false, this.c5608de518901ca3097883e6918249711.userState));
+                                }, this.Error, false, this.Request.userState));
                 }
             }
         }
 
-        private sealed class c746478d087922788b2aaf7e4293f899a
+        private sealed class GetBulkFeesCodeDataRequest
         {
             public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public int c8684d409c65fa5db26dc851e234b5de0;
+            public int Firmnumber;
 
-            public string caf836101aa84121fbacf9927c16e8f6c;
+            public string Option;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public void c543d46c82cbadfe055b5e2d69a9ab784()
+            public void Execute()
             {
                 BelmeRa.MastersRef.MastersSrvClient.GetBulkFeesCodeDataCallback callback =  new BelmeRa.MastersRef.MastersSrvClient.GetBulkFeesCodeDataCallback();
                 callback.Owner = this;
@@ -37,10 +37,10 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase){
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        try { callback.Result = svcClient.GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c); }
+                        try { callback.Result = svcClient.GetBulkFeesCodeData(Firmnumber, Option); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }else{
-                        callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetBulkFeesCodeData(c8684d409c65fa5db26dc851e234b5de0, caf836101aa84121fbacf9927c16e8f6c);
+                        callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetBulkFeesCodeData(Firmnumber, Option);
                     }
                 }
                 catch(System.Exception ex)
@@ -59,7 +59,7 @@ namespace BelmeRa.MastersRef {
 
             public System.Exception Error;
 
-            public BelmeRa.MastersRef.MastersSrvClient.c746478d087922788b2aaf7e4293f899a Owner;
+            public BelmeRa.MastersRef.MastersSrvClient.GetBulkFeesCodeDataRequest Owner;
 
             public void RaiseCompleted()
             {
@@ -67,20 +67,20 @@ namespace BelmeRa.MastersRef {
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getBulkFeesCodeDataCompletedHandler.Invoke(( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetBulkFeesCodeDataCompletedEventArgs(new object[] {
                                     this.Result
-                                }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                }, this.Error, false, this.Owner.UserState));
                 }
             }
         }
 
-        private sealed class c9a5f85ae5de09e717c120ff974b0ff0f
+        private sealed class SaveBulkModFeesCodeRequest
         {
             public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Masters.BulkModFeesCodeSC c2a5bf9bf649d7815c0dcd78de08ce49b;
+            public BelmeRa.Model.Masters.BulkModFeesCodeSC BulkModFeesCode;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public void c848ac55df4da62e2f7cd62c7d91d81d2()
+            public void Execute()
             {
                 BelmeRa.MastersRef.MastersSrvClient.SaveBulkModFeesCodeCallback callback =  new BelmeRa.MastersRef.MastersSrvClient.SaveBulkModFeesCodeCallback();
                 callback.Owner = this;
@@ -91,10 +91,10 @@ namespace BelmeRa.MastersRef {
                 {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase){
                       BelmeRa.MastersRef.MastersSrvClient svcClient  =  BelmeRa.ServiceFactory.GetMastersSrvClient();
-                     try { callback.Result = svcClient.SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b); }
+                     try { callback.Result = svcClient.SaveBulkModFeesCode( BulkModFeesCode); }
                      finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }else{
-                     callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveBulkModFeesCode( c2a5bf9bf649d7815c0dcd78de08ce49b);
+                     callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveBulkModFeesCode( BulkModFeesCode);
                 }
                 }
                 catch(System.Exception ex)
@@ -113,7 +113,7 @@ namespace BelmeRa.MastersRef {
 
             public System.Exception Error;
 
-            public BelmeRa.MastersRef.MastersSrvClient.c9a5f85ae5de09e717c120ff974b0ff0f Owner;
+            public BelmeRa.MastersRef.MastersSrvClient.SaveBulkModFeesCodeRequest Owner;
 
             public void RaiseCompleted()
             {
@@ -121,21 +121,21 @@ namespace BelmeRa.MastersRef {
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveBulkModFeesCodeCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new SaveBulkModFeesCodeCompletedEventArgs(new object[] {
                                     this.Result
-                                }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                }, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class cabd28ac26916c807ddcf51cf8f5c3e6b
+        private sealed class GetBulkModFeesDateforSaveRequest
         {
             public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Masters.BulkModFeesCodeSC c2a5bf9bf649d7815c0dcd78de08ce49b;
+            public BelmeRa.Model.Masters.BulkModFeesCodeSC BulkModFeesCode;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public void c41f6ee620ddd7f4396ef22ba942bfae4()
+            public void Execute()
             {
                 BelmeRa.MastersRef.MastersSrvClient.GetBulkModFeesDateforSaveCallback callback =  new BelmeRa.MastersRef.MastersSrvClient.GetBulkModFeesDateforSaveCallback();
                 callback.Owner = this;
@@ -147,14 +147,14 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        try { callback.Result = svcClient.GetBulkModFeesDateforSave(c2a5bf9bf649d7815c0dcd78de08ce49b); }
+                        try { callback.Result = svcClient.GetBulkModFeesDateforSave(BulkModFeesCode); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {
                         callback.Result = new BLL.Masters.BulkModFeesCodeBLL(
                        c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC)
-                       .GetBulkModFeesDateforSave(c2a5bf9bf649d7815c0dcd78de08ce49b);
+                       .GetBulkModFeesDateforSave(BulkModFeesCode);
                     }
                 }
                 catch(System.Exception ex)
@@ -173,7 +173,7 @@ namespace BelmeRa.MastersRef {
 
             public System.Exception Error;
 
-            public BelmeRa.MastersRef.MastersSrvClient.cabd28ac26916c807ddcf51cf8f5c3e6b Owner;
+            public BelmeRa.MastersRef.MastersSrvClient.GetBulkModFeesDateforSaveRequest Owner;
 
             public void RaiseCompleted()
             {
@@ -181,19 +181,19 @@ namespace BelmeRa.MastersRef {
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getBulkModFeesDateforSaveCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetBulkModFeesDateforSaveCompletedEventArgs(new object[] {
                                     this.Result
-                                }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                }, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class c1f85ead9568914a7e7a559f2cb5f4e14
+        private sealed class GetPincodeMasterRequest
         {
             public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public void cb2b48af78cefe9a058fb164224444462()
+            public void Execute()
             {
                 BelmeRa.MastersRef.MastersSrvClient.GetPincodeMasterCallback callback =  new BelmeRa.MastersRef.MastersSrvClient.GetPincodeMasterCallback();
                 callback.Owner = this;
@@ -230,7 +230,7 @@ namespace BelmeRa.MastersRef {
 
             public System.Exception Error;
 
-            public BelmeRa.MastersRef.MastersSrvClient.c1f85ead9568914a7e7a559f2cb5f4e14 Owner;
+            public BelmeRa.MastersRef.MastersSrvClient.GetPincodeMasterRequest Owner;
 
             public void RaiseCompleted()
             {
@@ -238,21 +238,21 @@ namespace BelmeRa.MastersRef {
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getPincodeMasterCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetPincodeMasterCompletedEventArgs(new object[] {
                                     this.Result
-                                }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                }, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class c429fe001969d7020d2dab3c245e8fb04
+        private sealed class GetCountryMasaterRequest
         {
             public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public void ca73a9ad69ed5eea0ecf586bc42f4a85a()
+            public void Execute()
             {
                 BelmeRa.MastersRef.MastersSrvClient.GetCountryMasaterCallback callback =  new BelmeRa.MastersRef.MastersSrvClient.GetCountryMasaterCallback();
                 callback.Owner = this;
@@ -264,13 +264,13 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        try { callback.Result = svcClient.GetCountryMasater(c0644522edede8559891175b2eb37d0b0); }
+                        try { callback.Result = svcClient.GetCountryMasater(FirmNumber); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CountryMasterBLL(
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetCountryMasater( c0644522edede8559891175b2eb37d0b0, c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC);
+                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetCountryMasater( FirmNumber, c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC);
                     }
                 }
                 catch(System.Exception ex)
@@ -289,7 +289,7 @@ namespace BelmeRa.MastersRef {
 
             public System.Exception Error;
 
-            public BelmeRa.MastersRef.MastersSrvClient.c429fe001969d7020d2dab3c245e8fb04 Owner;
+            public BelmeRa.MastersRef.MastersSrvClient.GetCountryMasaterRequest Owner;
 
             public void RaiseCompleted()
             {
@@ -297,21 +297,21 @@ namespace BelmeRa.MastersRef {
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCountryMasaterCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetCountryMasaterCompletedEventArgs(new object[] {
                                     this.Result
-                                }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                }, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class c83d0261f7edef4bd23b2f8928ae711cf
+        private sealed class GetCDSLMastersRequest
         {
             public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Masters.CDSLLookUpMasterSC c369be5e4ac7250caf09d8f1b747e7206;
+            public BelmeRa.Model.Masters.CDSLLookUpMasterSC CDSLLookUpMaster;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public void c03da1831f7910ea7492a53cce0745023()
+            public void Execute()
             {
                 BelmeRa.MastersRef.MastersSrvClient.GetCDSLMastersCallback callback =  new BelmeRa.MastersRef.MastersSrvClient.GetCDSLMastersCallback();
                 callback.Owner = this;
@@ -323,13 +323,13 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        try { callback.Result = svcClient.GetCDSLMasters(c369be5e4ac7250caf09d8f1b747e7206); }
+                        try { callback.Result = svcClient.GetCDSLMasters(CDSLLookUpMaster); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CDSLLookUpMasterBLL(
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetCDSLMasters(c369be5e4ac7250caf09d8f1b747e7206);
+                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetCDSLMasters(CDSLLookUpMaster);
                     }
                 }
                 catch(System.Exception ex)
@@ -348,7 +348,7 @@ namespace BelmeRa.MastersRef {
 
             public System.Exception Error;
 
-            public BelmeRa.MastersRef.MastersSrvClient.c83d0261f7edef4bd23b2f8928ae711cf Owner;
+            public BelmeRa.MastersRef.MastersSrvClient.GetCDSLMastersRequest Owner;
 
             public void RaiseCompleted()
             {
@@ -356,19 +356,19 @@ namespace BelmeRa.MastersRef {
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCDSLMastersCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetCDSLMastersCompletedEventArgs(new object[] {
                                     this.Result
-                                }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                }, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class ceed5f72b38a1ee07c75d159d47cc20a7
+        private sealed class GetCategoryMasterDetailsRequest
         {
             public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public void cd1783a4c4d2892bab97cf602767a31d2()
+            public void Execute()
             {
                 BelmeRa.MastersRef.MastersSrvClient.GetCategoryMasterDetailsCallback callback =  new BelmeRa.MastersRef.MastersSrvClient.GetCategoryMasterDetailsCallback();
                 callback.Owner = this;
@@ -405,7 +405,7 @@ namespace BelmeRa.MastersRef {
 
             public System.Exception Error;
 
-            public BelmeRa.MastersRef.MastersSrvClient.ceed5f72b38a1ee07c75d159d47cc20a7 Owner;
+            public BelmeRa.MastersRef.MastersSrvClient.GetCategoryMasterDetailsRequest Owner;
 
             public void RaiseCompleted()
             {
@@ -413,21 +413,21 @@ namespace BelmeRa.MastersRef {
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCategoryMasterDetailsCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a), new GetCategoryMasterDetailsCompletedEventArgs(new object[] {
                                 this.Result
-                            }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                            }, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
         }
 
-        private sealed class c66db948859938266e39251e781617498
+        private sealed class SaveCategoryMasterDetailsRequest
         {
             public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Masters.CategoryMasterSC c8313ceae5efbd43587ef9be52befa8f0;
+            public BelmeRa.Model.Masters.CategoryMasterSC CategoryMaster;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public void c24e95697ae59acb96622085fd9046b11()
+            public void Execute()
             {
                 BelmeRa.MastersRef.MastersSrvClient.SaveCategoryMasterDetailsCallback callback =  new BelmeRa.MastersRef.MastersSrvClient.SaveCategoryMasterDetailsCallback();
                 callback.Owner = this;
@@ -439,13 +439,13 @@ namespace BelmeRa.MastersRef {
                     if (ModuleHelper.IsBranchLogin || ModuleHelper.IsCloudDatabase)
                     {
                         BelmeRa.MastersRef.MastersSrvClient svcClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        try { callback.Result = svcClient.SaveCategoryMasterDetails(c8313ceae5efbd43587ef9be52befa8f0); }
+                        try { callback.Result = svcClient.SaveCategoryMasterDetails(CategoryMaster); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CategoryMasterBLL(
-                        c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveCategoryMasterDetails(c8313ceae5efbd43587ef9be52befa8f0);
+                        c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveCategoryMasterDetails(CategoryMaster);
                     }
                 }
                 catch(System.Exception ex)
@@ -464,7 +464,7 @@ namespace BelmeRa.MastersRef {
 
             public System.Exception Error;
 
-            public BelmeRa.MastersRef.MastersSrvClient.c66db948859938266e39251e781617498 Owner;
+            public BelmeRa.MastersRef.MastersSrvClient.SaveCategoryMasterDetailsRequest Owner;
 
             public void RaiseCompleted()
             {
@@ -472,18 +472,18 @@ namespace BelmeRa.MastersRef {
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveCategoryMasterDetailsCompletedHandler.Invoke(( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new SaveCategoryMasterDetailsCompletedEventArgs(new object[] {
                                     this.Result
-                                }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                }, this.Error, false, this.Owner.UserState));
                 }
             }
         }
 
-        private sealed class c16ade67513b42a62739f386493c06668
+        private sealed class GetProductMasterDetailsRequest
         {
             public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public void c4643aed48bcdc2d00ed973c462a51841()
+            public void Execute()
             {
                 BelmeRa.MastersRef.MastersSrvClient.GetProductMasterDetailsCallback callback =  new BelmeRa.MastersRef.MastersSrvClient.GetProductMasterDetailsCallback();
                 callback.Owner = this;
@@ -520,7 +520,7 @@ namespace BelmeRa.MastersRef {
 
             public System.Exception Error;
 
-            public BelmeRa.MastersRef.MastersSrvClient.c16ade67513b42a62739f386493c06668 Owner;
+            public BelmeRa.MastersRef.MastersSrvClient.GetProductMasterDetailsRequest Owner;
 
             public void RaiseCompleted()
             {
@@ -528,7 +528,7 @@ namespace BelmeRa.MastersRef {
                 {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProductMasterDetailsCompleted( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetProductMasterDetailsCompletedEventArgs(new object[] {
                                     this.Result
-                                }, this.Error, false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                }, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
             }
@@ -540,7 +540,7 @@ namespace BelmeRa.MastersRef {
 
             public BelmeRa.Model.Masters.ProductMasterSC ced3ae660a7c2bb41007039dd475c2af5;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
         }
     }
 }

@@ -472,7 +472,7 @@ namespace BelmeRa.MastersRef {
                 catch (System.Exception ex) {
                     result.Error = ex;
                 }
-                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(result.cf58fc8272c7c87b6c7fc10057e79db66));
+                System.Windows.Threading.DispatcherOperation operation = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(result.RaiseCompleted));
             }
         }
         
@@ -484,7 +484,7 @@ namespace BelmeRa.MastersRef {
             
             public MastersSrvClient.SaveInstructionPaymentModeRequest Request;
             
-            internal void cf58fc8272c7c87b6c7fc10057e79db66() {
+            internal void RaiseCompleted() {
                 if ((this.Request.Client.saveInstructionPaymentModeCompletedHandler != null)) {
                     this.Request.Client.saveInstructionPaymentModeCompletedHandler(this.Request.Client, new SaveInstructionPaymentModeCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Request.UserState));
