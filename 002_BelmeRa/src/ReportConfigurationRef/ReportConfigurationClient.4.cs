@@ -206,9 +206,9 @@ namespace BelmeRa.ReportConfigurationRef {
         private void OnDematSetupLetterConfigurationOperationCompleted(object state) {
             // The demat setup letter result is raised only to current subscribers. A handler added
             // after completion never sees it.
-            if ((this.c44a9270366de216a6cffe25159294d10 != null)) {
+            if ((this.dematSetupLetterConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c44a9270366de216a6cffe25159294d10(this, new DematSetupLetterConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dematSetupLetterConfigurationCompleted(this, new DematSetupLetterConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -270,9 +270,9 @@ namespace BelmeRa.ReportConfigurationRef {
         private void OnClientUnpledgeSetupLetterReportConfigurationOperationCompleted(object state) {
             // Failures of the unpledge letter call arrive here in e.Error, and Cancelled is passed
             // on as reported. Neither is raised as an exception.
-            if ((this.c5428c4f769fc201436ba1ef6a17adfbc != null)) {
+            if ((this.clientUnpledgeSetupLetterReportConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c5428c4f769fc201436ba1ef6a17adfbc(this, new ClientUnpledgeSetupLetterReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.clientUnpledgeSetupLetterReportConfigurationCompleted(this, new ClientUnpledgeSetupLetterReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -337,9 +337,9 @@ namespace BelmeRa.ReportConfigurationRef {
         private void OnClientRematSetupAndRejectionConfigurationOperationCompleted(object state) {
             // If nothing is subscribed, the rematerialisation letter result and any fault are
             // dropped.
-            if ((this.c047b25e093fd7914b614e9e3cb3ee8ed != null)) {
+            if ((this.clientRematSetupAndRejectionConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c047b25e093fd7914b614e9e3cb3ee8ed(this, new ClientRematSetupAndRejectionConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.clientRematSetupAndRejectionConfigurationCompleted(this, new ClientRematSetupAndRejectionConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace BelmeRa.ReportConfigurationRef {
         private void OnRTARematSetupAndRejectionConfigurationOperationCompleted(object state) {
             // The completed event sees the error, cancellation flag and user state exactly as
             // ClientBase reports them.
-            if ((this.c2506cd04c6e51f1ec94dc228fa2bb0e0 != null)) {
+            if ((this.rTARematSetupAndRejectionConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c2506cd04c6e51f1ec94dc228fa2bb0e0(this, new RTARematSetupAndRejectionConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rTARematSetupAndRejectionConfigurationCompleted(this, new RTARematSetupAndRejectionConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -469,9 +469,9 @@ namespace BelmeRa.ReportConfigurationRef {
         private void OnClientDestatSetupAndRejectionLetterReportConfigurationOperationCompleted(object state) {
             // Failures of the destatementisation call appear only in e.Error here. They are never
             // thrown to the original caller.
-            if ((this.c6db74df05a4013d25048aa6c0f6e2d73 != null)) {
+            if ((this.clientDestatSetupAndRejectionLetterReportConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c6db74df05a4013d25048aa6c0f6e2d73(this, new ClientDestatSetupAndRejectionLetterReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.clientDestatSetupAndRejectionLetterReportConfigurationCompleted(this, new ClientDestatSetupAndRejectionLetterReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

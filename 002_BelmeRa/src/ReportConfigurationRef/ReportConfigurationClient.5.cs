@@ -12,13 +12,13 @@ namespace BelmeRa.ReportConfigurationRef {
             // With no handler attached, the returned bytes and any error are dropped without
             // notice. Subscribe before calling the Async method, or the outcome of that call is
             // lost.
-            if ((this.c67a7e50de334162ba3d3507bf2fc0ddc != null)) {
+            if ((this.internalRejectionLettersConfigurationCompleted != null)) {
                 // The cast holds because ClientBase posts its own InvokeAsyncCompletedEventArgs as
                 // the state. e.Results is the array built by
                 // OnEndInternalRejectionLettersConfiguration, and it is null when e.Error is set,
                 // so handlers must check Error before reading the result.
                 System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c67a7e50de334162ba3d3507bf2fc0ddc(this, new InternalRejectionLettersConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.internalRejectionLettersConfigurationCompleted(this, new InternalRejectionLettersConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -97,9 +97,9 @@ namespace BelmeRa.ReportConfigurationRef {
         /// Cancelled and UserState are passed through unchanged.
         /// </summary>
         private void OnRTADestatSetupAndRejectionLetterReportConfigurationCompleted(object state) {
-            if ((this.c1b18bc6c5ddfa4ac7c0fdad3334f76a8 != null)) {
+            if ((this.rTADestatSetupAndRejectionLetterReportConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c1b18bc6c5ddfa4ac7c0fdad3334f76a8(this, new RTADestatSetupAndRejectionLetterReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.rTADestatSetupAndRejectionLetterReportConfigurationCompleted(this, new RTADestatSetupAndRejectionLetterReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace BelmeRa.ReportConfigurationRef {
         }
         
         private void OnDormantCommonDebitDISCloseNoteLetterConfigurationCompleted(object state) {
-            if ((this.ccdeb6ccf938dfd036a806b7e9877bae9 != null)) {
+            if ((this.dormantCommonDebitDISCloseNoteLetterConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ccdeb6ccf938dfd036a806b7e9877bae9(this, new DormantCommonDebitDISCloseNoteLetterConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dormantCommonDebitDISCloseNoteLetterConfigurationCompleted(this, new DormantCommonDebitDISCloseNoteLetterConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace BelmeRa.ReportConfigurationRef {
         /// failed.
         /// </summary>
         private void OnHoldingReportConfigurationCompleted(object state) {
-            if ((this.cd3d3ceb7fe5e6ddeba2a4b359abba68b != null)) {
+            if ((this.holdingReportConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.cd3d3ceb7fe5e6ddeba2a4b359abba68b(this, new HoldingReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.holdingReportConfigurationCompleted(this, new HoldingReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -286,9 +286,9 @@ namespace BelmeRa.ReportConfigurationRef {
         }
         
         private void OnGlobalBillReportConfigurationCompleted(object state) {
-            if ((this.c95422625b7f389c7761a1bfb02d3cac3 != null)) {
+            if ((this.globalBillReportConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c95422625b7f389c7761a1bfb02d3cac3(this, new GlobalBillReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.globalBillReportConfigurationCompleted(this, new GlobalBillReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -354,10 +354,10 @@ namespace BelmeRa.ReportConfigurationRef {
         /// </summary>
         private void OnCombinedBillReportConfigurationCompleted(object state)
         {
-            if ((this.ccd599b70fb7f88142a6e9f3a5fb730e7 != null))
+            if ((this.combinedBillReportConfigurationCompleted != null))
             {
                 System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ccd599b70fb7f88142a6e9f3a5fb730e7(this, new CombinedBillReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.combinedBillReportConfigurationCompleted(this, new CombinedBillReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -422,9 +422,9 @@ namespace BelmeRa.ReportConfigurationRef {
         }
         
         private void OnFinancialStatementConfigurationCompleted(object state) {
-            if ((this.c5b7a6f253d551e9fd9221ddc706552b8 != null)) {
+            if ((this.financialStatementConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c5b7a6f253d551e9fd9221ddc706552b8(this, new FinancialStatementConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.financialStatementConfigurationCompleted(this, new FinancialStatementConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -481,9 +481,9 @@ namespace BelmeRa.ReportConfigurationRef {
         }
         
         private void OnTransactionReportConfigurationCompleted(object state) {
-            if ((this.cfe19fc3f7ceebc10fd65ac91d34ecd99 != null)) {
+            if ((this.transactionReportConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.cfe19fc3f7ceebc10fd65ac91d34ecd99(this, new TransactionReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.transactionReportConfigurationCompleted(this, new TransactionReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -551,9 +551,9 @@ namespace BelmeRa.ReportConfigurationRef {
         /// completion state as the other operations.
         /// </summary>
         private void OnBranchFamilyHoldingReportConfigurationCompleted(object state) {
-            if ((this.cfccb94a0592f12b2328961f9f376ea22 != null)) {
+            if ((this.branchFamilyHoldingReportConfigurationCompleted != null)) {
                 System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::BelmeRa.ReportConfigurationRef.ReportConfiguration>.InvokeAsyncCompletedEventArgs)(state));
-                this.cfccb94a0592f12b2328961f9f376ea22(this, new BranchFamilyHoldingReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.branchFamilyHoldingReportConfigurationCompleted(this, new BranchFamilyHoldingReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

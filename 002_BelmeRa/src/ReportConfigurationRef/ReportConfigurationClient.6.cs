@@ -83,12 +83,12 @@ namespace BelmeRa.ReportConfigurationRef
         {
             // With no subscriber, the result and any error are dropped silently. Faults from the
             // call do not throw here; they travel in e.Error.
-            if ((this.c90b37c8e0c59f0ae16e47ce57cf97b08 != null))
+            if ((this.exceptionHoldingReportConfigurationCompleted != null))
             {
                 // The state is the InvokeAsyncCompletedEventArgs built by InvokeAsync, and
                 // e.Results is the array returned by the matching OnEnd delegate.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.c90b37c8e0c59f0ae16e47ce57cf97b08(this, new ExceptionHoldingReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.exceptionHoldingReportConfigurationCompleted(this, new ExceptionHoldingReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -153,10 +153,10 @@ namespace BelmeRa.ReportConfigurationRef
 
         private void OnTransactionHoldExcHoldReportConfigurationCompleted(object state)
         {
-            if ((this.cd7e7398218a74c70d06514705327b091 != null))
+            if ((this.transactionHoldExcHoldReportConfigurationCompleted != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.cd7e7398218a74c70d06514705327b091(this, new TransactionHoldExcHoldReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.transactionHoldExcHoldReportConfigurationCompleted(this, new TransactionHoldExcHoldReportConfigurationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -164,11 +164,11 @@ namespace BelmeRa.ReportConfigurationRef {
             }
         }
         
-        private System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate cd8a68889466da34959340bc8b97f0030;
+        private System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate onBeginZipSinglePDFFileDelegate;
 
-        private System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate c1a4674fbdff4b4ce2b4305d004f82341;
+        private System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate onEndZipSinglePDFFileDelegate;
 
-        private System.Threading.SendOrPostCallback c35fda2486b208bccfec65175af20671d;
+        private System.Threading.SendOrPostCallback onZipSinglePDFFileCompletedDelegate;
 
         /// <remarks/>
         public void ZipSinglePDFFileAsync(string vFileNameWithPath) {
@@ -180,19 +180,19 @@ namespace BelmeRa.ReportConfigurationRef {
         /// User-supplied state to be passed to the callback.
         /// </param>
         public void ZipSinglePDFFileAsync(string vFileNameWithPath, object userState) {
-            if ((this.cd8a68889466da34959340bc8b97f0030 == null)) {
-                this.cd8a68889466da34959340bc8b97f0030 = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate(this.OnBegin_ZipSinglePDFFile);
+            if ((this.onBeginZipSinglePDFFileDelegate == null)) {
+                this.onBeginZipSinglePDFFileDelegate = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.BeginOperationDelegate(this.OnBegin_ZipSinglePDFFile);
             }
-            if ((this.c1a4674fbdff4b4ce2b4305d004f82341 == null)) {
-                this.c1a4674fbdff4b4ce2b4305d004f82341 = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate(this.OnEnd_ZipSinglePDFFile);
+            if ((this.onEndZipSinglePDFFileDelegate == null)) {
+                this.onEndZipSinglePDFFileDelegate = new System.ServiceModel.ClientBase<BelmeRa.ReportConfigurationRef.ReportConfiguration>.EndOperationDelegate(this.OnEnd_ZipSinglePDFFile);
             }
-            if ((this.c35fda2486b208bccfec65175af20671d == null)) {
-                this.c35fda2486b208bccfec65175af20671d = new System.Threading.SendOrPostCallback(this.OnZipSinglePDFFileCompleted);
+            if ((this.onZipSinglePDFFileCompletedDelegate == null)) {
+                this.onZipSinglePDFFileCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnZipSinglePDFFileCompleted);
             }
             // The file path is sent as a string, so it is interpreted wherever the service
             // resolves it.
-            base.InvokeAsync(this.cd8a68889466da34959340bc8b97f0030, new object[] {
-                        vFileNameWithPath}, this.c1a4674fbdff4b4ce2b4305d004f82341, this.c35fda2486b208bccfec65175af20671d, userState);
+            base.InvokeAsync(this.onBeginZipSinglePDFFileDelegate, new object[] {
+                        vFileNameWithPath}, this.onEndZipSinglePDFFileDelegate, this.onZipSinglePDFFileCompletedDelegate, userState);
         }
         
         /// <remarks/>
