@@ -2,12 +2,12 @@ namespace BelmeRa.TransactionsRef {
     
     
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<TransactionsSrv>, TransactionsSrv {
-        private sealed partial class c962fcdaa8f8748e0419f09311c0a2467 {
-            public string c0b0d966ac58baa8f2cd3c8a7c3bc1fc0;
-            public BelmeRa.Model.Transactions.InstructionStatusSC c27051ca455230e634b59c3555bdb30f0;
-            public string c2844912b3331e2c5a05eb68588cb6df5;
+        private sealed partial class GetInstructionsStatusDetailsRequest {
+            public string ICFINYEAR;
+            public BelmeRa.Model.Transactions.InstructionStatusSC InstructionStatus;
+            public string ICUSER;
             public TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             
             /// <summary>
@@ -16,7 +16,7 @@ namespace BelmeRa.TransactionsRef {
             /// RaiseCompleted call. The method returns as soon as that call is queued and does not
             /// wait for the handler to run.
             /// </summary>
-            internal void c919da9ef8dc9ad139e86af1fee628ea8() {
+            internal void Execute() {
                 // Each call gets a new callback, so overlapping requests never share a Response or
                 // an Error.
                 InstructionsStatusDetailsCallback callback = new InstructionsStatusDetailsCallback();
@@ -32,14 +32,14 @@ namespace BelmeRa.TransactionsRef {
                             // The BLL and the service operation take the same three arguments in
                             // the same order. When a parameter changes, change both calls
                             // together.
-                            callback.Response = new BLL.Transactions.InstructionStatusBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionStatus(c27051ca455230e634b59c3555bdb30f0, c2844912b3331e2c5a05eb68588cb6df5, c0b0d966ac58baa8f2cd3c8a7c3bc1fc0);
+                            callback.Response = new BLL.Transactions.InstructionStatusBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionStatus(InstructionStatus, ICUSER, ICFINYEAR);
                         }
                         else {
-                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetails(c27051ca455230e634b59c3555bdb30f0, c2844912b3331e2c5a05eb68588cb6df5, c0b0d966ac58baa8f2cd3c8a7c3bc1fc0);
+                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetails(InstructionStatus, ICUSER, ICFINYEAR);
                         }
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetails(c27051ca455230e634b59c3555bdb30f0, c2844912b3331e2c5a05eb68588cb6df5, c0b0d966ac58baa8f2cd3c8a7c3bc1fc0);
+                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetails(InstructionStatus, ICUSER, ICFINYEAR);
                     }
                 }
                 catch (System.Exception e) {
@@ -68,7 +68,7 @@ namespace BelmeRa.TransactionsRef {
                 /// </summary>
                 public object Error;
 
-                public BelmeRa.TransactionsRef.TransactionsSrvClient.c962fcdaa8f8748e0419f09311c0a2467 Owner;
+                public BelmeRa.TransactionsRef.TransactionsSrvClient.GetInstructionsStatusDetailsRequest Owner;
 
                 internal void RaiseCompleted() {
                     // The handler is tested for null first, so a completion with no subscriber is
@@ -79,7 +79,7 @@ namespace BelmeRa.TransactionsRef {
                         // is handed back unchanged so the caller can match the completion to its
                         // request.
                         this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionsStatusDetailsCompletedEventArgs(new object[] {
-                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     }
                     // Releases the exception once it has been delivered.
                     this.Error = null;
@@ -92,15 +92,15 @@ namespace BelmeRa.TransactionsRef {
         /// again in RaiseCompleted on the UI thread, so the user state must stay as it was until
         /// the completion is raised.
         /// </summary>
-        private sealed class cb6e2a928b1478d7b09985a8adc608cfd {
+        private sealed class GetInstructionStatusGridRequest {
             
             public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Transactions.InstructionStatusDetailsSC cd3ebba347aa9a082639b92a2f926f980;
+            public BelmeRa.Model.Transactions.InstructionStatusDetailsSC InstructionStatusDetails;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            internal void c5c3ab2983bd3704f0f6f94128b0bc48f() {
+            internal void Execute() {
                 InstructionStatusGridCallback callback = new InstructionStatusGridCallback();
                 callback.Owner = this;
                 callback.Error = null;
@@ -110,11 +110,11 @@ namespace BelmeRa.TransactionsRef {
                     // runs in-process only when both flags are false.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        callback.Response = new BLL.Transactions.InstructionStatusBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionStatusGrid(cd3ebba347aa9a082639b92a2f926f980);
+                        callback.Response = new BLL.Transactions.InstructionStatusBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionStatusGrid(InstructionStatusDetails);
                     }
                     else {
                         // Both the branch-login case and the cloud-database case end up here.
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionStatusGrid(cd3ebba347aa9a082639b92a2f926f980);
+                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionStatusGrid(InstructionStatusDetails);
                     }
                 }
                 catch (System.Exception e) {
@@ -131,31 +131,31 @@ namespace BelmeRa.TransactionsRef {
 
                 public object Error;
 
-                public BelmeRa.TransactionsRef.TransactionsSrvClient.cb6e2a928b1478d7b09985a8adc608cfd Owner;
+                public BelmeRa.TransactionsRef.TransactionsSrvClient.GetInstructionStatusGridRequest Owner;
 
                 internal void RaiseCompleted() {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionStatusGridCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionStatusGridCompletedEventArgs(new object[] {
-                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
             }
         }
         
-        private sealed class ce6a872d4e319958861e8877a6d6d183c {
+        private sealed class GetBOHoldingDetailsForLooseSlipRequest {
             
             public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Transactions.InstructionsSC ca7344769298b60a91190666025fb96b1;
+            public BelmeRa.Model.Transactions.InstructionsSC Instructions;
 
-            public string c113bef2addca25acbc4c69a4f8ab81c4;
+            public string IUACT;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             /// <summary>
             /// Loose-slip holdings: the instruction criteria and the string argument go to both
             /// paths in the same order.
             /// </summary>
-            internal void cae973948781bec08bdb42c5387585ea7() {
+            internal void Execute() {
                 BOHoldingDetailsCallback callback = new BOHoldingDetailsCallback();
                 callback.Owner = this;
                 callback.Error = null;
@@ -165,14 +165,14 @@ namespace BelmeRa.TransactionsRef {
                     // in-process only for a non-branch, non-cloud login.
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.InstructionsBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetBOHoldingDetailsForLooseSlip(ca7344769298b60a91190666025fb96b1, c113bef2addca25acbc4c69a4f8ab81c4);
+                            callback.Response = new BLL.Transactions.InstructionsBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetBOHoldingDetailsForLooseSlip(Instructions, IUACT);
                         }
                         else {
-                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlip(ca7344769298b60a91190666025fb96b1, c113bef2addca25acbc4c69a4f8ab81c4);
+                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlip(Instructions, IUACT);
                         }
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlip(ca7344769298b60a91190666025fb96b1, c113bef2addca25acbc4c69a4f8ab81c4);
+                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlip(Instructions, IUACT);
                     }
                 }
                 catch (System.Exception e) {
@@ -188,31 +188,31 @@ namespace BelmeRa.TransactionsRef {
 
                 public object Error;
 
-                public BelmeRa.TransactionsRef.TransactionsSrvClient.ce6a872d4e319958861e8877a6d6d183c Owner;
+                public BelmeRa.TransactionsRef.TransactionsSrvClient.GetBOHoldingDetailsForLooseSlipRequest Owner;
 
                 internal void RaiseCompleted() {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlipCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetBOHoldingDetailsForLooseSlipCompletedEventArgs(new object[] {
-                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
             }
         }
         
-        private sealed class ced0e02dec0c910a0010873d562150054 {
+        private sealed class CheckSlipNoForLooseSlipRequest {
             
             public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Transactions.InstructionsSC ca7344769298b60a91190666025fb96b1;
+            public BelmeRa.Model.Transactions.InstructionsSC Instructions;
 
-            public string c5fdd8f795dbed8165297e78297a5e7bd;
+            public string UACT;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             /// <summary>
             /// Slip-number check for a loose slip. Routing and error capture follow the same rules
             /// as the other requests.
             /// </summary>
-            internal void c27b6a13478fb8db8ddb450391f25098a() {
+            internal void Execute() {
                 SlipNoCheckCallback callback = new SlipNoCheckCallback();
                 callback.Owner = this;
                 callback.Error = null;
@@ -222,10 +222,10 @@ namespace BelmeRa.TransactionsRef {
                                 && (ModuleHelper.IsCloudDatabase == false))) {
                         // Both paths receive the instruction criteria first and the string second.
                         // Swapping them still compiles, because only the first one is typed.
-                        callback.Response = new BLL.Transactions.InstructionsBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).CheckSlipNoForLooseSlip(ca7344769298b60a91190666025fb96b1, c5fdd8f795dbed8165297e78297a5e7bd);
+                        callback.Response = new BLL.Transactions.InstructionsBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).CheckSlipNoForLooseSlip(Instructions, UACT);
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.CheckSlipNoForLooseSlip(ca7344769298b60a91190666025fb96b1, c5fdd8f795dbed8165297e78297a5e7bd);
+                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.CheckSlipNoForLooseSlip(Instructions, UACT);
                     }
                 }
                 catch (System.Exception e) {
@@ -240,29 +240,29 @@ namespace BelmeRa.TransactionsRef {
 
                 public object Error;
 
-                public BelmeRa.TransactionsRef.TransactionsSrvClient.ced0e02dec0c910a0010873d562150054 Owner;
+                public BelmeRa.TransactionsRef.TransactionsSrvClient.CheckSlipNoForLooseSlipRequest Owner;
 
                 internal void RaiseCompleted() {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.CheckSlipNoForLooseSlipCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new CheckSlipNoForLooseSlipCompletedEventArgs(new object[] {
-                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
             }
         }
         
-        private sealed class c738a770c9c9ae09ae443557ceaece15b {
+        private sealed class GetScanInstructionDetailsRequest {
             
             public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Transactions.ScanInstructionParam c7b7a589c96bda8ce2bf2166ff55c0a88;
+            public BelmeRa.Model.Transactions.ScanInstructionParam ScanInstructionParam;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             /// <summary>
             /// Fetches scanned-instruction details from a single parameter object. Both paths
             /// receive the same object.
             /// </summary>
-            internal void cbebc534711e2d91fced4c90027bda14f() {
+            internal void Execute() {
                 ScanInstructionDetailsCallback callback = new ScanInstructionDetailsCallback();
                 callback.Owner = this;
                 callback.Error = null;
@@ -270,10 +270,10 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        callback.Response = new BLL.Transactions.ScanInstructionBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetScanInstructionDetails(c7b7a589c96bda8ce2bf2166ff55c0a88);
+                        callback.Response = new BLL.Transactions.ScanInstructionBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetScanInstructionDetails(ScanInstructionParam);
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetScanInstructionDetails(c7b7a589c96bda8ce2bf2166ff55c0a88);
+                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetScanInstructionDetails(ScanInstructionParam);
                     }
                 }
                 catch (System.Exception e) {
@@ -288,29 +288,29 @@ namespace BelmeRa.TransactionsRef {
 
                 public object Error;
 
-                public BelmeRa.TransactionsRef.TransactionsSrvClient.c738a770c9c9ae09ae443557ceaece15b Owner;
+                public BelmeRa.TransactionsRef.TransactionsSrvClient.GetScanInstructionDetailsRequest Owner;
 
                 internal void RaiseCompleted() {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetScanInstructionDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetScanInstructionDetailsCompletedEventArgs(new object[] {
-                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
             }
         }
         
-        private sealed class c7a1de37cdde354ff655b78b3ced0f2c7 {
+        private sealed class SaveScanInstructionDetailsRequest {
             
             public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.ServiceRequest ca581ffce1dff5ba5cf83bf718e78ce91;
+            public BelmeRa.Model.ServiceRequest ServiceRequest;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             /// <summary>
             /// Saves scanned-instruction details. Unlike the other requests, the result is a plain
             /// string rather than a ServiceResponse.
             /// </summary>
-            internal void cf9395cb8975712e99539f19f2c8a3d7e() {
+            internal void Execute() {
                 SaveScanInstructionCallback callback = new SaveScanInstructionCallback();
                 callback.Owner = this;
                 callback.Error = null;
@@ -318,14 +318,14 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.ScanInstructionBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveScanInstructionDetails(ca581ffce1dff5ba5cf83bf718e78ce91);
+                            callback.Response = new BLL.Transactions.ScanInstructionBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveScanInstructionDetails(ServiceRequest);
                         }
                         else {
-                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetails(ca581ffce1dff5ba5cf83bf718e78ce91);
+                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetails(ServiceRequest);
                         }
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetails(ca581ffce1dff5ba5cf83bf718e78ce91);
+                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetails(ServiceRequest);
                     }
                 }
                 catch (System.Exception e) {
@@ -347,29 +347,29 @@ namespace BelmeRa.TransactionsRef {
 
                 public object Error;
 
-                public BelmeRa.TransactionsRef.TransactionsSrvClient.c7a1de37cdde354ff655b78b3ced0f2c7 Owner;
+                public BelmeRa.TransactionsRef.TransactionsSrvClient.SaveScanInstructionDetailsRequest Owner;
 
                 internal void RaiseCompleted() {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveScanInstructionDetailsCompletedEventArgs(new object[] {
-                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
             }
         }
         
-        private sealed class c66d154c2546ee21b559dfb7012e9caf8 {
+        private sealed class GetInstructionVerifyRequest {
             
             public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Transactions.InstructionVerifyParamSC c82009c6c7db06fbe2d1bf16ae7f10e5e;
+            public BelmeRa.Model.Transactions.InstructionVerifyParamSC InstructionVerifyParam;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             /// <summary>
             /// Instruction verification. The routing and the single queued completion are the same
             /// as in the other requests.
             /// </summary>
-            internal void c38d5a067a694ad596da9fb36fa2d6f03() {
+            internal void Execute() {
                 InstructionVerifyCallback callback = new InstructionVerifyCallback();
                 callback.Owner = this;
                 callback.Error = null;
@@ -377,14 +377,14 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionVerify(c82009c6c7db06fbe2d1bf16ae7f10e5e);
+                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionVerify(InstructionVerifyParam);
                         }
                         else {
-                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerify(c82009c6c7db06fbe2d1bf16ae7f10e5e);
+                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerify(InstructionVerifyParam);
                         }
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerify(c82009c6c7db06fbe2d1bf16ae7f10e5e);
+                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerify(InstructionVerifyParam);
                     }
                 }
                 catch (System.Exception e) {
@@ -399,39 +399,39 @@ namespace BelmeRa.TransactionsRef {
 
                 public object Error;
 
-                public BelmeRa.TransactionsRef.TransactionsSrvClient.c66d154c2546ee21b559dfb7012e9caf8 Owner;
+                public BelmeRa.TransactionsRef.TransactionsSrvClient.GetInstructionVerifyRequest Owner;
 
                 internal void RaiseCompleted() {
                     // Tested for null like the status-details handler, so a verification with no
                     // subscriber completes without raising anything.
                     if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerifyCompleted != null)) {
                         this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerifyCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionVerifyCompletedEventArgs(new object[] {
-                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     }
                     this.Error = null;
                 }
             }
         }
         
-        private sealed class c23a612a3b75c0c5ffbeb5a7daef638ff {
+        private sealed class GetSettlementDetailsRequest {
             
             public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.WindowType ca29ddabd6587c9bc31d0f1e82916ca29;
+            public BelmeRa.Model.WindowType WindowType;
 
-            public int ce0f3bae522c08304d21626c99b2029d3;
+            public int ExchangeID;
 
-            public BelmeRa.Model.Masters.Instructions c373579e47ea27c5bd99fc603782d2261;
+            public BelmeRa.Model.Masters.Instructions FileType;
 
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             /// <summary>
             /// Settlement details take four arguments, and both paths must receive them in the same
             /// order. Two of them are ints, so swapping those compiles and only changes the result.
             /// </summary>
-            internal void c121eb205ab73d08933fe1bc67b97ba1f() {
+            internal void Execute() {
                 SettlementDetailsCallback callback = new SettlementDetailsCallback();
                 callback.Owner = this;
                 callback.Error = null;
@@ -441,14 +441,14 @@ namespace BelmeRa.TransactionsRef {
                     // login uses the InstructionVerifyBLL directly.
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSettlementDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0);
+                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSettlementDetails(WindowType, ExchangeID, FileType, FirmNumber);
                         }
                         else {
-                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0);
+                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetails(WindowType, ExchangeID, FileType, FirmNumber);
                         }
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0);
+                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetails(WindowType, ExchangeID, FileType, FirmNumber);
                     }
                 }
                 catch (System.Exception e) {
@@ -465,37 +465,37 @@ namespace BelmeRa.TransactionsRef {
 
                 public object Error;
 
-                public BelmeRa.TransactionsRef.TransactionsSrvClient.c23a612a3b75c0c5ffbeb5a7daef638ff Owner;
+                public BelmeRa.TransactionsRef.TransactionsSrvClient.GetSettlementDetailsRequest Owner;
 
                 internal void RaiseCompleted() {
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSettlementDetailsCompletedEventArgs(new object[] {
-                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
             }
         }
         
-        private sealed class cb8b10c161a611f4a961b38bcd67b655f {
+        private sealed class GetInstructionCMIDDetailsRequest {
             
             public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.WindowType ca29ddabd6587c9bc31d0f1e82916ca29;
+            public BelmeRa.Model.WindowType WindowType;
 
-            public int ce0f3bae522c08304d21626c99b2029d3;
+            public int ExchangeID;
 
-            public BelmeRa.Model.Masters.Instructions c373579e47ea27c5bd99fc603782d2261;
+            public BelmeRa.Model.Masters.Instructions FileType;
 
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
 
             /// <summary>
             /// Extra int that only the CMID lookup takes. It follows the four settlement arguments,
             /// which keep the same order.
             /// </summary>
-            public int cc478d1b0a0f034a917a6fb3708c4b78d;
+            public int SettlementType;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            internal void c55cf71fe5d5d11e71e6111472a6c80aa() {
+            internal void Execute() {
                 InstructionCMIDDetailsCallback callback = new InstructionCMIDDetailsCallback();
                 callback.Owner = this;
                 callback.Error = null;
@@ -505,10 +505,10 @@ namespace BelmeRa.TransactionsRef {
                                 && (ModuleHelper.IsCloudDatabase == false))) {
                         // Five arguments in the same order on both paths. Three of them are ints,
                         // so the compiler will not catch a swap among them.
-                        callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionCMIDDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0, cc478d1b0a0f034a917a6fb3708c4b78d);
+                        callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionCMIDDetails(WindowType, ExchangeID, FileType, FirmNumber, SettlementType);
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionCMIDDetails(ca29ddabd6587c9bc31d0f1e82916ca29, ce0f3bae522c08304d21626c99b2029d3, c373579e47ea27c5bd99fc603782d2261, c0644522edede8559891175b2eb37d0b0, cc478d1b0a0f034a917a6fb3708c4b78d);
+                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionCMIDDetails(WindowType, ExchangeID, FileType, FirmNumber, SettlementType);
                     }
                 }
                 catch (System.Exception e) {
@@ -525,13 +525,13 @@ namespace BelmeRa.TransactionsRef {
 
                 public object Error;
 
-                public BelmeRa.TransactionsRef.TransactionsSrvClient.cb8b10c161a611f4a961b38bcd67b655f Owner;
+                public BelmeRa.TransactionsRef.TransactionsSrvClient.GetInstructionCMIDDetailsRequest Owner;
 
                 internal void RaiseCompleted() {
                     // The handler and the user state are read at raise time from the owner
                     // captured when the request was made.
                     this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionCMIDDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionCMIDDetailsCompletedEventArgs(new object[] {
-                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
             }

@@ -9,7 +9,7 @@ namespace BelmeRa.TransactionsRef {
     
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
 
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> cbf0f06e86f02757a14c4f7c2e4ca6886;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> exportToExcelForSlipRecoCompleted;
 
         /// <summary>
         /// Both export events carry only AsyncCompletedEventArgs, so handlers get Error, Cancelled
@@ -17,28 +17,28 @@ namespace BelmeRa.TransactionsRef {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ExportToExcelForSlipRecoCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = System.Threading.Interlocked.CompareExchange(ref this.cbf0f06e86f02757a14c4f7c2e4ca6886, null, null);
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForSlipRecoCompleted, null, null);
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> wantedValue = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Combine(inValue, value);
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outValue = System.Threading.Interlocked.CompareExchange(ref this.cbf0f06e86f02757a14c4f7c2e4ca6886, wantedValue, inValue);
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForSlipRecoCompleted, wantedValue, inValue);
                 while ((object.ReferenceEquals(inValue, outValue) == false)) {
                     inValue = outValue;
                     wantedValue = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Combine(inValue, value);
-                    outValue = System.Threading.Interlocked.CompareExchange(ref this.cbf0f06e86f02757a14c4f7c2e4ca6886, wantedValue, inValue);
+                    outValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForSlipRecoCompleted, wantedValue, inValue);
                 }
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = System.Threading.Interlocked.CompareExchange(ref this.cbf0f06e86f02757a14c4f7c2e4ca6886, null, null);
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForSlipRecoCompleted, null, null);
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> wantedValue = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Remove(inValue, value);
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outValue = System.Threading.Interlocked.CompareExchange(ref this.cbf0f06e86f02757a14c4f7c2e4ca6886, wantedValue, inValue);
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForSlipRecoCompleted, wantedValue, inValue);
                 while ((object.ReferenceEquals(inValue, outValue) == false)) {
                     inValue = outValue;
                     wantedValue = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Remove(inValue, value);
-                    outValue = System.Threading.Interlocked.CompareExchange(ref this.cbf0f06e86f02757a14c4f7c2e4ca6886, wantedValue, inValue);
+                    outValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForSlipRecoCompleted, wantedValue, inValue);
                 }
             }
         }
 
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> c99abe96be172433bb75a9476cb5ba2ed;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> exportToExcelForInstructionStatusCompleted;
 
         /// <remarks/>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ExportToExcelForInstructionStatusCompleted {
@@ -47,23 +47,23 @@ namespace BelmeRa.TransactionsRef {
             // Every CompareExchange in both accessors must name this event's own field, or the two
             // exports would share one handler list.
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = System.Threading.Interlocked.CompareExchange(ref this.c99abe96be172433bb75a9476cb5ba2ed, null, null);
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForInstructionStatusCompleted, null, null);
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> wantedValue = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Combine(inValue, value);
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outValue = System.Threading.Interlocked.CompareExchange(ref this.c99abe96be172433bb75a9476cb5ba2ed, wantedValue, inValue);
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForInstructionStatusCompleted, wantedValue, inValue);
                 while ((object.ReferenceEquals(inValue, outValue) == false)) {
                     inValue = outValue;
                     wantedValue = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Combine(inValue, value);
-                    outValue = System.Threading.Interlocked.CompareExchange(ref this.c99abe96be172433bb75a9476cb5ba2ed, wantedValue, inValue);
+                    outValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForInstructionStatusCompleted, wantedValue, inValue);
                 }
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = System.Threading.Interlocked.CompareExchange(ref this.c99abe96be172433bb75a9476cb5ba2ed, null, null);
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForInstructionStatusCompleted, null, null);
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> wantedValue = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Remove(inValue, value);
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outValue = System.Threading.Interlocked.CompareExchange(ref this.c99abe96be172433bb75a9476cb5ba2ed, wantedValue, inValue);
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> outValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForInstructionStatusCompleted, wantedValue, inValue);
                 while ((object.ReferenceEquals(inValue, outValue) == false)) {
                     inValue = outValue;
                     wantedValue = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)System.Delegate.Remove(inValue, value);
-                    outValue = System.Threading.Interlocked.CompareExchange(ref this.c99abe96be172433bb75a9476cb5ba2ed, wantedValue, inValue);
+                    outValue = System.Threading.Interlocked.CompareExchange(ref this.exportToExcelForInstructionStatusCompleted, wantedValue, inValue);
                 }
             }
         }

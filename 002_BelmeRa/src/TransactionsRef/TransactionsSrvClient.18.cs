@@ -311,15 +311,15 @@ namespace BelmeRa.TransactionsRef
                 try
                 {
                     // The export returns nothing; the event (TransactionsSrvClient.12.cs, over the field
-                    // cbf0f06e86f02757a14c4f7c2e4ca6886) carries plain AsyncCompletedEventArgs.
+                    // exportToExcelForSlipRecoCompleted) carries plain AsyncCompletedEventArgs.
                     Channel.ExportToExcelForSlipReco(vSlipReconciliationSC, vFileName);
-                    this.cbf0f06e86f02757a14c4f7c2e4ca6886?.Invoke(this, new AsyncCompletedEventArgs(null, false, userState));
+                    this.exportToExcelForSlipRecoCompleted?.Invoke(this, new AsyncCompletedEventArgs(null, false, userState));
 
                 }
 
                 catch (Exception ex)
                 {
-                    this.cbf0f06e86f02757a14c4f7c2e4ca6886?.Invoke(this, new AsyncCompletedEventArgs(ex, false, userState));
+                    this.exportToExcelForSlipRecoCompleted?.Invoke(this, new AsyncCompletedEventArgs(ex, false, userState));
                 }
             });
         }
@@ -333,15 +333,15 @@ namespace BelmeRa.TransactionsRef
                     // All four values are taken from the caller as given; nothing here reads or
                     // checks them against other client state.
                     // The export returns nothing; the event (TransactionsSrvClient.12.cs, over the field
-                    // c99abe96be172433bb75a9476cb5ba2ed) carries plain AsyncCompletedEventArgs.
+                    // exportToExcelForInstructionStatusCompleted) carries plain AsyncCompletedEventArgs.
                     Channel.ExportToExcelForInstructionStatus(vInstructionStatusSC, vUserName, vFinancialYear, vCEXPORTFILENAME);
-                    this.c99abe96be172433bb75a9476cb5ba2ed?.Invoke(this, new AsyncCompletedEventArgs(null, false, userState));
+                    this.exportToExcelForInstructionStatusCompleted?.Invoke(this, new AsyncCompletedEventArgs(null, false, userState));
 
                 }
 
                 catch (Exception ex)
                 {
-                    this.c99abe96be172433bb75a9476cb5ba2ed?.Invoke(this, new AsyncCompletedEventArgs(ex, false, userState));
+                    this.exportToExcelForInstructionStatusCompleted?.Invoke(this, new AsyncCompletedEventArgs(ex, false, userState));
                 }
             });
         }

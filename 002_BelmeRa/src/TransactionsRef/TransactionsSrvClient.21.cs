@@ -1,11 +1,11 @@
 namespace BelmeRa.TransactionsRef {
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<BelmeRa.TransactionsRef.TransactionsSrv>, BelmeRa.TransactionsRef.TransactionsSrv {
         
-        private sealed partial class c3d565339e55ff7cf4b850b96ffa811e2 {
-            public string c10ee0c4e2fdced03afccf11211a86b54;
-            public BelmeRa.Model.Transactions.MarginInvocationReqParam c393a276c5cdd68ae52c20420b6cebd7e;
+        private sealed partial class SaveExternalMarginInvocationReqDetailsRequest {
+            public string Uact;
+            public BelmeRa.Model.Transactions.MarginInvocationReqParam ExternalMarginInvocationReqParam;
             public TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             /// <summary>
             /// Runs the save either through the local business layer or through the service. Any
@@ -29,10 +29,10 @@ namespace BelmeRa.TransactionsRef {
                         // The business-layer object is built fresh from the client's
                         // CurrentUser value on each call, so no instance is
                         // reused between calls.
-                        d.result = new BLL.Transactions.ExternalMarginInvocationReqBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveExternalMarginInvocationReqDetails(this.c393a276c5cdd68ae52c20420b6cebd7e, this.c10ee0c4e2fdced03afccf11211a86b54);
+                        d.result = new BLL.Transactions.ExternalMarginInvocationReqBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveExternalMarginInvocationReqDetails(this.ExternalMarginInvocationReqParam, this.Uact);
                     }
                     else {
-                        d.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExternalMarginInvocationReqDetails(this.c393a276c5cdd68ae52c20420b6cebd7e, this.c10ee0c4e2fdced03afccf11211a86b54);
+                        d.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExternalMarginInvocationReqDetails(this.ExternalMarginInvocationReqParam, this.Uact);
                     }
                 }
                 catch (System.Exception e) {
@@ -56,7 +56,7 @@ namespace BelmeRa.TransactionsRef {
             
             public System.Exception error;
             
-            public c3d565339e55ff7cf4b850b96ffa811e2 request;
+            public SaveExternalMarginInvocationReqDetailsRequest request;
 
             public SaveExternalMarginInvocationReqDetailsCompletion() {
             }
@@ -66,7 +66,7 @@ namespace BelmeRa.TransactionsRef {
                 // user state goes back unchanged so the caller can match this reply to its own
                 // call.
                 this.request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExternalMarginInvocationReqDetailsCompleted?.Invoke(this.request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.TransactionsRef.SaveExternalMarginInvocationReqDetailsCompletedEventArgs(new object[] {
-                                this.result}, this.error, false, this.request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                this.result}, this.error, false, this.request.UserState));
                 // The event args already hold their own reference to the error, so clearing it
                 // afterwards does not change what handlers saw.
                 this.error = null;

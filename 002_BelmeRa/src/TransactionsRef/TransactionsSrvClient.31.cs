@@ -3,8 +3,8 @@ namespace BelmeRa.TransactionsRef {
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<TransactionsSrv>, TransactionsSrv {
         private sealed partial class SaveInstructionRevokeCall {
             public TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
-            public BelmeRa.Model.Transactions.InstructionRevokeParamSC c825515a19c60a431754f59474cc130d2;
+            public object UserState;
+            public BelmeRa.Model.Transactions.InstructionRevokeParamSC InstructionRevokeParam;
 
             internal void Run() {
                 // Both outcome fields start at null, so a throw before the assignment leaves no
@@ -20,12 +20,12 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsBranchLogin) {
                         bool isCloud = ModuleHelper.IsCloudDatabase;
                         if (!isCloud) {
-                            outcome.result = new BLL.Transactions.InstructionRevokeBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveInstructionRevoke(this.c825515a19c60a431754f59474cc130d2);
+                            outcome.result = new BLL.Transactions.InstructionRevokeBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveInstructionRevoke(this.InstructionRevokeParam);
                         } else {
-                            outcome.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevoke(this.c825515a19c60a431754f59474cc130d2);
+                            outcome.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevoke(this.InstructionRevokeParam);
                         }
                     } else {
-                        outcome.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevoke(this.c825515a19c60a431754f59474cc130d2);
+                        outcome.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevoke(this.InstructionRevokeParam);
                     }
                 } catch (Exception exception) {
                     // Failures from either path are not rethrown. The exception reaches the caller
@@ -53,7 +53,7 @@ namespace BelmeRa.TransactionsRef {
                 // always false. The user state goes back unchanged so a caller can tell concurrent
                 // requests apart.
                 call.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevokeCompleted?.Invoke(call.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveInstructionRevokeCompletedEventArgs(new object[] {
-                            result}, error, false, call.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                            result}, error, false, call.UserState));
                 // Once the handlers have returned, the exception can no longer be reached through
                 // this object. Handlers must take it from the event args while they run.
                 error = null;

@@ -113,7 +113,7 @@ namespace BelmeRa.TransactionsRef {
         }
 
         private void SaveExternalMarginInvocationReqDetailsWork(BelmeRa.Model.Transactions.MarginInvocationReqParam vExternalMarginInvocationReqParam, string vUact, object userState) {
-            new c3d565339e55ff7cf4b850b96ffa811e2 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c393a276c5cdd68ae52c20420b6cebd7e = vExternalMarginInvocationReqParam, c10ee0c4e2fdced03afccf11211a86b54 = vUact, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.Execute();
+            new SaveExternalMarginInvocationReqDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ExternalMarginInvocationReqParam = vExternalMarginInvocationReqParam, Uact = vUact, UserState = userState }.Execute();
         }
 
         private void GetFIUTransactionRemarkDetailsWork(int vFirmnumber, string cTransFromDt, string cTransToDt, object userState) {
