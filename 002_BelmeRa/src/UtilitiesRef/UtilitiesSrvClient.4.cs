@@ -72,13 +72,13 @@ namespace BelmeRa.UtilitiesRef {
     /// </summary>
     public void GetJVDetailsAsync(int vNFirmNumber, string vCLDFirmNumber, string vCCDSLJVSeries, string vCLDJVSeries, string vCCDSLFinYear, int vNLDFinYear, object userState = null) {
             Extensions.Task(this.WorkerCaller, delegate() {
-            new cabc9c3d5e82883e396344cc470f14c57 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c2b267348ac7ce097ce0d5a04a566608f = vNFirmNumber, cbb4f3f9ce83aed4ccb1b2ad82727421a = vCLDFirmNumber, cf5465677cb3f3307ed3b3701ef402596 = vCCDSLJVSeries, c2ae9ec69078a0b82313908cf17c0d020 = vCLDJVSeries, c4b92b2359a768a37bae7b3ba96c35551 = vCCDSLFinYear, cad167d5d588dbf76f1a86c42f7faf259 = vNLDFinYear, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c6e0c6f57fd9c5eaebf5d70efae380215();
+            new GetJVDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, NFirmNumber = vNFirmNumber, CLDFirmNumber = vCLDFirmNumber, CCDSLJVSeries = vCCDSLJVSeries, CLDJVSeries = vCLDJVSeries, CCDSLFinYear = vCCDSLFinYear, NLDFinYear = vNLDFinYear, UserState = userState }.Execute();
         });
         }
 
     public void GetBalAdjAcctAsync(int vFirmNumber, object userState = null) {
             Extensions.Task(this.WorkerCaller, delegate() {
-            new c856239593e3e69b4eb976dc24ad3541b { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.cda43eb85f0552cf9347462bc350faf30();
+            new GetBalAdjAcctRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, UserState = userState }.Execute();
         });
         }
 
@@ -88,7 +88,7 @@ namespace BelmeRa.UtilitiesRef {
     /// </summary>
     public void GetExportOpeningBalanceAsync(int vFirmNumber, string vIUACT, string vICOLDFINYEAR, string vICDIRECTORY, string vICNEWFINYEAR, string vICBALADJACCT, object userState = null) {
             Extensions.Task(this.WorkerCaller, delegate() {
-            new c8a17aca7223afadbefac9313a920eac3 { c4dd10d732a11c82fb9c8c3d13f0a358a = this, c0644522edede8559891175b2eb37d0b0 = vFirmNumber, c113bef2addca25acbc4c69a4f8ab81c4 = vIUACT, caba019af1d0994295dcecf5a74eb8aa2 = vICOLDFINYEAR, c1485906d3044f3501bd975d0a9ce9b9c = vICDIRECTORY, cb9048d37b578aa4770b49e1ac8e7d1f1 = vICNEWFINYEAR, cea6b633271dff34eda46bca03b60a9cd = vICBALADJACCT, c6e1094addce3a73eb8fc9bb0220ae5c9 = userState }.c95a614a28a3d99e77d09157d500be63e();
+            new GetExportOpeningBalanceRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, IUACT = vIUACT, ICOLDFINYEAR = vICOLDFINYEAR, ICDIRECTORY = vICDIRECTORY, ICNEWFINYEAR = vICNEWFINYEAR, ICBALADJACCT = vICBALADJACCT, UserState = userState }.Execute();
         });
         }
     }

@@ -2,22 +2,22 @@ namespace BelmeRa.UtilitiesRef {
 
     public partial class UtilitiesSrvClient : System.ServiceModel.ClientBase<UtilitiesSrv>, UtilitiesSrv {
         
-        private sealed partial class cabc9c3d5e82883e396344cc470f14c57 {
+        private sealed partial class GetJVDetailsRequest {
             public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public int c2b267348ac7ce097ce0d5a04a566608f;
+            public int NFirmNumber;
 
-            public string cbb4f3f9ce83aed4ccb1b2ad82727421a;
+            public string CLDFirmNumber;
 
-            public string cf5465677cb3f3307ed3b3701ef402596;
+            public string CCDSLJVSeries;
 
-            public string c2ae9ec69078a0b82313908cf17c0d020;
+            public string CLDJVSeries;
 
-            public string c4b92b2359a768a37bae7b3ba96c35551;
+            public string CCDSLFinYear;
 
-            public int cad167d5d588dbf76f1a86c42f7faf259;
+            public int NLDFinYear;
 
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             
             /// <summary>
@@ -25,7 +25,7 @@ namespace BelmeRa.UtilitiesRef {
             /// throw for a failed lookup, because any exception from either path becomes the Error
             /// of the completion event.
             /// </summary>
-            internal void c6e0c6f57fd9c5eaebf5d70efae380215() {
+            internal void Execute() {
                 JVDetailsCompletion state = new JVDetailsCompletion();
                 // The completion keeps this request so RaiseCompleted can reach the owning
                 // client's handler field and the caller's user state.
@@ -38,10 +38,10 @@ namespace BelmeRa.UtilitiesRef {
                     // through the service client instead. Both paths take the same six arguments
                     // in the same order, so a change to one must be made to the other.
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.FinancialTransferToLDBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetJVDetails(c2b267348ac7ce097ce0d5a04a566608f, cbb4f3f9ce83aed4ccb1b2ad82727421a, cf5465677cb3f3307ed3b3701ef402596, c2ae9ec69078a0b82313908cf17c0d020, c4b92b2359a768a37bae7b3ba96c35551, cad167d5d588dbf76f1a86c42f7faf259);
+                        state.Result = new BLL.Utilities.FinancialTransferToLDBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetJVDetails(NFirmNumber, CLDFirmNumber, CCDSLJVSeries, CLDJVSeries, CCDSLFinYear, NLDFinYear);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetJVDetails(c2b267348ac7ce097ce0d5a04a566608f, cbb4f3f9ce83aed4ccb1b2ad82727421a, cf5465677cb3f3307ed3b3701ef402596, c2ae9ec69078a0b82313908cf17c0d020, c4b92b2359a768a37bae7b3ba96c35551, cad167d5d588dbf76f1a86c42f7faf259);
+                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetJVDetails(NFirmNumber, CLDFirmNumber, CCDSLJVSeries, CLDJVSeries, CCDSLFinYear, NLDFinYear);
                     }
                 }
                 catch (System.Exception e) {
@@ -67,7 +67,7 @@ namespace BelmeRa.UtilitiesRef {
             
             public System.Exception Error;
 
-            public UtilitiesSrvClient.cabc9c3d5e82883e396344cc470f14c57 Request;
+            public UtilitiesSrvClient.GetJVDetailsRequest Request;
 
             public JVDetailsCompletion() {
             }
@@ -85,7 +85,7 @@ namespace BelmeRa.UtilitiesRef {
                     // cancels. The user state is passed back unchanged so callers can match the
                     // event to their request.
                     Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetJVDetailsCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetJVDetailsCompletedEventArgs(new object[] {
-                                    Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    Result}, Error, false, Request.UserState));
                 }
                 // The event args keep their own reference to the exception, so clearing the field
                 // here does not change what handlers received.
@@ -97,7 +97,7 @@ namespace BelmeRa.UtilitiesRef {
         /// Holds the arguments of one balance-adjustment account lookup, together with the owning
         /// client and the caller's user state.
         /// </summary>
-        private sealed class c856239593e3e69b4eb976dc24ad3541b {
+        private sealed class GetBalAdjAcctRequest {
             
             /// <summary>
             /// The client whose completion event is raised, and whose service call is used outside
@@ -105,31 +105,31 @@ namespace BelmeRa.UtilitiesRef {
             /// </summary>
             public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
             
             /// <summary>
             /// The caller's user state, returned untouched in the completion event args.
             /// </summary>
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public c856239593e3e69b4eb976dc24ad3541b() {
+            public GetBalAdjAcctRequest() {
             }
             
             /// <summary>
             /// Follows the journal-voucher flow. It picks the local business layer or the service
             /// by login mode, captures exceptions, and posts the completion to the dispatcher.
             /// </summary>
-            internal void cda43eb85f0552cf9347462bc350faf30() {
+            internal void Execute() {
                 BalAdjAcctCompletion state = new BalAdjAcctCompletion();
                 state.Request = this;
                 state.Error = null;
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).getBalAdjAcct(c0644522edede8559891175b2eb37d0b0);
+                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).getBalAdjAcct(FirmNumber);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBalAdjAcct(c0644522edede8559891175b2eb37d0b0);
+                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBalAdjAcct(FirmNumber);
                     }
                 }
                 catch (System.Exception e) {
@@ -149,7 +149,7 @@ namespace BelmeRa.UtilitiesRef {
             
             public System.Exception Error;
 
-            public UtilitiesSrvClient.c856239593e3e69b4eb976dc24ad3541b Request;
+            public UtilitiesSrvClient.GetBalAdjAcctRequest Request;
 
             public BalAdjAcctCompletion() {
             }
@@ -157,7 +157,7 @@ namespace BelmeRa.UtilitiesRef {
             internal void RaiseCompleted() {
                 if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBalAdjAcctCompleted != null)) {
                     Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBalAdjAcctCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetBalAdjAcctCompletedEventArgs(new object[] {
-                                    Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    Result}, Error, false, Request.UserState));
                 }
                 Error = null;
             }
@@ -166,42 +166,42 @@ namespace BelmeRa.UtilitiesRef {
         /// <summary>
         /// Arguments for an opening-balance export read, with the owning client and the user state.
         /// </summary>
-        private sealed class c8a17aca7223afadbefac9313a920eac3 {
+        private sealed class GetExportOpeningBalanceRequest {
             
             public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
             
-            public string c113bef2addca25acbc4c69a4f8ab81c4;
+            public string IUACT;
             
-            public string caba019af1d0994295dcecf5a74eb8aa2;
+            public string ICOLDFINYEAR;
             
-            public string c1485906d3044f3501bd975d0a9ce9b9c;
+            public string ICDIRECTORY;
             
-            public string cb9048d37b578aa4770b49e1ac8e7d1f1;
+            public string ICNEWFINYEAR;
             
-            public string cea6b633271dff34eda46bca03b60a9cd;
+            public string ICBALADJACCT;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public c8a17aca7223afadbefac9313a920eac3() {
+            public GetExportOpeningBalanceRequest() {
             }
             
             /// <summary>
             /// Reads the export data by the same local-or-service rule. The six arguments go to
             /// both paths in one order.
             /// </summary>
-            internal void c95a614a28a3d99e77d09157d500be63e() {
+            internal void Execute() {
                 ExportOpeningBalanceCompletion state = new ExportOpeningBalanceCompletion();
                 state.Request = this;
                 state.Error = null;
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).getExportOpeningBalance(c0644522edede8559891175b2eb37d0b0, c113bef2addca25acbc4c69a4f8ab81c4, caba019af1d0994295dcecf5a74eb8aa2, c1485906d3044f3501bd975d0a9ce9b9c, cb9048d37b578aa4770b49e1ac8e7d1f1, cea6b633271dff34eda46bca03b60a9cd);
+                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).getExportOpeningBalance(FirmNumber, IUACT, ICOLDFINYEAR, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportOpeningBalance(c0644522edede8559891175b2eb37d0b0, c113bef2addca25acbc4c69a4f8ab81c4, caba019af1d0994295dcecf5a74eb8aa2, c1485906d3044f3501bd975d0a9ce9b9c, cb9048d37b578aa4770b49e1ac8e7d1f1, cea6b633271dff34eda46bca03b60a9cd);
+                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportOpeningBalance(FirmNumber, IUACT, ICOLDFINYEAR, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
                     }
                 }
                 catch (System.Exception e) {
@@ -221,7 +221,7 @@ namespace BelmeRa.UtilitiesRef {
             
             public System.Exception Error;
 
-            public UtilitiesSrvClient.c8a17aca7223afadbefac9313a920eac3 Request;
+            public UtilitiesSrvClient.GetExportOpeningBalanceRequest Request;
 
             public ExportOpeningBalanceCompletion() {
             }
@@ -229,7 +229,7 @@ namespace BelmeRa.UtilitiesRef {
             internal void RaiseCompleted() {
                 if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportOpeningBalanceCompleted != null)) {
                     Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportOpeningBalanceCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetExportOpeningBalanceCompletedEventArgs(new object[] {
-                                    Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    Result}, Error, false, Request.UserState));
                 }
                 Error = null;
             }
@@ -237,44 +237,44 @@ namespace BelmeRa.UtilitiesRef {
         
         /// <summary>
         /// Arguments for saving opening-balance export data. This field set differs from the read
-        /// request in one string field, cd84ea4fd4e8348490cdf7a3c099efad1.
+        /// request in one string field, ICFILENAME.
         /// </summary>
-        private sealed class ca4759fa3d9bd0edbf4db0155a1985bc4 {
+        private sealed class SaveExportOpeningBalanceRequest {
             
             public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
             
-            public string c113bef2addca25acbc4c69a4f8ab81c4;
+            public string IUACT;
             
-            public string cd84ea4fd4e8348490cdf7a3c099efad1;
+            public string ICFILENAME;
             
-            public string c1485906d3044f3501bd975d0a9ce9b9c;
+            public string ICDIRECTORY;
             
-            public string cb9048d37b578aa4770b49e1ac8e7d1f1;
+            public string ICNEWFINYEAR;
             
-            public string cea6b633271dff34eda46bca03b60a9cd;
+            public string ICBALADJACCT;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public ca4759fa3d9bd0edbf4db0155a1985bc4() {
+            public SaveExportOpeningBalanceRequest() {
             }
             
             /// <summary>
             /// Saves export data by the same local-or-service rule. Unlike the other calls here,
             /// its result is a string rather than a ServiceResponse.
             /// </summary>
-            internal void cef544e81824bee5a32019a025a48bf38() {
+            internal void Execute() {
                 SaveExportOpeningBalanceCompletion state = new SaveExportOpeningBalanceCompletion();
                 state.Request = this;
                 state.Error = null;
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).saveExportOpeningBalance(c0644522edede8559891175b2eb37d0b0, c113bef2addca25acbc4c69a4f8ab81c4, cd84ea4fd4e8348490cdf7a3c099efad1, c1485906d3044f3501bd975d0a9ce9b9c, cb9048d37b578aa4770b49e1ac8e7d1f1, cea6b633271dff34eda46bca03b60a9cd);
+                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).saveExportOpeningBalance(FirmNumber, IUACT, ICFILENAME, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExportOpeningBalance(c0644522edede8559891175b2eb37d0b0, c113bef2addca25acbc4c69a4f8ab81c4, cd84ea4fd4e8348490cdf7a3c099efad1, c1485906d3044f3501bd975d0a9ce9b9c, cb9048d37b578aa4770b49e1ac8e7d1f1, cea6b633271dff34eda46bca03b60a9cd);
+                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExportOpeningBalance(FirmNumber, IUACT, ICFILENAME, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
                     }
                 }
                 catch (System.Exception e) {
@@ -294,7 +294,7 @@ namespace BelmeRa.UtilitiesRef {
             
             public System.Exception Error;
 
-            public UtilitiesSrvClient.ca4759fa3d9bd0edbf4db0155a1985bc4 Request;
+            public UtilitiesSrvClient.SaveExportOpeningBalanceRequest Request;
 
             public SaveExportOpeningBalanceCompletion() {
             }
@@ -302,7 +302,7 @@ namespace BelmeRa.UtilitiesRef {
             internal void RaiseCompleted() {
                 if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExportOpeningBalanceCompleted != null)) {
                     Request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExportOpeningBalanceCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveExportOpeningBalanceCompletedEventArgs(new object[] {
-                                    Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    Result}, Error, false, Request.UserState));
                 }
                 Error = null;
             }
@@ -312,32 +312,32 @@ namespace BelmeRa.UtilitiesRef {
         /// Arguments for a client mailing-label data lookup: a MailingLabelsParamSC plus the owning
         /// client and the user state.
         /// </summary>
-        private sealed class c4587a361ec0993d8a6683fa6adb9e2c0 {
+        private sealed class GetClientDataRequest {
             
             public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public BelmeRa.Model.Utilities.MailingLabelsParamSC c5dd107bd76cc057af1dfbf2eed6cd658;
+            public BelmeRa.Model.Utilities.MailingLabelsParamSC MailingLabelsParam;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public c4587a361ec0993d8a6683fa6adb9e2c0() {
+            public GetClientDataRequest() {
             }
             
             /// <summary>
             /// Fetches mailing-label data by the same local-or-service rule and posts the outcome
             /// to the dispatcher.
             /// </summary>
-            internal void cb992b3b75df69c032024666670773538() {
+            internal void Execute() {
                 ClientDataCompletion state = new ClientDataCompletion();
                 state.Request = this;
                 state.Error = null;
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.MailLableBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetClientData(c5dd107bd76cc057af1dfbf2eed6cd658);
+                        state.Result = new BLL.Utilities.MailLableBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetClientData(MailingLabelsParam);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientData(c5dd107bd76cc057af1dfbf2eed6cd658);
+                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientData(MailingLabelsParam);
                     }
                 }
                 catch (System.Exception e) {
@@ -353,7 +353,7 @@ namespace BelmeRa.UtilitiesRef {
             
             public System.Exception Error;
 
-            public UtilitiesSrvClient.c4587a361ec0993d8a6683fa6adb9e2c0 Request;
+            public UtilitiesSrvClient.GetClientDataRequest Request;
 
             public ClientDataCompletion() {
             }
@@ -361,7 +361,7 @@ namespace BelmeRa.UtilitiesRef {
             internal void RaiseCompleted() {
                 if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientDataCompleted != null)) {
                     Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientDataCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetClientDataCompletedEventArgs(new object[] {
-                                    Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    Result}, Error, false, Request.UserState));
                 }
                 Error = null;
             }
@@ -371,36 +371,36 @@ namespace BelmeRa.UtilitiesRef {
         /// Arguments for an SMS details lookup: a SendsmsParamSC, a long and a string, passed on in
         /// that order.
         /// </summary>
-        private sealed class cf66dca0ed206f250a3f1210736fac77f {
+        private sealed class GetSmsDetailsRequest {
             
             public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public BelmeRa.Model.Utilities.SendsmsParamSC cca1096e1dcf6354f0a42b58c413abed5;
+            public BelmeRa.Model.Utilities.SendsmsParamSC SendsmsParam;
             
-            public long c18e10f85f6a43055e06e264dca8590e2;
+            public long DpId;
             
-            public string c1d257d718353d72f66539dcb7c0f9b26;
+            public string SelectedOption;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public cf66dca0ed206f250a3f1210736fac77f() {
+            public GetSmsDetailsRequest() {
             }
             
             /// <summary>
             /// Fetches SMS details by the same local-or-service rule. The three arguments reach
             /// both paths unchanged.
             /// </summary>
-            internal void c307e0df9c122172465b26c969c62425b() {
+            internal void Execute() {
                 SmsDetailsCompletion state = new SmsDetailsCompletion();
                 state.Request = this;
                 state.Error = null;
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSmsDetails(cca1096e1dcf6354f0a42b58c413abed5, c18e10f85f6a43055e06e264dca8590e2, c1d257d718353d72f66539dcb7c0f9b26);
+                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSmsDetails(SendsmsParam, DpId, SelectedOption);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSmsDetails(cca1096e1dcf6354f0a42b58c413abed5, c18e10f85f6a43055e06e264dca8590e2, c1d257d718353d72f66539dcb7c0f9b26);
+                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSmsDetails(SendsmsParam, DpId, SelectedOption);
                     }
                 }
                 catch (System.Exception e) {
@@ -420,7 +420,7 @@ namespace BelmeRa.UtilitiesRef {
             
             public System.Exception Error;
 
-            public UtilitiesSrvClient.cf66dca0ed206f250a3f1210736fac77f Request;
+            public UtilitiesSrvClient.GetSmsDetailsRequest Request;
 
             public SmsDetailsCompletion() {
             }
@@ -428,7 +428,7 @@ namespace BelmeRa.UtilitiesRef {
             internal void RaiseCompleted() {
                 if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSmsDetailsCompleted != null)) {
                     Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSmsDetailsCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSmsDetailsCompletedEventArgs(new object[] {
-                                    Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    Result}, Error, false, Request.UserState));
                 }
                 Error = null;
             }
@@ -437,32 +437,32 @@ namespace BelmeRa.UtilitiesRef {
         /// <summary>
         /// Arguments for the SMS data lookup. Only the SendsmsParamSC is passed on.
         /// </summary>
-        private sealed class c3c7b67eec5b7e359c30bf7cfd91176be {
+        private sealed class GetDataRequest {
             
             public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public BelmeRa.Model.Utilities.SendsmsParamSC cca1096e1dcf6354f0a42b58c413abed5;
+            public BelmeRa.Model.Utilities.SendsmsParamSC SendsmsParam;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public c3c7b67eec5b7e359c30bf7cfd91176be() {
+            public GetDataRequest() {
             }
             
             /// <summary>
             /// Fetches SMS data by the same local-or-service rule and posts the outcome to the
             /// dispatcher.
             /// </summary>
-            internal void c108642ff21d4dc1de602bc65e95a6324() {
+            internal void Execute() {
                 DataCompletion state = new DataCompletion();
                 state.Request = this;
                 state.Error = null;
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetData(cca1096e1dcf6354f0a42b58c413abed5);
+                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetData(SendsmsParam);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetData(cca1096e1dcf6354f0a42b58c413abed5);
+                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetData(SendsmsParam);
                     }
                 }
                 catch (System.Exception e) {
@@ -478,7 +478,7 @@ namespace BelmeRa.UtilitiesRef {
             
             public System.Exception Error;
 
-            public UtilitiesSrvClient.c3c7b67eec5b7e359c30bf7cfd91176be Request;
+            public UtilitiesSrvClient.GetDataRequest Request;
 
             public DataCompletion() {
             }
@@ -486,7 +486,7 @@ namespace BelmeRa.UtilitiesRef {
             internal void RaiseCompleted() {
                 if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataCompleted != null)) {
                     Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataCompletedEventArgs(new object[] {
-                                    Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    Result}, Error, false, Request.UserState));
                 }
                 Error = null;
             }
@@ -496,36 +496,36 @@ namespace BelmeRa.UtilitiesRef {
         /// Arguments for an SMS sending-response lookup: an int, a string and an int, passed on in
         /// that order.
         /// </summary>
-        private sealed class c7e1d19696f840a81c32e9080417f3074 {
+        private sealed class GetSMSSendingResponseRequest {
             
             public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
             
-            public string c5d7c92810f192ad9026af1e90b21f01f;
+            public string FileName;
             
-            public int c36965eaafda6b6f92cc4ced849f58bce;
+            public int SMSType;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
-            public c7e1d19696f840a81c32e9080417f3074() {
+            public GetSMSSendingResponseRequest() {
             }
             
             /// <summary>
             /// Fetches the SMS sending response by the same local-or-service rule. An exception
             /// from either path reaches handlers as Error, not as a throw.
             /// </summary>
-            internal void c11ec9ae0b9a10c6e171113220f3f6b34() {
+            internal void Execute() {
                 SmsSendingResponseCompletion state = new SmsSendingResponseCompletion();
                 state.Request = this;
                 state.Error = null;
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSMSSendingResponse(c0644522edede8559891175b2eb37d0b0, c5d7c92810f192ad9026af1e90b21f01f, c36965eaafda6b6f92cc4ced849f58bce);
+                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSMSSendingResponse(FirmNumber, FileName, SMSType);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSMSSendingResponse(c0644522edede8559891175b2eb37d0b0, c5d7c92810f192ad9026af1e90b21f01f, c36965eaafda6b6f92cc4ced849f58bce);
+                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSMSSendingResponse(FirmNumber, FileName, SMSType);
                     }
                 }
                 catch (System.Exception e) {
@@ -545,7 +545,7 @@ namespace BelmeRa.UtilitiesRef {
             
             public System.Exception Error;
 
-            public UtilitiesSrvClient.c7e1d19696f840a81c32e9080417f3074 Request;
+            public UtilitiesSrvClient.GetSMSSendingResponseRequest Request;
 
             public SmsSendingResponseCompletion() {
             }
@@ -553,7 +553,7 @@ namespace BelmeRa.UtilitiesRef {
             internal void RaiseCompleted() {
                 if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSMSSendingResponseCompleted != null)) {
                     Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSMSSendingResponseCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSMSSendingResponseCompletedEventArgs(new object[] {
-                                    Result}, Error, false, Request.c6e1094addce3a73eb8fc9bb0220ae5c9));
+                                    Result}, Error, false, Request.UserState));
                 }
                 Error = null;
             }
@@ -567,13 +567,13 @@ namespace BelmeRa.UtilitiesRef {
             /// </summary>
             public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
             
-            public int c0644522edede8559891175b2eb37d0b0;
+            public int FirmNumber;
             
-            public string c5d7c92810f192ad9026af1e90b21f01f;
+            public string FileName;
             
-            public int c36965eaafda6b6f92cc4ced849f58bce;
+            public int SMSType;
             
-            public object c6e1094addce3a73eb8fc9bb0220ae5c9;
+            public object UserState;
 
             public c81987531d2e8ae60997dfe43b09cc8dc() {
             }
