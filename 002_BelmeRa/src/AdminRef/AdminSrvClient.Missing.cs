@@ -1,6 +1,6 @@
 namespace BelmeRa.AdminRef {
 
-    // What the client's pieces use and no file declares. Starters for the requests in AdminSrvClient.4.cs,
+    // What the client's pieces use and no file declares. Starters for the requests in AdminSrvClient.CompanyAndUserRequests.cs,
     // which nothing started: each runs its request on the client's worker thread, and the request raises
     // the operation's Completed event on the UI thread.
     public partial class AdminSrvClient {
@@ -37,7 +37,7 @@ namespace BelmeRa.AdminRef {
             Extensions.Task(backgroundWorker, () => new GetBranchProfileSettingRequest { Client = this, CompanyId = vFirmNumber, BranchCode = vFinancialYear, SettingName = vOperatorCode, UserState = userState }.Execute());
         }
 
-        // Events whose handler fields AdminSrvClient.cs declares and whose requests (.6) raise them, but which
+        // Events whose handler fields AdminSrvClient.cs declares and whose requests (AdminSrvClient.ReportNotesAndSecurityRequests.cs) raise them, but which
         // no file declared.
 
         public event System.EventHandler<SaveFirmLevelSecurityCompletedEventArgs> SaveFirmLevelSecurityCompleted {
@@ -60,7 +60,7 @@ namespace BelmeRa.AdminRef {
             remove { addEditDeleteUserMenuRolesCompleted -= value; }
         }
 
-        // The completion callbacks that .7 creates, in the generated pattern: the
+        // The completion callbacks that AdminSrvClient.MenuRightsEventsAndEventArgs.cs creates, in the generated pattern: the
         // callback raises the operation's Completed event from the results ClientBase hands it.
 
         private System.Threading.SendOrPostCallback _GetUserMenuRightsOperationCompleted;
