@@ -1,7 +1,7 @@
 namespace BelmeRa.AddOnUtilityRef {
     using System;
 
-    // The Begin/End pairs that AddOnUtilitySrvClient.3.cs calls on the channel for eight operations; the
+    // The Begin/End pairs that AddOnUtilitySrvClient.FeesFlagAndJVImportCalls.cs calls on the channel for eight operations; the
     // contract in AddOnUtilitySrv.cs declares only their synchronous form. Same actions as those.
     public partial interface AddOnUtilitySrv {
 
@@ -113,7 +113,7 @@ namespace BelmeRa.AddOnUtilityRef {
             return base.Channel.EndSaveSetAndRemoveFlagDetails(result);
         }
 
-        // The results that .3 carries from the End call to the UI thread, one class per operation as .3 names them.
+        // The results that AddOnUtilitySrvClient.FeesFlagAndJVImportCalls.cs carries from the End call to the UI thread, one class per operation as that piece names them.
 
         private class AddOnUtilitySrvClient_GetChangeFeesDescriptionDetails_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
             public AddOnUtilitySrvClient_GetChangeFeesDescriptionDetails_CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
