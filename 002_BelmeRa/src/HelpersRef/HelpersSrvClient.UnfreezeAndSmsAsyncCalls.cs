@@ -190,7 +190,7 @@ namespace BelmeRa.HelpersRef {
             } catch (Exception e) {
                 error = e;
             }
-            // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
+            // The event is declared with explicit accessors in HelpersSrvClient.GlobalDataAsyncCalls.cs, so it is
             // raised through its handler field.
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 if (getOtherClientListCompleted != null)
@@ -210,7 +210,7 @@ namespace BelmeRa.HelpersRef {
             } catch (Exception e) {
                 error = e;
             }
-            // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
+            // The event is declared with explicit accessors in HelpersSrvClient.GlobalDataAsyncCalls.cs, so it is
             // raised through its handler field.
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 if (getFeesCodeDetailsCompleted != null)
@@ -230,7 +230,7 @@ namespace BelmeRa.HelpersRef {
             } catch (Exception e) {
                 error = e;
             }
-            // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
+            // The event is declared with explicit accessors in HelpersSrvClient.GlobalDataAsyncCalls.cs, so it is
             // raised through its handler field.
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 if (getOperatorDetailsCompleted != null)
@@ -250,7 +250,7 @@ namespace BelmeRa.HelpersRef {
             } catch (Exception e) {
                 error = e;
             }
-            // The event is declared with explicit accessors in HelpersSrvClient.4.cs, so it is
+            // The event is declared with explicit accessors in HelpersSrvClient.GlobalDataAsyncCalls.cs, so it is
             // raised through its handler field.
             Application.Current.Dispatcher.BeginInvoke(new Action(() => {
                 if (getAutoImportInstructionsCompleted != null)
