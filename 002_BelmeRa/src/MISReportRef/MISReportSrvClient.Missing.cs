@@ -69,7 +69,7 @@ namespace BelmeRa.MISReportRef {
         }
     }
 
-    // Fields the pieces use and no file declares, under their hashed names: the unstarted tasks .10 keeps per
+    // Fields the pieces use and no file declares: the unstarted tasks MISReportSrvClient.PledgeAndBillAsyncCalls.cs keeps per
     // operation.
     public partial class MISReportSrvClient {
         private System.Threading.Tasks.Task getDataForBillAnalysisReportTask;
@@ -94,7 +94,7 @@ namespace BelmeRa.MISReportRef {
     // Raisers the pieces call and no file declares.
     public partial class MISReportSrvClient {
 
-        // .7's RunGetCLOpenClose hands its outcome here on the UI thread.
+        // RunGetCLOpenClose (MISReportSrvClient.DPC2AndDPU9AsyncCalls.cs) hands its outcome here on the UI thread.
         private void OnGetCLOpenCloseCompleted(BelmeRa.Model.ServiceResponse result, System.Exception error, object userState) {
             if ((this.GetCLOpenCloseCompleted != null)) {
                 this.GetCLOpenCloseCompleted(this, new GetCLOpenCloseCompletedEventArgs(new object[] {
@@ -102,7 +102,7 @@ namespace BelmeRa.MISReportRef {
             }
         }
 
-        // .13's GetDataForDPC2Async creates this callback; its event is GetDataForDPC2ReportCompleted.
+        // GetDataForDPC2Async (MISReportSrvClient.AgingAndDPC2AsyncCalls.cs) creates this callback; its event is GetDataForDPC2ReportCompleted.
         private void OnGetDataForDPC2OperationCompleted(object state) {
             if ((this.GetDataForDPC2ReportCompleted != null)) {
                 System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MISReportSrv>.InvokeAsyncCompletedEventArgs)(state));
