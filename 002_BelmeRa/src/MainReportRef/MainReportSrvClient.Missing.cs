@@ -156,7 +156,7 @@ namespace BelmeRa.MainReportRef {
             }
         }
 
-        // The results and requests that .16 and .31 create and no file declares, in the shape of their
+        // The results and requests that MainReportSrvClient.HoldingStates.cs and MainReportSrvClient.BranchHoldingWorkers.cs create and no file declares, in the shape of their
         // neighbours (GetBoHoldingSingleResult, GetIsinBranchFamilyHoldDispatch, GetGlobBoHoldingwithvalueState).
         private sealed class GetGlobBoHoldingwithvalueResult {
             public BelmeRa.Model.ServiceResponse response;
@@ -185,7 +185,7 @@ namespace BelmeRa.MainReportRef {
         }
 
         // The risk-category summary report: the screen subscribes GetRiskCategorywiseSummaryCompleted and calls
-        // GetDataForClientRiskCategorywiseSummaryAsync (.16), whose request class nobody declared.
+        // GetDataForClientRiskCategorywiseSummaryAsync (MainReportSrvClient.HoldingStates.cs), whose request class nobody declared.
 
         private sealed class GetDataForClientRiskCategorywiseSummaryState {
             public MainReportSrvClient client;
@@ -212,7 +212,7 @@ namespace BelmeRa.MainReportRef {
             }
         }
 
-        // The completion methods that .14 calls with (result, userState) after each channel call and no file
+        // The completion methods that MainReportSrvClient.RejectionLetterCalls.cs calls with (result, userState) after each channel call and no file
         // declares: each raises the operation's Completed event on the UI thread.
 
         private void OnGetBoSetupClientStatusListCompleted(object result, object userState) {
