@@ -3,9 +3,9 @@ namespace BelmeRa.MastersRef {
 
     // Members the client's pieces use and no piece declares, in the pattern of their neighbours: the public
     // Completed events over the handler fields of MastersSrvClient.cs (the screens subscribe to them), the
-    // callback fields the starters assign with their raise methods, and the raiser that MastersSrvClient.20.cs names.
+    // callback fields the starters assign with their raise methods, and the raiser that MastersSrvClient.ClientQueryAndFeesAsyncCalls.cs names.
     public partial class MastersSrvClient {
-        // MastersSrvClient.20.cs names the event to raise by its name: the handler field of MastersSrvClient.cs
+        // MastersSrvClient.ClientQueryAndFeesAsyncCalls.cs names the event to raise by its name: the handler field of MastersSrvClient.cs
         // (or the field-like event's own field) is looked up by that name and raised on the UI thread.
         private void InvokeAsyncCompletedEvent(System.ComponentModel.AsyncCompletedEventArgs e, string eventName, object result) {
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
