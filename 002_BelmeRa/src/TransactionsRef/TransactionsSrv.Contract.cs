@@ -2,7 +2,7 @@ namespace BelmeRa.TransactionsRef {
     using System;
     using System.Collections.Generic;
 
-    // The operations that TransactionsSrvClient hands to base.Channel; the contract in TransactionsSrv.2.cs declares
+    // The operations that TransactionsSrvClient hands to base.Channel; the contract in TransactionsSrv.SlipAndRevokeCalls.cs declares
     // only nine task-based ones. Written from the client's synchronous wrappers (same signatures).
     public partial interface TransactionsSrv {
 
@@ -586,7 +586,7 @@ namespace BelmeRa.TransactionsRef {
         string UpdateScanInstructionZip(BelmeRa.Model.ServiceRequest vServiceRequest);
     }
 
-    // The nine task-based operations of TransactionsSrv.2.cs, implemented explicitly so that the screens' calls
+    // The nine task-based operations of TransactionsSrv.SlipAndRevokeCalls.cs, implemented explicitly so that the screens' calls
     // XAsync(args[, userState]) keep reaching the event-based methods of the same name.
     public partial class TransactionsSrvClient {
 

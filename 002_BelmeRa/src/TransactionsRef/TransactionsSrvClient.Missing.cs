@@ -3,7 +3,7 @@ namespace BelmeRa.TransactionsRef {
     // What the client's pieces use and no file declares.
     public partial class TransactionsSrvClient {
 
-        // The worker that every ...Async method hands its work to (Extensions.Task's first argument); .19 names
+        // The worker that every ...Async method hands its work to (Extensions.Task's first argument); TransactionsSrvClient.MarginInvocationAndGSTNAsyncCalls.cs names
         // it, the other pieces use its hashed name.
         private System.ComponentModel.BackgroundWorker onControlTranslationMessageReceivedOperationCompleted;
 
@@ -90,10 +90,10 @@ namespace BelmeRa.TransactionsRef {
         }
     
 
-        // The workers that .14's and .19's ...Async starters hand to Extensions.Task (RunX / XWork) and no
-        // file declared. Where .21 holds the operation's unstarted request class, the worker fills it and runs
+        // The workers that the ...Async starters of TransactionsSrvClient.DematAsyncCalls.cs and TransactionsSrvClient.MarginInvocationAndGSTNAsyncCalls.cs hand to Extensions.Task (RunX / XWork) and no
+        // file declared. Where TransactionsSrvClient.ExternalMarginRequests.cs holds the operation's unstarted request class, the worker fills it and runs
         // it (local business layer or service, Completed raised on the UI thread); where none exists, it calls
-        // the contract's operation and raises the Completed event on the UI thread, as .16's starters without
+        // the contract's operation and raises the Completed event on the UI thread, as the starters of TransactionsSrvClient.PledgeAsyncCalls.cs without
         // a worker do.
 
         private void RunGetAdvcalstampduty(BelmeRa.Model.Transactions.AdvStampdutyParam vAdvStampdutyParam, object userState) {
@@ -133,7 +133,7 @@ namespace BelmeRa.TransactionsRef {
         }
 
 
-        // SaveExtMargineUnPledgeCompleted is raised by .20's SaveExternalMargineUnPledgeDetailsAsync (same arguments).
+        // SaveExtMargineUnPledgeCompleted is raised by SaveExternalMargineUnPledgeDetailsAsync (TransactionsSrvClient.ExternalMarginAsyncCalls.cs) (same arguments).
         private void SaveExtMargineUnPledgeWork(BelmeRa.Model.Transactions.MargineUnPledgeParam vMargineUnPledgeParam, string vUact, object userState) {
             this.SaveExternalMargineUnPledgeDetailsAsync(vMargineUnPledgeParam, vUact, userState);
         }
