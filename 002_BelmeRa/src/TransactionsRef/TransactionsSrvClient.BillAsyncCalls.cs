@@ -310,7 +310,7 @@ namespace BelmeRa.TransactionsRef
             {
                 try
                 {
-                    // The export returns nothing; the event (TransactionsSrvClient.12.cs, over the field
+                    // The export returns nothing; the event (TransactionsSrvClient.ExportToExcelEvents.cs, over the field
                     // exportToExcelForSlipRecoCompleted) carries plain AsyncCompletedEventArgs.
                     Channel.ExportToExcelForSlipReco(vSlipReconciliationSC, vFileName);
                     this.exportToExcelForSlipRecoCompleted?.Invoke(this, new AsyncCompletedEventArgs(null, false, userState));
@@ -332,7 +332,7 @@ namespace BelmeRa.TransactionsRef
                 {
                     // All four values are taken from the caller as given; nothing here reads or
                     // checks them against other client state.
-                    // The export returns nothing; the event (TransactionsSrvClient.12.cs, over the field
+                    // The export returns nothing; the event (TransactionsSrvClient.ExportToExcelEvents.cs, over the field
                     // exportToExcelForInstructionStatusCompleted) carries plain AsyncCompletedEventArgs.
                     Channel.ExportToExcelForInstructionStatus(vInstructionStatusSC, vUserName, vFinancialYear, vCEXPORTFILENAME);
                     this.exportToExcelForInstructionStatusCompleted?.Invoke(this, new AsyncCompletedEventArgs(null, false, userState));
