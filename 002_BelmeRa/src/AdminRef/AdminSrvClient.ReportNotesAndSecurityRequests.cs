@@ -5,7 +5,7 @@ namespace BelmeRa.AdminRef {
 
         private sealed partial class GetReportNotesCompletion {
             // The fields of this GetReportNotes completion that no file declared; its owner is a request
-            // holding the client and the caller state, as c7a0745… (AdminSrvClient.CompanyAndUserRequests.cs).
+            // holding the client and the caller state, as SetComparametersRequest (AdminSrvClient.CompanyAndUserRequests.cs).
             public System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNotesSC> c7fe1f50503af2f6be875a4b2239caa84;
 
             public System.Exception Error;
