@@ -533,7 +533,7 @@ namespace BelmeRa.MISReportRef
             public Exception Error;
             public GetDataForDpperformenceRequest Request;
 
-            // Posted to the UI thread by c1a73f71…; raises GetDataForDpperformenceCompleted as the named
+            // Posted to the UI thread by GetDataForDpperformenceRequest; raises GetDataForDpperformenceCompleted as the named
             // callbacks in this file raise theirs.
             internal void RaiseCompleted()
             {
