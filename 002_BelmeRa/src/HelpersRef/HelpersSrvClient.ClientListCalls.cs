@@ -32,7 +32,7 @@ namespace BelmeRa.HelpersRef
                 {
                     error = ex;
                 }
-                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetPOAReasonCodeListCompleted((object)this, new GetPOAReasonCodeListCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
+                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetPOAReasonCodeListCompleted(this, new GetPOAReasonCodeListCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
             });
         }
 
@@ -62,7 +62,7 @@ namespace BelmeRa.HelpersRef
                 {
                     error = ex;
                 }
-                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetClientListForExternalMPCompleted((object)this, new GetClientListForExternalMPCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
+                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetClientListForExternalMPCompleted(this, new GetClientListForExternalMPCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
             });
         }
 
@@ -86,7 +86,7 @@ namespace BelmeRa.HelpersRef
                 {
                     error = ex;
                 }
-                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetClientListForCashBankCompleted((object)this, new GetClientListForCashBankCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
+                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetClientListForCashBankCompleted(this, new GetClientListForCashBankCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
             });
         }
 
@@ -110,7 +110,7 @@ namespace BelmeRa.HelpersRef
                 {
                     error = ex;
                 }
-                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetClientListForJVINCOMECompleted((object)this, new GetClientListForJVINCOMECompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
+                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetClientListForJVINCOMECompleted(this, new GetClientListForJVINCOMECompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
             });
         }
 
@@ -131,7 +131,7 @@ namespace BelmeRa.HelpersRef
                 {
                     error = ex;
                 }
-                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetSearchIssueDetailsCompleted((object)this, new GetSearchIssueDetailsCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
+                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetSearchIssueDetailsCompleted(this, new GetSearchIssueDetailsCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
             });
         }
 
@@ -155,7 +155,7 @@ namespace BelmeRa.HelpersRef
                 {
                     error = ex;
                 }
-                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetBoGroupListCompleted((object)this, new GetBoGroupListCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
+                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetBoGroupListCompleted(this, new GetBoGroupListCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
             });
         }
 
@@ -176,7 +176,7 @@ namespace BelmeRa.HelpersRef
                 {
                     error = ex;
                 }
-                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetUCCListCompleted((object)this, new GetUCCListCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
+                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetUCCListCompleted(this, new GetUCCListCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
             });
         }
 
@@ -197,7 +197,7 @@ namespace BelmeRa.HelpersRef
                 {
                     error = ex;
                 }
-                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetCountryListCompleted((object)this, new GetCountryListCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
+                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetCountryListCompleted(this, new GetCountryListCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
             });
         }
 
@@ -218,7 +218,7 @@ namespace BelmeRa.HelpersRef
                 {
                     error = ex;
                 }
-                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetPinCodelistCompleted((object)this, new GetPinCodelistCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
+                Application.Current.Dispatcher.BeginInvoke((Delegate)new Action(() => this.GetPinCodelistCompleted(this, new GetPinCodelistCompletedEventArgs(new object[1] { r }, error, false, UserState))), Array.Empty<object>());
             });
         }
 
