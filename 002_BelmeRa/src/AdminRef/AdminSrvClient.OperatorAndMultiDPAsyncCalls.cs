@@ -199,11 +199,11 @@ namespace BelmeRa.AdminRef {
 						// through as returned.
 						ListContainer objResult = new ListContainer();
 
-						var obj1 = this.CheckOperator(intBranchID, strUserName, strPassword);
+						var remoteOperators = this.CheckOperator(intBranchID, strUserName, strPassword);
 
-						if(obj1 != null && obj1.Count>0)
+						if(remoteOperators != null && remoteOperators.Count>0)
 						{
-							foreach( var objTemp in obj1)
+							foreach( var objTemp in remoteOperators)
 								objResult.Add(objTemp);
 						}
 
