@@ -267,20 +267,20 @@ namespace BelmeRa.Report.Type.Letters
             }
             // The UI handlers must be detached before the fields they go through are nulled below.
             // In the reverse order these lines throw NullReferenceException.
-            c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+            _ChkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
             udsControl.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
             udsControl.DgvUDSSearchView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
-            c8cc55b465fff4ebb1cbcb87550797615 = null;
+            _ChkNormalAdvancedSlider = null;
             _mySelectedCompanySC = null;
             ca95c0a34badd6fb1c245391b77193bee = null;
             _mySelectedClientsCollection = null;
-            c3328859b62df20bdb6ad7e58dc2f7346 = null;
+            ReportCriteria = null;
             c0ac9d321bcf091018eef8c52911b5f7b = null;
             _staticReportMessage = null;
             udsControl = null;
             AllClientDetails = null;
             _RptInternalRejectionAndClientModifyLetterParamSC = null;
-            c26d8af9580b6c8153bf24bc6fd7d2e5f = null;
+            cboType = null;
             c6f594aba4ae3b56e5cc3849d0b48a144 = null;
             c76cd1ecff1a726fc3679863b913a0461 = null;
             c2670666df846166e9ecfc423c832cef8 = null;
@@ -312,61 +312,61 @@ namespace BelmeRa.Report.Type.Letters
             if (CurrWindowType == WindowType.INTERNAL_REJECTION_AND_CLIENT_MODIFY_LETTER)
             {
                 TabHeader = "";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = false;
+                ReportCriteria.ShowDigital = false;
                 return "";
             }
             if (CurrWindowType == WindowType.INTERNAL_REJECTION_DEMAT_LETTER)
             {
                 TabHeader = "";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
+                ReportCriteria.ShowDigital = true;
                 return "";
             }
             if (CurrWindowType == WindowType.INTERNAL_REJECTION_REMAT_LETTER)
             {
                 TabHeader = "";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
+                ReportCriteria.ShowDigital = true;
                 return "";
             }
             if (CurrWindowType == WindowType.INTERNAL_REJECTION_PLEDGE_LETTER)
             {
                 TabHeader = "";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
+                ReportCriteria.ShowDigital = true;
                 return "";
             }
             if (CurrWindowType == WindowType.INTERNAL_REJECTION_RESTAT_LETTER)
             {
                 TabHeader = "";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
+                ReportCriteria.ShowDigital = true;
                 return "";
             }
             if (CurrWindowType == WindowType.INTERNAL_REJECTION_TENDER_LETTER)
             {
                 TabHeader = "";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
+                ReportCriteria.ShowDigital = true;
                 return "";
             }
             if (CurrWindowType == WindowType.INTERNAL_REJECTION_INSTALLMENT_LETTER)
             {
                 TabHeader = "";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
+                ReportCriteria.ShowDigital = true;
                 return "";
             }
             if (CurrWindowType == WindowType.INTERNAL_REJECTION_DESTAT_LETTER)
             {
                 TabHeader = "";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = true;
+                ReportCriteria.ShowDigital = true;
                 return "";
             }
             if (CurrWindowType == WindowType.SHIFTING_REMATPOA_TO_PLEDGE)
             {
                 TabHeader = "";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = false;
+                ReportCriteria.ShowDigital = false;
                 return "";
             }
             if (CurrWindowType == WindowType.SHIFTING_DMAT_TO_PLEDGE)
             {
                 TabHeader = "";
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowDigital = false;
+                ReportCriteria.ShowDigital = false;
                 return "";
             }
             return string.Empty;
@@ -400,9 +400,9 @@ namespace BelmeRa.Report.Type.Letters
             {
                 if (Company.IsMultiDP)
                 {
-                    return c3328859b62df20bdb6ad7e58dc2f7346.cmbDP;
+                    return ReportCriteria.cmbDP;
                 }
-                return c3328859b62df20bdb6ad7e58dc2f7346.txtFromClient;
+                return ReportCriteria.txtFromClient;
             }
         }
 
@@ -419,10 +419,10 @@ namespace BelmeRa.Report.Type.Letters
         private void Cbotype_SelectedIndexChanged(object sender, System.Windows.RoutedEventArgs e)
         {
             // When the selection is cleared, the previous nInstId is kept.
-            if (c26d8af9580b6c8153bf24bc6fd7d2e5f.SelectedItem != null)
+            if (cboType.SelectedItem != null)
             {
                 // Every item in this combo must be a ComboBoxData, or the cast throws.
-                _RptInternalRejectionAndClientModifyLetterParamSC.nInstId = ((ComboBoxData)c26d8af9580b6c8153bf24bc6fd7d2e5f.SelectedItem).IntValueMember;
+                _RptInternalRejectionAndClientModifyLetterParamSC.nInstId = ((ComboBoxData)cboType.SelectedItem).IntValueMember;
             }
         }
         #endregion

@@ -20,7 +20,7 @@ namespace BelmeRa.Report.Type.Letters
         /// Sets up the screen for CurrWindowType. Each branch picks the header/footer template
         /// name, the report type and the default file name, and hides or relabels the fields that
         /// letter does not use. This must run before LoadData, because LoadData passes
-        /// ced4f520baf83746b9f70fe808c0265d9 to the MailMergeViewer constructor.
+        /// _headerFooterName to the MailMergeViewer constructor.
         /// </summary>
         private void SetWindowType()
         {
@@ -29,15 +29,15 @@ namespace BelmeRa.Report.Type.Letters
             c7a23bb919ec93962dda26327554a5651.Visibility = Visibility.Collapsed;
             if (CurrWindowType == WindowType.PendingForEntry)
             {
-                // c3328859b62df20bdb6ad7e58dc2f7346 and AllClientDetails get the
+                // ReportCriteria and AllClientDetails get the
                 // same ReportType in every branch, so keep the two in step when adding a letter
                 // type.
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptInternalRejectionLetter;
+                ReportCriteria.ReportType = ReportNames.RptInternalRejectionLetter;
                 // This name is read later by LoadData when it builds the viewer. Whatever value
                 // was set last is the one used.
-                ced4f520baf83746b9f70fe808c0265d9 = "InternalRejectionMemoHeaderFooter";
+                _headerFooterName = "InternalRejectionMemoHeaderFooter";
                 AllClientDetails.ReportType = ReportNames.RptInternalRejectionLetter;
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Internal Rejection Memo";
+                ReportCriteria.DefaultFileName = "Internal Rejection Memo";
                 // This branch and FAXInstructionRejection stretch
                 // c59189f9e8fbbe3f81baeccc614ff6ae4 and hide the four fields that the other
                 // branches relabel or keep.
@@ -47,44 +47,44 @@ namespace BelmeRa.Report.Type.Letters
                 cc30222a90afbcfad3f64aed4354b957d.Visibility = Visibility.Collapsed;
                 cfd478acc6580bbc02f03d15f9c29aaff.Visibility = Visibility.Collapsed;
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.ItemsSource = new[] { new ComboBoxData() { DisplayMember = "A4(Potrait)", IntValueMember = 10 } };
+                cboType.Visibility = Visibility.Collapsed;
+                cboType.ItemsSource = new[] { new ComboBoxData() { DisplayMember = "A4(Potrait)", IntValueMember = 10 } };
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportCriteria.ShowWord = false;
             }
             else if (CurrWindowType == WindowType._PendingForEntryCanceledTransfer)
             {
                 // From here on, most branches reuse c2670666df846166e9ecfc423c832cef8 and
                 // cc30222a90afbcfad3f64aed4354b957d with new labels instead of hiding them.
-                ced4f520baf83746b9f70fe808c0265d9 = "InternalCancelTransferLetterHeaderFooter";
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptInternalCancelTransferLetter;
+                _headerFooterName = "InternalCancelTransferLetterHeaderFooter";
+                ReportCriteria.ReportType = ReportNames.RptInternalCancelTransferLetter;
                 AllClientDetails.ReportType = ReportNames.RptInternalCancelTransferLetter;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Internal Cancel Transfer Letter";
+                ReportCriteria.DefaultFileName = "Internal Cancel Transfer Letter";
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
+                cboType.Visibility = Visibility.Collapsed;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportCriteria.ShowWord = false;
             }
             else if (CurrWindowType == WindowType.RTAInternalRejection)
             {
-                ced4f520baf83746b9f70fe808c0265d9 = "RecordUpdationPendingInwardLetterHeaderFooter";
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RTAInternalRejectionLetter;
+                _headerFooterName = "RecordUpdationPendingInwardLetterHeaderFooter";
+                ReportCriteria.ReportType = ReportNames.RTAInternalRejectionLetter;
                 AllClientDetails.ReportType = ReportNames.RTAInternalRejectionLetter;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Record Updation Pending Inward Letter";
+                ReportCriteria.DefaultFileName = "Record Updation Pending Inward Letter";
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
+                cboType.Visibility = Visibility.Collapsed;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
@@ -93,43 +93,43 @@ namespace BelmeRa.Report.Type.Letters
                 // c87f118d12e96c7c7f40f3f296a82df39 is collapsed only here and in the BORejection
                 // branch.
                 c87f118d12e96c7c7f40f3f296a82df39.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportCriteria.ShowWord = false;
                 // ShowPrint is turned off only for RTAInternalRejection and BORejection. Every
                 // branch turns ShowWord off.
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowPrint = false;
+                ReportCriteria.ShowPrint = false;
             }
             else if (CurrWindowType == WindowType.BORejection)
             {
-                ced4f520baf83746b9f70fe808c0265d9 = "BOInternalRejectionLetterHeaderFooter";
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.BOInternalRejectionLetter;
+                _headerFooterName = "BOInternalRejectionLetterHeaderFooter";
+                ReportCriteria.ReportType = ReportNames.BOInternalRejectionLetter;
                 AllClientDetails.ReportType = ReportNames.BOInternalRejectionLetter;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "BO Internal Rejection Letter";
+                ReportCriteria.DefaultFileName = "BO Internal Rejection Letter";
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
+                cboType.Visibility = Visibility.Collapsed;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
                 c87f118d12e96c7c7f40f3f296a82df39.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowPrint = false;
+                ReportCriteria.ShowWord = false;
+                ReportCriteria.ShowPrint = false;
             }
             else if (CurrWindowType == WindowType.OffMarketOutward)
             {
                 // OffMarketOutward is the only branch that leaves
-                // c11275187dc142d8a5bfe209cb2452acf and c26d8af9580b6c8153bf24bc6fd7d2e5f visible,
+                // c11275187dc142d8a5bfe209cb2452acf and cboType visible,
                 // so its list below is the only one the user can choose from.
-                ced4f520baf83746b9f70fe808c0265d9 = "OffMarketOutwardLetterHeaderFooter";
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.OffMarketOutwardLetter;
+                _headerFooterName = "OffMarketOutwardLetterHeaderFooter";
+                ReportCriteria.ReportType = ReportNames.OffMarketOutwardLetter;
                 AllClientDetails.ReportType = ReportNames.OffMarketOutwardLetter;
                 // Outward labels the first field as the debit instruction and the second as the
                 // credit instruction. The OffMarketInward branch swaps the two.
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat Debit Inst No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "Demat Credit Inst No.";
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Off Market Outward Letter 2030 to Client";
+                ReportCriteria.DefaultFileName = "Off Market Outward Letter 2030 to Client";
                 // The display order is not the value order: Word is 5 and comes before A5(Potrait)
                 // at 4. Code that reads the choice should use IntValueMember, not the position.
                 // A4(Potrait) keeps the value 10 used in the PendingForEntry branch.
@@ -141,38 +141,38 @@ namespace BelmeRa.Report.Type.Letters
                         new ComboBoxData() { DisplayMember = "A5(Potrait)", IntValueMember = 4 },
                         new ComboBoxData() { DisplayMember = "A4(Potrait)", IntValueMember = 10 }
                 };
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.ItemsSource = cmbBoxSource;
+                cboType.ItemsSource = cmbBoxSource;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportCriteria.ShowWord = false;
             }
             else if (CurrWindowType == WindowType.OffMarketInward)
             {
-                ced4f520baf83746b9f70fe808c0265d9 = "OffMarketInwardLetterHeaderFooter";
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.OffMarketInwardLetter;
+                _headerFooterName = "OffMarketInwardLetterHeaderFooter";
+                ReportCriteria.ReportType = ReportNames.OffMarketInwardLetter;
                 AllClientDetails.ReportType = ReportNames.OffMarketInwardLetter;
                 // Reversed from OffMarketOutward: the credit instruction comes first and the debit
                 // instruction second.
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat Credit Inst No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "Demat Debit Inst No.";
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "Off Market Outward Letter 2030 to Client";
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.ItemsSource = new[] { new ComboBoxData() };
+                ReportCriteria.DefaultFileName = "Off Market Outward Letter 2030 to Client";
+                cboType.ItemsSource = new[] { new ComboBoxData() };
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
+                cboType.Visibility = Visibility.Collapsed;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportCriteria.ShowWord = false;
             }
             else if (CurrWindowType == WindowType.FAXInstructionRejection)
             {
-                ced4f520baf83746b9f70fe808c0265d9 = "FaxInstructionRejectionHeaderFooter";
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptFaxInstructionRejection;
+                _headerFooterName = "FaxInstructionRejectionHeaderFooter";
+                ReportCriteria.ReportType = ReportNames.RptFaxInstructionRejection;
                 AllClientDetails.ReportType = ReportNames.RptFaxInstructionRejection;
                 c59189f9e8fbbe3f81baeccc614ff6ae4.HorizontalAlignment = HorizontalAlignment.Stretch;
                 c2670666df846166e9ecfc423c832cef8.Visibility = Visibility.Collapsed;
@@ -180,15 +180,15 @@ namespace BelmeRa.Report.Type.Letters
                 cc30222a90afbcfad3f64aed4354b957d.Visibility = Visibility.Collapsed;
                 cfd478acc6580bbc02f03d15f9c29aaff.Visibility = Visibility.Collapsed;
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "FAX Instruction Rejection";
+                cboType.Visibility = Visibility.Collapsed;
+                ReportCriteria.DefaultFileName = "FAX Instruction Rejection";
                 // Email is offered only when Company.Current.NDPID is 48800. For any other value,
                 // ShowEmail is not touched here.
                 if (Company.Current.NDPID == 48800)
                 {
-                    c3328859b62df20bdb6ad7e58dc2f7346.ShowEmail = true;
+                    ReportCriteria.ShowEmail = true;
                 }
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportCriteria.ShowWord = false;
 
                 // Only this branch makes these controls visible. Every other branch collapses
                 // them.
@@ -201,54 +201,54 @@ namespace BelmeRa.Report.Type.Letters
             }
             else if (CurrWindowType == WindowType.RTAClientModEmail)
             {
-                    ced4f520baf83746b9f70fe808c0265d9 = "RTAAcknowledgementEmailHeaderFooter";
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptClientModEmailToRTA;
+                    _headerFooterName = "RTAAcknowledgementEmailHeaderFooter";
+                ReportCriteria.ReportType = ReportNames.RptClientModEmailToRTA;
                 AllClientDetails.ReportType = ReportNames.RptClientModEmailToRTA;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "RTA Acknowledgement Email";
+                ReportCriteria.DefaultFileName = "RTA Acknowledgement Email";
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
+                cboType.Visibility = Visibility.Collapsed;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportCriteria.ShowWord = false;
             }
             else if (CurrWindowType == WindowType.FAXModificationAcknowledgement)
             {
-                ced4f520baf83746b9f70fe808c0265d9 = "FAXModificationAcknowledgementLetterHeaderFooter";
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptFAXModificationAcknowledgementLetter;
+                _headerFooterName = "FAXModificationAcknowledgementLetterHeaderFooter";
+                ReportCriteria.ReportType = ReportNames.RptFAXModificationAcknowledgementLetter;
                 AllClientDetails.ReportType = ReportNames.RptFAXModificationAcknowledgementLetter;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "FAX Modification Acknowledgement Letter";
+                ReportCriteria.DefaultFileName = "FAX Modification Acknowledgement Letter";
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
+                cboType.Visibility = Visibility.Collapsed;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportCriteria.ShowWord = false;
             }
             else if (CurrWindowType == WindowType.BOModificationAcknowledgement)
             {
-                ced4f520baf83746b9f70fe808c0265d9 = "BOModificationAcknowledgementLetterHeaderFooter";
-                c3328859b62df20bdb6ad7e58dc2f7346.ReportType = ReportNames.RptBOModificationAcknowledgementLetter;
+                _headerFooterName = "BOModificationAcknowledgementLetterHeaderFooter";
+                ReportCriteria.ReportType = ReportNames.RptBOModificationAcknowledgementLetter;
                 AllClientDetails.ReportType = ReportNames.RptBOModificationAcknowledgementLetter;
                 c2670666df846166e9ecfc423c832cef8.Label = "Demat No.";
                 cc30222a90afbcfad3f64aed4354b957d.Label = "From Date/ ";
-                c3328859b62df20bdb6ad7e58dc2f7346.DefaultFileName = "BO Modification Acknowledgement Letter";
+                ReportCriteria.DefaultFileName = "BO Modification Acknowledgement Letter";
                 c11275187dc142d8a5bfe209cb2452acf.Visibility = Visibility.Collapsed;
-                c26d8af9580b6c8153bf24bc6fd7d2e5f.Visibility = Visibility.Collapsed;
+                cboType.Visibility = Visibility.Collapsed;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
                 c005d64d4caa15ff429a14786177fc90f.Visibility = Visibility.Collapsed;
                 c6fd223b2f0b0bca2990f8309448cee86.Visibility = Visibility.Collapsed;
                 c2a70953d2860bef3dff39400a22f18f6.Visibility = Visibility.Collapsed;
-                c3328859b62df20bdb6ad7e58dc2f7346.ShowWord = false;
+                ReportCriteria.ShowWord = false;
             }
         }
 
@@ -268,7 +268,7 @@ namespace BelmeRa.Report.Type.Letters
             string tabTitle = string.Empty;
             // The viewer is built from the template name set in SetWindowType, so that method must
             // already have run for the current window type.
-            MailMergeViewer uc = new MailMergeViewer(ced4f520baf83746b9f70fe808c0265d9);
+            MailMergeViewer uc = new MailMergeViewer(_headerFooterName);
             // Every listed type turns on ShowDetails, and the tab title is taken from the window
             // type.
             if (CurrWindowType == WindowType.PendingForEntry)

@@ -25,8 +25,8 @@ namespace BelmeRa.Report.Type.Letters
     /// </summary>
     public partial class InternalRejectionLetters : ReportLogic, IBaseControl
     {
-        private DevExpress.Xpf.Editors.CheckEdit c8cc55b465fff4ebb1cbcb87550797615;
-        private string ced4f520baf83746b9f70fe808c0265d9;
+        private DevExpress.Xpf.Editors.CheckEdit _ChkNormalAdvancedSlider;
+        private string _headerFooterName;
         /// <summary>
         /// PasswordScheme defaults to null and is handed unchanged to the generation of every
         /// response.
@@ -44,7 +44,7 @@ namespace BelmeRa.Report.Type.Letters
                     ReportModel _ReportModel = new ReportModel();
                     // "as" gives null if DataList holds a different list type, and that null is
                     // what gets passed on.
-                    _ReportModel.CallXtraReportClientlist(resp.DataList as List<ReportClientListSC>, PasswordScheme, resp.FileName, _RptInternalRejectionAndClientModifyLetterParamSC, _mySelectedCompanySC, this, _staticReportMessage, ced4f520baf83746b9f70fe808c0265d9, Constants.Report + base.TabHeader);
+                    _ReportModel.CallXtraReportClientlist(resp.DataList as List<ReportClientListSC>, PasswordScheme, resp.FileName, _RptInternalRejectionAndClientModifyLetterParamSC, _mySelectedCompanySC, this, _staticReportMessage, _headerFooterName, Constants.Report + base.TabHeader);
 
                 }
                 else
@@ -64,11 +64,11 @@ namespace BelmeRa.Report.Type.Letters
         {
             // The checkbox field is assigned only when the control loads, so any call before that
             // does nothing.
-            if (c8cc55b465fff4ebb1cbcb87550797615 == null) return;
+            if (_ChkNormalAdvancedSlider == null) return;
 
             // This assumes IsChecked holds a value; Nullable.Value throws
             // InvalidOperationException when it is null.
-            if (!c8cc55b465fff4ebb1cbcb87550797615.IsChecked.Value)
+            if (!_ChkNormalAdvancedSlider.IsChecked.Value)
             {
                 _RptInternalRejectionAndClientModifyLetterParamSC.UDS = false;
                 _RptInternalRejectionAndClientModifyLetterParamSC.NONE = true;
@@ -424,13 +424,13 @@ namespace BelmeRa.Report.Type.Letters
 
         private void chkSlider_Loaded(object sender, RoutedEventArgs e)
         {
-            c8cc55b465fff4ebb1cbcb87550797615 = (DevExpress.Xpf.Editors.CheckEdit)sender;
-            c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
-            c8cc55b465fff4ebb1cbcb87550797615.IsEnabled = true;
+            _ChkNormalAdvancedSlider = (DevExpress.Xpf.Editors.CheckEdit)sender;
+            _ChkNormalAdvancedSlider.EditValueChanged += new DevExpress.Xpf.Editors.EditValueChangedEventHandler(_ChkNormalAdvancedSlider_EditValueChanged);
+            _ChkNormalAdvancedSlider.IsEnabled = true;
             // Detaching Loaded means EditValueChanged is subscribed only once, even if the
             // checkbox is loaded again after re-entering the visual tree. Without it, every later
             // change would run the handler once per load.
-            c8cc55b465fff4ebb1cbcb87550797615.Loaded -= new RoutedEventHandler(chkSlider_Loaded);
+            _ChkNormalAdvancedSlider.Loaded -= new RoutedEventHandler(chkSlider_Loaded);
         }
 
         #endregion
@@ -440,7 +440,7 @@ namespace BelmeRa.Report.Type.Letters
         private void _ChkNormalAdvancedSlider_EditValueChanged(object sender, DevExpress.Xpf.Editors.EditValueChangedEventArgs e)
         {
             if (e.NewValue == null) return;
-            c8cc55b465fff4ebb1cbcb87550797615 = (DevExpress.Xpf.Editors.CheckEdit)sender;
+            _ChkNormalAdvancedSlider = (DevExpress.Xpf.Editors.CheckEdit)sender;
             // If a client id or name has been entered in either bound, the user must confirm
             // first, because switching mode discards them. Otherwise, a non-empty client list
             // triggers a request to clear it. Only when neither applies is the switch made at

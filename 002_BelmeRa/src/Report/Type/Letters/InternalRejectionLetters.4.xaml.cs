@@ -26,9 +26,9 @@ namespace BelmeRa.Report.Type.Letters
             {
                 // Detach while reverting so that setting IsChecked back does not re-enter the
                 // slider handler and prompt again.
-                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
-                c8cc55b465fff4ebb1cbcb87550797615.IsChecked = false;
-                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
+                _ChkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+                _ChkNormalAdvancedSlider.IsChecked = false;
+                _ChkNormalAdvancedSlider.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
             }
         }
 
@@ -49,9 +49,9 @@ namespace BelmeRa.Report.Type.Letters
             else
             {
                 // Same guarded revert, restoring the checked state.
-                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
-                c8cc55b465fff4ebb1cbcb87550797615.IsChecked = true;
-                c8cc55b465fff4ebb1cbcb87550797615.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
+                _ChkNormalAdvancedSlider.EditValueChanged -= _ChkNormalAdvancedSlider_EditValueChanged;
+                _ChkNormalAdvancedSlider.IsChecked = true;
+                _ChkNormalAdvancedSlider.EditValueChanged += _ChkNormalAdvancedSlider_EditValueChanged;
             }
         }
 
