@@ -217,7 +217,7 @@ namespace BelmeRa.Report.Type.GlobalBill
         {
             try
             {
-                c62708c5a3e790d2a6302d2d439153fa6.Text = "Reading";
+                tbStatus.Text = "Reading";
 
                 if (_WindowTypeStatic == WindowType.mCombied_Report || _WindowTypeStatic == WindowType.mCombined_Report_DOS)
                 {
@@ -353,8 +353,8 @@ namespace BelmeRa.Report.Type.GlobalBill
             {
                 if (indicator == ClientSettings.UDSClientSearch)
                 {
-                    cb98afcfa4288fbafe3856a0a7c891f51 = this.FilterClients();
-                    uDSControl1.SetUDSClientCollection(cb98afcfa4288fbafe3856a0a7c891f51, indicator);
+                    _UDSSearchClients = this.FilterClients();
+                    uDSControl1.SetUDSClientCollection(_UDSSearchClients, indicator);
                     return;
                 }
             }

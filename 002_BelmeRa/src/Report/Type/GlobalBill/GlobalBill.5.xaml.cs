@@ -39,7 +39,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             else
             {
                 IsLoading = false;
-                c62708c5a3e790d2a6302d2d439153fa6.Text = Message.MSG0007;
+                tbStatus.Text = Message.MSG0007;
                 objListContainerOTC = Decompressor.DeSerialize<ListContainer>(e.Result);
                 int reportCount = objListContainerOTC.GetSourceOfType<List<GlobalBillMainSC>>(0).Count;
                 if (objListContainerOTC != null)
@@ -77,7 +77,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                         List<ReportClientListSC> objclientSCList = objListContainerOTC.GetSourceOfKey<List<ReportClientListSC>>(ConstantFunctions.ClientDetails);
                         string savingPath = string.Empty;
                         // The status line shows how many bill records were returned.
-                        c62708c5a3e790d2a6302d2d439153fa6.Text = string.Format(Message.MSG0006, reportCount);
+                        tbStatus.Text = string.Format(Message.MSG0006, reportCount);
                         GlobalBillConfig objGlobalBillconfig = new GlobalBillConfig();
                         _ClientSelected = objGlobalBillconfig.GlobalBillReportConfiguration(objtemplist, objclientSCList, GlobalBillSC);
                         if (GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEPDF || GlobalBillSC.REPORTOUTPUTTYPE == ReportOutputType.SAVEXLS)
@@ -99,7 +99,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                                     savingPath = System.IO.File.Exists(sfd.FileName) ? Path.GetDirectoryName(sfd.FileName) : sfd.FileName;
                                 }
                                 CreateReportModel(objtemplist, GlobalBillSC, filename, savingPath, cnsfileName, billNo, cnsClientList);
-                                cd7551e2a4070d3215bcdf2fb83fea710.Text = savingPath;
+                                txtSavingPath.Text = savingPath;
                             }
                         }
                         else
@@ -196,36 +196,36 @@ namespace BelmeRa.Report.Type.GlobalBill
             {
                 // Both lists are cleared on failure, so a later batch step cannot reuse clients
                 // from an earlier run.
-                cebe5d1f8b35bafe12c07ac41a48e6cc1 = null;
-                c95e33ae4937b9ce6a403c25bef736db5 = null;
+                _AllBatchClients = null;
+                _PendingBatchClients = null;
                 var objMsgType = this.ShowServiceError(e.Error);
                 return;
             }
             ListContainer objContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
             // Two separate clones are kept. The first holds the full client list. The second is
             // used up batch by batch through RemoveRange, so the full list is not affected.
-            cebe5d1f8b35bafe12c07ac41a48e6cc1 = objContainer.GetSourceOfType<List<ReportClientListSC>>(0).Clone();
-            c95e33ae4937b9ce6a403c25bef736db5 = objContainer.GetSourceOfType<List<ReportClientListSC>>(0).Clone();
+            _AllBatchClients = objContainer.GetSourceOfType<List<ReportClientListSC>>(0).Clone();
+            _PendingBatchClients = objContainer.GetSourceOfType<List<ReportClientListSC>>(0).Clone();
             // The pending flag is reset before a new set of batches starts.
             ca95c0a34badd6fb1c245391b77193bee[ConstantFunctions.IsPendingCompleted] = false;
             // Count is the total number of clients across all batches, not the size of one batch.
-            GlobalBillSC.Count = cebe5d1f8b35bafe12c07ac41a48e6cc1.Count;
+            GlobalBillSC.Count = _AllBatchClients.Count;
             // This takes the first batch of clients. With 250 clients and a batch size of 100, the
             // range is set to the BOIDs of clients 1 and 100, the counter is incremented, and 150
             // clients remain queued.
-            if (c95e33ae4937b9ce6a403c25bef736db5.Count > c94257c33ff0d655d11f3855667d263a8)
+            if (_PendingBatchClients.Count > _BatchSize)
             {
-                List<ReportClientListSC> ClientSCList = c95e33ae4937b9ce6a403c25bef736db5.Take(c94257c33ff0d655d11f3855667d263a8).ToList();
+                List<ReportClientListSC> ClientSCList = _PendingBatchClients.Take(_BatchSize).ToList();
                 GlobalBillSC.CFROMCLIENTID = ClientSCList[0].BOID;
-                GlobalBillSC.CTOCLIENTID = ClientSCList[c94257c33ff0d655d11f3855667d263a8 - 1].BOID;
-                c8305a637e30beba4746ebc292e2c8e71++;
-                c95e33ae4937b9ce6a403c25bef736db5.RemoveRange(0, c94257c33ff0d655d11f3855667d263a8);
+                GlobalBillSC.CTOCLIENTID = ClientSCList[_BatchSize - 1].BOID;
+                _BatchCount++;
+                _PendingBatchClients.RemoveRange(0, _BatchSize);
             }
             else
             {
-                GlobalBillSC.CFROMCLIENTID = c95e33ae4937b9ce6a403c25bef736db5[0].BOID;
-                GlobalBillSC.CTOCLIENTID = c95e33ae4937b9ce6a403c25bef736db5[c95e33ae4937b9ce6a403c25bef736db5.Count - 1].BOID;
-                c95e33ae4937b9ce6a403c25bef736db5.RemoveRange(0, c95e33ae4937b9ce6a403c25bef736db5.Count);
+                GlobalBillSC.CFROMCLIENTID = _PendingBatchClients[0].BOID;
+                GlobalBillSC.CTOCLIENTID = _PendingBatchClients[_PendingBatchClients.Count - 1].BOID;
+                _PendingBatchClients.RemoveRange(0, _PendingBatchClients.Count);
             }
         }
 
@@ -259,12 +259,12 @@ namespace BelmeRa.Report.Type.GlobalBill
             else
             {
                 ListContainer objListContainerOTC = Decompressor.DeSerialize<ListContainer>(e.Result);
-                c5ae5040f0ec7cef17b95b824ca271c24 = objListContainerOTC.GetSourceOfType<List<LayoutImageSC>>(0);
-                if (c5ae5040f0ec7cef17b95b824ca271c24 != null && c5ae5040f0ec7cef17b95b824ca271c24.Count > 0)
+                _LayoutImages = objListContainerOTC.GetSourceOfType<List<LayoutImageSC>>(0);
+                if (_LayoutImages != null && _LayoutImages.Count > 0)
                 {
                     // Only the first saved layout record is applied, even if the service returns
                     // several.
-                    var layoutImageStr = c5ae5040f0ec7cef17b95b824ca271c24.FirstOrDefault();
+                    var layoutImageStr = _LayoutImages.FirstOrDefault();
                     // Each comma-separated entry has the form "<Key>V". The key runs from the
                     // second character up to '>', and the value is the one character after '>'.
                     // For example, "<AccountInfo>Y" gives the key "AccountInfo" (index 1, length

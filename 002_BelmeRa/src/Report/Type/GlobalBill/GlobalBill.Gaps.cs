@@ -49,11 +49,11 @@ namespace BelmeRa.Report.Type.GlobalBill
         }
 
         /// <summary>The clients the UDS search last applied to the grid.</summary>
-        private List<SelectedClientSC> cb98afcfa4288fbafe3856a0a7c891f51;
+        private List<SelectedClientSC> _UDSSearchClients;
         /// <summary>Counts the print tabs opened (Printing1, Printing2 …).</summary>
-        private int c372021391d82375a694339a13c782fd1;
+        private int _PrintTabCount;
         /// <summary>Counts the client batches sent.</summary>
-        private int c8305a637e30beba4746ebc292e2c8e71;
+        private int _BatchCount;
         /// <summary>The run's state flags, by key.</summary>
         private readonly Dictionary<string, bool> ca95c0a34badd6fb1c245391b77193bee = new Dictionary<string, bool>();
         /// <summary>The code and name the layout is saved under (none until set).</summary>

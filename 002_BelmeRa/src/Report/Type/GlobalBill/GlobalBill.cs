@@ -93,7 +93,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                 // The counter is pre-incremented only when the file name is not "-". With file
                 // "Bill" and counter 0 the title is "Printing1". With "-" the title is "Printing"
                 // and the counter is unchanged.
-                DXTabItem objTabItem = base.AddTabItem(objViewReport, "Printing" + (aReportFileName != "-" ? ++c372021391d82375a694339a13c782fd1 + "" : ""));
+                DXTabItem objTabItem = base.AddTabItem(objViewReport, "Printing" + (aReportFileName != "-" ? ++_PrintTabCount + "" : ""));
                 this.IsLoading = false;
             }
         }
@@ -126,7 +126,7 @@ namespace BelmeRa.Report.Type.GlobalBill
             this._CurrentCheckEdit = (CheckEdit)sender;
             // The sender's EditValue must hold a bool, or the cast throws. Ticking chkEmail while
             // the box named SMS in the message is checked is undone.
-            if ((bool)this._CurrentCheckEdit.EditValue && (this._CurrentCheckEdit.Name == "chkAllClient" || this._CurrentCheckEdit.Name == "chkEmail") && this._CurrentCheckEdit.Name == "chkEmail" && this.cc2f9ee91f5e35340d311848bade375ec.IsChecked.Value)
+            if ((bool)this._CurrentCheckEdit.EditValue && (this._CurrentCheckEdit.Name == "chkAllClient" || this._CurrentCheckEdit.Name == "chkEmail") && this._CurrentCheckEdit.Name == "chkEmail" && this.chkSMS.IsChecked.Value)
             {
                 this.ShowInformation("E-Mail and SMS cannot be selected at the sametime, Please select only one Option");
                 this._CurrentCheckEdit.EditValue = false;
@@ -210,14 +210,14 @@ namespace BelmeRa.Report.Type.GlobalBill
                     {
                         // PrintImmediate hides both controls. Other outputs show them and clear
                         // the text box.
-                        this.cf19694d66db446926d76cef0c378b020.Visibility = Visibility.Collapsed;
-                        this.cd7551e2a4070d3215bcdf2fb83fea710.Visibility = Visibility.Collapsed;
+                        this.lcSavingPath.Visibility = Visibility.Collapsed;
+                        this.txtSavingPath.Visibility = Visibility.Collapsed;
                     }
                     else
                     {
-                        this.cf19694d66db446926d76cef0c378b020.Visibility = Visibility.Visible;
-                        this.cd7551e2a4070d3215bcdf2fb83fea710.Visibility = Visibility.Visible;
-                        this.cd7551e2a4070d3215bcdf2fb83fea710.Text = "";
+                        this.lcSavingPath.Visibility = Visibility.Visible;
+                        this.txtSavingPath.Visibility = Visibility.Visible;
+                        this.txtSavingPath.Text = "";
                     }
                     // XtraReport turns off dual printing, locks one box ticked and another
                     // unticked. The else branch re-enables them but does not restore
@@ -225,7 +225,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                     if ((ReportOutputType)e.NewValue == ReportOutputType.XtraReport)
                     {
                         EnableAdvanceReportCriteria(true);
-                        this.cc5c0ce7077040544f0ab1584c68d1fab.IsEnabled = false;
+                        this.chkDualPrinting.IsEnabled = false;
                         this.GlobalBillSC.IsDualPrinting = false;
                         this.c0f814666351d2aabf9fee1a6dfeecb60.IsChecked = new bool?(true);
                         this.c0f814666351d2aabf9fee1a6dfeecb60.IsEnabled = false;
@@ -245,7 +245,7 @@ namespace BelmeRa.Report.Type.GlobalBill
                             this._ChkNormalAdvancedSlider.IsEnabled = true;
                         }
                         EnableAdvanceReportCriteria(true);
-                        this.cc5c0ce7077040544f0ab1584c68d1fab.IsEnabled = true;
+                        this.chkDualPrinting.IsEnabled = true;
                     }
                     // An output change never clears the client selections.
                     return;

@@ -349,10 +349,10 @@ namespace BelmeRa.Report.Type.GlobalBill
         string cISINDisplayForScrip = "ISIN Code";
         List<SelectedClientSC> _FilteredClients;
         DevExpress.Xpf.Editors.CheckEdit _ChkNormalAdvancedSlider;
-        List<ReportClientListSC> c95e33ae4937b9ce6a403c25bef736db5;
-        List<ReportClientListSC> cebe5d1f8b35bafe12c07ac41a48e6cc1;
-        int c94257c33ff0d655d11f3855667d263a8;
-        List<LayoutImageSC> c5ae5040f0ec7cef17b95b824ca271c24;
+        List<ReportClientListSC> _PendingBatchClients;
+        List<ReportClientListSC> _AllBatchClients;
+        int _BatchSize;
+        List<LayoutImageSC> _LayoutImages;
         List<ReportServiceResponse> _ClientSelected;
         BelmeRa.MainReportRef.MainReportSrvClient MainReport;
         BelmeRa.ReportConfigurationRef.ReportConfigurationClient ReportConfig;
