@@ -45,7 +45,7 @@ namespace BelmeRa.Report.Type.Letters
             UDSClientControl.chkUDS.EditValueChanged -= chkUDS_EditValueChanged;
             UDSClientControl.ODGVView.PreviewKeyPressed -= DgvUDSSearchView_PreviewKeyPressed;
             ReportCriteria.EditValueChanged -= ReportCriteria_EditValueChanged;
-            c37e6715fc795e034c4adbc8cff5024cd.Checked -= chkcdslFormatsign_Checked;
+            chkcdslFormatsign.Checked -= chkcdslFormatsign_Checked;
             chkUDS.Loaded -= chkSlider_Loaded;
             ClientDetails.SearchClicked -= ClientDetails_SearchClicked;
             UDSClientControl.ClientSearchClicked -= UDSControl_ClientSearchClicked;
@@ -102,7 +102,7 @@ namespace BelmeRa.Report.Type.Letters
             c64b59a9099c99a2161b5c19854d5c163 = null;
             c8dc135fe1625823e407645e47bdcd98b = null;
             _reportType = null;
-            c37e6715fc795e034c4adbc8cff5024cd = null;
+            chkcdslFormatsign = null;
             c18f12f3550de8202ddad6c38b89a3712 = null;
         }
         #endregion
