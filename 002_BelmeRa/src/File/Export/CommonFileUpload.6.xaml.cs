@@ -299,7 +299,7 @@ namespace BelmeRa.File.Export
                 if ((bool)e.NewValue)
                 {
                     this.cc906b41bd09a62a8b4f6aa2e6a888e14.Visibility = Visibility.Visible;
-                    this.c02c7c77a0c8aee8febac3187a1029f66.IsEnabled = false;
+                    this.txtExportFileName.IsEnabled = false;
                     return;
                 }
             }
@@ -318,14 +318,14 @@ namespace BelmeRa.File.Export
         {
             if (this.cboExportFileName.SelectedItem is ComboBoxData)
             {
-                this.c02c7c77a0c8aee8febac3187a1029f66.Text = (this.cboExportFileName.SelectedItem as ComboBoxData).DisplayMember;
+                this.txtExportFileName.Text = (this.cboExportFileName.SelectedItem as ComboBoxData).DisplayMember;
                 this.cboExportFileName.SelectionStart = 0;
                 // Names of 17 characters or more show only the part after the first 17 characters.
                 // A 20-character name leaves its last 3, and exactly 17 leaves an empty text.
                 // Shorter names are shown whole.
                 if ((this.cboExportFileName.SelectedItem as ComboBoxData).DisplayMember.Length >= 17)
                 {
-                    this.c02c7c77a0c8aee8febac3187a1029f66.Text = (this.cboExportFileName.SelectedItem as ComboBoxData).DisplayMember.Substring(17);
+                    this.txtExportFileName.Text = (this.cboExportFileName.SelectedItem as ComboBoxData).DisplayMember.Substring(17);
                 }
             }
         }

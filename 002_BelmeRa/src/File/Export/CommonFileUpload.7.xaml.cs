@@ -48,8 +48,8 @@ namespace BelmeRa.File.Export
         {
             backStage.SelectedTabChanged += ParameterTab_SelectedTabChanged;
 
-            c417a62fc027293ea0f3ab3999bbcb5b3.EditValueChanged += ChkEasiestExport_EditValueChanged;
-            c4999ba3166ee48d106044514a7022fe3.EditValueChanged += ChkAPIExport_EditValueChanged;
+            ChkEasiestExport.EditValueChanged += ChkEasiestExport_EditValueChanged;
+            ChkAPIExport.EditValueChanged += ChkAPIExport_EditValueChanged;
 
             cboExportFileName.SelectedIndexChanged += cboExportFileName_SelectedIndexChanged;
             cbooffmarketExchangeIDOM.SelectedIndexChanged += cbooffmarketExchangeIDOM_SelectedIndexChanged;
