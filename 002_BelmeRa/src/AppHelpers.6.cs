@@ -11,7 +11,7 @@ namespace BelmeRa
 {
 	public partial class AppHelpers
 	{
-		private sealed partial class cec3a067cc002ec2d3b4ad16f27821e70
+		private sealed partial class GalvetroExportConfirmation
 		{
 			public string lzPath;
 			public string uploadPath;
