@@ -84,7 +84,7 @@ namespace BelmeRa
         private EventHandler MessageBoxClosedHandler;
         private EventHandler<BelmeRa.UploadRef.DBDownloadFileforCommonFileUploadCompletedEventArgs> DownloadCompletedHandler;
 
-        // The state of the BO-export, upload and save-dialog paths (AppHelpers.4, .5, .8) and of
+        // The state of the BO-export, upload and save-dialog paths (AppHelpers.DownloadConfirmation, .ExportFolderDownload, .BOExportToNDP) and of
         // the Galvetro download (here).
         private bool openFileAfterSave;
         private string savedFileName;
