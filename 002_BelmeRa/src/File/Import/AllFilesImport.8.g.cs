@@ -7,7 +7,7 @@ using DevExpress.Xpf.Grid;
 
 namespace BelmeRa.File.Import {
 
-    // The generated part of AllFilesImport, moved here from AllFilesImport.8.xaml.cs (InitializeComponent,
+    // The generated part of AllFilesImport, moved here from AllFilesImport.DisposeAndInterface.cs (InitializeComponent,
     // CreateDelegate, both Connect methods) and AllFilesImport.xaml.cs (the element fields): the build now
     // generates them from AllFilesImport.xaml, so this file is left out of the build as their repeat.
     public partial class AllFilesImport : BaseControl, IBaseControl, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
