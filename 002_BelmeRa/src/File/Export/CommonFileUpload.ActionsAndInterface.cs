@@ -298,7 +298,7 @@ namespace BelmeRa.File.Export
             {
                 if ((bool)e.NewValue)
                 {
-                    this.cc906b41bd09a62a8b4f6aa2e6a888e14.Visibility = Visibility.Visible;
+                    this.lcEasiestExport.Visibility = Visibility.Visible;
                     this.txtExportFileName.IsEnabled = false;
                     return;
                 }
@@ -309,7 +309,7 @@ namespace BelmeRa.File.Export
                 if (!(bool)e.NewValue)
                 {
                     _CommonFileUploadSC.CEASYEXPORT = null;
-                    this.cc906b41bd09a62a8b4f6aa2e6a888e14.Visibility = Visibility.Collapsed;
+                    this.lcEasiestExport.Visibility = Visibility.Collapsed;
                 }
             }
         }
