@@ -49,8 +49,7 @@ namespace AppControls
         }
         private string GetToolTip(ButtonType vButtonType)
         {
-            string shotcut = MySettings.ButtonShortCuts[vButtonType];
-            return shotcut;
+            return MySettings.ButtonShortCuts[vButtonType];
         }
         #endregion
     }
