@@ -264,8 +264,7 @@ namespace AppControls
                 return base64Input;
 
             byte[] secret = Convert.FromBase64String(base64Input);
-            string data = System.Text.Encoding.Unicode.GetString(secret, 0, secret.ToArray().Length);
-            return data;
+            return System.Text.Encoding.Unicode.GetString(secret, 0, secret.ToArray().Length);
 
         }
         public void SFTPForRandomfile(
@@ -747,8 +746,7 @@ namespace AppControls
                 domain = EncryptData(MyNetworkCredential.Domain);
             }
 
-            var encyptCredintials = (string.Join(";", new[] { username, password, domain }));
-            return encyptCredintials;
+            return string.Join(";", new[] { username, password, domain });
         }
 
         private static string EncryptData(string data)
