@@ -499,8 +499,7 @@ namespace AppControls
         }
         private MyLoadingPanel ConfigureProgressBar()
         {
-            var myProgressBar = new MyLoadingPanel() { IsOpen = false, VerticalAlignment = System.Windows.VerticalAlignment.Center, HorizontalAlignment = System.Windows.HorizontalAlignment.Center };
-            return myProgressBar;
+            return new MyLoadingPanel() { IsOpen = false, VerticalAlignment = System.Windows.VerticalAlignment.Center, HorizontalAlignment = System.Windows.HorizontalAlignment.Center };
         }
 
         /// <summary>
