@@ -95,8 +95,7 @@ namespace BelmeRa.File.Export
 
         public string GetTitle()
         {
-            string strTitle = "Bulk Demat - BO - CREST - Export";
-            return strTitle;
+            return "Bulk Demat - BO - CREST - Export";
         }
 
 
