@@ -110,8 +110,7 @@ namespace BelmeRa.MISReports
         private byte[] GetDataToSave()
         {
             IList<ReportImpExpZoomSC> SelectedReports = mReportAmcRefundScreen.GetSelectedRows<ReportImpExpZoomSC>();
-            var memStream = Decompressor.Serialize(nImpExpAlrtDesc);
-            return memStream;
+            return Decompressor.Serialize(nImpExpAlrtDesc);
         }
         #endregion
 
