@@ -79,7 +79,7 @@ namespace BelmeRa.Report.Type
 			base.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(this.SearchPanel_RowSearchedClicked);
 			this.mSC.GetDataForStampDutyRegCompleted += this._MainReportSrvClient_GetDataForStampDutyRegCompleted;
 			List<ReportStampDutyRegisterSC> list = new List<ReportStampDutyRegisterSC>();
-			List<ReportClientBillFeesChgDataSC> list2 = new List<ReportClientBillFeesChgDataSC>();
+			List<ReportClientBillFeesChgDataSC> feeChargeRows = new List<ReportClientBillFeesChgDataSC>();
 			new List<ReportBonanzaClientBillFeesChgDataSC>();
 			new List<ReportBonanzaClientBillFeesDetSC>();
 			// Each window starts with an empty list of the type its result handler binds. The
@@ -94,7 +94,7 @@ namespace BelmeRa.Report.Type
 				this.tbShowDetailedSummaryReport.Visibility = Visibility.Collapsed;
 				return;
 			}
-			this.gridControl3.ItemsSource = list2;
+			this.gridControl3.ItemsSource = feeChargeRows;
 			this.layoutItem2.Visibility = Visibility.Collapsed;
 			this.checkEdit1.Visibility = Visibility.Collapsed;
 			if (this.ReportStampDutyRegisterSCParamSCP.NDPID == 33500L)
@@ -159,7 +159,7 @@ namespace BelmeRa.Report.Type
 			// Each list is taken as the first entry of its type in the container.
 			ListContainer listContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
 			List<ReportStampDutyRegisterSC> list = new List<ReportStampDutyRegisterSC>();
-			List<ReportClientBillFeesChgDataSC> list2 = new List<ReportClientBillFeesChgDataSC>();
+			List<ReportClientBillFeesChgDataSC> feeChargeRows = new List<ReportClientBillFeesChgDataSC>();
 			// The register window binds only the main grid. The summary tabs are filled only for
 			// DP 33500, and only in the client-wise bill fee window.
 			if (this.w == WindowType.RPT_StampDutyRegister)
@@ -170,16 +170,16 @@ namespace BelmeRa.Report.Type
 			}
 			if (this.w == WindowType.RPT_ClientWiseBillFeesChg)
 			{
-				list2 = listContainer.GetSourceOfType<List<ReportClientBillFeesChgDataSC>>(0);
-				this.gridControl3.ItemsSource = list2;
+				feeChargeRows = listContainer.GetSourceOfType<List<ReportClientBillFeesChgDataSC>>(0);
+				this.gridControl3.ItemsSource = feeChargeRows;
 				if (this.ReportStampDutyRegisterSCParamSCP.NDPID == 33500L)
 				{
-					List<ReportBonanzaClientBillFeesChgDataSC> list3 = new List<ReportBonanzaClientBillFeesChgDataSC>();
-					list3 = listContainer.GetSourceOfType<List<ReportBonanzaClientBillFeesChgDataSC>>(0);
-					this.gridControl5.ItemsSource = list3;
-					List<ReportBonanzaClientBillFeesDetSC> list4 = new List<ReportBonanzaClientBillFeesDetSC>();
-					list4 = listContainer.GetSourceOfType<List<ReportBonanzaClientBillFeesDetSC>>(0);
-					this.gridControl7.ItemsSource = list4;
+					List<ReportBonanzaClientBillFeesChgDataSC> bonanzaFeeChargeRows = new List<ReportBonanzaClientBillFeesChgDataSC>();
+					bonanzaFeeChargeRows = listContainer.GetSourceOfType<List<ReportBonanzaClientBillFeesChgDataSC>>(0);
+					this.gridControl5.ItemsSource = bonanzaFeeChargeRows;
+					List<ReportBonanzaClientBillFeesDetSC> bonanzaFeeDetailRows = new List<ReportBonanzaClientBillFeesDetSC>();
+					bonanzaFeeDetailRows = listContainer.GetSourceOfType<List<ReportBonanzaClientBillFeesDetSC>>(0);
+					this.gridControl7.ItemsSource = bonanzaFeeDetailRows;
 				}
 			}
 		}
