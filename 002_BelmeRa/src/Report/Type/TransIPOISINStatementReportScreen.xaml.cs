@@ -172,8 +172,8 @@ namespace BelmeRa.Report.Type
         {
             if (_CurrWindowType == WindowType.MainIPOISINStatement)
             {
-                string[] str1 = { "Fund Symbol Name", "Symbol" };
-                _ReportType.SetDisplayTextList(str1);
+                string[] displayTexts = { "Fund Symbol Name", "Symbol" };
+                _ReportType.SetDisplayTextList(displayTexts);
                 _ReportType.ControlReportType = ReportListType.Symbol;
                 _ReportType.FromLabel = "Fund Symbol Name";
                 this.grpOtherList.Header = "ISIN List";
@@ -182,8 +182,8 @@ namespace BelmeRa.Report.Type
             {
                 // The Mutual Fund screen lists schemes instead of symbols and hides the All Hold
                 // option.
-                string[] str1 = { "Scheme Name", "Scheme Code" };
-                _ReportType.SetDisplayTextList(str1);
+                string[] displayTexts = { "Scheme Name", "Scheme Code" };
+                _ReportType.SetDisplayTextList(displayTexts);
                 _ReportType.ControlReportType = ReportListType.Scheme;
                 _ReportType.FromLabel = "Scheme Name";
                 this.grpOtherList.Header = "Symbol List";
