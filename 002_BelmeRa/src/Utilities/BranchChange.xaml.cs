@@ -473,9 +473,9 @@ namespace BelmeRa.Utilities
             {
                 var list = Decompressor.DeSerialize<ListContainer>(e.Result);
 
-                List<string> list2 = new List<string>();
+                List<string> messages = new List<string>();
 
-                list2 = list.GetSourceOfType<List<string>>(0);
+                messages = list.GetSourceOfType<List<string>>(0);
 
                 this.gridControl1.ItemsSource = list.GetSourceOfType<List<ImportEntryDetailsSC>>(0);
 
@@ -483,10 +483,10 @@ namespace BelmeRa.Utilities
                 // after a success message.
                 if ((bool)e.UserState)
                 {
-                    list2 = list.GetSourceOfType<List<string>>(0);
-                    if (!string.IsNullOrEmpty(list2[0]))
+                    messages = list.GetSourceOfType<List<string>>(0);
+                    if (!string.IsNullOrEmpty(messages[0]))
                     {
-                        ShowSavedSuccessfully(list2[0]);
+                        ShowSavedSuccessfully(messages[0]);
 
                         Ribbon.SetEnable(ButtonType.Save, false);
                     }
@@ -495,9 +495,9 @@ namespace BelmeRa.Utilities
                 else
                 {
 
-                    if (!string.IsNullOrEmpty(list2[0]))
+                    if (!string.IsNullOrEmpty(messages[0]))
                     {
-                        ShowSavedSuccessfully(list2[0]);
+                        ShowSavedSuccessfully(messages[0]);
                     }
 
                     gridControl.ItemsSource = null;
@@ -523,10 +523,10 @@ namespace BelmeRa.Utilities
                 var list = Decompressor.DeSerialize<ListContainer>(e.Result);
                 if ((bool)e.UserState)
                 {
-                    List<string> list1 = list.GetSourceOfType<List<string>>(0);
+                    List<string> messages = list.GetSourceOfType<List<string>>(0);
                     // A non-empty message from the service disables every input and shows it. The
                     // screen stays locked, because only another DataLoad reply re-enables it.
-                    if (!string.IsNullOrWhiteSpace(list1[0]))
+                    if (!string.IsNullOrWhiteSpace(messages[0]))
                     {
                         DataGridInitialize(false);
                         BtnImport.IsEnabled = false;
@@ -535,7 +535,7 @@ namespace BelmeRa.Utilities
                         Ribbon.IsEnabled = false;
                         txtSearchBOID.IsEnabled = false;
                         IsLoading = false;
-                        AppControls.MyMessageBox mb = AppControls.MyMessageHelper.ShowMessage(list1[0]);
+                        AppControls.MyMessageBox mb = AppControls.MyMessageHelper.ShowMessage(messages[0]);
                         return;
                     }
 
