@@ -110,11 +110,11 @@ namespace BelmeRa.Report
         private void PrintHeader(string PageNo, string isCondens = "YY", bool IsNEW = false, bool ReportNameEnable = true)
         {
             string str = null;
-            if (c12f65fbcd00ad5fe8070cc476a2918b0)
+            if (companyPreprinted)
             {
                 // The loop runs from 0 through the limit inclusive, so a limit of 3 writes 4 blank
                 // lines. Each one is counted so the footer padding stays correct.
-                for (int J = 0; J <= cbcca5abb8cb986c358b5fa6e2c11fe25; J++)
+                for (int J = 0; J <= reportTopLines; J++)
                 {
                     str = " ";
                     lReport.AppendLine(lcDosstr + str);
@@ -123,7 +123,7 @@ namespace BelmeRa.Report
             }
             else
             {
-                if (c2c91786a0504c830b2c23845ff154104)
+                if (isMonthlyBill)
                 {
                     if (lbIsDos)
                     {
@@ -133,7 +133,7 @@ namespace BelmeRa.Report
                     {
                         // Only pages after the first begin with a form feed, so the output never
                         // starts with an empty page.
-                        str = (c940085bd2eb632346fbeb6272527286a == 0 ? "" : "\f") + "                                                    ";
+                        str = (currentPageNo == 0 ? "" : "\f") + "                                                    ";
                     }
                     lReport.AppendLine(str);
                     lineCount++;
@@ -150,7 +150,7 @@ namespace BelmeRa.Report
                     }
                     else
                     {
-                        str = (c940085bd2eb632346fbeb6272527286a == 0 ? "" : lcDosstr) + Company.Current.CCOMPANYNAME;
+                        str = (currentPageNo == 0 ? "" : lcDosstr) + Company.Current.CCOMPANYNAME;
                     }
                     lReport.AppendLine(str);
                     lineCount++;
@@ -214,24 +214,24 @@ namespace BelmeRa.Report
                 
                     // The " -  " separator is added only when the first part contains non-blank
                     // text, so an empty first part doesn't leave a stray dash.
-                    str = cf269e44f5b73753c5698c0146f9b7130 + (cf269e44f5b73753c5698c0146f9b7130.Trim().Length > 0 ? " -  " : string.Empty) + c6bb01de1aa755f14bea88e0bacbc6554;
+                    str = compAddress1 + (compAddress1.Trim().Length > 0 ? " -  " : string.Empty) + compAddress2;
                     lReport.AppendLine(lcDosstr + str);
                     lineCount++;
 
-                    str = c4d68e2550f238dca013c784a8c14559c + (c4d68e2550f238dca013c784a8c14559c.Trim().Length > 0 ? " -  " : string.Empty) + c23e1d5a572010e1762512c82726a6f7c;
+                    str = compAddress3 + (compAddress3.Trim().Length > 0 ? " -  " : string.Empty) + companyCityLine;
                     lReport.AppendLine(lcDosstr + str);
                     lineCount++;
 
-                    if (c093cd346d8a5c073691a110fbbeb2d0f.Trim() + cb18d6beac41b2851a49f2620af744372.Trim() != string.Empty)
+                    if (companyPanText.Trim() + companyRegText.Trim() != string.Empty)
                     {
-                        str = c093cd346d8a5c073691a110fbbeb2d0f.Trim() + Environment.NewLine + cb18d6beac41b2851a49f2620af744372.Trim();
+                        str = companyPanText.Trim() + Environment.NewLine + companyRegText.Trim();
                         lReport.AppendLine(lcDosstr + str);
                         lineCount++;
                     }
 
                     if (!IsPrintOldDosFormat)
                     {
-                        str = cd58b819de7d32e4d11d00d7e4c7b2846;
+                        str = companyContactText;
                         lReport.AppendLine(lcDosstr + str);
                         lineCount++;
                         str = "";
@@ -251,7 +251,7 @@ namespace BelmeRa.Report
 
             // The page counter goes up before the footer text is built, so the first footer shows
             // "Page No.  1". Once it is non-zero, later headers start with a form feed.
-            c940085bd2eb632346fbeb6272527286a = c940085bd2eb632346fbeb6272527286a + 1;
+            currentPageNo = currentPageNo + 1;
             lnLineCount = lnPageLine > 0 ? lnPageLine : lineCount;
 
             if (lnLineCount <= 67)
@@ -272,10 +272,10 @@ namespace BelmeRa.Report
             }
             else if (lbrundate)
                 str = (lbIsDos ? "" : "\f") + "SYS: " + Extensions.GetString(DateTime.Now) +
-                    cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "" + OpenDate.ToString("dd/MM/yyyy", lCultureInfo) +
-                    cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "Page No.  " + Convert.ToString(c940085bd2eb632346fbeb6272527286a);
+                    blankText.PadLeft(5, ' ') + "" + OpenDate.ToString("dd/MM/yyyy", lCultureInfo) +
+                    blankText.PadLeft(5, ' ') + "Page No.  " + Convert.ToString(currentPageNo);
             else
-                str = (lbIsDos ? "" : "\f") + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(50, ' ') + "Page No.  " + Convert.ToString(c940085bd2eb632346fbeb6272527286a);
+                str = (lbIsDos ? "" : "\f") + blankText.PadLeft(50, ' ') + "Page No.  " + Convert.ToString(currentPageNo);
             lReport.AppendLine(str);
             lineCount = lineCount + 1;
 
@@ -330,7 +330,7 @@ namespace BelmeRa.Report
             // Breaks to a new page before the list when more than 3 lines are already used. The
             // list header is then printed with the client detail block (IsNEW true).
             if (lineCount + 7 > 10) PrintFooter();
-            PrintHeader(c940085bd2eb632346fbeb6272527286a.ToString(), lcmodule, true);
+            PrintHeader(currentPageNo.ToString(), lcmodule, true);
             foreach (vwRptGlobBillClientListSC ld in row)
             {
                 // Each client takes at most 5 lines (old layout) or 4 lines (new layout). Keeping
@@ -339,7 +339,7 @@ namespace BelmeRa.Report
                 if (lineCount + 7 > 66)
                 {
                     PrintFooter();
-                    PrintHeader(c940085bd2eb632346fbeb6272527286a.ToString(), lcmodule);
+                    PrintHeader(currentPageNo.ToString(), lcmodule);
                 }
 
                 if (!IsPrintOldDosFormat)
@@ -362,7 +362,7 @@ namespace BelmeRa.Report
 
                     if (!string.IsNullOrEmpty(ld.cClientAddress2.Trim()))
                     {
-                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(26, ' ') +
+                        Gap = lcDosstr + blankText.PadRight(26, ' ') +
                               lcclientname.PadRight(49, ' ').Substring(0, 37) +
                               ld.cClientAddress2.PadRight(40, ' ');
                         lReport.AppendLine(Gap);
@@ -371,7 +371,7 @@ namespace BelmeRa.Report
                     }
                     if (!string.IsNullOrEmpty(ld.cClientAddress3.Trim()))
                     {
-                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(26, ' ') +
+                        Gap = lcDosstr + blankText.PadRight(26, ' ') +
                               lcclientname.PadRight(49, ' ').Substring(0, 37) +
                               ld.cClientAddress3.PadRight(40, ' ');
                         lReport.AppendLine(Gap);
@@ -393,7 +393,7 @@ namespace BelmeRa.Report
                              : string.Empty);
                     if (!string.IsNullOrEmpty(cCityStateCountryPincode.Trim()))
                     {
-                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(26, ' ') +
+                        Gap = lcDosstr + blankText.PadRight(26, ' ') +
                               lcclientname.PadRight(49, ' ').Substring(0, 37) +
                               cCityStateCountryPincode.PadRight(40, ' ');
                         lReport.AppendLine(Gap);
@@ -424,7 +424,7 @@ namespace BelmeRa.Report
                         // The old layout's first line is 9 + 16 + 1 + 25 + 1 + 10 + 2 = 64 columns
                         // before the address. Padding to 64 puts the remaining address lines under
                         // the first one.
-                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') +
+                        Gap = lcDosstr + blankText.PadRight(64, ' ') +
                               ld.cClientAddress2.PadRight(40, ' ');
                         lReport.AppendLine(Gap);
                         lineCount++;
@@ -432,7 +432,7 @@ namespace BelmeRa.Report
 
                     if (!string.IsNullOrEmpty(ld.cClientAddress3.Trim()))
                     {
-                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') +
+                        Gap = lcDosstr + blankText.PadRight(64, ' ') +
                               ld.cClientAddress3.PadRight(40, ' ');
                         lReport.AppendLine(Gap);
                         lineCount++;
@@ -446,7 +446,7 @@ namespace BelmeRa.Report
                                        : ld.cClientState.Trim().PadRight(15) + " -  ");
                     if (!string.IsNullOrEmpty(cCityStatePincode.Trim()))
                     {
-                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') + cCityStatePincode.PadRight(40, ' ');
+                        Gap = lcDosstr + blankText.PadRight(64, ' ') + cCityStatePincode.PadRight(40, ' ');
                         lReport.AppendLine(Gap);
                         lineCount++;
                     }
@@ -455,7 +455,7 @@ namespace BelmeRa.Report
                                   (ld.cClientPinCode.Trim() != string.Empty ? "PIN:" + ld.cClientPinCode.Trim().PadRight(15) : string.Empty);
                     if (!string.IsNullOrEmpty(cCountryPincode.Trim()))
                     {
-                        Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(64, ' ') + cCountryPincode.PadRight(40, ' ');
+                        Gap = lcDosstr + blankText.PadRight(64, ' ') + cCountryPincode.PadRight(40, ' ');
                         lReport.AppendLine(Gap);
                         lineCount++;
                     }
@@ -467,12 +467,12 @@ namespace BelmeRa.Report
             if (lineCount + 1 > 66)
             {
                 PrintFooter();
-                PrintHeader(c940085bd2eb632346fbeb6272527286a.ToString(), lcmodule);
+                PrintHeader(currentPageNo.ToString(), lcmodule);
             }
 
             // PadRight with '-' fills the string with dashes up to a total width of 104, drawing
             // the closing rule.
-            Gap = lcDosstr + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(104, '-');
+            Gap = lcDosstr + blankText.PadRight(104, '-');
             lReport.AppendLine(Gap);
             lineCount++;
 

@@ -82,16 +82,16 @@ namespace BelmeRa.Report
                         // and the client is unchanged.
                         if ((lineCount + 15 > lnPageLength && IsDOVEStatement == false || IsDOVEStatement == true) && currentClientId == previousClientId)
                         {
-                            if (c940085bd2eb632346fbeb6272527286a > -1 || (IsDOVEStatement && lineCount != 70 && c940085bd2eb632346fbeb6272527286a == 0))
+                            if (currentPageNo > -1 || (IsDOVEStatement && lineCount != 70 && currentPageNo == 0))
                             {
                                 PrintFooter(0, 0);
                             }
                             // Print Header Information in that page.
-                            else if (lineCount == 70 && c940085bd2eb632346fbeb6272527286a == -1)
+                            else if (lineCount == 70 && currentPageNo == -1)
                             {
-                                // Leaving c940085bd2eb632346fbeb6272527286a at 0 makes the next pass through this block take
+                                // Leaving currentPageNo at 0 makes the next pass through this block take
                                 // the page-feed branch above instead of this one.
-                                c940085bd2eb632346fbeb6272527286a = 0;
+                                currentPageNo = 0;
                                 lineCount = 0;
                                 // Every appended line is counted in lineCount, three in DOS mode
                                 // and one otherwise, so the overflow checks stay accurate.

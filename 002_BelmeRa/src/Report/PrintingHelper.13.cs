@@ -17,7 +17,7 @@ string valueString1 = string.Empty;
 
 ExecProcDos(valueString1, Strings.PSPACE, IsOnlyGroupHeader, true);
 
-if (c2c91786a0504c830b2c23845ff154104 == false)
+if (isMonthlyBill == false)
 {
 valueString = PRINT.PRINTPAGEFORMFEED + lcIsin;
 lReport.AppendLine(lcDosstr + valueString);
@@ -26,24 +26,24 @@ lReport.AppendLine(lcDosstr + valueString);
 if (IsPrintOldDosFormat == false)
 {
 // The new layout is 140 characters wide and the old DOS layout is 104.
-valueString = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(140, '-');
+valueString = blankText.PadRight(140, '-');
 lReport.AppendLine(lcDosstr + valueString);
-valueString = PRINT.SEPARATOR + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(2, ' ') + Strings.PSPACE
-+ cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') + Strings.PSPACE + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(15, ' ')
-+ Strings.PSPACE + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(5, ' ') + Strings.PSEPARATOR;
+valueString = PRINT.SEPARATOR + blankText.PadRight(2, ' ') + Strings.PSPACE
++ blankText.PadRight(8, ' ') + Strings.PSPACE + blankText.PadRight(15, ' ')
++ Strings.PSPACE + blankText.PadRight(5, ' ') + Strings.PSEPARATOR;
 lReport.AppendLine(lcDosstr + valueString);
-valueString = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(140, '-');
+valueString = blankText.PadRight(140, '-');
 lReport.AppendLine(lcDosstr + valueString);
 }
 else
 {
-valueString = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(104, '-');
+valueString = blankText.PadRight(104, '-');
 lReport.AppendLine(lcDosstr + valueString);
-valueString = PRINT.OLDDOSSEPARATOR + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(2, ' ') + Strings.PSPACE
-+ cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') + Strings.PSPACE + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(15, ' ')
-+ Strings.PSPACE + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(6, ' ') + Strings.PSEPARATOR;
+valueString = PRINT.OLDDOSSEPARATOR + blankText.PadRight(2, ' ') + Strings.PSPACE
++ blankText.PadRight(8, ' ') + Strings.PSPACE + blankText.PadRight(15, ' ')
++ Strings.PSPACE + blankText.PadRight(6, ' ') + Strings.PSEPARATOR;
 lReport.AppendLine(lcDosstr + valueString);
-valueString = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(104, '-');
+valueString = blankText.PadRight(104, '-');
 lReport.AppendLine(lcDosstr + valueString);
 }
 // The counter always goes up by 4, whichever branch above ran.
@@ -84,7 +84,7 @@ if (c3746ad404ad1c8d073ae4bd1d783fd3e == true && lbReportFinished == true)
 // only breaks if cFieldvalue matches the value kept from the last call.
 if (lineCount + 7 + 5 > lnPageLength && lbPageSkip == false || lbPageSkip == true)
 {
-if (c1f6665493a1bbc20fa58af71e4b2744a == cFieldvalue)
+if (lastGroupFieldValue == cFieldvalue)
 {
 PrintFooter(0, 0);
 pnPrintFlag = true;
@@ -98,19 +98,19 @@ pnPrintFlag = true;
 if (lbReportFinished == true)
 {
 // If the field value differs from a previous non-empty one, a new page starts.
-if (c1f6665493a1bbc20fa58af71e4b2744a != cFieldvalue && c1f6665493a1bbc20fa58af71e4b2744a != string.Empty)
+if (lastGroupFieldValue != cFieldvalue && lastGroupFieldValue != string.Empty)
 {
 PrintFooter(0, 0);
 pnPrintFlag = true;
 }
 }
 // This value is kept for the comparisons on the next call.
-c1f6665493a1bbc20fa58af71e4b2744a = cFieldvalue;
+lastGroupFieldValue = cFieldvalue;
 if (lbReportFinished == true)
 {
 Print_PageHeader(cPrevPageGroupFieldValue, cPrevPageGroupFieldValue1, cPrevPageGroupFieldValue2, pnPrintFlag, Strings.HOLD_TOTAL_DEPOSITORY_HOLDING);
 }
-cPrevPageGroupFieldValue = c1f6665493a1bbc20fa58af71e4b2744a;
+cPrevPageGroupFieldValue = lastGroupFieldValue;
 string cString = string.Empty;
 cb6be4ce5f7b9299d3418449203773c10 = false;
 

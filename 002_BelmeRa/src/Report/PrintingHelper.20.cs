@@ -94,11 +94,11 @@ namespace BelmeRa.Report
                                                 // PrintFieldA with the "付款联" label.
                                                 if (lcReportName == "brimelin01013")
                                                 {
-                                                    PrintBody(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, true);
+                                                    PrintBody(clientBoId, lcLogo, lcBarcode, 1, true);
                                                 }
                                                 else
                                                 {
-                                                    PrintFieldA(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, "付款联", true);
+                                                    PrintFieldA(clientBoId, lcLogo, lcBarcode, 1, "付款联", true);
                                                 }
 
                                                 
@@ -135,11 +135,11 @@ namespace BelmeRa.Report
 
                                             if (lcReportName == "brimelin01013")
                                             {
-                                                PrintBody(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, true);
+                                                PrintBody(clientBoId, lcLogo, lcBarcode, 1, true);
                                             }
                                             else
                                             {
-                                                PrintFieldA(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, "付款联", true);
+                                                PrintFieldA(clientBoId, lcLogo, lcBarcode, 1, "付款联", true);
                                             }
 
                                           
@@ -167,11 +167,11 @@ namespace BelmeRa.Report
 
                                                     if (lcReportName == "brimelin01013")
                                                     {
-                                                        PrintBody(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, true);
+                                                        PrintBody(clientBoId, lcLogo, lcBarcode, 1, true);
                                                     }
                                                     else
                                                     {
-                                                        PrintFieldA(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, "付款联", true);
+                                                        PrintFieldA(clientBoId, lcLogo, lcBarcode, 1, "付款联", true);
                                                     }
 
                                                     
@@ -207,11 +207,11 @@ namespace BelmeRa.Report
 
                                             if (lcReportName == "brimelin01013")
                                             {
-                                                PrintBody(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, true);
+                                                PrintBody(clientBoId, lcLogo, lcBarcode, 1, true);
                                             }
                                             else
                                             {
-                                                PrintFieldA(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, "付款联", true);
+                                                PrintFieldA(clientBoId, lcLogo, lcBarcode, 1, "付款联", true);
                                             }
 
                                             
@@ -240,11 +240,11 @@ namespace BelmeRa.Report
 
                                                     if (lcReportName == "brimelin01013")
                                                     {
-                                                        PrintBody(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, true);
+                                                        PrintBody(clientBoId, lcLogo, lcBarcode, 1, true);
                                                     }
                                                     else
                                                     {
-                                                        PrintFieldA(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, "付款联", true);
+                                                        PrintFieldA(clientBoId, lcLogo, lcBarcode, 1, "付款联", true);
                                                     }
 
                                                    
@@ -280,11 +280,11 @@ namespace BelmeRa.Report
                         PrintFooter(0, 0);
                         if (lcReportName == "brimelin01013")
                         {
-                            PrintBody(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, true);
+                            PrintBody(clientBoId, lcLogo, lcBarcode, 1, true);
                         }
                         else
                         {
-                            PrintFieldA(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, "付款联", true);
+                            PrintFieldA(clientBoId, lcLogo, lcBarcode, 1, "付款联", true);
                         }
                     }
 
@@ -317,7 +317,7 @@ namespace BelmeRa.Report
                                     // The replacement text has a different length from "{SPACE}".
                                     // lnLen is therefore taken from lcNotes after the swap, so the
                                     // pieces below cover exactly the printed text.
-                                    lcNotes = "销货清单(用信联)(" + ceaa13c5d6ec52d4595474820c6258630 + ")";
+                                    lcNotes = "销货清单(用信联)(" + clientBoId + ")";
                                 }
                                 lnLen = lcNotes.Trim().Length;
                                 break;
@@ -374,11 +374,11 @@ namespace BelmeRa.Report
 
                                     if (lcReportName == "brimelin01013")
                                     {
-                                        PrintBody(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, true);
+                                        PrintBody(clientBoId, lcLogo, lcBarcode, 1, true);
                                     }
                                     else
                                     {
-                                        PrintFieldA(ceaa13c5d6ec52d4595474820c6258630, lcLogo, lcBarcode, 1, "付款联", true);
+                                        PrintFieldA(clientBoId, lcLogo, lcBarcode, 1, "付款联", true);
                                     }
                                 }
 
@@ -587,7 +587,7 @@ namespace BelmeRa.Report
 
                     // Bill type 512 gets the first-copy label "第一联:客户付款联". Any other value gets
                     // the second-copy label.
-                    PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
+                    PrintBody(pageTitle, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                 }
                 // The "付款联" label and the page marker built from lHoldMarketDate
                 // are appended only when lbReportFinished is true. The check
@@ -616,7 +616,7 @@ namespace BelmeRa.Report
                             {
                                 PrintFooter(0, 0);
 
-                                PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
+                                PrintBody(pageTitle, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                             }
 
                             lcAppendStr = cell;
@@ -682,7 +682,7 @@ namespace BelmeRa.Report
                                 {
                                     PrintFooter(0, 0);
 
-                                    PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
+                                    PrintBody(pageTitle, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                                 }
 
                                 if (lnFrom == 0)
@@ -724,7 +724,7 @@ namespace BelmeRa.Report
                     {
                         PrintFooter(0, 0);
 
-                        PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
+                        PrintBody(pageTitle, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                     }
 
                     this.lReport.AppendLine(lcDosstr + this.InitNormal);
@@ -736,7 +736,7 @@ namespace BelmeRa.Report
                     {
                         PrintFooter(0, 0);
 
-                        PrintBody(c30b271f2567c37a5948eec52507125c8, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
+                        PrintBody(pageTitle, lcSubTitle, true, lnCopy, false, lnBillType == 512 ? "第一联:客户付款联" : "第二联:商城订单联");
                     }
                     this.lReport.AppendLine(lcDosstr + "Insert Report Product . And Smaill Detail");
                     this.lineCount++;

@@ -122,14 +122,14 @@ namespace BelmeRa.Report
             }
             if (pctype == "1")
             {
-                if (c940085bd2eb632346fbeb6272527286a != 0)
+                if (currentPageNo != 0)
                 {
                     PrintFooter(0, 0);
                 }
                 入帳憑証列印(pcno, pcid, pcname, pctype == "1" ? 3 : 1, " ", true);
             }
-            pcno = ceaa13c5d6ec52d4595474820c6258630;
-            c1f6665493a1bbc20fa58af71e4b2744a = ceaa13c5d6ec52d4595474820c6258630;
+            pcno = clientBoId;
+            lastGroupFieldValue = clientBoId;
             // A new page is started before the block when the running line count plus 14 exceeds
             // lnPageLength.
             if (lbReportFinished)
@@ -151,15 +151,15 @@ namespace BelmeRa.Report
                 {
                     // In the old format the rule is a fixed 105 dashes. Otherwise it is '_' up to
                     // lnPageWidth + 28.
-                    lcline1 = $@"{(lbIsDos ? "" : ceaa13c5d6ec52d4595474820c6258630)}{"品名".PadRight(lnPageWidth + 13 + 15, '_')}";
+                    lcline1 = $@"{(lbIsDos ? "" : clientBoId)}{"品名".PadRight(lnPageWidth + 13 + 15, '_')}";
                 }
                 else
                 {
-                    lcline1 = $@"{(lbIsDos ? "" : ceaa13c5d6ec52d4595474820c6258630)}{"品名".PadRight(120 - 15, '-')}";
+                    lcline1 = $@"{(lbIsDos ? "" : clientBoId)}{"品名".PadRight(120 - 15, '-')}";
                 }
                 lReport.AppendLine(lcline1);
                 lineCount = lineCount + 1;
-                lcline1 = $@"{"總包數"}{" ".PadRight(5, ' ')}{"      須付金額"}{" ".PadRight(3, ' ')}{"  更正金額"}{" ".PadRight(7, ' ')}{"    折讓金額"}{" ".PadRight(2, ' ')}{ceaa13c5d6ec52d4595474820c6258630}";
+                lcline1 = $@"{"總包數"}{" ".PadRight(5, ' ')}{"      須付金額"}{" ".PadRight(3, ' ')}{"  更正金額"}{" ".PadRight(7, ' ')}{"    折讓金額"}{" ".PadRight(2, ' ')}{clientBoId}";
                 lReport.AppendLine(lcDosstr + lcline1);
                 lineCount = lineCount + 1;
                 if (IsPrintOldDosFormat == false)
@@ -176,7 +176,7 @@ namespace BelmeRa.Report
                 // + 0 = 250 prints as 250 with the positive-balance label. A zero balance prints
                 // blank with the completion text. U+2213 (∓) marks a negative pnamt and U+00B1 (±)
                 // a positive one.
-                lcline1 = ceaa13c5d6ec52d4595474820c6258630 + (pnamt == 0 ? " ".PadRight(10, ' ') + string.Empty : string.Format("{0:#,##0}", Math.Abs(pnamt)).PadLeft(14, ' ')) + (pnamt < 0 ? char.ConvertFromUtf32(8723) + string.Empty : pnamt > 0 ? char.ConvertFromUtf32(177) + string.Empty : "元") + " " + (pnpamt == 0 ? " ".PadRight(10, ' ') + "0" : string.Format("{0:#,##0}", pnpamt).PadLeft(15, ' ')) + " ".PadLeft(5, ' ') + (string.Format("{0:#,##0}", pnadjamt).ToString() == "-0" ? " ".PadRight(10, ' ') + "0" : string.Format("{0:#,##0}", pnadjamt).PadLeft(15, ' ')) + " ".PadLeft(10, ' ') + (pndamt == 0 ? " ".PadLeft(10, ' ') : string.Format("{0:#,##0}", pndamt).PadLeft(10, ' ')) + " ".PadLeft(10, ' ') + (pnamt + pnadjamt - pnpamt + pndamt == 0 ? " ".PadLeft(15, ' ') : string.Format("{0:#,##0}", Math.Abs(pnamt + pnadjamt - pnpamt + pndamt)).PadLeft(15, ' ')) + " " + (pnamt + pnadjamt - pnpamt + pndamt < 0 ? "(已多付)" : (pnamt + pnadjamt - pnpamt + pndamt > 0 ? "(退還)" : "登錄完成")) + "";
+                lcline1 = clientBoId + (pnamt == 0 ? " ".PadRight(10, ' ') + string.Empty : string.Format("{0:#,##0}", Math.Abs(pnamt)).PadLeft(14, ' ')) + (pnamt < 0 ? char.ConvertFromUtf32(8723) + string.Empty : pnamt > 0 ? char.ConvertFromUtf32(177) + string.Empty : "元") + " " + (pnpamt == 0 ? " ".PadRight(10, ' ') + "0" : string.Format("{0:#,##0}", pnpamt).PadLeft(15, ' ')) + " ".PadLeft(5, ' ') + (string.Format("{0:#,##0}", pnadjamt).ToString() == "-0" ? " ".PadRight(10, ' ') + "0" : string.Format("{0:#,##0}", pnadjamt).PadLeft(15, ' ')) + " ".PadLeft(10, ' ') + (pndamt == 0 ? " ".PadLeft(10, ' ') : string.Format("{0:#,##0}", pndamt).PadLeft(10, ' ')) + " ".PadLeft(10, ' ') + (pnamt + pnadjamt - pnpamt + pndamt == 0 ? " ".PadLeft(15, ' ') : string.Format("{0:#,##0}", Math.Abs(pnamt + pnadjamt - pnpamt + pndamt)).PadLeft(15, ' ')) + " " + (pnamt + pnadjamt - pnpamt + pndamt < 0 ? "(已多付)" : (pnamt + pnadjamt - pnpamt + pndamt > 0 ? "(退還)" : "登錄完成")) + "";
                 lReport.AppendLine(lcDosstr + lcline1);
                 lineCount = lineCount + 1;
                 if (IsPrintOldDosFormat == false)

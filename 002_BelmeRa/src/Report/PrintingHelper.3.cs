@@ -126,11 +126,11 @@ namespace BelmeRa.Report
             // Remaining bill count; it drives batch sizes and progress and must start equal to the
             // list's Count.
             lRecordCount = vListRptGlobBillMainSC.Count;
-            c940085bd2eb632346fbeb6272527286a = -1;
+            currentPageNo = -1;
             // Starts at the client-list count and drops by each batch size. For example, 5 clients
             // and 5 bills end at 0.
             lRecordForceWrite = vListRptGlobBillClientListSC.Count;
-            c2c91786a0504c830b2c23845ff154104 = vGlobalBillSC.IsMonthlyBill;
+            isMonthlyBill = vGlobalBillSC.IsMonthlyBill;
             IsPrintOldDosFormat = vGlobalBillSC.cprintolddosformat == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? true : false;
             int lcount = 0;
 
@@ -474,9 +474,9 @@ namespace BelmeRa.Report
                 // shorter result throws ArgumentOutOfRangeException.
                 string vrandomfilename = Extensions.GetString(DateTime.Now);
                 var filename = vGlobalBillSC.LocalOutputFolder + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99080) + vrandomfilename.Substring(0, 2) + vrandomfilename.Substring(3, 2) + vrandomfilename.Substring(8, 2) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99085);
-                // The queued content comes from c3245dad1729fbba82a9eac4d955ebbd9, not from the
+                // The queued content comes from queuedFileContent, not from the
                 // per-batch buffer that was cleared above.
-                UploadLists.Add(new UploadList() { FileName = filename, FileContent = c3245dad1729fbba82a9eac4d955ebbd9.ToString() });
+                UploadLists.Add(new UploadList() { FileName = filename, FileContent = queuedFileContent.ToString() });
             }
 
             #endregion genrate conten if print not called

@@ -110,9 +110,9 @@ namespace BelmeRa.Report
             // A page counter of -1 marks the first call. The counters reset and the start-up lines are
             // written once. lineCount counts lines on the current page, so each line written
             // here also bumps it.
-            if (c940085bd2eb632346fbeb6272527286a == -1)
+            if (currentPageNo == -1)
             {
-                c940085bd2eb632346fbeb6272527286a = 0;
+                currentPageNo = 0;
                 lineCount = 0;
                 if (lbIsDos)
                 {

@@ -29,7 +29,7 @@ namespace BelmeRa.Report
             this.lbrundate = vGlobalBillSC.bRunDateRunTime;
 
             lRecordCount = vReportCombBillMainClientSC.Count;
-            c940085bd2eb632346fbeb6272527286a = -1;
+            currentPageNo = -1;
             lintCurrentBlockSize = vReportCombBillMainClientSC.Count;
 
             IsPrintOldDosFormat = vGlobalBillSC.cprintolddosformat == "1" ? true : false;

@@ -52,11 +52,11 @@ namespace BelmeRa.Report
             lcFamily = globals.CPRINTFAMILYNAME;
             lcDueDate = globals.PaymentDueDate.ToString("dd/MM/yyyy");
             nPageSkip = globals.PAGESKIP;
-            // Printer initialisation strings go out only while c940085bd2eb632346fbeb6272527286a is -1. Setting it to 0
+            // Printer initialisation strings go out only while currentPageNo is -1. Setting it to 0
             // stops a later call on the same buffer from sending them again.
-            if (c940085bd2eb632346fbeb6272527286a == -1)
+            if (currentPageNo == -1)
             {
-                c940085bd2eb632346fbeb6272527286a = 0;
+                currentPageNo = 0;
                 lineCount = 0;
 
                 if (lbIsDos)

@@ -65,7 +65,7 @@ namespace BelmeRa.Report
             int lnSuccess = 0;
 
             lbrundate = vTransactionSC.bRunDateRunTime;
-            c940085bd2eb632346fbeb6272527286a = -1;
+            currentPageNo = -1;
             lRecordCount = vListClientAddrSC.Count;
             lRecordForceWrite = vListClTranAllReportSC.Count;
 

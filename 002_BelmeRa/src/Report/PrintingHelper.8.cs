@@ -53,13 +53,13 @@ namespace BelmeRa.Report
             string ReportToDate = null;
             lNCounter = 0;
             lnPageLength = 66;
-            c473dbb0e2a996e7bb1d292e68734ba23 = string.Empty;
-            ceaa13c5d6ec52d4595474820c6258630 = string.Empty;
+            clientNameText = string.Empty;
+            clientBoId = string.Empty;
             // -1 means the heading has not been written yet. Setting it to 0 keeps the heading to
             // one per run.
-            if (c940085bd2eb632346fbeb6272527286a == -1)
+            if (currentPageNo == -1)
             {
-                c940085bd2eb632346fbeb6272527286a = 0;
+                currentPageNo = 0;
                 lineCount = 0;
                 if (lbIsDos == true)
                 {
@@ -84,86 +84,86 @@ namespace BelmeRa.Report
             }
 
             CompanySC objCompany = transaction;
-            cf269e44f5b73753c5698c0146f9b7130 = objCompany.CADDRESS1;
-            c6bb01de1aa755f14bea88e0bacbc6554 = objCompany.CADDRESS2;
-            c4d68e2550f238dca013c784a8c14559c = objCompany.CADDRESS3;
+            compAddress1 = objCompany.CADDRESS1;
+            compAddress2 = objCompany.CADDRESS2;
+            compAddress3 = objCompany.CADDRESS3;
             string lcCity = objCompany.CCITY;
             string lcState = objCompany.CSTATE;
             string lcPin = objCompany.CPIN;
             // Trim needs non-null city, state and pin. Example: "City ", "ST", "123456" become
             // "City,ST-123456".
-            c23e1d5a572010e1762512c82726a6f7c = string.Format("{0},{1}-{2}", lcCity.Trim(), lcState.Trim(), lcPin.Trim());
+            companyCityLine = string.Format("{0},{1}-{2}", lcCity.Trim(), lcState.Trim(), lcPin.Trim());
             // Each non-empty contact keeps a trailing ", ", so the joined line ends with ", "
             // whenever any contact is present.
             string contact1 = objCompany.CTELEPHONE.Trim() != "" ? "T:" + objCompany.CTELEPHONE.Trim() + ", " : "";
             string contact2 = objCompany.CFAX.Trim() != "" ? "F:" + objCompany.CFAX.Trim() + ", " : "";
             string contact3 = objCompany.CEMAIL.Trim() != "" ? "E:" + objCompany.CEMAIL.Trim() + ", " : "";
             string contact4 = objCompany.CWEBSITE.Trim() != "" ? "W:" + objCompany.CWEBSITE.Trim() + ", " : "";
-            cd58b819de7d32e4d11d00d7e4c7b2846 = contact1+ contact2+ contact3 + contact4;
+            companyContactText = contact1+ contact2+ contact3 + contact4;
 
-            c093cd346d8a5c073691a110fbbeb2d0f = objCompany.CITPANNUMBER.Trim() != "" ? "PAN No. : " + objCompany.CITPANNUMBER + System.Environment.NewLine : "";
-            cb18d6beac41b2851a49f2620af744372 = "DP " + objCompany.CSTREGNUMBER.Trim() + System.Environment.NewLine;
+            companyPanText = objCompany.CITPANNUMBER.Trim() != "" ? "PAN No. : " + objCompany.CITPANNUMBER + System.Environment.NewLine : "";
+            companyRegText = "DP " + objCompany.CSTREGNUMBER.Trim() + System.Environment.NewLine;
             // A date whose text is empty or equals the 1 Jan 1900 midnight text is left out. A
             // CIN, when present, goes on its own line.
-            cb18d6beac41b2851a49f2620af744372 = cb18d6beac41b2851a49f2620af744372 + (Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim() == string.Empty || Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim() == "1/1/1900 12:00:00 AM" ? string.Empty : "Dt: " + Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim()) + (objCompany.CCIN.Trim() != "" ? System.Environment.NewLine + "CIN : " + objCompany.CCIN.Trim() : "");
-            c12f65fbcd00ad5fe8070cc476a2918b0 = objCompany.CPREPRINTED == "1" ? true : false;
-            cbcca5abb8cb986c358b5fa6e2c11fe25 = objCompany.NREPORTTOP;
+            companyRegText = companyRegText + (Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim() == string.Empty || Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim() == "1/1/1900 12:00:00 AM" ? string.Empty : "Dt: " + Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim()) + (objCompany.CCIN.Trim() != "" ? System.Environment.NewLine + "CIN : " + objCompany.CCIN.Trim() : "");
+            companyPreprinted = objCompany.CPREPRINTED == "1" ? true : false;
+            reportTopLines = objCompany.NREPORTTOP;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
-            ca8b2992cfb8cf9a3f17a3054dc421d70 = Company.Parameters.CPrintBranchName;
-            c2763363f0b124fdd9c831e033f1b0a0c = Company.Parameters.CPrintFamilyName;
+            printBranchOption = Company.Parameters.CPrintBranchName;
+            printFamilyOption = Company.Parameters.CPrintFamilyName;
             // Replaces the page-skip value set from FinancialSC when the job started.
             lbPageSkip = transaction.PAGESKIP;
             bool isGlob;
             double LedgerBalance;
             foreach (var clntaddress in lstClientAddresses)
             {
-                ceaa13c5d6ec52d4595474820c6258630 = clntaddress.cClientBoId;
+                clientBoId = clntaddress.cClientBoId;
 
                 // PadRight only widens, so values longer than 30 stay longer.
-                c6dd280d96aae95446b327f80ae212958 = clntaddress.cClientAddress1.PadRight(30, ' ');
-                cdd5265e54ca862eeb21f05fb8416da55 = clntaddress.cClientAddress2.PadRight(30, ' ');
-                c4742bcefba181eeb38292f73b5de6fab = clntaddress.cClientAddress3.PadRight(30, ' ');
-                cfc401417d2b60e00251858aa1c3095a1 = clntaddress.cClientCityPin.PadRight(30, ' ');
-                c7311b9d88019e65a97b2d98fdbabc271 = clntaddress.cClientStateCountry.PadRight(30, ' ');
-                c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
-                cf5042ccd483dda7c82a5d8f245a7cbd7 = string.Empty;
+                addresseeAddress1 = clntaddress.cClientAddress1.PadRight(30, ' ');
+                addresseeAddress2 = clntaddress.cClientAddress2.PadRight(30, ' ');
+                addresseeAddress3 = clntaddress.cClientAddress3.PadRight(30, ' ');
+                addresseeCityPin = clntaddress.cClientCityPin.PadRight(30, ' ');
+                addresseeStateCountry = clntaddress.cClientStateCountry.PadRight(30, ' ');
+                addresseePhone = string.Empty;
+                clientEmailText = string.Empty;
                 LedgerBalance = 0;
 
                 if (!string.IsNullOrEmpty(clntaddress.cClientPhoneFaxno.Trim()))
                 {
-                    c3d8fb8d8545499bea619697a4854ad01 = clntaddress.cClientPhoneFaxno;
+                    addresseePhone = clntaddress.cClientPhoneFaxno;
                 }
 
                 if (!string.IsNullOrEmpty(clntaddress.cEmailAddress.Trim()))
                 {
-                    cf5042ccd483dda7c82a5d8f245a7cbd7 = "E-mail: " + clntaddress.cEmailAddress;
+                    clientEmailText = "E-mail: " + clntaddress.cEmailAddress;
                 }
 
                 // Padding to 30 before Substring(0, 30) ensures exactly 30 characters, truncating
                 // or filling as needed. Example: "Main" and "001" give "Main - 001" plus trailing
                 // spaces to 30. Trim removes the name's padding, so only the code keeps its 10
                 // width.
-                c5d29ed72025a913137e360ac33e414a8 = (clntaddress.cBranchName.PadRight(30, ' ').Trim() + " - " + clntaddress.cBranchCode.PadRight(10, ' ')).PadRight(30, ' ').Substring(0, 30);
-                c718d8e10142ed8fb0fa03acba154f171 = clntaddress.cFamilyName.PadRight(30, ' ').Trim();
-                c473dbb0e2a996e7bb1d292e68734ba23 = clntaddress.cClientName.PadRight(30, ' ');
+                branchNameCode = (clntaddress.cBranchName.PadRight(30, ' ').Trim() + " - " + clntaddress.cBranchCode.PadRight(10, ' ')).PadRight(30, ' ').Substring(0, 30);
+                clientFamilyName = clntaddress.cFamilyName.PadRight(30, ' ').Trim();
+                clientNameText = clntaddress.cClientName.PadRight(30, ' ');
                 lbDigitalrecord = false;
-                c78f90228936ea3bba4db51c75e144e4d = clntaddress.cCustomerStatus.PadRight(20, ' ').Substring(0, 20);
-                cce1a1eedd80f1cce87b489211878f41f = clntaddress.cDpStatusDescription.PadRight(20, ' ').Substring(0, 20);
-                c51438b7548d4199ab6cac642610d2da5 = clntaddress.cCustomerSubStatus.PadRight(40, ' ').Substring(0, 40);
-                ce48dea5d0bfc7d92214ea95ce6fe81ac = "Sub Ststus: " + c51438b7548d4199ab6cac642610d2da5 + "Status: " + c78f90228936ea3bba4db51c75e144e4d + "(" + cce1a1eedd80f1cce87b489211878f41f;
-                c07d93ae7c5d0ee89f6875c93701eb422 = clntaddress.cClientShName.Trim();
-                cd990ef5e3e6bc896ae9f7d4c6281ca88 = clntaddress.cClientThName.Trim();
-                c4ef0eae435276faf714db2939ede5b40 = clntaddress.cguardianname.Trim();
+                customerStatusText = clntaddress.cCustomerStatus.PadRight(20, ' ').Substring(0, 20);
+                dpStatusText = clntaddress.cDpStatusDescription.PadRight(20, ' ').Substring(0, 20);
+                customerSubStatusText = clntaddress.cCustomerSubStatus.PadRight(40, ' ').Substring(0, 40);
+                clientStatusLine = "Sub Ststus: " + customerSubStatusText + "Status: " + customerStatusText + "(" + dpStatusText;
+                clientShName = clntaddress.cClientShName.Trim();
+                clientThName = clntaddress.cClientThName.Trim();
+                clientGuardianName = clntaddress.cguardianname.Trim();
                 // Example: short name "A", third name "B", guardian "C" give "A/B/c/o C". With no
                 // short name it is "B/c/o C".
-                c7c77581209e8bd8ffb7906c6517f5cca = c07d93ae7c5d0ee89f6875c93701eb422.Trim() + (c07d93ae7c5d0ee89f6875c93701eb422.Trim().Length > 0 ? "/" : string.Empty) + cd990ef5e3e6bc896ae9f7d4c6281ca88.Trim() + (c4ef0eae435276faf714db2939ede5b40.Trim().Length > 0 ? "/c/o " + c4ef0eae435276faf714db2939ede5b40.Trim() : string.Empty);
-                cdff5be3befbf0bb34360adc7f7577997 = clntaddress.ccustomercategory.Trim();
-                cf3138c044ca8a87ef54752edd8d7289a = clntaddress.cIxreVanCode.Trim();
+                jointHolderNames = clientShName.Trim() + (clientShName.Trim().Length > 0 ? "/" : string.Empty) + clientThName.Trim() + (clientGuardianName.Trim().Length > 0 ? "/c/o " + clientGuardianName.Trim() : string.Empty);
+                customerCategory = clntaddress.ccustomercategory.Trim();
+                ixreVanCode = clntaddress.cIxreVanCode.Trim();
                 // Only the PAN is checked for null. The other fields here are trimmed directly and
                 // must not be null.
-                c183110167c50575687027f3f25fcd50f = clntaddress.cClientItPan == null ? "NA" : clntaddress.cClientItPan.Trim();
+                clientItPan = clntaddress.cClientItPan == null ? "NA" : clntaddress.cClientItPan.Trim();
                 lcReportName = "CLIENT ADDRESS LABELS";
-                c30b271f2567c37a5948eec52507125c8 = string.Empty;
+                pageTitle = string.Empty;
                 isGlob = false;
 
                 // Splits the whole transaction list, not just this client's rows. The first list
@@ -191,7 +191,7 @@ namespace BelmeRa.Report
                 ReportToDate = Extensions.GetString(transaction.DTODATE);
 
                 bool foundtran = false;
-                foundtran = Print_Details(c30b271f2567c37a5948eec52507125c8, ReportFromDate, ReportToDate, TempTrxAll, TempTrxAll1, false, clntaddress.cClientBoId);
+                foundtran = Print_Details(pageTitle, ReportFromDate, ReportToDate, TempTrxAll, TempTrxAll1, false, clntaddress.cClientBoId);
 
                 // Removes the first list's rows from the shared list, so the clients that follow
                 // no longer see them.
@@ -205,7 +205,7 @@ namespace BelmeRa.Report
                     // those lines would pass the 66-line page.
                     if (lineCount + 3 > 66)
                     {
-                        AddPageHeader(c30b271f2567c37a5948eec52507125c8, ReportFromDate, ReportToDate, isGlob, System.Environment.NewLine);
+                        AddPageHeader(pageTitle, ReportFromDate, ReportToDate, isGlob, System.Environment.NewLine);
                     }
 
                     lcBdate = System.Environment.NewLine;

@@ -21,7 +21,7 @@ namespace BelmeRa.Report
         {
             int errorCode = 0;
             lbrundate = vFinancialSC.bRunDateRunTime;
-            c940085bd2eb632346fbeb6272527286a = -1L;
+            currentPageNo = -1L;
             lRecordCount = vListClientAddrSC.Count;
             // Copy taken before the loop, because the loop removes clients from the caller's list
             // and the address listing still needs all of them.
@@ -169,11 +169,11 @@ namespace BelmeRa.Report
             lnPageLength = 66;
             lcFinClientName = string.Empty;
             lcCcode = string.Empty;
-            // The caller sets c940085bd2eb632346fbeb6272527286a to -1, so the start-of-report preamble is written only
+            // The caller sets currentPageNo to -1, so the start-of-report preamble is written only
             // in the first batch of a run.
-            if (c940085bd2eb632346fbeb6272527286a == -1L)
+            if (currentPageNo == -1L)
             {
-                c940085bd2eb632346fbeb6272527286a = 0L;
+                currentPageNo = 0L;
                 lineCount = 0;
                 // DOS output starts with the printer init strings, then a blank 136-character
                 // line.

@@ -12,7 +12,7 @@ namespace BelmeRa.Report
         {
             if (vNewPage)
             {
-                PrintHeader(Convert.ToString(c940085bd2eb632346fbeb6272527286a + 1));
+                PrintHeader(Convert.ToString(currentPageNo + 1));
             }
             foreach (string text in vTexts)
             {

@@ -52,7 +52,7 @@ namespace BelmeRa.Report
         private WritingProgressHandler WritingProgressEvent;
         bool lbFinished;
         int lineCount;
-        long c940085bd2eb632346fbeb6272527286a;
+        long currentPageNo;
         public bool IsPrintOldDosFormat;
         public bool IsRichTextPlain;
         public string InitPage = "\x1b\x1e\x1d";
