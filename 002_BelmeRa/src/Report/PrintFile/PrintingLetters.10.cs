@@ -99,30 +99,30 @@ namespace BelmeRa.Report.PrintFile
 			intLengthPerPage = 66;
 			// This count restarts for every pair and is read back by the caller for progress.
 			lNCounter = 0;
-			c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+			addresseeName = string.Empty;
 
-			cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+			addresseeId = string.Empty;
 			if (_pageState == -1)
 			{
 				m_intLinesOnPage = 70;
 			}
 
-			cf269e44f5b73753c5698c0146f9b7130 = vRptClientConfirmationParameterSC.CADDRESS1;
-			c6bb01de1aa755f14bea88e0bacbc6554 = vRptClientConfirmationParameterSC.CADDRESS2;
-			c4d68e2550f238dca013c784a8c14559c = vRptClientConfirmationParameterSC.CADDRESS3;
-			c23e1d5a572010e1762512c82726a6f7c = string.Format("{0} - {1} {2}", vRptClientConfirmationParameterSC.CCITY.Trim(),
+			compAddress1 = vRptClientConfirmationParameterSC.CADDRESS1;
+			compAddress2 = vRptClientConfirmationParameterSC.CADDRESS2;
+			compAddress3 = vRptClientConfirmationParameterSC.CADDRESS3;
+			companyCityLine = string.Format("{0} - {1} {2}", vRptClientConfirmationParameterSC.CCITY.Trim(),
 				vRptClientConfirmationParameterSC.CPIN.Trim(), vRptClientConfirmationParameterSC.CSTATE.Trim());
 
 			// Each contact part appears only when non-blank, and each ends with "; ".
-			cd58b819de7d32e4d11d00d7e4c7b2846 = (vRptClientConfirmationParameterSC.CTELEPHONE.Trim() != "" ? "Tel : " + vRptClientConfirmationParameterSC.CTELEPHONE.Trim() + "; " : "") +
+			companyContactText = (vRptClientConfirmationParameterSC.CTELEPHONE.Trim() != "" ? "Tel : " + vRptClientConfirmationParameterSC.CTELEPHONE.Trim() + "; " : "") +
 				(vRptClientConfirmationParameterSC.CFAX.Trim() != "" ? "Fax : " + vRptClientConfirmationParameterSC.CFAX.Trim() + "; " : "") +
 				(vRptClientConfirmationParameterSC.CEMAIL.Trim() != "" ? "E-mail: " + vRptClientConfirmationParameterSC.CEMAIL.Trim() + "; " : "") +
 				(vRptClientConfirmationParameterSC.CWEBSITE.Trim() != "" ? "Website: " + vRptClientConfirmationParameterSC.CWEBSITE.Trim() + "; " : "");
-			c093cd346d8a5c073691a110fbbeb2d0f = vRptClientConfirmationParameterSC.CITPANNUMBER.Trim() != "" ? "PAN : " + vRptClientConfirmationParameterSC.CITPANNUMBER + "   " : "";
-			cb18d6beac41b2851a49f2620af744372 = vRptClientConfirmationParameterSC.CCIN.Trim() != "" ? "CIN.NO : " + vRptClientConfirmationParameterSC.CCIN.Trim() + "   " : "";
+			companyPanText = vRptClientConfirmationParameterSC.CITPANNUMBER.Trim() != "" ? "PAN : " + vRptClientConfirmationParameterSC.CITPANNUMBER + "   " : "";
+			companyRegText = vRptClientConfirmationParameterSC.CCIN.Trim() != "" ? "CIN.NO : " + vRptClientConfirmationParameterSC.CCIN.Trim() + "   " : "";
 
-			c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "1" ? true : false;
-			cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+			companyPreprinted = Company.Parameters.CPrePrinted == "1" ? true : false;
+			reportTopLines = Company.Parameters.NReportTop;
 			cf1e27a88c441d37702450d34ccc5f4ef = false;
 			lbPageSkip = vRptClientConfirmationParameterSC.PAGESKIP;
 			List<RptClientDestatLettersSC> listdrf = null;
@@ -145,31 +145,31 @@ namespace BelmeRa.Report.PrintFile
 				}
 				if (listdrf != null && listdrf.Count > 0)
 				{
-					cd331638e4f1ebf9c4056cdee1a952830 = letterClientDestatSC.CCLIENTBOID.ToString();
-					c9295b70cf69210a93deee7fb39e8ae43 = letterClientDestatSC.CCLIENTNAME.ToString();
+					addresseeId = letterClientDestatSC.CCLIENTBOID.ToString();
+					addresseeName = letterClientDestatSC.CCLIENTNAME.ToString();
 					// PadRight only lengthens values; anything over 30 characters is kept whole.
-					c6dd280d96aae95446b327f80ae212958 = letterClientDestatSC.CCLIENTADDRESS1.PadRight(30, ' ');
-					cdd5265e54ca862eeb21f05fb8416da55 = letterClientDestatSC.CCLIENTADDRESS2.PadRight(30, ' ');
-					c4742bcefba181eeb38292f73b5de6fab = letterClientDestatSC.CCLIENTADDRESS3.PadRight(30, ' ');
-					cfc401417d2b60e00251858aa1c3095a1 = letterClientDestatSC.CCLIENTCITYPIN.PadRight(30, ' ');
+					addresseeAddress1 = letterClientDestatSC.CCLIENTADDRESS1.PadRight(30, ' ');
+					addresseeAddress2 = letterClientDestatSC.CCLIENTADDRESS2.PadRight(30, ' ');
+					addresseeAddress3 = letterClientDestatSC.CCLIENTADDRESS3.PadRight(30, ' ');
+					addresseeCityPin = letterClientDestatSC.CCLIENTCITYPIN.PadRight(30, ' ');
 					// A blank country ends the state with ";". Otherwise "," and the country
 					// follow, e.g. "KERALA,INDIA", then padding to 30.
-					c7311b9d88019e65a97b2d98fdbabc271 = (letterClientDestatSC.CCLIENTSTATE.Trim() +
+					addresseeStateCountry = (letterClientDestatSC.CCLIENTSTATE.Trim() +
 						(string.IsNullOrWhiteSpace(letterClientDestatSC.CCLIENTCOUNTRY) ?
 						";" :
 						"," + letterClientDestatSC.CCLIENTCOUNTRY.Trim())).
 						PadRight(30, ' ');
-					c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+					addresseePhone = string.Empty;
 					if (!string.IsNullOrEmpty(letterClientDestatSC.CCLIENTTELEPHONENO))
 					{
-						c3d8fb8d8545499bea619697a4854ad01 = letterClientDestatSC.CCLIENTTELEPHONENO.Trim() + ";";
+						addresseePhone = letterClientDestatSC.CCLIENTTELEPHONENO.Trim() + ";";
 					}
 					if (!string.IsNullOrEmpty(letterClientDestatSC.CCLIENTFAXNO))
 					{
-						c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + "  " + letterClientDestatSC.CCLIENTFAXNO.Trim();
+						addresseePhone = addresseePhone + "  " + letterClientDestatSC.CCLIENTFAXNO.Trim();
 					}
-					c9581d2017391bcc3746dc3064f5426cc = letterClientDestatSC.CDRFNUMBER;
-					ce986573b4e93b9441e4a6ca459e26e37 = letterClientDestatSC.CRTAFIRSTNAME;
+					requestFormNo = letterClientDestatSC.CDRFNUMBER;
+					rtaFirstName = letterClientDestatSC.CRTAFIRSTNAME;
 					c9c4af798435ea7afdc33e29e976105e7 = false;
 					lNCounter += listdrf.Count;
 

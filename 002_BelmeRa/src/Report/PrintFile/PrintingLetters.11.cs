@@ -22,8 +22,8 @@ namespace BelmeRa.Report.PrintFile
 			// and before the closing block.
 			intLengthPerPage = 66;
 			lNCounter = 0;
-			c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
-			cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+			addresseeName = string.Empty;
+			addresseeId = string.Empty;
 			// The value 70 is above the 66-line page and marks that nothing has been printed yet.
 			// AppendLockInDetails resets it to 0 before the first header, and the final call at
 			// the end is skipped while it is still 70.
@@ -31,17 +31,17 @@ namespace BelmeRa.Report.PrintFile
 			{
 				m_intLinesOnPage = 70;
 			}
-			cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)param).CADDRESS1;
-			c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)param).CADDRESS2;
-			c4d68e2550f238dca013c784a8c14559c = ((CompanySC)param).CADDRESS3;
-			c23e1d5a572010e1762512c82726a6f7c = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97385), ((CompanySC)param).CCITY.Trim(), ((CompanySC)param).CPIN.Trim(), ((CompanySC)param).CSTATE.Trim());
+			compAddress1 = ((CompanySC)param).CADDRESS1;
+			compAddress2 = ((CompanySC)param).CADDRESS2;
+			compAddress3 = ((CompanySC)param).CADDRESS3;
+			companyCityLine = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97385), ((CompanySC)param).CCITY.Trim(), ((CompanySC)param).CPIN.Trim(), ((CompanySC)param).CSTATE.Trim());
 			// Each contact part is added only when its value is non-blank, so a missing fax or
 			// website leaves no empty label.
-			cd58b819de7d32e4d11d00d7e4c7b2846 = ((((CompanySC)param).CTELEPHONE.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97422) + ((CompanySC)param).CTELEPHONE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "") + ((((CompanySC)param).CFAX.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98250) + ((CompanySC)param).CFAX.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "") + ((((CompanySC)param).CEMAIL.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98267) + ((CompanySC)param).CEMAIL.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "") + ((((CompanySC)param).CWEBSITE.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98288) + ((CompanySC)param).CWEBSITE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "");
-			c093cd346d8a5c073691a110fbbeb2d0f = ((((CompanySC)param).CITPANNUMBER.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97487) + ((CompanySC)param).CITPANNUMBER + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803)) : "");
-			cb18d6beac41b2851a49f2620af744372 = ((((CompanySC)param).CCIN.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(366496) + ((CompanySC)param).CCIN.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803)) : "");
-			c12f65fbcd00ad5fe8070cc476a2918b0 = ((Company.Parameters.CPrePrinted == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407)) ? true : false);
-			cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+			companyContactText = ((((CompanySC)param).CTELEPHONE.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97422) + ((CompanySC)param).CTELEPHONE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "") + ((((CompanySC)param).CFAX.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98250) + ((CompanySC)param).CFAX.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "") + ((((CompanySC)param).CEMAIL.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98267) + ((CompanySC)param).CEMAIL.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "") + ((((CompanySC)param).CWEBSITE.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98288) + ((CompanySC)param).CWEBSITE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902)) : "");
+			companyPanText = ((((CompanySC)param).CITPANNUMBER.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97487) + ((CompanySC)param).CITPANNUMBER + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803)) : "");
+			companyRegText = ((((CompanySC)param).CCIN.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(366496) + ((CompanySC)param).CCIN.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803)) : "");
+			companyPreprinted = ((Company.Parameters.CPrePrinted == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407)) ? true : false);
+			reportTopLines = Company.Parameters.NReportTop;
 			cf1e27a88c441d37702450d34ccc5f4ef = false;
 			lbPageSkip = ((ReportBaseSC)param).PAGESKIP;
 			List<RptRTADestatLettersSC> list = null;
@@ -62,27 +62,27 @@ namespace BelmeRa.Report.PrintFile
 				// letter.
 				if (list != null && list.Count > 0)
 				{
-					cd331638e4f1ebf9c4056cdee1a952830 = current.NRTAID.ToString();
-					c9295b70cf69210a93deee7fb39e8ae43 = current.CRTAFIRSTNAME.ToString();
+					addresseeId = current.NRTAID.ToString();
+					addresseeName = current.CRTAFIRSTNAME.ToString();
 					// Address lines are padded to 30 characters so they line up as a fixed-width
 					// block.
-					c6dd280d96aae95446b327f80ae212958 = current.CRTAADDRESS1.PadRight(30, ' ');
-					cdd5265e54ca862eeb21f05fb8416da55 = current.CRTAADDRESS2.PadRight(30, ' ');
-					c4742bcefba181eeb38292f73b5de6fab = current.CRTAADDRESS3.PadRight(30, ' ');
-					cfc401417d2b60e00251858aa1c3095a1 = (current.CRTACITY.Trim() + (string.IsNullOrWhiteSpace(current.CRTAZIP) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757) : (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(101947) + current.CRTAZIP.Trim()))).PadRight(30, ' ');
-					c7311b9d88019e65a97b2d98fdbabc271 = (current.CRTASTATE.Trim() + (string.IsNullOrWhiteSpace(current.CRTACOUNTRY) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757) : (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33130) + current.CRTACOUNTRY.Trim()))).PadRight(30, ' ');
-					c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+					addresseeAddress1 = current.CRTAADDRESS1.PadRight(30, ' ');
+					addresseeAddress2 = current.CRTAADDRESS2.PadRight(30, ' ');
+					addresseeAddress3 = current.CRTAADDRESS3.PadRight(30, ' ');
+					addresseeCityPin = (current.CRTACITY.Trim() + (string.IsNullOrWhiteSpace(current.CRTAZIP) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757) : (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(101947) + current.CRTAZIP.Trim()))).PadRight(30, ' ');
+					addresseeStateCountry = (current.CRTASTATE.Trim() + (string.IsNullOrWhiteSpace(current.CRTACOUNTRY) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757) : (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33130) + current.CRTACOUNTRY.Trim()))).PadRight(30, ' ');
+					addresseePhone = string.Empty;
 					if (!string.IsNullOrEmpty(current.CRTAPHONE1))
 					{
-						c3d8fb8d8545499bea619697a4854ad01 = current.CRTAPHONE1.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+						addresseePhone = current.CRTAPHONE1.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
 					}
-					ce986573b4e93b9441e4a6ca459e26e37 = current.CRTAFIRSTNAME;
-					c53c5b6a57f2ebc235d85c4ea0c1a4ffa = current.CCLIENTBOID;
-					c9581d2017391bcc3746dc3064f5426cc = current.CDRFNUMBER.PadRight(30, ' ');
-					ca0d4b354ac157647f5b6fd651ae05925 = current.CCLIENTNAME;
-					c2d35d215b00fbca49e3a0c5a2cee4c01 = current.CCLIENTSHNAME;
-					c57232928d7212f0407a6de871a1b0801 = current.CCLIENTTHNAME;
-					c07ee9f9378fa7f76126173818a12eded = ((CompanySC)param).NDPID.ToString();
+					rtaFirstName = current.CRTAFIRSTNAME;
+					clientIdText = current.CCLIENTBOID;
+					requestFormNo = current.CDRFNUMBER.PadRight(30, ' ');
+					holderName = current.CCLIENTNAME;
+					holderShName = current.CCLIENTSHNAME;
+					holderThName = current.CCLIENTTHNAME;
+					dpIdText = ((CompanySC)param).NDPID.ToString();
 					c9c4af798435ea7afdc33e29e976105e7 = false;
 					// Running total of detail rows across all registrars.
 					lNCounter += list.Count;

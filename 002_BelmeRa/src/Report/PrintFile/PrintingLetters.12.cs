@@ -156,7 +156,7 @@ namespace BelmeRa.Report.PrintFile
             // Pages are written to the stream only for TXTFILE output, and for DIRECTPRINTER, the output the screen reaches this writer with.
             lbReportFinished = vRptRTARematSetupAndRejectionLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.TXTFILE || vRptRTARematSetupAndRejectionLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.DIRECTPRINTER;
 
-            c44370f3de7e2081309e6cfcda226067d = vRptRTARematSetupAndRejectionLetterParamSC.bRunDateRunTime;
+            printRunDateTime = vRptRTARematSetupAndRejectionLetterParamSC.bRunDateRunTime;
 
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             m_intLinesOnPage = 0;

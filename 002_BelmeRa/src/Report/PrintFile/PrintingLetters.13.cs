@@ -17,8 +17,8 @@ namespace BelmeRa.Report.PrintFile
         {
             intLengthPerPage = 66;
             lNCounter = 0;
-            c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
-            cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+            addresseeName = string.Empty;
+            addresseeId = string.Empty;
             // A row counter of 70 is above the 66 compared against in
             // CreateRTARematSetupAndRejectionLetter, so the first row always takes the page-break
             // branch. That branch resets the counter to 0 instead of skipping a page.
@@ -26,23 +26,23 @@ namespace BelmeRa.Report.PrintFile
             {
                 m_intLinesOnPage = 70;
             }
-            cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)objBankBranchParam).CADDRESS1;
-            c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)objBankBranchParam).CADDRESS2;
-            c4d68e2550f238dca013c784a8c14559c = ((CompanySC)objBankBranchParam).CADDRESS3;
-            c23e1d5a572010e1762512c82726a6f7c = String.Format("{0} - {1} {2}", ((CompanySC)objBankBranchParam).CCITY.Trim(),
+            compAddress1 = ((CompanySC)objBankBranchParam).CADDRESS1;
+            compAddress2 = ((CompanySC)objBankBranchParam).CADDRESS2;
+            compAddress3 = ((CompanySC)objBankBranchParam).CADDRESS3;
+            companyCityLine = String.Format("{0} - {1} {2}", ((CompanySC)objBankBranchParam).CCITY.Trim(),
                                     ((CompanySC)objBankBranchParam).CPIN.Trim(), ((CompanySC)objBankBranchParam).CSTATE.Trim());
             // Empty contact fields are left out entirely, label included. Each field that is
             // present ends with five spaces.
-            cd58b819de7d32e4d11d00d7e4c7b2846 = (((CompanySC)objBankBranchParam).CTELEPHONE.Trim() != "" ? "  Tel No: " + ((CompanySC)objBankBranchParam).CTELEPHONE.Trim() + "     " : "")
+            companyContactText = (((CompanySC)objBankBranchParam).CTELEPHONE.Trim() != "" ? "  Tel No: " + ((CompanySC)objBankBranchParam).CTELEPHONE.Trim() + "     " : "")
                         + (((CompanySC)objBankBranchParam).CFAX.Trim() != "" ? "Fax: " + ((CompanySC)objBankBranchParam).CFAX.Trim() + "     " : "")
                         + (((CompanySC)objBankBranchParam).CEMAIL.Trim() != "" ? "Email: " + ((CompanySC)objBankBranchParam).CEMAIL.Trim() + "     " : "")
                         + (((CompanySC)objBankBranchParam).CWEBSITE.Trim() != "" ? "Website: " + ((CompanySC)objBankBranchParam).CWEBSITE.Trim() + "     " : "");
 
-            c093cd346d8a5c073691a110fbbeb2d0f = ((CompanySC)objBankBranchParam).CITPANNUMBER.Trim() != "" ? "PAN No: " + ((CompanySC)objBankBranchParam).CITPANNUMBER + " )" : "";
-            cb18d6beac41b2851a49f2620af744372 = ((CompanySC)objBankBranchParam).CCIN.Trim() != "" ? " ( CIN: " + ((CompanySC)objBankBranchParam).CCIN.Trim() + " )" : "";
+            companyPanText = ((CompanySC)objBankBranchParam).CITPANNUMBER.Trim() != "" ? "PAN No: " + ((CompanySC)objBankBranchParam).CITPANNUMBER + " )" : "";
+            companyRegText = ((CompanySC)objBankBranchParam).CCIN.Trim() != "" ? " ( CIN: " + ((CompanySC)objBankBranchParam).CCIN.Trim() + " )" : "";
             // Only the exact value "Y" turns this on.
-            c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "Y" ? true : false;
-            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            companyPreprinted = Company.Parameters.CPrePrinted == "Y" ? true : false;
+            reportTopLines = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
             lbPageSkip = objBankBranchParam.PAGESKIP;
             List<RptRTARematSetupAndRejectionLetterSC> objBankBranchRTACollection = null;
@@ -61,32 +61,32 @@ namespace BelmeRa.Report.PrintFile
                 // This tests the whole remaining collection, not this registrar's filtered rows.
                 if (objBankBranchSingleCollection.Count > 0)
                 {
-                    cd331638e4f1ebf9c4056cdee1a952830 = RTAAddressCollection.NRTAID.ToString();
-                    c9295b70cf69210a93deee7fb39e8ae43 = RTAAddressCollection.CRTAFIRSTNAME.ToString();
+                    addresseeId = RTAAddressCollection.NRTAID.ToString();
+                    addresseeName = RTAAddressCollection.CRTAFIRSTNAME.ToString();
                     // Padding to 30 aligns the address block. Longer values are not cut.
-                    c6dd280d96aae95446b327f80ae212958 = RTAAddressCollection.CRTAADDRESS1.PadRight(30, ' ');
-                    cdd5265e54ca862eeb21f05fb8416da55 = RTAAddressCollection.CRTAADDRESS2.PadRight(30, ' ');
-                    c4742bcefba181eeb38292f73b5de6fab = RTAAddressCollection.CRTAADDRESS3.PadRight(30, ' ');
-                    cfc401417d2b60e00251858aa1c3095a1 = (RTAAddressCollection.CRTACITY.Trim() + (string.IsNullOrWhiteSpace(RTAAddressCollection.CRTAZIP) ? string.Empty : " - " + RTAAddressCollection.CRTAZIP.Trim())).PadRight(30, ' ');
-                    c7311b9d88019e65a97b2d98fdbabc271 = (RTAAddressCollection.CRTASTATE.Trim() + (string.IsNullOrWhiteSpace(RTAAddressCollection.CRTACOUNTRY) ? string.Empty : " " + RTAAddressCollection.CRTACOUNTRY.Trim())).PadRight(30, ' ');
-                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    addresseeAddress1 = RTAAddressCollection.CRTAADDRESS1.PadRight(30, ' ');
+                    addresseeAddress2 = RTAAddressCollection.CRTAADDRESS2.PadRight(30, ' ');
+                    addresseeAddress3 = RTAAddressCollection.CRTAADDRESS3.PadRight(30, ' ');
+                    addresseeCityPin = (RTAAddressCollection.CRTACITY.Trim() + (string.IsNullOrWhiteSpace(RTAAddressCollection.CRTAZIP) ? string.Empty : " - " + RTAAddressCollection.CRTAZIP.Trim())).PadRight(30, ' ');
+                    addresseeStateCountry = (RTAAddressCollection.CRTASTATE.Trim() + (string.IsNullOrWhiteSpace(RTAAddressCollection.CRTACOUNTRY) ? string.Empty : " " + RTAAddressCollection.CRTACOUNTRY.Trim())).PadRight(30, ' ');
+                    addresseePhone = string.Empty;
                     if (!string.IsNullOrEmpty(RTAAddressCollection.CRTAPHONE1))
                     {
-                        c3d8fb8d8545499bea619697a4854ad01 = RTAAddressCollection.CRTAPHONE1.Trim() + string.Empty;
+                        addresseePhone = RTAAddressCollection.CRTAPHONE1.Trim() + string.Empty;
                     }
                     // The phones are joined with a space. If only the second phone exists, the
                     // result starts with a space.
                     if (!string.IsNullOrEmpty(RTAAddressCollection.CRTAPHONE2))
                     {
-                        c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + " " + RTAAddressCollection.CRTAPHONE2.Trim();
+                        addresseePhone = addresseePhone + " " + RTAAddressCollection.CRTAPHONE2.Trim();
                     }
-                    ce986573b4e93b9441e4a6ca459e26e37 = RTAAddressCollection.CRTAFIRSTNAME;
-                    c9581d2017391bcc3746dc3064f5426cc = RTAAddressCollection.CRRFNUMBER.ToString().PadRight(30, ' ');
-                    ca0d4b354ac157647f5b6fd651ae05925 = RTAAddressCollection.CCLIENTNAME;
-                    c2d35d215b00fbca49e3a0c5a2cee4c01 = RTAAddressCollection.CCLIENTSHNAME;
-                    c57232928d7212f0407a6de871a1b0801 = RTAAddressCollection.CCLIENTTHNAME;
-                    c07ee9f9378fa7f76126173818a12eded = ((CompanySC)objBankBranchParam).NDPID.ToString();
-                    c53c5b6a57f2ebc235d85c4ea0c1a4ffa = RTAAddressCollection.CCLIENTBOID;
+                    rtaFirstName = RTAAddressCollection.CRTAFIRSTNAME;
+                    requestFormNo = RTAAddressCollection.CRRFNUMBER.ToString().PadRight(30, ' ');
+                    holderName = RTAAddressCollection.CCLIENTNAME;
+                    holderShName = RTAAddressCollection.CCLIENTSHNAME;
+                    holderThName = RTAAddressCollection.CCLIENTTHNAME;
+                    dpIdText = ((CompanySC)objBankBranchParam).NDPID.ToString();
+                    clientIdText = RTAAddressCollection.CCLIENTBOID;
                     c9c4af798435ea7afdc33e29e976105e7 = false;
 
                     // Running total of rows printed across all registrars.

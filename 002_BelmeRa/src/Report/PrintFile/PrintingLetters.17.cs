@@ -22,8 +22,8 @@ namespace BelmeRa.Report.PrintFile
             // breaks and for fitting the footer.
             this.intLengthPerPage = 66;
             this.lNCounter = 0;
-            this.cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
-            this.c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+            this.addresseeId = string.Empty;
+            this.addresseeName = string.Empty;
             // When _pageState is -1, the counter starts at 70. The first
             // header pass in getDetails then resets it to 0, and the closing PrintLine after the
             // loop is skipped while it still reads 70.
@@ -31,18 +31,18 @@ namespace BelmeRa.Report.PrintFile
             {
                 this.m_intLinesOnPage = 70;
             }
-            this.cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)oRptCLRParamSC).CADDRESS1;
-            this.c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)oRptCLRParamSC).CADDRESS2;
-            this.c4d68e2550f238dca013c784a8c14559c = ((CompanySC)oRptCLRParamSC).CADDRESS3;
+            this.compAddress1 = ((CompanySC)oRptCLRParamSC).CADDRESS1;
+            this.compAddress2 = ((CompanySC)oRptCLRParamSC).CADDRESS2;
+            this.compAddress3 = ((CompanySC)oRptCLRParamSC).CADDRESS3;
             // The city, PIN and state values are trimmed, so each must be non-null.
-            this.c23e1d5a572010e1762512c82726a6f7c = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97385), (object)((CompanySC)oRptCLRParamSC).CCITY.Trim(), (object)((CompanySC)oRptCLRParamSC).CPIN.Trim(), (object)((CompanySC)oRptCLRParamSC).CSTATE.Trim());
+            this.companyCityLine = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97385), (object)((CompanySC)oRptCLRParamSC).CCITY.Trim(), (object)((CompanySC)oRptCLRParamSC).CPIN.Trim(), (object)((CompanySC)oRptCLRParamSC).CSTATE.Trim());
             // Each contact part is added only when its trimmed value is non-empty, so a blank
             // telephone, fax, email or website leaves no label behind.
-            this.cd58b819de7d32e4d11d00d7e4c7b2846 = (((CompanySC)oRptCLRParamSC).CTELEPHONE.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97422) + ((CompanySC)oRptCLRParamSC).CTELEPHONE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "") + (((CompanySC)oRptCLRParamSC).CFAX.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98250) + ((CompanySC)oRptCLRParamSC).CFAX.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "") + (((CompanySC)oRptCLRParamSC).CEMAIL.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98267) + ((CompanySC)oRptCLRParamSC).CEMAIL.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "") + (((CompanySC)oRptCLRParamSC).CWEBSITE.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98288) + ((CompanySC)oRptCLRParamSC).CWEBSITE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "");
-            this.c093cd346d8a5c073691a110fbbeb2d0f = (((CompanySC)oRptCLRParamSC).CITPANNUMBER.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97487) + ((CompanySC)oRptCLRParamSC).CITPANNUMBER + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803) : "");
-            this.cb18d6beac41b2851a49f2620af744372 = (((CompanySC)oRptCLRParamSC).CCIN.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(366496) + ((CompanySC)oRptCLRParamSC).CCIN.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803) : "");
-            this.c12f65fbcd00ad5fe8070cc476a2918b0 = (Company.Parameters.CPrePrinted == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
-            this.cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            this.companyContactText = (((CompanySC)oRptCLRParamSC).CTELEPHONE.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97422) + ((CompanySC)oRptCLRParamSC).CTELEPHONE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "") + (((CompanySC)oRptCLRParamSC).CFAX.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98250) + ((CompanySC)oRptCLRParamSC).CFAX.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "") + (((CompanySC)oRptCLRParamSC).CEMAIL.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98267) + ((CompanySC)oRptCLRParamSC).CEMAIL.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "") + (((CompanySC)oRptCLRParamSC).CWEBSITE.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(98288) + ((CompanySC)oRptCLRParamSC).CWEBSITE.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9902) : "");
+            this.companyPanText = (((CompanySC)oRptCLRParamSC).CITPANNUMBER.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(97487) + ((CompanySC)oRptCLRParamSC).CITPANNUMBER + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803) : "");
+            this.companyRegText = (((CompanySC)oRptCLRParamSC).CCIN.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(366496) + ((CompanySC)oRptCLRParamSC).CCIN.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803) : "");
+            this.companyPreprinted = (Company.Parameters.CPrePrinted == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
+            this.reportTopLines = Company.Parameters.NReportTop;
             this.cf1e27a88c441d37702450d34ccc5f4ef = false;
             this.lbPageSkip = ((ReportBaseSC)oRptCLRParamSC).PAGESKIP;
             List<RptClientRestatLettersSC> list = null;
@@ -66,27 +66,27 @@ namespace BelmeRa.Report.PrintFile
                 }
                 if (oRptCLRsql.Count > 0)
                 {
-                    this.cd331638e4f1ebf9c4056cdee1a952830 = item.CCLIENTBOID.ToString();
-                    this.c9295b70cf69210a93deee7fb39e8ae43 = item.CCLIENTNAME.ToString();
+                    this.addresseeId = item.CCLIENTBOID.ToString();
+                    this.addresseeName = item.CCLIENTNAME.ToString();
                     // PadRight only widens the value to 30 and never cuts it, so a longer address
                     // pushes later columns right.
-                    this.c6dd280d96aae95446b327f80ae212958 = item.CCLIENTADDRESS1.PadRight(30, ' ');
-                    this.cdd5265e54ca862eeb21f05fb8416da55 = item.CCLIENTADDRESS2.PadRight(30, ' ');
-                    this.c4742bcefba181eeb38292f73b5de6fab = item.CCLIENTADDRESS3.PadRight(30, ' ');
-                    this.cfc401417d2b60e00251858aa1c3095a1 = item.CCLIENTCITYPIN.PadRight(30, ' ');
+                    this.addresseeAddress1 = item.CCLIENTADDRESS1.PadRight(30, ' ');
+                    this.addresseeAddress2 = item.CCLIENTADDRESS2.PadRight(30, ' ');
+                    this.addresseeAddress3 = item.CCLIENTADDRESS3.PadRight(30, ' ');
+                    this.addresseeCityPin = item.CCLIENTCITYPIN.PadRight(30, ' ');
                     // The country is joined to the state only when it is not blank.
-                    this.c7311b9d88019e65a97b2d98fdbabc271 = (item.CCLIENTSTATE.Trim() + (string.IsNullOrWhiteSpace(item.CCLIENTCOUNTRY) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33130) + item.CCLIENTCOUNTRY.Trim())).PadRight(30, ' ');
-                    this.c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    this.addresseeStateCountry = (item.CCLIENTSTATE.Trim() + (string.IsNullOrWhiteSpace(item.CCLIENTCOUNTRY) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33130) + item.CCLIENTCOUNTRY.Trim())).PadRight(30, ' ');
+                    this.addresseePhone = string.Empty;
                     if (!string.IsNullOrEmpty(item.CCLIENTTELEPHONENO))
                     {
-                        this.c3d8fb8d8545499bea619697a4854ad01 = item.CCLIENTTELEPHONENO.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
+                        this.addresseePhone = item.CCLIENTTELEPHONENO.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757);
                     }
                     if (!string.IsNullOrEmpty(item.CCLIENTFAXNO))
                     {
-                        this.c3d8fb8d8545499bea619697a4854ad01 = this.c3d8fb8d8545499bea619697a4854ad01 + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(368657) + item.CCLIENTFAXNO.Trim();
+                        this.addresseePhone = this.addresseePhone + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(368657) + item.CCLIENTFAXNO.Trim();
                     }
-                    this.c9581d2017391bcc3746dc3064f5426cc = item.CDRFNUMBER;
-                    this.ce986573b4e93b9441e4a6ca459e26e37 = item.CRTAFIRSTNAME;
+                    this.requestFormNo = item.CDRFNUMBER;
+                    this.rtaFirstName = item.CRTAFIRSTNAME;
                     this.c9c4af798435ea7afdc33e29e976105e7 = false;
                     // This is a running total of detail rows across all clients.
                     this.lNCounter += list.Count;

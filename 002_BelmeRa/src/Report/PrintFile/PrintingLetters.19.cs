@@ -15,24 +15,24 @@ namespace BelmeRa.Report.PrintFile
 		{
 			intLengthPerPage = 66;
 			lNCounter = 0;
-			c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
-			cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+			addresseeName = string.Empty;
+			addresseeId = string.Empty;
 			if (_pageState == -1)
 			{
 				m_intLinesOnPage = 70;
 			}
-			cf269e44f5b73753c5698c0146f9b7130 = oRptRTARestatLettersParam.CADDRESS1;
-			c6bb01de1aa755f14bea88e0bacbc6554 = oRptRTARestatLettersParam.CADDRESS2;
-			c4d68e2550f238dca013c784a8c14559c = oRptRTARestatLettersParam.CADDRESS3;
-			c23e1d5a572010e1762512c82726a6f7c = string.Format("{0} {1}  {2}", oRptRTARestatLettersParam.CCITY.Trim(), oRptRTARestatLettersParam.CPIN.Trim(), oRptRTARestatLettersParam.CSTATE.Trim());
+			compAddress1 = oRptRTARestatLettersParam.CADDRESS1;
+			compAddress2 = oRptRTARestatLettersParam.CADDRESS2;
+			compAddress3 = oRptRTARestatLettersParam.CADDRESS3;
+			companyCityLine = string.Format("{0} {1}  {2}", oRptRTARestatLettersParam.CCITY.Trim(), oRptRTARestatLettersParam.CPIN.Trim(), oRptRTARestatLettersParam.CSTATE.Trim());
 			// Each contact part is added only when it is non-blank after Trim, and ends with two
 			// spaces. All four values must be non-null.
-			cd58b819de7d32e4d11d00d7e4c7b2846 = ((!(oRptRTARestatLettersParam.CTELEPHONE.Trim() != "")) ? "" : ("Phone : " + oRptRTARestatLettersParam.CTELEPHONE.Trim() + "  ")) + ((!(oRptRTARestatLettersParam.CFAX.Trim() != "")) ? "" : ("Fax : " + oRptRTARestatLettersParam.CFAX.Trim() + "  ")) + ((!(oRptRTARestatLettersParam.CEMAIL.Trim() != "")) ? "" : ("Email : " + oRptRTARestatLettersParam.CEMAIL.Trim() + "  ")) + ((!(oRptRTARestatLettersParam.CWEBSITE.Trim() != "")) ? "" : ("Website : " + oRptRTARestatLettersParam.CWEBSITE.Trim() + "  "));
-			c093cd346d8a5c073691a110fbbeb2d0f = ((oRptRTARestatLettersParam.CITPANNUMBER.Trim() != "") ? ("IT PAN No : " + oRptRTARestatLettersParam.CITPANNUMBER + "  ") : "");
-			cb18d6beac41b2851a49f2620af744372 = ((oRptRTARestatLettersParam.CCIN.Trim() != "") ? ("CIN : " + oRptRTARestatLettersParam.CCIN.Trim() + "  ") : "");
+			companyContactText = ((!(oRptRTARestatLettersParam.CTELEPHONE.Trim() != "")) ? "" : ("Phone : " + oRptRTARestatLettersParam.CTELEPHONE.Trim() + "  ")) + ((!(oRptRTARestatLettersParam.CFAX.Trim() != "")) ? "" : ("Fax : " + oRptRTARestatLettersParam.CFAX.Trim() + "  ")) + ((!(oRptRTARestatLettersParam.CEMAIL.Trim() != "")) ? "" : ("Email : " + oRptRTARestatLettersParam.CEMAIL.Trim() + "  ")) + ((!(oRptRTARestatLettersParam.CWEBSITE.Trim() != "")) ? "" : ("Website : " + oRptRTARestatLettersParam.CWEBSITE.Trim() + "  "));
+			companyPanText = ((oRptRTARestatLettersParam.CITPANNUMBER.Trim() != "") ? ("IT PAN No : " + oRptRTARestatLettersParam.CITPANNUMBER + "  ") : "");
+			companyRegText = ((oRptRTARestatLettersParam.CCIN.Trim() != "") ? ("CIN : " + oRptRTARestatLettersParam.CCIN.Trim() + "  ") : "");
 			// Only the exact text "Yes" turns this on.
-			c12f65fbcd00ad5fe8070cc476a2918b0 = ((Company.Parameters.CPrePrinted == "Yes") ? true : false);
-			cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+			companyPreprinted = ((Company.Parameters.CPrePrinted == "Yes") ? true : false);
+			reportTopLines = Company.Parameters.NReportTop;
 			cf1e27a88c441d37702450d34ccc5f4ef = false;
 			lbPageSkip = oRptRTARestatLettersParam.PAGESKIP;
 			// Only set when the mode is "NAME" or "DATE".
@@ -50,27 +50,27 @@ namespace BelmeRa.Report.PrintFile
 				// This tests the group, so an entry with no rows left gets no letter.
 				if (lstGroup != null && lstGroup.Count > 0)
 				{
-					cd331638e4f1ebf9c4056cdee1a952830 = objRPT.NRTAID.ToString();
-					c9295b70cf69210a93deee7fb39e8ae43 = objRPT.CRTAFIRSTNAME.ToString();
+					addresseeId = objRPT.NRTAID.ToString();
+					addresseeName = objRPT.CRTAFIRSTNAME.ToString();
 					// PadRight only widens to 30 and never shortens, so longer address lines
 					// overrun the column.
-					c6dd280d96aae95446b327f80ae212958 = objRPT.CRTAADDRESS1.PadRight(30, ' ');
-					cdd5265e54ca862eeb21f05fb8416da55 = objRPT.CRTAADDRESS2.PadRight(30, ' ');
-					c4742bcefba181eeb38292f73b5de6fab = objRPT.CRTAADDRESS3.PadRight(30, ' ');
-					cfc401417d2b60e00251858aa1c3095a1 = (objRPT.CRTACITY.Trim() + (string.IsNullOrWhiteSpace(objRPT.CRTAZIP) ? "" : ("-" + objRPT.CRTAZIP.Trim()))).PadRight(30, ' ');
-					c7311b9d88019e65a97b2d98fdbabc271 = (objRPT.CRTASTATE.Trim() + (string.IsNullOrWhiteSpace(objRPT.CRTACOUNTRY) ? "" : (" " + objRPT.CRTACOUNTRY.Trim()))).PadRight(30, ' ');
-					c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+					addresseeAddress1 = objRPT.CRTAADDRESS1.PadRight(30, ' ');
+					addresseeAddress2 = objRPT.CRTAADDRESS2.PadRight(30, ' ');
+					addresseeAddress3 = objRPT.CRTAADDRESS3.PadRight(30, ' ');
+					addresseeCityPin = (objRPT.CRTACITY.Trim() + (string.IsNullOrWhiteSpace(objRPT.CRTAZIP) ? "" : ("-" + objRPT.CRTAZIP.Trim()))).PadRight(30, ' ');
+					addresseeStateCountry = (objRPT.CRTASTATE.Trim() + (string.IsNullOrWhiteSpace(objRPT.CRTACOUNTRY) ? "" : (" " + objRPT.CRTACOUNTRY.Trim()))).PadRight(30, ' ');
+					addresseePhone = string.Empty;
 					if (!string.IsNullOrEmpty(objRPT.CRTAPHONE1))
 					{
-						c3d8fb8d8545499bea619697a4854ad01 = objRPT.CRTAPHONE1.Trim() + "";
+						addresseePhone = objRPT.CRTAPHONE1.Trim() + "";
 					}
-					ce986573b4e93b9441e4a6ca459e26e37 = objRPT.CRTAFIRSTNAME;
-					c53c5b6a57f2ebc235d85c4ea0c1a4ffa = objRPT.CCLIENTBOID;
-					c9581d2017391bcc3746dc3064f5426cc = objRPT.CDRFNUMBER.PadRight(30, ' ');
-					ca0d4b354ac157647f5b6fd651ae05925 = objRPT.CCLIENTNAME;
-					c2d35d215b00fbca49e3a0c5a2cee4c01 = objRPT.CCLIENTSHNAME;
-					c57232928d7212f0407a6de871a1b0801 = objRPT.CCLIENTTHNAME;
-					c07ee9f9378fa7f76126173818a12eded = oRptRTARestatLettersParam.NDPID.ToString();
+					rtaFirstName = objRPT.CRTAFIRSTNAME;
+					clientIdText = objRPT.CCLIENTBOID;
+					requestFormNo = objRPT.CDRFNUMBER.PadRight(30, ' ');
+					holderName = objRPT.CCLIENTNAME;
+					holderShName = objRPT.CCLIENTSHNAME;
+					holderThName = objRPT.CCLIENTTHNAME;
+					dpIdText = oRptRTARestatLettersParam.NDPID.ToString();
 					c9c4af798435ea7afdc33e29e976105e7 = false;
 					// Running total of rows printed across all groups.
 					lNCounter += lstGroup.Count;

@@ -17,8 +17,8 @@ namespace BelmeRa.Report.PrintFile
             // Page length in lines; the checks in PrintSchemewise compare the counter against it.
             intLengthPerPage = 66;
             lNCounter = 0;
-            cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
-            c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+            addresseeId = string.Empty;
+            addresseeName = string.Empty;
             if (_pageState == -1)
             {//beginning of the report , so 
                 // 70 is above the page length of 66, so the first record cannot trigger a page
@@ -27,22 +27,22 @@ namespace BelmeRa.Report.PrintFile
                 m_intLinesOnPage = 70;///just assume a number, make sure no next page is printed at beging
             }
             
-            cf269e44f5b73753c5698c0146f9b7130 =SelectedLetter.CADDRESS1;
-            c6bb01de1aa755f14bea88e0bacbc6554 = SelectedLetter.CADDRESS2;
-            c4d68e2550f238dca013c784a8c14559c = SelectedLetter.CADDRESS3;
-            c23e1d5a572010e1762512c82726a6f7c =string.Format("{0}-{1}-{2}", SelectedLetter.CCITY.Trim(),SelectedLetter.CPIN.Trim(),SelectedLetter.CSTATE.Trim());
+            compAddress1 =SelectedLetter.CADDRESS1;
+            compAddress2 = SelectedLetter.CADDRESS2;
+            compAddress3 = SelectedLetter.CADDRESS3;
+            companyCityLine =string.Format("{0}-{1}-{2}", SelectedLetter.CCITY.Trim(),SelectedLetter.CPIN.Trim(),SelectedLetter.CSTATE.Trim());
             // Each contact item is included only when it is non-blank and ends with its own
             // newline, so this block is 0 to 4 lines.
-            cd58b819de7d32e4d11d00d7e4c7b2846 = (SelectedLetter.CTELEPHONE.Trim()==""?"":"Telephone No: "+SelectedLetter.CTELEPHONE.Trim()+"\n")
+            companyContactText = (SelectedLetter.CTELEPHONE.Trim()==""?"":"Telephone No: "+SelectedLetter.CTELEPHONE.Trim()+"\n")
                 + (SelectedLetter.CFAX.Trim()== ""?"": "Fax No:" +SelectedLetter.CFAX.Trim()+ "\n")
                 + (SelectedLetter.CEMAIL.Trim()==""?"":"E-Mail Id: "+SelectedLetter.CEMAIL.Trim()+"\n")
                 + (SelectedLetter.CWEBSITE.Trim()==""?"":"Website :"+SelectedLetter.CWEBSITE.Trim() +"\n");
             
-            c093cd346d8a5c073691a110fbbeb2d0f = SelectedLetter.CITPANNUMBER.Trim() != "" ? "Company PAN 		: " + SelectedLetter.CITPANNUMBER + "\n" :"";
-            cb18d6beac41b2851a49f2620af744372 = SelectedLetter.CCIN.Trim() != "" ? "CIN 		: " + SelectedLetter.CCIN.Trim() + "\n" : "";
+            companyPanText = SelectedLetter.CITPANNUMBER.Trim() != "" ? "Company PAN 		: " + SelectedLetter.CITPANNUMBER + "\n" :"";
+            companyRegText = SelectedLetter.CCIN.Trim() != "" ? "CIN 		: " + SelectedLetter.CCIN.Trim() + "\n" : "";
             
-            c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "Y"? true : false;
-            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            companyPreprinted = Company.Parameters.CPrePrinted == "Y"? true : false;
+            reportTopLines = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
             lbPageSkip = SelectedLetter.PAGESKIP;
 
@@ -56,31 +56,31 @@ namespace BelmeRa.Report.PrintFile
                     .ToList();
                 if (selectedSCRip.Count > 0)
                 {
-                    cd331638e4f1ebf9c4056cdee1a952830 = SelectedRTA.NRTAID.ToString();
-                    c9295b70cf69210a93deee7fb39e8ae43 = SelectedRTA.CRTAFIRSTNAME.ToString();
-                    c6dd280d96aae95446b327f80ae212958 = SelectedRTA.CRTAADDRESS1.PadRight(30,' ');
-                    cdd5265e54ca862eeb21f05fb8416da55 = SelectedRTA.CRTAADDRESS2.PadRight(30, ' ');
-                    c4742bcefba181eeb38292f73b5de6fab = SelectedRTA.CRTAADDRESS3.PadRight(30, ' ');
+                    addresseeId = SelectedRTA.NRTAID.ToString();
+                    addresseeName = SelectedRTA.CRTAFIRSTNAME.ToString();
+                    addresseeAddress1 = SelectedRTA.CRTAADDRESS1.PadRight(30,' ');
+                    addresseeAddress2 = SelectedRTA.CRTAADDRESS2.PadRight(30, ' ');
+                    addresseeAddress3 = SelectedRTA.CRTAADDRESS3.PadRight(30, ' ');
                     // " - zip" and " , country" are added only when present. The lines are padded
                     // to 30 so the RTA address block stays column-aligned.
-                    cfc401417d2b60e00251858aa1c3095a1 =(SelectedRTA.CRTACITY.Trim()+(string.IsNullOrWhiteSpace(SelectedRTA.CRTAZIP)?"":" - "+SelectedRTA.CRTAZIP.Trim())).PadRight(30, ' ');
-                    c7311b9d88019e65a97b2d98fdbabc271 = (SelectedRTA.CRTASTATE.Trim()+(string.IsNullOrWhiteSpace(SelectedRTA.CRTACOUNTRY)?"":" , "+SelectedRTA.CRTACOUNTRY.Trim())).PadRight(30, ' ');
-                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    addresseeCityPin =(SelectedRTA.CRTACITY.Trim()+(string.IsNullOrWhiteSpace(SelectedRTA.CRTAZIP)?"":" - "+SelectedRTA.CRTAZIP.Trim())).PadRight(30, ' ');
+                    addresseeStateCountry = (SelectedRTA.CRTASTATE.Trim()+(string.IsNullOrWhiteSpace(SelectedRTA.CRTACOUNTRY)?"":" , "+SelectedRTA.CRTACOUNTRY.Trim())).PadRight(30, ' ');
+                    addresseePhone = string.Empty;
                     
-                    c857b395a179758977a2ecebef7b32c9a = SelectedLetter.DFROMDATE.ToString("dd/MM/yyyy");
-                    c548f260c0c7361ea0bcc75751338fece= SelectedLetter.DTODATE.ToString("dd/MM/yyyy");
-                    cf469abb64b610b31c224e9810eb9b9cb = SelectedLetter.IsPeriaod;
-                    c3c2b0d32b6bae31391fbcb0450f22d3c = SelectedLetter.nPendingPeriod;
+                    periodFromDate = SelectedLetter.DFROMDATE.ToString("dd/MM/yyyy");
+                    periodToDate= SelectedLetter.DTODATE.ToString("dd/MM/yyyy");
+                    isPeriodLetter = SelectedLetter.IsPeriaod;
+                    pendingPeriod = SelectedLetter.nPendingPeriod;
                     if (!string.IsNullOrEmpty(SelectedRTA.CRTAPHONE1.Trim()))
                     {
 
-                        c3d8fb8d8545499bea619697a4854ad01 = "Telephone No: " + SelectedRTA.CRTAPHONE1.Trim();
+                        addresseePhone = "Telephone No: " + SelectedRTA.CRTAPHONE1.Trim();
                     }
                     if (!string.IsNullOrEmpty(SelectedRTA.CRTAPHONE2.Trim()))
                     {
                         // If the first phone is blank, the second phone takes the label itself.
                         // Otherwise it is joined with " , ".
-                        c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + (!string.IsNullOrEmpty(SelectedRTA.CRTAPHONE1.Trim())?" , " : "Telephone No: ")+SelectedRTA.CRTAPHONE2.Trim(); 
+                        addresseePhone = addresseePhone + (!string.IsNullOrEmpty(SelectedRTA.CRTAPHONE1.Trim())?" , " : "Telephone No: ")+SelectedRTA.CRTAPHONE2.Trim(); 
                     }
                     c9c4af798435ea7afdc33e29e976105e7 = false;
                     // Running count of scheme-wise rows across all clients printed in this call.

@@ -18,34 +18,34 @@ namespace BelmeRa.Report.PrintFile
             // limit.
             intLengthPerPage = 66;
             lNCounter = 0;
-            c9295b70cf69210a93deee7fb39e8ae43 = "";
-            cd331638e4f1ebf9c4056cdee1a952830 = "";
+            addresseeName = "";
+            addresseeId = "";
             if (_pageState == -1)
             {
                 m_intLinesOnPage = 70;
             }
 
-            cf269e44f5b73753c5698c0146f9b7130 = ((CompanySC)ObjField).CADDRESS1;
-            c6bb01de1aa755f14bea88e0bacbc6554 = ((CompanySC)ObjField).CADDRESS2;
-            c4d68e2550f238dca013c784a8c14559c = ((CompanySC)ObjField).CADDRESS3;
+            compAddress1 = ((CompanySC)ObjField).CADDRESS1;
+            compAddress2 = ((CompanySC)ObjField).CADDRESS2;
+            compAddress3 = ((CompanySC)ObjField).CADDRESS3;
             // Trim throws on null, so city, PIN and state must all be set.
-            c23e1d5a572010e1762512c82726a6f7c = string.Format("{0}, {1} {2}", ((CompanySC)ObjField).CCITY.Trim(), ((CompanySC)ObjField).CPIN.Trim(), ((CompanySC)ObjField).CSTATE.Trim());
+            companyCityLine = string.Format("{0}, {1} {2}", ((CompanySC)ObjField).CCITY.Trim(), ((CompanySC)ObjField).CPIN.Trim(), ((CompanySC)ObjField).CSTATE.Trim());
             // Each non-empty part adds its text with a trailing comma, and the phone also gets a
             // leading comma. For example, phone "123" and email "x" give ",123,email-x,". All four
             // fields must be non-null for Trim.
-            cd58b819de7d32e4d11d00d7e4c7b2846 =
+            companyContactText =
                 (((CompanySC)ObjField).CTELEPHONE.Trim() != "" ? "," + ((CompanySC)ObjField).CTELEPHONE.Trim() + "," : "") +
                 (((CompanySC)ObjField).CFAX.Trim() != "" ? "FAX-" + ((CompanySC)ObjField).CFAX.Trim() + "," : "") +
                 (((CompanySC)ObjField).CEMAIL.Trim() != "" ? "email-" + ((CompanySC)ObjField).CEMAIL.Trim() + "," : "") +
                 (((CompanySC)ObjField).CWEBSITE.Trim() != "" ? "website-" + ((CompanySC)ObjField).CWEBSITE.Trim() + "," : "");
 
-            c093cd346d8a5c073691a110fbbeb2d0f = ((CompanySC)ObjField).CITPANNUMBER.Trim() != "" ? "PAN-" + ((CompanySC)ObjField).CITPANNUMBER + ",/" : "";
-            cb18d6beac41b2851a49f2620af744372 = ((CompanySC)ObjField).CCIN.Trim() != "" ? "CIN-" + ((CompanySC)ObjField).CCIN.Trim() + ",/" : "";
+            companyPanText = ((CompanySC)ObjField).CITPANNUMBER.Trim() != "" ? "PAN-" + ((CompanySC)ObjField).CITPANNUMBER + ",/" : "";
+            companyRegText = ((CompanySC)ObjField).CCIN.Trim() != "" ? "CIN-" + ((CompanySC)ObjField).CCIN.Trim() + ",/" : "";
 
             // Only an exact "N" sets true. Any other value, including "n", gives false.
-            c12f65fbcd00ad5fe8070cc476a2918b0 = (Company.Parameters.CPrePrinted == "N" ? true : false);
+            companyPreprinted = (Company.Parameters.CPrePrinted == "N" ? true : false);
 
-            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            reportTopLines = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
 
             lbPageSkip = ((ReportBaseSC)ObjField).PAGESKIP;
@@ -58,27 +58,27 @@ namespace BelmeRa.Report.PrintFile
 
                 if (LData.Count > 0)
                 {
-                    cd331638e4f1ebf9c4056cdee1a952830 = CData1.CCLIENTBOID.ToString();
-                    c9295b70cf69210a93deee7fb39e8ae43 = CData1.CCLIENTNAME.ToString();
+                    addresseeId = CData1.CCLIENTBOID.ToString();
+                    addresseeName = CData1.CCLIENTNAME.ToString();
                     // PadRight only pads. Values longer than 30 characters are kept in full.
-                    c6dd280d96aae95446b327f80ae212958 = CData1.CCLIENTADDRESS1.PadRight(30, ' ');
-                    cdd5265e54ca862eeb21f05fb8416da55 = CData1.CCLIENTADDRESS2.PadRight(30, ' ');
-                    c4742bcefba181eeb38292f73b5de6fab = CData1.CCLIENTADDRESS3.PadRight(30, ' ');
-                    cfc401417d2b60e00251858aa1c3095a1 = CData1.CCLIENTCITYPIN.PadRight(30, ' ');
+                    addresseeAddress1 = CData1.CCLIENTADDRESS1.PadRight(30, ' ');
+                    addresseeAddress2 = CData1.CCLIENTADDRESS2.PadRight(30, ' ');
+                    addresseeAddress3 = CData1.CCLIENTADDRESS3.PadRight(30, ' ');
+                    addresseeCityPin = CData1.CCLIENTCITYPIN.PadRight(30, ' ');
                     // ",country" is appended only when the country is not blank. Trim throws if
                     // the state is null.
-                    c7311b9d88019e65a97b2d98fdbabc271 = (CData1.CCLIENTSTATE.Trim() + (String.IsNullOrWhiteSpace(CData1.CCLIENTCOUNTRY) ? "" : "," + CData1.CCLIENTCOUNTRY.Trim())).PadRight(30, ' ');
-                    c3d8fb8d8545499bea619697a4854ad01 = "";
-                    c07ee9f9378fa7f76126173818a12eded = ((CompanySC)ObjField).NDPID.ToString();
-                    c53c5b6a57f2ebc235d85c4ea0c1a4ffa = CData1.CCLIENTBOID;
+                    addresseeStateCountry = (CData1.CCLIENTSTATE.Trim() + (String.IsNullOrWhiteSpace(CData1.CCLIENTCOUNTRY) ? "" : "," + CData1.CCLIENTCOUNTRY.Trim())).PadRight(30, ' ');
+                    addresseePhone = "";
+                    dpIdText = ((CompanySC)ObjField).NDPID.ToString();
+                    clientIdText = CData1.CCLIENTBOID;
                     // A 16-character BOID keeps only its last 8 characters, from index 8. Any
                     // other length is used whole.
-                    if (cd331638e4f1ebf9c4056cdee1a952830.Trim().Length == 16)
+                    if (addresseeId.Trim().Length == 16)
                     {
-                        c53c5b6a57f2ebc235d85c4ea0c1a4ffa = CData1.CCLIENTBOID.Substring(8,8);
+                        clientIdText = CData1.CCLIENTBOID.Substring(8,8);
                     }
-                    if (!string.IsNullOrEmpty(CData1.CCLIENTTELEPHONENO)) c3d8fb8d8545499bea619697a4854ad01 = CData1.CCLIENTTELEPHONENO.Trim() + "" ;
-                    if (!string.IsNullOrEmpty(CData1.CCLIENTFAXNO)) c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + ",FAX-" + CData1.CCLIENTFAXNO.Trim();
+                    if (!string.IsNullOrEmpty(CData1.CCLIENTTELEPHONENO)) addresseePhone = CData1.CCLIENTTELEPHONENO.Trim() + "" ;
+                    if (!string.IsNullOrEmpty(CData1.CCLIENTFAXNO)) addresseePhone = addresseePhone + ",FAX-" + CData1.CCLIENTFAXNO.Trim();
 
                     c9c4af798435ea7afdc33e29e976105e7 = false;
                     // This adds this client's row count to the total kept across all clients.
@@ -111,7 +111,7 @@ namespace BelmeRa.Report.PrintFile
 
                 if (lcReportName == "CMPRC")
                 {
-                    c8dc295bad7d0fcf19971a88ec31115f1 = CData.CBRANCHNAME;
+                    branchName = CData.CBRANCHNAME;
                 }
                 
 

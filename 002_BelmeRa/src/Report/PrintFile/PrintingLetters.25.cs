@@ -50,7 +50,7 @@ namespace BelmeRa.Report.PrintFile
             obj.ListReportInternalRejectionAndClientModifyLetterSC = (List<RptInternalRejectionAndClientModifyLetterSC>)vResult;
             obj.PRptInternalRejectionAndClientModifyLetterParamSC = vRptInternalRejectionAndClientModifyLetterParamSC;
             this.lbReportFinished = vRptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.RTF_File ? true : false;
-            c44370f3de7e2081309e6cfcda226067d = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
+            printRunDateTime = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
 
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             this.m_intLinesOnPage = 0;
@@ -157,32 +157,32 @@ namespace BelmeRa.Report.PrintFile
             // Resets the row count so it covers only this pair.
             lNCounter = 0;
             intLengthPerPage = 66;
-            c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
-            cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+            addresseeName = string.Empty;
+            addresseeId = string.Empty;
 
             if (_pageState == -1)
             {
                 m_intLinesOnPage = 70;
             }
 
-            cf269e44f5b73753c5698c0146f9b7130 = vParamSC.CADDRESS1;
-            c6bb01de1aa755f14bea88e0bacbc6554 = vParamSC.CADDRESS2;
-            c4d68e2550f238dca013c784a8c14559c = vParamSC.CADDRESS3;
+            compAddress1 = vParamSC.CADDRESS1;
+            compAddress2 = vParamSC.CADDRESS2;
+            compAddress3 = vParamSC.CADDRESS3;
             // CCITY, CPIN and CSTATE must be non-null, or Trim throws. Example: "City", "123456",
             // "State" gives "City - 123456, State".
-            c23e1d5a572010e1762512c82726a6f7c = vParamSC.CCITY.Trim() + " - " + vParamSC.CPIN.Trim() + ", " + vParamSC.CSTATE.Trim();
+            companyCityLine = vParamSC.CCITY.Trim() + " - " + vParamSC.CPIN.Trim() + ", " + vParamSC.CSTATE.Trim();
 
             // Each non-blank part adds its label and a trailing ", ". The result is empty when all
             // parts are blank.
-            cd58b819de7d32e4d11d00d7e4c7b2846 = ((vParamSC.CTELEPHONE.Trim() != "") ? "Tel: " + vParamSC.CTELEPHONE.Trim() + ", " : "") + ((vParamSC.CFAX.Trim() != "") ? "Fax:" + vParamSC.CFAX.Trim() + ", " : "")
+            companyContactText = ((vParamSC.CTELEPHONE.Trim() != "") ? "Tel: " + vParamSC.CTELEPHONE.Trim() + ", " : "") + ((vParamSC.CFAX.Trim() != "") ? "Fax:" + vParamSC.CFAX.Trim() + ", " : "")
                 + ((vParamSC.CEMAIL.Trim() != "") ? "email: " + vParamSC.CEMAIL.Trim() + ", " : "") + ((vParamSC.CWEBSITE.Trim() != "") ? "website: " + vParamSC.CWEBSITE.Trim() + ", " : "");
 
-            c093cd346d8a5c073691a110fbbeb2d0f = (vParamSC.CITPANNUMBER.Trim() != "") ? "Company PAN No: " + vParamSC.CITPANNUMBER + "         " : "";
-            cb18d6beac41b2851a49f2620af744372 = (vParamSC.CCIN.Trim() != "") ? "Intermediary IN/CC Code: " + vParamSC.CCIN.Trim() + "         " : "";
+            companyPanText = (vParamSC.CITPANNUMBER.Trim() != "") ? "Company PAN No: " + vParamSC.CITPANNUMBER + "         " : "";
+            companyRegText = (vParamSC.CCIN.Trim() != "") ? "Intermediary IN/CC Code: " + vParamSC.CCIN.Trim() + "         " : "";
 
             // The comparison is case-sensitive; only "Y" counts as pre-printed.
-            c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "Y" ? true : false;
-            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            companyPreprinted = Company.Parameters.CPrePrinted == "Y" ? true : false;
+            reportTopLines = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
             string strReason = string.Empty;
             lbPageSkip = vParamSC.PAGESKIP;
@@ -198,34 +198,34 @@ namespace BelmeRa.Report.PrintFile
 
                 if (objFilterReportInternalRejectionAndClientModifyLetterSC.Count > 0)
                 {
-                    cd331638e4f1ebf9c4056cdee1a952830 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID.ToString();
+                    addresseeId = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID.ToString();
 
-                    c9295b70cf69210a93deee7fb39e8ae43 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTNAME.ToString();
+                    addresseeName = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTNAME.ToString();
 
                     // PadRight pads short values to 30 characters. Longer values are kept whole.
-                    c6dd280d96aae95446b327f80ae212958 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTADDRESS1.PadRight(30, ' ');
+                    addresseeAddress1 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTADDRESS1.PadRight(30, ' ');
 
-                    cdd5265e54ca862eeb21f05fb8416da55 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTADDRESS2.PadRight(30, ' ');
-                    c4742bcefba181eeb38292f73b5de6fab = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTADDRESS3.PadRight(30, ' ');
-                    cfc401417d2b60e00251858aa1c3095a1 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTCITYPIN.PadRight(30, ' ');
+                    addresseeAddress2 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTADDRESS2.PadRight(30, ' ');
+                    addresseeAddress3 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTADDRESS3.PadRight(30, ' ');
+                    addresseeCityPin = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTCITYPIN.PadRight(30, ' ');
                     // The country is appended only when present.
-                    c7311b9d88019e65a97b2d98fdbabc271 = (objRptInternalRejectionAndClientModifyLetterSC.CCLIENTSTATE.Trim() + (string.IsNullOrWhiteSpace(objRptInternalRejectionAndClientModifyLetterSC.CCLIENTCOUNTRY) ? "" : ", " + objRptInternalRejectionAndClientModifyLetterSC.CCLIENTCOUNTRY.Trim())).PadRight(30, ' ');
-                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
-                    c07ee9f9378fa7f76126173818a12eded = vParamSC.NDPID.ToString();
-                    c53c5b6a57f2ebc235d85c4ea0c1a4ffa = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID;
+                    addresseeStateCountry = (objRptInternalRejectionAndClientModifyLetterSC.CCLIENTSTATE.Trim() + (string.IsNullOrWhiteSpace(objRptInternalRejectionAndClientModifyLetterSC.CCLIENTCOUNTRY) ? "" : ", " + objRptInternalRejectionAndClientModifyLetterSC.CCLIENTCOUNTRY.Trim())).PadRight(30, ' ');
+                    addresseePhone = string.Empty;
+                    dpIdText = vParamSC.NDPID.ToString();
+                    clientIdText = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID;
 
                     // A 16-character BO id is shown as its last 8 characters.
-                    if (cd331638e4f1ebf9c4056cdee1a952830.Trim().Length == 16)
+                    if (addresseeId.Trim().Length == 16)
                     {
-                        c53c5b6a57f2ebc235d85c4ea0c1a4ffa = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID.Substring(8, 8);
+                        clientIdText = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTBOID.Substring(8, 8);
                     }
                     if (!string.IsNullOrEmpty(objRptInternalRejectionAndClientModifyLetterSC.CCLIENTTELEPHONENO))
                     {
-                        c3d8fb8d8545499bea619697a4854ad01 = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTTELEPHONENO.Trim() + ", ";
+                        addresseePhone = objRptInternalRejectionAndClientModifyLetterSC.CCLIENTTELEPHONENO.Trim() + ", ";
                     }
                     if (!string.IsNullOrEmpty(objRptInternalRejectionAndClientModifyLetterSC.CCLIENTFAXNO))
                     {
-                        c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + "Fax: " + objRptInternalRejectionAndClientModifyLetterSC.CCLIENTFAXNO.Trim();
+                        addresseePhone = addresseePhone + "Fax: " + objRptInternalRejectionAndClientModifyLetterSC.CCLIENTFAXNO.Trim();
                     }
 
                     c9c4af798435ea7afdc33e29e976105e7 = false;

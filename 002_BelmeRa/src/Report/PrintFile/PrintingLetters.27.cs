@@ -20,30 +20,30 @@ namespace BelmeRa.Report.PrintFile
         {
             #region BULK INIT
 
-            intLengthPerPage = 66; lNCounter = 0; c9295b70cf69210a93deee7fb39e8ae43 = string.Empty; cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+            intLengthPerPage = 66; lNCounter = 0; addresseeName = string.Empty; addresseeId = string.Empty;
             if (_pageState == -1)
                 m_intLinesOnPage = 70;
 
-            cf269e44f5b73753c5698c0146f9b7130 = Param.CADDRESS1;
-            c6bb01de1aa755f14bea88e0bacbc6554 = Param.CADDRESS2;
-            c4d68e2550f238dca013c784a8c14559c = Param.CADDRESS3;
+            compAddress1 = Param.CADDRESS1;
+            compAddress2 = Param.CADDRESS2;
+            compAddress3 = Param.CADDRESS3;
             // Produces "CITY-PIN STATE" from the trimmed parts.
-            c23e1d5a572010e1762512c82726a6f7c = string.Format("{0}-{1} {2}", Param.CCITY.Trim(), Param.CPIN.Trim(), Param.CSTATE.Trim());
+            companyCityLine = string.Format("{0}-{1} {2}", Param.CCITY.Trim(), Param.CPIN.Trim(), Param.CSTATE.Trim());
             // Each non-empty contact part ends with a comma, and every part after the telephone
             // starts on a new line. For example, Tel "123" and Fax "456" give
             // "Tel:123,\nFax:456,".
-            cd58b819de7d32e4d11d00d7e4c7b2846 = (Param.CTELEPHONE.Trim() != "" ? "Tel:" + Param.CTELEPHONE.Trim() + "," : "") +
+            companyContactText = (Param.CTELEPHONE.Trim() != "" ? "Tel:" + Param.CTELEPHONE.Trim() + "," : "") +
                               (Param.CFAX.Trim() != "" ? "\nFax:" + Param.CFAX.Trim() + "," : "") +
                               (Param.CEMAIL.Trim() != "" ? "\nEmail:" + Param.CEMAIL.Trim() + "," : "") +
                               (Param.CWEBSITE.Trim() != "" ? "\nWebsite:" + Param.CWEBSITE.Trim() + "," : "");
             // The emptiness test trims, so a PAN of only spaces prints nothing.
-            c093cd346d8a5c073691a110fbbeb2d0f = Param.CITPANNUMBER.Trim() != "" ? "PAN:" + Param.CITPANNUMBER + "\n" : "";
+            companyPanText = Param.CITPANNUMBER.Trim() != "" ? "PAN:" + Param.CITPANNUMBER + "\n" : "";
 
-            cb18d6beac41b2851a49f2620af744372 = Param.CCIN.Trim() != "" ? "CIN:" + Param.CCIN.Trim() + "\n" : "";
+            companyRegText = Param.CCIN.Trim() != "" ? "CIN:" + Param.CCIN.Trim() + "\n" : "";
             #endregion
             //Print
-            c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "N" ? true : false;
-            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            companyPreprinted = Company.Parameters.CPrePrinted == "N" ? true : false;
+            reportTopLines = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
 
             lbPageSkip = Param.PAGESKIP;
@@ -54,31 +54,31 @@ namespace BelmeRa.Report.PrintFile
 
                 if (lstReference.Count > 0)
                 {
-                    cd331638e4f1ebf9c4056cdee1a952830 = RptData.CCLIENTBOID.ToString();
-                    c9295b70cf69210a93deee7fb39e8ae43 = RptData.CCLIENTNAME.ToString();
+                    addresseeId = RptData.CCLIENTBOID.ToString();
+                    addresseeName = RptData.CCLIENTNAME.ToString();
                     // PadRight only widens to 30 characters. Longer address lines are kept whole.
-                    c6dd280d96aae95446b327f80ae212958 = RptData.CCLIENTADDRESS1.PadRight(30, ' ');
-                    cdd5265e54ca862eeb21f05fb8416da55 = RptData.CCLIENTADDRESS2.PadRight(30, ' ');
-                    c4742bcefba181eeb38292f73b5de6fab = RptData.CCLIENTADDRESS3.PadRight(30, ' ');
-                    cfc401417d2b60e00251858aa1c3095a1 = RptData.CCLIENTCITYPIN.PadRight(30, ' ');
-                    c7311b9d88019e65a97b2d98fdbabc271 = "       ";
-                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
-                    c07ee9f9378fa7f76126173818a12eded = Param.NDPID.ToString();
+                    addresseeAddress1 = RptData.CCLIENTADDRESS1.PadRight(30, ' ');
+                    addresseeAddress2 = RptData.CCLIENTADDRESS2.PadRight(30, ' ');
+                    addresseeAddress3 = RptData.CCLIENTADDRESS3.PadRight(30, ' ');
+                    addresseeCityPin = RptData.CCLIENTCITYPIN.PadRight(30, ' ');
+                    addresseeStateCountry = "       ";
+                    addresseePhone = string.Empty;
+                    dpIdText = Param.NDPID.ToString();
                     // CLENT NAME DISPLAY
-                    c53c5b6a57f2ebc235d85c4ea0c1a4ffa = RptData.CCLIENTBOID;
+                    clientIdText = RptData.CCLIENTBOID;
                     // A 16-character account number is shown by its last 8 characters, for example
                     // "1234567812345678" gives "12345678". Other lengths are shown whole.
-                    if (cd331638e4f1ebf9c4056cdee1a952830.Trim().Length == 16)
-                        c53c5b6a57f2ebc235d85c4ea0c1a4ffa = RptData.CCLIENTBOID.Substring(8, 8);
+                    if (addresseeId.Trim().Length == 16)
+                        clientIdText = RptData.CCLIENTBOID.Substring(8, 8);
 
                     if (!string.IsNullOrWhiteSpace(RptData.CCLIENTTELEPHONENO))
                     {
                         // If there is only a fax number, the contact text starts with a newline.
-                        c3d8fb8d8545499bea619697a4854ad01 = "Ph: " + RptData.CCLIENTTELEPHONENO.Trim() + "       ";
+                        addresseePhone = "Ph: " + RptData.CCLIENTTELEPHONENO.Trim() + "       ";
                     }
                     if (!string.IsNullOrEmpty(RptData.CCLIENTFAXNO))
                     {
-                        c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + "\nFax:" + RptData.CCLIENTFAXNO.Trim();
+                        addresseePhone = addresseePhone + "\nFax:" + RptData.CCLIENTFAXNO.Trim();
                     }
                     c9c4af798435ea7afdc33e29e976105e7 = false;
 
@@ -196,7 +196,7 @@ namespace BelmeRa.Report.PrintFile
                 strLineText2 = "       ";
                 System.Text.StringBuilder sbpage3 = m_objStringBuilder.AppendLine(strLineText2);
                 m_intLinesOnPage = m_intLinesOnPage + 1;
-                strLineText2 = "by Account No      : " + cd331638e4f1ebf9c4056cdee1a952830;
+                strLineText2 = "by Account No      : " + addresseeId;
                 m_objStringBuilder.AppendLine(strLineText2);
                 m_intLinesOnPage = m_intLinesOnPage + 1;
                 strLineText2 = "       ";

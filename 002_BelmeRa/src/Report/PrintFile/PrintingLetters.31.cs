@@ -216,15 +216,15 @@ namespace BelmeRa.Report.PrintFile
                 }
             }
 
-            if (!c44370f3de7e2081309e6cfcda226067d)
+            if (!printRunDateTime)
             {
                 // The run date uses a three-letter month and the culture held in
                 // m_NhCulture, not the thread culture.
-                str = "Page No  : " + DateTime.Now.GetString() + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  RUN DATE  : " + m_ReportDate.ToString("dd-MMM-yyyy", m_NhCulture) + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(5, ' ') + "  REPORT : "+ Convert.ToString(_pageState);
+                str = "Page No  : " + DateTime.Now.GetString() + blankText.PadLeft(5, ' ') + "  RUN DATE  : " + m_ReportDate.ToString("dd-MMM-yyyy", m_NhCulture) + blankText.PadLeft(5, ' ') + "  REPORT : "+ Convert.ToString(_pageState);
             }
             else
             {
-                str = cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(30, ' ') + cbe3c69f205cd95ab561b3c4fe638d821.PadLeft(25, ' ') + "  REPORT : " + Convert.ToString(_pageState);
+                str = blankText.PadLeft(30, ' ') + blankText.PadLeft(25, ' ') + "  REPORT : " + Convert.ToString(_pageState);
             }
             m_objStringBuilder.AppendLine(str);
             m_intLinesOnPage += 1;

@@ -82,21 +82,21 @@ namespace BelmeRa.Report.PrintFile
             m_objStringBuilder.AppendLine(lstrReportTitle);
 
             //Table Header
-            lstrPrintLine = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(140, '-');
+            lstrPrintLine = blankText.PadRight(140, '-');
             m_objStringBuilder.AppendLine(lstrPrintLine);
 
             // The gaps between titles come from padding the same field with spaces to 2, 8, 15 and
             // 5 characters. The "Free" layout below uses 2, 8, 15 and 8 with different titles.
-            lstrPrintLine = PrintHelper.GetString("CUSTOMER") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(2, ' ') + PrintHelper.GetString("ItemLine") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') +
-                            PrintHelper.GetString("BAHTTEXT") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(15, ' ') + PrintHelper.GetString("DUEDATETERM20") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(5, ' ') + PrintHelper.GetString("COMMON0102");
+            lstrPrintLine = PrintHelper.GetString("CUSTOMER") + blankText.PadRight(2, ' ') + PrintHelper.GetString("ItemLine") + blankText.PadRight(8, ' ') +
+                            PrintHelper.GetString("BAHTTEXT") + blankText.PadRight(15, ' ') + PrintHelper.GetString("DUEDATETERM20") + blankText.PadRight(5, ' ') + PrintHelper.GetString("COMMON0102");
             if (vReportType == "Free")
             {
-                lstrPrintLine = PrintHelper.GetString("CUSTOMER") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(2, ' ') + PrintHelper.GetString("COMMON0102") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') +
-                                PrintHelper.GetString("MATNONAME") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(15, ' ') + PrintHelper.GetString("COMMON0110") + cbe3c69f205cd95ab561b3c4fe638d821.PadRight(8, ' ') + PrintHelper.GetString("COMMON0102");
+                lstrPrintLine = PrintHelper.GetString("CUSTOMER") + blankText.PadRight(2, ' ') + PrintHelper.GetString("COMMON0102") + blankText.PadRight(8, ' ') +
+                                PrintHelper.GetString("MATNONAME") + blankText.PadRight(15, ' ') + PrintHelper.GetString("COMMON0110") + blankText.PadRight(8, ' ') + PrintHelper.GetString("COMMON0102");
             }
             m_objStringBuilder.AppendLine(lstrPrintLine);
 
-            lstrPrintLine = cbe3c69f205cd95ab561b3c4fe638d821.PadRight(140, '-');
+            lstrPrintLine = blankText.PadRight(140, '-');
             m_objStringBuilder.AppendLine(lstrPrintLine);
 
             // Counts only the four lines appended here. The header lines were already counted
@@ -113,11 +113,11 @@ namespace BelmeRa.Report.PrintFile
         {
             string lstrPrintLine = null;
             int lintNextFrom;
-            if (c12f65fbcd00ad5fe8070cc476a2918b0)
+            if (companyPreprinted)
             {
                 // The bound is inclusive, so this writes one more line than the field's value. For
                 // example, a value of 3 gives 4 lines.
-                for (lintNextFrom = 0; lintNextFrom <= cbcca5abb8cb986c358b5fa6e2c11fe25; lintNextFrom++)
+                for (lintNextFrom = 0; lintNextFrom <= reportTopLines; lintNextFrom++)
                 {
                     lstrPrintLine = PrintHelper.GetString("ItemLine");
                     m_objStringBuilder.AppendLine(lstrPrintLine);
@@ -181,23 +181,23 @@ namespace BelmeRa.Report.PrintFile
                 {
                     // The separator is added only when the first part is non-blank, which avoids a
                     // leading separator.
-                    lstrPrintLine = cf269e44f5b73753c5698c0146f9b7130 + ((cf269e44f5b73753c5698c0146f9b7130.Trim().Length > 0 ? PrintHelper.GetString("COMMON0284") : string.Empty)) + c6bb01de1aa755f14bea88e0bacbc6554;
+                    lstrPrintLine = compAddress1 + ((compAddress1.Trim().Length > 0 ? PrintHelper.GetString("COMMON0284") : string.Empty)) + compAddress2;
                     m_objStringBuilder.AppendLine(lstrPrintLine);
                     m_intLinesOnPage = m_intLinesOnPage + 1;
 
-                    lstrPrintLine = c4d68e2550f238dca013c784a8c14559c + ((c4d68e2550f238dca013c784a8c14559c.Trim().Length > 0 ? PrintHelper.GetString("COMMON0284") : string.Empty)) + c23e1d5a572010e1762512c82726a6f7c;
+                    lstrPrintLine = compAddress3 + ((compAddress3.Trim().Length > 0 ? PrintHelper.GetString("COMMON0284") : string.Empty)) + companyCityLine;
                     m_objStringBuilder.AppendLine(lstrPrintLine);
                     m_intLinesOnPage = m_intLinesOnPage + 1;
 
                     // The contact line is skipped when both trimmed parts are empty, and the
                     // counter moves only when the line is written.
-                    if (c093cd346d8a5c073691a110fbbeb2d0f.Trim() + cb18d6beac41b2851a49f2620af744372.Trim() != string.Empty)
+                    if (companyPanText.Trim() + companyRegText.Trim() != string.Empty)
                     {
-                        lstrPrintLine = c093cd346d8a5c073691a110fbbeb2d0f.Trim() + PrintHelper.GetString("COMMON0029") + cb18d6beac41b2851a49f2620af744372.Trim();
+                        lstrPrintLine = companyPanText.Trim() + PrintHelper.GetString("COMMON0029") + companyRegText.Trim();
                         m_objStringBuilder.AppendLine(lstrPrintLine);
                         m_intLinesOnPage = m_intLinesOnPage + 1;
                     }
-                    lstrPrintLine = cd58b819de7d32e4d11d00d7e4c7b2846;
+                    lstrPrintLine = companyContactText;
                     m_objStringBuilder.AppendLine(lstrPrintLine);
                     m_intLinesOnPage = m_intLinesOnPage + 1;
 

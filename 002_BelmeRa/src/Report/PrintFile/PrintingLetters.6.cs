@@ -39,7 +39,7 @@ namespace BelmeRa.Report.PrintFile
             parameters.ListReportClientDematLettersSC = (List<RptClientDematLettersSC>)vResult;
             parameters.PRptClientDematLetterParamSC = vRptClientDematLetterParamSC;
             lbReportFinished = vRptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF || vRptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Print;
-            c44370f3de7e2081309e6cfcda226067d = vRptClientDematLetterParamSC.bRunDateRunTime;
+            printRunDateTime = vRptClientDematLetterParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             m_intLinesOnPage = 0;
             parameters.Stream = vStream;
@@ -149,17 +149,17 @@ namespace BelmeRa.Report.PrintFile
             // These page values are reset for every pair of clients.
             intLengthPerPage = 66;
             lNCounter = 0;
-            c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
-            cd331638e4f1ebf9c4056cdee1a952830 = string.Empty;
+            addresseeName = string.Empty;
+            addresseeId = string.Empty;
             if (_pageState == -1)
             {
                 m_intLinesOnPage = 70;
             }
 
-            cf269e44f5b73753c5698c0146f9b7130 = vRptBODematStatementParamSC.CADDRESS1;
-            c6bb01de1aa755f14bea88e0bacbc6554 = vRptBODematStatementParamSC.CADDRESS2;
-            c4d68e2550f238dca013c784a8c14559c = vRptBODematStatementParamSC.CADDRESS3;
-            c23e1d5a572010e1762512c82726a6f7c =
+            compAddress1 = vRptBODematStatementParamSC.CADDRESS1;
+            compAddress2 = vRptBODematStatementParamSC.CADDRESS2;
+            compAddress3 = vRptBODematStatementParamSC.CADDRESS3;
+            companyCityLine =
                 string.Format("{0} {1} {2}", vRptBODematStatementParamSC.CCITY.Trim(),
                     vRptBODematStatementParamSC.CPIN.Trim(),
                     vRptBODematStatementParamSC.CSTATE.Trim());
@@ -177,17 +177,17 @@ namespace BelmeRa.Report.PrintFile
             var website = vRptBODematStatementParamSC.CWEBSITE.Trim() == ""
                 ? ""
                 : "Web:" + vRptBODematStatementParamSC.CWEBSITE.Trim() + "; ";
-            cd58b819de7d32e4d11d00d7e4c7b2846 = sCompTel + faxno + email + website;
-            c093cd346d8a5c073691a110fbbeb2d0f = vRptBODematStatementParamSC.CITPANNUMBER.Trim() != ""
+            companyContactText = sCompTel + faxno + email + website;
+            companyPanText = vRptBODematStatementParamSC.CITPANNUMBER.Trim() != ""
                 ? "PAN : " + vRptBODematStatementParamSC.CITPANNUMBER + ". "
                 : "";
-            cb18d6beac41b2851a49f2620af744372 = vRptBODematStatementParamSC.CCIN.Trim() != ""
+            companyRegText = vRptBODematStatementParamSC.CCIN.Trim() != ""
                 ? "DP CM Id : " + vRptBODematStatementParamSC.CCIN.Trim() + ". "
                 : "";
 
-            c12f65fbcd00ad5fe8070cc476a2918b0 = Company.Parameters.CPrePrinted == "P";
+            companyPreprinted = Company.Parameters.CPrePrinted == "P";
 
-            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            reportTopLines = Company.Parameters.NReportTop;
             cf1e27a88c441d37702450d34ccc5f4ef = false;
             lbPageSkip = vRptBODematStatementParamSC.PAGESKIP;
 
@@ -216,26 +216,26 @@ namespace BelmeRa.Report.PrintFile
 
                 if (SingleclientletterDatas != null && SingleclientletterDatas.Count > 0)
                 {
-                    cd331638e4f1ebf9c4056cdee1a952830 = item.CCLIENTBOID.ToString();
-                    c9295b70cf69210a93deee7fb39e8ae43 = item.CCLIENTNAME.ToString();
+                    addresseeId = item.CCLIENTBOID.ToString();
+                    addresseeName = item.CCLIENTNAME.ToString();
                     // Pads each address line to at least 30 characters. Longer text is not cut.
-                    c6dd280d96aae95446b327f80ae212958 = item.CCLIENTADDRESS1.PadRight(30, ' ');
-                    cdd5265e54ca862eeb21f05fb8416da55 = item.CCLIENTADDRESS2.PadRight(30, ' ');
-                    c4742bcefba181eeb38292f73b5de6fab = item.CCLIENTADDRESS3.PadRight(30, ' ');
-                    cfc401417d2b60e00251858aa1c3095a1 = item.CCLIENTCITYPIN.PadRight(30, ' ');
-                    c7311b9d88019e65a97b2d98fdbabc271 = (item.CCLIENTSTATE.Trim() + (string.IsNullOrWhiteSpace(item.CCLIENTCOUNTRY)
+                    addresseeAddress1 = item.CCLIENTADDRESS1.PadRight(30, ' ');
+                    addresseeAddress2 = item.CCLIENTADDRESS2.PadRight(30, ' ');
+                    addresseeAddress3 = item.CCLIENTADDRESS3.PadRight(30, ' ');
+                    addresseeCityPin = item.CCLIENTCITYPIN.PadRight(30, ' ');
+                    addresseeStateCountry = (item.CCLIENTSTATE.Trim() + (string.IsNullOrWhiteSpace(item.CCLIENTCOUNTRY)
                             ? ""
                             : ", " + item.CCLIENTCOUNTRY.Trim()))
                         .PadRight(30, ' ');
-                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    addresseePhone = string.Empty;
                     if (!string.IsNullOrEmpty(item.CCLIENTTELEPHONENO.Trim()))
                     {
-                        c3d8fb8d8545499bea619697a4854ad01 = "Tel:" + item.CCLIENTTELEPHONENO.Trim() + "; ";
+                        addresseePhone = "Tel:" + item.CCLIENTTELEPHONENO.Trim() + "; ";
                     }
 
                     if (!string.IsNullOrEmpty(item.CCLIENTFAXNO.Trim()))
                     {
-                        c3d8fb8d8545499bea619697a4854ad01 = c3d8fb8d8545499bea619697a4854ad01 + "; Fax:" + item.CCLIENTFAXNO.Trim();
+                        addresseePhone = addresseePhone + "; Fax:" + item.CCLIENTFAXNO.Trim();
                     }
 
                     c9c4af798435ea7afdc33e29e976105e7 = false;

@@ -134,13 +134,13 @@ namespace BelmeRa.Report.PrintFile
                 value = $"{"     Request Folio:  "}{item2.CDRFNUMBER}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                // cd331638e4f1ebf9c4056cdee1a952830 must hold at least 16 characters, or
+                // addresseeId must hold at least 16 characters, or
                 // Substring(8, 8) throws ArgumentOutOfRangeException. It is the same value for
                 // every record, not a field of item2.
-                value = $"{"     Requested Qty(1):  "}{cd331638e4f1ebf9c4056cdee1a952830.Substring(0, 8)}";
+                value = $"{"     Requested Qty(1):  "}{addresseeId.Substring(0, 8)}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"     Requested Qty(2):  "}{cd331638e4f1ebf9c4056cdee1a952830.Substring(8, 8)}";
+                value = $"{"     Requested Qty(2):  "}{addresseeId.Substring(8, 8)}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
                 value = $"{"     Setup Date:        "}{item2.DDRNSETUPDATE.ToString("dd/MM/yyyy")}";
@@ -243,7 +243,7 @@ namespace BelmeRa.Report.PrintFile
             parametersClientPledgeUnPledgeSetupLet.PRptPledgeLettersParamSC = vRptPledgeLettersParamSC;
             // This is true for TextBook output, and for Print, the output the screen reaches this writer with.
             lbReportFinished = vRptPledgeLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.TextBook || vRptPledgeLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.Print;
-            c44370f3de7e2081309e6cfcda226067d = vRptPledgeLettersParamSC.bRunDateRunTime;
+            printRunDateTime = vRptPledgeLettersParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
             m_intLinesOnPage = 0;
             parametersClientPledgeUnPledgeSetupLet.Stream = vStream;

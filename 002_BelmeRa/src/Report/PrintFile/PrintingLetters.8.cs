@@ -105,24 +105,24 @@ namespace BelmeRa.Report.PrintFile
             // This resets the per-pair row count that the caller subtracts from its progress
             // total.
             this.lNCounter = 0;
-            cd331638e4f1ebf9c4056cdee1a952830 = c9295b70cf69210a93deee7fb39e8ae43 = string.Empty;
+            addresseeId = addresseeName = string.Empty;
             if (_pageState == -1)
             {
                 m_intLinesOnPage = 70;
             }
 
-            cf269e44f5b73753c5698c0146f9b7130 = vRptPledgeLettersParamSC.CADDRESS1;
-            c6bb01de1aa755f14bea88e0bacbc6554 = vRptPledgeLettersParamSC.CADDRESS2;
-            c4d68e2550f238dca013c784a8c14559c = vRptPledgeLettersParamSC.CADDRESS3;
-            c23e1d5a572010e1762512c82726a6f7c = string.Format("{0}-{1}-{2}", vRptPledgeLettersParamSC.CCITY.Trim(), vRptPledgeLettersParamSC.CPIN.Trim(), vRptPledgeLettersParamSC.CSTATE.Trim());
+            compAddress1 = vRptPledgeLettersParamSC.CADDRESS1;
+            compAddress2 = vRptPledgeLettersParamSC.CADDRESS2;
+            compAddress3 = vRptPledgeLettersParamSC.CADDRESS3;
+            companyCityLine = string.Format("{0}-{1}-{2}", vRptPledgeLettersParamSC.CCITY.Trim(), vRptPledgeLettersParamSC.CPIN.Trim(), vRptPledgeLettersParamSC.CSTATE.Trim());
             // Each contact item is included only when it is not blank, and each one ends with ", "
             // plus a space. For example, a telephone "123" alone gives "Tel:123,  ". All these
             // parameter strings must be non-null because Trim is called on them.
-            cd58b819de7d32e4d11d00d7e4c7b2846 = (vRptPledgeLettersParamSC.CTELEPHONE.Trim() != "" ? "Tel:" + vRptPledgeLettersParamSC.CTELEPHONE.Trim() + ",  " : "") + (vRptPledgeLettersParamSC.CFAX.Trim() != "" ? "Fax:" + vRptPledgeLettersParamSC.CFAX.Trim() + ",  " : "") + (vRptPledgeLettersParamSC.CEMAIL.Trim() != "" ? " E-Mail:" + vRptPledgeLettersParamSC.CEMAIL.Trim() + ",  " : "") + (vRptPledgeLettersParamSC.CWEBSITE.Trim() != "" ? " Website:" + vRptPledgeLettersParamSC.CWEBSITE.Trim() + ",  " : "");
-            c093cd346d8a5c073691a110fbbeb2d0f = (vRptPledgeLettersParamSC.CITPANNUMBER.Trim() != "") ? "Company PAN No.:" + vRptPledgeLettersParamSC.CITPANNUMBER + "     " : "";
-            cb18d6beac41b2851a49f2620af744372 = (vRptPledgeLettersParamSC.CCIN.Trim() != "") ? "Company CIN.:" + vRptPledgeLettersParamSC.CCIN.Trim() + "     " : "";
-            c12f65fbcd00ad5fe8070cc476a2918b0 = (Company.Parameters.CPrePrinted == "Y") ? true : false;
-            cbcca5abb8cb986c358b5fa6e2c11fe25 = Company.Parameters.NReportTop;
+            companyContactText = (vRptPledgeLettersParamSC.CTELEPHONE.Trim() != "" ? "Tel:" + vRptPledgeLettersParamSC.CTELEPHONE.Trim() + ",  " : "") + (vRptPledgeLettersParamSC.CFAX.Trim() != "" ? "Fax:" + vRptPledgeLettersParamSC.CFAX.Trim() + ",  " : "") + (vRptPledgeLettersParamSC.CEMAIL.Trim() != "" ? " E-Mail:" + vRptPledgeLettersParamSC.CEMAIL.Trim() + ",  " : "") + (vRptPledgeLettersParamSC.CWEBSITE.Trim() != "" ? " Website:" + vRptPledgeLettersParamSC.CWEBSITE.Trim() + ",  " : "");
+            companyPanText = (vRptPledgeLettersParamSC.CITPANNUMBER.Trim() != "") ? "Company PAN No.:" + vRptPledgeLettersParamSC.CITPANNUMBER + "     " : "";
+            companyRegText = (vRptPledgeLettersParamSC.CCIN.Trim() != "") ? "Company CIN.:" + vRptPledgeLettersParamSC.CCIN.Trim() + "     " : "";
+            companyPreprinted = (Company.Parameters.CPrePrinted == "Y") ? true : false;
+            reportTopLines = Company.Parameters.NReportTop;
 
             cf1e27a88c441d37702450d34ccc5f4ef = false;
             this.lbPageSkip = vRptPledgeLettersParamSC.PAGESKIP;
@@ -147,27 +147,27 @@ namespace BelmeRa.Report.PrintFile
                 if (_ListPledgeSetupLetterSC.Count > 0)
                 {
 
-                    cd331638e4f1ebf9c4056cdee1a952830 = vRptPledgeSetupLetterSC.CPLEDGORDPID.ToString();
-                    c9295b70cf69210a93deee7fb39e8ae43 = vRptPledgeSetupLetterSC.CCLIENTNAME.ToString();
+                    addresseeId = vRptPledgeSetupLetterSC.CPLEDGORDPID.ToString();
+                    addresseeName = vRptPledgeSetupLetterSC.CCLIENTNAME.ToString();
                     // Padding fixes the width at 30 columns at minimum, and longer values are not
                     // cut. A null address throws an exception here.
-                    c6dd280d96aae95446b327f80ae212958 = vRptPledgeSetupLetterSC.CCLIENTADDRESS1.PadRight(30, ' ');
-                    cdd5265e54ca862eeb21f05fb8416da55 = vRptPledgeSetupLetterSC.CCLIENTADDRESS2.PadRight(30, ' ');
-                    c4742bcefba181eeb38292f73b5de6fab = vRptPledgeSetupLetterSC.CCLIENTADDRESS3.PadRight(30, ' ');
-                    cfc401417d2b60e00251858aa1c3095a1 = vRptPledgeSetupLetterSC.CCLIENTCITYPIN.PadRight(30, ' ');
+                    addresseeAddress1 = vRptPledgeSetupLetterSC.CCLIENTADDRESS1.PadRight(30, ' ');
+                    addresseeAddress2 = vRptPledgeSetupLetterSC.CCLIENTADDRESS2.PadRight(30, ' ');
+                    addresseeAddress3 = vRptPledgeSetupLetterSC.CCLIENTADDRESS3.PadRight(30, ' ');
+                    addresseeCityPin = vRptPledgeSetupLetterSC.CCLIENTCITYPIN.PadRight(30, ' ');
                     // A state "X" with country "Y" gives "X-Y", and a blank country leaves just
                     // "X".
-                    c7311b9d88019e65a97b2d98fdbabc271 = ((vRptPledgeSetupLetterSC.CCLIENTSTATE.Trim() + ((String.IsNullOrWhiteSpace(vRptPledgeSetupLetterSC.CCLIENTCOUNTRY)) ? "" : "-" + vRptPledgeSetupLetterSC.CCLIENTCOUNTRY.Trim()))).PadRight(30, ' ');
-                    c3d8fb8d8545499bea619697a4854ad01 = string.Empty;
+                    addresseeStateCountry = ((vRptPledgeSetupLetterSC.CCLIENTSTATE.Trim() + ((String.IsNullOrWhiteSpace(vRptPledgeSetupLetterSC.CCLIENTCOUNTRY)) ? "" : "-" + vRptPledgeSetupLetterSC.CCLIENTCOUNTRY.Trim()))).PadRight(30, ' ');
+                    addresseePhone = string.Empty;
 
                     if (string.IsNullOrEmpty(vRptPledgeSetupLetterSC.CCLIENTTELEPHONENO) == false)
                     {
-                        c3d8fb8d8545499bea619697a4854ad01 = "Tel No. :" + vRptPledgeSetupLetterSC.CCLIENTTELEPHONENO.Trim() + "";
+                        addresseePhone = "Tel No. :" + vRptPledgeSetupLetterSC.CCLIENTTELEPHONENO.Trim() + "";
                     }
                     if (string.IsNullOrEmpty(vRptPledgeSetupLetterSC.CCLIENTFAXNO) == false)
                     {
                         // Telephone and fax are joined with no separator between them.
-                        c3d8fb8d8545499bea619697a4854ad01 += "Fax No. :" + vRptPledgeSetupLetterSC.CCLIENTFAXNO.Trim();
+                        addresseePhone += "Fax No. :" + vRptPledgeSetupLetterSC.CCLIENTFAXNO.Trim();
                     };
 
                     c9c4af798435ea7afdc33e29e976105e7 = false;
