@@ -633,28 +633,23 @@ namespace BelmeRa.Report
                 printstr = printstr + string.Format(format, Array.Empty<object>());
                 string format4 = string.Concat(m.CCLIENTNAME.PadRight(25).Substring(0, 25), "".Padding(1));
                 printstr = printstr + string.Format(format4, Array.Empty<object>());
-                string text = printstr;
                 // Short values are right-aligned in the first 6 characters and then padded to 12.
                 // For example, "Y" becomes five spaces, "Y", then six spaces.
                 string format6 = string.Concat(m.CJOINTHOLDER.PadLeft(6).PadRight(12).Substring(0, 12), "".Padding(1));
-                printstr = text + string.Format(format6, Array.Empty<object>());
-                string text2 = printstr;
+                printstr = printstr + string.Format(format6, Array.Empty<object>());
                 string format8 = string.Concat(m.DACCOUNTOPENINGDATE.ToString("dd-MM-yyyy").PadRight(10), ""
                     .Padding(1));
-                printstr = text2 + string.Format(format8, Array.Empty<object>());
-                string text3 = printstr;
+                printstr = printstr + string.Format(format8, Array.Empty<object>());
                 string format2 = string.Concat(m.ddateofbirth.HasValue ? m.ddateofbirth.Value.ToString("dd-MM-yyyy").PadRight(10) : "".PadRight(10), ""
                     .Padding(1));
-                printstr = text3 + string.Format(format2, Array.Empty<object>());
-                string text4 = printstr;
+                printstr = printstr + string.Format(format2, Array.Empty<object>());
                 string format3 = string.Concat(m.cmajordate == null ? "".PadRight(10) : m.cmajordate.PadRight(10), ""
                     .Padding(1));
-                printstr = text4 + string.Format(format3, Array.Empty<object>());
-                string text5 = printstr;
+                printstr = printstr + string.Format(format3, Array.Empty<object>());
                 // A missing closing date leaves the line ending after the birthday and age
                 // columns.
                 string format5 = string.Concat(m.DACCOUNTCLOSINGDATE.HasValue ? m.DACCOUNTCLOSINGDATE.Value.ToString("dd-MM-yyyy") : "", "");
-                printstr = text5 + string.Format(format5, Array.Empty<object>());
+                printstr = printstr + string.Format(format5, Array.Empty<object>());
                 sb.AppendLine(printstr);
                 currlineno = currlineno + 1;
                 printstr = string.Empty;
