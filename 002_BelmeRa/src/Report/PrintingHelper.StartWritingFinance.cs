@@ -202,7 +202,7 @@ namespace BelmeRa.Report
             lcCompAddress1 = vFinancialSC.CADDRESS1;
             lcCompAddress2 = vFinancialSC.CADDRESS2;
             lcCompAddress3 = vFinancialSC.CADDRESS3;
-            lcCompCityStatePin = string.Format("{0}, {1} - {2}", vFinancialSC.CCITY.Trim(), (object)vFinancialSC.CSTATE.Trim(), (object)vFinancialSC.CPIN.Trim());
+            lcCompCityStatePin = string.Format("{0}, {1} - {2}", vFinancialSC.CCITY.Trim(), vFinancialSC.CSTATE.Trim(), vFinancialSC.CPIN.Trim());
             PrintingHelper printingHelper1 = this;
             string str1;
             if (!(vFinancialSC.CTELEPHONE.Trim() != ""))
