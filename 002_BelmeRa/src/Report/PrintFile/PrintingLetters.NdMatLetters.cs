@@ -15,7 +15,7 @@ namespace BelmeRa.Report.PrintFile
             string text = string.Empty;
             string value = string.Empty;
             string item = string.Empty;
-            int num = 0;
+            int serialNo = 0;
             foreach (RptClientDematLettersSC item2 in ListReportClient)
             {
                 // Each record writes three counted lines, so the margin of 3 keeps a record and
@@ -37,7 +37,7 @@ namespace BelmeRa.Report.PrintFile
                     PrintLetterHeader("Duplicate Statement of Holding Details", text, "", "");
                 }
                 text = item2.CCLIENTBOID;
-                num++;
+                serialNo++;
                 // A missing close date is written as blanks rather than left out, so the
                 // certificate count is not pulled left.
                 item = ((!item2.DCLOSEDATE.HasValue) ? "".PadLeft(11, ' ') : item2.DCLOSEDATE.Value.ToString("dd/MM/yyyy"));
@@ -45,7 +45,7 @@ namespace BelmeRa.Report.PrintFile
                 // 3-character short name becomes exactly 21 characters. CISINSHORTNAME and
                 // CDRFNUMBER must not be null. A zero rejected quantity prints as 12 blanks.
                 // Otherwise 1500 prints as "1,500", right-aligned in 12.
-                value = $"{string.Format("{0}", (object)num).PadRight(4, ' ')}{item2.CISINCODE}{" "}{item2.CISINSHORTNAME.PadRight(22, ' ').Substring(0, 21)}{item2.CDRFNUMBER.PadRight(16, ' ').Substring(0, 15)}{string.Format("{0}", (object)item2.NDEMATREQUESTNUMBER).PadLeft(8, ' ')}{" "}{((item2.NDEMATREJECTEDQTY == 0.0) ? "".PadLeft(12) : string.Format("{0,12:#,###,##0}", (object)item2.NDEMATREJECTEDQTY)).PadLeft(12, ' ')}{" "}{item}{" "}{string.Format("{0}", (object)item2.NNOOFCERTIFICATES)}";
+                value = $"{string.Format("{0}", serialNo).PadRight(4, ' ')}{item2.CISINCODE}{" "}{item2.CISINSHORTNAME.PadRight(22, ' ').Substring(0, 21)}{item2.CDRFNUMBER.PadRight(16, ' ').Substring(0, 15)}{string.Format("{0}", item2.NDEMATREQUESTNUMBER).PadLeft(8, ' ')}{" "}{((item2.NDEMATREJECTEDQTY == 0.0) ? "".PadLeft(12) : string.Format("{0,12:#,###,##0}", item2.NDEMATREJECTEDQTY)).PadLeft(12, ' ')}{" "}{item}{" "}{string.Format("{0}", item2.NNOOFCERTIFICATES)}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
                 value = $"{"Reason: "}{item2.CREJECTIONREASON}";
