@@ -227,26 +227,26 @@ namespace BelmeRa.Report
 							lineCount++;
 						}
 					}
-					string text2 = string.Empty;
+					string currencyLine = string.Empty;
 					// A currency part is printed only for the flag value "3". With both set, the
 					// base part is 4 + 35 = 39 characters, padded to 76 and cut to 49, then 6
-					// spaces, then the foreign part. With neither set, text2 stays empty and no
+					// spaces, then the foreign part. With neither set, currencyLine stays empty and no
 					// line is written.
 					if (printBranchOption == "3")
 					{
-						text2 = "本位币：" + branchNameCode.PadRight(35, ' ');
+						currencyLine = "本位币：" + branchNameCode.PadRight(35, ' ');
 						if (printFamilyOption == "3")
 						{
-							text2 = text2.PadRight(76, ' ').Substring(0, 49) + "".PadRight(6, ' ') + "外币：" + clientFamilyName.PadRight(16, ' ');
+							currencyLine = currencyLine.PadRight(76, ' ').Substring(0, 49) + "".PadRight(6, ' ') + "外币：" + clientFamilyName.PadRight(16, ' ');
 						}
 					}
 					else if (printFamilyOption == "3")
 					{
-						text2 = "外币：" + clientFamilyName.PadRight(35, ' ');
+						currencyLine = "外币：" + clientFamilyName.PadRight(35, ' ');
 					}
-					if (text2 != string.Empty)
+					if (currencyLine != string.Empty)
 					{
-						text = text2;
+						text = currencyLine;
 						lReport.AppendLine(lcDosstr + text);
 						lineCount++;
 					}
