@@ -30,7 +30,7 @@ namespace BelmeRa.Report.PrintFile
     {
         public string ShowBoModifyLettersSaveBox(object vResult, System.IO.Stream vStream, string vFileName, RptInternalRejectionAndClientModifyLetterParamSC vRptInternalRejectionAndClientModifyLetterParamSC, string vReportoption)
         {
-            ParametersIntRejectionLet obj = new ParametersIntRejectionLet();
+            ParametersIntRejectionLet parameters = new ParametersIntRejectionLet();
 
             // Defaults to "Modified" when the option matches none of the three window types.
             lcReportName = "Modified";
@@ -47,20 +47,20 @@ namespace BelmeRa.Report.PrintFile
                 lcReportName = "BoConfirmNationalized";
             }
             // Throws InvalidCastException unless vResult is exactly this list type.
-            obj.ListReportInternalRejectionAndClientModifyLetterSC = (List<RptInternalRejectionAndClientModifyLetterSC>)vResult;
-            obj.PRptInternalRejectionAndClientModifyLetterParamSC = vRptInternalRejectionAndClientModifyLetterParamSC;
+            parameters.ListReportInternalRejectionAndClientModifyLetterSC = (List<RptInternalRejectionAndClientModifyLetterSC>)vResult;
+            parameters.PRptInternalRejectionAndClientModifyLetterParamSC = vRptInternalRejectionAndClientModifyLetterParamSC;
             this.lbReportFinished = vRptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.RTF_File ? true : false;
             printRunDateTime = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
 
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             this.m_intLinesOnPage = 0;
-            obj.Stream = vStream;
+            parameters.Stream = vStream;
             backgroundworker.WorkerReportsProgress = true;
             backgroundworker.WorkerSupportsCancellation = true;
             backgroundworker.DoWork += new DoWorkEventHandler(LetterWorker_DoWork);
             backgroundworker.ProgressChanged += new ProgressChangedEventHandler(LetterWorker_ProgressChanged);
             backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterWorker_RunWorkerCompleted);
-            backgroundworker.RunWorkerAsync(obj);
+            backgroundworker.RunWorkerAsync(parameters);
 
             return null;
         }
