@@ -22,24 +22,24 @@ namespace BelmeRa.Report.PrintFile
         {
             if (vReportoption == WindowType.frmAccOpenLet.ToString())
             {
-                ParametersACOpenLet obj = new ParametersACOpenLet();
+                ParametersACOpenLet parameters = new ParametersACOpenLet();
                 strTitleText = "Account Opening Verification";
 
-                obj.ListReportAccountOpeningAndWelComeLetterSC = (List<RptAccountOpeningAndWelComeLetterSC>)vResult;
+                parameters.ListReportAccountOpeningAndWelComeLetterSC = (List<RptAccountOpeningAndWelComeLetterSC>)vResult;
 
-                obj.PRptAccountOpeningAndWelComeLetterParamSC = vRptAccountOpeningAndWelComeLetterParamSC;
+                parameters.PRptAccountOpeningAndWelComeLetterParamSC = vRptAccountOpeningAndWelComeLetterParamSC;
                 // Text reaches the stream only for File output.
                 boStreamWrite = vRptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.File;
                 lbpgnorun = vRptAccountOpeningAndWelComeLetterParamSC.bRunDateRunTime;
                 lnTranId = 1;
                 m_intLinesOnPage = 0;
-                obj.Stream = vStream;
+                parameters.Stream = vStream;
                 backgroundworker.WorkerReportsProgress = true;
                 backgroundworker.WorkerSupportsCancellation = true;
                 backgroundworker.DoWork += LetterWorker_DoWork;
                 backgroundworker.ProgressChanged += LetterWorker_ProgressChanged;
                 backgroundworker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(LetterWorker_RunWorkerCompleted);
-                backgroundworker.RunWorkerAsync(obj);
+                backgroundworker.RunWorkerAsync(parameters);
 
             }
 
