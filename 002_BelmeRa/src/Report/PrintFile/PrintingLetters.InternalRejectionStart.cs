@@ -17,7 +17,7 @@ namespace BelmeRa.Report.PrintFile
         {
             string rep = string.Empty;
             string text = string.Empty;
-            string text2 = string.Empty;
+            string closeDateText = string.Empty;
             foreach (RptRTARestatLettersSC current in listInternalRejectionAndClientModifyLetterSC)
             {
                 // Each record takes two lines, so a new page starts when two more would pass the
@@ -39,18 +39,18 @@ namespace BelmeRa.Report.PrintFile
                 if (current.DCLOSEDATE.HasValue)
                 {
                     DateTime value = current.DCLOSEDATE.Value;
-                    text2 = value.ToString("dd-MMM-yyyy");
+                    closeDateText = value.ToString("dd-MMM-yyyy");
                 }
                 else
                 {
                     // Eleven blanks match the width of "dd-MMM-yyyy" (2+1+3+1+4).
-                    text2 = "".PadLeft(11, ' ');
+                    closeDateText = "".PadLeft(11, ' ');
                 }
                 // Columns are serial (6), DRN (16), date (11), ISIN, 12 blanks, then quantity
                 // right-aligned in 12. "0,0" groups thousands and keeps two digits, so 1500 shows
                 // as "1,500" and 5 as "05". A zero quantity prints as blanks. PadLeft never
                 // truncates, so wider values push the client ID to the right.
-                text = string.Format("{0}", current.NSERIALNO).PadRight(6, ' ') + "" + string.Format("{0}", current.NDRNNUMBER).PadRight(16, ' ') + " " + text2 + " " + current.CISINCODE + "".PadRight(12, ' ') + ((current.NDEMATREJECTEDQTY == 0.0) ? "".PadLeft(12) : string.Format("{0:0,0}", current.NDEMATREJECTEDQTY)).PadLeft(12, ' ') + " " + current.CCLIENTBOID;
+                text = string.Format("{0}", current.NSERIALNO).PadRight(6, ' ') + "" + string.Format("{0}", current.NDRNNUMBER).PadRight(16, ' ') + " " + closeDateText + " " + current.CISINCODE + "".PadRight(12, ' ') + ((current.NDEMATREJECTEDQTY == 0.0) ? "".PadLeft(12) : string.Format("{0:0,0}", current.NDEMATREJECTEDQTY)).PadLeft(12, ' ') + " " + current.CCLIENTBOID;
                 m_objStringBuilder.AppendLine(text);
                 m_intLinesOnPage++;
                 // PadRight then Substring(0, 24) always yields exactly 24 characters and cuts
@@ -178,13 +178,13 @@ namespace BelmeRa.Report.PrintFile
                                                                              select gRes.FirstOrDefault()).ToList();
             if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
             {
-                int num3 = 1;
+                int serialNo = 1;
                 list2 = (from RptInternalRejectionAndClientModifyLetterSC r in listClients
                          select new ReportClientListSC
                          {
                              // The counter advances once per projected row, and ToList runs it
                              // once, so serials are 1..n.
-                             SerialNo = num3++,
+                             SerialNo = serialNo++,
                              CCLIENTBOID = (r.CCLIENTBOID ?? ""),
                              NCLIENTRESIDENTIALPHONE = (r.CCLIENTCONTACTNO ?? "")
                          }).ToList();
