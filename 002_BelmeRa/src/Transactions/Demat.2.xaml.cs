@@ -142,7 +142,7 @@ namespace BelmeRa.Transactions
 			cmbSource.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41664), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41667) });
 			cmbSource.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41678), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41681) });
 			cmbSource.Add(new ComboBoxData() { CValueMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41692), DisplayMember = Strings.c837270baa5ad10f2cf2d629f68f1d7ea(41695) });
-			ca377e18dddb8416695f349567cb9c6ab.ItemsSource = cmbSource;
+			cmbStatus.ItemsSource = cmbSource;
 		}
 
 		/// <summary>

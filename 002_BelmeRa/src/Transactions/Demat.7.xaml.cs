@@ -161,8 +161,8 @@ namespace BelmeRa.Transactions
             this.DematType.ItemsSource = null;
             this.DematType = null;           
 
-            this.ca377e18dddb8416695f349567cb9c6ab.ItemsSource = null;
-            this.ca377e18dddb8416695f349567cb9c6ab = null;
+            this.cmbStatus.ItemsSource = null;
+            this.cmbStatus = null;
             cdca29265ef6bbbbfca69ccd1a627a5b0 = null;
             cmbSource = null;
 
