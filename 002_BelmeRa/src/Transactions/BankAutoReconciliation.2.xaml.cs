@@ -23,7 +23,7 @@ namespace BelmeRa.Transactions
 		{
 			// Only rows that pass the predicate count as selected; with two or more selected, the
 			// shared entry number is cleared so no single entry number is applied to several rows.
-			ObservableCollection<CashBankDetailsParamSC> observableCollection = mObserCollCash.Where((CashBankDetailsParamSC a) => c38bc7ed3449b4cc0fe21fdcc925a594a(a)).ToList().ToObservableCollection();
+			ObservableCollection<CashBankDetailsParamSC> observableCollection = mObserCollCash.Where((CashBankDetailsParamSC a) => HasRecoStatus(a)).ToList().ToObservableCollection();
 			if (observableCollection != null && observableCollection.Count > 1)
 			{
 				((ModelBase<CashBankDetailsParamSC>)_cashBankDetails).Metadata = false;
@@ -69,36 +69,36 @@ namespace BelmeRa.Transactions
 				where g.CSELECT == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(A.cfe94212e3317aeb84adbe9426c0e78b8.c7e3ceb52a75fe01006adc15ae0e99d5d ? 1326270579 : 857884727)
 				select g).ToList();
 			// One text line is built per selected statement row, joined with new lines.
-			c417d73ab663b8acc9c03d310fac7b794 = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565), string.Join(Environment.NewLine, (from i in list
+			bankStatementDetail = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565), string.Join(Environment.NewLine, (from i in list
 				select A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33565) + i.NSRNO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(i.DDATE).ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + i.NCHEQUENO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + i.NRECOSTATUS + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546)).ToArray()), Environment.NewLine);
 			List<CashBankDetailsParamSC> list2 = (from g in _lstCompny
 				where g.CSELECT == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(A.cfe94212e3317aeb84adbe9426c0e78b8.c7e3ceb52a75fe01006adc15ae0e99d5d ? 1326270579 : 857884727)
 				select g).ToList();
-			cbee273067d3a9ceb902ccceb582c839c = list2.CSV((CashBankDetailsParamSC a) => a.NENTRYNUMBER + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33595) + a.NSRNO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(a.DDATE).ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + a.NCHEQUENO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + a.NRECOSTATUS + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546));
+			cashBankDetail = list2.CSV((CashBankDetailsParamSC a) => a.NENTRYNUMBER + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33595) + a.NSRNO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33546) + new DateTime(a.DDATE).ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33575)) + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33570) + a.NCHEQUENO + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(33541) + a.NRECOSTATUS + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29546));
 			// These counters restart at zero on each save; in the upload branch the second one
 			// ends at 2, one per queued file.
-			cd66ed469ceb40099b9ffb92fc0a3f833 = 0;
-			cbd6560fbb5b2f8488666d4b2f0a47a39 = 0;
+			uploadedFileCount = 0;
+			queuedFileCount = 0;
 			// For these firm ids the two texts are queued as upload files instead of being passed
 			// to the service directly.
 			if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
 			{
-				cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
-				cb967e823f4891251c74d8cfb1cc87874 = Extensions.GenerateUploadFileName();
-				upLoadControl.AddItem(c417d73ab663b8acc9c03d310fac7b794, cb967e823f4891251c74d8cfb1cc87874, true);
+				uploadFileName = string.Empty;
+				uploadFileName = Extensions.GenerateUploadFileName();
+				upLoadControl.AddItem(bankStatementDetail, uploadFileName, true);
 				// From here on, this field holds the generated file name, not the row text.
-				c417d73ab663b8acc9c03d310fac7b794 = cb967e823f4891251c74d8cfb1cc87874;
-				cbd6560fbb5b2f8488666d4b2f0a47a39++;
-				cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
-				cb967e823f4891251c74d8cfb1cc87874 = Extensions.GenerateUploadFileName();
-				upLoadControl.AddItem(cbee273067d3a9ceb902ccceb582c839c, cb967e823f4891251c74d8cfb1cc87874, true);
-				cbee273067d3a9ceb902ccceb582c839c = cb967e823f4891251c74d8cfb1cc87874;
-				cbd6560fbb5b2f8488666d4b2f0a47a39++;
+				bankStatementDetail = uploadFileName;
+				queuedFileCount++;
+				uploadFileName = string.Empty;
+				uploadFileName = Extensions.GenerateUploadFileName();
+				upLoadControl.AddItem(cashBankDetail, uploadFileName, true);
+				cashBankDetail = uploadFileName;
+				queuedFileCount++;
 			}
 			else
 			{
 				_transactionSrvClient.SaveBankAutoRecoCompleted += vTransactionsSrvClient_SaveBankAutoRecoCompleted;
-				_transactionSrvClient.SaveBankAutoRecoAsync(Company.CurrentFirmNumber, oPerations.GetCurrentFormState(), c417d73ab663b8acc9c03d310fac7b794, cbee273067d3a9ceb902ccceb582c839c, "", Company.Current.CFINANCIALYEAR, null);
+				_transactionSrvClient.SaveBankAutoRecoAsync(Company.CurrentFirmNumber, oPerations.GetCurrentFormState(), bankStatementDetail, cashBankDetail, "", Company.Current.CFINANCIALYEAR, null);
 			}
 			return true;
 		}

@@ -328,13 +328,13 @@ namespace BelmeRa.Transactions
         }
         /// <summary>
         /// Sends the save once, on the upload completion where the counter equals
-        /// cbd6560fbb5b2f8488666d4b2f0a47a39. The counter is incremented after the check, so the
+        /// queuedFileCount. The counter is incremented after the check, so the
         /// comparison uses the number of files completed before this one. For example, if
-        /// cbd6560fbb5b2f8488666d4b2f0a47a39 is 2, the save goes out on the third completion.
+        /// queuedFileCount is 2, the save goes out on the third completion.
         /// </summary>
         private void UploadControl_FileUploadCompleted(object sender, UploadItemEventArgs e)
         {
-            if (cd66ed469ceb40099b9ffb92fc0a3f833 == cbd6560fbb5b2f8488666d4b2f0a47a39)
+            if (uploadedFileCount == queuedFileCount)
             {
                 // The handler is attached just before the call, and the completed handler detaches
                 // it.
@@ -342,11 +342,11 @@ namespace BelmeRa.Transactions
                 _transactionSrvClient.SaveBankAutoRecoAsync(Company.CurrentFirmNumber,
                                                                                               oPerations.GetCurrentFormState()
                                                                                            ,
-                                                                                           c417d73ab663b8acc9c03d310fac7b794,
-                                                                                         cbee273067d3a9ceb902ccceb582c839c, string.Empty, Company.Current.CFINANCIALYEAR, null);
+                                                                                           bankStatementDetail,
+                                                                                         cashBankDetail, string.Empty, Company.Current.CFINANCIALYEAR, null);
 
             }
-            cd66ed469ceb40099b9ffb92fc0a3f833++;
+            uploadedFileCount++;
         }
     }
 }

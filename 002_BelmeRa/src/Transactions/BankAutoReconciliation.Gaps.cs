@@ -29,14 +29,14 @@ namespace BelmeRa.Transactions
         internal TextBlock txtBankName = new TextBlock();
 
         // Upload counters of SaveReconciliation: files completed and files queued.
-        private int cd66ed469ceb40099b9ffb92fc0a3f833;
-        private int cbd6560fbb5b2f8488666d4b2f0a47a39;
+        private int uploadedFileCount;
+        private int queuedFileCount;
 
         // The statement and book-entry texts sent to the save (or the names of their upload files),
         // and the upload file name being generated.
-        private string c417d73ab663b8acc9c03d310fac7b794;
-        private string cbee273067d3a9ceb902ccceb582c839c;
-        private string cb967e823f4891251c74d8cfb1cc87874;
+        private string bankStatementDetail;
+        private string cashBankDetail;
+        private string uploadFileName;
 
         // The item that the matching predicates of piece 8/9 compare with (NAMOUNT, DDOCDATE, NENTRYNUMBER);
         // BankAutoReconciliationNew names it dynSelectedTrans.
@@ -46,7 +46,7 @@ namespace BelmeRa.Transactions
         /// The book entries that count as selected for ResetEntryNumberOnMultipleSelection: those with a
         /// status, as BankAutoReconciliationNew.chkMatch_Unchecked selects them.
         /// </summary>
-        private bool c38bc7ed3449b4cc0fe21fdcc925a594a(CashBankDetailsParamSC a)
+        private bool HasRecoStatus(CashBankDetailsParamSC a)
         {
             return a.CRECOSTATUS != "";
         }
