@@ -122,26 +122,26 @@ namespace BelmeRa.Transactions
 
             // Both counters are reset before every save, so a second save starts counting from
             // zero.
-            cd66ed469ceb40099b9ffb92fc0a3f833 = 0;cbd6560fbb5b2f8488666d4b2f0a47a39 = 0;
+            uploadedFileCount = 0;queuedFileCount = 0;
 
             // For these depository IDs each list text goes to the uploader under a newly generated
             // file name. The variable then holds that file name instead of the text. No save
             // request is sent in this branch.
             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
             {
-                cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
-                cb967e823f4891251c74d8cfb1cc87874 = Extensions.GenerateUploadFileName();
-                c23d01b31f65946b7862a054e5af40526.AddItem(vBankStmtDetail, cb967e823f4891251c74d8cfb1cc87874, true);
-                vBankStmtDetail = cb967e823f4891251c74d8cfb1cc87874;
+                uploadFileName = string.Empty;
+                uploadFileName = Extensions.GenerateUploadFileName();
+                c23d01b31f65946b7862a054e5af40526.AddItem(vBankStmtDetail, uploadFileName, true);
+                vBankStmtDetail = uploadFileName;
                 // The counter goes up once per queued file, so it ends at 2 when both lists are
                 // queued.
-                cbd6560fbb5b2f8488666d4b2f0a47a39 = cbd6560fbb5b2f8488666d4b2f0a47a39 + 1;
+                queuedFileCount = queuedFileCount + 1;
 
-                cb967e823f4891251c74d8cfb1cc87874 = string.Empty;
-                cb967e823f4891251c74d8cfb1cc87874 = Extensions.GenerateUploadFileName();
-                c23d01b31f65946b7862a054e5af40526.AddItem(vBankDetail, cb967e823f4891251c74d8cfb1cc87874, true);
-                vBankDetail = cb967e823f4891251c74d8cfb1cc87874;
-                cbd6560fbb5b2f8488666d4b2f0a47a39 = cbd6560fbb5b2f8488666d4b2f0a47a39 + 1;
+                uploadFileName = string.Empty;
+                uploadFileName = Extensions.GenerateUploadFileName();
+                c23d01b31f65946b7862a054e5af40526.AddItem(vBankDetail, uploadFileName, true);
+                vBankDetail = uploadFileName;
+                queuedFileCount = queuedFileCount + 1;
             }
             else
             {
@@ -163,9 +163,9 @@ namespace BelmeRa.Transactions
                     // statement total. For example, a difference of 150 against a credit total of
                     // 1000 blocks it, and a difference of 0 always passes. The check runs only
                     // under the Show All filter and once a statement is loaded.
-                    if (c3fba61498a77ee82bbb3b372a75193f0 < mBankStatementSC.NBANKCREDITAMT || c3fba61498a77ee82bbb3b372a75193f0 < mBankStatementSC.NBANKDEBITAMT)
+                    if (nDifferenceAmt < mBankStatementSC.NBANKCREDITAMT || nDifferenceAmt < mBankStatementSC.NBANKDEBITAMT)
                     {
-                        if (c3fba61498a77ee82bbb3b372a75193f0 != 0.00)
+                        if (nDifferenceAmt != 0.00)
                         {
                             ShowInformation(ResTran.Msg_Selctd_Bnk_Bal_Mat);
                             return false;

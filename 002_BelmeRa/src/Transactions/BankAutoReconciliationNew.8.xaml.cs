@@ -249,13 +249,13 @@ namespace BelmeRa.Transactions
             // before the increment. For example, with the counter starting at 0 and a target of 2,
             // the third completed upload triggers it. Completions after that only increase the
             // counter.
-            if (cd66ed469ceb40099b9ffb92fc0a3f833 == cbd6560fbb5b2f8488666d4b2f0a47a39)
+            if (uploadedFileCount == queuedFileCount)
             {
                 vTransactionsSrvClient.SaveBankAutoRecoCompleted += new EventHandler<SaveBankAutoRecoCompletedEventArgs>(vTransactionsSrvClient_SaveBankAutoRecoCompleted);
                 vTransactionsSrvClient.SaveBankAutoRecoAsync(cboDPID.SelectedFirmNumber, operation.GetCurrentFormState(), vBankStmtDetail, vBankDetail, "", Company.Current.CFINANCIALYEAR, null);
             }
             // Counts every completion, including the one that started the save.
-            cd66ed469ceb40099b9ffb92fc0a3f833++;
+            uploadedFileCount++;
         }
 
         public Control DefaultFocusableControl

@@ -42,17 +42,17 @@ namespace BelmeRa.Transactions
         private dynamic dynSelectedTrans;
 
         // Upload counters of Save: files completed and files queued.
-        private int cd66ed469ceb40099b9ffb92fc0a3f833;
-        private int cbd6560fbb5b2f8488666d4b2f0a47a39;
+        private int uploadedFileCount;
+        private int queuedFileCount;
 
         // The statement and book-entry texts of Save (or the names of their upload files), which the
         // upload completion sends, and the upload file name being generated.
         private string vBankStmtDetail;
         private string vBankDetail;
-        private string cb967e823f4891251c74d8cfb1cc87874;
+        private string uploadFileName;
 
         // The difference left to reconcile, which BankInBalance compares with the statement amounts.
-        private double c3fba61498a77ee82bbb3b372a75193f0;
+        private double nDifferenceAmt;
 
         /// <summary>Decimal places used when amounts are compared (the handlers round totals to two).</summary>
         private static class FormI
