@@ -57,9 +57,9 @@ namespace BelmeRa.Transactions
             dgvISINView.GridRowStateChanged -= DgvISINView_GridRowStateChanged;
             dgvISINView.ValidateRow -= DgvISINView_ValidateRow;
             cboPledgeType.SelectedIndexChanged -= CboType_SelectedIndexChanged;
-            cda578da24215b6e1504b2bea33672742.Validate -= DtpEffective_Validate;
-            c16f15abfd4d10653585a0d5e7456c2c8.Validate -= DtpExpiry_Validate;
-            ce5f3bc5ac4790ca946a3f076848709c9.Validate -= DtpSetup_Validate;
+            dtpEffective.Validate -= DtpEffective_Validate;
+            dtpExpiry.Validate -= DtpExpiry_Validate;
+            dtpSetup.Validate -= DtpSetup_Validate;
             optLockIn.Checked -= OptLockIn_Checked;
             optFree.Checked -= OptFree_Checked;
             SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
