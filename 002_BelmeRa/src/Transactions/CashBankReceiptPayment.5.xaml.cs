@@ -435,8 +435,8 @@ namespace BelmeRa.Transactions
 					// branches open the same column editor for the window type.
 					if (ledgerBalance > 0)
 					{
-						this.cfafc0f7cbcad1337a24b68d93ef8d637.Foreground = new SolidColorBrush(Colors.Red);
-                        this.c9c8d5792080949fff59e5b457963897b.Text = A.cfe94212e3(62708);
+						this.lblBalance.Foreground = new SolidColorBrush(Colors.Red);
+                        this.lblCrDr.Text = A.cfe94212e3(62708);
                         if (_windowType == WindowType.CashReceipt)
                         {
                             dgvCashBankView.ShowEditor(A.cfe94212e3(31494));
@@ -448,8 +448,8 @@ namespace BelmeRa.Transactions
 					}
 					else
 					{
-						this.cfafc0f7cbcad1337a24b68d93ef8d637.Foreground = new SolidColorBrush(Colors.Blue);
-                        this.c9c8d5792080949fff59e5b457963897b.Text = A.cfe94212e3(62703);
+						this.lblBalance.Foreground = new SolidColorBrush(Colors.Blue);
+                        this.lblCrDr.Text = A.cfe94212e3(62703);
                         if (_windowType == WindowType.CashReceipt)
                         {
                             dgvCashBankView.ShowEditor(A.cfe94212e3(31494));

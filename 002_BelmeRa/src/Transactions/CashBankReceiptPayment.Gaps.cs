@@ -37,8 +37,8 @@ namespace BelmeRa.Transactions
         private object _rowStates;
         private System.EventHandler _printPromptClosed;
         // the row and the contra account text of the last grid change (DgvCashBankView_CellValueChanging)
-        private int c5394a5f7d94290f0141369e981623e90;
-        private string c151f860061a4a298ee4d47696a8b0054;
+        private int mChangedRowHandle;
+        private string mContraAccount;
         // the value the print prompt after a save is compared with
         private string c5032b631685fb76b66c694d68b8464ad;
 
@@ -50,8 +50,8 @@ namespace BelmeRa.Transactions
         private readonly Button btnLastBalance = new Button();
         private readonly TextEdit c988ad87e9481d73ffe39825d8f5bf247 = new TextEdit();
         private readonly TextEdit c00b17bfd979c6358883ac5a0a863795b = new TextEdit();
-        private readonly TextBlock cfafc0f7cbcad1337a24b68d93ef8d637 = new TextBlock();
-        private readonly TextBlock c9c8d5792080949fff59e5b457963897b = new TextBlock();
+        private readonly TextBlock lblBalance = new TextBlock();
+        private readonly TextBlock lblCrDr = new TextBlock();
         private readonly Border ceaef5debcdf7e9127ba5452616704599 = new Border();
         private readonly GridColumn c097737b462f5f784b5db8c14afa6ed88 = new GridColumn();
 

@@ -148,13 +148,13 @@ namespace BelmeRa.Transactions {
         private void DgvCashBankView_CellValueChanging(object sender, DevExpress.Xpf.Grid.CellValueChangedEventArgs e) {
             // The row handle is recorded for a change in any column. The account text is tracked
             // only for CCONTRAACCOUNT, and a null value clears it.
-            this.c5394a5f7d94290f0141369e981623e90 = e.RowHandle;
+            this.mChangedRowHandle = e.RowHandle;
             if ((e.Column.FieldName == "CCONTRAACCOUNT")) {
                 if ((e.Value != null)) {
-                    this.c151f860061a4a298ee4d47696a8b0054 = System.Convert.ToString(e.Value);
+                    this.mContraAccount = System.Convert.ToString(e.Value);
                 }
                 else {
-                    this.c151f860061a4a298ee4d47696a8b0054 = null;
+                    this.mContraAccount = null;
                 }
             }
         }
