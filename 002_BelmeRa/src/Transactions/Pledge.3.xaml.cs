@@ -283,11 +283,11 @@ namespace BelmeRa.Transactions
                 // row state change in Edit mode. With the counter at 3, a qualifying row gets 4.
                 if ((e.RowState == RowState.I && !e.HasErrors && formOperations.CurrFormState == FormStates.AddingNew) || formOperations.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    cb3e802c429ba21790b0272d62aa8ee62 = cb3e802c429ba21790b0272d62aa8ee62 + 1;
+                    mSubTransactionNo = mSubTransactionNo + 1;
                 }
                 // This runs whether or not the counter moved, so a change that does not qualify
                 // gets the current count unchanged.
-                objPledgeISC.NSUBTRANSACTION = cb3e802c429ba21790b0272d62aa8ee62;
+                objPledgeISC.NSUBTRANSACTION = mSubTransactionNo;
             }
         }
 

@@ -30,7 +30,7 @@ namespace BelmeRa.Transactions
         // the ISIN of the last holding pick that added a row (set in DgvHoldingView_RowDoubleClick)
         private string c63046b834d3a301f4ba41c2f756a15ad;
         // the counter that numbers the ISIN rows through NSUBTRANSACTION
-        private int cb3e802c429ba21790b0272d62aa8ee62;
+        private int mSubTransactionNo;
 
         private enum NewEditDeleteMode { New, Edit, Delete }
 
