@@ -38,7 +38,7 @@ namespace BelmeRa.Transactions
         private string cashBankDetail;
         private string uploadFileName;
 
-        // The item that the matching predicates of piece 8/9 compare with (NAMOUNT, DDOCDATE, NENTRYNUMBER);
+        // The item that the matching predicates (MatchPredicates, CheckCondition) compare with (NAMOUNT, DDOCDATE, NENTRYNUMBER);
         // BankAutoReconciliationNew names it dynSelectedTrans.
         private dynamic dynSelectedTrans;
 
