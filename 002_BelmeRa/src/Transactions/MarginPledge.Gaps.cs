@@ -73,7 +73,7 @@ namespace BelmeRa.Transactions
             TitleHint = vTitle;
         }
 
-        // Members the MarginPledge.7 piece reads.
+        // Members the ControlEvents piece reads.
         private bool IsForLoad;
         private long? LastTransNo;
         private ClientDetailsSC PledgerData;
