@@ -6,8 +6,7 @@ using BelmeRa.Model.Transactions;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Members that the pieces of BankAutoReconciliation call and that no first-commit file declares
-    /// under any name, written from their callers.
+    /// Members that the other pieces of BankAutoReconciliation use and that none of them declares.
     /// </summary>
     public partial class BankAutoReconciliation
     {
