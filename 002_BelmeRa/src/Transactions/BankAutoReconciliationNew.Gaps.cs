@@ -14,8 +14,7 @@ namespace BelmeRa.Transactions
     }
 
     /// <summary>
-    /// Members that the pieces of BankAutoReconciliationNew call and that no first-commit file
-    /// declares under any name, written from their callers.
+    /// Members that the other pieces of BankAutoReconciliationNew use and that none of them declares.
     /// </summary>
     public partial class BankAutoReconciliationNew
     {
