@@ -12,9 +12,9 @@ using System.Windows.Controls;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Members that the pieces of CashBankReceiptPayment call and that no first-commit file declares
-    /// under any name, written from their callers. The view is built in code (InitializeComponent);
-    /// the controls below are the ones the pieces use that it does not lay out.
+    /// Members that the other pieces of CashBankReceiptPayment use and that none of them declares.
+    /// The view is built in code (InitializeComponent); the controls below are the ones the pieces
+    /// use that it does not lay out.
     /// </summary>
     public partial class CashBankReceiptPayment
     {
