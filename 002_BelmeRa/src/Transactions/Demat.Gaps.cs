@@ -8,8 +8,7 @@ using System.Windows.Controls;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Members that the pieces of Demat call and that no first-commit file declares under any name,
-    /// written from their callers.
+    /// Members that the other pieces of Demat use and that none of them declares.
     /// </summary>
     public partial class Demat
     {
