@@ -11,8 +11,7 @@ using System.Windows.Controls;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Members that the pieces of MarginPledge call and that no first-commit file declares under any
-    /// name, written from their callers.
+    /// Members that the other pieces of MarginPledge use and that none of them declares.
     /// </summary>
     public partial class MarginPledge
     {
