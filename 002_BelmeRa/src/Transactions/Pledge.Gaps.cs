@@ -8,8 +8,7 @@ using System.Linq;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Members that the pieces of Pledge call and that no first-commit file declares under any name,
-    /// written from their callers.
+    /// Members that the other pieces of Pledge use and that none of them declares.
     /// </summary>
     public partial class Pledge
     {
