@@ -355,9 +355,8 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 	{
 		for (int i = 0; i < mObserBankStmt.Count; i++)
 		{
-			// This local hides the field of the same name. It is set on the first match, which
-			// ends the search for that bank line.
-			bool flag = false;
+			// Set on the first match, which ends the search for that bank line.
+			bool matched = false;
 			if (mObserBankStmt.ElementAt(i).NBANKRECO == 0L)
 			{
 				continue;
@@ -371,25 +370,25 @@ public partial class BankAutoReconciliation : BaseControl, IBaseControl
 					// The bank line keeps the special voucher value when it already holds it.
 					// Otherwise it takes the cash entry's voucher number.
 					mObserBankStmt.ElementAt(i).CBANKUPD = ((!(mObserBankStmt.ElementAt(i).CBANKVOUCHERNO == A.cfe94212e3(33465))) ? mObserCollCash.ElementAt(j).CVOUCHERNUMBER : A.cfe94212e3(33465));
-					flag = true;
+					matched = true;
 					if (mObserBankStmt.ElementAt(i).CBANKUPD == A.cfe94212e3(33465))
 					{
-						int num2 = j + 1;
-						while (num2 < dgCashBankReco.VisibleRowCount)
+						int nextRow = j + 1;
+						while (nextRow < dgCashBankReco.VisibleRowCount)
 						{
-							if (mObserCollCash.ElementAt(num2).NENTRYNUMBER == mObserBankStmt.ElementAt(i).NBANKENTRYNO)
+							if (mObserCollCash.ElementAt(nextRow).NENTRYNUMBER == mObserBankStmt.ElementAt(i).NBANKENTRYNO)
 							{
-								mObserCollCash.ElementAt(num2).NCASHBANKRECO = Convert.ToInt32(DateTime.Now.ToString(A.cfe94212e3(33448)));
-								mObserCollCash.ElementAt(num2).CCASHUPD = Convert.ToString(mObserBankStmt.ElementAt(i).NBANKENTRYNO);
+								mObserCollCash.ElementAt(nextRow).NCASHBANKRECO = Convert.ToInt32(DateTime.Now.ToString(A.cfe94212e3(33448)));
+								mObserCollCash.ElementAt(nextRow).CCASHUPD = Convert.ToString(mObserBankStmt.ElementAt(i).NBANKENTRYNO);
 							}
 							else
 							{
-								num2 = mObserCollCash.Count + 1;
+								nextRow = mObserCollCash.Count + 1;
 							}
-							num2++;
+							nextRow++;
 						}
 					}
-					if (flag)
+					if (matched)
 					{
 						break;
 					}
