@@ -460,8 +460,7 @@ namespace BelmeRa.Transactions
         /// </summary>
         public object GetExcelParameters()
         {
-            var data = new ExcelOptionSC(curWindowType, PledgeData.NFIRMNUMBER);
-            return data;
+            return new ExcelOptionSC(curWindowType, PledgeData.NFIRMNUMBER);
         }
 
         // The table behind these names is not in the source: each constant is its own name as a key.
