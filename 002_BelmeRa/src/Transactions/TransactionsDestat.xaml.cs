@@ -1635,8 +1635,7 @@ namespace BelmeRa.Transactions
 
         public object GetExcelParameters()
         {
-            ExcelOptionSC objExcelParameters = new ExcelOptionSC(WindowType.Destat, this._ucDpComboEdit.SelectedFirmNumber);
-            return objExcelParameters;
+            return new ExcelOptionSC(WindowType.Destat, this._ucDpComboEdit.SelectedFirmNumber);
         }
         #endregion
 
