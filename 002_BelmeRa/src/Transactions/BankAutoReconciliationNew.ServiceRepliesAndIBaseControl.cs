@@ -106,11 +106,11 @@ namespace BelmeRa.Transactions
             if (e.Error == null)
             {
                 ShowSavedSuccessfully(e.Result);
-                var flag = Clear();
+                Clear();
             }
             else
             {
-                var b = MyMessageHelperEx.ShowServiceError(this, e.Error, null);
+                MyMessageHelperEx.ShowServiceError(this, e.Error, null);
                 dgCCashBankReco.Columns["ColEDIT"].AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             }
 
