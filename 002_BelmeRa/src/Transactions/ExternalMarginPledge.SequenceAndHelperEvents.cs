@@ -274,7 +274,7 @@ namespace BelmeRa.Transactions
                     // UpdatePledgeData(null) and sends focus back to the pledgee BO id box.
                     if (mClientDetailsSC == null || !(mClientDetailsSC.HasRows()))
                     {
-                       var obj = MyMessageHelper.ShowAlertMessage("No Client list found.",null);
+                       MyMessageHelper.ShowAlertMessage("No Client list found.",null);
                         Set_Client_Pledgor_TextBox(null);
                         BaseControl.SetFocus(TxtPledgeeBOID);
                     }
@@ -512,7 +512,7 @@ namespace BelmeRa.Transactions
                 }
                 else
                 {
-                    var obj1 = MyMessageHelper.ShowAlertMessage("No pledgee found for the Pledgee BO ID", null);
+                    MyMessageHelper.ShowAlertMessage("No pledgee found for the Pledgee BO ID", null);
                     BaseControl.SetFocus(TxtPledgeeBOID);    
                 }
             }
