@@ -955,7 +955,7 @@ namespace BelmeRa.Transactions
             _HelpersSrvClient.GetValidDateCompleted -= new EventHandler<GetValidDateCompletedEventArgs>(_HelpersSrvClient_GetValidDateCompleted);
             if (e.Error != null)
             {
-                MyMessageBox result1 = MyMessageHelper.ShowError(e.Error);
+                MyMessageHelper.ShowError(e.Error);
 
             }
             else
@@ -969,7 +969,7 @@ namespace BelmeRa.Transactions
                 // does not mark the editor invalid.
                 if (Data.DDATEOFRECEIPT.Date < validdate)
                 {
-                    MyMessageBox result11 = MyMessageHelper.ShowAlertMessage("Validity date has been exceeded!", null);
+                    MyMessageHelper.ShowAlertMessage("Validity date has been exceeded!", null);
 
                 }
             }
