@@ -99,9 +99,9 @@ namespace BelmeRa.Transactions
                         }
                         else
                         {
-                            var flag = ClientBLL.DataEntryAllowed(new ClientDetailsSC { CCLIENTBOID = CCLIENTBOID, ISBACKEND = false });
+                            var entryAllowed = ClientBLL.DataEntryAllowed(new ClientDetailsSC { CCLIENTBOID = CCLIENTBOID, ISBACKEND = false });
 
-                            if (!flag)
+                            if (!entryAllowed)
                             {
                                 // Data entry is not allowed for this BOID. Answering No rejects
                                 // the value. Answering Yes keeps it only when a setup BOID is
