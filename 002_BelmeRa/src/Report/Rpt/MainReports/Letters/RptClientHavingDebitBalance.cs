@@ -256,10 +256,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.prmMonth = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmMonth", Visible = false };
             this.prmCDate = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmCDate", Visible = false };
             this.prmCMonth = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmCMonth", Visible = false };
-            this.cd1c77aea2b05b5b8cd49b1fab10d7ad9 = new DevExpress.XtraReports.UI.XRTableCell();
-            this.c10e74f62587ae29bdc857d5ac2527166 = new DevExpress.XtraReports.UI.XRTableCell();
-            this.c7f5f7a119799ff048746190165e9ba12 = new DevExpress.XtraReports.UI.XRTableCell();
-            this.c0e2d24af6e40a85d23c8b11ded8fba63 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrBalanceSuffix = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrctDebitCredit = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrctBalanceInWord = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xrctTotalInRupees = new DevExpress.XtraReports.UI.XRTableCell();
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.prmLetterFor, this.prmEmailRMID, this.prmDebitLetterYear, this.prmDebitLetterMonth, this.prmLetterDateToWords, this.prmYear, this.prmDate, this.prmMonth, this.prmCDate, this.prmCMonth });
             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
             foreach (string name in new[] { "MenuCaption", "UseDigiSignature", "PRMINSTRUMENTNAME", "BranchRefNo", "BranchCode", "prmEmailType", "FinancialYear", "CompanyNameHeading", "Location", "RunDateRunTime", "AddressHead", "CompanyNameAddressHead", "CompanyNameFotter", "FromDate", "HeaderImagePath", "ReportOutPutType", "PinCinNo", "ToDate", "SortOrder", "PdfPassword", "Sign_AuthorisedSignatory", "Sign_PrintSignature", "IncludeFinance", "SpecialNote", "CdslCDSLDigitalSign2Msg" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });

@@ -13,10 +13,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
     using System.Windows;
     
     public partial class RptClientHavingDebitBalance : DevExpress.XtraReports.UI.XtraReport {
-        private XRTableCell cd1c77aea2b05b5b8cd49b1fab10d7ad9;
-        private XRTableCell c10e74f62587ae29bdc857d5ac2527166;
-        private XRTableCell c7f5f7a119799ff048746190165e9ba12;
-        private XRTableCell c0e2d24af6e40a85d23c8b11ded8fba63;
+        private XRTableCell xrBalanceSuffix;
+        private XRTableCell xrctDebitCredit;
+        private XRTableCell xrctBalanceInWord;
+        private XRTableCell xrctTotalInRupees;
 		
 		private void WriteClientLetterFiles() {
 			try
@@ -108,7 +108,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
             {
                 if (!string.IsNullOrWhiteSpace(xrctBalance.Text))
                 {
-                    cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Format("Total in Rupees {0}", xrctBalance.Text.Substring(xrctBalance.Text.Length - 2, 2));
+                    xrBalanceSuffix.Text = string.Format("Total in Rupees {0}", xrctBalance.Text.Substring(xrctBalance.Text.Length - 2, 2));
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
             XRTableCell cell = (XRTableCell)sender;
             if (cell != null)
             {
-                cell.Text = cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Empty;
+                cell.Text = xrBalanceSuffix.Text = string.Empty;
                 if (xrctBalance.Text.Contains("Cr."))
                 {
                     xrctCredit.Text = xrctBalance.Text.Substring(0, xrctBalance.Text.Length - 2);
@@ -185,7 +185,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 			{
 				if (cell != null)
 				{
-					cell.Text = cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Empty;
+					cell.Text = xrBalanceSuffix.Text = string.Empty;
 				}
 			}
 		}
@@ -218,19 +218,19 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 			xrLabelBody.Text = valueText1;
 			if (valueText1.Contains("##DEBIT_CREDIT##"))
 			{
-				value = c10e74f62587ae29bdc857d5ac2527166.Text;
+				value = xrctDebitCredit.Text;
 				xrLabelBody.Text = xrLabelBody.Text.Replace("##DEBIT_CREDIT##", value);
 			}
 
 			if (valueText1.Contains("##BALANCEINWORD##"))
 			{
-				if (Convert.ToDouble(c7f5f7a119799ff048746190165e9ba12.Text) < 0)
+				if (Convert.ToDouble(xrctBalanceInWord.Text) < 0)
 				{
-					value = string.Format("NEGATIVE {0} RUPEES only", Math.Abs(Convert.ToDouble(c7f5f7a119799ff048746190165e9ba12.Text)), "AND");
+					value = string.Format("NEGATIVE {0} RUPEES only", Math.Abs(Convert.ToDouble(xrctBalanceInWord.Text)), "AND");
 				}
-				else if (Convert.ToDouble(c7f5f7a119799ff048746190165e9ba12.Text) > 0)
+				else if (Convert.ToDouble(xrctBalanceInWord.Text) > 0)
 				{
-					value = string.Format("{0} RUPEES only", Convert.ToDouble(c7f5f7a119799ff048746190165e9ba12.Text), "AND");
+					value = string.Format("{0} RUPEES only", Convert.ToDouble(xrctBalanceInWord.Text), "AND");
 				}
 				else
 				{
@@ -241,7 +241,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
 
 			if (valueText1.Contains("##TOTAL_IN_RUPEES##"))
 			{
-				value = c0e2d24af6e40a85d23c8b11ded8fba63.Text;
+				value = xrctTotalInRupees.Text;
 				xrLabelBody.Text = xrLabelBody.Text.Replace("##TOTAL_IN_RUPEES##", value);
 			}
 		}
