@@ -14,7 +14,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RTADematRejLet:DevExpress.XtraReports.UI.XtraReport
     {
-        private int c2dd6f0dd5b0ce4b8cf4fe919a20a93cb;
+        private int groupRowCount;
         void FilePasswordEncyption()
         {
             try
@@ -106,14 +106,14 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private void xrTableCell2_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // The counter grows once per printed cell and is shown on the letter.
-            c2dd6f0dd5b0ce4b8cf4fe919a20a93cb += 1;
-            xrTableCell11.Text = string.Format("Email Sent on : {0}", c2dd6f0dd5b0ce4b8cf4fe919a20a93cb);
+            groupRowCount += 1;
+            xrTableCell11.Text = string.Format("Email Sent on : {0}", groupRowCount);
         }
 
         private void GroupFooter1_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // Resetting at the footer makes each group's count start again from 1.
-            c2dd6f0dd5b0ce4b8cf4fe919a20a93cb = 0;
+            groupRowCount = 0;
             // The page break after this band starts the next group's letter on a new page.
             GroupFooter1.Band.PageBreak = PageBreak.AfterBand;
         }
