@@ -17,7 +17,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RTADestatPendLet : DevExpress.XtraReports.UI.XtraReport
     {
-        private DevExpress.XtraReports.UI.GroupHeaderBand c89b5d7f37f3cd0b9cb4a66f6885e2ccc;
+        private DevExpress.XtraReports.UI.GroupHeaderBand emailGroupHeader;
         #region "Events"
         
         private void RTADestatPendLet_DataSourceDemanded()
@@ -149,10 +149,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         DevExpress.XtraReports.UI.GroupField groupFieldNRTAID = new DevExpress.XtraReports.UI.GroupField("NRTAID");
                         // Clearing first stops group fields from piling up when this runs more
                         // than once.
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(groupFieldcEMAILADDRESSORIGNAL);
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(groupFieldcRTATYPE);
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(groupFieldNRTAID);
+                        this.emailGroupHeader.GroupFields.Clear();
+                        this.emailGroupHeader.GroupFields.Add(groupFieldcEMAILADDRESSORIGNAL);
+                        this.emailGroupHeader.GroupFields.Add(groupFieldcRTATYPE);
+                        this.emailGroupHeader.GroupFields.Add(groupFieldNRTAID);
                         break;
                     }
                 case 1:
@@ -160,10 +160,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         DevExpress.XtraReports.UI.GroupField groupFieldcRTATYPE = new DevExpress.XtraReports.UI.GroupField("CRTATYPE");
                         DevExpress.XtraReports.UI.GroupField groupFieldcEMAILADDRESSORIGNAL = new DevExpress.XtraReports.UI.GroupField("CEMAILADDRESSORIGNAL");
                         DevExpress.XtraReports.UI.GroupField groupFieldNRTAID = new DevExpress.XtraReports.UI.GroupField("NRTAID");
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(groupFieldcRTATYPE);
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(groupFieldcEMAILADDRESSORIGNAL);
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(groupFieldNRTAID);
+                        this.emailGroupHeader.GroupFields.Clear();
+                        this.emailGroupHeader.GroupFields.Add(groupFieldcRTATYPE);
+                        this.emailGroupHeader.GroupFields.Add(groupFieldcEMAILADDRESSORIGNAL);
+                        this.emailGroupHeader.GroupFields.Add(groupFieldNRTAID);
                         break;
                     }
                 default:
@@ -171,10 +171,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         DevExpress.XtraReports.UI.GroupField groupFieldcRTATYPE = new DevExpress.XtraReports.UI.GroupField("CRTATYPE");
                         DevExpress.XtraReports.UI.GroupField groupFieldcEMAILADDRESSORIGNAL = new DevExpress.XtraReports.UI.GroupField("CEMAILADDRESSORIGNAL");
                         DevExpress.XtraReports.UI.GroupField groupFieldNRTAID = new DevExpress.XtraReports.UI.GroupField("NRTAID");
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(groupFieldcRTATYPE);
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(groupFieldcEMAILADDRESSORIGNAL);
-                        this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(groupFieldNRTAID);
+                        this.emailGroupHeader.GroupFields.Clear();
+                        this.emailGroupHeader.GroupFields.Add(groupFieldcRTATYPE);
+                        this.emailGroupHeader.GroupFields.Add(groupFieldcEMAILADDRESSORIGNAL);
+                        this.emailGroupHeader.GroupFields.Add(groupFieldNRTAID);
                         break;
                     }
             }
