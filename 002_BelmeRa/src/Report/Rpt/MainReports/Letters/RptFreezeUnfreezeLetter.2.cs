@@ -23,19 +23,19 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             try
             {
-                cff5be444c8b38eccd295e4f84ec8ec2b = this.DataSource as List<Model.Reports.RptDormantCommonDebitDISCloseNoteLetterSC>;
+                reportData = this.DataSource as List<Model.Reports.RptDormantCommonDebitDISCloseNoteLetterSC>;
                 List<string> FileContents = new List<string>();
                 string pdfPass = Convert.ToString(this.Parameters["pdfPass"].Value);
 
                 // One row per firm stands for all its rows. Sorting first makes that row the one
                 // with the lowest branch code, because GroupBy keeps the sorted order.
-                List<RptDormantCommonDebitDISCloseNoteLetterSC> fminfo = cff5be444c8b38eccd295e4f84ec8ec2b.OrderBy(x => x.CBRANCHCODE).GroupBy(z => z.NFIRMNUMBER).Select(r => r.FirstOrDefault()).ToList();
+                List<RptDormantCommonDebitDISCloseNoteLetterSC> fminfo = reportData.OrderBy(x => x.CBRANCHCODE).GroupBy(z => z.NFIRMNUMBER).Select(r => r.FirstOrDefault()).ToList();
                 string Now = "CDAS_" + string.Format("{0:" + CommonConstants.CurrentDateFormat + "}", DateTime.Now);
                 // Header line of the dispatch list. Each firm then adds a "letter~BOID~type" line.
                 FileContents.Add(Now + ".001~");
                 foreach (var item in fminfo)
                 {
-                    List<RptDormantCommonDebitDISCloseNoteLetterSC> itemList = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.NFIRMNUMBER == item.NFIRMNUMBER).ToList();
+                    List<RptDormantCommonDebitDISCloseNoteLetterSC> itemList = reportData.Where(x => x.NFIRMNUMBER == item.NFIRMNUMBER).ToList();
                     if (itemList != null)
                     {
                         if (itemList.Count > 0)

@@ -19,7 +19,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptFreezeUnfreezeLetter
     {
-        private List<Model.Reports.RptDormantCommonDebitDISCloseNoteLetterSC> cff5be444c8b38eccd295e4f84ec8ec2b;
+        private List<Model.Reports.RptDormantCommonDebitDISCloseNoteLetterSC> reportData;
 
         private void InitializeComponent()
         {
