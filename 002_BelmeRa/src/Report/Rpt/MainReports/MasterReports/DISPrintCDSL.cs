@@ -11,7 +11,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             InitializeComponent();
         }
 
-        private System.ComponentModel.IContainer c63c51f49e41b880b4dc94e9bced58900;
+        private System.ComponentModel.IContainer components;
 
         protected override void Dispose(bool disposing)
         {
@@ -19,9 +19,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             // finalizer.
             if (disposing)
             {
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
             // Runs last, so the base report still releases its own resources.
