@@ -9,13 +9,13 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             InitializeComponent();
         }
 
-        private System.ComponentModel.IContainer c63c51f49e41b880b4dc94e9bced58900;
+        private System.ComponentModel.IContainer components;
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c63c51f49e41b880b4dc94e9bced58900 != null))
+            if (disposing && (components != null))
             {
-                c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
