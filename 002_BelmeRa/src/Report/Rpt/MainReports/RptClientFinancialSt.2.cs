@@ -9,23 +9,23 @@ namespace BelmeRa.Report.Rpt.MainReports {
             if (cell != null) {
                 // Both cells are blanked on every row so a value from the previous row never
                 // carries over when neither check matches.
-                cell.Text = this.cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Empty;
+                cell.Text = this.xrBalanceSuffix.Text = string.Empty;
                 // The first check wins, so text matching both lookups only ever fills the first
                 // cell.
-                if (ce3953be78cfa8c3289fa445f75929306.Text.Contains(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(62703))) {
+                if (xrBalance.Text.Contains(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(62703))) {
                     // The last two characters are dropped, so a 9-character text keeps its first
                     // 7.
-                    ceffe31d8acc536e00a7f8a69bc3bc44c.Text = ce3953be78cfa8c3289fa445f75929306.Text.Substring(0, ce3953be78cfa8c3289fa445f75929306.Text.Length - 2);
-                } else if (ce3953be78cfa8c3289fa445f75929306.Text.Contains(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(62708))) {
-                    c45c251e1c699dc5220ed8980e7551f96.Text = ce3953be78cfa8c3289fa445f75929306.Text.Substring(0, ce3953be78cfa8c3289fa445f75929306.Text.Length - 2);
+                    xrDebitAmount.Text = xrBalance.Text.Substring(0, xrBalance.Text.Length - 2);
+                } else if (xrBalance.Text.Contains(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(62708))) {
+                    xrCreditAmount.Text = xrBalance.Text.Substring(0, xrBalance.Text.Length - 2);
                 }
             }
         }
         private void OnSuffixCellBeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
             if ((DevExpress.XtraReports.UI.XRTableCell)sender != null) {
                 // Blank text leaves the cleared cell empty.
-                if (!string.IsNullOrWhiteSpace(ce3953be78cfa8c3289fa445f75929306.Text)) {
-                    cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(219281), ce3953be78cfa8c3289fa445f75929306.Text.Substring(ce3953be78cfa8c3289fa445f75929306.Text.Length - 2, 2));
+                if (!string.IsNullOrWhiteSpace(xrBalance.Text)) {
+                    xrBalanceSuffix.Text = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(219281), xrBalance.Text.Substring(xrBalance.Text.Length - 2, 2));
                 }
             }
         }
@@ -36,9 +36,9 @@ namespace BelmeRa.Report.Rpt.MainReports {
                     if (cell.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(219342)) {
                         // A blank summary counts as 0, so 250 in the cell plus a summary of 1000
                         // gives 1250.
-                        e.Text = !string.IsNullOrWhiteSpace(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) ? System.Convert.ToString(System.Convert.ToDouble(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : System.Convert.ToDouble(e.Text))) : e.Text;
+                        e.Text = !string.IsNullOrWhiteSpace(xrDebitAmount.Text) ? System.Convert.ToString(System.Convert.ToDouble(xrDebitAmount.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : System.Convert.ToDouble(e.Text))) : e.Text;
                     } else if (cell.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(219383)) {
-                        e.Text = !string.IsNullOrWhiteSpace(c45c251e1c699dc5220ed8980e7551f96.Text) ? System.Convert.ToString(System.Convert.ToDouble(c45c251e1c699dc5220ed8980e7551f96.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : System.Convert.ToDouble(e.Text))) : e.Text;
+                        e.Text = !string.IsNullOrWhiteSpace(xrCreditAmount.Text) ? System.Convert.ToString(System.Convert.ToDouble(xrCreditAmount.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : System.Convert.ToDouble(e.Text))) : e.Text;
                     }
                     e.Text = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(70573), System.Convert.ToDouble(e.Text));
                 }

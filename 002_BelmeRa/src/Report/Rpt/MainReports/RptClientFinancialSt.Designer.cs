@@ -6,10 +6,10 @@ namespace BelmeRa.Report.Rpt.MainReports
         private DevExpress.XtraReports.UI.XRLabel Rpt08;
         private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
         private DevExpress.XtraReports.UI.XRPictureBox XrPictureBox1;
-        private DevExpress.XtraReports.UI.XRLabel c45c251e1c699dc5220ed8980e7551f96;
-        private DevExpress.XtraReports.UI.XRLabel cd1c77aea2b05b5b8cd49b1fab10d7ad9;
-        private DevExpress.XtraReports.UI.XRLabel ce3953be78cfa8c3289fa445f75929306;
-        private DevExpress.XtraReports.UI.XRLabel ceffe31d8acc536e00a7f8a69bc3bc44c;
+        private DevExpress.XtraReports.UI.XRLabel xrCreditAmount;
+        private DevExpress.XtraReports.UI.XRLabel xrBalanceSuffix;
+        private DevExpress.XtraReports.UI.XRLabel xrBalance;
+        private DevExpress.XtraReports.UI.XRLabel xrDebitAmount;
         private DevExpress.XtraReports.UI.XRLabel lblFactSignatureNotApplicable;
         private DevExpress.XtraReports.UI.XRLabel lblNsdl_CdslSign;
         private DevExpress.XtraReports.Parameters.Parameter location_xrLabel;

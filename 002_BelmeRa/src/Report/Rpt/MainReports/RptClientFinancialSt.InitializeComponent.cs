@@ -11,10 +11,10 @@ namespace BelmeRa.Report.Rpt.MainReports
             this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "GroupHeader1" };
             this.Rpt08 = new DevExpress.XtraReports.UI.XRLabel { Name = "Rpt08" };
             this.XrPictureBox1 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "XrPictureBox1" };
-            this.c45c251e1c699dc5220ed8980e7551f96 = new DevExpress.XtraReports.UI.XRLabel { Name = "c45c251e1c699dc5220ed8980e7551f96" };
-            this.cd1c77aea2b05b5b8cd49b1fab10d7ad9 = new DevExpress.XtraReports.UI.XRLabel { Name = "cd1c77aea2b05b5b8cd49b1fab10d7ad9" };
-            this.ce3953be78cfa8c3289fa445f75929306 = new DevExpress.XtraReports.UI.XRLabel { Name = "ce3953be78cfa8c3289fa445f75929306" };
-            this.ceffe31d8acc536e00a7f8a69bc3bc44c = new DevExpress.XtraReports.UI.XRLabel { Name = "ceffe31d8acc536e00a7f8a69bc3bc44c" };
+            this.xrCreditAmount = new DevExpress.XtraReports.UI.XRLabel { Name = "c45c251e1c699dc5220ed8980e7551f96" };
+            this.xrBalanceSuffix = new DevExpress.XtraReports.UI.XRLabel { Name = "cd1c77aea2b05b5b8cd49b1fab10d7ad9" };
+            this.xrBalance = new DevExpress.XtraReports.UI.XRLabel { Name = "ce3953be78cfa8c3289fa445f75929306" };
+            this.xrDebitAmount = new DevExpress.XtraReports.UI.XRLabel { Name = "ceffe31d8acc536e00a7f8a69bc3bc44c" };
             this.lblFactSignatureNotApplicable = new DevExpress.XtraReports.UI.XRLabel { Name = "lblFactSignatureNotApplicable" };
             this.lblNsdl_CdslSign = new DevExpress.XtraReports.UI.XRLabel { Name = "lblNsdl_CdslSign" };
             this.xrLabelAuthoSign = new DevExpress.XtraReports.UI.XRLabel { Name = "xrLabelAuthoSign" };
