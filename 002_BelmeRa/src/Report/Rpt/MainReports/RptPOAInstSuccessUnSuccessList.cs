@@ -32,39 +32,39 @@ namespace BelmeRa.Report.Rpt.MainReports {
             internal const string IRemarksPrint = nameof(IRemarksPrint);
         }
         private DevExpress.XtraReports.Parameters.Parameter c19dceced3f2eecb0a326bd0b886b5ba5;
-        private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
+        private DevExpress.XtraReports.UI.XRPictureBox logoPictureBox;
         private DevExpress.XtraReports.UI.DetailReportBand c22848441f59fc54abd9d029ed73b7746;
-        private DevExpress.XtraReports.UI.XRLabel c22907b56f05123b6b971dde6eb5f1f4d;
-        private DevExpress.XtraReports.UI.XRLabel c2ef3922a08d8fe6199373ada12f56d88;
+        private DevExpress.XtraReports.UI.XRLabel confirmPageInfo;
+        private DevExpress.XtraReports.UI.XRLabel confirmLabel;
         private DevExpress.XtraReports.Parameters.Parameter c3081972d2891c73ae0cbcfd85ea9a6fe;
         private DevExpress.XtraReports.Parameters.Parameter c3706920c80fb2f80e05e40f450056c3e;
-        private DevExpress.XtraReports.UI.DetailReportBand c45d2055a8ee6c7e99162547921269f5d;
-        private BelmeRa.Model.Reports.Main_Reports.RPOANormalInstListSC c4f420062b0b679eda25b9cf050de8b52;
-        private DevExpress.XtraReports.UI.XRLabel c547d46e47a6003aa39155bd49ead98ef;
-        private DevExpress.XtraReports.UI.XRLabel c5d3a66b2eca6fb51fb7e7df643bb46a9;
-        private DevExpress.XtraReports.UI.XRLabel c63c51f49e41b880b4dc94e9bced58900;
+        private DevExpress.XtraReports.UI.DetailReportBand successDetailReport;
+        private BelmeRa.Model.Reports.Main_Reports.RPOANormalInstListSC reportOption;
+        private DevExpress.XtraReports.UI.XRLabel footerPageLabel;
+        private DevExpress.XtraReports.UI.XRLabel lblProductName;
+        private DevExpress.XtraReports.UI.XRLabel components;
         private DevExpress.XtraReports.Parameters.Parameter c67030158fab96d0df3b68786f85df762;
-        private DevExpress.XtraReports.Parameters.Parameter c6fcc66f00697a7ca26be1697d5b6618a;
-        private DevExpress.XtraReports.UI.XRLabel c743758605404d0010052e612adf202de;
+        private DevExpress.XtraReports.Parameters.Parameter paramFolderPath;
+        private DevExpress.XtraReports.UI.XRLabel footerPageNumberInfo;
         private DevExpress.XtraReports.Parameters.Parameter c75d60162409d2509ad520435a244d0f4;
-        private DevExpress.XtraReports.UI.XRLabel c7957908eb7ab32b6ad9b385edf7b4f54;
+        private DevExpress.XtraReports.UI.XRLabel topMarginBand;
         private DevExpress.XtraReports.Parameters.Parameter ca4a01a21d685b24c51e8a01a1ffd9b26;
         private DevExpress.XtraReports.UI.DetailReportBand cab679ba4934e0d00e9c5e1f1d2fc177f;
-        private DevExpress.XtraReports.UI.XRLabel cb03225081743dc8767baead63725e36c;
+        private DevExpress.XtraReports.UI.XRLabel lblReportName;
         private DevExpress.XtraReports.UI.DetailReportBand cb38ec4ebfbd15cb982cdc4e77ba74eb3;
         private DevExpress.XtraReports.Parameters.Parameter cc0860c59e26b6de6db0b50496f8850b1;
         private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
         private DevExpress.XtraReports.UI.DetailReportBand cd773dc7bfab2d96e436e25fe64f60713;
-        private DevExpress.XtraReports.UI.XRLabel cd842047e117957b0c0e6b7e595916b49;
-        private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
-        private DevExpress.XtraReports.UI.DetailReportBand ce361798da5aefc3acfe82a0ea7927bc0;
+        private DevExpress.XtraReports.UI.XRLabel lblProductNameCaption;
+        private DevExpress.XtraReports.UI.XtraReport currentReport;
+        private DevExpress.XtraReports.UI.DetailReportBand unSuccessDetailReport;
         private DevExpress.XtraReports.Parameters.Parameter cf074ad157f2b69571f15b656ab55d097;
 		private void xrBarCode2_AfterPrint(object sender, EventArgs e)
 		{
 			// Reset to None first, so a break is applied only while PAGESKIP is set;
 			// BeforeBandExceptFirstEntry keeps a blank page from appearing before the first group.
 			this.cb38ec4ebfbd15cb982cdc4e77ba74eb3.PageBreak = PageBreak.None;
-			if (this.c4f420062b0b679eda25b9cf050de8b52.PAGESKIP)
+			if (this.reportOption.PAGESKIP)
 			{
 				this.cb38ec4ebfbd15cb982cdc4e77ba74eb3.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
 			}
@@ -73,7 +73,7 @@ namespace BelmeRa.Report.Rpt.MainReports {
 		private void gfSuccess_AfterPrint(object sender, EventArgs e)
 		{
 			this.cd773dc7bfab2d96e436e25fe64f60713.PageBreak = PageBreak.None;
-			if (this.c4f420062b0b679eda25b9cf050de8b52.PAGESKIP)
+			if (this.reportOption.PAGESKIP)
 			{
 				this.cd773dc7bfab2d96e436e25fe64f60713.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
 			}
@@ -82,7 +82,7 @@ namespace BelmeRa.Report.Rpt.MainReports {
 		private void gfUnSuccess_AfterPrint(object sender, EventArgs e)
 		{
 			this.cab679ba4934e0d00e9c5e1f1d2fc177f.PageBreak = PageBreak.None;
-			if (this.c4f420062b0b679eda25b9cf050de8b52.PAGESKIP)
+			if (this.reportOption.PAGESKIP)
 			{
 				this.cab679ba4934e0d00e9c5e1f1d2fc177f.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
 			}
@@ -97,52 +97,52 @@ namespace BelmeRa.Report.Rpt.MainReports {
 			{
 				// The ReportOption parameter must hold an RPOANormalInstListSC, since every later
 				// step reads it.
-				this.c4f420062b0b679eda25b9cf050de8b52 = this.Parameters[Resources.ReportOption].Value as RPOANormalInstListSC;
+				this.reportOption = this.Parameters[Resources.ReportOption].Value as RPOANormalInstListSC;
 				List<ReportPOANormalInstListSC> rptList = this.DataSource as List<ReportPOANormalInstListSC>;
 				// The list is handed to exactly one sub-report chosen below, and the report's own
 				// DataSource is cleared so the outer report does not iterate the rows itself.
 				this.DataSource = null;
 
-				this.cde4feb2fe15591f7a03289351d371a20 = this;
-				switch (this.c4f420062b0b679eda25b9cf050de8b52.CurrWindowType)
+				this.currentReport = this;
+				switch (this.reportOption.CurrWindowType)
 				{
 					case WindowType.InstSuccess:
 						this.c22848441f59fc54abd9d029ed73b7746.Visible = false;
-						this.ce361798da5aefc3acfe82a0ea7927bc0.Visible = false;
-						this.c45d2055a8ee6c7e99162547921269f5d.DataSource = rptList;
+						this.unSuccessDetailReport.Visible = false;
+						this.successDetailReport.DataSource = rptList;
 						break;
 					case WindowType.InstUnSuccess:
 						this.c22848441f59fc54abd9d029ed73b7746.Visible = false;
-						this.c45d2055a8ee6c7e99162547921269f5d.Visible = false;
+						this.successDetailReport.Visible = false;
 						// NFILETYPE 3, 4 and 5 select their own titles; every other value falls
 						// back to InstUnReportName.
-						this.cb03225081743dc8767baead63725e36c.Text = this.c4f420062b0b679eda25b9cf050de8b52.NFILETYPE == 3 ? Resources.InstUnToReportName : this.c4f420062b0b679eda25b9cf050de8b52.NFILETYPE == 4 ? Resources.InstUnToMangerReportName :  this.c4f420062b0b679eda25b9cf050de8b52.NFILETYPE == 5 ? Resources.InstUnToBarcodeReportName : Resources.InstUnReportName;
-						this.ce361798da5aefc3acfe82a0ea7927bc0.DataSource = rptList;
+						this.lblReportName.Text = this.reportOption.NFILETYPE == 3 ? Resources.InstUnToReportName : this.reportOption.NFILETYPE == 4 ? Resources.InstUnToMangerReportName :  this.reportOption.NFILETYPE == 5 ? Resources.InstUnToBarcodeReportName : Resources.InstUnReportName;
+						this.unSuccessDetailReport.DataSource = rptList;
 						break;
 					default:
-						this.c45d2055a8ee6c7e99162547921269f5d.Visible = false;
-						this.ce361798da5aefc3acfe82a0ea7927bc0.Visible = false;
+						this.successDetailReport.Visible = false;
+						this.unSuccessDetailReport.Visible = false;
 						this.c22848441f59fc54abd9d029ed73b7746.DataSource = rptList;
 						break;
 				}
 
 				if (Convert.ToBoolean(this.Parameters[Resources.IPRODUCTNAME].Value))
 				{
-					this.cd842047e117957b0c0e6b7e595916b49.Visible = true;
-					this.c5d3a66b2eca6fb51fb7e7df643bb46a9.DataBindings.Add(new XRBinding(Resources.ReportParamProductName, null, Resources.ReportParamProductName, Resources.ReportParamProductNameFormat));
-					this.c5d3a66b2eca6fb51fb7e7df643bb46a9.Visible = true;
+					this.lblProductNameCaption.Visible = true;
+					this.lblProductName.DataBindings.Add(new XRBinding(Resources.ReportParamProductName, null, Resources.ReportParamProductName, Resources.ReportParamProductNameFormat));
+					this.lblProductName.Visible = true;
 				}
 				else
 				{
 					// With the product name off, the text is emptied and the binding removed so
 					// nothing prints.
-					this.cd842047e117957b0c0e6b7e595916b49.Text = null;
-					this.c5d3a66b2eca6fb51fb7e7df643bb46a9.DataBindings.Clear();
+					this.lblProductNameCaption.Text = null;
+					this.lblProductName.DataBindings.Clear();
 				}
 
 				if (Convert.ToString(this.Parameters[Resources.ReportTitleIPRODUCTTYPE].Value) == CellString.ReportPANELSWAB)
 				{
-					this.c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = MainMDI.GetCompanyLogoFullName;
+					this.logoPictureBox.ImageUrl = MainMDI.GetCompanyLogoFullName;
 				}
 				else
 				{
@@ -155,36 +155,36 @@ namespace BelmeRa.Report.Rpt.MainReports {
 					this.c67030158fab96d0df3b68786f85df762.Value = string.Empty;
 					this.cf074ad157f2b69571f15b656ab55d097.Value = string.Empty;
 
-					this.c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = null;
+					this.logoPictureBox.ImageUrl = null;
 
 					// 帳票HeightのPrint Heightを設定する
 					if (Convert.ToInt32(this.Parameters[Resources.ReportPOAPrintHeight].Value) > 0)
 					{
 						// Only a positive height replaces the designed one; zero or less keeps the
 						// layout height.
-						this.c7957908eb7ab32b6ad9b385edf7b4f54.HeightF = Convert.ToInt32(this.Parameters[Resources.ReportPOAPrintHeight].Value);
+						this.topMarginBand.HeightF = Convert.ToInt32(this.Parameters[Resources.ReportPOAPrintHeight].Value);
 					}
 				}
 
 				// The IRemarksPrint value must be a boolean because it is cast directly.
 				if (! (bool)this.Parameters[Resources.IRemarksPrint].Value)
 				{
-					this.c2ef3922a08d8fe6199373ada12f56d88.Visible = false;
-					this.c22907b56f05123b6b971dde6eb5f1f4d.Visible = false;
-					this.c547d46e47a6003aa39155bd49ead98ef.Visible = false;
-					this.c743758605404d0010052e612adf202de.Visible = false;
+					this.confirmLabel.Visible = false;
+					this.confirmPageInfo.Visible = false;
+					this.footerPageLabel.Visible = false;
+					this.footerPageNumberInfo.Visible = false;
 				}
 
 				// Only PDF output that is not client-wise is exported here, after building the
 				// document; PRINT builds it, and any other output type does neither.
-				if (this.c4f420062b0b679eda25b9cf050de8b52.REPORTOUTPUTTYPE == ReportOutputType.PDF && !this.c4f420062b0b679eda25b9cf050de8b52.ISCLIENTWISEPDF)
+				if (this.reportOption.REPORTOUTPUTTYPE == ReportOutputType.PDF && !this.reportOption.ISCLIENTWISEPDF)
 				{
-					string fileName = string.Format(Constants.FilePath.LI_REPORT_LAYOUTLIST, this.c6fcc66f00697a7ca26be1697d5b6618a.Value, this.cd47307e51133ca07b7f4759cf1e4654e.Value);
+					string fileName = string.Format(Constants.FilePath.LI_REPORT_LAYOUTLIST, this.paramFolderPath.Value, this.cd47307e51133ca07b7f4759cf1e4654e.Value);
 					base.CreateDocument(false);
 					this.ExportToPdf(fileName);
 				}
 
-				if (this.c4f420062b0b679eda25b9cf050de8b52.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
+				if (this.reportOption.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
 				{
 					base.CreateDocument(buildPagesInBackground);
 				}
@@ -200,9 +200,9 @@ namespace BelmeRa.Report.Rpt.MainReports {
 		{
 			if (disposing)
 			{
-				if (this.c63c51f49e41b880b4dc94e9bced58900 != null)
+				if (this.components != null)
 				{
-					this.c63c51f49e41b880b4dc94e9bced58900.Dispose();
+					this.components.Dispose();
 				}
 			}
 			base.Dispose(disposing);
