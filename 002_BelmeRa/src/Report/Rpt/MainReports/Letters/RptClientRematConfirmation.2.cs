@@ -67,12 +67,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                         if (rptHdrParam.NDPID == 48800)
                         {
-                            this.c1fbed381df310f58e2ea3560f5fe74b9.LocationFloat = new DevExpress.Utils.PointFloat(595.1456f, 0f);
-                            this.c1fbed381df310f58e2ea3560f5fe74b9.SizeF = new System.Drawing.SizeF(185.4995f, 60f + 1);
-                            this.c1fbed381df310f58e2ea3560f5fe74b9.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                            this.logoPictureBox.LocationFloat = new DevExpress.Utils.PointFloat(595.1456f, 0f);
+                            this.logoPictureBox.SizeF = new System.Drawing.SizeF(185.4995f, 60f + 1);
+                            this.logoPictureBox.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
                         }
 
-                    this.c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                    this.logoPictureBox.ImageUrl = MainMDI.GetCompanyLogoFullName;
 
 
                     // The logo member stays only when the parameter equals the numeric string of
@@ -81,7 +81,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         !(Convert.ToString(this.Parameters[ParameterConstant.ChkRemoveCompanyAdd].Value) == ((int)ClientBroadcastStatus.Failed).ToString()))
                     {
                         this.isFirstPrint = false;
-                        this.cc69fc76f183ba8111b95f802104b2c89.ImageUrl = string.Empty;
+                        this.signaturePictureBox.ImageUrl = string.Empty;
                     }
                  
                 }
@@ -97,12 +97,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     this.c3081972d2891c73ae0cbcfd85ea9a6fe.Value = string.Empty;
                     this.caa2c2ccd4ef6a38ee59eafb76fb22eb3.Value = string.Empty;
                     this.cf074ad157f2b69571f15b656ab55d097.Value = string.Empty;
-                    this.c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = (string)null;
+                    this.logoPictureBox.ImageUrl = (string)null;
 
                     // A missing value converts to 0, which keeps the designed top height.
                     if (Convert.ToInt32(this.Parameters[ParameterConstant.HeightFromTopPdf].Value) > 0)
                     {
-                        this.c7957908eb7ab32b6ad9b385edf7b4f54.HeightF = Convert.ToInt32(this.Parameters[ParameterConstant.HeightFromTopPdf].Value);
+                        this.topMarginBand.HeightF = Convert.ToInt32(this.Parameters[ParameterConstant.HeightFromTopPdf].Value);
                     }
                 }
 
@@ -110,13 +110,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // cast throw.
                 if (!(bool)this.Parameters[ParameterConstant.ChkIncludeClientLetterHead].Value)
                 {
-                    this.c2ef3922a08d8fe6199373ada12f56d88.Visible = false;
-                    this.c22907b56f05123b6b971dde6eb5f1f4d.Visible = false;
-                    this.c547d46e47a6003aa39155bd49ead98ef.Visible = false;
-                    this.c743758605404d0010052e612adf202de.Visible = false;
+                    this.confirmLabel.Visible = false;
+                    this.confirmPageInfo.Visible = false;
+                    this.footerPageLabel.Visible = false;
+                    this.footerPageNumberInfo.Visible = false;
                 }
 
-                this.c33a02d7df294b443aa2590d047f4f098.Text = string.Empty;
+                this.lblBeneficiaryAccount.Text = string.Empty;
 
                 // This reads the NDPID report parameter, not the header object used for the logo
                 // layout; for any value other than 16000 the member is disposed.
@@ -127,30 +127,30 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                 // The total-page placeholder is replaced first. The page-of-total placeholder then
                 // takes the page label's text, which was emptied above, so it is removed.
-                this.c022d277c1825aa6ab58238bd18e38b55.Text = this.c022d277c1825aa6ab58238bd18e38b55.Text.Replace(
-                    ParameterConstant.HighLightTextTotalPage, this.cbbc7431ac352afed787cbbc2b8be0754.Text);
+                this.lblLetterBody.Text = this.lblLetterBody.Text.Replace(
+                    ParameterConstant.HighLightTextTotalPage, this.lblBoId.Text);
 
-                this.c022d277c1825aa6ab58238bd18e38b55.Text = this.c022d277c1825aa6ab58238bd18e38b55.Text.Replace(
-                    ParameterConstant.HighLightTextPageNoOfTotalPage, this.c33a02d7df294b443aa2590d047f4f098.Text);
-                this.c78bde1e8aca9a08c6e3db1e91e36089f.Text = string.Empty;
+                this.lblLetterBody.Text = this.lblLetterBody.Text.Replace(
+                    ParameterConstant.HighLightTextPageNoOfTotalPage, this.lblBeneficiaryAccount.Text);
+                this.lblSignatureText.Text = string.Empty;
 
-                if (!string.IsNullOrWhiteSpace(cc69fc76f183ba8111b95f802104b2c89.ImageUrl))
+                if (!string.IsNullOrWhiteSpace(signaturePictureBox.ImageUrl))
                 {
-                    int tmpIndex = this.c022d277c1825aa6ab58238bd18e38b55.Text.IndexOf(ParameterConstant.Digitally_Signed_By);
+                    int tmpIndex = this.lblLetterBody.Text.IndexOf(ParameterConstant.Digitally_Signed_By);
 
                     if (tmpIndex > 0)
                     {
-                        this.cc69fc76f183ba8111b95f802104b2c89.Visible = true;
+                        this.signaturePictureBox.Visible = true;
                         // The text from 16 characters past the marker moves to the second label,
                         // and the text before the marker stays; a marker at index 0 or no marker
                         // leaves the text as it is.
-                        this.c78bde1e8aca9a08c6e3db1e91e36089f.Text = this.c022d277c1825aa6ab58238bd18e38b55.Text.Substring(tmpIndex + 16);
-                        this.c022d277c1825aa6ab58238bd18e38b55.Text = this.c022d277c1825aa6ab58238bd18e38b55.Text.Substring(0, tmpIndex);
+                        this.lblSignatureText.Text = this.lblLetterBody.Text.Substring(tmpIndex + 16);
+                        this.lblLetterBody.Text = this.lblLetterBody.Text.Substring(0, tmpIndex);
                     }
                 }
                 else
                 {
-                    this.c022d277c1825aa6ab58238bd18e38b55.Text = this.c022d277c1825aa6ab58238bd18e38b55.Text.Replace(
+                    this.lblLetterBody.Text = this.lblLetterBody.Text.Replace(
                     ParameterConstant.Digitally_Signed_By, "Authorised Signature");
                 }
 
@@ -158,7 +158,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     if (!rptHdrParam.ISCLIENTWISEPDF)
                     {
-                        string filePath = string.Format("{0}_{1}.pdf", this.c6fcc66f00697a7ca26be1697d5b6618a.Value, this.cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        string filePath = string.Format("{0}_{1}.pdf", this.paramFolderPath.Value, this.cd47307e51133ca07b7f4759cf1e4654e.Value);
                         base.CreateDocument(false);
                         this.ExportToPdf(filePath);
                     }

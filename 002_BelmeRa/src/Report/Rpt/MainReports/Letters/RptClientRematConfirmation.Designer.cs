@@ -1,24 +1,24 @@
 namespace BelmeRa.Report.Rpt.MainReports.Letters {
     partial class RptClientRematConfirmation {
-        private DevExpress.XtraReports.UI.XRLabel c022d277c1825aa6ab58238bd18e38b55;
+        private DevExpress.XtraReports.UI.XRLabel lblLetterBody;
         private DevExpress.XtraReports.Parameters.Parameter c19dceced3f2eecb0a326bd0b886b5ba5;
-        private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
-        private DevExpress.XtraReports.UI.XRLabel c22907b56f05123b6b971dde6eb5f1f4d;
-        private DevExpress.XtraReports.UI.XRLabel c2ef3922a08d8fe6199373ada12f56d88;
+        private DevExpress.XtraReports.UI.XRPictureBox logoPictureBox;
+        private DevExpress.XtraReports.UI.XRLabel confirmPageInfo;
+        private DevExpress.XtraReports.UI.XRLabel confirmLabel;
         private DevExpress.XtraReports.Parameters.Parameter c3081972d2891c73ae0cbcfd85ea9a6fe;
-        private DevExpress.XtraReports.UI.XRLabel c33a02d7df294b443aa2590d047f4f098;
+        private DevExpress.XtraReports.UI.XRLabel lblBeneficiaryAccount;
         private DevExpress.XtraReports.Parameters.Parameter c3706920c80fb2f80e05e40f450056c3e;
-        private DevExpress.XtraReports.UI.XRLabel c547d46e47a6003aa39155bd49ead98ef;
-        private DevExpress.XtraReports.Parameters.Parameter c6fcc66f00697a7ca26be1697d5b6618a;
-        private DevExpress.XtraReports.UI.XRLabel c743758605404d0010052e612adf202de;
+        private DevExpress.XtraReports.UI.XRLabel footerPageLabel;
+        private DevExpress.XtraReports.Parameters.Parameter paramFolderPath;
+        private DevExpress.XtraReports.UI.XRLabel footerPageNumberInfo;
         private DevExpress.XtraReports.Parameters.Parameter c75d60162409d2509ad520435a244d0f4;
-        private DevExpress.XtraReports.UI.XRLabel c78bde1e8aca9a08c6e3db1e91e36089f;
-        private DevExpress.XtraReports.UI.XRLabel c7957908eb7ab32b6ad9b385edf7b4f54;
+        private DevExpress.XtraReports.UI.XRLabel lblSignatureText;
+        private DevExpress.XtraReports.UI.XRLabel topMarginBand;
         private DevExpress.XtraReports.Parameters.Parameter ca4a01a21d685b24c51e8a01a1ffd9b26;
         private DevExpress.XtraReports.Parameters.Parameter caa2c2ccd4ef6a38ee59eafb76fb22eb3;
-        private DevExpress.XtraReports.UI.XRLabel cbbc7431ac352afed787cbbc2b8be0754;
+        private DevExpress.XtraReports.UI.XRLabel lblBoId;
         private DevExpress.XtraReports.Parameters.Parameter cc0860c59e26b6de6db0b50496f8850b1;
-        private DevExpress.XtraReports.UI.XRPictureBox cc69fc76f183ba8111b95f802104b2c89;
+        private DevExpress.XtraReports.UI.XRPictureBox signaturePictureBox;
         private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
         private DevExpress.XtraReports.UI.XRLabel ce7c1caf40a8b42d21782713976ec30b1;
         private DevExpress.XtraReports.Parameters.Parameter cf074ad157f2b69571f15b656ab55d097;

@@ -175,25 +175,25 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             // call, so it must remain the first step, ahead of any code that reads those controls.
             InitializeComponent();
             // Members this report's code uses (under hashed names) that no InitializeComponent creates: each created here; nothing is placed.
-            this.c022d277c1825aa6ab58238bd18e38b55 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblLetterBody = new DevExpress.XtraReports.UI.XRLabel();
             this.c19dceced3f2eecb0a326bd0b886b5ba5 = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
-            this.c1fbed381df310f58e2ea3560f5fe74b9 = new DevExpress.XtraReports.UI.XRPictureBox();
-            this.c22907b56f05123b6b971dde6eb5f1f4d = new DevExpress.XtraReports.UI.XRLabel();
-            this.c2ef3922a08d8fe6199373ada12f56d88 = new DevExpress.XtraReports.UI.XRLabel();
+            this.logoPictureBox = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.confirmPageInfo = new DevExpress.XtraReports.UI.XRLabel();
+            this.confirmLabel = new DevExpress.XtraReports.UI.XRLabel();
             this.c3081972d2891c73ae0cbcfd85ea9a6fe = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
-            this.c33a02d7df294b443aa2590d047f4f098 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblBeneficiaryAccount = new DevExpress.XtraReports.UI.XRLabel();
             this.c3706920c80fb2f80e05e40f450056c3e = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
-            this.c547d46e47a6003aa39155bd49ead98ef = new DevExpress.XtraReports.UI.XRLabel();
-            this.c6fcc66f00697a7ca26be1697d5b6618a = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
-            this.c743758605404d0010052e612adf202de = new DevExpress.XtraReports.UI.XRLabel();
+            this.footerPageLabel = new DevExpress.XtraReports.UI.XRLabel();
+            this.paramFolderPath = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
+            this.footerPageNumberInfo = new DevExpress.XtraReports.UI.XRLabel();
             this.c75d60162409d2509ad520435a244d0f4 = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
-            this.c78bde1e8aca9a08c6e3db1e91e36089f = new DevExpress.XtraReports.UI.XRLabel();
-            this.c7957908eb7ab32b6ad9b385edf7b4f54 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblSignatureText = new DevExpress.XtraReports.UI.XRLabel();
+            this.topMarginBand = new DevExpress.XtraReports.UI.XRLabel();
             this.ca4a01a21d685b24c51e8a01a1ffd9b26 = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
             this.caa2c2ccd4ef6a38ee59eafb76fb22eb3 = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
-            this.cbbc7431ac352afed787cbbc2b8be0754 = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblBoId = new DevExpress.XtraReports.UI.XRLabel();
             this.cc0860c59e26b6de6db0b50496f8850b1 = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
-            this.cc69fc76f183ba8111b95f802104b2c89 = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.signaturePictureBox = new DevExpress.XtraReports.UI.XRPictureBox();
             this.cd47307e51133ca07b7f4759cf1e4654e = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
             this.ce7c1caf40a8b42d21782713976ec30b1 = new DevExpress.XtraReports.UI.XRLabel();
             this.cf074ad157f2b69571f15b656ab55d097 = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
