@@ -19,7 +19,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientRematSetupLetter : DevExpress.XtraReports.UI.XtraReport
     {
-        private string c68e3e9844b410bfa087b1e14a001f73a;
+        private string footerMessage;
         // What opens the PDF (the DISPLAYPASSWORD parameter: 0 not set, 1 the BOID, 2 no options, 3 the PAN).
         internal enum DisplayPasswordType
         {
@@ -69,22 +69,22 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // The "as" cast gives null for any other type, and the first member access then
                 // throws.
                 RptClientRematSetupAndRejectionParamSC lRptrepository = Parameters[ParameterConstantReport.PAR_REPORT_REPOSITORY].Value as RptClientRematSetupAndRejectionParamSC;
-                cde4feb2fe15591f7a03289351d371a20 = this;
-                cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<RptClientRematSetupAndRejectionSC>;
+                currentReport = this;
+                reportData = DataSource as List<RptClientRematSetupAndRejectionSC>;
                 #region Parameter
                 if (System.Convert.ToString(Parameters[ParameterConstantReport.PAR_REPORT_MODE].Value) == ApplicationModeConstants.MODEPRINT    )
                 {
                     if (lRptrepository.NDPID == 48800)
                     {
-                        c1fbed381df310f58e2ea3560f5fe74b9.LocationFloat = new PointFloat(595.1456f, 0f);
-                        c1fbed381df310f58e2ea3560f5fe74b9.SizeF = new SizeF(185.4995f, 61f);
-                        c1fbed381df310f58e2ea3560f5fe74b9.Sizing = ImageSizeMode.ZoomImage;
+                        logoPictureBox.LocationFloat = new PointFloat(595.1456f, 0f);
+                        logoPictureBox.SizeF = new SizeF(185.4995f, 61f);
+                        logoPictureBox.Sizing = ImageSizeMode.ZoomImage;
                     }
-                    c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                    logoPictureBox.ImageUrl = MainMDI.GetCompanyLogoFullName;
                     if (string.IsNullOrWhiteSpace(System.Convert.ToString(Parameters[ParameterConstantReport.PAR_REPORT_SAVE_AS_FORMAT].Value)) || !(System.Convert.ToString(Parameters[ParameterConstantReport.PAR_REPORT_SAVE_AS_FORMAT].Value) == ApplicationExtentsionConstants.PRINT_EXTENTIONTYPE))
                     {
                         isFirstRecord = false;
-                        cc69fc76f183ba8111b95f802104b2c89.ImageUrl = string.Empty;
+                        signaturePictureBox.ImageUrl = string.Empty;
                     }
                 }
                 else
@@ -97,107 +97,107 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     c3081972d2891c73ae0cbcfd85ea9a6fe.Value = string.Empty;
                     caa2c2ccd4ef6a38ee59eafb76fb22eb3.Value = string.Empty;
                     cf074ad157f2b69571f15b656ab55d097.Value = string.Empty;
-                    c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = null;
+                    logoPictureBox.ImageUrl = null;
 
                     // Convert.ToInt32 gives 0 for a null value, so a missing or non-positive
                     // HIDETOP keeps the band's designed height.
                     if (System.Convert.ToInt32(Parameters["HIDETOP"].Value) > 0)
                     {
-                        c7957908eb7ab32b6ad9b385edf7b4f54.HeightF = System.Convert.ToInt32(Parameters["HIDETOP"].Value);
+                        topMarginBand.HeightF = System.Convert.ToInt32(Parameters["HIDETOP"].Value);
                     }
                 }
 
                 // The cast throws unless the parameter holds a bool.
                 if (!(bool)Parameters["REPROT_TITLE"].Value)
                 {
-                    c2ef3922a08d8fe6199373ada12f56d88.Visible = false;
-                    c22907b56f05123b6b971dde6eb5f1f4d.Visible = false;
-                    c547d46e47a6003aa39155bd49ead98ef.Visible = false;
-                    c743758605404d0010052e612adf202de.Visible = false;
+                    confirmLabel.Visible = false;
+                    confirmPageInfo.Visible = false;
+                    footerPageLabel.Visible = false;
+                    footerPageNumberInfo.Visible = false;
                 }
 
                 #endregion
 
 
-                cdfbe510d85b1919ff989899c82d94b94.Text = lRptrepository.CDetailsMsg;
+                cellDetailsMessage.Text = lRptrepository.CDetailsMsg;
                 c6c3b0c9254bab15ff1b329f3f38593ac.Text = "";
                 c7eed22ed634b7ddee5ca9dbeeefcb752.Visible = false;
 
-                c78bde1e8aca9a08c6e3db1e91e36089f.Text = "";
+                lblSignatureText.Text = "";
                 c8dc54b294da9b6abed6e9202e61ef941.Visible = false;
                 c6d8f248a39a83959c05838054049ef9c.Visible = false;
 
-                c33a02d7df294b443aa2590d047f4f098.Text = string.Empty;
+                lblBeneficiaryAccount.Text = string.Empty;
 
                 #region Footer
 
-                c68e3e9844b410bfa087b1e14a001f73a = lRptrepository.CFooterMsg;
+                footerMessage = lRptrepository.CFooterMsg;
 
 
                 // A null footer message throws here. The catch below turns that into a
                 // FaultException.
-                if (c68e3e9844b410bfa087b1e14a001f73a.Contains("--noDp--"))
+                if (footerMessage.Contains("--noDp--"))
                 {
-                    cbbc7431ac352afed787cbbc2b8be0754.Text = (Parameters[ParameterConstantReportDeliveryRcp.PAR_CBOID].Value).ToString();
+                    lblBoId.Text = (Parameters[ParameterConstantReportDeliveryRcp.PAR_CBOID].Value).ToString();
                 }
                 // The flag was cleared above when the save-as format is not the print extension.
                 // In that case no DP image is set, and the footer marker is later removed instead
                 // of split.
-                if (c68e3e9844b410bfa087b1e14a001f73a.Contains("--DP--") && isFirstRecord)
+                if (footerMessage.Contains("--DP--") && isFirstRecord)
                 {
-                    if (c68e3e9844b410bfa087b1e14a001f73a.Contains("--bene"))
+                    if (footerMessage.Contains("--bene"))
                     {
-                        c33a02d7df294b443aa2590d047f4f098.Text = "" + System.Convert.ToString(Parameters["BeneficiaryAccount"].Value).Trim() + "";
+                        lblBeneficiaryAccount.Text = "" + System.Convert.ToString(Parameters["BeneficiaryAccount"].Value).Trim() + "";
                     }
-                    cc69fc76f183ba8111b95f802104b2c89.ImageUrl = string.Format("{0}Rpt\\MainReports\\Images\\DP_Image.png", AppDomain.CurrentDomain.BaseDirectory);
+                    signaturePictureBox.ImageUrl = string.Format("{0}Rpt\\MainReports\\Images\\DP_Image.png", AppDomain.CurrentDomain.BaseDirectory);
                 }
 
-                cf7f49cd57b33a0617a460e96f7de0a92.Text = lRptrepository.CFooterMsg;
+                lblFooterMessage.Text = lRptrepository.CFooterMsg;
 
                 // These replacements must run after the two checks above, since those checks fill
                 // the labels used here. If the footer has no "--bene" marker, the label keeps the
                 // empty text set earlier, and the replacement just removes the marker.
-                cf7f49cd57b33a0617a460e96f7de0a92.Text = cf7f49cd57b33a0617a460e96f7de0a92.Text.Replace("--noDp--", cbbc7431ac352afed787cbbc2b8be0754.Text);
-                cf7f49cd57b33a0617a460e96f7de0a92.Text = cf7f49cd57b33a0617a460e96f7de0a92.Text.Replace("--bene", c33a02d7df294b443aa2590d047f4f098.Text);
+                lblFooterMessage.Text = lblFooterMessage.Text.Replace("--noDp--", lblBoId.Text);
+                lblFooterMessage.Text = lblFooterMessage.Text.Replace("--bene", lblBeneficiaryAccount.Text);
 
-                if (!string.IsNullOrWhiteSpace(cc69fc76f183ba8111b95f802104b2c89.ImageUrl))
+                if (!string.IsNullOrWhiteSpace(signaturePictureBox.ImageUrl))
                 {
-                    int index = (cf7f49cd57b33a0617a460e96f7de0a92.Text.IndexOf("--DP--"));
+                    int index = (lblFooterMessage.Text.IndexOf("--DP--"));
                     // A marker at position 0 is not split, so it stays in the footer text.
                     if (index > 0)
                     {
-                        cc69fc76f183ba8111b95f802104b2c89.Visible = true;
+                        signaturePictureBox.Visible = true;
                         // Splits the footer at the marker. Text before it stays in this label, and
                         // text from 16 characters past the marker's start moves to the second
                         // label. Substring throws if fewer than 16 characters follow the marker's
                         // start.
-                        c78bde1e8aca9a08c6e3db1e91e36089f.Text = cf7f49cd57b33a0617a460e96f7de0a92.Text.Substring(index + 16);
-                        cf7f49cd57b33a0617a460e96f7de0a92.Text = cf7f49cd57b33a0617a460e96f7de0a92.Text.Substring(0, index);
+                        lblSignatureText.Text = lblFooterMessage.Text.Substring(index + 16);
+                        lblFooterMessage.Text = lblFooterMessage.Text.Substring(0, index);
                     }
                 }
                 else
                 {
-                    cf7f49cd57b33a0617a460e96f7de0a92.Text = cf7f49cd57b33a0617a460e96f7de0a92.Text.Replace("--DP--", "");
+                    lblFooterMessage.Text = lblFooterMessage.Text.Replace("--DP--", "");
                 }
 
                 if (lRptrepository.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
                 {
                     if (!lRptrepository.ISCLIENTWISEPDF)
                     {
-                        var lfilename = string.Format(@"{0}\{1}.pdf", c6fcc66f00697a7ca26be1697d5b6618a.Value, cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        var lfilename = string.Format(@"{0}\{1}.pdf", paramFolderPath.Value, cd47307e51133ca07b7f4759cf1e4654e.Value);
                         base.CreateDocument(false);
                         ExportToPdf(lfilename);
                     }
                     else
                     {
-                        cff5be444c8b38eccd295e4f84ec8ec2b = DataSource as List<RptClientRematSetupAndRejectionSC>;
+                        reportData = DataSource as List<RptClientRematSetupAndRejectionSC>;
                         var lfileextension = System.Convert.ToString(Parameters["pFileExtenstion"].Value);
                         var loutputdirectory = System.Convert.ToString(cd47307e51133ca07b7f4759cf1e4654e.Value);
 
                         // Makes one output per distinct e-mail address. Ordering by NDPID first
                         // means the first record of each group supplies the BO ID in the file
                         // name. Clients who share an address end up in a single PDF.
-                        IList<RptClientRematSetupAndRejectionSC> lresultGroupIster = cff5be444c8b38eccd295e4f84ec8ec2b
+                        IList<RptClientRematSetupAndRejectionSC> lresultGroupIster = reportData
                                         .OrderBy(f => f.NDPID)
                                         .GroupBy(ff => ff.CEMAILADDRESS)
                                         .Select(ff => ff.First())
@@ -205,7 +205,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                         foreach (RptClientRematSetupAndRejectionSC lItem in lresultGroupIster)
                         {
-                            List<RptClientRematSetupAndRejectionSC> lresult = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.CEMAILADDRESS == lItem.CEMAILADDRESS).ToList();
+                            List<RptClientRematSetupAndRejectionSC> lresult = reportData.Where(x => x.CEMAILADDRESS == lItem.CEMAILADDRESS).ToList();
 
 
                             if (lresult != null)
@@ -275,7 +275,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 List<string> contentInNotification = new List<string>();
 
                 string lFileExtension = System.Convert.ToString(Parameters["pFileExtenstion"].Value);
-                var lGroup = cff5be444c8b38eccd295e4f84ec8ec2b
+                var lGroup = reportData
                                 .OrderBy(f => f.NDPID)
                                 .GroupBy(ff => ff.CEMAILADDRESS)
                                 .Select(ff => ff.First())
@@ -288,7 +288,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 ");
                 foreach (RptClientRematSetupAndRejectionSC lItemGroup in lGroup)
                 {
-                    List<RptClientRematSetupAndRejectionSC> lresult = cff5be444c8b38eccd295e4f84ec8ec2b.Where(x => x.CEMAILADDRESS == lItemGroup.CEMAILADDRESS).ToList();
+                    List<RptClientRematSetupAndRejectionSC> lresult = reportData.Where(x => x.CEMAILADDRESS == lItemGroup.CEMAILADDRESS).ToList();
 
                     if (lresult != null)
                     {

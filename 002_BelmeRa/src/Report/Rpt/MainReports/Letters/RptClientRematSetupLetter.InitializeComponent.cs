@@ -21,13 +21,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 {
     public partial class RptClientRematSetupLetter
     {
-        private DevExpress.XtraReports.UI.XRLabel c33a02d7df294b443aa2590d047f4f098;
-        private DevExpress.XtraReports.UI.XRLabel cbbc7431ac352afed787cbbc2b8be0754;
+        private DevExpress.XtraReports.UI.XRLabel lblBeneficiaryAccount;
+        private DevExpress.XtraReports.UI.XRLabel lblBoId;
         private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
-        private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
-        private List<RptClientRematSetupAndRejectionSC> cff5be444c8b38eccd295e4f84ec8ec2b;
-        private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
-        private DevExpress.XtraReports.UI.XRPictureBox cc69fc76f183ba8111b95f802104b2c89;
+        private DevExpress.XtraReports.UI.XtraReport currentReport;
+        private List<RptClientRematSetupAndRejectionSC> reportData;
+        private DevExpress.XtraReports.UI.XRPictureBox logoPictureBox;
+        private DevExpress.XtraReports.UI.XRPictureBox signaturePictureBox;
         private DevExpress.XtraReports.Parameters.Parameter c75d60162409d2509ad520435a244d0f4;
         private DevExpress.XtraReports.Parameters.Parameter ca4a01a21d685b24c51e8a01a1ffd9b26;
         private DevExpress.XtraReports.Parameters.Parameter cc0860c59e26b6de6db0b50496f8850b1;
@@ -36,38 +36,38 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private DevExpress.XtraReports.Parameters.Parameter c3081972d2891c73ae0cbcfd85ea9a6fe;
         private DevExpress.XtraReports.Parameters.Parameter caa2c2ccd4ef6a38ee59eafb76fb22eb3;
         private DevExpress.XtraReports.Parameters.Parameter cf074ad157f2b69571f15b656ab55d097;
-        private DevExpress.XtraReports.UI.TopMarginBand c7957908eb7ab32b6ad9b385edf7b4f54;
-        private DevExpress.XtraReports.UI.XRLabel c2ef3922a08d8fe6199373ada12f56d88;
-        private DevExpress.XtraReports.UI.XRPageInfo c22907b56f05123b6b971dde6eb5f1f4d;
-        private DevExpress.XtraReports.UI.XRLabel c547d46e47a6003aa39155bd49ead98ef;
-        private DevExpress.XtraReports.UI.XRPageInfo c743758605404d0010052e612adf202de;
-        private DevExpress.XtraReports.UI.XRTableCell cdfbe510d85b1919ff989899c82d94b94;
+        private DevExpress.XtraReports.UI.TopMarginBand topMarginBand;
+        private DevExpress.XtraReports.UI.XRLabel confirmLabel;
+        private DevExpress.XtraReports.UI.XRPageInfo confirmPageInfo;
+        private DevExpress.XtraReports.UI.XRLabel footerPageLabel;
+        private DevExpress.XtraReports.UI.XRPageInfo footerPageNumberInfo;
+        private DevExpress.XtraReports.UI.XRTableCell cellDetailsMessage;
         private DevExpress.XtraReports.UI.XRTableCell c6c3b0c9254bab15ff1b329f3f38593ac;
         private DevExpress.XtraReports.UI.XRLabel c7eed22ed634b7ddee5ca9dbeeefcb752;
-        private DevExpress.XtraReports.UI.XRLabel c78bde1e8aca9a08c6e3db1e91e36089f;
+        private DevExpress.XtraReports.UI.XRLabel lblSignatureText;
         private DevExpress.XtraReports.UI.XRLabel c8dc54b294da9b6abed6e9202e61ef941;
         private DevExpress.XtraReports.UI.XRLabel c6d8f248a39a83959c05838054049ef9c;
-        private DevExpress.XtraReports.UI.XRLabel cf7f49cd57b33a0617a460e96f7de0a92;
-        private DevExpress.XtraReports.Parameters.Parameter c6fcc66f00697a7ca26be1697d5b6618a;
+        private DevExpress.XtraReports.UI.XRLabel lblFooterMessage;
+        private DevExpress.XtraReports.Parameters.Parameter paramFolderPath;
 
         private void InitializeComponent()
         {
-            this.c7957908eb7ab32b6ad9b385edf7b4f54 = new DevExpress.XtraReports.UI.TopMarginBand { Name = "c7957908eb7ab32b6ad9b385edf7b4f54" };
-            this.c33a02d7df294b443aa2590d047f4f098 = new DevExpress.XtraReports.UI.XRLabel { Name = "c33a02d7df294b443aa2590d047f4f098" };
-            this.cbbc7431ac352afed787cbbc2b8be0754 = new DevExpress.XtraReports.UI.XRLabel { Name = "cbbc7431ac352afed787cbbc2b8be0754" };
-            this.c1fbed381df310f58e2ea3560f5fe74b9 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "c1fbed381df310f58e2ea3560f5fe74b9" };
-            this.cc69fc76f183ba8111b95f802104b2c89 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "cc69fc76f183ba8111b95f802104b2c89" };
-            this.c2ef3922a08d8fe6199373ada12f56d88 = new DevExpress.XtraReports.UI.XRLabel { Name = "c2ef3922a08d8fe6199373ada12f56d88" };
-            this.c22907b56f05123b6b971dde6eb5f1f4d = new DevExpress.XtraReports.UI.XRPageInfo { Name = "c22907b56f05123b6b971dde6eb5f1f4d" };
-            this.c547d46e47a6003aa39155bd49ead98ef = new DevExpress.XtraReports.UI.XRLabel { Name = "c547d46e47a6003aa39155bd49ead98ef" };
-            this.c743758605404d0010052e612adf202de = new DevExpress.XtraReports.UI.XRPageInfo { Name = "c743758605404d0010052e612adf202de" };
-            this.cdfbe510d85b1919ff989899c82d94b94 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cdfbe510d85b1919ff989899c82d94b94" };
+            this.topMarginBand = new DevExpress.XtraReports.UI.TopMarginBand { Name = "c7957908eb7ab32b6ad9b385edf7b4f54" };
+            this.lblBeneficiaryAccount = new DevExpress.XtraReports.UI.XRLabel { Name = "c33a02d7df294b443aa2590d047f4f098" };
+            this.lblBoId = new DevExpress.XtraReports.UI.XRLabel { Name = "cbbc7431ac352afed787cbbc2b8be0754" };
+            this.logoPictureBox = new DevExpress.XtraReports.UI.XRPictureBox { Name = "c1fbed381df310f58e2ea3560f5fe74b9" };
+            this.signaturePictureBox = new DevExpress.XtraReports.UI.XRPictureBox { Name = "cc69fc76f183ba8111b95f802104b2c89" };
+            this.confirmLabel = new DevExpress.XtraReports.UI.XRLabel { Name = "c2ef3922a08d8fe6199373ada12f56d88" };
+            this.confirmPageInfo = new DevExpress.XtraReports.UI.XRPageInfo { Name = "c22907b56f05123b6b971dde6eb5f1f4d" };
+            this.footerPageLabel = new DevExpress.XtraReports.UI.XRLabel { Name = "c547d46e47a6003aa39155bd49ead98ef" };
+            this.footerPageNumberInfo = new DevExpress.XtraReports.UI.XRPageInfo { Name = "c743758605404d0010052e612adf202de" };
+            this.cellDetailsMessage = new DevExpress.XtraReports.UI.XRTableCell { Name = "cdfbe510d85b1919ff989899c82d94b94" };
             this.c6c3b0c9254bab15ff1b329f3f38593ac = new DevExpress.XtraReports.UI.XRTableCell { Name = "c6c3b0c9254bab15ff1b329f3f38593ac" };
             this.c7eed22ed634b7ddee5ca9dbeeefcb752 = new DevExpress.XtraReports.UI.XRLabel { Name = "c7eed22ed634b7ddee5ca9dbeeefcb752" };
-            this.c78bde1e8aca9a08c6e3db1e91e36089f = new DevExpress.XtraReports.UI.XRLabel { Name = "c78bde1e8aca9a08c6e3db1e91e36089f" };
+            this.lblSignatureText = new DevExpress.XtraReports.UI.XRLabel { Name = "c78bde1e8aca9a08c6e3db1e91e36089f" };
             this.c8dc54b294da9b6abed6e9202e61ef941 = new DevExpress.XtraReports.UI.XRLabel { Name = "c8dc54b294da9b6abed6e9202e61ef941" };
             this.c6d8f248a39a83959c05838054049ef9c = new DevExpress.XtraReports.UI.XRLabel { Name = "c6d8f248a39a83959c05838054049ef9c" };
-            this.cf7f49cd57b33a0617a460e96f7de0a92 = new DevExpress.XtraReports.UI.XRLabel { Name = "cf7f49cd57b33a0617a460e96f7de0a92" };
+            this.lblFooterMessage = new DevExpress.XtraReports.UI.XRLabel { Name = "cf7f49cd57b33a0617a460e96f7de0a92" };
             this.cd47307e51133ca07b7f4759cf1e4654e = new DevExpress.XtraReports.Parameters.Parameter { Name = "cd47307e51133ca07b7f4759cf1e4654e", Visible = false };
             this.c75d60162409d2509ad520435a244d0f4 = new DevExpress.XtraReports.Parameters.Parameter { Name = "c75d60162409d2509ad520435a244d0f4", Visible = false };
             this.ca4a01a21d685b24c51e8a01a1ffd9b26 = new DevExpress.XtraReports.Parameters.Parameter { Name = "ca4a01a21d685b24c51e8a01a1ffd9b26", Visible = false };
@@ -77,9 +77,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.c3081972d2891c73ae0cbcfd85ea9a6fe = new DevExpress.XtraReports.Parameters.Parameter { Name = "c3081972d2891c73ae0cbcfd85ea9a6fe", Visible = false };
             this.caa2c2ccd4ef6a38ee59eafb76fb22eb3 = new DevExpress.XtraReports.Parameters.Parameter { Name = "caa2c2ccd4ef6a38ee59eafb76fb22eb3", Visible = false };
             this.cf074ad157f2b69571f15b656ab55d097 = new DevExpress.XtraReports.Parameters.Parameter { Name = "cf074ad157f2b69571f15b656ab55d097", Visible = false };
-            this.c6fcc66f00697a7ca26be1697d5b6618a = new DevExpress.XtraReports.Parameters.Parameter { Name = "c6fcc66f00697a7ca26be1697d5b6618a", Visible = false };
-            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.c7957908eb7ab32b6ad9b385edf7b4f54 });
-            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.cd47307e51133ca07b7f4759cf1e4654e, this.c75d60162409d2509ad520435a244d0f4, this.ca4a01a21d685b24c51e8a01a1ffd9b26, this.cc0860c59e26b6de6db0b50496f8850b1, this.c3706920c80fb2f80e05e40f450056c3e, this.c19dceced3f2eecb0a326bd0b886b5ba5, this.c3081972d2891c73ae0cbcfd85ea9a6fe, this.caa2c2ccd4ef6a38ee59eafb76fb22eb3, this.cf074ad157f2b69571f15b656ab55d097, this.c6fcc66f00697a7ca26be1697d5b6618a });
+            this.paramFolderPath = new DevExpress.XtraReports.Parameters.Parameter { Name = "c6fcc66f00697a7ca26be1697d5b6618a", Visible = false };
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand });
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.cd47307e51133ca07b7f4759cf1e4654e, this.c75d60162409d2509ad520435a244d0f4, this.ca4a01a21d685b24c51e8a01a1ffd9b26, this.cc0860c59e26b6de6db0b50496f8850b1, this.c3706920c80fb2f80e05e40f450056c3e, this.c19dceced3f2eecb0a326bd0b886b5ba5, this.c3081972d2891c73ae0cbcfd85ea9a6fe, this.caa2c2ccd4ef6a38ee59eafb76fb22eb3, this.cf074ad157f2b69571f15b656ab55d097, this.paramFolderPath });
             foreach (string name in new[] { ParameterConstantReport.PAR_REPORT_REPOSITORY, ParameterConstantReport.PAR_REPORT_MODE, ParameterConstantReport.PAR_REPORT_SAVE_AS_FORMAT, "HIDETOP", ParameterConstantReportDeliveryRcp.PAR_CBOID, "BeneficiaryAccount", "pFileExtenstion", "pEMAILTOADDRESS", "DISPLAYPASSWORD", "pcmpnyname", "AuthorisedSignatory", "Cin", "CompanyAddress1", "CompanyAddress2", "CompanyAddress3", "CompanyCityStatePin", "CompanyName", "ExportFilePath", "FileName", "Financialyear", "FromDate", "HTMLPASSWORD", "NDPID", "NReportTop", "NSortOrder", "PANIN", "Phone", "PrePrinted", "PrintSignature", "RematSetupLetter", "ToDate", "bRunDateRunTime", "cCompanyName", "sReportOutputType" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
