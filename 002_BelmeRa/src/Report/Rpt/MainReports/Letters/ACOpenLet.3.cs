@@ -30,8 +30,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // this throws. The full list stays in this field after DataSource is narrowed per
                 // client below.
                 objWrapper = this.DataSource as List<CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC>;
-                c677f662e4b9c77f591b97c7865470914.DataMember = objWrapper[0]._STR;
-                c1148af011e69fe9410a272c3faef9d8c.DataMember = objWrapper[1]._STR;
+                authoriseSignSection.DataMember = objWrapper[0]._STR;
+                boPoaSection.DataMember = objWrapper[1]._STR;
 
 
                 List<string> mailDataExportList = new List<string>();
@@ -135,26 +135,26 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 case 0:
 
-                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
+                    this.emailGroupHeader.GroupFields.Clear();
                     GroupField g4 = new GroupField(objWrapper[0]._ACCOUNTNUMBER);                   
-                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g4);
+                    this.emailGroupHeader.GroupFields.Add(g4);
 
                     GroupField g5 = new GroupField(objWrapper[0]._EMAIL);                    
-                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g5);
+                    this.emailGroupHeader.GroupFields.Add(g5);
                     break;
 
                 case 1:
-                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
+                    this.emailGroupHeader.GroupFields.Clear();
                     GroupField g1 = new GroupField(objWrapper[0]._EMAIL);                    
-                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g1);
+                    this.emailGroupHeader.GroupFields.Add(g1);
 
 
                     break;
 
                 default:
-                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Clear();
+                    this.emailGroupHeader.GroupFields.Clear();
                     GroupField g2 = new GroupField(objWrapper[0]._EMAIL);                    
-                    this.c89b5d7f37f3cd0b9cb4a66f6885e2ccc.GroupFields.Add(g2);
+                    this.emailGroupHeader.GroupFields.Add(g2);
                     break;
             }
         }
@@ -165,13 +165,13 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 // The lookup key joins the two field texts. When both texts are equal, one copy
                 // alone is used as the key.
-                var originalEmail = cb635b02365bd6f34c2e74245745269e7.Text + cf8acf4bdc35cf63aeea3f8972010dc61.Text;
+                var originalEmail = cellDpNumber.Text + cellClientId.Text;
                 // Kept so the page-info handlers can tell which copy is printing.
-                c2fe900113de535a98bade1313916079a = cf8acf4bdc35cf63aeea3f8972010dc61.Text;
+                lastClientId = cellClientId.Text;
 
-                if (cb635b02365bd6f34c2e74245745269e7.Text == cf8acf4bdc35cf63aeea3f8972010dc61.Text)
+                if (cellDpNumber.Text == cellClientId.Text)
                 {
-                    originalEmail = cb635b02365bd6f34c2e74245745269e7.Text;
+                    originalEmail = cellDpNumber.Text;
                 }
                 var emailContent = objWrapper.Where(i => i.CCLIENTBOID == originalEmail).FirstOrDefault();
 
@@ -179,99 +179,99 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 // 10 are shown only for names that are not blank.
                 if (emailContent.ReportAthoriseSignSC == null)
                 {
-                    this.c677f662e4b9c77f591b97c7865470914.Visible = false;
+                    this.authoriseSignSection.Visible = false;
                 }
                 else
                 {
-                    this.c677f662e4b9c77f591b97c7865470914.Visible = true;
+                    this.authoriseSignSection.Visible = true;
                 }
                 if (emailContent.ReportBoPoaSC == null)
                 {
-                    this.c1148af011e69fe9410a272c3faef9d8c.Visible = false;
+                    this.boPoaSection.Visible = false;
                 }
                 else
                 {
-                    this.c1148af011e69fe9410a272c3faef9d8c.Visible = true;
+                    this.boPoaSection.Visible = true;
                 }
                 if (string.IsNullOrWhiteSpace(emailContent.NM1CNOMINEENM))
                 {
-                    this.c59ae2b467892463c286663de22539193.Visible = false;
+                    this.nomineeSection1.Visible = false;
                 }
                 else
                 {
-                    this.c59ae2b467892463c286663de22539193.Visible = true;
+                    this.nomineeSection1.Visible = true;
                 }
                 if (string.IsNullOrWhiteSpace(emailContent.NM2CNOMINEENM))
                 {
-                    this.caa7dcd4d34f07f252c246a120207b4b9.Visible = false;
+                    this.nomineeSection2.Visible = false;
                 }
                 else
                 {
-                    this.caa7dcd4d34f07f252c246a120207b4b9.Visible = true;
+                    this.nomineeSection2.Visible = true;
                 }
                 if (string.IsNullOrWhiteSpace(emailContent.NM3CNOMINEENM))
                 {
-                    this.ca86a0dd3bf179bc0f3c1b9985a57b27b.Visible = false;
+                    this.nomineeSection3.Visible = false;
                 }
                 else
                 {
-                    this.ca86a0dd3bf179bc0f3c1b9985a57b27b.Visible = true;
+                    this.nomineeSection3.Visible = true;
                 }
                 if (string.IsNullOrWhiteSpace(emailContent.NM4CNOMINEENM))
                 {
-                    this.c77c36ec6404faba10f9e975b9142f43f.Visible = false;
+                    this.nomineeSection4.Visible = false;
                 }
                 else
                 {
-                    this.c77c36ec6404faba10f9e975b9142f43f.Visible = true;
+                    this.nomineeSection4.Visible = true;
                 }
                 if (string.IsNullOrWhiteSpace(emailContent.NM5CNOMINEENM))
                 {
-                    this.c2712aee82a0c71830f2e388851ad6879.Visible = false;
+                    this.nomineeSection5.Visible = false;
                 }
                 else
                 {
-                    this.c2712aee82a0c71830f2e388851ad6879.Visible = true;
+                    this.nomineeSection5.Visible = true;
                 }
                 if (string.IsNullOrWhiteSpace(emailContent.NM6CNOMINEENM))
                 {
-                    this.cdba0fbb7e674b36a1694db91a39007ff.Visible = false;
+                    this.nomineeSection6.Visible = false;
                 }
                 else
                 {
-                    this.cdba0fbb7e674b36a1694db91a39007ff.Visible = true;
+                    this.nomineeSection6.Visible = true;
                 }
                 if (string.IsNullOrWhiteSpace(emailContent.NM7CNOMINEENM))
                 {
-                    this.c5a4ae9575326d2870236eb4734096cf2.Visible = false;
+                    this.nomineeSection7.Visible = false;
                 }
                 else
                 {
-                    this.c5a4ae9575326d2870236eb4734096cf2.Visible = true;
+                    this.nomineeSection7.Visible = true;
                 }
                 if (string.IsNullOrWhiteSpace(emailContent.NM8CNOMINEENM))
                 {
-                    this.cb85fdecbe03f119ba42d964030613f7f.Visible = false;
+                    this.nomineeSection8.Visible = false;
                 }
                 else
                 {
-                    this.cb85fdecbe03f119ba42d964030613f7f.Visible = true;
+                    this.nomineeSection8.Visible = true;
                 }
                 if (string.IsNullOrWhiteSpace(emailContent.NM9CNOMINEENM))
                 {
-                    this.c487de1c8bc4a5382072ec52b0f2286ae.Visible = false;
+                    this.nomineeSection9.Visible = false;
                 }
                 else
                 {
-                    this.c487de1c8bc4a5382072ec52b0f2286ae.Visible = true;
+                    this.nomineeSection9.Visible = true;
                 }
                 if (string.IsNullOrWhiteSpace(emailContent.NM10CNOMINEENM))
                 {
-                    this.c3f082bf0bcdc79a45dbbc780e896eb28.Visible = false;
+                    this.nomineeSection10.Visible = false;
                 }
                 else
                 {
-                    this.c3f082bf0bcdc79a45dbbc780e896eb28.Visible = true;
+                    this.nomineeSection10.Visible = true;
                 }
             }
         }
@@ -280,12 +280,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             // Visibility is switched off before the detail band prints and restored after it, so
             // the change does not carry past this band.
-            this.ca84a84203c1d6f72fcd2dc91bdbcf0aa.Visible = false;
+            this.detailBand.Visible = false;
         }
 
         private void DetailBand_AfterPrint(object sender, EventArgs e)
         {
-            this.ca84a84203c1d6f72fcd2dc91bdbcf0aa.Visible = true;
+            this.detailBand.Visible = true;
         }
 
         private void GroupHeader4_PrintPageInfo(object sender, CancelEventArgs e)
@@ -300,15 +300,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     // A match with the stored text marks the second copy, labelled "2/2" and given
                     // the logo. Otherwise the page is the first copy, with no logo.
-                    if (c2fe900113de535a98bade1313916079a == cd4a0a0421429b09af68d1849ea5e2cf3.Text)
+                    if (lastClientId == cd4a0a0421429b09af68d1849ea5e2cf3.Text)
                     {
-                        c10240cc57504871d311293312879fb2d.Text = "2/2) Page No";
-                        cb692c5055c35d2df2ec53c4082e2d9e8.ImageUrl = $"{AppDomain.CurrentDomain.BaseDirectory}\\Resource\\Images\\Cc_brandLogo.png";
+                        lblPageNo.Text = "2/2) Page No";
+                        picBrandLogo.ImageUrl = $"{AppDomain.CurrentDomain.BaseDirectory}\\Resource\\Images\\Cc_brandLogo.png";
                     }
                     else
                     {
-                        c10240cc57504871d311293312879fb2d.Text = "1/2) Page No";
-                        cb692c5055c35d2df2ec53c4082e2d9e8.ImageUrl = null;
+                        lblPageNo.Text = "1/2) Page No";
+                        picBrandLogo.ImageUrl = null;
                     }
                 }
             }
@@ -322,15 +322,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             {
                 if (isCdslLogo == false)
                 {
-                    if (c2fe900113de535a98bade1313916079a == cd4a0a0421429b09af68d1849ea5e2cf3.Text)
+                    if (lastClientId == cd4a0a0421429b09af68d1849ea5e2cf3.Text)
                     {
-                        c10240cc57504871d311293312879fb2d.Text = "2/2) Page No";                        
-                        cb692c5055c35d2df2ec53c4082e2d9e8.ImageUrl = $"{AppDomain.CurrentDomain.BaseDirectory}\\Resource\\Images\\Cc_brandLogo.png";
+                        lblPageNo.Text = "2/2) Page No";                        
+                        picBrandLogo.ImageUrl = $"{AppDomain.CurrentDomain.BaseDirectory}\\Resource\\Images\\Cc_brandLogo.png";
                     }
                     else
                     {
-                        c10240cc57504871d311293312879fb2d.Text = "1/2) Page No";                        
-                        cb692c5055c35d2df2ec53c4082e2d9e8.ImageUrl = null;
+                        lblPageNo.Text = "1/2) Page No";                        
+                        picBrandLogo.ImageUrl = null;
                     }
                 }
             }
@@ -343,29 +343,29 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             if (!string.IsNullOrWhiteSpace(originalBO))
             {
                 var bodata = originalBO;
-                var numberData = ceea1dcd736900e8b5c5e6f8bf3373a24.Text;
+                var numberData = lblDpNumber.Text;
                 bodata = bodata.Replace("DPtext", numberData);
-                c3b9ed4dfa840bc55bd05aeee3264c696.Text = bodata;
+                cellBoData.Text = bodata;
 
             }
         }
 
         private void GroupHeader4_BeforePrint_1(object sender, CancelEventArgs e)
         {
-            cb48167a873c6cb57a0b05a4dcf121341 = this.GetCurrentRow() as CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC;
+            currentRow = this.GetCurrentRow() as CurrentModel.Reports.RptAccountOpeningAndWelComeLetterSC;
             // Status 25, or status 21 with sub-status "105", prints intermediary labels. All other
             // rows print member labels.
-            if (cb48167a873c6cb57a0b05a4dcf121341.NCUSTOMERSTATUSCODE == 25 || (cb48167a873c6cb57a0b05a4dcf121341.NCUSTOMERSTATUSCODE == 21 && cb48167a873c6cb57a0b05a4dcf121341.CCUSTOMERSUBSTATUSCODE == "105"))
+            if (currentRow.NCUSTOMERSTATUSCODE == 25 || (currentRow.NCUSTOMERSTATUSCODE == 21 && currentRow.CCUSTOMERSUBSTATUSCODE == "105"))
             {
-                ce51581c896266aeaf7193c4f651fe60c.Text = "Intermediary ID: ";
-                c3baf405a237e7067201c19aba4c56b29.Text = "EM2ETER";
-                c8acb45af155cab77677a519e0d101f74.Text = "Intermediary:";
+                cellMemberIdCaption.Text = "Intermediary ID: ";
+                cellMemberId.Text = "EM2ETER";
+                cellMemberCodeCaption.Text = "Intermediary:";
             }
             else
             {
-                ce51581c896266aeaf7193c4f651fe60c.Text = "Member ID: ";
-                c3baf405a237e7067201c19aba4c56b29.Text = "IN202055";
-                c8acb45af155cab77677a519e0d101f74.Text = "Member Code";
+                cellMemberIdCaption.Text = "Member ID: ";
+                cellMemberId.Text = "IN202055";
+                cellMemberCodeCaption.Text = "Member Code";
             }
         }
 
@@ -373,9 +373,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         {
             if (disposing)
             {
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);
