@@ -226,7 +226,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 if (CurrCmpObj.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
                 {
-                    if (!(bool)CurrCmpObj.ISCLIENTWISEPDF)
+                    if (!CurrCmpObj.ISCLIENTWISEPDF)
                     {
                         // FileName supplies the folder and FilePath the file name, so FileName
                         // "C:\Out" and FilePath "Fees" give "C:\Out\Fees.pdf".
