@@ -97,7 +97,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     this.c3081972d2891c73ae0cbcfd85ea9a6fe.Value = string.Empty;
                     this.caa2c2ccd4ef6a38ee59eafb76fb22eb3.Value = string.Empty;
                     this.cf074ad157f2b69571f15b656ab55d097.Value = string.Empty;
-                    this.logoPictureBox.ImageUrl = (string)null;
+                    this.logoPictureBox.ImageUrl = null;
 
                     // A missing value converts to 0, which keeps the designed top height.
                     if (Convert.ToInt32(this.Parameters[ParameterConstant.HeightFromTopPdf].Value) > 0)
@@ -126,7 +126,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
 
                 // The total-page placeholder is replaced first. The page-of-total placeholder then
-                // takes the page label's text, which was emptied above, so it is removed.
+                // takes lblBeneficiaryAccount's text, which was emptied above, so it is removed.
                 this.lblLetterBody.Text = this.lblLetterBody.Text.Replace(
                     ParameterConstant.HighLightTextTotalPage, this.lblBoId.Text);
 
