@@ -66,7 +66,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     lblCMPDP.Value = string.Empty;
                     lblCMPDepositoryName.Value = string.Empty;
                     lblCMPDepositoryAddress.Value = string.Empty;
-                    picLogo.ImageUrl = (string)null;
+                    picLogo.ImageUrl = null;
                     // Convert.ToInt32 turns null into 0, so the designed stamp height is kept
                     // unless the value is positive.
                     if (Convert.ToInt32(this.Parameters["paragrmStampimunebottom"].Value) > 0)
