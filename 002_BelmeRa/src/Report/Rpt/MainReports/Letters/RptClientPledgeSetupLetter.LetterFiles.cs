@@ -56,18 +56,18 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         {
                             string pass = string.Empty;
 
-                            if (Convert.ToInt32(this.Parameters["pPdfIDType"].Value) == 1)
+                            if (Convert.ToInt32(this.Parameters["pPdfIDType"].Value) == (int)EnuPasswordType.DPID)
                             {
                                 pass = item.CPLEDGORBOID;
                             }
-                            else if (Convert.ToInt32(this.Parameters["pPdfIDType"].Value) == 2)
+                            else if (Convert.ToInt32(this.Parameters["pPdfIDType"].Value) == (int)EnuPasswordType.NoPassward)
                             {
 
                                 // pass stays empty here, so the password line below never touches
                                 // the null options.
                                 pdfOptionForDP = null;
                             }
-                            else if (Convert.ToInt32(this.Parameters["pPdfIDType"].Value) == 3)
+                            else if (Convert.ToInt32(this.Parameters["pPdfIDType"].Value) == (int)EnuPasswordType.PANNumber)
                             {
                                 pass = item.CITPANNUMBERORIGNAL;
                             }
