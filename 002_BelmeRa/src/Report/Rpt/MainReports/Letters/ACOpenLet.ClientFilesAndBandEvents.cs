@@ -69,17 +69,17 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // the key empty. Convert.ToInt32 turns a null parameter value into 0.
                         if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) != 0)
                         {
-                            if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == 1)
+                            if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == (int)CurrentModel.Reports.EnuPasswordType.DPID)
                             {
                                 encryptKey = item.CCLIENTBOID;
                             }
-                            else if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == 2)
+                            else if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == (int)CurrentModel.Reports.EnuPasswordType.NoPassward)
                             {
                                 // The options are null here, so the password assignment below is
                                 // skipped.
                                 exportOption = null;
                             }
-                            else if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == 3)
+                            else if (Convert.ToInt32(this.Parameters[objWrapper[0]._PDFPASSWORD]!.Value) == (int)CurrentModel.Reports.EnuPasswordType.PANNumber)
                             {
                                 encryptKey = item.CITPANNUMBERORIGNAL;
                             }
