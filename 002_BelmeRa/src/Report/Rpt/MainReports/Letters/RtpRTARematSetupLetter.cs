@@ -166,9 +166,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                         foreach (var chunk in lstData)
                         {
-                            var obj = chunk;
                             var dataSource = (from p in listSC
-                                              where (p.CDPNAME == obj.CDPNAME)
+                                              where (p.CDPNAME == chunk.CDPNAME)
                                               select p).ToList();
 
                             if (dataSource != null)
@@ -184,7 +183,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                     // so REPORT_FILE_PATH must already end with one. For example,
                                     // "C:\\Out\\" and BOID 123 give
                                     // "C:\\Out\\123_RTARematFile.pdf".
-                                    string reportFilePath = string.Format("{0}{1}_RTARematFile.pdf", directoryPath, obj.CCLIENTBOID);
+                                    string reportFilePath = string.Format("{0}{1}_RTARematFile.pdf", directoryPath, chunk.CCLIENTBOID);
                                     this.ExportToPdf(reportFilePath);
 
                                     // This is called after each export, so it works on that
