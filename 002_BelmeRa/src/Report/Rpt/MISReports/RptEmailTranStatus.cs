@@ -45,9 +45,9 @@ namespace BelmeRa.Report.Rpt.MISReports
         {
             try
             {
-                // If this parameter does not hold a ReportSMSEmailStatusParamSC, obj is null, and
+                // If this parameter does not hold a ReportSMSEmailStatusParamSC, reportParam is null, and
                 // reading REPORTOUTPUTTYPE below ends in the generic catch.
-                var obj = Parameters[nameof(ReportSMSEmailStatusParamSC.OReportSMSEmailStatusParamInput)].Value as Model.MISReports.ReportSMSEmailStatusParamSC;
+                var reportParam = Parameters[nameof(ReportSMSEmailStatusParamSC.OReportSMSEmailStatusParamInput)].Value as Model.MISReports.ReportSMSEmailStatusParamSC;
                 oReport = this;
                 // A null TypeOfReport converts to an empty string, so it takes the individual
                 // branch.
@@ -95,11 +95,11 @@ namespace BelmeRa.Report.Rpt.MISReports
 
                 // Only password-protected PDF output writes a file, after building the pages.
                 // Every other output type builds them through the base call below.
-                if (obj.REPORTOUTPUTTYPE == ReportOutputType.PasswordProtectedPdf)
+                if (reportParam.REPORTOUTPUTTYPE == ReportOutputType.PasswordProtectedPdf)
                 {
                     #region Individual Print PDF
                     // Client-wise PDFs are not written by this branch.
-                    if (!obj.ISCLIENTWISEPDF)
+                    if (!reportParam.ISCLIENTWISEPDF)
                     {
                         // For example, TempPath "C:\Temp" and BaseFileName "Rpt1" give
                         // "C:\Temp\Rpt1.pdf".
