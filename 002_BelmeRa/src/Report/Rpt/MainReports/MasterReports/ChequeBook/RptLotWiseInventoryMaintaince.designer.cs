@@ -92,7 +92,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook {
         }
         public override void CreateDocument(bool buildPagesInBackground) {
             #region ReportBaseSC
-            var obj = (BelmeRa.Model.Reports.ReportBaseSC)(Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(121492)].Value as BelmeRa.Model.Reports.RCheqbookIssueInfoSC);
+            var reportParam = (BelmeRa.Model.Reports.ReportBaseSC)(Parameters[A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(121492)].Value as BelmeRa.Model.Reports.RCheqbookIssueInfoSC);
 
 
             #endregion
@@ -120,7 +120,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook {
                 xrPageInfo13.Visible = false;
             }
             base.CreateDocument(buildPagesInBackground);
-            if ((obj.REPORTOUTPUTTYPE) == BelmeRa.Model.Reports.ReportOutputType.PDF) {
+            if ((reportParam.REPORTOUTPUTTYPE) == BelmeRa.Model.Reports.ReportOutputType.PDF) {
                 var sunggeststr = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(188210), reportName.Value, fdate.Value);
                 ExportToPdf(sunggeststr, null);
             }
