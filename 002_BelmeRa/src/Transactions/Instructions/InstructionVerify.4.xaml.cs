@@ -95,25 +95,25 @@ namespace BelmeRa.Transactions.Instructions
             // summary is not updated.
             if (InstructionVerifySC == null)
             {
-                this.cf942dc9c9808777c5bb84d133d328212.BOID = null;
-                cab6558b1f0441c8c31d9d591bbfe5eb3.Text = null;
-                c8f4d7c2dee4cb8430245b12171d1afad.Text = null;
+                this.ucSignatures.BOID = null;
+                txtTransaction.Text = null;
+                txtTotal.Text = null;
                 return;
             }
             
             // Both are cleared first, so each assignment below is a change from null, even when
             // the new row has the same BOID or slip number as the previous one.
-            cf942dc9c9808777c5bb84d133d328212.BOID = null;
-            cf942dc9c9808777c5bb84d133d328212.SlipNo = null;
+            ucSignatures.BOID = null;
+            ucSignatures.SlipNo = null;
 
-            cf942dc9c9808777c5bb84d133d328212.FirmNumber = InstructionVerifySC.NFIRMNUMBER;
-            cf942dc9c9808777c5bb84d133d328212.BOID = InstructionVerifySC.CCLIENTBOID;
-            cf942dc9c9808777c5bb84d133d328212.SlipNo = InstructionVerifySC.CSERIALNO;
+            ucSignatures.FirmNumber = InstructionVerifySC.NFIRMNUMBER;
+            ucSignatures.BOID = InstructionVerifySC.CCLIENTBOID;
+            ucSignatures.SlipNo = InstructionVerifySC.CSERIALNO;
 
-            cab6558b1f0441c8c31d9d591bbfe5eb3.Text = string.Format("Transaction: {0} Subtransaction: {1}", InstructionVerifySC.NTRANSACTION, InstructionVerifySC.NSUBTRANSACTION);
+            txtTransaction.Text = string.Format("Transaction: {0} Subtransaction: {1}", InstructionVerifySC.NTRANSACTION, InstructionVerifySC.NSUBTRANSACTION);
             // Total quantity of all rows with this row's BOID and slip number. For example, rows
             // with NQTY 100 and 50 show "150".
-            c8f4d7c2dee4cb8430245b12171d1afad.Text = Convert.ToString(CurrInstructionVerify.Where(m => m.CCLIENTBOID == InstructionVerifySC.CCLIENTBOID && m.CSERIALNO == InstructionVerifySC.CSERIALNO).Sum(m => m.NQTY));
+            txtTotal.Text = Convert.ToString(CurrInstructionVerify.Where(m => m.CCLIENTBOID == InstructionVerifySC.CCLIENTBOID && m.CSERIALNO == InstructionVerifySC.CSERIALNO).Sum(m => m.NQTY));
 
             UpdateInstructionSummary();
         }        
@@ -131,7 +131,7 @@ namespace BelmeRa.Transactions.Instructions
                         VerifyCount += 1;
                 }
             }
-            cc85f0fdf70e59d7322ae98ebb1fd62e6.Text = VerifyCount.ToString();
+            txtVerifyCount.Text = VerifyCount.ToString();
         }
 
         private void DgvVerifyInstructionView_CellValueChanged(object sender, CellValueChangedEventArgs e)

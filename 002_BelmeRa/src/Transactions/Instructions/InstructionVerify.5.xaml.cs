@@ -169,10 +169,10 @@ namespace BelmeRa.Transactions.Instructions
 
             SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
 
-            c3404f1946a4e0885cc441520933927e1.CheckChanged -= new Action<MyLine, bool>(mControlBar_SelectAllSelected);
-            cd4ecd8b7c98dcd4b4518de45fc84475a.CheckChanged -= new Action<MyLine, bool>(mControlBar_SelectAllSelected);
-            c00cc525f79b3ec8dd53a96eaa6853001.CheckChanged -= new Action<MyLine, bool>(mControlBar_SelectAllSelected);
-            c00cc525f79b3ec8dd53a96eaa6853001.CheckChanged -= new Action<MyLine, bool>(mControlBar_SelectAllSelected);
+            rbtnConfirmation.CheckChanged -= new Action<MyLine, bool>(mControlBar_SelectAllSelected);
+            rbtnTwo.CheckChanged -= new Action<MyLine, bool>(mControlBar_SelectAllSelected);
+            rbtnThree.CheckChanged -= new Action<MyLine, bool>(mControlBar_SelectAllSelected);
+            rbtnThree.CheckChanged -= new Action<MyLine, bool>(mControlBar_SelectAllSelected);
 
             dgvVerifyInstructionView.CellValueChanged -= new CellValueChangedEventHandler(DgvVerifyInstructionView_CellValueChanged);
             dgvVerifyInstructionView.GridSelectCheckBoxChanged -= new MyTableView.GridSelectCheckBoxChangedEventHandler(DgvVerifyInstructionView_GridSelectCheckBoxChanged);
@@ -209,20 +209,20 @@ namespace BelmeRa.Transactions.Instructions
             c8e344dfc2fb1a1e234a3f1f3b9a84ab6 = null;
             c6fcde06dcf282d4d43b8637da4ce2369 = null;
             ca01e8278b331950f0aaa9e666360cdac = null;
-            cab6558b1f0441c8c31d9d591bbfe5eb3 = null;
+            txtTransaction = null;
             c95c10f59745142e69569bb683fd188a4 = null;
             c8c5d7dc9ad5dbb5ff8614b30d20a8cf7 = null;
             cb5bfe24fb65491ee029b4840af29b289 = null;
-            c8f4d7c2dee4cb8430245b12171d1afad = null;
+            txtTotal = null;
             c4270c10e1fa95b463be21ccde4e38d05 = null;
             c3b29a30f5fb378b18103e5d79b4d85f3 = null;
 
             // These controls are re-enabled here while their fields are still set. They are nulled
             // further down.
-            c431cf41671fb869f3b9f58c772e50288.IsEnabled = true;
-            c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = true;
-            cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = true;
-            c3404f1946a4e0885cc441520933927e1.IsEnabled = true;
+            rbtnOne.IsEnabled = true;
+            rbtnThree.IsEnabled = true;
+            rbtnTwo.IsEnabled = true;
+            rbtnConfirmation.IsEnabled = true;
 
             c17d3550adee8e04dce74d884f17b072c = null;
             cf8e0f56696753e2403ada47c8051ac78 = null;
@@ -247,15 +247,15 @@ namespace BelmeRa.Transactions.Instructions
             c4af14e733887aed47e0a66bcbfb15fc0 = null;
             cb6952b70117eb83f1b390c2f55d250e7 = null;
 
-            c3404f1946a4e0885cc441520933927e1 = null;
-            cd4ecd8b7c98dcd4b4518de45fc84475a = null;
-            c00cc525f79b3ec8dd53a96eaa6853001 = null;
-            c431cf41671fb869f3b9f58c772e50288 = null;
+            rbtnConfirmation = null;
+            rbtnTwo = null;
+            rbtnThree = null;
+            rbtnOne = null;
 
-            cf942dc9c9808777c5bb84d133d328212 = null;
+            ucSignatures = null;
             c94e1c9895e693b37d2bd656ce4250664 = null;
             c3e5bd2d3c010d2dae77c90aa17edf90f = null;
-            cc85f0fdf70e59d7322ae98ebb1fd62e6 = null;
+            txtVerifyCount = null;
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace BelmeRa.Transactions.Instructions
             get
             {
                 if (this.cmdVerification.CurrFormState == FormStates.View)
-                    return c431cf41671fb869f3b9f58c772e50288.FocusableControl;
+                    return rbtnOne.FocusableControl;
                 else
                 {
                     if (btnFirmSelection.IsEnabled)
@@ -342,7 +342,7 @@ namespace BelmeRa.Transactions.Instructions
                     if (cb8d571cd04d7afb14c3bd9233ae62c29.IsEnabled)
                         return cb8d571cd04d7afb14c3bd9233ae62c29;
                     else
-                        return c431cf41671fb869f3b9f58c772e50288.FocusableControl;
+                        return rbtnOne.FocusableControl;
                 }
             }
         }
