@@ -23,8 +23,8 @@ namespace BelmeRa.Transactions.Instructions
             if (this.InstructionVerifySC == null)
             {
                 this.ucSignatures.BOID = null;
-                this.cab6558b1f0441c8c31d9d591bbfe5eb3.Text = null;
-                this.c8f4d7c2dee4cb8430245b12171d1afad.Text = null;
+                this.txtTransaction.Text = null;
+                this.txtTotal.Text = null;
                 return;
             }
             // BOID and SlipNo are cleared before FirmNumber is set, so the firm number is in place
@@ -36,10 +36,10 @@ namespace BelmeRa.Transactions.Instructions
             this.ucSignatures.SlipNo = this.InstructionVerifySC.CSERIALNO;
 
             // Shown as "NTRANSACTION.NSUBTRANSACTION". For example, 12 and 3 give "12.3".
-            this.cab6558b1f0441c8c31d9d591bbfe5eb3.Text = string.Format("{0}.{1}", this.InstructionVerifySC.NTRANSACTION, this.InstructionVerifySC.NSUBTRANSACTION);
+            this.txtTransaction.Text = string.Format("{0}.{1}", this.InstructionVerifySC.NTRANSACTION, this.InstructionVerifySC.NSUBTRANSACTION);
             // Totals NVALUE over every row of the same NTRANSACTION, not only the selected one.
             // For example, three rows of transaction 5 with values 100, 250 and 50 show "400".
-            this.c8f4d7c2dee4cb8430245b12171d1afad.Text = Convert.ToString(CurrInstructionVerify.Where(x => x.NTRANSACTION == this.InstructionVerifySC.NTRANSACTION).Sum(x => x.NVALUE));
+            this.txtTotal.Text = Convert.ToString(CurrInstructionVerify.Where(x => x.NTRANSACTION == this.InstructionVerifySC.NTRANSACTION).Sum(x => x.NVALUE));
         }
 
         private void CalculateTextTotal()
@@ -48,14 +48,14 @@ namespace BelmeRa.Transactions.Instructions
             {
                 // Counts rows with CREJECTED "0" and "1" separately. Rows with any other value are
                 // counted in neither.
-                this.cc85f0fdf70e59d7322ae98ebb1fd62e6.Text = currInstructionVerify.Where(x => x.CREJECTED == "0").Count().ToString();
-                this.c64f3b3b445b0d145946ceedda001c585.Text = currInstructionVerify.Where(x => x.CREJECTED == "1").Count().ToString();
+                this.txtVerifyCount.Text = currInstructionVerify.Where(x => x.CREJECTED == "0").Count().ToString();
+                this.txtRejectCount.Text = currInstructionVerify.Where(x => x.CREJECTED == "1").Count().ToString();
             }
             else
             {
                 // With no list, both counters read "0".
-                this.cc85f0fdf70e59d7322ae98ebb1fd62e6.Text = "0";
-                this.c64f3b3b445b0d145946ceedda001c585.Text = "0";
+                this.txtVerifyCount.Text = "0";
+                this.txtRejectCount.Text = "0";
             }
         }
 
@@ -316,7 +316,7 @@ namespace BelmeRa.Transactions.Instructions
                             // The index is read before Remove. Read afterwards it would be -1.
                             // Remove matches by reference, and CurRow now points at the object
                             // that sits in CurrInstructionVerify.
-                            c0ba249e31eba23a77a84959157d02ded = CurrInstructionVerify.IndexOf(CurRow);
+                            currRowIndex = CurrInstructionVerify.IndexOf(CurRow);
                             bool res = CurrInstructionVerify.Remove(CurRow);
                             CalculateTextTotal();
                             // Returning here ends the foreach as soon as the row is moved. Going

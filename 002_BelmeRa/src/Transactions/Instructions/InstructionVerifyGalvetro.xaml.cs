@@ -20,7 +20,7 @@ namespace BelmeRa.Transactions.Instructions
         // The rows Save sends as CSV: the reject path adds each rejected row, the counters count them.
         private List<InstructionVerifySC> currInstructionVerify = new List<InstructionVerifySC>();
         private string currCSVData;
-        private int c0ba249e31eba23a77a84959157d02ded;
+        private int currRowIndex;
         private InstructionVerifyRejectDialog rejectDialog;
         private bool isRejectDialogOpen;
         private MenuViewModel mMenuViewModel;
