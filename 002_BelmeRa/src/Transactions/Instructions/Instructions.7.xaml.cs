@@ -30,9 +30,9 @@ namespace BelmeRa.Transactions.Instructions
    {
     case WindowType.DISPENSE_POOL_RAISE_REQUEST:
      StrWindowTitle = CTranslation.Translate(R.DISPENSE_POOL_RAISE_REQUEST);
-     // In each known case exactly one of c431cf41671fb869f3b9f58c772e50288,
-     // cd4ecd8b7c98dcd4b4518de45fc84475a, c00cc525f79b3ec8dd53a96eaa6853001 and
-     // c3404f1946a4e0885cc441520933927e1 gets AllowSelection false and the other three are
+     // In each known case exactly one of rbtnOne,
+     // rbtnTwo, rbtnThree and
+     // rbtnConfirmation gets AllowSelection false and the other three are
      // disabled.
      rbtnOne.AllowSelection = false;
      rbtnTwo.IsEnabled = false;
@@ -55,9 +55,9 @@ namespace BelmeRa.Transactions.Instructions
      cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = Visibility.Collapsed;
      c7fff0aca7341e8e6504f30bc877e0665.Visibility = Visibility.Collapsed;
 
-     // The raise and RFA cases make c240185a65116041d287462f1ef4aefb9 required; the cancel and
+     // The raise and RFA cases make TxtCCMIDBOID required; the cancel and
      // lock-system cases do not.
-     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, true);
+     MyControlManager.SetIsRequired(TxtCCMIDBOID, true);
      MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, false);
 
      ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Collapsed;
@@ -84,7 +84,7 @@ namespace BelmeRa.Transactions.Instructions
      cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Visible;
      c6e9229925fcc8bc6ea2ac5e515c5db85.Visibility = Visibility.Visible;
 
-     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, false);
+     MyControlManager.SetIsRequired(TxtCCMIDBOID, false);
      c9f13ec517a0a77185ae2742c2177368c.Visibility = Visibility.Visible;
      operations.IsEnabled = true;
      break;
@@ -110,7 +110,7 @@ namespace BelmeRa.Transactions.Instructions
      c6e9229925fcc8bc6ea2ac5e515c5db85.Visibility = Visibility.Visible;
      cb5ff4134d60cbca109b95258f1a9dc66.Visibility = Visibility.Visible;
 
-     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, false);
+     MyControlManager.SetIsRequired(TxtCCMIDBOID, false);
      operations.IsEnabled = true;
      break;
 
@@ -132,7 +132,7 @@ namespace BelmeRa.Transactions.Instructions
      cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Collapsed;
      c6e9229925fcc8bc6ea2ac5e515c5db85.Visibility = Visibility.Collapsed;
 
-     MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, true);
+     MyControlManager.SetIsRequired(TxtCCMIDBOID, true);
      MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, false);
      c98443c0300fd44dbaaaf635ea093ab8b.Visibility = Visibility.Collapsed;
      cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = Visibility.Collapsed;

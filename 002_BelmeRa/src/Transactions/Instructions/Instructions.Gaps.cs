@@ -160,7 +160,7 @@ namespace BelmeRa.Transactions.Instructions
         internal CheckEdit chkTransferFlag = new CheckEdit();
         // Elements known only under their hashed names (no readable declaration anywhere).
         internal TextEdit cbb616c5d65144a3bf3948b7b0fd16cb9 = new TextEdit();
-        internal TextEdit c240185a65116041d287462f1ef4aefb9 = new TextEdit();
+        internal TextEdit TxtCCMIDBOID = new TextEdit();
         internal TextEdit c3b29a30f5fb378b18103e5d79b4d85f3 = new TextEdit();
         internal CheckEdit cb5ff4134d60cbca109b95258f1a9dc66 = new CheckEdit();
         internal ComboBoxEdit c1f037f37143bb6b303928c98f6c65f52 = new ComboBoxEdit();
@@ -226,7 +226,7 @@ namespace BelmeRa.Transactions.Instructions
         private SettlementSC tempSettlement;
         private string templiqaccount;
         // Cache of the UCC list that the UCC columns of the details grid search in.
-        private List<UCCSC> ce8cfb213b0541366f90247d3dc481c86;
+        private List<UCCSC> mUCCList;
         private object c0efbdf4b3fb7ec64cb90adf4595a6ee4;
         private string cef8c595bf6edccef987e8fef3d892f88;
 
@@ -489,7 +489,7 @@ namespace BelmeRa.Transactions.Instructions
 
         private void BindUCC()
         {
-            ShowSearchPanel(ce8cfb213b0541366f90247d3dc481c86, dgvInstructionsDetails.CurrentColumn.FieldName);
+            ShowSearchPanel(mUCCList, dgvInstructionsDetails.CurrentColumn.FieldName);
         }
 
         private void BindMetadata()

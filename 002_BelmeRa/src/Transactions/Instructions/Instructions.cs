@@ -158,7 +158,7 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     // All UCC columns test the same cache field. Once it is non-null, every UCC
                     // column goes straight to BindUCC, whatever option filled it.
-                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    if (mUCCList == null)
                     {
                         // The parameters are kept in a field rather than a local, so each request
                         // replaces the previous one's parameters.
@@ -178,7 +178,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else if (dgvInstructionsDetails.CurrentColumn.FieldName == "CUCCISINREGTYPE")
                 {
-                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    if (mUCCList == null)
                     {
                         // The handler is attached before the exchange id is checked. It is
                         // therefore added even when no request is sent.
@@ -204,7 +204,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else if (dgvInstructionsDetails.CurrentColumn.FieldName == "CUCCCUSTODIANID")
                 {
-                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    if (mUCCList == null)
                     {
                         Helper.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
                         InstructionISINSC CurrRowData = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
@@ -226,7 +226,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else if (dgvInstructionsDetails.CurrentColumn.FieldName == "CUCCEXECUTINGBROKER")
                 {
-                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    if (mUCCList == null)
                     {
                         Helper.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
                         InstructionISINSC CurrRowData = (InstructionISINSC)dgvInstructionsDetails.CurrentItem;
@@ -249,7 +249,7 @@ namespace BelmeRa.Transactions.Instructions
                 }
                 else if (dgvInstructionsDetails.CurrentColumn.FieldName == "UCCTRADINGMEMBER")
                 {
-                    if (ce8cfb213b0541366f90247d3dc481c86 == null)
+                    if (mUCCList == null)
                     {
                         Helper.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
                         // The trading member request carries no exchange id.
