@@ -141,7 +141,7 @@ namespace BelmeRa.Transactions.Instructions
 				WindowType = CurrWindowType
 			};
 			_TransactionsSrvClient.SaveInstructionAsync(@object, toolBar.GetCurrentFormState(), SerializationHelper.Serialize(GetGridViewDataString()), null);
-			c161b8daa96b77a1dc37547baa965e916 = string.Empty;
+			mSlipKey = string.Empty;
 			return true;
 		}
 		/// <summary>
@@ -153,7 +153,7 @@ namespace BelmeRa.Transactions.Instructions
 			AppHelpers.InsertCrud(Company.Current.NFIRMNUMBER, Convert.ToInt16(UID), Title, toolBar.CurrButtonState.ToString(), User.Current.IsBranchLogin == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) ? 1 : 0);
 			toolBar.SetEnable(ButtonType.Insert, false);
 			toolBar.SetEnable(ButtonType.Delete, false);
-			c161b8daa96b77a1dc37547baa965e916 = string.Empty;
+			mSlipKey = string.Empty;
 			SwitchExchangeCMIDDetails(false);
 			SwitchISINEntry(false);
 			CurrPOAInstruction = null;
@@ -163,10 +163,10 @@ namespace BelmeRa.Transactions.Instructions
 			dgvISINView.CancelEdit();
 			POAInstructionISIN = new ObservableCollection<POAInstructionISINSC>();
 			// -1 leaves the combo with no selection.
-			c91ee34e26275a5873322405e11879e58.SelectedIndex = -1;
+			cboIssueType.SelectedIndex = -1;
 			cboDP.IsReadOnly = false;
-			c7eba84cbd072971b10f407f22e5b9f54.Text = null;
-			c0736969dc4c10f2cefe73c7e5d09312e.Text = null;
+			txtValueInINR.Text = null;
+			txtTotalAmount.Text = null;
 			return true;
 		}
 		/// <summary>
@@ -179,21 +179,21 @@ namespace BelmeRa.Transactions.Instructions
 			SwitchISINEntry(false);
 			SwitchExchangeCMIDDetails(false);
 			toolBar.IsEnabled = false;
-			c431cf41671fb869f3b9f58c772e50288.AllowSelection = true;
-			cd4ecd8b7c98dcd4b4518de45fc84475a.AllowSelection = true;
-			c00cc525f79b3ec8dd53a96eaa6853001.AllowSelection = true;
-			c3404f1946a4e0885cc441520933927e1.AllowSelection = true;
-			c431cf41671fb869f3b9f58c772e50288.IsSelected = false;
-			cd4ecd8b7c98dcd4b4518de45fc84475a.IsSelected = false;
-			c00cc525f79b3ec8dd53a96eaa6853001.IsSelected = false;
-			c3404f1946a4e0885cc441520933927e1.IsSelected = false;
-			c431cf41671fb869f3b9f58c772e50288.IsEnabled = true;
-			cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = true;
-			c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = true;
-			c3404f1946a4e0885cc441520933927e1.IsEnabled = true;
+			rbtnOne.AllowSelection = true;
+			rbtnTwo.AllowSelection = true;
+			rbtnThree.AllowSelection = true;
+			rbtnConfirmation.AllowSelection = true;
+			rbtnOne.IsSelected = false;
+			rbtnTwo.IsSelected = false;
+			rbtnThree.IsSelected = false;
+			rbtnConfirmation.IsSelected = false;
+			rbtnOne.IsEnabled = true;
+			rbtnTwo.IsEnabled = true;
+			rbtnThree.IsEnabled = true;
+			rbtnConfirmation.IsEnabled = true;
 			// This is the same control DefaultFocusableControl returns when the form state is
 			// None.
-			BaseControl.SetFocus(c431cf41671fb869f3b9f58c772e50288.FocusableControl);
+			BaseControl.SetFocus(rbtnOne.FocusableControl);
 			return true;
 		}
 		public MyBackStage GetBackStageControl()
@@ -236,13 +236,13 @@ namespace BelmeRa.Transactions.Instructions
 				_HelpersSrvClient.GetOtherClientListCompleted -= _HelpersSrvClient_GetOtherClientListCompleted;
 				_HelpersSrvClient = null;
 			}
-			ceac2d81317dc2b8788a3e6fa2e674101.LostFocus -= cboMode_LostFocus;
-			c240185a65116041d287462f1ef4aefb9.Validate -= TxtCCMID_Validate;
+			cboMode.LostFocus -= cboMode_LostFocus;
+			TxtCCMIDBOID.Validate -= TxtCCMID_Validate;
 			cboExchange.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
 			toolBar.FormStateChanged -= CRUD_FormStateChanged;
-			c240185a65116041d287462f1ef4aefb9.SearchClicked -= TxtCCMIDBOID_SearchClicked;
-			c94bc5cc1ca0c69248f8200e75b0a22e4.Validate -= TxtSettlementName_Validate;
-			c94bc5cc1ca0c69248f8200e75b0a22e4.SearchClicked -= TxtSettlementName_SearchClicked;
+			TxtCCMIDBOID.SearchClicked -= TxtCCMIDBOID_SearchClicked;
+			TxtSettlementName.Validate -= TxtSettlementName_Validate;
+			TxtSettlementName.SearchClicked -= TxtSettlementName_SearchClicked;
 			dgvISINView.CellValueChanged -= DgvISINView_CellValueChanged;
 			dgvISINView.CellValueChanging -= DgvISINView_CellValueChanging;
 			dgvISINView.GridRowStateChanged -= DgvISINView_GridRowStateChanged;
@@ -258,11 +258,11 @@ namespace BelmeRa.Transactions.Instructions
 			SearchPanel.RowSearchedClicked -= SearchPanel_RowSearchedClicked;
 			cb42fe9aea446843bbe239939d1d19ddf.SelectedIndexChanged -= MarketType_SelectedIndexChanged;
 			cboExchange.SelectedIndexChanged -= cboExchange_SelectedIndexChanged;
-			c91ee34e26275a5873322405e11879e58.SelectedIndexChanged -= cboTransferMode_SelectedIndexChanged;
+			cboIssueType.SelectedIndexChanged -= cboTransferMode_SelectedIndexChanged;
 			dgvISINView.GridRowDeleted -= DgvISINView_GridRowDeleted;
 			CurrPOAInstruction = null;
 			POAInstructionISIN = null;
-			cb9aa5b083c9b06cf5a0421547d6ec756 = null;
+			mEarlyPayInClients = null;
 			ca682957ad612b2fbb50416127817ba9e = null;
 			c28d7f3ee79ebc23c2c9580b4b44ade06 = null;
 			ce99f9c77a1e283ca5768691a9c2b5484 = null;
@@ -313,15 +313,15 @@ namespace BelmeRa.Transactions.Instructions
 			{
 				if (toolBar.CurrFormState == FormStates.IsIdeal)
 				{
-					return c431cf41671fb869f3b9f58c772e50288.FocusableControl;
+					return rbtnOne.FocusableControl;
 				}
 				if (cboDP.IsEnabled && Company.IsMultiDP)
 				{
 					return cboDP;
 				}
-				if (c91ee34e26275a5873322405e11879e58.IsEnabled)
+				if (cboIssueType.IsEnabled)
 				{
-					return c91ee34e26275a5873322405e11879e58;
+					return cboIssueType;
 				}
 				return c75e0fcee4329834e7796de0f678f1221;
 			}

@@ -16,18 +16,18 @@ namespace BelmeRa.Transactions.Instructions
 {
     public partial class POAInstructions : BaseControl
     {
-        private sealed partial class c509347f4c4c164f4bab381b8466e3af9
+        private sealed partial class SaveCompletedState
         {
             internal POAInstructions c4dd10d732a11c82fb9c8c3d13f0a358a;
             internal BelmeRa.Model.ListContainer c7fe1f50503af2f6be875a4b2239caa84;
             internal System.ComponentModel.AsyncCompletedEventArgs c5e7e0dc389d0385b2a25159a6f691e73;
-            internal FormStates ca3fb928b37cafc3801c1102bfe87b86e;
-            internal EventHandler cb627389d7d291871d88bbb33b1fa893c;
+            internal FormStates savedFormState;
+            internal EventHandler resultWindowClosedHandler;
 
             /// <summary>
             /// Runs after the instruction is saved. The result window is only considered when the
             /// toolbar's previous state was not SelectedToDelete. Otherwise the form goes straight
-            /// back to the mode held in ca3fb928b37cafc3801c1102bfe87b86e.
+            /// back to the mode held in savedFormState.
             /// </summary>
             internal void ShowResultOrRestart()
             {
@@ -64,18 +64,18 @@ namespace BelmeRa.Transactions.Instructions
                             // The handler is stored in a field, so every window gets the same
                             // delegate instance. It must be attached before ShowDialog, which
                             // blocks until the window closes.
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.Closed += this.cb627389d7d291871d88bbb33b1fa893c ?? (this.cb627389d7d291871d88bbb33b1fa893c = new EventHandler(this.CommonResultWindow_Closed));
+                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.Closed += this.resultWindowClosedHandler ?? (this.resultWindowClosedHandler = new EventHandler(this.CommonResultWindow_Closed));
                             // Returning to add or edit mode on this path happens in
                             // CommonResultWindow_Closed, not here.
                             this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.ShowDialog();
                         }
                     }
                 }
-                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.UpdatingPrevious)
+                else if (this.savedFormState == FormStates.UpdatingPrevious)
                 {
                     this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteEdit();
                 }
-                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.AddingNew)
+                else if (this.savedFormState == FormStates.AddingNew)
                 {
                     this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteAdd();
                 }
@@ -86,11 +86,11 @@ namespace BelmeRa.Transactions.Instructions
             /// </summary>
             internal void CommonResultWindow_Closed(object sender, System.EventArgs e)
             {
-                if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.UpdatingPrevious)
+                if (this.savedFormState == FormStates.UpdatingPrevious)
                 {
                     this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteEdit();
                 }
-                else if (this.ca3fb928b37cafc3801c1102bfe87b86e == FormStates.AddingNew)
+                else if (this.savedFormState == FormStates.AddingNew)
                 {
                     this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteAdd();
                 }

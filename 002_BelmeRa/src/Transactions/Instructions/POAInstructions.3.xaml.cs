@@ -52,11 +52,11 @@ namespace BelmeRa.Transactions.Instructions
             if (c0efbdf4b3fb7ec64cb90adf4595a6ee4 == null)
             {
                 MyControlManager.IsEnabled(this, OperationPermissions.ActiveForm, CanBeActive);
-                c94bc5cc1ca0c69248f8200e75b0a22e4.IsEnabled = CanBeActive;
+                TxtSettlementName.IsEnabled = CanBeActive;
                 cf68758dabf9566d71b21339352000b95.IsEnabled = CanBeActive;
                 cboExchange.IsEnabled = CanBeActive;
                 cb42fe9aea446843bbe239939d1d19ddf.IsEnabled = CanBeActive;
-                c240185a65116041d287462f1ef4aefb9.IsEnabled = CanBeActive;
+                TxtCCMIDBOID.IsEnabled = CanBeActive;
                 toolBar.AllowSaving = CanBeActive;
                 cd3091f99ae89220cb74d5aa46f73d433.IsEnabled = CanBeActive;
 
@@ -64,7 +64,7 @@ namespace BelmeRa.Transactions.Instructions
                 // disabled even when the form is made active.
                 if (CanBeActive && (CurrWindowType == WindowType.POACreation || CurrWindowType == WindowType.LienCreation))
                 {
-                    c91ee34e26275a5873322405e11879e58.IsEnabled = false;
+                    cboIssueType.IsEnabled = false;
                 }
 
                 c9f13ec517a0a77185ae2742c2177368c.IsEnabled = CanBeActive;
@@ -76,8 +76,8 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         public void IsActiveExecutionDetails(bool vValue)
         {
-            c94bc5cc1ca0c69248f8200e75b0a22e4.IsEnabled = vValue;
-            MyControlManager.SetIsRequiredNumber(c94bc5cc1ca0c69248f8200e75b0a22e4, vValue);
+            TxtSettlementName.IsEnabled = vValue;
+            MyControlManager.SetIsRequiredNumber(TxtSettlementName, vValue);
             cboExchange.IsEnabled = vValue;
             cb42fe9aea446843bbe239939d1d19ddf.IsEnabled = vValue;
             if (vValue == false)
@@ -102,29 +102,29 @@ namespace BelmeRa.Transactions.Instructions
             // loaded record it opens only for pledge and pledge cancellation.
             if (toolBar.CurrFormState == FormStates.AddingNew)
             {
-                if (c91ee34e26275a5873322405e11879e58.ItemsSource == null)
+                if (cboIssueType.ItemsSource == null)
                 {
-                    c91ee34e26275a5873322405e11879e58.IsEnabled = false;
+                    cboIssueType.IsEnabled = false;
                 }
                 else
                 {
-                    c91ee34e26275a5873322405e11879e58.IsEnabled = CanBeActive;
+                    cboIssueType.IsEnabled = CanBeActive;
                 }
             }
             else if (toolBar.CurrFormState == FormStates.Load
                 && (CurrWindowType == WindowType.UnPledgeCreation || CurrWindowType == WindowType.PledgeCreation))
             {
-                c91ee34e26275a5873322405e11879e58.IsEnabled = CanBeActive;
+                cboIssueType.IsEnabled = CanBeActive;
             }
             else
             {
-                c91ee34e26275a5873322405e11879e58.IsEnabled = false;
+                cboIssueType.IsEnabled = false;
             }
 
             // When this flag is set, these four controls are enabled whatever CanBeActive is.
             if (c7691f902f0ccd86facd3b93562ebe497)
             {
-                ceac2d81317dc2b8788a3e6fa2e674101.IsEnabled = true;
+                cboMode.IsEnabled = true;
                 cf68758dabf9566d71b21339352000b95.IsEnabled = true;
                 cboExchange.IsEnabled = true;
                 cb42fe9aea446843bbe239939d1d19ddf.IsEnabled = true;
@@ -176,7 +176,7 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         private string GetValueOfCmbIssueType()
         {
-            ComboBoxData vMasterData = c91ee34e26275a5873322405e11879e58.SelectedItem as ComboBoxData;
+            ComboBoxData vMasterData = cboIssueType.SelectedItem as ComboBoxData;
             if (vMasterData != null)
             {
                 return vMasterData.CValueMember;
@@ -285,32 +285,32 @@ namespace BelmeRa.Transactions.Instructions
                     strText = "POA Creation";
                     // In each mode one of the four controls loses selection and the other three
                     // are disabled.
-                    c431cf41671fb869f3b9f58c772e50288.AllowSelection = false;
-                    cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = false;
-                    c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = false;
-                    c3404f1946a4e0885cc441520933927e1.IsEnabled = false;
+                    rbtnOne.AllowSelection = false;
+                    rbtnTwo.IsEnabled = false;
+                    rbtnThree.IsEnabled = false;
+                    rbtnConfirmation.IsEnabled = false;
                     // A null list here is what keeps the issue-type combo disabled later in
                     // IsActiveDetail and IsActiveForm.
-                    c91ee34e26275a5873322405e11879e58.ItemsSource = null;
+                    cboIssueType.ItemsSource = null;
                     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
                     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Visible;
                     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
                     c065ddd5123f30ac0e46602a7a61cccf7.Visibility = Visibility.Collapsed;
                     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Collapsed;
-                    MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, true);
+                    MyControlManager.SetIsRequired(TxtCCMIDBOID, true);
                     toolBar.IsEnabled = true;
                     c1dfbc02563fedb569e63a94d64a81a5d.Visibility = Visibility.Collapsed;
                     c8e7563de02c10f8e99d36567537a83e5.Visibility = Visibility.Collapsed;
                     break;
                 case WindowType.PledgeCreation:
                     strText = "Initiate Pledge";
-                    cd4ecd8b7c98dcd4b4518de45fc84475a.AllowSelection = false;
-                    c431cf41671fb869f3b9f58c772e50288.IsEnabled = false;
-                    c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = false;
-                    c3404f1946a4e0885cc441520933927e1.IsEnabled = false;
+                    rbtnTwo.AllowSelection = false;
+                    rbtnOne.IsEnabled = false;
+                    rbtnThree.IsEnabled = false;
+                    rbtnConfirmation.IsEnabled = false;
                     // Pledge uses the issue-type list and cancellation uses the sub-issue-type
                     // list.
-                    c91ee34e26275a5873322405e11879e58.ItemsSource = GetIssueType();
+                    cboIssueType.ItemsSource = GetIssueType();
                     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
                     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Collapsed;
                     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
@@ -318,7 +318,7 @@ namespace BelmeRa.Transactions.Instructions
                     c2007e2829d889dbf2a65d271a7d2eb22.Visibility = Visibility.Visible;
                     c41929d73f5e6c7afcc29a571b7f4f191.Visibility = Visibility.Visible;
                     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Visible;
-                    MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, false);
+                    MyControlManager.SetIsRequired(TxtCCMIDBOID, false);
                     toolBar.IsEnabled = true;
                     c1dfbc02563fedb569e63a94d64a81a5d.Visibility = Visibility.Visible;
                     c8e7563de02c10f8e99d36567537a83e5.Visibility = Visibility.Visible;
@@ -326,11 +326,11 @@ namespace BelmeRa.Transactions.Instructions
                     break;
                 case WindowType.UnPledgeCreation:
                     strText = "Cancel Pledge";
-                    c00cc525f79b3ec8dd53a96eaa6853001.AllowSelection = false;
-                    c431cf41671fb869f3b9f58c772e50288.IsEnabled = false;
-                    cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = false;
-                    c3404f1946a4e0885cc441520933927e1.IsEnabled = false;
-                    c91ee34e26275a5873322405e11879e58.ItemsSource = GetSubIssueType();
+                    rbtnThree.AllowSelection = false;
+                    rbtnOne.IsEnabled = false;
+                    rbtnTwo.IsEnabled = false;
+                    rbtnConfirmation.IsEnabled = false;
+                    cboIssueType.ItemsSource = GetSubIssueType();
                     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
                     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Collapsed;
                     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
@@ -338,18 +338,18 @@ namespace BelmeRa.Transactions.Instructions
                     c2007e2829d889dbf2a65d271a7d2eb22.Visibility = Visibility.Visible;
                     c41929d73f5e6c7afcc29a571b7f4f191.Visibility = Visibility.Visible;
                     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Visible;
-                    MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, false);
+                    MyControlManager.SetIsRequired(TxtCCMIDBOID, false);
                     toolBar.IsEnabled = true;
                     c1dfbc02563fedb569e63a94d64a81a5d.Visibility = Visibility.Visible;
                     c8e7563de02c10f8e99d36567537a83e5.Visibility = Visibility.Visible;
                     break;
                 case WindowType.LienCreation:
                     strText = "Initiate Lien";
-                    c3404f1946a4e0885cc441520933927e1.AllowSelection = false;
-                    c431cf41671fb869f3b9f58c772e50288.IsEnabled = false;
-                    cd4ecd8b7c98dcd4b4518de45fc84475a.IsEnabled = false;
-                    c00cc525f79b3ec8dd53a96eaa6853001.IsEnabled = false;
-                    c91ee34e26275a5873322405e11879e58.ItemsSource = null;
+                    rbtnConfirmation.AllowSelection = false;
+                    rbtnOne.IsEnabled = false;
+                    rbtnTwo.IsEnabled = false;
+                    rbtnThree.IsEnabled = false;
+                    cboIssueType.ItemsSource = null;
                     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
                     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Visible;
                     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Visible;
@@ -357,7 +357,7 @@ namespace BelmeRa.Transactions.Instructions
                     c2007e2829d889dbf2a65d271a7d2eb22.Visibility = Visibility.Collapsed;
                     c41929d73f5e6c7afcc29a571b7f4f191.Visibility = Visibility.Collapsed;
                     cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Collapsed;
-                    MyControlManager.SetIsRequired(c240185a65116041d287462f1ef4aefb9, true);
+                    MyControlManager.SetIsRequired(TxtCCMIDBOID, true);
                     toolBar.IsEnabled = true;
                     c1dfbc02563fedb569e63a94d64a81a5d.Visibility = Visibility.Collapsed;
                     c8e7563de02c10f8e99d36567537a83e5.Visibility = Visibility.Collapsed;

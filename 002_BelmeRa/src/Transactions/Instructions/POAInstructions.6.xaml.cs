@@ -322,10 +322,10 @@ namespace BelmeRa.Transactions.Instructions
         }
         void cboTransferMode_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            if (CurrPOAInstruction == null || c91ee34e26275a5873322405e11879e58.SelectedItem == null)
+            if (CurrPOAInstruction == null || cboIssueType.SelectedItem == null)
                 return;
             // Stores the display text of the selected mode, not its value member.
-            CurrPOAInstruction.CTRANSFEROPTION = (c91ee34e26275a5873322405e11879e58.SelectedItem as ComboBoxData).DisplayMember;
+            CurrPOAInstruction.CTRANSFEROPTION = (cboIssueType.SelectedItem as ComboBoxData).DisplayMember;
 
             if (currInstructions == InstructionTypes.OffMakerTargetToMaker)
             {

@@ -21,7 +21,7 @@ namespace BelmeRa.Transactions.Instructions
     {
         private void cboReasonCode_EditValueChanged(object sender, EditValueChangedEventArgs e)
         {
-            var CboReasonCode = cfb4dfabd4d8c344ad212657fb6835833.SelectedItem as ComboBoxData;
+            var CboReasonCode = cboReasonCode.SelectedItem as ComboBoxData;
             if (CboReasonCode != null)
             {
                 // Clear both required flags and disable c3b29a30f5fb378b18103e5d79b4d85f3 first,
@@ -57,11 +57,11 @@ namespace BelmeRa.Transactions.Instructions
                         ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Collapsed;
 
                         MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, false);
-                        cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = c30fccef7d0dc07e81c0e27b9c1fdc377;
-                        cf8d77934a60fc38e763a25e07fd0f47b.SelectedIndex = 0;
+                        cboPOARelationship.ItemsSource = mPOARelationshipSource;
+                        cboPOARelationship.SelectedIndex = 0;
                         // The list was just given a source and its first entry selected, so the
                         // remark text starts out holding that entry's value.
-                        c5fcbb179fac505da89e0e214ddc67fc9.Text = (cf8d77934a60fc38e763a25e07fd0f47b.SelectedItem as ComboBoxData).CValueMember;
+                        c5fcbb179fac505da89e0e214ddc67fc9.Text = (cboPOARelationship.SelectedItem as ComboBoxData).CValueMember;
                     }
                     else
                     {
@@ -71,7 +71,7 @@ namespace BelmeRa.Transactions.Instructions
                         c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
                         ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Visible;
 
-                        cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = null;
+                        cboPOARelationship.ItemsSource = null;
                         CurrPOAInstruction.CREMARKS = null;
                     }
                 }
@@ -97,7 +97,7 @@ namespace BelmeRa.Transactions.Instructions
                             c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Collapsed;
                             c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
                             ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Visible;
-                            cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = null;
+                            cboPOARelationship.ItemsSource = null;
                             c5fcbb179fac505da89e0e214ddc67fc9.Text = null;
                             CurrPOAInstruction.CREMARKS = null;
                         }
@@ -115,7 +115,7 @@ namespace BelmeRa.Transactions.Instructions
                             c979db5556755072b2a6edf3d9bb99329.Visibility = Visibility.Collapsed;
                             c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
                             ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Visible;
-                            cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = null;
+                            cboPOARelationship.ItemsSource = null;
                             c5fcbb179fac505da89e0e214ddc67fc9.Text = null;
                             CurrPOAInstruction.CREMARKS = null;
                         }
@@ -144,7 +144,7 @@ namespace BelmeRa.Transactions.Instructions
                 CalledFrom = GlobalConstants.INSTRUCTIONS,
                 SCANFILESIZE = _InstructionScan.ImageByte,
                 CSCANFILENAME = _InstructionScan.ImageByte != null
-                    ? $"{CurrPOAInstruction.CSLIPNO + Convert.ToString(CurrPOAInstruction.NSLIPNO).PadLeft(12, '0')}{Convert.ToString(c58a91d49e026e8f77fe724e269019138).PadLeft(4, '0')}"
+                    ? $"{CurrPOAInstruction.CSLIPNO + Convert.ToString(CurrPOAInstruction.NSLIPNO).PadLeft(12, '0')}{Convert.ToString(mScanPageNo).PadLeft(4, '0')}"
                     : null,
 
                 CSCANFILECONTENT = _InstructionScan.ImageByte != null
@@ -152,7 +152,7 @@ namespace BelmeRa.Transactions.Instructions
                         CurrPOAInstruction.CSLIPNO.PadRight(4),
                         CurrPOAInstruction.NSLIPNO,
                         AppConstants.IMAGETYPE,
-                        $"{CurrPOAInstruction.CSLIPNO + Convert.ToString(CurrPOAInstruction.NSLIPNO).PadLeft(12, '0')}{Convert.ToString(c58a91d49e026e8f77fe724e269019138).PadLeft(4, '0')}",
+                        $"{CurrPOAInstruction.CSLIPNO + Convert.ToString(CurrPOAInstruction.NSLIPNO).PadLeft(12, '0')}{Convert.ToString(mScanPageNo).PadLeft(4, '0')}",
                         1,
                         CurrPOAInstruction.NFILETYPE,
                         System.DateTime.Now.ToString(AppConstants.DATETIME_FORMAT))
@@ -164,7 +164,7 @@ namespace BelmeRa.Transactions.Instructions
             _TransactionsSrvClient.SaveInstructionAsync(SaveInstruction, Extensions.GetCurrentFormState(toolBar), SerializationHelper.Serialize(GetGridViewDataString()), CurrPOAInstruction.Clone());
 
             // This is cleared as soon as the save request is sent, not when the save completes.
-            c161b8daa96b77a1dc37547baa965e916 = string.Empty;
+            mSlipKey = string.Empty;
         }
 
         private void TxtEaryPayinBOID_CustomEventOnGettingCorrectBOID(object sender, CustomEventOnGettingCorrectBOIDArgs e)
@@ -186,11 +186,11 @@ namespace BelmeRa.Transactions.Instructions
             }
             else
             {
-                c7eba84cbd072971b10f407f22e5b9f54.Text = string.Format(
+                txtValueInINR.Text = string.Format(
                     AppConstants.VALUE_IN_INR,
                     POAInstructionISIN.Count
                 );
-                c0736969dc4c10f2cefe73c7e5d09312e.Text = string.Format(
+                txtTotalAmount.Text = string.Format(
                     AppConstants.TOTAL_AMOUNT,
                     POAInstructionISIN.Count
                 );
@@ -227,11 +227,11 @@ namespace BelmeRa.Transactions.Instructions
                         Data.Companies.Where(r => r.CEXCHANGEID == CurrPOAInstruction.CEXCHANGEID).FirstOrDefault()
                     );
 
-                    if (cb9aa5b083c9b06cf5a0421547d6ec756 != null)
+                    if (mEarlyPayInClients != null)
                     {
                         // SingleOrDefault throws if the cached list holds the same BOID more than
                         // once.
-                        var SelectedClient = cb9aa5b083c9b06cf5a0421547d6ec756.Where(r => r.CEARLYPAYINBOID == ConvertedBOID).SingleOrDefault();
+                        var SelectedClient = mEarlyPayInClients.Where(r => r.CEARLYPAYINBOID == ConvertedBOID).SingleOrDefault();
                         if (SelectedClient != null)
                         {
                             CurrPOAInstruction.CEARLYPAYINBOID = SelectedClient.CEARLYPAYINBOID;
@@ -284,16 +284,16 @@ namespace BelmeRa.Transactions.Instructions
         {
             // The type test skips a null selection. That covers the case where clearing the list
             // below raises this handler again.
-            if (cf8d77934a60fc38e763a25e07fd0f47b.SelectedItem is ComboBoxData closetype)
+            if (cboPOARelationship.SelectedItem is ComboBoxData closetype)
             {
-                c5fcbb179fac505da89e0e214ddc67fc9.Text = (cf8d77934a60fc38e763a25e07fd0f47b.SelectedItem as ComboBoxData).CValueMember;
+                c5fcbb179fac505da89e0e214ddc67fc9.Text = (cboPOARelationship.SelectedItem as ComboBoxData).CValueMember;
                 // Only invoke and recall collateralization keep the chosen relationship as the
                 // remark. Any other reason drops the list and the remark.
                 if (CurrPOAInstruction.CTRANSFERREASONCODE == AppConstants.INVOKE_COLLATERALIZATION || CurrPOAInstruction.CTRANSFERREASONCODE == AppConstants.RECALL_COLLATERALIZATION)
                     CurrPOAInstruction.CREMARKS = c5fcbb179fac505da89e0e214ddc67fc9.Text;
                 else
                 {
-                    cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = null;
+                    cboPOARelationship.ItemsSource = null;
                     CurrPOAInstruction.CREMARKS = null;
                 }
             }

@@ -130,7 +130,7 @@ namespace BelmeRa.Transactions.Instructions
             BtnImportFileClick = true;
             // The buffer is cleared first so content from an earlier import cannot be uploaded if
             // reading this file fails.
-            c03c9651c6095954b4d26630d35c00c32 = string.Empty;
+            mImportFileContent = string.Empty;
             OpenFileDialog objNsdlFile = new OpenFileDialog()
             {
                 Multiselect = false
@@ -145,28 +145,28 @@ namespace BelmeRa.Transactions.Instructions
                     {
                         // Convert.ToBoolean treats a missing setting (null) as false. Both
                         // branches read and upload the file the same way. Only this one records
-                        // the file name in ca390fc5b6ff595ca32925b1e9106ff54.
+                        // the file name in mImportFileName.
                         if (Convert.ToBoolean(ApplicationSettings.AppSettings["MapUploadToBrowserUni"]))
                         {
                             using (StreamReader sr = new StreamReader(objNsdlFile.OpenFile()))
-                                c03c9651c6095954b4d26630d35c00c32 = sr.ReadToEnd();
+                                mImportFileContent = sr.ReadToEnd();
 
                             c23d01b31f65946b7862a054e5af40526.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Image");
                             // The upload control is made visible just for AddItem and hidden again
                             // right after.
                             c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Visible;
-                            c23d01b31f65946b7862a054e5af40526.AddItem(c03c9651c6095954b4d26630d35c00c32, objNsdlFile.SafeFileName, true);
+                            c23d01b31f65946b7862a054e5af40526.AddItem(mImportFileContent, objNsdlFile.SafeFileName, true);
                             c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Collapsed;
-                            ca390fc5b6ff595ca32925b1e9106ff54 = objNsdlFile.SafeFileName;
+                            mImportFileName = objNsdlFile.SafeFileName;
                         }
                         else
                         {
                             using (StreamReader sr = new StreamReader(objNsdlFile.OpenFile()))
-                                c03c9651c6095954b4d26630d35c00c32 = sr.ReadToEnd();
+                                mImportFileContent = sr.ReadToEnd();
 
                             c23d01b31f65946b7862a054e5af40526.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Image");
                             c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Visible;
-                            c23d01b31f65946b7862a054e5af40526.AddItem(c03c9651c6095954b4d26630d35c00c32, objNsdlFile.SafeFileName, true);
+                            c23d01b31f65946b7862a054e5af40526.AddItem(mImportFileContent, objNsdlFile.SafeFileName, true);
                             c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Collapsed;
                         }
                     }
@@ -221,7 +221,7 @@ namespace BelmeRa.Transactions.Instructions
                     // The save is sent only after the upload finishes. The slip key is then
                     // cleared.
                     _TransactionsSrvClient.SaveInstructionAsync(mInstructionsParam, Extensions.GetCurrentFormState(toolBar), SerializationHelper.Serialize(GetGridViewDataString()), CurrPOAInstruction.Clone());
-                    c161b8daa96b77a1dc37547baa965e916 = string.Empty;
+                    mSlipKey = string.Empty;
                 }
             }
             else
@@ -269,10 +269,10 @@ namespace BelmeRa.Transactions.Instructions
             // 11 characters after that point throws. Convert.ToDateTime parses with the current
             // culture.
             string sValid = ValidDate.Substring(ValidDate.IndexOf(':') + 1, 11);
-            c1f16d9d4dc015b66ffd5c84b728744ce = Convert.ToDateTime(sValid);
+            mValidDate = Convert.ToDateTime(sValid);
             // Only the date part of the receipt date is compared. An earlier receipt date shows
             // the alert, keeps its text and sets the flag. Any other result clears the flag.
-            if (CurrPOAInstruction.DDATEOFRECEIPT.Date < c1f16d9d4dc015b66ffd5c84b728744ce)
+            if (CurrPOAInstruction.DDATEOFRECEIPT.Date < mValidDate)
             {
                 MyMessageHelper.ShowAlertMessage("Either Bill No Or Statutory Obligation Date Is Not In Valid Date Range " + c34284b812542bbcc3ed1f9f87f07426c + " To " + c58b7006b13f6f39ad9fb68eae6b5e700, null);
                 this.c496a1fabc7c063c7fa8b0ec4e21141b7 = "Either Bill No Or Statutory Obligation Date Is Not In Valid Date Range " + this.c34284b812542bbcc3ed1f9f87f07426c + " To " + this.c58b7006b13f6f39ad9fb68eae6b5e700;
@@ -296,11 +296,11 @@ namespace BelmeRa.Transactions.Instructions
             container = Decompressor.DeSerialize<ListContainer>(e.Result);
             // The firm number is kept before CurrPOAInstruction is replaced by the server copy and
             // put back afterwards, so a firm already chosen on screen survives the slip lookup.
-            c8c6d1e3d3546d7cda336bc3585632c26 = CurrPOAInstruction.NFIRMNUMBER;
+            mSavedFirmNumber = CurrPOAInstruction.NFIRMNUMBER;
             CurrPOAInstruction = container.GetSourceOfType<POAInstructionSC>(0);
             PaymentModelist = container.GetSourceOfType<List<POAInstructionPaymentModeSC>>(0);
-            if (c8c6d1e3d3546d7cda336bc3585632c26.HasValue)
-                CurrPOAInstruction.NFIRMNUMBER = c8c6d1e3d3546d7cda336bc3585632c26.Value;
+            if (mSavedFirmNumber.HasValue)
+                CurrPOAInstruction.NFIRMNUMBER = mSavedFirmNumber.Value;
 
             if (!CurrPOAInstruction.IsMetadataEmpty())
             {
@@ -316,12 +316,12 @@ namespace BelmeRa.Transactions.Instructions
 
             // ComboBoxSource index 0 feeds this combo and index 1 feeds the exchange combo. Index
             // 2 is read only for InterDepository and OffMarket.
-            ceac2d81317dc2b8788a3e6fa2e674101.ItemsSource = container.GetSourceOfType<ComboBoxSource>(0);
+            cboMode.ItemsSource = container.GetSourceOfType<ComboBoxSource>(0);
             cboExchange.ItemsSource = container.GetSourceOfType<ComboBoxSource>(1);
             POAInstructionMarketType = container.GetSourceOfType<List<POAInstructionMarketTypeSC>>(0);
             POAInstructionISIN = container.GetSourceOfType<List<POAInstructionISINSC>>(0).ToObservableCollection();
             PaymentModelist = container.GetSourceOfType<List<POAInstructionPaymentModeSC>>(0);
-            cf8d77934a60fc38e763a25e07fd0f47b.ItemsSource = c30fccef7d0dc07e81c0e27b9c1fdc377;
+            cboPOARelationship.ItemsSource = mPOARelationshipSource;
             // The settlement year is worked out from each ISIN row's counter exchange after the
             // rows have loaded.
             foreach (POAInstructionISINSC isin in POAInstructionISIN)
@@ -332,12 +332,12 @@ namespace BelmeRa.Transactions.Instructions
             AppHelpers.SetComboSource(Details, "CMARKETTYPE", POAInstructionMarketType);
             if (currInstructions == BelmeRa.Model.Masters.Instructions.InterDepository || currInstructions == BelmeRa.Model.Masters.Instructions.OffMarket)
             {
-                cfb4dfabd4d8c344ad212657fb6835833.ItemsSource = container.GetSourceOfType<ComboBoxSource>(2);
+                cboReasonCode.ItemsSource = container.GetSourceOfType<ComboBoxSource>(2);
                 AppHelpers.SetComboSource(Details, "CSETTLEMENTTYPE", c49440087a78e85017fd6ca9315b0c10d.ItemsSource);
             }
             else
             {
-                cfb4dfabd4d8c344ad212657fb6835833.ItemsSource = null;
+                cboReasonCode.ItemsSource = null;
             }
             // && binds tighter than ||, so this holds only when the reason code is "1" or "2" and
             // the instruction type is InterDepository or OffMarket. No branch here hides these
@@ -370,17 +370,17 @@ namespace BelmeRa.Transactions.Instructions
                 toolBar.SetEnable(ButtonType.Save, true);
             }
             // Key of the loaded slip, the series then the number: "AB" and 123 give "AB123".
-            c161b8daa96b77a1dc37547baa965e916 = string.Concat(CurrPOAInstruction.CSLIPNO, CurrPOAInstruction.NSLIPNO.ToString());
+            mSlipKey = string.Concat(CurrPOAInstruction.CSLIPNO, CurrPOAInstruction.NSLIPNO.ToString());
             IsDirtyMethod();
             cboDP.IsReadOnly = true;
-            // Focus goes to c91ee34e26275a5873322405e11879e58 when it is enabled, otherwise to
+            // Focus goes to cboIssueType when it is enabled, otherwise to
             // dtpHoldingDate.
-            if (!c91ee34e26275a5873322405e11879e58.IsEnabled)
+            if (!cboIssueType.IsEnabled)
             {
                 AppControls.BaseControl.SetFocus(dtpHoldingDate);
                 return;
             }
-            AppControls.BaseControl.SetFocus(c91ee34e26275a5873322405e11879e58);
+            AppControls.BaseControl.SetFocus(cboIssueType);
         }
 
 

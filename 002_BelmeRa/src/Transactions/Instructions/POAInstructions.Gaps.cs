@@ -44,7 +44,7 @@ namespace BelmeRa.Transactions.Instructions
         // The message the save check shows when the bill dates are out of range.
         private string c496a1fabc7c063c7fa8b0ec4e21141b7;
         // The scanned page number that the scan file name carries (four digits).
-        private int c58a91d49e026e8f77fe724e269019138 = 1;
+        private int mScanPageNo = 1;
 
         private const string CONPERTOALLOCATION = nameof(CONPERTOALLOCATION);
         private const string CONVERT_NSDLDETAILS = nameof(CONVERT_NSDLDETAILS);

@@ -27,11 +27,11 @@ namespace BelmeRa.Transactions.Instructions
         Model.Masters.Client.UCCSC _UCCSC;
         bool c0877e6204921fc96d833791192c2ee5a;
         bool c7691f902f0ccd86facd3b93562ebe497;
-        string c161b8daa96b77a1dc37547baa965e916;
+        string mSlipKey;
         string c63046b834d3a301f4ba41c2f756a15ad;
-        string ca390fc5b6ff595ca32925b1e9106ff54;
-        DateTime c1f16d9d4dc015b66ffd5c84b728744ce;
-        System.Collections.IEnumerable c30fccef7d0dc07e81c0e27b9c1fdc377;
+        string mImportFileName;
+        DateTime mValidDate;
+        System.Collections.IEnumerable mPOARelationshipSource;
         ImpFileInst impFileInst;
         InstructionScan frmInstructionScan;
         List<SettlementSC> CurrentSettlementList;
@@ -52,9 +52,9 @@ namespace BelmeRa.Transactions.Instructions
         bool IsClientDetailsExists;
         int exchangeid;
         int annexureid;
-        string c03c9651c6095954b4d26630d35c00c32;
-        int? c8c6d1e3d3546d7cda336bc3585632c26;
-        List<EarlyPayInClientsSC> cb9aa5b083c9b06cf5a0421547d6ec756;
+        string mImportFileContent;
+        int? mSavedFirmNumber;
+        List<EarlyPayInClientsSC> mEarlyPayInClients;
 
         ComboBoxSource _ComboBoxSource;
         List<ComboBoxData> _ListReasonsForCorrectionType = new List<ComboBoxData>();
