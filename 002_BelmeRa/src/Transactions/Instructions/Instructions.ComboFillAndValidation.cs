@@ -42,9 +42,9 @@ namespace BelmeRa.Transactions.Instructions
                 CValueMember = "C"
             });
 
-            c1f037f37143bb6b303928c98f6c65f52.ItemsSource = oSource;
+            cboInstructionType.ItemsSource = oSource;
             // Index 1 selects the second entry, "C", by default.
-            this.c1f037f37143bb6b303928c98f6c65f52.SelectedIndex = 1;
+            this.cboInstructionType.SelectedIndex = 1;
         }
 
         private void FillCMID()
@@ -222,7 +222,7 @@ namespace BelmeRa.Transactions.Instructions
         private void TxtCCMID_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
         {
             // CMID is only validated while the editor is shown.
-            if (ceb126d7cf3e4b4ff3b7fa746073ce11c != null && ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility == Visibility.Visible)
+            if (pnlCCMID != null && pnlCCMID.Visibility == Visibility.Visible)
             {
                 // An empty value clears the dependent fields and stops there. Validity is left as
                 // the helper set it.

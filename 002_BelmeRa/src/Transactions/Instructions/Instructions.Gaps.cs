@@ -159,11 +159,11 @@ namespace BelmeRa.Transactions.Instructions
         internal ComboBoxEdit cmbMonth = new ComboBoxEdit();
         internal CheckEdit chkTransferFlag = new CheckEdit();
         // Elements known only under their hashed names (no readable declaration anywhere).
-        internal TextEdit cbb616c5d65144a3bf3948b7b0fd16cb9 = new TextEdit();
+        internal TextEdit txtReasonDescription = new TextEdit();
         internal TextEdit TxtCCMIDBOID = new TextEdit();
         internal TextEdit c3b29a30f5fb378b18103e5d79b4d85f3 = new TextEdit();
         internal CheckEdit cb5ff4134d60cbca109b95258f1a9dc66 = new CheckEdit();
-        internal ComboBoxEdit c1f037f37143bb6b303928c98f6c65f52 = new ComboBoxEdit();
+        internal ComboBoxEdit cboInstructionType = new ComboBoxEdit();
         internal ComboBoxEdit c2b215b431f46d6bccb826f5041236633 = new ComboBoxEdit();
         internal ComboBoxEdit c4dbd9d329c17d1dee3c8c57e87322b1d = new ComboBoxEdit();
         internal ComboBoxEdit ccfa1bb5d05abadd82fa655ba1f2c6d81 = new ComboBoxEdit();
@@ -176,7 +176,7 @@ namespace BelmeRa.Transactions.Instructions
         internal LayoutItem c9f13ec517a0a77185ae2742c2177368c = new LayoutItem();
         internal LayoutItem ca4baf93e584976c4a0bf10f1f1e52230 = new LayoutItem();
         internal LayoutItem cdc9b9da0234f00ddaf41bc4f8f72c8c6 = new LayoutItem();
-        internal LayoutItem ceb126d7cf3e4b4ff3b7fa746073ce11c = new LayoutItem();
+        internal LayoutItem pnlCCMID = new LayoutItem();
         internal LayoutItem cef3ce572eebf2a9a36cd0139dfa36e0f = new LayoutItem();
         internal LayoutItem cf81ba8e02f5885ee8b108fc8b69be85f = new LayoutItem();
         #endregion

@@ -250,19 +250,19 @@ namespace BelmeRa.Transactions.Instructions
                 CurrInstructions.CTRANSFERREASONCODE = newAcc.CTRANSFERREASONCODE;
                 CurrInstructions.CDESCRIPTION = newAcc.CDESCRIPTION;
                 cTxttranReasonCode.EditValue = CurrInstructions.CTRANSFERREASONCODE;
-                cbb616c5d65144a3bf3948b7b0fd16cb9.Text = CurrInstructions.CDESCRIPTION;
+                txtReasonDescription.Text = CurrInstructions.CDESCRIPTION;
                 // The description editors are shown for codes 81003 and 81004 under NSDLPMT, but
                 // only for 81003 under CDSLPMT.
                 if (((CurrInstructions.CTRANSFERREASONCODE == "81003" || CurrInstructions.CTRANSFERREASONCODE == "81004") && iCurrMace == Model.Masters.Instructions.NSDLPMT) || (CurrInstructions.CTRANSFERREASONCODE == "81003" && iCurrMace == Model.Masters.Instructions.CDSLPMT))
                 {
                     c98443c0300fd44dbaaaf635ea093ab8b.Visibility = System.Windows.Visibility.Visible;
-                    cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = System.Windows.Visibility.Visible;
+                    txtReasonDescription.Visibility = System.Windows.Visibility.Visible;
                     ca4baf93e584976c4a0bf10f1f1e52230.Visibility = System.Windows.Visibility.Collapsed;
                 }
                 else
                 {
                     c98443c0300fd44dbaaaf635ea093ab8b.Visibility = System.Windows.Visibility.Collapsed;
-                    cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = System.Windows.Visibility.Collapsed;
+                    txtReasonDescription.Visibility = System.Windows.Visibility.Collapsed;
                 }
             }
             else if (e.Identity.ToString() == "UCCCEXCH")

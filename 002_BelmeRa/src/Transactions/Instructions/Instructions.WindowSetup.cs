@@ -42,7 +42,7 @@ namespace BelmeRa.Transactions.Instructions
      // one; the raise and RFA cases clear it.
      cboTransferMode.ItemsSource = null;
 
-     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
+     pnlCCMID.Visibility = Visibility.Visible;
      cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Visible;
 
      cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
@@ -52,7 +52,7 @@ namespace BelmeRa.Transactions.Instructions
      c6e9229925fcc8bc6ea2ac5e515c5db85.Visibility = Visibility.Collapsed;
      c98443c0300fd44dbaaaf635ea093ab8b.Visibility = Visibility.Collapsed;
 
-     cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = Visibility.Collapsed;
+     txtReasonDescription.Visibility = Visibility.Collapsed;
      c7fff0aca7341e8e6504f30bc877e0665.Visibility = Visibility.Collapsed;
 
      // The raise and RFA cases make TxtCCMIDBOID required; the cancel and
@@ -73,7 +73,7 @@ namespace BelmeRa.Transactions.Instructions
      rbtnConfirmation.IsEnabled = false;
      cboTransferMode.ItemsSource = GetComboBoxSource();
 
-     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
+     pnlCCMID.Visibility = Visibility.Collapsed;
      cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Collapsed;
 
      cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
@@ -98,7 +98,7 @@ namespace BelmeRa.Transactions.Instructions
      rbtnConfirmation.IsEnabled = false;
      cboTransferMode.ItemsSource = GetComboBoxSource1();
 
-     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
+     pnlCCMID.Visibility = Visibility.Collapsed;
      cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Collapsed;
 
      cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
@@ -123,7 +123,7 @@ namespace BelmeRa.Transactions.Instructions
      rbtnThree.IsEnabled = false;
      cboTransferMode.ItemsSource = null;
 
-     ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
+     pnlCCMID.Visibility = Visibility.Visible;
      cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Visible;
 
      cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Visible;
@@ -135,7 +135,7 @@ namespace BelmeRa.Transactions.Instructions
      MyControlManager.SetIsRequired(TxtCCMIDBOID, true);
      MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, false);
      c98443c0300fd44dbaaaf635ea093ab8b.Visibility = Visibility.Collapsed;
-     cbb616c5d65144a3bf3948b7b0fd16cb9.Visibility = Visibility.Collapsed;
+     txtReasonDescription.Visibility = Visibility.Collapsed;
      c7fff0aca7341e8e6504f30bc877e0665.Visibility = Visibility.Collapsed;
      ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Collapsed;
      operations.IsEnabled = true;
