@@ -292,7 +292,7 @@ namespace BelmeRa.Transactions.Instructions
                     // A null list here is what keeps the issue-type combo disabled later in
                     // IsActiveDetail and IsActiveForm.
                     cboIssueType.ItemsSource = null;
-                    ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
+                    pnlCCMID.Visibility = Visibility.Visible;
                     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Visible;
                     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
                     c065ddd5123f30ac0e46602a7a61cccf7.Visibility = Visibility.Collapsed;
@@ -311,7 +311,7 @@ namespace BelmeRa.Transactions.Instructions
                     // Pledge uses the issue-type list and cancellation uses the sub-issue-type
                     // list.
                     cboIssueType.ItemsSource = GetIssueType();
-                    ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
+                    pnlCCMID.Visibility = Visibility.Collapsed;
                     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Collapsed;
                     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
                     c065ddd5123f30ac0e46602a7a61cccf7.Visibility = Visibility.Visible;
@@ -331,7 +331,7 @@ namespace BelmeRa.Transactions.Instructions
                     rbtnTwo.IsEnabled = false;
                     rbtnConfirmation.IsEnabled = false;
                     cboIssueType.ItemsSource = GetSubIssueType();
-                    ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Collapsed;
+                    pnlCCMID.Visibility = Visibility.Collapsed;
                     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Collapsed;
                     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Collapsed;
                     c065ddd5123f30ac0e46602a7a61cccf7.Visibility = Visibility.Collapsed;
@@ -350,7 +350,7 @@ namespace BelmeRa.Transactions.Instructions
                     rbtnTwo.IsEnabled = false;
                     rbtnThree.IsEnabled = false;
                     cboIssueType.ItemsSource = null;
-                    ceb126d7cf3e4b4ff3b7fa746073ce11c.Visibility = Visibility.Visible;
+                    pnlCCMID.Visibility = Visibility.Visible;
                     cdc9b9da0234f00ddaf41bc4f8f72c8c6.Visibility = Visibility.Visible;
                     cf81ba8e02f5885ee8b108fc8b69be85f.Visibility = Visibility.Visible;
                     c065ddd5123f30ac0e46602a7a61cccf7.Visibility = Visibility.Collapsed;

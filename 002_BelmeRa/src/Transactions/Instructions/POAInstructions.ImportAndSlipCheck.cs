@@ -333,7 +333,7 @@ namespace BelmeRa.Transactions.Instructions
             if (currInstructions == BelmeRa.Model.Masters.Instructions.InterDepository || currInstructions == BelmeRa.Model.Masters.Instructions.OffMarket)
             {
                 cboReasonCode.ItemsSource = container.GetSourceOfType<ComboBoxSource>(2);
-                AppHelpers.SetComboSource(Details, "CSETTLEMENTTYPE", c49440087a78e85017fd6ca9315b0c10d.ItemsSource);
+                AppHelpers.SetComboSource(Details, "CSETTLEMENTTYPE", cmbSettlementType.ItemsSource);
             }
             else
             {
