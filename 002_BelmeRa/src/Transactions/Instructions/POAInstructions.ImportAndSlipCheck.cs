@@ -456,7 +456,7 @@ namespace BelmeRa.Transactions.Instructions
                         ShowInformation("Client Not Found");
                         // When no client is found, the current grid row's CM ID is cleared.
                         // Otherwise the row takes the first match's BO ID and name.
-                        currItem.CCMIDBOID = (string)null;
+                        currItem.CCMIDBOID = null;
                         return;
                     }
                     currItem.CCMIDBOID = currClientDetails[0].CCLIENTBOID;
