@@ -158,7 +158,7 @@ namespace BelmeRa.Transactions.Instructions
         internal ComboBoxEdit cmbDestinationTransactionType = new ComboBoxEdit();
         internal ComboBoxEdit cmbMonth = new ComboBoxEdit();
         internal CheckEdit chkTransferFlag = new CheckEdit();
-        // Elements known only under their hashed names (no readable declaration anywhere).
+        // Elements that no other file declares.
         internal TextEdit txtReasonDescription = new TextEdit();
         internal TextEdit TxtCCMIDBOID = new TextEdit();
         internal TextEdit c3b29a30f5fb378b18103e5d79b4d85f3 = new TextEdit();
