@@ -20,8 +20,8 @@ namespace BelmeRa.Transactions.Instructions
 	{
 		private void RefreshCMIDLookup()
 		{
-			bool flag = !string.IsNullOrWhiteSpace(this.mCMIDFilterValue);
-			if (flag)
+			bool hasFilter = !string.IsNullOrWhiteSpace(this.mCMIDFilterValue);
+			if (hasFilter)
 			{
 				this.BindCMIDLookup(this.mCurrentCCMIDSC, "99");
 			}
@@ -36,11 +36,11 @@ namespace BelmeRa.Transactions.Instructions
 			// Selections apply to the grid's current row; with no current row the choice is
 			// dropped.
 			UCCSC uccsc = this.Details.CurrentItem as UCCSC;
-			bool flag = uccsc != null;
-			if (flag)
+			bool hasRow = uccsc != null;
+			if (hasRow)
 			{
-				bool flag2 = segment != null;
-				if (flag2)
+				bool hasSegment = segment != null;
+				if (hasSegment)
 				{
 					uccsc.CSEGMENTCODE = segment.CSEGMENTCODE;
 					uccsc.CSEGMENTDESC = segment.CSEGMENTDESC;
@@ -58,11 +58,11 @@ namespace BelmeRa.Transactions.Instructions
 		private void OnClearingCorporationSelected(UCCCCCID clearingCorporation, UCCPARAMSC parameters)
 		{
 			UCCSC uccsc = this.Details.CurrentItem as UCCSC;
-			bool flag = uccsc != null;
-			if (flag)
+			bool hasRow = uccsc != null;
+			if (hasRow)
 			{
-				bool flag2 = clearingCorporation != null;
-				if (flag2)
+				bool hasClearingCorporation = clearingCorporation != null;
+				if (hasClearingCorporation)
 				{
 					uccsc.NCCID = clearingCorporation.nclearinghouseid;
 				}
@@ -76,11 +76,11 @@ namespace BelmeRa.Transactions.Instructions
 		private void OnCMIDSelected(UCCCMID cmid)
 		{
 			UCCSC uccsc = this.Details.CurrentItem as UCCSC;
-			bool flag = uccsc != null;
-			if (flag)
+			bool hasRow = uccsc != null;
+			if (hasRow)
 			{
-				bool flag2 = cmid != null;
-				if (flag2)
+				bool hasCMID = cmid != null;
+				if (hasCMID)
 				{
 					uccsc.CCMID = cmid.CCMID;
 				}
