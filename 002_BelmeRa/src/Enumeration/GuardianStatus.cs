@@ -18,7 +18,7 @@ namespace BelmeRa
     {
         /// <summary>
         /// The stored code of each status, read from the string table under the numbers that the
-        /// first nominee's handler writes for the same three cases (NomineeDetails.4).
+        /// first nominee's handler writes for the same three cases (NomineeDetails.EditorHandlers.cs).
         /// </summary>
         public static string GetStringValue(this BelmeRa.Enumeration.GuardianStatus vValue)
         {
