@@ -40,9 +40,9 @@ namespace BelmeRa.Report.Type.Letters
                 cec70c88e67493e19b99dc97cec8892e9.Visibility = Visibility.Collapsed;
                 ce4f6e185ff04b5b02a5388676b10efe1.Visibility = Visibility.Visible;
                 c20650dc663f469e1ca83de79695f79a8.Visibility = Visibility.Collapsed;
-                c4a2dc5acbc5623b42d278ef67430bfc3.Visibility = Visibility.Collapsed;
+                LiFamilyOrClientCode.Visibility = Visibility.Collapsed;
                 ca2acc6e2272e205970da3f3110ede015.Visibility = Visibility.Collapsed;
-                cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Collapsed;
+                TxtCoveringText.Visibility = Visibility.Collapsed;
 
                 // Client-wise PDF is offered only by the List variant.
                 ReportSelectionCriteria.ShowClientWisePDF = false;
@@ -66,9 +66,9 @@ namespace BelmeRa.Report.Type.Letters
                 cec70c88e67493e19b99dc97cec8892e9.Visibility = Visibility.Collapsed;
                 ce4f6e185ff04b5b02a5388676b10efe1.Visibility = Visibility.Collapsed;
                 c20650dc663f469e1ca83de79695f79a8.Visibility = Visibility.Collapsed;
-                c4a2dc5acbc5623b42d278ef67430bfc3.Visibility = Visibility.Collapsed;
+                LiFamilyOrClientCode.Visibility = Visibility.Collapsed;
                 ca2acc6e2272e205970da3f3110ede015.Visibility = Visibility.Collapsed;
-                cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Collapsed;
+                TxtCoveringText.Visibility = Visibility.Collapsed;
 
                 ReportSelectionCriteria.ShowClientWisePDF = false;
                 ReportSelectionCriteria.ShowDigital = true;
@@ -106,10 +106,10 @@ namespace BelmeRa.Report.Type.Letters
                 // was set earlier.
                 _RptDormantCommonDebitDISCloseNoteLetterParamSC.DLDBALANCEDATE = null;
                 cec70c88e67493e19b99dc97cec8892e9.Visibility = Visibility.Visible;
-                cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Visible;
+                TxtCoveringText.Visibility = Visibility.Visible;
                 // Default covering text, shown only in the List variant.
-                cac6ecf8b5b571f3ebf3f7a275d954477.Text = "Please find below the list of dormant accounts proposed for closure.";
-                c4a2dc5acbc5623b42d278ef67430bfc3.Label = "Family Code";
+                TxtCoveringText.Text = "Please find below the list of dormant accounts proposed for closure.";
+                LiFamilyOrClientCode.Label = "Family Code";
                 c357b18d3a89e3553348ab5e3ac8ed5b6.Label = "Remarks";
                 c20650dc663f469e1ca83de79695f79a8.Visibility = Visibility.Collapsed;
                 ReportSelectionCriteria.ShowClientWisePDF = true;
@@ -133,10 +133,10 @@ namespace BelmeRa.Report.Type.Letters
                 // date instead.
                 ReportSelectionCriteria.FromDateLabel = "Require Closure From Date";
                 ReportSelectionCriteria.ToDateLabel = "Require Closure To Date";
-                c4a2dc5acbc5623b42d278ef67430bfc3.Visibility = Visibility.Collapsed;
+                LiFamilyOrClientCode.Visibility = Visibility.Collapsed;
                 c39a6c53a9741c2c6615b33ace73ed21d.Visibility = Visibility.Collapsed;
                 c20650dc663f469e1ca83de79695f79a8.Visibility = Visibility.Collapsed;
-                cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Collapsed;
+                TxtCoveringText.Visibility = Visibility.Collapsed;
                 
                 ReportSelectionCriteria.ShowClientWisePDF = false;
                 ReportSelectionCriteria.ShowDigital = true;
@@ -170,9 +170,9 @@ namespace BelmeRa.Report.Type.Letters
                 cdefdab2be2828da456f1fe601f84013e.Visibility = Visibility.Collapsed;
                 c357b18d3a89e3553348ab5e3ac8ed5b6.Visibility = Visibility.Collapsed;
                 cec70c88e67493e19b99dc97cec8892e9.Visibility = Visibility.Visible;
-                c4a2dc5acbc5623b42d278ef67430bfc3.Label = "Family Code";
+                LiFamilyOrClientCode.Label = "Family Code";
                 c20650dc663f469e1ca83de79695f79a8.Visibility = Visibility.Collapsed;
-                cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Collapsed;
+                TxtCoveringText.Visibility = Visibility.Collapsed;
                 ReportSelectionCriteria.ShowClientWisePDF = false;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
@@ -197,10 +197,10 @@ namespace BelmeRa.Report.Type.Letters
                 cdefdab2be2828da456f1fe601f84013e.Visibility = Visibility.Collapsed;
                 // In the Closure Report this input is labelled as a client code. In the List and
                 // Screening Report it is labelled as a family code.
-                c4a2dc5acbc5623b42d278ef67430bfc3.Label = "Client Code";
+                LiFamilyOrClientCode.Label = "Client Code";
                 cec70c88e67493e19b99dc97cec8892e9.Visibility = Visibility.Visible;
                 c20650dc663f469e1ca83de79695f79a8.Visibility = Visibility.Visible;
-                cac6ecf8b5b571f3ebf3f7a275d954477.Visibility = Visibility.Collapsed;
+                TxtCoveringText.Visibility = Visibility.Collapsed;
                 ReportSelectionCriteria.ShowClientWisePDF = false;
                 cd412579a0b2ffb501f062860936f1d1e.Visibility = Visibility.Collapsed;
                 ce801e33d26ac60f605356e81147bbf49.Visibility = Visibility.Collapsed;
