@@ -8,7 +8,7 @@ using Newtonsoft.Json.Linq;
 
 namespace BelmeRa
 {
-    // Members that AppHelpers.ExportFiles, .BOExportToNDP and .WPFDownloads use and no file of the first commit declares.
+    // Members that AppHelpers.ExportFiles, .BOExportToNDP and .WPFDownloads use.
     public partial class AppHelpers
     {
         private static readonly JSSPreloadingLdC _JSSPreloadingLdC = new JSSPreloadingLdC();
