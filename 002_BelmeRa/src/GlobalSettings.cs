@@ -5,8 +5,8 @@ namespace BelmeRa
 {
     /// <summary>
     /// Session-wide settings that AppHelpers' export paths read: the application data sent at
-    /// login (kept by the login window), whether exported documents are encrypted (nothing in the
-    /// first commit sets it, so it stays false), and the selected company's instruction-file
+    /// login (kept by the login window), whether exported documents are encrypted (nothing sets it,
+    /// so it stays false), and the selected company's instruction-file
     /// encryption flag.
     /// </summary>
     public static class GlobalSettings
