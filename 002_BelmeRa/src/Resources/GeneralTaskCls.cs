@@ -5,7 +5,7 @@ namespace BelmeRa
     /// </summary>
     public static class GeneralTaskCls
     {
-        // The export folder: the first commit reads it under this literal key in AppHelpers.ExportFiles.cs (SaveOrOpenExportFile).
+        // The export folder. SaveOrOpenExportFile in AppHelpers.ExportFiles.cs reads it under this literal key.
         public const string EXPORTPATH = "exportPath";
     }
 }
