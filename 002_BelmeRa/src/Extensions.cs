@@ -160,9 +160,7 @@ namespace BelmeRa
         /// </summary>
         public static string GenerateCSVandSave<T>(this List<T> vList)
         {
-            var result = string.Join(Environment.NewLine, ToCsv(",", vList));
-
-            return result;
+            return string.Join(Environment.NewLine, ToCsv(",", vList));
         }
 
         /// <summary>
