@@ -218,8 +218,7 @@ namespace BelmeRa.AddOnUtility
             if (blnResult == true)
             {
                 string strFileContent = System.IO.File.ReadAllText(openFileDlg.FileName);
-                System.IO.FileInfo fileInfo = new System.IO.FileInfo(openFileDlg.FileName);
-                return fileInfo;
+                return new System.IO.FileInfo(openFileDlg.FileName);
             }
             else
                 return null;
