@@ -28,18 +28,18 @@ namespace BelmeRa.Masters
         {
             c4af14e733887aed47e0a66bcbfb15fc0 = new DevExpress.Xpf.LayoutControl.LayoutControl();
 
-            c601418e19a1a1033faf5b1a467d1cebc = new DevExpress.Xpf.LayoutControl.LayoutGroup();
+            lgHeader = new DevExpress.Xpf.LayoutControl.LayoutGroup();
             opDataOperations = new AppControls.Operations();
             c82eda7b03ee69f2d38899c5ab27da329 = new System.Windows.Controls.TextBlock();
             ca0133d16f490212b72f231e4f11e035b = new System.Windows.Controls.TextBlock();
             c80d9f854ad995ccdb333517eb821e9d2 = new System.Windows.Controls.TextBlock();
             // The operations bar and the three text blocks sit in the top group in this order.
-            c601418e19a1a1033faf5b1a467d1cebc.Children.Add(opDataOperations);
-            c601418e19a1a1033faf5b1a467d1cebc.Children.Add(c82eda7b03ee69f2d38899c5ab27da329);
-            c601418e19a1a1033faf5b1a467d1cebc.Children.Add(ca0133d16f490212b72f231e4f11e035b);
-            c601418e19a1a1033faf5b1a467d1cebc.Children.Add(c80d9f854ad995ccdb333517eb821e9d2);
+            lgHeader.Children.Add(opDataOperations);
+            lgHeader.Children.Add(c82eda7b03ee69f2d38899c5ab27da329);
+            lgHeader.Children.Add(ca0133d16f490212b72f231e4f11e035b);
+            lgHeader.Children.Add(c80d9f854ad995ccdb333517eb821e9d2);
 
-            cec0ca34182481ba17a9a97e2b6194ddf = new DevExpress.Xpf.LayoutControl.LayoutGroup();
+            lgGrid = new DevExpress.Xpf.LayoutControl.LayoutGroup();
             dgvFeeClientCharges = new DevExpress.Xpf.Grid.GridControl();
             // CurrentItemChanged is hooked on the grid itself, while all other row and cell events
             // are hooked on the view below.
@@ -98,12 +98,12 @@ namespace BelmeRa.Masters
             FUpload_Grid.FileUploadCompleted += UploadControl_FileUploadCompleted;
 
             // The grid comes before the upload control in the second group.
-            cec0ca34182481ba17a9a97e2b6194ddf.Children.Add(dgvFeeClientCharges);
-            cec0ca34182481ba17a9a97e2b6194ddf.Children.Add(FUpload_Grid);
+            lgGrid.Children.Add(dgvFeeClientCharges);
+            lgGrid.Children.Add(FUpload_Grid);
 
             // The header group is added before the grid group, so it is laid out first.
-            c4af14e733887aed47e0a66bcbfb15fc0.Children.Add(c601418e19a1a1033faf5b1a467d1cebc);
-            c4af14e733887aed47e0a66bcbfb15fc0.Children.Add(cec0ca34182481ba17a9a97e2b6194ddf);
+            c4af14e733887aed47e0a66bcbfb15fc0.Children.Add(lgHeader);
+            c4af14e733887aed47e0a66bcbfb15fc0.Children.Add(lgGrid);
 
             // Content is set last, once the whole tree is built, so the screen never shows a
             // half-populated layout.
