@@ -195,22 +195,22 @@ namespace BelmeRa.Masters.Client
             if (Convert.ToString(e.NewValue) == "Transmission")
             {
                 tempbatch = batchgrid;
-                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = _ComboBoxSource;
+                cmbProductType.ItemsSource = _ComboBoxSource;
             }
             else if (Convert.ToString(e.NewValue) == "Sale" || Convert.ToString(e.NewValue) == "Buy")
             {
                 tempbatch = (batchgrid.Where(W => W.CSCREENMASTERSHORT == "AccountClosingTransfer" && W.CTRANSFERCODE == "33").ToList());
-                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = _ComboBoxSource.Where(a => a.Code == "33").ToList();
+                cmbProductType.ItemsSource = _ComboBoxSource.Where(a => a.Code == "33").ToList();
             }
             else if (Convert.ToString(e.NewValue) == "Gift")
             {
                 tempbatch = (batchgrid.Where(W => W.CSCREENMASTERSHORT == "AccountClosingTransfer" && W.CTRANSFERCODE == "32").ToList());
-                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = _ComboBoxSource.Where(a => a.Code == "32").ToList();
+                cmbProductType.ItemsSource = _ComboBoxSource.Where(a => a.Code == "32").ToList();
             }
             else
             {
                 tempbatch = batchgrid;
-                cd8cc7b4ba45801eedd8258d2997e709c.ItemsSource = _ComboBoxSource.Where(a => a.Code != "32" && a.Code != "33").ToList();
+                cmbProductType.ItemsSource = _ComboBoxSource.Where(a => a.Code != "32" && a.Code != "33").ToList();
             }
         }
 

@@ -24,7 +24,7 @@ namespace BelmeRa.Masters.Client
         internal DateEdit dtClosureApprovalDate = new DateEdit();
         internal ComboBoxEdit cmbReason = new ComboBoxEdit();
         internal TextEdit ce4084df20b3b1b25f7de82521110b5e9 = new TextEdit();
-        internal ComboBoxEdit cd8cc7b4ba45801eedd8258d2997e709c = new ComboBoxEdit();
+        internal ComboBoxEdit cmbProductType = new ComboBoxEdit();
         internal TextEdit c30d9abacb8a30c983526bbb0c798f202 = new TextEdit();
         internal TextEdit txtHoldingValue = new TextEdit();
         internal TextEdit cdff317e68fd049d29695db7286208377 = new TextEdit();
