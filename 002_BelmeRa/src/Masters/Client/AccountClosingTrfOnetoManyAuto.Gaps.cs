@@ -208,11 +208,11 @@ namespace BelmeRa.Masters.Client
 
         private void SaveConfirmation_Closed(object sender, EventArgs e, string vFormState)
         {
-            new c99428ffdb5eee8bc8827265a212bee8b
+            new SaveConfirmationClosedState
             {
                 c4dd10d732a11c82fb9c8c3d13f0a358a = this,
                 saveFormState = vFormState
-            }.c7b991257955b6da96f9b2b8e1e851f59(sender, e);
+            }.OnConfirmationClosed(sender, e);
         }
 
         /// <summary>Delete goes through the same save call; the toolbar's state tells the server to delete.</summary>

@@ -188,13 +188,13 @@ namespace BelmeRa.Masters.Client
             }
         }
 
-        private sealed class c99428ffdb5eee8bc8827265a212bee8b
+        private sealed class SaveConfirmationClosedState
         {
             public AccountClosingTrfOnetoManyAuto c4dd10d732a11c82fb9c8c3d13f0a358a;
 
             public string saveFormState;
 
-            public c99428ffdb5eee8bc8827265a212bee8b()
+            public SaveConfirmationClosedState()
             {
             }
 
@@ -203,7 +203,7 @@ namespace BelmeRa.Masters.Client
             /// because of GetValueOrDefault, so closing the message without choosing takes the else
             /// branch.
             /// </summary>
-            internal void c7b991257955b6da96f9b2b8e1e851f59(object sender, EventArgs e)
+            internal void OnConfirmationClosed(object sender, EventArgs e)
             {
                 if (AppControls.MyMessageHelper.DialogResult.GetValueOrDefault())
                 {
