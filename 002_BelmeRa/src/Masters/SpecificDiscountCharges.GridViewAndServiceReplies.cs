@@ -101,12 +101,12 @@ namespace BelmeRa.Masters
         private void DgvDiscountClientCharges_ShowingEditor(object sender, ShowingEditorEventArgs e)
         {
             SpecificCMChargesSC specificCMChargesSC = e.Row as SpecificCMChargesSC;
-            int num = e.RowHandle;
+            int rowHandle = e.RowHandle;
             if (strFormState == "String_8473")
             {
                 // In "String_8473" mode only the last row can be edited. This compares the row
                 // handle with the collection count.
-                if (num == CurrSpecificCMChargesSC.Count - 1)
+                if (rowHandle == CurrSpecificCMChargesSC.Count - 1)
                 {
                     e.Cancel = false;
                     e.Handled = false;
