@@ -30,8 +30,8 @@ namespace BelmeRa.Masters.Client
 		{
 			// Detached first so the handler runs only once for this request.
 			this._MastersSrvClient.GetClientInfoDISZoomCompleted -= this._MastersSrvClient_GetClientInfoDISZoomCompleted;
-			bool flag = e.Error != null;
-			if (flag)
+			bool hasError = e.Error != null;
+			if (hasError)
 			{
 				MyMessageHelperEx.ShowServiceError(e.Error);
 			}
