@@ -51,8 +51,8 @@ namespace BelmeRa.Masters.Client
 
 		private void DgViewClientQueryHelp_PreviewKeyPressed(object sender, PreviewKeyPressedArgs e)
 		{
-			bool flag = e.KeyEventArgs.Key == Key.Return;
-			if (flag)
+			bool isEnterKey = e.KeyEventArgs.Key == Key.Return;
+			if (isEnterKey)
 			{
 				this.value = Convert.ToString(this.dgClientQueryHelp.GetCellValue(this.dgViewClientQueryHelp.FocusedRowHandle, this.dgClientQueryHelp.Columns[1]));
 				base.Close();
