@@ -565,15 +565,15 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         public bool CheckIfClientCanBeMinor(DateTime? vDateTime)
         {
-            bool flag = false;
+            bool isMinor = false;
             if (this.Data.CCUSTOMERPRODUCTNO == "4" && this.Data.CCUSTOMERSTATUSCODE == "1" && this.Data.CCUSTOMERSUBSTATUSCODE == "0")
-                return flag;
+                return isMinor;
             if (this.Data != null && this.Data.DDATEOFBIRTH.HasValue)
             {
                 DateTime dateTime = this.Data.DDATEOFBIRTH.Value.AddYears(18);
                 if (DateTime.Now.Date < dateTime)
                 {
-                    flag = true;
+                    isMinor = true;
                     this.chkMinor.IsChecked = new bool?(true);
                     this.CurrParent.Data.CMINORSTATUS = "Y";
                     this.CurrParent.Data.DMINORDATEOFBIRTH = vDateTime;
@@ -588,7 +588,7 @@ namespace BelmeRa.Masters.Client
             }
             else
                 this.CurrParent.Data.DMINORDATEOFBIRTH = new DateTime?();
-            return flag;
+            return isMinor;
         }
         #endregion
         #endregion
