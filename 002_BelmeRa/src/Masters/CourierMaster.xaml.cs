@@ -301,7 +301,7 @@ namespace BelmeRa.Masters
             // A new delegate over the same instance method compares equal to the attached one, so
             // this removal still detaches it.
             this._client.SaveCourierDetailsCompleted -= new EventHandler<SaveCourierDetailsCompletedEventArgs>(this.Master_SaveCourierDetailsCompleted);
-            string obj = (string)e.UserState;
+            string userState = (string)e.UserState;
 
             if (e.Error == null)
             {
@@ -311,7 +311,7 @@ namespace BelmeRa.Masters
                 // The user state is matched against two entries of LanguageStrings. If the form
                 // state text differs from both, the list is left as it is and only the form is
                 // refreshed.
-                if (obj == LanguageStrings.Values[833])
+                if (userState == LanguageStrings.Values[833])
                 {
                     // The saved record is appended and made current, which raises
                     // CurrentItemChanged and rebinds the form.
@@ -320,7 +320,7 @@ namespace BelmeRa.Masters
                     this.CourierMasterList.Add(this.CourierMasterSC);
                     this.dgvCourierDetails.CurrentItem = this.CourierMasterSC;
                 }
-                else if (obj == LanguageStrings.Values[834])
+                else if (userState == LanguageStrings.Values[834])
                 {
                     bool isDeleted = this.CourierMasterList.Remove(this.CourierMasterSC);
 
