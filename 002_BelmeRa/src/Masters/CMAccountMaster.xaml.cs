@@ -177,7 +177,7 @@ namespace BelmeRa.Masters
                 }
                 this.ChangeViewState(false);
             }
-            bool flag = cmtvCMList.Focus();
+            cmtvCMList.Focus();
         }
 
         #endregion
