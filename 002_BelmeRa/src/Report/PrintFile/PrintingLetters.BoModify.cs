@@ -50,7 +50,7 @@ namespace BelmeRa.Report.PrintFile
             parameters.ListReportInternalRejectionAndClientModifyLetterSC = (List<RptInternalRejectionAndClientModifyLetterSC>)vResult;
             parameters.PRptInternalRejectionAndClientModifyLetterParamSC = vRptInternalRejectionAndClientModifyLetterParamSC;
             this.lbReportFinished = vRptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.RTF_File ? true : false;
-            printRunDateTime = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
+            hideRunDateTime = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
 
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             this.m_intLinesOnPage = 0;

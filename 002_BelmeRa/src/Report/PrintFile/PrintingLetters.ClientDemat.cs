@@ -39,7 +39,7 @@ namespace BelmeRa.Report.PrintFile
             parameters.ListReportClientDematLettersSC = (List<RptClientDematLettersSC>)vResult;
             parameters.PRptClientDematLetterParamSC = vRptClientDematLetterParamSC;
             lbReportFinished = vRptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PDF || vRptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Print;
-            printRunDateTime = vRptClientDematLetterParamSC.bRunDateRunTime;
+            hideRunDateTime = vRptClientDematLetterParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             m_intLinesOnPage = 0;
             parameters.Stream = vStream;

@@ -133,7 +133,7 @@ namespace BelmeRa.Report.PrintFile
             objParametersRptRTARematSetupandRejectionLettersSC.ListReportClientRematSetupAndRejectionSC = (List<RptClientRematSetupAndRejectionSC>)vResult;
             objParametersRptRTARematSetupandRejectionLettersSC.PRptClientRematSetupAndRejectionParamSC = vRptClientRematSetupAndRejectionParamSC;
             lbReportFinished = vRptClientRematSetupAndRejectionParamSC.REPORTOUTPUTTYPE == ReportOutputType.HTML || vRptClientRematSetupAndRejectionParamSC.REPORTOUTPUTTYPE == ReportOutputType.O;
-            printRunDateTime = vRptClientRematSetupAndRejectionParamSC.bRunDateRunTime;
+            hideRunDateTime = vRptClientRematSetupAndRejectionParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             // The counter is reset here so a new run does not carry lines over from an earlier
             // one.

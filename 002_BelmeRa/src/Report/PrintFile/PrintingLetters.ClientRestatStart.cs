@@ -154,7 +154,7 @@ namespace BelmeRa.Report.PrintFile
             param.PRptClientRestatLettersParamSC = vRptClientRestatLettersParamSC;
 
             lbReportFinished = vRptClientRestatLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.File || vRptClientRestatLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.PageWise;
-            printRunDateTime = vRptClientRestatLettersParamSC.bRunDateRunTime;
+            hideRunDateTime = vRptClientRestatLettersParamSC.bRunDateRunTime;
 
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             m_intLinesOnPage = 0;

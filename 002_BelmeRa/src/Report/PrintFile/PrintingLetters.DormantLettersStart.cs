@@ -126,7 +126,7 @@ namespace BelmeRa.Report.PrintFile
             parametersDebitAmtLet.PRptDormantCommonDebitDISCloseNoteLetterParamSC = vRptDormantCommonDebitDISCloseNoteLetterParamSC;
             // The stream is written for File output, and for PRINTER, the output the screen reaches this writer with.
             lbReportFinished = vRptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.File || vRptDormantCommonDebitDISCloseNoteLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.PRINTER;
-            printRunDateTime = vRptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
+            hideRunDateTime = vRptDormantCommonDebitDISCloseNoteLetterParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
             m_intLinesOnPage = 0;
             parametersDebitAmtLet.Stream = vStream;

@@ -144,7 +144,7 @@ namespace BelmeRa.Report.PrintFile
             parametersIntRejectionLet.ListReportInternalRejectionAndClientModifyLetterSC = (List<RptInternalRejectionAndClientModifyLetterSC>)vResult;
             parametersIntRejectionLet.PRptInternalRejectionAndClientModifyLetterParamSC = vRptInternalRejectionAndClientModifyLetterParamSC;
             lbReportFinished = (vRptInternalRejectionAndClientModifyLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.LatterTypeNewFile);
-            printRunDateTime = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
+            hideRunDateTime = vRptInternalRejectionAndClientModifyLetterParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
             m_intLinesOnPage = 0;
             parametersIntRejectionLet.Stream = vStream;

@@ -216,7 +216,7 @@ namespace BelmeRa.Report.PrintFile
                 }
             }
 
-            if (!printRunDateTime)
+            if (!hideRunDateTime)
             {
                 // The run date uses a three-letter month and the culture held in
                 // m_NhCulture, not the thread culture.

@@ -243,7 +243,7 @@ namespace BelmeRa.Report.PrintFile
             parametersClientPledgeUnPledgeSetupLet.PRptPledgeLettersParamSC = vRptPledgeLettersParamSC;
             // This is true for TextBook output, and for Print, the output the screen reaches this writer with.
             lbReportFinished = vRptPledgeLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.TextBook || vRptPledgeLettersParamSC.REPORTOUTPUTTYPE == ReportOutputType.Print;
-            printRunDateTime = vRptPledgeLettersParamSC.bRunDateRunTime;
+            hideRunDateTime = vRptPledgeLettersParamSC.bRunDateRunTime;
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1L;
             m_intLinesOnPage = 0;
             parametersClientPledgeUnPledgeSetupLet.Stream = vStream;

@@ -156,7 +156,7 @@ namespace BelmeRa.Report.PrintFile
             // Pages are written to the stream only for TXTFILE output, and for DIRECTPRINTER, the output the screen reaches this writer with.
             lbReportFinished = vRptRTARematSetupAndRejectionLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.TXTFILE || vRptRTARematSetupAndRejectionLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.DIRECTPRINTER;
 
-            printRunDateTime = vRptRTARematSetupAndRejectionLetterParamSC.bRunDateRunTime;
+            hideRunDateTime = vRptRTARematSetupAndRejectionLetterParamSC.bRunDateRunTime;
 
             c5d366a32960eabaa3bb9190fbe37b3d2 = 1;
             m_intLinesOnPage = 0;

@@ -136,7 +136,7 @@ namespace BelmeRa.Report.PrintFile
         bool companyPreprinted;
         bool cf1e27a88c441d37702450d34ccc5f4ef;
         bool c9c4af798435ea7afdc33e29e976105e7;
-        bool printRunDateTime;
+        bool hideRunDateTime;
         bool _bPrintOptions;
         bool boStreamWrite;
         bool blnTXT;
