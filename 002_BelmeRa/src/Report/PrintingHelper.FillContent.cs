@@ -43,7 +43,7 @@ namespace BelmeRa.Report
             companyRegText = "TIN : " + ((CompanySC)mobjcompany).CSTREGNUMBER.Trim() + "" + (BelmeRa.Extensions.GetString(((CompanySC)mobjcompany).DSTREGDDATE.Date).Trim() != string.Empty && BelmeRa.Extensions.GetString(((CompanySC)mobjcompany).DSTREGDDATE.Date).Trim() != "01/01/1900" ? " (" + BelmeRa.Extensions.GetString(((CompanySC)mobjcompany).DSTREGDDATE.Date).Trim() : string.Empty) + (((CompanySC)mobjcompany).CCIN.Trim() != "" ? ") CIN" + ((CompanySC)mobjcompany).CCIN.Trim() : "");
             companyPreprinted = ((CompanySC)mobjcompany).bPreprinted;
             reportTopLines = ((CompanySC)mobjcompany).nReportTop;
-            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            omitAddresseeBlock = false;
             printBranchOption = Company.Parameters.CPrintBranchName;
             printFamilyOption = Company.Parameters.CPrintFamilyName;
             lbPageSkip = ((ReportBaseSC)mobjcompany).PAGESKIP;

@@ -108,7 +108,7 @@ namespace BelmeRa.Report
             companyRegText = companyRegText + (Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim() == string.Empty || Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim() == "1/1/1900 12:00:00 AM" ? string.Empty : "Dt: " + Extensions.GetString(objCompany.DSTREGDDATE.Date).Trim()) + (objCompany.CCIN.Trim() != "" ? System.Environment.NewLine + "CIN : " + objCompany.CCIN.Trim() : "");
             companyPreprinted = objCompany.CPREPRINTED == "1" ? true : false;
             reportTopLines = objCompany.NREPORTTOP;
-            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            omitAddresseeBlock = false;
             printBranchOption = Company.Parameters.CPrintBranchName;
             printFamilyOption = Company.Parameters.CPrintFamilyName;
             // Replaces the page-skip value set from FinancialSC when the job started.

@@ -190,7 +190,7 @@ namespace BelmeRa.Report
 				}
 				if (strTitle == string.Empty)
 				{
-					if (!cf1e27a88c441d37702450d34ccc5f4ef)
+					if (!omitAddresseeBlock)
 					{
 						// PadRight(40).Substring(0, 39) yields exactly 39 characters. A value of
 						// 40 or more characters loses everything from the 40th on.

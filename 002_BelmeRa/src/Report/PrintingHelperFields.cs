@@ -138,7 +138,7 @@ namespace BelmeRa.Report
         bool cb6be4ce5f7b9299d3418449203773c10;
         bool blamountheaderprint;
         bool cInvCategory;
-        bool cf1e27a88c441d37702450d34ccc5f4ef;
+        bool omitAddresseeBlock;
         bool IsShortBill;
         bool printTitleFirst;
         bool lbNewPageEachIsin;
