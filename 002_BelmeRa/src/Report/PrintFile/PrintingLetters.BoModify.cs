@@ -183,7 +183,7 @@ namespace BelmeRa.Report.PrintFile
             // The comparison is case-sensitive; only "Y" counts as pre-printed.
             companyPreprinted = Company.Parameters.CPrePrinted == "Y" ? true : false;
             reportTopLines = Company.Parameters.NReportTop;
-            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            omitAddresseeBlock = false;
             string strReason = string.Empty;
             lbPageSkip = vParamSC.PAGESKIP;
 

@@ -188,7 +188,7 @@ namespace BelmeRa.Report.PrintFile
             companyPreprinted = Company.Parameters.CPrePrinted == "P";
 
             reportTopLines = Company.Parameters.NReportTop;
-            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            omitAddresseeBlock = false;
             lbPageSkip = vRptBODematStatementParamSC.PAGESKIP;
 
             List<RptClientDematLettersSC> SingleclientletterDatas = null;

@@ -123,7 +123,7 @@ namespace BelmeRa.Report.PrintFile
 
 			companyPreprinted = Company.Parameters.CPrePrinted == "1" ? true : false;
 			reportTopLines = Company.Parameters.NReportTop;
-			cf1e27a88c441d37702450d34ccc5f4ef = false;
+			omitAddresseeBlock = false;
 			lbPageSkip = vRptClientConfirmationParameterSC.PAGESKIP;
 			List<RptClientDestatLettersSC> listdrf = null;
 			foreach (var letterClientDestatSC in vListReportClientOutwardsList)

@@ -124,7 +124,7 @@ namespace BelmeRa.Report.PrintFile
             companyPreprinted = (Company.Parameters.CPrePrinted == "Y") ? true : false;
             reportTopLines = Company.Parameters.NReportTop;
 
-            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            omitAddresseeBlock = false;
             this.lbPageSkip = vRptPledgeLettersParamSC.PAGESKIP;
             List<RptPledgeSetupLetterSC> _ListPledgeSetupLetterSC = null;
             foreach (var vRptPledgeSetupLetterSC in vListPledgeSetupLetterSC)

@@ -43,7 +43,7 @@ namespace BelmeRa.Report.PrintFile
             this.companyRegText = (((CompanySC)oRptCLRParamSC).CCIN.Trim() != "" ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(366496) + ((CompanySC)oRptCLRParamSC).CCIN.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803) : "");
             this.companyPreprinted = (Company.Parameters.CPrePrinted == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407));
             this.reportTopLines = Company.Parameters.NReportTop;
-            this.cf1e27a88c441d37702450d34ccc5f4ef = false;
+            this.omitAddresseeBlock = false;
             this.lbPageSkip = ((ReportBaseSC)oRptCLRParamSC).PAGESKIP;
             List<RptClientRestatLettersSC> list = null;
             foreach (RptClientRestatLettersSC item in oRptCLRSI)

@@ -44,7 +44,7 @@ namespace BelmeRa.Report.PrintFile
             //Print
             companyPreprinted = Company.Parameters.CPrePrinted == "N" ? true : false;
             reportTopLines = Company.Parameters.NReportTop;
-            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            omitAddresseeBlock = false;
 
             lbPageSkip = Param.PAGESKIP;
             List<RptDormantCommonDebitDISCloseNoteLetterSC> lstReference = null;

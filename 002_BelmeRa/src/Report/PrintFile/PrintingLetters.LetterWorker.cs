@@ -231,7 +231,7 @@ namespace BelmeRa.Report.PrintFile
 
             m_intLinesOnPage = 0;
             str = InitPage;
-            if (!cb381a1495f963f81afd16a4aab0f3fe7)
+            if (!useCondensedFont)
             {
                 str += InitM;
             }

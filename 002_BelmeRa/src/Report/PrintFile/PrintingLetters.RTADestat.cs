@@ -42,7 +42,7 @@ namespace BelmeRa.Report.PrintFile
 			companyRegText = ((((CompanySC)param).CCIN.Trim() != "") ? (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(366496) + ((CompanySC)param).CCIN.Trim() + A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119803)) : "");
 			companyPreprinted = ((Company.Parameters.CPrePrinted == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407)) ? true : false);
 			reportTopLines = Company.Parameters.NReportTop;
-			cf1e27a88c441d37702450d34ccc5f4ef = false;
+			omitAddresseeBlock = false;
 			lbPageSkip = ((ReportBaseSC)param).PAGESKIP;
 			List<RptRTADestatLettersSC> list = null;
 			foreach (RptRTADestatLettersSC current in rtaList)

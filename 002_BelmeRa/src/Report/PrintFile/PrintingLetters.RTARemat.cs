@@ -43,7 +43,7 @@ namespace BelmeRa.Report.PrintFile
             // Only the exact value "Y" turns this on.
             companyPreprinted = Company.Parameters.CPrePrinted == "Y" ? true : false;
             reportTopLines = Company.Parameters.NReportTop;
-            cf1e27a88c441d37702450d34ccc5f4ef = false;
+            omitAddresseeBlock = false;
             lbPageSkip = objBankBranchParam.PAGESKIP;
             List<RptRTARematSetupAndRejectionLetterSC> objBankBranchRTACollection = null;
             foreach (RptRTARematSetupAndRejectionLetterSC RTAAddressCollection in objBankBranchRTAOtherBankBranchCollection)

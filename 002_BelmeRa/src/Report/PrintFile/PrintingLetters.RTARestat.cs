@@ -33,7 +33,7 @@ namespace BelmeRa.Report.PrintFile
 			// Only the exact text "Yes" turns this on.
 			companyPreprinted = ((Company.Parameters.CPrePrinted == "Yes") ? true : false);
 			reportTopLines = Company.Parameters.NReportTop;
-			cf1e27a88c441d37702450d34ccc5f4ef = false;
+			omitAddresseeBlock = false;
 			lbPageSkip = oRptRTARestatLettersParam.PAGESKIP;
 			// Only set when the mode is "NAME" or "DATE".
 			List<RptRTARestatLettersSC> lstGroup = null;

@@ -134,7 +134,7 @@ namespace BelmeRa.Report.PrintFile
         bool blnFirstWriteHeader;
         string _letterSubType = string.Empty;
         bool companyPreprinted;
-        bool cf1e27a88c441d37702450d34ccc5f4ef;
+        bool omitAddresseeBlock;
         bool c9c4af798435ea7afdc33e29e976105e7;
         bool hideRunDateTime;
         bool _bPrintOptions;
@@ -149,7 +149,7 @@ namespace BelmeRa.Report.PrintFile
         bool m_blnPrintedLine;
         bool _printLetterDate;
         bool _usePreprintedStationery;
-        bool cb381a1495f963f81afd16a4aab0f3fe7;
+        bool useCondensedFont;
         string cc64281204fe8c8f3a0be22b17d0e5c3e = string.Empty;
         bool IsAccounts;
         bool AddLine;
