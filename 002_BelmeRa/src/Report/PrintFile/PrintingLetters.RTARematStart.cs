@@ -175,7 +175,6 @@ namespace BelmeRa.Report.PrintFile
         public int StartRTARematSetupRejLetWriting(Stream vWriteStream,
             List<RptRTARematSetupAndRejectionLetterSC> vListReportRTARematLettersSC,RptRTARematSetupAndRejectionLetterParamSC vRptRTARematSetupAndRejectionLetterParamSC)
         {
-            int num = 0;
             _pageState = -1;
 
             List<RptRTARematSetupAndRejectionLetterSC> RptRTARematSetupAndRejectionLetterSCList1 = vListReportRTARematLettersSC;
@@ -267,7 +266,7 @@ namespace BelmeRa.Report.PrintFile
                 mbytToPrint = new System.Text.UTF8Encoding(true).GetBytes(m_objStringBuilder.ToString());
                 vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
             }
-            return num;
+            return 0;
         }
     }
 }
