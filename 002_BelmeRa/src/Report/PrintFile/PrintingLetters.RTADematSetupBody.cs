@@ -82,10 +82,10 @@ namespace BelmeRa.Report.PrintFile
                     // padded to 25 and cut to 24. The {0,-5} and {0,-8} fields are left-aligned
                     // but never truncated, so longer values push later columns right.
                     line = string.Format("{0," + -5 + "}", VSetup.NSRNO) + Fendavex_Space6 +
-                            VSetup.CCLIENTBOID.PadRight(16, ' ').Substring(0, (int)(16)) + Fendavex_pipe +
-                          VSetup.CDRFNUMBER.PadRight(16, ' ').Substring(0, (int)(16)) + Fendavex_pipe +
+                            VSetup.CCLIENTBOID.PadRight(16, ' ').Substring(0, 16) + Fendavex_pipe +
+                          VSetup.CDRFNUMBER.PadRight(16, ' ').Substring(0, 16) + Fendavex_pipe +
                             string.Format("{0," + -8 + "}", VSetup.NDRNNUMBER) + Fendavex_pipe + VSetup.CISINCODE + Fendavex_pipe +
-                          VSetup.CISINSHORTNAME.PadRight(25, ' ').Substring(0, (int)(24)) + Fendavex_pipe +
+                          VSetup.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24) + Fendavex_pipe +
                          (VSetup.NDEMATREQQTY == 0 ? Fendavex_Space6.PadLeft(15) : string.Format("{0:#,##0}", VSetup.NDEMATREQQTY)).PadLeft(15, ' ') + Fendavex_pipe +
                           string.Format("{0," + 5 + "}", VSetup.NNOOFCERTIFICATES);
 
