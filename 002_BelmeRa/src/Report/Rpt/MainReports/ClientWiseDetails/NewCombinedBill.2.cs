@@ -47,9 +47,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         {
             try
             {
-                ce93b3f44b0378ada3f55299d8f094e12.DataMember = "CombBillTDPC";
-                c47f86f9c433ccc5e68c940236ea01edf.DataMember = "CombBillPC";
-                c50fdebaf4db032f3d7df5405ad11a5cb.DataMember = "CombBillSSPC";
+                DetailCombBillTDPC.DataMember = "CombBillTDPC";
+                DetailCombBillPC.DataMember = "CombBillPC";
+                DetailCombBillSSPC.DataMember = "CombBillSSPC";
 
                 List<ReportCombBillMainXTRAClientSC> lst = DataSource as List<ReportCombBillMainXTRAClientSC>;
                 string strPath = Convert.ToString(Parameters["AppPath"].Value) + @"\SavePDF\";

@@ -22,17 +22,17 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class NewCombinedBill
     {
-        private DevExpress.XtraReports.UI.DetailReportBand c47f86f9c433ccc5e68c940236ea01edf;
-        private DevExpress.XtraReports.UI.DetailReportBand c50fdebaf4db032f3d7df5405ad11a5cb;
-        private DevExpress.XtraReports.UI.DetailReportBand ce93b3f44b0378ada3f55299d8f094e12;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailCombBillPC;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailCombBillSSPC;
+        private DevExpress.XtraReports.UI.DetailReportBand DetailCombBillTDPC;
 
         private void InitializeComponent()
         {
             this.PageHeaderBand = new DevExpress.XtraReports.UI.PageHeaderBand { Name = "PageHeaderBand" };
             this.GroupHeader1 = new DevExpress.XtraReports.UI.GroupHeaderBand { Name = "GroupHeader1" };
-            this.c47f86f9c433ccc5e68c940236ea01edf = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c47f86f9c433ccc5e68c940236ea01edf" };
-            this.c50fdebaf4db032f3d7df5405ad11a5cb = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c50fdebaf4db032f3d7df5405ad11a5cb" };
-            this.ce93b3f44b0378ada3f55299d8f094e12 = new DevExpress.XtraReports.UI.DetailReportBand { Name = "ce93b3f44b0378ada3f55299d8f094e12" };
+            this.DetailCombBillPC = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c47f86f9c433ccc5e68c940236ea01edf" };
+            this.DetailCombBillSSPC = new DevExpress.XtraReports.UI.DetailReportBand { Name = "c50fdebaf4db032f3d7df5405ad11a5cb" };
+            this.DetailCombBillTDPC = new DevExpress.XtraReports.UI.DetailReportBand { Name = "ce93b3f44b0378ada3f55299d8f094e12" };
             this.ClientWiseCopies = new DevExpress.XtraReports.UI.DetailReportBand { Name = "ClientWiseCopies" };
             this.ReportCombBillMainXTRASingleClient = new DevExpress.XtraReports.UI.DetailReportBand { Name = "ReportCombBillMainXTRASingleClient" };
             this.ReportGlblBillMainXTRASingleClient = new DevExpress.XtraReports.UI.DetailReportBand { Name = "ReportGlblBillMainXTRASingleClient" };
@@ -59,7 +59,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             this.P_ClientIDNotExists = new DevExpress.XtraReports.Parameters.Parameter { Name = "P_ClientIDNotExists", Visible = false };
             this.P_BRANCH_WEBSITE = new DevExpress.XtraReports.Parameters.Parameter { Name = "P_BRANCH_WEBSITE", Visible = false };
             this.P_D_BILL = new DevExpress.XtraReports.Parameters.Parameter { Name = "P_D_BILL", Visible = false };
-            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.PageHeaderBand, this.GroupHeader1, this.c47f86f9c433ccc5e68c940236ea01edf, this.c50fdebaf4db032f3d7df5405ad11a5cb, this.ce93b3f44b0378ada3f55299d8f094e12, this.ClientWiseCopies, this.ReportCombBillMainXTRASingleClient, this.ReportGlblBillMainXTRASingleClient });
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.PageHeaderBand, this.GroupHeader1, this.DetailCombBillPC, this.DetailCombBillSSPC, this.DetailCombBillTDPC, this.ClientWiseCopies, this.ReportCombBillMainXTRASingleClient, this.ReportGlblBillMainXTRASingleClient });
             this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.P_BRANCH_NAME, this.P_BRANCH_FAX, this.P_BRANCH_REGNO, this.P_BRANCH_EMAIL, this.P_B_BILL, this.P_BRANCH_LOGO, this.P_BRANCH_CONTACTNOS, this.P_BRANCH_ADDRESS, this.P_ISWATERMARK, this.P_ClientNameNotExists, this.P_ClientIDNotExists, this.P_BRANCH_WEBSITE, this.P_D_BILL });
             foreach (string name in new[] { "AppPath", "ProtectedPDF", "P_GLOBALBILL", "nIS_LOGO", "nBrH_HEIGHT", "nIS_FOOTER", "P_GLBSTMTTYPE", "CAddress1", "CAddress2", "CAddress3", "CBranchName", "CCityPin", "CFamilyName", "CompanyCIN", "CompanyCarier", "CompanyGST", "CompanyName", "CompanyPAN", "CurrYearFrom", "DualPrinting", "FYearFromDate", "FYearToDate", "GlobalDPID", "IsPrePrinted", "IsPrintDate", "PASSWORD", "Phone", "ReportHeaderFileName", "ReportHeaderUserName", "SelectedDate", "cSortCriteria" })
             {
