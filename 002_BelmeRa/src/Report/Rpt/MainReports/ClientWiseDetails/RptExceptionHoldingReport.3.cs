@@ -25,12 +25,12 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         {
             try
             {
-                this.c63211af859caded7a8a2483b5041ad44 = base.DataSource as List<ExceptionHoldTransSC>;
+                this.reportRows = base.DataSource as List<ExceptionHoldTransSC>;
                 List<string> list = new List<string>();
                 string accessName = Convert.ToString(base.Parameters["pAccess"].Value);
                 // Grouping keeps the order of first appearance, so clients are handled in
                 // firm-number order and each client's first row supplies its name, e-mail and PAN.
-                List<ExceptionHoldTransSC> list2 = (from item in this.c63211af859caded7a8a2483b5041ad44 orderby item.NFIRMNUMBER
+                List<ExceptionHoldTransSC> list2 = (from item in this.reportRows orderby item.NFIRMNUMBER
                                                     group item by item.CCLIENTBOID into clientGroup
                                                     select clientGroup.FirstOrDefault<ExceptionHoldTransSC>()).ToList<ExceptionHoldTransSC>();
                 // Built once, so every record written in this run carries the same value.
@@ -40,7 +40,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     // Only this client's rows are passed to signing, so each file holds one
                     // client's data.
-                    List<ExceptionHoldTransSC> list3 = (from item in this.c63211af859caded7a8a2483b5041ad44
+                    List<ExceptionHoldTransSC> list3 = (from item in this.reportRows
                                                         where item.CCLIENTBOID == cCLIENTBOID.CCLIENTBOID
                                                         select item).ToList<ExceptionHoldTransSC>();
                     if (list3 != null && list3.Count > 0)
@@ -126,22 +126,22 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             // When pSecurities is not 1, the cell's visibility is left unchanged.
             if (Convert.ToInt32(base.Parameters["pSecurities"].Value) == 1)
             {
-                if (!string.IsNullOrWhiteSpace(this.c0d939705fc6c7bcd03a1b138d0ca8be0.Text))
+                if (!string.IsNullOrWhiteSpace(this.lblCumInactiveQty.Text))
                 {
-                    if (Convert.ToDouble(this.c0d939705fc6c7bcd03a1b138d0ca8be0.Text) > 0.0)
+                    if (Convert.ToDouble(this.lblCumInactiveQty.Text) > 0.0)
                     {
-                        this.c6194783fb1ee401f30db55793e2a2f6b.Text = string.Format("***Cum.Inactive Qty =  {0}" , this.c0d939705fc6c7bcd03a1b138d0ca8be0.Text);
-                        XRTableCell xrtableCell = this.c6194783fb1ee401f30db55793e2a2f6b;
+                        this.cellInactiveQty.Text = string.Format("***Cum.Inactive Qty =  {0}" , this.lblCumInactiveQty.Text);
+                        XRTableCell xrtableCell = this.cellInactiveQty;
                         // A quantity of "150" gives "***Cum.Inactive Qty =  150***Sec Count - Cum
                         // Qty Inactive***".
                         xrtableCell.Text += "***Sec Count - Cum Qty Inactive***";
-                        this.c6194783fb1ee401f30db55793e2a2f6b.Visible = true;
+                        this.cellInactiveQty.Visible = true;
                         return;
                     }
-                    this.c6194783fb1ee401f30db55793e2a2f6b.Visible = false;
+                    this.cellInactiveQty.Visible = false;
                     return;
                 }
-                this.c6194783fb1ee401f30db55793e2a2f6b.Visible = false;
+                this.cellInactiveQty.Visible = false;
             }
         }
 

@@ -38,7 +38,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRLabel TransactionStatus;
         private DevExpress.XtraReports.UI.XRLabel bulkEntryOrgsignature;
         private DevExpress.XtraReports.UI.XRLabel bulkEntryOrgsignature2;
-        private DevExpress.XtraReports.UI.XRLabel c0d939705fc6c7bcd03a1b138d0ca8be0;
+        private DevExpress.XtraReports.UI.XRLabel lblCumInactiveQty;
         private DevExpress.XtraReports.UI.XRTableCell celltranoTypeBalone;
         private DevExpress.XtraReports.UI.XRTableCell celltransactionType;
         private DevExpress.XtraReports.UI.XRLabel headerTranOTypeBalone;
@@ -52,8 +52,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRTableCell tableCell25;
         private DevExpress.XtraReports.UI.XRTableCell tableCell6;
         private DevExpress.XtraReports.UI.XRTableCell tableCell8;
-        private List<ExceptionHoldTransSC> c63211af859caded7a8a2483b5041ad44;
-        private DevExpress.XtraReports.UI.XRTableCell c6194783fb1ee401f30db55793e2a2f6b;
+        private List<ExceptionHoldTransSC> reportRows;
+        private DevExpress.XtraReports.UI.XRTableCell cellInactiveQty;
 
         private void InitializeComponent()
         {
@@ -67,7 +67,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             this.TransactionStatus = new DevExpress.XtraReports.UI.XRLabel { Name = "TransactionStatus" };
             this.bulkEntryOrgsignature = new DevExpress.XtraReports.UI.XRLabel { Name = "bulkEntryOrgsignature" };
             this.bulkEntryOrgsignature2 = new DevExpress.XtraReports.UI.XRLabel { Name = "bulkEntryOrgsignature2" };
-            this.c0d939705fc6c7bcd03a1b138d0ca8be0 = new DevExpress.XtraReports.UI.XRLabel { Name = "c0d939705fc6c7bcd03a1b138d0ca8be0" };
+            this.lblCumInactiveQty = new DevExpress.XtraReports.UI.XRLabel { Name = "c0d939705fc6c7bcd03a1b138d0ca8be0" };
             this.celltranoTypeBalone = new DevExpress.XtraReports.UI.XRTableCell { Name = "celltranoTypeBalone" };
             this.celltransactionType = new DevExpress.XtraReports.UI.XRTableCell { Name = "celltransactionType" };
             this.headerTranOTypeBalone = new DevExpress.XtraReports.UI.XRLabel { Name = "headerTranOTypeBalone" };
@@ -80,7 +80,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             this.tableCell25 = new DevExpress.XtraReports.UI.XRTableCell { Name = "tableCell25" };
             this.tableCell6 = new DevExpress.XtraReports.UI.XRTableCell { Name = "tableCell6" };
             this.tableCell8 = new DevExpress.XtraReports.UI.XRTableCell { Name = "tableCell8" };
-            this.c6194783fb1ee401f30db55793e2a2f6b = new DevExpress.XtraReports.UI.XRTableCell { Name = "c6194783fb1ee401f30db55793e2a2f6b" };
+            this.cellInactiveQty = new DevExpress.XtraReports.UI.XRTableCell { Name = "c6194783fb1ee401f30db55793e2a2f6b" };
             this.xrTableCell10 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell10" };
             this.xrTableCell22 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell22" };
             this.xrLine1 = new DevExpress.XtraReports.UI.XRLine { Name = "xrLine1" };

@@ -1032,7 +1032,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell ccaea62f8507be28f56996088d812ff51;
 
-        private DevExpress.XtraReports.UI.XRTableCell c6194783fb1ee401f30db55793e2a2f6b;
+        private DevExpress.XtraReports.UI.XRTableCell cellInactiveQty;
 
         private DevExpress.XtraReports.UI.XRTableCell c209a1fcce746f7c863a0f1a28e4a685e;
 
