@@ -203,7 +203,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableRow cabd9c86af2b2419475f652152c3f46ee;
 
-        private DevExpress.XtraReports.UI.XRTableCell c8490d0d0eb59dad3880ef10d40aa1d39;
+        private DevExpress.XtraReports.UI.XRTableCell cellBillAmount;
 
         private DevExpress.XtraReports.UI.XRTableCell cd2835942d0de84725abc8e737f8cffa9;
 
@@ -1042,13 +1042,13 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell c636dffc96313adc5404ed6ea73f887ad;
 
-        private DevExpress.XtraReports.UI.XRTableCell c46b549bb7a8050b6051ba2ad39b28931;
+        private DevExpress.XtraReports.UI.XRTableCell cellRoundOff;
 
         private DevExpress.XtraReports.UI.XRTableCell c6b0e20fcb488fa9dbee32bb429fa0daa;
 
         private DevExpress.XtraReports.UI.XRTableCell c9ffacb2a86293892fd10705301b9c666;
 
-        private DevExpress.XtraReports.UI.XRTableCell c9d215511856253ed1a4bb7072cd27ae0;
+        private DevExpress.XtraReports.UI.XRTableCell cellRoundOffCaption;
 
         private DevExpress.XtraReports.UI.XRTableCell c5c452d78b6bfa7b17394c0a08e7fd7a7;
 

@@ -29,31 +29,31 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 double roundOff = lstObligationBillRptDetails.Where(g => g.NSRNO == 9999).FirstOrDefault().nroundoff;
                 // Cleared first so a round-off from an earlier print does not stay when this one
                 // has none.
-                c46b549bb7a8050b6051ba2ad39b28931.Text = "";
-                c9d215511856253ed1a4bb7072cd27ae0.Text = "";
+                cellRoundOff.Text = "";
+                cellRoundOffCaption.Text = "";
 
                 if (roundOff != 0)
                 {
-                    c46b549bb7a8050b6051ba2ad39b28931.Text = string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToDouble(roundOff));
-                    c9d215511856253ed1a4bb7072cd27ae0.Text = c837270baa5ad10f2cf2d629f68f1d7ea(349637);
+                    cellRoundOff.Text = string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToDouble(roundOff));
+                    cellRoundOffCaption.Text = c837270baa5ad10f2cf2d629f68f1d7ea(349637);
                 }
                 double netAmount = 0;
                 netAmount = billAmount;
-                c8490d0d0eb59dad3880ef10d40aa1d39.Text = string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Math.Abs(Convert.ToDouble(billAmount)));
+                cellBillAmount.Text = string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Math.Abs(Convert.ToDouble(billAmount)));
 
                 // Negative values print their absolute value with one suffix, positive values with
                 // another, and zero prints a fixed text with no suffix. A null balance converts to
                 // 0 and so prints as zero.
-                c9c1975338f9e6b6e521f2d9e6adf5a1e.Text = prevBalance < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(prevBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(62703) : Math.Abs(Convert.ToDouble(prevBalance)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(prevBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(62708);
-                c85ad24ffed6f2c0f28a64b29d32fa6a0.Text = payBalance < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(payBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(62703) : Math.Abs(Convert.ToDouble(payBalance)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(payBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(62708);
-                ce8dd11f6a9564a09360f52070e46ed03.Text = otherBalance < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(otherBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82958) : Math.Abs(Convert.ToDouble(otherBalance)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(otherBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82986);
+                lblPrevBalance.Text = prevBalance < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(prevBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(62703) : Math.Abs(Convert.ToDouble(prevBalance)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(prevBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(62708);
+                lblPayBalance.Text = payBalance < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(payBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(62703) : Math.Abs(Convert.ToDouble(payBalance)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(payBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(62708);
+                lblOtherBalance.Text = otherBalance < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(otherBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82958) : Math.Abs(Convert.ToDouble(otherBalance)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(otherBalance)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82986);
                 // If either balance is null, the sum is null and the total prints as zero. For
                 // example, -500 + 200 + a 1000 bill gives 700, printed with the positive suffix.
                 double? balanceTotal = prevBalance + otherBalance;
                 double amount = netAmount;
                 double? grandTotal = balanceTotal + amount;
-                c78ca47b91eae405e76987d466fec61b7.Text = grandTotal < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(grandTotal)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82958) : Math.Abs(Convert.ToDouble(grandTotal)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(grandTotal)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82986);
-                cf41bf3f7dde770bc016e38b76d55bcf4.Text = netAmount < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(netAmount)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82958) : Math.Abs(Convert.ToDouble(netAmount)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(netAmount)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82986);
+                lblGrandTotal.Text = grandTotal < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(grandTotal)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82958) : Math.Abs(Convert.ToDouble(grandTotal)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(grandTotal)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82986);
+                lblNetAmount.Text = netAmount < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(netAmount)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82958) : Math.Abs(Convert.ToDouble(netAmount)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(netAmount)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82986);
             }
         }
         protected override void Dispose(bool disposing)

@@ -5,26 +5,26 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 {
     public partial class RptObligationBillReport
     {
-        private DevExpress.XtraReports.UI.XRLabel c78ca47b91eae405e76987d466fec61b7;
-        private DevExpress.XtraReports.UI.XRLabel c85ad24ffed6f2c0f28a64b29d32fa6a0;
-        private DevExpress.XtraReports.UI.XRLabel c9c1975338f9e6b6e521f2d9e6adf5a1e;
-        private DevExpress.XtraReports.UI.XRLabel ce8dd11f6a9564a09360f52070e46ed03;
-        private DevExpress.XtraReports.UI.XRLabel cf41bf3f7dde770bc016e38b76d55bcf4;
-        private DevExpress.XtraReports.UI.XRTableCell c46b549bb7a8050b6051ba2ad39b28931;
-        private DevExpress.XtraReports.UI.XRTableCell c9d215511856253ed1a4bb7072cd27ae0;
-        private DevExpress.XtraReports.UI.XRTableCell c8490d0d0eb59dad3880ef10d40aa1d39;
+        private DevExpress.XtraReports.UI.XRLabel lblGrandTotal;
+        private DevExpress.XtraReports.UI.XRLabel lblPayBalance;
+        private DevExpress.XtraReports.UI.XRLabel lblPrevBalance;
+        private DevExpress.XtraReports.UI.XRLabel lblOtherBalance;
+        private DevExpress.XtraReports.UI.XRLabel lblNetAmount;
+        private DevExpress.XtraReports.UI.XRTableCell cellRoundOff;
+        private DevExpress.XtraReports.UI.XRTableCell cellRoundOffCaption;
+        private DevExpress.XtraReports.UI.XRTableCell cellBillAmount;
 
         private void InitializeComponent()
         {
             this.TopMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand { Name = "TopMarginBand1" };
-            this.c78ca47b91eae405e76987d466fec61b7 = new DevExpress.XtraReports.UI.XRLabel { Name = "c78ca47b91eae405e76987d466fec61b7" };
-            this.c85ad24ffed6f2c0f28a64b29d32fa6a0 = new DevExpress.XtraReports.UI.XRLabel { Name = "c85ad24ffed6f2c0f28a64b29d32fa6a0" };
-            this.c9c1975338f9e6b6e521f2d9e6adf5a1e = new DevExpress.XtraReports.UI.XRLabel { Name = "c9c1975338f9e6b6e521f2d9e6adf5a1e" };
-            this.ce8dd11f6a9564a09360f52070e46ed03 = new DevExpress.XtraReports.UI.XRLabel { Name = "ce8dd11f6a9564a09360f52070e46ed03" };
-            this.cf41bf3f7dde770bc016e38b76d55bcf4 = new DevExpress.XtraReports.UI.XRLabel { Name = "cf41bf3f7dde770bc016e38b76d55bcf4" };
-            this.c46b549bb7a8050b6051ba2ad39b28931 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c46b549bb7a8050b6051ba2ad39b28931" };
-            this.c9d215511856253ed1a4bb7072cd27ae0 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c9d215511856253ed1a4bb7072cd27ae0" };
-            this.c8490d0d0eb59dad3880ef10d40aa1d39 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c8490d0d0eb59dad3880ef10d40aa1d39" };
+            this.lblGrandTotal = new DevExpress.XtraReports.UI.XRLabel { Name = "c78ca47b91eae405e76987d466fec61b7" };
+            this.lblPayBalance = new DevExpress.XtraReports.UI.XRLabel { Name = "c85ad24ffed6f2c0f28a64b29d32fa6a0" };
+            this.lblPrevBalance = new DevExpress.XtraReports.UI.XRLabel { Name = "c9c1975338f9e6b6e521f2d9e6adf5a1e" };
+            this.lblOtherBalance = new DevExpress.XtraReports.UI.XRLabel { Name = "ce8dd11f6a9564a09360f52070e46ed03" };
+            this.lblNetAmount = new DevExpress.XtraReports.UI.XRLabel { Name = "cf41bf3f7dde770bc016e38b76d55bcf4" };
+            this.cellRoundOff = new DevExpress.XtraReports.UI.XRTableCell { Name = "c46b549bb7a8050b6051ba2ad39b28931" };
+            this.cellRoundOffCaption = new DevExpress.XtraReports.UI.XRTableCell { Name = "c9d215511856253ed1a4bb7072cd27ae0" };
+            this.cellBillAmount = new DevExpress.XtraReports.UI.XRTableCell { Name = "c8490d0d0eb59dad3880ef10d40aa1d39" };
             this.xrPictureBox1 = new DevExpress.XtraReports.UI.XRPictureBox { Name = "xrPictureBox1" };
             this.xrLine2 = new DevExpress.XtraReports.UI.XRLine { Name = "xrLine2" };
             this.xrLblFooterText = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrLblFooterText" };
