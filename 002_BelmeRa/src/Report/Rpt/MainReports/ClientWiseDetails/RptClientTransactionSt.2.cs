@@ -31,7 +31,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 var company = Parameters["pCompanyInformation"].Value as TransactionSC;
                 // Later exports, data source swaps and page clearing all go through this field, so
                 // it must point at this report before the Pdf branch runs.
-                cde4feb2fe15591f7a03289351d371a20 = this;
+                currentReport = this;
 
                 if (Convert.ToString(Parameters["pIsMulComMergPDF"].Value) == "N")
                 {
@@ -40,14 +40,14 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     // case.
                     if (company.NDPID == 48800)
                     {
-                        c1fbed381df310f58e2ea3560f5fe74b9.LocationFloat = new DevExpress.Utils.PointFloat(600.1456F, 0F);
-                        c1fbed381df310f58e2ea3560f5fe74b9.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
-                        c1fbed381df310f58e2ea3560f5fe74b9.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+                        logoPictureBox.LocationFloat = new DevExpress.Utils.PointFloat(600.1456F, 0F);
+                        logoPictureBox.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
+                        logoPictureBox.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
 
                         c7a3802da817e5b443b666608929a683a.SizeF = new System.Drawing.SizeF(577.8425F, 20.00002F);
                     }
 
-                    c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = MainMDI.GetCompanyLogoFullName;
+                    logoPictureBox.ImageUrl = MainMDI.GetCompanyLogoFullName;
                 }
                 else
                 {
@@ -61,22 +61,22 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     this.caa2c2ccd4ef6a38ee59eafb76fb22eb3.Value = string.Empty;
                     this.cf074ad157f2b69571f15b656ab55d097.Value = string.Empty;
                     this.c3081972d2891c73ae0cbcfd85ea9a6fe.Value = string.Empty;
-                    cda72e706aec99255c2e4920b3e363217.Visible = false;
-                    c1fbed381df310f58e2ea3560f5fe74b9.ImageUrl = null;
+                    topMarginLine.Visible = false;
+                    logoPictureBox.ImageUrl = null;
                     // The top band height changes only for a positive pTopMargin. Zero or a
                     // negative value keeps the designed height.
                     if (Convert.ToInt32(Parameters["pTopMargin"].Value) > 0)
                     {
-                        c7957908eb7ab32b6ad9b385edf7b4f54.HeightF = Convert.ToInt32(Parameters["pTopMargin"].Value);
+                        topMarginBand.HeightF = Convert.ToInt32(Parameters["pTopMargin"].Value);
                     }
                 }
 
                 if (!Convert.ToBoolean(Parameters["pIsNSDLHeader"].Value))
                 {
-                    c2ef3922a08d8fe6199373ada12f56d88.Text = string.Empty;
-                    c22907b56f05123b6b971dde6eb5f1f4d.Visible = false;
-                    c547d46e47a6003aa39155bd49ead98ef.Text = string.Empty;
-                    c743758605404d0010052e612adf202de.Visible = false;
+                    confirmLabel.Text = string.Empty;
+                    confirmPageInfo.Visible = false;
+                    footerPageLabel.Text = string.Empty;
+                    footerPageNumberInfo.Visible = false;
                 }
 
                 if (Parameters["pIsClientwisePDF"].Value.ToString() == "Y")
@@ -109,29 +109,29 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // The breakdown balance is bound only when the flag is exactly 1.
                 if (Convert.ToInt32(Parameters["pIsbifurcatedSummary"].Value) == 1)
                 {
-                    c7cde281212eed5127417d462f02dbc14.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+                    lblBreakdownBalance.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                                         new DevExpress.XtraReports.UI.XRBinding("Text", null, "pComBreakdownBalance", null)});
                 }
 
                 if (Parameters["pIsNorminee"].Value.ToString() == "N")
                 {
-                    c2a4928ebaf871ade57dded5baa1c89e7.Visible = false;
+                    lblNominee.Visible = false;
                     c2873b22f86c1601aa6a1d86c976751ad.Visible = false;
                 }
                 else
                 {
-                    c2a4928ebaf871ade57dded5baa1c89e7.Visible = true;
+                    lblNominee.Visible = true;
                     c2873b22f86c1601aa6a1d86c976751ad.Visible = true;
                 }
 
                 if (Parameters["pIsSingleClient"].Value.ToString() == "N")
                 {
-                    cd49eeeaefba6680ae9b74a5e570e75f3.Visible = false;
+                    lblSingleClient.Visible = false;
                     c8e344dfc2fb1a1e234a3f1f3b9a84ab6.Visible = false;
                 }
                 else
                 {
-                    cd49eeeaefba6680ae9b74a5e570e75f3.Visible = true;
+                    lblSingleClient.Visible = true;
                     c8e344dfc2fb1a1e234a3f1f3b9a84ab6.Visible = true;
                 }
 
@@ -141,14 +141,14 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     if (Parameters["pIsNorminee"].Value.ToString() == "N")
                     {
-                        c2a4928ebaf871ade57dded5baa1c89e7.Text = null;
+                        lblNominee.Text = null;
                         c2873b22f86c1601aa6a1d86c976751ad.Text = null;
-                        c2a4928ebaf871ade57dded5baa1c89e7.ProcessNullValues = ValueSuppressType.Suppress;
+                        lblNominee.ProcessNullValues = ValueSuppressType.Suppress;
                         c2873b22f86c1601aa6a1d86c976751ad.ProcessNullValues = ValueSuppressType.Suppress;
 
-                        this.cd49eeeaefba6680ae9b74a5e570e75f3.Text = null;
+                        this.lblSingleClient.Text = null;
                         this.c8e344dfc2fb1a1e234a3f1f3b9a84ab6.Text = null;
-                        this.cd49eeeaefba6680ae9b74a5e570e75f3.ProcessNullValues = ValueSuppressType.Suppress;
+                        this.lblSingleClient.ProcessNullValues = ValueSuppressType.Suppress;
                         this.c8e344dfc2fb1a1e234a3f1f3b9a84ab6.ProcessNullValues = ValueSuppressType.Suppress;
                     }
                 }
@@ -160,31 +160,31 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     {
 
                         // One combined file named "<POutputPath>\<pFileName>_B.pdf".
-                        string outputFileName = string.Format(@"{0}\{1}_B.pdf", this.cde4feb2fe15591f7a03289351d371a20.Parameters["POutputPath"].Value, this.cde4feb2fe15591f7a03289351d371a20.Parameters["pFileName"].Value);
+                        string outputFileName = string.Format(@"{0}\{1}_B.pdf", this.currentReport.Parameters["POutputPath"].Value, this.currentReport.Parameters["pFileName"].Value);
                         base.CreateDocument(false);
-                        this.cde4feb2fe15591f7a03289351d371a20.ExportToPdf(outputFileName, (PdfExportOptions)null);
+                        this.currentReport.ExportToPdf(outputFileName, (PdfExportOptions)null);
                     }
                     else
                     {
                         // A DataSource that is not a List<ReportTranSC> leaves this null, and the
                         // loop below then fails with an exception that is rethrown as a
                         // FaultException.
-                        this.c2495883d6dd461e00e25936c6b95e9b8 = this.cde4feb2fe15591f7a03289351d371a20.DataSource as List<ReportTranSC>;
+                        this.reportTranList = this.currentReport.DataSource as List<ReportTranSC>;
 
-                        string cdslRegNo = Convert.ToString(this.cde4feb2fe15591f7a03289351d371a20.Parameters["pFileName"].Value);
+                        string cdslRegNo = Convert.ToString(this.currentReport.Parameters["pFileName"].Value);
                         // Computed once, so every master record from this run lands in the same
                         // timestamped file.
                         string cdslRegNoDigi = string.Format(@"{0:ddMMMyy_hhmmss}.txt", DateTime.Now);
 
-                        string dpId = Convert.ToString(this.cde4feb2fe15591f7a03289351d371a20.Parameters["pClientId"].Value);
+                        string dpId = Convert.ToString(this.currentReport.Parameters["pClientId"].Value);
 
                         // Keeps one row per CCLIENTBOID, namely the one with the lowest numeric
                         // LID, so each account gets exactly one file. LIDs "10" and "9" sort as 9
                         // then 10, not as text. A non-numeric LID makes Convert.ToInt32 throw.
-                        foreach (ReportTranSC singleTran in this.c2495883d6dd461e00e25936c6b95e9b8.OrderBy(r => Convert.ToInt32(r.LID)).GroupBy(r => r.CCLIENTBOID).Select(r => r.First()).ToList())
+                        foreach (ReportTranSC singleTran in this.reportTranList.OrderBy(r => Convert.ToInt32(r.LID)).GroupBy(r => r.CCLIENTBOID).Select(r => r.First()).ToList())
                         {
 
-                            List<ReportTranSC> filterdRTSummary = this.c2495883d6dd461e00e25936c6b95e9b8.Where(rt => rt.CCLIENTBOID == singleTran.CCLIENTBOID).ToList();
+                            List<ReportTranSC> filterdRTSummary = this.reportTranList.Where(rt => rt.CCLIENTBOID == singleTran.CCLIENTBOID).ToList();
                             if (filterdRTSummary != null)
                             {
                                 if (filterdRTSummary.Count > 0)
@@ -193,10 +193,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                                     // DataMember is cleared along with DataSource so the new
                                     // per-account list binds without a leftover member path.
-                                    cde4feb2fe15591f7a03289351d371a20.DataMember = null;
-                                    cde4feb2fe15591f7a03289351d371a20.DataSource = null;
+                                    currentReport.DataMember = null;
+                                    currentReport.DataSource = null;
 
-                                    cde4feb2fe15591f7a03289351d371a20.DataSource = filterdRTSummary;
+                                    currentReport.DataSource = filterdRTSummary;
 
                                     // For dpId "12" and BOID "345" this gives "12_345.pdf".
                                     string outputFileName = string.Format(@"{0}_{1}.pdf", dpId, singleTran.CCLIENTBOID);
@@ -205,7 +205,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                     string outputFileName2 = string.Format(@"{0}_{1}.{2}", dpId, singleTran.CCLIENTBOID, Convert.ToString(BelmeRa.Report.ReportHelper.GetReportOutputType()).ToLowerInvariant());
 
 
-                                    this.cde4feb2fe15591f7a03289351d371a20.ExportToPdf(outputFileName, (PdfExportOptions)null);
+                                    this.currentReport.ExportToPdf(outputFileName, (PdfExportOptions)null);
 
 
                                     bool isSucessUNIX = false;
@@ -232,7 +232,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                                     // Drops the pages built for this account so the next export
                                     // does not carry them over.
-                                    cde4feb2fe15591f7a03289351d371a20.Pages.Clear();
+                                    currentReport.Pages.Clear();
                                 }
                             }
                         }

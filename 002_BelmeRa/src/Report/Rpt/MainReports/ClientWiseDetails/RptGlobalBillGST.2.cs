@@ -43,7 +43,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // A missing vBillData value leads to a NullReferenceException on the next use.
                 // Only CustomException is caught below, so that error reaches the caller.
                 GlobalBillSC objborsc = Parameters["vBillData"].Value as GlobalBillSC;
-                cde4feb2fe15591f7a03289351d371a20 = this;
+                currentReport = this;
                 Count = objborsc.Count;
                 if (!Convert.ToBoolean(Parameters["vDoNotShowGlobalCompanyLogoonBill"].Value))
                 {
@@ -123,7 +123,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 if (Convert.ToUInt32(xrptrRowCount.Value) == 1)
                 {
                     cf2fbe78637c1f2ab02fe379d28108687 = new DualPrintingHelper();
-                    cde4feb2fe15591f7a03289351d371a20.AfterPrint += new EventHandler(xrs_AfterPrint);
+                    currentReport.AfterPrint += new EventHandler(xrs_AfterPrint);
                     xrl_TotalSettlementValue.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrl_TotalSettlementValue_BeforePrint);
                     xrl_TotalSettlementValue.PrintOnPage += new PrintOnPageEventHandler(xrl_TotalSettlementValue_PrintOnPage);
                 }

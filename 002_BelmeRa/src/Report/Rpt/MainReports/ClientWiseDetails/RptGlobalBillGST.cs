@@ -14,7 +14,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
         /// until something assigns it, so any member access before that throws
         /// NullReferenceException.
         /// </summary>
-        private DevExpress.XtraReports.UI.XtraReport cde4feb2fe15591f7a03289351d371a20;
+        private DevExpress.XtraReports.UI.XtraReport currentReport;
         
         /// <summary>
         /// Starts as null, not as an empty list. Enumerating it or reading Count before assignment
@@ -803,7 +803,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
         /// How an image fits this box depends on its sizing mode. Under normal sizing, an image
         /// larger than the box is cut off at the box edges instead of being scaled down.
         /// </summary>
-        private DevExpress.XtraReports.UI.XRPictureBox c1fbed381df310f58e2ea3560f5fe74b9;
+        private DevExpress.XtraReports.UI.XRPictureBox logoPictureBox;
 
         private DevExpress.XtraReports.Parameters.Parameter c31f35cce7dc4162cb2f0734188da4ad9;
 
@@ -948,7 +948,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
         /// This band's height is tied to the report's top margin. Changing either one changes the
         /// other.
         /// </summary>
-        private DevExpress.XtraReports.UI.TopMarginBand c7957908eb7ab32b6ad9b385edf7b4f54;
+        private DevExpress.XtraReports.UI.TopMarginBand topMarginBand;
 
         private DevExpress.XtraReports.Parameters.Parameter cf0be2889fde7a70d35b332535f4e2592;
 
@@ -1124,7 +1124,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.GroupHeaderBand cf66093a83d416766c77b810fb883812e;
 
-        private DevExpress.XtraReports.UI.XRLabel c547d46e47a6003aa39155bd49ead98ef;
+        private DevExpress.XtraReports.UI.XRLabel footerPageLabel;
 
         private DevExpress.XtraReports.UI.XRLabel c10240cc57504871d311293312879fb2d;
 
