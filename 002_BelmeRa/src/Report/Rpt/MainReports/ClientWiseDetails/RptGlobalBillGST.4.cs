@@ -242,7 +242,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         /// </summary>
         private void DetailReport5_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            if ((bool)IsPageBreakPerClient.Value)
             {
                 c7c2e7e3776f12a485092fbf9f3647cce.PageBreak = PageBreak.None;
             }

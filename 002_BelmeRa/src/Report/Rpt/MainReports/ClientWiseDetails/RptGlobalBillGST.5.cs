@@ -29,7 +29,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 ccc5f7f00184cc3ead274609beff189fd.Text = null;
                 // Sums the percent over first-page rows whose CACTIVESCHEMESTAX contains the cess
                 // constant, e.g. rows of 1 and 0.5 give 1.5.
-                var dblKCR = cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC.Where(k => k.CACTIVESCHEMESTAX.Contains(Constants.SERVICE_TAX_KERALA_CESS)).Sum(k => k.NSERVICETAXKERALAPERCENT);
+                var dblKCR = currentRow.ReportGlobalBillFirstPageSC.Where(k => k.CACTIVESCHEMESTAX.Contains(Constants.SERVICE_TAX_KERALA_CESS)).Sum(k => k.NSERVICETAXKERALAPERCENT);
                 // A zero or negative total leaves both cess labels blank.
                 if (dblKCR > 0)
                 {
@@ -42,7 +42,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 c52ac8db3bbdf21787460d3e4f6b53cfe.Text = null;
                 cd653dcb0620c01bf71dd7ef24ade147c.Text = null;
               
-                var dblCGST = cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC.Where(k => k.CACTIVESCHEMESTAX.Contains(Constants.SERVICE_TAX_CENTRAL_CGST)).Sum(k => k.SERVICETAXCENTER);
+                var dblCGST = currentRow.ReportGlobalBillFirstPageSC.Where(k => k.CACTIVESCHEMESTAX.Contains(Constants.SERVICE_TAX_CENTRAL_CGST)).Sum(k => k.SERVICETAXCENTER);
 
                 // As with the cess, the CGST label and amount appear only for a positive sum.
                 if (dblCGST > 0)

@@ -26,7 +26,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
         /// Null until assigned. A single item of the same type the list above holds, so it may hold
         /// one of that list's elements or a separate object.
         /// </summary>
-        private GlobalBillMainSC cb48167a873c6cb57a0b05a4dcf121341;
+        private GlobalBillMainSC currentRow;
 
         /// <summary>
         /// Null until assigned, like every reference field here.
@@ -175,7 +175,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell ccdca4e8948b2b4af4f3c460534c05a48;
 
-        private DevExpress.XtraReports.UI.XRTableCell ce3953be78cfa8c3289fa445f75929306;
+        private DevExpress.XtraReports.UI.XRTableCell xrBalance;
 
         private DevExpress.XtraReports.UI.XRTableCell c43b2d1546950df6df213e874f471f8df;
 
@@ -403,11 +403,11 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableRow ca451427b25790968e4ff010ac63a8877;
 
-        private DevExpress.XtraReports.UI.XRTableCell cd1c77aea2b05b5b8cd49b1fab10d7ad9;
+        private DevExpress.XtraReports.UI.XRTableCell xrBalanceSuffix;
 
-        private DevExpress.XtraReports.UI.XRTableCell ceffe31d8acc536e00a7f8a69bc3bc44c;
+        private DevExpress.XtraReports.UI.XRTableCell xrDebitAmount;
 
-        private DevExpress.XtraReports.UI.XRTableCell c45c251e1c699dc5220ed8980e7551f96;
+        private DevExpress.XtraReports.UI.XRTableCell xrCreditAmount;
 
         private DevExpress.XtraReports.UI.XRTableCell c865175be1371d82bd16b07fd045f98f7;
 
@@ -687,7 +687,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell c3baf405a237e7067201c19aba4c56b29;
 
-        private DevExpress.XtraReports.Parameters.Parameter c9519695590f46c493e05e92513f7ed72;
+        private DevExpress.XtraReports.Parameters.Parameter IsPageBreakPerClient;
 
         private DevExpress.XtraReports.Parameters.Parameter c722f09ca91038dc64666e6638c497369;
 

@@ -18,8 +18,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
             // When there is no first-page list the cell keeps "0.00". Otherwise it sums only
             // positive balances, so 100, -40 and 25 give "125.00".
-            if (cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC != null)
-                cell.Text = string.Format("{0:0.00}", cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC.Where(record => record.NPREVBAL > 0).Sum(record => record.NPREVBAL));
+            if (currentRow.ReportGlobalBillFirstPageSC != null)
+                cell.Text = string.Format("{0:0.00}", currentRow.ReportGlobalBillFirstPageSC.Where(record => record.NPREVBAL > 0).Sum(record => record.NPREVBAL));
         }
 
         private void xrTableCell2_BeforePrint(object sender, CancelEventArgs e)
@@ -27,13 +27,13 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             XRTableCell cell = (XRTableCell)sender;
             cell.Text = "0.00";
 
-            if (cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC != null)
+            if (currentRow.ReportGlobalBillFirstPageSC != null)
             {
                 // Only negative previous balances are taken from the first-page list. The
                 // transaction-only list adds all its balances, whatever their sign. For example,
                 // -40 plus -10 and 5 gives "-45.00".
-                double preBalBF = cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC.Where(record => record.NPREVBAL < 0).Sum(record => record.NPREVBAL);
-                double preBalTrans = cb48167a873c6cb57a0b05a4dcf121341.ReportTranscationOnlySC.Sum(record => record.NPREVBAL);
+                double preBalBF = currentRow.ReportGlobalBillFirstPageSC.Where(record => record.NPREVBAL < 0).Sum(record => record.NPREVBAL);
+                double preBalTrans = currentRow.ReportTranscationOnlySC.Sum(record => record.NPREVBAL);
 
                 cell.Text = string.Format("{0:0.00}", preBalBF + preBalTrans);
             }
@@ -43,11 +43,11 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         {
             if (((XRTableCell)sender) != null)
             {
-                if (!string.IsNullOrWhiteSpace(ce3953be78cfa8c3289fa445f75929306.Text))
+                if (!string.IsNullOrWhiteSpace(xrBalance.Text))
                 {
                     // Copies the last two characters, the Dr/Cr tag, into the tag cell. For
                     // example, "150.00Dr" gives "Dr".
-                    cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Format("{0}", ce3953be78cfa8c3289fa445f75929306.Text.Substring((ce3953be78cfa8c3289fa445f75929306.Text.Length - 2), 2));
+                    xrBalanceSuffix.Text = string.Format("{0}", xrBalance.Text.Substring((xrBalance.Text.Length - 2), 2));
                 }
             }
         }
@@ -59,18 +59,18 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             {
                 // The tag cell is cleared along with this cell, so only xrTableCell6_BeforePrint
                 // sets it again.
-                cell.Text = cd1c77aea2b05b5b8cd49b1fab10d7ad9.Text = string.Empty;
-                ceffe31d8acc536e00a7f8a69bc3bc44c.Text = c45c251e1c699dc5220ed8980e7551f96.Text = string.Empty;
+                cell.Text = xrBalanceSuffix.Text = string.Empty;
+                xrDebitAmount.Text = xrCreditAmount.Text = string.Empty;
 
                 // "Dr" is tested before "Cr", so text containing both goes to the Dr column. The
                 // last two characters are cut off, so "150.00Dr" leaves "150.00".
-                if (ce3953be78cfa8c3289fa445f75929306.Text.Contains("Dr"))
+                if (xrBalance.Text.Contains("Dr"))
                 {
-                    ceffe31d8acc536e00a7f8a69bc3bc44c.Text = ce3953be78cfa8c3289fa445f75929306.Text.Substring(0, ce3953be78cfa8c3289fa445f75929306.Text.Length - 2);
+                    xrDebitAmount.Text = xrBalance.Text.Substring(0, xrBalance.Text.Length - 2);
                 }
-                else if (ce3953be78cfa8c3289fa445f75929306.Text.Contains("Cr"))
+                else if (xrBalance.Text.Contains("Cr"))
                 {
-                    c45c251e1c699dc5220ed8980e7551f96.Text = ce3953be78cfa8c3289fa445f75929306.Text.Substring(0, ce3953be78cfa8c3289fa445f75929306.Text.Length - 2);
+                    xrCreditAmount.Text = xrBalance.Text.Substring(0, xrBalance.Text.Length - 2);
                 }
             }
         }
@@ -85,16 +85,16 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     if (cell.Name == "CreditTextBox")
                     {
                         // The cell named "CreditTextBox" takes its extra amount from
-                        // ceffe31d8acc536e00a7f8a69bc3bc44c, which xrTableCell12_BeforePrint fills
+                        // xrDebitAmount, which xrTableCell12_BeforePrint fills
                         // only for text containing "Dr".
-                        e.Text = !string.IsNullOrWhiteSpace(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) ? Convert.ToString(Convert.ToDouble(ceffe31d8acc536e00a7f8a69bc3bc44c.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+                        e.Text = !string.IsNullOrWhiteSpace(xrDebitAmount.Text) ? Convert.ToString(Convert.ToDouble(xrDebitAmount.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
                     }
                     else if (cell.Name == "DabitTextBox")
                     {
                         // The cell named "DabitTextBox" takes its extra amount from
-                        // c45c251e1c699dc5220ed8980e7551f96, which is filled only for text
+                        // xrCreditAmount, which is filled only for text
                         // containing "Cr".
-                        e.Text = !string.IsNullOrWhiteSpace(c45c251e1c699dc5220ed8980e7551f96.Text) ? Convert.ToString(Convert.ToDouble(c45c251e1c699dc5220ed8980e7551f96.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
+                        e.Text = !string.IsNullOrWhiteSpace(xrCreditAmount.Text) ? Convert.ToString(Convert.ToDouble(xrCreditAmount.Text) + (string.IsNullOrWhiteSpace(e.Text) ? 0 : Convert.ToDouble(e.Text))) : e.Text;
                     }
 
                     e.Text = string.Format("{0:0.00}", Convert.ToDouble(e.Text));
@@ -109,9 +109,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
             // The current row is stored in this field for the cell handlers to read, so their
             // totals come from the client being printed.
-            cb48167a873c6cb57a0b05a4dcf121341 = GetCurrentRow() as GlobalBillMainSC;
+            currentRow = GetCurrentRow() as GlobalBillMainSC;
 
-            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            if ((bool)IsPageBreakPerClient.Value)
             {
                 // Each client starts a new page when the parameter is set. The first client gets
                 // no break, so the report does not open with an empty page.
@@ -124,29 +124,29 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
             // Non-short-circuit & evaluates all three operands every time. The band is hidden when
             // both IDs are blank and the parameter is set.
-            if (string.IsNullOrWhiteSpace(cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID) & string.IsNullOrWhiteSpace(cb48167a873c6cb57a0b05a4dcf121341.CHOLDCLBOID) & (bool)cd184af9aef9fef88349f1ff626ce542b.Value)
+            if (string.IsNullOrWhiteSpace(currentRow.CBILLCLBOID) & string.IsNullOrWhiteSpace(currentRow.CHOLDCLBOID) & (bool)cd184af9aef9fef88349f1ff626ce542b.Value)
             {
                 ccd0e2972972aa3ea444f51280afdcdd7.Visible = false;
             }
             else
             {
                 // After this return every later branch sees TOTAL > 0 and the parameter set.
-                if (!(bool)c86cf3c8b4f782328b75f8b930738bffe.Value || cb48167a873c6cb57a0b05a4dcf121341.TOTAL <= 0)
+                if (!(bool)c86cf3c8b4f782328b75f8b930738bffe.Value || currentRow.TOTAL <= 0)
                 {
                     ccd0e2972972aa3ea444f51280afdcdd7.Visible = false; return;
                 }
 
-                if (string.IsNullOrWhiteSpace(cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID))
+                if (string.IsNullOrWhiteSpace(currentRow.CBILLCLBOID))
                 {
                     // A client with no previous, pay or other balance is hidden even when TOTAL is
                     // positive.
-                    if (cb48167a873c6cb57a0b05a4dcf121341.NPREVBAL == 0 & cb48167a873c6cb57a0b05a4dcf121341.NPAYBAL == 0 & cb48167a873c6cb57a0b05a4dcf121341.NOTHERBAL == 0)
+                    if (currentRow.NPREVBAL == 0 & currentRow.NPAYBAL == 0 & currentRow.NOTHERBAL == 0)
                     {
                         ccd0e2972972aa3ea444f51280afdcdd7.Visible = false;
                     }
                     else
                     {
-                        if (cb48167a873c6cb57a0b05a4dcf121341.TOTAL > 0)
+                        if (currentRow.TOTAL > 0)
                         {
                             ccd0e2972972aa3ea444f51280afdcdd7.Visible = true;
                         }
@@ -162,13 +162,13 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     {
                         if ((bool)c826dfc4fe9c35bb7603c508276895349.Value)
                         {
-                            if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length > 0 & cb48167a873c6cb57a0b05a4dcf121341.TOTAL <= 0)
+                            if (currentRow.CBILLCLBOID.Trim().Length > 0 & currentRow.TOTAL <= 0)
                             {
                                 // This hides the whole detail report band raising the event, not
                                 // only the inner band.
                                 reportBand.Visible = false;
                             }
-                            else if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length > 0 & !((bool)c722f09ca91038dc64666e6638c497369.Value) & cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC != null)
+                            else if (currentRow.CBILLCLBOID.Trim().Length > 0 & !((bool)c722f09ca91038dc64666e6638c497369.Value) & currentRow.ReportGlobalBillFirstPageSC != null)
                             {
                                 ccd0e2972972aa3ea444f51280afdcdd7.Visible = true;
                             }
@@ -181,11 +181,11 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         {
                             // Shows the band only when the transaction amounts of the first-page
                             // records sum to exactly 0.
-                            if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length > 0 & !((bool)c722f09ca91038dc64666e6638c497369.Value) && cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC != null && cb48167a873c6cb57a0b05a4dcf121341.ReportGlobalBillFirstPageSC.Sum(record => record.NTXNAMOUNT) == 0)
+                            if (currentRow.CBILLCLBOID.Trim().Length > 0 & !((bool)c722f09ca91038dc64666e6638c497369.Value) && currentRow.ReportGlobalBillFirstPageSC != null && currentRow.ReportGlobalBillFirstPageSC.Sum(record => record.NTXNAMOUNT) == 0)
                             {
                                 ccd0e2972972aa3ea444f51280afdcdd7.Visible = true;
                             }
-                            else if (cb48167a873c6cb57a0b05a4dcf121341.CBILLCLBOID.Trim().Length == 0)
+                            else if (currentRow.CBILLCLBOID.Trim().Length == 0)
                             {
                                 ccd0e2972972aa3ea444f51280afdcdd7.Visible = true;
                             }
@@ -215,7 +215,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         /// </summary>
         private void Detail5_BeforePrint(object sender, CancelEventArgs e)
         {
-            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            if ((bool)IsPageBreakPerClient.Value)
             {
                 c72f6bb8dcf29fdf8d928a04d67bd8b28.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
             }
@@ -227,7 +227,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         private void Detail6_BeforePrint(object sender, CancelEventArgs e)
         {
-            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            if ((bool)IsPageBreakPerClient.Value)
             {
                 c791efe3d81991663e7d985cb86518d5f.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
             }
@@ -239,7 +239,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         private void Detail7_BeforePrint(object sender, CancelEventArgs e)
         {
-            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            if ((bool)IsPageBreakPerClient.Value)
             {
                 cdef147e2418927e83ad3ef1d0027b559.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
             }
@@ -251,7 +251,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         private void Detail9_BeforePrint(object sender, CancelEventArgs e)
         {
-            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            if ((bool)IsPageBreakPerClient.Value)
             {
                 c10d21e182b2f6e4e59d3b1d8967fb063.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
             }
@@ -263,7 +263,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         private void Detail8_BeforePrint(object sender, CancelEventArgs e)
         {
-            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            if ((bool)IsPageBreakPerClient.Value)
             {
                 c986bb2c648ebd0ed68337dc33d72d2c9.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
             }
@@ -275,7 +275,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         private void Detail12_BeforePrint(object sender, CancelEventArgs e)
         {
-            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            if ((bool)IsPageBreakPerClient.Value)
             {
                 c26c329a3a6a7b6e90b4ff23715f72302.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
             }
@@ -291,7 +291,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         /// </summary>
         private void DetailReport3_BeforePrint(object sender, CancelEventArgs e)
         {
-            if ((bool)c9519695590f46c493e05e92513f7ed72.Value)
+            if ((bool)IsPageBreakPerClient.Value)
             {
                 c7c2e7e3776f12a485092fbf9f3647cce.PageBreak = PageBreak.None;
             }

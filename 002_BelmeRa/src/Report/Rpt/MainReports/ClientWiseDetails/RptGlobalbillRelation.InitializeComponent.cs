@@ -69,12 +69,12 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private DevExpress.XtraReports.UI.XRLabel lbldebitbalancebroughtforward;
         private DevExpress.XtraReports.UI.XRSubreport xrSubreport17;
         private DevExpress.XtraReports.UI.XRSubreport xrSubreport2;
-        private GlobalBillMainSC cb48167a873c6cb57a0b05a4dcf121341;
-        private DevExpress.XtraReports.UI.XRTableCell ce3953be78cfa8c3289fa445f75929306;
-        private DevExpress.XtraReports.UI.XRTableCell cd1c77aea2b05b5b8cd49b1fab10d7ad9;
-        private DevExpress.XtraReports.UI.XRTableCell ceffe31d8acc536e00a7f8a69bc3bc44c;
-        private DevExpress.XtraReports.UI.XRTableCell c45c251e1c699dc5220ed8980e7551f96;
-        private DevExpress.XtraReports.Parameters.Parameter c9519695590f46c493e05e92513f7ed72;
+        private GlobalBillMainSC currentRow;
+        private DevExpress.XtraReports.UI.XRTableCell xrBalance;
+        private DevExpress.XtraReports.UI.XRTableCell xrBalanceSuffix;
+        private DevExpress.XtraReports.UI.XRTableCell xrDebitAmount;
+        private DevExpress.XtraReports.UI.XRTableCell xrCreditAmount;
+        private DevExpress.XtraReports.Parameters.Parameter IsPageBreakPerClient;
         private DevExpress.XtraReports.UI.DetailReportBand ccd0e2972972aa3ea444f51280afdcdd7;
         private DevExpress.XtraReports.Parameters.Parameter cd184af9aef9fef88349f1ff626ce542b;
         private DevExpress.XtraReports.Parameters.Parameter c86cf3c8b4f782328b75f8b930738bffe;
@@ -144,10 +144,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             this.lbldebitbalancebroughtforward = new DevExpress.XtraReports.UI.XRLabel { Name = "lbldebitbalancebroughtforward" };
             this.xrSubreport17 = new DevExpress.XtraReports.UI.XRSubreport { Name = "xrSubreport17" };
             this.xrSubreport2 = new DevExpress.XtraReports.UI.XRSubreport { Name = "xrSubreport2" };
-            this.ce3953be78cfa8c3289fa445f75929306 = new DevExpress.XtraReports.UI.XRTableCell { Name = "ce3953be78cfa8c3289fa445f75929306" };
-            this.cd1c77aea2b05b5b8cd49b1fab10d7ad9 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cd1c77aea2b05b5b8cd49b1fab10d7ad9" };
-            this.ceffe31d8acc536e00a7f8a69bc3bc44c = new DevExpress.XtraReports.UI.XRTableCell { Name = "ceffe31d8acc536e00a7f8a69bc3bc44c" };
-            this.c45c251e1c699dc5220ed8980e7551f96 = new DevExpress.XtraReports.UI.XRTableCell { Name = "c45c251e1c699dc5220ed8980e7551f96" };
+            this.xrBalance = new DevExpress.XtraReports.UI.XRTableCell { Name = "ce3953be78cfa8c3289fa445f75929306" };
+            this.xrBalanceSuffix = new DevExpress.XtraReports.UI.XRTableCell { Name = "cd1c77aea2b05b5b8cd49b1fab10d7ad9" };
+            this.xrDebitAmount = new DevExpress.XtraReports.UI.XRTableCell { Name = "ceffe31d8acc536e00a7f8a69bc3bc44c" };
+            this.xrCreditAmount = new DevExpress.XtraReports.UI.XRTableCell { Name = "c45c251e1c699dc5220ed8980e7551f96" };
             this.xrTableCell1 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell1" };
             this.xrTableCell2 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell2" };
             this.xrTableCell6 = new DevExpress.XtraReports.UI.XRTableCell { Name = "xrTableCell6" };
@@ -167,7 +167,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             this.SPincode = new DevExpress.XtraReports.Parameters.Parameter { Name = "SPincode", Visible = false };
             this.STelephone = new DevExpress.XtraReports.Parameters.Parameter { Name = "STelephone", Visible = false };
             this.ShowDetailBillSummary = new DevExpress.XtraReports.Parameters.Parameter { Name = "ShowDetailBillSummary", Type = typeof(bool), Value = false, Visible = false };
-            this.c9519695590f46c493e05e92513f7ed72 = new DevExpress.XtraReports.Parameters.Parameter { Name = "c9519695590f46c493e05e92513f7ed72", Type = typeof(bool), Value = false, Visible = false };
+            this.IsPageBreakPerClient = new DevExpress.XtraReports.Parameters.Parameter { Name = "c9519695590f46c493e05e92513f7ed72", Type = typeof(bool), Value = false, Visible = false };
             this.cd184af9aef9fef88349f1ff626ce542b = new DevExpress.XtraReports.Parameters.Parameter { Name = "cd184af9aef9fef88349f1ff626ce542b", Type = typeof(bool), Value = false, Visible = false };
             this.c86cf3c8b4f782328b75f8b930738bffe = new DevExpress.XtraReports.Parameters.Parameter { Name = "c86cf3c8b4f782328b75f8b930738bffe", Type = typeof(bool), Value = false, Visible = false };
             this.cecd5cac9b42e8456637f839d461b1c41 = new DevExpress.XtraReports.Parameters.Parameter { Name = "cecd5cac9b42e8456637f839d461b1c41", Type = typeof(bool), Value = false, Visible = false };
@@ -175,7 +175,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             this.c722f09ca91038dc64666e6638c497369 = new DevExpress.XtraReports.Parameters.Parameter { Name = "c722f09ca91038dc64666e6638c497369", Type = typeof(bool), Value = false, Visible = false };
             this.ca253ee3cdd0c0584c8903c2fb4b805d2 = new DevExpress.XtraReports.Parameters.Parameter { Name = "ca253ee3cdd0c0584c8903c2fb4b805d2", Type = typeof(bool), Value = false, Visible = false };
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.c7c2e7e3776f12a485092fbf9f3647cce, this.Detail2, this.Detail3, this.Detail5, this.Detail6, this.Detail7, this.RptSubreportDetail, this.RptSubreportFooter, this.Rpt100Percentage, this.RptCombo, this.RptDescriptionBill, this.RptFirstPage, this.RptMargin, this.RptNextPage, this.RptTesting, this.ccd0e2972972aa3ea444f51280afdcdd7, this.c72f6bb8dcf29fdf8d928a04d67bd8b28, this.c791efe3d81991663e7d985cb86518d5f, this.cdef147e2418927e83ad3ef1d0027b559, this.c10d21e182b2f6e4e59d3b1d8967fb063, this.c986bb2c648ebd0ed68337dc33d72d2c9, this.c26c329a3a6a7b6e90b4ff23715f72302, this.DetailReport3, this.cd773dc7bfab2d96e436e25fe64f60713 });
-            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.FromServerOrLocal, this.ISChangeOfOwnsership, this.ISUpdatedBill, this.IsChargesDescriptionRequired, this.IsSelectedCharges, this.SAddress, this.SCity, this.SEmail, this.SFax, this.SMobile, this.SName, this.SPhone, this.SPincode, this.STelephone, this.ShowDetailBillSummary, this.c9519695590f46c493e05e92513f7ed72, this.cd184af9aef9fef88349f1ff626ce542b, this.c86cf3c8b4f782328b75f8b930738bffe, this.cecd5cac9b42e8456637f839d461b1c41, this.c826dfc4fe9c35bb7603c508276895349, this.c722f09ca91038dc64666e6638c497369, this.ca253ee3cdd0c0584c8903c2fb4b805d2 });
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.FromServerOrLocal, this.ISChangeOfOwnsership, this.ISUpdatedBill, this.IsChargesDescriptionRequired, this.IsSelectedCharges, this.SAddress, this.SCity, this.SEmail, this.SFax, this.SMobile, this.SName, this.SPhone, this.SPincode, this.STelephone, this.ShowDetailBillSummary, this.IsPageBreakPerClient, this.cd184af9aef9fef88349f1ff626ce542b, this.c86cf3c8b4f782328b75f8b930738bffe, this.cecd5cac9b42e8456637f839d461b1c41, this.c826dfc4fe9c35bb7603c508276895349, this.c722f09ca91038dc64666e6638c497369, this.ca253ee3cdd0c0584c8903c2fb4b805d2 });
             foreach (string name in new[] { "DynamicReportData", "HideCompanyLetterHeader", "MarginForHideCompanyLetterHeader", "ShowCompanyDetails", "SendEmail" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
