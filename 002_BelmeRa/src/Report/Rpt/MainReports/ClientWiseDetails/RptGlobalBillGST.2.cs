@@ -122,7 +122,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // after it, reads that Tag together with the page index.
                 if (Convert.ToUInt32(xrptrRowCount.Value) == 1)
                 {
-                    cf2fbe78637c1f2ab02fe379d28108687 = new DualPrintingHelper();
+                    dualPrintingHelper = new DualPrintingHelper();
                     currentReport.AfterPrint += new EventHandler(xrs_AfterPrint);
                     xrl_TotalSettlementValue.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(xrl_TotalSettlementValue_BeforePrint);
                     xrl_TotalSettlementValue.PrintOnPage += new PrintOnPageEventHandler(xrl_TotalSettlementValue_PrintOnPage);
@@ -268,7 +268,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         {
             int vPageIndex = Convert.ToInt32(e.PageIndex);
             vPrintNameValue = Convert.ToString(((XRLabel)sender).Tag);
-            cf2fbe78637c1f2ab02fe379d28108687.AddInDictionary(vPrintNameValue, vPageIndex);
+            dualPrintingHelper.AddInDictionary(vPrintNameValue, vPageIndex);
         }
 
         void xrl_TotalSettlementValue_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
@@ -278,7 +278,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         void xrs_AfterPrint(object sender, EventArgs e)
         {
-            cf2fbe78637c1f2ab02fe379d28108687.InsertBlankPageInDualPrinting(this);
+            dualPrintingHelper.InsertBlankPageInDualPrinting(this);
         }
 
         private void xrl_PAYIN2_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)

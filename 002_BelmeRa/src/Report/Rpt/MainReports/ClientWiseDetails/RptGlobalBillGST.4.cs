@@ -47,16 +47,16 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             ce962f2b793f909ba1a0d62cccd408893.DataMember = AppControlConstants.ReportColumnNames.CGLOBALBILLMSTCDSL;
             // The full list is kept here because DataSource is narrowed to one client per pass.
             // Later filters always read from this copy.
-            c4bc1cdd79a3f2ca43be28696c7ff7d76 = DataSource as List<BelmeRa.Model.Reports.GlobalBillMainSC>;
+            billMainList = DataSource as List<BelmeRa.Model.Reports.GlobalBillMainSC>;
 
             string objSourcePathArchive = Convert.ToString(Parameters[AppControlConstants.ReportColumnParameters.CREPORTPATH].Value);
             // Built once before the loop so every client's record goes to the same file.
             string fileName = string.Format("GlobalBill_{0:yyyyMMddHHmmss}.pdf", DateTime.Now);
             // Makes one pass per distinct CREPORTBY value. Each pass exports the client BOID of
             // that group's first row, where rows are ordered by INORDERByID.
-            foreach (var item in c4bc1cdd79a3f2ca43be28696c7ff7d76.OrderBy(m => m.INORDERByID).GroupBy(m => m.CREPORTBY).Select(m => m.FirstOrDefault()).ToList())
+            foreach (var item in billMainList.OrderBy(m => m.INORDERByID).GroupBy(m => m.CREPORTBY).Select(m => m.FirstOrDefault()).ToList())
             {
-                List<BelmeRa.Model.Reports.GlobalBillMainSC> result = this.c4bc1cdd79a3f2ca43be28696c7ff7d76.Where(x => x.CCLIENTBOID == item.CCLIENTBOID).ToList();
+                List<BelmeRa.Model.Reports.GlobalBillMainSC> result = this.billMainList.Where(x => x.CCLIENTBOID == item.CCLIENTBOID).ToList();
                 if (result != null && result.Count > 0)
                 {
 
@@ -101,17 +101,17 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 c791efe3d81991663e7d985cb86518d5f.DataMember = AppControlConstants.ReportColumnNames.CGLOBALBILLMSTMTF;
                 ccd0e2972972aa3ea444f51280afdcdd7.DataMember = AppControlConstants.ReportColumnNames.CGLOBALBILLMSTNSDL;
                 ce962f2b793f909ba1a0d62cccd408893.DataMember = AppControlConstants.ReportColumnNames.CGLOBALBILLMSTCDSL;
-                c4bc1cdd79a3f2ca43be28696c7ff7d76 = DataSource as List<BelmeRa.Model.Reports.GlobalBillMainSC>;
+                billMainList = DataSource as List<BelmeRa.Model.Reports.GlobalBillMainSC>;
 
                 string objReportPath1 = Convert.ToString(Parameters[AppControlConstants.ReportColumnParameters.CREPORTPATH].Value) + "\\";
                 string fileNameG = string.Format("GlobalBill_{0:yyyyMMddHHmmss}.pdf", DateTime.Now);
                 string fileName = string.Format("GlobalBill_{0:yyyyMMddHHmmss}.pdf", DateTime.Now);
                 // Yields one entry per client BOID, ordered by the INORDERByID of each client's
                 // first row.
-                List<BelmeRa.Model.Reports.GlobalBillMainSC> listdata = c4bc1cdd79a3f2ca43be28696c7ff7d76.OrderBy(m => m.INORDERByID).GroupBy(m => m.CCLIENTBOID).Select(m => m.FirstOrDefault()).ToList();
+                List<BelmeRa.Model.Reports.GlobalBillMainSC> listdata = billMainList.OrderBy(m => m.INORDERByID).GroupBy(m => m.CCLIENTBOID).Select(m => m.FirstOrDefault()).ToList();
                 foreach (var item in listdata)
                 {
-                    List<BelmeRa.Model.Reports.GlobalBillMainSC> result = c4bc1cdd79a3f2ca43be28696c7ff7d76.Where(x => x.CCLIENTBOID == item.CCLIENTBOID).ToList();
+                    List<BelmeRa.Model.Reports.GlobalBillMainSC> result = billMainList.Where(x => x.CCLIENTBOID == item.CCLIENTBOID).ToList();
                     if (result != null && result.Count > 0)
                     {
                         DataSource = result;
@@ -202,13 +202,13 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         {
             XRLabel label = (sender as XRLabel);
             string groupValue = label.Text;
-            if (c4bc1cdd79a3f2ca43be28696c7ff7d76 != null)
+            if (billMainList != null)
             {
-                if (c4bc1cdd79a3f2ca43be28696c7ff7d76.Count > 0)
+                if (billMainList.Count > 0)
                 {
-                    if (c4bc1cdd79a3f2ca43be28696c7ff7d76.Any(x => x.CGROUPDATA == groupValue))
+                    if (billMainList.Any(x => x.CGROUPDATA == groupValue))
                     {
-                        BelmeRa.Model.Reports.GlobalBillMainSC obj = c4bc1cdd79a3f2ca43be28696c7ff7d76.Where(x => x.CGROUPDATA == groupValue).ElementAtOrDefault(0);
+                        BelmeRa.Model.Reports.GlobalBillMainSC obj = billMainList.Where(x => x.CGROUPDATA == groupValue).ElementAtOrDefault(0);
                         if (obj.ReportGlobalBillFirstPageSC != null && obj.ReportGlobalBillFirstPageSC.Count > 0)
                         {
                             cce5180148d7f7cb6bbb96eca0d90e817.Visible = true;
@@ -226,7 +226,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         private void cell_2_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            string cGroupValue = cb88cc509e534e700ce7fb988155e665e.Text;
+            string cGroupValue = xrcGroupValue.Text;
         }
 
         private void xrPageInfo2_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)

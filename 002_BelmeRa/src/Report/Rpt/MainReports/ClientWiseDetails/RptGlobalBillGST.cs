@@ -20,7 +20,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
         /// Starts as null, not as an empty list. Enumerating it or reading Count before assignment
         /// throws, while an assigned empty list just yields no items.
         /// </summary>
-        private List<GlobalBillMainSC> c4bc1cdd79a3f2ca43be28696c7ff7d76;
+        private List<GlobalBillMainSC> billMainList;
 
         /// <summary>
         /// Null until assigned. A single item of the same type the list above holds, so it may hold
@@ -31,7 +31,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
         /// <summary>
         /// Null until assigned, like every reference field here.
         /// </summary>
-        private DualPrintingHelper cf2fbe78637c1f2ab02fe379d28108687;
+        private DualPrintingHelper dualPrintingHelper;
 
         /// <summary>
         /// String fields default to null, not to an empty string. string.IsNullOrEmpty treats both
@@ -45,7 +45,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
         /// A null array and a zero-length array are different states. Code that reads Length must
         /// handle null first.
         /// </summary>
-        private Byte[] cb0c6153acb6ee5e2fdb774583c84b6ca;
+        private Byte[] signedQrCode;
 
         /// <summary>
         /// Defaults to 0 before any assignment, so a stored 0 cannot tell "never set" apart from
@@ -302,9 +302,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.GroupHeaderBand ca91505a05db6977e3b9f3f7cd1048125;
 
-        private DevExpress.XtraReports.Parameters.Parameter c6fcc66f00697a7ca26be1697d5b6618a;
+        private DevExpress.XtraReports.Parameters.Parameter paramFolderPath;
 
-        private DevExpress.XtraReports.UI.XRTableCell cb88cc509e534e700ce7fb988155e665e;
+        private DevExpress.XtraReports.UI.XRTableCell xrcGroupValue;
 
         private DevExpress.XtraReports.UI.XRTableCell c165a7e2c6348b178d6b20438702b88de;
 
@@ -389,7 +389,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell cb70798410970f3b945a22363d9de4e6f;
 
-        private DevExpress.XtraReports.UI.XRTableCell cd842047e117957b0c0e6b7e595916b49;
+        private DevExpress.XtraReports.UI.XRTableCell lblProductNameCaption;
 
         /// <summary>
         /// A line control draws a single stroke inside its own bounds. Its direction decides
@@ -567,7 +567,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell cd4a0a0421429b09af68d1849ea5e2cf3;
 
-        private DevExpress.XtraReports.UI.XRTableCell cdfbe510d85b1919ff989899c82d94b94;
+        private DevExpress.XtraReports.UI.XRTableCell cellDetailsMessage;
 
         private DevExpress.XtraReports.UI.GroupHeaderBand c0dbe76f3f25c2025460e9751daf2b025;
 
@@ -617,7 +617,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.GroupFooterBand cab679ba4934e0d00e9c5e1f1d2fc177f;
 
-        private DevExpress.XtraReports.UI.XRLabel cf7f49cd57b33a0617a460e96f7de0a92;
+        private DevExpress.XtraReports.UI.XRLabel lblFooterMessage;
 
         private DevExpress.XtraReports.UI.XRTable caa23924a466321cd47c8cfcf31a05632;
 
@@ -1110,7 +1110,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableRow ca3f956b9562dd9a1401d287424b18950;
 
-        private DevExpress.XtraReports.UI.XRTableCell c5d3a66b2eca6fb51fb7e7df643bb46a9;
+        private DevExpress.XtraReports.UI.XRTableCell lblProductName;
 
         private DevExpress.XtraReports.UI.XRTableCell ccb41cb5bd2ee9ba0d4d773349f3ef712;
 
@@ -1166,17 +1166,17 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableRow cf88e9030b0d1c5de3dc51ae2e78976ec;
 
-        private DevExpress.XtraReports.UI.XRTableCell cc9b7411cbc7e07d298422ac2724e3274;
+        private DevExpress.XtraReports.UI.XRTableCell xrcKeralaCessCaption;
 
-        private DevExpress.XtraReports.UI.XRTableCell ccc5f7f00184cc3ead274609beff189fd;
+        private DevExpress.XtraReports.UI.XRTableCell xrcKeralaCessPercent;
 
         private DevExpress.XtraReports.UI.XRTable c612495956c0d5006ae68574075dd24ca;
 
         private DevExpress.XtraReports.UI.XRTableRow c7137014cde7ff273a9902c3f50035916;
 
-        private DevExpress.XtraReports.UI.XRTableCell c52ac8db3bbdf21787460d3e4f6b53cfe;
+        private DevExpress.XtraReports.UI.XRTableCell xrcCgstCaption;
 
-        private DevExpress.XtraReports.UI.XRTableCell cd653dcb0620c01bf71dd7ef24ade147c;
+        private DevExpress.XtraReports.UI.XRTableCell xrcCgstAmount;
 
         private DevExpress.XtraReports.Parameters.Parameter c707addfa7122ce49f4016700e633b44c;
 
@@ -1184,15 +1184,15 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
         /// A barcode control renders its text in the chosen symbology. Characters outside that
         /// symbology's allowed set cannot be encoded.
         /// </summary>
-        private DevExpress.XtraReports.UI.XRBarCode ca3f31b61ba4f82d5003b0d3a4cd56e21;
+        private DevExpress.XtraReports.UI.XRBarCode xrbSignedQrCode;
 
         private DevExpress.XtraReports.UI.XRTable c07801efd5dac2eb8dcadebc1b6405326;
 
         private DevExpress.XtraReports.UI.XRTableRow c0b46943692099e6f801ac39cb62a2b8e;
 
-        private DevExpress.XtraReports.UI.XRTableCell c9c5df56f7f6daf64c5176ac54cd1754e;
+        private DevExpress.XtraReports.UI.XRTableCell xrcInvoiceNoCaption;
 
-        private DevExpress.XtraReports.UI.XRTableCell c8723430409b8dbab2800f1ed745c923c;
+        private DevExpress.XtraReports.UI.XRTableCell xrcAckNumber;
 
         private DevExpress.XtraReports.UI.XRTableCell c62f111b0744e3c31183ad2c4fb5aea5e;
 
@@ -1248,7 +1248,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell c47cbfd95acdab7ae20aa855c0ad47d1e;
 
-        private DevExpress.XtraReports.UI.GroupHeaderBand c89b5d7f37f3cd0b9cb4a66f6885e2ccc;
+        private DevExpress.XtraReports.UI.GroupHeaderBand emailGroupHeader;
 
         private DevExpress.XtraReports.UI.XRTable ca9e144a700e9f099d1bbd1dac2b1f0bd;
 
