@@ -14,7 +14,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
     {
         private DevExpress.XtraReports.UI.DetailReportBand c10d21e182b2f6e4e59d3b1d8967fb063;
         private DevExpress.XtraReports.UI.DetailReportBand c26c329a3a6a7b6e90b4ff23715f72302;
-        private DevExpress.XtraReports.UI.XRLabel c63c51f49e41b880b4dc94e9bced58900;
+        private DevExpress.XtraReports.UI.XRLabel components;
         private DevExpress.XtraReports.UI.DetailReportBand c72f6bb8dcf29fdf8d928a04d67bd8b28;
         private DevExpress.XtraReports.UI.DetailReportBand c791efe3d81991663e7d985cb86518d5f;
         private DevExpress.XtraReports.UI.DetailReportBand c986bb2c648ebd0ed68337dc33d72d2c9;
@@ -137,9 +137,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && c63c51f49e41b880b4dc94e9bced58900 != null)
+            if (disposing && components != null)
             {
-                c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

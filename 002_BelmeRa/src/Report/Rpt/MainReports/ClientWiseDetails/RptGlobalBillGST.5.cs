@@ -94,9 +94,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 		{
             if (disposing)
             {
-                if (c63c51f49e41b880b4dc94e9bced58900 != null)
+                if (components != null)
                 {
-                    c63c51f49e41b880b4dc94e9bced58900.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

@@ -63,7 +63,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
         /// Null until assigned. IContainer is IDisposable, and disposing it disposes the components
         /// added to it.
         /// </summary>
-        private System.ComponentModel.IContainer c63c51f49e41b880b4dc94e9bced58900;
+        private System.ComponentModel.IContainer components;
 
         /// <summary>
         /// A detail band prints once for each row of the data it is bound to. If there are no rows,
