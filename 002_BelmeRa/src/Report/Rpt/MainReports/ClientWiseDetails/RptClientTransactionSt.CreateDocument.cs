@@ -81,7 +81,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                 if (Parameters["pIsClientwisePDF"].Value.ToString() == "Y")
                 {
-                    if (((ReportBaseSC)company).REPORTOUTPUTTYPE == ReportOutputType.ExcelXLSX)
+                    if (company.REPORTOUTPUTTYPE == ReportOutputType.ExcelXLSX)
                     {
                         c1bd4b1200037ac522b2645aef2718da9.Text = string.Empty;
                     }
@@ -153,10 +153,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     }
                 }
 
-                if (((ReportBaseSC)company).REPORTOUTPUTTYPE == ReportOutputType.Pdf)
+                if (company.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
                 {
 
-                    if (!((ReportBaseSC)company).ISCLIENTWISEPDF)
+                    if (!company.ISCLIENTWISEPDF)
                     {
 
                         // One combined file named "<POutputPath>\<pFileName>_B.pdf".
@@ -241,18 +241,18 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
 
                 }
 
-                else if (((ReportBaseSC)company).REPORTOUTPUTTYPE == ReportOutputType.ExcelXLSX)
+                else if (company.REPORTOUTPUTTYPE == ReportOutputType.ExcelXLSX)
                 {
                     ExportExcelMethod();
                 }
-                else if (((ReportBaseSC)company).REPORTOUTPUTTYPE == ReportOutputType.CSV)
+                else if (company.REPORTOUTPUTTYPE == ReportOutputType.CSV)
                 {
                     base.CreateDocument(false);
                 }
 
                 // A separate if rather than else-if. Only the Email type reaches it and uses the
                 // caller's background-build choice.
-                if (((ReportBaseSC)company).REPORTOUTPUTTYPE == ReportOutputType.Email)
+                if (company.REPORTOUTPUTTYPE == ReportOutputType.Email)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
