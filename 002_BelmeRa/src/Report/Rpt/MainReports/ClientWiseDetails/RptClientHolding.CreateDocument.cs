@@ -48,7 +48,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
                 if (Convert.ToString(Parameters["UserDefined"].Value) == "N") {
                     // For this NDPID the logo is moved right and enlarged, and xrLabel28 is
                     // narrowed to sit beside it.
-                    if (((CompanySC)loComp).NDPID == 48800) {
+                    if (loComp.NDPID == 48800) {
                         xrPictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(618.1456F, 0F);
                         xrPictureBox1.SizeF = new System.Drawing.SizeF(185.4995F, 61F);
                         xrPictureBox1.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
@@ -106,7 +106,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
                 if (Parameters["pMarkFreezeOrHome"].Value.ToString() == "N") {
                     // The label is blanked only for Excel output, and only when pMarkFreezeOrHome
                     // is N.
-                    if (((ReportBaseSC)loComp).REPORTOUTPUTTYPE == ReportOutputType.ExcelO)
+                    if (loComp.REPORTOUTPUTTYPE == ReportOutputType.ExcelO)
                         xrLabel4.Text = string.Empty;
                 }
 
@@ -119,8 +119,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
                     lblExchangeID.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "GETHOLDINGDETAIL.CFEESMAINCODE"));
                 }
 
-                if (((ReportBaseSC)loComp).REPORTOUTPUTTYPE == ReportOutputType.PdfO) {
-                    if (!((ReportBaseSC)loComp).ISCLIENTWISEPDF) {
+                if (loComp.REPORTOUTPUTTYPE == ReportOutputType.PdfO) {
+                    if (!loComp.ISCLIENTWISEPDF) {
                         string lsMemeberCode = string.Format("{0}_{1}.PDF", rpbBOName.Value, rpbF1DPID.Value);
                         base.CreateDocument(false);
                         this.ExportToPdf(lsMemeberCode, null);
@@ -177,14 +177,14 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
                             Pages.Clear();
                         }
                     }
-                } else if (((ReportBaseSC)loComp).REPORTOUTPUTTYPE == ReportOutputType.ExcelO) {
+                } else if (loComp.REPORTOUTPUTTYPE == ReportOutputType.ExcelO) {
                     CreateRptClientHolding();
-                } else if (((ReportBaseSC)loComp).REPORTOUTPUTTYPE == ReportOutputType.CSvO) {
+                } else if (loComp.REPORTOUTPUTTYPE == ReportOutputType.CSvO) {
                     base.CreateDocument(false);
                 }
                 // This is a separate check, not part of the chain above, and it runs only for
                 // window output.
-                if (((ReportBaseSC)loComp).REPORTOUTPUTTYPE == ReportOutputType.WindowO) {
+                if (loComp.REPORTOUTPUTTYPE == ReportOutputType.WindowO) {
                     base.CreateDocument(buildPagesInBackground);
                 }
             } catch (CustomException ex) {
