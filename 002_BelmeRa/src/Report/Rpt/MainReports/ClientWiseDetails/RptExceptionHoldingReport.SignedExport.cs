@@ -26,32 +26,32 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             try
             {
                 this.reportRows = base.DataSource as List<ExceptionHoldTransSC>;
-                List<string> list = new List<string>();
+                List<string> fileNames = new List<string>();
                 string accessName = Convert.ToString(base.Parameters["pAccess"].Value);
                 // Grouping keeps the order of first appearance, so clients are handled in
                 // firm-number order and each client's first row supplies its name, e-mail and PAN.
-                List<ExceptionHoldTransSC> list2 = (from item in this.reportRows orderby item.NFIRMNUMBER
+                List<ExceptionHoldTransSC> firstRowPerClient = (from item in this.reportRows orderby item.NFIRMNUMBER
                                                     group item by item.CCLIENTBOID into clientGroup
                                                     select clientGroup.FirstOrDefault<ExceptionHoldTransSC>()).ToList<ExceptionHoldTransSC>();
                 // Built once, so every record written in this run carries the same value.
-                string text = string.Format("D{0:yyyyMMddHHmmss}", DateTime.Now);
-                list.Add(text + ".csv");
-                foreach (ExceptionHoldTransSC cCLIENTBOID in list2)
+                string runFileName = string.Format("D{0:yyyyMMddHHmmss}", DateTime.Now);
+                fileNames.Add(runFileName + ".csv");
+                foreach (ExceptionHoldTransSC clientFirstRow in firstRowPerClient)
                 {
                     // Only this client's rows are passed to signing, so each file holds one
                     // client's data.
-                    List<ExceptionHoldTransSC> list3 = (from item in this.reportRows
-                                                        where item.CCLIENTBOID == cCLIENTBOID.CCLIENTBOID
+                    List<ExceptionHoldTransSC> clientRows = (from item in this.reportRows
+                                                        where item.CCLIENTBOID == clientFirstRow.CCLIENTBOID
                                                         select item).ToList<ExceptionHoldTransSC>();
-                    if (list3 != null && list3.Count > 0)
+                    if (clientRows != null && clientRows.Count > 0)
                     {
                         string password = string.Empty;
                         password = string.Format("s{0}", accessName);
                         // If the output type is Pdf, access "ABC" and client "1201" give
                         // "ABC_1201.pdf".
-                        string outputSignedFileName = string.Format("{0}_{1}.{2}", accessName, cCLIENTBOID.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
-                        list.Add(string.Format("{0}_{1}.txt", cCLIENTBOID.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
-                        password = string.Format("{0}_{1}.{2}", password, cCLIENTBOID.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                        string outputSignedFileName = string.Format("{0}_{1}.{2}", accessName, clientFirstRow.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
+                        fileNames.Add(string.Format("{0}_{1}.txt", clientFirstRow.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
+                        password = string.Format("{0}_{1}.{2}", password, clientFirstRow.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                         PdfExportOptions options = base.ExportOptions.Pdf;
                         string cpassword = string.Empty;
                         // pPassword 0 keeps the options as they are, 1 uses the BO ID, 3 uses the
@@ -62,7 +62,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         {
                             if (Convert.ToInt32(base.Parameters["pPassword"].Value) == 1)
                             {
-                                cpassword = cCLIENTBOID.CCLIENTBOID;
+                                cpassword = clientFirstRow.CCLIENTBOID;
                             }
                             else if (Convert.ToInt32(base.Parameters["pPassword"].Value) == 2)
                             {
@@ -70,7 +70,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             }
                             else if (Convert.ToInt32(base.Parameters["pPassword"].Value) == 3)
                             {
-                                cpassword = cCLIENTBOID.CITPANNUMBER;
+                                cpassword = clientFirstRow.CITPANNUMBER;
                             }
                             // The null options of choice 2 are left as they are; an empty value
                             // clears the password set for an earlier client.
@@ -79,9 +79,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                 options.PasswordSecurityOptions.OpenPassword = cpassword;
                             }
                         }
-                        ReportHelper.CreateDigitalSignature(this, outputSignedFileName, options, list3);
+                        ReportHelper.CreateDigitalSignature(this, outputSignedFileName, options, clientRows);
                         string digididata = string.Empty;
-                        digididata = string.Format("NEWNSDLCDSL.REP.{0}.{1}.{2}.", Convert.ToString(cCLIENTBOID.NFIRMNUMBER).Trim(), cCLIENTBOID.CFINANCIALYEAR, cCLIENTBOID.CCLIENTBOID);
+                        digididata = string.Format("NEWNSDLCDSL.REP.{0}.{1}.{2}.", Convert.ToString(clientFirstRow.NFIRMNUMBER).Trim(), clientFirstRow.CFINANCIALYEAR, clientFirstRow.CCLIENTBOID);
                         string str2 = "Dear Sir/Madam,";
                         string str3 = digididata;
                         // ToString puts the culture's date separator in place of "/", so the fixed
@@ -94,24 +94,24 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             "/",
                             DateTime.Now.ToString("dd/MM/yyyy").Substring(6, 4)
                         };
-                        digididata = string.Format(str2, str3, cCLIENTBOID.CCLIENTNAME.Trim(), string.Concat(value));
+                        digididata = string.Format(str2, str3, clientFirstRow.CCLIENTNAME.Trim(), string.Concat(value));
                         // Trim throws if the e-mail or name is null; a null CC or BCC is written empty.
                         digididata = string.Format("{0}Enclosed {1} Report based on Data as on {2}. EMAIL CC - {3}", new object[]
                         {
                             digididata,
                             password,
                             string.Empty,
-                            (cCLIENTBOID.CEMAILADDRESSCC ?? string.Empty).Trim()
+                            (clientFirstRow.CEMAILADDRESSCC ?? string.Empty).Trim()
                         });
                         digididata = string.Format("{0} EMAIL BCC - {1} {2} | PAN : {3} | BO DP ID : {4}.", new object[]
                         {
                             digididata,
-                            (cCLIENTBOID.CEMAILADDRESSBCC ?? string.Empty).Trim(),
-                            cCLIENTBOID.CEMAILADDRESS.Trim(),
-                            cCLIENTBOID.CITPANNUMBER,
-                            cCLIENTBOID.CBRANCHCODE
+                            (clientFirstRow.CEMAILADDRESSBCC ?? string.Empty).Trim(),
+                            clientFirstRow.CEMAILADDRESS.Trim(),
+                            clientFirstRow.CITPANNUMBER,
+                            clientFirstRow.CBRANCHCODE
                         });
-                        bool flag = ReportFileHelper.WriteFileForDigital(digididata, text, accessName + "DIGITALSIGNTXT.csv", null);
+                        bool flag = ReportFileHelper.WriteFileForDigital(digididata, runFileName, accessName + "DIGITALSIGNTXT.csv", null);
                     }
                 }
             }
