@@ -17,8 +17,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         private void xrTableCell_BeforePrint(object sender, CancelEventArgs e)
         {
             XRTableCell cell = (XRTableCell)sender;
-            string text = cell.Text;
-            if (!string.IsNullOrWhiteSpace(text))
+            string cellText = cell.Text;
+            if (!string.IsNullOrWhiteSpace(cellText))
             {
                 // Each balance is read from the first row with its own NSRNO (0, 1 or 2), while
                 // the bill amount and round-off come from the NSRNO 9999 row.
@@ -37,8 +37,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     cellRoundOff.Text = string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToDouble(roundOff));
                     cellRoundOffCaption.Text = c837270baa5ad10f2cf2d629f68f1d7ea(349637);
                 }
-                double netAmount = 0;
-                netAmount = billAmount;
+                double netAmount = billAmount;
                 cellBillAmount.Text = string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Math.Abs(Convert.ToDouble(billAmount)));
 
                 // Negative values print their absolute value with one suffix, positive values with
@@ -50,8 +49,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // If either balance is null, the sum is null and the total prints as zero. For
                 // example, -500 + 200 + a 1000 bill gives 700, printed with the positive suffix.
                 double? balanceTotal = prevBalance + otherBalance;
-                double amount = netAmount;
-                double? grandTotal = balanceTotal + amount;
+                double? grandTotal = balanceTotal + netAmount;
                 lblGrandTotal.Text = grandTotal < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(grandTotal)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82958) : Math.Abs(Convert.ToDouble(grandTotal)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(grandTotal)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82986);
                 lblNetAmount.Text = netAmount < 0 ? string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(netAmount)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82958) : Math.Abs(Convert.ToDouble(netAmount)) == 0 ? c837270baa5ad10f2cf2d629f68f1d7ea(313293) : string.Format(c837270baa5ad10f2cf2d629f68f1d7ea(70573), Convert.ToString(Math.Abs(Convert.ToDouble(netAmount)))) + c837270baa5ad10f2cf2d629f68f1d7ea(82986);
             }
