@@ -103,7 +103,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell c5d9f0cf7ce3c83337a3f44160ee26b53;
 
-        private DevExpress.XtraReports.UI.XRTableCell c8acb45af155cab77677a519e0d101f74;
+        private DevExpress.XtraReports.UI.XRTableCell cellMemberCodeCaption;
 
         private DevExpress.XtraReports.UI.XRTableCell cbcdd34f55282cf823a9ab8097d3d5e10;
 
@@ -603,7 +603,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell ccc7f5147cfecbdbbf2ec5680b456aeac;
 
-        private DevExpress.XtraReports.UI.XRTableCell c3b9ed4dfa840bc55bd05aeee3264c696;
+        private DevExpress.XtraReports.UI.XRTableCell cellBoData;
 
         private DevExpress.XtraReports.UI.DetailReportBand ccd0e2972972aa3ea444f51280afdcdd7;
 
@@ -685,7 +685,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.GroupFooterBand c88a4e1eba1c0c84f0753b5784e5231e4;
 
-        private DevExpress.XtraReports.UI.XRTableCell c3baf405a237e7067201c19aba4c56b29;
+        private DevExpress.XtraReports.UI.XRTableCell cellMemberId;
 
         private DevExpress.XtraReports.Parameters.Parameter IsPageBreakPerClient;
 
@@ -749,9 +749,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTable c919430732bb2d825a23bff0594af3bb3;
 
-        private DevExpress.XtraReports.UI.DetailBand ca84a84203c1d6f72fcd2dc91bdbcf0aa;
+        private DevExpress.XtraReports.UI.DetailBand detailBand;
 
-        private DevExpress.XtraReports.UI.XRLabel ceea1dcd736900e8b5c5e6f8bf3373a24;
+        private DevExpress.XtraReports.UI.XRLabel lblDpNumber;
 
         private DevExpress.XtraReports.UI.XRTableCell c0404201e825dd1cf83c7ae548277a118;
 
@@ -761,7 +761,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableRow cf00331e1df160f54447833f4f5e40632;
 
-        private DevExpress.XtraReports.UI.XRTableCell ce51581c896266aeaf7193c4f651fe60c;
+        private DevExpress.XtraReports.UI.XRTableCell cellMemberIdCaption;
 
         private DevExpress.XtraReports.UI.XRTableCell c6aea88768b02f3411f74bfeeb803b2cb;
 
@@ -1072,7 +1072,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableRow ca0d53ed19a83fd50370654a3a4282883;
 
-        private DevExpress.XtraReports.UI.XRTableCell cf8acf4bdc35cf63aeea3f8972010dc61;
+        private DevExpress.XtraReports.UI.XRTableCell cellClientId;
 
         private DevExpress.XtraReports.UI.XRTableCell c2f90f0895ae60d7f82c3bac1515c3924;
 
@@ -1098,7 +1098,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell ccff79baf565354d7ffdf3df2bf254203;
 
-        private DevExpress.XtraReports.UI.XRTableCell cb635b02365bd6f34c2e74245745269e7;
+        private DevExpress.XtraReports.UI.XRTableCell cellDpNumber;
 
         private DevExpress.XtraReports.UI.XRTableCell c459ac11cc7c81d01b6c912a1dba0dafe;
 
@@ -1126,7 +1126,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRLabel footerPageLabel;
 
-        private DevExpress.XtraReports.UI.XRLabel c10240cc57504871d311293312879fb2d;
+        private DevExpress.XtraReports.UI.XRLabel lblPageNo;
 
         private DevExpress.XtraReports.UI.XRTableCell cf742de33579cf8700eb1e8353b7c7100;
 
