@@ -252,8 +252,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         {
             // Tag holds the scheme name stored by the label's BeforePrint, so each page index is
             // paired with the scheme printed on it.
-            var str = Convert.ToString(((XRLabel)sender).Tag);
-            objSC.AddInDictionary(str, e.PageIndex);
+            var schemeName = Convert.ToString(((XRLabel)sender).Tag);
+            objSC.AddInDictionary(schemeName, e.PageIndex);
         }
 
         private void ScblFooterBeforePrint(object sender, CancelEventArgs e)
