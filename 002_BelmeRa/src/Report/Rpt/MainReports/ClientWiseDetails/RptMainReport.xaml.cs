@@ -230,8 +230,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         /// </summary>
         void PageCountLabel_PrintOnPage(object sender, PrintOnPageEventArgs e)
         {
-            string text = Convert.ToString(((XRLabel)sender).Tag);
-            _clsDualPrintHelper.AddInDictionary(text, e.PageIndex);
+            string printerPath = Convert.ToString(((XRLabel)sender).Tag);
+            _clsDualPrintHelper.AddInDictionary(printerPath, e.PageIndex);
         }
 
         void PageCountPanel_BeforePrint(object sender, CancelEventArgs e)
