@@ -69,7 +69,7 @@ namespace BelmeRa.Transactions
       this.SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(this.SearchPanel_RowSearchedClicked);
       this.ctlFormOperation.FormStateChanged += new EventHandler<FormStateChangedArgs>(this.CRUD_FormStateChanged);
       this.TransactionsSrv.GetMarginPledgeDetailsCompleted += new EventHandler<GetMarginPledgeDetailsCompletedEventArgs>(this.Transaction_GetMarginPledgeDetailsCompleted);
-      // The date checks of the .7 piece take the base ValidateEventArgs: the cast picks them over the
+      // The date checks in MarginPledge.ControlEvents.cs take the base ValidateEventArgs: the cast picks them over the
       // same-named ValidationEventArgs checks that the view attaches to dtpSetup/dtpEffective.
       this.dteSetup.Validate += (s, e) => this.DtpSetup_Validate(s, (DevExpress.Xpf.Editors.Validation.ValidateEventArgs) e);
       this.dteEffective.Validate += (s, e) => this.DtpEffective_Validate(s, (DevExpress.Xpf.Editors.Validation.ValidateEventArgs) e);
