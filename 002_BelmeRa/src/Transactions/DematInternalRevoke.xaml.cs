@@ -112,27 +112,27 @@ namespace BelmeRa.Transactions
                         // so each request gets exactly one callback and a later save does not
                         // stack duplicate handlers.
                         objClient.SaveDematInternalRevokeCompleted += TransactionsSrvClient_SaveDematInternalRevokeCompleted;
-                        objClient.SaveDematInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, (string)this.OSR.GetCurrentFormState(), CSV);
+                        objClient.SaveDematInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, this.OSR.GetCurrentFormState(), CSV);
                         break;
 
                     case WindowType.PledgeInternalRevoke:
                         objClient.SavePledgeInternalRevokeCompleted += TransactionsSrvClient_SavePledgeInternalRevokeCompleted;
-                        objClient.SavePledgeInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, (string)this.OSR.GetCurrentFormState(), CSV);
+                        objClient.SavePledgeInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, this.OSR.GetCurrentFormState(), CSV);
                         break;
 
                     case WindowType.RematInternalRevoke:
                         objClient.SaveRematInternalRevokeCompleted += TransactionsSrvClient_SaveRematInternalRevokeCompleted;
-                        objClient.SaveRematInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, (string)this.OSR.GetCurrentFormState(), CSV);
+                        objClient.SaveRematInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, this.OSR.GetCurrentFormState(), CSV);
                         break;
 
                     case WindowType.DestatInternalRevoke:
                         objClient.SaveDestatInternalRevokeCompleted += TransactionsSrvClient_SaveDestatInternalRevokeCompleted;
-                        objClient.SaveDestatInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, (string)this.OSR.GetCurrentFormState(), CSV);
+                        objClient.SaveDestatInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, this.OSR.GetCurrentFormState(), CSV);
                         break;
 
                     case WindowType.RestatInternalRevoke:
                         objClient.SaveRestatInternalRevokeCompleted += TransactionsSrvClient_SaveRestatInternalRevokeCompleted;
-                        objClient.SaveRestatInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, (string)this.OSR.GetCurrentFormState(), CSV);
+                        objClient.SaveRestatInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, this.OSR.GetCurrentFormState(), CSV);
                         break;
                 }
             }
@@ -179,27 +179,27 @@ namespace BelmeRa.Transactions
                     objClient.SaveDematInternalRevokeCompleted += TransactionsSrvClient_SaveDematInternalRevokeCompleted;
                     // The service gets the generated file name, not the CSV. This relies on Save
                     // having set files before AddItem started the upload.
-                    objClient.SaveDematInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, (string)this.OSR.GetCurrentFormState(), files);
+                    objClient.SaveDematInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, this.OSR.GetCurrentFormState(), files);
                     break;
 
                 case WindowType.PledgeInternalRevoke:
                     objClient.SavePledgeInternalRevokeCompleted += TransactionsSrvClient_SavePledgeInternalRevokeCompleted;
-                    objClient.SavePledgeInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, (string)this.OSR.GetCurrentFormState(), files);
+                    objClient.SavePledgeInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, this.OSR.GetCurrentFormState(), files);
                     break;
 
                 case WindowType.RematInternalRevoke:
                     objClient.SaveRematInternalRevokeCompleted += TransactionsSrvClient_SaveRematInternalRevokeCompleted;
-                    objClient.SaveRematInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, (string)this.OSR.GetCurrentFormState(), files);
+                    objClient.SaveRematInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, this.OSR.GetCurrentFormState(), files);
                     break;
 
                 case WindowType.DestatInternalRevoke:
                     objClient.SaveDestatInternalRevokeCompleted += TransactionsSrvClient_SaveDestatInternalRevokeCompleted;
-                    objClient.SaveDestatInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, (string)this.OSR.GetCurrentFormState(), files);
+                    objClient.SaveDestatInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, this.OSR.GetCurrentFormState(), files);
                     break;
 
                 case WindowType.RestatInternalRevoke:
                     objClient.SaveRestatInternalRevokeCompleted += TransactionsSrvClient_SaveRestatInternalRevokeCompleted;
-                    objClient.SaveRestatInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, (string)this.OSR.GetCurrentFormState(), files);
+                    objClient.SaveRestatInternalRevokeAsync(this.FirmsComboEdit1.SelectedFirmNumber, this.OSR.GetCurrentFormState(), files);
                     break;
             }
         }
