@@ -446,7 +446,7 @@ namespace BelmeRa.Transactions
             vTransactionProxy.GetPledgeVerifyUnverifyDetailsCompleted -= Transaction_GetPledgeVerifyUnverifyDetailsCompleted;
             if (e.Error != null)
             {
-                var result = this.ShowServiceError(e.Error);
+                this.ShowServiceError(e.Error);
                 // On a load error the grid is emptied and the detail record blanked, so rows from
                 // an earlier load cannot be saved.
                 _PledegeVerifyUnVerifyCollection = new ObservableCollection<PledgeVerifyUnVerifySC>();
@@ -467,7 +467,7 @@ namespace BelmeRa.Transactions
                 if (Data == BelmeRa.Model.AEWindowType.CHK_PENDING_PLEDGE || Data == BelmeRa.Model.AEWindowType.CHK_PENDING_PLEDGE_CHECK)
                 {
                     var dialog = new PendingPledgeDialog(sourceData);
-                    var result = dialog.ShowDialog();
+                    dialog.ShowDialog();
                 }
                 else
                 {
@@ -486,7 +486,7 @@ namespace BelmeRa.Transactions
                 // A failed save clears the whole running total, not only the rows from this
                 // attempt.
                 isnt = 0;
-                var result = this.ShowServiceError(e.Error);
+                this.ShowServiceError(e.Error);
             }
             else
             {
