@@ -648,7 +648,7 @@ namespace BelmeRa.Transactions
                 // After a failed save the running total is reset, and the grid rows are left in
                 // place.
                 mDetailCount = 0;
-                var result = this.ShowServiceError(e.Error);
+                this.ShowServiceError(e.Error);
                 return;
             }
             // Rows that were just saved are taken out of the grid so they cannot be sent a second
