@@ -194,8 +194,8 @@ namespace BelmeRa.Transactions
 				{
 					foreach (var x in dgvCertDetailsView.GetRowStates<CertificateSC>(RowState.U))
 					{
-						bool b = _CertificateData.Remove(x);
-						bool y = DgvCertDetailsData.Remove(x);
+						_CertificateData.Remove(x);
+						DgvCertDetailsData.Remove(x);
 					}
 					foreach (var i in dgvCertDetailsView.GetRowStates<CertificateSC>(RowState.I).Where(l => l.NSTOCK > 0).ToList())
 					{
@@ -208,7 +208,7 @@ namespace BelmeRa.Transactions
 					// Only rows in the Deleted state are removed from the local certificate list.
 					foreach (var d in dgvCertDetailsView.GetRowStates<CertificateSC>(true).Where(k => k.Value == RowState.D).ToDictionary(k => k.Key, k => k.Value))
 					{
-						bool b = _CertificateData.Remove(d.Key);
+						_CertificateData.Remove(d.Key);
 					}
 				}
 				if (operations.CurrFormState != FormStates.View)
