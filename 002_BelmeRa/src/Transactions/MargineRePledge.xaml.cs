@@ -630,7 +630,7 @@ namespace BelmeRa.Transactions
             {
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging)
                 {
-                    Int64 num = Convert.ToInt64(e.Value);
+                    Int64 sequenceNo = Convert.ToInt64(e.Value);
                     _whichCall = Converters.SeqReq;
                     _MessageType = Converters.FormLoad;
                     // The pair is filled by txtSequenceNo_EditValueChanged. Re-validating an
@@ -639,7 +639,7 @@ namespace BelmeRa.Transactions
                     {
                         IsLoading = true;
                         _Transactions.GetMargineRePledgeDetailsCompleted += new EventHandler<GetMargineRePledgeDetailsCompletedEventArgs>(_TransactionsSrvClient_GetMargineRePledgeDetailsCompleted);
-                        MargineRePledgeParam param = new MargineRePledgeParam { NFirmNumber = cboDPID.SelectedFirmNumber, NSequenceNo = num,
+                        MargineRePledgeParam param = new MargineRePledgeParam { NFirmNumber = cboDPID.SelectedFirmNumber, NSequenceNo = sequenceNo,
                             Nserialno = 0, ICoption = Converters.FormLoad, WindowType = CurrWindowType.ToString() };
                         _Transactions.GetMargineRePledgeDetailsAsync(param, null);
                         // The pledge panel shows an empty header until the reply replaces it.
@@ -666,7 +666,7 @@ namespace BelmeRa.Transactions
             {
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging)
                 {
-                    Int32 num = Convert.ToInt32(e.Value);
+                    Int32 serialNo = Convert.ToInt32(e.Value);
                     _whichCall = Converters.SrNoReq;
                     _MessageType = Converters.FormLoad;
                     IsLoading = true;
@@ -839,7 +839,7 @@ namespace BelmeRa.Transactions
         {
             if (e.Value != null)
             {
-                Double num = Convert.ToDouble(e.Value);
+                Double enteredQty = Convert.ToDouble(e.Value);
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanging)
                 {
                     // The cap depends on the status. A new pledge may take up to dblNewQty, the
@@ -847,7 +847,7 @@ namespace BelmeRa.Transactions
                     // because the record's own earlier quantity is returned first. With 100
                     // available and 40 held, a reversal accepts up to 140. && binds tighter than
                     // ||, so each status is paired with its own limit.
-                    if ((num > dblNewQty) && (this.Data.CPLEDGESTATUS == Status.Pledged) || (num > (dblNewQty + oldValue)) && (this.Data.CPLEDGESTATUS == Status.ReversePledge))
+                    if ((enteredQty > dblNewQty) && (this.Data.CPLEDGESTATUS == Status.Pledged) || (enteredQty > (dblNewQty + oldValue)) && (this.Data.CPLEDGESTATUS == Status.ReversePledge))
                     {
                         ShowInformation(Messages.CannotPledge);
                         this.Data.NUNPLEDGEQUANTITY = oldValue;
@@ -863,12 +863,12 @@ namespace BelmeRa.Transactions
                         // from the pool. For a reversal with 100 available, 40 held and 60
                         // entered, this gives 100 + 40 - 60 = 80. For a new pledge oldValue is
                         // zero, so 100 - 60 = 40.
-                        this.Data.NAVAILABLEQTY = (dblNewQty + oldValue) - num;
+                        this.Data.NAVAILABLEQTY = (dblNewQty + oldValue) - enteredQty;
 
                         // The running total removes the record's previous quantity and adds the
                         // new one. With a total of 500, 40 held and 60 entered, the result is 500
                         // - 40 + 60 = 520.
-                        this.Data.NTOTUNPLEDGEQUANTITY = _UnplQty - oldValue + num;
+                        this.Data.NTOTUNPLEDGEQUANTITY = _UnplQty - oldValue + enteredQty;
                         txtMRePledgeQty.Text = Convert.ToString(this.Data.NAVAILABLEQTY);
 
                     }
@@ -876,9 +876,9 @@ namespace BelmeRa.Transactions
                     // The value uses the typed number, not the bound quantity. 60 units at a
                     // closing rate of 12.5 give 750.
                     if (this.Data.CPLEDGESTATUS == Status.Pledged)
-                        this.Data.NUNPLEDGEVALUE = num * _MargineRePledgeDetailsSC.nclosingrate;
+                        this.Data.NUNPLEDGEVALUE = enteredQty * _MargineRePledgeDetailsSC.nclosingrate;
                     else
-                        this.Data.NUNPLEDGEVALUE = num * _MargineRePledgeDetailsSC.nclosingrate;
+                        this.Data.NUNPLEDGEVALUE = enteredQty * _MargineRePledgeDetailsSC.nclosingrate;
                 }
             }
         }
