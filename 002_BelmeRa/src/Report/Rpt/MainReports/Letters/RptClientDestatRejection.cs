@@ -305,7 +305,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                                 string path = string.Format(@"{0}_{1}.PDF", fileNames, item.CCLIENTBOID);
                                 ExportToPdf(path);
                                 //CreatZipFolder
-                                bool flag = ReportFileHelper.WriteFileForDigital(path, zipFileName, fileNames + ValConstant.ZIPEXTENSION, null);
+                                bool isWritten = ReportFileHelper.WriteFileForDigital(path, zipFileName, fileNames + ValConstant.ZIPEXTENSION, null);
                                 // Clears the pages built for this client so the next client's
                                 // export does not carry them over.
                                 base.Pages.Clear();
