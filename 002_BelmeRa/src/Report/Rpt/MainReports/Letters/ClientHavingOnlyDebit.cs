@@ -431,15 +431,15 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             // never dereferenced.
                             if (Convert.ToInt32(_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.NReportPDFPassword) != 0)
                             {
-                                if (Convert.ToInt32(_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.NReportPDFPassword) == 1)
+                                if (Convert.ToInt32(_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.NReportPDFPassword) == (int)EnuPasswordType.DPID)
                                 {
                                     bPassword = item.CCLIENTBOID;
                                 }
-                                else if (Convert.ToInt32(_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.NReportPDFPassword) == 2)
+                                else if (Convert.ToInt32(_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.NReportPDFPassword) == (int)EnuPasswordType.NoPassward)
                                 {
                                     pdfExportOptions = null;
                                 }
-                                else if (Convert.ToInt32(_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.NReportPDFPassword) == 3)
+                                else if (Convert.ToInt32(_ObjRptDormantCommonDebitDISCloseNoteLetterParamSClocal.NReportPDFPassword) == (int)EnuPasswordType.PANNumber)
                                 {
                                     bPassword = item.citpannumber;
                                 }
