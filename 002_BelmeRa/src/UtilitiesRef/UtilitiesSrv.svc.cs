@@ -353,8 +353,8 @@ namespace BelmeRa.UtilitiesRef
                 Application.Current.Dispatcher.BeginInvoke(new Action(delegate
                 {
                     CheckInitialDetailsCompletedEventArgs e = new CheckInitialDetailsCompletedEventArgs(new Object[] { getOBRResult }, exception, false, userState);
-                    if (c1ea38459779b5a1c93b0ea835ccba0ed != null)
-                        c1ea38459779b5a1c93b0ea835ccba0ed(this, e);
+                    if (checkInitialDetailsCompleted != null)
+                        checkInitialDetailsCompleted(this, e);
                     exception = null;
                 }));
             });

@@ -55,7 +55,7 @@ namespace BelmeRa.UtilitiesRef
                 // BeginInvoke queues the handler on the UI thread without waiting for it, so
                 // handlers may update WPF controls directly. The false is the cancelled flag, and
                 // the single-element array carries the one result.
-                Application.Current.Dispatcher.BeginInvoke(new Action(() => this.ce1b7e37e2528449849c2e8af6bf0198a(this, new SaveMultiBranchChangeCompletedEventArgs(new object[] { result }, error, false, userState))));
+                Application.Current.Dispatcher.BeginInvoke(new Action(() => this.saveMultiBranchChangeCompleted(this, new SaveMultiBranchChangeCompletedEventArgs(new object[] { result }, error, false, userState))));
             });
         }
 
@@ -91,8 +91,8 @@ namespace BelmeRa.UtilitiesRef
                 // reported.
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.c0b14341f257a9374f8b923875b41eb1f != null)
-                        this.c0b14341f257a9374f8b923875b41eb1f(this, new GetSendEmailDetailsCompletedEventArgs(new object[] { results }, error, false, userState));
+                    if (this.getSendEmailDetailsCompleted != null)
+                        this.getSendEmailDetailsCompleted(this, new GetSendEmailDetailsCompletedEventArgs(new object[] { results }, error, false, userState));
                     error = null;
                 }));
             });
@@ -133,8 +133,8 @@ namespace BelmeRa.UtilitiesRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.c1ea1230af5c4e8c9e5c21ff9541502c0 != null)
-                        this.c1ea1230af5c4e8c9e5c21ff9541502c0(this, new SendMailCompletedEventArgs(new object[] { result }, error, false, userState));
+                    if (this.sendMailCompleted != null)
+                        this.sendMailCompleted(this, new SendMailCompletedEventArgs(new object[] { result }, error, false, userState));
                     error = null;
                 }));
             });
@@ -175,8 +175,8 @@ namespace BelmeRa.UtilitiesRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.cd501519ce86d4982316976e688308715 != null)
-                        this.cd501519ce86d4982316976e688308715(this, new GetAuditTrailCompletedEventArgs(new object[] { results }, error, false, userState));
+                    if (this.getAuditTrailCompleted != null)
+                        this.getAuditTrailCompleted(this, new GetAuditTrailCompletedEventArgs(new object[] { results }, error, false, userState));
                     error = null;
                 }));
             });
@@ -213,8 +213,8 @@ namespace BelmeRa.UtilitiesRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.c710deb4cecd14303c9e4faf321f99f73 != null)
-                        this.c710deb4cecd14303c9e4faf321f99f73(this, new UpdateLdDematCompletedEventArgs(new object[] { results }, error, false, userState));
+                    if (this.updateLdDematCompleted != null)
+                        this.updateLdDematCompleted(this, new UpdateLdDematCompletedEventArgs(new object[] { results }, error, false, userState));
                     error = null;
                 }));
             });
@@ -248,8 +248,8 @@ namespace BelmeRa.UtilitiesRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.ca1f31719629de1c10832120b516570a7 != null)
-                        this.ca1f31719629de1c10832120b516570a7(this, new DeleteLdDematCompletedEventArgs(new object[] { results }, error, false, userState));
+                    if (this.deleteLdDematCompleted != null)
+                        this.deleteLdDematCompleted(this, new DeleteLdDematCompletedEventArgs(new object[] { results }, error, false, userState));
                     error = null;
                 }));
             });
@@ -282,8 +282,8 @@ namespace BelmeRa.UtilitiesRef
                 }
                 Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
-                    if (this.c692252d670bc191310cfbe9590e82000 != null)
-                        this.c692252d670bc191310cfbe9590e82000(this, new ClientAccountVerifyCompletedEventArgs(new object[]
+                    if (this.clientAccountVerifyCompleted != null)
+                        this.clientAccountVerifyCompleted(this, new ClientAccountVerifyCompletedEventArgs(new object[]
                         {
                             results
                         }, error, false, userState));
@@ -322,8 +322,8 @@ namespace BelmeRa.UtilitiesRef
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    if (this.c4bc92de7e94622faef8897e3a2a5fdf2 != null)
-                        this.c4bc92de7e94622faef8897e3a2a5fdf2(this, new UpdateIxreVanCodeCompletedEventArgs(new object[] { results }, error, false, userState));
+                    if (this.updateIxreVanCodeCompleted != null)
+                        this.updateIxreVanCodeCompleted(this, new UpdateIxreVanCodeCompletedEventArgs(new object[] { results }, error, false, userState));
                 }));
             });
         }

@@ -43,8 +43,8 @@ namespace BelmeRa.UtilitiesRef {
                     // The event is read when the queued item runs, so a handler attached after the
                     // call but before dispatch is still raised. With no handler attached, the
                     // result is dropped.
-                    if (c3a4ead0b6c15383532a2fa9002f03f8e != null)
-                        c3a4ead0b6c15383532a2fa9002f03f8e(this, new SaveIsinStatusCompletedEventArgs(new object[] { temp }, exep, false, userState));
+                    if (saveIsinStatusCompleted != null)
+                        saveIsinStatusCompleted(this, new SaveIsinStatusCompletedEventArgs(new object[] { temp }, exep, false, userState));
                     exep = null;
                 }));
             };

@@ -26,8 +26,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.c1858fd129ea15ad2e5412785849c4b1e != null)) {
-                            this.c1858fd129ea15ad2e5412785849c4b1e(this, new PoaAccountVerifyCompletedEventArgs(new object[] {
+                        if ((this.poaAccountVerifyCompleted != null)) {
+                            this.poaAccountVerifyCompleted(this, new PoaAccountVerifyCompletedEventArgs(new object[] {
                                             PoaDetails}, error, false, userState));
                         }
                         error = null;
@@ -55,8 +55,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.ce9822f79db3707bb52bfedcdd523f651 != null)) {
-                            this.ce9822f79db3707bb52bfedcdd523f651(this, new UpdateLdPoaCodeCompletedEventArgs(new object[] {
+                        if ((this.updateLdPoaCodeCompleted != null)) {
+                            this.updateLdPoaCodeCompleted(this, new UpdateLdPoaCodeCompletedEventArgs(new object[] {
                                             result}, error, false, userState));
                         }
                         error = null;
@@ -84,8 +84,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.c5254dd229c9c1bd121091afa0483cd58 != null)) {
-                            this.c5254dd229c9c1bd121091afa0483cd58(this, new GetLockUnlockDetailsCompletedEventArgs(new object[] {
+                        if ((this.getLockUnlockDetailsCompleted != null)) {
+                            this.getLockUnlockDetailsCompleted(this, new GetLockUnlockDetailsCompletedEventArgs(new object[] {
                                             lockDetails}, error, false, userState));
                         }
                         error = null;
@@ -113,8 +113,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.cd2df54d886a5a91661ca6a64ce08173b != null)) {
-                            this.cd2df54d886a5a91661ca6a64ce08173b(this, new SaveLockUnlockDetailsCompletedEventArgs(new object[] {
+                        if ((this.saveLockUnlockDetailsCompleted != null)) {
+                            this.saveLockUnlockDetailsCompleted(this, new SaveLockUnlockDetailsCompletedEventArgs(new object[] {
                                             result}, error, false, userState));
                         }
                         error = null;
@@ -142,8 +142,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.cc24ec452c2161093d128a51afbd4d803 != null)) {
-                            this.cc24ec452c2161093d128a51afbd4d803(this, new GetRestrictOutwardDetailsCompletedEventArgs(new object[] {
+                        if ((this.getRestrictOutwardDetailsCompleted != null)) {
+                            this.getRestrictOutwardDetailsCompleted(this, new GetRestrictOutwardDetailsCompletedEventArgs(new object[] {
                                             restrictOutwardDetails}, error, false, userState));
                         }
                         error = null;
@@ -170,8 +170,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.cecfaa7e6a98e3657d6b03d2fd8f6cf66 != null)) {
-                            this.cecfaa7e6a98e3657d6b03d2fd8f6cf66(this, new SaveRestrictOutwardDetailsCompletedEventArgs(new object[] {
+                        if ((this.saveRestrictOutwardDetailsCompleted != null)) {
+                            this.saveRestrictOutwardDetailsCompleted(this, new SaveRestrictOutwardDetailsCompletedEventArgs(new object[] {
                                             result}, error, false, userState));
                         }
                         error = null;
@@ -199,8 +199,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.c66f0ee18055ba5345cffe1a57c62b5b2 != null)) {
-                            this.c66f0ee18055ba5345cffe1a57c62b5b2(this, new GetPANCrossVerificationCompletedEventArgs(new object[] {
+                        if ((this.getPANCrossVerificationCompleted != null)) {
+                            this.getPANCrossVerificationCompleted(this, new GetPANCrossVerificationCompletedEventArgs(new object[] {
                                             PANCrossVerification}, error, false, userState));
                         }
                         error = null;
@@ -228,8 +228,8 @@ namespace BelmeRa.UtilitiesRef {
                 error = e;
             }
             System.Windows.Threading.DispatcherOperation dispOpr = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                        if ((this.c8d86ce1163887972c0cd5003c7f31e94 != null)) {
-                            this.c8d86ce1163887972c0cd5003c7f31e94(this, new GetIsinStatusCompletedEventArgs(new object[] {
+                        if ((this.getIsinStatusCompleted != null)) {
+                            this.getIsinStatusCompleted(this, new GetIsinStatusCompletedEventArgs(new object[] {
                                             isinstatus}, error, false, userState));
                         }
                         error = null;
