@@ -3,8 +3,8 @@ namespace BelmeRa.TransactionsRef {
     // What the client's pieces use and no file declares.
     public partial class TransactionsSrvClient {
 
-        // The worker that every ...Async method hands its work to (Extensions.Task's first argument); TransactionsSrvClient.MarginInvocationAndGSTNAsyncCalls.cs names
-        // it, the other pieces use its hashed name.
+        // A worker field that nothing uses: every ...Async method hands its work to onBeginOpenDelegate
+        // (declared in TransactionsSrvClient.cs) instead.
         private System.ComponentModel.BackgroundWorker onControlTranslationMessageReceivedOperationCompleted;
 
         // The contract's Begin/End pairs (TransactionsSrv.Contract.cs), handed to the channel as generated clients do.
