@@ -212,7 +212,7 @@ namespace BelmeRa.MainReportRef {
             }
         }
 
-        // The completion methods that MainReportSrvClient.RejectionLetterCalls.cs calls with (result, userState) after each channel call and no file
+        // The completion methods that MainReportSrvClient.LetterAndMasterAsyncCalls.cs calls with (result, userState) after each channel call and no file
         // declares: each raises the operation's Completed event on the UI thread.
 
         private void OnGetBoSetupClientStatusListCompleted(object result, object userState) {
