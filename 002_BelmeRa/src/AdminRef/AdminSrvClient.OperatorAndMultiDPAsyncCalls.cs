@@ -199,11 +199,11 @@ namespace BelmeRa.AdminRef {
 						// through as returned.
 						ListContainer objResult = new ListContainer();
 
-						var remoteOperators = this.CheckOperator(intBranchID, strUserName, strPassword);
+						var remoteResults = this.CheckOperator(intBranchID, strUserName, strPassword);
 
-						if(remoteOperators != null && remoteOperators.Count>0)
+						if(remoteResults != null && remoteResults.Count>0)
 						{
-							foreach( var objTemp in remoteOperators)
+							foreach( var objTemp in remoteResults)
 								objResult.Add(objTemp);
 						}
 
