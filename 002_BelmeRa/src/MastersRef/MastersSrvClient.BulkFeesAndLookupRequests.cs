@@ -534,11 +534,11 @@ namespace BelmeRa.MastersRef {
             }
         }
 
-        private sealed partial class c7738c74442834d283109744d888487be
+        private sealed partial class SaveProductMasterDetailsRequest
         {
             public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
 
-            public BelmeRa.Model.Masters.ProductMasterSC ced3ae660a7c2bb41007039dd475c2af5;
+            public BelmeRa.Model.Masters.ProductMasterSC ProductMaster;
 
             public object UserState;
         }
