@@ -205,9 +205,9 @@ namespace BelmeRa.Transactions.Instructions
             chkBulkVerify = null;
             cb8d571cd04d7afb14c3bd9233ae62c29 = null;
             c2873b22f86c1601aa6a1d86c976751ad = null;
-            ca8ed2b02b196fcd093e9f6b36e9e0be9 = null;
+            txtSelectedBranchName = null;
             c8e344dfc2fb1a1e234a3f1f3b9a84ab6 = null;
-            c6fcde06dcf282d4d43b8637da4ce2369 = null;
+            txtSelectedFamilyName = null;
             ca01e8278b331950f0aaa9e666360cdac = null;
             txtTransaction = null;
             c95c10f59745142e69569bb683fd188a4 = null;
