@@ -24,26 +24,26 @@ namespace BelmeRa.Transactions.Instructions
                     // The selected row is cast directly, so it must be a BranchMasterSC; any other
                     // type throws InvalidCastException.
                     CurrInstructionVerifyParam.CBRANCHCODE = ((BranchMasterSC)e.GridSelectedItem).CBRANCHCODE;
-                    ca8ed2b02b196fcd093e9f6b36e9e0be9.Text = ((BranchMasterSC)e.GridSelectedItem).CBRANCHNAME;
+                    txtSelectedBranchName.Text = ((BranchMasterSC)e.GridSelectedItem).CBRANCHNAME;
                     // When several families share this branch, the first match in Data.Families is
                     // taken; the family code and name are both filled from that one family.
                     var Family = Data.Families.FirstOrDefault(x => x.CBRANCHCODE == CurrInstructionVerifyParam.CBRANCHCODE);
                     if (Family != null)
                     {
                         CurrInstructionVerifyParam.CFAMILYCODE = Family.CFAMILYCODE;
-                        c6fcde06dcf282d4d43b8637da4ce2369.Text = Family.CFAMILYNAME;
+                        txtSelectedFamilyName.Text = Family.CFAMILYNAME;
                     }
                     else
                     {
                         CurrInstructionVerifyParam.CFAMILYCODE = string.Empty;
-                        c6fcde06dcf282d4d43b8637da4ce2369.Text = string.Empty;
+                        txtSelectedFamilyName.Text = string.Empty;
                     }
                     break;
                 // Picking a family leaves the branch code and branch name as they were, so the two
                 // can end up belonging to different branches.
                 case "FAMILYSEARCH":
                     CurrInstructionVerifyParam.CFAMILYCODE = ((FamilyMasterSC)e.GridSelectedItem).CFAMILYCODE;
-                    c6fcde06dcf282d4d43b8637da4ce2369.Text = ((FamilyMasterSC)e.GridSelectedItem).CFAMILYNAME;
+                    txtSelectedFamilyName.Text = ((FamilyMasterSC)e.GridSelectedItem).CFAMILYNAME;
                     break;
             }
         }
