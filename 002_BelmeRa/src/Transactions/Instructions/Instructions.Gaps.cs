@@ -172,7 +172,7 @@ namespace BelmeRa.Transactions.Instructions
         internal LayoutItem c41929d73f5e6c7afcc29a571b7f4f191 = new LayoutItem();
         internal LayoutItem c6e9229925fcc8bc6ea2ac5e515c5db85 = new LayoutItem();
         internal LayoutItem c7fff0aca7341e8e6504f30bc877e0665 = new LayoutItem();
-        internal LayoutItem c98443c0300fd44dbaaaf635ea093ab8b = new LayoutItem();
+        internal LayoutItem pnlReasonDescription = new LayoutItem();
         internal LayoutItem c9f13ec517a0a77185ae2742c2177368c = new LayoutItem();
         internal LayoutItem ca4baf93e584976c4a0bf10f1f1e52230 = new LayoutItem();
         internal LayoutItem cdc9b9da0234f00ddaf41bc4f8f72c8c6 = new LayoutItem();

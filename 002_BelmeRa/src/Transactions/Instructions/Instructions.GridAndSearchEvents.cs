@@ -255,13 +255,13 @@ namespace BelmeRa.Transactions.Instructions
                 // only for 81003 under CDSLPMT.
                 if (((CurrInstructions.CTRANSFERREASONCODE == "81003" || CurrInstructions.CTRANSFERREASONCODE == "81004") && iCurrMace == Model.Masters.Instructions.NSDLPMT) || (CurrInstructions.CTRANSFERREASONCODE == "81003" && iCurrMace == Model.Masters.Instructions.CDSLPMT))
                 {
-                    c98443c0300fd44dbaaaf635ea093ab8b.Visibility = System.Windows.Visibility.Visible;
+                    pnlReasonDescription.Visibility = System.Windows.Visibility.Visible;
                     txtReasonDescription.Visibility = System.Windows.Visibility.Visible;
                     ca4baf93e584976c4a0bf10f1f1e52230.Visibility = System.Windows.Visibility.Collapsed;
                 }
                 else
                 {
-                    c98443c0300fd44dbaaaf635ea093ab8b.Visibility = System.Windows.Visibility.Collapsed;
+                    pnlReasonDescription.Visibility = System.Windows.Visibility.Collapsed;
                     txtReasonDescription.Visibility = System.Windows.Visibility.Collapsed;
                 }
             }

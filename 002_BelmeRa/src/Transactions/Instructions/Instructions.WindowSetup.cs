@@ -50,7 +50,7 @@ namespace BelmeRa.Transactions.Instructions
 
      cef3ce572eebf2a9a36cd0139dfa36e0f.Visibility = Visibility.Collapsed;
      c6e9229925fcc8bc6ea2ac5e515c5db85.Visibility = Visibility.Collapsed;
-     c98443c0300fd44dbaaaf635ea093ab8b.Visibility = Visibility.Collapsed;
+     pnlReasonDescription.Visibility = Visibility.Collapsed;
 
      txtReasonDescription.Visibility = Visibility.Collapsed;
      c7fff0aca7341e8e6504f30bc877e0665.Visibility = Visibility.Collapsed;
@@ -134,7 +134,7 @@ namespace BelmeRa.Transactions.Instructions
 
      MyControlManager.SetIsRequired(TxtCCMIDBOID, true);
      MyControlManager.SetIsRequired(c3b29a30f5fb378b18103e5d79b4d85f3, false);
-     c98443c0300fd44dbaaaf635ea093ab8b.Visibility = Visibility.Collapsed;
+     pnlReasonDescription.Visibility = Visibility.Collapsed;
      txtReasonDescription.Visibility = Visibility.Collapsed;
      c7fff0aca7341e8e6504f30bc877e0665.Visibility = Visibility.Collapsed;
      ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Collapsed;
