@@ -61,7 +61,7 @@ namespace BelmeRa.Transactions.Instructions
                         cboPOARelationship.SelectedIndex = 0;
                         // The list was just given a source and its first entry selected, so the
                         // remark text starts out holding that entry's value.
-                        c5fcbb179fac505da89e0e214ddc67fc9.Text = (cboPOARelationship.SelectedItem as ComboBoxData).CValueMember;
+                        txtPOARelationship.Text = (cboPOARelationship.SelectedItem as ComboBoxData).CValueMember;
                     }
                     else
                     {
@@ -98,7 +98,7 @@ namespace BelmeRa.Transactions.Instructions
                             c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
                             ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Visible;
                             cboPOARelationship.ItemsSource = null;
-                            c5fcbb179fac505da89e0e214ddc67fc9.Text = null;
+                            txtPOARelationship.Text = null;
                             CurrPOAInstruction.CREMARKS = null;
                         }
                         else
@@ -116,7 +116,7 @@ namespace BelmeRa.Transactions.Instructions
                             c5ecbf7c621bc6f94869502f56ad8256e.Visibility = Visibility.Collapsed;
                             ca4baf93e584976c4a0bf10f1f1e52230.Visibility = Visibility.Visible;
                             cboPOARelationship.ItemsSource = null;
-                            c5fcbb179fac505da89e0e214ddc67fc9.Text = null;
+                            txtPOARelationship.Text = null;
                             CurrPOAInstruction.CREMARKS = null;
                         }
                     }
@@ -286,11 +286,11 @@ namespace BelmeRa.Transactions.Instructions
             // below raises this handler again.
             if (cboPOARelationship.SelectedItem is ComboBoxData closetype)
             {
-                c5fcbb179fac505da89e0e214ddc67fc9.Text = (cboPOARelationship.SelectedItem as ComboBoxData).CValueMember;
+                txtPOARelationship.Text = (cboPOARelationship.SelectedItem as ComboBoxData).CValueMember;
                 // Only invoke and recall collateralization keep the chosen relationship as the
                 // remark. Any other reason drops the list and the remark.
                 if (CurrPOAInstruction.CTRANSFERREASONCODE == AppConstants.INVOKE_COLLATERALIZATION || CurrPOAInstruction.CTRANSFERREASONCODE == AppConstants.RECALL_COLLATERALIZATION)
-                    CurrPOAInstruction.CREMARKS = c5fcbb179fac505da89e0e214ddc67fc9.Text;
+                    CurrPOAInstruction.CREMARKS = txtPOARelationship.Text;
                 else
                 {
                     cboPOARelationship.ItemsSource = null;
