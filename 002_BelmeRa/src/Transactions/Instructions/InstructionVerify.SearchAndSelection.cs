@@ -52,10 +52,9 @@ namespace BelmeRa.Transactions.Instructions
             switch (e.Identity)
             {
                 case "BRC":
-                    // The cast through object lets any selected row type compile. A row that is
-                    // not a BranchMasterSC throws here.
-                    CurrInstructionVerifyParam.CBRANCHCODE = ((BranchMasterSC)(object)e.GridSelectedItem).CBRANCHCODE;
-                    TxtBranchName.Text = ((BranchMasterSC)(object)e.GridSelectedItem).CBRANCHNAME;
+                    // A selected row that is not a BranchMasterSC throws here.
+                    CurrInstructionVerifyParam.CBRANCHCODE = ((BranchMasterSC)e.GridSelectedItem).CBRANCHCODE;
+                    TxtBranchName.Text = ((BranchMasterSC)e.GridSelectedItem).CBRANCHNAME;
 
                     // A new branch keeps the current family only if its code is still found in
                     // Data.Families. Otherwise the family code and name are cleared, so the
@@ -73,8 +72,8 @@ namespace BelmeRa.Transactions.Instructions
                     }
                     break;
                 case "FAM":
-                    CurrInstructionVerifyParam.CFAMILYCODE = ((FamilyMasterSC)(object)e.GridSelectedItem).CFAMILYCODE;
-                    TxtFamilyName.Text = ((FamilyMasterSC)(object)e.GridSelectedItem).CFAMILYNAME;
+                    CurrInstructionVerifyParam.CFAMILYCODE = ((FamilyMasterSC)e.GridSelectedItem).CFAMILYCODE;
+                    TxtFamilyName.Text = ((FamilyMasterSC)e.GridSelectedItem).CFAMILYNAME;
                     break;
             }
         }
