@@ -138,11 +138,11 @@ namespace BelmeRa.Transactions.Instructions
 		private void OnTMIDSelected(UCCTMID tmid)
 		{
 			UCCSC uccsc = this.Details.CurrentItem as UCCSC;
-			bool flag = uccsc != null;
-			if (flag)
+			bool hasRow = uccsc != null;
+			if (hasRow)
 			{
-				bool flag2 = tmid != null;
-				if (flag2)
+				bool hasTMID = tmid != null;
+				if (hasTMID)
 				{
 					uccsc.CTMID = tmid.CTMID;
 				}
