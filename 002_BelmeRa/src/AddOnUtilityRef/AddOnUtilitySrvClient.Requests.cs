@@ -9,7 +9,7 @@ namespace BelmeRa.AddOnUtilityRef {
             public string IDExeDate;
             public string ICUAct;
             public string ICOption;
-            public AddOnUtilitySrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AddOnUtilitySrvClient Client;
             public object UserState;
             public string IDDateOfIssue;
 
@@ -35,12 +35,12 @@ namespace BelmeRa.AddOnUtilityRef {
                         // A new business-layer object is built for each request from the client's
                         // CurrentUser value, so no state carries over
                         // between requests.
-                        completion.Result = new BLL.AddOnUtility.ChangeExecutionDateBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveChangeExeDate(this.FirmNumber, this.ICUAct, this.ICOption, this.IDDateOfIssue, this.IDExeDate, this.IMultiDP);
+                        completion.Result = new BLL.AddOnUtility.ChangeExecutionDateBLL(this.Client.CurrentUser).SaveChangeExeDate(this.FirmNumber, this.ICUAct, this.ICOption, this.IDDateOfIssue, this.IDExeDate, this.IMultiDP);
                     }
                     else {
                         // This is the synchronous service operation on the same client. Its string
                         // result is available before the dispatch below.
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveChangeExeDate(this.FirmNumber, this.ICUAct, this.ICOption, this.IDDateOfIssue, this.IDExeDate, this.IMultiDP);
+                        completion.Result = this.Client.SaveChangeExeDate(this.FirmNumber, this.ICUAct, this.ICOption, this.IDDateOfIssue, this.IDExeDate, this.IMultiDP);
                     }
                 }
                 catch (System.Exception ex) {
@@ -72,7 +72,7 @@ namespace BelmeRa.AddOnUtilityRef {
             /// This must run on the dispatcher thread, where it is queued by Execute.
             /// </summary>
             internal void RaiseCompleted() {
-                AddOnUtilitySrvClient client = this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a;
+                AddOnUtilitySrvClient client = this.Request.Client;
                 // With no subscriber, the outcome is dropped silently. Subscribe before starting
                 // the request to receive it.
                 if (client.saveChangeExeDateCompleted != null) {

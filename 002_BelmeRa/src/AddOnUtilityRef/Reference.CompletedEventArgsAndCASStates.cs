@@ -6,7 +6,7 @@ namespace BelmeRa.AddOnUtilityRef {
         private sealed partial class SaveMTFInstructionDeleteDetailsRequest {
             public object userState;
             public string CUact;
-            public AddOnUtilitySrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AddOnUtilitySrvClient Client;
             public BelmeRa.Model.AddOnUtility.MTFImportedfromJallaLorDetailSC ImportedfromJallaLorDetail;
 
             internal void Run() {
@@ -20,9 +20,9 @@ namespace BelmeRa.AddOnUtilityRef {
                     // service client instead. Both branches must return the type of
                     // completion.result.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.AddOnUtility.DeleteMTFInstrucImportedfromJallaLorBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveMTFInstructionDeleteDetails(ImportedfromJallaLorDetail, CUact);
+                        completion.result = new BLL.AddOnUtility.DeleteMTFInstrucImportedfromJallaLorBLL(Client.CurrentUser).SaveMTFInstructionDeleteDetails(ImportedfromJallaLorDetail, CUact);
                     } else {
-                        completion.result = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveMTFInstructionDeleteDetails(ImportedfromJallaLorDetail, CUact);
+                        completion.result = Client.SaveMTFInstructionDeleteDetails(ImportedfromJallaLorDetail, CUact);
                     }
                 } catch (System.Exception e) {
                     // The exception is stored, not rethrown, so the subscriber sees it as the
@@ -50,11 +50,11 @@ namespace BelmeRa.AddOnUtilityRef {
             internal void RaiseCompleted() {
                 // With no subscriber attached, the outcome is dropped without notice, including
                 // any exception.
-                if (state.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveMTFInstructionDeleteDetailsCompleted != null) {
+                if (state.Client.SaveMTFInstructionDeleteDetailsCompleted != null) {
                     // cancelled is always false because nothing here can cancel. userState is
                     // handed back unchanged so a caller can match overlapping requests to their
                     // replies.
-                    state.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveMTFInstructionDeleteDetailsCompleted.Invoke(state.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveMTFInstructionDeleteDetailsCompletedEventArgs(new object[] { result }, error, false, state.userState));
+                    state.Client.SaveMTFInstructionDeleteDetailsCompleted.Invoke(state.Client, new SaveMTFInstructionDeleteDetailsCompletedEventArgs(new object[] { result }, error, false, state.userState));
                 }
                 // Clearing error leaves the args already raised untouched, because they hold their
                 // own reference to the exception.

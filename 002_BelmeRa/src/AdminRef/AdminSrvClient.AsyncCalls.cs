@@ -8,42 +8,42 @@ namespace BelmeRa.AdminRef {
     public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv {
         public void SaveReportNotesAsync(System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNoteLines> mReportNotesSC, int vINFIRMNUMBER, string vICUACT, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new SaveReportNotesRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ReportNotes = mReportNotesSC, INFIRMNUMBER = vINFIRMNUMBER, ICUACT = vICUACT, UserState = userState }.Execute();
+                new SaveReportNotesRequest { Client = this, ReportNotes = mReportNotesSC, INFIRMNUMBER = vINFIRMNUMBER, ICUACT = vICUACT, UserState = userState }.Execute();
             });
         }
         public void GetProfileSettingsAsync(int vInfirmNumber, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new GetProfileSettingsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, InfirmNumber = vInfirmNumber, UserState = userState }.Execute();
+                new GetProfileSettingsRequest { Client = this, InfirmNumber = vInfirmNumber, UserState = userState }.Execute();
             });
         }
         public void SaveProfileSettingsAsync(BelmeRa.Model.Admin.ProfileSettingsSC mProfileSettingsSC, int vINFIRMNUMBER, string vICUACT, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new SaveProfileSettingsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ProfileSettings = mProfileSettingsSC, INFIRMNUMBER = vINFIRMNUMBER, ICUACT = vICUACT, UserState = userState }.Execute();
+                new SaveProfileSettingsRequest { Client = this, ProfileSettings = mProfileSettingsSC, INFIRMNUMBER = vINFIRMNUMBER, ICUACT = vICUACT, UserState = userState }.Execute();
             });
         }
         public void GetFirmLevelSecurityAsync(string vICUSER, int vINFIRMNUMBER, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new GetFirmLevelSecurityRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ICUSER = vICUSER, INFIRMNUMBER = vINFIRMNUMBER, UserState = userState }.Execute();
+                new GetFirmLevelSecurityRequest { Client = this, ICUSER = vICUSER, INFIRMNUMBER = vINFIRMNUMBER, UserState = userState }.Execute();
             });
         }
         public void SaveFirmLevelSecurityAsync(string vUSERNAME, string vICUACT, string vICFILENAME, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new SaveFirmLevelSecurityRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, USERNAME = vUSERNAME, ICUACT = vICUACT, ICFILENAME = vICFILENAME, UserState = userState }.Execute();
+                new SaveFirmLevelSecurityRequest { Client = this, USERNAME = vUSERNAME, ICUACT = vICUACT, ICFILENAME = vICFILENAME, UserState = userState }.Execute();
             });
         }
         public void GetUserListAsync(int vFirmNumber, string VUserName, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new GetUserListRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, UserName = VUserName, UserState = userState }.Execute();
+                new GetUserListRequest { Client = this, FirmNumber = vFirmNumber, UserName = VUserName, UserState = userState }.Execute();
             });
         }
         public void GetUserMenuRolesAsync(int vFirmNumber, string vUserID, string icisdbauser, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new GetUserMenuRolesRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, UserID = vUserID, IsDbaUser = icisdbauser, UserState = userState }.Execute();
+                new GetUserMenuRolesRequest { Client = this, FirmNumber = vFirmNumber, UserID = vUserID, IsDbaUser = icisdbauser, UserState = userState }.Execute();
             });
         }
         public void AddEditDeleteUserMenuRolesAsync(BelmeRa.Model.ServiceRequest vMenuSC, int vInFirmNumber, string vIUAct, string vICFileName, string vICFileDirectory, object userState = null) {
             backgroundWorker.Task(delegate () {
-                new AddEditDeleteUserMenuRolesRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, MenuSC = vMenuSC, InFirmNumber = vInFirmNumber, IUAct = vIUAct, ICFileName = vICFileName, ICFileDirectory = vICFileDirectory, UserState = userState }.Execute();
+                new AddEditDeleteUserMenuRolesRequest { Client = this, MenuSC = vMenuSC, InFirmNumber = vInFirmNumber, IUAct = vIUAct, ICFileName = vICFileName, ICFileDirectory = vICFileDirectory, UserState = userState }.Execute();
             });
         }
 

@@ -7,7 +7,7 @@ namespace BelmeRa.AdminRef {
         // The request that SetComparametersCompletion reports back to; no file declared it.
         private sealed class SetComparametersRequest
         {
-            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AdminSrvClient Client;
             public object UserState;
         }
         private sealed class SetComparametersCompletion
@@ -20,8 +20,8 @@ namespace BelmeRa.AdminRef {
             }
             internal void RaiseCompleted()
             {
-                if (Request.c4dd10d732a11c82fb9c8c3d13f0a358a.setComparametersCompleted != null)
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.setComparametersCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.AdminRef.SetComparametersCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
+                if (Request.Client.setComparametersCompleted != null)
+                    Request.Client.setComparametersCompleted(Request.Client, new BelmeRa.AdminRef.SetComparametersCompletedEventArgs(new object[] { Result }, Error, false, Request.UserState));
                 Error = null;
             }
         }

@@ -6,7 +6,7 @@ namespace BelmeRa.AdminRef {
         private sealed partial class GetReportNotesCompletion {
             // The fields of this GetReportNotes completion that no file declared; its owner is a request
             // holding the client and the caller state, as SetComparametersRequest (AdminSrvClient.CompanyAndUserRequests.cs).
-            public System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNotesSC> c7fe1f50503af2f6be875a4b2239caa84;
+            public System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNotesSC> Result;
 
             public System.Exception Error;
 
@@ -18,9 +18,9 @@ namespace BelmeRa.AdminRef {
             /// state, with cancelled set to false.
             /// </summary>
             internal void RaiseCompleted() {
-                if ((this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReportNotesCompleted != null)) {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReportNotesCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetReportNotesCompletedEventArgs(new object[] {
-                                this.c7fe1f50503af2f6be875a4b2239caa84}, this.Error, false, this.Request.UserState));
+                if ((this.Request.Client.GetReportNotesCompleted != null)) {
+                    this.Request.Client.GetReportNotesCompleted(this.Request.Client, new GetReportNotesCompletedEventArgs(new object[] {
+                                this.Result}, this.Error, false, this.Request.UserState));
                 }
                 // Cleared after raising, so the exception is not held by this object once it has
                 // been reported.
@@ -34,7 +34,7 @@ namespace BelmeRa.AdminRef {
         /// </summary>
         private sealed class SaveReportNotesRequest {
 
-            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AdminSrvClient Client;
 
             public System.Collections.Generic.List<BelmeRa.Model.Admin.ReportNoteLines> ReportNotes;
 
@@ -60,10 +60,10 @@ namespace BelmeRa.AdminRef {
                     // The flags are read on every call, so a change takes effect on the next save.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.ReportNotesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveReportNotes(this.ReportNotes, this.INFIRMNUMBER, this.ICUACT);
+                        completion.Result = new BLL.Admin.ReportNotesBLL(this.Client.vUserSC).SaveReportNotes(this.ReportNotes, this.INFIRMNUMBER, this.ICUACT);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveReportNotes(this.ReportNotes, this.INFIRMNUMBER, this.ICUACT);
+                        completion.Result = this.Client.SaveReportNotes(this.ReportNotes, this.INFIRMNUMBER, this.ICUACT);
                     }
                 }
                 catch (System.Exception e) {
@@ -95,11 +95,11 @@ namespace BelmeRa.AdminRef {
             /// </summary>
             internal void RaiseCompleted() {
                 // With no handler attached, the result and any error are dropped without notice.
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveReportNotesCompleted != null)) {
+                if ((this.Owner.Client.SaveReportNotesCompleted != null)) {
                     // The result goes in as the only element of the results array. Cancelled is
                     // always false because these calls have no cancel path. The caller's user
                     // state is passed back unchanged.
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveReportNotesCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveReportNotesCompletedEventArgs(new object[] {
+                    this.Owner.Client.SaveReportNotesCompleted(this.Owner.Client, new SaveReportNotesCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 // Clearing Error after the event drops this object's reference to the exception;
@@ -114,7 +114,7 @@ namespace BelmeRa.AdminRef {
         /// </summary>
         private sealed class GetProfileSettingsRequest {
 
-            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AdminSrvClient Client;
 
             public int InfirmNumber;
 
@@ -130,10 +130,10 @@ namespace BelmeRa.AdminRef {
                     // the GetProfileSettings service operation otherwise.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetProfileSettings(this.InfirmNumber);
+                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.Client.vUserSC).GetProfileSettings(this.InfirmNumber);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProfileSettings(this.InfirmNumber);
+                        completion.Result = this.Client.GetProfileSettings(this.InfirmNumber);
                     }
                 }
                 catch (System.Exception e) {
@@ -156,8 +156,8 @@ namespace BelmeRa.AdminRef {
             public GetProfileSettingsRequest Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProfileSettingsCompleted != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProfileSettingsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetProfileSettingsCompletedEventArgs(new object[] {
+                if ((this.Owner.Client.GetProfileSettingsCompleted != null)) {
+                    this.Owner.Client.GetProfileSettingsCompleted(this.Owner.Client, new GetProfileSettingsCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
@@ -166,7 +166,7 @@ namespace BelmeRa.AdminRef {
 
         private sealed class SaveProfileSettingsRequest {
 
-            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AdminSrvClient Client;
 
             public BelmeRa.Model.Admin.ProfileSettingsSC ProfileSettings;
 
@@ -186,10 +186,10 @@ namespace BelmeRa.AdminRef {
                     // them, built fresh for this call.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveProfileSettings(this.ProfileSettings, this.INFIRMNUMBER, this.ICUACT);
+                        completion.Result = new BLL.Admin.ProfileSettingsBLL(this.Client.vUserSC).SaveProfileSettings(this.ProfileSettings, this.INFIRMNUMBER, this.ICUACT);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveProfileSettings(this.ProfileSettings, this.INFIRMNUMBER, this.ICUACT);
+                        completion.Result = this.Client.SaveProfileSettings(this.ProfileSettings, this.INFIRMNUMBER, this.ICUACT);
                     }
                 }
                 catch (System.Exception e) {
@@ -208,8 +208,8 @@ namespace BelmeRa.AdminRef {
             public SaveProfileSettingsRequest Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveProfileSettingsCompleted != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveProfileSettingsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveProfileSettingsCompletedEventArgs(new object[] {
+                if ((this.Owner.Client.SaveProfileSettingsCompleted != null)) {
+                    this.Owner.Client.SaveProfileSettingsCompleted(this.Owner.Client, new SaveProfileSettingsCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
@@ -218,7 +218,7 @@ namespace BelmeRa.AdminRef {
 
         private sealed class GetFirmLevelSecurityRequest {
 
-            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AdminSrvClient Client;
 
             public string ICUSER;
 
@@ -237,10 +237,10 @@ namespace BelmeRa.AdminRef {
                     // handler sees the same shape either way.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetFirmLevels(this.ICUSER, this.INFIRMNUMBER);
+                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.Client.vUserSC).GetFirmLevels(this.ICUSER, this.INFIRMNUMBER);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetFirmLevelSecurity(this.ICUSER, this.INFIRMNUMBER);
+                        completion.Result = this.Client.GetFirmLevelSecurity(this.ICUSER, this.INFIRMNUMBER);
                     }
                 }
                 catch (System.Exception e) {
@@ -263,8 +263,8 @@ namespace BelmeRa.AdminRef {
             public GetFirmLevelSecurityRequest Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetFirmLevelSecurityCompleted != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetFirmLevelSecurityCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetFirmLevelSecurityCompletedEventArgs(new object[] {
+                if ((this.Owner.Client.GetFirmLevelSecurityCompleted != null)) {
+                    this.Owner.Client.GetFirmLevelSecurityCompleted(this.Owner.Client, new GetFirmLevelSecurityCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
@@ -273,7 +273,7 @@ namespace BelmeRa.AdminRef {
 
         private sealed class SaveFirmLevelSecurityRequest {
 
-            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AdminSrvClient Client;
 
             public string USERNAME;
 
@@ -293,10 +293,10 @@ namespace BelmeRa.AdminRef {
                     // always saves firm-level security through the service.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).SaveFirmLevelSecurity(this.USERNAME, this.ICUACT, this.ICFILENAME);
+                        completion.Result = new BLL.Admin.FirmLevelSecurityBLL(this.Client.vUserSC).SaveFirmLevelSecurity(this.USERNAME, this.ICUACT, this.ICFILENAME);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveFirmLevelSecurity(this.USERNAME, this.ICUACT, this.ICFILENAME);
+                        completion.Result = this.Client.SaveFirmLevelSecurity(this.USERNAME, this.ICUACT, this.ICFILENAME);
                     }
                 }
                 catch (System.Exception e) {
@@ -315,8 +315,8 @@ namespace BelmeRa.AdminRef {
             public SaveFirmLevelSecurityRequest Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveFirmLevelSecurityCompleted != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveFirmLevelSecurityCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveFirmLevelSecurityCompletedEventArgs(new object[] {
+                if ((this.Owner.Client.saveFirmLevelSecurityCompleted != null)) {
+                    this.Owner.Client.saveFirmLevelSecurityCompleted(this.Owner.Client, new SaveFirmLevelSecurityCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
@@ -325,7 +325,7 @@ namespace BelmeRa.AdminRef {
 
         private sealed class GetUserListRequest {
 
-            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AdminSrvClient Client;
 
             public int FirmNumber;
 
@@ -343,10 +343,10 @@ namespace BelmeRa.AdminRef {
                     // SetUserMenuRolesBLL when local. Each call builds its own instance.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetUserList(this.FirmNumber, this.UserName);
+                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.Client.vUserSC).GetUserList(this.FirmNumber, this.UserName);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetUserList(this.FirmNumber, this.UserName);
+                        completion.Result = this.Client.GetUserList(this.FirmNumber, this.UserName);
                     }
                 }
                 catch (System.Exception e) {
@@ -365,8 +365,8 @@ namespace BelmeRa.AdminRef {
             public GetUserListRequest Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserListCompleted != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserListCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetUserListCompletedEventArgs(new object[] {
+                if ((this.Owner.Client.getUserListCompleted != null)) {
+                    this.Owner.Client.getUserListCompleted(this.Owner.Client, new GetUserListCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
@@ -375,7 +375,7 @@ namespace BelmeRa.AdminRef {
 
         private sealed class GetUserMenuRolesRequest {
 
-            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AdminSrvClient Client;
 
             public int FirmNumber;
 
@@ -395,10 +395,10 @@ namespace BelmeRa.AdminRef {
                     // call.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).GetUserMenuRoles(this.FirmNumber, this.UserID, this.IsDbaUser);
+                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.Client.vUserSC).GetUserMenuRoles(this.FirmNumber, this.UserID, this.IsDbaUser);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetUserMenuRoles(this.FirmNumber, this.UserID, this.IsDbaUser);
+                        completion.Result = this.Client.GetUserMenuRoles(this.FirmNumber, this.UserID, this.IsDbaUser);
                     }
                 }
                 catch (System.Exception e) {
@@ -418,8 +418,8 @@ namespace BelmeRa.AdminRef {
 
             internal void RaiseCompleted() {
                 // Fired on the UI thread; without a handler the loaded roles are discarded.
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserMenuRolesCompleted != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getUserMenuRolesCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetUserMenuRolesCompletedEventArgs(new object[] {
+                if ((this.Owner.Client.getUserMenuRolesCompleted != null)) {
+                    this.Owner.Client.getUserMenuRolesCompleted(this.Owner.Client, new GetUserMenuRolesCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
@@ -428,7 +428,7 @@ namespace BelmeRa.AdminRef {
 
         private sealed class AddEditDeleteUserMenuRolesRequest {
 
-            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AdminSrvClient Client;
 
             public BelmeRa.Model.ServiceRequest MenuSC;
 
@@ -452,10 +452,10 @@ namespace BelmeRa.AdminRef {
                     // values stored on this worker.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.vUserSC).AddEditDeleteUserMenuRoles(this.MenuSC, this.InFirmNumber, this.IUAct, this.ICFileName, this.ICFileDirectory);
+                        completion.Result = new BLL.Admin.SetUserMenuRolesBLL(this.Client.vUserSC).AddEditDeleteUserMenuRoles(this.MenuSC, this.InFirmNumber, this.IUAct, this.ICFileName, this.ICFileDirectory);
                     }
                     else {
-                        completion.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.AddEditDeleteUserMenuRoles(this.MenuSC, this.InFirmNumber, this.IUAct, this.ICFileName, this.ICFileDirectory);
+                        completion.Result = this.Client.AddEditDeleteUserMenuRoles(this.MenuSC, this.InFirmNumber, this.IUAct, this.ICFileName, this.ICFileDirectory);
                     }
                 }
                 catch (System.Exception e) {
@@ -477,8 +477,8 @@ namespace BelmeRa.AdminRef {
             public AddEditDeleteUserMenuRolesRequest Owner;
 
             internal void RaiseCompleted() {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.addEditDeleteUserMenuRolesCompleted != null)) {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.addEditDeleteUserMenuRolesCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new AddEditDeleteUserMenuRolesCompletedEventArgs(new object[] {
+                if ((this.Owner.Client.addEditDeleteUserMenuRolesCompleted != null)) {
+                    this.Owner.Client.addEditDeleteUserMenuRolesCompleted(this.Owner.Client, new AddEditDeleteUserMenuRolesCompletedEventArgs(new object[] {
                                 this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 this.Error = null;
@@ -487,7 +487,7 @@ namespace BelmeRa.AdminRef {
 
         private sealed partial class c699f6c6a954424a96e7976eb707a4bd5 {
 
-            public AdminSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AdminSrvClient Client;
 
             public int FirmNumber;
 

@@ -93,7 +93,7 @@ namespace BelmeRa.FileRef {
         private sealed class ExportMilesTransactionRequest
         {
             
-            public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.FileRef.FileSrvClient Client;
             
             public BelmeRa.Model.Export.TempExportMilesTransSC TempExportMilesTrans;
             
@@ -125,13 +125,13 @@ namespace BelmeRa.FileRef {
                         // The local and remote signatures differ. The BLL takes the
                         // TempExportMilesTransSC first and errorMessage by ref, while the service
                         // takes errorMessage as out first.
-                        callback.Result = new BelmeRa.BLL.File.ExportMilesTransactionBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportMilesTransaction(this.TempExportMilesTrans, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportMilesTransactionBLL(this.Client.CurrentUser).ExportMilesTransaction(this.TempExportMilesTrans, ref errorMessage);
                     }
                     else
                     {
                         // This uses the remote signature, with errorMessage as out ahead of the
                         // TempExportMilesTransSC argument.
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesTransaction(out errorMessage, this.TempExportMilesTrans);
+                        callback.Result = this.Client.ExportMilesTransaction(out errorMessage, this.TempExportMilesTrans);
                     }
                 }
                 catch (System.Exception exception)
@@ -161,9 +161,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesTransactionCompleted != null))
+                if ((this.Owner.Client.ExportMilesTransactionCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesTransactionCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportMilesTransactionCompletedEventArgs(new object[] {
+                    this.Owner.Client.ExportMilesTransactionCompleted(this.Owner.Client, new BelmeRa.FileRef.ExportMilesTransactionCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
@@ -177,7 +177,7 @@ namespace BelmeRa.FileRef {
         private sealed class ExportMilesHoldingRequest
         {
             
-            public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.FileRef.FileSrvClient Client;
             
             public BelmeRa.Model.Export.TempExportMilesTransSC TempExportMilesTrans;
             
@@ -202,11 +202,11 @@ namespace BelmeRa.FileRef {
                     {
                         // The local holding export takes errorMessage by ref, while the remote
                         // call below takes it as out.
-                        callback.Result = new BelmeRa.BLL.File.ExportMilesHoldingBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportMilesHolding(this.TempExportMilesTrans, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportMilesHoldingBLL(this.Client.CurrentUser).ExportMilesHolding(this.TempExportMilesTrans, ref errorMessage);
                     }
                     else
                     {
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesHolding(out errorMessage, this.TempExportMilesTrans);
+                        callback.Result = this.Client.ExportMilesHolding(out errorMessage, this.TempExportMilesTrans);
                     }
                 }
                 catch (System.Exception exception)
@@ -233,9 +233,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesHoldingCompleted != null))
+                if ((this.Owner.Client.ExportMilesHoldingCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportMilesHoldingCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportMilesHoldingCompletedEventArgs(new object[] {
+                    this.Owner.Client.ExportMilesHoldingCompleted(this.Owner.Client, new BelmeRa.FileRef.ExportMilesHoldingCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
@@ -250,7 +250,7 @@ namespace BelmeRa.FileRef {
         private sealed class GetExportBSDAPANDetailsRequest
         {
             
-            public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.FileRef.FileSrvClient Client;
             
             public int FirmNumber;
             
@@ -285,13 +285,13 @@ namespace BelmeRa.FileRef {
                                 || BelmeRa.ModuleHelper.IsCloudDatabase) 
                                 == false))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetExportBSDAPANDetails(this.FirmNumber, this.OptionType, this.Bsda, this.Ledgerdate, this.Financialyear, this.CompanyNachid);
+                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.Client.CurrentUser).GetExportBSDAPANDetails(this.FirmNumber, this.OptionType, this.Bsda, this.Ledgerdate, this.Financialyear, this.CompanyNachid);
                     }
                     else
                     {
                         // The arguments match the local call one for one, so both modes receive
                         // identical input.
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBSDAPANDetails(this.FirmNumber, this.OptionType, this.Bsda, this.Ledgerdate, this.Financialyear, this.CompanyNachid);
+                        callback.Result = this.Client.GetExportBSDAPANDetails(this.FirmNumber, this.OptionType, this.Bsda, this.Ledgerdate, this.Financialyear, this.CompanyNachid);
                     }
                 }
                 catch (System.Exception exception)
@@ -323,9 +323,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBSDAPANDetailsCompleted != null))
+                if ((this.Owner.Client.GetExportBSDAPANDetailsCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBSDAPANDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetExportBSDAPANDetailsCompletedEventArgs(new object[] {
+                    this.Owner.Client.GetExportBSDAPANDetailsCompleted(this.Owner.Client, new BelmeRa.FileRef.GetExportBSDAPANDetailsCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
@@ -339,7 +339,7 @@ namespace BelmeRa.FileRef {
         private sealed class ExportBSDAListRequest
         {
             
-            public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.FileRef.FileSrvClient Client;
             
             public int FirmNumber;
             
@@ -365,11 +365,11 @@ namespace BelmeRa.FileRef {
                     if ((!(BelmeRa.ModuleHelper.IsBranchLogin 
                                 || BelmeRa.ModuleHelper.IsCloudDatabase)))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportBSDAList(this.FirmNumber, this.OptionTypeCode, this.Bsda);
+                        callback.Result = new BelmeRa.BLL.File.ExportBSDABLL(this.Client.CurrentUser).ExportBSDAList(this.FirmNumber, this.OptionTypeCode, this.Bsda);
                     }
                     else
                     {
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportBSDAList(this.FirmNumber, this.OptionTypeCode, this.Bsda);
+                        callback.Result = this.Client.ExportBSDAList(this.FirmNumber, this.OptionTypeCode, this.Bsda);
                     }
                 }
                 catch (System.Exception exception)
@@ -400,9 +400,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportBSDAListCompleted != null))
+                if ((this.Owner.Client.ExportBSDAListCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportBSDAListCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportBSDAListCompletedEventArgs(new object[] {
+                    this.Owner.Client.ExportBSDAListCompleted(this.Owner.Client, new BelmeRa.FileRef.ExportBSDAListCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
@@ -416,7 +416,7 @@ namespace BelmeRa.FileRef {
         private sealed class GetExportBoRecordsDetailsRequest
         {
             
-            public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.FileRef.FileSrvClient Client;
             
             public int FirmNumber;
             
@@ -443,11 +443,11 @@ namespace BelmeRa.FileRef {
                                 || BelmeRa.ModuleHelper.IsCloudDatabase) 
                                 == false))
                     {
-                        callback.Result = new BelmeRa.BLL.ExportBoBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetExportBORecordsDetails(this.FirmNumber, this.ClientBoId, this.ExportType);
+                        callback.Result = new BelmeRa.BLL.ExportBoBLL(this.Client.CurrentUser).GetExportBORecordsDetails(this.FirmNumber, this.ClientBoId, this.ExportType);
                     }
                     else
                     {
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBORecordsDetails(this.FirmNumber, this.ClientBoId, this.ExportType);
+                        callback.Result = this.Client.GetExportBORecordsDetails(this.FirmNumber, this.ClientBoId, this.ExportType);
                     }
                 }
                 catch (System.Exception exception)
@@ -474,9 +474,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBoRecordsDetailsCompleted != null))
+                if ((this.Owner.Client.GetExportBoRecordsDetailsCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportBoRecordsDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetExportBoRecordsDetailsCompletedEventArgs(new object[] {
+                    this.Owner.Client.GetExportBoRecordsDetailsCompleted(this.Owner.Client, new BelmeRa.FileRef.GetExportBoRecordsDetailsCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
@@ -491,7 +491,7 @@ namespace BelmeRa.FileRef {
         private sealed class ExportOffMktLTCGRequest
         {
             
-            public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.FileRef.FileSrvClient Client;
             
             public BelmeRa.Model.Export.ExportAldeRiaSC ExportAldeRia;
             
@@ -514,13 +514,13 @@ namespace BelmeRa.FileRef {
                     if ((!(BelmeRa.ModuleHelper.IsBranchLogin 
                                 || BelmeRa.ModuleHelper.IsCloudDatabase)))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportOffMktLTCG(this.ExportAldeRia, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.Client.CurrentUser).ExportOffMktLTCG(this.ExportAldeRia, ref errorMessage);
                     }
                     else
                     {
                         // The remote signature puts errorMessage as out before the ExportAldeRiaSC
                         // argument, the reverse of the local call.
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportOffMktLTCG(out errorMessage, this.ExportAldeRia);
+                        callback.Result = this.Client.ExportOffMktLTCG(out errorMessage, this.ExportAldeRia);
                     }
                 }
                 catch (System.Exception exception)
@@ -547,9 +547,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportOffMktLTCGCompleted != null))
+                if ((this.Owner.Client.ExportOffMktLTCGCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportOffMktLTCGCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportOffMktLTCGCompletedEventArgs(new object[] {
+                    this.Owner.Client.ExportOffMktLTCGCompleted(this.Owner.Client, new BelmeRa.FileRef.ExportOffMktLTCGCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
@@ -563,7 +563,7 @@ namespace BelmeRa.FileRef {
         private sealed class ExportRightsLTCGRequest
         {
             
-            public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.FileRef.FileSrvClient Client;
             
             public BelmeRa.Model.Export.ExportAldeRiaSC ExportAldeRia;
             
@@ -587,12 +587,12 @@ namespace BelmeRa.FileRef {
                                 || BelmeRa.ModuleHelper.IsCloudDatabase) 
                                 == false))
                     {
-                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).ExportRightsLTCG(this.ExportAldeRia, ref errorMessage);
+                        callback.Result = new BelmeRa.BLL.File.ExportAldeRiaBLL(this.Client.CurrentUser).ExportRightsLTCG(this.ExportAldeRia, ref errorMessage);
                     }
                     else
                     {
                         // This mirrors the off-market remote call, with errorMessage as out first.
-                        callback.Result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportRightsLTCG(out errorMessage, this.ExportAldeRia);
+                        callback.Result = this.Client.ExportRightsLTCG(out errorMessage, this.ExportAldeRia);
                     }
                 }
                 catch (System.Exception exception)
@@ -619,9 +619,9 @@ namespace BelmeRa.FileRef {
             
             internal void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportRightsLTCGCompleted != null))
+                if ((this.Owner.Client.ExportRightsLTCGCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.ExportRightsLTCGCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.ExportRightsLTCGCompletedEventArgs(new object[] {
+                    this.Owner.Client.ExportRightsLTCGCompleted(this.Owner.Client, new BelmeRa.FileRef.ExportRightsLTCGCompletedEventArgs(new object[] {
                                     this.Result}, this.Error, false, this.Owner.UserState));
                 }
                 Error = null;
@@ -635,9 +635,9 @@ namespace BelmeRa.FileRef {
         private sealed class GetDataFileTOExportRequest
         {
             
-            public BelmeRa.FileRef.FileSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.FileRef.FileSrvClient Client;
             
-            public string cd47307e51133ca07b7f4759cf1e4654e;
+            public string FileName;
             
             public int FirmNumber;
             
@@ -654,7 +654,7 @@ namespace BelmeRa.FileRef {
                 // worker, no error and no result.
                 callback.Request = this;
                 callback.Error = null;
-                callback.c7fe1f50503af2f6be875a4b2239caa84 = null;
+                callback.Result = null;
                 
                 try
                 {
@@ -663,11 +663,11 @@ namespace BelmeRa.FileRef {
                     {
                         // The local path builds ExportMultiBSDABLL from the same client member as
                         // every other worker, so both modes take the same string and int.
-                        callback.c7fe1f50503af2f6be875a4b2239caa84 = new BelmeRa.BLL.ExportMultiBSDABLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetDataFileTOExport(this.cd47307e51133ca07b7f4759cf1e4654e, this.FirmNumber);
+                        callback.Result = new BelmeRa.BLL.ExportMultiBSDABLL(this.Client.CurrentUser).GetDataFileTOExport(this.FileName, this.FirmNumber);
                     }
                     else
                     {
-                        callback.c7fe1f50503af2f6be875a4b2239caa84 = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExport(this.cd47307e51133ca07b7f4759cf1e4654e, this.FirmNumber);
+                        callback.Result = this.Client.GetDataFileTOExport(this.FileName, this.FirmNumber);
                     }
                 }
                 catch (System.Exception exception)
@@ -688,7 +688,7 @@ namespace BelmeRa.FileRef {
             /// This receives the ServiceResponse from GetDataFileTOExport. It stays null when
             /// either path throws.
             /// </summary>
-            public BelmeRa.Model.ServiceResponse c7fe1f50503af2f6be875a4b2239caa84;
+            public BelmeRa.Model.ServiceResponse Result;
             
             /// <summary>
             /// This is set only when the local or remote call throws.
@@ -708,10 +708,10 @@ namespace BelmeRa.FileRef {
             // the named callbacks in this file raise theirs.
             internal void RaiseCompleted()
             {
-                if ((this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExportCompleted != null))
+                if ((this.Request.Client.GetDataFileTOExportCompleted != null))
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataFileTOExportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.FileRef.GetDataFileTOExportCompletedEventArgs(new object[] {
-                                    this.c7fe1f50503af2f6be875a4b2239caa84}, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetDataFileTOExportCompleted(this.Request.Client, new BelmeRa.FileRef.GetDataFileTOExportCompletedEventArgs(new object[] {
+                                    this.Result}, this.Error, false, this.Request.UserState));
                 }
                 Error = null;
             }

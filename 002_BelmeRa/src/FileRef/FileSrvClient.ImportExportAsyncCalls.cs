@@ -295,7 +295,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportMilesTransactionAsync(BelmeRa.Model.Export.TempExportMilesTransSC vTempExportMilesTransSC, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new ExportMilesTransactionRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, TempExportMilesTrans = vTempExportMilesTransSC, UserState = userState }.Execute();
+                    new ExportMilesTransactionRequest { Client = this, TempExportMilesTrans = vTempExportMilesTransSC, UserState = userState }.Execute();
             });
         }
         
@@ -306,7 +306,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportMilesHoldingAsync(BelmeRa.Model.Export.TempExportMilesTransSC vTempExportMilesTransSC, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new ExportMilesHoldingRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, TempExportMilesTrans = vTempExportMilesTransSC, UserState = userState }.Execute();
+                    new ExportMilesHoldingRequest { Client = this, TempExportMilesTrans = vTempExportMilesTransSC, UserState = userState }.Execute();
             });
         }
         
@@ -329,7 +329,7 @@ namespace BelmeRa.FileRef {
                     string vCompanyNachid, 
                     object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new GetExportBSDAPANDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, OptionType = vOptionType, Bsda = vBsda, Ledgerdate = vLedgerdate, Financialyear = vFinancialyear, CompanyNachid = vCompanyNachid, UserState = userState }.Execute();
+                    new GetExportBSDAPANDetailsRequest { Client = this, FirmNumber = vFirmNumber, OptionType = vOptionType, Bsda = vBsda, Ledgerdate = vLedgerdate, Financialyear = vFinancialyear, CompanyNachid = vCompanyNachid, UserState = userState }.Execute();
             });
         }
         
@@ -342,7 +342,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportBSDAListAsync(int vFirmNumber, string voptionType, string vBsda, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new ExportBSDAListRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, OptionTypeCode = voptionType, Bsda = vBsda, UserState = userState }.Execute();
+                    new ExportBSDAListRequest { Client = this, FirmNumber = vFirmNumber, OptionTypeCode = voptionType, Bsda = vBsda, UserState = userState }.Execute();
             });
         }
         
@@ -355,7 +355,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void GetExportBoRecordsDetailsAsync(int vFirmNumber, string vclientboid, BelmeRa.Model.ExportType vExportType, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new GetExportBoRecordsDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, ClientBoId = vclientboid, ExportType = vExportType, UserState = userState }.Execute();
+                    new GetExportBoRecordsDetailsRequest { Client = this, FirmNumber = vFirmNumber, ClientBoId = vclientboid, ExportType = vExportType, UserState = userState }.Execute();
             });
         }
         
@@ -366,7 +366,7 @@ namespace BelmeRa.FileRef {
         /// <param name="userState">Used by the client to identify the operation</param>
         public void ExportOffMktLTCGAsync(BelmeRa.Model.Export.ExportAldeRiaSC vvExportAldeRiaSC, object userState = null) {
             Extensions.Task(this.onInvokeBackgroundWorker, delegate {
-                    new ExportOffMktLTCGRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ExportAldeRia = vvExportAldeRiaSC, UserState = userState }.Execute();
+                    new ExportOffMktLTCGRequest { Client = this, ExportAldeRia = vvExportAldeRiaSC, UserState = userState }.Execute();
             });
         }
     }

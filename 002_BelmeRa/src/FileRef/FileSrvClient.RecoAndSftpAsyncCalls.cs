@@ -200,7 +200,7 @@ namespace BelmeRa.FileRef {
         /// raises ExportRightsLTCGCompleted on the UI thread.
         /// </summary>
         public void ExportRightsLTCGAsync(BelmeRa.Model.Export.ExportAldeRiaSC vExportAldeRiaSC, object userState = null) {
-            this.onInvokeBackgroundWorker.Task(() => new ExportRightsLTCGRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ExportAldeRia = vExportAldeRiaSC, UserState = userState }.Execute());
+            this.onInvokeBackgroundWorker.Task(() => new ExportRightsLTCGRequest { Client = this, ExportAldeRia = vExportAldeRiaSC, UserState = userState }.Execute());
         }
 
         /// <summary>

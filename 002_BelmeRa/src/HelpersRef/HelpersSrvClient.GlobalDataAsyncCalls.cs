@@ -173,7 +173,7 @@ namespace BelmeRa.HelpersRef {
 
         public void GetCourierDetailsAsync(int vFirmNumber, string vCourierCode, object userState = null) {
             Extensions.Task(backgroundWorker, () => {
-                new GetCourierDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, c19e052dd0ba02902c521c18301c531df = vCourierCode, UserState = userState }.Run();
+                new GetCourierDetailsRequest { Client = this, FirmNumber = vFirmNumber, CourierCode = vCourierCode, UserState = userState }.Run();
             });
         }
 

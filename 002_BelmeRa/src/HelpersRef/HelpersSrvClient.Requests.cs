@@ -19,10 +19,10 @@ namespace BelmeRa.HelpersRef {
                     // made in all of them.
                     if (!(ModuleHelper.IsBranchLogin) || (!(ModuleHelper.IsPlantID == 1) &&
                         !(ModuleHelper.IsCloudDatabase))) {
-                        strongTyping.Result = BLL.BLLHelpList.GetCourierDetails(FirmNumber, c19e052dd0ba02902c521c18301c531df, c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser);
+                        strongTyping.Result = BLL.BLLHelpList.GetCourierDetails(FirmNumber, CourierCode, Client.CurrentUser);
                     }
                     else {
-                        strongTyping.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetCourierDetails(FirmNumber, c19e052dd0ba02902c521c18301c531df);
+                        strongTyping.Result = Client.GetCourierDetails(FirmNumber, CourierCode);
                     }
                 }
                 catch (Exception e) {
@@ -54,7 +54,7 @@ namespace BelmeRa.HelpersRef {
             internal void RaiseCompleted() {
                 // The event is skipped when nothing is subscribed. Cancelled is always false, and
                 // Result travels as the only element of the results array.
-                Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetCourierDetailsCompleted?.Invoke(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetCourierDetailsCompletedEventArgs(new System.Object[] {
+                Request.Client.GetCourierDetailsCompleted?.Invoke(Request.Client, new GetCourierDetailsCompletedEventArgs(new System.Object[] {
                             Result}, Error, false, Request.UserState));
             }
         }
@@ -525,11 +525,11 @@ namespace BelmeRa.HelpersRef {
             /// Holds a client, an int, a string and a caller state object, mirroring the request
             /// classes above.
             /// </summary>
-            public HelpersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public HelpersSrvClient Client;
 
             public int FirmNumber;
 
-            public string c19e052dd0ba02902c521c18301c531df;
+            public string CourierCode;
 
             public System.Object UserState;
 

@@ -8,7 +8,7 @@ namespace BelmeRa.MISReportRef {
         }
         
         public void GetDPU9DataAsync(int vFirmnumber, System.DateTime vFromdate, System.DateTime vTodate, string vClientboid, object userState = null) {
-            this.onInvokeMethodCompletedWorker.Task(() => new GetDPU9DataRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, Firmnumber = vFirmnumber, Fromdate = vFromdate, Todate = vTodate, Clientboid = vClientboid, UserState = userState }.LoadDPU9Data());
+            this.onInvokeMethodCompletedWorker.Task(() => new GetDPU9DataRequest { Client = this, Firmnumber = vFirmnumber, Fromdate = vFromdate, Todate = vTodate, Clientboid = vClientboid, UserState = userState }.LoadDPU9Data());
         }
         
         public void GetDupAndMissingIntRefNosAsync(int tnfirmnumber, object userState = null) {

@@ -9,7 +9,7 @@ namespace BelmeRa.MISReportRef {
         
         private sealed partial class GetDPU9DataRequest {
             public System.DateTime Todate;
-            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MISReportSrvClient Client;
             public object UserState;
             public int Firmnumber;
             public System.DateTime Fromdate;
@@ -30,7 +30,7 @@ namespace BelmeRa.MISReportRef {
                     // non-cloud database. Either flag sends the call through the remote report
                     // service instead.
                     if ((!ModuleHelper.IsBranchLogin) && (!ModuleHelper.IsCloudDatabase)) {
-                        result.Response = new BLL.MISReports.BuyerDetailsLogBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDPU9Data(this.Firmnumber, this.Fromdate, this.Todate, this.Clientboid);
+                        result.Response = new BLL.MISReports.BuyerDetailsLogBLL(this.Client.CurrentUserSC).GetDPU9Data(this.Firmnumber, this.Fromdate, this.Todate, this.Clientboid);
                     }
                     else {
                         MISReportSrvClient client = ServiceFactory.GetMISReportSrvClient();
@@ -62,7 +62,7 @@ namespace BelmeRa.MISReportRef {
             public MISReportSrvClient.GetDPU9DataRequest Request;
             
             internal void RaiseCompleted() {
-                MISReportSrvClient client = this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a;
+                MISReportSrvClient client = this.Request.Client;
                 // With no subscriber the outcome is dropped, and any error goes unreported.
                 if ((client.GetDPU9DataCompleted != null)) {
                     // These args come from the MastersRef namespace, not this one. Cancelled is

@@ -15,7 +15,7 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         private sealed class GetDataForDigitalInstructionReportRequest
         {
-            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MISReportSrvClient Client;
             public ReportDigitalStatusParamSC ReportDigitalStatusParam;
             public object UserState;
 
@@ -40,11 +40,11 @@ namespace BelmeRa.MISReportRef
                     {
                         // The business object is built from a value held by the owning client. The
                         // same parameter object is passed unchanged to either path.
-                        c.Response = new BLL.MISReports.ReportDigitalStatusBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDigitalInstructionReport(this.ReportDigitalStatusParam);
+                        c.Response = new BLL.MISReports.ReportDigitalStatusBLL(this.Client.CurrentUserSC).GetDataForDigitalInstructionReport(this.ReportDigitalStatusParam);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDigitalInstructionReport(this.ReportDigitalStatusParam);
+                        c.Response = this.Client.GetDataForDigitalInstructionReport(this.ReportDigitalStatusParam);
                     }
                 }
                 catch (Exception exception)
@@ -75,12 +75,12 @@ namespace BelmeRa.MISReportRef
             {
                 // With no handler attached, the completion is dropped, including any captured
                 // exception.
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDigitalInstructionReportCompleted != null)
+                if (this.Request.Client.GetDataForDigitalInstructionReportCompleted != null)
                 {
                     // Cancelled is always false. The single-element result array carries the
                     // response. The user state given with the request is handed back unchanged, so
                     // callers can tell overlapping requests apart.
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDigitalInstructionReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDigitalInstructionReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetDataForDigitalInstructionReportCompleted(this.Request.Client, new GetDataForDigitalInstructionReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 // Only Error is cleared after the handlers run; Response stays referenced by this
                 // callback.
@@ -94,7 +94,7 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         private sealed class GetDataDPF7ReportRequest
         {
-            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MISReportSrvClient Client;
             public ReportDPF7ParamSC ReportDPF7Param;
             public object UserState;
 
@@ -110,13 +110,13 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportDPF7BLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDPF7(this.ReportDPF7Param);
+                        c.Response = new BLL.MISReports.ReportDPF7BLL(this.Client.CurrentUserSC).GetDataForDPF7(this.ReportDPF7Param);
                     }
                     else
                     {
                         // The remote operation is GetDataDPF7Report; the local one is
                         // GetDataForDPF7.
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataDPF7Report(this.ReportDPF7Param);
+                        c.Response = this.Client.GetDataDPF7Report(this.ReportDPF7Param);
                     }
                 }
                 catch (Exception exception)
@@ -138,9 +138,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataDPF7ReportCompleted != null)
+                if (this.Request.Client.GetDataDPF7ReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataDPF7ReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataDPF7ReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetDataDPF7ReportCompleted(this.Request.Client, new GetDataDPF7ReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -151,7 +151,7 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         private sealed class GetDataBLNGReportRequest
         {
-            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MISReportSrvClient Client;
             public int FirmNumberValue;
             public string AcFromDate;
             public string AcToDate;
@@ -170,11 +170,11 @@ namespace BelmeRa.MISReportRef
                         // Both paths take the same three arguments in the same order. Changing the
                         // order in one call but not the other changes which value each side
                         // receives.
-                        c.Response = new BLL.MISReports.BLNGReportBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForBLNG(this.FirmNumberValue, this.AcFromDate, this.AcToDate);
+                        c.Response = new BLL.MISReports.BLNGReportBLL(this.Client.CurrentUserSC).GetDataForBLNG(this.FirmNumberValue, this.AcFromDate, this.AcToDate);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataBLNGReport(this.FirmNumberValue, this.AcFromDate, this.AcToDate);
+                        c.Response = this.Client.GetDataBLNGReport(this.FirmNumberValue, this.AcFromDate, this.AcToDate);
                     }
                 }
                 catch (Exception exception)
@@ -196,9 +196,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataBLNGReportCompleted != null)
+                if (this.Request.Client.GetDataBLNGReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataBLNGReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataBLNGReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetDataBLNGReportCompleted(this.Request.Client, new GetDataBLNGReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -210,7 +210,7 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         private sealed class GetDataForDPG1Request
         {
-            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MISReportSrvClient Client;
             public ReportDPG1ParamSC ReportDPG1Param;
             public object UserState;
 
@@ -224,7 +224,7 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportDPG1BLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDPG1Report(this.ReportDPG1Param);
+                        c.Response = new BLL.MISReports.ReportDPG1BLL(this.Client.CurrentUserSC).GetDataForDPG1Report(this.ReportDPG1Param);
                     }
                     else
                     {
@@ -255,9 +255,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDPG1Completed != null)
+                if (this.Request.Client.GetDataForDPG1Completed != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDPG1Completed(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDPG1CompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetDataForDPG1Completed(this.Request.Client, new GetDataForDPG1CompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -269,7 +269,7 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         private sealed class GetDataForNetworthRequest
         {
-            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MISReportSrvClient Client;
             public ReportNetworthParamSC ReportNetworthParam;
             public object UserState;
 
@@ -283,11 +283,11 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportNetworthBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForNetworth(this.ReportNetworthParam);
+                        c.Response = new BLL.MISReports.ReportNetworthBLL(this.Client.CurrentUserSC).GetDataForNetworth(this.ReportNetworthParam);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForNetworth(this.ReportNetworthParam);
+                        c.Response = this.Client.GetDataForNetworth(this.ReportNetworthParam);
                     }
                 }
                 catch (Exception exception)
@@ -309,9 +309,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForNetworthCompleted != null)
+                if (this.Request.Client.GetDataForNetworthCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForNetworthCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForNetworthCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetDataForNetworthCompleted(this.Request.Client, new GetDataForNetworthCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -323,7 +323,7 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         private sealed class GetDataForCourierReportRequest
         {
-            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MISReportSrvClient Client;
             public ReportCourierParamSC ReportCourierParam;
             public object UserState;
 
@@ -337,11 +337,11 @@ namespace BelmeRa.MISReportRef
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.Response = new BLL.MISReports.ReportCourierBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForCourierReport(this.ReportCourierParam);
+                        c.Response = new BLL.MISReports.ReportCourierBLL(this.Client.CurrentUserSC).GetDataForCourierReport(this.ReportCourierParam);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForCourierReport(this.ReportCourierParam);
+                        c.Response = this.Client.GetDataForCourierReport(this.ReportCourierParam);
                     }
                 }
                 catch (Exception exception)
@@ -363,9 +363,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForCourierReportCompleted != null)
+                if (this.Request.Client.GetDataForCourierReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForCourierReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForCourierReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetDataForCourierReportCompleted(this.Request.Client, new GetDataForCourierReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -377,7 +377,7 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         private sealed class GetDataForDpIncomeReportRequest
         {
-            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MISReportSrvClient Client;
             public DpIncomeReportSC DpIncomeReport;
             public object UserState;
 
@@ -393,11 +393,11 @@ namespace BelmeRa.MISReportRef
                     {
                         // Locally the business method is GetDpIncomeReport. Remotely the operation
                         // is GetDataForDpIncomeReport.
-                        c.Response = new BLL.MISReports.DpIncomeReportBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDpIncomeReport(this.DpIncomeReport);
+                        c.Response = new BLL.MISReports.DpIncomeReportBLL(this.Client.CurrentUserSC).GetDpIncomeReport(this.DpIncomeReport);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpIncomeReport(this.DpIncomeReport);
+                        c.Response = this.Client.GetDataForDpIncomeReport(this.DpIncomeReport);
                     }
                 }
                 catch (Exception exception)
@@ -419,9 +419,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpIncomeReportCompleted != null)
+                if (this.Request.Client.GetDataForDpIncomeReportCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpIncomeReportCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDpIncomeReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetDataForDpIncomeReportCompleted(this.Request.Client, new GetDataForDpIncomeReportCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -433,7 +433,7 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         private sealed class GetListForDrfRequest
         {
-            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MISReportSrvClient Client;
             public ReportCourierParamSC ReportCourierParam;
             public object UserState;
 
@@ -449,11 +449,11 @@ namespace BelmeRa.MISReportRef
                     {
                         // This is a different method on the courier business object, so courier
                         // and DRF list results stay separate.
-                        c.Response = new BLL.MISReports.ReportCourierBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetListForDrf(this.ReportCourierParam);
+                        c.Response = new BLL.MISReports.ReportCourierBLL(this.Client.CurrentUserSC).GetListForDrf(this.ReportCourierParam);
                     }
                     else
                     {
-                        c.Response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetListForDrf(this.ReportCourierParam);
+                        c.Response = this.Client.GetListForDrf(this.ReportCourierParam);
                     }
                 }
                 catch (Exception exception)
@@ -476,9 +476,9 @@ namespace BelmeRa.MISReportRef
 
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetListForDrfCompleted != null)
+                if (this.Request.Client.GetListForDrfCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetListForDrfCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetListForDrfCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetListForDrfCompleted(this.Request.Client, new GetListForDrfCompletedEventArgs(new object[] { this.Response }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }
@@ -490,7 +490,7 @@ namespace BelmeRa.MISReportRef
         /// </summary>
         private sealed class GetDataForDpperformenceRequest
         {
-            public MISReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MISReportSrvClient Client;
             public ReportDpperformenceParamSC ReportDpperformenceParam;
             public object UserState;
 
@@ -501,16 +501,16 @@ namespace BelmeRa.MISReportRef
                 GetDataForDpperformenceCompletion c = new GetDataForDpperformenceCompletion();
                 c.Request = this;
                 c.Error = null;
-                c.c7fe1f50503af2f6be875a4b2239caa84 = null;
+                c.Result = null;
                 try
                 {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        c.c7fe1f50503af2f6be875a4b2239caa84 = new BLL.MISReports.ReportDpperformenceBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetDataForDpperformence(this.ReportDpperformenceParam);
+                        c.Result = new BLL.MISReports.ReportDpperformenceBLL(this.Client.CurrentUserSC).GetDataForDpperformence(this.ReportDpperformenceParam);
                     }
                     else
                     {
-                        c.c7fe1f50503af2f6be875a4b2239caa84 = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformence(this.ReportDpperformenceParam);
+                        c.Result = this.Client.GetDataForDpperformence(this.ReportDpperformenceParam);
                     }
                 }
                 catch (Exception exception)
@@ -526,7 +526,7 @@ namespace BelmeRa.MISReportRef
             /// <summary>
             /// The response is set only when the call returns without throwing.
             /// </summary>
-            public ServiceResponse c7fe1f50503af2f6be875a4b2239caa84;
+            public ServiceResponse Result;
             /// <summary>
             /// The exception is set only when either path throws; it is null otherwise.
             /// </summary>
@@ -537,9 +537,9 @@ namespace BelmeRa.MISReportRef
             // callbacks in this file raise theirs.
             internal void RaiseCompleted()
             {
-                if (this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformenceCompleted != null)
+                if (this.Request.Client.GetDataForDpperformenceCompleted != null)
                 {
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataForDpperformenceCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataForDpperformenceCompletedEventArgs(new object[] { this.c7fe1f50503af2f6be875a4b2239caa84 }, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetDataForDpperformenceCompleted(this.Request.Client, new GetDataForDpperformenceCompletedEventArgs(new object[] { this.Result }, this.Error, false, this.Request.UserState));
                 }
                 this.Error = null;
             }

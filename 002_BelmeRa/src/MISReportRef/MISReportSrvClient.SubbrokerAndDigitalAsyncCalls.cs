@@ -17,39 +17,39 @@ namespace BelmeRa.MISReportRef {
         }
         
         public void GetDataForDigitalInstructionReportAsync(BelmeRa.Model.MISReports.ReportDigitalStatusParamSC vReportDigitalStatusParamSC, object userState = null) {
-            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForDigitalInstructionReportRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ReportDigitalStatusParam = vReportDigitalStatusParamSC, UserState = userState }.Execute());
+            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForDigitalInstructionReportRequest { Client = this, ReportDigitalStatusParam = vReportDigitalStatusParamSC, UserState = userState }.Execute());
         }
         
         public void GetDataDPF7ReportAsync(BelmeRa.Model.MISReports.ReportDPF7ParamSC vReportDPF7ParamSC, object userState = null) {
-            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataDPF7ReportRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ReportDPF7Param = vReportDPF7ParamSC, UserState = userState }.Execute());
+            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataDPF7ReportRequest { Client = this, ReportDPF7Param = vReportDPF7ParamSC, UserState = userState }.Execute());
         }
         
         public void GetDataBLNGReportAsync(int nFirmnuber, string cAcfromdate, string cActodate, object userState = null) {
-            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataBLNGReportRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumberValue = nFirmnuber, AcFromDate = cAcfromdate, AcToDate = cActodate, UserState = userState }.Execute());
+            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataBLNGReportRequest { Client = this, FirmNumberValue = nFirmnuber, AcFromDate = cAcfromdate, AcToDate = cActodate, UserState = userState }.Execute());
         }
         
         public void GetDataForDPG1Async(BelmeRa.Model.MISReports.ReportDPG1ParamSC vReportDPG1ParamSC, object userState = null) {
-            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForDPG1Request { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ReportDPG1Param = vReportDPG1ParamSC, UserState = userState }.Execute());
+            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForDPG1Request { Client = this, ReportDPG1Param = vReportDPG1ParamSC, UserState = userState }.Execute());
         }
         
         public void GetDataForNetworthAsync(BelmeRa.Model.MISReports.ReportNetworthParamSC vReportNetworthParamSC, object userState = null) {
-            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForNetworthRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ReportNetworthParam = vReportNetworthParamSC, UserState = userState }.Execute());
+            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForNetworthRequest { Client = this, ReportNetworthParam = vReportNetworthParamSC, UserState = userState }.Execute());
         }
         
         public void GetDataForCourierReportAsync(BelmeRa.Model.MISReports.ReportCourierParamSC vReportCourierParamSC, object userState = null) {
-            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForCourierReportRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ReportCourierParam = vReportCourierParamSC, UserState = userState }.Execute());
+            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForCourierReportRequest { Client = this, ReportCourierParam = vReportCourierParamSC, UserState = userState }.Execute());
         }
         
         public void GetDataForDpIncomeReportAsync(BelmeRa.Model.MISReports.DpIncomeReportSC vDpIncomeReportSC, object userState = null) {
-            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForDpIncomeReportRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, DpIncomeReport = vDpIncomeReportSC, UserState = userState }.Execute());
+            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForDpIncomeReportRequest { Client = this, DpIncomeReport = vDpIncomeReportSC, UserState = userState }.Execute());
         }
         
         public void GetListForDrfAsync(BelmeRa.Model.MISReports.ReportCourierParamSC vReportCourierParamSC, object userState = null) {
-            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetListForDrfRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ReportCourierParam = vReportCourierParamSC, UserState = userState }.Execute());
+            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetListForDrfRequest { Client = this, ReportCourierParam = vReportCourierParamSC, UserState = userState }.Execute());
         }
         
         public void GetDataForDpperformenceAsync(BelmeRa.Model.MISReports.ReportDpperformenceParamSC vReportDpperformenceParamSC, object userState = null) {
-            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForDpperformenceRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ReportDpperformenceParam = vReportDpperformenceParamSC, UserState = userState }.Execute());
+            Extensions.Task(onInvokeMethodCompletedWorker, () => new GetDataForDpperformenceRequest { Client = this, ReportDpperformenceParam = vReportDpperformenceParamSC, UserState = userState }.Execute());
         }
     }
 }

@@ -13,7 +13,7 @@ namespace BelmeRa.MainReportRef {
             // The parameter keeps the RTA rejection name even though it feeds the client rejection
             // call. Only the ServiceRequest type is enforced.
             Extensions.Task(onGetBoHoldingSingleCompletedDelegate, () => {
-                new GetRptClientDematRejectionDataRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, RRptRTADematRejLetSC = vRRptRTADematRejLetSC, UserState = userState }.Run();
+                new GetRptClientDematRejectionDataRequest { Client = this, RRptRTADematRejLetSC = vRRptRTADematRejLetSC, UserState = userState }.Run();
             });
         }
         

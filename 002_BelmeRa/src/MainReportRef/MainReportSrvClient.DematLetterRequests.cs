@@ -4,7 +4,7 @@ namespace BelmeRa.MainReportRef {
     public partial class MainReportSrvClient : System.ServiceModel.ClientBase<BelmeRa.MainReportRef.MainReportSrv>, BelmeRa.MainReportRef.MainReportSrv {
         
         private sealed partial class GetRptClientDematRejectionDataRequest {
-            public MainReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MainReportSrvClient Client;
             public object UserState;
             public BelmeRa.Model.ServiceRequest RRptRTADematRejLetSC;
 
@@ -26,12 +26,12 @@ namespace BelmeRa.MainReportRef {
                         BelmeRa.Model.Reports.RptClientDematLetterParamSC param = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptClientDematLetterParamSC>(this.RRptRTADematRejLetSC);
                         // A new business object is built for each call, while localContext belongs
                         // to the owning client and is shared by every call made through it.
-                        result.response = new BLL.Reports.RptClientDematRejectionLetterBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC).GetRptClientDematRejectionData(param);
+                        result.response = new BLL.Reports.RptClientDematRejectionLetterBLL(this.Client.CurrentUserSC).GetRptClientDematRejectionData(param);
                     }
                     else {
                         // This is a synchronous proxy call, so the thread running Run is blocked
                         // until the service answers or fails.
-                        result.response = this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetRptClientDematRejectionData(this.RRptRTADematRejLetSC);
+                        result.response = this.Client.GetRptClientDematRejectionData(this.RRptRTADematRejLetSC);
                     }
                 }
                 catch (System.Exception ex) {
@@ -56,7 +56,7 @@ namespace BelmeRa.MainReportRef {
             public MainReportSrvClient.GetRptClientDematRejectionDataRequest call;
             
             internal void Raise() {
-                MainReportSrvClient client = this.call.c4dd10d732a11c82fb9c8c3d13f0a358a;
+                MainReportSrvClient client = this.call.Client;
                 // With no subscriber the outcome is dropped, including any error.
                 if ((client.GetRptClientDematRejectionDataCompleted != null)) {
                     // The cancelled flag is always false here. The response is the only element of

@@ -8,7 +8,7 @@ namespace BelmeRa.MainReportRef {
             public int FirmNumber;
             public string CDRFNO;
             public System.DateTime Todate;
-            public MainReportSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MainReportSrvClient Client;
             public object UserState;
             public System.DateTime Fromdate;
 
@@ -19,10 +19,10 @@ namespace BelmeRa.MainReportRef {
                 result.Response = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUserSC)
+                        result.Response = new BLL.Reports.Letters.RptInternalRejectionLettersBLL(Client.CurrentUserSC)
                         .GetDRFDetailsForInternalRejectionDestatLetter(FirmNumber, Fromdate, Todate, CDRFNO);
                     } else {
-                        result.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetter(FirmNumber, Fromdate, Todate, CDRFNO);
+                        result.Response = Client.GetDRFDetailsForInternalRejectionDestatLetter(FirmNumber, Fromdate, Todate, CDRFNO);
                     }
                 } catch (System.Exception ex) {
                     result.Error = ex;
@@ -39,8 +39,8 @@ namespace BelmeRa.MainReportRef {
             public DestatLetterResult() {
             }
             internal void Complete() {
-                if (State.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetterCompleted != null) {
-                    State.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDRFDetailsForInternalRejectionDestatLetterCompleted(State.c4dd10d732a11c82fb9c8c3d13f0a358a,
+                if (State.Client.GetDRFDetailsForInternalRejectionDestatLetterCompleted != null) {
+                    State.Client.GetDRFDetailsForInternalRejectionDestatLetterCompleted(State.Client,
                     new GetDRFDetailsForInternalRejectionDestatLetterCompletedEventArgs(new object[] {
                                     Response}, Error, false, State.UserState));
                 }

@@ -10,7 +10,7 @@ namespace BelmeRa.MastersRef {
                 if ((this.Request.client.printAutoDISClientCompletedHandler != null))
                 {
                     this.Request.client.printAutoDISClientCompletedHandler.Invoke(( object)(this.Request.client), new PrintAutoDISClientCompletedEventArgs(new object[] {
-                                    this.c7fe1f50503af2f6be875a4b2239caa84
+                                    this.Result
                                 }, this.Error, false, this.Request.userState));
                 }
             }
@@ -18,7 +18,7 @@ namespace BelmeRa.MastersRef {
 
         private sealed class GetBulkFeesCodeDataRequest
         {
-            public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.MastersRef.MastersSrvClient Client;
 
             public int Firmnumber;
 
@@ -40,7 +40,7 @@ namespace BelmeRa.MastersRef {
                         try { callback.Result = svcClient.GetBulkFeesCodeData(Firmnumber, Option); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }else{
-                        callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetBulkFeesCodeData(Firmnumber, Option);
+                        callback.Result = new BLL.Masters.BulkModFeesCodeBLL(Client.UserSC).GetBulkFeesCodeData(Firmnumber, Option);
                     }
                 }
                 catch(System.Exception ex)
@@ -63,9 +63,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getBulkFeesCodeDataCompletedHandler != null))
+                if ((this.Owner.Client.getBulkFeesCodeDataCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getBulkFeesCodeDataCompletedHandler.Invoke(( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetBulkFeesCodeDataCompletedEventArgs(new object[] {
+                    this.Owner.Client.getBulkFeesCodeDataCompletedHandler.Invoke(( object)(this.Owner.Client),  new GetBulkFeesCodeDataCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.UserState));
                 }
@@ -74,7 +74,7 @@ namespace BelmeRa.MastersRef {
 
         private sealed class SaveBulkModFeesCodeRequest
         {
-            public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.MastersRef.MastersSrvClient Client;
 
             public BelmeRa.Model.Masters.BulkModFeesCodeSC BulkModFeesCode;
 
@@ -94,7 +94,7 @@ namespace BelmeRa.MastersRef {
                      try { callback.Result = svcClient.SaveBulkModFeesCode( BulkModFeesCode); }
                      finally { BelmeRa.ServiceFactory.CloseProxy(svcClient); }
                     }else{
-                     callback.Result = new BLL.Masters.BulkModFeesCodeBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveBulkModFeesCode( BulkModFeesCode);
+                     callback.Result = new BLL.Masters.BulkModFeesCodeBLL(Client.UserSC).SaveBulkModFeesCode( BulkModFeesCode);
                 }
                 }
                 catch(System.Exception ex)
@@ -117,9 +117,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveBulkModFeesCodeCompletedHandler != null))
+                if ((this.Owner.Client.saveBulkModFeesCodeCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveBulkModFeesCodeCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new SaveBulkModFeesCodeCompletedEventArgs(new object[] {
+                    this.Owner.Client.saveBulkModFeesCodeCompletedHandler( ( object)(this.Owner.Client),  new SaveBulkModFeesCodeCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.UserState));
                 }
@@ -129,7 +129,7 @@ namespace BelmeRa.MastersRef {
 
         private sealed class GetBulkModFeesDateforSaveRequest
         {
-            public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.MastersRef.MastersSrvClient Client;
 
             public BelmeRa.Model.Masters.BulkModFeesCodeSC BulkModFeesCode;
 
@@ -153,7 +153,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result = new BLL.Masters.BulkModFeesCodeBLL(
-                       c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC)
+                       Client.UserSC)
                        .GetBulkModFeesDateforSave(BulkModFeesCode);
                     }
                 }
@@ -177,9 +177,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getBulkModFeesDateforSaveCompletedHandler != null))
+                if ((this.Owner.Client.getBulkModFeesDateforSaveCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getBulkModFeesDateforSaveCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetBulkModFeesDateforSaveCompletedEventArgs(new object[] {
+                    this.Owner.Client.getBulkModFeesDateforSaveCompletedHandler( ( object)(this.Owner.Client),  new GetBulkModFeesDateforSaveCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.UserState));
                 }
@@ -189,7 +189,7 @@ namespace BelmeRa.MastersRef {
 
         private sealed class GetPincodeMasterRequest
         {
-            public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.MastersRef.MastersSrvClient Client;
 
             public object UserState;
 
@@ -211,7 +211,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.PincodeMasterBLL(
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetPincodeMaster();
+                            Client.UserSC).GetPincodeMaster();
                     }
                 }
                 catch(System.Exception ex)
@@ -234,9 +234,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getPincodeMasterCompletedHandler != null))
+                if ((this.Owner.Client.getPincodeMasterCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getPincodeMasterCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetPincodeMasterCompletedEventArgs(new object[] {
+                    this.Owner.Client.getPincodeMasterCompletedHandler( ( object)(this.Owner.Client),  new GetPincodeMasterCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.UserState));
                 }
@@ -246,7 +246,7 @@ namespace BelmeRa.MastersRef {
 
         private sealed class GetCountryMasaterRequest
         {
-            public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.MastersRef.MastersSrvClient Client;
 
             public int FirmNumber;
 
@@ -270,7 +270,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CountryMasterBLL(
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetCountryMasater( FirmNumber, c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC);
+                            Client.UserSC).GetCountryMasater( FirmNumber, Client.UserSC);
                     }
                 }
                 catch(System.Exception ex)
@@ -293,9 +293,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCountryMasaterCompletedHandler != null))
+                if ((this.Owner.Client.getCountryMasaterCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCountryMasaterCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetCountryMasaterCompletedEventArgs(new object[] {
+                    this.Owner.Client.getCountryMasaterCompletedHandler( ( object)(this.Owner.Client),  new GetCountryMasaterCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.UserState));
                 }
@@ -305,7 +305,7 @@ namespace BelmeRa.MastersRef {
 
         private sealed class GetCDSLMastersRequest
         {
-            public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.MastersRef.MastersSrvClient Client;
 
             public BelmeRa.Model.Masters.CDSLLookUpMasterSC CDSLLookUpMaster;
 
@@ -329,7 +329,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CDSLLookUpMasterBLL(
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetCDSLMasters(CDSLLookUpMaster);
+                            Client.UserSC).GetCDSLMasters(CDSLLookUpMaster);
                     }
                 }
                 catch(System.Exception ex)
@@ -352,9 +352,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCDSLMastersCompletedHandler != null))
+                if ((this.Owner.Client.getCDSLMastersCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCDSLMastersCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetCDSLMastersCompletedEventArgs(new object[] {
+                    this.Owner.Client.getCDSLMastersCompletedHandler( ( object)(this.Owner.Client),  new GetCDSLMastersCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.UserState));
                 }
@@ -364,7 +364,7 @@ namespace BelmeRa.MastersRef {
 
         private sealed class GetCategoryMasterDetailsRequest
         {
-            public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.MastersRef.MastersSrvClient Client;
 
             public object UserState;
 
@@ -386,7 +386,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result= new BelmeRa.BLL.Masters.CategoryMasterBLL(
-                        c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetCategoryMasterDetails();
+                        Client.UserSC).GetCategoryMasterDetails();
                     }
                 }
                 catch(System.Exception ex)
@@ -409,9 +409,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCategoryMasterDetailsCompletedHandler != null))
+                if ((this.Owner.Client.getCategoryMasterDetailsCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.getCategoryMasterDetailsCompletedHandler( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a), new GetCategoryMasterDetailsCompletedEventArgs(new object[] {
+                    this.Owner.Client.getCategoryMasterDetailsCompletedHandler( ( object)(this.Owner.Client), new GetCategoryMasterDetailsCompletedEventArgs(new object[] {
                                 this.Result
                             }, this.Error, false, this.Owner.UserState));
                 }
@@ -421,7 +421,7 @@ namespace BelmeRa.MastersRef {
 
         private sealed class SaveCategoryMasterDetailsRequest
         {
-            public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.MastersRef.MastersSrvClient Client;
 
             public BelmeRa.Model.Masters.CategoryMasterSC CategoryMaster;
 
@@ -445,7 +445,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CategoryMasterBLL(
-                        c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).SaveCategoryMasterDetails(CategoryMaster);
+                        Client.UserSC).SaveCategoryMasterDetails(CategoryMaster);
                     }
                 }
                 catch(System.Exception ex)
@@ -468,9 +468,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveCategoryMasterDetailsCompletedHandler != null))
+                if ((this.Owner.Client.saveCategoryMasterDetailsCompletedHandler != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.saveCategoryMasterDetailsCompletedHandler.Invoke(( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new SaveCategoryMasterDetailsCompletedEventArgs(new object[] {
+                    this.Owner.Client.saveCategoryMasterDetailsCompletedHandler.Invoke(( object)(this.Owner.Client),  new SaveCategoryMasterDetailsCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.UserState));
                 }
@@ -479,7 +479,7 @@ namespace BelmeRa.MastersRef {
 
         private sealed class GetProductMasterDetailsRequest
         {
-            public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.MastersRef.MastersSrvClient Client;
 
             public object UserState;
 
@@ -501,7 +501,7 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         callback.Result =  new BelmeRa.BLL.Masters.CategoryMasterBLL(
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetProductMasterDetails();
+                            Client.UserSC).GetProductMasterDetails();
                     }
                 }
                 catch(System.Exception ex)
@@ -524,9 +524,9 @@ namespace BelmeRa.MastersRef {
 
             public void RaiseCompleted()
             {
-                if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProductMasterDetailsCompleted != null))
+                if ((this.Owner.Client.GetProductMasterDetailsCompleted != null))
                 {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetProductMasterDetailsCompleted( ( object)(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a),  new GetProductMasterDetailsCompletedEventArgs(new object[] {
+                    this.Owner.Client.GetProductMasterDetailsCompleted( ( object)(this.Owner.Client),  new GetProductMasterDetailsCompletedEventArgs(new object[] {
                                     this.Result
                                 }, this.Error, false, this.Owner.UserState));
                 }
@@ -536,7 +536,7 @@ namespace BelmeRa.MastersRef {
 
         private sealed partial class SaveProductMasterDetailsRequest
         {
-            public BelmeRa.MastersRef.MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.MastersRef.MastersSrvClient Client;
 
             public BelmeRa.Model.Masters.ProductMasterSC ProductMaster;
 

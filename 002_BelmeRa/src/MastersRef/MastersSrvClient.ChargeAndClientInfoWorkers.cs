@@ -6,7 +6,7 @@ namespace BelmeRa.MastersRef {
     /// </summary>
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<BelmeRa.MastersRef.MastersSrv>, BelmeRa.MastersRef.MastersSrv {
         private sealed partial class GetInitialIncrementalChargeDataRequest {
-            public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MastersSrvClient Client;
             public int FirmNumber;
             public object UserState;
             
@@ -36,7 +36,7 @@ namespace BelmeRa.MastersRef {
 
                         // The local path builds a new business-layer object for each call, so no
                         // state carries over between requests.
-                        response = new BLL.Masters.IncrementalChargesBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC)
+                        response = new BLL.Masters.IncrementalChargesBLL(Client.UserSC)
                             .GetIncrementalChargesInitialData(FirmNumber);
                     }
 
@@ -53,10 +53,10 @@ namespace BelmeRa.MastersRef {
                     new System.Action(() => {
                         // With no subscribers, the result and any error are dropped without
                         // notice.
-                        if ((this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInitialIncrementalChargeDataCompleted != null)) {
+                        if ((this.Client.GetInitialIncrementalChargeDataCompleted != null)) {
                             // Cancelled is always false, and the user state travels back
                             // unchanged.
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInitialIncrementalChargeDataCompleted(this.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInitialIncrementalChargeDataCompletedEventArgs(
+                            this.Client.GetInitialIncrementalChargeDataCompleted(this.Client, new GetInitialIncrementalChargeDataCompletedEventArgs(
                                         new object[] {
                                             response}, error, false, UserState));
                         }

@@ -95,7 +95,7 @@ namespace BelmeRa.MastersRef {
         /// GetCourierMasterDetailsAsync.
         /// </summary>
         public void GetReasonCodeAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => new GetReasonCodeRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, UserState = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new GetReasonCodeRequest { Client = this, UserState = userState }.Execute());
         }
         
         /// <summary>

@@ -5,7 +5,7 @@ namespace BelmeRa.MastersRef {
     public partial class MastersSrvClient : System.ServiceModel.ClientBase<MastersSrv>, MastersSrv {
         
         private sealed partial class GetClientQueryColumnsRequest {
-            public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MastersSrvClient Client;
             public int FirmNumber;
             public string Query1;
             public string CalledFrom;
@@ -29,7 +29,7 @@ namespace BelmeRa.MastersRef {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         // A new business-layer object is built per call from the owning client's
                         // connection string. No state is carried between calls.
-                        completion.result = new BLL.Masters.ClientQueryBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC).GetClientQueryColumns(FirmNumber, Query1, CalledFrom, Query2);
+                        completion.result = new BLL.Masters.ClientQueryBLL(Client.UserSC).GetClientQueryColumns(FirmNumber, Query1, CalledFrom, Query2);
                     } else {
                         // The remote path gets its client from ServiceFactory rather than using
                         // this instance.
@@ -60,11 +60,11 @@ namespace BelmeRa.MastersRef {
             public GetClientQueryColumnsRequest request;
             
             internal void RaiseCompleted() {
-                if (request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientQueryColumnsCompleted != null) {
+                if (request.Client.GetClientQueryColumnsCompleted != null) {
                     // The single result is wrapped in an object array as the event-args
                     // constructor expects. Cancelled is always false, and the caller's userState
                     // is handed back unchanged so the caller can match replies to requests.
-                    request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientQueryColumnsCompleted.Invoke((object)request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetClientQueryColumnsCompletedEventArgs(new object[]{
+                    request.Client.GetClientQueryColumnsCompleted.Invoke((object)request.Client, new GetClientQueryColumnsCompletedEventArgs(new object[]{
                                 result}, error, false, request.userState));
                 }
                 // Handlers have already received the exception through the event args. Clearing

@@ -125,11 +125,11 @@ namespace BelmeRa.MastersRef {
         }
         
         public void GetBulkFeesCodeDataAsync(int vFirmnumber, string coption, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new GetBulkFeesCodeDataRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, Firmnumber = vFirmnumber, Option = coption, UserState = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new GetBulkFeesCodeDataRequest { Client = this, Firmnumber = vFirmnumber, Option = coption, UserState = userState }.Execute());
         }
         
         public void SaveBulkModFeesCodeAsync(BelmeRa.Model.Masters.BulkModFeesCodeSC vBulkModFeesCodeSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new SaveBulkModFeesCodeRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, BulkModFeesCode = vBulkModFeesCodeSC, UserState = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new SaveBulkModFeesCodeRequest { Client = this, BulkModFeesCode = vBulkModFeesCodeSC, UserState = userState }.Execute());
         }
         
         /// <summary>
@@ -137,31 +137,31 @@ namespace BelmeRa.MastersRef {
         /// SaveBulkModFeesCodeAsync sends.
         /// </summary>
         public void GetBulkModFeesDateforSaveAsync(BelmeRa.Model.Masters.BulkModFeesCodeSC vBulkModFeesCodeSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new GetBulkModFeesDateforSaveRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, BulkModFeesCode = vBulkModFeesCodeSC, UserState = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new GetBulkModFeesDateforSaveRequest { Client = this, BulkModFeesCode = vBulkModFeesCodeSC, UserState = userState }.Execute());
         }
         
         public void GetPincodeMasterAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => new GetPincodeMasterRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, UserState = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new GetPincodeMasterRequest { Client = this, UserState = userState }.Execute());
         }
         
         public void GetCountryMasaterAsync(int vFirmNumber, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new GetCountryMasaterRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, UserState = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new GetCountryMasaterRequest { Client = this, FirmNumber = vFirmNumber, UserState = userState }.Execute());
         }
         
         public void GetCDSLMastersAsync(BelmeRa.Model.Masters.CDSLLookUpMasterSC vCDSLLookUpMasterSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new GetCDSLMastersRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, CDSLLookUpMaster = vCDSLLookUpMasterSC, UserState = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new GetCDSLMastersRequest { Client = this, CDSLLookUpMaster = vCDSLLookUpMasterSC, UserState = userState }.Execute());
         }
         
         public void GetCategoryMasterDetailsAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => new GetCategoryMasterDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, UserState = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new GetCategoryMasterDetailsRequest { Client = this, UserState = userState }.Execute());
         }
         
         public void SaveCategoryMasterDetailsAsync(BelmeRa.Model.Masters.CategoryMasterSC vCategoryMasterSC, object userState = null) {
-            Extensions.Task(backgroundWorker, () => new SaveCategoryMasterDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, CategoryMaster = vCategoryMasterSC, UserState = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new SaveCategoryMasterDetailsRequest { Client = this, CategoryMaster = vCategoryMasterSC, UserState = userState }.Execute());
         }
         
         public void GetProductMasterDetailsAsync(object userState = null) {
-            Extensions.Task(backgroundWorker, () => new GetProductMasterDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, UserState = userState }.Execute());
+            Extensions.Task(backgroundWorker, () => new GetProductMasterDetailsRequest { Client = this, UserState = userState }.Execute());
         }
     }
 }

@@ -473,7 +473,7 @@ namespace BelmeRa.MastersRef {
             /// Only two of these fields are read in the code above. RaiseCompleted reads this field
             /// as the client and passes UserState as the userState.
             /// </summary>
-            public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MastersSrvClient Client;
             
             public int FirmNumber;
             

@@ -444,22 +444,22 @@ namespace BelmeRa.MastersRef {
                 MastersSrvClient.PrintAutoDISClientCompletion callResult = new MastersSrvClient.PrintAutoDISClientCompletion();
                 callResult.Request = this;
                 // Both fields start as null, so after a failure only the exception field is set.
-                callResult.c7fe1f50503af2f6be875a4b2239caa84 = null;
+                callResult.Result = null;
                 callResult.Error = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin) {
                         if (!ModuleHelper.IsCloudDatabase) {
-                            callResult.c7fe1f50503af2f6be875a4b2239caa84 = new BLL.Masters.AutoManualDisBookPrintBLL(this.client.UserSC).PrintAutoDISClientDetails(this.printAutoDisClientParamSC);
+                            callResult.Result = new BLL.Masters.AutoManualDisBookPrintBLL(this.client.UserSC).PrintAutoDISClientDetails(this.printAutoDisClientParamSC);
                         }
                         else {
                             BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
-                            try { callResult.c7fe1f50503af2f6be875a4b2239caa84 = masterClient.PrintAutoDISClientDetails(this.printAutoDisClientParamSC); }
+                            try { callResult.Result = masterClient.PrintAutoDISClientDetails(this.printAutoDisClientParamSC); }
                             finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)masterClient); }
                         }
                     }
                     else {
                         BelmeRa.MastersRef.MastersSrv masterClient = ServiceFactory.GetMastersSrvClient();
-                        try { callResult.c7fe1f50503af2f6be875a4b2239caa84 = masterClient.PrintAutoDISClientDetails(this.printAutoDisClientParamSC); }
+                        try { callResult.Result = masterClient.PrintAutoDISClientDetails(this.printAutoDisClientParamSC); }
                         finally { BelmeRa.ServiceFactory.CloseProxy((MastersSrvClient)masterClient); }
                     }
                 }
@@ -477,7 +477,7 @@ namespace BelmeRa.MastersRef {
             /// This stays null when the print call throws, and the exception field below is set
             /// instead.
             /// </summary>
-            public BelmeRa.Model.ServiceResponse c7fe1f50503af2f6be875a4b2239caa84;
+            public BelmeRa.Model.ServiceResponse Result;
             public System.Exception Error;
             public MastersSrvClient.PrintAutoDISClientDetailsCall Request;
         }

@@ -10,7 +10,7 @@ namespace BelmeRa.MastersRef {
         
         private sealed partial class GetReasonCodeRequest
         {
-            public MastersSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public MastersSrvClient Client;
             public object UserState;
 
             /// <summary>
@@ -32,7 +32,7 @@ namespace BelmeRa.MastersRef {
                     // cannot tell which one ran.
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
                     {
-                        BLL.Masters.ClientBLL bll = new BLL.Masters.ClientBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.UserSC);
+                        BLL.Masters.ClientBLL bll = new BLL.Masters.ClientBLL(Client.UserSC);
                         state.Result = bll.GetResonCode();
                     }
                     else
@@ -77,12 +77,12 @@ namespace BelmeRa.MastersRef {
                 // The handler is checked when the dispatcher runs this, not when the request
                 // started. If nothing is subscribed by then, the result and any error are dropped
                 // without notice.
-                if ((this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReasonCodeCompleted != null))
+                if ((this.Request.Client.GetReasonCodeCompleted != null))
                 {
                     // The completed event args take results as an object array. This call's single
                     // return value sits at index 0.
                     object[] results = new object[] {this.Result};
-                    this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetReasonCodeCompleted(this.Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetReasonCodeCompletedEventArgs(results, this.Error, false, this.Request.UserState));
+                    this.Request.Client.GetReasonCodeCompleted(this.Request.Client, new GetReasonCodeCompletedEventArgs(results, this.Error, false, this.Request.UserState));
                 }
                 // The event args already hold their own reference to the exception, so clearing
                 // Error here does not change what handlers received. It only resets this state

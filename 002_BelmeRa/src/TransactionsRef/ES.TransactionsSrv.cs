@@ -6,7 +6,7 @@ namespace BelmeRa.TransactionsRef {
             public string ICFINYEAR;
             public BelmeRa.Model.Transactions.InstructionStatusSC InstructionStatus;
             public string ICUSER;
-            public TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public TransactionsSrvClient Client;
             public object UserState;
 
             
@@ -32,14 +32,14 @@ namespace BelmeRa.TransactionsRef {
                             // The BLL and the service operation take the same three arguments in
                             // the same order. When a parameter changes, change both calls
                             // together.
-                            callback.Response = new BLL.Transactions.InstructionStatusBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionStatus(InstructionStatus, ICUSER, ICFINYEAR);
+                            callback.Response = new BLL.Transactions.InstructionStatusBLL(Client.CurrentUser).GetInstructionStatus(InstructionStatus, ICUSER, ICFINYEAR);
                         }
                         else {
-                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetails(InstructionStatus, ICUSER, ICFINYEAR);
+                            callback.Response = Client.GetInstructionsStatusDetails(InstructionStatus, ICUSER, ICFINYEAR);
                         }
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetails(InstructionStatus, ICUSER, ICFINYEAR);
+                        callback.Response = Client.GetInstructionsStatusDetails(InstructionStatus, ICUSER, ICFINYEAR);
                     }
                 }
                 catch (System.Exception e) {
@@ -73,12 +73,12 @@ namespace BelmeRa.TransactionsRef {
                 internal void RaiseCompleted() {
                     // The handler is tested for null first, so a completion with no subscriber is
                     // dropped and Error is still cleared.
-                    if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetailsCompleted != null)) {
+                    if ((this.Owner.Client.GetInstructionsStatusDetailsCompleted != null)) {
                         // Cancelled is always false because this path offers no cancellation. The
                         // result travels as the only element of the array. The owner's user state
                         // is handed back unchanged so the caller can match the completion to its
                         // request.
-                        this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionsStatusDetailsCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionsStatusDetailsCompletedEventArgs(new object[] {
+                        this.Owner.Client.GetInstructionsStatusDetailsCompleted(this.Owner.Client, new GetInstructionsStatusDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     }
                     // Releases the exception once it has been delivered.
@@ -94,7 +94,7 @@ namespace BelmeRa.TransactionsRef {
         /// </summary>
         private sealed class GetInstructionStatusGridRequest {
             
-            public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.TransactionsRef.TransactionsSrvClient Client;
 
             public BelmeRa.Model.Transactions.InstructionStatusDetailsSC InstructionStatusDetails;
 
@@ -110,11 +110,11 @@ namespace BelmeRa.TransactionsRef {
                     // runs in-process only when both flags are false.
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        callback.Response = new BLL.Transactions.InstructionStatusBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionStatusGrid(InstructionStatusDetails);
+                        callback.Response = new BLL.Transactions.InstructionStatusBLL(Client.CurrentUser).GetInstructionStatusGrid(InstructionStatusDetails);
                     }
                     else {
                         // Both the branch-login case and the cloud-database case end up here.
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionStatusGrid(InstructionStatusDetails);
+                        callback.Response = Client.GetInstructionStatusGrid(InstructionStatusDetails);
                     }
                 }
                 catch (System.Exception e) {
@@ -134,7 +134,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.GetInstructionStatusGridRequest Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionStatusGridCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionStatusGridCompletedEventArgs(new object[] {
+                    this.Owner.Client.GetInstructionStatusGridCompleted?.Invoke(this.Owner.Client, new GetInstructionStatusGridCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
@@ -143,7 +143,7 @@ namespace BelmeRa.TransactionsRef {
         
         private sealed class GetBOHoldingDetailsForLooseSlipRequest {
             
-            public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.TransactionsRef.TransactionsSrvClient Client;
 
             public BelmeRa.Model.Transactions.InstructionsSC Instructions;
 
@@ -165,14 +165,14 @@ namespace BelmeRa.TransactionsRef {
                     // in-process only for a non-branch, non-cloud login.
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.InstructionsBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetBOHoldingDetailsForLooseSlip(Instructions, IUACT);
+                            callback.Response = new BLL.Transactions.InstructionsBLL(Client.CurrentUser).GetBOHoldingDetailsForLooseSlip(Instructions, IUACT);
                         }
                         else {
-                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlip(Instructions, IUACT);
+                            callback.Response = Client.GetBOHoldingDetailsForLooseSlip(Instructions, IUACT);
                         }
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlip(Instructions, IUACT);
+                        callback.Response = Client.GetBOHoldingDetailsForLooseSlip(Instructions, IUACT);
                     }
                 }
                 catch (System.Exception e) {
@@ -191,7 +191,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.GetBOHoldingDetailsForLooseSlipRequest Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBOHoldingDetailsForLooseSlipCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetBOHoldingDetailsForLooseSlipCompletedEventArgs(new object[] {
+                    this.Owner.Client.GetBOHoldingDetailsForLooseSlipCompleted?.Invoke(this.Owner.Client, new GetBOHoldingDetailsForLooseSlipCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
@@ -200,7 +200,7 @@ namespace BelmeRa.TransactionsRef {
         
         private sealed class CheckSlipNoForLooseSlipRequest {
             
-            public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.TransactionsRef.TransactionsSrvClient Client;
 
             public BelmeRa.Model.Transactions.InstructionsSC Instructions;
 
@@ -222,10 +222,10 @@ namespace BelmeRa.TransactionsRef {
                                 && (ModuleHelper.IsCloudDatabase == false))) {
                         // Both paths receive the instruction criteria first and the string second.
                         // Swapping them still compiles, because only the first one is typed.
-                        callback.Response = new BLL.Transactions.InstructionsBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).CheckSlipNoForLooseSlip(Instructions, UACT);
+                        callback.Response = new BLL.Transactions.InstructionsBLL(Client.CurrentUser).CheckSlipNoForLooseSlip(Instructions, UACT);
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.CheckSlipNoForLooseSlip(Instructions, UACT);
+                        callback.Response = Client.CheckSlipNoForLooseSlip(Instructions, UACT);
                     }
                 }
                 catch (System.Exception e) {
@@ -243,7 +243,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.CheckSlipNoForLooseSlipRequest Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.CheckSlipNoForLooseSlipCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new CheckSlipNoForLooseSlipCompletedEventArgs(new object[] {
+                    this.Owner.Client.CheckSlipNoForLooseSlipCompleted?.Invoke(this.Owner.Client, new CheckSlipNoForLooseSlipCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
@@ -252,7 +252,7 @@ namespace BelmeRa.TransactionsRef {
         
         private sealed class GetScanInstructionDetailsRequest {
             
-            public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.TransactionsRef.TransactionsSrvClient Client;
 
             public BelmeRa.Model.Transactions.ScanInstructionParam ScanInstructionParam;
 
@@ -270,10 +270,10 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if (((ModuleHelper.IsBranchLogin == false) 
                                 && (ModuleHelper.IsCloudDatabase == false))) {
-                        callback.Response = new BLL.Transactions.ScanInstructionBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetScanInstructionDetails(ScanInstructionParam);
+                        callback.Response = new BLL.Transactions.ScanInstructionBLL(Client.CurrentUser).GetScanInstructionDetails(ScanInstructionParam);
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetScanInstructionDetails(ScanInstructionParam);
+                        callback.Response = Client.GetScanInstructionDetails(ScanInstructionParam);
                     }
                 }
                 catch (System.Exception e) {
@@ -291,7 +291,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.GetScanInstructionDetailsRequest Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetScanInstructionDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetScanInstructionDetailsCompletedEventArgs(new object[] {
+                    this.Owner.Client.GetScanInstructionDetailsCompleted?.Invoke(this.Owner.Client, new GetScanInstructionDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
@@ -300,7 +300,7 @@ namespace BelmeRa.TransactionsRef {
         
         private sealed class SaveScanInstructionDetailsRequest {
             
-            public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.TransactionsRef.TransactionsSrvClient Client;
 
             public BelmeRa.Model.ServiceRequest ServiceRequest;
 
@@ -318,14 +318,14 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.ScanInstructionBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveScanInstructionDetails(ServiceRequest);
+                            callback.Response = new BLL.Transactions.ScanInstructionBLL(Client.CurrentUser).SaveScanInstructionDetails(ServiceRequest);
                         }
                         else {
-                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetails(ServiceRequest);
+                            callback.Response = Client.SaveScanInstructionDetails(ServiceRequest);
                         }
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetails(ServiceRequest);
+                        callback.Response = Client.SaveScanInstructionDetails(ServiceRequest);
                     }
                 }
                 catch (System.Exception e) {
@@ -350,7 +350,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.SaveScanInstructionDetailsRequest Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveScanInstructionDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveScanInstructionDetailsCompletedEventArgs(new object[] {
+                    this.Owner.Client.SaveScanInstructionDetailsCompleted?.Invoke(this.Owner.Client, new SaveScanInstructionDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
@@ -359,7 +359,7 @@ namespace BelmeRa.TransactionsRef {
         
         private sealed class GetInstructionVerifyRequest {
             
-            public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.TransactionsRef.TransactionsSrvClient Client;
 
             public BelmeRa.Model.Transactions.InstructionVerifyParamSC InstructionVerifyParam;
 
@@ -377,14 +377,14 @@ namespace BelmeRa.TransactionsRef {
                 try {
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionVerify(InstructionVerifyParam);
+                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(Client.CurrentUser).GetInstructionVerify(InstructionVerifyParam);
                         }
                         else {
-                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerify(InstructionVerifyParam);
+                            callback.Response = Client.GetInstructionVerify(InstructionVerifyParam);
                         }
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerify(InstructionVerifyParam);
+                        callback.Response = Client.GetInstructionVerify(InstructionVerifyParam);
                     }
                 }
                 catch (System.Exception e) {
@@ -404,8 +404,8 @@ namespace BelmeRa.TransactionsRef {
                 internal void RaiseCompleted() {
                     // Tested for null like the status-details handler, so a verification with no
                     // subscriber completes without raising anything.
-                    if ((this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerifyCompleted != null)) {
-                        this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionVerifyCompleted(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionVerifyCompletedEventArgs(new object[] {
+                    if ((this.Owner.Client.GetInstructionVerifyCompleted != null)) {
+                        this.Owner.Client.GetInstructionVerifyCompleted(this.Owner.Client, new GetInstructionVerifyCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     }
                     this.Error = null;
@@ -415,7 +415,7 @@ namespace BelmeRa.TransactionsRef {
         
         private sealed class GetSettlementDetailsRequest {
             
-            public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.TransactionsRef.TransactionsSrvClient Client;
 
             public BelmeRa.Model.WindowType WindowType;
 
@@ -441,14 +441,14 @@ namespace BelmeRa.TransactionsRef {
                     // login uses the InstructionVerifyBLL directly.
                     if ((ModuleHelper.IsBranchLogin == false)) {
                         if ((ModuleHelper.IsCloudDatabase == false)) {
-                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSettlementDetails(WindowType, ExchangeID, FileType, FirmNumber);
+                            callback.Response = new BLL.Transactions.InstructionVerifyBLL(Client.CurrentUser).GetSettlementDetails(WindowType, ExchangeID, FileType, FirmNumber);
                         }
                         else {
-                            callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetails(WindowType, ExchangeID, FileType, FirmNumber);
+                            callback.Response = Client.GetSettlementDetails(WindowType, ExchangeID, FileType, FirmNumber);
                         }
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetails(WindowType, ExchangeID, FileType, FirmNumber);
+                        callback.Response = Client.GetSettlementDetails(WindowType, ExchangeID, FileType, FirmNumber);
                     }
                 }
                 catch (System.Exception e) {
@@ -468,7 +468,7 @@ namespace BelmeRa.TransactionsRef {
                 public BelmeRa.TransactionsRef.TransactionsSrvClient.GetSettlementDetailsRequest Owner;
 
                 internal void RaiseCompleted() {
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSettlementDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSettlementDetailsCompletedEventArgs(new object[] {
+                    this.Owner.Client.GetSettlementDetailsCompleted?.Invoke(this.Owner.Client, new GetSettlementDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }
@@ -477,7 +477,7 @@ namespace BelmeRa.TransactionsRef {
         
         private sealed class GetInstructionCMIDDetailsRequest {
             
-            public BelmeRa.TransactionsRef.TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public BelmeRa.TransactionsRef.TransactionsSrvClient Client;
 
             public BelmeRa.Model.WindowType WindowType;
 
@@ -505,10 +505,10 @@ namespace BelmeRa.TransactionsRef {
                                 && (ModuleHelper.IsCloudDatabase == false))) {
                         // Five arguments in the same order on both paths. Three of them are ints,
                         // so the compiler will not catch a swap among them.
-                        callback.Response = new BLL.Transactions.InstructionVerifyBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetInstructionCMIDDetails(WindowType, ExchangeID, FileType, FirmNumber, SettlementType);
+                        callback.Response = new BLL.Transactions.InstructionVerifyBLL(Client.CurrentUser).GetInstructionCMIDDetails(WindowType, ExchangeID, FileType, FirmNumber, SettlementType);
                     }
                     else {
-                        callback.Response = c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionCMIDDetails(WindowType, ExchangeID, FileType, FirmNumber, SettlementType);
+                        callback.Response = Client.GetInstructionCMIDDetails(WindowType, ExchangeID, FileType, FirmNumber, SettlementType);
                     }
                 }
                 catch (System.Exception e) {
@@ -530,7 +530,7 @@ namespace BelmeRa.TransactionsRef {
                 internal void RaiseCompleted() {
                     // The handler and the user state are read at raise time from the owner
                     // captured when the request was made.
-                    this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a.GetInstructionCMIDDetailsCompleted?.Invoke(this.Owner.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetInstructionCMIDDetailsCompletedEventArgs(new object[] {
+                    this.Owner.Client.GetInstructionCMIDDetailsCompleted?.Invoke(this.Owner.Client, new GetInstructionCMIDDetailsCompletedEventArgs(new object[] {
                                 this.Response}, ((System.Exception)(this.Error)), false, this.Owner.UserState));
                     this.Error = null;
                 }

@@ -4,7 +4,7 @@ namespace BelmeRa.TransactionsRef {
         private sealed partial class SaveExternalMarginInvocationReqDetailsRequest {
             public string Uact;
             public BelmeRa.Model.Transactions.MarginInvocationReqParam ExternalMarginInvocationReqParam;
-            public TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public TransactionsSrvClient Client;
             public object UserState;
 
             /// <summary>
@@ -29,10 +29,10 @@ namespace BelmeRa.TransactionsRef {
                         // The business-layer object is built fresh from the client's
                         // CurrentUser value on each call, so no instance is
                         // reused between calls.
-                        d.result = new BLL.Transactions.ExternalMarginInvocationReqBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveExternalMarginInvocationReqDetails(this.ExternalMarginInvocationReqParam, this.Uact);
+                        d.result = new BLL.Transactions.ExternalMarginInvocationReqBLL(this.Client.CurrentUser).SaveExternalMarginInvocationReqDetails(this.ExternalMarginInvocationReqParam, this.Uact);
                     }
                     else {
-                        d.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExternalMarginInvocationReqDetails(this.ExternalMarginInvocationReqParam, this.Uact);
+                        d.result = this.Client.SaveExternalMarginInvocationReqDetails(this.ExternalMarginInvocationReqParam, this.Uact);
                     }
                 }
                 catch (System.Exception e) {
@@ -65,7 +65,7 @@ namespace BelmeRa.TransactionsRef {
                 // Cancelled is always false because no path here cancels a call. The request's
                 // user state goes back unchanged so the caller can match this reply to its own
                 // call.
-                this.request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExternalMarginInvocationReqDetailsCompleted?.Invoke(this.request.c4dd10d732a11c82fb9c8c3d13f0a358a, new BelmeRa.TransactionsRef.SaveExternalMarginInvocationReqDetailsCompletedEventArgs(new object[] {
+                this.request.Client.SaveExternalMarginInvocationReqDetailsCompleted?.Invoke(this.request.Client, new BelmeRa.TransactionsRef.SaveExternalMarginInvocationReqDetailsCompletedEventArgs(new object[] {
                                 this.result}, this.error, false, this.request.UserState));
                 // The event args already hold their own reference to the error, so clearing it
                 // afterwards does not change what handlers saw.

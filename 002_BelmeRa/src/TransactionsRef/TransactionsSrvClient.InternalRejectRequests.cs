@@ -2,7 +2,7 @@ namespace BelmeRa.TransactionsRef {
     using System;
     public partial class TransactionsSrvClient : System.ServiceModel.ClientBase<TransactionsSrv>, TransactionsSrv {
         private sealed partial class SaveInstructionRevokeCall {
-            public TransactionsSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public TransactionsSrvClient Client;
             public object UserState;
             public BelmeRa.Model.Transactions.InstructionRevokeParamSC InstructionRevokeParam;
 
@@ -20,12 +20,12 @@ namespace BelmeRa.TransactionsRef {
                     if (!ModuleHelper.IsBranchLogin) {
                         bool isCloud = ModuleHelper.IsCloudDatabase;
                         if (!isCloud) {
-                            outcome.result = new BLL.Transactions.InstructionRevokeBLL(this.c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).SaveInstructionRevoke(this.InstructionRevokeParam);
+                            outcome.result = new BLL.Transactions.InstructionRevokeBLL(this.Client.CurrentUser).SaveInstructionRevoke(this.InstructionRevokeParam);
                         } else {
-                            outcome.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevoke(this.InstructionRevokeParam);
+                            outcome.result = this.Client.SaveInstructionRevoke(this.InstructionRevokeParam);
                         }
                     } else {
-                        outcome.result = this.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevoke(this.InstructionRevokeParam);
+                        outcome.result = this.Client.SaveInstructionRevoke(this.InstructionRevokeParam);
                     }
                 } catch (Exception exception) {
                     // Failures from either path are not rethrown. The exception reaches the caller
@@ -52,7 +52,7 @@ namespace BelmeRa.TransactionsRef {
                 // The result travels as the single element of the results array, and Cancelled is
                 // always false. The user state goes back unchanged so a caller can tell concurrent
                 // requests apart.
-                call.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveInstructionRevokeCompleted?.Invoke(call.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveInstructionRevokeCompletedEventArgs(new object[] {
+                call.Client.SaveInstructionRevokeCompleted?.Invoke(call.Client, new SaveInstructionRevokeCompletedEventArgs(new object[] {
                             result}, error, false, call.UserState));
                 // Once the handlers have returned, the exception can no longer be reached through
                 // this object. Handlers must take it from the event args while they run.

@@ -113,7 +113,7 @@ namespace BelmeRa.TransactionsRef {
         }
 
         private void SaveExternalMarginInvocationReqDetailsWork(BelmeRa.Model.Transactions.MarginInvocationReqParam vExternalMarginInvocationReqParam, string vUact, object userState) {
-            new SaveExternalMarginInvocationReqDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, ExternalMarginInvocationReqParam = vExternalMarginInvocationReqParam, Uact = vUact, UserState = userState }.Execute();
+            new SaveExternalMarginInvocationReqDetailsRequest { Client = this, ExternalMarginInvocationReqParam = vExternalMarginInvocationReqParam, Uact = vUact, UserState = userState }.Execute();
         }
 
         private void GetFIUTransactionRemarkDetailsWork(int vFirmnumber, string cTransFromDt, string cTransToDt, object userState) {

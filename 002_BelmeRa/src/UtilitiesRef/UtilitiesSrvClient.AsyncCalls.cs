@@ -72,13 +72,13 @@ namespace BelmeRa.UtilitiesRef {
     /// </summary>
     public void GetJVDetailsAsync(int vNFirmNumber, string vCLDFirmNumber, string vCCDSLJVSeries, string vCLDJVSeries, string vCCDSLFinYear, int vNLDFinYear, object userState = null) {
             Extensions.Task(this.WorkerCaller, delegate() {
-            new GetJVDetailsRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, NFirmNumber = vNFirmNumber, CLDFirmNumber = vCLDFirmNumber, CCDSLJVSeries = vCCDSLJVSeries, CLDJVSeries = vCLDJVSeries, CCDSLFinYear = vCCDSLFinYear, NLDFinYear = vNLDFinYear, UserState = userState }.Execute();
+            new GetJVDetailsRequest { Client = this, NFirmNumber = vNFirmNumber, CLDFirmNumber = vCLDFirmNumber, CCDSLJVSeries = vCCDSLJVSeries, CLDJVSeries = vCLDJVSeries, CCDSLFinYear = vCCDSLFinYear, NLDFinYear = vNLDFinYear, UserState = userState }.Execute();
         });
         }
 
     public void GetBalAdjAcctAsync(int vFirmNumber, object userState = null) {
             Extensions.Task(this.WorkerCaller, delegate() {
-            new GetBalAdjAcctRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, UserState = userState }.Execute();
+            new GetBalAdjAcctRequest { Client = this, FirmNumber = vFirmNumber, UserState = userState }.Execute();
         });
         }
 
@@ -88,7 +88,7 @@ namespace BelmeRa.UtilitiesRef {
     /// </summary>
     public void GetExportOpeningBalanceAsync(int vFirmNumber, string vIUACT, string vICOLDFINYEAR, string vICDIRECTORY, string vICNEWFINYEAR, string vICBALADJACCT, object userState = null) {
             Extensions.Task(this.WorkerCaller, delegate() {
-            new GetExportOpeningBalanceRequest { c4dd10d732a11c82fb9c8c3d13f0a358a = this, FirmNumber = vFirmNumber, IUACT = vIUACT, ICOLDFINYEAR = vICOLDFINYEAR, ICDIRECTORY = vICDIRECTORY, ICNEWFINYEAR = vICNEWFINYEAR, ICBALADJACCT = vICBALADJACCT, UserState = userState }.Execute();
+            new GetExportOpeningBalanceRequest { Client = this, FirmNumber = vFirmNumber, IUACT = vIUACT, ICOLDFINYEAR = vICOLDFINYEAR, ICDIRECTORY = vICDIRECTORY, ICNEWFINYEAR = vICNEWFINYEAR, ICBALADJACCT = vICBALADJACCT, UserState = userState }.Execute();
         });
         }
     }

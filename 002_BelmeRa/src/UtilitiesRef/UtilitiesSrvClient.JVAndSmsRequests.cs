@@ -3,7 +3,7 @@ namespace BelmeRa.UtilitiesRef {
     public partial class UtilitiesSrvClient : System.ServiceModel.ClientBase<UtilitiesSrv>, UtilitiesSrv {
         
         private sealed partial class GetJVDetailsRequest {
-            public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public UtilitiesSrvClient Client;
 
             public int NFirmNumber;
 
@@ -38,10 +38,10 @@ namespace BelmeRa.UtilitiesRef {
                     // through the service client instead. Both paths take the same six arguments
                     // in the same order, so a change to one must be made to the other.
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.FinancialTransferToLDBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetJVDetails(NFirmNumber, CLDFirmNumber, CCDSLJVSeries, CLDJVSeries, CCDSLFinYear, NLDFinYear);
+                        state.Result = new BLL.Utilities.FinancialTransferToLDBLL(Client.CurrentUser).GetJVDetails(NFirmNumber, CLDFirmNumber, CCDSLJVSeries, CLDJVSeries, CCDSLFinYear, NLDFinYear);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetJVDetails(NFirmNumber, CLDFirmNumber, CCDSLJVSeries, CLDJVSeries, CCDSLFinYear, NLDFinYear);
+                        state.Result = Client.GetJVDetails(NFirmNumber, CLDFirmNumber, CCDSLJVSeries, CLDJVSeries, CCDSLFinYear, NLDFinYear);
                     }
                 }
                 catch (System.Exception e) {
@@ -79,12 +79,12 @@ namespace BelmeRa.UtilitiesRef {
             internal void RaiseCompleted() {
                 // The handler field is read when this runs, not when the call started. A handler
                 // attached in between still receives the result.
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetJVDetailsCompleted != null)) {
+                if ((Request.Client.GetJVDetailsCompleted != null)) {
                     // Result is wrapped in a one-element array because the event args read the
                     // result from the first slot. Cancelled is always false because no path here
                     // cancels. The user state is passed back unchanged so callers can match the
                     // event to their request.
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetJVDetailsCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetJVDetailsCompletedEventArgs(new object[] {
+                    Request.Client.GetJVDetailsCompleted(Request.Client, new GetJVDetailsCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.UserState));
                 }
                 // The event args keep their own reference to the exception, so clearing the field
@@ -103,7 +103,7 @@ namespace BelmeRa.UtilitiesRef {
             /// The client whose completion event is raised, and whose service call is used outside
             /// the local mode.
             /// </summary>
-            public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public UtilitiesSrvClient Client;
             
             public int FirmNumber;
             
@@ -126,10 +126,10 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).getBalAdjAcct(FirmNumber);
+                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(Client.CurrentUser).getBalAdjAcct(FirmNumber);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetBalAdjAcct(FirmNumber);
+                        state.Result = Client.GetBalAdjAcct(FirmNumber);
                     }
                 }
                 catch (System.Exception e) {
@@ -155,8 +155,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBalAdjAcctCompleted != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetBalAdjAcctCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetBalAdjAcctCompletedEventArgs(new object[] {
+                if ((Request.Client.GetBalAdjAcctCompleted != null)) {
+                    Request.Client.GetBalAdjAcctCompleted(Request.Client, new GetBalAdjAcctCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.UserState));
                 }
                 Error = null;
@@ -168,7 +168,7 @@ namespace BelmeRa.UtilitiesRef {
         /// </summary>
         private sealed class GetExportOpeningBalanceRequest {
             
-            public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public UtilitiesSrvClient Client;
             
             public int FirmNumber;
             
@@ -198,10 +198,10 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).getExportOpeningBalance(FirmNumber, IUACT, ICOLDFINYEAR, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
+                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(Client.CurrentUser).getExportOpeningBalance(FirmNumber, IUACT, ICOLDFINYEAR, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportOpeningBalance(FirmNumber, IUACT, ICOLDFINYEAR, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
+                        state.Result = Client.GetExportOpeningBalance(FirmNumber, IUACT, ICOLDFINYEAR, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
                     }
                 }
                 catch (System.Exception e) {
@@ -227,8 +227,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportOpeningBalanceCompleted != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetExportOpeningBalanceCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetExportOpeningBalanceCompletedEventArgs(new object[] {
+                if ((Request.Client.GetExportOpeningBalanceCompleted != null)) {
+                    Request.Client.GetExportOpeningBalanceCompleted(Request.Client, new GetExportOpeningBalanceCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.UserState));
                 }
                 Error = null;
@@ -241,7 +241,7 @@ namespace BelmeRa.UtilitiesRef {
         /// </summary>
         private sealed class SaveExportOpeningBalanceRequest {
             
-            public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public UtilitiesSrvClient Client;
             
             public int FirmNumber;
             
@@ -271,10 +271,10 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).saveExportOpeningBalance(FirmNumber, IUACT, ICFILENAME, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
+                        state.Result = new BLL.Utilities.ExportOpeningBalanceBLL(Client.CurrentUser).saveExportOpeningBalance(FirmNumber, IUACT, ICFILENAME, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExportOpeningBalance(FirmNumber, IUACT, ICFILENAME, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
+                        state.Result = Client.SaveExportOpeningBalance(FirmNumber, IUACT, ICFILENAME, ICDIRECTORY, ICNEWFINYEAR, ICBALADJACCT);
                     }
                 }
                 catch (System.Exception e) {
@@ -300,8 +300,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExportOpeningBalanceCompleted != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.SaveExportOpeningBalanceCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new SaveExportOpeningBalanceCompletedEventArgs(new object[] {
+                if ((Request.Client.SaveExportOpeningBalanceCompleted != null)) {
+                    Request.Client.SaveExportOpeningBalanceCompleted(Request.Client, new SaveExportOpeningBalanceCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.UserState));
                 }
                 Error = null;
@@ -314,7 +314,7 @@ namespace BelmeRa.UtilitiesRef {
         /// </summary>
         private sealed class GetClientDataRequest {
             
-            public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public UtilitiesSrvClient Client;
             
             public BelmeRa.Model.Utilities.MailingLabelsParamSC MailingLabelsParam;
             
@@ -334,10 +334,10 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.MailLableBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetClientData(MailingLabelsParam);
+                        state.Result = new BLL.Utilities.MailLableBLL(Client.CurrentUser).GetClientData(MailingLabelsParam);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientData(MailingLabelsParam);
+                        state.Result = Client.GetClientData(MailingLabelsParam);
                     }
                 }
                 catch (System.Exception e) {
@@ -359,8 +359,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientDataCompleted != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetClientDataCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetClientDataCompletedEventArgs(new object[] {
+                if ((Request.Client.GetClientDataCompleted != null)) {
+                    Request.Client.GetClientDataCompleted(Request.Client, new GetClientDataCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.UserState));
                 }
                 Error = null;
@@ -373,7 +373,7 @@ namespace BelmeRa.UtilitiesRef {
         /// </summary>
         private sealed class GetSmsDetailsRequest {
             
-            public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public UtilitiesSrvClient Client;
             
             public BelmeRa.Model.Utilities.SendsmsParamSC SendsmsParam;
             
@@ -397,10 +397,10 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSmsDetails(SendsmsParam, DpId, SelectedOption);
+                        state.Result = new BLL.Utilities.SendSMSBLL(Client.CurrentUser).GetSmsDetails(SendsmsParam, DpId, SelectedOption);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSmsDetails(SendsmsParam, DpId, SelectedOption);
+                        state.Result = Client.GetSmsDetails(SendsmsParam, DpId, SelectedOption);
                     }
                 }
                 catch (System.Exception e) {
@@ -426,8 +426,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSmsDetailsCompleted != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSmsDetailsCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSmsDetailsCompletedEventArgs(new object[] {
+                if ((Request.Client.GetSmsDetailsCompleted != null)) {
+                    Request.Client.GetSmsDetailsCompleted(Request.Client, new GetSmsDetailsCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.UserState));
                 }
                 Error = null;
@@ -439,7 +439,7 @@ namespace BelmeRa.UtilitiesRef {
         /// </summary>
         private sealed class GetDataRequest {
             
-            public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public UtilitiesSrvClient Client;
             
             public BelmeRa.Model.Utilities.SendsmsParamSC SendsmsParam;
             
@@ -459,10 +459,10 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetData(SendsmsParam);
+                        state.Result = new BLL.Utilities.SendSMSBLL(Client.CurrentUser).GetData(SendsmsParam);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetData(SendsmsParam);
+                        state.Result = Client.GetData(SendsmsParam);
                     }
                 }
                 catch (System.Exception e) {
@@ -484,8 +484,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataCompleted != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetDataCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetDataCompletedEventArgs(new object[] {
+                if ((Request.Client.GetDataCompleted != null)) {
+                    Request.Client.GetDataCompleted(Request.Client, new GetDataCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.UserState));
                 }
                 Error = null;
@@ -498,7 +498,7 @@ namespace BelmeRa.UtilitiesRef {
         /// </summary>
         private sealed class GetSMSSendingResponseRequest {
             
-            public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public UtilitiesSrvClient Client;
             
             public int FirmNumber;
             
@@ -522,10 +522,10 @@ namespace BelmeRa.UtilitiesRef {
                 state.Result = null;
                 try {
                     if ((!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)) {
-                        state.Result = new BLL.Utilities.SendSMSBLL(c4dd10d732a11c82fb9c8c3d13f0a358a.CurrentUser).GetSMSSendingResponse(FirmNumber, FileName, SMSType);
+                        state.Result = new BLL.Utilities.SendSMSBLL(Client.CurrentUser).GetSMSSendingResponse(FirmNumber, FileName, SMSType);
                     }
                     else {
-                        state.Result = c4dd10d732a11c82fb9c8c3d13f0a358a.GetSMSSendingResponse(FirmNumber, FileName, SMSType);
+                        state.Result = Client.GetSMSSendingResponse(FirmNumber, FileName, SMSType);
                     }
                 }
                 catch (System.Exception e) {
@@ -551,8 +551,8 @@ namespace BelmeRa.UtilitiesRef {
             }
             
             internal void RaiseCompleted() {
-                if ((Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSMSSendingResponseCompleted != null)) {
-                    Request.c4dd10d732a11c82fb9c8c3d13f0a358a.GetSMSSendingResponseCompleted(Request.c4dd10d732a11c82fb9c8c3d13f0a358a, new GetSMSSendingResponseCompletedEventArgs(new object[] {
+                if ((Request.Client.GetSMSSendingResponseCompleted != null)) {
+                    Request.Client.GetSMSSendingResponseCompleted(Request.Client, new GetSMSSendingResponseCompletedEventArgs(new object[] {
                                     Result}, Error, false, Request.UserState));
                 }
                 Error = null;
@@ -565,7 +565,7 @@ namespace BelmeRa.UtilitiesRef {
             /// Holds the same argument set as the SMS sending-response request, with the owning
             /// client and the user state.
             /// </summary>
-            public UtilitiesSrvClient c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public UtilitiesSrvClient Client;
             
             public int FirmNumber;
             
