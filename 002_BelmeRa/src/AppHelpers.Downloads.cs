@@ -428,7 +428,7 @@ namespace BelmeRa
         private void HandleMessageBoxClosedForOTC(object sender, EventArgs e)
         {
             MyMessageHelper.Closed -= HandleMessageBoxClosedForOTC;
-            new GalvetroExportConfirmation { lzPath = FileURL, c4dd10d732a11c82fb9c8c3d13f0a358a = this }.OnGalvetroExportConfirmed(sender, e);
+            new GalvetroExportConfirmation { lzPath = FileURL, Owner = this }.OnGalvetroExportConfirmed(sender, e);
         }
 
         public static void DBDownloadFilesforCommonFileUpload(string vDocURL, Action vActionAfterExport)

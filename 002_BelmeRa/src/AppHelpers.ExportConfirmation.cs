@@ -15,7 +15,7 @@ namespace BelmeRa
 		{
 			public string lzPath;
 			public string uploadPath;
-			public AppHelpers c4dd10d732a11c82fb9c8c3d13f0a358a;
+			public AppHelpers Owner;
 
 			internal void OnGalvetroExportConfirmed(object sender, EventArgs args)
 			{
@@ -28,8 +28,8 @@ namespace BelmeRa
 					if (saveFileDialog.ShowDialog() == true)
 					{
 						string fileName = saveFileDialog.SafeFileName;
-						c4dd10d732a11c82fb9c8c3d13f0a358a.exportFileName = saveFileDialog.SafeFileName;
-						c4dd10d732a11c82fb9c8c3d13f0a358a.vtempFilePath = saveFileDialog.FileName;
+						Owner.exportFileName = saveFileDialog.SafeFileName;
+						Owner.vtempFilePath = saveFileDialog.FileName;
 						// Either flag being "N" selects the client-side export paths. Only a
 						// branch login on a cloud database takes the else-if chain.
 						if (User.Current.IsBranchLogin == "N" || User.Current.IsCloudDatabase == false)
@@ -67,7 +67,7 @@ namespace BelmeRa
 									FileSrvClient FileServer = ServiceFactory.GetFileSrvClient();
 									// The handler is attached before the async call so it is in
 									// place when the completion event is raised.
-									FileServer.SFTPFORCOmmonExportGalvetroCompleted += new EventHandler<SFTPFORCOmmonExportGalvetroCompletedEventArgs>(c4dd10d732a11c82fb9c8c3d13f0a358a.onDownloadOTCCompleted);
+									FileServer.SFTPFORCOmmonExportGalvetroCompleted += new EventHandler<SFTPFORCOmmonExportGalvetroCompletedEventArgs>(Owner.onDownloadOTCCompleted);
 									// This returns at once; the result only arrives through the
 									// completion handler. The username is sent encrypted.
 									FileServer.SFTPFORCOmmonExportGalvetroAsync(App.Encrypt(sftpUsername), port, sftpServer, sUploadPath, uploadPath, downloadfilefilename, sLGUser, null);

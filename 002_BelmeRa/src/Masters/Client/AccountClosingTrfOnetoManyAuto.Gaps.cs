@@ -210,7 +210,7 @@ namespace BelmeRa.Masters.Client
         {
             new SaveConfirmationClosedState
             {
-                c4dd10d732a11c82fb9c8c3d13f0a358a = this,
+                Owner = this,
                 saveFormState = vFormState
             }.OnConfirmationClosed(sender, e);
         }

@@ -190,7 +190,7 @@ namespace BelmeRa.Masters.Client
 
         private sealed class SaveConfirmationClosedState
         {
-            public AccountClosingTrfOnetoManyAuto c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AccountClosingTrfOnetoManyAuto Owner;
 
             public string saveFormState;
 
@@ -209,17 +209,17 @@ namespace BelmeRa.Masters.Client
                 {
                     // This flag is set before c89b219cd431a220a652bd843a7d3ffbc runs. It stays set
                     // even when that call returns true and nothing else happens.
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.c2119e40cb0fb5aa1ecbee552523ba937 = true;
+                    Owner.c2119e40cb0fb5aa1ecbee552523ba937 = true;
                     // Only a false result from c89b219cd431a220a652bd843a7d3ffbc lets the commit
                     // and the restart of add or edit go ahead. The declined branch below skips
                     // this check entirely.
-                    if (!c4dd10d732a11c82fb9c8c3d13f0a358a.c89b219cd431a220a652bd843a7d3ffbc())
+                    if (!Owner.c89b219cd431a220a652bd843a7d3ffbc())
                     {
                         // The commit is skipped when there is no current CRUD control, but the add
                         // or edit flow below still restarts.
-                        if (c4dd10d732a11c82fb9c8c3d13f0a358a.CurrCRUDControl != null)
+                        if (Owner.CurrCRUDControl != null)
                         {
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.CurrCRUDControl.CommitTransaction();
+                            Owner.CurrCRUDControl.CommitTransaction();
                         }
                         // These are two separate ifs, not else-if. A mode string that matches
                         // neither value commits and then leaves the screen as it is.
@@ -227,13 +227,13 @@ namespace BelmeRa.Masters.Client
                         {
                             // Save is disabled before the new add starts, and it stays disabled
                             // whatever ExecuteAdd returns.
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
-                            bool added = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteAdd();
+                            Owner.operations.SetEnable(ButtonType.Save, false);
+                            bool added = Owner.operations.ExecuteAdd();
                         }
                         if (saveFormState == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(44903))
                         {
-                            c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
-                            bool edited = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteEdit();
+                            Owner.operations.SetEnable(ButtonType.Save, false);
+                            bool edited = Owner.operations.ExecuteEdit();
                         }
                     }
                 }
@@ -242,21 +242,21 @@ namespace BelmeRa.Masters.Client
                     // Declining does the same commit and restart as confirming, without the
                     // c89b219cd431a220a652bd843a7d3ffbc check, and then moves focus back to
                     // cc64012bd1bc8713c9e0e0635e90e470f.
-                    if (c4dd10d732a11c82fb9c8c3d13f0a358a.CurrCRUDControl != null)
+                    if (Owner.CurrCRUDControl != null)
                     {
-                        c4dd10d732a11c82fb9c8c3d13f0a358a.CurrCRUDControl.CommitTransaction();
+                        Owner.CurrCRUDControl.CommitTransaction();
                     }
                     if (saveFormState == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473))
                     {
-                        c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
-                        bool added = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteAdd();
-                        BaseControl.SetFocus(c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm);
+                        Owner.operations.SetEnable(ButtonType.Save, false);
+                        bool added = Owner.operations.ExecuteAdd();
+                        BaseControl.SetFocus(Owner.cmbFirm);
                     }
                     if (saveFormState == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(44903))
                     {
-                        c4dd10d732a11c82fb9c8c3d13f0a358a.operations.SetEnable(ButtonType.Save, false);
-                        bool edited = c4dd10d732a11c82fb9c8c3d13f0a358a.operations.ExecuteEdit();
-                        BaseControl.SetFocus(c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm);
+                        Owner.operations.SetEnable(ButtonType.Save, false);
+                        bool edited = Owner.operations.ExecuteEdit();
+                        BaseControl.SetFocus(Owner.cmbFirm);
                     }
                 }
             }
@@ -282,7 +282,7 @@ namespace BelmeRa.Masters.Client
 
         private sealed class ce1e206d65d0812a7d1639a9bf933ce31
         {
-            public AccountClosingTrfOnetoManyAuto c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AccountClosingTrfOnetoManyAuto Owner;
 
             public string cc2ed5ef82cd0890c3409c6a3fd21f759;
 
@@ -310,13 +310,13 @@ namespace BelmeRa.Masters.Client
                 // the counterparty comes from each item.
                 values = new object[]
                 {
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NFIRMNUMBER,
+                    Owner.AccountData.NFIRMNUMBER,
                     cc2ed5ef82cd0890c3409c6a3fd21f759,
                     0,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.DEXECUTIONDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CCLIENTBOID,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.DEXECUTIONDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
-                    cc2ed5ef82cd0890c3409c6a3fd21f759 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473) ? 0 : c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NEXACHANGEID,
+                    Owner.AccountData.DEXECUTIONDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
+                    Owner.AccountData.CCLIENTBOID,
+                    Owner.AccountData.DEXECUTIONDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
+                    cc2ed5ef82cd0890c3409c6a3fd21f759 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473) ? 0 : Owner.AccountData.NEXACHANGEID,
                     2,
                     cc2ed5ef82cd0890c3409c6a3fd21f759 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297) : "",
                     A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757),
@@ -325,24 +325,24 @@ namespace BelmeRa.Masters.Client
                     item.ROWNO,
                     item.CISINCODE,
                     item.NQUANTITY,
-                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.intFormType == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.TRANSFERTOCLIENTID : item.CCOUNTERCDSLBOID,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NVALUE > 500000d ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297),
+                    (int)Owner.intFormType == 323 ? Owner.AccountData.TRANSFERTOCLIENTID : item.CCOUNTERCDSLBOID,
+                    Owner.AccountData.NVALUE > 500000d ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297),
                     0,
                     0,
                     0,
                     0,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CBRANCHCODE,
+                    Owner.AccountData.CBRANCHCODE,
                     User.Current.LoginName,
                     A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757),
                     0,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CTRANSFERCODE,
-                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.intFormType == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CTRANSFERCODE : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119841),
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NINITIATEDBYDP,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CCLOSUREREASONCODE,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CREQUESTEDCLOSUREDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CCLOSUREAPPROVALDATE.HasValue ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CCLOSUREAPPROVALDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)) : "",
+                    Owner.AccountData.CTRANSFERCODE,
+                    (int)Owner.intFormType == 323 ? Owner.AccountData.CTRANSFERCODE : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(119841),
+                    Owner.AccountData.NINITIATEDBYDP,
+                    Owner.AccountData.CCLOSUREREASONCODE,
+                    Owner.AccountData.CREQUESTEDCLOSUREDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
+                    Owner.AccountData.CCLOSUREAPPROVALDATE.HasValue ? Owner.AccountData.CCLOSUREAPPROVALDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)) : "",
                     item.NCONSIDERATIONAMT,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NTRANNO
+                    Owner.AccountData.NTRANNO
                 };
                 return AppControls.MyMethods.GetCSV(values);
             }
@@ -362,13 +362,13 @@ namespace BelmeRa.Masters.Client
                 // in the other row builder.
                 values = new object[]
                 {
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NFIRMNUMBER,
+                    Owner.AccountData.NFIRMNUMBER,
                     cc2ed5ef82cd0890c3409c6a3fd21f759,
                     0,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.DEXECUTIONDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CCLIENTBOID,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.DEXECUTIONDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
-                    cc2ed5ef82cd0890c3409c6a3fd21f759 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473) ? 0 : c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NEXACHANGEID,
+                    Owner.AccountData.DEXECUTIONDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
+                    Owner.AccountData.CCLIENTBOID,
+                    Owner.AccountData.DEXECUTIONDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
+                    cc2ed5ef82cd0890c3409c6a3fd21f759 == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(8473) ? 0 : Owner.AccountData.NEXACHANGEID,
                     1,
                     A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757),
                     A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757),
@@ -376,24 +376,24 @@ namespace BelmeRa.Masters.Client
                     item.ROWNO,
                     item.CISINCODE,
                     item.NQUANTITY,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NVALUE > 500000d ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297),
-                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.intFormType == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CDPID : item.CCOUNTERDPID,
-                    (int)c4dd10d732a11c82fb9c8c3d13f0a358a.intFormType == 323 ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.TRANSFERTOCLIENTID : item.CCOUNTERBOID,
+                    Owner.AccountData.NVALUE > 500000d ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(4407) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(10297),
+                    (int)Owner.intFormType == 323 ? Owner.AccountData.CDPID : item.CCOUNTERDPID,
+                    (int)Owner.intFormType == 323 ? Owner.AccountData.TRANSFERTOCLIENTID : item.CCOUNTERBOID,
                     0,
                     0,
                     0,
                     0,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CBRANCHCODE,
+                    Owner.AccountData.CBRANCHCODE,
                     User.Current.LoginName,
                     A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757),
                     0,
                     2,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NINITIATEDBYDP,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CCLOSUREREASONCODE,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CREQUESTEDCLOSUREDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CCLOSUREAPPROVALDATE.HasValue ? c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.CCLOSUREAPPROVALDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)) : "",
+                    Owner.AccountData.NINITIATEDBYDP,
+                    Owner.AccountData.CCLOSUREREASONCODE,
+                    Owner.AccountData.CREQUESTEDCLOSUREDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)),
+                    Owner.AccountData.CCLOSUREAPPROVALDATE.HasValue ? Owner.AccountData.CCLOSUREAPPROVALDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)) : "",
                     item.NCONSIDERATIONAMT,
-                    c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NTRANNO
+                    Owner.AccountData.NTRANNO
                 };
                 return AppControls.MyMethods.GetCSV(values);
             }
@@ -401,9 +401,9 @@ namespace BelmeRa.Masters.Client
 
         private sealed class c1091fe6674852134f4cfc377f74946f8
         {
-            public string c19e052dd0ba02902c521c18301c531df;
+            public string boId;
 
-            public AccountClosingTrfOnetoManyAuto c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AccountClosingTrfOnetoManyAuto Owner;
 
             public c1091fe6674852134f4cfc377f74946f8()
             {
@@ -416,11 +416,11 @@ namespace BelmeRa.Masters.Client
             /// </summary>
             internal bool c80c30d280e60da795f5400aad241f7e1(ACTranfClientDetailsSC item)
             {
-                if (item.CCLIENTBOID == c19e052dd0ba02902c521c18301c531df)
+                if (item.CCLIENTBOID == boId)
                 {
-                    if (item.NFIRMNUMBER == c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm.SelectedFirmNumber)
+                    if (item.NFIRMNUMBER == Owner.cmbFirm.SelectedFirmNumber)
                     {
-                        return item.NTRANNO == c4dd10d732a11c82fb9c8c3d13f0a358a.AccountData.NTRANNO;
+                        return item.NTRANNO == Owner.AccountData.NTRANNO;
                     }
                 }
                 return false;
@@ -428,9 +428,9 @@ namespace BelmeRa.Masters.Client
 
             internal bool c32ba7d46f86b23b0e33d844238e636e3(ACTranfClientDetailsSC item)
             {
-                if (item.CCLIENTBOID == c19e052dd0ba02902c521c18301c531df)
+                if (item.CCLIENTBOID == boId)
                 {
-                    return item.NFIRMNUMBER == c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm.SelectedFirmNumber;
+                    return item.NFIRMNUMBER == Owner.cmbFirm.SelectedFirmNumber;
                 }
                 return false;
             }
@@ -438,7 +438,7 @@ namespace BelmeRa.Masters.Client
 
         private sealed class c8f1b5c92f1d4459356bdf264918fc54e
         {
-            public ValidationEventArgs c5e7e0dc389d0385b2a25159a6f691e73;
+            public ValidationEventArgs e;
 
             public c8f1b5c92f1d4459356bdf264918fc54e()
             {
@@ -450,18 +450,18 @@ namespace BelmeRa.Masters.Client
             /// </summary>
             internal bool ca1a890ee07b16c837642f91e8a6de289(AcTransferReasonSC item)
             {
-                return item.CCLOSURECODE == c5e7e0dc389d0385b2a25159a6f691e73.Value.ToString();
+                return item.CCLOSURECODE == e.Value.ToString();
             }
 
             internal bool c5dc3127efc87927fb2742426f7dca3cd(AcTransferReasonSC item)
             {
-                return item.CCLOSURECODE == c5e7e0dc389d0385b2a25159a6f691e73.Value.ToString();
+                return item.CCLOSURECODE == e.Value.ToString();
             }
         }
 
         private sealed class cf9626a37382db3b79862d2856204467e
         {
-            public ValidationEventArgs c5e7e0dc389d0385b2a25159a6f691e73;
+            public ValidationEventArgs e;
 
             public cf9626a37382db3b79862d2856204467e()
             {
@@ -471,20 +471,20 @@ namespace BelmeRa.Masters.Client
             {
                 // Convert.ToString accepts a null Value without throwing, unlike the closure-code
                 // match above.
-                return Convert.ToString(item.CDPID) == Convert.ToString(c5e7e0dc389d0385b2a25159a6f691e73.Value);
+                return Convert.ToString(item.CDPID) == Convert.ToString(e.Value);
             }
 
             internal bool c6aa9d6b147964889769455a0c684561a(NSDLDetailsSC item)
             {
-                return Convert.ToString(item.CDPID) == Convert.ToString(c5e7e0dc389d0385b2a25159a6f691e73.Value);
+                return Convert.ToString(item.CDPID) == Convert.ToString(e.Value);
             }
         }
 
         private sealed class c006094a8cd533c4ba77db28a5c76119d
         {
-            public AccountClosingTrfOnetoManyAuto c4dd10d732a11c82fb9c8c3d13f0a358a;
+            public AccountClosingTrfOnetoManyAuto Owner;
 
-            public string cf4047360e4565ada5de89a33053d44f9;
+            public string boId;
 
             public c006094a8cd533c4ba77db28a5c76119d()
             {
@@ -496,9 +496,9 @@ namespace BelmeRa.Masters.Client
             /// </summary>
             internal bool c340d124f6f508fe88bf40f25224ff9ff(ACTranfClientDetailsSC item)
             {
-                if (item.CCLIENTBOID == cf4047360e4565ada5de89a33053d44f9)
+                if (item.CCLIENTBOID == boId)
                 {
-                    return item.NFIRMNUMBER == c4dd10d732a11c82fb9c8c3d13f0a358a.cmbFirm.SelectedFirmNumber;
+                    return item.NFIRMNUMBER == Owner.cmbFirm.SelectedFirmNumber;
                 }
                 return false;
             }
