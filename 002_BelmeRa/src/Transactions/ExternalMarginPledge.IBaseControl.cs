@@ -142,7 +142,7 @@ namespace BelmeRa.Transactions
                     return this.Operation;
                 else if (Company.IsMultiDP)
                 {
-                    // Multi-DP companies start a search on c8c763a7e9d629bf5d43d4f88dcf44b90 and
+                    // Multi-DP companies start a search on cmbFirmNo and
                     // skip the check below.
                     if (Operation.CurrFormState == FormStates.Searching)
                         return cmbFirmNo;

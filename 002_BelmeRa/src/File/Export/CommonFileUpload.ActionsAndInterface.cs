@@ -79,7 +79,7 @@ namespace BelmeRa.File.Export
             });
             // Checked option names are joined with commas, so boxes named A and B give "A,B".
             _CommonFileUploadSC.coptionlist = string.Join($",", CheckedOptions.ToArray());
-            _CommonFileUploadSC.NFIRMNUMBER = c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber;
+            _CommonFileUploadSC.NFIRMNUMBER = cmbFirmNo.SelectedFirmNumber;
             _CommonFileUploadSC.CMAKER = $"aa0abc0007";
 
             // The criteria object must be filled before this call, because the search reads the
@@ -105,8 +105,8 @@ namespace BelmeRa.File.Export
                 }
             });
 
-            _CommonFileUploadSC.NDPID = c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedDPID;
-            _CommonFileUploadSC.NFIRMNUMBER = c8c763a7e9d629bf5d43d4f88dcf44b90.SelectedFirmNumber;
+            _CommonFileUploadSC.NDPID = cmbFirmNo.SelectedDPID;
+            _CommonFileUploadSC.NFIRMNUMBER = cmbFirmNo.SelectedFirmNumber;
 
             // Export needs a prior search that filled the list with at least one record. A null
             // list and an empty list both show the same message.
@@ -223,7 +223,7 @@ namespace BelmeRa.File.Export
 
             backStage = null;
 
-            c8c763a7e9d629bf5d43d4f88dcf44b90 = null;
+            cmbFirmNo = null;
 
             cbooffmarketExchangeIDOM = null;
             cbooffmarketSettlementID = null;
@@ -264,7 +264,7 @@ namespace BelmeRa.File.Export
 
         public Operations GetCRUDControl()
         {
-            return c0b3790dbc70f59f5abe6f7bbc194f46e;
+            return operations;
         }
         #endregion
 
@@ -274,9 +274,9 @@ namespace BelmeRa.File.Export
         {
             // The toolbar's Refresh, Export and Clear actions call these methods, and each returns
             // a bool to it.
-            c0b3790dbc70f59f5abe6f7bbc194f46e.RefreshFunc = GenarateFiles;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ExportFunc = Export_Click;
-            c0b3790dbc70f59f5abe6f7bbc194f46e.ClearFunc = Clear_Click;
+            operations.RefreshFunc = GenarateFiles;
+            operations.ExportFunc = Export_Click;
+            operations.ClearFunc = Clear_Click;
         }
 
         #endregion

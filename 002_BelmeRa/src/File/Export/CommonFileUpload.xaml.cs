@@ -35,7 +35,6 @@ namespace BelmeRa.File.Export
     private List<CommonExportCMIDSC> _cboCmIDData;
     private List<ERCommonExportCMIDSC> _erCboCmIDData;
     internal LayoutControl layoutControl;
-    internal Operations operations;
     internal MyTabItem tabItem1;
     internal MyTabItem tabItem2;
     internal MyTabItem tabItem3;

@@ -18,7 +18,7 @@ namespace BelmeRa.Transactions.Instructions
 
   /// <summary>
   /// Configures the form for CurrWindowType and returns the translated title. For any type not
-  /// listed, the title stays empty and c0b3790dbc70f59f5abe6f7bbc194f46e is disabled.
+  /// listed, the title stays empty and operations is disabled.
   /// </summary>
   private string InitializeWindowControls()
   {
