@@ -26,7 +26,7 @@ namespace BelmeRa.Masters
 
         private void BuildLayout()
         {
-            c4af14e733887aed47e0a66bcbfb15fc0 = new DevExpress.Xpf.LayoutControl.LayoutControl();
+            layoutControl = new DevExpress.Xpf.LayoutControl.LayoutControl();
 
             lgHeader = new DevExpress.Xpf.LayoutControl.LayoutGroup();
             opDataOperations = new AppControls.Operations();
@@ -102,12 +102,12 @@ namespace BelmeRa.Masters
             lgGrid.Children.Add(FUpload_Grid);
 
             // The header group is added before the grid group, so it is laid out first.
-            c4af14e733887aed47e0a66bcbfb15fc0.Children.Add(lgHeader);
-            c4af14e733887aed47e0a66bcbfb15fc0.Children.Add(lgGrid);
+            layoutControl.Children.Add(lgHeader);
+            layoutControl.Children.Add(lgGrid);
 
             // Content is set last, once the whole tree is built, so the screen never shows a
             // half-populated layout.
-            this.UserContent = c4af14e733887aed47e0a66bcbfb15fc0;
+            this.UserContent = layoutControl;
         }
 
         #endregion

@@ -161,11 +161,11 @@ namespace BelmeRa.Transactions.Instructions
             chkBulkVerify.Checked -= new System.Windows.RoutedEventHandler(chkBulkVerify_Checked);
             chkBulkVerify.Unchecked -= new System.Windows.RoutedEventHandler(chkBulkVerify_Unchecked);
 
-            c2873b22f86c1601aa6a1d86c976751ad.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(TxtBranch_SearchClicked);
-            c2873b22f86c1601aa6a1d86c976751ad.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(TxtBranch_Validate);
+            TxtBranch.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(TxtBranch_SearchClicked);
+            TxtBranch.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(TxtBranch_Validate);
 
-            c8e344dfc2fb1a1e234a3f1f3b9a84ab6.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(TxtFamily_Validate);
-            c8e344dfc2fb1a1e234a3f1f3b9a84ab6.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(TxtFamily_SearchClicked);
+            TxtFamily.Validate -= new DevExpress.Xpf.Editors.Validation.ValidateEventHandler(TxtFamily_Validate);
+            TxtFamily.SearchClicked -= new EventHandler<SimpleSearchEditArgs>(TxtFamily_SearchClicked);
 
             SearchPanel.RowSearchedClicked -= new MySearchPanel.RowSearchedClickedHandler(SearchPane_RowSearchedClicked);
 
@@ -204,9 +204,9 @@ namespace BelmeRa.Transactions.Instructions
 
             chkBulkVerify = null;
             cb8d571cd04d7afb14c3bd9233ae62c29 = null;
-            c2873b22f86c1601aa6a1d86c976751ad = null;
+            TxtBranch = null;
             txtSelectedBranchName = null;
-            c8e344dfc2fb1a1e234a3f1f3b9a84ab6 = null;
+            TxtFamily = null;
             txtSelectedFamilyName = null;
             ca01e8278b331950f0aaa9e666360cdac = null;
             txtTransaction = null;
@@ -244,7 +244,7 @@ namespace BelmeRa.Transactions.Instructions
             c7b0b28a6d819354217b15935d98a302c = null;
             cf57d2a88f9fd6a3f10f281873bf4516e = null;
             c1c4f659d95be74eac5e3d11aebefdeaa = null;
-            c4af14e733887aed47e0a66bcbfb15fc0 = null;
+            layoutControl = null;
             cb6952b70117eb83f1b390c2f55d250e7 = null;
 
             rbtnConfirmation = null;

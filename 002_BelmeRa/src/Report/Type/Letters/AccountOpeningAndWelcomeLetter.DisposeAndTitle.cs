@@ -87,7 +87,7 @@ namespace BelmeRa.Report.Type.Letters
             cea41bec88df31183b2ce1dfee1fa28cf = null;
             c01c071b7f6f2c077d1f9d6b15c4498eb = null;
             ce69b5b473d0f4fbe54cf695f9f8ad1aa = null;
-            c4af14e733887aed47e0a66bcbfb15fc0 = null;
+            layoutControl = null;
             cd412579a0b2ffb501f062860936f1d1e = null;
             c0e6d6e24c59a065325eaa3001c23ba1e = null;
             ce01479934eac6bc3e19824af9311034a = null;

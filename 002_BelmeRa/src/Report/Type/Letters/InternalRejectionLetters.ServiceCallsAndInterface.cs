@@ -290,7 +290,7 @@ namespace BelmeRa.Report.Type.Letters
             c59189f9e8fbbe3f81baeccc614ff6ae4 = null;
             c01c071b7f6f2c077d1f9d6b15c4498eb = null;
             ce69b5b473d0f4fbe54cf695f9f8ad1aa = null;
-            c4af14e733887aed47e0a66bcbfb15fc0 = null;
+            layoutControl = null;
             cd412579a0b2ffb501f062860936f1d1e = null;
             c005d64d4caa15ff429a14786177fc90f = null;
             c11275187dc142d8a5bfe209cb2452acf = null;
