@@ -131,7 +131,7 @@ namespace BelmeRa.Transactions
             {
                 uploadFileName = string.Empty;
                 uploadFileName = Extensions.GenerateUploadFileName();
-                c23d01b31f65946b7862a054e5af40526.AddItem(vBankStmtDetail, uploadFileName, true);
+                uploadControl.AddItem(vBankStmtDetail, uploadFileName, true);
                 vBankStmtDetail = uploadFileName;
                 // The counter goes up once per queued file, so it ends at 2 when both lists are
                 // queued.
@@ -139,7 +139,7 @@ namespace BelmeRa.Transactions
 
                 uploadFileName = string.Empty;
                 uploadFileName = Extensions.GenerateUploadFileName();
-                c23d01b31f65946b7862a054e5af40526.AddItem(vBankDetail, uploadFileName, true);
+                uploadControl.AddItem(vBankDetail, uploadFileName, true);
                 vBankDetail = uploadFileName;
                 queuedFileCount = queuedFileCount + 1;
             }

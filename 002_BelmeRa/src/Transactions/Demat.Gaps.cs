@@ -21,8 +21,8 @@ namespace BelmeRa.Transactions
         private CommonResultWindow win;
         private readonly PanScannerPanel _contPan = new PanScannerPanel();
         // a pending validation failure and its message (IsValidData reports them)
-        private bool c0877e6204921fc96d833791192c2ee5a;
-        private string c496a1fabc7c063c7fa8b0ec4e21141b7;
+        private bool hasDateRangeError;
+        private string dateRangeErrorMessage;
         // elements of another version of this view that Dispose releases; this view does not lay them out
         private object cdca29265ef6bbbbfca69ccd1a627a5b0, cd6bbfff25715990bc025cc5d08faabda, c032d5106e5623f5972bea76da3697af9,
             ccf62890aadb585dc2fbd986fa9c00f0b, ce17962de2b0028dd26f9b72b6331769b, cfd76d41d371ef9c6550f83c7fbd0558a,

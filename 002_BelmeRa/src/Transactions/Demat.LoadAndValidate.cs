@@ -75,9 +75,9 @@ namespace BelmeRa.Transactions
 			if (!MyValidationHelper.IsValid(layoutDemat) | !MyValidationHelper.IsValid(dgvCertDetailsView, this))
 				return false;
 
-			if (c0877e6204921fc96d833791192c2ee5a)
+			if (hasDateRangeError)
 			{
-				ShowInformation(c496a1fabc7c063c7fa8b0ec4e21141b7);
+				ShowInformation(dateRangeErrorMessage);
 				return false;
 			}
 			return ValidateCertificateTotals();

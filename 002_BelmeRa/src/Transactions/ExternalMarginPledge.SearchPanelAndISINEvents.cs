@@ -334,7 +334,7 @@ namespace BelmeRa.Transactions
         private void RefreshCCMIDRefDetail()
         {
             var CurrentItem = dgvIsinDetails.CurrentItem;
-            if (!string.IsNullOrWhiteSpace(cef8c595bf6edccef987e8fef3d892f88))
+            if (!string.IsNullOrWhiteSpace(lastCheckedCCMID))
             {
                 var aCurrentCCMIDList = mCurrentCCMIDSC;
                 GetRefDetail(aCurrentCCMIDList, "CCMID");

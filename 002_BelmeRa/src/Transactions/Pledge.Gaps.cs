@@ -27,7 +27,7 @@ namespace BelmeRa.Transactions
         private BelmeRa.Model.Masters.POAReasonCodeSC Reason;
         private object _Filter;
         // the ISIN of the last holding pick that added a row (set in DgvHoldingView_RowDoubleClick)
-        private string c63046b834d3a301f4ba41c2f756a15ad;
+        private string enteredIsinCode;
         // the counter that numbers the ISIN rows through NSUBTRANSACTION
         private int mSubTransactionNo;
 

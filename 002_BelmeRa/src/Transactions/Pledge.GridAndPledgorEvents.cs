@@ -324,14 +324,14 @@ namespace BelmeRa.Transactions
 
             // This is non-null only after a holding pick that added a row. It is cleared once a
             // match is found, so the duplicate error is raised once per pick.
-            if (c63046b834d3a301f4ba41c2f756a15ad != null)
+            if (enteredIsinCode != null)
             {
-                if (DgvISINData.Count(m => m.CISINCODE == c63046b834d3a301f4ba41c2f756a15ad) > 0)
+                if (DgvISINData.Count(m => m.CISINCODE == enteredIsinCode) > 0)
                 {
                     e.IsValid = false;
                     e.ErrorContent = "ISIN Code Already Exists...";
 
-                    c63046b834d3a301f4ba41c2f756a15ad = null;
+                    enteredIsinCode = null;
                     return;
                 }
                 else
@@ -352,7 +352,7 @@ namespace BelmeRa.Transactions
             // This is cleared on every double-click and set again only when a new row is added
             // below. That way the duplicate check in row validation applies only to picks that
             // create a row.
-            c63046b834d3a301f4ba41c2f756a15ad = null;
+            enteredIsinCode = null;
             if (formOperations.CurrFormState == FormStates.UpdatingPrevious || formOperations.CurrFormState == FormStates.AddingNew)
             {
                 PledgeHoldingSC objHoldingISC = dtvHolding.CurrentItem as PledgeHoldingSC;
@@ -376,7 +376,7 @@ namespace BelmeRa.Transactions
                     if (ISINData == null)
                     {
                         ISINData = new PledgeISINSC();
-                        c63046b834d3a301f4ba41c2f756a15ad = objHoldingISC.CISINCODE;
+                        enteredIsinCode = objHoldingISC.CISINCODE;
                         dgvISINView.AddNewEmptyRow(ISINData);
                     }
 

@@ -51,7 +51,7 @@ namespace BelmeRa.Transactions.Instructions
         {
             object oSel = dgvInstructionsDetails.CurrentItem;
 
-            if (!string.IsNullOrWhiteSpace(cef8c595bf6edccef987e8fef3d892f88))
+            if (!string.IsNullOrWhiteSpace(lastCheckedCCMID))
             {
                 var mCurrentcmidsc1 = mCurrentCCMIDSC;
                 FillCombobox(mCurrentcmidsc1, "CCMID");

@@ -228,7 +228,7 @@ namespace BelmeRa.Transactions.Instructions
         // Cache of the UCC list that the UCC columns of the details grid search in.
         private List<UCCSC> mUCCList;
         private object c0efbdf4b3fb7ec64cb90adf4595a6ee4;
-        private string cef8c595bf6edccef987e8fef3d892f88;
+        private string lastCheckedCCMID;
 
         private const string CCOD = nameof(CCOD);
         private const string QuotingCapacityNoStampDuty = nameof(QuotingCapacityNoStampDuty);

@@ -77,7 +77,7 @@ namespace BelmeRa.Transactions.Instructions
                         newISIN.CCUSPADPID = oldISIN.CCUSPADPID;
                         newISIN.CCUSPAFLAG = oldISIN.CCUSPAFLAG;
 
-                        c63046b834d3a301f4ba41c2f756a15ad = string.Empty;
+                        enteredIsinCode = string.Empty;
 
                         if (Company.Parameters.CCARRYPMTDETAILSININST == null)
                         {

@@ -125,7 +125,7 @@ namespace BelmeRa.Transactions.Instructions
         private List<InstructionsSC> NSETTLEMENTTYPESC;
         private List<ComboBoxData> TransferReasonComboSource;
         private string c58b7006b13f6f39ad9fb68eae6b5e700;
-        private string c63046b834d3a301f4ba41c2f756a15ad;
+        private string enteredIsinCode;
         private bool ccea46714ef825464c763d2e38cd5b157;
         private List<string> c1e3814d8f9fc5962ef9bbd4fdeb4d2ee = new List<string>();
         private List<string> cdc875fbaa2ef29bbafac89fd5acce3e6 = new List<string>();

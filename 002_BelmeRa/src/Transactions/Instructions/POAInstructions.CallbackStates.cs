@@ -18,9 +18,9 @@ namespace BelmeRa.Transactions.Instructions
     {
         private sealed partial class SaveCompletedState
         {
-            internal POAInstructions c4dd10d732a11c82fb9c8c3d13f0a358a;
-            internal BelmeRa.Model.ListContainer c7fe1f50503af2f6be875a4b2239caa84;
-            internal System.ComponentModel.AsyncCompletedEventArgs c5e7e0dc389d0385b2a25159a6f691e73;
+            internal POAInstructions Owner;
+            internal BelmeRa.Model.ListContainer result;
+            internal System.ComponentModel.AsyncCompletedEventArgs e;
             internal FormStates savedFormState;
             internal EventHandler resultWindowClosedHandler;
 
@@ -31,53 +31,53 @@ namespace BelmeRa.Transactions.Instructions
             /// </summary>
             internal void ShowResultOrRestart()
             {
-                this.c4dd10d732a11c82fb9c8c3d13f0a358a.ti_Attorney.IsReadOnly = true;
+                this.Owner.ti_Attorney.IsReadOnly = true;
 
-                if (this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.OldFormState != FormStates.Deleting)
+                if (this.Owner.toolBar.OldFormState != FormStates.Deleting)
                 {
                     // If the box is unchecked or no result list is found, nothing else happens
                     // here and the form mode is left unchanged.
-                    if (this.c4dd10d732a11c82fb9c8c3d13f0a358a.chkOpenCMWindow.IsChecked.GetValueOrDefault())
+                    if (this.Owner.chkOpenCMWindow.IsChecked.GetValueOrDefault())
                     {
-                        List<BelmeRa.Model.Transactions.CommonResultSC> oCommonResult = this.c7fe1f50503af2f6be875a4b2239caa84.GetSourceOfType<List<BelmeRa.Model.Transactions.CommonResultSC>>(EnumValues.DefaultList);
+                        List<BelmeRa.Model.Transactions.CommonResultSC> oCommonResult = this.result.GetSourceOfType<List<BelmeRa.Model.Transactions.CommonResultSC>>(EnumValues.DefaultList);
                         if (oCommonResult != null)
                         {
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow = new CommonResultWindow(CommonResultWindowType.CMAuto);
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.lblCMAutoCaption.Label = A.cfe94212e3(287012);
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.lblCMAutoRefNo.Label = A.cfe94212e3(111505);
+                            this.Owner.oCommonResultWindow = new CommonResultWindow(CommonResultWindowType.CMAuto);
+                            this.Owner.oCommonResultWindow.lblCMAutoCaption.Label = A.cfe94212e3(287012);
+                            this.Owner.oCommonResultWindow.lblCMAutoRefNo.Label = A.cfe94212e3(111505);
                             // UserState is cast with "as", so any other type gives a null source
                             // and the name and reference boxes stay empty.
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.DataContext = this.c5e7e0dc389d0385b2a25159a6f691e73.UserState as BelmeRa.Model.Transactions.POAInstructionSC;
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.tiCMAutoName.SetBinding(TextEditBase.TextProperty, new System.Windows.Data.Binding
+                            this.Owner.oCommonResultWindow.DataContext = this.e.UserState as BelmeRa.Model.Transactions.POAInstructionSC;
+                            this.Owner.oCommonResultWindow.tiCMAutoName.SetBinding(TextEditBase.TextProperty, new System.Windows.Data.Binding
                             {
-                                Source = this.c5e7e0dc389d0385b2a25159a6f691e73.UserState as BelmeRa.Model.Transactions.POAInstructionSC,
+                                Source = this.e.UserState as BelmeRa.Model.Transactions.POAInstructionSC,
                                 Path = new PropertyPath(A.cfe94212e3(286723))
                             });
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.tiCMAutoRefNo.SetBinding(TextEditBase.TextProperty, new System.Windows.Data.Binding
+                            this.Owner.oCommonResultWindow.tiCMAutoRefNo.SetBinding(TextEditBase.TextProperty, new System.Windows.Data.Binding
                             {
-                                Source = this.c5e7e0dc389d0385b2a25159a6f691e73.UserState as BelmeRa.Model.Transactions.POAInstructionSC,
+                                Source = this.e.UserState as BelmeRa.Model.Transactions.POAInstructionSC,
                                 Path = new PropertyPath(A.cfe94212e3(448753))
                             });
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.grdCMAutoResult.ItemsSource = null;
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.grdCMAutoResult.ItemsSource = oCommonResult;
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.Focus();
+                            this.Owner.oCommonResultWindow.grdCMAutoResult.ItemsSource = null;
+                            this.Owner.oCommonResultWindow.grdCMAutoResult.ItemsSource = oCommonResult;
+                            this.Owner.oCommonResultWindow.Focus();
                             // The handler is stored in a field, so every window gets the same
                             // delegate instance. It must be attached before ShowDialog, which
                             // blocks until the window closes.
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.Closed += this.resultWindowClosedHandler ?? (this.resultWindowClosedHandler = new EventHandler(this.CommonResultWindow_Closed));
+                            this.Owner.oCommonResultWindow.Closed += this.resultWindowClosedHandler ?? (this.resultWindowClosedHandler = new EventHandler(this.CommonResultWindow_Closed));
                             // Returning to add or edit mode on this path happens in
                             // CommonResultWindow_Closed, not here.
-                            this.c4dd10d732a11c82fb9c8c3d13f0a358a.oCommonResultWindow.ShowDialog();
+                            this.Owner.oCommonResultWindow.ShowDialog();
                         }
                     }
                 }
                 else if (this.savedFormState == FormStates.UpdatingPrevious)
                 {
-                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteEdit();
+                    this.Owner.toolBar.ExecuteEdit();
                 }
                 else if (this.savedFormState == FormStates.AddingNew)
                 {
-                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteAdd();
+                    this.Owner.toolBar.ExecuteAdd();
                 }
             }
 
@@ -88,11 +88,11 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (this.savedFormState == FormStates.UpdatingPrevious)
                 {
-                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteEdit();
+                    this.Owner.toolBar.ExecuteEdit();
                 }
                 else if (this.savedFormState == FormStates.AddingNew)
                 {
-                    this.c4dd10d732a11c82fb9c8c3d13f0a358a.toolBar.ExecuteAdd();
+                    this.Owner.toolBar.ExecuteAdd();
                 }
             }
         }

@@ -73,9 +73,9 @@ namespace BelmeRa.Transactions.Instructions
 			}
 			// When this flag is set, its stored message is shown and the save is refused even
 			// though every field check passed.
-			if (c0877e6204921fc96d833791192c2ee5a)
+			if (hasDateRangeError)
 			{
-				ShowInformation(c496a1fabc7c063c7fa8b0ec4e21141b7);
+				ShowInformation(dateRangeErrorMessage);
 				return false;
 			}
 			return true;

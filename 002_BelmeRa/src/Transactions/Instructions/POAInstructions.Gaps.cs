@@ -42,7 +42,7 @@ namespace BelmeRa.Transactions.Instructions
         private string mContextInfo;
         private string mExceptionBehaviourValue;
         // The message the save check shows when the bill dates are out of range.
-        private string c496a1fabc7c063c7fa8b0ec4e21141b7;
+        private string dateRangeErrorMessage;
         // The scanned page number that the scan file name carries (four digits).
         private int mScanPageNo = 1;
 

@@ -151,12 +151,12 @@ namespace BelmeRa.Transactions.Instructions
                             using (StreamReader sr = new StreamReader(objNsdlFile.OpenFile()))
                                 mImportFileContent = sr.ReadToEnd();
 
-                            c23d01b31f65946b7862a054e5af40526.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Image");
+                            importUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Image");
                             // The upload control is made visible just for AddItem and hidden again
                             // right after.
-                            c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Visible;
-                            c23d01b31f65946b7862a054e5af40526.AddItem(mImportFileContent, objNsdlFile.SafeFileName, true);
-                            c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Collapsed;
+                            importUploadControl.Visibility = Visibility.Visible;
+                            importUploadControl.AddItem(mImportFileContent, objNsdlFile.SafeFileName, true);
+                            importUploadControl.Visibility = Visibility.Collapsed;
                             mImportFileName = objNsdlFile.SafeFileName;
                         }
                         else
@@ -164,10 +164,10 @@ namespace BelmeRa.Transactions.Instructions
                             using (StreamReader sr = new StreamReader(objNsdlFile.OpenFile()))
                                 mImportFileContent = sr.ReadToEnd();
 
-                            c23d01b31f65946b7862a054e5af40526.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Image");
-                            c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Visible;
-                            c23d01b31f65946b7862a054e5af40526.AddItem(mImportFileContent, objNsdlFile.SafeFileName, true);
-                            c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Collapsed;
+                            importUploadControl.WebHandlerUri = ServiceFactory.GetWebHandlerUri("Image");
+                            importUploadControl.Visibility = Visibility.Visible;
+                            importUploadControl.AddItem(mImportFileContent, objNsdlFile.SafeFileName, true);
+                            importUploadControl.Visibility = Visibility.Collapsed;
                         }
                     }
                     catch (Exception ex)
@@ -228,7 +228,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 ImportFileCompleted();
             }
-            c23d01b31f65946b7862a054e5af40526.Visibility = Visibility.Collapsed;
+            importUploadControl.Visibility = Visibility.Collapsed;
         }
         #endregion
         #region Private - Functions
@@ -275,11 +275,11 @@ namespace BelmeRa.Transactions.Instructions
             if (CurrPOAInstruction.DDATEOFRECEIPT.Date < mValidDate)
             {
                 MyMessageHelper.ShowAlertMessage("Either Bill No Or Statutory Obligation Date Is Not In Valid Date Range " + c34284b812542bbcc3ed1f9f87f07426c + " To " + c58b7006b13f6f39ad9fb68eae6b5e700, null);
-                this.c496a1fabc7c063c7fa8b0ec4e21141b7 = "Either Bill No Or Statutory Obligation Date Is Not In Valid Date Range " + this.c34284b812542bbcc3ed1f9f87f07426c + " To " + this.c58b7006b13f6f39ad9fb68eae6b5e700;
-                c0877e6204921fc96d833791192c2ee5a = true;
+                this.dateRangeErrorMessage = "Either Bill No Or Statutory Obligation Date Is Not In Valid Date Range " + this.c34284b812542bbcc3ed1f9f87f07426c + " To " + this.c58b7006b13f6f39ad9fb68eae6b5e700;
+                hasDateRangeError = true;
                 return;
             }
-            c0877e6204921fc96d833791192c2ee5a = false;
+            hasDateRangeError = false;
         }
 
 

@@ -27,10 +27,10 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (e.Value != null)
                 {
-                    c63046b834d3a301f4ba41c2f756a15ad = Convert.ToString(e.Value);
+                    enteredIsinCode = Convert.ToString(e.Value);
                 }
                 else
-                    c63046b834d3a301f4ba41c2f756a15ad = null;
+                    enteredIsinCode = null;
             }
 
         }
@@ -79,7 +79,7 @@ namespace BelmeRa.Transactions.Instructions
                             // Resets the tracked ISIN text to an empty string, but only when a
                             // first row was copied. Otherwise it keeps whatever the last CISINCODE
                             // edit left.
-                            c63046b834d3a301f4ba41c2f756a15ad = string.Empty;
+                            enteredIsinCode = string.Empty;
                         }
                     }
                     break;

@@ -25,10 +25,10 @@ namespace BelmeRa.Transactions.Instructions
         // Fields the other pieces of this screen use and no piece declares; types as their callers use them.
         Model.Masters.Client.UCCPARAMSC _UCCPARAMSC;
         Model.Masters.Client.UCCSC _UCCSC;
-        bool c0877e6204921fc96d833791192c2ee5a;
+        bool hasDateRangeError;
         bool c7691f902f0ccd86facd3b93562ebe497;
         string mSlipKey;
-        string c63046b834d3a301f4ba41c2f756a15ad;
+        string enteredIsinCode;
         string mImportFileName;
         DateTime mValidDate;
         System.Collections.IEnumerable mPOARelationshipSource;
