@@ -77,7 +77,7 @@ rows.CCOUNTERSETTLEMENTID
 select sett;
 // With no groups nothing is printed, and none of the shared state or counters change.
 if (group.ToList().Count == 0) return false;
-if (c3746ad404ad1c8d073ae4bd1d783fd3e == true && lbReportFinished == true)
+if (IsClientPrinted == true && lbReportFinished == true)
 {
 // && binds tighter than ||, so this breaks the page when lbPageSkip is
 // true, or when 12 more lines (7 + 5) would pass lnPageLength. Even then it
@@ -91,7 +91,7 @@ pnPrintFlag = true;
 }
 }
 }
-if (c3746ad404ad1c8d073ae4bd1d783fd3e == false)
+if (IsClientPrinted == false)
 {
 pnPrintFlag = true;
 }
@@ -270,7 +270,7 @@ lReport.AppendLine(lcDosstr + cString);
 lineCount++;
 }
 // After the first group this stays true, so later calls skip the forced flag above.
-c3746ad404ad1c8d073ae4bd1d783fd3e = true;
+IsClientPrinted = true;
 // Totals are reset after each group, so each group's total covers only its own rows.
 nTotDebit = 0;
 nTotCredit = 0;

@@ -192,7 +192,7 @@ namespace BelmeRa.Report
 
             }
             pnamt = 0;
-            c3746ad404ad1c8d073ae4bd1d783fd3e = true;
+            IsClientPrinted = true;
         }
 
     }

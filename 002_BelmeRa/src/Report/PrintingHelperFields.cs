@@ -128,7 +128,7 @@ namespace BelmeRa.Report
         bool PageSkip;
         bool isFotter;
         bool IsDOVEStatement;
-        bool c3746ad404ad1c8d073ae4bd1d783fd3e;
+        bool IsClientPrinted;
         bool IsTranFeesFirst;
         bool isRetailB2CPrint;
         bool IsPrinted;

@@ -122,7 +122,7 @@ namespace BelmeRa.Tests.ReportScreens
             var helper = new PrintingHelper();
             Set(helper, "lbReportFinished", true);
             // A later client of the run (the flag Print_Details sets after its first call): no new page first.
-            Set(helper, "c3746ad404ad1c8d073ae4bd1d783fd3e", true);
+            Set(helper, "IsClientPrinted", true);
             Set(helper, "lnPageLength", 1000);
             var rows = new List<vwRptTranAllSC>
             {

@@ -53,7 +53,7 @@ namespace BelmeRa.Report.Rpt.MainReports {
         private DevExpress.XtraReports.UI.XRLabel lblReportName;
         private DevExpress.XtraReports.UI.DetailReportBand cb38ec4ebfbd15cb982cdc4e77ba74eb3;
         private DevExpress.XtraReports.Parameters.Parameter cc0860c59e26b6de6db0b50496f8850b1;
-        private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
+        private DevExpress.XtraReports.Parameters.Parameter paramFileName;
         private DevExpress.XtraReports.UI.DetailReportBand cd773dc7bfab2d96e436e25fe64f60713;
         private DevExpress.XtraReports.UI.XRLabel lblProductNameCaption;
         private DevExpress.XtraReports.UI.XtraReport currentReport;
@@ -179,7 +179,7 @@ namespace BelmeRa.Report.Rpt.MainReports {
 				// document; PRINT builds it, and any other output type does neither.
 				if (this.reportOption.REPORTOUTPUTTYPE == ReportOutputType.PDF && !this.reportOption.ISCLIENTWISEPDF)
 				{
-					string fileName = string.Format(Constants.FilePath.LI_REPORT_LAYOUTLIST, this.paramFolderPath.Value, this.cd47307e51133ca07b7f4759cf1e4654e.Value);
+					string fileName = string.Format(Constants.FilePath.LI_REPORT_LAYOUTLIST, this.paramFolderPath.Value, this.paramFileName.Value);
 					base.CreateDocument(false);
 					this.ExportToPdf(fileName);
 				}

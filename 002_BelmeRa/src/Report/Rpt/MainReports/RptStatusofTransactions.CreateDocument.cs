@@ -96,7 +96,7 @@ namespace BelmeRa.Report.Rpt.MainReports
                     {
                         // The file name is the two parameter values joined by a space, followed by
                         // a fixed suffix.
-                        string FileName = string.Format("{0} {1}" + ResolveConstant.Explode("IDzOiwawkLPimxLLhoBV5w=="), paramFolderPath.Value, cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        string FileName = string.Format("{0} {1}" + ResolveConstant.Explode("IDzOiwawkLPimxLLhoBV5w=="), paramFolderPath.Value, paramFileName.Value);
                         base.CreateDocument(false);
                         this.ExportToPdf(FileName);
                     }

@@ -22,7 +22,7 @@ namespace BelmeRa.Report.Rpt.MainReports
         private DevExpress.XtraReports.UI.DetailReportBand offMarketDetailReport;
         private DevExpress.XtraReports.UI.DetailReportBand onMarketDetailReport;
         private DevExpress.XtraReports.UI.DetailReportBand earlyPayinDetailReport;
-        private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
+        private DevExpress.XtraReports.Parameters.Parameter paramFileName;
         private DevExpress.XtraReports.UI.DetailReportBand interDepositoryDetailReport;
         private DevExpress.XtraReports.UI.XtraReport currentReport;
         private List<StatusofTransactionsSC> statusRows;
@@ -48,10 +48,10 @@ namespace BelmeRa.Report.Rpt.MainReports
             this.confirmPageInfo = new DevExpress.XtraReports.UI.XRPageInfo { Name = "c22907b56f05123b6b971dde6eb5f1f4d" };
             this.footerPageLabel = new DevExpress.XtraReports.UI.XRLabel { Name = "c547d46e47a6003aa39155bd49ead98ef" };
             this.footerPageNumberInfo = new DevExpress.XtraReports.UI.XRPageInfo { Name = "c743758605404d0010052e612adf202de" };
-            this.cd47307e51133ca07b7f4759cf1e4654e = new DevExpress.XtraReports.Parameters.Parameter { Name = "cd47307e51133ca07b7f4759cf1e4654e", Visible = false };
+            this.paramFileName = new DevExpress.XtraReports.Parameters.Parameter { Name = "cd47307e51133ca07b7f4759cf1e4654e", Visible = false };
             this.paramFolderPath = new DevExpress.XtraReports.Parameters.Parameter { Name = "c6fcc66f00697a7ca26be1697d5b6618a", Visible = false };
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand, this.offMarketDetailReport, this.onMarketDetailReport, this.earlyPayinDetailReport, this.interDepositoryDetailReport });
-            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.cd47307e51133ca07b7f4759cf1e4654e, this.paramFolderPath });
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.paramFileName, this.paramFolderPath });
             foreach (string name in new[] { "Address1", "Address2", "Address3", "CityState", "CompanyName", "CompanyName1", "FilterBy", "FolderPath", "GSTDate", "OutputType", "PanNo", "Phone", "PrePrinted", "ReportType", "RunDateTime", "SortBy", "StatementPeriodFrom", "StatementPeriodTo", "SubHeadTitle" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });

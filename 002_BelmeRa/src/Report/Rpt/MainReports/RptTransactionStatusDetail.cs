@@ -38,7 +38,7 @@ namespace BelmeRa.Report.Rpt.MainReports
         private DevExpress.XtraReports.Parameters.Parameter caa2c2ccd4ef6a38ee59eafb76fb22eb3;
         private DevExpress.XtraReports.UI.DetailReportBand earlyPayinDetailReport;
         private DevExpress.XtraReports.Parameters.Parameter cc0860c59e26b6de6db0b50496f8850b1;
-        private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
+        private DevExpress.XtraReports.Parameters.Parameter paramFileName;
         private DevExpress.XtraReports.UI.DetailReportBand interDepositoryDetailReport;
         private DevExpress.XtraReports.UI.XtraReport currentReport;
         private DevExpress.XtraReports.Parameters.Parameter cf074ad157f2b69571f15b656ab55d097;
@@ -132,7 +132,7 @@ namespace BelmeRa.Report.Rpt.MainReports
                     if (oStatusParam.ISCLIENTWISEPDF == false)
                     {
                         // For example, "D:\Out" and "Acme" give "D:\Out\Acme Final".
-                        string FolderName = string.Format("{0}\\{1} Final", paramFolderPath.Value, cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        string FolderName = string.Format("{0}\\{1} Final", paramFolderPath.Value, paramFileName.Value);
 
                         base.CreateDocument(false);
                         this.ExportToPdf(FolderName, null);

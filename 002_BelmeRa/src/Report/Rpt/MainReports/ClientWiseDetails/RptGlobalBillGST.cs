@@ -906,7 +906,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
 
         private DevExpress.XtraReports.UI.XRTableCell c5841bea568dea61661d6e8beaf7e86b7;
 
-        private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
+        private DevExpress.XtraReports.Parameters.Parameter paramFileName;
 
         /// <summary>
         /// A control's own value for a property is used instead of the style's value only where

@@ -158,7 +158,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     if (!rptHdrParam.ISCLIENTWISEPDF)
                     {
-                        string filePath = string.Format("{0}_{1}.pdf", this.paramFolderPath.Value, this.cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        string filePath = string.Format("{0}_{1}.pdf", this.paramFolderPath.Value, this.paramFileName.Value);
                         base.CreateDocument(false);
                         this.ExportToPdf(filePath);
                     }
@@ -166,7 +166,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     {
                         this._detailList = this.DataSource as List<RptClientDematLettersSC>;
                         string exportPath = Convert.ToString(this.Parameters[ParameterConstant.PdfExportFolderPath].Value);
-                        string folderName = Convert.ToString(this.cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        string folderName = Convert.ToString(this.paramFileName.Value);
                         // One representative row per branch, in order of first PAGENO. Each
                         // branch's file is named after the BOID in that first row.
                         foreach (var item in (this._detailList.OrderBy(x => x.PAGENO).GroupBy(x => x.CBRANCHCODE).Select(y => y.First())).ToList<RptClientDematLettersSC>())

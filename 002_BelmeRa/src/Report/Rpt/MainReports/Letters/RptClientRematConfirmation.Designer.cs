@@ -19,7 +19,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         private DevExpress.XtraReports.UI.XRLabel lblBoId;
         private DevExpress.XtraReports.Parameters.Parameter cc0860c59e26b6de6db0b50496f8850b1;
         private DevExpress.XtraReports.UI.XRPictureBox signaturePictureBox;
-        private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
+        private DevExpress.XtraReports.Parameters.Parameter paramFileName;
         private DevExpress.XtraReports.UI.XRLabel ce7c1caf40a8b42d21782713976ec30b1;
         private DevExpress.XtraReports.Parameters.Parameter cf074ad157f2b69571f15b656ab55d097;
 

@@ -194,7 +194,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.lblBoId = new DevExpress.XtraReports.UI.XRLabel();
             this.cc0860c59e26b6de6db0b50496f8850b1 = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
             this.signaturePictureBox = new DevExpress.XtraReports.UI.XRPictureBox();
-            this.cd47307e51133ca07b7f4759cf1e4654e = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
+            this.paramFileName = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
             this.ce7c1caf40a8b42d21782713976ec30b1 = new DevExpress.XtraReports.UI.XRLabel();
             this.cf074ad157f2b69571f15b656ab55d097 = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).

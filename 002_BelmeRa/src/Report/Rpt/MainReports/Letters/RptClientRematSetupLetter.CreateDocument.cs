@@ -184,7 +184,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     if (!lRptrepository.ISCLIENTWISEPDF)
                     {
-                        var lfilename = string.Format(@"{0}\{1}.pdf", paramFolderPath.Value, cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        var lfilename = string.Format(@"{0}\{1}.pdf", paramFolderPath.Value, paramFileName.Value);
                         base.CreateDocument(false);
                         ExportToPdf(lfilename);
                     }
@@ -192,7 +192,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     {
                         reportData = DataSource as List<RptClientRematSetupAndRejectionSC>;
                         var lfileextension = System.Convert.ToString(Parameters["pFileExtenstion"].Value);
-                        var loutputdirectory = System.Convert.ToString(cd47307e51133ca07b7f4759cf1e4654e.Value);
+                        var loutputdirectory = System.Convert.ToString(paramFileName.Value);
 
                         // Makes one output per distinct e-mail address. Ordering by NDPID first
                         // means the first record of each group supplies the BO ID in the file

@@ -23,7 +23,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     {
         private DevExpress.XtraReports.UI.XRLabel lblBeneficiaryAccount;
         private DevExpress.XtraReports.UI.XRLabel lblBoId;
-        private DevExpress.XtraReports.Parameters.Parameter cd47307e51133ca07b7f4759cf1e4654e;
+        private DevExpress.XtraReports.Parameters.Parameter paramFileName;
         private DevExpress.XtraReports.UI.XtraReport currentReport;
         private List<RptClientRematSetupAndRejectionSC> reportData;
         private DevExpress.XtraReports.UI.XRPictureBox logoPictureBox;
@@ -68,7 +68,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.c8dc54b294da9b6abed6e9202e61ef941 = new DevExpress.XtraReports.UI.XRLabel { Name = "c8dc54b294da9b6abed6e9202e61ef941" };
             this.c6d8f248a39a83959c05838054049ef9c = new DevExpress.XtraReports.UI.XRLabel { Name = "c6d8f248a39a83959c05838054049ef9c" };
             this.lblFooterMessage = new DevExpress.XtraReports.UI.XRLabel { Name = "cf7f49cd57b33a0617a460e96f7de0a92" };
-            this.cd47307e51133ca07b7f4759cf1e4654e = new DevExpress.XtraReports.Parameters.Parameter { Name = "cd47307e51133ca07b7f4759cf1e4654e", Visible = false };
+            this.paramFileName = new DevExpress.XtraReports.Parameters.Parameter { Name = "cd47307e51133ca07b7f4759cf1e4654e", Visible = false };
             this.c75d60162409d2509ad520435a244d0f4 = new DevExpress.XtraReports.Parameters.Parameter { Name = "c75d60162409d2509ad520435a244d0f4", Visible = false };
             this.ca4a01a21d685b24c51e8a01a1ffd9b26 = new DevExpress.XtraReports.Parameters.Parameter { Name = "ca4a01a21d685b24c51e8a01a1ffd9b26", Visible = false };
             this.cc0860c59e26b6de6db0b50496f8850b1 = new DevExpress.XtraReports.Parameters.Parameter { Name = "cc0860c59e26b6de6db0b50496f8850b1", Visible = false };
@@ -79,7 +79,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             this.cf074ad157f2b69571f15b656ab55d097 = new DevExpress.XtraReports.Parameters.Parameter { Name = "cf074ad157f2b69571f15b656ab55d097", Visible = false };
             this.paramFolderPath = new DevExpress.XtraReports.Parameters.Parameter { Name = "c6fcc66f00697a7ca26be1697d5b6618a", Visible = false };
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] { this.topMarginBand });
-            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.cd47307e51133ca07b7f4759cf1e4654e, this.c75d60162409d2509ad520435a244d0f4, this.ca4a01a21d685b24c51e8a01a1ffd9b26, this.cc0860c59e26b6de6db0b50496f8850b1, this.c3706920c80fb2f80e05e40f450056c3e, this.c19dceced3f2eecb0a326bd0b886b5ba5, this.c3081972d2891c73ae0cbcfd85ea9a6fe, this.caa2c2ccd4ef6a38ee59eafb76fb22eb3, this.cf074ad157f2b69571f15b656ab55d097, this.paramFolderPath });
+            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] { this.paramFileName, this.c75d60162409d2509ad520435a244d0f4, this.ca4a01a21d685b24c51e8a01a1ffd9b26, this.cc0860c59e26b6de6db0b50496f8850b1, this.c3706920c80fb2f80e05e40f450056c3e, this.c19dceced3f2eecb0a326bd0b886b5ba5, this.c3081972d2891c73ae0cbcfd85ea9a6fe, this.caa2c2ccd4ef6a38ee59eafb76fb22eb3, this.cf074ad157f2b69571f15b656ab55d097, this.paramFolderPath });
             foreach (string name in new[] { ParameterConstantReport.PAR_REPORT_REPOSITORY, ParameterConstantReport.PAR_REPORT_MODE, ParameterConstantReport.PAR_REPORT_SAVE_AS_FORMAT, "HIDETOP", ParameterConstantReportDeliveryRcp.PAR_CBOID, "BeneficiaryAccount", "pFileExtenstion", "pEMAILTOADDRESS", "DISPLAYPASSWORD", "pcmpnyname", "AuthorisedSignatory", "Cin", "CompanyAddress1", "CompanyAddress2", "CompanyAddress3", "CompanyCityStatePin", "CompanyName", "ExportFilePath", "FileName", "Financialyear", "FromDate", "HTMLPASSWORD", "NDPID", "NReportTop", "NSortOrder", "PANIN", "Phone", "PrePrinted", "PrintSignature", "RematSetupLetter", "ToDate", "bRunDateRunTime", "cCompanyName", "sReportOutputType" })
             {
                 this.Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Visible = false });
