@@ -12,7 +12,7 @@ namespace BelmeRa.Masters.Client
 {
     /// <summary>
     /// Members of AccountClosingTrfOnetoManyAuto that its pieces use and that no piece declares:
-    /// the controls the code-built view (Client.xaml.cs) lacks, the state the pieces share, and
+    /// the controls the code-built view (AccountClosingTrfOnetoManyAuto.ControlsAndLayout.cs) lacks, the state the pieces share, and
     /// the small helpers they call.
     /// </summary>
     public partial class AccountClosingTrfOnetoManyAuto
