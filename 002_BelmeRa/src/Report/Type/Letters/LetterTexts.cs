@@ -34,7 +34,7 @@ namespace BelmeRa.Report.Type.Letters
         public const string ReportFileNameFormat = nameof(ReportFileNameFormat);
     }
 
-    /// <summary>Numbers named for their value (RptRTADematSetupPending_RejLetter).</summary>
+    /// <summary>Numbers named for their value (RptRTADematSetupAndPendingandRejLetter.InputValidationAndSearch.cs).</summary>
     internal enum MagicNumbers
     {
         Zero = 0,
