@@ -82,11 +82,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         ReportHelper.CreateDigitalSignature(this, outputSignedFileName, options, clientRows);
                         string digididata = string.Empty;
                         digididata = string.Format("NEWNSDLCDSL.REP.{0}.{1}.{2}.", Convert.ToString(clientFirstRow.NFIRMNUMBER).Trim(), clientFirstRow.CFINANCIALYEAR, clientFirstRow.CCLIENTBOID);
-                        string str2 = "Dear Sir/Madam,";
-                        string str3 = digididata;
+                        string salutation = "Dear Sir/Madam,";
                         // ToString puts the culture's date separator in place of "/", so the fixed
                         // offsets 0, 3 and 6 need a one-character separator.
-                        string[] value = new string[]
+                        string[] todayParts = new string[]
                         {
                             DateTime.Now.ToString("dd/MM/yyyy").Substring(0, 2),
                             "/",
@@ -94,7 +93,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             "/",
                             DateTime.Now.ToString("dd/MM/yyyy").Substring(6, 4)
                         };
-                        digididata = string.Format(str2, str3, clientFirstRow.CCLIENTNAME.Trim(), string.Concat(value));
+                        digididata = string.Format(salutation, digididata, clientFirstRow.CCLIENTNAME.Trim(), string.Concat(todayParts));
                         // Trim throws if the e-mail or name is null; a null CC or BCC is written empty.
                         digididata = string.Format("{0}Enclosed {1} Report based on Data as on {2}. EMAIL CC - {3}", new object[]
                         {
@@ -111,7 +110,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             clientFirstRow.CITPANNUMBER,
                             clientFirstRow.CBRANCHCODE
                         });
-                        bool flag = ReportFileHelper.WriteFileForDigital(digididata, runFileName, accessName + "DIGITALSIGNTXT.csv", null);
+                        bool isWritten = ReportFileHelper.WriteFileForDigital(digididata, runFileName, accessName + "DIGITALSIGNTXT.csv", null);
                     }
                 }
             }
