@@ -179,7 +179,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 }
                 if (setting.REPORTOUTPUTTYPE == ReportOutputType.EMail)
                 {
-                    string str = ReportHelper.SendEmail(this, Parameters["parEmailId"].Value.ToString());
+                    string emailStatus = ReportHelper.SendEmail(this, Parameters["parEmailId"].Value.ToString());
                 }
 
                 #endregion
