@@ -53,9 +53,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                                     .Select(c => c.First())
                                     .ToList();
 
-                foreach (GlobalBillMainSC result in CCLIENTBOIDList)
+                foreach (GlobalBillMainSC currentGlobalBillMainSC in CCLIENTBOIDList)
                 {
-                    var currentGlobalBillMainSC = result;
                     string sCLINetBO = currentGlobalBillMainSC.CCLIENTBOID;
 
 
