@@ -208,8 +208,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     if (billMainList.Any(x => x.CGROUPDATA == groupValue))
                     {
-                        BelmeRa.Model.Reports.GlobalBillMainSC obj = billMainList.Where(x => x.CGROUPDATA == groupValue).ElementAtOrDefault(0);
-                        if (obj.ReportGlobalBillFirstPageSC != null && obj.ReportGlobalBillFirstPageSC.Count > 0)
+                        BelmeRa.Model.Reports.GlobalBillMainSC groupRow = billMainList.Where(x => x.CGROUPDATA == groupValue).ElementAtOrDefault(0);
+                        if (groupRow.ReportGlobalBillFirstPageSC != null && groupRow.ReportGlobalBillFirstPageSC.Count > 0)
                         {
                             cce5180148d7f7cb6bbb96eca0d90e817.Visible = true;
                             c7b1dc9c81b60a706f7f4cdee4d6ef89d.Visible = true;
