@@ -283,12 +283,12 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                         // of its entries.
                         foreach (var tblRptBoOpenClose in _lstMain.OrderBy(x => x.TblRptCdslDmSList[0].NDPID).GroupBy(x => x.CCLIENTBOID).Select(x => x.FirstOrDefault()).ToList())
                         {
-                            var result1 = _lstMain.Where(x => x.CCLIENTBOID == tblRptBoOpenClose.CCLIENTBOID).ToList();
-                            if (result1.Count > 0)
+                            var clientRows = _lstMain.Where(x => x.CCLIENTBOID == tblRptBoOpenClose.CCLIENTBOID).ToList();
+                            if (clientRows.Count > 0)
                             {
                                 // The report is rebound to a single client's entries before each
                                 // export, so every PDF carries only that client's rows.
-                                this.DataSource = result1;
+                                this.DataSource = clientRows;
                                 string finalFileName = string.Format(@"{0}\DPID_{1}" + ".pdf", pdfPath, tblRptBoOpenClose.CCLIENTBOID);
                                 base.ExportToPdf(finalFileName);
                                 // Each client's PDF is also copied out through the digital
