@@ -104,14 +104,14 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     // Takes every row for the client, not just the representative row, so the
                     // letter shows all of them.
-                    var result1 = this.tranMainSCDataModelList.Where(c => c.CCLIENTBOID == itemData.CCLIENTBOID).ToList();
-                    if (result1 != null && result1.Count > 0)
+                    var clientRows = this.tranMainSCDataModelList.Where(c => c.CCLIENTBOID == itemData.CCLIENTBOID).ToList();
+                    if (clientRows != null && clientRows.Count > 0)
                     {
                         string paramFilePath = string.Empty;
                         paramFilePath = string.Format(ConstStore.ReportTransactionPath, filefolder);
                         // The full list stays in tranMainSCDataModelList for the nominee lookup in
                         // ModuleCheckParameterChange.
-                        this.DataSource = result1;
+                        this.DataSource = clientRows;
                         string sPdfPath = string.Format(ConstStore.PDFFileSaveLocation, filefolder, itemData.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
                         listFileText.Add(string.Format(ConstStore.Fileformat, itemData.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
                         // The PDF is saved under sPdfPath, but the dispatch text records this path
@@ -151,7 +151,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                             }
                         }
 
-                        ReportHelper.CreateDigitalSignature(this, sPdfPath, options, result1);
+                        ReportHelper.CreateDigitalSignature(this, sPdfPath, options, clientRows);
                         string strTextData = string.Empty;
                         // Each later format call takes the text built so far as its first
                         // argument, so these steps must stay in this order.
