@@ -94,20 +94,20 @@ namespace BelmeRa.Transactions.Instructions
 		private void OnExchangeSelected(UCCCEXCH exchange, UCCPARAMSC parameters)
 		{
 			MarginPledgeISINSC marginPledgeISINSC = this.Details.CurrentItem as MarginPledgeISINSC;
-			bool flag = marginPledgeISINSC != null;
-			if (flag)
+			bool hasPledgeRow = marginPledgeISINSC != null;
+			if (hasPledgeRow)
 			{
-				bool flag2 = exchange != null;
-				if (flag2)
+				bool hasExchange = exchange != null;
+				if (hasExchange)
 				{
 					marginPledgeISINSC.CEXCHANGEDID = exchange.CEXCHANGEID;
 					// Counterparty fields are reset only when the call comes from "GC" and the
 					// value actually changed. Re-selecting the same exchange keeps them.
-					bool flag3 = parameters.CCALLFROM == "GC";
-					if (flag3)
+					bool calledFromGC = parameters.CCALLFROM == "GC";
+					if (calledFromGC)
 					{
-						bool flag4 = parameters.COLDVALUE != parameters.CNEWVALUE;
-						if (flag4)
+						bool valueChanged = parameters.COLDVALUE != parameters.CNEWVALUE;
+						if (valueChanged)
 						{
 							marginPledgeISINSC.CCMID = "0";
 							marginPledgeISINSC.CTMID = "0";
@@ -115,13 +115,13 @@ namespace BelmeRa.Transactions.Instructions
 						}
 						// These assignments run after the reset, so "0A" ends with NCCID 11 and
 						// "0S" with NCCID 10, and any other changed code leaves NCCID at 0.
-						bool flag5 = parameters.CNEWVALUE == "0A";
-						if (flag5)
+						bool isNewCode0A = parameters.CNEWVALUE == "0A";
+						if (isNewCode0A)
 						{
 							marginPledgeISINSC.NCCID = 11;
 						}
-						bool flag6 = parameters.CNEWVALUE == "0S";
-						if (flag6)
+						bool isNewCode0S = parameters.CNEWVALUE == "0S";
+						if (isNewCode0S)
 						{
 							marginPledgeISINSC.NCCID = 10;
 						}
@@ -175,17 +175,17 @@ namespace BelmeRa.Transactions.Instructions
 
 		private void DtpDateOfExecution_Validate(object sender, ValidationEventArgs e)
 		{
-			bool flag = string.IsNullOrWhiteSpace(Convert.ToString(e.Value));
-			if (!flag)
+			bool isEmpty = string.IsNullOrWhiteSpace(Convert.ToString(e.Value));
+			if (!isEmpty)
 			{
 				// The service call starts only for a non-empty value while it is changing, and
 				// only for POA and POAREV instructions. Its result comes back through the
 				// completion handler.
-				bool flag2 = e.UpdateSource == UpdateEditorSource.ValueChanging;
-				if (flag2)
+				bool isChanging = e.UpdateSource == UpdateEditorSource.ValueChanging;
+				if (isChanging)
 				{
-					bool flag3 = this.currInstructions == BelmeRa.Model.Masters.Instructions.POA || this.currInstructions == BelmeRa.Model.Masters.Instructions.POAREV;
-					if (flag3)
+					bool isPOAInstruction = this.currInstructions == BelmeRa.Model.Masters.Instructions.POA || this.currInstructions == BelmeRa.Model.Masters.Instructions.POAREV;
+					if (isPOAInstruction)
 					{
 						this.mExceptionBehaviourValue = ExceptionBehaviourValues.POA_VALID_DATE;
 						this.mContextInfo = ContextInfo.POA_VALID_DATE;
@@ -199,14 +199,14 @@ namespace BelmeRa.Transactions.Instructions
 		private void TxtCCMID_Validate(object sender, ValidationEventArgs e)
 		{
 			// A missing or hidden CM ID editor is never validated.
-			bool flag = this.TxtCCMID == null || this.TxtCCMID.Visibility != Visibility.Visible;
-			if (!flag)
+			bool editorHidden = this.TxtCCMID == null || this.TxtCCMID.Visibility != Visibility.Visible;
+			if (!editorHidden)
 			{
-				bool flag2 = !MyValidationHelper.IsValidString(e, "");
-				if (flag2)
+				bool isInvalid = !MyValidationHelper.IsValidString(e, "");
+				if (isInvalid)
 				{
-					bool flag3 = this.CurrPOAInstruction != null;
-					if (flag3)
+					bool hasInstruction = this.CurrPOAInstruction != null;
+					if (hasInstruction)
 					{
 						this.CurrPOAInstruction.CCMIDBOID = string.Empty;
 						this.CurrPOAInstruction.CCMIDNAME = string.Empty;
@@ -214,28 +214,28 @@ namespace BelmeRa.Transactions.Instructions
 				}
 				else
 				{
-					bool flag4 = e.UpdateSource == UpdateEditorSource.ValueChanging;
-					if (flag4)
+					bool isChanging = e.UpdateSource == UpdateEditorSource.ValueChanging;
+					if (isChanging)
 					{
 						e.IsValid = true;
 						// With no CMID list loaded yet, the value is sent to the service
 						// asynchronously along with the exchange number, and the editor stays
 						// valid until the reply arrives.
-						bool flag5 = this.mCMIDList == null;
-						if (flag5)
+						bool noCMIDList = this.mCMIDList == null;
+						if (noCMIDList)
 						{
 							base.IsLoading = true;
 							TransactionsSrvClient transactionsSrvClient = this._TransactionsSrvClient;
 							string mobileNoOrCMID = Convert.ToString(e.Value);
-							int num = this.GetExchangeNumber(this.CurrPOAInstruction.CEXCHANGEID);
-							transactionsSrvClient.CheckCMIDDetailsAsync(mobileNoOrCMID, num.ToString(), null);
+							int exchangeNumber = this.GetExchangeNumber(this.CurrPOAInstruction.CEXCHANGEID);
+							transactionsSrvClient.CheckCMIDDetailsAsync(mobileNoOrCMID, exchangeNumber.ToString(), null);
 						}
 						else
 						{
 							// A loaded list is matched on CValueMember against the typed value; a
 							// miss marks the editor invalid and clears the BO ID and name.
-							bool flag7 = !this.mCMIDList.Any((ComboBoxData x) => x.CValueMember == e.Value.ToString());
-							if (flag7)
+							bool valueNotInList = !this.mCMIDList.Any((ComboBoxData x) => x.CValueMember == e.Value.ToString());
+							if (valueNotInList)
 							{
 								e.IsValid = false;
 								e.ErrorContent = ErrorMessage.Msg83168;
@@ -257,21 +257,21 @@ namespace BelmeRa.Transactions.Instructions
 					else
 					{
 						// On focus loss the check uses the editor text instead of the value.
-						bool flag8 = e.UpdateSource == UpdateEditorSource.LostFocus;
-						if (flag8)
+						bool isLostFocus = e.UpdateSource == UpdateEditorSource.LostFocus;
+						if (isLostFocus)
 						{
 							// With no list loaded, focus loss clears the BO ID and name but leaves
 							// the editor valid.
-							bool flag9 = this.mCMIDList == null;
-							if (flag9)
+							bool noCMIDList = this.mCMIDList == null;
+							if (noCMIDList)
 							{
 								this.CurrPOAInstruction.CCMIDBOID = string.Empty;
 								this.CurrPOAInstruction.CCMIDNAME = string.Empty;
 							}
 							else
 							{
-								bool flag11 = !this.mCMIDList.Any((ComboBoxData x) => x.CValueMember == e.Text);
-								if (flag11)
+								bool textNotInList = !this.mCMIDList.Any((ComboBoxData x) => x.CValueMember == e.Text);
+								if (textNotInList)
 								{
 									e.IsValid = false;
 									e.ErrorContent = ErrorMessage.Msg83168;
@@ -297,21 +297,21 @@ namespace BelmeRa.Transactions.Instructions
 
 		private void DtpHoldingDate_Validate(object sender, ValidationEventArgs e)
 		{
-			bool flag = e.UpdateSource == UpdateEditorSource.ValueChanging;
-			if (flag)
+			bool isChanging = e.UpdateSource == UpdateEditorSource.ValueChanging;
+			if (isChanging)
 			{
 				string firmCode = Data.Companies.Where(this.IsSelectedCompany).Select(POAInstructions.GetFirmCode).FirstOrDefault();
-				bool flag2 = !string.IsNullOrWhiteSpace(firmCode);
-				if (flag2)
+				bool hasFirmCode = !string.IsNullOrWhiteSpace(firmCode);
+				if (hasFirmCode)
 				{
 					// The entry date is sent for checking only when the selected company's firm
 					// code is 5 characters after trimming and the file type is 4. The reply
 					// arrives asynchronously, so this handler never marks the date invalid.
-					bool flag3 = firmCode.Trim().Length == 5;
-					if (flag3)
+					bool isFiveCharFirmCode = firmCode.Trim().Length == 5;
+					if (isFiveCharFirmCode)
 					{
-						bool flag4 = this.CurrPOAInstruction.NFILETYPE == 4;
-						if (flag4)
+						bool isFileType4 = this.CurrPOAInstruction.NFILETYPE == 4;
+						if (isFileType4)
 						{
 							this._TransactionsSrvClient.CheckInstructionEntryDateAsync(this.CurrPOAInstruction.NFIRMNUMBER, Convert.ToDateTime(e.Value), firmCode, this.CurrPOAInstruction.NFILETYPE, null);
 						}
@@ -323,8 +323,8 @@ namespace BelmeRa.Transactions.Instructions
 		private void DgvISINView_ValidateRow(object sender, GridRowValidationEventArgs e)
 		{
 			POAInstructionISINSC poainstructionISINSC = e.Row as POAInstructionISINSC;
-			bool flag = poainstructionISINSC == null;
-			if (!flag)
+			bool noRow = poainstructionISINSC == null;
+			if (!noRow)
 			{
 				// While the search panel is open, every row counts as valid so searching is never
 				// blocked by incomplete rows.
@@ -341,8 +341,8 @@ namespace BelmeRa.Transactions.Instructions
 					bool visible = this.Details.Columns["CCMIDBOID"].Visible;
 					if (visible)
 					{
-						bool flag2 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CCMIDBOID));
-						if (flag2)
+						bool cmBOIDMissing = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CCMIDBOID));
+						if (cmBOIDMissing)
 						{
 							e.IsValid = false;
 							e.ErrorContent = ErrorMessage.Msg83292;
@@ -354,8 +354,8 @@ namespace BelmeRa.Transactions.Instructions
 					bool visible2 = this.Details.Columns["CNSDLDPID"].Visible;
 					if (visible2)
 					{
-						bool flag4 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CNSDLDPID));
-						if (flag4)
+						bool nsdlDPIDMissing = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CNSDLDPID));
+						if (nsdlDPIDMissing)
 						{
 							e.IsValid = false;
 							e.ErrorContent = ErrorMessage.Msg83335;
@@ -364,16 +364,16 @@ namespace BelmeRa.Transactions.Instructions
 					}
 					// Payment details are checked only when the transfer reason code is 11 or 14,
 					// for both POA and POAREV instructions; any other code marks the row valid.
-					bool flag6 = (this.currInstructions == BelmeRa.Model.Masters.Instructions.POA && (this.CurrPOAInstruction.CTRANSFERREASONCODE == "11" || this.CurrPOAInstruction.CTRANSFERREASONCODE == "14")) || (this.currInstructions == BelmeRa.Model.Masters.Instructions.POAREV && (this.CurrPOAInstruction.CTRANSFERREASONCODE == "11" || this.CurrPOAInstruction.CTRANSFERREASONCODE == "14"));
+					bool needsPaymentDetails = (this.currInstructions == BelmeRa.Model.Masters.Instructions.POA && (this.CurrPOAInstruction.CTRANSFERREASONCODE == "11" || this.CurrPOAInstruction.CTRANSFERREASONCODE == "14")) || (this.currInstructions == BelmeRa.Model.Masters.Instructions.POAREV && (this.CurrPOAInstruction.CTRANSFERREASONCODE == "11" || this.CurrPOAInstruction.CTRANSFERREASONCODE == "14"));
 					// These payment checks do not return early, so every failing visible column
 					// sets the error again and the last failing one's message is shown.
-					if (flag6)
+					if (needsPaymentDetails)
 					{
 						bool visible3 = this.Details.Columns["CINSTPAYMENTMODE"].Visible;
 						if (visible3)
 						{
-							bool flag8 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTMODE));
-							if (flag8)
+							bool paymentModeMissing = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTMODE));
+							if (paymentModeMissing)
 							{
 								e.IsValid = false;
 								e.ErrorContent = ErrorMessage.Msg83383;
@@ -382,8 +382,8 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible4 = this.Details.Columns["DINSTPAYMENTDATE"].Visible;
 						if (visible4)
 						{
-							bool flag10 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.DINSTPAYMENTDATE));
-							if (flag10)
+							bool paymentDateMissing = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.DINSTPAYMENTDATE));
+							if (paymentDateMissing)
 							{
 								e.IsValid = false;
 								e.ErrorContent = ErrorMessage.Msg83450;
@@ -392,8 +392,8 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible5 = this.Details.Columns["CINSTPAYMENTBANKAC"].Visible;
 						if (visible5)
 						{
-							bool flag12 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKAC));
-							if (flag12)
+							bool bankAccountMissing = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKAC));
+							if (bankAccountMissing)
 							{
 								e.IsValid = false;
 								e.ErrorContent = ErrorMessage.Msg83504;
@@ -402,14 +402,14 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible6 = this.Details.Columns["CINSTPAYMENTBANKAC"].Visible;
 						if (visible6)
 						{
-							bool flag14 = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKAC));
-							if (flag14)
+							bool hasBankAccount = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKAC));
+							if (hasBankAccount)
 							{
 								// Lengths are measured after trimming: account up to 35
 								// characters, bank name and branch up to 100, the free-text field
 								// up to 150, cheque number up to 22.
-								bool flag15 = Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKAC).Trim().Length > 35;
-								if (flag15)
+								bool bankAccountTooLong = Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKAC).Trim().Length > 35;
+								if (bankAccountTooLong)
 								{
 									e.IsValid = false;
 									e.ErrorContent = ErrorMessage.Msg83549;
@@ -419,8 +419,8 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible7 = this.Details.Columns["CINSTPAYMENTBANKNAME"].Visible;
 						if (visible7)
 						{
-							bool flag16 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKNAME));
-							if (flag16)
+							bool bankNameMissing = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKNAME));
+							if (bankNameMissing)
 							{
 								e.IsValid = false;
 								e.ErrorContent = ErrorMessage.Msg83602;
@@ -429,11 +429,11 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible8 = this.Details.Columns["CINSTPAYMENTBANKNAME"].Visible;
 						if (visible8)
 						{
-							bool flag18 = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKNAME));
-							if (flag18)
+							bool hasBankName = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKNAME));
+							if (hasBankName)
 							{
-								bool flag19 = Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKNAME).Trim().Length > 100;
-								if (flag19)
+								bool bankNameTooLong = Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKNAME).Trim().Length > 100;
+								if (bankNameTooLong)
 								{
 									e.IsValid = false;
 									e.ErrorContent = ErrorMessage.Msg83645;
@@ -443,8 +443,8 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible9 = this.Details.Columns["CINSTPAYMENTBANKBRANCH"].Visible;
 						if (visible9)
 						{
-							bool flag21 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKBRANCH));
-							if (flag21)
+							bool bankBranchMissing = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKBRANCH));
+							if (bankBranchMissing)
 							{
 								e.IsValid = false;
 								e.ErrorContent = ErrorMessage.Msg83698;
@@ -453,11 +453,11 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible10 = this.Details.Columns["CINSTPAYMENTBANKBRANCH"].Visible;
 						if (visible10)
 						{
-							bool flag23 = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKBRANCH));
-							if (flag23)
+							bool hasBankBranch = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKBRANCH));
+							if (hasBankBranch)
 							{
-								bool flag24 = Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKBRANCH).Trim().Length > 100;
-								if (flag24)
+								bool bankBranchTooLong = Convert.ToString(poainstructionISINSC.CINSTPAYMENTBANKBRANCH).Trim().Length > 100;
+								if (bankBranchTooLong)
 								{
 									e.IsValid = false;
 									e.ErrorContent = ErrorMessage.Msg83745;
@@ -467,8 +467,8 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible11 = this.Details.Columns["CINSTPAYMENTTRANSFREE"].Visible;
 						if (visible11)
 						{
-							bool flag25 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTTRANSFREE));
-							if (flag25)
+							bool freeTextMissing = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTTRANSFREE));
+							if (freeTextMissing)
 							{
 								e.IsValid = false;
 								e.ErrorContent = ErrorMessage.Msg83806;
@@ -477,11 +477,11 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible12 = this.Details.Columns["CINSTPAYMENTTRANSFREE"].Visible;
 						if (visible12)
 						{
-							bool flag27 = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTTRANSFREE));
-							if (flag27)
+							bool hasFreeText = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTTRANSFREE));
+							if (hasFreeText)
 							{
-								bool flag28 = Convert.ToString(poainstructionISINSC.CINSTPAYMENTTRANSFREE).Trim().Length > 150;
-								if (flag28)
+								bool freeTextTooLong = Convert.ToString(poainstructionISINSC.CINSTPAYMENTTRANSFREE).Trim().Length > 150;
+								if (freeTextTooLong)
 								{
 									e.IsValid = false;
 									e.ErrorContent = ErrorMessage.Msg83859;
@@ -491,8 +491,8 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible13 = this.Details.Columns["CINSTPAYMENTCHEQUENUMBER"].Visible;
 						if (visible13)
 						{
-							bool flag29 = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTCHEQUENUMBER));
-							if (flag29)
+							bool chequeNumberMissing = string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTCHEQUENUMBER));
+							if (chequeNumberMissing)
 							{
 								e.IsValid = false;
 								e.ErrorContent = ErrorMessage.Msg83922;
@@ -501,11 +501,11 @@ namespace BelmeRa.Transactions.Instructions
 						bool visible14 = this.Details.Columns["CINSTPAYMENTCHEQUENUMBER"].Visible;
 						if (visible14)
 						{
-							bool flag31 = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTCHEQUENUMBER));
-							if (flag31)
+							bool hasChequeNumber = !string.IsNullOrWhiteSpace(Convert.ToString(poainstructionISINSC.CINSTPAYMENTCHEQUENUMBER));
+							if (hasChequeNumber)
 							{
-								bool flag32 = Convert.ToString(poainstructionISINSC.CINSTPAYMENTCHEQUENUMBER).Trim().Length > 22;
-								if (flag32)
+								bool chequeNumberTooLong = Convert.ToString(poainstructionISINSC.CINSTPAYMENTCHEQUENUMBER).Trim().Length > 22;
+								if (chequeNumberTooLong)
 								{
 									e.IsValid = false;
 									e.ErrorContent = ErrorMessage.Msg83965;
