@@ -53,8 +53,7 @@ namespace BelmeRa.Transactions.Instructions
 
             if (!string.IsNullOrWhiteSpace(lastCheckedCCMID))
             {
-                var mCurrentcmidsc1 = mCurrentCCMIDSC;
-                FillCombobox(mCurrentcmidsc1, "CCMID");
+                FillCombobox(mCurrentCCMIDSC, "CCMID");
             }
             else
             {
@@ -67,55 +66,55 @@ namespace BelmeRa.Transactions.Instructions
         {
             // Does nothing when there is no current UCCSC row. A null segment clears both code and
             // description to empty strings.
-            UCCSC obj = dgvInstructionsDetails.CurrentItem as UCCSC;
+            UCCSC currentRow = dgvInstructionsDetails.CurrentItem as UCCSC;
 
-            if (obj != null)
+            if (currentRow != null)
             {
                 if (value != null)
                 {
-                    obj.CSEGMENTCODE = value.CSEGMENTCODE;
-                    obj.CSEGMENTDESC = value.CSEGMENTDESC;
+                    currentRow.CSEGMENTCODE = value.CSEGMENTCODE;
+                    currentRow.CSEGMENTDESC = value.CSEGMENTDESC;
                 }
                 else
                 {
-                    obj.CSEGMENTCODE = string.Empty;
-                    obj.CSEGMENTDESC = string.Empty;
+                    currentRow.CSEGMENTCODE = string.Empty;
+                    currentRow.CSEGMENTDESC = string.Empty;
                 }
             }
         }
 
         private void FillClearingHouse(UCCCCCID value, UCCPARAMSC parameter)
         {
-            UCCSC obj = dgvInstructionsDetails.CurrentItem as UCCSC;
+            UCCSC currentRow = dgvInstructionsDetails.CurrentItem as UCCSC;
 
-            if (obj != null)
+            if (currentRow != null)
             {
                 if (value != null)
                 {
-                    obj.NCCID = value.nclearinghouseid;
+                    currentRow.NCCID = value.nclearinghouseid;
                 }
                 else
                 {
                     // A null clearing house stores 0.
-                    obj.NCCID = 0;
+                    currentRow.NCCID = 0;
                 }
             }
         }
 
         private void FillCMID(UCCCMID value)
         {
-            UCCSC obj = dgvInstructionsDetails.CurrentItem as UCCSC;
+            UCCSC currentRow = dgvInstructionsDetails.CurrentItem as UCCSC;
 
-            if (obj != null)
+            if (currentRow != null)
             {
                 if (value != null)
                 {
-                    obj.CCMID = value.CCMID;
+                    currentRow.CCMID = value.CCMID;
                 }
                 else
                 {
                     // A null CMID stores null, not an empty string.
-                    obj.CCMID = null;
+                    currentRow.CCMID = null;
                 }
             }
         }
@@ -166,19 +165,19 @@ namespace BelmeRa.Transactions.Instructions
 
         private void FillTrm(UCCTMID value)
         {
-            UCCSC obj = dgvInstructionsDetails.CurrentItem as UCCSC;
+            UCCSC currentRow = dgvInstructionsDetails.CurrentItem as UCCSC;
             
-            if (obj != null)
+            if (currentRow != null)
             {
 
                 if (value != null)
                 {
-                    obj.CTMID = value.CTMID;
+                    currentRow.CTMID = value.CTMID;
                 }
                 else
                 {
                     // A null trading member stores an empty string.
-                    obj.CTMID = string.Empty;
+                    currentRow.CTMID = string.Empty;
                 }
             }
         }
