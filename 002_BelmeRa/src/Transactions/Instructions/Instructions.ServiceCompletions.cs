@@ -396,36 +396,36 @@ namespace BelmeRa.Transactions.Instructions
                 {
                     if (AppHelpers.IsBillAutoApproval)
                     {
-                        InstructionApproveDenyUserControl obj = new InstructionApproveDenyUserControl();
-                        obj.Owner = this.Owner;
+                        InstructionApproveDenyUserControl approveDenyControl = new InstructionApproveDenyUserControl();
+                        approveDenyControl.Owner = this.Owner;
                         // The firm number property is picked per module and bound through dynamic.
                         // A wrong property name fails only at run time. The payout and pay-in
                         // modules set a request type code instead.
                         if (iCurrMace == Model.Masters.Instructions.Dematerialization)
-                            (obj as dynamic).DematFirmNo = iCurrClientDPId;
+                            (approveDenyControl as dynamic).DematFirmNo = iCurrClientDPId;
                         else if (iCurrMace == Model.Masters.Instructions.Rematerialization)
-                            (obj as dynamic).RematFirmNo = iCurrClientDPId;
+                            (approveDenyControl as dynamic).RematFirmNo = iCurrClientDPId;
                         else if (iCurrMace == Model.Masters.Instructions.OffMarketTransfer)
-                            (obj as dynamic).OffMarketFirmNo = iCurrClientDPId;
+                            (approveDenyControl as dynamic).OffMarketFirmNo = iCurrClientDPId;
                         else if (iCurrMace == Model.Masters.Instructions.OpenMarketTransferBOtoBO)
-                            (obj as dynamic).OpenMarketBOtoBOFirmNo = iCurrClientDPId;
+                            (approveDenyControl as dynamic).OpenMarketBOtoBOFirmNo = iCurrClientDPId;
                         else if (iCurrMace == Model.Masters.Instructions.OpenMarketTransferBOtoCM)
-                            (obj as dynamic).OpenMarketBOtoCMFirmNo = iCurrClientDPId;
+                            (approveDenyControl as dynamic).OpenMarketBOtoCMFirmNo = iCurrClientDPId;
                         else if (iCurrMace == Model.Masters.Instructions.DP2OpenMarketPayout)
-                            obj.RequestTypeCode = "BOCM";
+                            approveDenyControl.RequestTypeCode = "BOCM";
                         else if (iCurrMace == Model.Masters.Instructions.DP2OpenMarketPayIn)
-                            obj.RequestTypeCode = "CMBO";
+                            approveDenyControl.RequestTypeCode = "CMBO";
                         else if (iCurrMace == Model.Masters.Instructions.IssuerPayoutInstruction)
-                            (obj as dynamic).IssuerPaymentFirmNo = iCurrClientDPId;
+                            (approveDenyControl as dynamic).IssuerPaymentFirmNo = iCurrClientDPId;
                         else if (iCurrMace == Model.Masters.Instructions.IssuerPaymentInstruction)
-                            (obj as dynamic).IssuerPaymentFirmNo = iCurrClientDPId;
+                            (approveDenyControl as dynamic).IssuerPaymentFirmNo = iCurrClientDPId;
                         else if (iCurrMace == Model.Masters.Instructions.ReverseCorporateAction)
-                            (obj as dynamic).ReverseCorporateActionFirmNo = iCurrClientDPId;
+                            (approveDenyControl as dynamic).ReverseCorporateActionFirmNo = iCurrClientDPId;
                         else if (iCurrMace == Model.Masters.Instructions.Retirement)
-                            (obj as dynamic).ReverseCorporateActionFirmNo = iCurrClientDPId;
+                            (approveDenyControl as dynamic).ReverseCorporateActionFirmNo = iCurrClientDPId;
                         // The display is refreshed whenever the approval window calls back.
-                        obj.RMSetCallBack += (x, y) => { RefreshDisplay(); };
-                        obj.Show();
+                        approveDenyControl.RMSetCallBack += (x, y) => { RefreshDisplay(); };
+                        approveDenyControl.Show();
                     }
                 }));
 
