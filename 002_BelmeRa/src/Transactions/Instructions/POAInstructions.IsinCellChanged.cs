@@ -54,13 +54,13 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    POAInstructionISINSC obj = e.Row as POAInstructionISINSC;
+                    POAInstructionISINSC editedRow = e.Row as POAInstructionISINSC;
                     double qtyold = Convert.ToDouble(Details.GetCellValue(e.RowHandle, COLUMN_NHLDQTY));
                     double newval = Convert.ToDouble(e.Value);
                     // This is the holding quantity times the entered value. For example, 1,000 ×
                     // 600 = 600,000 sets Metadata to true, while exactly 500,000 leaves it false.
                     double consideramt = qtyold * newval;
-                    obj.Metadata = consideramt > 500000;
+                    editedRow.Metadata = consideramt > 500000;
                     // Row amounts are recomputed only for DIBRSNTOTAL or OAPOA instructions with
                     // transfer reason code 0009 or 0090. Otherwise the total is left unchanged.
                     if ((currInstructions == Model.Masters.Instructions.DIBRSNTOTAL || currInstructions == Model.Masters.Instructions.OAPOA) && (CurrPOAInstruction.CTRANSFERREASONCODE == "0009" || CurrPOAInstruction.CTRANSFERREASONCODE == "0090"))
@@ -69,7 +69,7 @@ namespace BelmeRa.Transactions.Instructions
                         double total = qtyold * newval;
                         // The amount is written to the edited row object itself, whatever its
                         // position in the grid.
-                        obj.NCONAMT = total;
+                        editedRow.NCONAMT = total;
                         double finalValue = 0;
                         // The total covers every row's NCONAMT, not just the edited row.
                         for (int i = 0; i < POAInstructionISIN.Count; i++)
@@ -207,18 +207,18 @@ namespace BelmeRa.Transactions.Instructions
             {
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    POAInstructionISINSC obj = e.Row as POAInstructionISINSC;
+                    POAInstructionISINSC editedRow = e.Row as POAInstructionISINSC;
                     // When a current POA object exists, its CM, UCC, segment, exchange and
                     // identifier values are stamped onto the row before the UCC lookup.
                     if (currUCCSC != null)
                     {
-                        obj.NCCID = currUCCSC.NCCID;
-                        obj.CCMID = currUCCSC.CCMID;
-                        obj.CTMID = currUCCSC.CTMID;
-                        obj.CUCC = currUCCSC.CUCC;
-                        obj.CSEGMENTCODE = currUCCSC.CSEGMENTCODE;
-                        obj.CUCCEXCHANGEID = currUCCSC.CEXCHANGEDID;
-                        obj.CIdentifier = currUCCSC.CIdentifier;
+                        editedRow.NCCID = currUCCSC.NCCID;
+                        editedRow.CCMID = currUCCSC.CCMID;
+                        editedRow.CTMID = currUCCSC.CTMID;
+                        editedRow.CUCC = currUCCSC.CUCC;
+                        editedRow.CSEGMENTCODE = currUCCSC.CSEGMENTCODE;
+                        editedRow.CUCCEXCHANGEID = currUCCSC.CEXCHANGEDID;
+                        editedRow.CIdentifier = currUCCSC.CIdentifier;
                     }
                     string exchange = Convert.ToString(cmbNSDLDPID.SelectedItem);
                     // DONT_DISPLAY_CM_CLIENT_MAPPING_EXISTS is passed as the option, with the
