@@ -151,15 +151,15 @@ namespace BelmeRa.Transactions.Instructions
             openFileDialog1.Filter = "Image files (*.jpg,*.png)|*.jpg;*.png";
             if (openFileDialog1.ShowDialog() == true)
             {
-                Stream str = openFileDialog1.OpenFile();
+                Stream fileStream = openFileDialog1.OpenFile();
 
-                int length = (int)str.Length;
+                int length = (int)fileStream.Length;
                 byte[] fileBytes = new byte[length];
                 int bytesRead;
                 int bytesToRead = 0;
                 // Stream.Read may return fewer bytes than requested, so the loop continues until
                 // it returns 0. The int cast limits files to int.MaxValue bytes.
-                while ((bytesRead = str.Read(fileBytes, bytesToRead, length - bytesToRead)) > 0)
+                while ((bytesRead = fileStream.Read(fileBytes, bytesToRead, length - bytesToRead)) > 0)
                 {
                     bytesToRead = bytesToRead + bytesRead;
                 }
@@ -167,7 +167,7 @@ namespace BelmeRa.Transactions.Instructions
                 instruction.ScannedImageByte = fileBytes;
                 this.imgView.ImageSource = MyMethods.ConvertByteToImageSource(fileBytes);
 
-                str.Close();
+                fileStream.Close();
             }
 
         }
@@ -336,10 +336,10 @@ namespace BelmeRa.Transactions.Instructions
         #region ***UI Event Section***
         private void DgvInstScan_CurrentItemChanged(object sender, CurrentItemChangedEventArgs e)
         {
-            ScanInstructionSC obj = e.NewItem as ScanInstructionSC;
-            if (obj != null)
+            ScanInstructionSC currentScan = e.NewItem as ScanInstructionSC;
+            if (currentScan != null)
             {
-                this.imgView.ImageSource = MyMethods.ConvertByteToImageSource(obj.CSCANIMAGEBYTE);
+                this.imgView.ImageSource = MyMethods.ConvertByteToImageSource(currentScan.CSCANIMAGEBYTE);
             }
             else
             {
@@ -376,10 +376,10 @@ namespace BelmeRa.Transactions.Instructions
         /// <param name="e"></param>
         private void DgvScannedInstList_CurrentItemChanged(object sender, CurrentItemChangedEventArgs e)
         {
-            InstructionToBeScanSC obj = e.NewItem as InstructionToBeScanSC;
-            if (obj != null)
+            InstructionToBeScanSC currentInstruction = e.NewItem as InstructionToBeScanSC;
+            if (currentInstruction != null)
             {
-                this.imgView.ImageSource = MyMethods.ConvertByteToImageSource(obj.ScannedImageByte);
+                this.imgView.ImageSource = MyMethods.ConvertByteToImageSource(currentInstruction.ScannedImageByte);
             }
             else
             {
@@ -407,9 +407,9 @@ namespace BelmeRa.Transactions.Instructions
 
                     if (scan != null)
                     {
-                        foreach (ScanInstructionSC obj in InstructionScanList.Where(c => c.CSERIALNO == scan.CSERIALNO))
+                        foreach (ScanInstructionSC sameSerialScan in InstructionScanList.Where(c => c.CSERIALNO == scan.CSERIALNO))
                         {
-                            obj.Metadata = (bool)e.Value;
+                            sameSerialScan.Metadata = (bool)e.Value;
 
                         }
                     }
