@@ -199,7 +199,7 @@ namespace BelmeRa.Transactions.Instructions
 
 
         #region GetClientsListAsync 
-        void GetClientsList(string text, bool retainSelected, string searchType)
+        void GetClientsList(string searchText, bool retainSelected, string searchType)
         {
             IsLoading = true;
 
@@ -214,12 +214,12 @@ namespace BelmeRa.Transactions.Instructions
 
                 if (searchType.Equals("ClientID"))
                 {
-                    if (string.IsNullOrEmpty(text))
+                    if (string.IsNullOrEmpty(searchText))
                     {
-                        text = Convert.ToString(cmbClientID.SelectedItem);
+                        searchText = Convert.ToString(cmbClientID.SelectedItem);
                     }
                 }
-                _HelpersSrvClient.GetClientListAsync(reqHeader.SelectedFirmNumber, text, true, UserState);
+                _HelpersSrvClient.GetClientListAsync(reqHeader.SelectedFirmNumber, searchText, true, UserState);
             }
             else
             {
@@ -276,13 +276,13 @@ namespace BelmeRa.Transactions.Instructions
         /// Returns the first '~' field and keeps it in exchangeid; for example, "3~17" gives 3.
         /// Null or empty gives 0.
         /// </summary>
-        int ExchangeIDDetails(string text)
+        int ExchangeIDDetails(string exchangeIdValue)
         {
-            if (string.IsNullOrEmpty(text))
+            if (string.IsNullOrEmpty(exchangeIdValue))
             {
                 return 0;
             }
-            string[] val = text.Split('~');
+            string[] val = exchangeIdValue.Split('~');
             exchangeid = Convert.ToInt32(val[0]);
             return exchangeid;
         }
