@@ -59,14 +59,14 @@ namespace BelmeRa.Transactions.Instructions
             cbOperations.SetEnable(ButtonType.Print, false);
         }
         /// <summary>
-        /// Read-only variant: str is the instruction type, the status is fixed to "Failed" and both
+        /// Read-only variant for one instruction type: the status is fixed to "Failed" and both
         /// dates are DFROMDATE. It starts the search itself and hides the toolbar, so Clear and
         /// Export are not reachable.
         /// </summary>
-        public InstructionStatus(DateTime DFROMDATE,string str)
+        public InstructionStatus(DateTime DFROMDATE,string instructionType)
         {
             InitializeComponent();
-            // The longer type list covers the extra types str may carry.
+            // The longer type list covers the extra types instructionType may carry.
             Intialize_DporCombo1();
             DefaultStatusPopula();
 
@@ -79,7 +79,7 @@ namespace BelmeRa.Transactions.Instructions
 
             mInstructionStatusSC = new InstructionStatusSC
             {
-                ICOPTION = str,
+                ICOPTION = instructionType,
                 ICINSTATUS = "Failed",
                 ICFROMDATE =DFROMDATE,
                 ICTODATE = DFROMDATE
@@ -91,7 +91,7 @@ namespace BelmeRa.Transactions.Instructions
             dteFromDate.IsEnabled = false;
             dteToDate.IsEnabled = false;
             lyInstructionStatus.Visibility = Visibility.Visible;
-            txtInstructionTypeStr.Text = str;
+            txtInstructionTypeStr.Text = instructionType;
             lyInstrStatus.Visibility = Visibility.Visible;
             dteFromDateLabel.DateTime = mInstructionStatusSC.ICFROMDATE;
             txtInstructionTypeStr.IsEnabled = false;
