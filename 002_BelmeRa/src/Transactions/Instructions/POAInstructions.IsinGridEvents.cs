@@ -60,22 +60,22 @@ namespace BelmeRa.Transactions.Instructions
 
                         if (Details.VisibleRowCount > 0)
                         {
-                            POAInstructionISINSC deliveryData2 = (POAInstructionISINSC)Details.GetRow(0);
-                            INSCSavingrows.CCMIDBOID = deliveryData2.CCMIDBOID;
-                            INSCSavingrows.CCMIDNAME = deliveryData2.CCMIDNAME;
-                            INSCSavingrows.CNSDLDPID = deliveryData2.CNSDLDPID;
-                            INSCSavingrows.CNSDLDPNAME = deliveryData2.CNSDLDPNAME;
-                            INSCSavingrows.CNSDLCLIENTID = deliveryData2.CNSDLCLIENTID;
-                            INSCSavingrows.CUCCEXCHANGEID = deliveryData2.CUCCEXCHANGEID;
-                            INSCSavingrows.NCCID = deliveryData2.NCCID;
-                            INSCSavingrows.CUCC = deliveryData2.CUCC;
-                            INSCSavingrows.CSEGMENTCODE = deliveryData2.CSEGMENTCODE;
-                            INSCSavingrows.CCMID = deliveryData2.CCMID;
-                            INSCSavingrows.CTMID = deliveryData2.CTMID;
-                            INSCSavingrows.CIdentifier = deliveryData2.CIdentifier;
-                            INSCSavingrows.CCUSPABOID = deliveryData2.CCUSPABOID;
-                            INSCSavingrows.CCUSPADPID = deliveryData2.CCUSPADPID;
-                            INSCSavingrows.CCUSPAFLAG = deliveryData2.CCUSPAFLAG;
+                            POAInstructionISINSC firstRow = (POAInstructionISINSC)Details.GetRow(0);
+                            INSCSavingrows.CCMIDBOID = firstRow.CCMIDBOID;
+                            INSCSavingrows.CCMIDNAME = firstRow.CCMIDNAME;
+                            INSCSavingrows.CNSDLDPID = firstRow.CNSDLDPID;
+                            INSCSavingrows.CNSDLDPNAME = firstRow.CNSDLDPNAME;
+                            INSCSavingrows.CNSDLCLIENTID = firstRow.CNSDLCLIENTID;
+                            INSCSavingrows.CUCCEXCHANGEID = firstRow.CUCCEXCHANGEID;
+                            INSCSavingrows.NCCID = firstRow.NCCID;
+                            INSCSavingrows.CUCC = firstRow.CUCC;
+                            INSCSavingrows.CSEGMENTCODE = firstRow.CSEGMENTCODE;
+                            INSCSavingrows.CCMID = firstRow.CCMID;
+                            INSCSavingrows.CTMID = firstRow.CTMID;
+                            INSCSavingrows.CIdentifier = firstRow.CIdentifier;
+                            INSCSavingrows.CCUSPABOID = firstRow.CCUSPABOID;
+                            INSCSavingrows.CCUSPADPID = firstRow.CCUSPADPID;
+                            INSCSavingrows.CCUSPAFLAG = firstRow.CCUSPAFLAG;
                             // Resets the tracked ISIN text to an empty string, but only when a
                             // first row was copied. Otherwise it keeps whatever the last CISINCODE
                             // edit left.
@@ -183,13 +183,13 @@ namespace BelmeRa.Transactions.Instructions
             }
             else if (e.Identity.ToString() == "CCMIDNAME")
             {
-                POAInstructionISINSC vmmodel1 = (POAInstructionISINSC)Details.CurrentItem;
+                POAInstructionISINSC currentISINRow = (POAInstructionISINSC)Details.CurrentItem;
                 // The row state is refreshed before the selected client is written into the
                 // current row.
                 dgvISINView.UpdateRowState();
-                ClientDetailsSC deliveryData1 = (ClientDetailsSC)e.GridSelectedItem;
-                vmmodel1.CCMIDBOID = deliveryData1.CCLIENTBOID;
-                vmmodel1.CCMIDNAME = deliveryData1.CCLIENTNAME;
+                ClientDetailsSC selectedClient = (ClientDetailsSC)e.GridSelectedItem;
+                currentISINRow.CCMIDBOID = selectedClient.CCLIENTBOID;
+                currentISINRow.CCMIDNAME = selectedClient.CCLIENTNAME;
                 dgvISINView.ShowEditor("CCMIDNAME");
             }
             else if (e.Identity.ToString() == "SettlementNoAdvance")
@@ -335,10 +335,10 @@ namespace BelmeRa.Transactions.Instructions
         }
         private void ExchangeID_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            POAInstructionISINSC data22 = Details.CurrentItem as POAInstructionISINSC;
+            POAInstructionISINSC exchangeRow = Details.CurrentItem as POAInstructionISINSC;
             // Selecting an exchange always sets the row's counter market type to "FO".
-            data22.CCOUNTERMARKETTYPE = "FO";
-            GetFomattedSettlement(data22.CCOUNTEREXCHANGE, null);
+            exchangeRow.CCOUNTERMARKETTYPE = "FO";
+            GetFomattedSettlement(exchangeRow.CCOUNTEREXCHANGE, null);
         }
 
         private void DgvISIN_CustomUnboundColumnData(object sender, GridColumnDataEventArgs e)
@@ -348,9 +348,9 @@ namespace BelmeRa.Transactions.Instructions
             // unboxing cast throw.
             if (e.IsGetData)
             {
-                double d = (double)e.GetListSourceFieldValue("CISINSHORTNAME");
-                double m2 = (double)e.GetListSourceFieldValue("NCLOSINGVALUE");
-                e.Value = Convert.ToDouble(d * m2);
+                double shortNameValue = (double)e.GetListSourceFieldValue("CISINSHORTNAME");
+                double closingValue = (double)e.GetListSourceFieldValue("NCLOSINGVALUE");
+                e.Value = Convert.ToDouble(shortNameValue * closingValue);
             }
         }
     }
