@@ -293,7 +293,7 @@ namespace BelmeRa.Transactions.Instructions
         /// </summary>
         private void WriteLines(string process, string fileName, string line1)
         {
-            string line2 = process + " : " + DateTime.Today.Date.ToString("dd/MM/yyyy") + " " + " " + DateTime.Now.ToString("HH:mm:ss.ffs") + " ; FileName : " + line1;
+            string logLine = process + " : " + DateTime.Today.Date.ToString("dd/MM/yyyy") + " " + " " + DateTime.Now.ToString("HH:mm:ss.ffs") + " ; FileName : " + line1;
 
             // Append creates the file when it is missing, but the Log folder must already exist,
             // or File.Open throws. ReadWrite sharing lets other writers and readers keep the same
@@ -302,7 +302,7 @@ namespace BelmeRa.Transactions.Instructions
             {
                 using (StreamWriter file = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"Log\DevLog_" + fileName + DateTime.Today.Date.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
                 {
-                    file.WriteLine(line2);
+                    file.WriteLine(logLine);
                     file.Close();
                 }
             }
