@@ -1,6 +1,6 @@
 // Left out of the build (BelmeRa.csproj lists it as a repeat): the members that the build generates from
-// Instructions.xaml, moved here unchanged from the first commit's Instructions.17.xaml.cs (InitializeComponent,
-// IComponentConnector.Connect) and Instructions.18.xaml.cs (IStyleConnector.Connect).
+// Instructions.xaml, moved here unchanged from the pieces now named Instructions.ValidDateCheck.cs (InitializeComponent,
+// IComponentConnector.Connect) and Instructions.FocusHelpers.cs (IStyleConnector.Connect).
 using AppControls;
 using DevExpress.Data.ExpressionEditor;
 using DevExpress.Xpf.Core;
