@@ -1,6 +1,6 @@
-// The client modification letter that InternalRejectionLettersDS prints for offline modifications; its designer and
+// The client modification letter that InternalRejectionLetters (InternalRejectionLetters.LetterReports.cs) prints for offline modifications; its designer and
 // code are not in the source. This is its plainest form: a report holding the parameters that the screen sets
-// (names from InternalRejectionLettersDS), laid out with nothing.
+// (names from InternalRejectionLetters.LetterReports.cs), laid out with nothing.
 using DevExpress.XtraReports.Parameters;
 
 namespace BelmeRa.Report.Rpt.MainReports.Letters
