@@ -67,14 +67,14 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
                             string Newstringbirn = string.Empty;
                             Newstringbirn = string.Format("{0}~{1}~{2}", Convert.ToString(item.NFIRMNUMBER).Trim(), FinancialYear, item.CCLIENTBOID);
-                            string s2 = "0053" + '~' + Newstringbirn + '~' + item.CCLIENTNAME.Trim() + '~' + DateTime.Now.ToString(CommonConstants.CurrentDateFormat23);
+                            string recordFirstLine = "0053" + '~' + Newstringbirn + '~' + item.CCLIENTNAME.Trim() + '~' + DateTime.Now.ToString(CommonConstants.CurrentDateFormat23);
                             // Null email fields format as empty, so the "~" field positions stay
                             // fixed.
-                            Newstringbirn = string.Format("{0}\n" + "{1}~" + "{2}~" + "1~" + "{3}", s2, pdfname, string.Empty, item.CEMAILADDRESSCC == null ? null : item.CEMAILADDRESSCC.Trim());
+                            Newstringbirn = string.Format("{0}\n" + "{1}~" + "{2}~" + "1~" + "{3}", recordFirstLine, pdfname, string.Empty, item.CEMAILADDRESSCC == null ? null : item.CEMAILADDRESSCC.Trim());
                             Newstringbirn = string.Format("{0}~{1}~{2}~{3}~{4}~", Newstringbirn, item.CEMAILADDRESSBCC == null ? null : item.CEMAILADDRESSBCC.Trim(), item.CEMAILADDRESS == null ? null : item.CEMAILADDRESS.Trim(), item.citpannumber, item.cbranchcode);
                             // Appends this firm's two-line record to the ".fdi" file named after
                             // pdfPass.
-                            bool bl = Helper.ReportFileHelper.WriteFileForDigital(Newstringbirn, Now, pdfPass + ".fdi", null);
+                            bool isWritten = Helper.ReportFileHelper.WriteFileForDigital(Newstringbirn, Now, pdfPass + ".fdi", null);
                         }
                     }
                 }
