@@ -141,7 +141,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                 group.CITPANNUMBER,
                                 group.CBRANCHCODE);
 
-                            bool xcv = Report.Helper.ReportFileHelper.WriteFileForDigital(message, PdfPath,
+                            bool isWritten = Report.Helper.ReportFileHelper.WriteFileForDigital(message, PdfPath,
                                 path + ApplicationConstants.C_FILE_EXT_XML, null);
                         }
                     }
