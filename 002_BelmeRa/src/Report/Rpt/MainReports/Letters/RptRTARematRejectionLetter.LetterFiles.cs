@@ -117,7 +117,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             "\r\n");
 
                             // Call WriteFileForDigital
-                            bool res = ReportFileHelper.WriteFileForDigital(MESSAGEBODY, folderDate, strSCMASTERTEMPID + ".txt", null);
+                            bool isWritten = ReportFileHelper.WriteFileForDigital(MESSAGEBODY, folderDate, strSCMASTERTEMPID + ".txt", null);
 
                         }
                     }
