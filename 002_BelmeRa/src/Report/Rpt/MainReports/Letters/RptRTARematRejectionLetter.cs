@@ -201,7 +201,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
                 else if (RptParam.REPORTOUTPUTTYPE == ReportOutputType.Email)
                 {
-                    string strng = ReportHelper.SendEmail(this, Parameters[ACEConstants.RPT_EMAIL_PARAM].Value.ToString());
+                    string mailResult = ReportHelper.SendEmail(this, Parameters[ACEConstants.RPT_EMAIL_PARAM].Value.ToString());
                 }
                 else if (RptParam.REPORTOUTPUTTYPE == ReportOutputType.CD)
                 {
