@@ -163,7 +163,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                     string fullpath = string.Format(MstBankFileSettings.ReportIndividualPDFPath(), strProcessID,
                                         pvtbk.CCLIENTBOID);
                                     this.ExportToPdf(fullpath);
-                                    bool rslt = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(fullpath, coutputfolderpath,
+                                    bool isWritten = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(fullpath, coutputfolderpath,
                                         strProcessID + ".pdf", null);
 
                                     // Clearing the pages makes the next ExportToPdf rebuild from
