@@ -307,9 +307,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         // Single-file export builds the pages with base.CreateDocument, then writes
                         // the PDF. For example, inPath "out" and rptSaveName "Letters"
                         // give "out\Letters.pdf".
-                        var f = string.Format(@"{0}\{1}.pdf", Parameters["inPath"].Value, Parameters["rptSaveName"].Value);
+                        var pdfPath = string.Format(@"{0}\{1}.pdf", Parameters["inPath"].Value, Parameters["rptSaveName"].Value);
                         base.CreateDocument(false);
-                        this.ExportToPdf(@f);
+                        this.ExportToPdf(pdfPath);
                     }
                     else
                     {
