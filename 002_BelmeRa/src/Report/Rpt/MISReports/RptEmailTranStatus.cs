@@ -103,9 +103,9 @@ namespace BelmeRa.Report.Rpt.MISReports
                     {
                         // For example, TempPath "C:\Temp" and BaseFileName "Rpt1" give
                         // "C:\Temp\Rpt1.pdf".
-                        string tmp = string.Format("{0}\\{1}.pdf", Parameters["TempPath"].Value, Parameters["BaseFileName"].Value);
+                        string pdfPath = string.Format("{0}\\{1}.pdf", Parameters["TempPath"].Value, Parameters["BaseFileName"].Value);
                         base.CreateDocument(false);
-                        oReport.ExportToPdf(tmp, null);
+                        oReport.ExportToPdf(pdfPath, null);
                     }
                     #endregion Individual Print PDF
                 }
