@@ -10,7 +10,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         string Title = "(GNR-20-REV-0)";
         public RptClientDematConfirmation(List<BelmeRa.Model.Reports.RptClientDematLettersSC> lstAcDemat)
         {
-            BelmeRa.Model.Reports.RptClientDematLettersSC c = new Model.Reports.RptClientDematLettersSC();
+            BelmeRa.Model.Reports.RptClientDematLettersSC emptyRow = new Model.Reports.RptClientDematLettersSC();
 
             if (lstAcDemat.Count > 0)
             {
@@ -32,10 +32,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             }
             else
             {
-                c.N_SCCOUNT = 0;
+                emptyRow.N_SCCOUNT = 0;
                 // This adds a blank row with count 0 to the caller's own list, so an empty letter
                 // still prints.
-                lstAcDemat.Add(c);
+                lstAcDemat.Add(emptyRow);
             }
             this.DataSource = lstAcDemat;
 
