@@ -246,12 +246,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                         this.listData = this.DataSource as List<RptRTADematRejLetSC>;
                         string _ReportPath = Convert.ToString(Parameters["REPORTPATH"].Value);
                         string _DigitalPath = Convert.ToString(this.REPORTFILENAME.Value);
-                        var enumX = (from x in this.listData
+                        var firstRowPerBeneficiary = (from x in this.listData
                         orderby x.NSEQNO
                         group x by x.CBENEFID
                         into newGroup
                         select newGroup.FirstOrDefault()).ToList();
-                        foreach (var item in enumX) {
+                        foreach (var item in firstRowPerBeneficiary) {
                             List<RptRTADematRejLetSC> itemData = (from x in this.listData
                             where x.CBENEFID ==  item.CBENEFID
                             select x).ToList();
@@ -270,12 +270,12 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                     List<RptRTADematRejLetSC> _List = this.DataSource as List<RptRTADematRejLetSC>;
                     string _ReportPathEmail = Convert.ToString(Parameters["REPORTPATH"].Value);
                     string _DigitalPathEmail = Convert.ToString(this.REPORTFILENAME.Value);
-                    var enumX = (from x in _List
+                    var firstRowPerRta = (from x in _List
                     orderby x.NSEQNO
                     group x by x.NRTAID
                     into newGroup
                     select newGroup.FirstOrDefault()).ToList();
-                    foreach (var item in enumX) {
+                    foreach (var item in firstRowPerRta) {
                         List<RptRTADematRejLetSC> itemData = (from x in _List
                         where x.NRTAID ==  item.NRTAID
                         select x).ToList();
