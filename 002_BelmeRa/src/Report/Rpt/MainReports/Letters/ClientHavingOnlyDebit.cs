@@ -312,7 +312,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             DataSource = objNDPL_DP;
                             string strFileName = string.Format("{0}\\{1}.pdf", CHOSTPATH, item.CCLIENTBOID);
                             ExportToPdf(strFileName);
-                            bool bresult = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(strFileName, pdfname,
+                            bool isWritten = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(strFileName, pdfname,
                                                 CHOSTPATH + ReportConstants.ZIPEXTENSION,
                                                 null);
                             _ObjReport.Pages.Clear();
