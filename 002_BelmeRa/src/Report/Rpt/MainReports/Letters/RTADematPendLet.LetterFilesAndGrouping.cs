@@ -80,7 +80,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         xmlStr = string.Format(@"{0}<BCC Email=""{1}"" /><Original Email=""{2}"" PAN=""{3}"" FormType=""{4}"" /></UploadAck_002>", xmlStr, System.Security.SecurityElement.Escape((entity.CEMAILADDRESSBCC ?? string.Empty).Trim()), System.Security.SecurityElement.Escape(entity.CEMAILADDRESSORIGNAL.Trim()), System.Security.SecurityElement.Escape(Convert.ToString(entity.CITPANNUMBERORIGNAL)), "Form Type");
                         // Every registrar writes to the same acknowledgement name, stamped once
                         // before the loop.
-                        bool xResult = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(xmlStr, DigFilePath, CMBBSYSCODE + ".txt", null);
+                        bool isWritten = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(xmlStr, DigFilePath, CMBBSYSCODE + ".txt", null);
                     }
                 }
             }
