@@ -113,7 +113,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 								// The file is named by BOID alone, with no extension.
 								var _ExportFilePath = string.Format("{0}{1}", _FilePath, grpItem.CCLIENTBOID);
 								this.ExportToPdf(_ExportFilePath);
-								var iis = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(_ExportFilePath, _FileName, _FilePath + ".zip");
+								var isWritten = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(_ExportFilePath, _FileName, _FilePath + ".zip");
 								// Clears the built pages so the next export rebuilds them from the
 								// new DataSource.
 								this.Pages.Clear();
@@ -258,7 +258,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 								, grpItem.CBRANCHCODE
 								);
 
-							var iis = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(_MailItemInfo, _OutputFileWithTime, _FilePath + ".zip");
+							var isWritten = BelmeRa.Report.Helper.ReportFileHelper.WriteFileForDigital(_MailItemInfo, _OutputFileWithTime, _FilePath + ".zip");
 
 						}
 					}
