@@ -295,7 +295,7 @@ namespace BelmeRa.Report
                     // once. The per-group resets after it therefore happen once per client.
                     foreach (var val in _listBillFirsPageClient.GroupBy(x => x.cClientBoId).ToList())
                     {
-                        foreach (var val1 in _listBillFirsPageClient.Where(x => x.cClientBoId == val.Key))
+                        foreach (var billRow in _listBillFirsPageClient.Where(x => x.cClientBoId == val.Key))
                         {
                             // The first row of a client starts a new page in direct print if
                             // something was printed before. BillComp stays true from here to mark
@@ -314,26 +314,26 @@ namespace BelmeRa.Report
                             // nDiffChgAmount once, and restarts the taxable subtotal. nPrevDiffChg
                             // keeps only the latest bill's charge. Example: bills with charges
                             // 2.50 and 1.00 leave nDiffChgAmount at 3.50 and nPrevDiffChg at 1.00.
-                            if (CBillNumber != val1.cBillnumber)
+                            if (CBillNumber != billRow.cBillnumber)
                             {
-                                nPrevDiffChg = val1.nDiffChg;
+                                nPrevDiffChg = billRow.nDiffChg;
                                 nDiffChgAmount = nDiffChgAmount + nPrevDiffChg;
                                 nTaxableTot = 0;
                             }
-                            CBillNumber = val1.cBillnumber;
-                            StartTransDate = val1.cDStartTransactionDate;
-                            EndTransDate = val1.cDEndTransactionDate;
+                            CBillNumber = billRow.cBillnumber;
+                            StartTransDate = billRow.cDStartTransactionDate;
+                            EndTransDate = billRow.cDEndTransactionDate;
                             StartTransDt = StartTransDate;
                             EndTransDt = EndTransDate;
 
                             if (lGsc == CompanySC.PreprintCompany.LorsaRa)
                             {
-                                if (!string.IsNullOrWhiteSpace(val1.cClientBoId))
+                                if (!string.IsNullOrWhiteSpace(billRow.cClientBoId))
                                 {
-                                    ClientState = val1.coblcclientstate.PadRight(40).Substring(0, 40);
-                                    ClientGstNo = val1.CCLIENTGSTNO.PadRight(15).Substring(0, 15);
-                                    GstServiceStateNumber = val1.cgstservicestatenumber.PadRight(30).Substring(0, 30);
-                                    ClientServiceState = val1.CCLIENTSERVICESTATE;
+                                    ClientState = billRow.coblcclientstate.PadRight(40).Substring(0, 40);
+                                    ClientGstNo = billRow.CCLIENTGSTNO.PadRight(15).Substring(0, 15);
+                                    GstServiceStateNumber = billRow.cgstservicestatenumber.PadRight(30).Substring(0, 30);
+                                    ClientServiceState = billRow.CCLIENTSERVICESTATE;
                                 }
                                 SacCode = Convert.ToString(item.nserviceaccode);
                                 SacDescription = Convert.ToString(item.CSACDESC);
@@ -348,7 +348,7 @@ namespace BelmeRa.Report
                             nholdBoid = ClientBoid;
                             // The bill heading is printed once per distinct bill number.
                             // CheckBillPageBreak reserves seven lines for it.
-                            if (tmpbillnumber != val1.cBillnumber)
+                            if (tmpbillnumber != billRow.cBillnumber)
                             {
                                 CheckBillPageBreak(7, DLDStartDateStr, DLDEndDateStr);
 
@@ -383,8 +383,8 @@ namespace BelmeRa.Report
                                     {
                                         lctemp = (lbIsDos ? InitM + InitBold : "") +
                                                              "Invoice " +
-                                                             val1.cinvoicenumber.PadRight(15) +
-                                                              (val1.nbillnumber == 0 ? String.Empty : ("(Bill No. " + string.Format("{0}", val1.nbillnumber))) +
+                                                             billRow.cinvoicenumber.PadRight(15) +
+                                                              (billRow.nbillnumber == 0 ? String.Empty : ("(Bill No. " + string.Format("{0}", billRow.nbillnumber))) +
                                                               StringTable.Get(41249) +
                                                                (lbIsDos ? InitBoldRelease + InitSmallPageHeader : "") +
                                                                lcBlank.PadLeft(2, ' ') +
@@ -406,18 +406,18 @@ namespace BelmeRa.Report
                             // their value is above zero, and every other code always prints. Code
                             // 904 already passes the first clause, so it prints whatever its
                             // value.
-                            if ((val1.nFeescode != 998 && val1.nFeescode != 901 && val1.nFeescode != 902 && val1.nFeescode != 903)
-                                || (val1.nFeescode == 901 && val1.nBillvalue > 0)
-                                || (val1.nFeescode == 902 && val1.nBillvalue > 0)
-                                || (val1.nFeescode == 903 && val1.nBillvalue > 0)
-                                || (val1.nFeescode == 904 && val1.nBillvalue > 0))
+                            if ((billRow.nFeescode != 998 && billRow.nFeescode != 901 && billRow.nFeescode != 902 && billRow.nFeescode != 903)
+                                || (billRow.nFeescode == 901 && billRow.nBillvalue > 0)
+                                || (billRow.nFeescode == 902 && billRow.nBillvalue > 0)
+                                || (billRow.nFeescode == 903 && billRow.nBillvalue > 0)
+                                || (billRow.nFeescode == 904 && billRow.nBillvalue > 0))
                             {
                                 if (IsDirectPrint)
                                 {
                                     CheckBillPageBreak(5, DLDStartDateStr, DLDEndDateStr);
                                 }
-                                FeesDescription = val1.cFeesDescription;
-                                BillValue = val1.nBillvalue;
+                                FeesDescription = billRow.cFeesDescription;
+                                BillValue = billRow.nBillvalue;
 
                                 // Running totals for fee lines are only added in direct print. In
                                 // file mode nBillTotal and the GST totals stay at zero for this
@@ -437,35 +437,35 @@ namespace BelmeRa.Report
                                         // amount column 8 wide, split by the StringTable 41249
                                         // separator. Zero values print as blanks.
                                         lctemp = FeesDescription.PadRight(40).Substring(0, 40) + FormatBillAmount(BillValue, 10) + lcColSep;
-                                        lctemp = lctemp + FormatBillAmount(val1.NCGSTPERCENT, 5) + lcColSep;
-                                        lctemp = lctemp + FormatBillAmount(val1.NCGSTSTAX, 8) + lcColSep;
-                                        lctemp = lctemp + FormatBillAmount(val1.NSGSTPERCENT, 5) + lcColSep;
-                                        lctemp = lctemp + FormatBillAmount(val1.NSGSTSTAX, 8) + lcColSep;
-                                        lctemp = lctemp + FormatBillAmount(val1.NIGSTPERCENT, 5) + lcColSep;
-                                        lctemp = lctemp + FormatBillAmount(val1.NIGSTSTAX, 8) + lcColSep;
-                                        lctemp = lctemp + FormatBillAmount(val1.NUGSTPERCENT, 5) + lcColSep;
-                                        lctemp = lctemp + FormatBillAmount(val1.NUGSTSTAX, 8) + lcColSep;
+                                        lctemp = lctemp + FormatBillAmount(billRow.NCGSTPERCENT, 5) + lcColSep;
+                                        lctemp = lctemp + FormatBillAmount(billRow.NCGSTSTAX, 8) + lcColSep;
+                                        lctemp = lctemp + FormatBillAmount(billRow.NSGSTPERCENT, 5) + lcColSep;
+                                        lctemp = lctemp + FormatBillAmount(billRow.NSGSTSTAX, 8) + lcColSep;
+                                        lctemp = lctemp + FormatBillAmount(billRow.NIGSTPERCENT, 5) + lcColSep;
+                                        lctemp = lctemp + FormatBillAmount(billRow.NIGSTSTAX, 8) + lcColSep;
+                                        lctemp = lctemp + FormatBillAmount(billRow.NUGSTPERCENT, 5) + lcColSep;
+                                        lctemp = lctemp + FormatBillAmount(billRow.NUGSTSTAX, 8) + lcColSep;
 
                                         // The three running totals differ in what they hold.
                                         // nBillTotal and nBilledTranTot1 include the Kerala
                                         // service tax and stamp duty; nBilledTranTot leaves them
                                         // out. Example: value 100, CGST 9, SGST 9, stamp duty 0.50
                                         // gives nBilledTranTot 118 and the other two 118.50.
-                                        nBillTotal = nBillTotal + BillValue + val1.NCGSTSTAX + val1.NSGSTSTAX + val1.NIGSTSTAX + val1.NUGSTSTAX + val1.NSERVICETAXKERALA + val1.NSTAMPDUTY;
-                                        nBilledTranTot = nBilledTranTot + BillValue + val1.NCGSTSTAX + val1.NSGSTSTAX + val1.NIGSTSTAX + val1.NUGSTSTAX;
-                                        nBilledTranTot1 = nBilledTranTot1 + BillValue + val1.NCGSTSTAX + val1.NSGSTSTAX + val1.NIGSTSTAX + val1.NUGSTSTAX + val1.NSERVICETAXKERALA + val1.NSTAMPDUTY;
+                                        nBillTotal = nBillTotal + BillValue + billRow.NCGSTSTAX + billRow.NSGSTSTAX + billRow.NIGSTSTAX + billRow.NUGSTSTAX + billRow.NSERVICETAXKERALA + billRow.NSTAMPDUTY;
+                                        nBilledTranTot = nBilledTranTot + BillValue + billRow.NCGSTSTAX + billRow.NSGSTSTAX + billRow.NIGSTSTAX + billRow.NUGSTSTAX;
+                                        nBilledTranTot1 = nBilledTranTot1 + BillValue + billRow.NCGSTSTAX + billRow.NSGSTSTAX + billRow.NIGSTSTAX + billRow.NUGSTSTAX + billRow.NSERVICETAXKERALA + billRow.NSTAMPDUTY;
                                         // The Tot sums are cleared after each group, while the
                                         // GrandTot sums last for the whole client.
-                                        nCSGTTot = nCSGTTot + val1.NCGSTSTAX;
-                                        nCGSTGrandTot = nCGSTGrandTot + val1.NCGSTSTAX;
-                                        nSGSTTot = nSGSTTot + val1.NSGSTSTAX;
-                                        nSGSTGrandTot = nSGSTGrandTot + val1.NSGSTSTAX;
-                                        nIGSTTot = nIGSTTot + val1.NIGSTSTAX;
-                                        nIGSTGrandTot = nIGSTGrandTot + val1.NIGSTSTAX;
-                                        nUGSTTot = nUGSTTot + val1.NUGSTSTAX;
-                                        nUGSTGrandTot = nUGSTGrandTot + val1.NUGSTSTAX;
-                                        nServiceTaxTot = nServiceTaxTot + val1.NSERVICETAXKERALA;
-                                        nStampDutyTotal = nStampDutyTotal + val1.NSTAMPDUTY;
+                                        nCSGTTot = nCSGTTot + billRow.NCGSTSTAX;
+                                        nCGSTGrandTot = nCGSTGrandTot + billRow.NCGSTSTAX;
+                                        nSGSTTot = nSGSTTot + billRow.NSGSTSTAX;
+                                        nSGSTGrandTot = nSGSTGrandTot + billRow.NSGSTSTAX;
+                                        nIGSTTot = nIGSTTot + billRow.NIGSTSTAX;
+                                        nIGSTGrandTot = nIGSTGrandTot + billRow.NIGSTSTAX;
+                                        nUGSTTot = nUGSTTot + billRow.NUGSTSTAX;
+                                        nUGSTGrandTot = nUGSTGrandTot + billRow.NUGSTSTAX;
+                                        nServiceTaxTot = nServiceTaxTot + billRow.NSERVICETAXKERALA;
+                                        nStampDutyTotal = nStampDutyTotal + billRow.NSTAMPDUTY;
                                         nTaxableTot = nTaxableTot + BillValue;
                                         nTaxableGrandTot = nTaxableGrandTot + BillValue;
                                         ServiceTaxCaption = StringTable.Get(99611);
@@ -477,8 +477,8 @@ namespace BelmeRa.Report
                             // BillValue is read again because the branch above sets it only for
                             // printed rows. The code sums below therefore count every row,
                             // including zero-value rows that were not printed.
-                            BillValue = val1.nBillvalue;
-                            double lnFeesCode = val1.nFeescode;
+                            BillValue = billRow.nBillvalue;
+                            double lnFeesCode = billRow.nFeescode;
 
                             if (lnFeesCode == 900)
                             {
