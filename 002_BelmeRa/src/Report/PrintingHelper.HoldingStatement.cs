@@ -37,14 +37,14 @@ namespace BelmeRa.Report
             double o = 0;
             double x = 0;
             string y = null;
-            string @as = null;
-            string by = null;
-            string @do = null;
-            string ds = null;
-            string dt = null;
+            string holdingTypeText = null;
+            string isinCode = null;
+            string isinShortName = null;
+            string rateText = null;
+            string settlementId = null;
 
-            ds = string.Empty;
-            by = string.Empty;
+            rateText = string.Empty;
+            isinCode = string.Empty;
             string strholdingtype = string.Empty;
             int n = 0;
             d = 0;
@@ -362,21 +362,21 @@ namespace BelmeRa.Report
                         // value, so they always name the group being closed, not the one being
                         // opened.
                         strholdingtype = item.cHoldingtypeDescription.PadRight(50, ' ').Substring(0, 49);
-                        @as = item.cHoldingtypeDescription.PadRight(15, ' ');
+                        holdingTypeText = item.cHoldingtypeDescription.PadRight(15, ' ');
                     }
                 }
-                @do = item.cIsinshortname;
-                by = item.cIsincode;
-                dt = item.cSettlementId;
+                isinShortName = item.cIsinshortname;
+                isinCode = item.cIsincode;
+                settlementId = item.cSettlementId;
                 n = item.nHoldingtype;
 
                 // A null nRate becomes an empty string, replaced with the marker "None" so the
                 // rate column prints blank. The rate is parsed back from this text with the
                 // current culture, so formatting and parsing must run under the same culture.
-                ds = Convert.ToString(item.nRate);
-                if (string.IsNullOrWhiteSpace(ds))
+                rateText = Convert.ToString(item.nRate);
+                if (string.IsNullOrWhiteSpace(rateText))
                 {
-                    ds = "None";
+                    rateText = "None";
                 }
                 d = item.nHoldingQty;
                 e = 0;
@@ -422,8 +422,8 @@ namespace BelmeRa.Report
                         isHeaderPrinted = true;
                         // Call the header info routine here...
                         PrintPageHeader(cLastClientBoId, cHoldingDate, isHeaderPrinted, nValuationType, false, printMode);
-                        @as = item.cHoldingtypeDescription.PadRight(15, ' ') + "".PadLeft(1, ' ');
-                        lReport.AppendLine(lcDosstr + @as);
+                        holdingTypeText = item.cHoldingtypeDescription.PadRight(15, ' ') + "".PadLeft(1, ' ');
+                        lReport.AppendLine(lcDosstr + holdingTypeText);
                         lineCount++;
                     }
 
@@ -434,11 +434,11 @@ namespace BelmeRa.Report
                             // Quantity-only row: 12 + 5 + 46 + 3 + 13 + 13 + 16 + 1 = 109
                             // characters. A zero quantity prints blank.
                             y = string.Empty;
-                            y = lcDosstr + y + by.PadRight(12, ' ') + "".PadLeft(5, ' ');
+                            y = lcDosstr + y + isinCode.PadRight(12, ' ') + "".PadLeft(5, ' ');
                             // Only the old format cuts fields. Here a name longer than 46
                             // characters shifts every later column right.
-                            y = y + @do.PadRight(46, ' ') + "".PadLeft(3, ' ');
-                            y = y + dt.PadRight(13, ' ') + "".PadLeft(13, ' ');
+                            y = y + isinShortName.PadRight(46, ' ') + "".PadLeft(3, ' ');
+                            y = y + settlementId.PadRight(13, ' ') + "".PadLeft(13, ' ');
                             y = y + (d == 0 ? "" : string.Format("{0:f3}", d)).PadLeft(16, ' ') + "".PadLeft(1, ' ');
                         }
                         else if (g == 0)
@@ -447,19 +447,19 @@ namespace BelmeRa.Report
                             // carries the holding type name in this 15-column slot; later rows
                             // leave it blank.
                             y = string.Empty;
-                            y = lcDosstr + y + by.PadRight(12, ' ') + "";
-                            y = y + @do.PadRight(18, ' ').Substring(0, 18) + "";
-                            y = y + @as.PadRight(15, ' ').Substring(0, 15) + "";
-                            y = y + dt.PadRight(13, ' ').Substring(0, 13) + "";
+                            y = lcDosstr + y + isinCode.PadRight(12, ' ') + "";
+                            y = y + isinShortName.PadRight(18, ' ').Substring(0, 18) + "";
+                            y = y + holdingTypeText.PadRight(15, ' ').Substring(0, 15) + "";
+                            y = y + settlementId.PadRight(13, ' ').Substring(0, 13) + "";
                             y = y + (d == 0 ? "" : string.Format("{0:f3}", d)).PadLeft(16, ' ');
                         }
                         else
                         {
                             y = string.Empty;
-                            y = lcDosstr + y + by.PadRight(12, ' ') + "";
-                            y = y + @do.PadRight(18, ' ').Substring(0, 18) + "";
+                            y = lcDosstr + y + isinCode.PadRight(12, ' ') + "";
+                            y = y + isinShortName.PadRight(18, ' ').Substring(0, 18) + "";
                             y = y + "".PadRight(16, ' ');
-                            y = y + dt.PadRight(13, ' ').Substring(0, 13) + "";
+                            y = y + settlementId.PadRight(13, ' ').Substring(0, 13) + "";
                             y = y + (d == 0 ? "" : string.Format("{0:f3}", d)).PadLeft(16, ' ');
                         }
                     }
@@ -470,24 +470,24 @@ namespace BelmeRa.Report
                             // Valuation row: 12 + 5 + 26 + 13 + 5 + 21 + 19 + 20 = 121 characters
                             // when the quantity is non-zero.
                             y = string.Empty;
-                            y = lcDosstr + y + by.PadRight(12, ' ') + "".PadLeft(5, ' ');
-                            y = y + @do.PadRight(26, ' ') + "";
-                            y = y + dt.PadRight(13, ' ') + "" + "".PadRight(5, ' ');
+                            y = lcDosstr + y + isinCode.PadRight(12, ' ') + "".PadLeft(5, ' ');
+                            y = y + isinShortName.PadRight(26, ' ') + "";
+                            y = y + settlementId.PadRight(13, ' ') + "" + "".PadRight(5, ' ');
                             y = y + (d == 0 ? "".PadLeft(16, ' ') : string.Format("{0:f3}", d).PadLeft(21, ' ')) + "";
-                            y = y + (ds == "None" ? "" : string.Format("{0:f2}", Convert.ToDouble(ds))).PadLeft(19, ' ') + "";
+                            y = y + (rateText == "None" ? "" : string.Format("{0:f2}", Convert.ToDouble(rateText))).PadLeft(19, ' ') + "";
                             y = y + (e == 0 ? "" : string.Format("{0:f2}", e)).PadLeft(20, ' ') + "";
                         }
                         else
                         {
                             y = string.Empty;
-                            y = lcDosstr + y + by.PadRight(12, ' ') + "";
-                            y = y + @do.PadRight(15, ' ').Substring(0, 15) + "";
-                            y = y + dt.PadRight(13, ' ') + "";
+                            y = lcDosstr + y + isinCode.PadRight(12, ' ') + "";
+                            y = y + isinShortName.PadRight(15, ' ').Substring(0, 15) + "";
+                            y = y + settlementId.PadRight(13, ' ') + "";
                             // Each field is padded, then cut to its width, so an overlong number
                             // loses its trailing characters: a rate of 123456.7 formats as
                             // "123456.70" and prints as "123456.7".
                             y = y + ((d == 0 ? "" : string.Format("{0:f3}", d)).PadLeft(16, ' ')).Substring(0, 16) + "";
-                            y = y + ((ds == "None" ? "" : string.Format("{0:f2}", Convert.ToDouble(ds))).PadLeft(8, ' ')).Substring(0, 8) + "";
+                            y = y + ((rateText == "None" ? "" : string.Format("{0:f2}", Convert.ToDouble(rateText))).PadLeft(8, ' ')).Substring(0, 8) + "";
                             y = y + (e == 0 ? "" : string.Format("{0:f2}", e)).PadLeft(18, ' ') + "";
                         }
                     }
