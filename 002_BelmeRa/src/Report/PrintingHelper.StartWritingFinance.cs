@@ -204,34 +204,34 @@ namespace BelmeRa.Report
             lcCompAddress3 = vFinancialSC.CADDRESS3;
             lcCompCityStatePin = string.Format("{0}, {1} - {2}", vFinancialSC.CCITY.Trim(), vFinancialSC.CSTATE.Trim(), vFinancialSC.CPIN.Trim());
             PrintingHelper printingHelper1 = this;
-            string str1;
+            string telephonePart;
             if (!(vFinancialSC.CTELEPHONE.Trim() != ""))
-                str1 = "";
+                telephonePart = "";
             else
-                str1 = " Tel:" + vFinancialSC.CTELEPHONE.Trim() + "  ";
-            string str2;
+                telephonePart = " Tel:" + vFinancialSC.CTELEPHONE.Trim() + "  ";
+            string faxPart;
             if (!(vFinancialSC.CFAX.Trim() != ""))
             {
-                str2 = "";
+                faxPart = "";
             }
             else
-                str2 = " Fax:" + vFinancialSC.CFAX.Trim() + "  ";
-            string str3;
+                faxPart = " Fax:" + vFinancialSC.CFAX.Trim() + "  ";
+            string emailPart;
             if (!(vFinancialSC.CEMAIL.Trim() != ""))
             {
-                str3 = "";
+                emailPart = "";
             }
             else
-                str3 = " E-mail:" + vFinancialSC.CEMAIL.Trim() + "  ";
+                emailPart = " E-mail:" + vFinancialSC.CEMAIL.Trim() + "  ";
             // Only non-empty contact parts are included, and each is followed by two spaces.
-            string str4 = str1 + str2 + str3 + (vFinancialSC.CWEBSITE.Trim() != "" ? " Website:" + vFinancialSC.CWEBSITE.Trim() + "  " : "");
-            printingHelper1.lcFinCommunication = str4;
+            string communicationLine = telephonePart + faxPart + emailPart + (vFinancialSC.CWEBSITE.Trim() != "" ? " Website:" + vFinancialSC.CWEBSITE.Trim() + "  " : "");
+            printingHelper1.lcFinCommunication = communicationLine;
             lcCompPan = vFinancialSC.CITPANNUMBER.Trim() != "" ? " PAN:" + vFinancialSC.CITPANNUMBER + "," : "";
             PrintingHelper printingHelper2 = this;
-            string str5 = " TIN:" + vFinancialSC.CSTREGNUMBER.Trim() + ",";
+            string tinPart = " TIN:" + vFinancialSC.CSTREGNUMBER.Trim() + ",";
             // The registration date is left out when it is blank or "00-00-0000".
-            string str6 = !(vFinancialSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty) && !(vFinancialSC.DSTREGDDATE.Date.GetString().Trim() == "00-00-0000") ? "   DT: " + vFinancialSC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
-            printingHelper2.lcFinTinValue = str5 + str6 + (vFinancialSC.CCIN.Trim() != "" ? "    CIN:" + vFinancialSC.CCIN.Trim() : "");
+            string tinDatePart = !(vFinancialSC.DSTREGDDATE.Date.GetString().Trim() == string.Empty) && !(vFinancialSC.DSTREGDDATE.Date.GetString().Trim() == "00-00-0000") ? "   DT: " + vFinancialSC.DSTREGDDATE.Date.GetString().Trim() : string.Empty;
+            printingHelper2.lcFinTinValue = tinPart + tinDatePart + (vFinancialSC.CCIN.Trim() != "" ? "    CIN:" + vFinancialSC.CCIN.Trim() : "");
             lbPreStamped = vFinancialSC.CPREPRINTED == "YES";
             peekLineSizeMax = vFinancialSC.NREPORTTOP;
             lbIsDigiSign = false;
@@ -285,13 +285,13 @@ namespace BelmeRa.Report
                     clientFlag = false;
                     // Materialised with ToList so the RemoveAll below cannot change the rows while
                     // they are being printed.
-                    List<vwRptGlobBillLedgerSC> list = vListRptGlobBillLedgerSC.Where<vwRptGlobBillLedgerSC>(new Func<vwRptGlobBillLedgerSC, bool>(clientFilter.IsClientLedger)).ToList<vwRptGlobBillLedgerSC>();
+                    List<vwRptGlobBillLedgerSC> clientLedgerRows = vListRptGlobBillLedgerSC.Where<vwRptGlobBillLedgerSC>(new Func<vwRptGlobBillLedgerSC, bool>(clientFilter.IsClientLedger)).ToList<vwRptGlobBillLedgerSC>();
                     minStr = vFinancialSC.DFROMDATE.GetString();
                     maxStr = vFinancialSC.DTODATE.GetString();
                     // lNCounter counts ledger rows, not clients. The caller subtracts it from
                     // lRecordForceWrite, which also counts ledger rows.
-                    lNCounter += list.Count;
-                    PrintSubLedgerNew(lcClientRemark, !string.IsNullOrWhiteSpace(vFinancialSC.CSpecialNote) ? vFinancialSC.CSpecialNote.Trim() : string.Empty, minStr, maxStr, list, clientFlag, clientFilter.Client.cClientBoId, "y");
+                    lNCounter += clientLedgerRows.Count;
+                    PrintSubLedgerNew(lcClientRemark, !string.IsNullOrWhiteSpace(vFinancialSC.CSpecialNote) ? vFinancialSC.CSpecialNote.Trim() : string.Empty, minStr, maxStr, clientLedgerRows, clientFlag, clientFilter.Client.cClientBoId, "y");
                     // Removes the rows that IsProcessedLedger matches, so later batches filter a
                     // shrinking list. This also empties the caller's ledger list as the run
                     // proceeds.
