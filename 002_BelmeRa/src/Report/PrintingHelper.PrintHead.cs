@@ -262,11 +262,7 @@ namespace BelmeRa.Report
 			// column titles, rule.
 			if (iCount == 1)
 			{
-				string text3 = lbIsDos ? (InitM + InitBold) : "";
-				string text4 = "".PadRight(35, ' ');
-				string text5 = "识别号：";
-				string text6 = lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "";
-				text = text3 + text4 + text5 + text6;
+				text = (lbIsDos ? (InitM + InitBold) : "") + "".PadRight(35, ' ') + "识别号：" + (lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "");
 				lReport.AppendLine(lcDosstr + text);
 				lineCount++;
 				// The rule is "==========" filled with '_' to lnPageWidth +
@@ -285,11 +281,7 @@ namespace BelmeRa.Report
 			}
 			if (iCount == 2)
 			{
-				string text7 = lbIsDos ? (InitM + InitBold) : "";
-				string text8 = "".PadRight(30, ' ');
-				string text9 = "可用数量";
-				string text10 = lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "";
-				text = text7 + text8 + text9 + text10;
+				text = (lbIsDos ? (InitM + InitBold) : "") + "".PadRight(30, ' ') + "可用数量" + (lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "");
 				lReport.AppendLine(lcDosstr + text);
 				lineCount++;
 				text = "==========".PadRight(lnPageWidth + 13 + 15, '_');
@@ -304,11 +296,7 @@ namespace BelmeRa.Report
 			}
 			if (iCount == 3)
 			{
-				string text11 = lbIsDos ? (InitM + InitBold) : "";
-				string text12 = "".PadRight(30, ' ');
-				string text13 = "可用数量";
-				string text14 = lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "";
-				text = text11 + text12 + text13 + text14;
+				text = (lbIsDos ? (InitM + InitBold) : "") + "".PadRight(30, ' ') + "可用数量" + (lbIsDos ? (InitBoldRelease + InitSmallPageHeader) : "");
 				lReport.AppendLine(lcDosstr + text);
 				lineCount++;
 				text = "==========".PadRight(lnPageWidth + 13 + 15, '_');
