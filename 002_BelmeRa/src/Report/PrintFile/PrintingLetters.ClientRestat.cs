@@ -27,7 +27,7 @@ namespace BelmeRa.Report.PrintFile
             // When _pageState is -1, the counter starts at 70. The first
             // header pass in getDetails then resets it to 0, and the closing PrintLine after the
             // loop is skipped while it still reads 70.
-            if (this._pageState == (long)-1)
+            if (this._pageState == -1)
             {
                 this.m_intLinesOnPage = 70;
             }
@@ -45,13 +45,13 @@ namespace BelmeRa.Report.PrintFile
             this.reportTopLines = Company.Parameters.NReportTop;
             this.omitAddresseeBlock = false;
             this.lbPageSkip = ((ReportBaseSC)oRptCLRParamSC).PAGESKIP;
-            List<RptClientRestatLettersSC> list = null;
+            List<RptClientRestatLettersSC> clientRestatRows = null;
             foreach (RptClientRestatLettersSC item in oRptCLRSI)
             {
                 if (this.lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373348))
                 {
                     // Order is client name, then reason code, then DRN number.
-                    list = (from x in oRptCLRsql
+                    clientRestatRows = (from x in oRptCLRsql
                             where x.CDPID == item.CDPID && x.CCLIENTID == item.CCLIENTID
                             orderby x.CCLIENTNAME, x.NREASONCODE, x.NDRNNUMBER
                             select x).ToList();
@@ -59,7 +59,7 @@ namespace BelmeRa.Report.PrintFile
                 if (this.lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373389))
                 {
                     // Order is letter date, then client name.
-                    list = (from x in oRptCLRsql
+                    clientRestatRows = (from x in oRptCLRsql
                             where x.CDPID == item.CDPID && x.CCLIENTID == item.CCLIENTID
                             orderby x.DLETTERDATE, x.CCLIENTNAME
                             select x).ToList();
@@ -89,14 +89,14 @@ namespace BelmeRa.Report.PrintFile
                     this.rtaFirstName = item.CRTAFIRSTNAME;
                     this.c9c4af798435ea7afdc33e29e976105e7 = false;
                     // This is a running total of detail rows across all clients.
-                    this.lNCounter += list.Count;
+                    this.lNCounter += clientRestatRows.Count;
                     if (this.lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373348))
                     {
-                        this.getDetails(list);
+                        this.getDetails(clientRestatRows);
                     }
                     if (this.lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373389))
                     {
-                        this.LetterMainLoop(list);
+                        this.LetterMainLoop(clientRestatRows);
                     }
                 }
                 // Rows already printed are dropped, so later clients search a shorter list.
@@ -117,15 +117,15 @@ namespace BelmeRa.Report.PrintFile
         /// </summary>
         private void getDetails(List<RptClientRestatLettersSC> oRptCLRSQL)
         {
-            string value = string.Empty;
+            string clientBoId = string.Empty;
             string value2 = string.Empty;
-            string value3 = string.Empty;
+            string lockInExpiryText = string.Empty;
             foreach (RptClientRestatLettersSC item in oRptCLRSQL)
             {
-                // value is empty before the first row, so a header always comes first. After that
+                // clientBoId is empty before the first row, so a header always comes first. After that
                 // a header is printed only on overflow. For example, with the limit at 66 and the
                 // counter at 66, 67 > 66 starts a new page.
-                if (this.m_intLinesOnPage + 1 > this.intLengthPerPage || value == string.Empty)
+                if (this.m_intLinesOnPage + 1 > this.intLengthPerPage || clientBoId == string.Empty)
                 {
                     if (this._pageState >= 0)
                     {
@@ -133,22 +133,21 @@ namespace BelmeRa.Report.PrintFile
                     }
                     // Both operands of & are evaluated. The counter is reset only in the -1 mode
                     // while it still holds its starting 70.
-                    if (this.m_intLinesOnPage == 70 & this._pageState == (long)-1)
+                    if (this.m_intLinesOnPage == 70 & this._pageState == -1)
                     {
                         this.m_intLinesOnPage = 0;
                     }
-                    this.PrintLetterHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), value, "", "");
+                    this.PrintLetterHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), clientBoId, "", "");
                 }
-                value = item.CCLIENTBOID;
+                clientBoId = item.CCLIENTBOID;
                 // A missing lock-in date is replaced by a value padded to 11 so the column stays
                 // aligned.
-                string value4 = (item.DLOCKINEXPIRYDATE.HasValue ? item.DLOCKINEXPIRYDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(11, ' '));
-                value3 = value4;
+                lockInExpiryText = (item.DLOCKINEXPIRYDATE.HasValue ? item.DLOCKINEXPIRYDATE.Value.ToString(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7434)) : A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(11, ' '));
                 // Column widths: subtransaction is padded and cut to 20; DRN is padded to 8 but
                 // not cut; folio is padded and cut to 16; ISIN is left as is. The short name is
                 // padded to 25 and then cut to 24. Quantity is right-aligned in 12 and printed
                 // blank when it is exactly 0.
-                value2 = string.Concat(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), item.NSUBTRANSACTION).PadRight(20, ' ').Substring(0, 20), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), item.NDRNNUMBER).PadRight(8, ' '), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CFOLIONUMBER.PadRight(16, ' ').Substring(0, 16), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CISINCODE, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), (item.NQUANTITY == 0.0) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(12) : string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82884), item.NQUANTITY).PadLeft(12, ' '), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(10), item.CLOCKINSTATUS, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(61302), value3);
+                value2 = string.Concat(string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), item.NSUBTRANSACTION).PadRight(20, ' ').Substring(0, 20), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(9929), item.NDRNNUMBER).PadRight(8, ' '), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CFOLIONUMBER.PadRight(16, ' ').Substring(0, 16), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CISINCODE, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), item.CISINSHORTNAME.PadRight(25, ' ').Substring(0, 24), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), (item.NQUANTITY == 0.0) ? A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadLeft(12) : string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(82884), item.NQUANTITY).PadLeft(12, ' '), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(41249), A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(10), item.CLOCKINSTATUS, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(61302), lockInExpiryText);
                 this.m_objStringBuilder.AppendLine(value2);
                 this.m_intLinesOnPage++;
             }
@@ -161,7 +160,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     this.WriteClientLetter(0, 0);
                 }
-                this.PrintLetterHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), value, "", "");
+                this.PrintLetterHeader(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(373432), clientBoId, "", "");
             }
             // The rule width is intPageNoPosition + 28.
             value2 = A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(99608).PadLeft(this.intPageNoPosition + 13 + 15, '_');
