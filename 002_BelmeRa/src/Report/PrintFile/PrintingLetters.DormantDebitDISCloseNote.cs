@@ -15,12 +15,12 @@ namespace BelmeRa.Report.PrintFile
         /// Writes the letter text into m_objStringBuilder. Every AppendLine is paired with m_intLinesOnPage++,
         /// and all page breaks compare that counter with intLengthPerPage. Any new output line must
         /// increment it too, or the breaks drift. The address and company block is written only for
-        /// the first record, because str2 is set once and never cleared. Later records add only
+        /// the first record, because headerClientBoId is set once and never cleared. Later records add only
         /// their book line and slip table.
         /// </summary>
         private void WriteRptDormantCommonDebitDISCloseNote(List<RptDormantCommonDebitDISCloseNoteLetterSC> list, RptDormantCommonDebitDISCloseNoteLetterParamSC param)
         {
-            string str2 = string.Empty;
+            string headerClientBoId = string.Empty;
             string text = string.Empty;
             string str4 = string.Empty;
             string str5 = string.Empty;
@@ -35,14 +35,14 @@ namespace BelmeRa.Report.PrintFile
             string str14 = string.Empty;
             string str15 = string.Empty;
             str15 = AlertMessage.MessageAlert(0x5c00cL);
-            str2 = string.Empty;
+            headerClientBoId = string.Empty;
             foreach (RptDormantCommonDebitDISCloseNoteLetterSC rsc in list)
             {
                 string cpannumber = rsc.citpannumber;
                 // Starts a new page when the next line would overflow, or for the first record
-                // (str2 still empty). The header then receives that empty str2, because the client
+                // (headerClientBoId still empty). The header then receives that empty headerClientBoId, because the client
                 // ID is assigned only below.
-                if (((this.m_intLinesOnPage + 1) > this.intLengthPerPage) || (str2 == string.Empty))
+                if (((this.m_intLinesOnPage + 1) > this.intLengthPerPage) || (headerClientBoId == string.Empty))
                 {
                     // This check uses >= 0, so it also fires when _pageState is 0. The later
                     // checks use > 0.
@@ -56,11 +56,11 @@ namespace BelmeRa.Report.PrintFile
                     {
                         this.m_intLinesOnPage = 0;
                     }
-                    this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                    this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), headerClientBoId, "", "");
                 }
-                if (str2 == string.Empty)
+                if (headerClientBoId == string.Empty)
                 {
-                    str2 = rsc.CCLIENTBOID;
+                    headerClientBoId = rsc.CCLIENTBOID;
                     string str17 = rsc.CCLIENTBOID;
                     text = AlertMessage.MessageAlert(0x1e4dL);
                     this.m_objStringBuilder.AppendLine(text);
@@ -110,7 +110,7 @@ namespace BelmeRa.Report.PrintFile
                         {
                             this.WriteClientLetter(0, 0);
                         }
-                        this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                        this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), headerClientBoId, "", "");
                     }
                     text = AlertMessage.MessageAlert(0xa121L);
                     this.m_objStringBuilder.AppendLine(text);
@@ -149,7 +149,7 @@ namespace BelmeRa.Report.PrintFile
                     {
                         this.WriteClientLetter(0, 0);
                     }
-                    this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                    this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), headerClientBoId, "", "");
                 }
                 // Book number, start cheque and total are each padded to 20 columns so the labels
                 // line up from book to book.
@@ -184,16 +184,15 @@ namespace BelmeRa.Report.PrintFile
                 this.m_intLinesOnPage++;
                 foreach (UNUSEDSLIPSC unusedslipsc in rsc.UNUSEDSLIPSC)
                 {
-                    UNUSEDSLIPSC dt = unusedslipsc;
-                    string str16 = string.Empty;
-                    DateTime dissuedate = dt.dissuedate;
+                    string issueDateText = string.Empty;
+                    DateTime dissuedate = unusedslipsc.dissuedate;
                     // The issue date is formatted with a pattern taken from the message store, not
                     // the current culture's default.
-                    str16 = dt.dissuedate.ToString(AlertMessage.MessageAlert(0x1d0aL));
+                    issueDateText = unusedslipsc.dissuedate.ToString(AlertMessage.MessageAlert(0x1d0aL));
                     // Column widths are 16, 13, 12, 19, 20 and 12, with the date last. A null slip
                     // number is replaced by a 12-wide left-padded filler, so the columns after it
                     // keep their position. This also avoids calling PadRight on null.
-                    text = string.Format(AlertMessage.MessageAlert(0x26c9L), dt.NBOOKNUMBER).PadRight(0x10, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.ntotalcheques).PadRight(13, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), (dt.cslipno == null) ? AlertMessage.MessageAlert(0x1e4dL).PadLeft(12, ' ') : dt.cslipno.PadRight(12, ' ')) + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.nstartchequeno).PadRight(0x13, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.nendchequeno).PadRight(20, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), dt.ntotaluse).PadRight(12, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), str16);
+                    text = string.Format(AlertMessage.MessageAlert(0x26c9L), unusedslipsc.NBOOKNUMBER).PadRight(0x10, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), unusedslipsc.ntotalcheques).PadRight(13, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), (unusedslipsc.cslipno == null) ? AlertMessage.MessageAlert(0x1e4dL).PadLeft(12, ' ') : unusedslipsc.cslipno.PadRight(12, ' ')) + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), unusedslipsc.nstartchequeno).PadRight(0x13, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), unusedslipsc.nendchequeno).PadRight(20, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), unusedslipsc.ntotaluse).PadRight(12, ' ') + AlertMessage.MessageAlert(0x1e4dL) + string.Format(AlertMessage.MessageAlert(0x26c9L), issueDateText);
                     this.m_objStringBuilder.AppendLine(text);
                     this.m_intLinesOnPage++;
                     // The check runs after the row is written. Once fewer than 3 lines remain, the
@@ -235,18 +234,18 @@ namespace BelmeRa.Report.PrintFile
             }
             str15 = AlertMessage.MessageAlert(0x5d5e2L);
             int startIndex = 0;
-            int num7 = 0;
-            for (startIndex = num7; startIndex < length; startIndex = num7)
+            int noteOffset = 0;
+            for (startIndex = noteOffset; startIndex < length; startIndex = noteOffset)
             {
-                // On the first pass num7 becomes -1, so Substring starts at index 0. Each pass
+                // On the first pass noteOffset becomes -1, so Substring starts at index 0. Each pass
                 // then advances 100 characters. For a 250-character note the chunks are 0–99,
-                // 100–199 and 200–249. After that num7 is 299, which is not below 250, so the loop
+                // 100–199 and 200–249. After that noteOffset is 299, which is not below 250, so the loop
                 // ends.
-                if (num7 == 0)
+                if (noteOffset == 0)
                 {
-                    num7 = -1;
+                    noteOffset = -1;
                 }
-                str14 = str15 + _noteText.Substring(num7 + 1, ((length - num7) > 100) ? 100 : ((length - num7) - 1));
+                str14 = str15 + _noteText.Substring(noteOffset + 1, ((length - noteOffset) > 100) ? 100 : ((length - noteOffset) - 1));
                 // When the length is an exact multiple of 100, the last pass takes a 0-length
                 // substring. It yields only the blank prefix, and this check stops the loop before
                 // a blank line is printed.
@@ -260,23 +259,23 @@ namespace BelmeRa.Report.PrintFile
                     {
                         this.WriteClientLetter(0, 0);
                     }
-                    this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), str2, "", "");
+                    this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d1afL), headerClientBoId, "", "");
                 }
                 text = str14;
                 this.m_objStringBuilder.AppendLine(text);
                 this.m_intLinesOnPage++;
-                num7 += 100;
+                noteOffset += 100;
                 str15 = AlertMessage.MessageAlert(0x1e4dL).PadLeft(20, ' ');
             }
         }
         /// <summary>
-        /// This variant resets str2 for every record, so every record starts on a new page with the
+        /// This variant resets headerClientBoId for every record, so every record starts on a new page with the
         /// common header. It writes the record's NDATE line and the company block. It does not
         /// write a slip table.
         /// </summary>
         private void WriteRptDormantCommonDebitDISCloseNoteOld(List<RptDormantCommonDebitDISCloseNoteLetterSC> list, RptDormantCommonDebitDISCloseNoteLetterParamSC param)
         {
-            string str2 = string.Empty;
+            string headerClientBoId = string.Empty;
             string text = string.Empty;
             string str4 = string.Empty;
             string str5 = string.Empty;
@@ -292,10 +291,10 @@ namespace BelmeRa.Report.PrintFile
                 {
                     RptDormantCommonDebitDISCloseNoteLetterSC rsc = enumerator.Current;
                     string cpannumber = rsc.citpannumber;
-                    // Because str2 is cleared here, the condition below is always true. The header
+                    // Because headerClientBoId is cleared here, the condition below is always true. The header
                     // is therefore called with an empty client ID.
-                    str2 = string.Empty;
-                    if (((this.m_intLinesOnPage + 1) > this.intLengthPerPage) || (str2 == string.Empty))
+                    headerClientBoId = string.Empty;
+                    if (((this.m_intLinesOnPage + 1) > this.intLengthPerPage) || (headerClientBoId == string.Empty))
                     {
                         if (this._pageState >= 0L)
                         {
@@ -305,9 +304,9 @@ namespace BelmeRa.Report.PrintFile
                         {
                             this.m_intLinesOnPage = 0;
                         }
-                        this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d60bL), str2, "", "");
+                        this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d60bL), headerClientBoId, "", "");
                     }
-                    str2 = rsc.CCLIENTBOID;
+                    headerClientBoId = rsc.CCLIENTBOID;
                     string str13 = rsc.CCLIENTBOID;
                     text = AlertMessage.MessageAlert(0x1e4dL);
                     this.m_objStringBuilder.AppendLine(text);
@@ -346,7 +345,7 @@ namespace BelmeRa.Report.PrintFile
                         {
                             this.WriteClientLetter(0, 0);
                         }
-                        this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d60bL), str2, "", "");
+                        this.PrintLetterHeader(AlertMessage.MessageAlert(0x5d60bL), headerClientBoId, "", "");
                     }
                     text = AlertMessage.MessageAlert(0xa121L);
                     this.m_objStringBuilder.AppendLine(text);
