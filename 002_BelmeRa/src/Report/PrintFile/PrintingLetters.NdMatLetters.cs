@@ -12,17 +12,17 @@ namespace BelmeRa.Report.PrintFile
     {
         private void WriteBulkNdMatDuplicateLetters(List<RptClientDematLettersSC> ListReportClient)
         {
-            string text = string.Empty;
+            string currentClientBoId = string.Empty;
             string value = string.Empty;
-            string item = string.Empty;
+            string closeDateColumn = string.Empty;
             int serialNo = 0;
-            foreach (RptClientDematLettersSC item2 in ListReportClient)
+            foreach (RptClientDematLettersSC dematRow in ListReportClient)
             {
                 // Each record writes three counted lines, so the margin of 3 keeps a record and
                 // its reason together. For example, a counter of 64 against a limit of 66 gives
-                // 67, which starts a new page. An empty text forces the header before the first
+                // 67, which starts a new page. An empty currentClientBoId forces the header before the first
                 // record.
-                if (m_intLinesOnPage + 3 > intLengthPerPage || text == string.Empty)
+                if (m_intLinesOnPage + 3 > intLengthPerPage || currentClientBoId == string.Empty)
                 {
                     if (_pageState >= 0)
                     {
@@ -32,23 +32,23 @@ namespace BelmeRa.Report.PrintFile
                     {
                         m_intLinesOnPage = 0;
                     }
-                    // text is assigned only after this call, so the header gets the previous
+                    // currentClientBoId is assigned only after this call, so the header gets the previous
                     // record's CCLIENTBOID, or an empty string on the first pass.
-                    PrintLetterHeader("Duplicate Statement of Holding Details", text, "", "");
+                    PrintLetterHeader("Duplicate Statement of Holding Details", currentClientBoId, "", "");
                 }
-                text = item2.CCLIENTBOID;
+                currentClientBoId = dematRow.CCLIENTBOID;
                 serialNo++;
                 // A missing close date is written as blanks rather than left out, so the
                 // certificate count is not pulled left.
-                item = ((!item2.DCLOSEDATE.HasValue) ? "".PadLeft(11, ' ') : item2.DCLOSEDATE.Value.ToString("dd/MM/yyyy"));
+                closeDateColumn = ((!dematRow.DCLOSEDATE.HasValue) ? "".PadLeft(11, ' ') : dematRow.DCLOSEDATE.Value.ToString("dd/MM/yyyy"));
                 // Padding comes before Substring so short values do not throw. For example, a
                 // 3-character short name becomes exactly 21 characters. CISINSHORTNAME and
                 // CDRFNUMBER must not be null. A zero rejected quantity prints as 12 blanks.
                 // Otherwise 1500 prints as "1,500", right-aligned in 12.
-                value = $"{string.Format("{0}", serialNo).PadRight(4, ' ')}{item2.CISINCODE}{" "}{item2.CISINSHORTNAME.PadRight(22, ' ').Substring(0, 21)}{item2.CDRFNUMBER.PadRight(16, ' ').Substring(0, 15)}{string.Format("{0}", item2.NDEMATREQUESTNUMBER).PadLeft(8, ' ')}{" "}{((item2.NDEMATREJECTEDQTY == 0.0) ? "".PadLeft(12) : string.Format("{0,12:#,###,##0}", item2.NDEMATREJECTEDQTY)).PadLeft(12, ' ')}{" "}{item}{" "}{string.Format("{0}", item2.NNOOFCERTIFICATES)}";
+                value = $"{string.Format("{0}", serialNo).PadRight(4, ' ')}{dematRow.CISINCODE}{" "}{dematRow.CISINSHORTNAME.PadRight(22, ' ').Substring(0, 21)}{dematRow.CDRFNUMBER.PadRight(16, ' ').Substring(0, 15)}{string.Format("{0}", dematRow.NDEMATREQUESTNUMBER).PadLeft(8, ' ')}{" "}{((dematRow.NDEMATREJECTEDQTY == 0.0) ? "".PadLeft(12) : string.Format("{0,12:#,###,##0}", dematRow.NDEMATREJECTEDQTY)).PadLeft(12, ' ')}{" "}{closeDateColumn}{" "}{string.Format("{0}", dematRow.NNOOFCERTIFICATES)}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"Reason: "}{item2.CREJECTIONREASON}";
+                value = $"{"Reason: "}{dematRow.CREJECTIONREASON}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
                 int num2 = 13;
@@ -68,7 +68,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     WriteClientLetter(0, 0);
                 }
-                PrintLetterHeader("Duplicate Client Account Opening Letters", text, "", "");
+                PrintLetterHeader("Duplicate Client Account Opening Letters", currentClientBoId, "", "");
             }
             value = "";
             m_objStringBuilder.AppendLine(value);
@@ -106,13 +106,13 @@ namespace BelmeRa.Report.PrintFile
 
         private void WriteNdMatDataCorrectionLetters(List<RptClientDematLettersSC> ListReportClient)
         {
-            string text = string.Empty;
+            string currentClientBoId = string.Empty;
             string value = string.Empty;
-            foreach (RptClientDematLettersSC item2 in ListReportClient)
+            foreach (RptClientDematLettersSC dematRow in ListReportClient)
             {
-                // Because text is reset to empty at the end of every record, this branch runs for
+                // Because currentClientBoId is reset to empty at the end of every record, this branch runs for
                 // each record, so every correction letter starts with its own header.
-                if (m_intLinesOnPage + 1 > intLengthPerPage || text == string.Empty)
+                if (m_intLinesOnPage + 1 > intLengthPerPage || currentClientBoId == string.Empty)
                 {
                     if (_pageState >= 0)
                     {
@@ -122,46 +122,46 @@ namespace BelmeRa.Report.PrintFile
                     {
                         m_intLinesOnPage = 0;
                     }
-                    PrintLetterHeader("Ndmat Request Data Correction letter", text, "", "");
+                    PrintLetterHeader("Ndmat Request Data Correction letter", currentClientBoId, "", "");
                 }
-                text = item2.CCLIENTBOID;
+                currentClientBoId = dematRow.CCLIENTBOID;
                 value = "";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"     Request Number: "}{item2.NDEMATREQUESTNUMBER}";
+                value = $"{"     Request Number: "}{dematRow.NDEMATREQUESTNUMBER}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"     Request Folio:  "}{item2.CDRFNUMBER}";
+                value = $"{"     Request Folio:  "}{dematRow.CDRFNUMBER}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
                 // addresseeId must hold at least 16 characters, or
                 // Substring(8, 8) throws ArgumentOutOfRangeException. It is the same value for
-                // every record, not a field of item2.
+                // every record, not a field of dematRow.
                 value = $"{"     Requested Qty(1):  "}{addresseeId.Substring(0, 8)}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
                 value = $"{"     Requested Qty(2):  "}{addresseeId.Substring(8, 8)}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"     Setup Date:        "}{item2.DDRNSETUPDATE.ToString("dd/MM/yyyy")}";
+                value = $"{"     Setup Date:        "}{dematRow.DDRNSETUPDATE.ToString("dd/MM/yyyy")}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"     ISIN:              "}{item2.CISINCODE}";
+                value = $"{"     ISIN:              "}{dematRow.CISINCODE}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"     ISIN Name:         "}{item2.CISINSHORTNAME}";
+                value = $"{"     ISIN Name:         "}{dematRow.CISINSHORTNAME}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"     ISIN Desc:         "}{item2.CSECURITYDESCRIPTION}";
+                value = $"{"     ISIN Desc:         "}{dematRow.CSECURITYDESCRIPTION}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"     Quantity (word):   "}{item2.QUANTITYINWORD}";
+                value = $"{"     Quantity (word):   "}{dematRow.QUANTITYINWORD}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"     No of Certificates:"}{item2.NNOOFCERTIFICATES}";
+                value = $"{"     No of Certificates:"}{dematRow.NNOOFCERTIFICATES}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                value = $"{"     Demat Status:      "}{item2.CLOCKINSTATUS}";
+                value = $"{"     Demat Status:      "}{dematRow.CLOCKINSTATUS}";
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
                 value = "";
@@ -187,7 +187,7 @@ namespace BelmeRa.Report.PrintFile
                     {
                         WriteClientLetter(0, 0);
                     }
-                    PrintLetterHeader("Ndmat Request Data Correction letter", text, "", "");
+                    PrintLetterHeader("Ndmat Request Data Correction letter", currentClientBoId, "", "");
                 }
                 value = "";
                 m_objStringBuilder.AppendLine(value);
@@ -216,9 +216,9 @@ namespace BelmeRa.Report.PrintFile
                 value = "".PadLeft(10, '_');
                 m_objStringBuilder.AppendLine(value);
                 m_intLinesOnPage++;
-                // Clearing text makes the next record take the header branch at the top of the
+                // Clearing currentClientBoId makes the next record take the header branch at the top of the
                 // loop.
-                text = string.Empty;
+                currentClientBoId = string.Empty;
             }
         }
 
