@@ -26,7 +26,7 @@ namespace BelmeRa.Report.PrintFile
             string sClientName = string.Empty;
             string sValue = string.Empty;
             string strFmt1 = string.Empty;
-            string str1 = string.Empty;
+            string annexLine = string.Empty;
             string strValue = string.Empty;
             string strValue1 = string.Empty;
             string strValue2 = string.Empty;
@@ -72,10 +72,10 @@ namespace BelmeRa.Report.PrintFile
                     ONMrkSlip = rptAccOpenLetter.conmrkslip.Trim();
                     GenSlip = rptAccOpenLetter.cgenslip.Trim();
                     DemReq = rptAccOpenLetter.cdematreq.Trim();
-                    str1 = rptAccOpenLetterParam.CAnnexSubject;
-                    if (!string.IsNullOrWhiteSpace(str1))
+                    annexLine = rptAccOpenLetterParam.CAnnexSubject;
+                    if (!string.IsNullOrWhiteSpace(annexLine))
                     {
-                        m_objStringBuilder.AppendLine(str1);
+                        m_objStringBuilder.AppendLine(annexLine);
                         m_intLinesOnPage++;
                         m_objStringBuilder.AppendLine(A.Dlx.c837270baa5ad10f2cf2d629f68f1d7ea(7757));
                         m_intLinesOnPage++;
@@ -85,9 +85,9 @@ namespace BelmeRa.Report.PrintFile
                     // second line. A 90-char message yields only one line, because the remainder
                     // is blank.
                     sValue = rptAccOpenLetterParam.CAnnextureMsg.Trim().PadRight(200, ' ');
-                    str1 = sValue.Substring(0, 130);
+                    annexLine = sValue.Substring(0, 130);
                     strFmt1 = sValue.Substring(130);
-                    m_objStringBuilder.AppendLine(str1);
+                    m_objStringBuilder.AppendLine(annexLine);
                     m_intLinesOnPage++;
                     if (strFmt1.Trim().Length > 0)
                     {
