@@ -150,7 +150,7 @@ namespace BelmeRa.Report.PrintFile
             return vRetVal;
         }
 
-        private string GetBoLetter(List<RptInternalRejectionAndClientModifyLetterSC> obj, List<RptInternalRejectionAndClientModifyLetterSC> ListReportInternalRejectionAndClientModifyLetterSC, RptInternalRejectionAndClientModifyLetterParamSC vParamSC)
+        private string GetBoLetter(List<RptInternalRejectionAndClientModifyLetterSC> letterPair, List<RptInternalRejectionAndClientModifyLetterSC> ListReportInternalRejectionAndClientModifyLetterSC, RptInternalRejectionAndClientModifyLetterParamSC vParamSC)
         {
             #region initialization
 
@@ -189,7 +189,7 @@ namespace BelmeRa.Report.PrintFile
 
             #endregion
 
-            foreach (RptInternalRejectionAndClientModifyLetterSC objRptInternalRejectionAndClientModifyLetterSC in obj)
+            foreach (RptInternalRejectionAndClientModifyLetterSC objRptInternalRejectionAndClientModifyLetterSC in letterPair)
             {
                 List<RptInternalRejectionAndClientModifyLetterSC> objFilterReportInternalRejectionAndClientModifyLetterSC = null; //material details
 
