@@ -149,16 +149,16 @@ namespace BelmeRa.Report.PrintFile
             _pageState = -1L;
             // Keeps the first row of each CCLIENTBOID, one entry per client letter. The full list
             // is still passed to the writer, so each letter can use all of that client's rows.
-            List<RptDormantCommonDebitDISCloseNoteLetterSC> list = vListReportDormantAndCommonAndDebitLetterSC.GroupBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CCLIENTBOID).Select((IGrouping<string, RptDormantCommonDebitDISCloseNoteLetterSC> ac) => ac.First())
+            List<RptDormantCommonDebitDISCloseNoteLetterSC> dormantClientLetters = vListReportDormantAndCommonAndDebitLetterSC.GroupBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CCLIENTBOID).Select((IGrouping<string, RptDormantCommonDebitDISCloseNoteLetterSC> ac) => ac.First())
                 .ToList();
             List<ReportClientListSC> lstClientListSC = null;
             // This copy is never sorted, so the client list keeps the input order.
-            List<RptDormantCommonDebitDISCloseNoteLetterSC> list3 = vListReportDormantAndCommonAndDebitLetterSC.GroupBy((RptDormantCommonDebitDISCloseNoteLetterSC xk) => xk.CCLIENTBOID).Select((IGrouping<string, RptDormantCommonDebitDISCloseNoteLetterSC> zk) => zk.First())
+            List<RptDormantCommonDebitDISCloseNoteLetterSC> clientListRows = vListReportDormantAndCommonAndDebitLetterSC.GroupBy((RptDormantCommonDebitDISCloseNoteLetterSC xk) => xk.CCLIENTBOID).Select((IGrouping<string, RptDormantCommonDebitDISCloseNoteLetterSC> zk) => zk.First())
                 .ToList();
             if (vRptDormantCommonDebitDISCloseNoteLetterParamSC.IsClientList)
             {
                 int serialNo = 1;
-                lstClientListSC = list3.Cast<RptDormantCommonDebitDISCloseNoteLetterSC>().Select(delegate (RptDormantCommonDebitDISCloseNoteLetterSC g)
+                lstClientListSC = clientListRows.Cast<RptDormantCommonDebitDISCloseNoteLetterSC>().Select(delegate (RptDormantCommonDebitDISCloseNoteLetterSC g)
                 {
                     ReportClientListSC reportClientListSC = new ReportClientListSC();
                     reportClientListSC.NSRNO = serialNo++ + 1;
@@ -167,24 +167,24 @@ namespace BelmeRa.Report.PrintFile
                     return reportClientListSC;
                 }).ToList();
             }
-            lRecordCount = list.Count;
+            lRecordCount = dormantClientLetters.Count;
             lRecordForceWrite = vListReportDormantAndCommonAndDebitLetterSC.Count;
             // Sort order 0 orders by account type, then account number. Any other value orders by
             // BO id.
             if (vRptDormantCommonDebitDISCloseNoteLetterParamSC.NSORTORDER == 0)
             {
-                list = list.OrderBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CACCTYPE).ThenBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CACNO).ToList();
+                dormantClientLetters = dormantClientLetters.OrderBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CACCTYPE).ThenBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CACNO).ToList();
             }
             else
             {
-                list = list.OrderBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CCLIENTBOID).ToList();
+                dormantClientLetters = dormantClientLetters.OrderBy((RptDormantCommonDebitDISCloseNoteLetterSC x) => x.CCLIENTBOID).ToList();
             }
-            while (list.Count > 0)
+            while (dormantClientLetters.Count > 0)
             {
                 // Letters are built two clients at a time, so the buffer holds at most one pair
                 // before it is flushed.
-                List<RptDormantCommonDebitDISCloseNoteLetterSC> list4 = list.Take(2).ToList();
-                PrintingDormantCloseNote(list4, vListReportDormantAndCommonAndDebitLetterSC, vRptDormantCommonDebitDISCloseNoteLetterParamSC);
+                List<RptDormantCommonDebitDISCloseNoteLetterSC> dormantLetterPair = dormantClientLetters.Take(2).ToList();
+                PrintingDormantCloseNote(dormantLetterPair, vListReportDormantAndCommonAndDebitLetterSC, vRptDormantCommonDebitDISCloseNoteLetterParamSC);
                 if (lbReportFinished)
                 {
                     // GetBytes never adds the UTF-8 byte-order mark, so each chunk written here
@@ -194,7 +194,7 @@ namespace BelmeRa.Report.PrintFile
                 }
                 // Removes at most the two clients just written. With one client left, only one is
                 // removed, which empties the list and ends the loop.
-                list.RemoveRange(0, (lRecordCount < 2) ? lRecordCount : 2);
+                dormantClientLetters.RemoveRange(0, (lRecordCount < 2) ? lRecordCount : 2);
                 lRecordCount -= 2;
                 lRecordForceWrite -= lNCounter;
                 // The buffer is cleared after every pair even when output is not File, so nothing
