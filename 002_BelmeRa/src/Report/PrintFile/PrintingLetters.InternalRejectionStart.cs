@@ -167,10 +167,10 @@ namespace BelmeRa.Report.PrintFile
             _pageState = -1L;
             // One representative row per NRTAID. The full list is still passed to the writer for
             // the detail rows.
-            List<RptInternalRejectionAndClientModifyLetterSC> list = (from r in vListReportInternalRejectionAndClientModifyLetterSC
+            List<RptInternalRejectionAndClientModifyLetterSC> rtaLetters = (from r in vListReportInternalRejectionAndClientModifyLetterSC
                                                                       group r by new { r.NRTAID } into gRes
                                                                       select gRes.FirstOrDefault()).ToList();
-            List<ReportClientListSC> list2 = null;
+            List<ReportClientListSC> rejectionClientList = null;
             // Distinct BOIDs are taken before sorting, so the client list keeps first-appearance
             // order.
             List<RptInternalRejectionAndClientModifyLetterSC> listClients = (from r in vListReportInternalRejectionAndClientModifyLetterSC
@@ -179,7 +179,7 @@ namespace BelmeRa.Report.PrintFile
             if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
             {
                 int serialNo = 1;
-                list2 = (from RptInternalRejectionAndClientModifyLetterSC r in listClients
+                rejectionClientList = (from RptInternalRejectionAndClientModifyLetterSC r in listClients
                          select new ReportClientListSC
                          {
                              // The counter advances once per projected row, and ToList runs it
@@ -189,21 +189,21 @@ namespace BelmeRa.Report.PrintFile
                              NCLIENTRESIDENTIALPHONE = (r.CCLIENTCONTACTNO ?? "")
                          }).ToList();
             }
-            lRecordCount = list.Count;
+            lRecordCount = rtaLetters.Count;
             lRecordForceWrite = vListReportInternalRejectionAndClientModifyLetterSC.Count;
             if (vRptInternalRejectionAndClientModifyLetterParamSC.NSORTORDER == 0)
             {
-                list = (from r in list.OrderBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CCLIENTBOID).ThenBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CISINCODE)
+                rtaLetters = (from r in rtaLetters.OrderBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CCLIENTBOID).ThenBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CISINCODE)
                         select r).ToList();
             }
             else
             {
-                list = (from r in list.OrderBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CISINSHORTNAME)
+                rtaLetters = (from r in rtaLetters.OrderBy((RptInternalRejectionAndClientModifyLetterSC s) => s.CISINSHORTNAME)
                         select r).ToList();
             }
-            while (list.Count > 0)
+            while (rtaLetters.Count > 0)
             {
-                List<RptInternalRejectionAndClientModifyLetterSC> ListReportInternalRejectionAndClientModifyLetterSC = (from r in list.Take(2)
+                List<RptInternalRejectionAndClientModifyLetterSC> ListReportInternalRejectionAndClientModifyLetterSC = (from r in rtaLetters.Take(2)
                                                                                                                         select r).ToList();
                 PrintInternalRejectionAndClientModifyLetterSC(ListReportInternalRejectionAndClientModifyLetterSC, vListReportInternalRejectionAndClientModifyLetterSC, vRptInternalRejectionAndClientModifyLetterParamSC);
                 if (lbReportFinished)
@@ -214,8 +214,8 @@ namespace BelmeRa.Report.PrintFile
                     vWriteStream.Write(mbytToPrint, 0, mbytToPrint.Length);
                 }
                 // Removes at most two rows. With five letters, the passes remove 2, 2 and 1, and
-                // the counter goes 5, 3, 1, -1. The loop ends on list.Count, not on the counter.
-                list.RemoveRange(0, (lRecordCount < 2) ? lRecordCount : 2);
+                // the counter goes 5, 3, 1, -1. The loop ends on rtaLetters.Count, not on the counter.
+                rtaLetters.RemoveRange(0, (lRecordCount < 2) ? lRecordCount : 2);
                 lRecordCount -= 2;
                 lRecordForceWrite -= lNCounter;
                 // Clearing after each pass stops the next write from repeating earlier letters.
@@ -224,7 +224,7 @@ namespace BelmeRa.Report.PrintFile
             }
             if (vRptInternalRejectionAndClientModifyLetterParamSC.IsClientList)
             {
-                WriteClientList(list2, "", "");
+                WriteClientList(rejectionClientList, "", "");
             }
             // The buffer was cleared after the last pass, so this writes only text appended after
             // the loop.
