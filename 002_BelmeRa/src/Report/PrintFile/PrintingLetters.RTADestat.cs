@@ -44,7 +44,7 @@ namespace BelmeRa.Report.PrintFile
 			reportTopLines = Company.Parameters.NReportTop;
 			omitAddresseeBlock = false;
 			lbPageSkip = ((ReportBaseSC)param).PAGESKIP;
-			List<RptRTADestatLettersSC> list = null;
+			List<RptRTADestatLettersSC> rtaLetterRows = null;
 			foreach (RptRTADestatLettersSC current in rtaList)
 			{
 				// The two modes differ only in row order and in which method writes the rows. Rows
@@ -52,15 +52,15 @@ namespace BelmeRa.Report.PrintFile
 				// folio in the other.
 				if (lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371343))
 				{
-					list = letterRows.Where((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID).OrderBy((RptRTADestatLettersSC o) => o.CBENTYPE).ThenBy((RptRTADestatLettersSC o) => o.COPTIONACCCODE).ToList();
+					rtaLetterRows = letterRows.Where((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID).OrderBy((RptRTADestatLettersSC o) => o.CBENTYPE).ThenBy((RptRTADestatLettersSC o) => o.COPTIONACCCODE).ToList();
 				}
 				if (lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371378))
 				{
-					list = letterRows.Where((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID).OrderBy((RptRTADestatLettersSC o) => o.DLOCKINEXPIRYDATE).ThenBy((RptRTADestatLettersSC o) => o.CFOLIONUMBER).ToList();
+					rtaLetterRows = letterRows.Where((RptRTADestatLettersSC o) => o.CRTAID == current.CRTAID).OrderBy((RptRTADestatLettersSC o) => o.DLOCKINEXPIRYDATE).ThenBy((RptRTADestatLettersSC o) => o.CFOLIONUMBER).ToList();
 				}
 				// This tests this registrar's own list, so a registrar with no rows gets no
 				// letter.
-				if (list != null && list.Count > 0)
+				if (rtaLetterRows != null && rtaLetterRows.Count > 0)
 				{
 					addresseeId = current.NRTAID.ToString();
 					addresseeName = current.CRTAFIRSTNAME.ToString();
@@ -85,14 +85,14 @@ namespace BelmeRa.Report.PrintFile
 					dpIdText = ((CompanySC)param).NDPID.ToString();
 					c9c4af798435ea7afdc33e29e976105e7 = false;
 					// Running total of detail rows across all registrars.
-					lNCounter += list.Count;
+					lNCounter += rtaLetterRows.Count;
 					if (lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371343))
 					{
-						AppendLockInDetails(list);
+						AppendLockInDetails(rtaLetterRows);
 					}
 					if (lcReportName == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(371378))
 					{
-						ReportDividerOnTopofPage(list);
+						ReportDividerOnTopofPage(rtaLetterRows);
 					}
 				}
 				// Removing the rows already used keeps later registrars from filtering them again.
