@@ -29,7 +29,7 @@ namespace BelmeRa.AdminRef {
 			var thread = new Thread(delegate() 
 			{
 				Exception error = null;
-				string obj = null;	
+				string saveResult = null;	
 				
 				try 
 				{
@@ -39,18 +39,18 @@ namespace BelmeRa.AdminRef {
 					if(!ModuleHelper.IsBranchLogin )
                     {
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.SetBranchProfileBLL(vUserSC).SaveBranchProfile(intUserId, strSettings);
+							saveResult = new BLL.Admin.SetBranchProfileBLL(vUserSC).SaveBranchProfile(intUserId, strSettings);
 						else
-							obj = this.SaveBranchProfileSetting(intUserId, strSettings);
+							saveResult = this.SaveBranchProfileSetting(intUserId, strSettings);
 					}
 					else                                     
-						obj = this.SaveBranchProfileSetting(intUserId, strSettings);
+						saveResult = this.SaveBranchProfileSetting(intUserId, strSettings);
 
 				}
 				catch (Exception e) 
 				{
 					// Caught rather than rethrown, because an unhandled exception on this thread
-					// would end the process. obj stays null here.
+					// would end the process. saveResult stays null here.
 					error = e;
 				}
 
@@ -63,7 +63,7 @@ namespace BelmeRa.AdminRef {
 					if ((this.SaveBranchProfileSettingCompleted != null)) 
 					{
 						// Cancelled is always false because there is no cancellation path.
-						this.SaveBranchProfileSettingCompleted(this, new SaveBranchProfileSettingCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+						this.SaveBranchProfileSettingCompleted(this, new SaveBranchProfileSettingCompletedEventArgs(new object[] {saveResult}, error, false, userState));
 					}
 					error = null;
 				}), new object[] { });
@@ -92,18 +92,18 @@ namespace BelmeRa.AdminRef {
 				
 				
 				Exception error = null;
-				List<OperatorsSC> obj = null;	
+				List<OperatorsSC> operators = null;	
 
 				try {
 					if(!ModuleHelper.IsBranchLogin)
 					{
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.BranchSecuritiesBLL(vUserSC).GetOperators();
+							operators = new BLL.Admin.BranchSecuritiesBLL(vUserSC).GetOperators();
 						else
-							obj = this.GetOperators();
+							operators = this.GetOperators();
 					}
 					else
-						obj = this.GetOperators();
+						operators = this.GetOperators();
 				}
 				catch(Exception e) 
 				{				
@@ -114,7 +114,7 @@ namespace BelmeRa.AdminRef {
 				{
 					if ((this.GetOperatorsCompleted != null)) 
 					{
-						this.GetOperatorsCompleted(this, new GetOperatorsCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+						this.GetOperatorsCompleted(this, new GetOperatorsCompletedEventArgs(new object[] {operators}, error, false, userState));
 					}
 					error = null;
 				}), new object[] { });
@@ -139,19 +139,19 @@ namespace BelmeRa.AdminRef {
 			var thread = new Thread(delegate() 
 			{				
 				Exception error = null;
-				string obj = null;	
+				string addOperatorResult = null;	
 				
 				try 
 				{
 					if(!ModuleHelper.IsBranchLogin )
 					{
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.BranchSecuritiesBLL(vUserSC).AddBranchLevelConfiguration(objOperator, strUsername, strALTID, strPassword);
+							addOperatorResult = new BLL.Admin.BranchSecuritiesBLL(vUserSC).AddBranchLevelConfiguration(objOperator, strUsername, strALTID, strPassword);
 						else
-							obj = this.AddBranchLevelOperatorDetails(objOperator, strUsername, strALTID, strPassword);
+							addOperatorResult = this.AddBranchLevelOperatorDetails(objOperator, strUsername, strALTID, strPassword);
 					}
 					else 
-						obj = this.AddBranchLevelOperatorDetails(objOperator, strUsername, strALTID, strPassword);
+						addOperatorResult = this.AddBranchLevelOperatorDetails(objOperator, strUsername, strALTID, strPassword);
 				}
 				catch(Exception e) 
 				{						
@@ -162,7 +162,7 @@ namespace BelmeRa.AdminRef {
 				{
 					if ((this.AddBranchLevelOperatorDetailsCompleted != null)) 
 					{
-						this.AddBranchLevelOperatorDetailsCompleted(this, new AddBranchLevelOperatorDetailsCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+						this.AddBranchLevelOperatorDetailsCompleted(this, new AddBranchLevelOperatorDetailsCompletedEventArgs(new object[] {addOperatorResult}, error, false, userState));
 					}
 					error = null;
 				}), new object[] { });
@@ -176,7 +176,7 @@ namespace BelmeRa.AdminRef {
 	public partial class AdminSrvClient : System.ServiceModel.ClientBase<AdminSrv>, AdminSrv
 	{
 		/// <summary>
-		/// Result type differs by path, hence obj is typed as object.
+		/// Result type differs by path, hence checkResult is typed as object.
 		/// </summary>
 		public void CheckOperatorAsync(int intBranchID, string strUserName, string strPassword, object userState = null)
 		{			
@@ -184,14 +184,14 @@ namespace BelmeRa.AdminRef {
 			{				
 				Exception error = null;
 
-				object obj = null;
+				object checkResult = null;
 				
 				try 
 				{
 					// Same routing as the nested form in the other methods, written as one
 					// condition.
 					if(!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-						obj = new BLL.Admin.BranchSecuritiesBLL(vUserSC).CheckOperator(intBranchID, strUserName, strPassword);
+						checkResult = new BLL.Admin.BranchSecuritiesBLL(vUserSC).CheckOperator(intBranchID, strUserName, strPassword);
 					else
 					{
 						// Remote results are copied into a ListContainer, so a null or empty reply
@@ -207,7 +207,7 @@ namespace BelmeRa.AdminRef {
 								objResult.Add(objTemp);
 						}
 
-						obj = objResult;
+						checkResult = objResult;
 					}
 				}
 				catch(Exception e) 
@@ -219,7 +219,7 @@ namespace BelmeRa.AdminRef {
 				{
 					if ((this.CheckOperatorCompleted != null)) 
 					{
-						this.CheckOperatorCompleted(this, new CheckOperatorCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+						this.CheckOperatorCompleted(this, new CheckOperatorCompletedEventArgs(new object[] {checkResult}, error, false, userState));
 					}
 					error = null;
 				}), new object[] { });
@@ -243,19 +243,19 @@ namespace BelmeRa.AdminRef {
 			var thread = new Thread(delegate() 
 			{				
 				Exception error = null;
-				string obj = null;	
+				string addMenuResult = null;	
 				
 				try 
 				{
 					if(!ModuleHelper.IsBranchLogin )
 					{
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.SetMenuOptionsBLL(vUserSC).AddOperatorsMenu(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
+							addMenuResult = new BLL.Admin.SetMenuOptionsBLL(vUserSC).AddOperatorsMenu(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
 						else
-							obj = this.AddSetMenuOptions(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
+							addMenuResult = this.AddSetMenuOptions(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
 					}
 					else 
-						obj = this.AddSetMenuOptions(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
+						addMenuResult = this.AddSetMenuOptions(objServiceRequest, intOperatorID, strUserId, strALTID, enumWindowType);
 				}
 				catch(Exception e) 
 				{						
@@ -266,7 +266,7 @@ namespace BelmeRa.AdminRef {
 				{
 					if ((this.AddSetMenuOptionsCompleted != null)) 
 					{
-						this.AddSetMenuOptionsCompleted(this, new AddSetMenuOptionsCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+						this.AddSetMenuOptionsCompleted(this, new AddSetMenuOptionsCompletedEventArgs(new object[] {addMenuResult}, error, false, userState));
 					}
 					error = null;
 				}), new object[] { });
@@ -288,14 +288,14 @@ namespace BelmeRa.AdminRef {
 			var thread = new Thread(delegate() 
 			{			
 				Exception error = null;
-				ServiceResponse obj = null;	
+				ServiceResponse quickLaunchResponse = null;	
 				
 				try 
 				{					
 					if(!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-						obj = new BLL.Admin.SetMenuOptionsBLL(vUserSC).GetQuickLaunch(strLoginType, intWindowType);
+						quickLaunchResponse = new BLL.Admin.SetMenuOptionsBLL(vUserSC).GetQuickLaunch(strLoginType, intWindowType);
 					else
-						obj = this.GetQuickLaunch(strLoginType, intWindowType);
+						quickLaunchResponse = this.GetQuickLaunch(strLoginType, intWindowType);
 				}
 				catch(Exception e) 
 				{						
@@ -306,7 +306,7 @@ namespace BelmeRa.AdminRef {
 				{
 					if ((this.GetQuickLaunchCompleted != null)) 
 					{
-						this.GetQuickLaunchCompleted(this, new GetQuickLaunchCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+						this.GetQuickLaunchCompleted(this, new GetQuickLaunchCompletedEventArgs(new object[] {quickLaunchResponse}, error, false, userState));
 					}
 					error = null;
 				}), new object[] { });
@@ -321,26 +321,26 @@ namespace BelmeRa.AdminRef {
 	{
 
 		/// <summary>
-		/// obj is null in the event args if either path throws.
+		/// multiDPSettings is null in the event args if either path throws.
 		/// </summary>
 		public void GetMultiDPAsync(int intBranchId, object userState = null)
 		{			
 			var thread = new Thread(delegate() 
 			{				
 				Exception error = null;
-				List<MultiDPSettingsSC> obj = null;	
+				List<MultiDPSettingsSC> multiDPSettings = null;	
 				
 				try 
 				{
 					if(!ModuleHelper.IsBranchLogin )
 					{
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.MultiDPBLL(vUserSC).GetMultiDP(intBranchId);
+							multiDPSettings = new BLL.Admin.MultiDPBLL(vUserSC).GetMultiDP(intBranchId);
 						else
-						obj = this.GetMultiDP(intBranchId);
+						multiDPSettings = this.GetMultiDP(intBranchId);
 					}
 					else 
-						obj = this.GetMultiDP(intBranchId);
+						multiDPSettings = this.GetMultiDP(intBranchId);
 				}
 				catch(Exception e) 
 				{						
@@ -351,7 +351,7 @@ namespace BelmeRa.AdminRef {
 				{
 					if ((this.GetMultiDPCompleted != null)) 
 					{
-						this.GetMultiDPCompleted(this, new GetMultiDPCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+						this.GetMultiDPCompleted(this, new GetMultiDPCompletedEventArgs(new object[] {multiDPSettings}, error, false, userState));
 					}
 					error = null;
 				}), new object[] { });
@@ -374,14 +374,14 @@ namespace BelmeRa.AdminRef {
 			var thread = new Thread(delegate() 
 			{				
 				Exception error = null;
-				string obj = null;	
+				string addMultiDPResult = null;	
 				
 				try 
 				{
 					if(!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase)
-						obj = new BLL.Admin.MultiDPBLL(vUserSC).AddMultiDPSettings(objMultiDPSettingsSC);
+						addMultiDPResult = new BLL.Admin.MultiDPBLL(vUserSC).AddMultiDPSettings(objMultiDPSettingsSC);
 					else
-						obj = this.AddMultiDPSettings(objMultiDPSettingsSC);
+						addMultiDPResult = this.AddMultiDPSettings(objMultiDPSettingsSC);
 				}
 				catch(Exception e) 
 				{						
@@ -392,7 +392,7 @@ namespace BelmeRa.AdminRef {
 				{
 					if ((this.AddMultiDPSettingsCompleted != null)) 
 					{
-						this.AddMultiDPSettingsCompleted(this, new AddMultiDPSettingsCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+						this.AddMultiDPSettingsCompleted(this, new AddMultiDPSettingsCompletedEventArgs(new object[] {addMultiDPResult}, error, false, userState));
 					}
 					error = null;
 				}), new object[] { });
@@ -415,19 +415,19 @@ namespace BelmeRa.AdminRef {
 			var thread = new Thread(delegate() 
 			{				
 				Exception error = null;
-				List<ReportNotesSC> obj = null;	
+				List<ReportNotesSC> reportNotes = null;	
 				
 				try 
 				{
 					if(!ModuleHelper.IsBranchLogin )
 					{
 						if(!ModuleHelper.IsCloudDatabase)
-							obj = new BLL.Admin.ReportNotesBLL(vUserSC).GetReportNotes(intBranchId);
+							reportNotes = new BLL.Admin.ReportNotesBLL(vUserSC).GetReportNotes(intBranchId);
 						else
-							obj = this.GetReportNotes(intBranchId);
+							reportNotes = this.GetReportNotes(intBranchId);
 					}
 					else 
-						obj = this.GetReportNotes(intBranchId);
+						reportNotes = this.GetReportNotes(intBranchId);
 				}
 				catch(Exception e) 
 				{						
@@ -438,7 +438,7 @@ namespace BelmeRa.AdminRef {
 				{
 					if ((this.GetReportNotesCompleted != null)) 
 					{
-						this.GetReportNotesCompleted(this, new GetReportNotesCompletedEventArgs(new object[] {obj}, error, false, ((System.Object)(userState))));
+						this.GetReportNotesCompleted(this, new GetReportNotesCompletedEventArgs(new object[] {reportNotes}, error, false, userState));
 					}
 					error = null;
 				}), new object[] { });
