@@ -20,8 +20,8 @@ namespace BelmeRa.MainReportRef {
                 // the service operation on this client.
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL(this.CurrentUserSC);
-                    cusResponse = obj.GetBoSingleClientRematSetupAndRejectionLetter(logInID, reportingBranchID, fromDate, toDate);
+                    BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL clientRematLetterBll = new BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL(this.CurrentUserSC);
+                    cusResponse = clientRematLetterBll.GetBoSingleClientRematSetupAndRejectionLetter(logInID, reportingBranchID, fromDate, toDate);
                 }
                 else
                 {
@@ -63,8 +63,8 @@ namespace BelmeRa.MainReportRef {
             {
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL(this.CurrentUserSC);
-                    cusResponse = obj.GetRRNForClientRematSetupAndRejectionLetter(logInID, reportingBranchID, fromDate, toDate, fileNo);
+                    BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL clientRematLetterBll = new BLL.Reports.Letters.RptClientRematSetupAndRejectionLetterBLL(this.CurrentUserSC);
+                    cusResponse = clientRematLetterBll.GetRRNForClientRematSetupAndRejectionLetter(logInID, reportingBranchID, fromDate, toDate, fileNo);
                 }
                 else
                 {
@@ -102,8 +102,8 @@ namespace BelmeRa.MainReportRef {
                     // request is unpacked here. The remote path sends compressedParamSC as it
                     // came.
                     Model.Reports.RptRTARematSetupAndRejectionLetterParamSC rptClientParam = BLL.BLLCompressor.DeSerialize<Model.Reports.RptRTARematSetupAndRejectionLetterParamSC>(compressedParamSC);
-                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.CurrentUserSC);
-                    cusResponse = obj.GetDataForRTARematSetupAndRejectionLetter(rptClientParam, logInID);
+                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL rtaRematLetterBll = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.CurrentUserSC);
+                    cusResponse = rtaRematLetterBll.GetDataForRTARematSetupAndRejectionLetter(rptClientParam, logInID);
                 }
                 else
                 {
@@ -136,8 +136,8 @@ namespace BelmeRa.MainReportRef {
             {
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.CurrentUserSC);
-                    cusResponse = obj.GetRTAListForRematSetupAndRejectionLetter(reportingBranchID, fromDate, toDate, logInID);
+                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL rtaRematLetterBll = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.CurrentUserSC);
+                    cusResponse = rtaRematLetterBll.GetRTAListForRematSetupAndRejectionLetter(reportingBranchID, fromDate, toDate, logInID);
                 }
                 else
                 {
@@ -167,8 +167,8 @@ namespace BelmeRa.MainReportRef {
             {
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL obj = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.CurrentUserSC);
-                    cusResponse = obj.GetRRNForRTARematSetupAndRejectionLetter(logInID, reportingBranchID, fromDate, toDate, fileNo);
+                    BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL rtaRematLetterBll = new BLL.Reports.Letters.RptRTARematSetupAndRejectionLetterBLL(this.CurrentUserSC);
+                    cusResponse = rtaRematLetterBll.GetRRNForRTARematSetupAndRejectionLetter(logInID, reportingBranchID, fromDate, toDate, fileNo);
                 }
                 else
                 {
@@ -200,8 +200,8 @@ namespace BelmeRa.MainReportRef {
             {
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptClientDestatLettersBLL obj = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.CurrentUserSC);
-                    cusResponse = obj.GetDRNNoListForClientDestatSetupAndRejectionLetters(reportingBranchID, fromDate, toDate, clientBenfID, isDRN, logInID);
+                    BLL.Reports.Letters.RptClientDestatLettersBLL clientDestatLettersBll = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.CurrentUserSC);
+                    cusResponse = clientDestatLettersBll.GetDRNNoListForClientDestatSetupAndRejectionLetters(reportingBranchID, fromDate, toDate, clientBenfID, isDRN, logInID);
                 }
                 else
                 {
@@ -234,8 +234,8 @@ namespace BelmeRa.MainReportRef {
             {
                 if (ModuleHelper.IsBranchLogin == false && ModuleHelper.IsCloudDatabase == false)
                 {
-                    BLL.Reports.Letters.RptClientDestatLettersBLL obj = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.CurrentUserSC);
-                    cusResponse = obj.GetClientListForDestatSetupAndRejection(reportingBranchID, fromDate, toDate, isSetup, logInID);
+                    BLL.Reports.Letters.RptClientDestatLettersBLL clientDestatLettersBll = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.CurrentUserSC);
+                    cusResponse = clientDestatLettersBll.GetClientListForDestatSetupAndRejection(reportingBranchID, fromDate, toDate, isSetup, logInID);
                 }
                 else
                 {
@@ -271,8 +271,8 @@ namespace BelmeRa.MainReportRef {
                     // As with the RTA letter data, the compressed parameters are unpacked only on
                     // the in-process path.
                     BelmeRa.Model.Reports.RptClientDestatLettersParamSC rptClientParam = BLL.BLLCompressor.DeSerialize<BelmeRa.Model.Reports.RptClientDestatLettersParamSC>(compressedParamSC);
-                    BLL.Reports.Letters.RptClientDestatLettersBLL obj = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.CurrentUserSC);
-                    cusResponse = obj.GetDestatSetupAndRejectionLetterData(rptClientParam, logInID);
+                    BLL.Reports.Letters.RptClientDestatLettersBLL clientDestatLettersBll = new BLL.Reports.Letters.RptClientDestatLettersBLL(this.CurrentUserSC);
+                    cusResponse = clientDestatLettersBll.GetDestatSetupAndRejectionLetterData(rptClientParam, logInID);
                 }
                 else
                 {
