@@ -32,13 +32,13 @@ namespace BelmeRa.MastersRef
                     // With a null list it returns value itself, and a null value leaves the list
                     // as it was. Adding the same handler twice puts it in the list twice, and it
                     // is then called twice.
-                    System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> value2 = (System.EventHandler<ExportDisBookGalvetroCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    // CompareExchange stores value2 only if the field still holds eventHandler,
+                    System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> updatedHandler = (System.EventHandler<ExportDisBookGalvetroCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    // CompareExchange stores updatedHandler only if the field still holds eventHandler,
                     // and it always returns what the field held. For example, this thread reads h1
                     // and builds h1+h3, but another thread has meanwhile stored h1+h2. The call
                     // then returns h1+h2, the loop runs again and stores h1+h2+h3, so neither
                     // handler is lost.
-                    inValue = System.Threading.Interlocked.CompareExchange(ref exportDisBookGalvetroCompletedHandler, value2, eventHandler);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref exportDisBookGalvetroCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -54,8 +54,8 @@ namespace BelmeRa.MastersRef
                     // twice needs two removals. If value was never added, the list comes back
                     // unchanged. Removing the only handler leaves the field null, so whatever
                     // raises the event must test for null first.
-                    System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> value2 = (System.EventHandler<ExportDisBookGalvetroCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref exportDisBookGalvetroCompletedHandler, value2, eventHandler);
+                    System.EventHandler<ExportDisBookGalvetroCompletedEventArgs> updatedHandler = (System.EventHandler<ExportDisBookGalvetroCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref exportDisBookGalvetroCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -74,8 +74,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> value2 = (System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getDISClientDetailsGalvetroCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> updatedHandler = (System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getDISClientDetailsGalvetroCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -86,8 +86,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> value2 = (System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getDISClientDetailsGalvetroCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs> updatedHandler = (System.EventHandler<GetDISClientDetailsGalvetroCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getDISClientDetailsGalvetroCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -106,8 +106,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> value2 = (System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getClientAMCChargesMasterDetailsListCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> updatedHandler = (System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getClientAMCChargesMasterDetailsListCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -118,8 +118,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> value2 = (System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getClientAMCChargesMasterDetailsListCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs> updatedHandler = (System.EventHandler<GetClientAMCChargesMasterDetailsListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getClientAMCChargesMasterDetailsListCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -137,8 +137,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> value2 = (System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref saveAMCChargesMasterListCompletedHandler, value2, eventHandler);
+                    System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> updatedHandler = (System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveAMCChargesMasterListCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -149,8 +149,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> value2 = (System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref saveAMCChargesMasterListCompletedHandler, value2, eventHandler);
+                    System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs> updatedHandler = (System.EventHandler<SaveAMCChargesMasterListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveAMCChargesMasterListCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -168,8 +168,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetexpclientlistCompletedEventArgs> value2 = (System.EventHandler<GetexpclientlistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getexpclientlistCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetexpclientlistCompletedEventArgs> updatedHandler = (System.EventHandler<GetexpclientlistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getexpclientlistCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -180,8 +180,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetexpclientlistCompletedEventArgs> value2 = (System.EventHandler<GetexpclientlistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getexpclientlistCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetexpclientlistCompletedEventArgs> updatedHandler = (System.EventHandler<GetexpclientlistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getexpclientlistCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -199,8 +199,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<SaveexcludecllistCompletedEventArgs> value2 = (System.EventHandler<SaveexcludecllistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref saveexcludecllistCompletedHandler, value2, eventHandler);
+                    System.EventHandler<SaveexcludecllistCompletedEventArgs> updatedHandler = (System.EventHandler<SaveexcludecllistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveexcludecllistCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -211,8 +211,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<SaveexcludecllistCompletedEventArgs> value2 = (System.EventHandler<SaveexcludecllistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref saveexcludecllistCompletedHandler, value2, eventHandler);
+                    System.EventHandler<SaveexcludecllistCompletedEventArgs> updatedHandler = (System.EventHandler<SaveexcludecllistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveexcludecllistCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -230,8 +230,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDeletelistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDeletelistCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> updatedHandler = (System.EventHandler<GetBOHolderDeletelistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDeletelistCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -242,8 +242,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDeletelistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDeletelistCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetBOHolderDeletelistCompletedEventArgs> updatedHandler = (System.EventHandler<GetBOHolderDeletelistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDeletelistCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -261,8 +261,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderRevertlistCompletedHandler, value2, eventHandler);
+                    System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> updatedHandler = (System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderRevertlistCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -273,8 +273,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderRevertlistCompletedHandler, value2, eventHandler);
+                    System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs> updatedHandler = (System.EventHandler<SaveBOHolderRevertlistCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderRevertlistCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -292,8 +292,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getDataForBOHolderDeletionCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> updatedHandler = (System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getDataForBOHolderDeletionCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -304,8 +304,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getDataForBOHolderDeletionCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs> updatedHandler = (System.EventHandler<GetDataForBOHolderDeletionCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getDataForBOHolderDeletionCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -323,8 +323,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderDeletionCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderDeletionCompletedHandler, value2, eventHandler);
+                    System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> updatedHandler = (System.EventHandler<SaveBOHolderDeletionCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderDeletionCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -335,8 +335,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> value2 = (System.EventHandler<SaveBOHolderDeletionCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderDeletionCompletedHandler, value2, eventHandler);
+                    System.EventHandler<SaveBOHolderDeletionCompletedEventArgs> updatedHandler = (System.EventHandler<SaveBOHolderDeletionCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBOHolderDeletionCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -354,8 +354,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDelModifyListCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> updatedHandler = (System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDelModifyListCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -366,8 +366,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> value2 = (System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDelModifyListCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs> updatedHandler = (System.EventHandler<GetBOHolderDelModifyListCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBOHolderDelModifyListCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -385,8 +385,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> value2 = (System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getBoidBuyerhelpdataCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> updatedHandler = (System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBoidBuyerhelpdataCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -397,8 +397,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> value2 = (System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getBoidBuyerhelpdataCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs> updatedHandler = (System.EventHandler<GetBoidBuyerhelpdataCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBoidBuyerhelpdataCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -416,8 +416,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> value2 = (System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBeneficiaryBuyersDtlsCompletedHandler, value2, eventHandler);
+                    System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> updatedHandler = (System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBeneficiaryBuyersDtlsCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -428,8 +428,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> value2 = (System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBeneficiaryBuyersDtlsCompletedHandler, value2, eventHandler);
+                    System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs> updatedHandler = (System.EventHandler<SaveBeneficiaryBuyersDtlsCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref saveBeneficiaryBuyersDtlsCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -447,8 +447,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetbuyersdataforentryCompletedEventArgs> value2 = (System.EventHandler<GetbuyersdataforentryCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getbuyersdataforentryCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetbuyersdataforentryCompletedEventArgs> updatedHandler = (System.EventHandler<GetbuyersdataforentryCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getbuyersdataforentryCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -459,8 +459,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetbuyersdataforentryCompletedEventArgs> value2 = (System.EventHandler<GetbuyersdataforentryCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getbuyersdataforentryCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetbuyersdataforentryCompletedEventArgs> updatedHandler = (System.EventHandler<GetbuyersdataforentryCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getbuyersdataforentryCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -478,8 +478,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> value2 = (System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getOffmktBuyersRegDataCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> updatedHandler = (System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getOffmktBuyersRegDataCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -490,8 +490,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> value2 = (System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getOffmktBuyersRegDataCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs> updatedHandler = (System.EventHandler<GetOffmktBuyersRegDataCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getOffmktBuyersRegDataCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -509,8 +509,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> value2 = (System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getBenBuyerVerifyUnverifyCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> updatedHandler = (System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs>)System.Delegate.Combine(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBenBuyerVerifyUnverifyCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
@@ -521,8 +521,8 @@ namespace BelmeRa.MastersRef
                 do
                 {
                     eventHandler = inValue;
-                    System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> value2 = (System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
-                    inValue = System.Threading.Interlocked.CompareExchange(ref getBenBuyerVerifyUnverifyCompletedHandler, value2, eventHandler);
+                    System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs> updatedHandler = (System.EventHandler<GetBenBuyerVerifyUnverifyCompletedEventArgs>)System.Delegate.Remove(eventHandler, value);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref getBenBuyerVerifyUnverifyCompletedHandler, updatedHandler, eventHandler);
                 }
                 while ((object)inValue != eventHandler);
             }
