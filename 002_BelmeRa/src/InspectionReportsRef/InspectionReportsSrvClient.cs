@@ -133,8 +133,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetDataForBSDAHoldingCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetDataForBSDAHoldingCompletedEventArgs> handler2 = ((System.EventHandler<GetDataForBSDAHoldingCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataForBSDAHoldingCompleted, handler2, assumed);
+                    System.EventHandler<GetDataForBSDAHoldingCompletedEventArgs> updatedHandler = ((System.EventHandler<GetDataForBSDAHoldingCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataForBSDAHoldingCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -143,8 +143,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetDataForBSDAHoldingCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetDataForBSDAHoldingCompletedEventArgs> handler2 = ((System.EventHandler<GetDataForBSDAHoldingCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataForBSDAHoldingCompleted, handler2, assumed);
+                    System.EventHandler<GetDataForBSDAHoldingCompletedEventArgs> updatedHandler = ((System.EventHandler<GetDataForBSDAHoldingCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataForBSDAHoldingCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -156,8 +156,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GeneratedAMCReportCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GeneratedAMCReportCompletedEventArgs> handler2 = ((System.EventHandler<GeneratedAMCReportCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.generatedAMCReportCompleted, handler2, assumed);
+                    System.EventHandler<GeneratedAMCReportCompletedEventArgs> updatedHandler = ((System.EventHandler<GeneratedAMCReportCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.generatedAMCReportCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -166,8 +166,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GeneratedAMCReportCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GeneratedAMCReportCompletedEventArgs> handler2 = ((System.EventHandler<GeneratedAMCReportCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.generatedAMCReportCompleted, handler2, assumed);
+                    System.EventHandler<GeneratedAMCReportCompletedEventArgs> updatedHandler = ((System.EventHandler<GeneratedAMCReportCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.generatedAMCReportCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -179,8 +179,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetDataForIncomeValueTransactionCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetDataForIncomeValueTransactionCompletedEventArgs> handler2 = ((System.EventHandler<GetDataForIncomeValueTransactionCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataForIncomeValueTransactionCompleted, handler2, assumed);
+                    System.EventHandler<GetDataForIncomeValueTransactionCompletedEventArgs> updatedHandler = ((System.EventHandler<GetDataForIncomeValueTransactionCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataForIncomeValueTransactionCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -189,8 +189,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetDataForIncomeValueTransactionCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetDataForIncomeValueTransactionCompletedEventArgs> handler2 = ((System.EventHandler<GetDataForIncomeValueTransactionCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataForIncomeValueTransactionCompleted, handler2, assumed);
+                    System.EventHandler<GetDataForIncomeValueTransactionCompletedEventArgs> updatedHandler = ((System.EventHandler<GetDataForIncomeValueTransactionCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataForIncomeValueTransactionCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -202,8 +202,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetQuarterListCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetQuarterListCompletedEventArgs> handler2 = ((System.EventHandler<GetQuarterListCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getQuarterListCompleted, handler2, assumed);
+                    System.EventHandler<GetQuarterListCompletedEventArgs> updatedHandler = ((System.EventHandler<GetQuarterListCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getQuarterListCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -212,8 +212,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetQuarterListCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetQuarterListCompletedEventArgs> handler2 = ((System.EventHandler<GetQuarterListCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getQuarterListCompleted, handler2, assumed);
+                    System.EventHandler<GetQuarterListCompletedEventArgs> updatedHandler = ((System.EventHandler<GetQuarterListCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getQuarterListCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -225,8 +225,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetQuarterlyDataCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetQuarterlyDataCompletedEventArgs> handler2 = ((System.EventHandler<GetQuarterlyDataCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getQuarterlyDataCompleted, handler2, assumed);
+                    System.EventHandler<GetQuarterlyDataCompletedEventArgs> updatedHandler = ((System.EventHandler<GetQuarterlyDataCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getQuarterlyDataCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -235,8 +235,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetQuarterlyDataCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetQuarterlyDataCompletedEventArgs> handler2 = ((System.EventHandler<GetQuarterlyDataCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getQuarterlyDataCompleted, handler2, assumed);
+                    System.EventHandler<GetQuarterlyDataCompletedEventArgs> updatedHandler = ((System.EventHandler<GetQuarterlyDataCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getQuarterlyDataCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -248,8 +248,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetDataReportFIUTransactionCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetDataReportFIUTransactionCompletedEventArgs> handler2 = ((System.EventHandler<GetDataReportFIUTransactionCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataReportFIUTransactionCompleted, handler2, assumed);
+                    System.EventHandler<GetDataReportFIUTransactionCompletedEventArgs> updatedHandler = ((System.EventHandler<GetDataReportFIUTransactionCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataReportFIUTransactionCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -258,8 +258,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetDataReportFIUTransactionCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetDataReportFIUTransactionCompletedEventArgs> handler2 = ((System.EventHandler<GetDataReportFIUTransactionCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataReportFIUTransactionCompleted, handler2, assumed);
+                    System.EventHandler<GetDataReportFIUTransactionCompletedEventArgs> updatedHandler = ((System.EventHandler<GetDataReportFIUTransactionCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getDataReportFIUTransactionCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -271,8 +271,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetReportAlertSummaryCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetReportAlertSummaryCompletedEventArgs> handler2 = ((System.EventHandler<GetReportAlertSummaryCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getReportAlertSummaryCompleted, handler2, assumed);
+                    System.EventHandler<GetReportAlertSummaryCompletedEventArgs> updatedHandler = ((System.EventHandler<GetReportAlertSummaryCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getReportAlertSummaryCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -281,8 +281,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetReportAlertSummaryCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetReportAlertSummaryCompletedEventArgs> handler2 = ((System.EventHandler<GetReportAlertSummaryCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getReportAlertSummaryCompleted, handler2, assumed);
+                    System.EventHandler<GetReportAlertSummaryCompletedEventArgs> updatedHandler = ((System.EventHandler<GetReportAlertSummaryCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getReportAlertSummaryCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -294,8 +294,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetReportAlertLookupCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetReportAlertLookupCompletedEventArgs> handler2 = ((System.EventHandler<GetReportAlertLookupCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getReportAlertLookupCompleted, handler2, assumed);
+                    System.EventHandler<GetReportAlertLookupCompletedEventArgs> updatedHandler = ((System.EventHandler<GetReportAlertLookupCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getReportAlertLookupCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -304,8 +304,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetReportAlertLookupCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetReportAlertLookupCompletedEventArgs> handler2 = ((System.EventHandler<GetReportAlertLookupCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getReportAlertLookupCompleted, handler2, assumed);
+                    System.EventHandler<GetReportAlertLookupCompletedEventArgs> updatedHandler = ((System.EventHandler<GetReportAlertLookupCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getReportAlertLookupCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -317,8 +317,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<SaveReportAlertFrequencyDtlsCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<SaveReportAlertFrequencyDtlsCompletedEventArgs> handler2 = ((System.EventHandler<SaveReportAlertFrequencyDtlsCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.saveReportAlertFrequencyDtlsCompleted, handler2, assumed);
+                    System.EventHandler<SaveReportAlertFrequencyDtlsCompletedEventArgs> updatedHandler = ((System.EventHandler<SaveReportAlertFrequencyDtlsCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.saveReportAlertFrequencyDtlsCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -327,8 +327,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<SaveReportAlertFrequencyDtlsCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<SaveReportAlertFrequencyDtlsCompletedEventArgs> handler2 = ((System.EventHandler<SaveReportAlertFrequencyDtlsCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.saveReportAlertFrequencyDtlsCompleted, handler2, assumed);
+                    System.EventHandler<SaveReportAlertFrequencyDtlsCompletedEventArgs> updatedHandler = ((System.EventHandler<SaveReportAlertFrequencyDtlsCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.saveReportAlertFrequencyDtlsCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -340,8 +340,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetZoomAlertSummaryCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetZoomAlertSummaryCompletedEventArgs> handler2 = ((System.EventHandler<GetZoomAlertSummaryCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getZoomAlertSummaryCompleted, handler2, assumed);
+                    System.EventHandler<GetZoomAlertSummaryCompletedEventArgs> updatedHandler = ((System.EventHandler<GetZoomAlertSummaryCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getZoomAlertSummaryCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -350,8 +350,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetZoomAlertSummaryCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetZoomAlertSummaryCompletedEventArgs> handler2 = ((System.EventHandler<GetZoomAlertSummaryCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getZoomAlertSummaryCompleted, handler2, assumed);
+                    System.EventHandler<GetZoomAlertSummaryCompletedEventArgs> updatedHandler = ((System.EventHandler<GetZoomAlertSummaryCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getZoomAlertSummaryCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -363,8 +363,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<SaveZoomAlertSummaryCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<SaveZoomAlertSummaryCompletedEventArgs> handler2 = ((System.EventHandler<SaveZoomAlertSummaryCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.saveZoomAlertSummaryCompleted, handler2, assumed);
+                    System.EventHandler<SaveZoomAlertSummaryCompletedEventArgs> updatedHandler = ((System.EventHandler<SaveZoomAlertSummaryCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.saveZoomAlertSummaryCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -373,8 +373,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<SaveZoomAlertSummaryCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<SaveZoomAlertSummaryCompletedEventArgs> handler2 = ((System.EventHandler<SaveZoomAlertSummaryCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.saveZoomAlertSummaryCompleted, handler2, assumed);
+                    System.EventHandler<SaveZoomAlertSummaryCompletedEventArgs> updatedHandler = ((System.EventHandler<SaveZoomAlertSummaryCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.saveZoomAlertSummaryCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -386,8 +386,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetRiskAssesmentTemplateListCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetRiskAssesmentTemplateListCompletedEventArgs> handler2 = ((System.EventHandler<GetRiskAssesmentTemplateListCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getRiskAssesmentTemplateListCompleted, handler2, assumed);
+                    System.EventHandler<GetRiskAssesmentTemplateListCompletedEventArgs> updatedHandler = ((System.EventHandler<GetRiskAssesmentTemplateListCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getRiskAssesmentTemplateListCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -396,8 +396,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetRiskAssesmentTemplateListCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetRiskAssesmentTemplateListCompletedEventArgs> handler2 = ((System.EventHandler<GetRiskAssesmentTemplateListCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getRiskAssesmentTemplateListCompleted, handler2, assumed);
+                    System.EventHandler<GetRiskAssesmentTemplateListCompletedEventArgs> updatedHandler = ((System.EventHandler<GetRiskAssesmentTemplateListCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getRiskAssesmentTemplateListCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -409,8 +409,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetFIUAlertDataCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetFIUAlertDataCompletedEventArgs> handler2 = ((System.EventHandler<GetFIUAlertDataCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getFIUAlertDataCompleted, handler2, assumed);
+                    System.EventHandler<GetFIUAlertDataCompletedEventArgs> updatedHandler = ((System.EventHandler<GetFIUAlertDataCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getFIUAlertDataCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -419,8 +419,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetFIUAlertDataCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetFIUAlertDataCompletedEventArgs> handler2 = ((System.EventHandler<GetFIUAlertDataCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getFIUAlertDataCompleted, handler2, assumed);
+                    System.EventHandler<GetFIUAlertDataCompletedEventArgs> updatedHandler = ((System.EventHandler<GetFIUAlertDataCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getFIUAlertDataCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -432,8 +432,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetChargesZoomDetailsCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetChargesZoomDetailsCompletedEventArgs> handler2 = ((System.EventHandler<GetChargesZoomDetailsCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getChargesZoomDetailsCompleted, handler2, assumed);
+                    System.EventHandler<GetChargesZoomDetailsCompletedEventArgs> updatedHandler = ((System.EventHandler<GetChargesZoomDetailsCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getChargesZoomDetailsCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -442,8 +442,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetChargesZoomDetailsCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetChargesZoomDetailsCompletedEventArgs> handler2 = ((System.EventHandler<GetChargesZoomDetailsCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getChargesZoomDetailsCompleted, handler2, assumed);
+                    System.EventHandler<GetChargesZoomDetailsCompletedEventArgs> updatedHandler = ((System.EventHandler<GetChargesZoomDetailsCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getChargesZoomDetailsCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -455,8 +455,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetotalTransZoomDetailsCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetotalTransZoomDetailsCompletedEventArgs> handler2 = ((System.EventHandler<GetotalTransZoomDetailsCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getotalTransZoomDetailsCompleted, handler2, assumed);
+                    System.EventHandler<GetotalTransZoomDetailsCompletedEventArgs> updatedHandler = ((System.EventHandler<GetotalTransZoomDetailsCompletedEventArgs>)(System.Delegate.Combine(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getotalTransZoomDetailsCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
@@ -465,8 +465,8 @@ namespace BelmeRa.InspectionReportsRef {
                 System.EventHandler<GetotalTransZoomDetailsCompletedEventArgs> assumed;
                 do {
                     assumed = inspected;
-                    System.EventHandler<GetotalTransZoomDetailsCompletedEventArgs> handler2 = ((System.EventHandler<GetotalTransZoomDetailsCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
-                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getotalTransZoomDetailsCompleted, handler2, assumed);
+                    System.EventHandler<GetotalTransZoomDetailsCompletedEventArgs> updatedHandler = ((System.EventHandler<GetotalTransZoomDetailsCompletedEventArgs>)(System.Delegate.Remove(assumed, value)));
+                    inspected = System.Threading.Interlocked.CompareExchange(ref this.getotalTransZoomDetailsCompleted, updatedHandler, assumed);
                 }
                 while ((object.ReferenceEquals(inspected, assumed) != true));
             }
