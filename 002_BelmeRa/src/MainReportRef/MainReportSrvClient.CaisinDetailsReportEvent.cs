@@ -9,23 +9,23 @@ namespace BelmeRa.MainReportRef {
         public event System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> GetCaisinDetailsReportCompleted {
             add {
                 System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> eventHandler = this.GetCaisinDetailsReporCompleted;
-                System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> snapshot;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> value2 = (System.EventHandler<GetCaisinDetailsReporCompletedEventArgs>)System.Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCaisinDetailsReporCompleted, value2, eventHandler2);
+                    snapshot = eventHandler;
+                    System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> updatedHandler = (System.EventHandler<GetCaisinDetailsReporCompletedEventArgs>)System.Delegate.Combine(snapshot, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCaisinDetailsReporCompleted, updatedHandler, snapshot);
                 }
-                while ((object)eventHandler != eventHandler2);
+                while ((object)eventHandler != snapshot);
             }
             remove {
                 System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> eventHandler = this.GetCaisinDetailsReporCompleted;
-                System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> eventHandler2;
+                System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> snapshot;
                 do {
-                    eventHandler2 = eventHandler;
-                    System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> value2 = (System.EventHandler<GetCaisinDetailsReporCompletedEventArgs>)System.Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCaisinDetailsReporCompleted, value2, eventHandler2);
+                    snapshot = eventHandler;
+                    System.EventHandler<GetCaisinDetailsReporCompletedEventArgs> updatedHandler = (System.EventHandler<GetCaisinDetailsReporCompletedEventArgs>)System.Delegate.Remove(snapshot, value);
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.GetCaisinDetailsReporCompleted, updatedHandler, snapshot);
                 }
-                while ((object)eventHandler != eventHandler2);
+                while ((object)eventHandler != snapshot);
             }
         }
     }
