@@ -90,17 +90,17 @@ namespace BelmeRa.TransactionsRef {
                         if (ModuleHelper.IsCloudDatabase == false) {
                             result = new BLL.Transactions.InstructionsBLL(client.CurrentUser).CheckInstructionEntryDate(client.CurrentUser, version, datePOA, cols, lnkConservCentreToBenfBranchId);
                         } else {
-                            var val = this.CheckInstructionEntryDate(version, datePOA, cols, lnkConservCentreToBenfBranchId);
-                            if (val != null) {
-                                result = System.Tuple.Create<string, System.DateTime>(val.m_Item1, val.m_Item2);
+                            var remoteTuple = this.CheckInstructionEntryDate(version, datePOA, cols, lnkConservCentreToBenfBranchId);
+                            if (remoteTuple != null) {
+                                result = System.Tuple.Create<string, System.DateTime>(remoteTuple.m_Item1, remoteTuple.m_Item2);
                             } else {
                                 result = default;
                             }
                         }
                     } else {
-                        var val = this.CheckInstructionEntryDate(version, datePOA, cols, lnkConservCentreToBenfBranchId);
-                        if (val != null) {
-                            result = System.Tuple.Create<string, System.DateTime>(val.m_Item1, val.m_Item2);
+                        var remoteTuple = this.CheckInstructionEntryDate(version, datePOA, cols, lnkConservCentreToBenfBranchId);
+                        if (remoteTuple != null) {
+                            result = System.Tuple.Create<string, System.DateTime>(remoteTuple.m_Item1, remoteTuple.m_Item2);
                         } else {
                             result = default;
                         }
