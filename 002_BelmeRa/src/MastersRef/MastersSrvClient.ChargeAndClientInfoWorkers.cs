@@ -49,7 +49,7 @@ namespace BelmeRa.MastersRef {
                 // Handlers are raised through the application dispatcher so they can touch WPF
                 // controls. Application.Current must exist. This call sits outside the try block,
                 // so a failure here never reaches the event.
-                System.Windows.Threading.DispatcherOperation b = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(
                     new System.Action(() => {
                         // With no subscribers, the result and any error are dropped without
                         // notice.
@@ -117,7 +117,7 @@ namespace BelmeRa.MastersRef {
                     error = ex;
                 }
 
-                System.Windows.Threading.DispatcherOperation b = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(
                                             new System.Action(() => {
                                                 if ((this.client.GetIncrementalChargeDataCompleted != null)) {
                                                     this.client.GetIncrementalChargeDataCompleted(this.client, new GetIncrementalChargeDataCompletedEventArgs(
@@ -241,7 +241,7 @@ namespace BelmeRa.MastersRef {
                     error = ex;
                 }
 
-                System.Windows.Threading.DispatcherOperation b = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(
                                             new System.Action(() => {
                                                 if ((this.client.GetClientInfoCompleted != null)) {
                                                     this.client.GetClientInfoCompleted(this.client, new GetClientInfoCompletedEventArgs(
@@ -289,7 +289,7 @@ namespace BelmeRa.MastersRef {
                     error = ex;
                 }
 
-                System.Windows.Threading.DispatcherOperation b = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(
                                             new System.Action(() => {
                                                 if ((this.client.GetClientCodeCompleted != null)) {
                                                     this.client.GetClientCodeCompleted(this.client, new GetClientCodeCompletedEventArgs(
@@ -359,7 +359,7 @@ namespace BelmeRa.MastersRef {
                     error = ex;
                 }
 
-                System.Windows.Threading.DispatcherOperation b = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(
                                             new System.Action(() => {
                                                 if ((this.client.GetClientInfoTypeCompleted != null)) {
                                                     this.client.GetClientInfoTypeCompleted(this.client, new GetClientInfoTypeCompletedEventArgs(
@@ -412,7 +412,7 @@ namespace BelmeRa.MastersRef {
                     error = ex;
                 }
 
-                System.Windows.Threading.DispatcherOperation b = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(
                                             new System.Action(() => {
                                                 if ((this.client.GetClientInfoDISZoomCompleted != null)) {
                                                     this.client.GetClientInfoDISZoomCompleted(this.client, new GetClientInfoDISZoomCompletedEventArgs(
@@ -461,7 +461,7 @@ namespace BelmeRa.MastersRef {
                     error = ex;
                 }
 
-                System.Windows.Threading.DispatcherOperation b = System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(
                                             new System.Action(() => {
                                                 if ((this.client.GetChqBookInwardDetCompleted != null)) {
                                                     this.client.GetChqBookInwardDetCompleted(this.client, new GetChqBookInwardDetCompletedEventArgs(
