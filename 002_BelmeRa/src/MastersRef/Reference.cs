@@ -72,7 +72,7 @@ namespace BelmeRa.MastersRef {
                 {
                     exc = ex;
                 }
-                var task1 = Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
                     GetFilteredClientFeeDetailsCompleted?.Invoke(this, new GetFilteredClientFeeDetailsCompletedEventArgs(new object[] { result }, exc, false, asyncState));
                     exc = null;
@@ -108,7 +108,7 @@ namespace BelmeRa.MastersRef {
                 {
                     exc = ex;
                 }
-                var task1 = Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
                     GetSpecificFeesDetailsCompleted?.Invoke(this, new GetSpecificFeesDetailsCompletedEventArgs(new object[] { result }, exc, false, asyncState));
                     exc = null;
@@ -144,7 +144,7 @@ namespace BelmeRa.MastersRef {
                 {
                     exc = ex;
                 }
-                var task1 = Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
                     GetSpecificDiscountDetailsCompleted?.Invoke(this, new GetSpecificDiscountDetailsCompletedEventArgs(new object[] { result }, exc, false, asyncState));
                     exc = null;
@@ -214,7 +214,7 @@ namespace BelmeRa.MastersRef {
                 {
                     exc = ex;
                 }
-                var task1 = Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
                     SaveSpecificDiscountCMChargeDetailsCompleted?.Invoke(this, new SaveSpecificDiscountCMChargeDetailsCompletedEventArgs(new object[] { result }, exc, false, asyncState));
                     exc = null;
@@ -250,7 +250,7 @@ namespace BelmeRa.MastersRef {
                 {
                     exc = ex;
                 }
-                var task1 = Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
                     GetSingleCMChargeListCompleted?.Invoke(this, new GetSingleCMChargeListCompletedEventArgs(new object[] { result }, exc, false, asyncState));
                     exc = null;
@@ -286,7 +286,7 @@ namespace BelmeRa.MastersRef {
                 {
                     exc = ex;
                 }
-                var task1 = Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
                     GetSingleCMPOAChargeListCompleted?.Invoke(this, new GetSingleCMPOAChargeListCompletedEventArgs(new object[] { result }, exc, false, asyncState));
                     exc = null;
@@ -322,7 +322,7 @@ namespace BelmeRa.MastersRef {
                 {
                     exc = ex;
                 }
-                var task1 = Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
                     GetAllIncrementalChargesDateRangeCompleted?.Invoke(this, new GetAllIncrementalChargesDateRangeCompletedEventArgs(new object[] { result }, exc, false, asyncState));
                     exc = null;
