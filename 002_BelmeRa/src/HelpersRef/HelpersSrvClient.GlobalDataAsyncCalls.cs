@@ -232,7 +232,7 @@ namespace BelmeRa.HelpersRef {
         public void GetServerDateAsync(BelmeRa.Model.Authentication.UserSC vUserSC, object userState = null) {
             Extensions.Task(backgroundWorker, () => {
                 // The channel receives the stored field, not the vUserSC argument.
-                GetServerDateAsync((object)userState);
+                GetServerDateAsync(userState);
             });
         }
 
@@ -240,7 +240,7 @@ namespace BelmeRa.HelpersRef {
             Extensions.Task(backgroundWorker, () => {
                 // As with GetServerDateAsync, the last channel argument is the stored field rather
                 // than vUserSC. The other arguments are passed through unchanged.
-                GetValidDateAsync(vFirmNumber, vTranDate, vDays2add, vCheckdate, (object)userState);
+                GetValidDateAsync(vFirmNumber, vTranDate, vDays2add, vCheckdate, userState);
             });
         }
     }
