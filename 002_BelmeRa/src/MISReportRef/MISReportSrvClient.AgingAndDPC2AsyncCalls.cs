@@ -47,25 +47,25 @@ namespace BelmeRa.MISReportRef {
                 this.GetDataForExpRptSuspendedISINHoldingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForExpRptSuspendedISINHoldingOperationCompleted);
             }
 
-            System.Exception ex1 = null;
-            BelmeRa.Model.ServiceResponse f = null;
+            System.Exception callError = null;
+            BelmeRa.Model.ServiceResponse callResult = null;
             try
             {
                 // The remote operation takes the same three arguments as the local BLL, so both
                 // paths see identical inputs.
-                f = this.GetDataForSuspendedIsinHoldreport(bOId, fromDate, userName);
+                callResult = this.GetDataForSuspendedIsinHoldreport(bOId, fromDate, userName);
             }
-            catch (System.Exception ex2)
+            catch (System.Exception callException)
             {
-                ex1 = ex2;
+                callError = callException;
             }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
                 if ((this.GetDataForExpRptSuspendedISINHoldingCompleted != null))
                 {
-                    this.GetDataForExpRptSuspendedISINHoldingCompleted(this, new GetDataForExpRptSuspendedISINHoldingCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                    this.GetDataForExpRptSuspendedISINHoldingCompleted(this, new GetDataForExpRptSuspendedISINHoldingCompletedEventArgs(new object[] { callResult }, callError, false, userState));
                 }
-                ex1 = null;
+                callError = null;
             }));
         }
 
@@ -114,25 +114,25 @@ namespace BelmeRa.MISReportRef {
                 this.GetDataForDebitCreditAgingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForDebitCreditAgingOperationCompleted);
             }
             
-            System.Exception ex1 = null;
-            BelmeRa.Model.ServiceResponse f = null;
+            System.Exception callError = null;
+            BelmeRa.Model.ServiceResponse callResult = null;
             try
             {
-                f = this.GetDataForDebitCreditAging(dbCrAgingParam);
+                callResult = this.GetDataForDebitCreditAging(dbCrAgingParam);
             }
-            catch (System.Exception ex2)
+            catch (System.Exception callException)
             {
-                ex1 = ex2;
+                callError = callException;
             }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
                 if ((this.GetDataForDebitCreditAgingCompleted != null))
                 {
-                    // On the remote path the proxy's own synchronous call supplies f. When it
-                    // throws, f stays null and only the error is meaningful to handlers.
-                    this.GetDataForDebitCreditAgingCompleted(this, new GetDataForDebitCreditAgingCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                    // On the remote path the proxy's own synchronous call supplies callResult. When it
+                    // throws, callResult stays null and only the error is meaningful to handlers.
+                    this.GetDataForDebitCreditAgingCompleted(this, new GetDataForDebitCreditAgingCompletedEventArgs(new object[] { callResult }, callError, false, userState));
                 }
-                ex1 = null;
+                callError = null;
             }));
         }
         
@@ -179,25 +179,25 @@ namespace BelmeRa.MISReportRef {
             {
                 this.SaveDataForDebitCreditAgingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSaveDataForDebitCreditAgingOperationCompleted);
             }
-            System.Exception ex1 = null;
-            string f = null;
+            System.Exception callError = null;
+            string callResult = null;
             try
             {
                 // On the remote path the save happens in the service, so a network error can leave
                 // it unknown whether the save took effect. The handler sees only the exception.
-                f = this.SaveDataForDebitCreditAging(aGSPayOutBO, BoCode, userName);
+                callResult = this.SaveDataForDebitCreditAging(aGSPayOutBO, BoCode, userName);
             }
-            catch (System.Exception ex2)
+            catch (System.Exception callException)
             {
-                ex1 = ex2;
+                callError = callException;
             }
             
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
                 if ((this.SaveDataForDebitCreditAgingCompleted != null))
                 {
-                    this.SaveDataForDebitCreditAgingCompleted(this, new SaveDataForDebitCreditAgingCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                    this.SaveDataForDebitCreditAgingCompleted(this, new SaveDataForDebitCreditAgingCompletedEventArgs(new object[] { callResult }, callError, false, userState));
                 }
-                ex1 = null;
+                callError = null;
             }));
         }
         
@@ -239,19 +239,19 @@ namespace BelmeRa.MISReportRef {
             if ((this.GetActiveInactiveISINDataOperationCompleted == null)) {
                 this.GetActiveInactiveISINDataOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetActiveInactiveISINDataOperationCompleted);
             }
-            System.Exception ex1 = null;
-            BelmeRa.Model.ServiceResponse f = null;
+            System.Exception callError = null;
+            BelmeRa.Model.ServiceResponse callResult = null;
             try {
-                f = this.GetActiveInactiveISINData(aisinParam);
-            } catch (System.Exception ex2) {
-                ex1 = ex2;
+                callResult = this.GetActiveInactiveISINData(aisinParam);
+            } catch (System.Exception callException) {
+                callError = callException;
             }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
                 if ((this.GetActiveInactiveISINDataCompleted != null)) {
-                    this.GetActiveInactiveISINDataCompleted(this, new GetActiveInactiveISINDataCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                    this.GetActiveInactiveISINDataCompleted(this, new GetActiveInactiveISINDataCompletedEventArgs(new object[] { callResult }, callError, false, userState));
                 }
-                ex1 = null;
+                callError = null;
             }));
         }
         
@@ -288,19 +288,19 @@ namespace BelmeRa.MISReportRef {
                 this.GetDataForClientModifyReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForClientModifyReportOperationCompleted);
             }
             
-            System.Exception ex1 = null;
-            BelmeRa.Model.ServiceResponse f = null;
+            System.Exception callError = null;
+            BelmeRa.Model.ServiceResponse callResult = null;
             try {
-                f = this.GetDataForClientModifyReport(clientModifyParam);
-            } catch (System.Exception ex2) {
-                ex1 = ex2;
+                callResult = this.GetDataForClientModifyReport(clientModifyParam);
+            } catch (System.Exception callException) {
+                callError = callException;
             }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
                 if ((this.GetDataForClientModifyReportCompleted != null)) {
-                    this.GetDataForClientModifyReportCompleted(this, new GetDataForClientModifyReportCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                    this.GetDataForClientModifyReportCompleted(this, new GetDataForClientModifyReportCompletedEventArgs(new object[] { callResult }, callError, false, userState));
                 }
-                ex1 = null;
+                callError = null;
             }));
         }
         
@@ -339,19 +339,19 @@ namespace BelmeRa.MISReportRef {
                 this.GetDataForDPC2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForDPC2OperationCompleted);
             }
             
-            System.Exception ex1 = null;
-            BelmeRa.Model.ServiceResponse f = null;
+            System.Exception callError = null;
+            BelmeRa.Model.ServiceResponse callResult = null;
             try {
-                f = this.GetDataForDPC2(dpc2Param);
-            } catch (System.Exception ex2) {
-                ex1 = ex2;
+                callResult = this.GetDataForDPC2(dpc2Param);
+            } catch (System.Exception callException) {
+                callError = callException;
             }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
                 if ((this.GetDataForDPC2ReportCompleted != null)) {
-                    this.GetDataForDPC2ReportCompleted(this, new GetDataForDPC2ReportCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                    this.GetDataForDPC2ReportCompleted(this, new GetDataForDPC2ReportCompletedEventArgs(new object[] { callResult }, callError, false, userState));
                 }
-                ex1 = null;
+                callError = null;
             }));
         }
         
@@ -395,21 +395,21 @@ namespace BelmeRa.MISReportRef {
                 this.GetDataForDPC2LetterReportOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetDataForDPC2LetterReportOperationCompleted);
             }
             
-            System.Exception ex1 = null;
-            BelmeRa.Model.ServiceResponse f = null;
+            System.Exception callError = null;
+            BelmeRa.Model.ServiceResponse callResult = null;
             try {
                 // The packed request goes to the service without being deserialized here, so a
                 // malformed request surfaces only as a service-side error.
-                f = this.GetDataForDPC2LetterReport(dpc2Param);
-            } catch (System.Exception ex2) {
-                ex1 = ex2;
+                callResult = this.GetDataForDPC2LetterReport(dpc2Param);
+            } catch (System.Exception callException) {
+                callError = callException;
             }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
                 if ((this.GetDataForDPC2LetterReportCompleted != null)) {
-                    this.GetDataForDPC2LetterReportCompleted(this, new GetDataForDPC2LetterReportCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                    this.GetDataForDPC2LetterReportCompleted(this, new GetDataForDPC2LetterReportCompletedEventArgs(new object[] { callResult }, callError, false, userState));
                 }
-                ex1 = null;
+                callError = null;
             }));
         }
         
@@ -451,23 +451,23 @@ namespace BelmeRa.MISReportRef {
             if ((this.GetBoDPC2SingleOperationCompleted == null)) {
                 this.GetBoDPC2SingleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetBoDPC2SingleOperationCompleted);
             }
-            System.Exception ex1 = null;
-            BelmeRa.Model.ServiceResponse f = null;
+            System.Exception callError = null;
+            BelmeRa.Model.ServiceResponse callResult = null;
             try
             {
-                f = this.GetBoDPC2Single(duedate, boId);
+                callResult = this.GetBoDPC2Single(duedate, boId);
             }
-            catch (System.Exception ex2)
+            catch (System.Exception callException)
             {
-                ex1 = ex2;
+                callError = callException;
             }
 
             System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(delegate () {
                 if ((this.GetBoDPC2SingleCompleted != null))
                 {
-                    this.GetBoDPC2SingleCompleted(this, new GetBoDPC2SingleCompletedEventArgs(new object[] { f }, ex1, false, userState));
+                    this.GetBoDPC2SingleCompleted(this, new GetBoDPC2SingleCompletedEventArgs(new object[] { callResult }, callError, false, userState));
                 }
-                ex1 = null;
+                callError = null;
             }));
         }
     }
