@@ -21,9 +21,9 @@ namespace BelmeRa.MainReportRef {
                 {
                     lServiceResp = this.GetDataForTrialBalanceReportZoom(lTrialReportZoomParam);
                 }
-                catch (Exception ex1)
+                catch (Exception callException)
                 {
-                    ex = ex1;
+                    ex = callException;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
@@ -52,9 +52,9 @@ namespace BelmeRa.MainReportRef {
                         lServiceResp = this.GetDataForCashBankAndJVRegisterReport(lCashBankAndJVRegisterReportParam);
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception callException)
                 {
-                    ex = ex1;
+                    ex = callException;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
@@ -83,9 +83,9 @@ namespace BelmeRa.MainReportRef {
                         lServiceResp = this.GetDataForBankReconcilationReport(lBankReconcilationReportParam);
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception callException)
                 {
-                    ex = ex1;
+                    ex = callException;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
@@ -113,9 +113,9 @@ namespace BelmeRa.MainReportRef {
                         this.ExportToExcelBankRecoReport(lBankReconcilationReportParam, sPath);
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception callException)
                 {
-                    ex = ex1;
+                    ex = callException;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
@@ -145,9 +145,9 @@ namespace BelmeRa.MainReportRef {
                         lServiceResp = this.GetDataForBankReconcilationRegister(lBankreconciliationRegisterParam);
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception callException)
                 {
-                    ex = ex1;
+                    ex = callException;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
@@ -177,9 +177,9 @@ namespace BelmeRa.MainReportRef {
                         lServiceResp = this.GetCatagoryTypeDetails();
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception callException)
                 {
-                    ex = ex1;
+                    ex = callException;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
@@ -208,9 +208,9 @@ namespace BelmeRa.MainReportRef {
                         lServiceResp = this.GetDataForCatagorywiseHoldingSummary(lCategoryWiseHoldingParam);
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception callException)
                 {
-                    ex = ex1;
+                    ex = callException;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
@@ -240,9 +240,9 @@ namespace BelmeRa.MainReportRef {
                         lServiceResp = this.GetDataForCatagorywiseHolding(lCategoryWiseHoldingParam);
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception callException)
                 {
-                    ex = ex1;
+                    ex = callException;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
@@ -271,9 +271,9 @@ namespace BelmeRa.MainReportRef {
                         lServiceResp = this.GetDataForStatusOfTransactionAndSubTransactions(lStatusofTransactionsParam);
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception callException)
                 {
-                    ex = ex1;
+                    ex = callException;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
@@ -303,9 +303,9 @@ namespace BelmeRa.MainReportRef {
                         lServiceResp = this.GetStatusofTransactionDetailEOD(lStatusofTransactionsParam);
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception callException)
                 {
-                    ex = ex1;
+                    ex = callException;
                 }
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
