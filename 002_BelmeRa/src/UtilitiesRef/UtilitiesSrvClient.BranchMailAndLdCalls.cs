@@ -276,9 +276,9 @@ namespace BelmeRa.UtilitiesRef
                         results = (this.ClientAccountVerify(userSetupID, clientAccountCode, requestType, dbauthGuid));
                     }
                 }
-                catch (Exception ex3)
+                catch (Exception callException)
                 {
-                    error = ex3;
+                    error = callException;
                 }
                 Application.Current.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
@@ -315,9 +315,9 @@ namespace BelmeRa.UtilitiesRef
                         results = (this.UpdateIxreVanCode(userSetupID, clientAccountCode, ucc, dpID, bOID, controlYN, requestType));
                     }
                 }
-                catch (Exception ex3)
+                catch (Exception callException)
                 {
-                    error = ex3;
+                    error = callException;
                 }
 
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
