@@ -25,7 +25,7 @@ using AppControls;
 namespace BelmeRa.Masters.Client
 {
     /// <summary>
-    /// Interaction logic for Client.xaml
+    /// Interaction logic for ClientBase.xaml
     /// </summary>
     public partial class ClientBase : AppControls.BaseControl, AppControls.IBaseControl, System.Windows.Markup.IComponentConnector {
         
