@@ -11,7 +11,7 @@ using System.Windows;
 namespace BelmeRa.Masters.Client
 {
     /// <summary>
-    /// Interaction logic for clientfreezeunfreeze.xaml
+    /// Interaction logic for ClientFreezeUnFreeze.xaml
     /// </summary>
     public partial class ClientFreezeUnFreeze
     {
