@@ -21,7 +21,7 @@ using System.IO.Packaging;
 namespace BelmeRa.Masters.ClientModify
 {
     /// <summary>
-    /// ClientModify.xaml 的交互逻辑
+    /// ClModifyMain.xaml 的交互逻辑
     /// </summary>
     public partial class ClModifyMain : BaseControl, IBaseControl
     {
