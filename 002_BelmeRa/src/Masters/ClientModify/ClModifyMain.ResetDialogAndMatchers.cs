@@ -17,7 +17,7 @@ using BelmeRa.Model.Masters.ClientModify;
 namespace BelmeRa.Masters.ClientModify
 {
     /// <summary>
-    /// Interaction logic for ClientModify.xaml
+    /// Interaction logic for ClModifyMain.xaml
     /// </summary>
     public partial class ClModifyMain : BaseControl
     {
