@@ -6,7 +6,7 @@ using System;
 namespace BelmeRa.Masters.ClientModify
 {
     /// <summary>
-    /// Interaction logic for Nominee_Details.xaml
+    /// Interaction logic for NomineeDetails.xaml
     /// </summary>
     public partial class NomineeDetails : BaseControl, IBaseControl
     {
