@@ -19,7 +19,7 @@ using BelmeRa.HelpersRef;
 namespace BelmeRa.Masters
 {
     /// <summary>
-    /// Interaction logic for MarketTYPE.xaml
+    /// Interaction logic for MarketType.xaml
     /// </summary>
     public partial class MarketType : BaseControl, IBaseControl
     {
