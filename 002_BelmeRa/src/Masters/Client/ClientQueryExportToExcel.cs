@@ -94,7 +94,7 @@ namespace BelmeRa.Masters.Client
                                 {
                                     expHeader.AppendLine("\t\t<Column ss:AutoFitWidth=\"0\" ss:Width=\"" + _Dictonary[dt.TableName][i].ColumnWidth + "\" />");
                                 }
-                                StringBuilder wksheetHeader = expHeader.AppendLine(getWksheetHeader(_ExportName, Sheetheader, ""));
+                                expHeader.AppendLine(getWksheetHeader(_ExportName, Sheetheader, ""));
                                 expHeader.AppendLine("\t\t<Row>");
                                 for (int i = 0; i < _Dictonary[dt.TableName].Count; i++)
                                 {
@@ -161,11 +161,10 @@ namespace BelmeRa.Masters.Client
                             // opens it. The enclosing using blocks then dispose streams that are
                             // already closed.
                             sr.Close();
-                            Process ExportToExcel;
                             // The path is quoted so spaces in the desktop path reach Excel as one
                             // argument. A failure to start Excel is not an IOException, so it is
                             // not caught below.
-                            ExportToExcel = System.Diagnostics.Process.Start(new ProcessStartInfo("excel") { Arguments = string.Format("\"{0}\"", Path.GetFullPath(filePath)) });
+                            System.Diagnostics.Process.Start(new ProcessStartInfo("excel") { Arguments = string.Format("\"{0}\"", Path.GetFullPath(filePath)) });
                         }
                     }
                 }
@@ -191,55 +190,55 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private static string getWksheetHeader(string exportName, string companyName, string companyAddress)
         {
-            StringBuilder str = new StringBuilder();
-            StringBuilder empty = str.AppendLine("\t\t<Row>");
-            StringBuilder cELL_CompanyName = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompany)));
-            StringBuilder empty1 = str.AppendLine("\t\t</Row>");
+            StringBuilder headerXml = new StringBuilder();
+            headerXml.AppendLine("\t\t<Row>");
+            headerXml.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompany)));
+            headerXml.AppendLine("\t\t</Row>");
             if (!string.IsNullOrWhiteSpace(MySettings.CurrCompanyAddress1))
             {
-                StringBuilder stringBuilder = str.AppendLine("\t\t<Row>");
-                StringBuilder cELL_CompanyName1 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompanyAddress1)));
-                StringBuilder empty2 = str.AppendLine("\t\t</Row>");
+                headerXml.AppendLine("\t\t<Row>");
+                headerXml.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompanyAddress1)));
+                headerXml.AppendLine("\t\t</Row>");
             }
             if (!string.IsNullOrWhiteSpace(MySettings.CurrCompanyAddress2))
             {
-                str.AppendLine("\t\t<Row>");
-                StringBuilder cELL_CompanyName2 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompanyAddress2)));
-                StringBuilder empty3 = str.AppendLine("\t\t</Row>");
+                headerXml.AppendLine("\t\t<Row>");
+                headerXml.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompanyAddress2)));
+                headerXml.AppendLine("\t\t</Row>");
             }
             if (!string.IsNullOrWhiteSpace(MySettings.CurrCompanyAddress3))
             {
-                StringBuilder stringBuilder1 = str.AppendLine("\t\t<Row>");
-                StringBuilder cELL_CompanyName3 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompanyAddress3)));
-                str.AppendLine("\t\t</Row>");
+                headerXml.AppendLine("\t\t<Row>");
+                headerXml.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(MySettings.CurrCompanyAddress3)));
+                headerXml.AppendLine("\t\t</Row>");
             }
             if (!string.IsNullOrWhiteSpace(companyName))
             {
-                string[] strArrays = companyName.Split(new char[] { '\n' });
-                for (int i = 0; i < strArrays.Length; i++)
+                string[] nameLines = companyName.Split(new char[] { '\n' });
+                for (int i = 0; i < nameLines.Length; i++)
                 {
-                    string str1 = strArrays[i];
-                    StringBuilder stringBuilder2 = str.AppendLine("\t\t<Row>");
-                    str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle1\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(str1)));
-                    StringBuilder empty4 = str.AppendLine("\t\t</Row>");
+                    string nameLine = nameLines[i];
+                    headerXml.AppendLine("\t\t<Row>");
+                    headerXml.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle1\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(nameLine)));
+                    headerXml.AppendLine("\t\t</Row>");
                 }
             }
             if (!string.IsNullOrWhiteSpace(companyAddress))
             {
-                StringBuilder stringBuilder3 = str.AppendLine("\t\t<Row>");
-                StringBuilder cELL_CompanyAddress = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle11\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(companyAddress)));
-                StringBuilder empty5 = str.AppendLine("\t\t</Row>");
+                headerXml.AppendLine("\t\t<Row>");
+                headerXml.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle11\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(companyAddress)));
+                headerXml.AppendLine("\t\t</Row>");
             }
-            StringBuilder stringBuilder4 = str.AppendLine("\t\t<Row>");
-            StringBuilder cELL_FinancialYear = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle1\"><Data ss:Type=\"String\">{0}</Data></Cell>", MySettings.CurrFinancialYear));
-            empty = str.AppendLine("\t\t</Row>");
+            headerXml.AppendLine("\t\t<Row>");
+            headerXml.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle1\"><Data ss:Type=\"String\">{0}</Data></Cell>", MySettings.CurrFinancialYear));
+            headerXml.AppendLine("\t\t</Row>");
             if (string.IsNullOrWhiteSpace(companyName))
             {
-                StringBuilder stringBuilder5 = str.AppendLine("\t\t<Row>");
-                StringBuilder cELL_CompanyName4 = str.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle1\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(exportName)));
-                StringBuilder empty6 = str.AppendLine("\t\t</Row>");
+                headerXml.AppendLine("\t\t<Row>");
+                headerXml.AppendLine(string.Format("\t\t\t<Cell ss:StyleID=\"HeaderStyle1\"><Data ss:Type=\"String\">{0}</Data></Cell>", System.Security.SecurityElement.Escape(exportName)));
+                headerXml.AppendLine("\t\t</Row>");
             }
-            return str.ToString();
+            return headerXml.ToString();
         }
 
         /// <summary>
