@@ -143,25 +143,25 @@ namespace BelmeRa.Masters
             // OptionID equals OptionValue1, so the stored CDATATYPE is the same text the combo
             // shows.
             List<BooleanSC> bsc_OptionValue1 = new List<BooleanSC>();
-            BooleanSC item1 = new BooleanSC();
-            item1.OptionID = LabelIType.lt_Text;
-            item1.OptionValue1 = LabelIType.lt_Text;
-            item1.OptionValue2 = string.Empty;
-            item1.OptionValue3 = string.Empty;
-            bsc_OptionValue1.Add(item1);
-            BooleanSC item2 = new BooleanSC();
-            item2.OptionID = LabelIType.lt_Num;
-            item2.OptionValue1 = LabelIType.lt_Num;
-            item2.OptionValue2 = string.Empty;
-            item2.OptionValue3 = string.Empty;
-            bsc_OptionValue1.Add(item2);
+            BooleanSC textOption = new BooleanSC();
+            textOption.OptionID = LabelIType.lt_Text;
+            textOption.OptionValue1 = LabelIType.lt_Text;
+            textOption.OptionValue2 = string.Empty;
+            textOption.OptionValue3 = string.Empty;
+            bsc_OptionValue1.Add(textOption);
+            BooleanSC numberOption = new BooleanSC();
+            numberOption.OptionID = LabelIType.lt_Num;
+            numberOption.OptionValue1 = LabelIType.lt_Num;
+            numberOption.OptionValue2 = string.Empty;
+            numberOption.OptionValue3 = string.Empty;
+            bsc_OptionValue1.Add(numberOption);
 
-            BooleanSC item3 = new BooleanSC();
-            item3.OptionID = LabelIType.lt_MultipleBox;
-            item3.OptionValue1 = LabelIType.lt_MultipleBox;
-            item3.OptionValue2 = string.Empty;
-            item3.OptionValue3 = string.Empty;
-            bsc_OptionValue1.Add(item3);
+            BooleanSC multipleBoxOption = new BooleanSC();
+            multipleBoxOption.OptionID = LabelIType.lt_MultipleBox;
+            multipleBoxOption.OptionValue1 = LabelIType.lt_MultipleBox;
+            multipleBoxOption.OptionValue2 = string.Empty;
+            multipleBoxOption.OptionValue3 = string.Empty;
+            bsc_OptionValue1.Add(multipleBoxOption);
 
             ((ComboBoxEditSettings)dgvUserDefineMastView.Columns[DATA_TYPE].EditSettings).ItemsSource = bsc_OptionValue1;
         }
