@@ -73,7 +73,7 @@ namespace BelmeRa.Masters.Client
 				foreach ( ModClientUserDefined mud in this.ModClientUserDefineds.OrderBy(p => p.NLABELNUMBER))
 				{
 					// textBox
-					Binding b1 = new Binding
+					Binding valueBinding = new Binding
 									 {
 										 Mode = BindingMode.TwoWay,
 										 Path = new PropertyPath(string.Format("U{0}", mud.NLABELNUMBER)),
@@ -91,13 +91,13 @@ namespace BelmeRa.Masters.Client
 							MaskUseAsDisplayFormat = true
 						};
 						// The converter turns the bound value into a dd-MMM-yyyy string.
-						b1.Converter = new CustomDateConverter();
-						editor.SetBinding(DevExpress.Xpf.Editors.BaseEdit.EditValueProperty, b1);
+						valueBinding.Converter = new CustomDateConverter();
+						editor.SetBinding(DevExpress.Xpf.Editors.BaseEdit.EditValueProperty, valueBinding);
 					}
 					else
 					{
 						editor = new TextEdit() { MaxLength = 50 };
-						editor.SetBinding(DevExpress.Xpf.Editors.TextEditBase.TextProperty, b1);
+						editor.SetBinding(DevExpress.Xpf.Editors.TextEditBase.TextProperty, valueBinding);
 					}
 
 					editor.Name = string.Format("tb{0}", mud.NLABELNUMBER);
