@@ -323,12 +323,12 @@ namespace BelmeRa.Masters
             }
             else
             {
-                var obj = mIncrementalChargesSCList.FirstOrDefault();
-                if (obj != null)
+                var firstCharge = mIncrementalChargesSCList.FirstOrDefault();
+                if (firstCharge != null)
                 {
-                    mFeesCode = obj.FeesCode;
-                    mFromDate = obj.FromDate;
-                    mToDate = obj.ToDate;
+                    mFeesCode = firstCharge.FeesCode;
+                    mFromDate = firstCharge.FromDate;
+                    mToDate = firstCharge.ToDate;
                     dtFromDate.DateTime = mFromDate;
                     dtToDate.DateTime = mToDate;
                 }
@@ -480,9 +480,9 @@ namespace BelmeRa.Masters
                     // The new row is appended to the list, so the list's last slab is the one just
                     // before it, whatever the grid's sort, group or filter. Its bounds are checked
                     // and its To amount is carried forward.
-                    var obj = CurrIncrementalChargesSC[CurrIncrementalChargesSC.Count - 1];
-                    long lFromAmt = obj.FromBillAmt;
-                    long lToAmt = obj.ToBillAmt;
+                    var lastSlab = CurrIncrementalChargesSC[CurrIncrementalChargesSC.Count - 1];
+                    long lFromAmt = lastSlab.FromBillAmt;
+                    long lToAmt = lastSlab.ToBillAmt;
                     if (lToAmt < 0)
                     {
                         ShowInformation("To Bill amount cannot be less than 0");
