@@ -377,7 +377,7 @@ namespace BelmeRa.Masters.Client
         // Set focus to DP Id Control
         private void SetFocusToControl()
         {
-            bool b = this.TxtDPID.Focus();
+            this.TxtDPID.Focus();
         }
 
         // To find a holding by Isin and holding type
