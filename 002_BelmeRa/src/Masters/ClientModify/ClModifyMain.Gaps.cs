@@ -253,9 +253,9 @@ namespace BelmeRa.Masters.ClientModify
 
         private void SearchClientByText(object sender)
         {
-            string text = (sender as TextBox)?.Text;
-            if (!string.IsNullOrWhiteSpace(text))
-                GetClientList(text.Trim(), string.Empty);
+            string searchText = (sender as TextBox)?.Text;
+            if (!string.IsNullOrWhiteSpace(searchText))
+                GetClientList(searchText.Trim(), string.Empty);
         }
 
         private void TxtSearchClientCode_OnKeyDown(object sender, KeyEventArgs e) { SearchClientOnEnter(sender, e); }
