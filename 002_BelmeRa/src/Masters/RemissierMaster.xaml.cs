@@ -228,8 +228,7 @@ namespace BelmeRa.Masters
         #region core implements
         bool SaveData()
         {
-            string str = string.Empty;
-            str = Extensions.GetCurrentFormState(ctlOperations);
+            string formState = Extensions.GetCurrentFormState(ctlOperations);
 
             // The DP id comes from the company list; with no match SingleOrDefault leaves the
             // default value.
@@ -238,7 +237,7 @@ namespace BelmeRa.Masters
             Master.SaveRemissiersCompleted += new EventHandler<SaveRemissiersCompletedEventArgs>(Master_SaveRemissiersCompleted);
             // The form state goes as both the operation and the user state, so the completed
             // handler knows whether to add or remove the row.
-            Master.SaveRemissiersAsync(str, RemissierMasterSC, str);
+            Master.SaveRemissiersAsync(formState, RemissierMasterSC, formState);
             return true;
         }
         bool AddData()
@@ -256,13 +255,12 @@ namespace BelmeRa.Masters
 
         bool DeleteData()
         {
-            string str = string.Empty;
-            str = Extensions.GetCurrentFormState(ctlOperations);
+            string formState = Extensions.GetCurrentFormState(ctlOperations);
 
             RemissierMasterSC.NDPID = Data.Companies.Where(x => x.NFIRMNUMBER == RemissierMasterSC.NFIRMNUMBER).Select(x => x.NDPID).SingleOrDefault();
             IsLoading = true;
             Master.SaveRemissiersCompleted += new EventHandler<SaveRemissiersCompletedEventArgs>(Master_SaveRemissiersCompleted);
-            Master.SaveRemissiersAsync(str, RemissierMasterSC, str);
+            Master.SaveRemissiersAsync(formState, RemissierMasterSC, formState);
             return true;
         }
 
