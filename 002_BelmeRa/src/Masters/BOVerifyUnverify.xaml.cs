@@ -499,7 +499,7 @@ namespace BelmeRa.Masters
         /// </summary>
         public string GetTitle()
         {
-            string str = null;
+            string windowTitle = null;
             switch (CurrWindowType)
             {
                 case WindowType.VerifyClosures:
@@ -510,8 +510,8 @@ namespace BelmeRa.Masters
                     tileVerified.Header = "Verified Records";
                     dgvMyTableView.DataRowTemplate = this.Resources["VerifyBOCreation"] as DataTemplate;
                     dgvVerifyDetails.Columns["CCLIENTBOID"].Visible = false;
-                    str = "VERIFY CLOSURE REQUEST";
-                    return str;
+                    windowTitle = "VERIFY CLOSURE REQUEST";
+                    return windowTitle;
 
                 case WindowType.UnverifyClosures:
                     dgvVerifyDetails.Columns["NTRANSACTIONNO"].Visible = false;
@@ -522,8 +522,8 @@ namespace BelmeRa.Masters
                     dgvVerifyDetails.Columns["CINTERNALREFERENCENO"].Header = "Internal Ref No";
                     dgvMyTableView.DataRowTemplate = this.Resources["UnverifyBOCreation"] as DataTemplate;
                     dgvVerifyDetails.Columns["CCLIENTBOID"].Visible = false;
-                    str = "UNVERIFY CLOSURE REQUEST";
-                    return str;
+                    windowTitle = "UNVERIFY CLOSURE REQUEST";
+                    return windowTitle;
 
                 case WindowType.VerifyBankInstructions:
                     dgvVerifyDetails.Columns["NTRANSACTIONNO"].Visible = true;
@@ -574,13 +574,13 @@ namespace BelmeRa.Masters
                     tileVerified.Header = "Verified Records";
                     dgvMyTableView.DataRowTemplate = this.Resources["VerifyBOCreation"] as DataTemplate;
                     dgvVerifyDetails.Columns["CCLIENTBOID"].Visible = true;
-                    str = "VERIFY BO CREATION";
+                    windowTitle = "VERIFY BO CREATION";
 
                     // The signature control follows CCLIENTBOID of the DataContext, which changes
                     // with the current row.
                     signature.SetBinding(DataControls.Signatures.BOIDProperty, new System.Windows.Data.Binding() { Path = new PropertyPath("CCLIENTBOID"), Mode = System.Windows.Data.BindingMode.TwoWay });
 
-                    return str;
+                    return windowTitle;
 
                 case WindowType.UnverifyBOCreation:
                     dgvVerifyDetails.Columns["NTRANSACTIONNO"].Visible = false;
@@ -591,9 +591,9 @@ namespace BelmeRa.Masters
                     dgvVerifyDetails.Columns["CINTERNALREFERENCENO"].Header = "Internal Ref No";
                     dgvMyTableView.DataRowTemplate = this.Resources["UnverifyBOCreation"] as DataTemplate;
                     dgvVerifyDetails.Columns["CCLIENTBOID"].Visible = true;
-                    str = "UNVERIFY BO CREATION";
+                    windowTitle = "UNVERIFY BO CREATION";
                     signature.SetBinding(DataControls.Signatures.BOIDProperty, new System.Windows.Data.Binding() { Path = new PropertyPath("CCLIENTBOID"), Mode = System.Windows.Data.BindingMode.TwoWay });
-                    return str;
+                    return windowTitle;
 
                 case WindowType.VerifyDPUpdationBO:
                     dgvVerifyDetails.Columns["NTRANSACTIONNO"].Visible = false;
@@ -603,9 +603,9 @@ namespace BelmeRa.Masters
                     tileVerified.Header = "Verified Records";
                     dgvMyTableView.DataRowTemplate = this.Resources["VerifyBOCreation"] as DataTemplate;
                     dgvVerifyDetails.Columns["CCLIENTBOID"].Visible = true;
-                    str = "VERIFY DP UPDATION BO";
+                    windowTitle = "VERIFY DP UPDATION BO";
                     signature.SetBinding(DataControls.Signatures.BOIDProperty, new System.Windows.Data.Binding() { Path = new PropertyPath("CCLIENTBOID"), Mode = System.Windows.Data.BindingMode.TwoWay });
-                    return str;
+                    return windowTitle;
 
                 case WindowType.UnVerifyDPUpdationBO:
                     dgvVerifyDetails.Columns["NTRANSACTIONNO"].Visible = false;
@@ -615,9 +615,9 @@ namespace BelmeRa.Masters
                     tileVerified.Header = "Verified Records";
                     dgvMyTableView.DataRowTemplate = this.Resources["VerifyBOCreation"] as DataTemplate;
                     dgvVerifyDetails.Columns["CCLIENTBOID"].Visible = true;
-                    str = "UNVERIFY DP UPDATION BO";
+                    windowTitle = "UNVERIFY DP UPDATION BO";
                     signature.SetBinding(DataControls.Signatures.BOIDProperty, new System.Windows.Data.Binding() { Path = new PropertyPath("CCLIENTBOID"), Mode = System.Windows.Data.BindingMode.TwoWay });
-                    return str;
+                    return windowTitle;
             }
             return string.Empty;
         }
