@@ -1068,34 +1068,34 @@ namespace BelmeRa.Masters.Client
         {
             this.IsLoading = true;
 
-            string str = "C";
+            string chargeFlag = "C";
 
             if (this.chkEntireBranch.IsChecked == false)
             {
-                str = "B";
+                chargeFlag = "B";
             }
 
             if (this.chkEntireFamily.IsChecked == false)
             {
-                str = "F";
+                chargeFlag = "F";
             }
 
             if (this._CDSLChargesVariationSC.NONE)
             {
-                str = "N";
+                chargeFlag = "N";
             }
 
             if (this._CDSLChargesVariationSC.UDS)
             {
-                str = "U";
+                chargeFlag = "U";
             }
 
-            if (str == "C")
+            if (chargeFlag == "C")
             {
-                str = "N";
+                chargeFlag = "N";
             }
 
-            this.gStrChargeFlag = str;
+            this.gStrChargeFlag = chargeFlag;
 
             if (this._CDSLChargesVariationSC.UDS)
             {
@@ -1126,7 +1126,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (this._CDSLChargesVariationSC.CFILENAME == string.Empty)
                 {
-                    this.MastersService.SaveCDSLChargesVariationDetailsAsync(this._CDSLChargesVariationSC, str, null);
+                    this.MastersService.SaveCDSLChargesVariationDetailsAsync(this._CDSLChargesVariationSC, chargeFlag, null);
                 }
                 else
                 {
@@ -1149,7 +1149,7 @@ namespace BelmeRa.Masters.Client
             }
             else
             {
-                this.MastersService.SaveCDSLChargesVariationDetailsAsync(this._CDSLChargesVariationSC, str, null);
+                this.MastersService.SaveCDSLChargesVariationDetailsAsync(this._CDSLChargesVariationSC, chargeFlag, null);
             }
 
             return true;
