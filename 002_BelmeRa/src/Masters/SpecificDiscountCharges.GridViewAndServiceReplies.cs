@@ -90,8 +90,8 @@ namespace BelmeRa.Masters
                     // a list index first. Handles and list indices differ when the grid is sorted
                     // or grouped.
                     int mRowListIndex = dgvDiscountClientCharges.GetListIndexByRowHandle(dgvDiscountClientChargesView.FocusedRowHandle);
-                    DateTime dateTime = Convert.ToDateTime(dgvDiscountClientCharges.CurrentCellValue);
-                    specificCMChargesSC.dFromDate = dateTime.AddDays(1d);
+                    DateTime enteredDate = Convert.ToDateTime(dgvDiscountClientCharges.CurrentCellValue);
+                    specificCMChargesSC.dFromDate = enteredDate.AddDays(1d);
                     specificCMChargesSC.dToDate = Convert.ToDateTime("String_446790");
                     CurrSpecificCMChargesSC.Insert(mRowListIndex + 1, specificCMChargesSC);
                 }
@@ -226,24 +226,24 @@ namespace BelmeRa.Masters
                 // only the previous one absorbs the deleted period.
                 if (currentCharge == previousCharge)
                 {
-                    DateTime dateTime = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle, "String_452270"));
+                    DateTime deletedEndDate = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle, "String_452270"));
                     // Detached while neighbour cells are rewritten, so these writes do not run the
                     // changed handler. It is attached again before leaving the branch.
                     dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
                     // When the deleted row ended on the "String_446790" date, the previous row
                     // takes over that end date. The deleted row is marked "String_8476" and the
                     // previous one "String_9899".
-                    if (dateTime == Convert.ToDateTime("String_446790"))
+                    if (deletedEndDate == Convert.ToDateTime("String_446790"))
                     {
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle - previousRowOffset, "String_452270", dateTime);
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle - previousRowOffset, "String_452270", deletedEndDate);
                         dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452285", "String_8476");
                         dgvDiscountClientCharges.SetCellValue(focusedRowHandle - previousRowOffset, "String_452285", "String_9899");
                     }
                     else
                     {
-                        DateTime dateTime2 = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle - previousRowOffset, "String_452270"));
-                        DateTime dateTime3 = dateTime2.AddDays(1d);
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + previousRowOffset, "String_452251", dateTime3);
+                        DateTime previousEndDate = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle - previousRowOffset, "String_452270"));
+                        DateTime dayAfterPreviousEnd = previousEndDate.AddDays(1d);
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + previousRowOffset, "String_452251", dayAfterPreviousEnd);
                         dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452285", "String_8476");
                         dgvDiscountClientCharges.SetCellValue(focusedRowHandle + previousRowOffset, "String_452285", "String_9899");
                     }
@@ -252,13 +252,13 @@ namespace BelmeRa.Masters
                 }
                 else if (currentCharge == nextCharge)
                 {
-                    DateTime dateTime4 = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle, "String_452251"));
+                    DateTime deletedStartDate = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle, "String_452251"));
                     // The next row only inherits the deleted row's start when that start equals
                     // the "String_29827" date. Otherwise nothing is adjusted.
-                    if (dateTime4 == Convert.ToDateTime("String_29827"))
+                    if (deletedStartDate == Convert.ToDateTime("String_29827"))
                     {
                         dgvDiscountClientChargesView.CellValueChanged -= DgvDiscountClientChargesView_CellValueChanged;
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + nextRowOffset, "String_452251", dateTime4);
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + nextRowOffset, "String_452251", deletedStartDate);
                         dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452285", "String_8476");
                         dgvDiscountClientCharges.SetCellValue(focusedRowHandle + nextRowOffset, "String_452285", "String_9899");
                         dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
