@@ -430,18 +430,17 @@ namespace BelmeRa.Masters.Client
                 return;
             }
 
-            List<string> str = new List<string>();
-            str = e.Result;
+            List<string> checkResult = e.Result;
             // A non-blank message stops the chain, and the transfer details are not loaded.
-            if (!string.IsNullOrWhiteSpace(str[0]))
+            if (!string.IsNullOrWhiteSpace(checkResult[0]))
             {
-                ShowInformation(str[0]);
+                ShowInformation(checkResult[0]);
             }
             else
             {
                 // "Y" means only available quantity can move. The details load only after the
                 // notice is dismissed.
-                if (str[1] == "Y")
+                if (checkResult[1] == "Y")
                 {
                     ShowInformation(App.CNF.GetMessage("Transfer only Available Qty").Replace("!", ""),
                     delegate ()
