@@ -219,17 +219,16 @@ namespace BelmeRa.Masters.Client
             }
             // The result must hold at least two entries. Entry 0 is a message that stops the flow
             // when not blank, and entry 1 is the freeze flag.
-            List<string> str = new List<string>();
-            str = e.Result;
-            if (!string.IsNullOrWhiteSpace(str[0]))
+            List<string> checkResult = e.Result;
+            if (!string.IsNullOrWhiteSpace(checkResult[0]))
             {
-                this.ShowInformation(str[0]);
+                this.ShowInformation(checkResult[0]);
                 return;
             }
             else
             {
                 // The flag is compared case-insensitively, so "Y" and "y" both mean frozen.
-                if (str[1].ToLower() == "y")
+                if (checkResult[1].ToLower() == "y")
                 {
                     // Redirect is passed as the message callback. The code below still runs, so
                     // the transfer details are fetched for a frozen account too.
