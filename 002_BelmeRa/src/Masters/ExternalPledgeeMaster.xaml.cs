@@ -179,20 +179,20 @@ namespace BelmeRa.Masters
             // UserState carries the same status string that was sent as the save's operation. "A"
             // appends the record and "D" removes it. Any other status needs no list change,
             // because the edited record is the grid row itself.
-            string str = (string)e.UserState;
+            string saveStatus = (string)e.UserState;
             if (e.Error == null)
             {
                 ShowSavedSuccessfully(e.Result);
                 // The saved values are kept, so a later edit's cancel does not bring back older ones.
                 _ExternalPledgeeMasterSC.EndEdit();
                 #region AddCase
-                if (str == "A")
+                if (saveStatus == "A")
                 {
                     _ExternalPledgeeMasterSCList.Add(_ExternalPledgeeMasterSC);
                 }
                 #endregion
                 #region Delete
-                if (str == "D")
+                if (saveStatus == "D")
                 {
                     // Remove matches by reference, so this must be the same instance that the grid
                     // row holds. Focus then moves to the first remaining row. An empty list leaves
