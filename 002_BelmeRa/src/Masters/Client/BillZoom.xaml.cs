@@ -67,12 +67,12 @@ namespace BelmeRa.Masters.Client
         {
             // Double-clicks on headers or empty space have no row element or GridRow and are
             // ignored.
-            FrameworkElement obj = dgvBillDetailView.GetRowElementByRowHandle(e.HitInfo.RowHandle);
-            if (obj == null)
+            FrameworkElement rowElement = dgvBillDetailView.GetRowElementByRowHandle(e.HitInfo.RowHandle);
+            if (rowElement == null)
             {
                 return;
             }
-            if (LayoutHelper.FindElementByType(obj, typeof(GridRow), null) == null)
+            if (LayoutHelper.FindElementByType(rowElement, typeof(GridRow), null) == null)
             {
                 return;
             }
