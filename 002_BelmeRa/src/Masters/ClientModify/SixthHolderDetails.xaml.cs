@@ -353,9 +353,9 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (e.GridSelectedItem != null)
                 {
-                    HolderDetailSC obj = (HolderDetailSC)e.GridSelectedItem;
-                    Data.CSIXTHHOLDERREASONCODE = obj.CREASONCODE;
-                    Data.CSIXTHHOLDERREASONDESCRIPTION = obj.CDESCRIPTION;
+                    HolderDetailSC pickedReason = (HolderDetailSC)e.GridSelectedItem;
+                    Data.CSIXTHHOLDERREASONCODE = pickedReason.CREASONCODE;
+                    Data.CSIXTHHOLDERREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                 }
             }
 
@@ -363,8 +363,8 @@ namespace BelmeRa.Masters.ClientModify
             {
                 if (e.GridSelectedItem != null)
                 {
-                    CountrySC obj = (CountrySC)e.GridSelectedItem;
-                    Data.CSIXTHHOLDERCOUNTRY = obj.CCOUNTRYNAME;
+                    CountrySC pickedCountry = (CountrySC)e.GridSelectedItem;
+                    Data.CSIXTHHOLDERCOUNTRY = pickedCountry.CCOUNTRYNAME;
 
                 }
             }
@@ -374,10 +374,10 @@ namespace BelmeRa.Masters.ClientModify
                 if (e.GridSelectedItem != null)
                 {
                     // Picking a pin row also fills state and city from that row.
-                    PinCodeSC obj = (PinCodeSC)e.GridSelectedItem;
-                    Data.CSIXTHHOLDERPIN = obj.CPINCODE;
-                    Data.CSIXTHHOLDERSTATE = obj.CSTATENAMEINBO;
-                    Data.CSIXTHHOLDERCITY = obj.CDISTRICTNAME;
+                    PinCodeSC pickedPin = (PinCodeSC)e.GridSelectedItem;
+                    Data.CSIXTHHOLDERPIN = pickedPin.CPINCODE;
+                    Data.CSIXTHHOLDERSTATE = pickedPin.CSTATENAMEINBO;
+                    Data.CSIXTHHOLDERCITY = pickedPin.CDISTRICTNAME;
                 }
             }
         }
@@ -634,57 +634,57 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 return;
             }
-            SixthSeventhHolderSC obj = Decompressor.DeSerialize(e.Result).GetSourceOfType<SixthSeventhHolderSC>();
+            SixthSeventhHolderSC revertData = Decompressor.DeSerialize(e.Result).GetSourceOfType<SixthSeventhHolderSC>();
 
             // Both modes copy the same stored fields. Any other FormState leaves Data unchanged.
-            if (obj != null)
+            if (revertData != null)
             {
                 if (FormState == ModelConstant.REVERT_MODE)
                 {
-                    Data.CSIXTHHOLDERTITLE = obj.CSIXTHHOLDERTITLE;
-                    Data.CSIXTHHOLDERSUFFIX = obj.CSIXTHHOLDERSUFFIX;
-                    Data.CSIXTHHOLDERFIRSTNAME = obj.CSIXTHHOLDERFIRSTNAME;
-                    Data.CSIXTHHOLDERMIDDLENAME = obj.CSIXTHHOLDERMIDDLENAME;
-                    Data.CSIXTHHOLDERLASTNAME = obj.CSIXTHHOLDERLASTNAME;
-                    Data.CSIXTHHOLDERFATHERHUSBANDNAME = obj.CSIXTHHOLDERFATHERHUSBANDNAME;
-                    Data.CSIXTHHOLDERADD1 = obj.CSIXTHHOLDERADD1;
-                    Data.CSIXTHHOLDERADD2 = obj.CSIXTHHOLDERADD2;
-                    Data.CSIXTHHOLDERADD3 = obj.CSIXTHHOLDERADD3;
-                    Data.CSIXTHHOLDERCITY = obj.CSIXTHHOLDERCITY;
-                    Data.CSIXTHHOLDERSTATE = obj.CSIXTHHOLDERSTATE;
-                    Data.CSIXTHHOLDERCOUNTRY = obj.CSIXTHHOLDERCOUNTRY;
-                    Data.CSIXTHHOLDERPIN = obj.CSIXTHHOLDERPIN;
-                    Data.CSIXTHHOLDERITPANNUMBER = obj.CSIXTHHOLDERITPANNUMBER;
-                    Data.CSIXTHHOLDERITWARDDISTRICT = obj.CSIXTHHOLDERITWARDDISTRICT;
-                    Data.CSIXTHHOLDERUID = obj.CSIXTHHOLDERUID;
-                    Data.CSIXTHHOLDERUIDSTATUS = obj.CSIXTHHOLDERUIDSTATUS;
-                    Data.CSIXTHHOLDERMOBILE = obj.CSIXTHHOLDERMOBILE;
-                    Data.CSIXTHHOLDERISDCODE = obj.CSIXTHHOLDERISDCODE;
-                    Data.CSIXTHHOLDEREMAIL = obj.CSIXTHHOLDEREMAIL;
+                    Data.CSIXTHHOLDERTITLE = revertData.CSIXTHHOLDERTITLE;
+                    Data.CSIXTHHOLDERSUFFIX = revertData.CSIXTHHOLDERSUFFIX;
+                    Data.CSIXTHHOLDERFIRSTNAME = revertData.CSIXTHHOLDERFIRSTNAME;
+                    Data.CSIXTHHOLDERMIDDLENAME = revertData.CSIXTHHOLDERMIDDLENAME;
+                    Data.CSIXTHHOLDERLASTNAME = revertData.CSIXTHHOLDERLASTNAME;
+                    Data.CSIXTHHOLDERFATHERHUSBANDNAME = revertData.CSIXTHHOLDERFATHERHUSBANDNAME;
+                    Data.CSIXTHHOLDERADD1 = revertData.CSIXTHHOLDERADD1;
+                    Data.CSIXTHHOLDERADD2 = revertData.CSIXTHHOLDERADD2;
+                    Data.CSIXTHHOLDERADD3 = revertData.CSIXTHHOLDERADD3;
+                    Data.CSIXTHHOLDERCITY = revertData.CSIXTHHOLDERCITY;
+                    Data.CSIXTHHOLDERSTATE = revertData.CSIXTHHOLDERSTATE;
+                    Data.CSIXTHHOLDERCOUNTRY = revertData.CSIXTHHOLDERCOUNTRY;
+                    Data.CSIXTHHOLDERPIN = revertData.CSIXTHHOLDERPIN;
+                    Data.CSIXTHHOLDERITPANNUMBER = revertData.CSIXTHHOLDERITPANNUMBER;
+                    Data.CSIXTHHOLDERITWARDDISTRICT = revertData.CSIXTHHOLDERITWARDDISTRICT;
+                    Data.CSIXTHHOLDERUID = revertData.CSIXTHHOLDERUID;
+                    Data.CSIXTHHOLDERUIDSTATUS = revertData.CSIXTHHOLDERUIDSTATUS;
+                    Data.CSIXTHHOLDERMOBILE = revertData.CSIXTHHOLDERMOBILE;
+                    Data.CSIXTHHOLDERISDCODE = revertData.CSIXTHHOLDERISDCODE;
+                    Data.CSIXTHHOLDEREMAIL = revertData.CSIXTHHOLDEREMAIL;
                     return;
                 }
                 if (FormState == ModelConstant.VIEW_EDIT_MODE)
                 {
-                    Data.CSIXTHHOLDERTITLE = obj.CSIXTHHOLDERTITLE;
-                    Data.CSIXTHHOLDERSUFFIX = obj.CSIXTHHOLDERSUFFIX;
-                    Data.CSIXTHHOLDERFIRSTNAME = obj.CSIXTHHOLDERFIRSTNAME;
-                    Data.CSIXTHHOLDERMIDDLENAME = obj.CSIXTHHOLDERMIDDLENAME;
-                    Data.CSIXTHHOLDERLASTNAME = obj.CSIXTHHOLDERLASTNAME;
-                    Data.CSIXTHHOLDERFATHERHUSBANDNAME = obj.CSIXTHHOLDERFATHERHUSBANDNAME;
-                    Data.CSIXTHHOLDERADD1 = obj.CSIXTHHOLDERADD1;
-                    Data.CSIXTHHOLDERADD2 = obj.CSIXTHHOLDERADD2;
-                    Data.CSIXTHHOLDERADD3 = obj.CSIXTHHOLDERADD3;
-                    Data.CSIXTHHOLDERCITY = obj.CSIXTHHOLDERCITY;
-                    Data.CSIXTHHOLDERSTATE = obj.CSIXTHHOLDERSTATE;
-                    Data.CSIXTHHOLDERCOUNTRY = obj.CSIXTHHOLDERCOUNTRY;
-                    Data.CSIXTHHOLDERPIN = obj.CSIXTHHOLDERPIN;
-                    Data.CSIXTHHOLDERITPANNUMBER = obj.CSIXTHHOLDERITPANNUMBER;
-                    Data.CSIXTHHOLDERITWARDDISTRICT = obj.CSIXTHHOLDERITWARDDISTRICT;
-                    Data.CSIXTHHOLDERUID = obj.CSIXTHHOLDERUID;
-                    Data.CSIXTHHOLDERUIDSTATUS = obj.CSIXTHHOLDERUIDSTATUS;
-                    Data.CSIXTHHOLDERMOBILE = obj.CSIXTHHOLDERMOBILE;
-                    Data.CSIXTHHOLDERISDCODE = obj.CSIXTHHOLDERISDCODE;
-                    Data.CSIXTHHOLDEREMAIL = obj.CSIXTHHOLDEREMAIL;
+                    Data.CSIXTHHOLDERTITLE = revertData.CSIXTHHOLDERTITLE;
+                    Data.CSIXTHHOLDERSUFFIX = revertData.CSIXTHHOLDERSUFFIX;
+                    Data.CSIXTHHOLDERFIRSTNAME = revertData.CSIXTHHOLDERFIRSTNAME;
+                    Data.CSIXTHHOLDERMIDDLENAME = revertData.CSIXTHHOLDERMIDDLENAME;
+                    Data.CSIXTHHOLDERLASTNAME = revertData.CSIXTHHOLDERLASTNAME;
+                    Data.CSIXTHHOLDERFATHERHUSBANDNAME = revertData.CSIXTHHOLDERFATHERHUSBANDNAME;
+                    Data.CSIXTHHOLDERADD1 = revertData.CSIXTHHOLDERADD1;
+                    Data.CSIXTHHOLDERADD2 = revertData.CSIXTHHOLDERADD2;
+                    Data.CSIXTHHOLDERADD3 = revertData.CSIXTHHOLDERADD3;
+                    Data.CSIXTHHOLDERCITY = revertData.CSIXTHHOLDERCITY;
+                    Data.CSIXTHHOLDERSTATE = revertData.CSIXTHHOLDERSTATE;
+                    Data.CSIXTHHOLDERCOUNTRY = revertData.CSIXTHHOLDERCOUNTRY;
+                    Data.CSIXTHHOLDERPIN = revertData.CSIXTHHOLDERPIN;
+                    Data.CSIXTHHOLDERITPANNUMBER = revertData.CSIXTHHOLDERITPANNUMBER;
+                    Data.CSIXTHHOLDERITWARDDISTRICT = revertData.CSIXTHHOLDERITWARDDISTRICT;
+                    Data.CSIXTHHOLDERUID = revertData.CSIXTHHOLDERUID;
+                    Data.CSIXTHHOLDERUIDSTATUS = revertData.CSIXTHHOLDERUIDSTATUS;
+                    Data.CSIXTHHOLDERMOBILE = revertData.CSIXTHHOLDERMOBILE;
+                    Data.CSIXTHHOLDERISDCODE = revertData.CSIXTHHOLDERISDCODE;
+                    Data.CSIXTHHOLDEREMAIL = revertData.CSIXTHHOLDEREMAIL;
                     return;
                 }
 
