@@ -423,56 +423,56 @@ namespace BelmeRa.Masters.ClientModify
             else
             {
                 // A null result leaves the bound data untouched.
-                ClientBaseSC obj = Decompressor.DeSerialize(e.Result).GetSourceOfType<ClientBaseSC>();
+                ClientBaseSC revertData = Decompressor.DeSerialize(e.Result).GetSourceOfType<ClientBaseSC>();
 
-                if (obj != null)
+                if (revertData != null)
                 {
                     // Both modes copy the same fields. The mode only records which fetch produced
                     // them.
                     if (ChkState == "View")
                     {
-                        this.Data.DDATEOFBIRTH = obj.DDATEOFBIRTH;
-                        this.Data.CNATIONALITY = obj.CNATIONALITY;
-                        this.Data.CCUSTOMEROCCUPATION = obj.CCUSTOMEROCCUPATION;
-                        this.Data.CSEX = obj.CSEX;
-                        this.Data.CCUSTOMEREDUCATIONCODE = obj.CCUSTOMEREDUCATIONCODE;
-                        this.Data.CAICODE = obj.CAICODE;
-                        this.Data.CITPANNUMBER = obj.CITPANNUMBER;
-                        this.Data.CITCIRCLEWARDDISTRICT = obj.CITCIRCLEWARDDISTRICT;
-                        this.Data.CTAXDEDUCTIONSTATUS = obj.CTAXDEDUCTIONSTATUS;
-                        this.Data.CCUSTOMERSTATUS = obj.CCUSTOMERSTATUS;
-                        this.Data.CUID = obj.CUID;
+                        this.Data.DDATEOFBIRTH = revertData.DDATEOFBIRTH;
+                        this.Data.CNATIONALITY = revertData.CNATIONALITY;
+                        this.Data.CCUSTOMEROCCUPATION = revertData.CCUSTOMEROCCUPATION;
+                        this.Data.CSEX = revertData.CSEX;
+                        this.Data.CCUSTOMEREDUCATIONCODE = revertData.CCUSTOMEREDUCATIONCODE;
+                        this.Data.CAICODE = revertData.CAICODE;
+                        this.Data.CITPANNUMBER = revertData.CITPANNUMBER;
+                        this.Data.CITCIRCLEWARDDISTRICT = revertData.CITCIRCLEWARDDISTRICT;
+                        this.Data.CTAXDEDUCTIONSTATUS = revertData.CTAXDEDUCTIONSTATUS;
+                        this.Data.CCUSTOMERSTATUS = revertData.CCUSTOMERSTATUS;
+                        this.Data.CUID = revertData.CUID;
 
-                        this.Data.CEMAILFORSMS = obj.CEMAILFORSMS;
-                        this.Data.CCLIENTTELEPHONENO2 = obj.CCLIENTTELEPHONENO2;
-                        this.Data.CISDCODEIIND = obj.CISDCODEIIND;
+                        this.Data.CEMAILFORSMS = revertData.CEMAILFORSMS;
+                        this.Data.CCLIENTTELEPHONENO2 = revertData.CCLIENTTELEPHONENO2;
+                        this.Data.CISDCODEIIND = revertData.CISDCODEIIND;
 
-                        this.Data.CCUSTOMERPRODUCTNO = obj.CCUSTOMERPRODUCTNO;
-                        this.Data.CCUSTOMERSTATUSCODE = obj.CCUSTOMERSTATUSCODE;
-                        this.Data.CCUSTOMERSUBSTATUSCODE = obj.CCUSTOMERSUBSTATUSCODE;
+                        this.Data.CCUSTOMERPRODUCTNO = revertData.CCUSTOMERPRODUCTNO;
+                        this.Data.CCUSTOMERSTATUSCODE = revertData.CCUSTOMERSTATUSCODE;
+                        this.Data.CCUSTOMERSUBSTATUSCODE = revertData.CCUSTOMERSUBSTATUSCODE;
 
                     }
                     else if (ChkState == "Edit")
                     {
-                        this.Data.DDATEOFBIRTH = obj.DDATEOFBIRTH;
-                        this.Data.CNATIONALITY = obj.CNATIONALITY;
-                        this.Data.CCUSTOMEROCCUPATION = obj.CCUSTOMEROCCUPATION;
-                        this.Data.CSEX = obj.CSEX;
-                        this.Data.CCUSTOMEREDUCATIONCODE = obj.CCUSTOMEREDUCATIONCODE;
-                        this.Data.CAICODE = obj.CAICODE;
-                        this.Data.CITPANNUMBER = obj.CITPANNUMBER;
-                        this.Data.CITCIRCLEWARDDISTRICT = obj.CITCIRCLEWARDDISTRICT;
-                        this.Data.CTAXDEDUCTIONSTATUS = obj.CTAXDEDUCTIONSTATUS;
-                        this.Data.CCUSTOMERSTATUS = obj.CCUSTOMERSTATUS;
-                        this.Data.CUID = obj.CUID;
+                        this.Data.DDATEOFBIRTH = revertData.DDATEOFBIRTH;
+                        this.Data.CNATIONALITY = revertData.CNATIONALITY;
+                        this.Data.CCUSTOMEROCCUPATION = revertData.CCUSTOMEROCCUPATION;
+                        this.Data.CSEX = revertData.CSEX;
+                        this.Data.CCUSTOMEREDUCATIONCODE = revertData.CCUSTOMEREDUCATIONCODE;
+                        this.Data.CAICODE = revertData.CAICODE;
+                        this.Data.CITPANNUMBER = revertData.CITPANNUMBER;
+                        this.Data.CITCIRCLEWARDDISTRICT = revertData.CITCIRCLEWARDDISTRICT;
+                        this.Data.CTAXDEDUCTIONSTATUS = revertData.CTAXDEDUCTIONSTATUS;
+                        this.Data.CCUSTOMERSTATUS = revertData.CCUSTOMERSTATUS;
+                        this.Data.CUID = revertData.CUID;
 
-                        this.Data.CEMAILFORSMS = obj.CEMAILFORSMS;
-                        this.Data.CCLIENTTELEPHONENO2 = obj.CCLIENTTELEPHONENO2;
-                        this.Data.CISDCODEIIND = obj.CISDCODEIIND;
+                        this.Data.CEMAILFORSMS = revertData.CEMAILFORSMS;
+                        this.Data.CCLIENTTELEPHONENO2 = revertData.CCLIENTTELEPHONENO2;
+                        this.Data.CISDCODEIIND = revertData.CISDCODEIIND;
 
-                        this.Data.CCUSTOMERPRODUCTNO = obj.CCUSTOMERPRODUCTNO;
-                        this.Data.CCUSTOMERSTATUSCODE = obj.CCUSTOMERSTATUSCODE;
-                        this.Data.CCUSTOMERSUBSTATUSCODE = obj.CCUSTOMERSUBSTATUSCODE;
+                        this.Data.CCUSTOMERPRODUCTNO = revertData.CCUSTOMERPRODUCTNO;
+                        this.Data.CCUSTOMERSTATUSCODE = revertData.CCUSTOMERSTATUSCODE;
+                        this.Data.CCUSTOMERSUBSTATUSCODE = revertData.CCUSTOMERSUBSTATUSCODE;
                     }
                 }
             }
