@@ -165,7 +165,7 @@ namespace BelmeRa.Masters
         {
             IsLoading = true;
             // A multi-DP company sends firm 0; otherwise the selected DP's firm number is sent.
-            _MastersSrv.GetPOAMasterDetailsAsync(Company.IsMultiDP ? 0 : (int)cboDP.SelectedFirmNumber, RefNo, date);
+            _MastersSrv.GetPOAMasterDetailsAsync(Company.IsMultiDP ? 0 : cboDP.SelectedFirmNumber, RefNo, date);
         }
 
         /// <summary>
