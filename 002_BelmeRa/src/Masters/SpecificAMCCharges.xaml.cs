@@ -556,7 +556,7 @@ namespace BelmeRa.Masters
                             // mEditedItem is the last focused row. If it is still open-ended, the
                             // new row is cancelled, because a slab cannot follow a range that has
                             // no end.
-                            if ((string)mEditedItem.dToDate.ToString(MyConstants.DateFormatString) == MyConstants.InvalidDate)
+                            if (mEditedItem.dToDate.ToString(MyConstants.DateFormatString) == MyConstants.InvalidDate)
                             {
                                 dgvFeeClientChargesView.CancelEditExtended();
                                 return;
