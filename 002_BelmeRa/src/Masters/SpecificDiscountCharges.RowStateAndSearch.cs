@@ -37,7 +37,7 @@ namespace BelmeRa.Masters
 
                             // An open-ended ToDate of 9999-12-31 starts the new row with the
                             // widest range, no party and editable party columns.
-                            if ((string)changeRCID.ToDate.ToString("yyyy-MM-dd") == "9999-12-31")
+                            if (changeRCID.ToDate.ToString("yyyy-MM-dd") == "9999-12-31")
                             {
                                 row.dFromDate = Convert.ToDateTime("1753-01-01");
                                 row.dToDate = Convert.ToDateTime("9999-12-31");
