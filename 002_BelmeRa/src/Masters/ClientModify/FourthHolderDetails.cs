@@ -738,11 +738,10 @@ namespace BelmeRa.Masters.ClientModify
                 // A typed pin is looked up here unless GetPinCodeNames set the grid flag.
                 if (!string.IsNullOrWhiteSpace(this.Data.CFOURTHHOLDERPIN) && pinFullListRequested == false)
                 {
-                    List<PinCodeSC> list = null;
-                    list = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
+                    List<PinCodeSC> matchedPins = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
                     // A null list or several matches put "NA" in the pin. An empty list changes
                     // nothing.
-                    if (list == null)
+                    if (matchedPins == null)
                     {
                         CurrParent.ShowInformation("Invalid PinCode.");
                         this.Data.CFOURTHHOLDERPIN = "NA";
@@ -750,27 +749,27 @@ namespace BelmeRa.Masters.ClientModify
                     }
                     else
                     {
-                        if (list.Count() > 1)
+                        if (matchedPins.Count() > 1)
                         {
                             CurrParent.ShowInformation("Pincode is Multiple");
                             this.Data.CFOURTHHOLDERPIN = "NA";
                             
                         }
-                        if (list.Count() == 1)
+                        if (matchedPins.Count() == 1)
                         {
                             // A single row without a state code is refused, and the row's state
                             // name is shown so the user can fix that state first.
-                            if (string.IsNullOrWhiteSpace(list.FirstOrDefault().CSTATECODEINBO))
+                            if (string.IsNullOrWhiteSpace(matchedPins.FirstOrDefault().CSTATECODEINBO))
                             {
-                                CurrParent.ShowInformation("Please Select First From State : " + (list.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " From List.");
+                                CurrParent.ShowInformation("Please Select First From State : " + (matchedPins.FirstOrDefault().CSTATENAMEINBO ?? string.Empty).Trim() + " From List.");
                                 this.Data.CFOURTHHOLDERPIN = "NA";
                                 return;
                             }
                             else
                             {
-                                this.Data.CFOURTHHOLDERPIN = list.FirstOrDefault().CPINCODE;
-                                this.Data.CFOURTHHOLDERSTATE = list.FirstOrDefault().CSTATENAMEINBO;
-                                this.Data.CFOURTHHOLDERCITY = list.FirstOrDefault().CDISTRICTNAME;
+                                this.Data.CFOURTHHOLDERPIN = matchedPins.FirstOrDefault().CPINCODE;
+                                this.Data.CFOURTHHOLDERSTATE = matchedPins.FirstOrDefault().CSTATENAMEINBO;
+                                this.Data.CFOURTHHOLDERCITY = matchedPins.FirstOrDefault().CDISTRICTNAME;
                             }
                         }
                     }
@@ -807,11 +806,10 @@ namespace BelmeRa.Masters.ClientModify
             // treated as a lookup of the typed country.
             if (!string.IsNullOrWhiteSpace(this.Data.CFOURTHHOLDERCOUNTRY) && countryFullListRequested == false)
             {
-                List<CountrySC> list = null;
-                list = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
+                List<CountrySC> matchedCountries = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
                 // A null list or more than one match replaces the country with "NA". An empty list
                 // leaves the typed value as it is.
-                if (list == null)
+                if (matchedCountries == null)
                 {
                     CurrParent.ShowInformation("Invalid Country.");
                     this.Data.CFOURTHHOLDERCOUNTRY = "NA";
@@ -819,26 +817,26 @@ namespace BelmeRa.Masters.ClientModify
                 }
                 else
                 {
-                    if (list.Count() > 1)
+                    if (matchedCountries.Count() > 1)
                     {
                         CurrParent.ShowInformation("Country is multiple");
                         this.Data.CFOURTHHOLDERCOUNTRY = "NA";
                     }
-                    if (list.Count() == 1)
+                    if (matchedCountries.Count() == 1)
                     {
-                        this.Data.CFOURTHHOLDERCOUNTRY = list.FirstOrDefault().CCOUNTRYNAME;
+                        this.Data.CFOURTHHOLDERCOUNTRY = matchedCountries.FirstOrDefault().CCOUNTRYNAME;
                         // Outside INDIA, city and state are typed by hand and start as "NA". For
                         // INDIA they are locked, because the pin code fills them.
                         if (this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper() != "INDIA")
                         {
-                            this.Data.CFOURTHHOLDERISDCODE = list.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                            this.Data.CFOURTHHOLDERISDCODE = matchedCountries.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                             ((TextEdit)txtCityNew).IsEnabled = true; ((TextEdit)txtStateNew).IsEnabled = true;
                             this.Data.CFOURTHHOLDERCITY = "NA";
                             this.Data.CFOURTHHOLDERSTATE = "NA";
                         }
                         else
                         {
-                            this.Data.CFOURTHHOLDERISDCODE = list.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
+                            this.Data.CFOURTHHOLDERISDCODE = matchedCountries.Where(c => c.CCOUNTRYNAME.Trim().ToUpper() == this.Data.CFOURTHHOLDERCOUNTRY.Trim().ToUpper()).FirstOrDefault().CISDCODE;
                             ((TextEdit)txtCityNew).IsEnabled = false; ((TextEdit)txtStateNew).IsEnabled = false;
                         }
                     }
