@@ -223,7 +223,7 @@ namespace BelmeRa.Masters.Client
                 if (!_IsGetCountryListInitiatedbyValidate)
                 {
                     List<CountrySC> _CountryList = null;
-                    _CountryList = (List<CountrySC>)Decompressor.DeSerialize<List<CountrySC>>(e.Result);
+                    _CountryList = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
                     if (_CountryList == null)
                     {
                         CurrParent.ShowInformation("Country List is not found.");
@@ -259,7 +259,7 @@ namespace BelmeRa.Masters.Client
                     return;
                 }
             }
-            CountryListData = (List<CountrySC>)Decompressor.DeSerialize<List<CountrySC>>(e.Result);
+            CountryListData = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
             if (CountryListData == null)
             {
                 CurrParent.ShowInformation("Country & Party ID mapping does not exists");
@@ -286,7 +286,7 @@ namespace BelmeRa.Masters.Client
             if (!string.IsNullOrWhiteSpace(Data.CPCLIENTPINCODE) && (!_IsPinCodeListInitiatedbyValidate))
             {
                 List<PinCodeSC> _PinCodelist = null;
-                _PinCodelist = (List<PinCodeSC>)Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
+                _PinCodelist = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
                 if (_PinCodelist == null)
                 {
                     CurrParent.ShowInformation("Pincode not found, Kindly use Search & Refine to make new entry.");
@@ -318,7 +318,7 @@ namespace BelmeRa.Masters.Client
                 }
                 return;
             }
-            PinList = (List<PinCodeSC>)Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
+            PinList = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
             if (PinList == null)
             {
                 CurrParent.ShowInformation("Pincode & State mapping does not not exists.");
