@@ -140,7 +140,7 @@ namespace BelmeRa.Masters.Client
             }
 
             dgvTranView.ItemsSource = null;
-            ListContainer oListContainer = (ListContainer)Decompressor.DeSerialize<ListContainer>(e.Result);
+            ListContainer oListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
 
             if (_cTranType == Products.Receipt)
             {
