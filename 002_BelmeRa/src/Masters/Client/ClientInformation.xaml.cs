@@ -914,7 +914,7 @@ namespace BelmeRa.Masters.Client
             {
                 // The result is a compressed ListContainer; a null after deserialising is treated
                 // as nothing found.
-                lListContainer = (ListContainer)Decompressor.DeSerialize<ListContainer>(e.Result);
+                lListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
             }
             if (lListContainer == null)
             {
@@ -945,7 +945,7 @@ namespace BelmeRa.Masters.Client
             }
             else
             {
-                result = (ListContainer)Decompressor.DeSerialize<ListContainer>(e.Result);
+                result = Decompressor.DeSerialize<ListContainer>(e.Result);
             }
 
             if (result == null)
@@ -1026,7 +1026,7 @@ namespace BelmeRa.Masters.Client
                 return;
             }
 
-            result = (ListContainer)Decompressor.DeSerialize<ListContainer>(e.Result);
+            result = Decompressor.DeSerialize<ListContainer>(e.Result);
             IsLoading = false;
 
             if (result == null)
@@ -1205,7 +1205,7 @@ namespace BelmeRa.Masters.Client
             }
             else
             {
-                result = (ListContainer)Decompressor.DeSerialize<ListContainer>(e.Result);
+                result = Decompressor.DeSerialize<ListContainer>(e.Result);
             }
             if (result == null)
             {
