@@ -682,7 +682,7 @@ namespace BelmeRa.Masters.Client
 
             #region Decompress List
 
-            oclientDetailsSCs = (List<ClientDetailsSC>)Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
+            oclientDetailsSCs = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
 
             #endregion
 
