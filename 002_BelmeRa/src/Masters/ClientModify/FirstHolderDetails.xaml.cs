@@ -527,7 +527,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 // The reply is a compressed payload. Any non-null list opens the search panel, an
                 // empty one included.
-                List<DuplicationMobileAndEmailIDSC> DuplicateData = (List<DuplicationMobileAndEmailIDSC>)Decompressor.DeSerialize<List<DuplicationMobileAndEmailIDSC>>(e.Result);
+                List<DuplicationMobileAndEmailIDSC> DuplicateData = Decompressor.DeSerialize<List<DuplicationMobileAndEmailIDSC>>(e.Result);
 
                 if (DuplicateData != null)
                 {
@@ -704,7 +704,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 List<PinCodeSC> Pns = null;
 
-                Pns = (List<PinCodeSC>)Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
+                Pns = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
 
                 if (Pns == null)
                 {
@@ -741,7 +741,7 @@ namespace BelmeRa.Masters.ClientModify
             }
             else
             {
-                this._PinCodeData = (List<PinCodeSC>)Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
+                this._PinCodeData = Decompressor.DeSerialize<List<PinCodeSC>>(e.Result);
                 if (this._PinCodeData == null)
                 {
                     this.CurrParent.ShowInformation(Messages.INFO_NO_PIN);
@@ -775,7 +775,7 @@ namespace BelmeRa.Masters.ClientModify
             if (!string.IsNullOrWhiteSpace(this.Data.CCLIENTCOUNTRY) && countryFullListRequested == false)
             {
                 List<CountrySC> _CountryList = null;
-                _CountryList = (List<CountrySC>)Decompressor.DeSerialize<List<CountrySC>>(e.Result);
+                _CountryList = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
                 if (_CountryList == null)
                 {
 
@@ -821,7 +821,7 @@ namespace BelmeRa.Masters.ClientModify
                 // exists only inside the branch above. This branch therefore caches the full
                 // country list, and later help requests open the panel from it without a service
                 // call.
-                _CountryList = (List<CountrySC>)Decompressor.DeSerialize<List<CountrySC>>(e.Result);
+                _CountryList = Decompressor.DeSerialize<List<CountrySC>>(e.Result);
                 if (_CountryList == null)
                 {
                     this.CurrParent.ShowInformation("No records found in Country Table.");
@@ -850,7 +850,7 @@ namespace BelmeRa.Masters.ClientModify
             {
                 // The list is cached, so later help requests and local validation need no further
                 // call.
-                this.ReasonCodeData = (List<HolderDetailSC>)Decompressor.DeSerialize<List<HolderDetailSC>>(e.Result);
+                this.ReasonCodeData = Decompressor.DeSerialize<List<HolderDetailSC>>(e.Result);
                 vCallBack();
             }
             this.CurrParent.IsLoading = false;
