@@ -415,7 +415,7 @@ namespace BelmeRa.Masters
                     List<ClientDetailsSC> _Clients = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
                     if (_Clients == null || !_Clients.HasRows())
                     {
-                        bool MyVal = txtBOID.DoValidate();
+                        txtBOID.DoValidate();
                     }
                     else if (_Clients.Count > 1)
                     {
@@ -447,7 +447,7 @@ namespace BelmeRa.Masters
             _AutoEmailMasterSC.NFIRMNUMBER = Company.Current.NFIRMNUMBER;            
             tv.BeginEdit();
             this.cboDP.IsEnabled = true;
-            bool MyVal = this.cboDP.Focus();
+            this.cboDP.Focus();
             return true;
         }
         private bool OnCancelButtonClick()
