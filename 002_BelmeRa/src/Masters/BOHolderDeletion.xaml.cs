@@ -116,7 +116,7 @@ namespace BelmeRa.Masters
         {
             SearchPanel.Initialize(pItemsSource, "BOHolderDeletion");
             SearchPanel.ShowSearchPanel();
-            bool Success = SearchPanel.GridControl.Focus();
+            SearchPanel.GridControl.Focus();
         }
 
         private void EnabledFcatorHolders(bool pSEnabled)
