@@ -1867,7 +1867,7 @@ namespace BelmeRa.Masters.Client
                     AccountData.CDPNAME = null;
                     base.ShowInformation("Not Found", () =>
                     {
-                        var lInt = txtDPID.Focus();
+                        txtDPID.Focus();
                     });
                     
                 }
