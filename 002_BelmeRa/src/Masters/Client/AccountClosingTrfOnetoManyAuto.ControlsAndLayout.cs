@@ -319,7 +319,7 @@ namespace BelmeRa.Masters.Client
 
         private void SetTxtTransferToFocus()
         {
-            bool isFocused = txtDPID.Focus();
+            txtDPID.Focus();
         }
 
     }
