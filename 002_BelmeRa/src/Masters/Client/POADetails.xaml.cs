@@ -540,7 +540,7 @@ namespace BelmeRa.Masters.Client
             FeeCharges feeZoomMaster = new FeeCharges(CurrParent.cmbFirm.SelectedFirmNumber, currentRow.CFEESMAINCODE);
             feeZoomMaster.GetFeesMaster();
             feesCodeMaster.Content = feeZoomMaster;
-            bool focus = feesCodeMaster.Focus();
+            feesCodeMaster.Focus();
             bool? show = feesCodeMaster.ShowDialog();
         }
 
