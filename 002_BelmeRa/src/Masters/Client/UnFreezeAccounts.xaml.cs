@@ -82,7 +82,7 @@ namespace BelmeRa.Masters.Client
             SearchPanel.SetColumnNames(new string[] { "", "Client BO Id", "Client Name" });
             SearchPanel.SetColumnWidth(new int[] { 10, 130, 200 });
             SearchPanel.ShowSearchPanel();
-            bool _isFocus = SearchPanel.GridControl.Focus();
+            SearchPanel.GridControl.Focus();
             // The search box is validated again once the popup has loaded its list.
             bool _validate = cTxtBoSearch.DoValidate();
         }
@@ -440,7 +440,7 @@ namespace BelmeRa.Masters.Client
             {
                 LoadValuesIntoValidationSummary(this._UnFreezeClientDetailsListSC);
             }
-            bool _isFocus = cTxtBoSearch.Focus();
+            cTxtBoSearch.Focus();
         }
         // Execute when the service completes. 
         void _MastersSrvClient_GetFreezeAccountsDetailsCompleted(object sender, GetFreezeAccountsDetailsCompletedEventArgs e)
