@@ -793,7 +793,7 @@ namespace BelmeRa.Masters
             this.txtChargesShortDesc.IsEnabled = false;
             this.dgcDpDetail.IsEnabled = false;
             bool isEdit = chkSharingOnIndividual.DoValidate();
-            bool isEdit1 = txtChargesShortDesc.Focus();
+            txtChargesShortDesc.Focus();
             return true;
         }
 
