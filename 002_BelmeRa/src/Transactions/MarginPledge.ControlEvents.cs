@@ -381,25 +381,25 @@ namespace BelmeRa.Transactions
                 // empty, numbers become null, and dates become DTE.
                 var Prop = item.GetType().GetProperties();
 
-                foreach (var item1 in Prop)
+                foreach (var rowProperty in Prop)
                 {
-                    if (item1.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29432) || item1.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29439)) continue;
+                    if (rowProperty.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29432) || rowProperty.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29439)) continue;
 
-                    if (item1.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29387))
+                    if (rowProperty.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(29387))
                     {
-                        item1.SetValue(item, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(18439), null);
+                        rowProperty.SetValue(item, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(18439), null);
                     }
-                    else if (item1.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(27589))
+                    else if (rowProperty.Name == A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(27589))
                     {
-                        item1.SetValue(item, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31040), null);
+                        rowProperty.SetValue(item, A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(31040), null);
                     }
                     else
                     {
-                        TypeSwitch.On(item1.GetValue(item, null))
-                        .Case<string>(() => item1.SetValue(item, string.Empty, null))
-                        .Case<long?>(() => item1.SetValue(item, null, null))
-                        .Case<double?>(() => item1.SetValue(item, null, null))
-                        .Case<DateTime?>(() => item1.SetValue(item, DTE, null));
+                        TypeSwitch.On(rowProperty.GetValue(item, null))
+                        .Case<string>(() => rowProperty.SetValue(item, string.Empty, null))
+                        .Case<long?>(() => rowProperty.SetValue(item, null, null))
+                        .Case<double?>(() => rowProperty.SetValue(item, null, null))
+                        .Case<DateTime?>(() => rowProperty.SetValue(item, DTE, null));
                     }
                 }
 
