@@ -12,7 +12,7 @@ using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Interaction logic for BankAutoReconciliation.xaml
+    /// Interaction logic for BankAutoReconciliation, whose view is built in BankAutoReconciliation.InitializeComponent.cs
     /// </summary>
     public partial class BankAutoReconciliation : BaseControl
     {
@@ -89,14 +89,14 @@ namespace BelmeRa.Transactions
                                                 {
                                                     if (tempCashBank.Count > 0)
                                                     {
-                                                        foreach (CashBankDetailsParamSC item2 in tempCashBank)
+                                                        foreach (CashBankDetailsParamSC cashEntry in tempCashBank)
                                                         {
-                                                            item2.Metadata = false;
-                                                            item2.NENTRYNUMBER = null;
-                                                            item2.NCASHBANKRECO = 0;
-                                                            item2.CCASHUPD = null;
-                                                            item2.CCASHCHECK = Protect.False;
-                                                            item2.Metadata = false;
+                                                            cashEntry.Metadata = false;
+                                                            cashEntry.NENTRYNUMBER = null;
+                                                            cashEntry.NCASHBANKRECO = 0;
+                                                            cashEntry.CCASHUPD = null;
+                                                            cashEntry.CCASHCHECK = Protect.False;
+                                                            cashEntry.Metadata = false;
                                                         }
                                                     }
                                                 }
@@ -134,14 +134,14 @@ namespace BelmeRa.Transactions
                                             var tempCashBank = mObserCollCash.Where(o => o.metadata == false).ToList().ToObservableCollection();
                                             if (tempCashBank != null && tempCashBank.Count > 0)
                                             {
-                                                foreach (CashBankDetailsParamSC item2 in tempCashBank)
+                                                foreach (CashBankDetailsParamSC cashEntry in tempCashBank)
                                                 {
-                                                    item2.Metadata = false;
-                                                    item2.NENTRYNUMBER = null;
-                                                    item2.NCASHBANKRECO = 0;
-                                                    item2.CCASHUPD = null;
-                                                    item2.CCASHCHECK = Protect.False;
-                                                    item2.Metadata = false;
+                                                    cashEntry.Metadata = false;
+                                                    cashEntry.NENTRYNUMBER = null;
+                                                    cashEntry.NCASHBANKRECO = 0;
+                                                    cashEntry.CCASHUPD = null;
+                                                    cashEntry.CCASHCHECK = Protect.False;
+                                                    cashEntry.Metadata = false;
                                                 }
                                             }
                                             mDataSCBank.CBANKVOUCHERNO = null;
