@@ -149,9 +149,9 @@ namespace BelmeRa.Transactions
 			{
 				dgBankStatementReco.ClearColumnFilter(item);
 			}
-			foreach (GridColumn item2 in (Collection<GridColumn>)(object)dgCashBankReco.Columns)
+			foreach (GridColumn cashBankColumn in (Collection<GridColumn>)(object)dgCashBankReco.Columns)
 			{
-				dgCashBankReco.ClearColumnFilter(item2);
+				dgCashBankReco.ClearColumnFilter(cashBankColumn);
 			}
 			return true;
 		}
