@@ -10,10 +10,10 @@ using BelmeRa.Model.Transactions;
 
 namespace BelmeRa.Transactions {
     public partial class BankAutoReconciliation:BaseControl, IBaseControl {
-        bool CheckCondition(CashBankDetailsParamSC obj) {
+        bool CheckCondition(CashBankDetailsParamSC cashBankEntry) {
             // The dynamic lookup runs only when Metadata converts to true; a missing NENTRYNUMBER
             // member throws at runtime.
-            return Convert.ToBoolean(obj.Metadata) && (obj.NENTRYNUMBER == ((dynamic)dynSelectedTrans).NENTRYNUMBER);
+            return Convert.ToBoolean(cashBankEntry.Metadata) && (cashBankEntry.NENTRYNUMBER == ((dynamic)dynSelectedTrans).NENTRYNUMBER);
         }
     }
 }
