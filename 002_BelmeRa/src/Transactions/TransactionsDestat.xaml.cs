@@ -327,14 +327,14 @@ namespace BelmeRa.Transactions
         {
             // The line format is strtext|MM/dd/yyyy|HH:mm:ss|logid. The parameter module is used
             // only as the file-name prefix.
-            string text = strtext + "|" + DateTime.Today.ToString("MM/dd/yyyy") + "|" + DateTime.Now.ToString("HH:mm:ss") + "|" + logid;
+            string auditLine = strtext + "|" + DateTime.Today.ToString("MM/dd/yyyy") + "|" + DateTime.Now.ToString("HH:mm:ss") + "|" + logid;
             // There is one file per day, <BaseDirectory>/<module>dd-MM-yyyy.txt, opened for
             // append. FileShare.ReadWrite lets other writers keep the file open at the same time.
             try
             {
                 using (StreamWriter log = new StreamWriter(System.IO.File.Open(AppDomain.CurrentDomain.BaseDirectory + @"/" + module + DateTime.Today.ToString("dd-MM-yyyy") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
                 {
-                    log.WriteLine(text);
+                    log.WriteLine(auditLine);
                     log.Close();
                 }
             }
