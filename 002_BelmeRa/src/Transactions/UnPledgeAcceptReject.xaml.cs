@@ -72,12 +72,12 @@ namespace BelmeRa.Transactions
 
         #endregion
 
-        private void WriteLogFile(string functionName, string logName, string text)
+        private void WriteLogFile(string functionName, string logName, string message)
         {
             // "t" is the culture's short time pattern, so a line reads "UploadFunction - [
             // dd/MMM/yyyy h:mm ] - UploadLog".
             string logFormat = functionName + " - [ " + DateTime.Today.ToString("dd/MMM/yyyy") + " " +
-                               DateTime.Now.ToString("t") + " ] - " + text;
+                               DateTime.Now.ToString("t") + " ] - " + message;
             // One log file per logName per day, named with a dd-MM-yyyy suffix and appended to.
             // FileShare.ReadWrite lets other writers keep the file open. File.Open throws if the
             // Log folder is missing.
