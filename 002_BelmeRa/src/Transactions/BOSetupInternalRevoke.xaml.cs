@@ -270,11 +270,11 @@ namespace BelmeRa.Transactions
         private void Write(string errorNumber, string NameOfMethod, string fileMsg)
         {
             string msg = string.Concat(errorNumber, "\t\t\tDate:-", Convert.ToDateTime(DateTime.Today.ToString()).ToString("yyyyMMdd"), "\t\t\t", Convert.ToDateTime(DateTime.Now.ToString()).ToString("HH:mm:FF"), "\t\t\t", fileMsg);
-            string str2 = AppDomain.CurrentDomain.BaseDirectory + @"\ErrorMethodsLog\";
+            string logFolder = AppDomain.CurrentDomain.BaseDirectory + @"\ErrorMethodsLog\";
             // Appends to one file per method name per day, for example "BO Setup Internal
             // Revoke-yyyyMMdd.txt". FileShare.ReadWrite lets other writers open it at the same
             // time. File.Open throws if the ErrorMethodsLog folder does not exist.
-            StreamWriter writer = new StreamWriter(System.IO.File.Open(str2 + NameOfMethod + Convert.ToDateTime(DateTime.Today.ToString()).ToString("-yyyyMMdd") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
+            StreamWriter writer = new StreamWriter(System.IO.File.Open(logFolder + NameOfMethod + Convert.ToDateTime(DateTime.Today.ToString()).ToString("-yyyyMMdd") + ".txt", FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
             try
             {
                 writer.WriteLine(msg);
