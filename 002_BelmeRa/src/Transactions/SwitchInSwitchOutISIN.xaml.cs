@@ -61,13 +61,13 @@ namespace BelmeRa.Transactions
             set { this.DgvSwitchInOutDetails.ItemsSource = value; }
         }
 
-        private void Enable(bool b)
+        private void Enable(bool enabled)
         {
             if (this.OperationsControl.CurrFormState == FormStates.Open)
             {
                 // While a record is open, the reference number stays editable only when it is
                 // still empty.
-                this.TxtSIREFNo.IsEnabled = string.IsNullOrWhiteSpace(this.Data.CSWITCHINREFNO) ? b : false;
+                this.TxtSIREFNo.IsEnabled = string.IsNullOrWhiteSpace(this.Data.CSWITCHINREFNO) ? enabled : false;
             }
             else if (this.OperationsControl.OldFormState == FormStates.Open)
             {
@@ -75,23 +75,23 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                MyControlManager.IsEnabled(this, nameof(Model.Transactions.SwitchInSwitchOutISINSC.CSWITCHINREFNO), b);
-                this.TxtBOID.BOIDSearchEdit.IsEnabled = b;
+                MyControlManager.IsEnabled(this, nameof(Model.Transactions.SwitchInSwitchOutISINSC.CSWITCHINREFNO), enabled);
+                this.TxtBOID.BOIDSearchEdit.IsEnabled = enabled;
             }
 
             // In Edit or Open the grid columns are always unlocked, whatever is passed in. In
             // Current they are always locked.
             if (this.OperationsControl.CurrFormState == FormStates.UpdatingPrevious || this.OperationsControl.CurrFormState == FormStates.Open)
             {
-                if (b == false)
-                    b = true;
+                if (enabled == false)
+                    enabled = true;
             }
             
             DevExpress.Utils.DefaultBoolean variableNotChange = DevExpress.Utils.DefaultBoolean.Default;
             if (this.OperationsControl.CurrFormState == FormStates.Current)
                 variableNotChange = DevExpress.Utils.DefaultBoolean.False;
             else
-                variableNotChange = (b) ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
+                variableNotChange = (enabled) ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
 
             this.DgvSwitchInOutDetails.Columns[nameof(Model.Transactions.SwitchInSwitchOutISINDetailsSC.SELECT)].AllowEditing = variableNotChange;
             this.DgvSwitchInOutDetails.Columns[nameof(Model.Transactions.SwitchInSwitchOutISINDetailsSC.CISINCODEOUT)].AllowEditing = variableNotChange;
