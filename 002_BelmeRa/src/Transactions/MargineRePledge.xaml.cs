@@ -901,7 +901,7 @@ namespace BelmeRa.Transactions
             {
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
                 {
-                    Control obj = (Control)sender;
+                    Control lookupBox = (Control)sender;
                     if ((sender as Control).Name == "txtNUCC")
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -911,7 +911,7 @@ namespace BelmeRa.Transactions
                             _Helpers.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam, null);
                         }
                     }
-                    if (obj.Name == "txtNexchange")
+                    if (lookupBox.Name == "txtNexchange")
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
@@ -921,7 +921,7 @@ namespace BelmeRa.Transactions
                             _Helpers.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam, null);
                         }
                     }
-                    if (obj.Name == "txtNCCID")
+                    if (lookupBox.Name == "txtNCCID")
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
@@ -933,7 +933,7 @@ namespace BelmeRa.Transactions
                             _Helpers.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam, null);
                         }
                     }
-                    if (obj.Name == "txtNCMID")
+                    if (lookupBox.Name == "txtNCMID")
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
@@ -943,7 +943,7 @@ namespace BelmeRa.Transactions
                             _Helpers.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam, null);
                         }
                     }
-                    if (obj.Name == "txtTMID")
+                    if (lookupBox.Name == "txtTMID")
                     {
                         if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                         {
@@ -959,7 +959,7 @@ namespace BelmeRa.Transactions
 
         private void OtherData_SearchClicked(object sender, SimpleSearchEditArgs e)
         {
-            Control obj = (Control)sender;
+            Control lookupBox = (Control)sender;
 
             if ((sender as Control).Name == "txtNUCC")
             {
@@ -970,7 +970,7 @@ namespace BelmeRa.Transactions
                 _Helpers.GetUCCListCompleted += new EventHandler<BelmeRa.HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
                 _Helpers.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam, null);
             }
-            if (obj.Name == "txtNexchange")
+            if (lookupBox.Name == "txtNexchange")
             {
 
                 _Helpers.GetUCCListCompleted += new EventHandler<BelmeRa.HelpersRef.GetUCCListCompletedEventArgs>(_HelpersSrvClient_GetUCCListCompleted);
@@ -978,7 +978,7 @@ namespace BelmeRa.Transactions
                 _UCCParam = new UCCPARAMSC { COPTION = "EXCH", CCHKDATA = editvalue_excg, CCALLFROM = "NEW", COLDVALUE = "NEW", CNEWVALUE = null };
                 _Helpers.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam, null);
             }
-            if (obj.Name == "txtNCCID")
+            if (lookupBox.Name == "txtNCCID")
             {
 
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -988,7 +988,7 @@ namespace BelmeRa.Transactions
                     _Helpers.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam, null);
                 }
             }
-            if (obj.Name == "txtNCMID")
+            if (lookupBox.Name == "txtNCMID")
             {
 
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -999,7 +999,7 @@ namespace BelmeRa.Transactions
                     _Helpers.GetUCCListAsync(Company.Current.NFIRMNUMBER, _UCCParam, null);
                 }
             }
-            if (obj.Name == "txtTMID")
+            if (lookupBox.Name == "txtTMID")
             {
 
                 if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
@@ -1027,15 +1027,15 @@ namespace BelmeRa.Transactions
                     this.Data.CSEGMENTCODE = "";
                 }
         }
-        private void txtNexchange_NEW(UCCCEXCH item11, UCCPARAMSC plc)
+        private void txtNexchange_NEW(UCCCEXCH uccExchange, UCCPARAMSC plc)
         {
 
             if (this.Data.CEXCHNGEID != null)
             {
-                if (item11 != null)
+                if (uccExchange != null)
                 {
 
-                    this.Data.CEXCHNGEID = item11.CEXCHANGEID;
+                    this.Data.CEXCHNGEID = uccExchange.CEXCHANGEID;
                     // Only a validated exchange that differs from the last one clears the CM and
                     // TM IDs, since both are scoped by exchange.
                     if (plc.CCALLFROM == "CEXCHANGEDID")
@@ -1062,11 +1062,11 @@ namespace BelmeRa.Transactions
         }
 
 
-        private void txtNCCID_NEW(UCCCCCID item1, UCCPARAMSC plc)
+        private void txtNCCID_NEW(UCCCCCID uccClearingHouse, UCCPARAMSC plc)
         {
-            if (item1 != null)
+            if (uccClearingHouse != null)
             {
-                this.Data.NCCID = item1.nclearinghouseid;
+                this.Data.NCCID = uccClearingHouse.nclearinghouseid;
             }
             else
             {
