@@ -1405,11 +1405,11 @@ namespace BelmeRa.Transactions
                 return;
             }
 
-            Double value1 = Convert.ToDouble(e.Value);
+            Double enteredQty = Convert.ToDouble(e.Value);
 
             if ((e.UpdateSource == UpdateEditorSource.ValueChanging) || (e.UpdateSource == UpdateEditorSource.LostFocus))
             {
-                if (((value1 > _MAvailableQty) && (Data.CPLEDGESTATUS == App.Messages.GetMessageBykey(8473))) || ((Data.CPLEDGESTATUS != App.Messages.GetMessageBykey(8473)) && (value1 > _MAvailableQty + _MConfQty)))
+                if (((enteredQty > _MAvailableQty) && (Data.CPLEDGESTATUS == App.Messages.GetMessageBykey(8473))) || ((Data.CPLEDGESTATUS != App.Messages.GetMessageBykey(8473)) && (enteredQty > _MAvailableQty + _MConfQty)))
                 {
                     ShowInformation(App.Messages.GetMessageBykey(53641));
                     // A rejected entry restores the previous quantity and redisplays the unchanged
@@ -1424,7 +1424,7 @@ namespace BelmeRa.Transactions
                     // A new request has no earlier quantity to give back, so it is zeroed before
                     // the remainder is computed.
                     _MConfQty = Data.CPLEDGESTATUS == App.Messages.GetMessageBykey(8473) ? 0 : _MConfQty;
-                    Data.NAVAILABLEQTY = _MAvailableQty + _MConfQty - value1;
+                    Data.NAVAILABLEQTY = _MAvailableQty + _MConfQty - enteredQty;
                     txtSCMAvailableQty.Text = Convert.ToString(Data.NAVAILABLEQTY);
                 }
 
@@ -1432,7 +1432,7 @@ namespace BelmeRa.Transactions
                 // the entry was accepted or rejected.
                 if (Data.CPLEDGESTATUS == App.Messages.GetMessageBykey(8473))
                 {
-                    Data.NPLEDGEVALUE = value1 * 0;
+                    Data.NPLEDGEVALUE = enteredQty * 0;
                 }
             }
         }
