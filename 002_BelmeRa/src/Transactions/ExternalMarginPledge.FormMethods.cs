@@ -85,15 +85,15 @@ namespace BelmeRa.Transactions
         /// <summary>
         /// Fills the pledgee BOID (CPLEDGEEBOID). A null client clears it.
         /// </summary>
-        private void Set_Client_Pledgee_TextBox(ClientDetailsSC obj)
+        private void Set_Client_Pledgee_TextBox(ClientDetailsSC pledgeeClient)
         {
             if (PledgeData != null)
             {
-                if (obj != null)
+                if (pledgeeClient != null)
                 {
-                    PledgeData.CPLEDGEEBOID = obj.CCLIENTBOID;//Pledgee
-                    PledgeData.CCLIENTNAME = obj.CCLIENTNAME;
-                    PledgeData.CFEESCODE = obj.CFEESCODE;
+                    PledgeData.CPLEDGEEBOID = pledgeeClient.CCLIENTBOID;//Pledgee
+                    PledgeData.CCLIENTNAME = pledgeeClient.CCLIENTNAME;
+                    PledgeData.CFEESCODE = pledgeeClient.CFEESCODE;
                 }
                 else
                 {
@@ -108,15 +108,15 @@ namespace BelmeRa.Transactions
         /// fields but leaves the text box as it was. Both setters write CFEESCODE, so the last
         /// client picked wins.
         /// </summary>
-        private void Set_Client_Pledgor_TextBox(ClientDetailsSC obj)
+        private void Set_Client_Pledgor_TextBox(ClientDetailsSC pledgorClient)
         {
             if (PledgeData != null)
             {
-                if (obj != null)
+                if (pledgorClient != null)
                 {
-                    PledgeData.CPLEDGORBOID = obj.CCLIENTBOID;//Pledgor
-                    PledgeData.CPLEDGENAME = obj.CCLIENTNAME;
-                    PledgeData.CFEESCODE = obj.CFEESCODE;
+                    PledgeData.CPLEDGORBOID = pledgorClient.CCLIENTBOID;//Pledgor
+                    PledgeData.CPLEDGENAME = pledgorClient.CCLIENTNAME;
+                    PledgeData.CFEESCODE = pledgorClient.CFEESCODE;
                     txtPledgorBoid.Text = PledgeData.CPLEDGORBOID;
                 }
                 else
