@@ -250,11 +250,11 @@ namespace BelmeRa.Transactions
                     {
                         // The first holding row with the same ISIN is flagged and made current in
                         // the demat grid.
-                        ExternalMarginPledgeHoldingSC obj = DgvHoldingData.Where(n => n.CISINCODE == lst[0].CISINCODE).FirstOrDefault();
-                        if (obj != null)
+                        ExternalMarginPledgeHoldingSC sameIsinHolding = DgvHoldingData.Where(n => n.CISINCODE == lst[0].CISINCODE).FirstOrDefault();
+                        if (sameIsinHolding != null)
                         {
-                            obj.Metadata = true;
-                            gridControlDemat.CurrentItem = obj;
+                            sameIsinHolding.Metadata = true;
+                            gridControlDemat.CurrentItem = sameIsinHolding;
                         }
                     }
                 }
