@@ -11,7 +11,7 @@ using System.Windows.Input;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Interaction logic for pledge.xaml
+    /// Interaction logic for Pledge.xaml
     /// </summary>
     public partial class Pledge : BaseControl
     {
@@ -78,19 +78,19 @@ namespace BelmeRa.Transactions
         bool PredicateRepositoryLine(PledgeISINSC line) => line.CISINCODE.Trim() == prevISIN.Trim();
         bool PredicatePledgeSeqNo(PledgeSC line) => line.NPLEDGESEQUENCENO == prevSequenceNo;
 
-        private bool IsExistingData(PledgeSC obj)
+        private bool IsExistingData(PledgeSC pledgeLine)
         {
-            return obj.NPLEDGESEQUENCENO == prevSequenceNo;
+            return pledgeLine.NPLEDGESEQUENCENO == prevSequenceNo;
         }
 
-        bool IsExisitingDataMaster(PledgeSC obj)
+        bool IsExisitingDataMaster(PledgeSC pledgeLine)
         {
-            return obj.NPLEDGESEQUENCENO == prevSequenceNo;
+            return pledgeLine.NPLEDGESEQUENCENO == prevSequenceNo;
         }
 
-        bool IsExistdata(PledgeSC obj)
+        bool IsExistdata(PledgeSC pledgeLine)
         {
-            return obj.NPLEDGESEQUENCENO == prevSequenceNo;
+            return pledgeLine.NPLEDGESEQUENCENO == prevSequenceNo;
         }
 
         /// <summary>
