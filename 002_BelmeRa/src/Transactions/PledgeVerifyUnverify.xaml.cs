@@ -313,11 +313,11 @@ namespace BelmeRa.Transactions
         void ShowCheckBox()
         {
             int checkBoxCount = 0;
-            foreach (PledgeVerifyUnVerifySC obj in _PledegeVerifyUnVerifyCollection)
+            foreach (PledgeVerifyUnVerifySC pledgeRow in _PledegeVerifyUnVerifyCollection)
             {
-                if (obj.CMAKER != User.Current.LoginName)
+                if (pledgeRow.CMAKER != User.Current.LoginName)
                 {
-                    if (obj.CVERIFY == "Y")
+                    if (pledgeRow.CVERIFY == "Y")
                     {
                         checkBoxCount++;
                     }
@@ -394,29 +394,29 @@ namespace BelmeRa.Transactions
                 }
                 // Every row sharing the ticked row's NSERIALNO takes the same flag, so a serial
                 // number is checked or unchecked as a whole. The rule is tested on the ticked row,
-                // not on each obj. A tick cleared by the guard above fails the same test, so
+                // not on each pledgeRow. A tick cleared by the guard above fails the same test, so
                 // CVERIFY is not changed for it.
-                foreach (PledgeVerifyUnVerifySC obj in _PledegeVerifyUnVerifyCollection)
+                foreach (PledgeVerifyUnVerifySC pledgeRow in _PledegeVerifyUnVerifyCollection)
                 {
                     if (vWindowType == BelmeRa.Model.WindowType.EntryVerifyAE || vWindowType == BelmeRa.Model.WindowType.PledgeVerify || vWindowType == BelmeRa.Model.WindowType.ApprovalAuthorizeAE)
                     {
-                        if (obj.NSERIALNO == singledata.NSERIALNO)
+                        if (pledgeRow.NSERIALNO == singledata.NSERIALNO)
                         {
                             if (singledata.CMAKER.ToUpper() != User.Current.LoginName.ToUpper())
                             {
-                                obj.CVERIFY = (bool)e.Value ? "Y" : "N";
-                                obj.Metadata = (bool)e.Value;
+                                pledgeRow.CVERIFY = (bool)e.Value ? "Y" : "N";
+                                pledgeRow.Metadata = (bool)e.Value;
                             }
                         }
                     }
                     else
                     {                        
-                        if (obj.NSERIALNO == singledata.NSERIALNO)
+                        if (pledgeRow.NSERIALNO == singledata.NSERIALNO)
                         {
                             if (singledata.CCHECKER.ToUpper() == User.Current.LoginName.ToUpper())
                             {
-                                obj.CVERIFY = (bool)e.Value ? "Y" : "N";
-                                obj.Metadata = (bool)e.Value;
+                                pledgeRow.CVERIFY = (bool)e.Value ? "Y" : "N";
+                                pledgeRow.Metadata = (bool)e.Value;
                             }
                         }
                     }
