@@ -308,44 +308,44 @@ namespace BelmeRa.Transactions
 
                 if (mObsColManualReco != null)
                 {
-                    foreach (BankRecoManualSC obj in mObsColManualReco)
+                    foreach (BankRecoManualSC recoEntry in mObsColManualReco)
                     {
-                        if (string.IsNullOrWhiteSpace(obj.DVALUEDATE) && obj.CRECEIPT > 0)
+                        if (string.IsNullOrWhiteSpace(recoEntry.DVALUEDATE) && recoEntry.CRECEIPT > 0)
                         {
-                            mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL + obj.CRECEIPT, 2);
+                            mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL + recoEntry.CRECEIPT, 2);
                             mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
-                            obj.DVALUEDATE = mBankRecoManualParamSC.DClearanceDate.ToString("dd-MM-yyyy");
-                            obj.CCOL10 = "1";
+                            recoEntry.DVALUEDATE = mBankRecoManualParamSC.DClearanceDate.ToString("dd-MM-yyyy");
+                            recoEntry.CCOL10 = "1";
                         }
-                        else if (string.IsNullOrWhiteSpace(obj.DVALUEDATE) && obj.CPAYMENT > 0)
+                        else if (string.IsNullOrWhiteSpace(recoEntry.DVALUEDATE) && recoEntry.CPAYMENT > 0)
                         {
-                            mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL - obj.CPAYMENT, 2);
+                            mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL - recoEntry.CPAYMENT, 2);
                             mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
-                            obj.DVALUEDATE = mBankRecoManualParamSC.DClearanceDate.ToString("dd-MM-yyyy");
-                            obj.CCOL10 = "1";
+                            recoEntry.DVALUEDATE = mBankRecoManualParamSC.DClearanceDate.ToString("dd-MM-yyyy");
+                            recoEntry.CCOL10 = "1";
                         }
                     }
                 }
             }
             else if (mObsColManualReco != null)
             {
-                foreach (BankRecoManualSC obj in mObsColManualReco)
+                foreach (BankRecoManualSC recoEntry in mObsColManualReco)
                 {
-                    if (!string.IsNullOrWhiteSpace(obj.DVALUEDATE))
+                    if (!string.IsNullOrWhiteSpace(recoEntry.DVALUEDATE))
                     {
-                        if (obj.CRECEIPT > 0)
+                        if (recoEntry.CRECEIPT > 0)
                         {
-                            mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL - obj.CRECEIPT, 2);
+                            mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL - recoEntry.CRECEIPT, 2);
                             mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
-                            obj.DVALUEDATE = null;
-                            obj.CCOL10 = "0";
+                            recoEntry.DVALUEDATE = null;
+                            recoEntry.CCOL10 = "0";
                         }
-                        else if (obj.CPAYMENT > 0)
+                        else if (recoEntry.CPAYMENT > 0)
                         {
-                            mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL + obj.CPAYMENT, 2);
+                            mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL + recoEntry.CPAYMENT, 2);
                             mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
-                            obj.DVALUEDATE = null;
-                            obj.CCOL10 = "0";
+                            recoEntry.DVALUEDATE = null;
+                            recoEntry.CCOL10 = "0";
                         }
                     }
                 }
@@ -362,23 +362,23 @@ namespace BelmeRa.Transactions
 
                 if (mObsColManualReco != null)
                 {
-                    foreach (BankRecoManualSC obj in mObsColManualReco)
+                    foreach (BankRecoManualSC recoEntry in mObsColManualReco)
                     {
-                        if (!string.IsNullOrWhiteSpace(obj.DVALUEDATE))
+                        if (!string.IsNullOrWhiteSpace(recoEntry.DVALUEDATE))
                         {
-                            if (obj.CRECEIPT > 0)
+                            if (recoEntry.CRECEIPT > 0)
                             {
-                                mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL - obj.CRECEIPT, 2);
+                                mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL - recoEntry.CRECEIPT, 2);
                                 mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
-                                obj.DVALUEDATE = null;
-                                obj.CCOL10 = "0";
+                                recoEntry.DVALUEDATE = null;
+                                recoEntry.CCOL10 = "0";
                             }
-                            else if (obj.CPAYMENT > 0)
+                            else if (recoEntry.CPAYMENT > 0)
                             {
-                                mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL + obj.CPAYMENT, 2);
+                                mBankRecoManualParamSC.NBANKBAL = Math.Round(mBankRecoManualParamSC.NBANKBAL + recoEntry.CPAYMENT, 2);
                                 mBankRecoManualParamSC.NTEMPBANKBAL = Math.Round(Math.Abs(mBankRecoManualParamSC.NBANKBAL), 2);
-                                obj.DVALUEDATE = null;
-                                obj.CCOL10 = "0";
+                                recoEntry.DVALUEDATE = null;
+                                recoEntry.CCOL10 = "0";
                             }
                         }
                     }
