@@ -464,8 +464,7 @@ namespace BelmeRa.Transactions
         {
             if (!string.IsNullOrWhiteSpace(mDeptName))
             {
-                List<UCCCMID> obj = mCurrentCCMIDSC;
-                SearchPanel_Initialize(obj, "CMID");
+                SearchPanel_Initialize(mCurrentCCMIDSC, "CMID");
             }
             else
             {
@@ -729,8 +728,8 @@ namespace BelmeRa.Transactions
                     {
                         if (mCurrentCCMIDSC.Count > 0)
                         {
-                            UCCCMID obj = mCurrentCCMIDSC.FirstOrDefault();
-                            SetData(obj);
+                            UCCCMID uccCmId = mCurrentCCMIDSC.FirstOrDefault();
+                            SetData(uccCmId);
                         }
                         else
                         {
@@ -761,8 +760,8 @@ namespace BelmeRa.Transactions
                     {
                         if (mCurrentCCCEXCHSC.Count > 0)
                         {
-                            UCCCEXCH obj = mCurrentCCCEXCHSC.FirstOrDefault();
-                            SetData(obj, mUCCPARAMSC);
+                            UCCCEXCH uccExchange = mCurrentCCCEXCHSC.FirstOrDefault();
+                            SetData(uccExchange, mUCCPARAMSC);
                         }
                         else
                         {
@@ -792,8 +791,8 @@ namespace BelmeRa.Transactions
                     {
                         if (mCurrentCCCEXCHSC.Count > 0)
                         {
-                            UCCCCCID obj = mCurrentCcId.FirstOrDefault();
-                            SetData(obj, mUCCPARAMSC);
+                            UCCCCCID uccClearingHouse = mCurrentCcId.FirstOrDefault();
+                            SetData(uccClearingHouse, mUCCPARAMSC);
                         }
                         else
                         {
@@ -823,8 +822,8 @@ namespace BelmeRa.Transactions
                     {
                         if (mCurrentCCSEGMENT.Count > 0)
                         {
-                            UCCSEGMENT obj = mCurrentCCSEGMENT.FirstOrDefault();
-                            SetData(obj);
+                            UCCSEGMENT uccSegment = mCurrentCCSEGMENT.FirstOrDefault();
+                            SetData(uccSegment);
                         }
                         else
                         {
@@ -854,8 +853,8 @@ namespace BelmeRa.Transactions
                     {
                         if (mCurrentCCCTMID.Count > 0)
                         {
-                            UCCTMID obj = mCurrentCCCTMID.FirstOrDefault();
-                            SetData(obj);
+                            UCCTMID uccTmId = mCurrentCCCTMID.FirstOrDefault();
+                            SetData(uccTmId);
                         }
                         else
                         {
