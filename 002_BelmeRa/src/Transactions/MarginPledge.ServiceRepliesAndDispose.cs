@@ -93,8 +93,8 @@ namespace BelmeRa.Transactions
                             // An empty list counts as "not found" here, the same as a null result.
                             if (mCurrentCCMIDSC.Count > 0)
                             {
-                                UCCCMID obj = mCurrentCCMIDSC.FirstOrDefault();
-                                SetSelectedCMID(obj);
+                                UCCCMID uccCmId = mCurrentCCMIDSC.FirstOrDefault();
+                                SetSelectedCMID(uccCmId);
                             }
                             else
                             {
@@ -126,8 +126,8 @@ namespace BelmeRa.Transactions
                     {
                         if (mCurrentCCCEXCHSC.Count > 0)
                         {
-                            UCCCEXCH obj = mCurrentCCCEXCHSC.FirstOrDefault();
-                            SetSelectedExchange(obj, mUccParams);
+                            UCCCEXCH uccExchange = mCurrentCCCEXCHSC.FirstOrDefault();
+                            SetSelectedExchange(uccExchange, mUccParams);
                         }
                         else
                         {
@@ -156,8 +156,8 @@ namespace BelmeRa.Transactions
                     {
                         if (mCurrentCcId.Count > 0)
                         {
-                            UCCCCCID obj = mCurrentCcId.FirstOrDefault();
-                            SetSelectedClearingId(obj, mUccParams);
+                            UCCCCCID uccClearingHouse = mCurrentCcId.FirstOrDefault();
+                            SetSelectedClearingId(uccClearingHouse, mUccParams);
                         }
                         else
                         {
@@ -188,8 +188,8 @@ namespace BelmeRa.Transactions
                     {
                         if (mCurrentCCSEGMENT.Count > 0)
                         {
-                            UCCSEGMENT obj = mCurrentCCSEGMENT.FirstOrDefault();
-                            SetSelectedSegment(obj);
+                            UCCSEGMENT uccSegment = mCurrentCCSEGMENT.FirstOrDefault();
+                            SetSelectedSegment(uccSegment);
                         }
                         else
                         {
@@ -221,8 +221,8 @@ namespace BelmeRa.Transactions
                         {
                             if (mCurrentCCCTMID.Count > 0)
                             {
-                                UCCTMID obj = mCurrentCCCTMID.FirstOrDefault();
-                                SetSelectedTMID(obj);
+                                UCCTMID uccTmId = mCurrentCCCTMID.FirstOrDefault();
+                                SetSelectedTMID(uccTmId);
                             }
                             else
                             {
