@@ -177,14 +177,14 @@ namespace BelmeRa.Transactions
                 }
             }
         }
-        private void cmbCourier_EditValueChanged(ComboBoxData obj)
+        private void cmbCourier_EditValueChanged(ComboBoxData courierItem)
         {
             if (DematData != null)
             {
-                if (obj != null)
+                if (courierItem != null)
                 {
-                    DematData.CCOURIERCODE = obj.CValueMember;
-                    DematData.CCOURIERNAME = obj.DisplayMember;
+                    DematData.CCOURIERCODE = courierItem.CValueMember;
+                    DematData.CCOURIERNAME = courierItem.DisplayMember;
                 }
                 else
                 {
