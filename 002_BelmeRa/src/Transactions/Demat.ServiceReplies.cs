@@ -26,14 +26,14 @@ namespace BelmeRa.Transactions
 				AppControls.MyMessageHelper.ShowError(e.Error);
 				return;
 			}
-			string s = e.Result;
+			string validDateReply = e.Result;
 			// Takes exactly 11 characters after the first ':'. With no colon, IndexOf gives -1 and
 			// reading starts at index 0. Fewer than 11 remaining characters throws
 			// ArgumentOutOfRangeException.
-			var d = Convert.ToDateTime(s.Substring(s.IndexOf(':') + 1, 11));
+			var validDate = Convert.ToDateTime(validDateReply.Substring(validDateReply.IndexOf(':') + 1, 11));
 			// Only the date part of the receipt date is compared, so a receipt on the valid date
 			// itself passes.
-			if (DematData.DDATEOFRECEIPT.Date < d)
+			if (DematData.DDATEOFRECEIPT.Date < validDate)
 			{
 				AppControls.MyMessageHelper.ShowAlertMessage("Date cannot be less than valid date.");
 				_StrDate = "Date cannot be less than valid date.";
@@ -281,18 +281,18 @@ namespace BelmeRa.Transactions
 				}
 				else
 				{
-					var x = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
-					if (x != null && x.HasRows())
+					var matchedClients = Decompressor.DeSerialize<List<ClientDetailsSC>>(e.Result);
+					if (matchedClients != null && matchedClients.HasRows())
 					{
 						// Several matches open a picker and a single match is selected directly.
 						// An empty result does nothing.
-						if (x.Count > 1)
+						if (matchedClients.Count > 1)
 						{
-							ShowSearch(x, "Clients");
+							ShowSearch(matchedClients, "Clients");
 						}
 						else
 						{
-							lblBoDetails_EditValueChanged(x[0]);
+							lblBoDetails_EditValueChanged(matchedClients[0]);
 						}
 					}
 				}
@@ -324,25 +324,25 @@ namespace BelmeRa.Transactions
 				}
 				else
 				{
-					var x = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
-					if (x == null || !x.HasRows())
+					var matchedIsins = Decompressor.DeSerialize<List<ISINDetailsSC>>(e.Result);
+					if (matchedIsins == null || !matchedIsins.HasRows())
 					{
 						bool Check = txtISINCode.DoValidate();
 					}
 					else
 					{
 
-						lueISIN_EditValueChanged(x[0]);
-						grpRescFields.Header = "[Isin Details - " + x[0].CISINNAME;
+						lueISIN_EditValueChanged(matchedIsins[0]);
+						grpRescFields.Header = "[Isin Details - " + matchedIsins[0].CISINNAME;
 						// The ISIN is selected and the header set before the ban check, so the
 						// header keeps the banned ISIN's name after the selection is cleared.
-						if (x[0].CISBANNED == "1")
+						if (matchedIsins[0].CISBANNED == "1")
 						{
-							ShowInformation(x[0].CISIN + " ISIN Has Been Banned! You Cannot Make Any Transactions On It");
+							ShowInformation(matchedIsins[0].CISIN + " ISIN Has Been Banned! You Cannot Make Any Transactions On It");
 							lueISIN_EditValueChanged(null);
 							txtISINCode.Text = "";
 						}
-						if (x[0].CISBANNED == "5")
+						if (matchedIsins[0].CISBANNED == "5")
 						{
 							// The Closed handler is attached before the dialog is shown so that
 							// closing it runs the lock-in step.
@@ -380,10 +380,10 @@ namespace BelmeRa.Transactions
 				}
 				else
 				{
-					var x = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
-					if (x != null)
+					var lockInEntries = Decompressor.DeSerialize<ComboBoxSource>(e.Result);
+					if (lockInEntries != null)
 					{
-						if (!x.HasRows())
+						if (!lockInEntries.HasRows())
 						{
 							bool Check = txtLockinCode.DoValidate();
 						}
@@ -391,9 +391,9 @@ namespace BelmeRa.Transactions
 						{
 							// The first "LEGAL" entry supplies the remarks. With no such entry,
 							// the lock-in field is validated instead.
-							if (x.Any(i => i.DisplayValue == "LEGAL"))
+							if (lockInEntries.Any(i => i.DisplayValue == "LEGAL"))
 							{
-								DematData.CLOCKINREMARKS = x.Where(i => i.DisplayValue == "LEGAL").FirstOrDefault().DisplayMember;
+								DematData.CLOCKINREMARKS = lockInEntries.Where(i => i.DisplayValue == "LEGAL").FirstOrDefault().DisplayMember;
 							}
 							else
 							{
