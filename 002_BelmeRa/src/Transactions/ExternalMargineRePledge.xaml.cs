@@ -281,7 +281,7 @@ namespace BelmeRa.Transactions
             SetDataControlState(true);
             // Focus is queued on the dispatcher so it runs after this method returns and the
             // controls are enabled.
-            var v = Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+            Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
                 SetFocus(cboType);
             }));
@@ -316,7 +316,7 @@ namespace BelmeRa.Transactions
             this.Data.CPLEDGESTATUS = "U";
             dtpDate.IsEnabled = true;
             #region SET CONTROLS FOCUS ABILITIES
-            var c = Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+            Application.Current.Dispatcher.BeginInvoke(new Action(() =>
             {
                 SetFocus(cboType);
             }));
@@ -724,7 +724,7 @@ namespace BelmeRa.Transactions
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
                 {
 
-                    var v = Convert.ToInt64(e.Value);
+                    var sequenceNo = Convert.ToInt64(e.Value);
                     // Routes the reply to the sequence branch of the details handler.
                     queryescape = Messages.cMarginPledgeSettingSerialNo;
                     queryoption = Messages.cMarginPledgeSetting0018;
@@ -735,7 +735,7 @@ namespace BelmeRa.Transactions
                         var _SearchParam = new ExternalMargineRePledgeParam
                         {
                             NFirmNumber = cboDpName.SelectedFirmNumber,
-                            NSequenceNo = v,
+                            NSequenceNo = sequenceNo,
                             Nserialno = 0,
                             ICoption = Messages.cMarginPledgeSetting0018,
                             WindowType = CurrWindowType.ToString(),
@@ -770,7 +770,7 @@ namespace BelmeRa.Transactions
             {
                 if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.ValueChanged || e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
                 {
-                    var v = Convert.ToInt32(e.Value);
+                    var serialNo = Convert.ToInt32(e.Value);
                     queryescape = Messages.cMarginPledgeSettingsequenceNo;
                     // Routes the reply to the branch that loads rows and details.
                     queryoption = Messages.cMarginPledgeSetting0018;
@@ -1825,10 +1825,10 @@ namespace BelmeRa.Transactions
                 string dts = e.Result;
                 // Parses the 11 characters after the first colon of the reply as a date. Without a
                 // colon, IndexOf returns -1, so reading starts at position 0.
-                var x = Convert.ToDateTime(dts.Substring(dts.IndexOf(':') + 1, 11));
+                var validDate = Convert.ToDateTime(dts.Substring(dts.IndexOf(':') + 1, 11));
                 // A receipt date before that date sets the flag that ValidateExec checks, which
                 // blocks Save until a later check passes.
-                if (Data.DDATEOFRECEIPT.Date < x)
+                if (Data.DDATEOFRECEIPT.Date < validDate)
                 {
                     MyMessageBox msg = MyMessageHelper.ShowAlertMessage(Messages.cMarginPledgeSetting0052, null);
                     _Validatemessage = Messages.cMarginPledgeSetting0052;
