@@ -309,13 +309,13 @@ namespace BelmeRa.Transactions
                 }
                 if (!string.IsNullOrEmpty(txtTotalCount.Text))
                 {
-                    int val = Convert.ToInt32(txtTotalCount.Text);
+                    int pendingCount = Convert.ToInt32(txtTotalCount.Text);
                     // The displayed total drops by Failed. For example, 10 pending rows with 3
                     // selected leaves 7. A result of zero or less clears the box instead of
                     // showing a number.
-                    val = val - Failed;
-                    if (val > 0)
-                        txtTotalCount.Text = Convert.ToString(val);
+                    pendingCount = pendingCount - Failed;
+                    if (pendingCount > 0)
+                        txtTotalCount.Text = Convert.ToString(pendingCount);
                     else
                         txtTotalCount.Text = string.Empty;
                 }
