@@ -560,12 +560,12 @@ namespace BelmeRa.Transactions
                             }
                             else
                             {
-                                bool x = txtReasonCode.DoValidate();
+                                txtReasonCode.DoValidate();
                             }
                         }
                         else
                         {
-                            bool x = txtReasonCode.DoValidate();
+                            txtReasonCode.DoValidate();
                         }
                     }
 
