@@ -35,7 +35,7 @@ namespace BelmeRa.Transactions
 			base.Loaded -= CommonResultWindow_Loaded;
 			base.Closed += CommonResultWindow_Closed;
 			// Focuses the window so Escape key presses reach the KeyDown handler.
-			bool d = Focus();
+			Focus();
 		}
 
 		private void CommonResultWindow_Closed(object sender, EventArgs e)
