@@ -906,10 +906,10 @@ namespace BelmeRa.Transactions.BillData
             {
                 if (e.Column.FieldName == "NMANUALRATE")
                 {
-                    double val = Convert.ToDouble(dgvBillAmendmentData.GetCellValue(e.RowHandle, "NRATEAPPLIED"));
+                    double appliedRate = Convert.ToDouble(dgvBillAmendmentData.GetCellValue(e.RowHandle, "NRATEAPPLIED"));
                     if (Convert.ToDouble(e.Value) != 0)
                         return;
-                    if (val != 0)
+                    if (appliedRate != 0)
                     {
                         dgvBillAmendmentData.SetCellValue(e.RowHandle, "NMANUALRATE", null);
                         return;
