@@ -246,7 +246,7 @@ namespace BelmeRa.Transactions
                     }
                 };
                 MyMessageHelper.Closed += Handler;
-                MyMessageBox result = MyMessageHelper.ShowMessage("Pledge has invocation Flag. It cannot be accepted.");
+                MyMessageHelper.ShowMessage("Pledge has invocation Flag. It cannot be accepted.");
             }
             if (Data.NQUANTITYAR == 0)
             {
@@ -960,11 +960,11 @@ namespace BelmeRa.Transactions
             }
             else
             {
-                string str = e.Result;
+                string validDateReply = e.Result;
                 // This reads the 11 characters after the first ':' as a date. If there is no
                 // colon, IndexOf returns -1 and reading starts at index 0. Fewer than 11 remaining
                 // characters makes Substring throw.
-                DateTime validdate = Convert.ToDateTime(str.Substring(str.IndexOf(':') + 1, 11));
+                DateTime validdate = Convert.ToDateTime(validDateReply.Substring(validDateReply.IndexOf(':') + 1, 11));
                 // A receipt date earlier than the server's valid date only raises an alert. It
                 // does not mark the editor invalid.
                 if (Data.DDATEOFRECEIPT.Date < validdate)
@@ -983,7 +983,7 @@ namespace BelmeRa.Transactions
                     IsLoading = false;
                     if (e.Error != null)
                     {
-                        ExceptionType? result = MyMessageHelperEx.ShowServiceError(this, e.Error);
+                        MyMessageHelperEx.ShowServiceError(this, e.Error);
                     }
                     else
                     {
@@ -1037,7 +1037,7 @@ namespace BelmeRa.Transactions
                     IsLoading = false;
                     if (e.Error != null)
                     {
-                        ExceptionType? result = MyMessageHelperEx.ShowServiceError(this, e.Error);
+                        MyMessageHelperEx.ShowServiceError(this, e.Error);
                         return;
                     }
                     // The result is cached in _Srs so later search clicks skip the service call.
@@ -1050,7 +1050,7 @@ namespace BelmeRa.Transactions
                 {
                     if (e.Error != null)
                     {
-                        ExceptionType? result = MyMessageHelperEx.ShowServiceError(this, e.Error);
+                        MyMessageHelperEx.ShowServiceError(this, e.Error);
                     }
                     else
                     {
