@@ -78,7 +78,7 @@ namespace BelmeRa.Transactions
             // cannot close the dialog.
             if (string.IsNullOrWhiteSpace(DematRejectionData.CREJCODE))
             {
-                MessageBoxResult result = MessageBox.Show("Satisfactorily");
+                MessageBox.Show("Satisfactorily");
                 return false;
             }
 
@@ -161,7 +161,7 @@ namespace BelmeRa.Transactions
 
             if (e.Error != null)
             {
-                MessageBoxResult result = MessageBox.Show(Convert.ToString(e.Error));
+                MessageBox.Show(Convert.ToString(e.Error));
                 return;
             }
 
@@ -173,7 +173,7 @@ namespace BelmeRa.Transactions
 
                 if (_ReasonCode == null)
                 {
-                    MessageBoxResult result = MessageBox.Show("Referential Data Load Failed");
+                    MessageBox.Show("Referential Data Load Failed");
                 }
                 else
                 {
@@ -206,7 +206,7 @@ namespace BelmeRa.Transactions
 
             if (e.Error != null)
             {
-                MessageBoxResult result = MessageBox.Show(Convert.ToString(e.Error));
+                MessageBox.Show(Convert.ToString(e.Error));
                 return;
             }
 
