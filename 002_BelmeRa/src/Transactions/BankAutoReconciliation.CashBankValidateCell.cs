@@ -17,7 +17,7 @@ using ColumnBase = DevExpress.Xpf.Grid.ColumnBase;
 namespace BelmeRa.Transactions
 {
 	/// <summary>
-	/// Interaction logic for BankAutoReconciliation.xaml
+	/// Interaction logic for BankAutoReconciliation, whose view is built in BankAutoReconciliation.InitializeComponent.cs
 	/// </summary>
 	public partial class BankAutoReconciliation : BaseControl
 	{
