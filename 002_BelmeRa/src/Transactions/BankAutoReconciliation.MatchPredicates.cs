@@ -11,7 +11,7 @@ using DevExpress.Xpf.Charts;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Interaction logic for BankAutoReconciliation.xaml
+    /// Interaction logic for BankAutoReconciliation, whose view is built in BankAutoReconciliation.InitializeComponent.cs
     /// </summary>
     public partial class BankAutoReconciliation : AppControls.BaseControl, AppControls.IBaseControl
     {
