@@ -25,7 +25,7 @@ using System.Windows.Media.Effects;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Interaction logic for BankAutoReconciliation.xaml
+    /// Interaction logic for BankAutoReconciliation, whose view is built in BankAutoReconciliation.InitializeComponent.cs
     /// </summary>
     public partial class BankAutoReconciliation : BaseControl
     {
