@@ -15,7 +15,7 @@ using System.Windows;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Interaction logic for CashBankReceiptPayment.xaml
+    /// Interaction logic for CashBankReceiptPayment, whose view is built in CashBankReceiptPayment.InitializeComponentAndIBaseControl.cs
     /// </summary>
     public partial class CashBankReceiptPayment
     {
