@@ -10,7 +10,7 @@ using System.Windows.Controls;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Interaction logic for CashBankReceiptPayment.xaml
+    /// Interaction logic for CashBankReceiptPayment, whose view is built in CashBankReceiptPayment.InitializeComponentAndIBaseControl.cs
     /// </summary>
     public partial class CashBankReceiptPayment : BaseControl
     {
