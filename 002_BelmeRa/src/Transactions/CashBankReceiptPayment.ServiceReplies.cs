@@ -17,7 +17,7 @@ using BelmeRa.Model.Transactions;
 namespace BelmeRa.Transactions
 {
 	/// <summary>
-	/// Interaction logic for CashBankReceiptPayment.xaml
+	/// Interaction logic for CashBankReceiptPayment, whose view is built in CashBankReceiptPayment.InitializeComponentAndIBaseControl.cs
 	/// </summary>
 	public partial class CashBankReceiptPayment : BaseControl
 	{
