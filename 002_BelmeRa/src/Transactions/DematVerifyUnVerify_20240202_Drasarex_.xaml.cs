@@ -18,7 +18,7 @@ using BelmeRa.Model.Transactions;
 namespace BelmeRa.Transactions
 {
     /// <summary>
-    /// Interaction logic for DematVerifyUnVerify.xaml
+    /// Interaction logic for DematVerifyUnVerify_20240202_Drasarex_.xaml
     /// </summary>
     public partial class DematVerifyUnVerify : BaseControl, IBaseControl
     {
