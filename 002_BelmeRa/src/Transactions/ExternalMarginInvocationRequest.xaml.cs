@@ -658,28 +658,28 @@ namespace BelmeRa.Transactions
 
         private void CboType_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            var s = cboType.SelectedItem as MarginInvocationReqTypeSC;
+            var pickedType = cboType.SelectedItem as MarginInvocationReqTypeSC;
 
-            if (s != null)
+            if (pickedType != null)
             {
                 if (CRUD.CurrFormState != FormStates.View)
                 {
                     // In View state the sub-type list is left unfiltered. Otherwise only sub-types
                     // of the chosen type are offered.
-                    cboSubType.ItemsSource = ExternalMarginInvocationReqSubTypeSource.Where(c => c.CPLEDGECODE == s.CPLEDGECODE).ToList();
+                    cboSubType.ItemsSource = ExternalMarginInvocationReqSubTypeSource.Where(c => c.CPLEDGECODE == pickedType.CPLEDGECODE).ToList();
                     if (bday == true)
                     {
                         cboSubType.SelectedItem = ExternalMarginInvocationReqSubTypeSource.Where(c => c.CPLEDGESUBCODE == "10603").FirstOrDefault();
                         Data.CINVOCATIONSUBCODE = ExternalMarginInvocationReqSubTypeSource.Where(c => c.CPLEDGESUBCODE == "10603").Select(c => c.CPLEDGESUBCODE).FirstOrDefault();
                     }
-                    Data.CINVOCATIONCODE = s.CPLEDGECODE;
+                    Data.CINVOCATIONCODE = pickedType.CPLEDGECODE;
                 }
             }
         }
 
         private void CboSubType_SelectedIndexChanged(object sender, RoutedEventArgs e)
         {
-            var s = cboSubType.SelectedItem as MarginInvocationReqSubTypeSC;
+            var pickedSubType = cboSubType.SelectedItem as MarginInvocationReqSubTypeSC;
         }
 
         private void DtpDate_Validate(object sender, DevExpress.Xpf.Editors.ValidationEventArgs e)
@@ -890,11 +890,11 @@ namespace BelmeRa.Transactions
                 }
                 else if (CRUD.CurrFormState == FormStates.UpdatingPrevious)
                 {
-                    var s = e.NewItem as MarginInvocationReqSC;
+                    var currentRow = e.NewItem as MarginInvocationReqSC;
                     var oldItem = e.OldItem;
                     // The row's stored quantity becomes beforeQty for the quantity check.
-                    beforeQty = s.NQUANTITY;
-                    Data = s;
+                    beforeQty = currentRow.NQUANTITY;
+                    Data = currentRow;
                     Data.NAVAILABLEQTY = _Detailssc.NAVAILABLEQTY;
                     QtyWithexisted = _Detailssc.NAVAILABLEQTY;
                     txtIntSlipNo.Text = _Detailssc.NSERIALNO.ToString();
@@ -911,8 +911,8 @@ namespace BelmeRa.Transactions
                     txtisinname.Text = _Detailssc.CISINSHORTNAME;
                     txteboid.Text = _Detailssc.CPLEDGEEBOID;
                     txtbo_id.Text = _Detailssc.CPLEDGORBOID;
-                    cboType.SelectedItem = ExternalMarginInvocationReqTypeSource == null ? null : ExternalMarginInvocationReqTypeSource.Where(c => c.CPLEDGECODE == s.CINVOCATIONCODE).FirstOrDefault();
-                    cboSubType.SelectedItem = ExternalMarginInvocationReqSubTypeSource.Where(c => c.CPLEDGESUBCODE == s.CINVOCATIONSUBCODE).FirstOrDefault();
+                    cboType.SelectedItem = ExternalMarginInvocationReqTypeSource == null ? null : ExternalMarginInvocationReqTypeSource.Where(c => c.CPLEDGECODE == currentRow.CINVOCATIONCODE).FirstOrDefault();
+                    cboSubType.SelectedItem = ExternalMarginInvocationReqSubTypeSource.Where(c => c.CPLEDGESUBCODE == currentRow.CINVOCATIONSUBCODE).FirstOrDefault();
                 }
             }
         }
