@@ -108,18 +108,18 @@ namespace BelmeRa.Transactions
                     SetValues(Bank, "View", null);
                     break;
                 case "SearchPanel_SetupClient":
-                    ClientDetailsSC od = (ClientDetailsSC)e.GridSelectedItem;
-                    Set_Client_Pledgor_TextBox(od);
+                    ClientDetailsSC pickedPledgorClient = (ClientDetailsSC)e.GridSelectedItem;
+                    Set_Client_Pledgor_TextBox(pickedPledgorClient);
                     break;
                 case "SearchPanel_ClientDP":
-                    ClientDetailsSC od1 = (ClientDetailsSC)e.GridSelectedItem;
+                    ClientDetailsSC pickedPledgeeClient = (ClientDetailsSC)e.GridSelectedItem;
                     // A disabled beneficiary is refused, and the selection is not applied.
-                    if (od1.ClientStatus == false)
+                    if (pickedPledgeeClient.ClientStatus == false)
                     {
                         base.ShowInformation("Can't reference Disable Beneficiary");
                         break;
                     }
-                    Set_Client_Pledgee_TextBox(od1);
+                    Set_Client_Pledgee_TextBox(pickedPledgeeClient);
                     break;
 
             }
