@@ -128,23 +128,23 @@ namespace BelmeRa.Transactions
                         }
                         // SingleOrDefault cannot return null here because Any above found a match,
                         // but it throws if the cached list holds the same CISIN twice.
-                        ISINDetailsSC q = _ISIN.Where(k => k.CISIN == Convert.ToString(e.Value)).SingleOrDefault();
-                        grpRescFields.Header = "ISIN DESCRIPTION " + ": " + q.CISINNAME;
-                        lueISIN_EditValueChanged(q);
+                        ISINDetailsSC typedIsin = _ISIN.Where(k => k.CISIN == Convert.ToString(e.Value)).SingleOrDefault();
+                        grpRescFields.Header = "ISIN DESCRIPTION " + ": " + typedIsin.CISINNAME;
+                        lueISIN_EditValueChanged(typedIsin);
                         // CISBANNED "Y" rejects the code and clears the field, "P" asks for
                         // confirmation, and any other non-"N" value is accepted without a prompt.
-                        if (q.CISBANNED != "N")
+                        if (typedIsin.CISBANNED != "N")
                         {
-                            if (q.CISBANNED == "Y")
+                            if (typedIsin.CISBANNED == "Y")
                             {
                                 e.IsValid = false;
                                 e.ErrorContent = "ISIN is Banned";
-                                ShowInformation(q.CISIN + " is Banned for Selected Transactions");
+                                ShowInformation(typedIsin.CISIN + " is Banned for Selected Transactions");
                                 lueISIN_EditValueChanged(null);
                                 txtISINCode.Text = "";
                                 SetFocus(txtISINCode);
                             }
-                            if (q.CISBANNED == "P")
+                            if (typedIsin.CISBANNED == "P")
                             {
                                 // OK moves straight to the certificate number of the focused row.
                                 // No adds a new line with both distinctive numbers set to "0"
@@ -207,9 +207,9 @@ namespace BelmeRa.Transactions
                     }
                     // Same rule as the ISIN lookup: a match is known to exist, and duplicate
                     // CValueMember entries would throw.
-                    ComboBoxData q = _Courier.Where(k => k.CValueMember == Convert.ToString(e.Value)).SingleOrDefault();
+                    ComboBoxData typedCourier = _Courier.Where(k => k.CValueMember == Convert.ToString(e.Value)).SingleOrDefault();
 
-                    cmbCourier_EditValueChanged(q);
+                    cmbCourier_EditValueChanged(typedCourier);
                     e.IsValid = true;
                     e.ErrorContent = null;
                     return;
@@ -245,11 +245,11 @@ namespace BelmeRa.Transactions
                         }
                         else
                         {
-                            // Reached only when Any found a match, so x is not null unless codes
+                            // Reached only when Any found a match, so typedLockIn is not null unless codes
                             // repeat.
-                            ComboBoxData x = _LockIn.Where(k => k.CValueMember == Convert.ToString(e.Value)).SingleOrDefault();
-                            DematData.CLOCKINCODE = x.CValueMember;
-                            DematData.CLOCKINREMARKS = x.DisplayMember;
+                            ComboBoxData typedLockIn = _LockIn.Where(k => k.CValueMember == Convert.ToString(e.Value)).SingleOrDefault();
+                            DematData.CLOCKINCODE = typedLockIn.CValueMember;
+                            DematData.CLOCKINREMARKS = typedLockIn.DisplayMember;
                             e.IsValid = true;
                             e.ErrorContent = null;
                         }
@@ -341,31 +341,31 @@ namespace BelmeRa.Transactions
                 switch (e.Identity)
                 {
                     case "Clients":
-                        ClientDetailsSC c = (ClientDetailsSC)e.GridSelectedItem;
+                        ClientDetailsSC pickedClient = (ClientDetailsSC)e.GridSelectedItem;
                         // An inactive client is reported and not copied into the form.
-                        if (c.ClientStatus == false)
+                        if (pickedClient.ClientStatus == false)
                         {
                             ShowInformation("SELECTED CLIENT IS IN INACTIVE MODE.......");
                             break;
                         }
-                        this.lblBoDetails_EditValueChanged(c);
+                        this.lblBoDetails_EditValueChanged(pickedClient);
                         break;
 
                     case "ISIN":
-                        ISINDetailsSC q = (ISINDetailsSC)e.GridSelectedItem;
-                        lueISIN_EditValueChanged(q);
+                        ISINDetailsSC pickedIsin = (ISINDetailsSC)e.GridSelectedItem;
+                        lueISIN_EditValueChanged(pickedIsin);
                         break;
 
                     case "Courier":
-                        ComboBoxData r = (ComboBoxData)e.GridSelectedItem;
-                        DematData.CCOURIERCODE = r.CValueMember;
-                        DematData.CCOURIERNAME = r.DisplayMember;
+                        ComboBoxData pickedCourier = (ComboBoxData)e.GridSelectedItem;
+                        DematData.CCOURIERCODE = pickedCourier.CValueMember;
+                        DematData.CCOURIERNAME = pickedCourier.DisplayMember;
                         break;
 
                     case "LockIn":
-                        ComboBoxData s = (ComboBoxData)e.GridSelectedItem;
-                        DematData.CLOCKINCODE = s.CValueMember;
-                        DematData.CLOCKINREMARKS = s.DisplayMember;
+                        ComboBoxData pickedLockIn = (ComboBoxData)e.GridSelectedItem;
+                        DematData.CLOCKINCODE = pickedLockIn.CValueMember;
+                        DematData.CLOCKINREMARKS = pickedLockIn.DisplayMember;
                         break;
 
                     // The DP and DRF number are locked so the copied key cannot be changed before
