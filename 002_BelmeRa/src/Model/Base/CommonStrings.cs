@@ -1,7 +1,7 @@
 namespace BelmeRa.Model
 {
     /// <summary>
-    /// Strings of the instruction payment checks (Transactions/Instructions/Instructions.10.xaml.cs, as CS).
+    /// Strings of the instruction payment checks (Transactions/Instructions/Instructions.InputValidation.cs, as CS).
     /// The message table is not in the source: each message returns its own name, never text.
     /// </summary>
     public static class CommonStrings
