@@ -8,7 +8,7 @@ using DevExpress.Xpf.Editors.Helpers;
 namespace AppControls
 {
     /// <summary>
-    /// Interaction logic for MyLoadingPanel.xaml
+    /// Interaction logic for MyLoadingPanel.xaml.xaml
     /// </summary>
     public partial class MyLoadingPanel : System.Windows.Controls.UserControl
     {
