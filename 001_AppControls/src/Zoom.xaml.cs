@@ -7,7 +7,7 @@ using System.Windows.Media.Animation;
 namespace AppControls
 {
     /// <summary>
-    /// Interaction logic for MyZoom.xaml
+    /// Interaction logic for Zoom.xaml
     /// </summary>
     public partial class MyZoom
     {
