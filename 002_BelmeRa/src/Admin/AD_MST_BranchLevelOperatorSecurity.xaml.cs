@@ -14,7 +14,7 @@ using System.Windows.Controls;
 namespace BelmeRa.Admin
 {
     /// <summary>
-    /// Interaction logic for BranchLevelOperatorSecurity.xaml
+    /// Interaction logic for AD_MST_BranchLevelOperatorSecurity.xaml
     /// </summary>
     public partial class BranchLevelOperatorSecurity : BaseControl, IBaseControl
     {
