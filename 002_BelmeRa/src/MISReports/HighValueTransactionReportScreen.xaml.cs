@@ -13,7 +13,7 @@ using MyControlManager = AppControls.MyControlManager;
 namespace BelmeRa.MISReports
 {
     /// <summary>
-    /// Interaction logic for ReportScreen.xaml
+    /// Interaction logic for HighValueTransactionReportScreen.xaml
     /// </summary>
     public partial class HighValueTransactionReportScreen : BaseControl, IBaseControl
     {
