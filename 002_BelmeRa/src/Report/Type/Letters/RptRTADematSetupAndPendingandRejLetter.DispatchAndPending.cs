@@ -15,7 +15,7 @@ using System.Windows.Documents;
 namespace BelmeRa.Report.Type.Letters
 {
     /// <summary>
-    /// Interaction logic for RptRTADematSetupAndPendingandRejLetter.xaml
+    /// Interaction logic for RptRTADematSetupAndPendingandRejLetter (no .xaml: its layout is built in code, in RptRTADematSetupAndPendingandRejLetter.LayoutAndServiceEvents.cs)
     /// </summary>
     public partial class RptRTADematSetupAndPendingandRejLetter : AppControls.BaseControl, AppControls.IBaseControl
     {
