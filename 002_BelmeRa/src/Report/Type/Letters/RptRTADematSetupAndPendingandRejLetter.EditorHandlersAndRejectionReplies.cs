@@ -27,7 +27,7 @@ using BelmeRa.MainReportRef;
 namespace BelmeRa.Report.Type.Letters
 {
 	/// <summary>
-	/// Interaction logic for RptRTADematSetupAndPendingandRejLetter.xaml
+	/// Interaction logic for RptRTADematSetupAndPendingandRejLetter (no .xaml: its layout is built in code, in RptRTADematSetupAndPendingandRejLetter.LayoutAndServiceEvents.cs)
 	/// </summary>
 	public partial class RptRTADematSetupAndPendingandRejLetter : BaseControl
     {
