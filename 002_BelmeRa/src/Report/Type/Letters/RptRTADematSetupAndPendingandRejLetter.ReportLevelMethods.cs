@@ -13,7 +13,7 @@ using System.Windows;
 namespace BelmeRa.Report.Type.Letters
 {
     /// <summary>
-    /// Interaction logic for RptRTADematSetupAndPendingandRejLetter.xaml
+    /// Interaction logic for RptRTADematSetupAndPendingandRejLetter (no .xaml: its layout is built in code, in RptRTADematSetupAndPendingandRejLetter.LayoutAndServiceEvents.cs)
     /// </summary>
 
     public partial class RptRTADematSetupAndPendingandRejLetter : BaseControl, IBaseControl
