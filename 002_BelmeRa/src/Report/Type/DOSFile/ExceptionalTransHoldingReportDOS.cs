@@ -104,7 +104,7 @@ namespace BelmeRa.Report.Type.DOSFile
             var argument = (List<object>)e.Argument;
             if (_windowType == WindowType.TransactionHold)
             {
-                int flag = PrintExceptionalHoldReportDOS(argument[3] as Stream, argument[0] as List<ExceptionHoldTransSC>, argument[1] as string, argument[2] as TransactionHoldExcHoldParamSC);
+                PrintExceptionalHoldReportDOS(argument[3] as Stream, argument[0] as List<ExceptionHoldTransSC>, argument[1] as string, argument[2] as TransactionHoldExcHoldParamSC);
                 e.Result = argument[3] as Stream;
                 return;
             }
@@ -159,7 +159,7 @@ namespace BelmeRa.Report.Type.DOSFile
         private int PrintExceptionalHoldReportDOS(Stream vStream, List<ExceptionHoldTransSC> vlstReportBase, string vRportNote, TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC)
         {
             List<ReportClientListSC> lstClienttList = null;
-            int flag = 0;
+            int result = 0;
             _CURRENTPAGE = -1;
             _remainingcount = vlstReportBase.Count;
             _currCount = vlstReportBase.Count;
@@ -240,7 +240,7 @@ namespace BelmeRa.Report.Type.DOSFile
             vBytes = new UTF8Encoding(true).GetBytes(sbl.ToString());
             vStream.Write(vBytes, 0, vBytes.Length);
             _generatedBytes = vBytes.Length;
-            return flag;
+            return result;
         }
 
         /// <summary>
@@ -516,7 +516,7 @@ namespace BelmeRa.Report.Type.DOSFile
         private int PrintExceptionalTransactionHoldReportDOS(Stream vStream, List<TranMainSC> vlstReportBase, string vRportException, string vRportNote, TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC)
         {
             List<ReportClientListSC> lstClienttList = null;
-            int flag = 0;
+            int result = 0;
             _CURRENTPAGE = -1;
             _remainingcount = vlstReportBase.Count;
             _currCount = vlstReportBase.Count;
@@ -597,7 +597,7 @@ namespace BelmeRa.Report.Type.DOSFile
             vStream.Write(vBytes, 0, vBytes.Length);
             _generatedBytes = vBytes.Length;
 
-            return flag;
+            return result;
         }
 
         private string InitClientHeaderAdvanceTran(string vClientBoid, List<TranMainSC> vlstReportBase, TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC, int vCount)
