@@ -58,21 +58,21 @@ namespace BelmeRa.MISReports
 			mDisplayCount = vClientDormantAccountSC.Count;
 			// Batch size is 1000, or half the count plus one below that, so 10 records run as 6
 			// then 4 and an empty list writes no rows or header.
-			int num = 1000;
+			int batchSize = 1000;
 			if (mDisplayCount < 1000)
 			{
-				num = mDisplayCount / 2 + 1;
+				batchSize = mDisplayCount / 2 + 1;
 			}
 			while (vClientDormantAccountSC.Count > 0)
 			{
-				string s = CreateReportString(vClientDormantAccountSC.Take(num).ToList(), vClientDormantAccountParam, num);
+				string s = CreateReportString(vClientDormantAccountSC.Take(batchSize).ToList(), vClientDormantAccountParam, batchSize);
 				vBytes = new UTF8Encoding(encoderShouldEmitUTF8Identifier: true).GetBytes(sbl.ToString());
 				vStream.Write(vBytes, 0, vBytes.Length);
 				mCurrDocumentLength = vBytes.Length;
 				// Clamped to the records still counted, so the last, shorter batch is removed
 				// without running past the list.
-				vClientDormantAccountSC.RemoveRange(0, (mTotalRec >= num) ? num : mTotalRec);
-				mTotalRec -= num;
+				vClientDormantAccountSC.RemoveRange(0, (mTotalRec >= batchSize) ? batchSize : mTotalRec);
+				mTotalRec -= batchSize;
 				// mCntToSkip holds this batch's size, so progress reports the records left.
 				mDisplayCount -= mCntToSkip;
 				// Cleared after each write so the builder holds one batch at a time.
@@ -105,23 +105,23 @@ namespace BelmeRa.MISReports
 				}
 				// PadRight then Substring fixes each column to an exact width; the account number
 				// is padded but never cut.
-				string text = $"{Convert.ToString(item.CCLIENTBOID).PadRight(17)}|{Convert.ToString(item.CCLIENTNAME).PadRight(30).Substring(0, 30)}";
-				text = $"{text}|{Convert.ToString(item.DACCOUNTOPENINGDATE.ToString("dd/MM/yyyy")).PadRight(13).Substring(0, 13)}";
+				string rowText = $"{Convert.ToString(item.CCLIENTBOID).PadRight(17)}|{Convert.ToString(item.CCLIENTNAME).PadRight(30).Substring(0, 30)}";
+				rowText = $"{rowText}|{Convert.ToString(item.DACCOUNTOPENINGDATE.ToString("dd/MM/yyyy")).PadRight(13).Substring(0, 13)}";
 				string format = "{0}|{1}";
-				object obj;
+				object lastTransactionText;
 				if (item.DMAXTRANDATE.HasValue)
 				{
 					DateTime value = item.DMAXTRANDATE.Value;
-					obj = value.ToString("dd/MM/yyyy").PadRight(13).Substring(0, 13);
+					lastTransactionText = value.ToString("dd/MM/yyyy").PadRight(13).Substring(0, 13);
 				}
 				else
 				{
-					obj = "NO TRANSACTION";
+					lastTransactionText = "NO TRANSACTION";
 				}
-				text = string.Format(format, text, obj);
-				text = $"{text}|{Convert.ToString(item.CBRANCHNAME).PadRight(21).Substring(0, 21)}";
-				text = $"{text}|{Convert.ToString(item.CFAMILYNAME).PadRight(21).Substring(0, 21)}";
-				sbl.AppendLine(text);
+				rowText = string.Format(format, rowText, lastTransactionText);
+				rowText = $"{rowText}|{Convert.ToString(item.CBRANCHNAME).PadRight(21).Substring(0, 21)}";
+				rowText = $"{rowText}|{Convert.ToString(item.CFAMILYNAME).PadRight(21).Substring(0, 21)}";
+				sbl.AppendLine(rowText);
 				intLineno++;
 			}
 			// The closing footer is written only for the batch that holds the last remaining
