@@ -254,11 +254,11 @@ namespace BelmeRa.Report.Type
 			return true;
 		}
 
-		private void SearchClient(string obj, string bs_Bulk)
+		private void SearchClient(string userState, string bs_Bulk)
 		{
 			base.IsLoading = true;
 			this.hSC.GetClientListCompleted += this._HelpersSrvClient_GetClientListCompleted;
-			this.hSC.GetClientListAsync(this.cb_Dp.SelectedFirmNumber, bs_Bulk, true, obj);
+			this.hSC.GetClientListAsync(this.cb_Dp.SelectedFirmNumber, bs_Bulk, true, userState);
 		}
 
 		private void RaiseSearchPanel(IList __ClientDetailsSourceObject)
@@ -275,16 +275,16 @@ namespace BelmeRa.Report.Type
 
 		public string GetTitle()
 		{
-			string text = string.Empty;
+			string title = string.Empty;
 			if (this.w == WindowType.RPT_ClientWiseBillFeesChg)
 			{
-				text = "Stamp Duty Charges";
+				title = "Stamp Duty Charges";
 			}
 			else
 			{
-				text = "Stamp Duty Register";
+				title = "Stamp Duty Register";
 			}
-			return text;
+			return title;
 		}
 
 		/// <summary>
