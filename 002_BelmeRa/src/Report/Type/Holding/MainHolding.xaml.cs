@@ -226,8 +226,8 @@ namespace BelmeRa.Report.Type.Holding
         /// </summary>
         private bool vmPrint()
         {
-            bool flag = MyValidationHelper.IsValid(this);
-            if (flag)
+            bool isValid = MyValidationHelper.IsValid(this);
+            if (isValid)
             {
                 if (validation())
                 {
@@ -260,7 +260,7 @@ namespace BelmeRa.Report.Type.Holding
                 return false;
             }
 
-            return flag;
+            return isValid;
         }
 
         /// <summary>
@@ -282,8 +282,8 @@ namespace BelmeRa.Report.Type.Holding
         /// </summary>
         private bool vmPreview()
         {
-            bool flag = MyValidationHelper.IsValid(this);
-            if (flag)
+            bool isValid = MyValidationHelper.IsValid(this);
+            if (isValid)
             {
                 if (MyValidationHelper.IsValid(ucUDS.dgvUDSSearchView, this))
                 {
@@ -321,7 +321,7 @@ namespace BelmeRa.Report.Type.Holding
                 return false;
             }
 
-            return flag;
+            return isValid;
         }
 
         /// <summary>
@@ -330,8 +330,8 @@ namespace BelmeRa.Report.Type.Holding
         /// </summary>
         private bool vmDigital()
         {
-            bool flag = MyValidationHelper.IsValid(this);
-            if (flag)
+            bool isValid = MyValidationHelper.IsValid(this);
+            if (isValid)
             {
                 if (validation())
                 {
@@ -361,7 +361,7 @@ namespace BelmeRa.Report.Type.Holding
                 ShowValidationError();
                 return false;
             }
-            return flag;
+            return isValid;
         }
 
         /// <summary>
