@@ -207,14 +207,14 @@ namespace BelmeRa.Admin
             string CurrentDate = DateTime.Today.Date.ToString("yyyy-MM-dd");
             string TimeStamp = DateTime.Now.ToString(@"hh\:mm\:ss");
 
-            string text = ReportPath + "," + CurrentDate + "," + ","
+            string logLine = ReportPath + "," + CurrentDate + "," + ","
                 + TimeStamp + "," + ActionText;
 
             // The log folder must already exist, or File.Open throws. FileShare.ReadWrite lets
             // other handles read or write the same file meanwhile.
             using (StreamWriter writer = new StreamWriter(System.IO.File.Open(System.AppDomain.CurrentDomain.BaseDirectory + @"\log\" + AppName + DateTime.Today.Date.ToString("yyyy-MM-dd") + ".csv", FileMode.Append, System.IO.FileAccess.Write, FileShare.ReadWrite)))
             {
-                writer.WriteLine(text);
+                writer.WriteLine(logLine);
                 writer.Close();
             }
         }
