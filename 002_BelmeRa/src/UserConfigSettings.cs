@@ -100,25 +100,25 @@ namespace BelmeRa
         }
         public static string GetConfig(string vKey)
         {
-            object obj = string.Empty;
+            object storedValue = string.Empty;
             try
             {
-                User.Configuration.TryGetValue(vKey, out obj);
-                return Convert.ToString(obj);
+                User.Configuration.TryGetValue(vKey, out storedValue);
+                return Convert.ToString(storedValue);
             }
             catch (Exception ex)
             {
                 System.Windows.MessageBox.Show("Some problem in GetConfig \n" + ex);
             }
-            return Convert.ToString(obj);
+            return Convert.ToString(storedValue);
         }
         // Save Values in Dictionary(User.Configuration)
         internal static void SaveConfig(string vKey, object vValue)
         {
             string vNewValue = Convert.ToString(vValue);
-            object obj = string.Empty;
-            User.Configuration.TryGetValue(vKey, out obj);
-            if (vNewValue != Convert.ToString(obj))
+            object storedValue = string.Empty;
+            User.Configuration.TryGetValue(vKey, out storedValue);
+            if (vNewValue != Convert.ToString(storedValue))
             {
                 User.Configuration[vKey] = vNewValue;
 
