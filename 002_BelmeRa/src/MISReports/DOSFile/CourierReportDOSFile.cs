@@ -33,18 +33,18 @@ namespace BelmeRa.MISReports.DOSFile
         void bgwWritefile_DoWork(object sender, DoWorkEventArgs e)
         {
             // The argument order (list, parameters, stream) must match what PrintDOSFile adds.
-            List<object> obj = (List<object>)e.Argument;
-            int intTotCount = StartWriting(obj[2] as Stream, obj[0] as List<ReportCourierSC>, obj[1] as ReportCourierParamSC);
-            e.Result = obj[2] as Stream;
+            List<object> workerArgs = (List<object>)e.Argument;
+            int intTotCount = StartWriting(workerArgs[2] as Stream, workerArgs[0] as List<ReportCourierSC>, workerArgs[1] as ReportCourierParamSC);
+            e.Result = workerArgs[2] as Stream;
         }
         public void PrintDOSFile(List<ReportCourierSC> vReportCourierSC, Stream vStream, ReportCourierParamSC vReportCourierParamSC)
         {
-            List<object> obj = new List<object>();
-            obj.Add(vReportCourierSC);
-            obj.Add(vReportCourierParamSC);
-            obj.Add(vStream);
+            List<object> workerArgs = new List<object>();
+            workerArgs.Add(vReportCourierSC);
+            workerArgs.Add(vReportCourierParamSC);
+            workerArgs.Add(vStream);
             strReportTitle = "COURIER REPORT";
-            bw.RunWorkerAsync(obj);
+            bw.RunWorkerAsync(workerArgs);
             dtFromDate = vReportCourierParamSC.DFROMDATE;
             dtToDate = vReportCourierParamSC.DTODATE;
         }
