@@ -691,14 +691,14 @@ namespace BelmeRa.File.Export
             {
                 if (type == "FromClientNumber")
                 {
-                    var obj = ((SelectedClientSC)e.GridSelectedItem);
-                    ClientDetails.SetFromClient(obj);
+                    var selectedClient = ((SelectedClientSC)e.GridSelectedItem);
+                    ClientDetails.SetFromClient(selectedClient);
                 }
 
                 else if (type == "ToClientNumber")
                 {
-                    var obj = ((SelectedClientSC)e.GridSelectedItem);
-                    ClientDetails.SetToClient(obj);
+                    var selectedClient = ((SelectedClientSC)e.GridSelectedItem);
+                    ClientDetails.SetToClient(selectedClient);
                     var boid = new BOIDSearchedArg(_TempODINFileSC.CTOCLIENTID, ClientDetails.BOIDNumber, SearchEditType.BOIDEdit);
                     GridRecordValidation(ClientDetails.BOIDNumber, boid, e.Identity.ToString());
                 }
