@@ -61,17 +61,17 @@ namespace BelmeRa.AddOnUtility
         {          
             if (_ReImportSignatureParam != null)
             {
-                string value1 = Convert.ToString(e.Value);
-                if (value1 != null)
+                string searchBoid = Convert.ToString(e.Value);
+                if (searchBoid != null)
                     if (this._ReImportSignatureSCList != null)
-                        if (!string.IsNullOrWhiteSpace(value1))
+                        if (!string.IsNullOrWhiteSpace(searchBoid))
                         {
                             // Filtering always starts again from the full loaded list, so each
                             // search replaces the last one instead of narrowing it further.
                             _ReImportSignatureSCList = _oldReImportSignatureSCList;
                             // The match is a case-sensitive substring match on the BOID, so a
                             // partial id also matches.
-                            _ReImportSignatureSCList = (from item in _ReImportSignatureSCList where item.CCLIENTBOID.Contains(value1) select item).ToList<ReImportSignatureSC>();
+                            _ReImportSignatureSCList = (from item in _ReImportSignatureSCList where item.CCLIENTBOID.Contains(searchBoid) select item).ToList<ReImportSignatureSC>();
                             // An empty result stays in the grid, and the editor shows an error.
                             if (_ReImportSignatureSCList.Count == 0)
                             {
