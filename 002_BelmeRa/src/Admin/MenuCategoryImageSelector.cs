@@ -36,18 +36,18 @@ namespace BelmeRa.Admin
                 return null;
             }
 
-            var text = node.Node.ToString();
+            var nodeText = node.Node.ToString();
 
 
             // Keyed by the original text, so names differing only in case load separate images.
-            if (ImageCache.ContainsKey(text))
+            if (ImageCache.ContainsKey(nodeText))
             {
-                return ImageCache[text];
+                return ImageCache[nodeText];
             }
 
-            var imagine = new BitmapImage(new System.Uri(GetImagePathByGroupName(text), System.UriKind.Relative));
+            var imagine = new BitmapImage(new System.Uri(GetImagePathByGroupName(nodeText), System.UriKind.Relative));
 
-            ImageCache.Add(text, imagine);
+            ImageCache.Add(nodeText, imagine);
 
             return imagine;
         }
