@@ -519,14 +519,14 @@ namespace BelmeRa.Admin
         {
             // Rows with a null branch code are left out. ToDictionary throws ArgumentException if
             // two rows map to the same key.
-            var array = viewprofilesetup.GetRowStates<Model.Admin.SetBranchProfileSC>(true)
+            var logLines = viewprofilesetup.GetRowStates<Model.Admin.SetBranchProfileSC>(true)
                   .Where(t => t.Key.cbranchcode != null)
                   .ToDictionary(p => p.Key, p => p.Value)
                   .Select(kv => kv.Value + "-->" + kv.Key.cbranchcode + " - " + kv.Key.CBRANCHNAME + " - " + (string.IsNullOrEmpty(kv.Key.cshowsignature) ? " " : kv.Key.cshowsignature) + " - " + (string.IsNullOrEmpty(kv.Key.cshowexcel) ? " " : kv.Key.cshowexcel) + " - " + (string.IsNullOrEmpty(kv.Key.cissuedistoho) ? " " : kv.Key.cissuedistoho) + " - " + SetBranchProfileData.NFIRMNUMBER + " - " + SetBranchProfileData.coperatorcode);
             // Each line reads "state-->code - name - signature - excel - issuedistoho - firm -
             // operator". An empty flag becomes a single space, so every line keeps seven " - "
             // separated fields.
-            return string.Join(Environment.NewLine, array);
+            return string.Join(Environment.NewLine, logLines);
         }
 
         private void ShowData()
