@@ -112,7 +112,7 @@ namespace BelmeRa
 					{
 						string fileName = saveFileDialog.SafeFileName;
 						string selectedPath = saveFileDialog.FileName;
-						int num;
+						int lastSlash;
 						string selectedDir;
 						if (User.Current.IsBranchLogin == "N" || User.Current.IsCloudDatabase == false)
 						{
@@ -272,9 +272,9 @@ namespace BelmeRa
 						AppHelpers.WriteLog("Trace", "AppHelpers", "Export file saved");
 						// SaveFileDialog returns a full path, so it contains a backslash
 						// separating folder and name.
-						num = selectedPath.LastIndexOf("\\");
-						selectedDir = selectedPath.Substring(0, num);
-						exportedFileName = selectedPath.Substring(num + 1);
+						lastSlash = selectedPath.LastIndexOf("\\");
+						selectedDir = selectedPath.Substring(0, lastSlash);
+						exportedFileName = selectedPath.Substring(lastSlash + 1);
 						AppHelpers.WriteLog("Trace", "AppHelpers", "Export file : " + selectedPath);
 						// This must stay the same test as the one guarding the encryptor launch.
 						// Otherwise the poll below would wait for a ".enc" file that is never
