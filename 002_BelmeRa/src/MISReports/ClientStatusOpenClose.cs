@@ -274,10 +274,10 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 		if (_ClientStatusOpenCloseParam.REPORTOUTPUTTYPE == ReportOutputType.ExternalFile)
 		{
 			// The current time is added to the base name so repeated exports get different names.
-			string text = $"{_ClientStatusOpenCloseParam.CFILENAME}_{DateTime.Now:yyyyMMdd_HHmmss}";
+			string timestampedName = $"{_ClientStatusOpenCloseParam.CFILENAME}_{DateTime.Now:yyyyMMdd_HHmmss}";
 			SaveFileDialog saveFileDialog = new SaveFileDialog
 			{
-				FileName = text
+				FileName = timestampedName
 			};
 			if (saveFileDialog.ShowDialog() == true)
 			{
@@ -292,7 +292,7 @@ public partial class ClientStatusOpenClose : BaseControl, IBaseControl
 				{
 					path = System.IO.File.Exists(saveFileDialog.FileName) ? Path.GetDirectoryName(saveFileDialog.FileName) : saveFileDialog.FileName;
 				}
-				MakeReport(resultClientStatusOpenClose, path, text);
+				MakeReport(resultClientStatusOpenClose, path, timestampedName);
 			}
 		}
 		else
