@@ -137,13 +137,13 @@ namespace BelmeRa.MISReports
 
         private void dgvScreenSubBrokerTackerView_RowDoubleClick(object sender, RowDoubleClickEventArgs e)
         {
-            var obj = dgvScreenSubBrokerTackerView.GetFocusedRow() as ReportSubbrokertrackerSC;
-            if (obj != null)
+            var focusedRow = dgvScreenSubBrokerTackerView.GetFocusedRow() as ReportSubbrokertrackerSC;
+            if (focusedRow != null)
             {
                 // This writes into the screen's own filter object, so the client name and BO id
                 // stay set and go out with later refresh requests.
-                _ReportSubbrokertrackerParam.CCLIENTNAME = obj.CCLIENTNAME;
-                _ReportSubbrokertrackerParam.CFROMCLIENTID = obj.CCLIENTBOID;
+                _ReportSubbrokertrackerParam.CCLIENTNAME = focusedRow.CCLIENTNAME;
+                _ReportSubbrokertrackerParam.CFROMCLIENTID = focusedRow.CCLIENTBOID;
                 ZoomSubBrokerTracker objZoomSubBrokerTrackerView = new ZoomSubBrokerTracker(_ReportSubbrokertrackerParam);
                 objZoomSubBrokerTrackerView.ShowDialog();
             }
