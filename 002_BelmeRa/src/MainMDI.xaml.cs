@@ -373,10 +373,10 @@ namespace BelmeRa
 				// The items are copied out and the source collection is cleared before any is
 				// added to bm. This avoids changing the collection while enumerating it, and no
 				// item sits in two BarManagers at once.
-				BarItem[] array = new BarItem[y.Count];
-				y.CopyTo(array, 0);
+				BarItem[] copiedItems = new BarItem[y.Count];
+				y.CopyTo(copiedItems, 0);
 				y.Clear();
-				foreach (BarItem item in array)
+				foreach (BarItem item in copiedItems)
 				{
 					bm.Items.Add(item);
 				}
@@ -952,8 +952,8 @@ namespace BelmeRa
 		private void ThemeSettings_BeforeThemeChange(object sender, BeforeThemeChangeArg e)
 		{
 			SearchPanel.HideMenuSearchPanel();
-			DocumentPanel[] array = GetOpenedForms();
-			if (array.Count() > 0)
+			DocumentPanel[] openDocuments = GetOpenedForms();
+			if (openDocuments.Count() > 0)
 			{
 				// When documents are open, the theme change is held back until the user confirms.
 				// Confirming closes all documents and then applies the theme. With no open
@@ -967,7 +967,7 @@ namespace BelmeRa
 					_LoginMsg_closed = null;
 					if (MyMessageHelper.DialogResult.GetValueOrDefault())
 					{
-						CloseAllMdiForm(array);
+						CloseAllMdiForm(openDocuments);
 						ThemeSettings.SetTheme(e.ThemeName);
 					}
 				};
@@ -1054,9 +1054,9 @@ namespace BelmeRa
 						// The control is loaded by reflection each time this tab is selected, and
 						// only when the DLL is present. Any load or creation failure is shown to
 						// the user instead of propagating.
-						object obj = Assembly.Load(AssemblyName.GetAssemblyName(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AlriliaSetup.dll"))).CreateInstance("AlriliaSetup.Controls.MyImportData");
-						((dynamic)obj).ImportType = "Licence";
-						backstageTabItem.ControlPane = obj;
+						object importControl = Assembly.Load(AssemblyName.GetAssemblyName(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AlriliaSetup.dll"))).CreateInstance("AlriliaSetup.Controls.MyImportData");
+						((dynamic)importControl).ImportType = "Licence";
+						backstageTabItem.ControlPane = importControl;
 					}
 					catch (Exception ex)
 					{
