@@ -53,12 +53,12 @@ namespace BelmeRa.Report.Type.Cheque_Book
 
 		private bool DdpaysoutDetailsRefreshButton_Click()
 		{
-			bool flag = MyValidationHelper.IsValid(this.lcCheqbookIssueInfo, new FrameworkElement[0]);
-			if (flag)
+			bool isValid = MyValidationHelper.IsValid(this.lcCheqbookIssueInfo, new FrameworkElement[0]);
+			if (isValid)
 			{
 				this.ClientsMethod();
 			}
-			return flag;
+			return isValid;
 		}
 
 		private bool ExcelFunction()
