@@ -266,7 +266,7 @@ namespace BelmeRa.DataControls
         void SaveReportImages()
         {
             DemoReport demoReport = new DemoReport(objMyStyleSetting);
-            byte[] b1 = null;
+            byte[] imageBytes = null;
             string fileType = "Company_Images";
             string imagePath = BLLPathHelper.AppUploadLocation + fileType;
             
@@ -279,11 +279,11 @@ namespace BelmeRa.DataControls
             // The JPEG is written to disk and read back as the bytes sent to the server. GetBytes
             // gives null when the file is absent.
             rep.ExportToImage(imagePath);
-            b1 = GetBytes(imagePath);
+            imageBytes = GetBytes(imagePath);
             // The 19 colours are joined without names, so each value is identified only by its
             // position. Reordering these terms changes what each position means.
             objReportSetting.Detailstring = objReportSetting.PageTitleFC + "," + objReportSetting.PageHeaderLableBC + "," + objReportSetting.PageHeaderLableFC + "," + objReportSetting.PageHeaderDataBC + "," + objReportSetting.PageHeaderDataFC + "," + objReportSetting.GroupHeaderLableBC + "," + objReportSetting.GroupHeaderLableFC + "," + objReportSetting.GroupHeaderDataBC + "," + objReportSetting.GroupHeaderDataFC + "," + objReportSetting.TableHeaderFooterBC + "," + objReportSetting.TableHeaderFooterFC + "," + objReportSetting.TableHeader2BC + "," + objReportSetting.TableHeader2FC + "," + objReportSetting.TableRowEvenBC +","+ objReportSetting.TableRowEvenFC + "," + objReportSetting.TableRowOddBC + "," + objReportSetting.TableRowOddFC + "," + objReportSetting.ReportFooterBC + "," + objReportSetting.ReportFooterFC;
-            _HelpersSrvClient.SaveReportTemplateAsync(b1, objReportSetting, ReportID, "", fileType, null);
+            _HelpersSrvClient.SaveReportTemplateAsync(imageBytes, objReportSetting, ReportID, "", fileType, null);
             _HelpersSrvClient.SaveReportTemplateCompleted += _HelpersSrvClient_SaveReportTemplateCompleted;
         }
         #region "Event Handlers"
