@@ -962,9 +962,9 @@ namespace BelmeRa.Admin
 
                     Tab = null;
 
-                    foreach (FrameworkElement item2 in bckStage.Tabs)
+                    foreach (FrameworkElement tabElement in bckStage.Tabs)
                     {
-                        Tab = (List<MenuSC>)item2.Tag;
+                        Tab = (List<MenuSC>)tabElement.Tag;
                         Tab = Tab.Select(ui =>
                         {
                             ui.IsAuthorized = true;
@@ -980,7 +980,7 @@ namespace BelmeRa.Admin
                             return ui;
                         }).ToList();
 
-                        item2.Tag = Tab;
+                        tabElement.Tag = Tab;
                     }
 
                     bckStage.SelectedTabIndex = 0;
@@ -997,9 +997,9 @@ namespace BelmeRa.Admin
                         dgvMenus.IsEnabled = true;
                         Tab = null;
 
-                        foreach (FrameworkElement item2 in bckStage.Tabs)
+                        foreach (FrameworkElement tabElement in bckStage.Tabs)
                         {
-                            Tab = (List<MenuSC>)item2.Tag;
+                            Tab = (List<MenuSC>)tabElement.Tag;
                             Tab = Tab.Select(ui =>
                                 {
                                     ui.IsAuthorized = false;
@@ -1014,7 +1014,7 @@ namespace BelmeRa.Admin
                                     ui.IsOtherRole = false;
                                     return ui;
                                 }).ToList();
-                            item2.Tag = Tab;
+                            tabElement.Tag = Tab;
                         }
 
                         bckStage.SelectedTabIndex = 0;
