@@ -99,7 +99,7 @@ namespace BelmeRa.Admin
             if (Convert.ToString(Name).Contains('"') || Convert.ToString(Name).Contains("'") || Convert.ToString(Name).Contains(@"\"))
             {
                 MessageBoxResult result = MessageBox.Show("Specified symbols(',\",\\)  not available in this control");
-                bool b = ctrl.Focus();
+                ctrl.Focus();
                 return false;
             }
             return true;
@@ -133,7 +133,7 @@ namespace BelmeRa.Admin
         private void BtnEdit_Click(object sender, RoutedEventArgs e)
         {
             ReadOnlyMode(true);
-            bool b= txtOldPassword.Focus();
+            txtOldPassword.Focus();
         }
 
         private void txtOldPassword_Validate(object sender, ValidationEventArgs e)
