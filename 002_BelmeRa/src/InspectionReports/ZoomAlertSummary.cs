@@ -120,7 +120,7 @@ namespace BelmeRa.InspectionReports
             // Where in GetZoomAlertData throws on a null list, so the save stops here first.
             if (this.dgvZoomAlert.ItemsSource == null)
             {
-                var result1 = MessageBox.Show("Data not available for Saving.");
+                MessageBox.Show("Data not available for Saving.");
                 return false;
             }
 
