@@ -178,7 +178,7 @@ namespace BelmeRa.MISReports
             var paramCopy = (DPC2ReportParamSC)DPC2ReportParamSC.Clone();
             paramCopy.UDSClients = null;
             DPC2Report controlView = new DPC2Report(paramCopy, ref cFilter);
-            var tab = base.AddTabItem(controlView, "DPC2 Report");
+            base.AddTabItem(controlView, "DPC2 Report");
             return true;
         }
 
