@@ -63,7 +63,7 @@ namespace BelmeRa.MISReports
                 pms.cmbboxCodedelivermode.ItemsSource = this.cmbboxCodedelivermode.ItemsSource;
                 // Only the SMS window is titled "Import". Every other window type gets "Export".
                 string Title = _CurrWindowType != WindowType.SMSSTATUSREPORT_SMS ? "SMS/Email Status Export" : "SMS/Email Status Import";
-                var MyTab = AddTabItem(pms, Title);
+                AddTabItem(pms, Title);
                 return true;
             };
 
@@ -850,7 +850,7 @@ namespace BelmeRa.MISReports
                                     // The progress maximum is the row count taken above for the
                                     // client, SMS and e-mail windows.
                                     PrintLoader loader = new BelmeRa.Report.Controls.PrintLoader() { ProgressMaximum = reportNumberCount };
-                                    var tabPage = AddTabItem(loader, loader.ReportTabHeader);
+                                    AddTabItem(loader, loader.ReportTabHeader);
                                     clientReport.WritingProgress += (obj, eargs) =>
                                     {
                                         loader.ProgressValue = eargs.ProgressPercentage;
