@@ -68,7 +68,7 @@ namespace BelmeRa.MISReports
             // The tab gets a clone rather than the live DataContext object. This path runs no
             // validation or service call.
             var oRpt = new ScreenSubBrokerTracker(_ReportData.Clone() as ReportSubbrokertrackerParam);
-            var objItem = AddTabItem(oRpt, "Branch Family Wide Revenue");
+            AddTabItem(oRpt, "Branch Family Wide Revenue");
             return true;
         }
 
@@ -216,7 +216,7 @@ namespace BelmeRa.MISReports
             {
                 // The counter is incremented before it is used, so the first preview tab is titled
                 // "Report [1". Only preview output adds a tab.
-                var objItem = AddTabItem(oReportModel, "Report [" + (++iTabCounter));
+                AddTabItem(oReportModel, "Report [" + (++iTabCounter));
                 IsLoading = false;
 
             }
