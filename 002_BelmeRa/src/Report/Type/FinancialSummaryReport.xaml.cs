@@ -141,7 +141,7 @@ namespace BelmeRa.Report.Type
         {
             // The screen tab gets a Clone of the criteria rather than the bound object itself.
             var _FinancialSummaryReport = new FinancialSummaryReportScreen((_ReportData.Clone()) as ClientFinanceParamSC);
-            var _DXTabItem = base.AddTabItem(_FinancialSummaryReport, Variables.FinancialSummary + "-" + Variables.Screen);
+            base.AddTabItem(_FinancialSummaryReport, Variables.FinancialSummary + "-" + Variables.Screen);
             return true;
         }
 
@@ -214,7 +214,7 @@ namespace BelmeRa.Report.Type
             // preview ends in "-1" and the second in "-2".
             if (_ReportData.REPORTOUTPUTTYPE == ReportOutputType.Preview)
             {
-                var xlpage = this.AddTabItem(model, Variables.FinancialSummary + "-" + Variables.Preview + "-" + ++_ReportCount);
+                this.AddTabItem(model, Variables.FinancialSummary + "-" + Variables.Preview + "-" + ++_ReportCount);
                 IsLoading = false;
             }
             list = null;
@@ -332,7 +332,7 @@ namespace BelmeRa.Report.Type
 
                     };
                     MyMessageHelper.Closed += closeHandler;
-                    var result3 = MyMessageHelper.ShowConfirmation(Variables.DoyouwantSavehasDOSFile);
+                    MyMessageHelper.ShowConfirmation(Variables.DoyouwantSavehasDOSFile);
                 }
                 // A data file is produced only for a non-empty result. Null or empty results show
                 // the no-data message instead.
