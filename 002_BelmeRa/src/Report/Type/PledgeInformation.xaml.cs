@@ -152,7 +152,7 @@ namespace BelmeRa.Report.Type
             _MyImportControl.Screen = () =>
             {
                 var ucPledgeInfoList = new ScreenClientPledgeInformation((ReportData as RptClientPledgeInformationParam).Clone() as RptClientPledgeInformationParam);
-                var newTabItem = AddTabItem(ucPledgeInfoList, "Client Pledge Information(Not Null)");
+                AddTabItem(ucPledgeInfoList, "Client Pledge Information(Not Null)");
                 return true;
             };
             InitControls();
