@@ -671,7 +671,7 @@ namespace BelmeRa.MISReports
             if (vDebitCreditAgingAnalysisSC != null)
             {
                 var vScreenFinancial = new ScreenFinancial(Company.Current.NDPID, Company.Current.DSTARTDATE, Company.Current.DENDDATE, Company.CurrentFirmNumber, vDebitCreditAgingAnalysisSC.CACCOUNTCODE, vDebitCreditAgingAnalysisSC.CACCOUNTNAME, vDebitCreditAgingAnalysisSC.CBRANCHCODE, vDebitCreditAgingAnalysisSC.CFAMILYCODE, true, false);
-                var vDXTabItem = base.AddTabItem(vScreenFinancial, A.cfe94212e3(121944)/*Account Ledger*/);
+                base.AddTabItem(vScreenFinancial, A.cfe94212e3(121944)/*Account Ledger*/);
 
             }
         }
