@@ -493,7 +493,7 @@ namespace BelmeRa.Report.Type
             if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Preview)
             {
                 _iTabId += 1;
-                var _oCashBankAndJVRegisterReport = AddTabItem(_oReportModel, "_CashBankAndJVRegisterReport_" + _iTabId.ToString());
+                AddTabItem(_oReportModel, "_CashBankAndJVRegisterReport_" + _iTabId.ToString());
                 IsLoading = false;
             }
             
