@@ -151,7 +151,7 @@ namespace BelmeRa.Report.Type.Cheque_Book
                 RCheqbookIssueInfoSC.Clone() as RCheqbookIssueInfoSC, this.ReportCriteriaControl.ReportDates,
                 sortCategories, ref m_TabHeader);
 
-            var tabChqIssueInfo = AddTabItem(screen, A.cfe94212e3(145591));
+            AddTabItem(screen, A.cfe94212e3(145591));
 
             return true;
         }
