@@ -551,7 +551,7 @@ namespace BelmeRa.Report.Type.Financial
                                                                       ProgressMaximum = container.GetSourceOfType<List<vwRptGlobBillLedgerSC>>(0).Count
                                                                   };
 
-                                            var reportTab = this.AddTabItem(PrintLoader, PrintLoader.ReportTabHeader);
+                                            this.AddTabItem(PrintLoader, PrintLoader.ReportTabHeader);
 
                                             printing.WritingProgress += (s, st) =>
                                             {
