@@ -493,7 +493,7 @@ namespace BelmeRa.Report.Type.Holding
                                                     ProgressVisibility = false,
                                                     ProgressMaximum = response.GetSourceOfType<List<vwRptClHoldingReportSC>>(0).Count
                                                 };
-                                                var item = AddTabItem(pLoadingPrintor1, pLoadingPrintor1.ReportTabHeader);
+                                                AddTabItem(pLoadingPrintor1, pLoadingPrintor1.ReportTabHeader);
                                                 _printHelper.WritingProgress += (object sender2, PrintingHelper.StatusArgs e2) => { pLoadingPrintor1.ProgressValue = e2.ProgressPercentage; };
                                                 _printHelper.backgroundworker.RunWorkerCompleted += (object sender3, System.ComponentModel.RunWorkerCompletedEventArgs e3) => { pLoadingPrintor1.ProgressVisibility = false; };
                                                 string msg = _printHelper.ShowClHoldSaveBox(response.Items, 512, _tempPrintFileName, HoldingSC.CFILENAME, HoldingSC);
