@@ -186,7 +186,7 @@ namespace BelmeRa.Report.Type
             }
             else if (_currWindowType == WindowType.ConsolidatedHoldingReportByIsinInBranchFamily)
             {
-                var lstHoldings = AddTabItem(holdings, "Consolidated Holdings - ");
+                AddTabItem(holdings, "Consolidated Holdings - ");
             }
             return true;
         }
