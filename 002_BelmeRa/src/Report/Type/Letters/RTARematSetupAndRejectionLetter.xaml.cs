@@ -901,7 +901,7 @@ namespace BelmeRa.Report.Type.Letters
 									_StreamToSaveFile = SFD.OpenFile();
 									var _PrintLoader = new PrintLoader();
 									_PrintLoader.ProgressMaximum = _RptRTARematSetupAndRejectionLetterSC.Count;
-									var tabItem = AddTabItem(_PrintLoader, _PrintLoader.ReportTabHeader);
+									AddTabItem(_PrintLoader, _PrintLoader.ReportTabHeader);
 									_DataToPrint.WritingProgress += (s, result1) => { _PrintLoader.ProgressValue = result1.ProgressPercentage; };
 									_DataToPrint.backgroundworker.RunWorkerCompleted += (s, args) => { _PrintLoader.ProgressVisibility = false; };
 									_PrintLoader.PrintCompleted += (src, res) => { };
