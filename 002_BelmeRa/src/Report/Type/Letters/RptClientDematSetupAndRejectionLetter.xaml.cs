@@ -473,7 +473,7 @@ namespace BelmeRa.Report.Type.Letters
                 if (RptClientDematLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.Preview)
                 {
                     noPreview = ++noPreview;
-                    var _DXTabItem = AddTabItem(_ReportModelClass, A.D(A.Y.SCREEN_PREVIEW_HEADER) + noPreview);
+                    AddTabItem(_ReportModelClass, A.D(A.Y.SCREEN_PREVIEW_HEADER) + noPreview);
                     IsLoading = false;
                 }
                 rptClientDematLettersSC = null;
@@ -1191,7 +1191,7 @@ namespace BelmeRa.Report.Type.Letters
             // rows with INDEX 1, 1 and 2 give two client-list rows.
             vMailMergeViewer.SetItemSourceClientList(DRNDetails.GroupBy(a => a.INDEX).Select(p => p.First()).ToList());
 
-            var _DXTab = AddTabItem(vMailMergeViewer, vWindowType == WindowType.ReportSetupClientDematRejectionLetter ? A.D(A.Y.DematClientRejectionLetters) : vWindowType == WindowType.ReportCloseClientDematLetter ? A.D(A.Y.DEMAT_CLOSING_LETTERS) : A.D(A.Y.DEMAT_SETUP_LETTERS));
+            AddTabItem(vMailMergeViewer, vWindowType == WindowType.ReportSetupClientDematRejectionLetter ? A.D(A.Y.DematClientRejectionLetters) : vWindowType == WindowType.ReportCloseClientDematLetter ? A.D(A.Y.DEMAT_CLOSING_LETTERS) : A.D(A.Y.DEMAT_SETUP_LETTERS));
         }
 
         #region GetDematSetupClient
