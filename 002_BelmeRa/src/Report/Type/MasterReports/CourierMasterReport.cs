@@ -187,7 +187,7 @@ namespace BelmeRa.Report.Type.MasterReports
 
             if (ReportData.REPORTOUTPUTTYPE == ReportOutputType.Preview)
             {
-                var tab = this.AddTabItem(reportPreview, "Report" + (++_TabIndex).ToString());
+                this.AddTabItem(reportPreview, "Report" + (++_TabIndex).ToString());
 
                 base.IsLoading = false;
             }
