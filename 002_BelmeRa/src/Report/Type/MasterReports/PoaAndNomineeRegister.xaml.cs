@@ -122,7 +122,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 var replicateTransClose =
                     new ScreenPoaAndNomineeRegister(
                         vMyCloneTransclose as PoaAndNomineeRegisterParamSC, _TemplateWindow);
-                var item = AddTabItem(replicateTransClose,
+                AddTabItem(replicateTransClose,
                     _TemplateWindow == WindowType.POA_Register ? StringResources.POA_FILE_NAME : "POA & Nominee");
             }
 
@@ -379,7 +379,7 @@ namespace BelmeRa.Report.Type.MasterReports
                 string vTitleText = "POA And Nominee Register";
                 // The counter only grows for the life of this control, so viewer tabs are named
                 // for example "POA And Nominee Register1", then "POA And Nominee Register2".
-                var cReportManager = AddTabItem(carReport, vTitleText + (++count).ToString());
+                AddTabItem(carReport, vTitleText + (++count).ToString());
                 base.IsLoading = false;
             }
         }
