@@ -377,7 +377,7 @@ namespace BelmeRa.Report.Type
             ReportModel oCtrl = new ReportModel(oRpt, _ReportData.REPORTOUTPUTTYPE, oDataList, this, _ReportServiceResponselst);
             if (_ReportData.REPORTOUTPUTTYPE == ReportOutputType.Preview)
             {
-                var _tReportModel = AddTabItem(oCtrl, "Transaction Statement Report " + ++_intExportCount);
+                AddTabItem(oCtrl, "Transaction Statement Report " + ++_intExportCount);
                 IsLoading = false;
             }
             oDataList = null;
