@@ -223,7 +223,7 @@ namespace BelmeRa.Report.Type
             {
                 // The counter is incremented before use, so tabs are named Report_1, Report_2 and
                 // so on. It is never reset while the control lives.
-                var reportName = AddTabItem(reportControl, "Report_" + (++_ReportNameCounterID));
+                AddTabItem(reportControl, "Report_" + (++_ReportNameCounterID));
                 IsLoading = false;
             }
             #endregion
