@@ -167,8 +167,8 @@ namespace AppControls
         /// </summary>
         public static T ToEnum<T>(object vValue)
         {
-            string str = Convert.ToString(vValue);
-            return (T)Enum.Parse(typeof(T), str, true);
+            string enumName = Convert.ToString(vValue);
+            return (T)Enum.Parse(typeof(T), enumName, true);
         }
         /// <summary>
         /// The value must be a single defined member. Combined flags or undefined numbers give no
@@ -232,8 +232,8 @@ namespace AppControls
         /// </summary>
         public static T ConvertToEnum<T>(object vValue)
         {
-            string str = Convert.ToString(vValue).Replace("-", "").Replace(" ", "");
-            return (T)Enum.Parse(typeof(T), str, true);
+            string enumName = Convert.ToString(vValue).Replace("-", "").Replace(" ", "");
+            return (T)Enum.Parse(typeof(T), enumName, true);
         }
         /// <summary>
         /// OnLoad decodes the whole image during EndInit, so the bitmap stays usable after the
