@@ -181,22 +181,22 @@ namespace BelmeRa.MISReports
 
         private bool operations1_ExcelClicked()
         {
-            string str = string.Empty;
+            string exportTitle = string.Empty;
 
             // A window type not listed here leaves the export title empty.
             switch (_CurrImportType)
             {
                 case WindowType.ScreenDematRegGeneral:
-                    str = Data.LanguageDictionary["0961"];
+                    exportTitle = Data.LanguageDictionary["0961"];
                     break;
                 case WindowType.ScreenDematRegExceptDebt:
-                    str = Data.LanguageDictionary["0990"];
+                    exportTitle = Data.LanguageDictionary["0990"];
                     break;
                 case WindowType.ScreenDematRegExceptEquity:
-                    str = Data.LanguageDictionary["1019"];
+                    exportTitle = Data.LanguageDictionary["1019"];
                     break;
                 case WindowType.ScreenDematRegRectified:
-                    str = Data.LanguageDictionary["1050"];
+                    exportTitle = Data.LanguageDictionary["1050"];
                     break;
             }
 
@@ -206,7 +206,7 @@ namespace BelmeRa.MISReports
             setTitleOfGrid(_CurrImportType);
             // Header layout: title, text "0258", from date, text "0259", to date, then a line
             // break. Dates use dd/MM/yyyy.
-            headerStr.Append(string.Format("{0}" + Data.LanguageDictionary["0258"] + "{1}" + Data.LanguageDictionary["0259"] + "{2}" + "{3}", str, ReportData.DFROMDATE.ToString("dd/MM/yyyy"), ReportData.DTODATE.ToString("dd/MM/yyyy"), Environment.NewLine));
+            headerStr.Append(string.Format("{0}" + Data.LanguageDictionary["0258"] + "{1}" + Data.LanguageDictionary["0259"] + "{2}" + "{3}", exportTitle, ReportData.DFROMDATE.ToString("dd/MM/yyyy"), ReportData.DTODATE.ToString("dd/MM/yyyy"), Environment.NewLine));
             exceller.CustomReportHeader = headerStr.ToString();
             exceller.ExportToExcel(true);
 
