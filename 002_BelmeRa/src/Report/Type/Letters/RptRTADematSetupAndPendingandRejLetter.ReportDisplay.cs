@@ -182,8 +182,8 @@ public partial class RptRTADematSetupAndPendingandRejLetter : BaseControl, IBase
       ReportModel content = reportModel;
       // The counter is pre-incremented, so successive tabs are headed Report_1, Report_2 and so
       // on. Headers never repeat within this control.
-      string str = "Report" + "_" + (++this.printCounter).ToString();
-      this.AddTabItem((System.Windows.FrameworkElement) content, (object) str);
+      string tabHeader = "Report" + "_" + (++this.printCounter).ToString();
+      this.AddTabItem((System.Windows.FrameworkElement) content, (object) tabHeader);
       this.IsLoading = false;
     }
     dataList = (List<RptRTADematRejLetSC>) null;
