@@ -122,31 +122,31 @@ namespace BelmeRa.MISReports.DOSFile
                 }
 
                 //Transaction detail
-                string str = string.Empty;
+                string rowText = string.Empty;
 
                 // Each column is padded then cut to its width, so every row is 128 characters
                 // whatever the value length.
-                str = string.Format("{0}", (curItem.COPTION + " " + curItem.CTYPE).PadRight(20).Substring(0, 20));
+                rowText = string.Format("{0}", (curItem.COPTION + " " + curItem.CTYPE).PadRight(20).Substring(0, 20));
 
-                str = string.Format("{0}{1}", str, Convert.ToString(curItem.CFILENAME).PadRight(20).Substring(0, 20));
+                rowText = string.Format("{0}{1}", rowText, Convert.ToString(curItem.CFILENAME).PadRight(20).Substring(0, 20));
 
-                str = string.Format("{0}{1}", str, Convert.ToString(curItem.CUSERNAME).PadRight(7).Substring(0, 7));
+                rowText = string.Format("{0}{1}", rowText, Convert.ToString(curItem.CUSERNAME).PadRight(7).Substring(0, 7));
 
                 
-                str = string.Format("{0}{1}", str, Convert.ToString(curItem.DFILEFROM?.ToString("dd/MM/yyyy") ?? string.Empty).PadRight(12).Substring(0, 12));
+                rowText = string.Format("{0}{1}", rowText, Convert.ToString(curItem.DFILEFROM?.ToString("dd/MM/yyyy") ?? string.Empty).PadRight(12).Substring(0, 12));
 
                
-                str = string.Format("{0}{1}", str, Convert.ToString(curItem.DFILEDATE?.ToString("dd/MM/yyyy") ?? string.Empty).PadRight(12).Substring(0, 12));
+                rowText = string.Format("{0}{1}", rowText, Convert.ToString(curItem.DFILEDATE?.ToString("dd/MM/yyyy") ?? string.Empty).PadRight(12).Substring(0, 12));
 
-                str = string.Format("{0}{1}", str, Convert.ToString(curItem.DIMPEXPDATE.ToString("dd/MM/yyyy")).PadRight(13).Substring(0, 13));
+                rowText = string.Format("{0}{1}", rowText, Convert.ToString(curItem.DIMPEXPDATE.ToString("dd/MM/yyyy")).PadRight(13).Substring(0, 13));
 
-                str = string.Format("{0}{1}", str, Convert.ToString(curItem.CIMPEXPTIME).PadRight(14).Substring(0, 14));
+                rowText = string.Format("{0}{1}", rowText, Convert.ToString(curItem.CIMPEXPTIME).PadRight(14).Substring(0, 14));
 
-                str = string.Format("{0}{1}", str, Convert.ToString(curItem.NNOOFRECORDS).PadLeft(15).Substring(0, 15));
+                rowText = string.Format("{0}{1}", rowText, Convert.ToString(curItem.NNOOFRECORDS).PadLeft(15).Substring(0, 15));
 
-                str = string.Format("{0}{1}", str, Convert.ToString(curItem.CSTATUS).PadRight(15).Substring(0, 15));
+                rowText = string.Format("{0}{1}", rowText, Convert.ToString(curItem.CSTATUS).PadRight(15).Substring(0, 15));
 
-                sbl.AppendLine(str);
+                sbl.AppendLine(rowText);
 
                 intPageo++;
             }
@@ -165,22 +165,22 @@ namespace BelmeRa.MISReports.DOSFile
 
         private void ReportPropertyBinding()
         {
-            string str;
+            string headerText;
             // The dates use the default DateTime format of the current culture.
-            str = string.Format("Report From Date: {0} To Date: {1}", DFromDate, DToDate);
-            sbl.AppendLine(str);
+            headerText = string.Format("Report From Date: {0} To Date: {1}", DFromDate, DToDate);
+            sbl.AppendLine(headerText);
             sbl.AppendLine(new string('-', 135));
 
-            str = string.Format("{0}", BK_Option.PadRight(20));
-            str = string.Format("{0}{1}", str, BK_FileName.PadRight(20));
-            str = string.Format("{0}{1}", str, BK_UserName.PadRight(7));
-            str = string.Format("{0}{1}", str, BK_FileFrom.PadRight(12));
-            str = string.Format("{0}{1}", str, BK_FileDate.PadRight(12));
-            str = string.Format("{0}{1}", str, BK_ImportExportDate.PadRight(13));
-            str = string.Format("{0}{1}", str, BK_ImportExportTime.PadRight(14));
-            str = string.Format("{0}{1}", str, BK_NoofRecords.PadLeft(15));
-            str = string.Format("{0}{1}", str, BK_Status.PadRight(15));
-            sbl.AppendLine(str);
+            headerText = string.Format("{0}", BK_Option.PadRight(20));
+            headerText = string.Format("{0}{1}", headerText, BK_FileName.PadRight(20));
+            headerText = string.Format("{0}{1}", headerText, BK_UserName.PadRight(7));
+            headerText = string.Format("{0}{1}", headerText, BK_FileFrom.PadRight(12));
+            headerText = string.Format("{0}{1}", headerText, BK_FileDate.PadRight(12));
+            headerText = string.Format("{0}{1}", headerText, BK_ImportExportDate.PadRight(13));
+            headerText = string.Format("{0}{1}", headerText, BK_ImportExportTime.PadRight(14));
+            headerText = string.Format("{0}{1}", headerText, BK_NoofRecords.PadLeft(15));
+            headerText = string.Format("{0}{1}", headerText, BK_Status.PadRight(15));
+            sbl.AppendLine(headerText);
             sbl.AppendLine(new string('-', 135));
             // The count goes up by 3 for the heading block.
             intPageo = intPageo + 3;
