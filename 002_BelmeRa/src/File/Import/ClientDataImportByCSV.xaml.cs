@@ -59,7 +59,7 @@ namespace BelmeRa.File.Import
 
             // Date comes from Today and time from Now, formatted "hh", a 12-hour clock with no
             // AM/PM marker. So 14:05:09 is written as 02:05:09.
-            string str = v1 + "  DateTime:" + DateTime.Today.ToString("dd-MMMM-yy") + "  Time:" + DateTime.Now.ToString("hh:mm:ss") + "  Description:" + c;
+            string logLine = v1 + "  DateTime:" + DateTime.Today.ToString("dd-MMMM-yy") + "  Time:" + DateTime.Now.ToString("hh:mm:ss") + "  Description:" + c;
             // One log file per v2 value per day. For example, v2 "Started" writes to
             // ClientDataImportErrorExecptionStarted plus the day as dd-MM-yyyy plus ".log". The
             // Log folder under the base directory must already exist, or File.Open throws.
@@ -68,7 +68,7 @@ namespace BelmeRa.File.Import
             // is appended.
             using (StreamWriter writer = new StreamWriter(System.IO.File.Open(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
             {
-                writer.WriteLine(str);
+                writer.WriteLine(logLine);
                 writer.Close();
             }
         }
