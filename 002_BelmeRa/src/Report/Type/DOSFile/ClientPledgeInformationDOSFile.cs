@@ -57,7 +57,7 @@ namespace BelmeRa.Report.Type.DOSFile
             mRecCount = lSummaryDataTable.Count();
             while (lSummaryDataTable.Count > 0)
             {
-                var str = GeneratePerDosData(lSummaryDataTable.Take(2).ToList(), vRptClientPledgeInformationSC, vRptClientPledgeInformationParam, 2);
+                GeneratePerDosData(lSummaryDataTable.Take(2).ToList(), vRptClientPledgeInformationSC, vRptClientPledgeInformationParam, 2);
                 // GetBytes never emits a preamble, so no byte order mark is written by this call.
                 vBytes = (new UTF8Encoding(true)).GetBytes(sbl.ToString());
                 vStream.Write(vBytes, 0, vBytes.Length);
