@@ -782,7 +782,6 @@ namespace AppControls
         {
             try
             {
-                string str = string.Empty;
                 string strM = string.Empty;
                 string strN = string.Empty;
                 int M = mParameter.IndexOf('.');
@@ -824,26 +823,26 @@ namespace AppControls
                     mGridColumn.EditSettings = mEdit;
                 }
 
-                string str = string.Empty;
+                string numericMask = string.Empty;
                 int M = mParameter.IndexOf('.');
                 int N = mParameter.Substring(mParameter.IndexOf('.'), mParameter.Length - mParameter.IndexOf('.')).Length - 1;
 
                 // For M = 5 and N = 2 this builds the numeric mask "#####.##".
                 for (int i = 0; i < M; i++)
                 {
-                    str += "#";
+                    numericMask += "#";
                 }
 
                 if (N > 0)
                 {
-                    str += ".";
+                    numericMask += ".";
                     for (int i = 0; i < N; i++)
                     {
-                        str += "#";
+                        numericMask += "#";
                     }
                 }
 
-                mEdit.Mask = str;
+                mEdit.Mask = numericMask;
                 mEdit.MaskType = DevExpress.Xpf.Editors.MaskType.Numeric;
             }
             catch (Exception ex)
