@@ -123,7 +123,7 @@ public class BOIDEdit : LayoutGroup {
         // The two-way binding keeps the typed text and BOID in step, so a write to BOID also shows
         // in the box.
         var myBinding = new Binding() { Source = this, Path = new PropertyPath(PropertyNameConstants.PropertyName.BOID), Mode = BindingMode.TwoWay };
-        var str= BOIDTextEdit.SetBinding(TextEditBase.TextProperty, myBinding);
+        BOIDTextEdit.SetBinding(TextEditBase.TextProperty, myBinding);
     }    
 
     /// <summary>
