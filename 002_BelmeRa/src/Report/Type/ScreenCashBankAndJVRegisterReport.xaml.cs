@@ -377,7 +377,7 @@ namespace BelmeRa.Report.Type
                         if (Convert.ToString(JournalAdjustMent.CJOURNALVOUCHER).Substring(0, 2) == "JK")
                         {
                             var mug3 = new CBJVZoom(this.cboDp.SelectedFirmNumber, JournalAdjustMent.CJOURNALVOUCHER, JournalAdjustMent.DJOURNALDATE.ToString(), "CB");
-                            var result2 = mug3.ShowDialog();
+                            mug3.ShowDialog();
                         }
                     }
                 }
