@@ -158,19 +158,19 @@ namespace BelmeRa.File.Import
                         xlApp = new Microsoft.Office.Interop.Excel.Application();
                         IsLoading = true;
                         xlWorkbook = xlApp.Workbooks.Open(filepath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                        foreach (Worksheet obj in xlWorkbook.Sheets)
+                        foreach (Worksheet worksheet in xlWorkbook.Sheets)
                         {
-                            if (obj.Columns != null)
+                            if (worksheet.Columns != null)
                             {
 
-                                oDataTable = new DataTable(obj.Name);
+                                oDataTable = new DataTable(worksheet.Name);
                                 ds.Tables.Add(oDataTable);
                                 StringBuilder _SB = new StringBuilder();
 
                                 DataRow _dr;
 
-                                int _ColumnsCount = obj.UsedRange.Cells.Columns.Count;
-                                int _RowsCount = obj.UsedRange.Cells.Rows.Count;
+                                int _ColumnsCount = worksheet.UsedRange.Cells.Columns.Count;
+                                int _RowsCount = worksheet.UsedRange.Cells.Rows.Count;
 
                                 for (int _ColumnsCounter = 1; _ColumnsCounter <= _ColumnsCount; _ColumnsCounter++)
                                 {
@@ -179,14 +179,14 @@ namespace BelmeRa.File.Import
 
                                 for (int _RowsCounter = 1; _RowsCounter <= _RowsCount; _RowsCounter++)
                                 {
-                                    _dr = ds.Tables[obj.Name].NewRow();
+                                    _dr = ds.Tables[worksheet.Name].NewRow();
                                     for (int _ColumnsCounter = 1; _ColumnsCounter <= _ColumnsCount; _ColumnsCounter++)
                                     {
-                                        oRange = (Range)obj.Cells[_RowsCounter, _ColumnsCounter];
+                                        oRange = (Range)worksheet.Cells[_RowsCounter, _ColumnsCounter];
                                         string _ColumnsValue = (string)oRange.Text;
                                         _dr[UiMessageResources.StrColumm + _ColumnsCounter.ToString()] = _ColumnsValue;
                                     }
-                                    ds.Tables[obj.Name].Rows.Add(_dr);
+                                    ds.Tables[worksheet.Name].Rows.Add(_dr);
                                 }
 
                                 if (oDataTable.Rows.Count > 1)
