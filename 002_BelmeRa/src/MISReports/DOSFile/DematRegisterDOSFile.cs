@@ -134,7 +134,7 @@ namespace BelmeRa.MISReports.DOSFile
             //Print Header at the Top
             PrintHeader(vReportDematRegParamSC);
             List<ReportDematRegisterSC> xReportDematRegisterSC = null;
-            foreach (ReportDematRegisterSC obj in vReportDematRegisterSC)
+            foreach (ReportDematRegisterSC clientRow in vReportDematRegisterSC)
             {
 
                 // TotalPageCount is -1 only until the first page is opened. This means the opening
@@ -146,7 +146,7 @@ namespace BelmeRa.MISReports.DOSFile
                     TotalPageCount = 0;
                 }
 
-                xReportDematRegisterSC = vAllDataList.Where(c => c.CCLIENTBOID == obj.CCLIENTBOID).ToList<ReportDematRegisterSC>();
+                xReportDematRegisterSC = vAllDataList.Where(c => c.CCLIENTBOID == clientRow.CCLIENTBOID).ToList<ReportDematRegisterSC>();
                 xReportDematRegisterSC = xReportDematRegisterSC.OrderBy(c => c.CISINSHORTNAME).ThenBy(c => c.DDRNSETUPDATE).ToList();
                 xReportDematRegisterSC.ForEach(y =>
                 {
