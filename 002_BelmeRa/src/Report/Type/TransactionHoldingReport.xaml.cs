@@ -1576,14 +1576,14 @@ namespace BelmeRa.Report.Type
         private void GenerateReports(string savePath = null)
         {
             int i = 1;
-            foreach (ReportServiceResponse obj in responce)
+            foreach (ReportServiceResponse serviceResponse in responce)
             {
-                if (obj.Identity == ReportIdentity.MAINTABLE)
+                if (serviceResponse.Identity == ReportIdentity.MAINTABLE)
                 {
                     if (_ReportData.REPORTOUTPUTTYPE != ReportOutputType.DIGITAL)
                     {
                         ReportModel rpt = new ReportModel();
-                        rpt.CallXtraReportClientlist(obj.DataList as List<ReportClientListSC>, savePath, obj.FileName, _ReportData, SelectedCompany, this, responce, currentSubject, AppConstants.STR_CLIENTLIST_TITLE + TabHeader.Trim() + AppConstants.STR_CLIENTLIST_FROM + _ReportData.DTRANSFROMDATE.ToString(AppConstants.DATEFORMAT_yyyyMMdd) + AppConstants.STR_CLIENTLIST_TO + _ReportData.DTRANSTODATE.ToString(AppConstants.DATEFORMAT_yyyyMMdd));
+                        rpt.CallXtraReportClientlist(serviceResponse.DataList as List<ReportClientListSC>, savePath, serviceResponse.FileName, _ReportData, SelectedCompany, this, responce, currentSubject, AppConstants.STR_CLIENTLIST_TITLE + TabHeader.Trim() + AppConstants.STR_CLIENTLIST_FROM + _ReportData.DTRANSFROMDATE.ToString(AppConstants.DATEFORMAT_yyyyMMdd) + AppConstants.STR_CLIENTLIST_TO + _ReportData.DTRANSTODATE.ToString(AppConstants.DATEFORMAT_yyyyMMdd));
                     }
                     continue;
                 }
@@ -1602,12 +1602,12 @@ namespace BelmeRa.Report.Type
                         if (CurrWindowType == WindowType.EXCEPTIONAL_TRANSACTION_HOLDING_REPORT)
                         {
 
-                            RptExcepthhold(obj.DataList as List<ExceptionHoldTransSC>, savePath + AppConstants.BACK_SLASH + i.ToString().Trim(), obj.FileName);
+                            RptExcepthhold(serviceResponse.DataList as List<ExceptionHoldTransSC>, savePath + AppConstants.BACK_SLASH + i.ToString().Trim(), serviceResponse.FileName);
                         }
                         else
                         {
 
-                            RptTransanctionHold(obj.DataList as List<TranMainSC>, savePath + AppConstants.BACK_SLASH + i.ToString().Trim(), obj.FileName);
+                            RptTransanctionHold(serviceResponse.DataList as List<TranMainSC>, savePath + AppConstants.BACK_SLASH + i.ToString().Trim(), serviceResponse.FileName);
                         }
                         i++;
                         continue;
@@ -1618,11 +1618,11 @@ namespace BelmeRa.Report.Type
                 if (CurrWindowType == WindowType.EXCEPTIONAL_TRANSACTION_HOLDING_REPORT)
                 {
 
-                    RptExcepthhold(obj.DataList as List<ExceptionHoldTransSC>, savePath, obj.FileName);
+                    RptExcepthhold(serviceResponse.DataList as List<ExceptionHoldTransSC>, savePath, serviceResponse.FileName);
                 }
                 else
                 {
-                    RptTransanctionHold(obj.DataList as List<TranMainSC>, savePath, obj.FileName);
+                    RptTransanctionHold(serviceResponse.DataList as List<TranMainSC>, savePath, serviceResponse.FileName);
 
                 }
 
