@@ -312,7 +312,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         
         public RTADestatPendLet() {
             InitializeComponent();
-            // The group band this report's code regroups (under a hashed name) that no InitializeComponent creates: created here; nothing is placed.
+            // The group band this report's code regroups that no InitializeComponent creates: created here; nothing is placed.
             this.emailGroupHeader = new DevExpress.XtraReports.UI.GroupHeaderBand();
             // Names the screen sets or this report reads that no declaration gives (a missing name reads as null).
             foreach (string name in new[] { "prmNSCBROKERAGEID", "REPORTNAME", "RunDateTime", "LoginId", "BranchName", "Address1", "Address2", "Address3", "Address4", "ParaCompanyName", "CompanyAddress", "FromDate", "DPeriod", "IsPeriod", "CPrePrint", "ReportOutputType", "DSetupDate", "PanNo", "Regn.NO.", "ParaFromDate", "SortOrder", "Fromdate", "ToDate", "PdfPassword", "FinYear", "PrintAuthorisedSignName", "PrintSign" }) Parameters.Add(new DevExpress.XtraReports.Parameters.Parameter { Name = name, Value = string.Empty, Visible = false });
