@@ -174,7 +174,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
             // Every band, table, style and parameter field declared above stays null until this
             // call, so it must remain the first step, ahead of any code that reads those controls.
             InitializeComponent();
-            // Members this report's code uses (under hashed names) that no InitializeComponent creates: each created here; nothing is placed.
+            // Members this report's code uses that no InitializeComponent creates: each created here; nothing is placed.
             this.lblLetterBody = new DevExpress.XtraReports.UI.XRLabel();
             this.c19dceced3f2eecb0a326bd0b886b5ba5 = new DevExpress.XtraReports.Parameters.Parameter { Visible = false };
             this.logoPictureBox = new DevExpress.XtraReports.UI.XRPictureBox();
