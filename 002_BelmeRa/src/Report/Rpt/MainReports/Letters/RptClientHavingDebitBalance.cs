@@ -230,7 +230,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         public RptClientHavingDebitBalance()
         {
             InitializeComponent();
-            // Members this report's code uses that no InitializeComponent creates: each created here, under its name (the hashed ones unnamed); nothing is placed.
+            // Members this report's code uses that no InitializeComponent creates: each created here, under its name (the last four without one); nothing is placed.
             this.cellHeader1 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellHeader1" };
             this.cellHeader2 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellHeader2" };
             this.cellHeader3 = new DevExpress.XtraReports.UI.XRTableCell { Name = "cellHeader3" };
