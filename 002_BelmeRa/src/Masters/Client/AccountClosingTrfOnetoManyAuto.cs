@@ -241,7 +241,7 @@ namespace BelmeRa.Masters.Client
                 {
                     // Declining does the same commit and restart as confirming, without the
                     // c89b219cd431a220a652bd843a7d3ffbc check, and then moves focus back to
-                    // cc64012bd1bc8713c9e0e0635e90e470f.
+                    // Owner.cmbFirm.
                     if (Owner.CurrCRUDControl != null)
                     {
                         Owner.CurrCRUDControl.CommitTransaction();
@@ -410,7 +410,7 @@ namespace BelmeRa.Masters.Client
             }
 
             /// <summary>
-            /// Matches on BO id, the firm selected in cc64012bd1bc8713c9e0e0635e90e470f, and the
+            /// Matches on BO id, the firm selected in Owner.cmbFirm, and the
             /// current NTRANNO. c32ba7d46f86b23b0e33d844238e636e3 drops the NTRANNO test, so it
             /// also matches rows from other transactions of the same client and firm.
             /// </summary>
