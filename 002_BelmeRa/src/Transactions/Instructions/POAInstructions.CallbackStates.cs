@@ -84,7 +84,7 @@ namespace BelmeRa.Transactions.Instructions
             /// <summary>
             /// States other than SelectedToEdit and SelectedToAdd leave the form as it is.
             /// </summary>
-            internal void CommonResultWindow_Closed(object sender, System.EventArgs e)
+            internal void CommonResultWindow_Closed(object sender, System.EventArgs args)
             {
                 if (this.savedFormState == FormStates.UpdatingPrevious)
                 {
