@@ -54,59 +54,59 @@ namespace BelmeRa.Masters.ClientModify
                         // This is a direct cast, so the reason code lookup must return
                         // HolderDetailSC rows; any other row type throws InvalidCastException
                         // here.
-                        HolderDetailSC obj = (HolderDetailSC)e.GridSelectedItem;
+                        HolderDetailSC pickedReason = (HolderDetailSC)e.GridSelectedItem;
                         // Slot 1 is the plain Data object and slots 2 to 10 are Data2 to Data10.
                         // When adding a slot, it has to be added to every chain in this method and
                         // in the first name validator.
                         if (mReasonCodeOption.Name == Name_1)
                         {
-                            Data.CREASONCODE = obj.CREASONCODE;
-                            Data.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data.CREASONCODE = pickedReason.CREASONCODE;
+                            Data.CREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == Name_2)
                         {
-                            Data2.CREASONCODE = obj.CREASONCODE;
-                            Data2.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data2.CREASONCODE = pickedReason.CREASONCODE;
+                            Data2.CREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == Name_3)
                         {
-                            Data3.CREASONCODE = obj.CREASONCODE;
-                            Data3.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data3.CREASONCODE = pickedReason.CREASONCODE;
+                            Data3.CREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == Name_4)
                         {
-                            Data4.CREASONCODE = obj.CREASONCODE;
-                            Data4.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data4.CREASONCODE = pickedReason.CREASONCODE;
+                            Data4.CREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == Name_5)
                         {
-                            Data5.CREASONCODE = obj.CREASONCODE;
-                            Data5.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data5.CREASONCODE = pickedReason.CREASONCODE;
+                            Data5.CREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == Name_6)
                         {
-                            Data6.CREASONCODE = obj.CREASONCODE;
-                            Data6.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data6.CREASONCODE = pickedReason.CREASONCODE;
+                            Data6.CREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == Name_7)
                         {
-                            Data7.CREASONCODE = obj.CREASONCODE;
-                            Data7.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data7.CREASONCODE = pickedReason.CREASONCODE;
+                            Data7.CREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == Name_8)
                         {
-                            Data8.CREASONCODE = obj.CREASONCODE;
-                            Data8.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data8.CREASONCODE = pickedReason.CREASONCODE;
+                            Data8.CREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == Name_9)
                         {
-                            Data9.CREASONCODE = obj.CREASONCODE;
-                            Data9.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data9.CREASONCODE = pickedReason.CREASONCODE;
+                            Data9.CREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == Name_10)
                         {
-                            Data10.CREASONCODE = obj.CREASONCODE;
-                            Data10.CREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data10.CREASONCODE = pickedReason.CREASONCODE;
+                            Data10.CREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
 
 
@@ -115,53 +115,53 @@ namespace BelmeRa.Masters.ClientModify
                         // guardian keys are NameGr_1 to NameGr_10.
                         if (mReasonCodeOption.Name == NameGr_1)
                         {
-                            Data.CGRREASONCODE = obj.CREASONCODE;
-                            Data.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data.CGRREASONCODE = pickedReason.CREASONCODE;
+                            Data.CGRREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == NameGr_2)
                         {
-                            Data2.CGRREASONCODE = obj.CREASONCODE;
-                            Data2.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data2.CGRREASONCODE = pickedReason.CREASONCODE;
+                            Data2.CGRREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == NameGr_3)
                         {
-                            Data3.CGRREASONCODE = obj.CREASONCODE;
-                            Data3.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data3.CGRREASONCODE = pickedReason.CREASONCODE;
+                            Data3.CGRREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == NameGr_4)
                         {
-                            Data4.CGRREASONCODE = obj.CREASONCODE;
-                            Data4.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data4.CGRREASONCODE = pickedReason.CREASONCODE;
+                            Data4.CGRREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == NameGr_5)
                         {
-                            Data5.CGRREASONCODE = obj.CREASONCODE;
-                            Data5.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data5.CGRREASONCODE = pickedReason.CREASONCODE;
+                            Data5.CGRREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == NameGr_6)
                         {
-                            Data6.CGRREASONCODE = obj.CREASONCODE;
-                            Data6.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data6.CGRREASONCODE = pickedReason.CREASONCODE;
+                            Data6.CGRREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == NameGr_7)
                         {
-                            Data7.CGRREASONCODE = obj.CREASONCODE;
-                            Data7.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data7.CGRREASONCODE = pickedReason.CREASONCODE;
+                            Data7.CGRREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == NameGr_8)
                         {
-                            Data8.CGRREASONCODE = obj.CREASONCODE;
-                            Data8.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data8.CGRREASONCODE = pickedReason.CREASONCODE;
+                            Data8.CGRREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == NameGr_9)
                         {
-                            Data9.CGRREASONCODE = obj.CREASONCODE;
-                            Data9.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data9.CGRREASONCODE = pickedReason.CREASONCODE;
+                            Data9.CGRREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
                         else if (mReasonCodeOption.Name == NameGr_10)
                         {
-                            Data10.CGRREASONCODE = obj.CREASONCODE;
-                            Data10.CGRREASONDESCRIPTION = obj.CDESCRIPTION;
+                            Data10.CGRREASONCODE = pickedReason.CREASONCODE;
+                            Data10.CGRREASONDESCRIPTION = pickedReason.CDESCRIPTION;
                         }
 
                     }
@@ -177,87 +177,87 @@ namespace BelmeRa.Masters.ClientModify
                     if (e.GridSelectedItem != null)
                     {
                         // A direct cast, so the country lookup must return CountrySC rows.
-                        Model.HelpList.CountrySC obj = (Model.HelpList.CountrySC)e.GridSelectedItem;
+                        Model.HelpList.CountrySC pickedCountry = (Model.HelpList.CountrySC)e.GridSelectedItem;
                         if (mReasonCodeOption.Name == Name_1)
                         {
-                            Data.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                            Data.CNOMINEECOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == Name_2)
                         {
-                            Data2.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                            Data2.CNOMINEECOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == Name_3)
                         {
-                            Data3.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                            Data3.CNOMINEECOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == Name_4)
                         {
-                            Data4.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                            Data4.CNOMINEECOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == Name_5)
                         {
-                            Data5.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                            Data5.CNOMINEECOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == Name_6)
                         {
-                            Data6.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                            Data6.CNOMINEECOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == Name_7)
                         {
-                            Data7.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                            Data7.CNOMINEECOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == Name_8)
                         {
-                            Data8.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                            Data8.CNOMINEECOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == Name_9)
                         {
-                            Data9.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                            Data9.CNOMINEECOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == Name_10)
                         {
-                            Data10.CNOMINEECOUNTRY = obj.CCOUNTRYNAME;
+                            Data10.CNOMINEECOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         // Guardian
                         if (mReasonCodeOption.Name == GuardianName_1)
                         {
-                            Data.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                            Data.CNMGUARDIANCOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_2)
                         {
-                            Data2.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                            Data2.CNMGUARDIANCOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_3)
                         {
-                            Data3.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                            Data3.CNMGUARDIANCOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_4)
                         {
-                            Data4.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                            Data4.CNMGUARDIANCOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_5)
                         {
-                            Data5.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                            Data5.CNMGUARDIANCOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_6)
                         {
-                            Data6.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                            Data6.CNMGUARDIANCOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_7)
                         {
-                            Data7.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                            Data7.CNMGUARDIANCOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_8)
                         {
-                            Data8.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                            Data8.CNMGUARDIANCOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_9)
                         {
-                            Data9.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                            Data9.CNMGUARDIANCOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_10)
                         {
-                            Data10.CNMGUARDIANCOUNTRY = obj.CCOUNTRYNAME;
+                            Data10.CNMGUARDIANCOUNTRY = pickedCountry.CCOUNTRYNAME;
                         }
                     }
                 }
@@ -270,130 +270,130 @@ namespace BelmeRa.Masters.ClientModify
                     if (e.GridSelectedItem != null)
                     {
                         // A direct cast, so the pin code lookup must return PinCodeSC rows.
-                        Model.HelpList.PinCodeSC obj = (Model.HelpList.PinCodeSC)e.GridSelectedItem;
+                        Model.HelpList.PinCodeSC pickedPin = (Model.HelpList.PinCodeSC)e.GridSelectedItem;
                         if (mReasonCodeOption.Name == Name_1)
                         {
                             // The city field takes the district name from the row, and the state
                             // takes CSTATENAMEINBO.
-                            Data.CNOMINEECITY = obj.CDISTRICTNAME;
-                            Data.CNOMINEEPIN = obj.CPINCODE;
-                            Data.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                            Data.CNOMINEECITY = pickedPin.CDISTRICTNAME;
+                            Data.CNOMINEEPIN = pickedPin.CPINCODE;
+                            Data.CNOMINEESTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == Name_2)
                         {
-                            Data2.CNOMINEECITY = obj.CDISTRICTNAME;
-                            Data2.CNOMINEEPIN = obj.CPINCODE;
-                            Data2.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                            Data2.CNOMINEECITY = pickedPin.CDISTRICTNAME;
+                            Data2.CNOMINEEPIN = pickedPin.CPINCODE;
+                            Data2.CNOMINEESTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == Name_3)
                         {
-                            Data3.CNOMINEECITY = obj.CDISTRICTNAME;
-                            Data3.CNOMINEEPIN = obj.CPINCODE;
-                            Data3.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                            Data3.CNOMINEECITY = pickedPin.CDISTRICTNAME;
+                            Data3.CNOMINEEPIN = pickedPin.CPINCODE;
+                            Data3.CNOMINEESTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == Name_4)
                         {
-                            Data4.CNOMINEECITY = obj.CDISTRICTNAME;
-                            Data4.CNOMINEEPIN = obj.CPINCODE;
-                            Data4.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                            Data4.CNOMINEECITY = pickedPin.CDISTRICTNAME;
+                            Data4.CNOMINEEPIN = pickedPin.CPINCODE;
+                            Data4.CNOMINEESTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == Name_5)
                         {
-                            Data5.CNOMINEECITY = obj.CDISTRICTNAME;
-                            Data5.CNOMINEEPIN = obj.CPINCODE;
-                            Data5.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                            Data5.CNOMINEECITY = pickedPin.CDISTRICTNAME;
+                            Data5.CNOMINEEPIN = pickedPin.CPINCODE;
+                            Data5.CNOMINEESTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == Name_6)
                         {
-                            Data6.CNOMINEECITY = obj.CDISTRICTNAME;
-                            Data6.CNOMINEEPIN = obj.CPINCODE;
-                            Data6.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                            Data6.CNOMINEECITY = pickedPin.CDISTRICTNAME;
+                            Data6.CNOMINEEPIN = pickedPin.CPINCODE;
+                            Data6.CNOMINEESTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == Name_7)
                         {
-                            Data7.CNOMINEECITY = obj.CDISTRICTNAME;
-                            Data7.CNOMINEEPIN = obj.CPINCODE;
-                            Data7.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                            Data7.CNOMINEECITY = pickedPin.CDISTRICTNAME;
+                            Data7.CNOMINEEPIN = pickedPin.CPINCODE;
+                            Data7.CNOMINEESTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == Name_8)
                         {
-                            Data8.CNOMINEECITY = obj.CDISTRICTNAME;
-                            Data8.CNOMINEEPIN = obj.CPINCODE;
-                            Data8.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                            Data8.CNOMINEECITY = pickedPin.CDISTRICTNAME;
+                            Data8.CNOMINEEPIN = pickedPin.CPINCODE;
+                            Data8.CNOMINEESTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == Name_9)
                         {
-                            Data9.CNOMINEECITY = obj.CDISTRICTNAME;
-                            Data9.CNOMINEEPIN = obj.CPINCODE;
-                            Data9.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                            Data9.CNOMINEECITY = pickedPin.CDISTRICTNAME;
+                            Data9.CNOMINEEPIN = pickedPin.CPINCODE;
+                            Data9.CNOMINEESTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == Name_10)
                         {
-                            Data10.CNOMINEECITY = obj.CDISTRICTNAME;
-                            Data10.CNOMINEEPIN = obj.CPINCODE;
-                            Data10.CNOMINEESTATE = obj.CSTATENAMEINBO;
+                            Data10.CNOMINEECITY = pickedPin.CDISTRICTNAME;
+                            Data10.CNOMINEEPIN = pickedPin.CPINCODE;
+                            Data10.CNOMINEESTATE = pickedPin.CSTATENAMEINBO;
                         }
 
                         // Guardian
                         if (mReasonCodeOption.Name == GuardianName_1)
                         {
-                            Data.CNMGUARDIANCITY = obj.CDISTRICTNAME;
-                            Data.CNMGUARDIANPIN = obj.CPINCODE;
-                            Data.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                            Data.CNMGUARDIANCITY = pickedPin.CDISTRICTNAME;
+                            Data.CNMGUARDIANPIN = pickedPin.CPINCODE;
+                            Data.CNMGUARDIANSTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_2)
                         {
-                            Data2.CNMGUARDIANCITY = obj.CDISTRICTNAME;
-                            Data2.CNMGUARDIANPIN = obj.CPINCODE;
-                            Data2.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                            Data2.CNMGUARDIANCITY = pickedPin.CDISTRICTNAME;
+                            Data2.CNMGUARDIANPIN = pickedPin.CPINCODE;
+                            Data2.CNMGUARDIANSTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_3)
                         {
-                            Data3.CNMGUARDIANCITY = obj.CDISTRICTNAME;
-                            Data3.CNMGUARDIANPIN = obj.CPINCODE;
-                            Data3.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                            Data3.CNMGUARDIANCITY = pickedPin.CDISTRICTNAME;
+                            Data3.CNMGUARDIANPIN = pickedPin.CPINCODE;
+                            Data3.CNMGUARDIANSTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_4)
                         {
-                            Data4.CNMGUARDIANCITY = obj.CDISTRICTNAME;
-                            Data4.CNMGUARDIANPIN = obj.CPINCODE;
-                            Data4.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                            Data4.CNMGUARDIANCITY = pickedPin.CDISTRICTNAME;
+                            Data4.CNMGUARDIANPIN = pickedPin.CPINCODE;
+                            Data4.CNMGUARDIANSTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_5)
                         {
-                            Data5.CNMGUARDIANCITY = obj.CDISTRICTNAME;
-                            Data5.CNMGUARDIANPIN = obj.CPINCODE;
-                            Data5.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                            Data5.CNMGUARDIANCITY = pickedPin.CDISTRICTNAME;
+                            Data5.CNMGUARDIANPIN = pickedPin.CPINCODE;
+                            Data5.CNMGUARDIANSTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_6)
                         {
-                            Data6.CNMGUARDIANCITY = obj.CDISTRICTNAME;
-                            Data6.CNMGUARDIANPIN = obj.CPINCODE;
-                            Data6.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                            Data6.CNMGUARDIANCITY = pickedPin.CDISTRICTNAME;
+                            Data6.CNMGUARDIANPIN = pickedPin.CPINCODE;
+                            Data6.CNMGUARDIANSTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_7)
                         {
-                            Data7.CNMGUARDIANCITY = obj.CDISTRICTNAME;
-                            Data7.CNMGUARDIANPIN = obj.CPINCODE;
-                            Data7.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                            Data7.CNMGUARDIANCITY = pickedPin.CDISTRICTNAME;
+                            Data7.CNMGUARDIANPIN = pickedPin.CPINCODE;
+                            Data7.CNMGUARDIANSTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_8)
                         {
-                            Data8.CNMGUARDIANCITY = obj.CDISTRICTNAME;
-                            Data8.CNMGUARDIANPIN = obj.CPINCODE;
-                            Data8.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                            Data8.CNMGUARDIANCITY = pickedPin.CDISTRICTNAME;
+                            Data8.CNMGUARDIANPIN = pickedPin.CPINCODE;
+                            Data8.CNMGUARDIANSTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_9)
                         {
-                            Data9.CNMGUARDIANCITY = obj.CDISTRICTNAME;
-                            Data9.CNMGUARDIANPIN = obj.CPINCODE;
-                            Data9.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                            Data9.CNMGUARDIANCITY = pickedPin.CDISTRICTNAME;
+                            Data9.CNMGUARDIANPIN = pickedPin.CPINCODE;
+                            Data9.CNMGUARDIANSTATE = pickedPin.CSTATENAMEINBO;
                         }
                         else if (mReasonCodeOption.Name == GuardianName_10)
                         {
-                            Data10.CNMGUARDIANCITY = obj.CDISTRICTNAME;
-                            Data10.CNMGUARDIANPIN = obj.CPINCODE;
-                            Data10.CNMGUARDIANSTATE = obj.CSTATENAMEINBO;
+                            Data10.CNMGUARDIANCITY = pickedPin.CDISTRICTNAME;
+                            Data10.CNMGUARDIANPIN = pickedPin.CPINCODE;
+                            Data10.CNMGUARDIANSTATE = pickedPin.CSTATENAMEINBO;
                         }
                     }
                 }
