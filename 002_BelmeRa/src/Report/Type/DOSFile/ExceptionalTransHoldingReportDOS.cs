@@ -1116,15 +1116,15 @@ namespace BelmeRa.Report.Type.DOSFile
         /// </summary>
         internal void InitSmallPage(bool vPrintCompanyHeader, bool vPrintClientDetail, TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC, string vTitle)
         {
-            string str1 = string.Empty;
+            string printLine = string.Empty;
             // _CURRENTPAGE is -1 only at the start of a report, so only the very first page gets
             // the form-feed line and a counter reset here.
             if (_CURRENTPAGE == -1)
             {
                 _currCount = 0;
-                str1 = ReportConstValue.PreprintedFormFeed + Constants.BOLD;
+                printLine = ReportConstValue.PreprintedFormFeed + Constants.BOLD;
 
-                sbl.AppendLine(str1);
+                sbl.AppendLine(printLine);
                 _currCount++;
                 _CURRENTPAGE = 0;
             }
@@ -1135,8 +1135,8 @@ namespace BelmeRa.Report.Type.DOSFile
                 // NREPORTTOP 5 gives 4 lines; 0 or 1 gives none.
                 for (int i = 1; i < _nprinttop; i++) // for pre printedstationaries Top margin can be varied.
                 {
-                    str1 = string.Empty;
-                    sbl.AppendLine(str1);
+                    printLine = string.Empty;
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
             }
@@ -1144,42 +1144,42 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 // Full header: name, two address lines and phone, plus PAN and registration when
                 // either is non-blank; four or five lines in all.
-                str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, Company.Current.CCOMPANYNAME, Constants.CONDENSEDOFF, InitSmallPageHeader);
-                sbl.AppendLine(str1);
-                str1 = vCaddress1 + (vCaddress1.Trim().Length > 0 ? " " : string.Empty) + vCaddress2;
-                sbl.AppendLine(str1);
-                str1 = vCaddress3 + (vCaddress3.Trim().Length > 0 ? " " : string.Empty) + vCaddress4;
-                sbl.AppendLine(str1);
-                str1 = vCaddress5;
-                sbl.AppendLine(str1);
+                printLine = String.Concat(Constants.BOLD, Constants.CONDENSEDON, Company.Current.CCOMPANYNAME, Constants.CONDENSEDOFF, InitSmallPageHeader);
+                sbl.AppendLine(printLine);
+                printLine = vCaddress1 + (vCaddress1.Trim().Length > 0 ? " " : string.Empty) + vCaddress2;
+                sbl.AppendLine(printLine);
+                printLine = vCaddress3 + (vCaddress3.Trim().Length > 0 ? " " : string.Empty) + vCaddress4;
+                sbl.AppendLine(printLine);
+                printLine = vCaddress5;
+                sbl.AppendLine(printLine);
                 _currCount += 4;
 
                 if ((vC4.Trim() + vC5.Trim()) != string.Empty)
                 {
-                    str1 = vC4.Trim() + vC5.Trim();
-                    sbl.AppendLine(str1);
+                    printLine = vC4.Trim() + vC5.Trim();
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
             }
             else
             {
                 // Continuation pages get only the company name and a spacer.
-                str1 = string.Empty;
-                str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, Company.Current.CCOMPANYNAME, Constants.CONDENSEDOFF, InitSmallPageHeader);
-                sbl.AppendLine(str1);
+                printLine = string.Empty;
+                printLine = String.Concat(Constants.BOLD, Constants.CONDENSEDON, Company.Current.CCOMPANYNAME, Constants.CONDENSEDOFF, InitSmallPageHeader);
+                sbl.AppendLine(printLine);
                 _currCount++;
-                str1 = ReportConstValue.Space2;
-                sbl.AppendLine(str1);
+                printLine = ReportConstValue.Space2;
+                sbl.AppendLine(printLine);
                 _currCount++;
             }
 
-            str1 = ReportConstValue.Space2;
-            sbl.AppendLine(str1);
+            printLine = ReportConstValue.Space2;
+            sbl.AppendLine(printLine);
             _currCount++;
 
             // The client name fills 50 columns after its label and the BOID fills 16.
-            str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, "Client Name : ", _clientName.PadRight(50, ' '), "Client BO ID :", _clientBoid.PadRight(16, ' '), Constants.CONDENSEDOFF, InitSmallPageHeader);
-            sbl.AppendLine(str1);
+            printLine = String.Concat(Constants.BOLD, Constants.CONDENSEDON, "Client Name : ", _clientName.PadRight(50, ' '), "Client BO ID :", _clientBoid.PadRight(16, ' '), Constants.CONDENSEDOFF, InitSmallPageHeader);
+            sbl.AppendLine(printLine);
             _currCount++;
 
             // False on transaction continuation pages, which then skip the address block.
@@ -1188,37 +1188,37 @@ namespace BelmeRa.Report.Type.DOSFile
                 if (_clientAddress1.Trim().Length > 0 || _customerStatus.Trim().Length > 0)
                 {
                     // Address text sits in a 74-column field: padded to 76, then cut to 74.
-                    str1 = Constants.BOLD + _clientAddress1.PadRight(76, ' ').Substring(0, 74) + "   " + (_customerStatus.Trim().Length > 0 ? " Account No :" + _customerStatus.PadRight(30, ' ') : ReportConstValue.Space2);
-                    sbl.AppendLine(str1);
+                    printLine = Constants.BOLD + _clientAddress1.PadRight(76, ' ').Substring(0, 74) + "   " + (_customerStatus.Trim().Length > 0 ? " Account No :" + _customerStatus.PadRight(30, ' ') : ReportConstValue.Space2);
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
 
                 if (_clientAddress2.Trim().Length > 0 || _customerSubStatus.Trim().Length > 0)
                 {
-                    str1 = ReportConstValue.Space2.PadRight(14, ' ') + _clientAddress2.PadRight(76, ' ').Substring(0, 74) + "   " + (_customerSubStatus.Trim().Length > 0 ? " Account No :" + _customerSubStatus.PadRight(30, ' ') : ReportConstValue.Space2);
-                    sbl.AppendLine(str1);
+                    printLine = ReportConstValue.Space2.PadRight(14, ' ') + _clientAddress2.PadRight(76, ' ').Substring(0, 74) + "   " + (_customerSubStatus.Trim().Length > 0 ? " Account No :" + _customerSubStatus.PadRight(30, ' ') : ReportConstValue.Space2);
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
 
                 if (_clientAddress3.Trim().Length > 0 || _dpStatusDescription.Trim().Length > 0)
                 {
-                    str1 = ReportConstValue.Space2.PadRight(14, ' ') + _clientAddress3.PadRight(76, ' ').Substring(0, 74) + "   " + (_dpStatusDescription.Trim().Length > 0 ? " Relation: " + _dpStatusDescription.PadRight(30, ' ') : ReportConstValue.Space2);
-                    sbl.AppendLine(str1);
+                    printLine = ReportConstValue.Space2.PadRight(14, ' ') + _clientAddress3.PadRight(76, ' ').Substring(0, 74) + "   " + (_dpStatusDescription.Trim().Length > 0 ? " Relation: " + _dpStatusDescription.PadRight(30, ' ') : ReportConstValue.Space2);
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
 
                 if ((_clientCityPin.Trim() + _clientStateCountry.Trim()).Length > 0 || _dpStatusDescription.Trim().Length > 0)
                 {
-                    str1 = ReportConstValue.Space2.PadRight(14, ' ') + (_clientCityPin.Trim() + (_clientStateCountry.Trim().Length > 0 ? ", " : string.Empty) + _clientStateCountry.Trim()).PadRight(76, ' ').Substring(0, 74) + "   " + (_customerCategory.Trim().Length > 0 ? " Category: " + _customerCategory.PadRight(30, ' ') : ReportConstValue.Space2);
+                    printLine = ReportConstValue.Space2.PadRight(14, ' ') + (_clientCityPin.Trim() + (_clientStateCountry.Trim().Length > 0 ? ", " : string.Empty) + _clientStateCountry.Trim()).PadRight(76, ' ').Substring(0, 74) + "   " + (_customerCategory.Trim().Length > 0 ? " Category: " + _customerCategory.PadRight(30, ' ') : ReportConstValue.Space2);
                 }
 
-                sbl.AppendLine(str1);
+                sbl.AppendLine(printLine);
                 _currCount++;
 
                 if (_clientPhoneFax.Trim() != string.Empty || _clientEmail.Trim() != string.Empty || _ixreVanCode.Trim() != string.Empty)
                 {
-                    str1 = ReportConstValue.Space2.PadRight(14, ' ') + (_clientPhoneFax + _clientEmail).PadRight(76, ' ').Substring(0, 74) + "   " + (_ixreVanCode.Trim().Length > 0 ? "LD Client Code :" + _ixreVanCode.PadRight(30, ' ') : ReportConstValue.Space2);
-                    sbl.AppendLine(str1);
+                    printLine = ReportConstValue.Space2.PadRight(14, ' ') + (_clientPhoneFax + _clientEmail).PadRight(76, ' ').Substring(0, 74) + "   " + (_ixreVanCode.Trim().Length > 0 ? "LD Client Code :" + _ixreVanCode.PadRight(30, ' ') : ReportConstValue.Space2);
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
 
@@ -1240,20 +1240,20 @@ namespace BelmeRa.Report.Type.DOSFile
 
                 if (divcli != string.Empty)
                 {
-                    str1 = divcli;
-                    sbl.AppendLine(str1);
+                    printLine = divcli;
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
 
                 if (!string.IsNullOrEmpty(_jointHolderNames))
                 {
-                    str1 = "Name of Client: " + _jointHolderNames;
-                    sbl.AppendLine(str1);
+                    printLine = "Name of Client: " + _jointHolderNames;
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
 
-                str1 = ReportConstValue.Space2;
-                sbl.AppendLine(str1);
+                printLine = ReportConstValue.Space2;
+                sbl.AppendLine(printLine);
                 _currCount++;
             }
             InitSmallPageEx(vTransactionHoldExcHoldParamSC, vTitle);
@@ -1261,13 +1261,13 @@ namespace BelmeRa.Report.Type.DOSFile
 
         void InitSmallPageEx(TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC, string vTitle)
         {
-            string str1 = string.Empty;
+            string printLine = string.Empty;
             // Only OpeningBalance and ISINWiseStatementofAccounts add lines; any other title adds
             // none.
             if (vTitle == ReportConstValue.OpeningBalance)
             {
-                str1 = InitSmallPageHeader + "Balance as on" + _CommonBenfGroup;
-                sbl.AppendLine(str1);
+                printLine = InitSmallPageHeader + "Balance as on" + _CommonBenfGroup;
+                sbl.AppendLine(printLine);
                 _currCount++;
 
                 // The two heading layouts exclude each other. Valuation adds Rate, MKT Value and
@@ -1276,16 +1276,16 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     sbl.AppendLine(new string('_', 135));
                     _currCount++;
-                    str1 = string.Empty;
+                    printLine = string.Empty;
 
-                    str1 = String.Format("{0}" + "{1}", str1, string.Concat("ISIN".PadRight(10, ' '), ReportConstValue.Space2.PadRight(7, ' ')));
+                    printLine = String.Format("{0}" + "{1}", printLine, string.Concat("ISIN".PadRight(10, ' '), ReportConstValue.Space2.PadRight(7, ' ')));
 
-                    str1 = String.Format("{0}" + "{1}", str1, string.Concat("Code".PadRight(10, ' '), ReportConstValue.Space2.PadRight(43, ' ')));
+                    printLine = String.Format("{0}" + "{1}", printLine, string.Concat("Code".PadRight(10, ' '), ReportConstValue.Space2.PadRight(43, ' ')));
 
-                    str1 = String.Format("{0}" + "{1}", str1, string.Concat("Quantity".PadRight(18, ' '), ReportConstValue.Quantity));
+                    printLine = String.Format("{0}" + "{1}", printLine, string.Concat("Quantity".PadRight(18, ' '), ReportConstValue.Quantity));
 
-                    str1 = String.Format("{0}" + "{1}", str1, string.Concat("".PadLeft(21, ' '), ReportConstValue.Space2));
-                    sbl.AppendLine(str1);
+                    printLine = String.Format("{0}" + "{1}", printLine, string.Concat("".PadLeft(21, ' '), ReportConstValue.Space2));
+                    sbl.AppendLine(printLine);
                     _currCount++;
                     sbl.AppendLine(new string('_', 135));
                     _currCount++;
@@ -1295,20 +1295,20 @@ namespace BelmeRa.Report.Type.DOSFile
                 {
                     sbl.AppendLine(new string('_', 135));
                     _currCount++;
-                    str1 = string.Empty;
+                    printLine = string.Empty;
 
-                    str1 = String.Format("{0}" + "{1}", str1, string.Concat("ISIN".PadRight(10, ' '), ReportConstValue.Space2.PadRight(6, ' ')));
+                    printLine = String.Format("{0}" + "{1}", printLine, string.Concat("ISIN".PadRight(10, ' '), ReportConstValue.Space2.PadRight(6, ' ')));
 
-                    str1 = String.Format("{0}" + "{1}", str1, string.Concat("Code".PadRight(25, ' '), ReportConstValue.Space2));
+                    printLine = String.Format("{0}" + "{1}", printLine, string.Concat("Code".PadRight(25, ' '), ReportConstValue.Space2));
 
-                    str1 = String.Format("{0}" + "{1}", str1, string.Concat("Quantity".PadRight(18, ' '), ReportConstValue.Space2));
+                    printLine = String.Format("{0}" + "{1}", printLine, string.Concat("Quantity".PadRight(18, ' '), ReportConstValue.Space2));
 
-                    str1 = String.Format("{0}" + "{1}", str1, string.Concat("Rate".PadLeft(21, ' '), ReportConstValue.Space2));
+                    printLine = String.Format("{0}" + "{1}", printLine, string.Concat("Rate".PadLeft(21, ' '), ReportConstValue.Space2));
 
-                    str1 = String.Format("{0}" + "{1}", str1, string.Concat("  ", "MKT Value".PadLeft(17, ' ')));
+                    printLine = String.Format("{0}" + "{1}", printLine, string.Concat("  ", "MKT Value".PadLeft(17, ' ')));
 
-                    str1 = String.Format("{0}" + "{1}", str1, string.Concat(ReportConstValue.Space2, "Total Value".PadLeft(16, ' ')));
-                    sbl.AppendLine(str1);
+                    printLine = String.Format("{0}" + "{1}", printLine, string.Concat(ReportConstValue.Space2, "Total Value".PadLeft(16, ' ')));
+                    sbl.AppendLine(printLine);
                     _currCount++;
                     sbl.AppendLine(new string('_', 135));
                     _currCount++;
@@ -1317,23 +1317,23 @@ namespace BelmeRa.Report.Type.DOSFile
 
             if (vTitle == ReportConstValue.ISINWiseStatementofAccounts)
             {
-                str1 = ReportConstValue.Space2;
-                sbl.AppendLine(str1);
+                printLine = ReportConstValue.Space2;
+                sbl.AppendLine(printLine);
                 _currCount++;
-                str1 = String.Concat(Constants.BOLD, Constants.CONDENSEDON, "Transactions From :", _Fromdate, " To :", _Todate, Constants.CONDENSEDOFF, InitSmallPageHeader);
-                sbl.AppendLine(str1);
+                printLine = String.Concat(Constants.BOLD, Constants.CONDENSEDON, "Transactions From :", _Fromdate, " To :", _Todate, Constants.CONDENSEDOFF, InitSmallPageHeader);
+                sbl.AppendLine(printLine);
                 _currCount++;
                 sbl.AppendLine(new string('_', 135));
                 _currCount++;
 
-                str1 = String.Format("{0}", "Trans".PadRight(10));
-                str1 = String.Format("{0}" + "{1}", str1, "Counter".PadRight(10));
-                str1 = String.Format("{0}" + "{1}", str1, "Dp Ref".PadRight(13));
-                str1 = String.Format("{0}" + "{1}", str1, "Transcation Details".PadRight(50));
-                str1 = String.Format("{0}" + "{1}", str1, "Debit".PadLeft(15));
-                str1 = String.Format("{0}" + "{1}", str1, "Credit".PadLeft(15));
-                str1 = String.Format("{0}" + "{1}", str1, "Net Balance".PadLeft(15));
-                sbl.AppendLine(str1);
+                printLine = String.Format("{0}", "Trans".PadRight(10));
+                printLine = String.Format("{0}" + "{1}", printLine, "Counter".PadRight(10));
+                printLine = String.Format("{0}" + "{1}", printLine, "Dp Ref".PadRight(13));
+                printLine = String.Format("{0}" + "{1}", printLine, "Transcation Details".PadRight(50));
+                printLine = String.Format("{0}" + "{1}", printLine, "Debit".PadLeft(15));
+                printLine = String.Format("{0}" + "{1}", printLine, "Credit".PadLeft(15));
+                printLine = String.Format("{0}" + "{1}", printLine, "Net Balance".PadLeft(15));
+                sbl.AppendLine(printLine);
                 _currCount++;
                 sbl.AppendLine(new string('_', 135));
                 _currCount++;
@@ -1342,7 +1342,7 @@ namespace BelmeRa.Report.Type.DOSFile
 
         void PrintTransactionDetailNote(StringBuilder _RepNote, TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC)
         {
-            string str1 = string.Empty;
+            string printLine = string.Empty;
 
             // A page break here reprints the page header with the transaction heading.
             if (_currCount + 3 > MaxRowCount)
@@ -1350,8 +1350,8 @@ namespace BelmeRa.Report.Type.DOSFile
                 PrintPageEndPara();
                 InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
             }
-            str1 = ReportConstValue.Space2;
-            sbl.AppendLine(str1);
+            printLine = ReportConstValue.Space2;
+            sbl.AppendLine(printLine);
             _currCount++;
 
             // Blank note lines are dropped, and room is checked before each printed line.
@@ -1364,8 +1364,8 @@ namespace BelmeRa.Report.Type.DOSFile
                         PrintPageEndPara();
                         InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.ISINWiseStatementofAccounts);
                     }
-                    str1 = c;
-                    sbl.AppendLine(str1);
+                    printLine = c;
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
             }
@@ -1373,24 +1373,24 @@ namespace BelmeRa.Report.Type.DOSFile
 
         void PrintHoldNote(StringBuilder _RepNote, TransactionHoldExcHoldParamSC vTransactionHoldExcHoldParamSC)
         {
-            string str1 = string.Empty;
+            string printLine = string.Empty;
 
             if (_currCount + 3 > MaxRowCount)
             {
                 PrintPageEndPara();
                 InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
             }
-            str1 = ReportConstValue.Space2;
-            sbl.AppendLine(str1);
+            printLine = ReportConstValue.Space2;
+            sbl.AppendLine(printLine);
             _currCount++;
 
             // The trading date line always comes before the hold note.
-            str1 = ReportConstValue.Space22 + "Tr : " + _tradingdate + ReportConstValue.Space2;
-            sbl.AppendLine(str1);
+            printLine = ReportConstValue.Space22 + "Tr : " + _tradingdate + ReportConstValue.Space2;
+            sbl.AppendLine(printLine);
             _currCount++;
 
-            str1 = ReportConstValue.Space2;
-            sbl.AppendLine(str1);
+            printLine = ReportConstValue.Space2;
+            sbl.AppendLine(printLine);
             _currCount++;
 
             foreach (string c in _RepNote.ToString().Split('\n'))
@@ -1402,8 +1402,8 @@ namespace BelmeRa.Report.Type.DOSFile
                         PrintPageEndPara();
                         InitSmallPage(_clearWork, true, vTransactionHoldExcHoldParamSC, ReportConstValue.OpeningBalance);
                     }
-                    str1 = c;
-                    sbl.AppendLine(str1);
+                    printLine = c;
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
             }
@@ -1530,7 +1530,7 @@ namespace BelmeRa.Report.Type.DOSFile
         /// </summary>
         private void PrintClientListPageHeader(string vCompanyDetail, string vOption = "YY", bool vPrintAddress = false, bool vPrintTitle = true)
         {
-            string str1 = null;
+            string printLine = null;
 
             if (_ispreprintedform)
             {
@@ -1538,32 +1538,32 @@ namespace BelmeRa.Report.Type.DOSFile
                 // against 4 on statement pages.
                 for (int i = 0; i <= _nprinttop; i++)
                 {
-                    str1 = " ";
-                    sbl.AppendLine(str1);
+                    printLine = " ";
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
             }
             else
             {
-                str1 = Constants.BOLD + Constants.CONDENSEDON + Company.Current.CCOMPANYNAME + Constants.CONDENSEDOFF + InitSmallPageHeader;
-                sbl.AppendLine(str1);
+                printLine = Constants.BOLD + Constants.CONDENSEDON + Company.Current.CCOMPANYNAME + Constants.CONDENSEDOFF + InitSmallPageHeader;
+                sbl.AppendLine(printLine);
                 _currCount++;
             }
 
             if (vOption == "YY" || vOption == "NY")
             {
-                str1 = " ";
-                sbl.AppendLine(str1);
-                str1 = ReportTitleLine;
-                sbl.AppendLine(str1);
+                printLine = " ";
+                sbl.AppendLine(printLine);
+                printLine = ReportTitleLine;
+                sbl.AppendLine(printLine);
                 _currCount += 2;
             }
             else if (vOption == "YN" || vOption == "NN")
             {
-                str1 = " ";
-                sbl.AppendLine(str1);
-                str1 = ReportSubTitleLine;
-                sbl.AppendLine(str1);
+                printLine = " ";
+                sbl.AppendLine(printLine);
+                printLine = ReportSubTitleLine;
+                sbl.AppendLine(printLine);
                 _currCount += 2;
             }
 
@@ -1573,20 +1573,20 @@ namespace BelmeRa.Report.Type.DOSFile
             {
                 if (!string.IsNullOrEmpty(vCompanyDetail))
                 {
-                    str1 = vCaddress1 + (vCaddress1.Trim().Length > 0 ? " " : string.Empty) + vCaddress2;
-                    sbl.AppendLine(str1);
+                    printLine = vCaddress1 + (vCaddress1.Trim().Length > 0 ? " " : string.Empty) + vCaddress2;
+                    sbl.AppendLine(printLine);
                     _currCount++;
-                    str1 = vCaddress3 + (vCaddress3.Trim().Length > 0 ? " " : string.Empty) + vCaddress4;
-                    sbl.AppendLine(str1);
+                    printLine = vCaddress3 + (vCaddress3.Trim().Length > 0 ? " " : string.Empty) + vCaddress4;
+                    sbl.AppendLine(printLine);
                     _currCount++;
                     if (vC4.Trim() + vC5.Trim() != string.Empty)
                     {
-                        str1 = vC4.Trim() + "  " + vC5.Trim();
-                        sbl.AppendLine(str1);
+                        printLine = vC4.Trim() + "  " + vC5.Trim();
+                        sbl.AppendLine(printLine);
                         _currCount++;
                     }
-                    str1 = vCaddress5;
-                    sbl.AppendLine(str1);
+                    printLine = vCaddress5;
+                    sbl.AppendLine(printLine);
                     _currCount++;
                 }
             }
