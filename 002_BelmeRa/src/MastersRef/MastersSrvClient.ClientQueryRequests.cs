@@ -81,7 +81,7 @@ namespace BelmeRa.MastersRef {
             public MastersSrvClient client;
             public BelmeRa.Model.Masters.Client.ClientQueryDataSC queryData;
             public System.Collections.Generic.List<BelmeRa.Model.Masters.Client.ClientQueryColumnsSC> columns;
-            public bool flag;
+            public bool DtegrpBoxValue;
             public object userState;
             
             internal void Execute() {
@@ -91,10 +91,10 @@ namespace BelmeRa.MastersRef {
                 completion.result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.Masters.ClientQueryBLL(client.UserSC).GetQueryClients(queryData, columns, flag);
+                        completion.result = new BLL.Masters.ClientQueryBLL(client.UserSC).GetQueryClients(queryData, columns, DtegrpBoxValue);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        try { completion.result = service.GetQueryClients(queryData, columns, flag); }
+                        try { completion.result = service.GetQueryClients(queryData, columns, DtegrpBoxValue); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
@@ -122,9 +122,9 @@ namespace BelmeRa.MastersRef {
         private sealed class GetClientQueryHelpRequest {
             public MastersSrvClient client;
             public int number;
-            public string text1;
-            public string text2;
-            public string text3;
+            public string ICHelpOption;
+            public string ICHelpString;
+            public string ICSQLQuery;
             public object userState;
             
             internal void Execute() {
@@ -134,10 +134,10 @@ namespace BelmeRa.MastersRef {
                 completion.result = null;
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
-                        completion.result = new BLL.Masters.ClientQueryBLL(client.UserSC).GetClientQueryHelp(number, text1, text2, text3);
+                        completion.result = new BLL.Masters.ClientQueryBLL(client.UserSC).GetClientQueryHelp(number, ICHelpOption, ICHelpString, ICSQLQuery);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        try { completion.result = service.GetClientQueryHelp(number, text1, text2, text3); }
+                        try { completion.result = service.GetClientQueryHelp(number, ICHelpOption, ICHelpString, ICSQLQuery); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
@@ -204,8 +204,8 @@ namespace BelmeRa.MastersRef {
         private sealed class SaveClientFeeDetailsListRequest {
             public MastersSrvClient client;
             public BelmeRa.Model.Masters.FeeChargesMstSC feeCharges;
-            public string value1;
-            public string value2;
+            public string ICIMPORTFILENAME;
+            public string Uact;
             public object userState;
             
             internal void Execute() {
@@ -218,10 +218,10 @@ namespace BelmeRa.MastersRef {
                 try {
                     if (!ModuleHelper.IsBranchLogin && !ModuleHelper.IsCloudDatabase) {
                         BLL.Masters.FeeChargesBLL feeChargesBll = new BLL.Masters.FeeChargesBLL(client.UserSC);
-                        completion.result = feeChargesBll.SaveClientFeeDetailsList(feeCharges, value1, value2);
+                        completion.result = feeChargesBll.SaveClientFeeDetailsList(feeCharges, ICIMPORTFILENAME, Uact);
                     } else {
                         MastersSrvClient service = ServiceFactory.GetMastersSrvClient();
-                        try { completion.result = service.SaveClientFeeDetailsList(feeCharges, value1, value2); }
+                        try { completion.result = service.SaveClientFeeDetailsList(feeCharges, ICIMPORTFILENAME, Uact); }
                         finally { BelmeRa.ServiceFactory.CloseProxy(service); }
                     }
                 } catch (System.Exception ex) {
@@ -330,8 +330,8 @@ namespace BelmeRa.MastersRef {
         private sealed class SaveSpecificFeeAMCChargeDetailsRequest {
             public MastersSrvClient client;
             public int feeId;
-            public string value1;
-            public string value2;
+            public string ICIMPORTFILENAME;
+            public string Uact;
             public object userState;
             
             internal void Execute() {
@@ -344,9 +344,9 @@ namespace BelmeRa.MastersRef {
                         // The local path calls SaveSpecificAMCFeesDetails, whereas the remote path
                         // calls the service operation SaveSpecificFeeAMCChargeDetails. The two
                         // paths reach differently named operations for the same request.
-                        completion.result = new BLL.Masters.SpecificAMCBLL(client.UserSC).SaveSpecificAMCFeesDetails(feeId, value1, value2);
+                        completion.result = new BLL.Masters.SpecificAMCBLL(client.UserSC).SaveSpecificAMCFeesDetails(feeId, ICIMPORTFILENAME, Uact);
                     } else {
-                        completion.result = client.SaveSpecificFeeAMCChargeDetails(feeId, value1, value2);
+                        completion.result = client.SaveSpecificFeeAMCChargeDetails(feeId, ICIMPORTFILENAME, Uact);
                     }
                 } catch (System.Exception ex) {
                     completion.error = ex;
