@@ -32,8 +32,8 @@ namespace BelmeRa.Transactions.Instructions
 			internal string BuildCsvLine(KeyValuePair<InstructionISINSC, RowState> x)
 			{
 				Instructions owner = exportContext.owner;
-				object[] array = new object[64];
-				array[0] = owner.cmbCMMailbackFormatCode.SelectedFirmNumber;
+				object[] csvFields = new object[64];
+				csvFields[0] = owner.cmbCMMailbackFormatCode.SelectedFirmNumber;
 				string result;
 				// A row already in the first state keeps it in every form state. In Add mode every
 				// other row gets the second state. Otherwise, rows not in the second state get the
@@ -50,37 +50,37 @@ namespace BelmeRa.Transactions.Instructions
 				{
 					result = A.cfe94212e3(8473);
 				}
-				array[1] = result;
-				array[2] = owner.CurrInstructions.NSLIPNO;
-				array[3] = owner.CurrInstructions.DHOLDINGDATE.GetString();
-				array[4] = owner.CurrInstructions.CCLIENTBOID;
-				array[5] = owner.CurrInstructions.DDATEOFEXECUTION.GetString();
-				array[6] = exportContext.exchangeCode;
+				csvFields[1] = result;
+				csvFields[2] = owner.CurrInstructions.NSLIPNO;
+				csvFields[3] = owner.CurrInstructions.DHOLDINGDATE.GetString();
+				csvFields[4] = owner.CurrInstructions.CCLIENTBOID;
+				csvFields[5] = owner.CurrInstructions.DDATEOFEXECUTION.GetString();
+				csvFields[6] = exportContext.exchangeCode;
 				// A selection is required; with none, or a non-ComboBoxData item, this throws.
-				array[7] = (owner.cboCOtherDetails.SelectedItem as ComboBoxData).COtherDetails;
-				array[8] = exportContext.marketType;
-				array[9] = exportContext.settlementNumber;
-				array[10] = A.cfe94212e3(7757);
-				array[11] = A.cfe94212e3(41692);
+				csvFields[7] = (owner.cboCOtherDetails.SelectedItem as ComboBoxData).COtherDetails;
+				csvFields[8] = exportContext.marketType;
+				csvFields[9] = exportContext.settlementNumber;
+				csvFields[10] = A.cfe94212e3(7757);
+				csvFields[11] = A.cfe94212e3(41692);
 				// A zero sub-transaction number means the row has none yet. A new one is derived
 				// from the largest number across all export rows, and the shared counter is passed
 				// by reference so its state carries across rows of the same export. Max throws if
 				// rows is empty.
-				array[12] = (x.Key.NSUBTRANSACTION == 0) ? owner.NextSubTransactionNumber(exportContext.rows.Max((KeyValuePair<InstructionISINSC, RowState> x1) => x1.Key.NSUBTRANSACTION), ref exportContext.subTransactionNumber) : x.Key.NSUBTRANSACTION;
-				array[13] = x.Key.CISINCODE;
-				array[14] = x.Key.NQUANTITY;
-				array[15] = x.Key.CCMIDBOID;
-				array[16] = owner.GetCurrentBOID();
-				array[17] = A.cfe94212e3(8237);
-				array[18] = User.EntryMethod;
-				array[19] = A.cfe94212e3(8237);
+				csvFields[12] = (x.Key.NSUBTRANSACTION == 0) ? owner.NextSubTransactionNumber(exportContext.rows.Max((KeyValuePair<InstructionISINSC, RowState> x1) => x1.Key.NSUBTRANSACTION), ref exportContext.subTransactionNumber) : x.Key.NSUBTRANSACTION;
+				csvFields[13] = x.Key.CISINCODE;
+				csvFields[14] = x.Key.NQUANTITY;
+				csvFields[15] = x.Key.CCMIDBOID;
+				csvFields[16] = owner.GetCurrentBOID();
+				csvFields[17] = A.cfe94212e3(8237);
+				csvFields[18] = User.EntryMethod;
+				csvFields[19] = A.cfe94212e3(8237);
 				// Add mode always writes 0 in place of the current transaction number.
-				array[20] = (owner.operations.CurrFormState == FormStates.AddingNew) ? 0 : owner.CurrInstructions.NTRANSACTION;
-				array[21] = owner.CurrInstructions.CBRANCHCODE;
-				array[22] = User.Current.LoginName;
-				array[23] = A.cfe94212e3(7757);
-				array[24] = owner.CurrInstructions.NINSTMODE;
-				array[25] = owner.CurrInstructions.CTRANSFERREASONCODE;
+				csvFields[20] = (owner.operations.CurrFormState == FormStates.AddingNew) ? 0 : owner.CurrInstructions.NTRANSACTION;
+				csvFields[21] = owner.CurrInstructions.CBRANCHCODE;
+				csvFields[22] = User.Current.LoginName;
+				csvFields[23] = A.cfe94212e3(7757);
+				csvFields[24] = owner.CurrInstructions.NINSTMODE;
+				csvFields[25] = owner.CurrInstructions.CTRANSFERREASONCODE;
 
 				string transferOption = owner.CurrInstructions.CTRANSFEROPTION;
 				// isOtherOption only matters outside the RBI branch, and isRbiSkipOption only
@@ -88,54 +88,54 @@ namespace BelmeRa.Transactions.Instructions
 				bool isOtherOption = transferOption == A.cfe94212e3(79187) || transferOption == A.cfe94212e3(79204);
 				bool isRbiSkipOption = transferOption == A.cfe94212e3(79240);
 
-				string result2;
+				string counterExchangeCode;
 				// IsRBI is tested before IsOffMarket here and in the next two blocks, so an
 				// instruction flagged as both takes the RBI branch.
 				if (owner.IsRBI)
 				{
-					result2 = isRbiSkipOption ? string.Empty : exportContext.exchangeCode;
+					counterExchangeCode = isRbiSkipOption ? string.Empty : exportContext.exchangeCode;
 				}
 				else if (owner.IsOffMarket)
 				{
-					result2 = string.Empty;
+					counterExchangeCode = string.Empty;
 				}
 				else
 				{
-					result2 = isOtherOption ? A.cfe94212e3(8237) : owner.ConvertExchange(Convert.ToString(x.Key.CCOUNTEREXCHANGEID)).ToString();
+					counterExchangeCode = isOtherOption ? A.cfe94212e3(8237) : owner.ConvertExchange(Convert.ToString(x.Key.CCOUNTEREXCHANGEID)).ToString();
 				}
-				array[26] = result2;
+				csvFields[26] = counterExchangeCode;
 
-				string result3;
+				string counterMarketType;
 				if (owner.IsRBI)
 				{
-					result3 = isRbiSkipOption ? A.cfe94212e3(7757) : exportContext.marketType;
+					counterMarketType = isRbiSkipOption ? A.cfe94212e3(7757) : exportContext.marketType;
 				}
 				else if (owner.IsOffMarket)
 				{
-					result3 = string.Empty;
+					counterMarketType = string.Empty;
 				}
 				else
 				{
-					result3 = isOtherOption ? A.cfe94212e3(7757) : Convert.ToString(x.Key.CCOUNTERMARKETTYPE).Trim();
+					counterMarketType = isOtherOption ? A.cfe94212e3(7757) : Convert.ToString(x.Key.CCOUNTERMARKETTYPE).Trim();
 				}
-				array[27] = result3;
+				csvFields[27] = counterMarketType;
 
-				string result4;
+				string counterSettlementNumber;
 				if (owner.IsRBI)
 				{
-					result4 = isRbiSkipOption ? A.cfe94212e3(7757) : exportContext.settlementNumber;
+					counterSettlementNumber = isRbiSkipOption ? A.cfe94212e3(7757) : exportContext.settlementNumber;
 				}
 				else if (owner.IsOffMarket)
 				{
-					result4 = string.Empty;
+					counterSettlementNumber = string.Empty;
 				}
 				else
 				{
 					// Year text and number are joined without a separator, so year Y with number
 					// 42 gives Y42.
-					result4 = isOtherOption ? A.cfe94212e3(7757) : string.Concat(x.Key.CSETTLEMENTYEAR, x.Key.NSETTLEMENTNUMBER.ToString());
+					counterSettlementNumber = isOtherOption ? A.cfe94212e3(7757) : string.Concat(x.Key.CSETTLEMENTYEAR, x.Key.NSETTLEMENTNUMBER.ToString());
 				}
-				array[28] = result4;
+				csvFields[28] = counterSettlementNumber;
 
 				string result5;
 				// Under RBI with the skip option, isDisplayBOId is ignored.
@@ -147,76 +147,76 @@ namespace BelmeRa.Transactions.Instructions
 				{
 					result5 = isDisplayBOId ? A.cfe94212e3(4407) : A.cfe94212e3(10297);
 				}
-				array[29] = result5;
-				array[30] = A.cfe94212e3(7757);
-				array[31] = owner.CurrInstructions.CDORMANTVERIFY;
-				array[32] = owner.CurrInstructions.CAPPLYLATEFEE;
-				array[33] = owner.CurrInstructions.CREMARKS;
-				array[34] = (owner.CurrInstructions.CCASHTRANSFER == A.cfe94212e3(601785)) ? A.cfe94212e3(77395) : owner.CurrInstructions.CCASHTRANSFER;
+				csvFields[29] = result5;
+				csvFields[30] = A.cfe94212e3(7757);
+				csvFields[31] = owner.CurrInstructions.CDORMANTVERIFY;
+				csvFields[32] = owner.CurrInstructions.CAPPLYLATEFEE;
+				csvFields[33] = owner.CurrInstructions.CREMARKS;
+				csvFields[34] = (owner.CurrInstructions.CCASHTRANSFER == A.cfe94212e3(601785)) ? A.cfe94212e3(77395) : owner.CurrInstructions.CCASHTRANSFER;
 				// PadRight only widens to four characters; longer slip numbers pass through uncut.
-				array[35] = owner.CurrInstructions.CSLIPNO.PadRight(4);
-				array[36] = owner.IsRBI ? A.cfe94212e3(4407) : A.cfe94212e3(10297);
-				array[37] = owner.CurrInstructions.NCONSIDERATIONAMT.GetValueOrDefault();
-				array[38] = x.Key.DINSTPAYMENTDATE;
-				array[39] = x.Key.CINSTPAYMENTMODE;
+				csvFields[35] = owner.CurrInstructions.CSLIPNO.PadRight(4);
+				csvFields[36] = owner.IsRBI ? A.cfe94212e3(4407) : A.cfe94212e3(10297);
+				csvFields[37] = owner.CurrInstructions.NCONSIDERATIONAMT.GetValueOrDefault();
+				csvFields[38] = x.Key.DINSTPAYMENTDATE;
+				csvFields[39] = x.Key.CINSTPAYMENTMODE;
 				// The null-conditional keeps absent payment fields null rather than throwing.
-				array[40] = x.Key.CINSTPAYMENTBANKAC?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
-				array[41] = x.Key.CINSTPAYMENTBANKNAME?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
-				array[42] = x.Key.CINSTPAYMENTBANKBRANCH?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
-				array[43] = x.Key.CINSTPAYMENTTRANSFREE?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
-				array[44] = x.Key.CINSTPAYMENTCHEQUENUMBER?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
-				array[45] = x.Key.NCONAMT;
+				csvFields[40] = x.Key.CINSTPAYMENTBANKAC?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
+				csvFields[41] = x.Key.CINSTPAYMENTBANKNAME?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
+				csvFields[42] = x.Key.CINSTPAYMENTBANKBRANCH?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
+				csvFields[43] = x.Key.CINSTPAYMENTTRANSFREE?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
+				csvFields[44] = x.Key.CINSTPAYMENTCHEQUENUMBER?.Replace(A.cfe94212e3(9902), A.cfe94212e3(7757));
+				csvFields[45] = x.Key.NCONAMT;
 
-				string result6;
+				string relationshipCode;
 				// The relationship code is sent only for these two transfer reasons and is blank
 				// otherwise.
 				if (owner.CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79175) || owner.CurrInstructions.CTRANSFERREASONCODE == A.cfe94212e3(79180))
 				{
-					result6 = owner.CurrInstructions.CRELATIONSHIPCODE;
+					relationshipCode = owner.CurrInstructions.CRELATIONSHIPCODE;
 				}
 				else
 				{
-					result6 = string.Empty;
+					relationshipCode = string.Empty;
 				}
-				array[46] = result6;
-				array[47] = 0;
-				array[48] = x.Key.NCCID;
-				array[49] = (x.Key.CUCC == null) ? string.Empty : x.Key.CUCC;
-				array[50] = (x.Key.CSEGMENTCODE == null) ? string.Empty : x.Key.CSEGMENTCODE;
-				array[51] = (x.Key.CCMID == null) ? string.Empty : x.Key.CCMID;
-				array[52] = (x.Key.CTMID == null) ? string.Empty : x.Key.CTMID;
-				array[53] = (x.Key.CIdentifier == null) ? string.Empty : x.Key.CIdentifier;
-				array[54] = owner.GetSetteledStockExchangeCode(owner.CurrInstructions.CEXCHANGEID);
+				csvFields[46] = relationshipCode;
+				csvFields[47] = 0;
+				csvFields[48] = x.Key.NCCID;
+				csvFields[49] = (x.Key.CUCC == null) ? string.Empty : x.Key.CUCC;
+				csvFields[50] = (x.Key.CSEGMENTCODE == null) ? string.Empty : x.Key.CSEGMENTCODE;
+				csvFields[51] = (x.Key.CCMID == null) ? string.Empty : x.Key.CCMID;
+				csvFields[52] = (x.Key.CTMID == null) ? string.Empty : x.Key.CTMID;
+				csvFields[53] = (x.Key.CIdentifier == null) ? string.Empty : x.Key.CIdentifier;
+				csvFields[54] = owner.GetSetteledStockExchangeCode(owner.CurrInstructions.CEXCHANGEID);
 
-				string result7;
+				string counterSettledExchangeCode;
 				if (!owner.IsRBI)
 				{
-					result7 = isOtherOption ? string.Empty : owner.GetSetteledStockExchangeCode(Convert.ToString(x.Key.CCOUNTEREXCHANGEID)).ToString();
+					counterSettledExchangeCode = isOtherOption ? string.Empty : owner.GetSetteledStockExchangeCode(Convert.ToString(x.Key.CCOUNTEREXCHANGEID)).ToString();
 				}
 				else
 				{
-					result7 = isRbiSkipOption ? string.Empty : owner.GetSetteledStockExchangeCode(owner.CurrInstructions.CEXCHANGEID).ToString();
+					counterSettledExchangeCode = isRbiSkipOption ? string.Empty : owner.GetSetteledStockExchangeCode(owner.CurrInstructions.CEXCHANGEID).ToString();
 				}
-				array[55] = result7;
-				array[56] = A.cfe94212e3(7757);
-				array[57] = (x.Key.CCUSPAFLAG == null) ? string.Empty : x.Key.CCUSPAFLAG;
-				array[58] = (x.Key.CCUSPABOID == null) ? string.Empty : x.Key.CCUSPABOID;
-				array[59] = isOtherOption ? A.cfe94212e3(41249) : owner.GetStockExchangeCode(owner.CurrInstructions.CEXCHANGEID);
+				csvFields[55] = counterSettledExchangeCode;
+				csvFields[56] = A.cfe94212e3(7757);
+				csvFields[57] = (x.Key.CCUSPAFLAG == null) ? string.Empty : x.Key.CCUSPAFLAG;
+				csvFields[58] = (x.Key.CCUSPABOID == null) ? string.Empty : x.Key.CCUSPABOID;
+				csvFields[59] = isOtherOption ? A.cfe94212e3(41249) : owner.GetStockExchangeCode(owner.CurrInstructions.CEXCHANGEID);
 
-				string result9;
+				string counterStockExchangeCode;
 				if (owner.IsOffMarket)
 				{
-					result9 = string.Empty;
+					counterStockExchangeCode = string.Empty;
 				}
 				else
 				{
-					result9 = isOtherOption ? A.cfe94212e3(7757) : owner.GetStockExchangeCode(x.Key.CCOUNTEREXCHANGEID);
+					counterStockExchangeCode = isOtherOption ? A.cfe94212e3(7757) : owner.GetStockExchangeCode(x.Key.CCOUNTEREXCHANGEID);
 				}
-				array[60] = result9;
-				array[61] = (x.Key.CUCCEXCHANGEID == A.cfe94212e3(8237)) ? string.Empty : x.Key.CUCCEXCHANGEID;
-				array[62] = owner.CurrInstructions.DDATEOFRECEIPT.ToString(A.cfe94212e3(37761));
-				array[63] = owner.CurrInstructions.CDELAYREASON;
-				return MyMethods.GetCSV(array);
+				csvFields[60] = counterStockExchangeCode;
+				csvFields[61] = (x.Key.CUCCEXCHANGEID == A.cfe94212e3(8237)) ? string.Empty : x.Key.CUCCEXCHANGEID;
+				csvFields[62] = owner.CurrInstructions.DDATEOFRECEIPT.ToString(A.cfe94212e3(37761));
+				csvFields[63] = owner.CurrInstructions.CDELAYREASON;
+				return MyMethods.GetCSV(csvFields);
 			}
 		}
 	}
