@@ -63,8 +63,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     // Scopes the report to this client's rows before exporting.
                     DataSource = result;
                     string reportfilename = string.Format("{0}\\{1}.{2}", objSourcePathArchive, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
-                    string FinalFolderPath = reportfilename;
-                    ExportToPdf(FinalFolderPath, null);
+                    ExportToPdf(reportfilename, null);
                     if (Convert.ToBoolean(Parameters[AppControlConstants.ReportColumnParameters.CSERVEASEMAIL].Value))
                     {
                         string emailresult = string.Empty;
