@@ -202,13 +202,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     {
                         string destPath = string.Empty;
                         // destPath has a backslash after destinationZipFile. For "D:\run", client
-                        // "1203" and type text "x", it becomes "D:\run\1203_x.pdf". This is the
-                        // path written into the request line.
+                        // "1203" and type text "x", it becomes "D:\run\1203_x.pdf". The PDF is
+                        // written to this path, and the request line names it.
                         destPath = string.Format("{0}\\", destinationZipFile);
                         logData.Add(string.Format("Client File Processing for Clent BO ID : {0}{1}", item.CCLIENTBOID,Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant()));
                         destPath = string.Format("{0}{1}_{2}.pdf", destPath, item.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
-                        // The PDF is written to the path the request line names.
-                        string pdfPath = destPath;
                         // This is the report's own PDF options object, so the password set here
                         // replaces the previous client's.
                         PdfExportOptions pdfOptions = this.ExportOptions.Pdf;
@@ -238,7 +236,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         }
                         // Only this client's rows are passed, so the file holds that client's
                         // letters alone.
-                        ReportHelper.CreateDigitalSignature(this,pdfPath, pdfOptions,listDataTemp);
+                        ReportHelper.CreateDigitalSignature(this,destPath, pdfOptions,listDataTemp);
                         string certReqPath = string.Empty;
                         // The request line is positional. Each empty field between pipes holds a
                         // place, so adding or removing a pipe shifts every later field.
