@@ -185,16 +185,14 @@ namespace BelmeRa.Report.Rpt.MainReports
                                 DataSource = Collection02;
                                 #endregion
                                 string newfileLocation__;
-                                string tempExportFileNameCDSL = string.Empty;
 
                                 // Example: root "C:\Stmt\", ID "123", output type "Pdf" gives
                                 // "C:\Stmt\CDSLRefDoc_123_pdf.pdf".
                                 newfileLocation__ = string.Format("{0}{1}_{2}_{3}.pdf", tempEmailServerRoot, "CDSLRefDoc", OBJItem.CCLIENTBOID, Convert.ToString(ReportHelper.GetReportOutputType()).ToLowerInvariant());
-                                tempExportFileNameCDSL = newfileLocation__;
 
-                                ExportToPdf(tempExportFileNameCDSL, null);
+                                ExportToPdf(newfileLocation__, null);
 
-                                bool success_cdsl = ReportFileHelper.WriteFileForDigital(tempExportFileNameCDSL, tempFinancialFilePath, string.Format("{0}email.txt", tempEmailServerRoot), null);
+                                bool success_cdsl = ReportFileHelper.WriteFileForDigital(newfileLocation__, tempFinancialFilePath, string.Format("{0}email.txt", tempEmailServerRoot), null);
 
                                 #region EMAIL EXCEL
 
