@@ -188,7 +188,7 @@ namespace BelmeRa.Utilities
 					  where u.CFINANCIALYEAR == mstrFinalFinancialYear
 					  select u).Any())
 				{
-					IsLoading = false;
+					// ShowInformation also ends the loading state.
 					ShowInformation("Invalid destination Financial Year");
 					mCRUDOperation.SetEnable(ButtonType.Refresh, false);
 					mCRUDOperation.SetEnable(ButtonType.Excel, true);
@@ -210,7 +210,6 @@ namespace BelmeRa.Utilities
 			}
 			else
 			{
-				IsLoading = false;
 				ShowInformation("Please Select Balance Account");
 				return false;
 			}
