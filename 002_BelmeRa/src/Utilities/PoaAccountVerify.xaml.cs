@@ -87,13 +87,12 @@ namespace BelmeRa.Utilities
             // range is accepted.
             if (DateTime.Compare(this.InitData.cToDate, this.InitData.cFromDate) < 0)
             {
-                IsLoading = false;
+                // ShowInformation also ends the loading state.
                 ShowInformation("To date Should be Greater or equal to From date");
                 return false;
             }
             if (string.IsNullOrWhiteSpace(cboBranch.Text))
             {
-                IsLoading = false;
                 ShowInformation("Branch Parameter should Have Value");
                 return false;
             }
