@@ -170,7 +170,7 @@ namespace BelmeRa.Utilities
                 // An empty message means no process type was chosen.
                 if (strMessage == "")
                 {
-                    IsLoading = false;
+                    // ShowInformation also ends the loading state.
                     ShowInformation(AppMessages.MessageSelectOption, () => cboProcessType.Focus());
                     return false;
                 }
