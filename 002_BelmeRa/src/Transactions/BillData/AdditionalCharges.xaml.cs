@@ -123,6 +123,18 @@ using BelmeRa.Model.Reports;
         }
 
         /// <summary>
+        /// A blank request for the selected DP over the current period.
+        /// </summary>
+        AdditionalChgParamSC newChargesRequest()
+        {
+            var vRequest = new AdditionalChgParamSC();
+            vRequest.NFIRMNUMBER = cboDPID.SelectedFirmNumber;
+            vRequest.DFROMDATE = Company.Current.DSTARTDATE;
+            vRequest.DTODATE = Company.Current.DENDDATE;
+            return vRequest;
+        }
+
+        /// <summary>
         /// Just methods which are the entering point of every form.
         /// Called the service and gets initialized data
         /// </summary>
@@ -136,12 +148,7 @@ using BelmeRa.Model.Reports;
             // A grid row bound to the form is neither stamped nor sent; a fresh request is.
             var vRequest = mAdditionalChargesSC;
             if (mAdditionalChargesCol != null && mAdditionalChargesCol.Contains(vRequest))
-            {
-                vRequest = new AdditionalChgParamSC();
-                vRequest.NFIRMNUMBER = cboDPID.SelectedFirmNumber;
-                vRequest.DFROMDATE = Company.Current.DSTARTDATE;
-                vRequest.DTODATE = Company.Current.DENDDATE;
-            }
+                vRequest = newChargesRequest();
             // The entry date defaults to the current time, overriding the period start set in the
             // constructor.
             vRequest.dTrandate = DateTime.Now;
@@ -375,10 +382,7 @@ using BelmeRa.Model.Reports;
         bool cancelFunc()
         {
             this.setControlsEnabledState(false);
-            mAdditionalChargesSC = new AdditionalChgParamSC();
-            mAdditionalChargesSC.NFIRMNUMBER = cboDPID.SelectedFirmNumber;
-            mAdditionalChargesSC.DFROMDATE = Company.Current.DSTARTDATE;
-            mAdditionalChargesSC.DTODATE = Company.Current.DENDDATE;
+            mAdditionalChargesSC = newChargesRequest();
             loadDatafromService();
 
             return true;
