@@ -259,8 +259,9 @@ namespace BelmeRa.TransactionsRef
                         // The fault code's Name is passed on only when it is a decimal integer
                         // string. Anything else leaves error as the original fault, which is
                         // reported through the Completed event below. A null Name converts to 0.
+                        string codeName = (ex as FaultException).Code.Name;
                         int codeNumber;
-                        if (int.TryParse((ex as FaultException).Code.Name, out codeNumber) || (ex as FaultException).Code.Name == null)
+                        if (int.TryParse(codeName, out codeNumber) || codeName == null)
                         {
                             HelpLogOutput.ThrowBasedOnExceptionCode(codeNumber);
                         }
