@@ -101,20 +101,10 @@ namespace BelmeRa.Masters
             // A log that cannot be written is skipped, so the save goes on.
             try
             {
-                StreamWriter streamWriter = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite));
-
-
-                try
+                using (StreamWriter streamWriter = new StreamWriter(System.IO.File.Open(logPath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)))
                 {
                     streamWriter.WriteLine(logLine);
                     streamWriter.Close();
-                }
-                finally
-                {
-                    if (streamWriter != null)
-                    {
-                        ((IDisposable)streamWriter).Dispose();
-                    }
                 }
             }
             catch (IOException)
