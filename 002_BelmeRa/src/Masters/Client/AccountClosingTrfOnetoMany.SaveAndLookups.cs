@@ -179,7 +179,7 @@ namespace BelmeRa.Masters.Client
             c2119e40cb0fb5aa1ecbee552523ba937 = true;
             if (c2119e40cb0fb5aa1ecbee552523ba937)
             {
-                var _vFilePath = GetNewFileName();
+                var _vFilePath = fnNewFileName();
                 // For these DP IDs the instruction goes through the upload handler and no server
                 // save call is made. All other DP IDs take the asynchronous save below.
                 if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600 || Company.Current.NDPID == 101500 || Company.Current.NDPID == 13300)
