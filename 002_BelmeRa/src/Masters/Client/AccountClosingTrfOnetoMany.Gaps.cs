@@ -183,11 +183,6 @@ namespace BelmeRa.Masters.Client
             return Save();
         }
 
-        private string GetNewFileName()
-        {
-            return fnNewFileName();
-        }
-
         private void ShowSearch(List<NSDLDetailsSC> vList, string vText = null)
         {
             ShowHelp(vList, SearchIdentity, vText);
