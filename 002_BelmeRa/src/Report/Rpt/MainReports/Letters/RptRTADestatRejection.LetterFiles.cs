@@ -45,7 +45,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                             }
                             else if (Convert.ToInt32(Parameters["FileDownLoadSecurity"].Value) == 3)
                             {
-                                Password = "<br/>";
+                                Password = null;
                             }
                             if (!String.IsNullOrEmpty(Password))
                                 PdfExportOptions.PasswordSecurityOptions.OpenPassword = Password;
