@@ -25,6 +25,7 @@ namespace BelmeRa.File.Controls
         private FileSrvClient svcClient;
         private WindowType _CurrImportType;
         private bool _IsLoading;
+        private object _recentRequest;
         /// <summary>
         /// The change callback does nothing, so setting ShowRecent on its own never fetches
         /// anything. The value is read only when a data source is chosen.
@@ -419,11 +420,12 @@ namespace BelmeRa.File.Controls
         public void GetRecentUploads(string cFileType = "")
         {
             dgvRecentImportFiles.ShowLoadingPanel = true;
-            // Each call subscribes the completion handler once and the handler detaches itself
-            // when it runs, so a finished request leaves no subscription behind. The type is boxed
-            // to Enum for the service call; cFileType is passed through unchanged.
+            // The completion handler is attached once however many requests are pending, and only
+            // the reply to the latest request (its token passed as userState) is shown and detaches
+            // it. The type is boxed to Enum for the service call; cFileType is passed through unchanged.
+            svcClient.RecentImportsCompleted -= File_RecentImportsCompleted;
             svcClient.RecentImportsCompleted += File_RecentImportsCompleted;
-            svcClient.RecentImportsAsync((Enum)CurrImportType, cFileType);
+            svcClient.RecentImportsAsync((Enum)CurrImportType, cFileType, _recentRequest = new object());
         }
 
         internal void CloseSvcClient()
@@ -487,8 +489,9 @@ namespace BelmeRa.File.Controls
 
         private void File_RecentImportsCompleted(object sender, RecentImportsCompletedEventArgs e)
         {
-            // The handler is detached before anything else, so the next GetRecentUploads call
-            // starts with exactly one subscription, even when this request failed.
+            // A reply to an earlier request is skipped, leaving the handler for the latest one. That
+            // reply detaches the handler before anything else, even when the request failed.
+            if (e.UserState != _recentRequest) return;
             svcClient.RecentImportsCompleted -= File_RecentImportsCompleted;
             // On error the loading panel is cleared and the previous RecentSource stays in place.
             if (e.Error != null)
