@@ -232,10 +232,9 @@ namespace BelmeRa.File.Import
                             mstrDocumentData = objStreamReader.ReadToEnd();
                         }
 
-                        // Three routes. With EnableOldCCM on and one of the four DP ids, the
-                        // server call waits for the upload to complete. With it on and any other
-                        // DP, the file is uploaded and also sent straight to the server. With it
-                        // off, the upload completion starts the server call.
+                        // Three routes. In each the server call waits for the upload to complete,
+                        // through UploadControl_FileUploadCompleted. Only with EnableOldCCM on and
+                        // one of the four DP ids is the file name stored here for that call.
                         if (Convert.ToBoolean(ApplicationSettings.AppSettings["EnableOldCCM"]))
                         {
                             if (Company.Current.NDPID == 25100 || Company.Current.NDPID == 56600
@@ -270,7 +269,6 @@ namespace BelmeRa.File.Import
                                 // Shown only while the item is added, then hidden again. These DPs
                                 // do not keep the upload control on screen.
                                 UploadControl.Visibility = Visibility.Collapsed;
-                                GetImportCsvDetails();
                             }
                         }
                         else
