@@ -18,6 +18,7 @@ namespace BelmeRa.File.Controls
     {
         FileSrvClient? File = null;
         private WindowType _CurrImportType;
+        private object _recentRequest;
         public ImportDetailsForClients()
         {
             // In the designer this returns before InitializeComponent, so no service client is
@@ -104,9 +105,11 @@ namespace BelmeRa.File.Controls
         public void GetRecentUploads(string cFileType = "")
         {
             grVw_RecentImportFiles.ShowLoadingPanel = true;
-            // A handler is attached on each call and detached when that call completes.
+            // The handler is attached once however many requests are pending, and only the reply to
+            // the latest request (its token passed as userState) is shown and detaches it.
+            File.RecentImportsCompleted -= new EventHandler<RecentImportsCompletedEventArgs>(File_RecentImportsCompleted);
             File.RecentImportsCompleted += new EventHandler<RecentImportsCompletedEventArgs>(File_RecentImportsCompleted);
-            File.RecentImportsAsync(CurrImportType, cFileType, null);
+            File.RecentImportsAsync(CurrImportType, cFileType, _recentRequest = new object());
         }
 
         internal void UserControl_Unloaded()
@@ -136,8 +139,9 @@ namespace BelmeRa.File.Controls
         #region Server Methods
         private void File_RecentImportsCompleted(object? sender, RecentImportsCompletedEventArgs e)
         {
-            // The handler is detached before checking for an error, so the error path also leaves
-            // no subscription.
+            // A reply to an earlier request is skipped. The latest one detaches the handler before
+            // checking for an error, so the error path also leaves no subscription.
+            if (e.UserState != _recentRequest) return;
             File.RecentImportsCompleted -= new EventHandler<RecentImportsCompletedEventArgs>(File_RecentImportsCompleted);
             if (e.Error != null)
             {
