@@ -87,11 +87,12 @@ namespace BelmeRa.Admin
             SmtpDetails.CHOSTEMAILID = string.IsNullOrWhiteSpace(SmtpDetails.CHOSTEMAILID) ? "NA" : SmtpDetails.CHOSTEMAILID;
             SmtpDetails.CHOSTNAME = string.IsNullOrWhiteSpace(SmtpDetails.CHOSTNAME) ? "NA" : SmtpDetails.CHOSTNAME;
 
-            mUserSC.SFTPPATH = EncryptData(mUserSC.SFTPPATH);
-            mUserSC.SFTPUSERNAME = EncryptData(mUserSC.SFTPUSERNAME);
-            mUserSC.SFTPPASSWORD = EncryptData(mUserSC.SFTPPASSWORD);
+            UserSC sentUserSC = mUserSC.CreateCopy();
+            sentUserSC.SFTPPATH = EncryptData(mUserSC.SFTPPATH);
+            sentUserSC.SFTPUSERNAME = EncryptData(mUserSC.SFTPUSERNAME);
+            sentUserSC.SFTPPASSWORD = EncryptData(mUserSC.SFTPPASSWORD);
 
-            _AuthenticationSrvClient.SetAppSettingsDetailsAsync(mUserSC, SmtpDetails, CdslAPIDetails, CdslAPIBODetails, ProxySettingsDetails);
+            _AuthenticationSrvClient.SetAppSettingsDetailsAsync(sentUserSC, SmtpDetails, CdslAPIDetails, CdslAPIBODetails, ProxySettingsDetails);
             return true;
         }
 
