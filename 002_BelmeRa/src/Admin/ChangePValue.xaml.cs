@@ -48,7 +48,7 @@ namespace BelmeRa.Admin
             if (!string.IsNullOrWhiteSpace(txtOldPassword.Text))
             {
                 ValidChars(txtOldPassword.Text, txtOldPassword);
-                if (App.Decrypt(User.Current.Password).ToUpperInvariant() != txtOldPassword.Text.ToUpperInvariant())
+                if (App.Decrypt(User.Current.Password) != txtOldPassword.Text)
                 {
                     txtOldPassword.ToolTip = "Incorrect Old Password, Please Try with Correct Old Password";
                     txtOldPassword.ShowErrorToolTip = true;
@@ -80,7 +80,7 @@ namespace BelmeRa.Admin
                 bool validRetype = ValidChars(txtRetype.Text, txtRetype);
                 if (txtNewPassword != null && txtRetype != null)
                 {
-                    if (Convert.ToString(txtRetype.Text).ToUpperInvariant() != Convert.ToString(txtNewPassword.Text).ToUpperInvariant())
+                    if (Convert.ToString(txtRetype.Text) != Convert.ToString(txtNewPassword.Text))
                     {
                         txtRetype.ToolTip = "Re-Typed Password & New Password are not same";
                         txtRetype.ShowError = true;
@@ -140,7 +140,7 @@ namespace BelmeRa.Admin
         {
             if (e.UpdateSource == UpdateEditorSource.EditValueChanged)
             {
-                if (Convert.ToString(e.Value).ToUpperInvariant() != Decrypt(User.Current.Password).ToUpperInvariant())
+                if (Convert.ToString(e.Value) != Decrypt(User.Current.Password))
                 {
                     e.ErrorContent = "Incorrect Old Password, Please Try with Correct Old Password";
                     e.IsValid = false;
