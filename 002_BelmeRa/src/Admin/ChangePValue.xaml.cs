@@ -60,6 +60,10 @@ namespace BelmeRa.Admin
             if (!string.IsNullOrWhiteSpace(txtNewPassword.Text))
             {
                 bool validNew = ValidChars(txtNewPassword.Text, txtNewPassword);
+                if (!validNew)
+                {
+                    return false;
+                }
                 if (txtOldPassword != null)
                 {
                     if (txtNewPassword.Text != null)
