@@ -20,16 +20,18 @@ namespace AppControls
             var notification = NotificationService.CreateCustomNotification(viewModel);
 
             // The view model is cleared on the UI thread once the notification task completes.
-            notification.ShowAsync().ContinueWith(result =>
+            var showTask = notification.ShowAsync();
+            showTask.ContinueWith(result =>
             {
                 viewModel.Dispose();
             }, TaskScheduler.FromCurrentSynchronizationContext()); 
 
-            // The closing action is queued on the dispatcher right away and does not wait for the
-            // notification to close.
+            // The closing action is queued on the dispatcher once the notification task completes,
+            // that is when the notification closes.
             if (vOnClosingAction != null)
             {
-                Application.Current.Dispatcher.BeginInvoke(vOnClosingAction);
+                Action closingAction = vOnClosingAction;
+                showTask.ContinueWith(result => Application.Current.Dispatcher.BeginInvoke(closingAction));
                 Application.Current.MainWindow.Focus();
                 vOnClosingAction = null;
             }
