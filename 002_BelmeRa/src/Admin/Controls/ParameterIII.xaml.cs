@@ -33,6 +33,10 @@ namespace BelmeRa.Admin.Controls
         /// Gate for the search panel's row-click handler.
         /// </summary>
         string _SearchTag = string.Empty;
+        /// <summary>
+        /// The search panel's row-click handler attached by the latest F2.
+        /// </summary>
+        MySearchPanel.RowSearchedClickedHandler _ClientPicked;
 
         #region Grid Related Properties
 
@@ -180,7 +184,10 @@ namespace BelmeRa.Admin.Controls
         {
             BaseGrid.SearchPanel.Initialize(_Clients);
             BaseGrid.SearchPanel.SetColumnWidth(250, 100);
-            BaseGrid.SearchPanel.RowSearchedClicked += (s1, e1) =>
+            // Only the handler of the latest F2 stays attached, so a pick fills the grid that
+            // F2 was pressed in; it detaches itself after one selection.
+            BaseGrid.SearchPanel.RowSearchedClicked -= _ClientPicked;
+            _ClientPicked = (s1, e1) =>
             {
                 // The tag is set just before the panel opens and cleared after one selection, so
                 // each opened search fills at most one row.
@@ -236,9 +243,11 @@ namespace BelmeRa.Admin.Controls
                             ShowDuplicateCMIDInfo();
                     }
                     _SearchTag = string.Empty;
+                    BaseGrid.SearchPanel.RowSearchedClicked -= _ClientPicked;
                 }
 
             };
+            BaseGrid.SearchPanel.RowSearchedClicked += _ClientPicked;
             BaseGrid.SearchPanel.ShowSearchPanel();
             BaseGrid.IsLoading = false;
         }
