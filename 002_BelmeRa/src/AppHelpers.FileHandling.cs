@@ -38,17 +38,32 @@ namespace BelmeRa
             Stream stream = null;
             client = ServiceFactory.GetUploadSrvClient();
             String url = _downloadUrls.Dequeue();
+            // As in the other download helpers, the file is saved where the user chooses, under
+            // the server file's name.
+            Microsoft.Win32.SaveFileDialog savefile = new Microsoft.Win32.SaveFileDialog();
+            savefile.FileName = Path.GetFileName(url);
+            if (savefile.ShowDialog() != true)
+                return;
+            stream = savefile.OpenFile();
             client.DBDownloadFileCompleted += (s, ev) =>
             {
                 if (ev.Result.Length == 0)
                     return;
                 stream.Write(ev.Result, 0, ev.Result.Length);
                 // The offset advances by the full chunk size, not by the bytes received, so only
-                // the final chunk may be shorter.
+                // the final chunk may be shorter. Each reply carries the file's total size.
                 position += _chunkSize;
+                bytesInStream = ev.vFileSize;
                 if (position < bytesInStream)
                 {
                     client.DBDownloadFileAsync(url, position, _chunkSize);
+                }
+                else
+                {
+                    // The file is complete; the next queued file, if any, is fetched the same way.
+                    stream.Close();
+                    if (_downloadUrls.Count > 0)
+                        DBDownloadFiles(_downloadUrls);
                 }
             };
 
