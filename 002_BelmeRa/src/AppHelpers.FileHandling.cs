@@ -93,6 +93,8 @@ namespace BelmeRa
                 {
                     stream.Write(ev.Result, 0, ev.Result.Length);
                     position += _chunkSize;
+                    // Each reply carries the file's total size; more chunks follow until it is reached.
+                    bytesInStream = ev.vFileSize;
                     if (position < bytesInStream)
                     {
                         client.AppDownloadFileAsync(vDocURL, position, _chunkSize);
