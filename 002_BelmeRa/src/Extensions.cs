@@ -68,7 +68,7 @@ namespace BelmeRa
         {
             return DesignerProperties.GetIsInDesignMode(vFrameworkElement);
         }
-        public static void SetCurrent(this DateTime vDateTime)
+        public static void SetCurrent(this ref DateTime vDateTime)
         {
             vDateTime = DateTime.Now;
         }

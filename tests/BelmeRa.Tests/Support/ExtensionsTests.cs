@@ -18,5 +18,14 @@ namespace BelmeRa.Tests.Support
             BelmeRa.Extensions.RemoveAll(list, x => x == removed);
             Assert.Equal(expected, list.ToArray());
         }
+
+        // SetCurrent moves the caller's own date to now.
+        [Fact]
+        public void SetCurrentChangesTheCallersDate()
+        {
+            var date = new System.DateTime(2000, 1, 1);
+            date.SetCurrent();
+            Assert.True(date > new System.DateTime(2000, 1, 1));
+        }
     }
 }
