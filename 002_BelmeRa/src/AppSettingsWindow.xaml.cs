@@ -187,7 +187,7 @@ namespace BelmeRa
             ApplicationSettings.AppSettings["UploadPathImg"] = User.Current.CUploadPathImg = _UserSC.CUploadPathImg;
             ApplicationSettings.AppSettings["UploadPathPOAImg"] = User.Current.CUploadPathPOAImg = _UserSC.CUploadPathPOAImg;
             ApplicationSettings.AppSettings["UploadPathInstruction"] = User.Current.CUploadPathInstruction = _UserSC.CUploadPathInstruction;
-            ApplicationSettings.AppSettings["OwnSignatureUploadPath"] = User.Current.CUploadPathInstruction = _UserSC.CUploadPathInstruction;
+            ApplicationSettings.AppSettings["OwnSignatureUploadPath"] = User.Current.CUploadPathAuthSignImg;
             ApplicationSettings.AppSettings["CUSERDOMAINNAME"] = User.Current.CUSERDOMAINNAME = User.Current.CUSERDOMAINNAME;
 
             this.Close();
