@@ -2,6 +2,7 @@ namespace BelmeRa.Model
 {
     public enum DigitalSignatureFileType
     {
-        JPG
+        JPG,
+        PDF
     }
 }
