@@ -91,15 +91,15 @@ namespace BelmeRa.HelpersRef {
                         retVal = BLL.BLLHelpList.GetChangeNameReasonList(companyCode_, txnType_, this.CurrentUser);
                     }
                     else {
-                        // The cast through object compiles whatever type the service method
-                        // declares. If the returned object is not a ComboBoxSource, the
-                        // InvalidCastException is caught below and reported through the event like
-                        // any other failure.
-                        retVal = ((BelmeRa.Model.ComboBoxSource)((object)(this.GetChangeNameReasonList(companyCode_, txnType_))));
+                        // The service sends the reasons as a plain list, not a ComboBoxSource, so
+                        // they are copied into one. A null list stays null.
+                        var reasons = this.GetChangeNameReasonList(companyCode_, txnType_);
+                        if ((reasons != null)) { retVal = new BelmeRa.Model.ComboBoxSource(); retVal.AddRange(reasons); }
                     }
                 }
                 else {
-                    retVal = ((BelmeRa.Model.ComboBoxSource)((object)(this.GetChangeNameReasonList(companyCode_, txnType_))));
+                    var reasons = this.GetChangeNameReasonList(companyCode_, txnType_);
+                    if ((reasons != null)) { retVal = new BelmeRa.Model.ComboBoxSource(); retVal.AddRange(reasons); }
                 }
             }
             catch (System.Exception e) {
