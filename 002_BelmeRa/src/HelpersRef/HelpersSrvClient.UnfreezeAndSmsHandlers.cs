@@ -25,11 +25,12 @@ namespace BelmeRa.HelpersRef {
             }
             // The completed event is posted to the UI thread so handlers can update WPF controls.
             // This needs a running WPF Application. BeginInvoke does not wait, so this method
-            // returns before the handler runs. The cancelled flag is always false.
+            // returns before the handler runs. The cancelled flag is always false. The event is
+            // skipped when nothing is attached, as after a screen has closed and detached it.
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
                 // The handler reads the result as element 0 of the array. When the call failed,
                 // that element is null and the error is set.
-                this.getUnFreezeClientListCompleted(this, new GetUnFreezeClientListCompletedEventArgs(new object[] {
+                this.getUnFreezeClientListCompleted?.Invoke(this, new GetUnFreezeClientListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -57,7 +58,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.getUnFreezeISINClientListCompleted(this, new GetUnFreezeISINClientListCompletedEventArgs(new object[] {
+                this.getUnFreezeISINClientListCompleted?.Invoke(this, new GetUnFreezeISINClientListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -77,7 +78,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.getCDSLChargeCodeCompleted(this, new GetCDSLChargeCodeCompletedEventArgs(new object[] {
+                this.getCDSLChargeCodeCompleted?.Invoke(this, new GetCDSLChargeCodeCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -106,7 +107,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.getChangeNameReasonListCompleted(this, new GetChangeNameReasonListCompletedEventArgs(new object[] {
+                this.getChangeNameReasonListCompleted?.Invoke(this, new GetChangeNameReasonListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -131,7 +132,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.getPanExemptionListCompleted(this, new GetPanExemptionListCompletedEventArgs(new object[] {
+                this.getPanExemptionListCompleted?.Invoke(this, new GetPanExemptionListCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -156,7 +157,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.getFileBytesCompleted(this, new GetFileBytesCompletedEventArgs(new object[] {
+                this.getFileBytesCompleted?.Invoke(this, new GetFileBytesCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -183,7 +184,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.sendSmsCompleted(this, new SendSmsCompletedEventArgs(new object[] {
+                this.sendSmsCompleted?.Invoke(this, new SendSmsCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -208,7 +209,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.sendingSMSCompleted(this, new SendingSMSCompletedEventArgs(new object[] {
+                this.sendingSMSCompleted?.Invoke(this, new SendingSMSCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
@@ -237,7 +238,7 @@ namespace BelmeRa.HelpersRef {
                 exception = e;
             }
             _ = System.Windows.Application.Current.Dispatcher.BeginInvoke(new System.Action(() => {
-                this.sendingReportEmailCompleted(this, new SendingReportEmailCompletedEventArgs(new object[] {
+                this.sendingReportEmailCompleted?.Invoke(this, new SendingReportEmailCompletedEventArgs(new object[] {
                                 retVal}, exception, false, userState));
             }));
         }
