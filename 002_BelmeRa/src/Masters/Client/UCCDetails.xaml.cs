@@ -61,12 +61,11 @@ namespace BelmeRa.Masters.Client
 
         /// <summary>
         /// CurrParent must be assigned before the control loads, since its search panel is
-        /// subscribed here.
+        /// subscribed here. The lookup reply handler is attached by each request, not here.
         /// </summary>
         private void UCCDetails_Loaded(object sender, RoutedEventArgs e)
         {
             _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
-            _HelpersSrvClient.GetUCCListCompleted += _HelpersSrvClient_GetUCCListCompleted;
             CurrParent.SearchPanel.RowSearchedClicked += SearchPanel_RowSearchedClicked;
         }
 
