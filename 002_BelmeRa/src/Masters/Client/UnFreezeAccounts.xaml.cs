@@ -41,7 +41,7 @@ namespace BelmeRa.Masters.Client
             _HelpersSrvClient = ServiceFactory.GetHelpersSrvClient();
             _MastersSrvClient = ServiceFactory.GetMastersSrvClient();
 
-            // A starting DataContext gives the search bindings a target before any row is focused.
+            // The search fields keep this DataContext; a focused row goes to the details group only.
             this._FreezeAccountsSC = new FreezeAccountsSC();
 
             SearchPanel.RowSearchedClicked += new MySearchPanel.RowSearchedClickedHandler(SearchPanel_RowSearchedClicked); 
@@ -106,10 +106,10 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void SetIndividualValueDisplay()
         {
-            // This swaps the DataContext to the focused row, so the search and detail fields now
-            // bind to that row. RefreshReturnStatusList then reads its criteria from the row. A
-            // null Row leaves the context null, and the CRUD actions are disabled.
-            _FreezeAccountsSC = DgvUnFreezeListView.FocusedRowData.Row as FreezeAccountsSC;
+            // Only the details group binds to the focused row, so a new BO id or date typed in the
+            // search fields does not overwrite the row. A null Row leaves the details context
+            // null, and the CRUD actions are disabled.
+            DetailsGroup.DataContext = DgvUnFreezeListView.FocusedRowData.Row as FreezeAccountsSC;
             CheckEnableorDisableActions();
         }
         /// <summary>
@@ -117,9 +117,7 @@ namespace BelmeRa.Masters.Client
         /// </summary>
         private void CheckEnableorDisableActions()
         {
-            // The cast to object forces a reference null check, whatever equality operators
-            // FreezeAccountsSC may define.
-            if (_FreezeAccountsSCList == null || (object) _FreezeAccountsSC == null)
+            if (_FreezeAccountsSCList == null || DetailsGroup.DataContext == null)
             {
                 CrudOperations.AllowDeleting = false;
                 CrudOperations.AllowEditing = false;
@@ -520,8 +518,8 @@ namespace BelmeRa.Masters.Client
         private bool DisableOriginalEntriesForEdit()
         {
             // This pairs with CancelEdit in EnableAllEntriesForEdit. It applies to whatever object
-            // is the DataContext when Edit is clicked.
-            _FreezeAccountsSC.BeginEdit();
+            // the details group shows when Edit is clicked.
+            ((FreezeAccountsSC)DetailsGroup.DataContext).BeginEdit();
 
             //Avoiding cuntrols from allowing modifications while save is clicked
             CClmnnFreezeRemarks.AllowEditing = DevExpress.Utils.DefaultBoolean.False;
@@ -626,7 +624,7 @@ namespace BelmeRa.Masters.Client
         private bool EnableAllEntriesForEdit()
         {
 
-            _FreezeAccountsSC.CancelEdit();
+            ((FreezeAccountsSC)DetailsGroup.DataContext).CancelEdit();
 
             CClmnnFreezeRemarks.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
             CClcnfreezedate.AllowEditing = DevExpress.Utils.DefaultBoolean.True;
