@@ -81,8 +81,9 @@ namespace BelmeRa.Masters.Client
         public List<RemiFeesSchemeSC> _RemiFeesCodeSC { get => remiFeesCodes; set => remiFeesCodes = value; }
 
         /// <summary>
-        /// Fills display names from stored codes. A code that is blank or whitespace, or a list
-        /// that is still null, leaves the existing name unchanged.
+        /// Fills display names from stored codes. A code that is blank or whitespace, a list that
+        /// is still null, or a code with no entry for the selected participant leaves the existing
+        /// name unchanged.
         /// </summary>
         public void GetNames()
         {
@@ -92,7 +93,7 @@ namespace BelmeRa.Masters.Client
                 {
                     // The name comes from the first entry whose code matches and whose NDPID is
                     // the currently selected participant.
-                    Data.CREMIFEESNAME = _RemiFeesCodeSC.Where(c => c.CREMIFEESCODE == Data.CREMIFEESCODE && c.NDPID == CurrParent.cmbFirm.SelectedDPID).FirstOrDefault().CREMIFESSDESCRIPTION;
+                    Data.CREMIFEESNAME = _RemiFeesCodeSC.Where(c => c.CREMIFEESCODE == Data.CREMIFEESCODE && c.NDPID == CurrParent.cmbFirm.SelectedDPID).FirstOrDefault()?.CREMIFESSDESCRIPTION ?? Data.CREMIFEESNAME;
 
                 }
             }
@@ -100,7 +101,7 @@ namespace BelmeRa.Masters.Client
             {
                 if (_RemissierCodeSC != null)
                 {
-                    Data.CREMISSIERNAME = _RemissierCodeSC.Where(c => c.CREMISSIERCODE== Data.CREMISSIERCODE && c.NDPID == CurrParent.cmbFirm.SelectedDPID).FirstOrDefault().CREMISSIERNAME;
+                    Data.CREMISSIERNAME = _RemissierCodeSC.Where(c => c.CREMISSIERCODE== Data.CREMISSIERCODE && c.NDPID == CurrParent.cmbFirm.SelectedDPID).FirstOrDefault()?.CREMISSIERNAME ?? Data.CREMISSIERNAME;
 
                 }
             }
