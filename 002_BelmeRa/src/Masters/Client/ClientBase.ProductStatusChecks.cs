@@ -176,7 +176,8 @@ namespace BelmeRa.Masters.Client
 
                 isreq = false;
                 // For example, status SAPLING with product CS0008 makes the PAN fields required
-                // whatever the sub-status is.
+                // whatever the sub-status is. This rule only adds to the PAN rule above and never
+                // clears what that rule required.
                 if (selectedStatus.CCUSTOMERSTATUS == "SAPLING")
                 {
                     if (selectedSubStatus.CSUBSTATUS == "SDP" || selectedSubStatus.CSUBSTATUS == "SAPLING" || selectedProduct.CCUSTOMERPRODUCTNO == "CS0008")
@@ -184,10 +185,13 @@ namespace BelmeRa.Masters.Client
                         isreq = true;
                     }
                 }
-                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanNo, isreq);
-                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtApplDate, isreq);
-                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanVerficationBy, isreq);
-                MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanVerDone, isreq);
+                if (isreq)
+                {
+                    MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanNo, isreq);
+                    MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtApplDate, isreq);
+                    MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanVerficationBy, isreq);
+                    MyControlManager.SetIsRequired(oclientbaseBackofficeFirst.txtPanVerDone, isreq);
+                }
 
                 //TAB control
                 if (selectedProduct.CCUSTOMERPRODUCTNO == "CS0020" ||
