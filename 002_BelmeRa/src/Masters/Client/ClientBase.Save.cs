@@ -43,18 +43,18 @@ namespace BelmeRa.Masters.Client
                         {
                             // A short code is right-padded with zeros to three digits and the
                             // status is appended. For example, "12" with status "5" gives "120" +
-                            // "5" = 1205. Leading zeros are lost through Int16, so "012" + "3"
+                            // "5" = 1205. Leading zeros are lost through Int32, so "012" + "3"
                             // becomes 123.
                             string txt = ucBackOfficeII.Data.CUSERDEFINED5.ToString().Trim().PadRight(3, '0');
-                            // If the joined digits exceed 32767, Convert.ToInt16 throws
-                            // OverflowException. Non-digit text throws FormatException.
-                            ucBackOfficeII.Data.CUSERDEFINED5 = Convert.ToInt16(txt.ToString().Substring(0, 3) + strIDStatus).ToString();
+                            // Three digits and a status of at most three stay within Int32, as
+                            // in the new-client default. Non-digit text throws FormatException.
+                            ucBackOfficeII.Data.CUSERDEFINED5 = Convert.ToInt32(txt.ToString().Substring(0, 3) + strIDStatus).ToString();
                         }
                         else
                         {
                             // A code longer than three characters keeps only its first three
                             // characters, and everything after them is replaced by the status.
-                            ucBackOfficeII.Data.CUSERDEFINED5 = Convert.ToInt16(ucBackOfficeII.Data.CUSERDEFINED5.ToString().Substring(0, 3) + strIDStatus).ToString();
+                            ucBackOfficeII.Data.CUSERDEFINED5 = Convert.ToInt32(ucBackOfficeII.Data.CUSERDEFINED5.ToString().Substring(0, 3) + strIDStatus).ToString();
                         }
                     }
                 }
