@@ -128,9 +128,9 @@ namespace BelmeRa.Masters.Client
                             return true;
                         }
                     }
-                    // Single throws unless exactly one MasterPoaID row matches, and this runs for
-                    // every non-null master ID, blank ones included.
-                    string strPOAType = ucPOADetails.MasterPoaID.Where(x => x.CMASTERPOAID == strMasterPOAID).Single().CMASTERPOATYPE;
+                    // This runs for every non-null master ID, blank ones included; an ID with no
+                    // MasterPoaID row gives a null type, and duplicate rows give the first one's.
+                    string strPOAType = ucPOADetails.MasterPoaID.Where(x => x.CMASTERPOAID == strMasterPOAID).FirstOrDefault()?.CMASTERPOATYPE;
                     var POAFlagMaster = ucPOADetails.CdslPoaFlagMaster.Where(x => x.CPOAFLAGTYPE == strPOAType).ToList();
                 }
             }
