@@ -35,6 +35,8 @@ namespace BelmeRa.Masters.Client
                     {
                         PrimaryDetail.DdBirthcic.IsEnabled = true;
                         MyControlManager.SetIsRequired(PrimaryDetail.DdBirthcic, true);
+                        PrimaryDetail.CmbStatuscic.IsEnabled = true;
+                        PrimaryDetail.cmbGstTypecic.IsEnabled = true;
                     }
                     else if(lst==false)
                     {
@@ -44,8 +46,8 @@ namespace BelmeRa.Masters.Client
                         PrimaryDetail.DdBirthcic.IsEnabled = false;
                         PrimaryDetail.Data.CSEX = "";
                         MyControlManager.SetIsRequired(PrimaryDetail.DdBirthcic, false);
-                        // The enabling branch above never turns CmbStatuscic or cmbGstTypecic back
-                        // on, so they stay disabled after switching back to a listed product.
+                        // The enabling branch above turns CmbStatuscic and cmbGstTypecic back on
+                        // when the product is switched back to a listed one.
                         PrimaryDetail.CmbStatuscic.IsEnabled = false;
                         // "10205" is not in the list, so it always reaches this point; only that
                         // product also disables the GST type.
