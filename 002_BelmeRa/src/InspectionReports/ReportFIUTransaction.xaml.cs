@@ -165,6 +165,7 @@ namespace BelmeRa.InspectionReports
             cOperations.RefreshFunc = mRefreshClick;
 
             cOperations.ClearFunc = mClear;
+            cOperations.ExcelFunc = () => { tvGridView.ExportToExcel(true); return true; };
         }
 
         #endregion
