@@ -445,7 +445,7 @@ namespace BelmeRa
                 }
                 else if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)))
                 {
-                    if (Convert.ToString(e.Value).Length > 6)
+                    if (Convert.ToString(e.Value).Length > 15)
                     {
                         e.IsValid = false;
                         e.ErrorContent = "Maximum Length 15 characters only.";
