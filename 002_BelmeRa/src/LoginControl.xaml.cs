@@ -133,7 +133,7 @@ namespace BelmeRa
             {
                 var lines = _header.Split(seperator, StringSplitOptions.RemoveEmptyEntries);
 
-                TxtErrTxt.Text = lines[0] + Environment.NewLine + _message;
+                TxtErrTxt.Text = (lines.Length > 0 ? lines[0] : string.Empty) + Environment.NewLine + _message;
             }
             else
             {
