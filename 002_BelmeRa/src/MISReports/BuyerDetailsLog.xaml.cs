@@ -120,7 +120,7 @@ namespace BelmeRa.MISReports
         {
             // Cleared before the error check so the busy state also ends when the call fails.
             IsLoading = false;
-            // Detaches this handler once its first completion arrives.
+            // Detaches this handler on each completion; RefreshFx attaches it again.
             _MISReportSrvClient.GetDupAndMissingIntRefNosCompleted -= new EventHandler<GetDupAndMissingIntRefNosCompletedEventArgs>(_MISReportSrvClient_GetDupAndMissingIntRefNosCompleted);
 
             if (e.Error != null)
@@ -149,14 +149,27 @@ namespace BelmeRa.MISReports
             IsLoading = true;
             // The order of these branches must match the constructor, so that the visible grid is
             // the one that gets filled.
+            // Each completion handler detaches itself, so it is attached again (once) before each call.
             if(_CurrImport==WindowType.Double_Id_Beneficiary_Report_Window)
+            {
+                _MISReportSrvClient.GetOffmktBuyersRegDataCompleted -= new EventHandler<MastersRef.GetOffmktBuyersRegDataCompletedEventArgs>(_MISReportSrvClient_GetOffmktBuyersRegDataCompleted);
+                _MISReportSrvClient.GetOffmktBuyersRegDataCompleted += new EventHandler<MastersRef.GetOffmktBuyersRegDataCompletedEventArgs>(_MISReportSrvClient_GetOffmktBuyersRegDataCompleted);
                 _MISReportSrvClient.GetOffmktBuyersRegDataAsync(null, _cbCompany.SelectedFirmNumber, null);
+            }
 
             else if (_CurrImport == WindowType.Dpu9_Log_Window)
+            {
+                _MISReportSrvClient.GetDupAndMissingIntRefNosCompleted -= new EventHandler<GetDupAndMissingIntRefNosCompletedEventArgs>(_MISReportSrvClient_GetDupAndMissingIntRefNosCompleted);
+                _MISReportSrvClient.GetDupAndMissingIntRefNosCompleted += new EventHandler<GetDupAndMissingIntRefNosCompletedEventArgs>(_MISReportSrvClient_GetDupAndMissingIntRefNosCompleted);
                 _MISReportSrvClient.GetDupAndMissingIntRefNosAsync(_cbCompany.SelectedFirmNumber, null);
+            }
 
             else
+            {
+                _MISReportSrvClient.GetDPU9DataCompleted -= new EventHandler<MastersRef.GetDPU9DataCompletedEventArgs>(_MISReportSrvClient_GetDPU9DataCompleted);
+                _MISReportSrvClient.GetDPU9DataCompleted += new EventHandler<MastersRef.GetDPU9DataCompletedEventArgs>(_MISReportSrvClient_GetDPU9DataCompleted);
                 _MISReportSrvClient.GetDPU9DataAsync(_cbCompany.SelectedFirmNumber, _txtFromDate.DateTime, _txtToDate.DateTime, null,null);
+            }
 
 
             // Always reports success, because the result arrives later in a completed handler.
@@ -246,7 +259,7 @@ namespace BelmeRa.MISReports
         private void _MISReportSrvClient_GetDPU9DataCompleted(object sender,MastersRef.GetDPU9DataCompletedEventArgs e)
         {
             IsLoading = false;
-            // Detaches this handler once its first completion arrives.
+            // Detaches this handler on each completion; RefreshFx attaches it again.
             _MISReportSrvClient.GetDPU9DataCompleted -= new EventHandler<MastersRef.GetDPU9DataCompletedEventArgs>(_MISReportSrvClient_GetDPU9DataCompleted);
 
             if (e.Error != null)
@@ -267,7 +280,7 @@ namespace BelmeRa.MISReports
         private void _MISReportSrvClient_GetOffmktBuyersRegDataCompleted(object sender, MastersRef.GetOffmktBuyersRegDataCompletedEventArgs e)
         {
             IsLoading = false;
-            // Detaches this handler once its first completion arrives.
+            // Detaches this handler on each completion; RefreshFx attaches it again.
             _MISReportSrvClient.GetOffmktBuyersRegDataCompleted -= new EventHandler<MastersRef.GetOffmktBuyersRegDataCompletedEventArgs>(_MISReportSrvClient_GetOffmktBuyersRegDataCompleted);
 
             if (e.Error != null)
