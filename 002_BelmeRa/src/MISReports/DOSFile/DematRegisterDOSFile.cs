@@ -54,9 +54,12 @@ namespace BelmeRa.MISReports.DOSFile
 
         public void PrintDOSFile(List<ReportDematRegisterSC> vReportDematRegisterSC, ReportDematRegParamSC vReportDematRegParamSC, Stream vStream)
         {
-            // Set before the worker starts because the heading and total methods read it on the
+            // Set before the worker starts because the heading and total methods read them on the
             // worker thread.
             lCWinType = vReportDematRegParamSC.CWINTYPE;
+            lIsSetupDate = vReportDematRegParamSC.IsSetupDate;
+            lDFromDate = vReportDematRegParamSC.DFROMDATE;
+            lDTodate = vReportDematRegParamSC.DTODATE;
             List<object> l = new List<object>();
             l.Add(vReportDematRegisterSC);
             l.Add(vReportDematRegParamSC);
@@ -66,9 +69,6 @@ namespace BelmeRa.MISReports.DOSFile
 
            
 
-            lIsSetupDate = vReportDematRegParamSC.IsSetupDate;
-            lDFromDate = vReportDematRegParamSC.DFROMDATE;
-            lDTodate = vReportDematRegParamSC.DTODATE;
         }
         #endregion
 
