@@ -72,11 +72,12 @@ namespace BelmeRa.MISReports.DOSFile
             oPrintParam.Add(vStream);
             cProcessType = "EMAILSTATUS";
             cSourceType = "CLIENTEMAIL";
-            // RunWorkerAsync throws InvalidOperationException if the worker is still busy, so a
-            // second report cannot start until the first completes.
-            bw.RunWorkerAsync(oPrintParam);
+            // The dates are set before the worker starts, as the page headings read them on the
+            // worker thread. RunWorkerAsync throws InvalidOperationException if the worker is
+            // still busy, so a second report cannot start until the first completes.
             dFromDate = vReportSMSEmailStatusParamSC.DFROMDATE;
             dToDate = vReportSMSEmailStatusParamSC.DTODATE;
+            bw.RunWorkerAsync(oPrintParam);
         }
 
         public void PrintDOSBFile(List<ReportBranchEmailStatusSC> vReportBranchEmailStatusSC, Stream vStream, ReportSMSEmailStatusParamSC vReportSMSEmailStatusParamSC)
@@ -89,9 +90,9 @@ namespace BelmeRa.MISReports.DOSFile
             // cSourceType stays set on the instance and selects the writer in
             // Bg_PrintReport_DoWork.
             cSourceType = "BRANCHEMAIL";
-            bw.RunWorkerAsync(oPrintParam);
             dFromDate = vReportSMSEmailStatusParamSC.DFROMDATE;
             dToDate = vReportSMSEmailStatusParamSC.DTODATE;
+            bw.RunWorkerAsync(oPrintParam);
         }
 
         public void PrintDOSFFile(List<ReportFamilyEmailStatusSC> vReportFamilyEmailStatusSC, Stream vStream, ReportSMSEmailStatusParamSC vReportSMSEmailStatusParamSC)
@@ -102,9 +103,9 @@ namespace BelmeRa.MISReports.DOSFile
             oPrintParam.Add(vStream);
             cProcessType = "EMAILSTATUS";
             cSourceType = "FAMILYEMAIL";
-            bw.RunWorkerAsync(oPrintParam);
             dFromDate = vReportSMSEmailStatusParamSC.DFROMDATE;
             dToDate = vReportSMSEmailStatusParamSC.DTODATE;
+            bw.RunWorkerAsync(oPrintParam);
         }
         #endregion
 
