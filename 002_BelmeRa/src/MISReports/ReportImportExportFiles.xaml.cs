@@ -227,8 +227,8 @@ namespace BelmeRa.MISReports
             report.Parameters["ReportOutputType"].Value = _ReportData.REPORTOUTPUTTYPE.ToString();
             report.Parameters["paramTopSheetLocalAuto"].Value = Company.Parameters.NReportTop;
             report.Parameters["SortBy"].Value = _ReportData.NSORTORDER;
-            report.Parameters["PathFileRename"].Value = pFilename;
-            report.Parameters["Filename"].Value = pPathFileRename;
+            report.Parameters["PathFileRename"].Value = pPathFileRename;
+            report.Parameters["Filename"].Value = pFilename;
 
             ReportModel reportModel = new ReportModel(report, _ReportData.REPORTOUTPUTTYPE, ReportData, this);
             if (_ReportData.REPORTOUTPUTTYPE == ReportOutputType.Screen)
