@@ -23,6 +23,7 @@ namespace BelmeRa.MISReports
         {
             InitializeComponent();
             _MISReportSrvClient = ServiceFactory.GetMISReportSrvClient();
+            _ReportSubbrokertrackerParam = vReportSubbrokertrackerParam;
             _MISReportSrvClient.GetDataForSubbrokertrackerCompleted += _MISReportSrvClient_GetDataForSubbrokertrackerCompleted;
             // Save and print stay disabled until a refresh returns at least one row. The list
             // setter turns them back on.
