@@ -345,7 +345,7 @@ namespace BelmeRa
         private void TextEdit_Validate(object sender, ValidationEventArgs e)
         {
             // Only these three sources change the validation state; any other source leaves the
-            // previous result. A login name of 7 or more characters is rejected.
+            // previous result. A login name of 16 or more characters is rejected, as in LoginControl.
             if (e.UpdateSource == UpdateEditorSource.LostFocus || e.UpdateSource == UpdateEditorSource.ValueChanging || e.UpdateSource == UpdateEditorSource.TextInput)
             {
 
@@ -354,7 +354,7 @@ namespace BelmeRa
                     e.IsValid = false;
                     e.ErrorContent = Elements.e3cfd50d8af30;
                 }
-                else if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && Convert.ToString(e.Value).Length > 6)
+                else if (!string.IsNullOrWhiteSpace(Convert.ToString(e.Value)) && Convert.ToString(e.Value).Length > 15)
                 {
                     e.IsValid = false;
                     e.ErrorContent = Elements.ee36236a1d44a;
