@@ -222,18 +222,20 @@ namespace BelmeRa.Masters.Client
         private void TxtBoid_KeyDown(object sender, KeyEventArgs e)
         {
             // F2 runs the client lookup with an empty ID filter, only on the single-target screen.
-            // The message passed differs between Insert and Update.
+            // The message passed differs between Insert and Update. Busy is shown only when a
+            // lookup starts, since only its reply clears it.
             if (e.Key == Key.F2)
             {
-                IsLoading = true;
                 if (WindowType == WindowType.AccountClosingTransfer)
                 {
                     if (operations.CurrFormState == FormStates.AddingNew)
                     {
+                        IsLoading = true;
                         _MastersSrvClient.GetBoDetailsAsync(cboDP.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463921"));
                     }
                     else if (operations.CurrFormState == FormStates.UpdatingPrevious)
                     {
+                        IsLoading = true;
                         _MastersSrvClient.GetBoDetailsAsync(cboDP.SelectedFirmNumber, "", Languages.FunctionResourceMessage.Message("463451"));
                     }
                 }
