@@ -1259,16 +1259,17 @@ namespace BelmeRa.Masters.Client
         {
             if (e.Key == Key.F2)
             {
-                base.IsLoading = true;
                 if (gFormIdentity == WindowType.AccountClosingOneToOneTransfer)
                 {
                     if (CRUDOperations.CurrFormState == FormStates.AddingNew)
                     {
+                        base.IsLoading = true;
                         TheMastersSrvClient.GetBoDetailsAsync(dpDpClients.SelectedFirmNumber, "", "BOClosingAdd");
                         return;
                     }
                     if (CRUDOperations.CurrFormState == FormStates.UpdatingPrevious)
                     {
+                        base.IsLoading = true;
                         TheMastersSrvClient.GetBoDetailsAsync(dpDpClients.SelectedFirmNumber, "", "BOClosing");
                     }
                 }
