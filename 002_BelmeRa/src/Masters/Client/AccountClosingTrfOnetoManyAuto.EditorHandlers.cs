@@ -201,16 +201,17 @@ namespace BelmeRa.Masters.Client
         {
             if (e.Key == Key.F2)
             {
-                IsLoading = true;
                 if (DPTYPE == DPTypes.CDSL)
                 {
                     // F2 lookups differ by form state: "A" in New state and "AE" in Edit state.
                     if (operations.CurrFormState == FormStates.AddingNew)
                     {
+                        IsLoading = true;
                         _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, "", "A");
                     }
                     else if (operations.CurrFormState == FormStates.UpdatingPrevious)
                     {
+                        IsLoading = true;
                         _MastersSrvClient.GetBoDetailsAsync(cmbFirm.SelectedFirmNumber, "", "AE");
                     }
                 }
