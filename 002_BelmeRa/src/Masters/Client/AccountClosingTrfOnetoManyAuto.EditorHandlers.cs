@@ -379,9 +379,10 @@ namespace BelmeRa.Masters.Client
                 {
                     if (_AcTransferReasonSC != null)
                     {
-                        // A code is checked against the full reason list. A code that is not there
-                        // is rejected, and both code and description are cleared.
-                        if (!_AcTransferReasonSC.Any(a => a.CCLOSURECODE == Convert.ToString(e.Value)))
+                        // A code is checked against the list filtered by transaction type (the full
+                        // list until a type is chosen). A code that is not there is rejected, and
+                        // both code and description are cleared.
+                        if (!(filteredReasonCodes ?? _AcTransferReasonSC).Any(a => a.CCLOSURECODE == Convert.ToString(e.Value)))
                         {
                             e.IsValid = false;
                             e.ErrorContent = "Correct Reason Code not selected";
@@ -392,9 +393,8 @@ namespace BelmeRa.Masters.Client
                         }
                         else
                         {
-                            // The stored code and description come from the list filtered by
-                            // transaction type.
-                            var data = filteredReasonCodes.Where(a => a.CCLOSURECODE == Convert.ToString(e.Value)).SingleOrDefault();
+                            // The stored code and description come from the same list.
+                            var data = (filteredReasonCodes ?? _AcTransferReasonSC).Where(a => a.CCLOSURECODE == Convert.ToString(e.Value)).SingleOrDefault();
                             AccountData.CCLOSUREREASONCODE = data.CCLOSURECODE;
                             AccountData.CCLOSUREREASONDESC = data.CCLOSUREDESC;
                             e.IsValid = true;
