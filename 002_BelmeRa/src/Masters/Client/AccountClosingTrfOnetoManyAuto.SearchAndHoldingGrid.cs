@@ -122,8 +122,10 @@ namespace BelmeRa.Masters.Client
                             {
                                 IsLoading = true;
 
-                                // Balances are requested for the BOID already stored on
-                                // AccountData, not for the text just entered.
+                                // The BOID just entered, in its full 16-character form, is stored
+                                // first, so the balances and the details fetched after them are
+                                // for that client.
+                                AccountData.CCLIENTBOID = enteredClient;
                                 _MastersSrvClient.GetBOFreezeLederBalAsync(AccountData.NFIRMNUMBER, AccountData.CCLIENTBOID, Company.Current.CFINANCIALYEAR, operations.GetCurrentFormState());
                             }
 
