@@ -131,10 +131,10 @@ namespace BelmeRa.Masters.Client
                                 // counterparty fields.
                                 AccountData.DEXECUTIONDATE = InstructionISIN[0].DEXECUTIONDATE;
 
-                                // When CMARKETTYPE equals "Add", the counter DP and BO ids are
-                                // copied. Otherwise the CDSL BO id, transfer code and name are
-                                // copied.
-                                if (AccountData.CMARKETTYPE == "Add")
+                                // When CMARKETTYPE equals "2", the counter DP and BO ids are
+                                // copied, as on the one-to-one screen. Otherwise the CDSL BO id,
+                                // transfer code and name are copied.
+                                if (AccountData.CMARKETTYPE == "2")
                                 {
                                     AccountData.CDPID = InstructionISIN[0].CCOUNTERDPID;
                                     AccountData.TRANSFERTOCLIENTID = InstructionISIN[0].CCOUNTERBOID;
