@@ -108,7 +108,7 @@ namespace BelmeRa.Masters.Client
                 // non-null and the form is not in Modify.
                 dtClosureApprovalDate.IsEnabled = enableholding;
 
-                if (Extensions.GetCurrentFormState(operations) == "Add")
+                if (Extensions.GetCurrentFormState(operations) == FormState.Add)
                 {
                     InstructionISIN = new ObservableCollection<AcClsISINDetails>();
 
