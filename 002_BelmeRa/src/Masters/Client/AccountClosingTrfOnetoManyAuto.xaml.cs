@@ -241,7 +241,7 @@ namespace BelmeRa.Masters.Client
 
             // A new instruction starts with an empty security-line grid. Otherwise the first saved
             // line supplies the execution date and the counterparty.
-            if (operations.GetCurrentFormState() == "N")
+            if (operations.GetCurrentFormState() == FormState.New)
             {
                 InstructionISIN = new ObservableCollection<AcClsISINDetails>();
                 if (AccountData != null)
