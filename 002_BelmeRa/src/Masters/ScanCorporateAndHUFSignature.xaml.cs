@@ -65,7 +65,7 @@ namespace BelmeRa.Masters
             _MastersSrvClient.GetScanDetailsCompleted += new EventHandler<GetScanDetailsCompletedEventArgs>(_MastersSrvClient_GetScanDetailsCompleted);
 
             string _findWindowType = vWindowType == WindowType.CorporateScanning ? "4" : "84";
-            var _onlyNonScannedFindCondition = chkShowAll.IsChecked.GetValueOrDefault() ? " and isnull(CIMAGEFILENAME,'')=''" : null;
+            var _onlyNonScannedFindCondition = !chkShowAll.IsChecked.GetValueOrDefault() ? " and isnull(CIMAGEFILENAME,'')=''" : null;
 
             _MastersSrvClient.GetScanDetailsAsync(dpFirmNumber.SelectedFirmNumber, _findWindowType + _onlyNonScannedFindCondition);
             return true;
