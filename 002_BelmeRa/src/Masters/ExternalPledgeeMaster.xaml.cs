@@ -130,9 +130,10 @@ namespace BelmeRa.Masters
                             BizAction(ID);
                         }
                     }
-                    // On LostFocus a 16-character value is reported invalid and focus passes
-                    // through DP name back to BO ID. The Edit lookup below is skipped.
-                    if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.LostFocus)
+                    // The DoValidate call made when the DP name lookup finds nothing reports the
+                    // value invalid, and focus passes through DP name back to BO ID. The Edit
+                    // lookup below is skipped.
+                    if (e.UpdateSource == DevExpress.Xpf.Editors.Validation.Native.UpdateEditorSource.DoValidate)
                     {
                         e.IsValid = false;
                         SetFocus(txtCPLEDGEEDPNAME);
