@@ -684,7 +684,7 @@ namespace BelmeRa.Masters.FATCA
                 // with sequence 1.
                 CMPFatcaParam.CFILEHOLDER1DETAILSNonInd = string.Join(",", CMPFatcaParam.FatcaBaseSC.CCLIENTBOID, 1, CMPFatcaParam.FatcaBaseSC.CDPINTERNALREFERENCENO, CMPFatcaParam.FatcaNonIndSC.INDCFATHERSNAMENI,
                                                                               CMPFatcaParam.FatcaNonIndSC.INDCSPAUSENAMENI,
-                                                                              CMPFatcaParam.FatcaNonIndSC.INDCGENDERNI == "Male" ? "M" : "F",
+                                                                              CMPFatcaParam.FatcaNonIndSC.INDCGENDERNI == "M" ? "M" : "F",
                                                                               CMPFatcaParam.FatcaNonIndSC.INDNOCCUPATIONCODENI,
                                                                               CMPFatcaParam.FatcaNonIndSC.INDCNATIONALITYNI,
                                                                               CMPFatcaParam.FatcaNonIndSC.INDDDATEOFBIRTHNI.ToString("yyyy-MM-dd"),
