@@ -383,7 +383,7 @@ namespace BelmeRa.Masters
                 }
                 else
                 {
-                    proxy.GetMasterISINDetailsAsync(nFirmNo, null, false);
+                    proxy.GetMasterISINDetailsAsync(nFirmNo, Convert.ToString(e.Value), true);
                     e.IsValid = true;
                     e.ErrorContent = null;
                 }
