@@ -426,8 +426,9 @@ namespace BelmeRa.Masters
                 else
                 {
                     // The cache is not loaded yet, so the value is accepted for now. The
-                    // completion fills _ISIN and opens the search panel.
-                    _MastersSrvClient.GetMasterISINDetailsAsync(_NfirmNumber, null, false);
+                    // completion looks up this code alone and fills its details, or re-runs
+                    // validation when it is not found.
+                    _MastersSrvClient.GetMasterISINDetailsAsync(_NfirmNumber, System.Convert.ToString(e.Value), true);
                     e.IsValid = true;
                     e.ErrorContent = null;
                 }
