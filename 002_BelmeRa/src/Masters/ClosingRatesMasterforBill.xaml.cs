@@ -441,8 +441,8 @@ namespace BelmeRa.Masters
             {
                 int _defFromsrcDP = Company.IsMultiDP == true ? 0 : Company.Current.NFIRMNUMBER;
 
-                // Until the ISIN list is cached, the value is accepted and the list is requested.
-                // Checking resumes once _ISIN is filled.
+                // Until the ISIN list is cached, the value is accepted for now and this code alone
+                // is looked up; the completion fills its details or re-runs validation.
                 if (_ISIN != null)
                 {
                     var igSelectedItem = _ISIN.Any(x => x.CISIN == Convert.ToString(e.Value));
@@ -465,7 +465,7 @@ namespace BelmeRa.Masters
                 }
                 else
                 {
-                    _MastersSrvClient.GetMasterISINDetailsAsync(_defFromsrcDP, null, false);
+                    _MastersSrvClient.GetMasterISINDetailsAsync(_defFromsrcDP, Convert.ToString(e.Value), true);
                     e.IsValid = true;
                     e.ErrorContent = null;
                 }
