@@ -37,8 +37,8 @@ namespace BelmeRa.Masters
                 MyControlManager.SetStringLength(dgvFeeClientCharges.Columns[nameof(SpecificCMChargesSC.CCMCODE)], "50");
                 //Remove Event
                 dgvFeeClientChargesView.CellValueChanged -= DgvFeeClientChargesView_CellValueChanged;
-                //CCLIENTNAME
-                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCLIENTNAME), item.CCMNAME);
+                //CCMNAME
+                dgvFeeClientCharges.SetCellValue(dgvFeeClientChargesView.FocusedRowHandle, nameof(SpecificCMChargesSC.CCMNAME), item.CCMNAME);
                 //Add Event
                 dgvFeeClientChargesView.CellValueChanged += DgvFeeClientChargesView_CellValueChanged;
                 dgvFeeClientChargesView.ShowEditor(nameof(SpecificCMChargesSC.CCMNAME));
