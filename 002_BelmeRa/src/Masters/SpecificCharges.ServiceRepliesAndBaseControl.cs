@@ -68,16 +68,16 @@ namespace BelmeRa.Masters
                     else
                     {
                         // Despite the name, this holds the previous row's end date. The row at
-                        // RowIndex + RowBeforeDeleted then starts one day after it, so the periods
+                        // RowIndex + RowAfterDeleted then starts one day after it, so the periods
                         // stay back to back without overlapping; an end date of D gives a start
                         // date of D + 1.
                         DateTime PrevStartDate = Convert.ToDateTime(gvdBSCCharges.GetCellValueByListIndex((RowIndex - RowBeforeDeleted), SpecificCharges_SC.PROP_APPLICABLE_EDATE));
                         DateTime NewPrevEndDate = PrevStartDate.AddDays(1);
 
                         dgvSpecificCharges.CellValueChanged -= new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
-                        gvdBSCCharges.SetCellValue((RowIndex + RowBeforeDeleted), SpecificCharges_SC.PROP_APPLICABLE_SDATE, NewPrevEndDate);
+                        gvdBSCCharges.SetCellValue((RowIndex + RowAfterDeleted), SpecificCharges_SC.PROP_APPLICABLE_SDATE, NewPrevEndDate);
                         gvdBSCCharges.SetCellValue(dgvSpecificCharges.FocusedRowHandle, FRClient.RowStateFieldName, nameof(RowState.None));
-                        gvdBSCCharges.SetCellValue((RowIndex + RowBeforeDeleted), FRClient.RowStateFieldName, nameof(RowState.U));
+                        gvdBSCCharges.SetCellValue((RowIndex + RowAfterDeleted), FRClient.RowStateFieldName, nameof(RowState.U));
                         dgvSpecificCharges.CellValueChanged += new CellValueChangedEventHandler(DgvFeeClientChargesView_CellValueChanged);
 
                     }
