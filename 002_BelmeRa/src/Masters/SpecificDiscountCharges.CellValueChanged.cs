@@ -80,11 +80,11 @@ namespace BelmeRa.Masters
                                     var initToData = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle, nameof(SpecificCMChargesSC.dToDate)));
                                     if (Convert.ToString(Row) == curRow.CID)
                                     {
-                                        // The edited end date falls before the next row's start,
-                                        // so a copy of this row fills the gap. For example, an end
+                                        // The edited end date leaves a gap before the next row's
+                                        // start, so a copy of this row fills the gap. For example, an end
                                         // of 10 Mar with the next row starting 20 Mar inserts a
                                         // row covering 11 Mar to 19 Mar.
-                                        if (DateTime.Compare(initToData, _dToDate) < 0)
+                                        if (DateTime.Compare(initToData.AddDays(1), _dToDate) < 0)
                                         {
                                             curRow.dFromDate = initToData.AddDays(1);
                                             curRow.dToDate = _dToDate.AddDays(-1);
@@ -93,7 +93,7 @@ namespace BelmeRa.Masters
                                         }
                                         else
                                         {
-                                            // The edited end date reaches or passes the next row's
+                                            // The edited end date leaves no gap before the next row's
                                             // start, so the next row's start moves to the day
                                             // after. For example, an end of 25 Mar pushes a next
                                             // start of 20 Mar to 26 Mar.
