@@ -94,7 +94,8 @@ namespace BelmeRa.Masters
             if (Convert.ToString(e.Identity) == "CCLIENTBOID")
             {
                 var x = (ClientDetailsSC)e.GridSelectedItem;
-                var xce = ValidateClientCodeDuplicateSpecificDiscountCharge(xInt, x);
+                if (ValidateClientCodeDuplicateSpecificDiscountCharge(xInt, x))
+                    return;
                 // The handler is detached so these programmatic writes don't raise it, and
                 // reattached before returning. Keep each -= paired with its +=: an exception in
                 // between leaves it detached, and a missing -= adds a second subscription.
