@@ -243,9 +243,9 @@ namespace BelmeRa.Masters
                     {
                         DateTime previousEndDate = Convert.ToDateTime(dgvDiscountClientCharges.GetCellValueByListIndex(focusedRowHandle - previousRowOffset, "String_452270"));
                         DateTime dayAfterPreviousEnd = previousEndDate.AddDays(1d);
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + previousRowOffset, "String_452251", dayAfterPreviousEnd);
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + nextRowOffset, "String_452251", dayAfterPreviousEnd);
                         dgvDiscountClientCharges.SetCellValue(dgvDiscountClientChargesView.FocusedRowHandle, "String_452285", "String_8476");
-                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + previousRowOffset, "String_452285", "String_9899");
+                        dgvDiscountClientCharges.SetCellValue(focusedRowHandle + nextRowOffset, "String_452285", "String_9899");
                     }
 
                     dgvDiscountClientChargesView.CellValueChanged += DgvDiscountClientChargesView_CellValueChanged;
