@@ -26,7 +26,8 @@ namespace BelmeRa.Masters
             if (Convert.ToString(e.Identity) == "Client")
             {
                 var FeeSc = (ClientDetailsSC)e.GridSelectedItem;
-                bool isDuplicate = ValidationSpecificCharges(cRow, FeeSc);
+                if (ValidationSpecificCharges(cRow, FeeSc))
+                    return;
 
                 // The handler is detached while CBOID and CNAME are written so these programmatic
                 // writes do not fire DgvFeeClientChargesView_CellValueChanged. It is reattached
