@@ -147,7 +147,7 @@ namespace BelmeRa.Masters
             if (DisIssueNoList == null)
             {
                 IsLoading = true;
-                _HelperServiceClient.GetSlipBookNoListAsync(cboDP.SelectedFirmNumber, string.Empty, CurrIssueInstructionType == WindowType.Instruction ? "SLIP" : "LOOSE", "InstructionTo");
+                _HelperServiceClient.GetSlipBookNoListAsync(cboDP.SelectedFirmNumber, string.Empty, User.Current.IsBranchLogin == true.ToBaseType() ? "BRANCH" + User.Current.CFINANCIALYEAR : (CurrIssueInstructionType == WindowType.Instruction ? "SLIP" : "LOOSE"), "InstructionTo");
             }
             else
             {
