@@ -63,7 +63,7 @@ namespace BelmeRa.Masters {
 
                         rSetFlag = true; // for refreshing lookup
                     }
-                    var TempInstBook = IssueInstructions.Where(x => x.CCLIENTBOID == IssueInstructionMst.CCLIENTBOID).ToList();
+                    var TempInstBook = (IssueInstructions ?? new List<BelmeRa.Model.Masters.IssueInstructionMstSC>()).Where(x => x.CCLIENTBOID == IssueInstructionMst.CCLIENTBOID).ToList();
                     // The pager only moves when exactly one record matches. Single() would throw
                     // on zero or several matches.
                     if (TempInstBook.Count() == 1)
