@@ -193,7 +193,7 @@ namespace BelmeRa.Masters
                     this.navigator.Add(IssueInstructionMst);
                     refresh = true;
                 }
-                List<IssueInstructionMstSC> src = IssueInstructions.Where<IssueInstructionMstSC>((T) =>
+                List<IssueInstructionMstSC> src = (IssueInstructions ?? new List<IssueInstructionMstSC>()).Where<IssueInstructionMstSC>((T) =>
                     T.CCLIENTBOID == IssueInstructionMst.CCLIENTBOID && T.CFIRMCODE == IssueInstructionMst.CFIRMCODE).ToList<IssueInstructionMstSC>();
                 // The pager moves only on exactly one match. With zero or several matches, the
                 // current page stays as it is.
@@ -323,7 +323,7 @@ namespace BelmeRa.Masters
                     this.navigator.Add(IssueInstructionMst);
                     refresh = true;
                 }
-                List<IssueInstructionMstSC> src = IssueInstructions.Where<IssueInstructionMstSC>((T) => T.CMASTERPOAID == IssueInstructionMst.CMASTERPOAID).ToList<IssueInstructionMstSC>();
+                List<IssueInstructionMstSC> src = (IssueInstructions ?? new List<IssueInstructionMstSC>()).Where<IssueInstructionMstSC>((T) => T.CMASTERPOAID == IssueInstructionMst.CMASTERPOAID).ToList<IssueInstructionMstSC>();
                 if (src.Count() == 1)
                 {
                     this.navigator.MoveToPage((src.Single()));
