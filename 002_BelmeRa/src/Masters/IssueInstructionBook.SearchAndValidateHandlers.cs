@@ -174,7 +174,7 @@ namespace BelmeRa.Masters {
                         e.IsValid = true;
                     }
                 } else {
-                    var boInstructions = IssueInstructions.Where(m => m.CCLIENTBOID == _boid).ToList();
+                    var boInstructions = IssueInstructions?.Where(m => m.CCLIENTBOID == _boid).ToList();
 
                     if (boInstructions == null || !boInstructions.HasRows()) {
                         e.IsValid = false;
@@ -212,7 +212,7 @@ namespace BelmeRa.Masters {
                     _HelperServiceClient.GetSearchIssueDetailsAsync(new HelpListParamSC(cmbFirm.SelectedFirmNumber, Convert.ToString(e.Value), SearchType.POASearch));
                     e.IsValid = true;
                 } else {
-                    var boInstructions = IssueInstructions.Where(m => m.CMASTERPOAID == Convert.ToString(e.Value)).ToList();
+                    var boInstructions = IssueInstructions?.Where(m => m.CMASTERPOAID == Convert.ToString(e.Value)).ToList();
 
                     if (boInstructions == null || !boInstructions.HasRows()) {
                         e.IsValid = false;
@@ -246,7 +246,7 @@ namespace BelmeRa.Masters {
                         e.IsValid = true;
                     }
                 } else {
-                    var _branchInstructions = IssueInstructions.Where(m => m.CBRANCHCODE == Convert.ToString(e.Value)).ToList();
+                    var _branchInstructions = IssueInstructions?.Where(m => m.CBRANCHCODE == Convert.ToString(e.Value)).ToList();
 
                     if (_branchInstructions == null || !_branchInstructions.HasRows()) {
                         e.IsValid = false;
