@@ -263,7 +263,6 @@ namespace BelmeRa.Masters
         void _MastersSrvClient_SaveStateMasterDetailsCompleted(object sender, SaveStateMasterDetailsCompletedEventArgs e)
         {
             IsLoading = false;
-            DgCStateMasterDetails.IsEnabled = true;
             // A new delegate with the same target and method compares equal, so this removes the
             // handler attached in Save.
             _MastersSrvClient.SaveStateMasterDetailsCompleted -= new EventHandler<SaveStateMasterDetailsCompletedEventArgs>(_MastersSrvClient_SaveStateMasterDetailsCompleted);
@@ -272,6 +271,7 @@ namespace BelmeRa.Masters
                 var exType = MyMessageHelperEx.ShowServiceError(this, e.Error);
                 return;
             }
+            DgCStateMasterDetails.IsEnabled = true;
 
             string userState = (string)e.UserState;
             ListContainer _ListContainer = Decompressor.DeSerialize<ListContainer>(e.Result);
