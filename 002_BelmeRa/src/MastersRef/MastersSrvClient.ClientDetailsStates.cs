@@ -108,8 +108,9 @@ namespace BelmeRa.MastersRef {
                         completion.result = new BelmeRa.BLL.Masters.ClientBLL(client.UserSC).GetMainNomineeDetails(conType, customerId);
                     }
                     else {
-                        BelmeRa.ServiceFactory.GetMastersSrvClient();
-                        completion.result = client.GetMainNomineeDetails(conType, customerId);
+                        MastersSrvClient remoteClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                        try { completion.result = remoteClient.GetMainNomineeDetails(conType, customerId); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(remoteClient); }
                     }
                 }
                 catch (System.Exception ex) {
