@@ -208,6 +208,8 @@ namespace BelmeRa.MastersRef {
                     else
                     {
                         MastersSrvClient SrvMasters = ServiceFactory.GetMastersSrvClient();
+                        try { result = SrvMasters.SaveSpecificDiscountCMChargeDetails(cmSC, orgCode, orgType, clientID); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(SrvMasters); }
                     }
                 }
                 catch (System.Exception ex)
