@@ -37,6 +37,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                        try { result = serviceClient.GetAccountSubGroup(); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(serviceClient); }
                     }
 
                 }
@@ -87,6 +89,8 @@ namespace BelmeRa.MastersRef
                     else
                     {
                         MastersSrvClient serviceClient = BelmeRa.ServiceFactory.GetMastersSrvClient();
+                        try { result = serviceClient.SaveAccountSubGroup(AcBatchMap, LoginID); }
+                        finally { BelmeRa.ServiceFactory.CloseProxy(serviceClient); }
                     }
 
                 }
