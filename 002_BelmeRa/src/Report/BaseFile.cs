@@ -469,7 +469,7 @@ namespace BelmeRa.Report
             {
                 // A failed save is ignored, so the caller gets no sign that the file was not
                 // written.
-                sheet.SaveToFile($"{System.AppDomain.CurrentDomain.BaseDirectory}");
+                sheet.SaveToFile($"{System.AppDomain.CurrentDomain.BaseDirectory}MyStyleSheet.repss");
             }
             catch (Exception)
             {
