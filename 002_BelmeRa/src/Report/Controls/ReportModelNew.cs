@@ -53,11 +53,11 @@ namespace BelmeRa.Report.Controls
             this.XtraReportFilter = vXtraReport;
             this.CurrParent = vCurrParent;
             this.ReportResponse1 = vServiceResponse;
-            // The parent stays in the loading state until ReportModel_AfterPrint clears it. That
-            // handler is only attached on the Preview path below.
-            this.CurrParent.IsLoading = true;
             if (reportTypeName == Model.Reports.ReportOutputType.Preview)
             {
+                // The parent stays in the loading state until ReportModel_AfterPrint clears it. That
+                // handler is only attached on this Preview path, so only this path sets the flag.
+                this.CurrParent.IsLoading = true;
                 // The data source must be assigned before CreateDocument, because the pages are
                 // built from whatever source is set at that moment.
                 this.XtraReportFilter.DataSource = vDataSource;
