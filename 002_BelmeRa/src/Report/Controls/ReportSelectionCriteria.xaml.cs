@@ -745,9 +745,9 @@ namespace BelmeRa.Report.Controls
             // to Output, so renaming an editor changes what listeners receive.
             switch (((Control)sender).Name)
             {
-                case nameof(dateFrom): propName = PropertyName.DP; break;
+                case nameof(dpComboEdit): propName = PropertyName.DP; break;
                 case nameof(cmbDestination): propName = PropertyName.Output; break;
-                case nameof(dpComboEdit):
+                case nameof(dateFrom):
                 case nameof(dateTo): propName = PropertyName.Dates; break;
             }
             EditValueChanged?.Invoke(sender, new ReportCriteriaChangedArg(propName, e));
