@@ -158,7 +158,7 @@ namespace BelmeRa.Report
             vCaddress4 = string.Format("{0} PIN- {1},{2}", ((CompanySC)reportGeneralMasterParamSC).CCITY.Trim(), ((CompanySC)reportGeneralMasterParamSC).CPIN.Trim(), ((CompanySC)reportGeneralMasterParamSC).CSTATE.Trim());
             vCaddress5 = "TEL- " + ((CompanySC)reportGeneralMasterParamSC).CTELEPHONE + " FAX- " + ((CompanySC)reportGeneralMasterParamSC).CFAX + " E-Mail-";
             vC4 = "ACCOUNT PAYEE is Mask on All Cheques Marked for Our Payment Only - E .& O.E.";
-            vC5 = (("SALES TAX REG. NO.- " + ((CompanySC)reportGeneralMasterParamSC).CSTREGNUMBER.Trim() + ((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim()) == string.Empty) ? string.Empty : (((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim() == null ? string.Empty : " DTD- " + ((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim());
+            vC5 = ((((CompanySC)reportGeneralMasterParamSC).CSTREGNUMBER.Trim() + ((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim()) == string.Empty) ? string.Empty : "SALES TAX REG. NO.- " + ((CompanySC)reportGeneralMasterParamSC).CSTREGNUMBER.Trim() + (((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim() == string.Empty ? string.Empty : " DTD- " + ((CompanySC)reportGeneralMasterParamSC).DSTREGDDATE.Date.GetString().Trim());
 
             string lcLine = string.Empty;
 
