@@ -197,7 +197,7 @@ namespace BelmeRa.Report.PrintFile
                 {
                     ISINCODE = x.CISINCODE,
                     CLIENTID = x.CCLIENTBOID,
-                    RTANAME = x.CISINSHORTNAME,
+                    RTANAME = x.CRTAFIRSTNAME,
                     CLIENTNAME = x.CCLIENTNAME,
                     BFH = x.CBFH,
                     NOMINEENAME = x.CNOMINENAME,
