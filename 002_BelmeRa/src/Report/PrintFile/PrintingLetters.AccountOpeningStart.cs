@@ -154,7 +154,7 @@ namespace BelmeRa.Report.PrintFile
                 // Detail rows are matched by BO id, not by client id.
                 var rsaoreport = rptcursor.Where(x => x.CCLIENTBOID == rsclt.CCLIENTBOID).ToList();
 
-                if (rptcursor.Count > 0)
+                if (rsaoreport.Count > 0)
                 {
                     lcFirstHolderID = rsclt.CCLIENTBOID.ToString();
                     lcFirstHolderName = rsclt.CCLIENTNAME.ToString();
