@@ -64,7 +64,7 @@ namespace BelmeRa.Report.PrintFile
                             orderby x.DLETTERDATE, x.CCLIENTNAME
                             select x).ToList();
                 }
-                if (oRptCLRsql.Count > 0)
+                if (clientRestatRows.Count > 0)
                 {
                     this.addresseeId = item.CCLIENTBOID.ToString();
                     this.addresseeName = item.CCLIENTNAME.ToString();
