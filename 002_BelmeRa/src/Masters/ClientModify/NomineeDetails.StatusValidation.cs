@@ -206,7 +206,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (this.txtMGNAME3.Text != "HandiCap")
                             {
                                 base.ShowInformation("Handicap should be 'Y' for Handicap Guardian !!");
-                                this.Data.CNMGUARDIANSTATUS = "D";
+                                this.Data3.CNMGUARDIANSTATUS = "D";
                             }
                             else
                             {
@@ -254,7 +254,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (this.txtMGName4.Text != "HandiCap")
                             {
                                 base.ShowInformation("Handicap should be 'Y' for Handicap Guardian !!");
-                                this.Data.CNMGUARDIANSTATUS = "D";
+                                this.Data4.CNMGUARDIANSTATUS = "D";
                             }
                             else
                             {
@@ -301,7 +301,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (this.txtMGNAME5.Text != "HandiCap")
                             {
                                 base.ShowInformation("Handicap should be 'Y' for Handicap Guardian !!");
-                                this.Data.CNMGUARDIANSTATUS = "D";
+                                this.Data5.CNMGUARDIANSTATUS = "D";
                             }
                             else
                             {
@@ -346,7 +346,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (this.txtMGNAME6.Text != "HandiCap")
                             {
                                 base.ShowInformation("Handicap should be 'Y' for Handicap Guardian !!");
-                                this.Data.CNMGUARDIANSTATUS = "D";
+                                this.Data6.CNMGUARDIANSTATUS = "D";
                             }
                             else
                             {
@@ -391,7 +391,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (this.txtMGNAME7.Text != "HandiCap")
                             {
                                 base.ShowInformation("Handicap should be 'Y' for Handicap Guardian !!");
-                                this.Data.CNMGUARDIANSTATUS = "D";
+                                this.Data7.CNMGUARDIANSTATUS = "D";
                             }
                             else
                             {
@@ -437,7 +437,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (this.txtMGNAME8.Text != "HandiCap")
                             {
                                 base.ShowInformation("Handicap should be 'Y' for Handicap Guardian !!");
-                                this.Data.CNMGUARDIANSTATUS = "D";
+                                this.Data8.CNMGUARDIANSTATUS = "D";
                             }
                             else
                             {
@@ -482,7 +482,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (this.txtMGNAME9.Text != "HandiCap")
                             {
                                 base.ShowInformation("Handicap should be 'Y' for Handicap Guardian !!");
-                                this.Data.CNMGUARDIANSTATUS = "D";
+                                this.Data9.CNMGUARDIANSTATUS = "D";
                             }
                             else
                             {
@@ -529,7 +529,7 @@ namespace BelmeRa.Masters.ClientModify
                             if (this.txtMGNAME10.Text != "HandiCap")
                             {
                                 base.ShowInformation("Handicap should be 'Y' for Handicap Guardian !!");
-                                this.Data.CNMGUARDIANSTATUS = "D";
+                                this.Data10.CNMGUARDIANSTATUS = "D";
                             }
                             else
                             {
