@@ -58,12 +58,12 @@ namespace BelmeRa.Masters.ClientModify
                     // no entry matches, mSubStatusSC becomes null.
                     OtherDetails.mSubStatusSC = OtherDetails.SubStatusList.Where(a => a.CSUBSTATUS == OtherDetails.Data.CSUBSTATUS).FirstOrDefault();
                 }
+                // Status code, product number and sex are copied from this.Data, so this section shows
+                // the values from the main record.
+                OtherDetails.Data.CCUSTOMERSTATUSCODE = this.Data.CCUSTOMERSTATUSCODE;
+                OtherDetails.Data.CCUSTOMERPRODUCTNO = this.Data.CCUSTOMERPRODUCTNO;
+                OtherDetails.Data.CSEX = this.Data.CSEX;
             }
-            // Status code, product number and sex are copied from this.Data, so this section shows
-            // the values from the main record.
-            OtherDetails.Data.CCUSTOMERSTATUSCODE = this.Data.CCUSTOMERSTATUSCODE;
-            OtherDetails.Data.CCUSTOMERPRODUCTNO = this.Data.CCUSTOMERPRODUCTNO;
-            OtherDetails.Data.CSEX = this.Data.CSEX;
             OtherDetails2.Data = searchData.GetSourceOfKey<BelmeRa.Model.Masters.Client.BackOfficeSecondSC>("Comp-Cl-BO2nd-SC");
             MinorDetails.Data = searchData.GetSourceOfKey<BelmeRa.Model.Masters.Client.MinorSC>("Comp-Cl-Minor-SC");
             PermanentAddress.Data = searchData.GetSourceOfKey<BelmeRa.Model.Masters.Client.BackOfficeThirdSC>("Comp-Cl-BO3rd-SC");
