@@ -79,9 +79,8 @@ namespace BelmeRa.Report.Rpt.MISReports {
 					var Filename = $"C:\\CentralPDFTemp\\{PFileNamePart1.Value}_{PFileNamePart2.Value}.pdf";
 					base.CreateDocument(false);
 					ExportToPdf(Filename);
-				}
-				// The EMAIL output type builds pages through the base call here; PDF does so above.
-				if (ReportParam.REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.EMAIL) {
+				} else {
+					// Every output type that the PDF export above does not take builds pages here.
 					base.CreateDocument(buildPagesInBackground);
 				}
             } catch (Model.CustomException err) {
