@@ -132,10 +132,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
                     string fileName = string.Format(@"ExportPDFs\{0}-{1}.pdf", hdnpnlreportgroupheaderlabel.Value, pnlDivisionlabel.Value);
                     base.CreateDocument(false);
                     base.ExportToPdf(fileName);
-                }
-                // Pages are built here for the PivotTable output type, and above for ExportPDF. For
-                // other types this override returns without calling the base method.
-                if (proParam.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.PivotTable) {
+                } else {
+                    // Pages are built here for every output type other than ExportPDF, which
+                    // builds them above.
                     base.CreateDocument(buildPagesInBackground);
                 }
             } catch (System.Exception ex) {
