@@ -165,6 +165,12 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 this.c_xrPageInfo_2.Visible = false;
             }
 
+            // Sort orders 0 and 1 share the ID-card title. Any other value, negatives included,
+            // gets the requestor title.
+            this.xrTableCell5.Text = rpt.NSORTORDER == 0 || rpt.NSORTORDER == 1
+                                        ? BoPosition2.EmployeeIdCardTitle
+                                        : BoPosition2.RequestorTitle;
+
             // Preview calls base.CreateDocument. The PDF branch builds the document and writes a
             // file, and any other output type does neither.
             if (rpt.REPORTOUTPUTTYPE == ReportOutputType.PDF)
@@ -179,12 +185,6 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             {
                 base.CreateDocument(buildPagesInBackground);
             }
-
-            // Sort orders 0 and 1 share the ID-card title. Any other value, negatives included,
-            // gets the requestor title.
-            this.xrTableCell5.Text = rpt.NSORTORDER == 0 || rpt.NSORTORDER == 1
-                                        ? BoPosition2.EmployeeIdCardTitle
-                                        : BoPosition2.RequestorTitle;
         }
 
         protected override void Dispose(bool disposing)
