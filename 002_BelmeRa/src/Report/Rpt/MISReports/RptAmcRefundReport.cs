@@ -74,9 +74,10 @@ namespace BelmeRa.Report.Rpt.MISReports
                 }
 
 
-                if (reportParam.REPORTOUTPUTTYPE == ReportOutputType.WEBW)
+                if (reportParam.REPORTOUTPUTTYPE != ReportOutputType.PDFW)
                 {
-                    // Pages are built here for WEBW output, and above for the PDFW export.
+                    // Pages are built here for every output type other than PDFW, and above for
+                    // the PDFW export.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
