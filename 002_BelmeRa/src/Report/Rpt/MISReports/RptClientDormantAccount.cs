@@ -166,8 +166,8 @@ namespace BelmeRa.Report.Rpt.MISReports
                     this.xrLabel4.Visible = false;
                     this.xrPageInfo2.Visible = false;
                 }
-                // PDF and Display are separate checks. A client-wise PDF request, or any other
-                // output type, produces nothing here.
+                // PDF and the build below are separate checks. A client-wise PDF request produces
+                // nothing here; every other output type builds the pages.
                 if (param.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.PDF)
                 {
                     if (!param.ISCLIENTWISEPDF)
@@ -180,7 +180,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                         this.ExportToPdf(strfileNameClosedBO, null);
                     }
                 }
-                if (param.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.Display)
+                if (param.REPORTOUTPUTTYPE != BelmeRa.Model.Reports.ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
