@@ -77,7 +77,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                     }
                 }
 
-                if (ArgObj.REPORTOUTPUTTYPE == ReportOutputType.XPS)
+                if (ArgObj.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
