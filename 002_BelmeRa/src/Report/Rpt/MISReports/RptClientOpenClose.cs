@@ -134,7 +134,7 @@ namespace BelmeRa.Report.Rpt.MISReports
         public override void CreateDocument(bool buildPagesInBackground)
         {
             // What gets built depends on REPORTOUTPUTTYPE. A PDF that is not client-wise is
-            // exported to a file, PRINT builds the document, and any other type leaves it unbuilt.
+            // exported to a file, and any other type builds the document.
             // Every failure reaches the caller as a FaultException.
             try
             {
@@ -198,10 +198,10 @@ namespace BelmeRa.Report.Rpt.MISReports
                     }
                 }
 
-                if (parameters.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
+                if (parameters.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
-                    // PRINT builds pages here. The PDF path builds them through the base method
-                    // just before its export.
+                    // Every output type other than PDF builds pages here. The PDF path builds them
+                    // through the base method just before its export.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
