@@ -211,7 +211,7 @@ namespace BelmeRa.Report.Rpt.MISReports
 
                 #region ==========Open Report==========
 
-                if (parameter.REPORTOUTPUTTYPE == ReportOutputType.OPEN)
+                if (parameter.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
