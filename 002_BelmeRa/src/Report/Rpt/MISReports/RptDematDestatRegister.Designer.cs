@@ -323,7 +323,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
                     base.CreateDocument(false);
                     base.ExportToPdf(SaveFile);
                 }
-                if ((_ReportDematRegParamSC.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.SCR)) {
+                if ((_ReportDematRegParamSC.REPORTOUTPUTTYPE != BelmeRa.Model.Reports.ReportOutputType.PDF)) {
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
