@@ -207,7 +207,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                 if (objDirectCDSLParamSC.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.PDF)
                 {
                     // When client-wise PDFs are requested, nothing is exported here. Because the
-                    // output type is not Viewer, no pages are built either.
+                    // output type is PDF, no pages are built either.
                     if (!objDirectCDSLParamSC.ISCLIENTWISEPDF)
                     {
                         // Example: path "C:\Out" and name "ABC" give
@@ -220,8 +220,8 @@ namespace BelmeRa.Report.Rpt.MISReports
                         this.ExportToPdf(path);
                     }
                 }
-                // Output types other than PDF and Viewer leave the report without a document.
-                if (objDirectCDSLParamSC.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.Viewer)
+                // Every output type other than PDF builds the document here.
+                if (objDirectCDSLParamSC.REPORTOUTPUTTYPE != BelmeRa.Model.Reports.ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
