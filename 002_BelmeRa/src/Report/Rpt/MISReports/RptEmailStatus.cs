@@ -163,8 +163,8 @@ namespace BelmeRa.Report.Rpt.MISReports
         UserSC CurrUserObj { get { return this.currUserObj; } set { this.currUserObj = value; } }
         /// <summary>
         /// Builds the report according to the output type. Pdf without client-wise PDF builds
-        /// pages through the base class and writes them to a file, and Print builds pages through
-        /// the base class. Any other combination builds no pages here.
+        /// pages through the base class and writes them to a file, and any other output type builds
+        /// pages through the base class. A client-wise Pdf builds no pages here.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -222,7 +222,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                     this.ExportToPdf(exportFilePath, null);
                 }
 
-                if (repParamObj.REPORTOUTPUTTYPE == ReportOutputType.Print)
+                if (repParamObj.REPORTOUTPUTTYPE != ReportOutputType.Pdf)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
