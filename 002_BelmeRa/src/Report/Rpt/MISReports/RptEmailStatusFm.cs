@@ -74,7 +74,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                     this.ExportToPdf(fileNam);
                 }
 
-                if (reportParam.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
+                if (reportParam.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                     base.CreateDocument(buildPagesInBackground);
 
             }
