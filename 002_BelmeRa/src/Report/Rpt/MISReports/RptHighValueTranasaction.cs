@@ -108,9 +108,9 @@ namespace BelmeRa.Report.Rpt.MISReports
                     }
 
                 }
-                // HTMLPREVIEW builds pages through the base class here, and PDF above before its
-                // export. Other output types leave the document unbuilt.
-                if (search.REPORTOUTPUTTYPE == ReportOutputType.HTMLPREVIEW)
+                // Every output type other than PDF builds pages through the base class here, and
+                // PDF above before its export.
+                if (search.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
 
