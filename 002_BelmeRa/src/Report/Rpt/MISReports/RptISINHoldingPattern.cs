@@ -82,8 +82,9 @@ namespace BelmeRa.Report.Rpt.MISReports
 
                 }
 
-                // Pages are built here for on-screen output, and above for the PDF export.
-                if (objISINHoldingPatternParamSC.REPORTOUTPUTTYPE == ReportOutputType.REPORT)
+                // Pages are built here for every output type other than PDF, and above for the
+                // PDF export.
+                if (objISINHoldingPatternParamSC.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
