@@ -163,9 +163,9 @@ namespace  BelmeRa.Report.Rpt.MISReports
                     xrTableCellFooterLoginDate.Visible = false;
                 }
 
-                // The two output types are exclusive. PDF builds the document with
+                // The two branches are exclusive. PDF builds the document with
                 // base.CreateDocument and then writes it to the file, and any other output type
-                // builds nothing here.
+                // builds the document below.
                 if (repBase.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     // The full path is built from the folder and file name parameters using the
@@ -176,7 +176,7 @@ namespace  BelmeRa.Report.Rpt.MISReports
                     ExportToPdf(fileName);
                 }
 
-                if (repBase.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
+                if (repBase.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
