@@ -127,9 +127,9 @@ namespace BelmeRa.Report.Rpt.MISReports
                     this.ExportToPdf(fileName);
                 }
 
-                // Print builds pages through the base class here, and PDF above before its
-                // export. Output types other than PDF or Print do neither.
-                if (tkReportParam.REPORTOUTPUTTYPE == ReportOutputType.Print)
+                // Every output type other than PDF builds pages through the base class here, and
+                // PDF above before its export.
+                if (tkReportParam.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
