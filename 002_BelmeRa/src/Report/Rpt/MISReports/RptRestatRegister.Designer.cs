@@ -65,7 +65,7 @@ namespace BelmeRa.Report.Rpt.MISReports {
                     base.CreateDocument(false);
                     ExportToPdf(strFileFullPath);
                 }
-                if (((BelmeRa.Model.Reports.ReportBaseSC)objreportReportDematRegParam).REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.Printer) {
+                if (((BelmeRa.Model.Reports.ReportBaseSC)objreportReportDematRegParam).REPORTOUTPUTTYPE != Model.Reports.ReportOutputType.FileOutput) {
                     base.CreateDocument(buildPagesInBackground);
                 }
                 #region ExceptionHandling
