@@ -219,9 +219,9 @@ namespace BelmeRa.Report.Rpt.MISReports
                         ExportToPdf(strPdfPath);
                     }
                 }
-                // This is a separate check, not an else. Output types other than PDF and
-                // REPORTVIEWER build no document at all.
-                if (objReportParam.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.REPORTVIEWER)
+                // This is a separate check, not an else. Every output type other than PDF builds
+                // the document here.
+                if (objReportParam.REPORTOUTPUTTYPE != BelmeRa.Model.Reports.ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
