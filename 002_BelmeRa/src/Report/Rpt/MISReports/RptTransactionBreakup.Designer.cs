@@ -153,7 +153,7 @@ namespace BelmeRa.Report.Rpt.MISReports
                     base.CreateDocument(false);
                     CurrReport.ExportToPdf(ReportName);
                 }
-                if (BillParam.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.BINARY)
+                if (BillParam.REPORTOUTPUTTYPE != BelmeRa.Model.Reports.ReportOutputType.PDFSTATEMENTDIRECTLY)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
