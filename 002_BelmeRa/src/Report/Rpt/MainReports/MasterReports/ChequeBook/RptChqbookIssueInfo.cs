@@ -161,9 +161,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports.ChequeBook
 
             }
 
-            // Preview and PdfEmail build the document through the base class. Output types other than
-            // Preview and PdfEmail neither export nor build pages.
-            if (m_prm.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.Preview)
+            // Every output type other than PdfEmail builds the document through the base class here,
+            // and PdfEmail builds it above before its export.
+            if (m_prm.REPORTOUTPUTTYPE != BelmeRa.Model.Reports.ReportOutputType.PdfEmail)
             {
                 base.CreateDocument(buildPagesInBackground);
 
