@@ -171,8 +171,8 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                                         ? BoPosition2.EmployeeIdCardTitle
                                         : BoPosition2.RequestorTitle;
 
-            // Preview calls base.CreateDocument. The PDF branch builds the document and writes a
-            // file, and any other output type does neither.
+            // The PDF branch builds the document and writes a file, and every other output type
+            // builds it through base.CreateDocument.
             if (rpt.REPORTOUTPUTTYPE == ReportOutputType.PDF)
             {
                 // Placeholder {0} takes the user code and {1} the printer code.
@@ -181,7 +181,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 this.ExportToPdf(filePath);
             }
 
-            if (rpt.REPORTOUTPUTTYPE == ReportOutputType.Preview)
+            if (rpt.REPORTOUTPUTTYPE != ReportOutputType.PDF)
             {
                 base.CreateDocument(buildPagesInBackground);
             }
