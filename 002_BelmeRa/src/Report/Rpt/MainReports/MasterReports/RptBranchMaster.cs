@@ -194,7 +194,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
                     this.ExportToPdf(path);
                 }
 
-                if (submitParameters.REPORTOUTPUTTYPE == ReportOutputType.viewreport) {
+                if (submitParameters.REPORTOUTPUTTYPE != ReportOutputType.pdf) {
                     WriteLog("家你ǌ亂칓䳳䙺呴㝷๼賀Ƃ", "家你ǌ亂칓䳳", "家你ǌ亂칓䳳䙺呴㝷๼賀Ƃ䩰쵇㏕㹋츌姐嵂崴疷…");
 
                     base.CreateDocument(buildPagesInBackground);
