@@ -154,9 +154,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports {
             }
 
             // This is a separate test from the PDF branch, so no single output type runs both.
-            // Print and the PDF branch build the document through the base class. Any other output
-            // type leaves this method without building or exporting anything.
-            if (lsc.REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.Print)
+            // Every output type other than PFAnsGMail builds the document through the base class
+            // here, and the PDF branch builds it before its export.
+            if (lsc.REPORTOUTPUTTYPE != Model.Reports.ReportOutputType.PFAnsGMail)
             {
                 base.CreateDocument(buildPagesInBackground);
             }
