@@ -128,7 +128,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                     ExportToPdf(fileName);
                 }
 
-                if (reportParam.REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.Html)
+                if (reportParam.REPORTOUTPUTTYPE != Model.Reports.ReportOutputType.Pdf)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
