@@ -62,9 +62,9 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                     ExportToPdf(filePath, null);
                 }
 
-                // Preview builds pages here; PDF export builds them just above, and other output
-                // types do neither.
-                if (criteria.REPORTOUTPUTTYPE == ReportOutputType.Preview)
+                // Every output type other than Pdf builds pages here; the PDF export builds them
+                // just above.
+                if (criteria.REPORTOUTPUTTYPE != ReportOutputType.Pdf)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
