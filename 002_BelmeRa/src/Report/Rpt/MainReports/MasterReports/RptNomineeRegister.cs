@@ -53,8 +53,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 this.xrPageInfo2.Visible = false;
             }
 
-            // Pdf builds the document and writes a file; Print builds the document. Any other
-            // value builds nothing here.
+            // Pdf builds the document and writes a file; any other value builds the document.
             if (System.Convert.ToString(this.Parameters["xrp_PdfOrHtml"].Value) == ReportOutputType.Pdf.ToString())
             {
                 // Folder C:\Out and name Reg give C:\Out\Reg.Pdf.
@@ -62,7 +61,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 base.CreateDocument(false);
                 this.ExportToPdf(saveAsFileName);
             }
-            if (System.Convert.ToString(this.Parameters["xrp_PdfOrHtml"].Value) == ReportOutputType.Print.ToString())
+            if (System.Convert.ToString(this.Parameters["xrp_PdfOrHtml"].Value) != ReportOutputType.Pdf.ToString())
             {
                 base.CreateDocument(buildPagesInBackground);
             }
