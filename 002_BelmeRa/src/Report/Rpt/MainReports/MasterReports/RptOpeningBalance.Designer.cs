@@ -154,7 +154,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
 
                 }
 
-                if (reportBase.REPORTOUTPUTTYPE == ReportOutputType.Design)
+                if (reportBase.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
