@@ -229,7 +229,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
             }
 
             // The parameter changes above must come first, since both export and preview render
-            // with them. Only the PDF and Preview values produce any output here.
+            // with them. The PDF value exports, and every other value builds the pages.
             if (Convert.ToString(ProjectId.Value) == BelmeRa.Model.Reports.ReportOutputType.PDF.ToString())
             {
                 //Export the PDF file
@@ -239,7 +239,7 @@ namespace BelmeRa.Report.Rpt.MainReports.MasterReports
                 base.CreateDocument(false);
                 this.ExportToPdf(fileName, null);
             }            
-            if (Convert.ToString(ProjectId.Value) == BelmeRa.Model.Reports.ReportOutputType.Preview.ToString())
+            if (Convert.ToString(ProjectId.Value) != BelmeRa.Model.Reports.ReportOutputType.PDF.ToString())
             {
                 //Print Preview
                 base.CreateDocument(buildPagesInBackground);
