@@ -77,7 +77,8 @@ namespace BelmeRa.Report.PrintFile
             string reportName = lcReportName;
 
             // Names are compared with ==, which is ordinal and case-sensitive. These are
-            // independent ifs rather than else-ifs, so every block whose names match will run.
+            // independent ifs rather than else-ifs, so every block whose names match will run,
+            // but the second RTA restat block runs only when no earlier block has set a result.
             if (reportName == "<unreadable:366411>" || reportName == "<unreadable:366434>" || reportName == "<unreadable:366463>")
             {
                 ParametersRtaDematPendRejSetupLet rtaDematParams = (ParametersRtaDematPendRejSetupLet)e.Argument;
@@ -148,7 +149,7 @@ namespace BelmeRa.Report.PrintFile
                 SetWorkResult(e, clientRestatParams.Stream);
             }
 
-            if (reportName == "<unreadable:373504>" || reportName == "<unreadable:373539>")
+            if (e.Result == null && (reportName == "<unreadable:373504>" || reportName == "<unreadable:373539>"))
             {
                 ParametersRTARestatSetupRejectLet rtaRestatAgainParams = (ParametersRTARestatSetupRejectLet)e.Argument;
                 StartRTARestatSetupRejLetWriting(rtaRestatAgainParams.Stream, rtaRestatAgainParams.ListReportRTARestatLettersSC, rtaRestatAgainParams.PRptRTARestatLettersParamSC);
