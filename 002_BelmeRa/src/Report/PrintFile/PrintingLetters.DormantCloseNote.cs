@@ -210,6 +210,7 @@ namespace BelmeRa.Report.PrintFile
             if (lbReportFinished)
             {
                 if (closingBalance != 0)
+                {
                     line = toDate +
                                                string.Empty.PadLeft(30, ' ') +
                                                InitM + InitBold +
@@ -219,10 +220,11 @@ namespace BelmeRa.Report.PrintFile
                                                InitBoldRelease + InitSmallPageHeader +
                                                (displayBalance > 0 ? string.Empty.PadLeft(14, ' ') : string.Empty.PadLeft(5, ' ')) +
                                                (displayBalance > 0 ? string.Format("{0}", Math.Abs(displayBalance)).PadLeft(15, ' ') : string.Format("{0}", Math.Abs(displayBalance)).PadLeft(13, ' '));
-                m_objStringBuilder.AppendLine(line);
+                    m_objStringBuilder.AppendLine(line);
 
-                m_intLinesOnPage = m_intLinesOnPage + 1;
-                balancePrinted = true;
+                    m_intLinesOnPage = m_intLinesOnPage + 1;
+                    balancePrinted = true;
+                }
             }
                 
 
