@@ -185,7 +185,7 @@ namespace BelmeRa.Report.PrintFile
             //.Check for Page full
             if (m_intLinesOnPage + 11 > intLengthPerPage)
             {
-                if (_pageState > 0)
+                if (_pageState >= 0)
                 {
                     WriteClientLetter(0, 0);
                 }
