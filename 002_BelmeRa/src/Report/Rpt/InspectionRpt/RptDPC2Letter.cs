@@ -37,7 +37,7 @@ namespace BelmeRa.Report.Rpt.InspectionRpt
 
         /// <summary>
         /// Dispatches on the requested output type: merged or per-client PDF, per-client email,
-        /// signing files, or HTML.
+        /// signing files, or the pages for any other type.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -165,11 +165,11 @@ namespace BelmeRa.Report.Rpt.InspectionRpt
                         }
                     }
                 }
-                // HTML output builds pages through the base class here, and the merged PDF above
-                // before its export. The other output types produce their files, mails or signing
-                // records above without calling it.
-                if (Parameter.REPORTOUTPUTTYPE == ReportOutputType.HTML)
+                else
                 {
+                    // Every output type other than PDF, TXT and EMAILPDF builds pages through the
+                    // base class here, and the merged PDF above before its export. TXT and
+                    // EMAILPDF produce their files, mails or signing records above without it.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
