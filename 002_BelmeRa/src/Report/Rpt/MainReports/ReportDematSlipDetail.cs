@@ -89,8 +89,9 @@ namespace BelmeRa.Report.Rpt.MainReports
                     ExportToPdf(lsFilePath);
                 }
 
-                // Pages are built here for PRINT; the PDF branch above builds them before export.
-                if (loDematSlipReconciliationParam.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
+                // Pages are built here for every output type other than PDF; the PDF branch above
+                // builds them before export.
+                if (loDematSlipReconciliationParam.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
