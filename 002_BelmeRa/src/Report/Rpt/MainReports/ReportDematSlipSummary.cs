@@ -42,7 +42,7 @@ namespace BelmeRa.Report.Rpt.MainReports
 
         #region ___PUBLIC METHODS___
         /// <summary>
-        /// Prepares the report and then exports it to PDF or builds it for printing.
+        /// Prepares the report and then exports it to PDF or builds it for any other output type.
         /// </summary>        
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -97,9 +97,9 @@ namespace BelmeRa.Report.Rpt.MainReports
                     this.ExportToPdf(fileNameWithFolderPath, null);
                 }
 
-                // Printer output builds pages here and the PDF branch above before its export. Any
-                // other output type returns without a built document.
-                if (objParam.REPORTOUTPUTTYPE == ReportOutputType.PRINTER)
+                // Every output type other than PDF builds pages here, and the PDF branch above
+                // before its export.
+                if (objParam.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
