@@ -160,10 +160,10 @@ namespace BelmeRa.Report.Rpt.MainReports
                         this.ExportToPdf(pdfFilePath);
                     }
                 }
-                if (param.REPORTOUTPUTTYPE == ReportOutputType.Preview)
+                if (param.REPORTOUTPUTTYPE != ReportOutputType.WinPDF)
                 {
-                    // Pages are built here for preview. The PDF branch builds them just before its
-                    // export.
+                    // Pages are built here for every output type other than WinPDF. The PDF
+                    // branch builds them just before its export.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
