@@ -171,8 +171,8 @@ namespace BelmeRa.Report.Rpt.MainReports
         }
 
         /// <summary>
-        /// Does nothing but set up when the output type is neither Pdf nor Exl. Pdf builds the
-        /// pages through the base class. Exl writes a PDF file only when ISCLIENTWISEPDF is false.
+        /// Every output type other than Exl builds the pages through the base class. Exl writes a
+        /// PDF file only when ISCLIENTWISEPDF is false.
         /// Every failure in this method reaches the caller as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
@@ -254,9 +254,9 @@ namespace BelmeRa.Report.Rpt.MainReports
                     }
                 }
 
-                // This branch builds the document through the base class, as does the Excel export
-                // above. Any other output type returns with no pages built here.
-                if (paramObj.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.Pdf)
+                // Every output type other than Exl builds the document through the base class
+                // here; the Excel export above builds it before its export.
+                if (paramObj.REPORTOUTPUTTYPE != BelmeRa.Model.Reports.ReportOutputType.Exl)
                     base.CreateDocument(buildPagesInBackground);
             }
             catch (BelmeRa.Model.CustomException PEX)
