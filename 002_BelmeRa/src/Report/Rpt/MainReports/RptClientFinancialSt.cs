@@ -55,8 +55,9 @@ namespace BelmeRa.Report.Rpt.MainReports
         /// <summary>
         /// Builds the statement according to the requested output type. EMAIL and DATABASE produce
         /// one output per account ID themselves instead of calling the base build; an EMAIL run
-        /// that is not client-wise builds through the base class and writes one file. Any
-        /// exception reaches the caller as a FaultException.
+        /// that is not client-wise builds through the base class and writes one file. Every other
+        /// output type builds through the base class. Any exception reaches the caller as a
+        /// FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -226,13 +227,13 @@ namespace BelmeRa.Report.Rpt.MainReports
                 {
                     GenerateFinancialStDatabase();
                 }
-                else if (FinObject.REPORTOUTPUTTYPE == ReportOutputType.PDF)
+                else if (FinObject.REPORTOUTPUTTYPE != ReportOutputType.WEB)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
 
                 // This is a separate check rather than an else-if; WEB builds the document the
-                // same way PDF does.
+                // same way every other type but EMAIL and DATABASE does above.
                 if (FinObject.REPORTOUTPUTTYPE == ReportOutputType.WEB)
                 {
                     base.CreateDocument(buildPagesInBackground);
