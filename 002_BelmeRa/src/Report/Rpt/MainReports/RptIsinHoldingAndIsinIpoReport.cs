@@ -47,8 +47,8 @@ namespace BelmeRa.Report.Rpt.MainReports
         #region Public Methods
 
         /// <summary>
-        /// Print output builds pages through the base call. A PDF that is not client-wise is built
-        /// the same way, then written by ExportToPdf; any other output type builds nothing here.
+        /// Every output type other than PDF builds pages through the base call. A PDF that is not
+        /// client-wise is built the same way, then written by ExportToPdf.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -115,7 +115,7 @@ namespace BelmeRa.Report.Rpt.MainReports
                         this.ExportToPdf(filePath);
                     }
                 }
-                if (ReportFilter.REPORTOUTPUTTYPE == ReportOutputType.Print)
+                if (ReportFilter.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
