@@ -176,7 +176,7 @@ namespace BelmeRa.Report.Rpt.MainReports {
 				}
 
 				// Only PDF output that is not client-wise is exported here, after building the
-				// document; PRINT builds it, and any other output type does neither.
+				// document; every output type other than PDF builds it below.
 				if (this.reportOption.REPORTOUTPUTTYPE == ReportOutputType.PDF && !this.reportOption.ISCLIENTWISEPDF)
 				{
 					string fileName = string.Format(Constants.FilePath.LI_REPORT_LAYOUTLIST, this.paramFolderPath.Value, this.paramFileName.Value);
@@ -184,7 +184,7 @@ namespace BelmeRa.Report.Rpt.MainReports {
 					this.ExportToPdf(fileName);
 				}
 
-				if (this.reportOption.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
+				if (this.reportOption.REPORTOUTPUTTYPE != ReportOutputType.PDF)
 				{
 					base.CreateDocument(buildPagesInBackground);
 				}
