@@ -29,7 +29,7 @@ namespace BelmeRa.Report.Rpt.MainReports
         }
         /// <summary>
         /// Sets section visibility, logo and date labels, then exports to PDF or builds pages for
-        /// the screen. Any other output type produces nothing.
+        /// any other output type.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -101,9 +101,9 @@ namespace BelmeRa.Report.Rpt.MainReports
                         this.ExportToPdf(FileName);
                     }
                 }
-                // Screen output builds the document through the base class; the PDF export above
-                // builds it just before exporting.
-                if (pMyObj.REPORTOUTPUTTYPE == ReportOutputType.SCREEN)
+                // Every output type other than PDF builds the document through the base class; the
+                // PDF export above builds it just before exporting.
+                if (pMyObj.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                     base.CreateDocument(buildPagesInBackground);
             }
             catch (CustomException ex)
