@@ -139,9 +139,9 @@ namespace BelmeRa.Report.Rpt.MainReports
                     }
                 }
 
-                // The document is built here for BLANK output; the PDF branch above builds it
-                // before its export.
-                if (oStatusParam.REPORTOUTPUTTYPE == ReportOutputType.BLANK)
+                // The document is built here for every output type other than PDF; the PDF branch
+                // above builds it before its export.
+                if (oStatusParam.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
