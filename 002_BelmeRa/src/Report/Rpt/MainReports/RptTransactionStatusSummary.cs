@@ -175,9 +175,9 @@ namespace BelmeRa.Report.Rpt.MainReports
                         ExportToPdf(strFile);
                     }
                 }
-                // This output type builds the pages, as the PDF file export above does before it
-                // exports. Output types other than the two handled here return without output.
-                if (rptParam.REPORTOUTPUTTYPE == ReportOutputType.ReportObject)
+                // Every output type other than PDFFile builds the pages here, and the PDF file
+                // export above builds them before it exports.
+                if (rptParam.REPORTOUTPUTTYPE != ReportOutputType.PDFFile)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
