@@ -41,7 +41,7 @@ namespace BelmeRa.Report.Rpt.MainReports.VoucherPrint
         /// <summary>
         /// Sets up the layout from the report parameters, then either exports or builds pages. PDF
         /// output is exported only when ISCLIENTWISEPDF is false, after base.CreateDocument builds the
-        /// pages. Otherwise base.CreateDocument runs only for print output.
+        /// pages. Otherwise base.CreateDocument runs for every output type other than pdf.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -120,7 +120,7 @@ namespace BelmeRa.Report.Rpt.MainReports.VoucherPrint
                         SubRep.ExportToPdf(exportPath);
                     }
                 }
-                if ((Model.Reports.ReportOutputType)(ReportParam as Model.Reports.ReportBaseSC).REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.print)
+                if ((Model.Reports.ReportOutputType)(ReportParam as Model.Reports.ReportBaseSC).REPORTOUTPUTTYPE != Model.Reports.ReportOutputType.pdf)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
