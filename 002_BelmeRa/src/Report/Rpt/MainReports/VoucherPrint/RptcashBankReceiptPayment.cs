@@ -84,7 +84,7 @@ namespace BelmeRa.Report.Rpt.MainReports.VoucherPrint
                     }
                 }
 
-                if (_ReportParamObj.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
+                if (_ReportParamObj.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
