@@ -183,9 +183,9 @@ namespace BelmeRa.Report
 							if ((ccomment6.Trim() + ccomment7.Trim()).Length > 0 || cccomment3.Trim().Length > 0)
 							{
 								poArrDest = StringTable.Get(7757).PadRight(10, ' ') + (ccomment6.Trim() + (ccomment7.Trim().Length > 0 ? StringTable.Get(33130) : string.Empty) + ccomment7.Trim()).PadRight(76, ' ').Substring(0, 74) + StringTable.Get(61302) + (ccomment8.Trim().Length > 0 ? StringTable.Get(103029) + ccomment8.PadRight(30, ' ') : StringTable.Get(7757));
+								lReport.AppendLine(lcDosstr + poArrDest);
+								lineCount++;
 							}
-							lReport.AppendLine(lcDosstr + poArrDest);
-							lineCount++;
 
 							if (ccomment9.Trim() != string.Empty || (ccomment10.Trim() != string.Empty || ccomment11.Trim() != string.Empty))
 							{
@@ -222,9 +222,9 @@ namespace BelmeRa.Report
 							if ((ccomment6.Trim() + ccomment7.Trim()).Length > 0)
 							{
 								poArrDest = StringTable.Get(7757).PadRight(14, ' ') + (ccomment6.Trim() + (ccomment7.Trim().Length > 0 ? StringTable.Get(33130) : string.Empty) + ccomment7.Trim()).PadRight(76, ' ').Substring(0, 74);
+								lReport.AppendLine(lcDosstr + poArrDest);
+								lineCount++;
 							}
-							lReport.AppendLine(lcDosstr + poArrDest);
-							lineCount++;
 
 							if (ccomment9.Trim() != string.Empty || ccomment10.Trim() != string.Empty)
 							{
