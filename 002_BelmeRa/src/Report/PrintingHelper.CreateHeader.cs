@@ -124,8 +124,8 @@ namespace BelmeRa.Report {
 					}
 					lReport.AppendLine(d);
 					lineCount++;
-					d = (d + (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(102837) + (partyAddress.PadRight(50, ' ') 
-									+ A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(25, ' '))));
+					d = (A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(102837) + (partyAddress.PadRight(50, ' ') 
+									+ A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(7757).PadRight(25, ' ')));
 					StringBuilder xl = lReport.AppendLine((lcDosstr + d));
 					lineCount++;
 				}
