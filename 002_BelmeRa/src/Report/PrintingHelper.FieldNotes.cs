@@ -39,6 +39,7 @@ namespace BelmeRa.Report
 
                 foreach (var item in noteList)
                 {
+                    lnField = 1;
                     do
                     {
                         // In this format, fields 1 and 4 print the ReportnoteBill1 and
@@ -302,6 +303,7 @@ namespace BelmeRa.Report
             {
                 foreach (var item in noteList)
                 {
+                    lnField = 1;
                     do
                     {
                         switch (lnField)
@@ -479,6 +481,7 @@ namespace BelmeRa.Report
             {
                 foreach (var item in noteList)
                 {
+                    lnField = 1;
                     do
                     {
                         switch (lnField)
@@ -634,6 +637,7 @@ namespace BelmeRa.Report
             {
                 foreach (var item in noteList)
                 {
+                    lnField = 1;
                     do
                     {
                         switch (lnField)
