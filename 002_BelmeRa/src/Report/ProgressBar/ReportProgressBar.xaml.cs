@@ -70,11 +70,11 @@ namespace BelmeRa.Report.ProgressBar
                 }
                 else
                 {
-                    TruckExit();
                     // The control collapses only when the drive animation finishes, not when
                     // loading ends.
                     _driveOutAnim = (Resources["DriveInTruck"] as Storyboard);
                     _driveOutAnim.Completed += driveOutAnim_Completed;
+                    TruckExit();
                 }
             }
         }
