@@ -52,7 +52,7 @@ namespace BelmeRa.Report.ReportConfiguration.Letters
                 _ReportServiceResponse.Add(new ReportServiceResponse()
                 {
                     DataList = vReportRTAList,
-                    Identity = ReportIdentity.DematPendingRTALIST,
+                    Identity = ReportIdentity.Report_rtaDematRejFIle,
                     IsInNewTab = true,
                     FileName = string.Format(A.cfe94212e3317aeb84adbe9426c0e78b8.c837270baa5ad10f2cf2d629f68f1d7ea(365780), DateTime.Now)
                 });
