@@ -54,7 +54,7 @@ namespace BelmeRa.Report.ReportConfiguration.Letters
                 _ReportServiceResponseList.Add(new ReportServiceResponse()
                 {
                     DataList = ReportRTAListSCs,
-                    Identity = ReportIdentity.RTAList,
+                    Identity = ReportIdentity.First,
                     IsInNewTab = true,
                     FileName = $"RTA List as on {DateTime.Now}"
                 });
