@@ -53,7 +53,7 @@ namespace BelmeRa.Report.ReportConfiguration.Letters
                 _response.Add(new ReportServiceResponse()
                 {
                     DataList = vClientList,
-                    Identity = ReportIdentity.ClientList,
+                    Identity = ReportIdentity.Client,
                     IsInNewTab = true,
                     FileName = string.Format("BOCLIENTDETAILS{0}.PDF", DateTime.Now)
                 });
