@@ -54,7 +54,7 @@ namespace BelmeRa.Report.ReportConfiguration.Letters
                 vReturnList.Add(new ReportServiceResponse
                 {
                     DataList = vReportClientList,
-                    Identity = ReportIdentity.ClientList,
+                    Identity = ReportIdentity.ByteStream,
                     IsInNewTab = true,
                     FileName = $"Report-{DateTime.Now}"
                 });
