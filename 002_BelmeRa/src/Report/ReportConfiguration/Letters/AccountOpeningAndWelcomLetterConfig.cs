@@ -57,7 +57,7 @@ namespace BelmeRa.Report.ReportConfiguration.Letters
                 vResponseList.Add(new ReportServiceResponse()
                 {
                     DataList = ClientList,
-                    Identity = ReportIdentity.ClientSearchReport,
+                    Identity = ReportIdentity.ClientList,
                     IsInNewTab = true,
                     FileName = string.Format("File_{0}", DateTime.Now)
                 });
