@@ -56,7 +56,7 @@ namespace BelmeRa.Report.ReportConfiguration.Letters
 
                 }).ToList();
 
-                responses.Add(new ReportServiceResponse() { DataList = listData, Identity = ReportIdentity.RTAUPLOADLIST, IsInNewTab = true, FileName = string.Format("RTA Upload List_{0}", DateTime.Now) });
+                responses.Add(new ReportServiceResponse() { DataList = listData, Identity = ReportIdentity.RTALIST, IsInNewTab = true, FileName = string.Format("RTA Upload List_{0}", DateTime.Now) });
 
             }
 
