@@ -54,7 +54,7 @@ namespace BelmeRa.Report.ReportConfiguration.Letters
                 lst.Add(new ReportServiceResponse()
                 {
                     DataList = ClientList,
-                    Identity = Model.ReportIdentity.Client_List,
+                    Identity = Model.ReportIdentity.RptClientList,
                     IsInNewTab = true,
                     FileName = string.Format("Client-List-{0}", System.DateTime.Now)
                 });
