@@ -55,7 +55,7 @@ namespace BelmeRa.Report.ReportConfiguration.Letters
                 ReportServiceResponseList.Add(new ReportServiceResponse()
                 {
                     DataList = ClientList,
-                    Identity = ReportIdentity.RptPledgeSetupClientReport,
+                    Identity = ReportIdentity.ClientList,
                     IsInNewTab = true,
                     FileName = "Restat Clients List " + DateTime.Now
                 });
