@@ -55,7 +55,7 @@ namespace BelmeRa.Report.ReportConfiguration.Letters
                 ReportServiceResponseList.Add(new ReportServiceResponse()
                 {
                     DataList = ClientList,
-                    Identity = ReportIdentity.RptPledgeSetupClientReport,
+                    Identity = ReportIdentity.ClientListPledgeSetupLetter,
                     IsInNewTab = true,
                     FileName = "Pledge Request Clients_" + DateTime.Now
                 });
