@@ -55,7 +55,7 @@ namespace BelmeRa.Report.ReportConfiguration.Letters
                 mainTables.Add(new ReportServiceResponse
                 {
                     DataList = clientList,
-                    Identity = ReportIdentity.ClientList,
+                    Identity = ReportIdentity.ClientListPledgeSetupLetter,
                     IsInNewTab = true,
                     FileName = string.Format("ClientListReport_{0}", DateTime.Now)
                 });
