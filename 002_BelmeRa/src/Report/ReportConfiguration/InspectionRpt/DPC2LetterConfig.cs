@@ -64,7 +64,7 @@ namespace BelmeRa.Report.ReportConfiguration.InspectionRpt
                 ReportServiceResponseList.Add(new ReportServiceResponse()
                 {
                     DataList = ClientLISTMainTranList,
-                    Identity = ReportIdentity.ClientList,
+                    Identity = ReportIdentity.MailContents,
                     IsInNewTab = true,
                     FileName = string.Format("DPC2 Report {0:yyyy-MM-dd_hh-mm-ss-fff}", System.DateTime.Now),
                 });
