@@ -53,7 +53,7 @@ namespace BelmeRa.Report.ReportConfiguration
                     CLIENTNAME = r.CClientName,
                     BRANCHNAME = r.CBranch
                 }).ToList();
-                mReportServiceResponse.Add(new ReportServiceResponse() { DataList = vMainChqLeafInfoClientList, Identity = ReportIdentity.CLIENT_LIST, IsInNewTab = true, FileName = @"Client List_" + $"{DateTime.Now}" });
+                mReportServiceResponse.Add(new ReportServiceResponse() { DataList = vMainChqLeafInfoClientList, Identity = ReportIdentity.ClientDetails, IsInNewTab = true, FileName = @"Client List_" + $"{DateTime.Now}" });
             }
             // E-mail output passes 1 as the third argument; every other output type uses the
             // helper's default call.
