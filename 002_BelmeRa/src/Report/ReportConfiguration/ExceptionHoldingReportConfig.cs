@@ -58,7 +58,7 @@ namespace BelmeRa.Report.ReportConfiguration
                 }).ToList();
 
                 //Add to the list
-                _List.Add(new ReportServiceResponse { DataList = mClientList, Identity = Model.ReportIdentity.CLIENTLIST, IsInNewTab = true, FileName = string.Format("CLIENTLIST{0}", DateTime.Now) });
+                _List.Add(new ReportServiceResponse { DataList = mClientList, Identity = Model.ReportIdentity.MAINTABLE, IsInNewTab = true, FileName = string.Format("CLIENTLIST{0}", DateTime.Now) });
             }
             object[] mObject = null;
             if (vTransactionHoldExcHoldParamSC.IsMultipleDigital)
