@@ -38,7 +38,7 @@ namespace BelmeRa.Report.ReportConfiguration
                 // slnoa is incremented inside Select, so numbering runs 1..n in order of each
                 // INDEX's first appearance when ToList enumerates.
                 List<ReportClientListSC> objReportClientListSC = oListTranMainSC.Cast<TranMainSC>().Select(p => new ReportClientListSC { SrNo = slnoa++, BOID = p.CCLIENTBOID, CLIENTNAME = p.CCLIENTNAME, BRANCHNAME = p.CBRANCHNAME, ADDRESS = objReportConfigurationHelper.FormatAddress(p.CCLIENTADDRESS1, p.CCLIENTADDRESS2, p.CCLIENTADDRESS3, p.CCLIENTCITYPIN, p.CCLIENTSTATECOUNTRY) }).ToList<ReportClientListSC>();
-                list.Add(new ReportServiceResponse { DataList = objReportClientListSC, Identity = ReportIdentity.ClientList, IsInNewTab = true, FileName = string.Format(("Attachments\\ClientList" + ("_" + (DateTime.Now + (".pdf")))), DateTime.Now) });
+                list.Add(new ReportServiceResponse { DataList = objReportClientListSC, Identity = ReportIdentity.MAINTABLE, IsInNewTab = true, FileName = string.Format(("Attachments\\ClientList" + ("_" + (DateTime.Now + (".pdf")))), DateTime.Now) });
             }
 
             object[] chunkData = null;
