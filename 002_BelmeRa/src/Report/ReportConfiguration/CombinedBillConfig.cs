@@ -46,7 +46,7 @@ namespace BelmeRa.Report.ReportConfiguration
             // here.
             if (vGlobalBillSC.IsClientList == true)
             {
-                mReportServiceResponse.Add(new ReportServiceResponse() { DataList = mReportClientListSC, Identity = ReportIdentity.CLIENT_LIST, IsInNewTab = true, FileName = @"Client List_" + $"{DateTime.Now}" });
+                mReportServiceResponse.Add(new ReportServiceResponse() { DataList = mReportClientListSC, Identity = ReportIdentity.ClientList, IsInNewTab = true, FileName = @"Client List_" + $"{DateTime.Now}" });
             }
 
             Dictionary<int, int> PacketItrationRecord = new Dictionary<int, int>();
