@@ -41,7 +41,7 @@ namespace BelmeRa.Report.ReportConfiguration
             if (vGlobalBillSC.IsClientList)
             {
                 //Add to the list
-                _List.Add(new ReportServiceResponse { DataList = mReportClientListSC, Identity = Model.ReportIdentity.CLIENTLIST, IsInNewTab = true, FileName = string.Format("CLIENTLIST{0}", DateTime.Now) });
+                _List.Add(new ReportServiceResponse { DataList = mReportClientListSC, Identity = Model.ReportIdentity.ReportClientList, IsInNewTab = true, FileName = string.Format("CLIENTLIST{0}", DateTime.Now) });
             }
 
             Dictionary<int, int> vReportDictinary = new Dictionary<int, int>();
