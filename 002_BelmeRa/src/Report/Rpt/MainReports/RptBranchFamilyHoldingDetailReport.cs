@@ -223,8 +223,8 @@ namespace BelmeRa.Report.Rpt.MainReports
                     xrSubTotalPageInfo.Visible = false;
                 }
 
-                // The check compares the user id text, not the company code tested above.
-                if ((this.Parameters["UserID"].Value).ToString() == "019")
+                // The same company code as the logo check above.
+                if (Convert.ToString(this.Parameters["CompProfCode"].Value) == "019")
                 {
                     // For text output, the placeholder cell is blanked so it adds nothing to the
                     // exported text.
