@@ -166,11 +166,11 @@ namespace BelmeRa.Report
                 pageTitle = string.Empty;
                 isGlob = false;
 
-                // Splits the whole transaction list, not just this client's rows. The first list
-                // holds rows whose matured, con and hold quantities are all zero or below; the
-                // second holds every other row.
-                List<vwRptTranAllSC> TempTrxAll = lstTransactionAlls.Where(s => s.nmatBalQty <= 0 && s.nconBalQty <= 0 && s.nholdBalQty <= 0).ToList();
-                List<vwRptTranAllSC> TempTrxAll1 = lstTransactionAlls.Where(s => !(s.nmatBalQty <= 0 && s.nconBalQty <= 0 && s.nholdBalQty <= 0)).ToList();
+                // Splits this client's rows of the transaction list. The first list holds rows
+                // whose matured, con and hold quantities are all zero or below; the second holds
+                // every other row.
+                List<vwRptTranAllSC> TempTrxAll = lstTransactionAlls.Where(s => s.cClientBoId == clntaddress.cClientBoId && s.nmatBalQty <= 0 && s.nconBalQty <= 0 && s.nholdBalQty <= 0).ToList();
+                List<vwRptTranAllSC> TempTrxAll1 = lstTransactionAlls.Where(s => s.cClientBoId == clntaddress.cClientBoId && !(s.nmatBalQty <= 0 && s.nconBalQty <= 0 && s.nholdBalQty <= 0)).ToList();
 
                 // The balance comes from the first row of the first list, or else the second. A
                 // null NBAL counts as 0, and no rows leave it 0.
@@ -232,7 +232,7 @@ namespace BelmeRa.Report
                                  , "R");
                 }
 
-                var RemoveRecordTrxAll1 = lstTransactionAlls.RemoveAll(delegate (vwRptTranAllSC s) { return lstTransactionAlls.Any(r => r == s); });
+                var RemoveRecordTrxAll1 = lstTransactionAlls.RemoveAll(delegate (vwRptTranAllSC s) { return TempTrxAll1.Any(r => r == s); });
             }
 
             if (lRecordCount <= 1185)
