@@ -324,9 +324,9 @@ namespace BelmeRa.Report
                 MessageBox.Show(Convert.ToString("Error - Operation cacelled!") + e.Error.Message);
             }
 
-            // The worker's result is a Stream only when lbReportFinished is set. It is disposed here on
-            // every outcome, including cancellation and error.
-            if (lbReportFinished)
+            // The worker's result is a Stream only when lbReportFinished is set. It is disposed here
+            // when the work completed; a cancelled or failed run has no result to read.
+            else if (lbReportFinished)
             {
                 ((Stream)e.Result).Dispose();
             }
