@@ -255,12 +255,12 @@ namespace BelmeRa.Report
                         int nPos = 0;
                         int nNx = 54;
                         nPos = nNx;
-                        // Continuation lines take up to 55 characters each, starting after index
+                        // Continuation lines take up to 55 characters each, starting at index
                         // nNx. The loop ends at the end of the narration or at the first chunk
                         // that is entirely blank.
                         while (nPos < narrationLength)
                         {
-                            firstPart = tranDesc.Substring((nNx + 1), ((narrationLength - nNx) > 55 ? 55 : (narrationLength - nNx - 1)));
+                            firstPart = tranDesc.Substring(nNx, ((narrationLength - nNx) > 55 ? 55 : (narrationLength - nNx)));
                             if (firstPart.Trim() == string.Empty) break;
                             if (lineCount + 1 > lnPageLength)
                             {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BelmeRa.Tests.Report
 {
-    /// <summary>Statement runs of PrintingHelper (Report/PrintingHelper.FinanceStatement.cs).</summary>
+    /// <summary>Statement and combined bill runs of PrintingHelper (Report/PrintingHelper.FinanceStatement.cs, PrintingHelper.CombinedBillPreview.cs).</summary>
     [Collection("Session state")]
     public class PrintingHelperFinance54Tests
     {
@@ -30,6 +30,26 @@ namespace BelmeRa.Tests.Report
 
             string printed = typeof(PrintingHelper).GetField("lReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(helper).ToString();
             Assert.Contains("Ledger Balance : 7", printed);
+        }
+
+        // A combined bill's ledger narration of 59 characters prints its first 54 on the entry line
+        // and the other five, from the 55th on, on the next line.
+        [Fact]
+        public void ALongNarrationKeepsEveryCharacter()
+        {
+            Company.Current = FillStrings(new CompanySC());
+            var helper = new PrintingHelper { lbIsDos = false };
+            typeof(PrintingHelper).GetField("lnPageLength", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(helper, 1000);
+            var globals = FillStrings(new GlobalBillSC());
+            globals.DLDSTARTDATE = new System.DateTime(2026, 4, 1);
+            globals.DLDENDDATE = new System.DateTime(2026, 4, 30);
+            var client = FillStrings(new ReportCombBillMainClientSC());
+            var ledger = new List<ReportCombBillLedgerSC> { new ReportCombBillLedgerSC { CLEDGERNARRATION = new string('A', 54) + "BCDEF", DLEDGERDATE = new System.DateTime(2026, 4, 2) } };
+
+            string printed = (string)typeof(PrintingHelper).GetMethod("getBillPrintingPreview", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(helper, new object[] { new List<ReportCombBillMainClientSC> { client }, new List<ReportCombBillFirstSC>(), ledger, new List<ReportCombBillHoldTranSC>(), new List<vwRptReportNoteSC>(), globals });
+
+            Assert.Contains("BCDEF", printed);
         }
 
         private static vwRptClientAddrSC Client(string boId)
