@@ -126,33 +126,19 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         }
 
         /// <summary>
-        /// Picks the output by REPORTOUTPUTTYPE. Bulk e-mail builds pages and writes a PDF file,
-        /// preview builds pages, and any other type builds nothing here. It then sets the logo,
-        /// header parameters and footer.
+        /// Sets the logo, header parameters and footer, then picks the output by REPORTOUTPUTTYPE.
+        /// Bulk e-mail builds pages and writes a PDF file, preview builds pages, and any other type
+        /// builds nothing here.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
             try
             {
                 // The cpcompanyid parameter carries the whole request object, not an id. If its
-                // value is not that type, the next line throws and the general catch turns it into
+                // value is not that type, its first use throws and the general catch turns it into
                 // a FaultException.
                 RptClientPledgeInformationParam objparam = Parameters["cpcompanyid"].Value as RptClientPledgeInformationParam;
                 rptClientPledgeInformation = this;
-
-                if (objparam.REPORTOUTPUTTYPE == ReportOutputType.EmailBulk)
-                {
-                    lstrptClientPledgeInformation = DataSource as List<BelmeRa.Model.Reports.RptClientPledgeInformationSC>;
-                    // The file name joins the two values with no separator, so "X" and "101" give
-                    // "X101.pdf". A relative name resolves against the process working directory.
-                    string pdfToSave = String.Format(@"{0}{1}.pdf", companyname.Value, cpclientcode.Value);
-                    base.CreateDocument(false);
-                    rptClientPledgeInformation.ExportToPdf(pdfToSave);
-                }
-                else if (objparam.REPORTOUTPUTTYPE == ReportOutputType.Preview)
-                {
-                    base.CreateDocument(buildPagesInBackground);
-                }
 
                 // Only the text "0" shows the logo. A null companyid converts to "" and takes the
                 // else branch.
@@ -197,6 +183,20 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                     xrPageInfo1.Visible = false;
                     xrLabel_CustomerDetails.Text = string.Empty;
                     xrPageInfo2.Visible = false;
+                }
+
+                if (objparam.REPORTOUTPUTTYPE == ReportOutputType.EmailBulk)
+                {
+                    lstrptClientPledgeInformation = DataSource as List<BelmeRa.Model.Reports.RptClientPledgeInformationSC>;
+                    // The file name joins the two values with no separator, so "X" and "101" give
+                    // "X101.pdf". A relative name resolves against the process working directory.
+                    string pdfToSave = String.Format(@"{0}{1}.pdf", companyname.Value, cpclientcode.Value);
+                    base.CreateDocument(false);
+                    rptClientPledgeInformation.ExportToPdf(pdfToSave);
+                }
+                else if (objparam.REPORTOUTPUTTYPE == ReportOutputType.Preview)
+                {
+                    base.CreateDocument(buildPagesInBackground);
                 }
 
             }
