@@ -238,7 +238,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     lbl_SecondAccountHolderName.DataBindings.AddRange(new XRBinding[]
                 {
-                    new XRBinding("Text", null, string.Format("{0}.{1}", nameof(CompanyClientQSC), nameof(CompanyClientQSC.CFIRSTHOLDERNAME_P)), "{0}")
+                    new XRBinding("Text", null, string.Format("{0}.{1}", nameof(CompanyClientQSC), nameof(CompanyClientQSC.CSECONDHOLDERNAME_P)), "{0}")
                 });
                 }
                 if (this.Parameters["ReportOnTollFree"].Value.ToString() == "N")

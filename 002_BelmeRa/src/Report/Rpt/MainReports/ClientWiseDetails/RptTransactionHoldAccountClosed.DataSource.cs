@@ -31,6 +31,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         internal class CompanyClientQSC
         {
             internal string CFIRSTHOLDERNAME_P { get; set; }
+            internal string CSECONDHOLDERNAME_P { get; set; }
         }
         // The ReportParameterDeclaration names this report reads; their values are not in the source, so each member holds its own name.
         internal static class ReportParameterDeclaration
