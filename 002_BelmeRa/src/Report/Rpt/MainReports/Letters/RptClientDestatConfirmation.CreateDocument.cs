@@ -176,10 +176,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 				_DocumentList.Add(_OutputFileWithTime + ".htm");
 				foreach (var grpItem in _GroupWise)
 				{
-					// This selects rows by the NGBID of the client's first row, not by the
-					// firm/branch/BOID key, so only rows sharing that NGBID go into this client's
-					// file.
-					var _SelectedItems = letterList.Where(d => d.NGBID == grpItem.NGBID).ToList();
+					var _SelectedItems = letterList.Where(d => d.NFIRMNUMBER == grpItem.NFIRMNUMBER && d.CBRANCHCODE == grpItem.CBRANCHCODE && d.CCLIENTBOID == grpItem.CCLIENTBOID).ToList();
 					if (_SelectedItems != null)
 					{
 						if (_SelectedItems.Count > 0)
