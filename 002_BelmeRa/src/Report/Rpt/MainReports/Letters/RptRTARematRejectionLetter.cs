@@ -139,7 +139,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     xrLabel17.Visible = false;
                 }
                 //"Exporting"
-                if (RptParam.REPORTOUTPUTTYPE == ReportOutputType.Excel)
+                if (RptParam.REPORTOUTPUTTYPE == ReportOutputType.PDF)
                 {
                     if (!(RptParam.ISCLIENTWISEPDF))           // PDF
                     {
