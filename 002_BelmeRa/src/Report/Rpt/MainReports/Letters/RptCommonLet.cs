@@ -346,9 +346,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     string message = ReportHelper.SendEmail(this, this.Parameters["reportName"].Value.ToString());
                 }
 
-                // Only PRINT builds pages for preview or printing. HARDCOPY and EMAIL return after
-                // their own output.
-                if (_CompanyInfo.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
+                // Every output type other than HARDCOPY and EMAIL builds pages for preview or
+                // printing. HARDCOPY and EMAIL return after their own output.
+                else
                 { base.CreateDocument(buildPagesInBackground); }
 
             }
