@@ -38,8 +38,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         #endregion
 
         /// <summary>
-        /// Output depends on REPORTOUTPUTTYPE. Print and the single PDF build pages through the base
-        /// class. The other types export or send files directly.
+        /// Output depends on REPORTOUTPUTTYPE. The single PDF and every type other than
+        /// PDFSeparateFiles, EMAIL and PDFEMAILSeparateFiles build pages through the base class.
+        /// The other types export or send files directly.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -158,8 +159,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     CreateDigitalSignature();
                 }
 
-                // The full list is rebound before the pages are built for printing.
-                if (objParam.REPORTOUTPUTTYPE == ReportOutputType.Print)
+                // The full list is rebound before the pages are built for display or printing.
+                else
                 {
                     base.DataSource = ListData;
                     base.CreateDocument(buildPagesInBackground);
