@@ -665,10 +665,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     // mail is sent.
                     var emailStatus = ReportHelper.SendEmail(this, Parameters["EmailAddress"].Value.ToString());
                 }
-                // This is a separate if, not part of the chain above. Only VIEWER builds
-                // pages for display here; the other output types return after their export or
-                // send (the single PDF builds its pages just before its export).
-                if (rptAccountOpeningAndWelComeLetterParamSC.REPORTOUTPUTTYPE == ReportOutputType.VIEWER)
+                // Every output type other than PDF, EMAIL and EMAILWITHATTACHMENT builds pages
+                // for display here; those return after their export or send (the single PDF
+                // builds its pages just before its export).
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
