@@ -32,8 +32,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         /// <summary>
         /// Applies header, logo and identity-card settings from the report parameters, sets the
-        /// client grouping, then acts on REPORTOUTPUTTYPE. Only Print builds pages for display; the
-        /// single PDF builds them just before its export.
+        /// client grouping, then acts on REPORTOUTPUTTYPE. Every type other than PDF, PDFDIGITAL and
+        /// EmailPDF builds pages for display; the single PDF builds them just before its export.
         /// The PDF, PDFDIGITAL and EmailPDF paths export, sign or mail the report instead. Any
         /// exception is rethrown as FaultException so it can cross the WCF boundary, and a
         /// CustomException passes on only its fault header text.
@@ -217,9 +217,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     ReportHelper.SendEmail(this, this.Parameters["FILEEXTRACTIONPATH"].Value.ToString());
                 }
-                // Only Print builds pages for display here. The export paths above produce their
-                // own output.
-                if (paramObj.REPORTOUTPUTTYPE == ReportOutputType.Print)
+                // Every other output type builds pages for display here. The export paths above
+                // produce their own output.
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
