@@ -147,9 +147,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     string strErrormsg = ReportHelper.SendEmail(this, ((object)base.Parameters["EmailToAddress"].Value).ToString());
                 }
 
-                // The document is built here only for on-screen output. PDF and e-mail output are
-                // finished in the branches above.
-                if (((BelmeRa.Model.Reports.ReportBaseSC)rptParam).REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.Screen)
+                // The document is built here for every output type other than PDF and EMAIL,
+                // which are finished in the branches above.
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
