@@ -297,10 +297,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     GenerateClientLetters();
                 }
 
-                // Besides the single PDF above, only the View output calls base.CreateDocument. The
-                // PDF, Email and Print branches hand the report to export, e-mail or print code
-                // instead, so this is a separate check rather than part of the chain above.
-                if (objParams.REPORTOUTPUTTYPE == ReportOutputType.View)
+                // Besides the single PDF above, every output type other than PDF, Email and Print
+                // calls base.CreateDocument here. Those branches hand the report to export, e-mail
+                // or print code instead.
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
