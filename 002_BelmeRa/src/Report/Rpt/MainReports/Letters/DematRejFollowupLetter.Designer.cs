@@ -288,7 +288,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                         }
                     }
                 }
-                if (_Param.REPORTOUTPUTTYPE == ReportOutputType.Preview) {
+                else if (_Param.REPORTOUTPUTTYPE != ReportOutputType.Print) {
                     base.CreateDocument(buildPagesInBackground);
                 }
                 else if (_Param.REPORTOUTPUTTYPE == ReportOutputType.Print) {
