@@ -21,8 +21,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
         /// <summary>
         /// Picks the output from REPORTOUTPUTTYPE. The Pdf path exports files itself, and calls
         /// base.CreateDocument only before the single combined file. Excel goes through
-        /// ExportExcelMethod, while CSV and Email build the document through the base class. Any
-        /// failure reaches the caller as a FaultException.
+        /// ExportExcelMethod, while CSV and every other type build the document through the base
+        /// class. Any failure reaches the caller as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -249,11 +249,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     base.CreateDocument(false);
                 }
-
-                // A separate if rather than else-if. Only the Email type reaches it and uses the
-                // caller's background-build choice.
-                if (company.REPORTOUTPUTTYPE == ReportOutputType.Email)
+                else
                 {
+                    // Every other output type (Email, the previews, Print, Digital) builds here
+                    // with the caller's background-build choice.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
