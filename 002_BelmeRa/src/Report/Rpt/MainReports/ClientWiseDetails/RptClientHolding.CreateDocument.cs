@@ -26,8 +26,8 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
         /// <summary>
         /// Picks the output path from REPORTOUTPUTTYPE. The PDF branch calls base.CreateDocument
         /// only before its single file and the Excel branch never does, while CSV builds
-        /// synchronously and window output honours buildPagesInBackground. Only a CustomException
-        /// is wrapped and rethrown; any other exception propagates unchanged.
+        /// synchronously and every other type honours buildPagesInBackground. Only a
+        /// CustomException is wrapped and rethrown; any other exception propagates unchanged.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -181,10 +181,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails {
                     CreateRptClientHolding();
                 } else if (loComp.REPORTOUTPUTTYPE == ReportOutputType.CSvO) {
                     base.CreateDocument(false);
-                }
-                // This is a separate check, not part of the chain above, and it runs only for
-                // window output.
-                if (loComp.REPORTOUTPUTTYPE == ReportOutputType.WindowO) {
+                } else {
+                    // Every other output type (window output and the previews its screens show)
+                    // builds here.
                     base.CreateDocument(buildPagesInBackground);
                 }
             } catch (CustomException ex) {
