@@ -246,9 +246,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 if_lblISINFooterDisclaimer.Text = string.Empty;
                 xrLblFooterlblLine2.Visible = false;
             }
-            // Only PDF output reaches base.CreateDocument. For any other output type no pages are
-            // generated here, and the document stays unbuilt.
-            if (param.REPORTOUTPUTTYPE == ReportOutputType.PDF)
+            // PDF output and the Grid output its screen shows reach base.CreateDocument. For any
+            // other output type no pages are generated here, and the document stays unbuilt.
+            if (param.REPORTOUTPUTTYPE == ReportOutputType.PDF || param.REPORTOUTPUTTYPE == ReportOutputType.Grid)
             {
                 base.CreateDocument(buildPagesInBackground);
             }
