@@ -187,9 +187,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         #region Events
         /// <summary>
-        /// Builds or exports the letter according to the filter's output type. Only the View type
-        /// reaches base.CreateDocument at the end; PDF, Email and Excel produce their output inside
-        /// their own branch.
+        /// Builds or exports the letter according to the filter's output type. Every type other
+        /// than PDF, Email and Excel reaches base.CreateDocument at the end; those three produce
+        /// their output inside their own branch.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -333,9 +333,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     CreateDigitalSignature();
                 }
-
-                if (filter.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.View)
+                else
                 {
+                    // Every other output type (View, and the Preview its screen shows) builds here.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
