@@ -168,8 +168,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
         /// <summary>
         /// This builds the demat-rejection letter according to REPORTOUTPUTTYPE, which can be one
-        /// PDF, one PDF per client, one e-mail per registrar, the full report for viewing, or a
-        /// completion message only. Any failure is rethrown as a FaultException.
+        /// PDF, one PDF per client, one e-mail per registrar, a completion message only, or, for
+        /// any other type, the full report for viewing. Any failure is rethrown as a
+        /// FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -333,11 +334,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         }
                     }
                 }
-
-                // Only FullReport builds pages for the viewer, and only None shows the completion
-                // message. The PDF and Email paths end with neither.
-                if (Params.REPORTOUTPUTTYPE == ReportOutputType.FullReport)
+                else if (Params.REPORTOUTPUTTYPE != ReportOutputType.None)
                 {
+                    // Every other type but None (FullReport, and the Preview its screen shows)
+                    // builds pages for the viewer, and only None shows the completion message.
+                    // The PDF and Email paths end with neither.
                     base.CreateDocument(buildPagesInBackground);
                 }
                 else if (Params.REPORTOUTPUTTYPE == ReportOutputType.None)
