@@ -133,8 +133,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                }
 
                 // DIGITAL, EMAIL and TEXT output export, send or write files themselves (the single
-                // DIGITAL file builds its pages just before its export), and only PDF output
-                // builds the pages through the base class below.
+                // DIGITAL file builds its pages just before its export), and every other output
+                // type (PDF, and the Preview its screen shows) builds the pages through the base
+                // class below.
                 if (rpt.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.DIGITAL)
                 {
                     if (!rpt.ISCLIENTWISEPDF)
@@ -183,7 +184,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     CreateTXTDocumentFile();
                 }
-                if (rpt.REPORTOUTPUTTYPE == ReportOutputType.PDF)
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
