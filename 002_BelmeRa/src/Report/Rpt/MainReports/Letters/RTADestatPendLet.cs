@@ -486,12 +486,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                     ReportHelper.SendEmail(this, ((object)(Parameters[EnumHelper.GetEnumDesc(TableConstants.ReportParameterName_Email)].Value)).ToString());
                 } else if (((BelmeRa.Model.Reports.ReportBaseSC)param).REPORTOUTPUTTYPE == ReportOutputType.Sms) {
                     RTADestatPendLet_DataSourceDemanded();
-                }
-
-                // print
-                if (((BelmeRa.Model.Reports.ReportBaseSC)param).REPORTOUTPUTTYPE == ReportOutputType.Print) {
-                    // Only Print builds pages for printing here. Download, Email and Sms return
-                    // without it (the single Download file builds its pages before its export).
+                } else {
+                    // Every other type (Print, and the Preview its screen shows) builds pages
+                    // here. Download, Email and Sms return without it (the single Download file
+                    // builds its pages before its export).
                     base.CreateDocument(buildPagesInBackground);
                 }
 
