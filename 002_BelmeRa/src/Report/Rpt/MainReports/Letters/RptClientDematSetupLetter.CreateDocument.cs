@@ -179,9 +179,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     string result = ReportHelper.SendEmail(this, this.Parameters[Constants.EMAIL_ATTACHMENT_FILENAME].Value.ToString());
                 }
-                // Only PRINT builds pages for printing here. The other outputs export or send
-                // from here.
-                if (_reportParameter.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
+                // Every other output (PRINT, and the Preview its screen shows) builds pages here.
+                // The outputs above export or send from here.
+                else
                     base.CreateDocument(buildPagesInBackground);
             }
 
