@@ -16,8 +16,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private string cFooterMsg;
         /// <summary>
         /// Fills the letter's logo, greeting, body and footer, then acts on REPORTOUTPUTTYPE. PDF,
-        /// digital signature and mail export from inside this method; only PREVIEW builds pages
-        /// for display. Errors are rethrown as FaultException so they cross the WCF
+        /// digital signature and mail export from inside this method; every other type builds
+        /// pages for display. Errors are rethrown as FaultException so they cross the WCF
         /// boundary.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
@@ -246,9 +246,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 #endregion For Mail
 
                 #region MyRegion
-                // Preview is the only type that renders on screen. The other types have already
-                // produced their output above.
-                if (rptParam.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
+                // Every other type (PREVIEW, and the Preview its screen shows) renders on screen.
+                // The types above have already produced their output.
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
