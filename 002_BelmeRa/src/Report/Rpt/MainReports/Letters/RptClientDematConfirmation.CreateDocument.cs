@@ -233,9 +233,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         }
                     }
                 }
-                // Only preview builds pages for display. The other output types have already
-                // written files or sent mail above.
-                if (((ReportBaseSC)parameter).REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
+                // Every other output type (PREVIEW, and the Preview its screen shows) builds
+                // pages for display. The output types above have already written files or sent
+                // mail.
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
