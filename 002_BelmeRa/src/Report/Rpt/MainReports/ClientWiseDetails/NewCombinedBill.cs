@@ -326,16 +326,15 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // Generate E-Mail
                 if (GLOBALBILL.REPORTOUTPUTTYPE == ReportOutputType.E_Mail)
                 {
-                    // A REPORTOUTPUTTYPE other than E_Mail, DMAT or PDF matches no branch, so no
-                    // document is built or exported.
                     ExportClientBills();
                 }
 
                 // Generate Printed
-                else if (GLOBALBILL.REPORTOUTPUTTYPE == ReportOutputType.DMAT)
+                else if (GLOBALBILL.REPORTOUTPUTTYPE != ReportOutputType.PDF)
                 {   
-                    // This branch builds the pages for printing; the single-file PDF branch builds
-                    // them through the base CreateDocument just before its export.
+                    // This branch builds the pages for printing for every type other than E_Mail
+                    // and PDF (DMAT, and the PrintImmediate its screen shows); the single-file PDF
+                    // branch builds them through the base CreateDocument just before its export.
                     base.CreateDocument(buildPagesInBackground);
                 }
 
