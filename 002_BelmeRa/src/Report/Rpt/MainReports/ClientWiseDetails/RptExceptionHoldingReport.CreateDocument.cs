@@ -120,9 +120,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 // Grouping and the transaction-type columns are set here, before any export below,
                 // because they are read when the pages are built.
                 CaseReportRelatedData(Convert.ToInt32(Parameters["parGroupBy"].Value));
-                // Only one output branch runs, since REPORTOUTPUTTYPE has a single value. The Web
-                // branch calls the base CreateDocument, while the HTML branch writes PDF files, its
-                // single file after building the pages.
+                // Only one output branch runs, since REPORTOUTPUTTYPE has a single value. The last
+                // branch calls the base CreateDocument for every type other than HTML, PDF and
+                // EMail (Web, and the PRINT its screen shows), while the HTML branch writes PDF
+                // files, its single file after building the pages.
                 if (setting.REPORTOUTPUTTYPE == ReportOutputType.HTML)
                 {
                     if (setting.ISCLIENTWISEPDF)
@@ -183,7 +184,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 }
 
                 #endregion
-                if (setting.REPORTOUTPUTTYPE == ReportOutputType.Web)
+                if (setting.REPORTOUTPUTTYPE != ReportOutputType.HTML && setting.REPORTOUTPUTTYPE != ReportOutputType.PDF && setting.REPORTOUTPUTTYPE != ReportOutputType.EMail)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
