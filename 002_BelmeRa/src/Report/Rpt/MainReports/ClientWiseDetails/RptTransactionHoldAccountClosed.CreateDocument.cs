@@ -261,8 +261,9 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
             {
                 new XRBinding("Text",null,string.Format("{0}.{1}",nameof(TranMainSC),nameof(TranMainSC.CCLIENTBOID)), "{0}")
             });
-                // The Report output type builds pages through the base class, as does the single PDF
-                // export. PDF, print and mail output end once their own export or send is done.
+                // Every output type other than Pdf, Print and Mail (Report, and the PRINT its
+                // screen shows) builds pages through the base class, as does the single PDF
+                // export. Pdf, Print and Mail output end once their own export or send is done.
                 if (mainReportParam.REPORTOUTPUTTYPE == ReportOutputType.Pdf)
                 {
                     if (!mainReportParam.ISCLIENTWISEPDF)
@@ -309,8 +310,7 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     string sendmailResp = ReportHelper.SendEmail(this, this.Parameters["MailListFileName"].Value.ToString());
                 }
-
-                if (mainReportParam.REPORTOUTPUTTYPE == ReportOutputType.Report)
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
