@@ -193,10 +193,10 @@ namespace BelmeRa.Report.Rpt.MainReports.ClientWiseDetails
                 {
                     string errormsg = ReportHelper.SendEmail(this, Parameters[PARAMS.EMAILID].Value.ToString());
                 }
-
-                // BROWSER output builds the document here for on-screen viewing. EMAIL, MAIL and
-                // EMAILLINK do their own work; only EMAIL's single file calls the base method.
-                if (objsrc.REPORTOUTPUTTYPE == ReportOutputType.BROWSER)
+                // Every other output type (BROWSER, and the PRINT its screen shows) builds the
+                // document here for on-screen viewing. EMAIL, MAIL and EMAILLINK do their own
+                // work; only EMAIL's single file calls the base method.
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
