@@ -180,9 +180,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
         
        
         /// <summary>
-        /// Only the PREVIEW output lets the base class build pages for the viewer. PDF, MAIL and
-        /// DIRECTPRINT produce their output here through export, e-mail or printing. Any failure
-        /// leaves this method as a FaultException.
+        /// Every output type other than PDF, MAIL and DIRECTPRINT lets the base class build pages
+        /// for the viewer. PDF, MAIL and DIRECTPRINT produce their output here through export,
+        /// e-mail or printing. Any failure leaves this method as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground) {
             try {
@@ -326,9 +326,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                     PrintReport();
                 }
                 #endregion Destat
-
-                if (_valRptParams.REPORTOUTPUTTYPE == ReportOutputType.PREVIEW)
+                else
                 {
+                    // Every other output type (PREVIEW, and the Email its screen shows in a tab)
+                    // builds the pages for the viewer.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }catch (CustomException fex) {
