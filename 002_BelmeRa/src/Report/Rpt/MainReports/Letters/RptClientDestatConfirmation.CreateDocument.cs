@@ -144,9 +144,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 						}
 					}
 				}
-				// Only IMAGE output builds the normal document. The other types have already
-				// exported or written their files above.
-				if (_Param.REPORTOUTPUTTYPE == (Model.Reports.ReportOutputType)Model.FilterFieldTypes.IMAGE)
+				// Every other output type (IMAGE, and the Email its screen shows in a tab) builds
+				// the normal document. The types above have already exported or written their
+				// files.
+				else
 				{
 					base.CreateDocument(buildPagesInBackground);
 				}
