@@ -208,10 +208,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                         }
                     }
                 }
-
-                // Besides the single PDF above, only DIRECT_PRINT builds the document through the base
-                // class; the other output types return from this call without it.
-                if (rptHdrParam.REPORTOUTPUTTYPE == ReportOutputType.DIRECT_PRINT)
+                // Besides the single PDF above, every output type other than PDF, EMAIL and PRINT
+                // (DIRECT_PRINT, and the Email its screen shows in a tab) builds the document
+                // through the base class; those three return from this call without it.
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
