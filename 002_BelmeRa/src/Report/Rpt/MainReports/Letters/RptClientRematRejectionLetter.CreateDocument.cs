@@ -17,9 +17,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
     {
         private string stringValueOfFooter;
         /// <summary>
-        /// Only PRINT builds the on-screen document through the base class. PDF export, email and
-        /// the per-client signed files produce their output here instead. Any failure reaches the
-        /// caller as a FaultException.
+        /// Every output type other than EXPORTTOPDF, EMAIL and EXPORTTOREXCEL (PRINT, and the N
+        /// its screen shows) builds the on-screen document through the base class. PDF export,
+        /// email and the per-client signed files produce their output here instead. Any failure
+        /// reaches the caller as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -209,7 +210,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                                                        "Client Report", "", string.Format(@"Dear {0}<br/><br/>Kindly find the attached report.", emailRecord.CCLIENTBOID));
                             this.Pages.Clear();
                         }
-                        // Returning here skips the PRINT check, so the email path never builds a
+                        // Returning here skips the build below, so the email path never builds a
                         // preview.
                         return;
                     }
@@ -222,7 +223,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 }
 
 
-                if (parameters.REPORTOUTPUTTYPE == ReportOutputType.PRINT)
+                if (parameters.REPORTOUTPUTTYPE != ReportOutputType.EXPORTTOPDF && parameters.REPORTOUTPUTTYPE != ReportOutputType.EXPORTTOREXCEL)
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
