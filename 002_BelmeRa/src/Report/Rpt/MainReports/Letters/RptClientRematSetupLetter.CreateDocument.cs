@@ -57,9 +57,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         }
         /// <summary>
         /// Builds or exports the letter depending on the output type carried in the repository
-        /// parameter. Only the Print type builds pages for the viewer here; the PDF,
-        /// digital-signature and e-mail types write or send output instead. Any failure reaches the
-        /// caller as a FaultException.
+        /// parameter. Every type other than PDF, digital signature and e-mail builds pages for the
+        /// viewer here; the PDF, digital-signature and e-mail types write or send output instead.
+        /// Any failure reaches the caller as a FaultException.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -244,8 +244,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                     var lmessage = ReportHelper.SendEmail(this, Parameters["pEMAILTOADDRESS"].Value.ToString());
                 }
                 #endregion
-
-                if (lRptrepository.REPORTOUTPUTTYPE == ReportOutputType.Print)//print
+                else // every other type: Print, and the N its screen shows
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
