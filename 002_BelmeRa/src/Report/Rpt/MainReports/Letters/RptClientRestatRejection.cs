@@ -167,10 +167,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     ReportHelper.SendEmail(this, Parameters["logText2"].Value.ToString());
                 }
-
-                // Only WINDOW output builds the document for on-screen display; PDF and EMAIL
-                // output stop after exporting or sending.
-                if (((Model.Reports.ReportBaseSC)rptParams).REPORTOUTPUTTYPE == Model.Reports.ReportOutputType.WINDOW)
+                // Every other output type (WINDOW, and the TabbedWindow its screen shows) builds
+                // the document for on-screen display; PDF and EMAIL output stop after exporting or
+                // sending.
+                else
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
