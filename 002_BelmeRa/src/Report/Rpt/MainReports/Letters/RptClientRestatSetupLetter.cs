@@ -316,11 +316,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters {
                     // the generic catch.
                     string status = ReportHelper.SendEmail(this, this.Parameters["SENDSMTP"].Value.ToString());
                 }
-
-                if (oRptClientRestatParamSC.REPORTOUTPUTTYPE == BelmeRa.Model.Reports.ReportOutputType.PRINT)
+                else
                 {
-                    // PRINT builds the document through the base class here. The single PDF builds it
-                    // above before its export; EMAIL produces its output without calling it.
+                    // Every other type (PRINT, and the TabbedWindow its screen shows) builds the
+                    // document through the base class here. The single PDF builds it above before
+                    // its export; EMAIL produces its output without calling it.
                     base.CreateDocument(buildPagesInBackground);
                 }            
             }
