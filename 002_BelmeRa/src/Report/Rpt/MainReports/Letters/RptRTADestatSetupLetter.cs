@@ -171,8 +171,8 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
         private XRTableCell titleCell3;
 
         /// <summary>
-        /// The View output and the single PDF build pages through the base call. PDF, Mail and
-        /// Printer produce their output here. Any failure is rethrown as a FaultException for the WCF
+        /// Every output type other than PDF, Mail and Printer, and the single PDF, build pages
+        /// through the base call. PDF, Mail and Printer produce their output here. Any failure is rethrown as a FaultException for the WCF
         /// caller. A CustomException passes on only its FaultDetail header, and anything else
         /// passes on its full ToString text.
         /// </summary>
@@ -323,8 +323,7 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     RptRemat1_BeforePrint();
                 }
-
-                if (_param.REPORTOUTPUTTYPE == ReportOutputType.View)
+                else // every other type: View, and the PREVIEW its screen shows
                 {
                     base.CreateDocument(buildPagesInBackground);
                 }
