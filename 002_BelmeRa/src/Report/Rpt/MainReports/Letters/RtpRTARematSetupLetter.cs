@@ -208,11 +208,10 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     string isSuccess = ReportHelper.SendEmail(this, Parameters[BelmeRa.Model.Enums.GlobalParam.REPORT_EMAIL_SUBJECT.ToString()].Value.ToString());
                 }
-
-                // This is a separate if, not part of the chain above. Only preview builds pages
-                // for display; the single PDF builds them above before its export.
-                if (ParamSC.REPORTOUTPUTTYPE == ReportOutputType.WINDOWPREVIEW)
+                else
                 {
+                    // Every other type (WINDOWPREVIEW, and the ONSCREEN its screen shows) builds
+                    // pages for display; the single PDF builds them above before its export.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
