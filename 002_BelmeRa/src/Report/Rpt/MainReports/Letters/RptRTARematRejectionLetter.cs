@@ -64,8 +64,9 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
 
 
         /// <summary>
-        /// The report's own pages are built for designer preview and before the single PDF export;
-        /// the other output types are produced by the export, email and disc calls below.
+        /// The report's own pages are built for every type other than PDF, Email and CD and before
+        /// the single PDF export; those types are produced by the export, email and disc calls
+        /// below.
         /// </summary>
         public override void CreateDocument(bool buildPagesInBackground)
         {
@@ -207,10 +208,11 @@ namespace BelmeRa.Report.Rpt.MainReports.Letters
                 {
                     GenerateRejectionLetters();
                 }
-
                 //"For Verification Only"
-                if (RptParam.REPORTOUTPUTTYPE == ReportOutputType.DesignerPreview)
+                else
                 {
+                    // Every other type (DesignerPreview, and the ONSCREEN its screen shows)
+                    // builds the pages here.
                     base.CreateDocument(buildPagesInBackground);
                 }
             }
