@@ -10,10 +10,12 @@ using Xunit;
 
 namespace BelmeRa.Tests.Report
 {
-    /// <summary>Which clients get a letter in a letter run (Report/PrintFile/PrintingLetters.*.cs).</summary>
+    /// <summary>Which clients get a letter in a letter run, and what the letter writers put on the page (Report/PrintFile/PrintingLetters.*.cs).</summary>
     [Collection("Session state")]
     public class PrintingLettersTests
     {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
         // Two client ids share one BO id, and a third client follows: the first letter prints the
         // shared BO id's rows, and the second client, whose rows are gone, gets no closing block.
         [Fact]
@@ -27,7 +29,7 @@ namespace BelmeRa.Tests.Report
             param.NAnnuturestatus = 2;
             var letters = new PrintingLetters();
             letters.backgroundworker.WorkerReportsProgress = true;
-            typeof(PrintingLetters).GetField("boStreamWrite", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(letters, true);
+            typeof(PrintingLetters).GetField("boStreamWrite", Private).SetValue(letters, true);
             var output = new MemoryStream();
 
             letters.StartACOpenLetWriting(output, rows, param);
@@ -36,6 +38,69 @@ namespace BelmeRa.Tests.Report
             // The two letters with rows name the company twice each (letterhead and closing
             // block); the client without rows adds no closing block.
             Assert.Equal(4, text.Split("ACME DP").Length - 1);
+        }
+
+        // An opening debit of 100 paid off by a receipt of 100 leaves a zero closing balance: the
+        // receipt row is printed once, not a second time in place of the balance line.
+        [Fact]
+        public void DormantCloseNoteZeroBalancePrintsNoRowTwice()
+        {
+            Company.Parameters = FillStrings(new CompanyParametersSC());
+            Company.Current = FillStrings(new CompanySC());
+            var opening = Ledger("OP", "OPENING", 100, 0);
+            var receipt = Ledger("RV0001", "RECEIPT", 0, 100);
+            var param = FillStrings(new RptDormantCommonDebitDISCloseNoteLetterParamSC());
+            var letters = new PrintingLetters();
+            typeof(PrintingLetters).GetField("lbReportFinished", Private).SetValue(letters, true);
+
+            typeof(PrintingLetters).GetMethod("PrintDormantCloseNoteLetter", Private)
+                .Invoke(letters, new object[] { opening, new List<RptDormantCommonDebitDISCloseNoteLetterSC> { opening, receipt }, param, string.Empty, string.Empty });
+
+            var text = Text(letters);
+            Assert.Equal(1, text.Split("RV0001").Length - 1);
+        }
+
+        // However many request rows the first letter has, its footer block ends within the page:
+        // a block that does not fit starts a new page, on the first page as on later ones.
+        [Fact]
+        public void RTADematRejectionFooterNeverRunsPastThePage()
+        {
+            Company.Parameters = FillStrings(new CompanyParametersSC());
+            Company.Current = FillStrings(new CompanySC());
+            for (int count = 1; count <= 30; count++)
+            {
+                var rows = new List<RptRTADematRejLetSC>();
+                for (int i = 0; i < count; i++)
+                {
+                    var row = FillStrings(new RptRTADematRejLetSC());
+                    row.CCLIENTBOID = "1204720000012345";
+                    rows.Add(row);
+                }
+                var letters = new PrintingLetters();
+                typeof(PrintingLetters).GetField("_pageState", Private).SetValue(letters, -1L);
+                typeof(PrintingLetters).GetField("m_intLinesOnPage", Private).SetValue(letters, 70);
+
+                typeof(PrintingLetters).GetMethod("Print_RTADematRejLetSC", Private).Invoke(letters, new object[] { rows });
+
+                Assert.True((int)typeof(PrintingLetters).GetField("m_intLinesOnPage", Private).GetValue(letters) <= 66, count + " rows");
+            }
+        }
+
+        private static RptDormantCommonDebitDISCloseNoteLetterSC Ledger(string voucher, string narration, int debit, int credit)
+        {
+            var row = FillStrings(new RptDormantCommonDebitDISCloseNoteLetterSC());
+            row.CDEBITCREDIT = voucher == "OP" ? "OP" : "DR";
+            row.CLEDGERVOUCHERNUMBER = voucher;
+            row.CLEDGERNARRATION = narration;
+            row.CDLEDGERDATE = "2026/01/05";
+            row.NLEDGERDEBITAMT = debit;
+            row.NLEDGERCREDITAMT = credit;
+            return row;
+        }
+
+        private static string Text(PrintingLetters letters)
+        {
+            return ((StringBuilder)typeof(PrintingLetters).GetField("m_objStringBuilder", Private).GetValue(letters)).ToString();
         }
 
         private static RptAccountOpeningAndWelComeLetterSC Row(string clientId, string boId)

@@ -7,7 +7,7 @@ using Xunit;
 namespace BelmeRa.Tests.Report
 {
     /// <summary>How the letter configurations tag their responses (Report/ReportConfiguration/Letters).</summary>
-    public class ReportConfiguration54Tests
+    public class LetterConfigurationTests
     {
         // Rejection letters with the registrar list option: the list carries the identity that
         // the letter window renders as the registrar list.

@@ -14,14 +14,14 @@ using Xunit;
 namespace BelmeRa.Tests.Report
 {
     /// <summary>The client files of the destat confirmation letter (Report/Rpt/MainReports/Letters).</summary>
-    public class RptClientWiseLetters54Tests
+    public class RptClientDestatConfirmationTests
     {
         // Two clients whose rows share one NGBID: the RTF run's file for the second client is
         // built from that client's rows alone.
         [Fact]
         public void DestatConfirmationRtfFileTakesOnlyItsClientsRows()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "rptcw54-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            string folder = Path.Combine(Path.GetTempPath(), "destat-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(folder);
             try
             {

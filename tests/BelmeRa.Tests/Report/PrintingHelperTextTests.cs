@@ -11,7 +11,7 @@ namespace BelmeRa.Tests.Report
 {
     /// <summary>Lines of the text-mode footer, header and notes (Report/PrintingHelper.*.cs).</summary>
     [Collection("Session state")]
-    public class PrintingHelper54Tests
+    public class PrintingHelperTextTests
     {
         // The detailed footer with no remarks prints the bank line once, not again in the remark rows.
         [Fact]

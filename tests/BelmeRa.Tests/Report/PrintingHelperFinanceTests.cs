@@ -11,7 +11,7 @@ namespace BelmeRa.Tests.Report
 {
     /// <summary>Statement and combined bill runs of PrintingHelper (Report/PrintingHelper.FinanceStatement.cs, PrintingHelper.CombinedBillPreview.cs).</summary>
     [Collection("Session state")]
-    public class PrintingHelperFinance54Tests
+    public class PrintingHelperFinanceTests
     {
         // Two clients in one statement pass, each with its own transaction row and ledger balance:
         // the second client prints its own balance after the first client's rows are done.
