@@ -7,6 +7,7 @@ using BelmeRa.Model.Admin;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.PrintFile;
 using Xunit;
+using static BelmeRa.Tests.Support.Rows;
 
 namespace BelmeRa.Tests.Report
 {
@@ -110,14 +111,6 @@ namespace BelmeRa.Tests.Report
             row.CCLIENTBOID = boId;
             row.CCLIENTNAME = "R SHARMA";
             return row;
-        }
-
-        private static T FillStrings<T>(T item)
-        {
-            foreach (var property in typeof(T).GetProperties())
-                if (property.PropertyType == typeof(string) && property.CanWrite && property.GetIndexParameters().Length == 0)
-                    property.SetValue(item, string.Empty);
-            return item;
         }
     }
 }

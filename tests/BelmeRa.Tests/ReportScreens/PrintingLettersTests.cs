@@ -7,6 +7,7 @@ using BelmeRa.Model.Admin;
 using BelmeRa.Model.Reports;
 using BelmeRa.Report.PrintFile;
 using Xunit;
+using static BelmeRa.Tests.Support.Rows;
 
 namespace BelmeRa.Tests.ReportScreens
 {
@@ -49,14 +50,6 @@ namespace BelmeRa.Tests.ReportScreens
             row.NAUTONO = letterNo;
             row.CNEWVALUE = newValue;
             return row;
-        }
-
-        private static T FillStrings<T>(T item)
-        {
-            foreach (var property in typeof(T).GetProperties())
-                if (property.PropertyType == typeof(string) && property.CanWrite && property.GetIndexParameters().Length == 0)
-                    property.SetValue(item, string.Empty);
-            return item;
         }
     }
 }
